@@ -1,0 +1,9 @@
+namespace ZalleDor.Controller.Auxillary
+{
+    public enum ContainerTonnag
+    {
+        LadgeTon,
+        MediumTon,
+        NoDefinedTon
+    }
+}

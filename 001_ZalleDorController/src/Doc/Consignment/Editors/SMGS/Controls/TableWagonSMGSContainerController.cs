@@ -1,0 +1,56 @@
+namespace ZalleDor.Controller.Doc.Consignment.Editors.SMGS.Controls
+{
+    using System.Windows.Forms;
+    
+    using ZalleDor.Controller.Doc.Consignment.Cargo.Containers;
+    using ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon;
+    using ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon.Controls;
+    using ZalleDor.Dom;
+    using ZalleDor.Dom.Consignment.Cargo;
+    using ZalleDor.Dom.Сonsignment;
+    using ZalleDor.UI.Interface;
+    using ZalleDor.UI.Interface.Settings;
+    using ZalleDor.UI.Interface.WPFTypes;
+    using ZalleDor.Util;
+    
+    /// <summary>
+    /// Wagon container table for SMGS notes. Unlike the 2015 table, it hides the SMGS railway
+    /// columns and OwnerCompanyName instead of the administration columns.
+    /// </summary>
+    internal class TableWagonSMGSContainerController : TableWagonContainerBaseController
+    {
+        public TableWagonSMGSContainerController (IController parent, IPickerProvider nsiProvider, BlankFamily _blank)
+            : base(parent, nsiProvider, _blank)
+        {
+            
+        }
+        
+        protected override void InitTableColumn()
+        {
+            // Runs after the base setup so these hides override any visibility it sets.
+            base.InitTableColumn();
+            View.SetVisibleColumn(DoGetTableId(), "RailwaySmgsCode", false);
+            View.SetVisibleColumn(DoGetTableId(), "RailwaySmgsName", false);
+            View.SetVisibleColumn(DoGetTableId(), "OwnerCompanyName", false);
+            View.SetVisibleColumn(DoGetTableId(), "Weight", false); 
+            View.SetVisibleColumn(DoGetTableId(), "PlacesCount", false);
+            View.SetVisibleColumn(DoGetTableId(), "Seals", false);
+            View.SetVisibleColumn(DoGetTableId(), "EOrderWagOwnership", false);
+            View.SetVisibleColumn(DoGetTableId(), "EOrderLoadNumber", false);
+            View.SetVisibleColumn(DoGetTableId(), "EOrderWagonOwner", false);
+        }
+
+        protected override void InitComboBoxDataSource()
+        {
+            // The base data sources are bound first, then PromoBy gets AllPromoBy.
+            base.InitComboBoxDataSource();
+            View.InitColumnDataSource(DoGetTableId(), "PromoBy", AllPromoBy);
+        }
+
+        protected override ITableSettings GetSettingSource()
+        {
+            // Its own settings entry, kept apart from the 2015 container table.
+            return Profile.Settings.UI.BlanksEdit.GuWagon.WagonsContEdit;
+        }
+    }
+}

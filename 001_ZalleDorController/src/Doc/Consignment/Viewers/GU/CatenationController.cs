@@ -1,0 +1,31 @@
+using ZalleDor.UI.Interface;
+
+namespace ZalleDor.Controller.Doc.Consignment.Viewers.GU
+{
+    /// <summary>
+    /// GU form variant with no cargo, simple wagons or seals tables.
+    /// </summary>
+    internal class CatenationController : GUController
+    {
+        public CatenationController(IController Parent)
+            : base(Parent, "CatenationController")
+        {
+            Settings = Profile.Settings.UI.BlanksView.GuCatenation;
+        }
+
+        protected override bool UseCargoTable
+        {
+            get { return false; }
+        }
+
+        protected override bool UseSimpleWagonsTable
+        {
+            get { return false; }
+        }
+
+        protected override bool UseSealsTable
+        {
+            get { return false; }
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace ZalleDor.Controller.Profile
+{
+    /// <summary>
+    /// Blank form type in a profile.
+    /// </summary>
+    public interface IBlank
+    {
+        string Name { get; set; }
+
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using System.Data;
+using System.Data.SQLite;
+using SDatetime = System.DateTime;
+using ADatetime = LordaLia.Asfpd.Utils.DateTime;
+
+namespace ZalleDor.Storage.SQLite
+{
+    internal static class Exts
+    {
+        /// <summary>
+        /// The method body is empty, so calling it adds no parameter.
+        /// </summary>
+        public static void AddParam(this IDbCommand command, string name, byte[] data)
+        {
+        }
+    }
+}

@@ -1,0 +1,45 @@
+namespace WagonsOperationsRegister.DomainModel
+{
+    using LordaLia.CryptoDoc.Gu45;
+    using System;
+
+    /// <summary>
+    /// Результат получения информации операций с вагонами из документа ГУ-45.
+    /// </summary>
+    public class GU45WagonsOperation
+    {
+        /// <summary>Возвращает или задаёт идентификатор записи по операции.</summary>
+        public string WosId { get; set; }
+
+        /// <summary>Возвращает или задаёт наименование операции.</summary>
+        public string Operation { get; set; }
+
+        /// <summary>Возвращает или задаёт дату и время операции с документом.</summary>
+        public DateTime? OperationDateTime { get; set; }
+
+        /// <summary>Возвращает или задаёт место операции.</summary>
+        public string OperationPlace { get; set; }
+
+        /// <summary>Возвращает или задаёт тип документа.</summary>
+        public string DocType { get; set; }
+
+        /// <summary>Возвращает или задаёт номер документа.</summary>
+        public string DocumentNumber { get; set; }
+
+        /// <summary>Возвращает или задаёт признак собственности, определяющий доступность операции с вагоном для администрации.</summary>
+        public string Owner { get; set; }
+
+        /// <summary>Возвращает или задаёт объект операции c вагоном.</summary>
+        public Wagon OperationWagon { get; set; }
+
+        /// <summary>
+        /// Возвращает или задаёт тип вагона из транспортного или эксплуатационного документа
+        /// </summary>
+        public string WagonKind { get; set; }
+
+        /// <summary>
+        /// Возвращает или задаёт код станции дислокации из транспортного или эксплуатационного документа
+        /// </summary>
+        public string EsrCode { get; set; }
+    }
+}

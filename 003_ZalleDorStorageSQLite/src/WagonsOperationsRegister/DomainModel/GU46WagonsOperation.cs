@@ -1,0 +1,47 @@
+namespace WagonsOperationsRegister.DomainModel
+{
+    using System;
+
+    /// <summary>
+    /// Результат получения информации операций с вагонами из документа ГУ-46.
+    /// </summary>
+    public class GU46WagonsOperation
+    {
+        /// <summary>Возвращает или задаёт идентификатор записи по операции.</summary>
+        public string WosId { get; set; }
+
+        /// <summary>Возвращает или задаёт наименование операции.</summary>
+        public string Operation { get; set; }
+
+        /// <summary>Возвращает или задаёт дату и время операции с документом.</summary>
+        public DateTime? OperationDateTime { get; set; }
+
+        /// <summary>Возвращает или задаёт место операции.</summary>
+        public string OperationPlace { get; set; }
+
+        /// <summary>Возвращает или задаёт тип документа.</summary>
+        public string DocType { get; set; }
+
+        /// <summary>Возвращает или задаёт номер документа.</summary>
+        public string DocumentNumber { get; set; }
+
+        /// <summary>Возвращает или задаёт код (номер) автоматизированной системы, через которую осуществляется пересылка данного документа.</summary>
+        public string Total { get; set; }
+
+        /// <summary>Возвращает или задаёт признак собственности, определяющий доступность операции с вагоном для администрации.</summary>
+        public string Owner { get; set; }
+
+        /// <summary>Возвращает или задаёт номер и тип вагона.</summary>
+        public string WagonNumber { get; set; }
+
+        /// <summary>
+        /// Возвращает или задаёт тип вагона из транспортного или эксплуатационного документа
+        /// </summary>
+        public string WagonKind { get; set; }
+
+        /// <summary>
+        /// Возвращает или задаёт код станции дислокации из транспортного или эксплуатационного документа
+        /// </summary>
+        public string EsrCode { get; set; }
+    }
+}

@@ -1,0 +1,46 @@
+using System.Windows.Forms;
+using ZalleDor.UI.Classes.Editors;
+using AdvancedDataGridView;
+using ZalleDor.UI.Common;
+using ZalleDor.Dom.Domain;
+using System.ComponentModel.DataAnnotations;
+using Merlin.Dom.Common;
+using ZalleDor.UI.Interface.Editor;
+
+namespace ZalleDor.UI.Controls.Consignment.Editors.ExtendedColumns
+{
+    /// <summary>
+    /// Обгортка для відображення ознаки у відстежуємих поїздах Вхід/Вихід
+    /// </summary>
+    class DirectionTypeColumnCell : DataGridViewComboBoxCell
+    {
+        /// <summary>
+        /// The formatted value must already be a bool; a string or other type here throws on the
+        /// cast, and null gives a null cell value rather than an empty DirectionType.
+        /// </summary>
+        public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, System.ComponentModel.TypeConverter formattedValueTypeConverter, System.ComponentModel.TypeConverter valueTypeConverter)
+        {
+            if (formattedValue == null)
+                return null;
+            else return new DirectionType() { IsExit = (bool)formattedValue };
+        }
+
+        /// <summary>
+        /// A DirectionType is unwrapped to its nullable flag so the base combo box can match it
+        /// against the bool keys; any other value passes through unchanged.
+        /// </summary>
+        protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle, System.ComponentModel.TypeConverter valueTypeConverter, System.ComponentModel.TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
+        {
+            if (value is DirectionType)
+            {
+                var val = (value as DirectionType);
+                return base.GetFormattedValue(val.IsExit, rowIndex, ref cellStyle, valueTypeConverter, formattedValueTypeConverter, context);
+            }
+            else
+            {
+                return base.GetFormattedValue(value, rowIndex, ref cellStyle, valueTypeConverter, formattedValueTypeConverter, context);
+            }
+        }
+
+    }
+}

@@ -1,0 +1,156 @@
+using System.Windows.Forms;
+using ZalleDor.Dom;
+using ZalleDor.UI.Controls.Consignment.Viewers.Controls;
+using ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls;
+using ZalleDor.UI.View;
+
+namespace ZalleDor.UI.Controls.Consignment.Viewers.SMGS;
+
+public class GroupContainerExt
+    : ConsignmentViewerView
+{
+    private TransportationPaymentsViewer transportationPaymentsViewer;
+    private StationWorkViewer stationWorkViewer1;
+    private RollingContainerViewer rollingStockWagonViewer1;
+    private CargoSimpleAndTransportInfoViewerExt cargoSimpleAndTransportInfoViewerExt1;
+    private SenderStatementsSpecCondViewerExt senderStatementsSpecCondViewerExt1;
+    private RailroadMarkViewerExt railroadMarkViewerExt1;
+    private GeneralInformationViewerExt generalInformationViewerExt1;
+
+    /// <summary> 
+    /// Required designer variable.
+    /// </summary>
+    private System.ComponentModel.IContainer components = null;
+
+    public GroupContainerExt()
+    {
+        InitializeComponent();
+
+        SituateControls_SMGS2015_Group(this, generalInformationViewerExt1,
+            stationWorkViewer1, rollingStockWagonViewer1, senderStatementsSpecCondViewerExt1,
+            cargoSimpleAndTransportInfoViewerExt1, railroadMarkViewerExt1,
+            transportationPaymentsViewer);
+
+        FinishIntialization();
+    }
+
+    /// <summary> 
+    /// Clean up any resources being used.
+    /// </summary>
+    /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+    protected override void Dispose(bool disposing)
+    {
+        if (disposing && components != null)
+        {
+            components.Dispose();
+        }
+
+        base.Dispose(disposing);
+    }
+
+    #region Component Designer generated code
+
+    /// <summary> 
+    /// Required method for Designer support - do not modify 
+    /// the contents of this method with the code editor.
+    /// </summary>
+    private void InitializeComponent()
+    {
+        rollingStockWagonViewer1 = new RollingContainerViewer();
+        transportationPaymentsViewer = new TransportationPaymentsViewer();
+        stationWorkViewer1 = new StationWorkViewer();
+        cargoSimpleAndTransportInfoViewerExt1 = new CargoSimpleAndTransportInfoViewerExt();
+        senderStatementsSpecCondViewerExt1 = new SenderStatementsSpecCondViewerExt();
+        railroadMarkViewerExt1 = new RailroadMarkViewerExt();
+        generalInformationViewerExt1 = new GeneralInformationViewerExt();
+        SuspendLayout();
+        // 
+        // rollingStockWagonViewer1
+        // 
+        rollingStockWagonViewer1.BackColor = System.Drawing.Color.FromArgb(219, 235, 248);
+        rollingStockWagonViewer1.DrawCenterLine = false;
+        rollingStockWagonViewer1.Location = new System.Drawing.Point(0, 236);
+        rollingStockWagonViewer1.Name = "rollingStockWagonViewer1";
+        rollingStockWagonViewer1.Padding = new Padding(1);
+        rollingStockWagonViewer1.Size = new System.Drawing.Size(1058, 357);
+        rollingStockWagonViewer1.TabIndex = 7;
+        // 
+        // transportationPaymentsViewer
+        // 
+        transportationPaymentsViewer.BackColor = System.Drawing.Color.FromArgb(255, 224, 224);
+        transportationPaymentsViewer.DrawCenterLine = false;
+        transportationPaymentsViewer.Location = new System.Drawing.Point(0, 764);
+        transportationPaymentsViewer.Name = "transportationPaymentsViewer";
+        transportationPaymentsViewer.Padding = new Padding(1);
+        transportationPaymentsViewer.Size = new System.Drawing.Size(1058, 180);
+        transportationPaymentsViewer.TabIndex = 6;
+        // 
+        // stationWorkViewer1
+        // 
+        stationWorkViewer1.BackColor = System.Drawing.Color.FromArgb(255, 224, 224);
+        stationWorkViewer1.DrawCenterLine = true;
+        stationWorkViewer1.Location = new System.Drawing.Point(0, 191);
+        stationWorkViewer1.Margin = new Padding(2);
+        stationWorkViewer1.Name = "stationWorkViewer1";
+        stationWorkViewer1.Padding = new Padding(1);
+        stationWorkViewer1.Size = new System.Drawing.Size(1058, 110);
+        stationWorkViewer1.TabIndex = 1;
+        // 
+        // cargoSimpleAndTransportInfoViewerExt1
+        // 
+        cargoSimpleAndTransportInfoViewerExt1.BackColor = System.Drawing.Color.FromArgb(219, 235, 248);
+        cargoSimpleAndTransportInfoViewerExt1.DrawCenterLine = false;
+        cargoSimpleAndTransportInfoViewerExt1.Location = new System.Drawing.Point(529, 386);
+        cargoSimpleAndTransportInfoViewerExt1.Name = "cargoSimpleAndTransportInfoViewerExt1";
+        cargoSimpleAndTransportInfoViewerExt1.Padding = new Padding(1);
+        cargoSimpleAndTransportInfoViewerExt1.Size = new System.Drawing.Size(529, 425);
+        cargoSimpleAndTransportInfoViewerExt1.TabIndex = 11;
+        // 
+        // senderStatementsSpecCondViewerExt1
+        // 
+        senderStatementsSpecCondViewerExt1.BackColor = System.Drawing.Color.FromArgb(219, 235, 248);
+        senderStatementsSpecCondViewerExt1.DrawCenterLine = false;
+        senderStatementsSpecCondViewerExt1.Location = new System.Drawing.Point(0, 386);
+        senderStatementsSpecCondViewerExt1.Name = "senderStatementsSpecCondViewerExt1";
+        senderStatementsSpecCondViewerExt1.Padding = new Padding(1);
+        senderStatementsSpecCondViewerExt1.Size = new System.Drawing.Size(529, 364);
+        senderStatementsSpecCondViewerExt1.TabIndex = 12;
+        // 
+        // railroadMarkViewerExt1
+        // 
+        railroadMarkViewerExt1.BackColor = System.Drawing.Color.FromArgb(255, 224, 224);
+        railroadMarkViewerExt1.DrawCenterLine = false;
+        railroadMarkViewerExt1.Location = new System.Drawing.Point(529, 570);
+        railroadMarkViewerExt1.Name = "railroadMarkViewerExt1";
+        railroadMarkViewerExt1.Padding = new Padding(1);
+        railroadMarkViewerExt1.Size = new System.Drawing.Size(529, 231);
+        railroadMarkViewerExt1.TabIndex = 13;
+        // 
+        // generalInformationViewerExt1
+        // 
+        generalInformationViewerExt1.BackColor = System.Drawing.Color.FromArgb(219, 235, 248);
+        generalInformationViewerExt1.DrawCenterLine = true;
+        generalInformationViewerExt1.Location = new System.Drawing.Point(0, 0);
+        generalInformationViewerExt1.Name = "generalInformationViewerExt1";
+        generalInformationViewerExt1.Padding = new Padding(1);
+        generalInformationViewerExt1.Size = new System.Drawing.Size(1058, 317);
+        generalInformationViewerExt1.TabIndex = 14;
+        // 
+        // GroupContainerExt
+        // 
+        AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+        AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+        Controls.Add(cargoSimpleAndTransportInfoViewerExt1);
+        Controls.Add(generalInformationViewerExt1);
+        Controls.Add(railroadMarkViewerExt1);
+        Controls.Add(senderStatementsSpecCondViewerExt1);
+        Controls.Add(rollingStockWagonViewer1);
+        Controls.Add(transportationPaymentsViewer);
+        Controls.Add(stationWorkViewer1);
+        Name = "GroupContainerExt";
+        Size = new System.Drawing.Size(1061, 949);
+        ResumeLayout(false);
+    }
+
+    #endregion
+}

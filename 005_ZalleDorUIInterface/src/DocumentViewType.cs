@@ -1,0 +1,76 @@
+namespace ZalleDor.UI.Interface
+{
+    /// <summary>
+    /// Kinds of document views and report viewers the workstation can open.
+    /// </summary>
+    public enum DocumentViewType
+    {
+        GuWagon,
+        GuRoute,
+        GuContainer,
+        GuGroup,
+        GuSectional,
+        GuCatenation,
+        GuMalfunction,
+        GuRouteContainer,
+        GuRouteContainerCommon,
+        GuGroupContainer,
+        GuGroupContainerCommon,
+        SmgsWagon,
+        SmgsSectional,
+        SmgsGroup,
+        SmgsGroupContainer,
+        SmgsRoute,
+        SmgsRouteContainer,
+        SmgsContainer,
+        SmgsCatenation,
+        SmgsMalfunction,
+        SmgsWagonExt,
+        SmgsSectionalExt,
+        SmgsGroupExt,
+        SmgsGroupContainerExt,
+        SmgsRouteExt,
+        SmgsRouteContainerExt,
+        SmgsContainerExt,
+        SmgsCatenationExt,
+        SmgsMalfunctionExt,
+        CimSmgsWagon,
+        CimSmgsContainer,
+        CimSmgsGroup,
+        CimSmgsGroupContainer,
+        CimSmgsRoute,
+        CimSmgsRouteContainer,
+
+        // новые проводки
+        CimWagon,
+        CimContainer,
+        CimGroup,
+        CimRouteContainer,
+        CimGroupContainer,
+
+        // Отчеты
+        FDU92Viewer,        
+        GU46Viewer,
+        GU46aViewer,
+        GU45Viewer,
+        DocumentViewer,
+        TemplateViewer,
+        WagonsOperationsViewer,
+        CoversViewer,
+        HelpViewer,
+        AdjacentViewer,
+        InformService,
+        GU45WagonsViewer,
+        GU46WagonsViewer,
+        ActsProvidedViewer,
+        ActsOfReconciliationViewer,
+        GrantedPermissionsViewer,
+        ObtainedPermissionsViewer,
+        KzoViewer,
+        PiPackDoc,
+        PiInvoice,
+        PiEDoc,
+        InfDoc,
+        ReportView
+    }
+}

@@ -1,0 +1,16 @@
+using System.Runtime.Serialization;
+
+namespace ClientPelnevan.InformService.Interface {
+    [DataContract]
+    public class RcpBalanceEntry {
+        [DataMember]
+        public string PayerCode { get; set; }
+        /// <summary>
+        /// Both sums travel as strings, so clients must parse them themselves.
+        /// </summary>
+        [DataMember]
+        public string UsdSum { get; set; }
+        [DataMember]
+        public string UahSum { get; set; }
+    }
+}

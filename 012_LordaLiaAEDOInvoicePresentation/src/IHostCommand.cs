@@ -1,0 +1,9 @@
+using System;
+
+namespace LordaLia.AEDO.InvoicePresentation
+{
+    public interface IHostCommand
+    {
+        Object Perform(IHostContext hostContex);
+    }
+}

@@ -1,0 +1,108 @@
+using ZalleDor.Dom;
+using ZalleDor.Util;
+using LordaLia.WebOffice.Dom;
+using LordaLia.WebOffice.Dom.Notification;
+using LordaLia.WebOffice.Dom.Nsi;
+using LordaLia.WebOffice.Dom.Nsi.Wsdl;
+using LordaLia.WebOffice.Dom.Wsdl;
+using LordaLia.WebOffice.Dom.TrainInfo;
+using LordaLia.WebOffice.Dom.Arrival;
+using ZalleDor.Dom.FormCaps.External.Request.TransportInfo.TrainInfo;
+using ZalleDor.Dom.FormCaps.External.Response.TransportInfo.TrainInfo;
+
+namespace ZalleDor.ViewModel.Editors.GU.Controls
+{
+    /// <summary>
+    /// Departure and destination stations with their railway administrations, plus the sender track
+    /// number.
+    /// </summary>
+    public class RouteViewModel : ViewModel
+    {
+        #region Properties
+
+        public string StartStationCode { get; set; }
+
+        public string StartStationName { get; set; }
+
+        public string StartAdministrationCode { get; set; }
+
+        public string StartAdministrationName { get; set; }
+
+        public string SenderTrackNumber { get; set; }
+
+        public string EndStationCode { get; set; }
+
+        public string EndStationName { get; set; }
+
+        public string EndAdministrationCode { get; set; }
+
+        public string EndAdministrationName { get; set; }
+
+        /// <summary>
+        /// Code fields hold "(code) name", e.g. code 12345 with name Alpha gives "(12345) Alpha".
+        /// </summary>
+        private string _codeNameFormat = "({0}) {1}";
+        #endregion
+
+        #region Methods
+
+        public static RouteViewModel FromDocument(ArmConsignmentDocument doc)
+        {
+            var main = new RouteViewModel();
+            main.FillFromDocument(doc);
+            return main;
+        }
+
+        /// <summary>
+        /// A missing station or administration leaves its fields null.
+        /// </summary>
+        protected virtual void FillFromDocument(ArmConsignmentDocument doc)
+        {
+            var consignment = doc.ConsignmentDocumentData.Content;
+            if (consignment.StartStation != null)
+            {
+                StartStationCode = string.Format(_codeNameFormat, consignment.StartStation.EsrCode, consignment.StartStation.Name);
+                StartStationName = consignment.StartStation.Name;
+                if (consignment.StartStation.RailwayAdministration != null)
+                {
+                    StartAdministrationCode = string.Format(_codeNameFormat, consignment.StartStation.RailwayAdministration.Code, consignment.StartStation.RailwayAdministration.Name);
+                    StartAdministrationName = consignment.StartStation.RailwayAdministration.Name;
+                }
+            }
+            if (consignment.EndStation != null)
+            {
+                EndStationCode = string.Format(_codeNameFormat, consignment.EndStation.EsrCode, consignment.EndStation.Name);
+                EndStationName = consignment.EndStation.Name;
+                if (consignment.EndStation.RailwayAdministration != null)
+                {
+                    EndAdministrationCode = string.Format(_codeNameFormat, consignment.EndStation.RailwayAdministration.Code, consignment.EndStation.RailwayAdministration.Name);
+                    EndAdministrationName = consignment.EndStation.RailwayAdministration.Name;
+                
+                }
+            }
+            SenderTrackNumber = consignment.SenderTrackNumber;
+        }
+
+        public override ArmConsignmentDocument ToDocument(ArmConsignmentDocument doc)
+        {
+            var consignment = doc.ConsignmentDocumentData.Content;
+            // The code fields hold the "(code) name" text, and that text is what gets stored as
+            // the code here.
+            consignment.StartStation.EsrCode = StartStationCode;
+            consignment.StartStation.Name = StartStationName;
+            // Both stations and their administrations must already exist in the document, or this
+            // throws.
+            consignment.StartStation.RailwayAdministration.Code = StartAdministrationCode;
+            consignment.StartStation.RailwayAdministration.Name = StartAdministrationName;
+
+            consignment.EndStation.EsrCode = EndStationCode;
+            consignment.EndStation.Name = EndStationName;
+            consignment.EndStation.RailwayAdministration.Code = EndAdministrationCode;
+            consignment.EndStation.RailwayAdministration.Name = EndAdministrationName;
+            consignment.SenderTrackNumber = SenderTrackNumber;
+            return doc;
+        }
+        
+        #endregion
+    }
+}

@@ -1,0 +1,33 @@
+namespace ZalleDor.WPF.UI.GU.ViewModels
+{
+    /// <summary>
+    /// Inherits ObservableObject, but every member is an auto-property. Editing a field of a row
+    /// already in a collection raises no PropertyChanged, so bindings are not refreshed.
+    /// </summary>
+    public sealed class RollingStockContainerWagonRowVM : ObservableObject
+    {
+        public string OrdinalNumber { get; set; }
+        
+        public string WagonNumber { get; set; }
+        
+        public string WagonKind { get; set; }
+
+        public string OwnerKindName { get; set; }
+        
+        public string Administration { get; set; }
+        
+        public string AxesCount { get; set; }
+        
+        public string EmptyWeight { get; set; }
+        
+        public string CarryingCapacity { get; set; }
+        
+        public string DoubleOper { get; set; }
+        
+        public string UseAsName { get; set; }
+        
+        public string UnloadAndNextLoadSign { get; set; }
+
+        public string OpusNum { get; set; }
+    }
+}

@@ -1,0 +1,60 @@
+namespace ZalleDor.WPF.UI.GU.ViewModels
+{
+    /// <summary>
+    /// Every member is an auto-property, so changing a field of a row already in WagonRows raises
+    /// no PropertyChanged.
+    /// </summary>
+    public sealed class RollingStockGroupWagonRowVM : ObservableObject
+    {
+        public string OrdinalNumber { get; set; }
+
+        public string WagonNumber { get; set; }
+
+        public string WagonKind { get; set; }
+        
+        public string OwnerKindName { get; set; }
+        
+        public string Administration { get; set; }
+        
+        public string AxesCount { get; set; }
+        
+        public string EmptyWeight { get; set; }
+        
+        public string CarryingCapacity { get; set; }
+        
+        public string Seals { get; set; }
+
+        public string Weight { get; set; }
+        
+        public string PlacesCount { get; set; }
+        
+        /// <summary>
+        /// Payment, AddPayment and Total are independent strings. Total is not computed from the
+        /// other two here, so whoever fills the row must set all three.
+        /// </summary>
+        public string Payment { get; set; }
+        
+        public string AddPayment { get; set; }
+        
+        public string Total { get; set; }
+        
+        public string Notes { get; set; }
+        
+        public string DoubleOper { get; set; }
+        
+        public string UseAsName { get; set; }
+        
+        public string UnloadAndNextLoadSign { get; set; }
+        
+        public string OpusNum { get; set; }
+        
+        /// <summary>
+        /// The ForwardDoc fields, dates included, are free text with no checks here.
+        /// </summary>
+        public string ForwardDocNum { get; set; }
+        public string ForwardDocDate { get; set; }
+        public string ForwardDocArrivalDate { get; set; }
+        public string ForwardDocENotification { get; set; }
+        public string ForwardDocReviewed { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+using System.Windows;
+
+namespace WpfApp1
+{
+/// <summary>
+/// Interaction logic for App.xaml
+/// </summary>
+public partial class App : Application
+{
+}
+}

@@ -442,7 +442,7 @@ namespace ZalleDor.Controller
                 readDressingController.ForceUpdate();
             if ((updateFlags & UpdateFlagList.WarrantyLettersMelnetor) == UpdateFlagList.WarrantyLettersMelnetor)
                 warrantyLettersMelnetorController.ForceUpdate();
-            if ((updateFlags & UpdateFlagList.WarrantyLettersMelnetor) == UpdateFlagList.WarrantyLettersMelnetor)
+            if ((updateFlags & UpdateFlagList.WarrantyLettersWagonUZ) == UpdateFlagList.WarrantyLettersWagonUZ)
                 warrantyLettersWagonUZController.ForceUpdate();
         }
 
@@ -1067,18 +1067,18 @@ namespace ZalleDor.Controller
             PelnevanNote = 0x100,
             Kzo = 0x400,
             Rtp = 0x800,
-            ActsProvidedReg = 2000,
-            ActsOfReconciliation = 3000,
-            GrantedPermissionsReg = 4000,
-            ObtainedPermissions = 5000,
-            EMessages = 6000,
-            ReadDressing = 7000,
-            WarrantyLettersMelnetor = 8000,
-            WarrantyLettersWagonUZ = 8000,
+            ActsProvidedReg = 0x1000,
+            ActsOfReconciliation = 0x2000,
+            GrantedPermissionsReg = 0x4000,
+            ObtainedPermissions = 0x8000,
+            EMessages = 0x10000,
+            ReadDressing = 0x20000,
+            WarrantyLettersMelnetor = 0x40000,
+            WarrantyLettersWagonUZ = 0x80000,
             /// <summary>
-            /// Covers bits 0 through 12.
+            /// Covers bits 0 through 19.
             /// </summary>
-            All = 0x1fff
+            All = 0xfffff
         }
 
 

@@ -26,7 +26,7 @@ namespace ZalleDor.Activation
                 return files[0];
 
             var machineSid = commonApplicationDataDirectory + @"\Microsoft\Crypto\RSA\S-1-5-18";
-            files = Directory.GetFiles(capiMachineKeyDirectory, filename);
+            files = Directory.GetFiles(machineSid, filename);
             if (files.Length > 0)
                 return files[0];
             throw new InvalidOperationException("No such key");
@@ -51,7 +51,7 @@ namespace ZalleDor.Activation
                 return files[0];
 
             var machineSid = commonApplicationDataDirectory + @"\Microsoft\Crypto\RSA\S-1-5-18";
-            files = Directory.GetFiles(cngMachineKeyDirectory, filename);
+            files = Directory.GetFiles(machineSid, filename);
             if (files.Length > 0)
                 return files[0];
             throw new InvalidOperationException("No such key");
@@ -94,13 +94,7 @@ namespace ZalleDor.Activation
                 X509Certificate2 userCertificate;
                 TryFindUserCertificate(collection, out userCertificate);
 
-                if (userCertificate != null)
-                    if (userCertificate.Issuer != Settings.Default.UserCertificatesIssuerTemplateName)
-                        throw new ValidationException("Wrong issuer");
-
-                if (userCertificate != null)
-                    if (userCertificate.NotAfter < DateTime.Now)
-                        throw new DateExpiredException("Date expired");
+                CheckUserCertificate(userCertificate);
 
                 if (userCertificate != null)
                 {
@@ -140,9 +134,7 @@ namespace ZalleDor.Activation
                 Console.WriteLine("Error occured: {0}", ex.Message);
                 IsCertOk = false;
 
-                MessageBox.Show("Введено невірний пароль сертифікату. Будь ласка, спробуйте ще раз.", "Імпорт сертифікату", MessageBoxButtons.OKCancel, MessageBoxIcon.Hand);
-
-                return false;
+                return MessageBox.Show("Введено невірний пароль сертифікату. Будь ласка, спробуйте ще раз.", "Імпорт сертифікату", MessageBoxButtons.OKCancel, MessageBoxIcon.Hand) == DialogResult.Cancel;
             }
             catch(ValidationException ex)
             {
@@ -167,6 +159,15 @@ namespace ZalleDor.Activation
             }
 
             return false;
+        }
+
+        internal static void CheckUserCertificate(X509Certificate2 userCertificate)
+        {
+            if (userCertificate == null || userCertificate.Issuer != Settings.Default.UserCertificatesIssuerTemplateName)
+                throw new ValidationException("Wrong issuer");
+
+            if (userCertificate.NotAfter < DateTime.Now)
+                throw new DateExpiredException("Date expired");
         }
 
         private static bool IsIssuedBy(X509Certificate2 certificate, X509Certificate2 authority)
@@ -271,7 +272,7 @@ namespace ZalleDor.Activation
             return true;
         }
 
-        private static bool TryFindFindSertificate()
+        internal static bool TryFindFindSertificate()
         {
             var bRet = false;
             var storage = new X509Store(ZalleDor.Activation.Program.Config.DefaultLocalStorageName, StoreLocation.LocalMachine);

@@ -90,6 +90,7 @@ namespace ZalleDor.Activation
 
                 var collection = new X509Certificate2Collection();
                 collection.Import(certData, passwd, X509KeyStorageFlags.MachineKeySet | X509KeyStorageFlags.PersistKeySet);
+                MonoPfx.AddOtherCertificates(collection);
 
                 X509Certificate2 userCertificate;
                 TryFindUserCertificate(collection, out userCertificate);
@@ -112,7 +113,8 @@ namespace ZalleDor.Activation
                     SecurityIdentifier sid = new SecurityIdentifier(WellKnownSidType.BuiltinUsersSid, null);
                     NTAccount ntAccount = sid.Translate(typeof(NTAccount)) as NTAccount;
 
-                    Program.Grant(userCertificate, ntAccount);
+                    if (Environment.OSVersion.Platform == PlatformID.Win32NT) // the key file's ACL is Windows' (CAPI MachineKeys)
+                        Program.Grant(userCertificate, ntAccount);
 
                     IsCertOk = true;
 
@@ -276,7 +278,7 @@ namespace ZalleDor.Activation
         {
             var bRet = false;
             var storage = new X509Store(ZalleDor.Activation.Program.Config.DefaultLocalStorageName, StoreLocation.LocalMachine);
-            var caStorage = new X509Store(StoreName.Root, StoreLocation.CurrentUser);
+            var caStorage = new X509Store(StoreName.Root, StoreLocation.LocalMachine);
 
             try
             {

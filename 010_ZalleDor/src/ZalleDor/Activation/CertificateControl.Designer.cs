@@ -101,7 +101,7 @@ namespace ZalleDor.Activation
             this.gbCertInfo.Location = new System.Drawing.Point(12, 74);
             this.gbCertInfo.Name = "gbCertInfo";
             this.gbCertInfo.Size = new System.Drawing.Size(556, 200);
-            this.gbCertInfo.TabIndex = 3;
+            this.gbCertInfo.TabIndex = 8;
             this.gbCertInfo.TabStop = false;
             this.gbCertInfo.Text = "Відомості про сертифікат";
             // 

@@ -8,6 +8,7 @@ using System.Runtime.Remoting;
 using System.Runtime.Remoting.Messaging;
 using System.Runtime.Remoting.Proxies;
 using System.Timers;
+using LordaLia.Alrero.Utils.Dsl;
 using LordaLia.Asfpd.Utils.Dsl;
 using LordaLia.Asfpd.Utils.Impl;
 

@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Reflection;
+using LordaLia.Asfpd.Utils.Dsl;
 
 namespace LordaLia.Alrero.Utils.Dsl {
 	public class PropertyWire<T, ParentT> : IWire<T>, IWire {

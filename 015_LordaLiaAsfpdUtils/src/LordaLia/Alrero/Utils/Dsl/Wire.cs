@@ -1,4 +1,5 @@
 using System.Linq.Expressions;
+using LordaLia.Asfpd.Utils.Dsl;
 
 namespace LordaLia.Alrero.Utils.Dsl {
 	/// <summary>

@@ -9,7 +9,6 @@ using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Settings;
 using ZalleDor.Util;
 using LordaLia.CryptoDoc.Gu46;
-using LordaLia.Reporter.Client.Interface;
 using LordaLia.WebOffice.Client;
 
 namespace ZalleDor.Controller

@@ -21,7 +21,6 @@ using ZalleDor.Dom.Armcore;
 using MonthPlan.Data;
 using SignInfo = ZalleDor.Dom.AssignmentList.SignInfo;
 using LordaLia.PreInform.DocService.Interface;
-using LordaLia.Reporter.Client.Interface;
 
 namespace ZalleDor.Storage.SQLite
 {

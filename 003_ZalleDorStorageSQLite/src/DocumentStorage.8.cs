@@ -12,7 +12,6 @@ using ZalleDor.Util;
 using ZalleDor.Util.SQLite;
 using LordaLia.WebOffice.Dom;
 using PreInform.DocService.Interface;
-using LordaLia.Reporter.Client.Interface;
 using ZalleDor.ViewModel;
 using ZalleDor.Parse;
 using ZalleDor.Parse.FormatParser;

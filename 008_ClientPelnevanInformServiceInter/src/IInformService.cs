@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.ServiceModel;
+using Reporter.Client.Interface;
 
 namespace ClientPelnevan.InformService.Interface {
     /// <summary>
@@ -8,13 +9,13 @@ namespace ClientPelnevan.InformService.Interface {
     [ServiceContract(Namespace = "lordalia:client-pelnevan")]
     public interface IInformService {
         [OperationContract]
-        List<KzoEntry> GetActualKzoList();
+        List<KzoTelegramInfo> GetActualKzoList();
 
         [OperationContract]
         string GetKzoRtpContentById(string telId);
 
         [OperationContract]
-        List<RtpEntry> GetActualRtpList();
+        List<RtpTelegramInfo> GetActualRtpList();
         
         [OperationContract]
         WagonInfo GetWagonInfo(string wagonNum);

@@ -1,6 +1,6 @@
 using System.Runtime.Serialization;
 
-namespace ClientPelnevan.InformService.Interface {
+namespace Reporter.Client.Interface {
     [DataContract]
     public class RcpBalanceEntry {
         [DataMember]

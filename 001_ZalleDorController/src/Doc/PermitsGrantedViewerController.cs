@@ -13,7 +13,6 @@ using ZalleDor.Dom.Entity;
 using ZalleDor.Dom.Find;
 using ZalleDor.UI.Interface.Document.ResourceData;
 using ZalleDor.Util;
-using LordaLia.Reporter;
 using ZalleDor.UI.Interface.Reporter;
 using ZalleDor.UI.Interface.Register;
 using LordaLia.CryptoDoc.Gu45;

@@ -41,7 +41,7 @@ using ZalleDor.Storage.SQLite;
 using KchbX509;
 using LordaLia.CryptoDoc.Gu45;
 using LordaLia.CryptoDoc.Gu45.Messages;
-using LordaLia.Reporter.Client.Interface;
+using Reporter.Client.Interface;
 using ZalleDor.ViewModel;
 using LordaLia.Asfpd.Utils.Base94;
 

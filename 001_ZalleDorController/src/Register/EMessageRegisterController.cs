@@ -14,7 +14,6 @@ using ZalleDor.UI.Interface.Settings;
 using ZalleDor.Dom.Exceptions;
 using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Dom.Utils;
-using LordaLia.Reporter.Dom;
 using ZalleDor.Dom.Consignment;
 
 

@@ -14,7 +14,6 @@ using LordaLia.WebOffice.HubComRegistrator.Profile;
 using LordaLia.WebOffice.Hub.HubInstance;
 using CryptoLib2.Net;
 using LordaLia.WebOffice.Hub.Dom;
-using LordaLia.Reporter.Client.Interface;
 
 namespace ZalleDor.Controller.Register
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 
-using LordaLia.Reporter.Dom;
 using ZalleDor.Dom;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.Util;

@@ -10,7 +10,6 @@ using ZalleDor.Util.Ext;
 using ZalleDor.Dom;
 using ZalleDor.ViewModel;
 using LordaLia.Asfpd.Utils;
-using LordaLia.Asfpd.Utils.Validation;
 using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Dom.Core;
 using LordaLia.WebOffice.Dom.Reglament;

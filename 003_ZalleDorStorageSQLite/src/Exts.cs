@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.SQLite;
 using SDatetime = System.DateTime;
-using ADatetime = LordaLia.Asfpd.Utils.DateTime;
 
 namespace ZalleDor.Storage.SQLite
 {

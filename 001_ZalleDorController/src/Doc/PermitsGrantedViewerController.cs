@@ -16,7 +16,6 @@ using ZalleDor.Util;
 using ZalleDor.UI.Interface.Reporter;
 using ZalleDor.UI.Interface.Register;
 using LordaLia.CryptoDoc.Gu45;
-using LordaLia.CryptoDoc.Gu45.Document;
 using ZalleDor.Controller.Doc.Consignment.Viewers;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.Controller.Doc.Consignment;

@@ -40,10 +40,8 @@ using LordaLia.EDocs.Data;
 using ZalleDor.Storage.SQLite;
 using KchbX509;
 using LordaLia.CryptoDoc.Gu45;
-using LordaLia.CryptoDoc.Gu45.Messages;
 using Reporter.Client.Interface;
 using ZalleDor.ViewModel;
-using LordaLia.Asfpd.Utils.Base94;
 
 namespace ZalleDor.Controller.Profile
 {

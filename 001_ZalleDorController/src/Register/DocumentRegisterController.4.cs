@@ -20,7 +20,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using LordaLia.Asfpd.Utils;
-using LordaLia.Asfpd.Utils.Validator;
 using LordaLia.CryptoDoc.Gu45;
 using LordaLia.CryptoDoc.Gu46;
 using LordaLia.WebOffice.Dom;

@@ -10,8 +10,6 @@ using AG = ZalleDor.Util.ZalleDorPropertiesFields;
 using TCH = ZalleDor.UI.TabControlHelper;
 using TCHE = ZalleDor.UI.TabControlHelperExt;
 using cons = ZalleDor.Util.ConversionHelper;
-using DTOAutocompleterUtils = LordaLia.Asfpd.Utils.ZalleDorDtoAutocompleterUtils;
-using FDQName = LordaLia.Asfpd.Utils.NsiEnumModelNames;
 
 namespace ZalleDor.Controller.Doc.Consignment.Viewers.CIMSMGS
 {

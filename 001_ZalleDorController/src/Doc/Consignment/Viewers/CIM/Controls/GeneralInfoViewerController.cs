@@ -23,13 +23,10 @@ using RailwayAdmin = ZalleDor.ViewModel.Nsi.RailwayAdminViewModel;
 using AV = ZalleDor.UI.Interface.ControlId;
 using cons = ZalleDor.Util.ConversionHelper;
 using PF = ZalleDor.Util.ArmPropertiesFields;
-using DTOAutocompleterUtils = LordaLia.Asfpd.Utils.ZalleDorDtoAutocompleterUtils;
 using FF = ZalleDor.Util.ArmcoreFields;
-using FDQName = LordaLia.Asfpd.Utils.NsiEnumModelNames;
 using Layout = ZalleDor.UI.Interface.Layout;
 using TCH = ZalleDor.UI.TabControlHelper;
 using TCHE = ZalleDor.UI.TabControlHelperExt;
-using FunctionalLayoutModelNames = LordaLia.Asfpd.Utils.FunctionalLayoutModelNames;
 
 namespace ZalleDor.Controller.Doc.Consignment.Viewers.CIM.Controls
 {

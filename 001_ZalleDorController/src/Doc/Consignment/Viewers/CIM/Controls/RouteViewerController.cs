@@ -5,9 +5,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers.CIM.Controls
   using ZalleDor.ViewModel;
   using ZalleDor.ViewModel.Viewers.CIM.Controls;
 
-  using TF = LordaLia.Asfpd.Utils.NsiEnumModelNames;
   using AV = ZalleDor.UI.Interface.ControlId;
-  using DTOUtils = LordaLia.Asfpd.Utils.ZalleDorDtoAutocompleterUtils;
   using FF = ZalleDor.Util.ArmcoreFields;
   using ZalleDor.Dom;
 

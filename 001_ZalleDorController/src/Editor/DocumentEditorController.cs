@@ -16,7 +16,6 @@ using ZalleDor.Util;
 using ZalleDor.Dom;
 using ZalleDor.Dom.Nsi;
 using LordaLia.Asfpd.Utils;
-using LordaLia.AEDO.CryptoDoc.Stuff;
 using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Dom.Nsi;
 using LordaLia.WebOffice.ExternalFormats;
@@ -30,7 +29,6 @@ using ZalleDor.Client.Nsi.Rpc;
 using System.Xml.Schema;
 using System.Xml;
 using WebOffice;
-using LordaLia.AEDO.ExportDoc;
 
 
 namespace ZalleDor.Controller.Editor

@@ -10,7 +10,6 @@ using ZalleDor.Util.Ext;
 using ZalleDor.Dom;
 using ZalleDor.ViewModel;
 using LordaLia.Asfpd.Utils;
-using LordaLia.Asfpd.Utils.Validation;
 using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Dom.Core;
 using LordaLia.WebOffice.Dom.Reglament;
@@ -21,7 +20,6 @@ using ZalleDor.Dom.Armcore;
 using MonthPlan.Data;
 using SignInfo = ZalleDor.Dom.AssignmentList.SignInfo;
 using LordaLia.PreInform.DocService.Interface;
-using LordaLia.Reporter.Client.Interface;
 
 namespace ZalleDor.Storage.SQLite
 {

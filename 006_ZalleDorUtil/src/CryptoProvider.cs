@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using LordaLia.CryptoLib2;
-using LordaLia.CryptoLib2.Asfpd.Tvklib.Net;
 using LordaLia.WebOffice.Dom.Core;
 using System.Xml;
 using LordaLia.WebOffice.ExternalFormats;
@@ -15,7 +14,6 @@ using System.Timers;
 using System.Xml.Serialization;
 using LordaLia.CryptoLib2.Asfpd.Canonicals2;
 using LordaLia.CryptoLib2.Net;
-using LordaLia.CryptoLib2.Net.Canonicals;
 
 namespace ZalleDor.Util
 {
@@ -826,6 +824,22 @@ info.StaffPost);
 
             // Existing signed bytes are exported unchanged. Only an unsigned note is converted and
             // serialized fresh, without a signature.
+            if (consignment.DocumentBytes != null)
+            {
+                return consignment.DocumentBytes;
+            }
+
+            LordaLia.CryptoLib2.Asfpd.Canonicals2.UzRwcDoc uzrwcdoc = ConvertConsignment(consignment).ToUzRwcDoc<UzRwcDoc_v1_13, OTPR_v1_13, Consignment2UzRwcDoc_v1_13>();
+            return uzrwcdoc.Serialize();
+        }
+
+        /// <summary>
+        /// Export content of a GU-27 note: its signed bytes when it has them, else the unsigned
+        /// rail waybill document built from its data. A GU-27 carries no carriers, so they are
+        /// not preprocessed.
+        /// </summary>
+        public byte[] GetContentForExportGu27(ConsignmentDocumentData consignment)
+        {
             if (consignment.DocumentBytes != null)
             {
                 return consignment.DocumentBytes;

@@ -127,7 +127,7 @@ namespace LordaLia.CryptoLib2
                 certificate.Reset();
                 throw;
             }
-            return new Signer(certificate);
+            return new Signer(certificate, session);
         }
 
         private List<CryptoDevice> GetDevices()

@@ -18,10 +18,12 @@ namespace LordaLia.CryptoLib2
         private const string DigestOid = "2.16.840.1.101.3.4.2.1";
 
         private X509Certificate2 _certificate;
+        private readonly CryptoSession _session;
 
-        internal Signer(X509Certificate2 certificate)
+        internal Signer(X509Certificate2 certificate, CryptoSession session)
         {
             _certificate = certificate;
+            _session = session;
             Info = SignerInfo.FromCertificate(certificate);
         }
 
@@ -33,7 +35,7 @@ namespace LordaLia.CryptoLib2
         /// <summary>
         /// Signs data and returns the detached signature: CMS SignedData (DER) with SHA-256, the
         /// signing time and the signer's certificate. Throws CryptoLib2Exception 10006 once the
-        /// signer is disposed, 8 when the certificate is out of its term.
+        /// signer is disposed, and the session's codes when it rejects the certificate now.
         /// </summary>
         public byte[] SignData(byte[] data)
         {
@@ -43,11 +45,7 @@ namespace LordaLia.CryptoLib2
                 throw new CryptoLib2Exception(CryptoLib2Exception.SignerSessionNotOpened, "The signer is not logged on");
 
             var now = DateTime.Now;
-            if (now < _certificate.NotBefore || now > _certificate.NotAfter)
-            {
-                throw new CryptoLib2Exception(CryptoLib2Exception.InvalidCertificate,
-                    string.Format("The certificate {0} is valid from {1} to {2}", _certificate.Subject, _certificate.NotBefore, _certificate.NotAfter));
-            }
+            _session.ValidateCertificate(_certificate, now);
 
             try
             {

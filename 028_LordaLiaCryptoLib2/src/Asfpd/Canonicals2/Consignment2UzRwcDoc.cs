@@ -18,18 +18,7 @@ namespace LordaLia.CryptoLib2.Asfpd.Canonicals2
             if (consignment == null)
                 throw new ArgumentNullException("consignment");
 
-            var xml = new XmlDocument();
-            var source = XmlParser.ToElement(consignment, xml);
-            var otpr = xml.CreateElement(UzRwcDoc.OtprName);
-            foreach (XmlAttribute attribute in source.Attributes)
-            {
-                otpr.SetAttribute(attribute.Name, attribute.Value);
-            }
-            while (source.HasChildNodes)
-            {
-                otpr.AppendChild(source.FirstChild);
-            }
-            xml.AppendChild(otpr);
+            var otpr = XmlParser.Renamed(XmlParser.ToElement(consignment, new XmlDocument()), UzRwcDoc.OtprName);
 
             // The OTPR must read as this version's type.
             XmlParser.FromElement(typeof(TOtpr), otpr);

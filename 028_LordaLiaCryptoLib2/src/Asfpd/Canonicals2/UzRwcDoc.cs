@@ -294,19 +294,7 @@ namespace LordaLia.CryptoLib2.Asfpd.Canonicals2
         /// </summary>
         public T ToConsignment<T>()
         {
-            var otpr = CurrentOtpr();
-            var xml = new XmlDocument();
-            var root = xml.CreateElement(XmlParser.RootName(typeof(T)));
-            foreach (XmlAttribute attribute in otpr.Attributes)
-            {
-                root.SetAttribute(attribute.Name, attribute.Value);
-            }
-            foreach (XmlNode child in otpr.ChildNodes)
-            {
-                root.AppendChild(xml.ImportNode(child, true));
-            }
-            xml.AppendChild(root);
-            return (T)XmlParser.FromElement(typeof(T), root);
+            return (T)XmlParser.FromElement(typeof(T), XmlParser.Renamed(CurrentOtpr(), XmlParser.RootName(typeof(T))));
         }
 
         /// <summary>
@@ -317,11 +305,7 @@ namespace LordaLia.CryptoLib2.Asfpd.Canonicals2
         {
             var first = Data.ChildNodes.OfType<XmlElement>().FirstOrDefault(e => e.Name == OtprName);
             if (first != null)
-            {
-                var xml = new XmlDocument();
-                xml.AppendChild(xml.ImportNode(first, true));
-                return xml.DocumentElement;
-            }
+                return XmlParser.Renamed(first, OtprName);
             if (PrevDoc == null)
                 throw new FormatException(string.Format("The {0} holds neither an OTPR nor a previous level", DataName));
 

@@ -73,6 +73,26 @@ namespace LordaLia.CryptoLib2.Asfpd.Canonicals2
         }
 
         /// <summary>
+        /// A copy of an element under another name, with the same attributes and children, as the
+        /// root of a new document.
+        /// </summary>
+        internal static XmlElement Renamed(XmlElement source, string name)
+        {
+            var xml = new XmlDocument();
+            var result = xml.CreateElement(name);
+            foreach (XmlAttribute attribute in source.Attributes)
+            {
+                result.SetAttribute(attribute.Name, attribute.Value);
+            }
+            foreach (XmlNode child in source.ChildNodes)
+            {
+                result.AppendChild(xml.ImportNode(child, true));
+            }
+            xml.AppendChild(result);
+            return result;
+        }
+
+        /// <summary>
         /// The element name that XmlSerializer gives the root of type T.
         /// </summary>
         internal static string RootName(Type type)

@@ -14,7 +14,29 @@ namespace ZalleDor.UI.Interface
     {
         Online,
         Offline,
-        TempOffline
+        TempOffline,
+
+        // Назви, під якими стан передають контролери та ViewManager
+        Ok = Online,
+        OnLine = Online,
+        Connected = Online,
+        Available = Online,
+        Unstable = TempOffline,
+        Timeout = TempOffline,
+        NoConnection = Offline,
+        Error = Offline,
+        ErrorHz = Offline,
+        Disconnected = Offline,
+        Down = Offline,
+        Unavailable = Offline,
+        NotAccessable = Offline,
+        Not_avaiable = Offline,
+        NotFound = Offline,
+        Failure = Offline,
+        ConnectionFailure = Offline,
+        ConnectionError = Offline,
+        ServiceNetworkError = Offline,
+        Closed = Offline
     }
 
     /// <summary>
@@ -27,7 +49,22 @@ namespace ZalleDor.UI.Interface
         Filter,
         DocumentStatus,
         SyncStatus,
-		NetworkStatus
+		NetworkStatus,
+        /// <summary>
+        /// Sections the main window accepts and does not display.
+        /// </summary>
+        RegistryLastDataUpdate,
+        ActualTime,
+        Mode,
+
+        // Назви, під якими секції передають контролери
+        Sync = SyncStatus,
+        ConnState = NetworkStatus,
+        Right = Count,
+        Center = Document,
+        State = DocumentStatus,
+        TemplateState = DocumentStatus,
+        GU45Info = DocumentStatus
     }
 
     /// <summary>
@@ -39,7 +76,22 @@ namespace ZalleDor.UI.Interface
         OK = 1,
         Yes = 2,
         No = 4,
-        Cancel = 8
+        Cancel = 8,
+        Abort = 16,
+
+        // Назви та набори кнопок, під якими результат передають контролери
+        Ok = OK,
+        O_K = OK,
+        MB_OK = OK,
+        ModalResultOk = OK,
+        Accepted = OK,
+        YES = Yes,
+        NO = No,
+        CANCEL = Cancel,
+        OkCancel = OK | Cancel,
+        OKCancel = OK | Cancel,
+        YesNo = Yes | No,
+        YesNoCancel = Yes | No | Cancel
     }
 
     /// <summary>
@@ -51,7 +103,48 @@ namespace ZalleDor.UI.Interface
         Error,
         Warning,
         Note,
-        Question
+        Question,
+
+        // Назви, під якими важливість передають контролери та види
+        Critical = Error,
+        CRITICAL = Error,
+        High = Error,
+        HIGH = Error,
+        Hight = Error,
+        Hign = Error,
+        Highest = Error,
+        Exception = Error,
+        Mandatory = Error,
+        Urgent = Error,
+        FirstLevel = Error,
+        Undefined = Error,
+        Business = Error,
+        Regular = Error,
+        Standart = Error,
+        /// <summary>
+        /// IErrorsView.HasErrors(NotUsed) counts errors only.
+        /// </summary>
+        NotUsed = Error,
+        Middle = Warning,
+        Medium = Warning,
+        NonCritical = Warning,
+        Important = Warning,
+        Second = Warning,
+        Usual = Warning,
+        Information = Note,
+        Informational = Note,
+        Info = Note,
+        Normal = Note,
+        NORMAL = Note,
+        Low = Note,
+        Loweest = Note,
+        Hint = Note,
+        Useful = Note,
+        Success = Note,
+        Default = Note,
+        Confirmation = Question,
+        Request = Question,
+        Service = Question
     }
 
     /// <summary>
@@ -61,7 +154,18 @@ namespace ZalleDor.UI.Interface
     {
         Table,
         Row,
-        Cell
+        Cell,
+        /// <summary>
+        /// Criticality of a table message: Error blocks the cell, Warning only warns.
+        /// </summary>
+        Error,
+        Warning,
+        ErrorNormative,
+        ErrorDraft,
+        ERROR = Error,
+        Critical = Error,
+        Hard = Error,
+        MINOR = Warning
     }
 
     /// <summary>
@@ -110,7 +214,29 @@ namespace ZalleDor.UI.Interface
         /// </summary>
         ReportRegister = 1048576 * 16,
         WarrantyLettersMelnetorRegister = 1048576 * 2,
-        WarrantyLettersWagonUZRegister = 1048576 * 4
+        WarrantyLettersWagonUZRegister = 1048576 * 4,
+        /// <summary>
+        /// GU-45 viewer opened from the check list; only compared, never shown.
+        /// </summary>
+        RegisterGU45Check = 1048576 * 32,
+
+        // Назви, під якими екрани передають контролери
+        Unknown = None,
+        UNKNOWN = None,
+        DOCUMENTREGISTER = DocumentRegister,
+        ConsignmentEditor = DocumentRegister,
+        Blank = DocumentRegister,
+        Doc_Consignment_OpenFileConsignment = DocumentRegister,
+        CoverDocEditor = CoversRegister,
+        InvoiceBodyAddCover = CoversRegister,
+        Doc_FDU92_OpenFile = FDU92Register,
+        Doc_GU46_OpenFile = GU46Register,
+        Help = HelpRegister,
+        Info = InfoRegister,
+        Doc_PaymentStatement_OpenFile = InfoRegister,
+        InternalCopies = InfoRegister,
+        SendEntry = InfoRegister,
+        PlanRegister = MonthPlanRegister
     }
 
     /// <summary>
@@ -514,7 +640,7 @@ namespace ZalleDor.UI.Interface
         /// Each pair writes its text into the matching status bar section; sections not listed are
         /// not named in the call.
         /// </summary>
-        void SetInfoStatusBar(KeyValuePair<SectionStatusBar, string>[] statusbars);
+        void SetInfoStatusBar(params KeyValuePair<SectionStatusBar, string>[] statusbars);
         /// <summary>
         /// Runs cmd inside the UI event loop. Work started from other threads should reach controls
         /// through this call.

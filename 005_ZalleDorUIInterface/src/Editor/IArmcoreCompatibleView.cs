@@ -13,7 +13,11 @@ namespace ZalleDor.UI.Interface.Editor
 		Invisible,
 		ReadOnly,
 		NoManual,
-		FullService
+		FullService,
+		// Назви, під якими стан передають види
+		Disabled = Invisible,
+		ReadOnlyGrid = NoManual,
+		Normal = FullService
 	}
 
 	/// <summary>
@@ -89,6 +93,10 @@ namespace ZalleDor.UI.Interface.Editor
 		string Name { get; set; }
 	}
 
+}
+
+namespace ZalleDor.UI.Interface
+{
 	/// <summary>
 	/// Three-state check; Grayed is the indeterminate state.
 	/// </summary>

@@ -96,6 +96,14 @@ namespace ZalleDor.UI.Interface.Register
         , Previous = 2
         , Next = 4
         , Last = 8
+        // Назви, під якими позицію передають види та контролери
+        , Begin = First
+        , Prev = Previous
+        , End = Last
+        /// <summary>
+        /// No page edge reached: every page button stays enabled.
+        /// </summary>
+        , All = None
     }
 
 }

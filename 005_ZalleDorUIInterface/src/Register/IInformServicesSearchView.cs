@@ -1,0 +1,9 @@
+namespace ZalleDor.UI.Interface.Register
+{
+    /// <summary>
+    /// Search dialog of the inform services register. The controller fills and reads the criteria through the control ids; ResetToDefault clears them.
+    /// </summary>
+    public interface IInformServicesSearchView : ISearchView
+    {
+    }
+}

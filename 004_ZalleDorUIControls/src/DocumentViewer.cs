@@ -3,7 +3,6 @@ using ZalleDor.Dom.Wrappers;
 using ZalleDor.UI.Dialogs;
 using ZalleDor.UI.Interface.Document;
 using ZalleDor.UI.Interface.Register;
-using ZalleDor.UI.Interface.User;
 using ZalleDor.UI.Properties;
 using ZalleDor.WebOffice;
 using ZalleDor.WebOffice.Consignment;
@@ -15,7 +14,6 @@ using ZalleDor.UI.Interface;
 using ZalleDor.Storage.Interface;
 using System.Drawing;
 using System.Timers;
-using ZalleDor.UI.Interface.Users.CreateUser;
 using System.Runtime.CompilerServices;
 using ZalleDor.UI.Dialogs.AboutWindow;
 

@@ -6,13 +6,9 @@ using ZalleDor.UI.Interface.Register;
 using ZalleDor.Util;
 using ZalleDor.UI.Interface.Settings;
 using System.ComponentModel;
-using ZalleDor.UI.Interface.OperationService;
 
 using ZalleDor.Dom;
 using ZalleDor.Utils;
-using ZalleDor.UI.Interface.ReportService;
-using ZalleDor.UI.Interface.Views.InputTemplate;
-using ZalleDor.UI.Interface.Views.DocTree;
 
 
 

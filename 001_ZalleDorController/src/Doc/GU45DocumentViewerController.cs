@@ -10,10 +10,8 @@ using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Document;
 using ZalleDor.Util.Ext;
 using LordaLia.WebOffice.ExternalFormats;
-using ZalleDor.UI.Interface.UserManagement;
 using LordaLia.WebOffice.Dom;
 using ZalleDor.Controller.Doc.Consignment;
-using ZalleDor.UI.Interface.Main;
 using ZalleDor.UI.Interface.Register;
 using ZalleDor.Util;
 

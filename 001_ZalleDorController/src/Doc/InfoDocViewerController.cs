@@ -7,7 +7,6 @@ using ZalleDor.UI.Interface.Document;
 using ZalleDor.Util;
 using System;
 using ZalleDor.Controller.Doc.Consignment;
-using ZalleDor.UI.Interface.Consignment;
 using Strings = ZalleDor.Resources.Strings;
 
 namespace ZalleDor.Controller.Doc {

@@ -2,7 +2,6 @@ using ZalleDor.Dom;
 using ZalleDor.UI.Controls.DataViews;
 using ZalleDor.UI.Controls.DataViews.Base;
 using ZalleDor.UI.Interface;
-using ZalleDor.UI.Interface.DataViews;
 using ZalleDor.UI.Interface.Settings;
 using ZalleDor.Util;
 using System;

@@ -1,6 +1,5 @@
 using System;
 using ZalleDor.UI.Interface;
-using ZalleDor.UI.Interface.Expert;
 using ZalleDor.Controller.Adm;
 using ZalleDor.Controller.S45;
 using ZalleDor.Logistic.Service.Interfaces;
@@ -11,10 +10,8 @@ using ZalleDor.Storage.Interface;
 using ZalleDor.Dom;
 using ZalleDor.Dom.Entity;
 using ZalleDor.Dom.Find;
-using ZalleDor.UI.Interface.Document.ResourceData;
 using ZalleDor.Util;
 using LordaLia.Reporter;
-using ZalleDor.UI.Interface.Reporter;
 using ZalleDor.UI.Interface.Register;
 using LordaLia.CryptoDoc.Gu45;
 using LordaLia.CryptoDoc.Gu45.Document;

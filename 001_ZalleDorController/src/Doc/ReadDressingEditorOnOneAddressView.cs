@@ -1,6 +1,5 @@
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Document;
-using ZalleDor.UI.Interface.Usual;
 using ZalleDor.Util;
 using System;
 using System.Linq;

@@ -5,7 +5,6 @@ using ZalleDor.Dom.Nsi;
 using ZalleDor.UI.Controls;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Client;
-using ZalleDor.UI.Interface.Nsi;
 using ZalleDor.UI.Interface.Settings;
 using ZalleDor.Util;
 using ZalleDor.Util.Ext;

@@ -11,7 +11,6 @@ using PrineRia2008.Reflection;
 using PrineRia2008.Arm;
 using LordaLia.UnicodeBlock;
 using PrineRia2008.Fip.Validation;
-using ZalleDor.UI.Interface.Modes;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Strings;
 using LordaLia.WebOffice.Client;

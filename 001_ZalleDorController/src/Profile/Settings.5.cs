@@ -6,9 +6,6 @@ using ZalleDor.Controller.Localization;
 using ZalleDor.Controller.Settings;
 using ZalleDor.UI.Controls.DataViews;
 using ZalleDor.UI.Controls.DataViews.PelnevanAct;
-using ZalleDor.UI.Interface.ViewModels.FastPrintModes;
-using ZalleDor.UI.Interface.ViewModels.InformSendModes;
-using ZalleDor.UI.Interface.ViewModels.RefusalModes;
 using LordaLia.Localization;
 
 namespace ZalleDor.Controller.Profile

@@ -1,6 +1,5 @@
 namespace ZalleDor.Controller.Profile
 {
-	using ZalleDor.UI.Interface.Profile;
 	using ZalleDor.UI.Interface.Settings;
 	using System.Windows.Forms;
 

@@ -4,10 +4,7 @@ using ZalleDor.Dom.Consignment;
 using ZalleDor.Storage.Exceptions;
 using ZalleDor.Util;
 using ZalleDor.UI.Interface;
-using ZalleDor.UI.Interface.Auxiliary;
-using ZalleDor.UI.Interface.Edit;
 using ZalleDor.UI.Interface.Register;
-using ZalleDor.UI.Interface.Search;
 using ZalleDor.Controller.Doc.Auxiliary;
 using ZalleDor.Controller.Doc.Consignment;
 using ZalleDor.Controller.Register.Base;
@@ -19,9 +16,6 @@ using Operations = ZalleDor.Controller.Doc.Consignment.Operations;
 using ZalleDor.Dom.Assignment.WagonNomination;
 using ZalleDor.Storage.Interface.Search;
 using ZalleDor.Controller.Register.Auxiliary;
-using ZalleDor.UI.Interface.Settings.Search.Subordinate;
-using ZalleDor.UI.Interface.Settings.Search.Consignment;
-using ZalleDor.UI.Interface.Settings.Utilities;
 using ZalleDor.Controller.Doc.Consignment.Editors;
 
 namespace ZalleDor.Controller.Register

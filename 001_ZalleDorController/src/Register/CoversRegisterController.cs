@@ -12,7 +12,6 @@ using ZalleDor.UI.Interface.Document;
 using ZalleDor.UI.Interface.Editor;
 using ZalleDor.UI.Interface.Register;
 using ZalleDor.UI.Interface.Settings;
-using ZalleDor.UI.Interface.UIElements;
 using ZalleDor.Util;
 using ZalleDor.Util.Ext;
 using PreInformDocService = PreInform.DocService.Interface;

@@ -8,7 +8,6 @@ using ZalleDor.Dom;
 using ZalleDor.Storage.Interface;
 using ZalleDor.UI.Controls.DataViews;
 using ZalleDor.UI.Interface;
-using ZalleDor.UI.Interface.DockView;
 using ZalleDor.UI.Interface.Register;
 using ZalleDor.UI.Interface.Settings;
 using ZalleDor.Util;

@@ -35,7 +35,7 @@ namespace ZalleDor.Controller.Register
 	/// <summary>
 	/// Контроллер для View реестра накладных
 	/// </summary>
-	internal partial class DocumentRegisterController : RegisterController<ZalleDor.Dom.ArmPartialConsignmentDocument, ZalleDor.UI.Controls.DataViews.DocumentView>, ZalleDor.UI.Interface.Register.IConnectedDocumentSwitch
+	internal partial class DocumentRegisterController : RegisterController<ZalleDor.Dom.ArmPartialConsignmentDocument, ZalleDor.UI.Controls.DataViews.DocumentView>, IConnectedDocumentSwitch
 	{
 		protected void DoFind()
 		{

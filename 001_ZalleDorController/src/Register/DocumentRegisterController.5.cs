@@ -8,7 +8,6 @@ using ZalleDor.Dom.Ext;
 using ZalleDor.Dom.GlobalEx.OriginalDocuments;
 using ZalleDor.UI.Controls.DataViews;
 using ZalleDor.UI.Interface;
-using ZalleDor.UI.Interface.Common;
 using ZalleDor.ViewModel;
 using ZalleDor.WebOffice.Client.Common;
 

@@ -20,7 +20,6 @@ using LordaLia.WCFErrorHandlers;
 using LordaLia.Validation;
 
 using ZalleDor.UI.Interface;
-using ZalleDor.UI.Interface.Providers;
 
 using ZalleDor.Util;
 using ZalleDor.Util.Ext;

@@ -10,7 +10,6 @@ using ZalleDor.Dom.Nsi;
 using ZalleDor.Util;
 using ZalleDor.UI.Controls.Consignment.DataViews;
 using ZalleDor.UI.Interface;
-using ZalleDor.UI.Interface.DocumentProperty;
 using ZalleDor.UI.Interface.Register;
 using ZalleDor.UI.Interface.Settings;
 

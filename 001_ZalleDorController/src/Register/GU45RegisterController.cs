@@ -2,7 +2,6 @@ using ZalleDor.Dom;
 using ZalleDor.UI.Controls;
 using ZalleDor.UI.Controls.DataViews;
 using ZalleDor.UI.Interface;
-using ZalleDor.UI.Interface.DataViews;
 using ZalleDor.UI.Interface.Document;
 using ZalleDor.UI.Interface.Register;
 using ZalleDor.UI.Interface.Settings;

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Threading;
 using ZalleDor.Dom;
 using ZalleDor.UI.Interface;
-using ZalleDor.UI.Interface.View;
 using ZalleDor.Util;
 using ZalleDor.UI.Interface.Register;
 using ZalleDor.Controller.Auxillary;

@@ -6,7 +6,6 @@ using ZalleDor.Dom;
 using ZalleDor.Dom.Assignment.Request;
 using ZalleDor.Util;
 using ZalleDor.UI.Interface;
-using ZalleDor.UI.Interface.Data;
 using ZalleDor.UI.Interface.Register;
 using ZalleDor.UI.Controls.DataViews;
 using ZalleDor.Controller.Register.Query;

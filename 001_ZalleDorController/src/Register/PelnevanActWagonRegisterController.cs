@@ -14,7 +14,6 @@ namespace ZalleDor.Controller.Register
 	using ZalleDor.Controller.Util;
 
 	using ZalleDor.UI.Interface;
-	using ZalleDor.UI.Interface.Res;
 	using ZalleDor.UI.Interface.Register;
 	using ZalleDor.UI.Interface.Settings;
 

@@ -10,7 +10,6 @@ namespace ZalleDor.Controller.Register
 	using ZalleDor.Dom;
 
 	using ZalleDor.UI.Interface;
-	using ZalleDor.UI.Interface.Res;
 	using ZalleDor.UI.Interface.Register;
 	using ZalleDor.UI.Interface.Settings;
 

@@ -1,7 +1,4 @@
 using ZalleDor.Dom.Enum;
-using ZalleDor.UI.Interface.Controls;
-using ZalleDor.UI.Interface.CustomControls;
-using ZalleDor.UI.Interface.CustomControls.Base;
 using ZalleDor.UI.Interface.Document;
 using System.ComponentModel;
 using System.Drawing;

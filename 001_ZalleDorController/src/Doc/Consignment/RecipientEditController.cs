@@ -2,7 +2,6 @@ using System;
 
 using ZalleDor.Controller;
 using ZalleDor.UI.Interface;
-using ZalleDor.UI.Interface.Toolbar;
 using ZalleDor.Controller.Auxillary;
 using ZalleDor.Controller.Profile;
 using ZalleDor.Dom.Filters.Base;
@@ -24,7 +23,6 @@ using System.Windows.Forms;
 using A2Libs.Utilites;
 using ZalleDor.Dom.EventTemplates.PreInform;
 using Util.Log;
-using ZalleDor.UI.Interface.Messaging;
 using ZalleDor.UI.Interface.Document;
 
 

@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using ZalleDor.Dom;
 using ZalleDor.Dom.Consignment;
 using ZalleDor.UI.Controls.Consignment.Viewers;
-using ZalleDor.UI.Interface.Controls.Consignment;
-using ZalleDor.UI.Interface.Views.Consignment.Editors;
 using ZalleDor.Util;
 
 namespace ZalleDor.UI.Controls.Consignment.Editors

@@ -5,7 +5,6 @@ using ZalleDor.Dom;
 using ZalleDor.Dom.Nsi;
 using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Dom.Nsi;
-using ZalleDor.UI.Interface.Helpers;
 using ZalleDor.Util;
 
 namespace ZalleDor.ViewModel.Editors.GU

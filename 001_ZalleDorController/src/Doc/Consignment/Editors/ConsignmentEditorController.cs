@@ -8,8 +8,6 @@ using ZalleDor.ViewModel;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Document;
 using ZalleDor.Util;
-using ZalleDor.UI.Interface.ControlsCommon;
-using ZalleDor.UI.Interface.ControlsCommon.GU.Containers;
 using ZalleDor.Util.Ext;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors

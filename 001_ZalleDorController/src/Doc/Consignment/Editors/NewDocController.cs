@@ -15,7 +15,6 @@ using ZalleDor.Dom.Client.Ams.Documents;
 using ZalleDor.Dom.Client.Ams.Nsi;
 using ZalleDor.ViewModel.DataView.Documents.Consignment;
 using LordaLia.WebOffice.Dom.Nsi;
-using ZalleDor.UI.Interface.Services;
 using LordaLia.WebOffice.Dom.Documents;
 using TM.Ams.Dom;
 using ZalleDor.ViewModel.Toolkit.Interfaces;
@@ -34,7 +33,6 @@ using ZalleDor.Dom.Settings;
 using MinoLor.Validation;
 using ZalleDor.Tariff.Externals.Dom;
 using ZalleDor.DomainLogic.Ui;
-using ZalleDor.UI.Interface.Doc;
 
 using DomSmgs = ZalleDor.Dom.ArmConsignmentDocument;
 using UILabel = System.Windows.Forms.Label;
@@ -44,9 +42,6 @@ using ZalleDor.Controller.Doc.Consignment.Editors.SMGS.Controls;
 using ZalleDor.Controller.Doc.Consignment.Editors.SMGS;
 using ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon;
 using ZalleDor.Controller.Doc.Consignment.Editors.Reference.Station;
-using ZalleDor.UI.Interface.Document.Consignment.SMGS.Controls;
-using ZalleDor.UI.Interface.Document.Consignment.SMGS;
-using ZalleDor.UI.Interface.Document.Consignment.ControlsCommon;
 using ZalleDor.Storage.Interface.Nsi;
 
 using ZalleDor.Controller.Doc.Consignment.ETrsu;

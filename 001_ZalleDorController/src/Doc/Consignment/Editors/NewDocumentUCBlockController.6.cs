@@ -10,7 +10,6 @@ using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Document;
 using ZalleDor.Util;
 using ZalleDor.Util.Ext;
-using ZalleDor.UI.Interface.Fields;
 
 #endregion
 

@@ -10,7 +10,6 @@ using ZalleDor.Dom.Armcore;
 using ZalleDor.Dom.Codes;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Document;
-using ZalleDor.UI.Interface.Window;
 using ZalleDor.Util;
 using ZalleDor.WPF.UI;
 using Document = ZalleDor.Controller.Auxillary.Logic.Document;

@@ -10,7 +10,6 @@ using ZalleDor.Util.Ext;
 using ZalleDor.ViewModel;
 using System.Windows.Forms;
 using ZalleDor.ViewModel.DataView;
-using ZalleDor.UI.Interface.Document.Editors;
 using System.Text.RegularExpressions;
 using ZalleDor.ViewModel.Editors;
 

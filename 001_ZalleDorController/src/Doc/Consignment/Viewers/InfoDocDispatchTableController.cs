@@ -5,8 +5,6 @@ using ZalleDor.Controller.Register;
 using ZalleDor.Dom;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Document;
-using ZalleDor.UI.Interface.Document.Richedit;
-using ZalleDor.UI.Interface.Files;
 using ZalleDor.UI.Interface.Register;
 using ZalleDor.UI.Interface.Settings;
 using ZalleDor.Util;

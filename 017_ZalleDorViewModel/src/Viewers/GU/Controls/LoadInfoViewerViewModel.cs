@@ -1,5 +1,4 @@
 using ZalleDor.Dom;
-using ZalleDor.UI.Interface.ViewModels.Viewers.GU.Controls;
 using ZalleDor.ViewModel.DataView;
 
 namespace ZalleDor.ViewModel.Viewers.GU.Controls

@@ -6,7 +6,6 @@ namespace ZalleDor.ViewModel.Viewers.GU.Controls
     using System.Text;
 
     using ZalleDor.Dom;
-    using ZalleDor.UI.Interface.ViewModels.Viewers.GU.Controls;
     using ZalleDor.ViewModel.DataView;
 
     using LordaLia.WebOffice.Dom;

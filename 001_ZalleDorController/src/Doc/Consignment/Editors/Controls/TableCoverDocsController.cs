@@ -13,7 +13,6 @@ using ZalleDor.Controller.Nsi.Storages;
 using ZalleDor.ViewModel;
 using ZalleDor.ViewModel.DataView;
 using ZalleDor.ViewModel.Editors;
-using ICommand = ZalleDor.UI.Interface.ICommand;
 using IView = ZalleDor.UI.Interface.IView;
 using ZalleDor.Controller.Auxillary;
 using ZalleDor.ViewModel.DataView.Editor;
@@ -21,7 +20,6 @@ using Bind = ZalleDor.Controller.Auxillary.Bind;
 using ZalleDor.ViewModel.Editors.GU.Controls;
 using ZalleDor.Storage.Interface;
 using ZalleDor.Controller.Extensions;
-using ZalleDor.UI.Interface.Settings.TableSettings;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors.Controls
 {

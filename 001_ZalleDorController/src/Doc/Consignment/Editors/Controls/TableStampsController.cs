@@ -14,8 +14,6 @@ using ZalleDor.UI.Controls.Nsi.Pickers;
 using ZalleDor.UI.Controls.Nsi.Pickers.IEnterpriseRegistry;
 using ZalleDor.UI.Data.Doc.SMGS;
 using ZalleDor.UI.Interface;
-using ZalleDor.UI.Interface.Doc.SMGS.Blank.WaybillForm;
-using ZalleDor.UI.Interface.Nsi.Pickers.IEnterpriseRegistry;
 using ZalleDor.Util;
 using ZalleDor.ViewModel;
 using ZalleDor.ViewModel.ComposedProductFamily;

@@ -22,7 +22,6 @@ using ZalleDor.Controller.Doc.Consignment.DataView;
 using ZalleDor.Storage.Interface;
 
 using ZalleDor.UI.Interface;
-using ZalleDor.UI.Interface.Editors;
 using ZalleDor.UI.Interface.Settings;
 using ZalleDor.UI.Controls;
 using ZalleDor.UI.Controls.Consignment.Editors.ExtendedColumns;

@@ -5,12 +5,7 @@ using ZalleDor.Controller.Doc.Consignment.Editors.Controls;
 using ZalleDor.Controller.Doc.Consignment.Editors.GU.Controls;
 using ZalleDor.ViewModel;
 using ZalleDor.Controller.Nsi;
-using ZalleDor.UI.Interface.ControlsCommon;
-using ZalleDor.UI.Interface.ControlsCommon.GU;
-using ZalleDor.UI.Interface.ControlsCommon.GU.Groups;
-using ZalleDor.UI.Interface.ControlsCommon.GU.Wagons;
 using ZalleDor.Util;
-using ZalleDor.UI.Interface.ControlsCommon.GU.Containers;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors.GU
 {

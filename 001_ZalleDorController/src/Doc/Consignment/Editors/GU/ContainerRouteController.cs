@@ -5,10 +5,6 @@ using ZalleDor.Controller.Doc.Consignment.Editors.Controls;
 using ZalleDor.Controller.Doc.Consignment.Editors.GU.Controls;
 using ZalleDor.ViewModel;
 using ZalleDor.Controller.Nsi;
-using ZalleDor.UI.Interface.ControlsCommon;
-using ZalleDor.UI.Interface.ControlsCommon.GU;
-using ZalleDor.UI.Interface.ControlsCommon.GU.Routes;
-using ZalleDor.UI.Interface.ControlsCommon.GU.Containers;
 using ZalleDor.Util;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors.GU

@@ -12,7 +12,6 @@ using ZalleDor.Dom;
 
 using ZalleDor.Controller.Services.Validate;
 
-using ZalleDor.UI.Interface.Editors;
 using ZalleDor.UI.Interface;
 
 using ZalleDor.ViewModel.DataView;

@@ -13,7 +13,6 @@ using ZalleDor.Dom;
 using ZalleDor.Controller.Services.Validate;
 
 using ZalleDor.UI.Interface;
-using ZalleDor.UI.Interface.Editors;
 using ZalleDor.ViewModel.DataView;
 using ZalleDor.UI;
 

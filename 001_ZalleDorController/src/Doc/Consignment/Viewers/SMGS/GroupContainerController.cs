@@ -1,4 +1,3 @@
-using ZalleDor.UI.Interface.Consignment.Viewers.SMGS;
 using ZalleDor.Util;
 using ZalleDor.Dom;
 using ZalleDor.ViewModel.Viewers.GU.Controls;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using ZalleDor.UI.Interface.Consignment.Viewers.SMGS;
 using ZalleDor.Util;
 using ZalleDor.Dom;
 using ZalleDor.ViewModel.Viewers.GU.Controls;

@@ -8,7 +8,6 @@ using ZalleDor.Dom.Armcore;
 using ZalleDor.ViewModel;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Document;
-using ZalleDor.UI.Interface.NSI;
 using ZalleDor.Storage.Interface;
 using ZalleDor.Storage.Interface.Data;
 using ZalleDor.ViewModel.DataView;

@@ -4,14 +4,12 @@ using LordaLia.Validation;
 
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Settings;
-using ZalleDor.UI.Interface.Eventing;
 
 using ZalleDor.Util;
 using ZalleDor.Controller.Auxillary;
 using ZalleDor.Controller.Base;
 using ZalleDor.Controller.Doc.Consignment.DataView;
 using ZalleDor.Dom.Nsi;
-using ZalleDor.UI.Interface.Editing;
 using ZalleDor.Dom.Nsi.Station;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors.GU.Controls

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using ZalleDor.Diagnostic.Trace;
 
 using ZalleDor.UI.Interface;
-using ZalleDor.UI.Interface.Eventing;
 
 using ZalleDor.Util;
 using ZalleDor.Util.Ext;

@@ -8,7 +8,6 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.SMGS.Controls
     using ZalleDor.Dom.Сonsignment;
     using ZalleDor.Dom.Local.Nsi;
     using ZalleDor.UI.Interface;
-    using ZalleDor.UI.Interface.SupportTypes;
     using ZalleDor.UI.Interface.Settings;
     using ZalleDor.Util;
     

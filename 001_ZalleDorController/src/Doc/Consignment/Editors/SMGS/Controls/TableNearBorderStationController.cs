@@ -6,7 +6,6 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.SMGS.Controls
     using ZalleDor.UI.Interface.Settings;
     using System.Linq;
     using ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon;
-    using ZalleDor.UI.Interface.SupportTypes;
     using ZalleDor.Dom.Nsi;
     
     /// <summary>

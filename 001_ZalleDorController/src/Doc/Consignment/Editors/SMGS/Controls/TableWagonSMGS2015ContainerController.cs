@@ -10,7 +10,6 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.SMGS.Controls
     using ZalleDor.Dom.Сonsignment;
     using ZalleDor.UI.Interface;
     using ZalleDor.UI.Interface.Settings;
-    using ZalleDor.UI.Interface.WPFTypes;
     using ZalleDor.Util;
     
     /// <summary>

@@ -7,7 +7,6 @@ using ZalleDor.ViewModel.DataView;
 using ZalleDor.ViewModel.Viewers.CIM.Controls;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Settings;
-using ZalleDor.UI.Interface.Util;
 using ZalleDor.Controller.Doc.Consignment.DataView;
 using ZalleDor.Controller.Util;
 using ZalleDor.ViewModel.Utils;

@@ -26,7 +26,6 @@ using PF = ZalleDor.Util.ArmPropertiesFields;
 using DTOAutocompleterUtils = LordaLia.Asfpd.Utils.ZalleDorDtoAutocompleterUtils;
 using FF = ZalleDor.Util.ArmcoreFields;
 using FDQName = LordaLia.Asfpd.Utils.NsiEnumModelNames;
-using Layout = ZalleDor.UI.Interface.Layout;
 using TCH = ZalleDor.UI.TabControlHelper;
 using TCHE = ZalleDor.UI.TabControlHelperExt;
 using FunctionalLayoutModelNames = LordaLia.Asfpd.Utils.FunctionalLayoutModelNames;

@@ -1,4 +1,3 @@
-using ZalleDor.UI.Interface.Consignment.Viewers.Controls;
 using ZalleDor.Util;
 using ZalleDor.Dom;
 using ZalleDor.Controller.Doc.Consignment.Viewers.GU.Controls;

@@ -36,6 +36,7 @@ namespace ZalleDor.UI.Interface
         ConnectionFailure = Offline,
         ConnectionError = Offline,
         ServiceNetworkError = Offline,
+        Inaccessibility = Offline,
         Closed = Offline
     }
 
@@ -142,6 +143,7 @@ namespace ZalleDor.UI.Interface
         Useful = Note,
         Success = Note,
         Default = Note,
+        columnWithError = Error,
         Confirmation = Question,
         Request = Question,
         Service = Question
@@ -165,7 +167,8 @@ namespace ZalleDor.UI.Interface
         ERROR = Error,
         Critical = Error,
         Hard = Error,
-        MINOR = Warning
+        MINOR = Warning,
+        warning = Warning
     }
 
     /// <summary>
@@ -338,7 +341,7 @@ namespace ZalleDor.UI.Interface
         void SuspandLayout(ControlId id);
         void ResumeLayout(ControlId id);
 
-		void SetDateTimePicker(ControlId id, DateTime? value);
+		void SetDateTimePicker(ControlId id, DateTime? value = null);
 		void SetDateTime(ControlId id, DateTime? value);
         void SetDateTime(ControlId id, string value);
 		void SetVisible(ControlId id, bool value);
@@ -367,16 +370,17 @@ namespace ZalleDor.UI.Interface
 		void SetReadonly(ControlId id, bool value);
 
 		/// <summary>
-		/// maxChars limits the input length; allowNumberOnly restricts it to digits.
+		/// maxChars limits the input length (0 leaves it unlimited); allowNumberOnly restricts it to
+		/// digits.
 		/// </summary>
-		void InitTextBox(ControlId id, int maxChars, bool allowNumberOnly);
+		void InitTextBox(ControlId id, int maxChars = 0, bool allowNumberOnly = false);
         /// <summary>
         /// Decimal input is limited separately by its integer and fractional digit counts.
         /// </summary>
         void InitTextBoxToDecimal(ControlId id, bool allowNumberOnly, int maxIntegerDigits, int maxDecimalDigits);
         void InitIntNumberTextBox(ControlId id, int maxChars);
 
-        void InitNumberWithCommaTextBox(ControlId id, int maxChars);
+        void InitNumberWithCommaTextBox(ControlId id, int maxChars = 0);
 
         void InitTemperatureBox(ControlId id, int maxChars);
 
@@ -567,6 +571,7 @@ namespace ZalleDor.UI.Interface
         Register.IGrantedPermissionsRegisterView GrantedPermissionsRegisterView();
         Register.IObtainedPermissionsRegisterView ObtainedPermissionsRegisterView();
         Register.IPelnevanNoteSearchView PelnevanNoteSearchView();
+        Register.IGU27SearchView GU27SearchView();
         ISyncProgressView SyncProgressView();
         Register.INewDocumentView NewDocumentView();
         /// <summary>
@@ -592,6 +597,11 @@ namespace ZalleDor.UI.Interface
         Document.IDocumentViewerView WagonsOperationsViewerView(bool isAdjacent);
         Document.IDocumentViewerView OpenInfDoc();//пришлось добавить данную сигнатуру для открытия файла информационного документа
         Document.IDocumentViewerView ReportView();
+        /// <summary>
+        /// GU-27 editor and viewer; isTemplate selects whether the editor works on a template.
+        /// </summary>
+        Document.IDocumentEditorView GU27Editor(bool isTemplate);
+        Document.IDocumentViewerView GU27ViewerView();
         Document.IDocumentEditorView PermitsEditorView();
         Document.IDocumentEditorView PermitsEditorWithOutLimitView();
         Document.IDocumentEditorView ReadDressingOnOneNewAddressView();

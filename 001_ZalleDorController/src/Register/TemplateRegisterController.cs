@@ -7,6 +7,7 @@ using ZalleDor.UI.Forms;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Document;
 using ZalleDor.UI.Interface.Register;
+using ZalleDor.UI.Interface.Settings;
 using ZalleDor.Util;
 using System;
 using System.Collections;

@@ -162,8 +162,8 @@ namespace ZalleDor.UI.Interface
         /// </summary>
         Error,
         Warning,
-        ErrorNormative,
-        ErrorDraft,
+        ErrorNormative = Error,
+        ErrorDraft = Error,
         ERROR = Error,
         Critical = Error,
         Hard = Error,

@@ -24,7 +24,6 @@ using AV = ZalleDor.UI.Interface.ControlId;
 using cons = ZalleDor.Util.ConversionHelper;
 using PF = ZalleDor.Util.ArmPropertiesFields;
 using FF = ZalleDor.Util.ArmcoreFields;
-using Layout = ZalleDor.UI.Interface.Layout;
 using TCH = ZalleDor.UI.TabControlHelper;
 using TCHE = ZalleDor.UI.TabControlHelperExt;
 

@@ -3,7 +3,7 @@ using ZalleDor.UI.Interface;
 using ZalleDor.Util;
 using ZalleDor.UI.Interface.Settings;
 using ZalleDor.Dom;
-using CheckRowColumn = ZalleDor.UI.Controls.DataViews.CheckRowColumn;
+using CheckRowColumn = ZalleDor.UI.Controls.CheckRowColumn;
 using System.ComponentModel;
 
 namespace ZalleDor.UI.Controls.DataViews

@@ -7,7 +7,7 @@ using ZalleDor.UI.Interface.Settings;
 using ZalleDor.Dom;
 using ZalleDor.Util;
 using ZalleDor.UI.Properties;
-using CheckRowColumn = ZalleDor.UI.Controls.DataViews.CheckRowColumn;
+using CheckRowColumn = ZalleDor.UI.Controls.CheckRowColumn;
 
 namespace ZalleDor.UI.Controls.DataViews
 {

@@ -1,0 +1,418 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using ZalleDor.UI.Interface.Document;
+using ZalleDor.UI.Interface.Settings;
+using ZalleDor.Util;
+
+namespace ZalleDor.UI.Controls.Consignment
+{
+    /// <summary>
+    /// A grid block of the editors and viewers: an IView control (BaseControl) around one
+    /// DataGridView (DataTable) that shows DataSource, and an ITableView for its controller,
+    /// which reaches it through View.Object(id).
+    /// </summary>
+    public class BasicTable : BaseControl, ITableView
+    {
+        private readonly LinkLabel _EnlargeCaption;
+        private bool _ShowEnlargeTableCaption;
+
+        public new event EventHandler<EventArgs<object>> SelectionChanged = (s, e) => { };
+        public event EventHandler<EventArgs<string>> CellContentClick = (s, e) => { };
+        public event EventHandler<EventArgs<string>> CellContentDoubleClick = (s, e) => { };
+
+        /// <summary>
+        /// The grid's own Paint, for blocks that draw over the table.
+        /// </summary>
+        public event EventHandler<PaintEventArgs> TablePaint = (s, e) => { };
+
+        public BasicTable()
+        {
+            DataTable = new DataGridView
+            {
+                Dock = DockStyle.Fill,
+                AutoGenerateColumns = true,
+                AllowUserToResizeRows = false,
+                SelectionMode = DataGridViewSelectionMode.FullRowSelect,
+                MultiSelect = false,
+                BackgroundColor = SystemColors.Window,
+                BorderStyle = BorderStyle.None,
+                RowHeadersWidth = 24,
+                ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize
+            };
+            _EnlargeCaption = new LinkLabel
+            {
+                Dock = DockStyle.Top,
+                Text = "Збільшити таблицю",
+                Visible = false,
+                Height = 16
+            };
+            Controls.Add(DataTable);
+            Controls.Add(_EnlargeCaption);
+
+            DataTable.SelectionChanged += (s, e) => SelectionChanged(this, new EventArgs<object>(CurrentItem));
+            DataTable.CellContentClick += (s, e) => CellContentClick(this, new EventArgs<string>(ColumnKey(e.ColumnIndex)));
+            DataTable.CellContentDoubleClick += (s, e) => CellContentDoubleClick(this, new EventArgs<string>(ColumnKey(e.ColumnIndex)));
+            DataTable.Paint += (s, e) => TablePaint(s, e);
+            DataTable.DataError += (s, e) => e.ThrowException = false;
+            _EnlargeCaption.LinkClicked += (s, e) => ShowEnlarged();
+        }
+
+        /// <summary>
+        /// The grid itself.
+        /// </summary>
+        public DataGridView DataTable { get; private set; }
+
+        public object DataSource
+        {
+            get { return DataTable.DataSource; }
+            set { DataTable.DataSource = value; }
+        }
+
+        /// <summary>
+        /// Shows a link above the table that opens it in a large window.
+        /// </summary>
+        public bool ShowEnlargeTableCaption
+        {
+            get { return _ShowEnlargeTableCaption; }
+            set
+            {
+                _ShowEnlargeTableCaption = value;
+                _EnlargeCaption.Visible = value;
+            }
+        }
+
+        /// <summary>
+        /// Height the block needs to show every row without a scroll bar.
+        /// </summary>
+        public int TotalRowsHeight
+        {
+            get
+            {
+                int height = DataTable.ColumnHeadersVisible ? DataTable.ColumnHeadersHeight : 0;
+                foreach (DataGridViewRow row in DataTable.Rows)
+                {
+                    if (row.Visible) height += row.Height;
+                }
+                if (_EnlargeCaption.Visible) height += _EnlargeCaption.Height;
+                return height + (Height - ClientSize.Height) + 2;
+            }
+        }
+
+        protected object CurrentItem
+        {
+            get { return DataTable.CurrentRow != null ? DataTable.CurrentRow.DataBoundItem : null; }
+        }
+
+        public IEnumerable SelectedRows
+        {
+            get
+            {
+                var items = DataTable.SelectedRows.Cast<DataGridViewRow>().Select(r => r.DataBoundItem).Where(i => i != null).ToList();
+                if (items.Count == 0 && CurrentItem != null) items.Add(CurrentItem);
+                return items;
+            }
+        }
+
+        public bool IsEmpty()
+        {
+            return DataTable.Rows.Cast<DataGridViewRow>().All(r => r.IsNewRow);
+        }
+
+        public void SelectLastRow()
+        {
+            var last = DataTable.Rows.Cast<DataGridViewRow>().LastOrDefault(r => !r.IsNewRow && r.Visible);
+            if (last == null) return;
+            var cell = last.Cells.Cast<DataGridViewCell>().FirstOrDefault(c => c.Visible);
+            if (cell != null) DataTable.CurrentCell = cell;
+            last.Selected = true;
+        }
+
+        public void AdjustColumns()
+        {
+            DataTable.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells);
+        }
+
+        /// <summary>
+        /// Applies saved column visibility, widths, order and the row options.
+        /// </summary>
+        public void LoadSettings(ITableSettings settings)
+        {
+            if (settings == null) return;
+            DataTable.AllowUserToAddRows = settings.IsAllowUserAddRow;
+            DataTable.AllowUserToDeleteRows = settings.IsAllowDeleteRow;
+            DataTable.RowHeadersVisible = settings.IsRowHeaderVisible;
+            foreach (DataGridViewColumn column in DataTable.Columns)
+            {
+                var key = ColumnKey(column.Index);
+                if (settings.ColumnsVisible != null && settings.ColumnsVisible.Count > 0)
+                {
+                    column.Visible = settings.ColumnsVisible.Contains(key);
+                }
+                IColumnSettings cs;
+                if (settings.Columns != null && settings.Columns.TryGetValue(key, out cs) && cs != null)
+                {
+                    column.AutoSizeMode = cs.AutoSizeMode;
+                    column.SortMode = cs.SortMode;
+                    column.Resizable = cs.Resizable;
+                    column.DefaultCellStyle.Alignment = cs.CellAlignment;
+                    if (cs.Width > 0) column.Width = cs.Width;
+                    if (cs.FillWeight > 0) column.FillWeight = cs.FillWeight;
+                    if (cs.Index.HasValue && cs.Index.Value >= 0 && cs.Index.Value < DataTable.Columns.Count)
+                    {
+                        column.DisplayIndex = cs.Index.Value;
+                    }
+                }
+            }
+            var sortColumn = string.IsNullOrEmpty(settings.SortingColumnName) ? null
+                : DataTable.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => ColumnKey(c.Index) == settings.SortingColumnName);
+            if (sortColumn != null && settings.SortingOrder != SortOrder.None && DataTable.DataSource is IBindingList)
+            {
+                DataTable.Sort(sortColumn, settings.SortingOrder == SortOrder.Descending
+                    ? System.ComponentModel.ListSortDirection.Descending
+                    : System.ComponentModel.ListSortDirection.Ascending);
+            }
+        }
+
+        /// <summary>
+        /// Stores the current column visibility, widths, order and sorting.
+        /// </summary>
+        public void SaveSettings(ITableSettings settings)
+        {
+            if (settings == null) return;
+            settings.ColumnsVisible = DataTable.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Select(c => ColumnKey(c.Index)).ToList();
+            foreach (DataGridViewColumn column in DataTable.Columns)
+            {
+                var key = ColumnKey(column.Index);
+                IColumnSettings cs;
+                if (!settings.Columns.TryGetValue(key, out cs) || cs == null)
+                {
+                    if (settings.DefaultColumn == null) continue;
+                    cs = settings.DefaultColumn.Clone();
+                    settings.Columns[key] = cs;
+                }
+                cs.Width = column.Width;
+                cs.Index = column.DisplayIndex;
+            }
+            if (DataTable.SortedColumn != null)
+            {
+                settings.SortingColumnName = ColumnKey(DataTable.SortedColumn.Index);
+                settings.SortingOrder = DataTable.SortOrder;
+            }
+        }
+
+        /// <summary>
+        /// A column is known by the property it shows, or by its name when it is unbound.
+        /// </summary>
+        protected string ColumnKey(int columnIndex)
+        {
+            if (columnIndex < 0 || columnIndex >= DataTable.Columns.Count) return string.Empty;
+            var column = DataTable.Columns[columnIndex];
+            return string.IsNullOrEmpty(column.DataPropertyName) ? column.Name : column.DataPropertyName;
+        }
+
+        private void ShowEnlarged()
+        {
+            var area = Screen.PrimaryScreen.WorkingArea;
+            using (var form = new Form { Text = "Таблиця", Width = (int)(area.Width * 0.85), Height = (int)(area.Height * 0.85), StartPosition = FormStartPosition.CenterParent })
+            {
+                var grid = new DataGridView
+                {
+                    Dock = DockStyle.Fill,
+                    ReadOnly = true,
+                    AllowUserToAddRows = false,
+                    AllowUserToDeleteRows = false,
+                    AutoGenerateColumns = DataTable.AutoGenerateColumns
+                };
+                if (!DataTable.AutoGenerateColumns)
+                {
+                    foreach (DataGridViewColumn column in DataTable.Columns)
+                    {
+                        grid.Columns.Add((DataGridViewColumn)column.Clone());
+                    }
+                }
+                grid.DataSource = DataTable.DataSource;
+                form.Controls.Add(grid);
+                form.ShowDialog(FindForm());
+            }
+        }
+    }
+
+    /// <summary>
+    /// A read-only grid block of the viewers.
+    /// </summary>
+    public class BasicViewTable : BasicTable
+    {
+        public BasicViewTable()
+        {
+            DataTable.ReadOnly = true;
+            DataTable.AllowUserToAddRows = false;
+            DataTable.AllowUserToDeleteRows = false;
+            DataTable.AllowUserToOrderColumns = false;
+            DataTable.DefaultCellStyle.WrapMode = DataGridViewTriState.True;
+            DataTable.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.AllCells;
+        }
+    }
+
+    /// <summary>
+    /// An editable grid block of the editors (ITableEdit): it reports edits, deletions and row
+    /// moves (drag and drop of a row header) to its TableEditController.
+    /// </summary>
+    public class BasicEditTable : BasicTable, ITableEdit
+    {
+        private int _DragFromRow = -1;
+
+        public event EventHandler<EventArgs<object>> CellEdit = (s, e) => { };
+        public event EventHandler<EventArgs<object>> CellEndEdit = (s, e) => { };
+        public event EventHandler<EventArgs<object>> RowDeleted = (s, e) => { };
+        public event EventHandler<EventArgs<object>> RowDeletedByDelColumn = (s, e) => { };
+        public event EventHandler<EventArgs<object>> RowValidate = (s, e) => { };
+        public event EventHandler<RowReorderEventArgs> RowReorder = (s, e) => { };
+        public event EventHandler<EventArgs<object>> GetDeletedRowItemCode = (s, e) => { };
+        public event Func<object, bool> IsAllowRowDeleting;
+
+        public BasicEditTable()
+        {
+            DataTable.EditMode = DataGridViewEditMode.EditOnEnter;
+            DataTable.CellBeginEdit += (s, e) => CellEdit(this, new EventArgs<object>(RowItem(e.RowIndex)));
+            DataTable.CellEndEdit += (s, e) => CellEndEdit(this, new EventArgs<object>(RowItem(e.RowIndex)));
+            DataTable.RowValidated += (s, e) =>
+            {
+                if (e.RowIndex >= 0 && e.RowIndex < DataTable.Rows.Count) RowValidate(this, new EventArgs<object>(DataTable.Rows[e.RowIndex]));
+            };
+            DataTable.UserDeletingRow += (s, e) =>
+            {
+                var item = e.Row.DataBoundItem;
+                if (!AllowDeleting(item))
+                {
+                    e.Cancel = true;
+                    return;
+                }
+                GetDeletedRowItemCode(this, new EventArgs<object>(item));
+            };
+            DataTable.UserDeletedRow += (s, e) => RowDeleted(this, new EventArgs<object>(e.Row.DataBoundItem));
+            DataTable.CellContentClick += DataTable_DelColumnClick;
+            DataTable.AllowDrop = true;
+            DataTable.MouseDown += DataTable_MouseDown;
+            DataTable.DragOver += (s, e) => e.Effect = DragDropEffects.Move;
+            DataTable.DragDrop += DataTable_DragDrop;
+        }
+
+        public void ValidateAllTable()
+        {
+            foreach (DataGridViewRow row in DataTable.Rows)
+            {
+                if (!row.IsNewRow) RowValidate(this, new EventArgs<object>(row));
+            }
+        }
+
+        public void RefreshTable()
+        {
+            var manager = DataTable.DataSource != null && BindingContext != null
+                ? BindingContext[DataTable.DataSource, DataTable.DataMember] as CurrencyManager
+                : null;
+            if (manager != null) manager.Refresh();
+            DataTable.Invalidate();
+        }
+
+        /// <summary>
+        /// Adds an item to the bound list and shows it.
+        /// </summary>
+        public void AddRow(object data)
+        {
+            var list = DataTable.DataSource as IList;
+            if (list == null)
+            {
+                var source = DataTable.DataSource as BindingSource;
+                list = source != null ? source.List : null;
+            }
+            if (list == null) return;
+            list.Add(data);
+            RefreshTable();
+        }
+
+        private object RowItem(int rowIndex)
+        {
+            return rowIndex >= 0 && rowIndex < DataTable.Rows.Count ? DataTable.Rows[rowIndex].DataBoundItem : null;
+        }
+
+        private bool AllowDeleting(object item)
+        {
+            if (IsAllowRowDeleting == null) return true;
+            return IsAllowRowDeleting.GetInvocationList().Cast<Func<object, bool>>().All(f => f(item));
+        }
+
+        /// <summary>
+        /// A button or image column named "Del..." deletes its row.
+        /// </summary>
+        private void DataTable_DelColumnClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            var column = DataTable.Columns[e.ColumnIndex];
+            if (!(column is DataGridViewButtonColumn || column is DataGridViewImageColumn)) return;
+            if (!column.Name.StartsWith("Del", StringComparison.OrdinalIgnoreCase)) return;
+            var item = RowItem(e.RowIndex);
+            if (item == null || !AllowDeleting(item)) return;
+            GetDeletedRowItemCode(this, new EventArgs<object>(item));
+            RowDeletedByDelColumn(this, new EventArgs<object>(item));
+            RefreshTable();
+        }
+
+        private void DataTable_MouseDown(object sender, MouseEventArgs e)
+        {
+            var hit = DataTable.HitTest(e.X, e.Y);
+            _DragFromRow = hit.Type == DataGridViewHitTestType.RowHeader ? hit.RowIndex : -1;
+            if (_DragFromRow >= 0 && !DataTable.Rows[_DragFromRow].IsNewRow)
+            {
+                DataTable.DoDragDrop(DataTable.Rows[_DragFromRow], DragDropEffects.Move);
+            }
+        }
+
+        private void DataTable_DragDrop(object sender, DragEventArgs e)
+        {
+            if (_DragFromRow < 0) return;
+            var point = DataTable.PointToClient(new Point(e.X, e.Y));
+            var to = DataTable.HitTest(point.X, point.Y).RowIndex;
+            if (to < 0) to = DataTable.Rows.Count;
+            if (to != _DragFromRow)
+            {
+                RowReorder(this, new RowReorderEventArgs { FromRowNumber = _DragFromRow, ToRowNumber = to });
+                RefreshTable();
+            }
+            _DragFromRow = -1;
+        }
+    }
+}
+
+// Viewer designer files name the read-only grid under the namespace of their form; the chain keeps
+// every field type a base of the instances its file creates (one implementation above).
+namespace ZalleDor.UI.Controls.Consignment.Viewers.CIMSMGS.Controls
+{
+    public class BasicViewTable : ZalleDor.UI.Controls.Consignment.BasicViewTable
+    {
+    }
+}
+
+namespace ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls
+{
+    public class BasicViewTable : ZalleDor.UI.Controls.Consignment.Viewers.CIMSMGS.Controls.BasicViewTable
+    {
+    }
+}
+
+namespace ZalleDor.UI.Controls.Consignment.Viewers
+{
+    public class BasicViewTable : ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls.BasicViewTable
+    {
+    }
+}
+
+namespace ZalleDor.UI.Controls.Consignment.Viewers.Controls
+{
+    public class BasicViewTable : ZalleDor.UI.Controls.Consignment.Viewers.BasicViewTable
+    {
+    }
+}

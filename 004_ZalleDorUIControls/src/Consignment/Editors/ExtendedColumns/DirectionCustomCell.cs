@@ -1,5 +1,3 @@
-using AdvancedDataGridView;
-using ZalleDor.UI.Common;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Windows.Forms;

@@ -1,7 +1,4 @@
-using AdvancedDataGridView;
-using ZalleDor.UI.Common;
 using ZalleDor.UI.Interface.Editor;
-using Merlin.Dom.Common;
 using System.Collections.Generic;
 using System.Windows.Forms;
 

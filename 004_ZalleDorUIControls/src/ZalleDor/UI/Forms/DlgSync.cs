@@ -41,7 +41,7 @@ namespace ZalleDor.UI.Forms
         public string Message
         {
             get { return messageLabel.Text; }
-            set { Invoke(() => messageLabel.Text = value); }
+            set { OnUiThread(() => messageLabel.Text = value); }
         }
 
         /// <summary>
@@ -118,7 +118,7 @@ namespace ZalleDor.UI.Forms
         /// </summary>
         public void SetStateImage(int state)
         {
-            Invoke(() =>
+            OnUiThread(() =>
             {
                 switch (state)
                 {
@@ -140,7 +140,7 @@ namespace ZalleDor.UI.Forms
 
         public void SyncStarted()
         {
-            Invoke(() =>
+            OnUiThread(() =>
             {
                 startBtn.Enabled = false;
                 stopBtn.Enabled = true;
@@ -152,7 +152,7 @@ namespace ZalleDor.UI.Forms
 
         public void SyncStopped()
         {
-            Invoke(() =>
+            OnUiThread(() =>
             {
                 startBtn.Enabled = true;
                 stopBtn.Enabled = false;
@@ -163,14 +163,14 @@ namespace ZalleDor.UI.Forms
 
         public string UpdateZalleDorVersion
         {
-            set { Invoke(() => versionLabel.Text = value); }
+            set { OnUiThread(() => versionLabel.Text = value); }
         }
 
         public string SetWarningMessageAboutBackup
         {
             set
             {
-                Invoke(() =>
+                OnUiThread(() =>
                 {
                     backupWarningLabel.Text = value;
                     backupWarningLabel.Visible = !string.IsNullOrEmpty(value);
@@ -193,7 +193,7 @@ namespace ZalleDor.UI.Forms
         /// <summary>
         /// The sync runs on a worker thread: its reports reach the controls on the UI thread.
         /// </summary>
-        private void Invoke(System.Action action)
+        private void OnUiThread(System.Action action)
         {
             if (IsHandleCreated && InvokeRequired)
             {

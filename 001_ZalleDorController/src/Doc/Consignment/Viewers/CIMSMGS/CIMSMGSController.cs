@@ -6,8 +6,6 @@ using RF = ZalleDor.Dom.Armcore.DocumentFields;
 using FF = ZalleDor.Util.ArmcoreFields;
 using PF = ZalleDor.Util.ArmPropertiesFields;
 using AG = ZalleDor.Util.ZalleDorPropertiesFields;
-using TCH = ZalleDor.UI.TabControlHelper;
-using TCHE = ZalleDor.UI.TabControlHelperExt;
 using cons = ZalleDor.Util.ConversionHelper;
 
 namespace ZalleDor.Controller.Doc.Consignment.Viewers.CIMSMGS

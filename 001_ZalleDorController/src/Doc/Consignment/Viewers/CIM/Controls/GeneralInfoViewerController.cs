@@ -24,8 +24,6 @@ using AV = ZalleDor.UI.Interface.ControlId;
 using cons = ZalleDor.Util.ConversionHelper;
 using PF = ZalleDor.Util.ArmPropertiesFields;
 using FF = ZalleDor.Util.ArmcoreFields;
-using TCH = ZalleDor.UI.TabControlHelper;
-using TCHE = ZalleDor.UI.TabControlHelperExt;
 
 namespace ZalleDor.Controller.Doc.Consignment.Viewers.CIM.Controls
 {

@@ -1,0 +1,15 @@
+namespace ZalleDor.Util
+{
+    /// <summary>
+    /// Event arguments that carry one value.
+    /// </summary>
+    public class EventArgs<T> : System.EventArgs
+    {
+        public EventArgs(T data)
+        {
+            Data = data;
+        }
+
+        public T Data { get; private set; }
+    }
+}

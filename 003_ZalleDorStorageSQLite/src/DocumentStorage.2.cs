@@ -16,7 +16,6 @@ using ZalleDor.Dom.Viewmodel.Notification;
 using ZalleDor.Storage.Interface;
 using ZalleDor.Util;
 using ZalleDor.Util.Ext;
-using ZalleDor.Util.FileSystem;
 using Monthplan.Data;
 using MonthPlan.Data.MonthPlanEDoc;
 using LordaLia.ExchangeOper12.Arm;

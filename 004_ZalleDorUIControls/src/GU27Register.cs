@@ -9,7 +9,6 @@ using System.ComponentModel;
 using ZalleDor.UI.Interface.OperationService;
 
 using ZalleDor.Dom;
-using ZalleDor.Utils;
 using ZalleDor.UI.Interface.ReportService;
 using ZalleDor.UI.Interface.Views.InputTemplate;
 using ZalleDor.UI.Interface.Views.DocTree;

@@ -6,7 +6,6 @@ using System.Globalization;
 using System.Diagnostics;
 using System.ComponentModel;
 using System.ServiceModel;
-using ZalleDor.Utils;
 
 
 namespace ZalleDor.Util

@@ -9,8 +9,6 @@ using ZalleDor.UI.Interface.Nsi;
 using ZalleDor.UI.Interface.Settings;
 using ZalleDor.Util;
 using ZalleDor.Util.Ext;
-using ZalleDor.Util.Maybe;
-using ZalleDor.Util.Typecast;
 using ZalleDor.ViewModel.Controller.Communication;
 using ZalleDor.ViewModel.Controller.Saldo;
 using Reporter.Client.Interface;

@@ -6,7 +6,6 @@ using ZalleDor.Storage.Interface.Access;
 using ZalleDor.Storage.Interface.Access.Edocs;
 using ZalleDor.Storage.Interface.Access.MonthPlan;
 using ZalleDor.Util;
-using ZalleDor.Util.LoadParams;
 using MonthPlan.Service.Interfaces;
 using System;
 

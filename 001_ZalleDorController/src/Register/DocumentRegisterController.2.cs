@@ -19,7 +19,6 @@ using ZalleDor.Controller.Doc.Consignment;
 using ZalleDor.Controller.Doc.MovingList;
 using ZalleDor.Controller.Editor;
 using ZalleDor.Controller.Doc.Informing;
-using ZalleDor.Util.Add.FileSystem;
 using ZalleDor.Controller.Doc.UZ2307;
 using ZalleDor.Controller.Register.Auxillary;
 using ZalleDor.ViewModel.Irma;

@@ -1,9 +1,7 @@
 using ZalleDor.Diagnostic;
 using ZalleDor.Dom;
 using ZalleDor.Dom.Armcore;
-using ZalleDor.Util.Collections;
 using ZalleDor.Util.Ext;
-using ZalleDor.Util.File;
 using ZalleDor.UI.Controls.DataViews;
 using System.Collections.Generic;
 using System.Linq;

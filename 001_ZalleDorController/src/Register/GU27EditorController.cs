@@ -27,8 +27,6 @@ using ZalleDor.UI.Interface.Editor;
 using ZalleDor.Util;
 using ZalleDor.Controller.Nsi;
 using ZalleDor.UI;
-using ZalleDor.Util.Beta;
-using ZalleDor.Util.Cont;
 using ZalleDor.Util.Ext;
 using Message = ZalleDor.UI.Interface.Message;
 using SenderInfo = LordaLia.WebOffice.Dom.Nsi.SenderInfo;

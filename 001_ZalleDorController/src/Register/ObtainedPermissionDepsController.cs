@@ -7,7 +7,6 @@ using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Register;
 using ZalleDor.UI.Controls.DataViews;
 using ZalleDor.Controller.Nsi;
-using ZalleDor.Util.Legal;
 
 
 namespace ZalleDor.Controller.Register

@@ -22,7 +22,6 @@ namespace ZalleDor.Controller.Register
 
 	using static ZalleDor.Dom.PelnevanDocumentTypeFor;
 
-	using US = ZalleDor.Util.Strings;
 
 	using static ZalleDor.Controller.Util.Analog.Interface.Implementation.ServiceLocator;
 

@@ -7,7 +7,6 @@ using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Register;
 using ZalleDor.UI.Controls.DataViews;
 using ZalleDor.Controller.Nsi;
-using ZalleDor.Util.Legal;
 using ZalleDor.Dom.Services.Exceptions;
 using ZalleDor.Dom.Legal.Errors;
 using ZalleDor.InformServices.Inform.DocumentService.DomConvertors;

@@ -15,7 +15,6 @@ using ZalleDor.Dom.Nsi;
 using ZalleDor.Dom;
 using ZalleDor.Dom.Err;
 using ZalleDor.Controller.Doc;
-using ZalleDor.Util.Result;
 using ZalleDor.Dom.Armcore;
 using PiPackageState = ZalleDor.Dom.PiPackageStates;
 using ZalleDor.Dom.Types;

@@ -21,7 +21,6 @@ using LordaLia.WebOffice.Dom;
 using ZalleDor.Controller.Viewer;
 using DialogResult = System.Windows.Forms.DialogResult;
 using Bind = ZalleDor.Controller.Auxillary.Bind;
-using Diag = ZalleDor.Util.Diagnostics;
 using Permission = ZalleDor.Controller.Profile.Permission;
 using ZalleDor.UI.Controls.DataViews;
 using ZalleDor.Controller.Editor;

@@ -3,7 +3,6 @@ using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Settings;
 using ZalleDor.UI.Properties;
 using ZalleDor.Util;
-using ZalleDor.Util.Data;
 using ZalleDor.Util.Ext;
 using System;
 using System.ComponentModel;

@@ -1,5 +1,5 @@
 using ZalleDor.Dom;
-using ZalleDor.Utils;
+using ZalleDor.Util;
 using ZalleDor.ViewModel.Viewers.GU.Controls;
 using System;
 using System.Collections.Generic;

@@ -14,7 +14,6 @@ using ZalleDor.Dom.Service;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.IInformServices;
 using ZalleDor.ViewModel;
-using ZalleDor.Util.Printing;
 using ZalleDor.Util;
 using ZalleDor.Controller.Toolbar;
 using ZalleDor.Dom.WaybillReports;
@@ -23,7 +22,6 @@ using ZalleDor.Dom.Watchers;
 using System.Windows.Forms;
 using A2Libs.Utilites;
 using ZalleDor.Dom.EventTemplates.PreInform;
-using Util.Log;
 using ZalleDor.UI.Interface.Messaging;
 using ZalleDor.UI.Interface.Document;
 

@@ -3,8 +3,6 @@ using ZalleDor.Diagnostic;
 using ZalleDor.Dom;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.Util;
-using ZalleDor.Util.Chr;
-using ZalleDor.Util.Ctl;
 using ZalleDor.Util.Ext;
 using ZalleDor.WPF.UI.SMGS.ViewModels;
 using System;

@@ -1,4 +1,3 @@
-using ZalleDor.Util.AttributesExtentions;
 using System.Collections.Generic;
 
 namespace ZalleDor.UI.Controls.Consignment.DataViews

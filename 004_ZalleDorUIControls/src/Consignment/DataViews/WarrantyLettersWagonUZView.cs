@@ -1,4 +1,3 @@
-using ZalleDor.Util.AttributesExtentions;
 using System;
 using System.Collections.Generic;
 

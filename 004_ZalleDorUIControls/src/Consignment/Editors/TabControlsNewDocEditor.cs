@@ -2,7 +2,6 @@ using ZalleDor.Dom;
 using ZalleDor.Dom.Services;
 using ZalleDor.UI.Interface.Views.Consignment.Editors;
 using ZalleDor.Util;
-using ZalleDor.Util.Wcf;
 using System.Windows.Forms;
 
 namespace ZalleDor.UI.Controls.Consignment.Editors

@@ -27,9 +27,7 @@ using System.Windows.Forms;
 using System.ServiceModel;
 using LordaLia.WCFErrorHandlers;
 using ZalleDor.UI.Properties;
-using ZalleDor.Util.DateTimex;
 using ZalleDor.Dom.Consignment.Jntf;
-using ZalleDor.Util.Ext.LinqExt;
 
 namespace ZalleDor.UI.Controls.Consignment.Reports
 {

@@ -23,7 +23,6 @@ using LordaLia.WebOffice.Dom;
 using ZalleDor.Storage.Interface.Nsi;
 using LordaLia.EDocs.Data.Dom;
 using LordaLia.WebOffice.Dom.EDocs;
-using ZalleDor.Util.Expect;
 using ZalleDor.Dom.Cons.Filters;
 using ZalleDor.UI.Panel;
 using ZalleDor.Controller.Doc.Lc.Cons.Editors;

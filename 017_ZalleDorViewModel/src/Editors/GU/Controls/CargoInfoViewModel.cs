@@ -3,7 +3,6 @@ using ZalleDor.Util.Ext;
 using System.Collections.Generic;
 using LordaLia.WebOffice.Dom;
 using PropertyChanged;
-using ZalleDor.Util.Ext.Wpf;
 using System.ComponentModel;
 
 namespace ZalleDor.ViewModel.Editors.GU.Controls

@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Text;
 using LordaLia.WebOffice.Dom;
 using ZalleDor.ViewModel;
-using ZalleDor.Util.Ext.Wpf;
 using PropertyChanged;
 using System.ComponentModel;
 

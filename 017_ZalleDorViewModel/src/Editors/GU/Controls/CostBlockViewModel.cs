@@ -2,7 +2,6 @@ using ZalleDor.Dom;
 using ZalleDor.Util.Ext;
 using System.Globalization;
 using LordaLia.WebOffice.Dom;
-using ZalleDor.Util.Ext.Wpf;
 using PropertyChanged;
 using ZalleDor.ViewModel.Selectors;
 

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Text;
 using LordaLia.WebOffice.Dom;
 using ZalleDor.ViewModel.DataView;
-using ZalleDor.Util.Ext.Wpf;
 using PropertyChanged;
 
 namespace ZalleDor.ViewModel.Editors.GU.Controls

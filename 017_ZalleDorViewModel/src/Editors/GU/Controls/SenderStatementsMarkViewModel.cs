@@ -1,7 +1,6 @@
 using ZalleDor.Dom;
 using ZalleDor.Util.Ext;
 using LordaLia.WebOffice.Dom;
-using ZalleDor.Util.Ext.Wpf;
 using PropertyChanged;
 
 namespace ZalleDor.ViewModel.Editors.GU.Controls

@@ -1,6 +1,5 @@
 using ZalleDor.Dom;
 using ZalleDor.Util.Ext;
-using ZalleDor.Util.Ext.Wpf;
 using PropertyChanged;
 using LordaLia.WebOffice.Dom;
 

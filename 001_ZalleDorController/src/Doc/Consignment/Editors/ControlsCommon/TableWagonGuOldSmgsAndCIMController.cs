@@ -11,7 +11,6 @@ using System.Windows.Forms;
 using ZalleDor.ViewModel.DataView;
 using ZalleDor.Util.Ext;
 using ZalleDor.Dom.Nsi;
-using ZalleDor.Util.Ext.NsiExt;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
 {

@@ -4,12 +4,8 @@ using ZalleDor.ViewModel;
 using ZalleDor.UI;
 using Layout = ZalleDor.UI.Interface.Layout;
 using RF = ZalleDor.Dom.Armcore.DocumentFields;
-using FF = ZalleDor.Util.ArmcoreFields;
-using PF = ZalleDor.Util.ArmPropertiesFields;
-using AG = ZalleDor.Util.ZalleDorPropertiesFields;
 using TCH = ZalleDor.UI.TabControlHelper;
 using TCHE = ZalleDor.UI.TabControlHelperExt;
-using cons = ZalleDor.Util.ConversionHelper;
 using DTOAutocompleterUtils = LordaLia.Asfpd.Utils.ZalleDorDtoAutocompleterUtils;
 using FDQName = LordaLia.Asfpd.Utils.NsiEnumModelNames;
 

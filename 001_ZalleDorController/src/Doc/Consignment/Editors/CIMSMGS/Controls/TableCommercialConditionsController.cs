@@ -22,7 +22,6 @@ using System.Windows.Forms;
 using System.Windows.Documents;
 using ZalleDor.Controller.Auxillary;
 using ZalleDor.Dom;
-using ZalleDor.Util.Reflection;
 using Message = ZalleDor.UI.Interface.Message;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors.CIMSMGS.Controls

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using ZalleDor.Dom;
 using ZalleDor.Util;
-using ZalleDor.Util.Extensions;
 using ZalleDor.ViewModel;
 using ZalleDor.ViewModel.DataView;
 using ZalleDor.ViewModel.Viewers.CIM.Controls;

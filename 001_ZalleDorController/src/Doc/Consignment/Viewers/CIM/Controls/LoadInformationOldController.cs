@@ -15,9 +15,6 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers.CIM.Controls
   using TF = LordaLia.Asfpd.Utils.NsiEnumModelNames;
   using AV = ZalleDor.UI.Interface.ControlId;
   using DTOUtils = LordaLia.Asfpd.Utils.ZalleDorDtoAutocompleterUtils;
-  using FF = ZalleDor.Util.ArmcoreFields;
-  using PF =ZalleDor.Util.ArmPropertiesFields;
-  using AG = ZalleDor.Util.ZalleDorPropertiesFields;
   using ZalleDorField = ZalleDor.UI.Interface.ControlId;
 
   /// <summary>

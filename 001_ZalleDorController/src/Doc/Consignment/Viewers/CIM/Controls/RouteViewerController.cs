@@ -8,7 +8,6 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers.CIM.Controls
   using TF = LordaLia.Asfpd.Utils.NsiEnumModelNames;
   using AV = ZalleDor.UI.Interface.ControlId;
   using DTOUtils = LordaLia.Asfpd.Utils.ZalleDorDtoAutocompleterUtils;
-  using FF = ZalleDor.Util.ArmcoreFields;
   using ZalleDor.Dom;
 
   /// <summary>

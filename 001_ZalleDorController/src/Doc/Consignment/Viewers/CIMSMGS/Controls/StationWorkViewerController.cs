@@ -1,6 +1,5 @@
 using ZalleDor.UI.Interface;
 using ZalleDor.Util;
-using ZalleDor.Util.Entities;
 using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Dom.Nsi;
 using ZalleDor.ViewModel.Viewers;

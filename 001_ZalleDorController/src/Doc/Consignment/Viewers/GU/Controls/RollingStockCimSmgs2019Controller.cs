@@ -10,7 +10,6 @@ using ZalleDor.Dom;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Settings;
 using ZalleDor.Util;
-using ZalleDor.Util.Extensions;
 using ZalleDor.ViewModel;
 using ZalleDor.ViewModel.DataView;
 using ZalleDor.ViewModel.Document.Editors.GU.Controls;

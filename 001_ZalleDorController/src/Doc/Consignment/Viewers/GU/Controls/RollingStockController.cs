@@ -4,7 +4,6 @@ using System.Text;
 using ZalleDor.Dom;
 using ZalleDor.Storage;
 using ZalleDor.Util;
-using ZalleDor.Util.Diagnostic;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Settings;
 using ZalleDor.ViewModel;

@@ -26,7 +26,6 @@ using ZalleDor.ViewModel.Dictionaries.Reference;
 using ZalleDor.Controller.Nsi;
 using ZalleDor.ViewModel.Dictionaries.Consignment;
 using ZalleDor.UI.Interface.Document;
-using ZalleDor.Diagnostic.Exceptions;
 using ZalleDor.ViewModel.DataView.Ktn;
 using LordaLia.WebOffice.Dom.Localization;
 using ZalleDor.ViewModel.DataView.Documents.AutoFill;

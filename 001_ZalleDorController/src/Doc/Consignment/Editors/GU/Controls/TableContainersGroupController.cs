@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Text.RegularExpressions;
 using System.Data;
 using System.Windows.Forms;
-using ZalleDor.Diagnostic.Trace;
 
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Eventing;

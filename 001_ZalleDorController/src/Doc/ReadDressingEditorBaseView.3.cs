@@ -12,7 +12,6 @@ using ZalleDor.Dom.Nsi;
 using ZalleDor.Storage.Interface;
 using ZalleDor.UI.Interface;
 using ZalleDor.Util;
-using ZalleDor.Util.Cons;
 using ZalleDor.Util.Ext;
 using Fdu92LocalService.ArmcoreFdu;
 using LordaLia.UzDocuments;

@@ -10,7 +10,7 @@ using ZalleDor.Dom;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.Util;
 using ZalleDor.Util.Ext;
-using ZalleDor.Util.Ext.Seq;
+using ZalleDor.Util.Ext.Text;
 using ZalleDor.UI.Interface;
 
 namespace ZalleDor.Controller.Options {

@@ -8,7 +8,6 @@ using ZalleDor.Dom.Ext;
 using ZalleDor.Storage.Interface;
 using ZalleDor.Dom;
 using ZalleDor.Dom.Armcore.ViewModel.Brief;
-using ZalleDor.Util.Ext.DateTimeExt;
 using ZalleDor.Util;
 using LordaLia.WebOffice.Dom;
 using ZalleDor.Dom.Armcore;

@@ -6,7 +6,6 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers.CIM.Controls
   using ZalleDor.ViewModel.Viewers.CIM.Controls;
 
   using AV = ZalleDor.UI.Interface.ControlId;
-  using FF = ZalleDor.Util.ArmcoreFields;
   using ZalleDor.Dom;
 
   /// <summary>

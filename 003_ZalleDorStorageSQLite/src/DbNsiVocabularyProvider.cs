@@ -41,7 +41,7 @@ namespace ZalleDor.Storage.SQLite
 			Vocabularies.Add(typeof(Country), new CountryVocabulary());
 			Vocabularies.Add(typeof(InsuranceCompany), new InsuranceCompanyVocabulary());
 			Vocabularies.Add(typeof(SpecialCondition), new SpecialConditionVocabulary());
-			Vocabularies.Add(typeof(StampInfo), new StampInfoVocabulary());
+			Vocabularies.Add(typeof(ZalleDor.Dom.Nsi.StampInfo), new StampInfoVocabulary());
 			Vocabularies.Add(typeof(UseAsKindInfo), new UseAsKindInfoVocabulary());
 			Vocabularies.Add(typeof(RollingStockInfo), new RollingStockInfoVocabulary());
 			Vocabularies.Add(typeof(CarrierStatementInfo), new CarrierStatementInfoVocabulary());

@@ -24,6 +24,7 @@ using System.Text.RegularExpressions;
 using LordaLia.WebOffice.Dom.Nsi;
 using LordaLia.WebOffice.Hub.Interfaces;
 using EventArgs = System.EventArgs;
+using Area = ZalleDor.Dom.Nsi.Area;
 
 namespace ZalleDor.Controller.Options
 {

@@ -27,7 +27,6 @@ using ZalleDor.Controller.Viewer;
 using System.ServiceModel;
 using ZalleDor.Controller.Doc.Consignment;
 using Signer;
-using LordaLia.WebOffice.Dom.Nsi.CertificationCenter;
 using LordaLia.Validation;
 using SelectKeyDevice;
 using CryptoOperations;

@@ -11,7 +11,6 @@ using LordaLia.WebOffice.Dom.Consignment;
 using LordaLia.WebOffice.Dom.Core;
 using LordaLia.WebOffice.Dom.Core.Standard.DetachablePortion;
 using LordaLia.WebOffice.Dom.Nsi;
-using LordaLia.WebOffice.Dom.Nsi.Standard;
 using LordaLia.WebOffice.Dom.Service;
 using LordaLia.WebOffice.Dom.Service.Standard;
 using LordaLia.WebOffice.Dom.Station;
@@ -439,7 +438,7 @@ namespace ZalleDor.Controller.Register
         /// </summary>
         private static bool CanSenderSignRZD(ArmConsignmentDocument armDoc, SenderInfo selfInfo)
         {
-            WebSenderCodeInfo senderCode =
+            SenderCodeInfo senderCode =
                   selfInfo.SenderCodeInfos.FirstOrDefault(x => x.Code ==
                   armDoc.ConsignmentDocumentData.Content.Sender.Code);
             return senderCode != null && senderCode.canSendSignedRZD;

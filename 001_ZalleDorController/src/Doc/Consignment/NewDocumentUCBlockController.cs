@@ -25,7 +25,6 @@ using LordaLia.UzDocuments.FastRouteDispatch;
 using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Dom.Ascov;
 using LordaLia.WebOffice.Dom.Nsi;
-using LordaLia.WebOffice.Dom.Nsi.Edoc;
 using LordaLia.WebOffice.Dom.Smgs;
 using LordaLia.WebOffice.Ext;
 using LordaLia.WebOffice.Formats.Pdf;

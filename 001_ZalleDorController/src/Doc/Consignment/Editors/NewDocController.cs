@@ -21,7 +21,6 @@ using TM.Ams.Dom;
 using ZalleDor.ViewModel.Toolkit.Interfaces;
 using ZalleDor.ViewModel.DataView.Consignment;
 using TM.Ams.Logic.Services.Dom;
-using LordaLia.WebOffice.Dom.Nsi.Doc;
 using ZalleDor.ViewModel.Dictionaries.Reference;
 using ZalleDor.Controller.Nsi;
 using ZalleDor.ViewModel.Dictionaries.Consignment;

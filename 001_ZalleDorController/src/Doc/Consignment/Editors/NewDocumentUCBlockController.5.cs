@@ -32,7 +32,6 @@ using ZalleDor.Agent.Interface.Cons;
 using ZalleDor.Controller.Auxillary.Beautifiers;
 using ZalleDor.Controller.ControllerAggregates.WagonNumberToModel;
 using ZalleDor.Storage.Interface.Jgroup;
-using LordaLia.WebOffice.Dom.Nsi.Extensions;
 using Toast.UI.Tools;
 using System.Windows.Forms;
 using ZalleDor.Dom.Nsi.Extensions;

@@ -7,7 +7,6 @@ using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Dom.Arrival;
 using LordaLia.WebOffice.Dom.Notification;
 using LordaLia.WebOffice.Dom.Nsi;
-using LordaLia.WebOffice.Dom.Nsi.Wsdl;
 using LordaLia.WebOffice.Dom.TrainInfo;
 
 namespace ZalleDor.ViewModel.Editors.GU.Controls

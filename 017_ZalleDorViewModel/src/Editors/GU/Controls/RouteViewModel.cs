@@ -3,7 +3,6 @@ using ZalleDor.Util;
 using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Dom.Notification;
 using LordaLia.WebOffice.Dom.Nsi;
-using LordaLia.WebOffice.Dom.Nsi.Wsdl;
 using LordaLia.WebOffice.Dom.Wsdl;
 using LordaLia.WebOffice.Dom.TrainInfo;
 using LordaLia.WebOffice.Dom.Arrival;

@@ -8,7 +8,6 @@ using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Dom.Notification;
 using LordaLia.WebOffice.Dom.Nsi;
 using LordaLia.WebOffice.Dom.Wsdl;
-using LordaLia.WebOffice.Dom.Nsi.Wsdl;
 using LordaLia.WebOffice.Dom.TrainInfo;
 using LordaLia.WebOffice.Dom.Arrival;
 using ZalleDor.Dom.FormCaps.External.Request.TransportInfo.TrainInfo;

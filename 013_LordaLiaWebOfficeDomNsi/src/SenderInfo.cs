@@ -1,0 +1,78 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace LordaLia.WebOffice.Dom.Nsi
+{
+    /// <summary>
+    /// The shipper (the user's own enterprise) as the railway's client database knows it, with its transport contracts.
+    /// </summary>
+    [DataContract]
+    public class SenderInfo
+    {
+        /// <summary>
+        /// Code of the client.
+        /// </summary>
+        [DataMember]
+        public String Code { get; set; }
+
+        /// <summary>
+        /// Name of the enterprise.
+        /// </summary>
+        [DataMember]
+        public String Name { get; set; }
+
+        /// <summary>
+        /// EDRPOU code of the enterprise.
+        /// </summary>
+        [DataMember]
+        public String Edrpou { get; set; }
+
+        /// <summary>
+        /// Address of the enterprise.
+        /// </summary>
+        [DataMember]
+        public String Address { get; set; }
+
+        /// <summary>
+        /// Name of the enterprise in Russian.
+        /// </summary>
+        [DataMember]
+        public String RussianName { get; set; }
+
+        /// <summary>
+        /// Address of the enterprise in Russian.
+        /// </summary>
+        [DataMember]
+        public String RussianAddress { get; set; }
+
+        /// <summary>
+        /// Number of the business unit.
+        /// </summary>
+        [DataMember]
+        public String BusinessUnitNum { get; set; }
+
+        /// <summary>
+        /// Transport contracts of the enterprise with their sender and payer codes.
+        /// </summary>
+        [DataMember]
+        public TransportContract[] TransportContracts { get; set; }
+
+        /// <summary>
+        /// Sender codes of the enterprise, from all its contracts.
+        /// </summary>
+        [DataMember]
+        public SenderCodeInfo[] SenderCodeInfos { get; set; }
+
+        /// <summary>
+        /// Payer codes of the enterprise, from all its contracts.
+        /// </summary>
+        [DataMember]
+        public WebPayerCodeInfo[] PayerCodeInfos { get; set; }
+
+        /// <summary>
+        /// Bank accounts of the enterprise.
+        /// </summary>
+        [DataMember]
+        public BankAccountInfo[] BankAccounts { get; set; }
+    }
+}

@@ -1,5 +1,4 @@
 using System;
-using LordaLia.WebOffice.Dom.Utils;
 
 namespace LordaLia.WebOffice.Dom.Nsi
 {
@@ -12,22 +11,6 @@ namespace LordaLia.WebOffice.Dom.Nsi
         /// Binds the vocabulary to its context (the moment of the reference data and the connection).
         /// </summary>
         void Init(INsiContextInfo contextInfo);
-    }
-
-    /// <summary>
-    /// A reference book of entities of type T.
-    /// </summary>
-    public interface INsiVocabulary<T> : INsiVocabulary
-    {
-        /// <summary>
-        /// Entries that match the query's filters, in its order and within its index range.
-        /// </summary>
-        PagedArray<T> SelectByQuery(PagedQuery query);
-
-        /// <summary>
-        /// The first entry with the given key values, or null when there is none.
-        /// </summary>
-        T FindFirst(params object[] keys);
     }
 
     /// <summary>

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using ZalleDor.Dom.Nsi;
 using LordaLia.WebOffice.Dom.Nsi;
-using Area = ZalleDor.Dom.Nsi.Area;
 using LordaLia.Asfpd.Utils;
 using ZalleDor.Controller.DataView;
 using ZalleDor.UI;

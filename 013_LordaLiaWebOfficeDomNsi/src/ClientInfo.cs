@@ -110,5 +110,17 @@ namespace LordaLia.WebOffice.Dom.Nsi
         /// </summary>
         [DataMember]
         public String BankCityName { get; set; }
+
+        /// <summary>
+        /// Code of the carrier that serves the client (the exchange station's carrier).
+        /// </summary>
+        [DataMember]
+        public String CarrierCode { get; set; }
+
+        /// <summary>
+        /// Name of the carrier that serves the client.
+        /// </summary>
+        [DataMember]
+        public String CarrierName { get; set; }
     }
 }

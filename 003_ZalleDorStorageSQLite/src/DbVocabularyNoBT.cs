@@ -6,12 +6,9 @@ using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
 using LordaLia.WebOffice.Dom.Nsi;
-using LordaLia.WebOffice.Dom.Odu;
 using LordaLia.WebOffice.Dom.Utils;
 using ZalleDor.Storage.Interface.Nsi;
 using ZalleDor.Dom;
-using ZalleDor.Dom.ApArm;
-using ZalleDor.Storage.Interface.User;
 using MapFieldAttribute = LordaLia.WebOffice.Dom.Nsi.Utils.MapFieldAttribute;
 
 namespace ZalleDor.Storage.SQLite

@@ -22,12 +22,6 @@ namespace LordaLia.WebOffice.Dom.Nsi
         public String Name { get; set; }
 
         /// <summary>
-        /// Short name of the entry.
-        /// </summary>
-        [DataMember]
-        public String ShortName { get; set; }
-
-        /// <summary>
         /// Name of the carrier in German.
         /// </summary>
         [DataMember]

@@ -10,12 +10,6 @@ namespace LordaLia.WebOffice.Dom.Nsi
     public class SenderInfo
     {
         /// <summary>
-        /// Code of the client.
-        /// </summary>
-        [DataMember]
-        public String Code { get; set; }
-
-        /// <summary>
         /// Name of the enterprise.
         /// </summary>
         [DataMember]

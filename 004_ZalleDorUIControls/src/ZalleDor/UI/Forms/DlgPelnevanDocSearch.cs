@@ -1,0 +1,44 @@
+using System;
+using System.Windows.Forms;
+using ZalleDor.UI.Interface;
+using ZalleDor.UI.Interface.Register;
+
+namespace ZalleDor.UI.Forms
+{
+    /// <summary>
+    /// Діалог пошуку документів і актів клієнта УЗ: тип і номер документа, період,
+    /// номер і дата договору. Той самий клас служить реєстрам документів і актів.
+    /// </summary>
+    internal partial class DlgPelnevanDocSearch : BaseDialogForm, IPelnevanDocSearchView
+    {
+        #region Ідентифікатори контролів, що піднімають події
+
+        private static readonly ControlId _ClearBtn = ControlId.Intern("ID_CLEAR_BTN");
+
+        #endregion
+
+        #region Події
+
+        /// <summary>
+        /// Піднімається: натискання кнопки ID_CLEAR_BTN.
+        /// </summary>
+        public event ViewEvent ResetToDefault = delegate { };
+
+        #endregion
+
+        public DlgPelnevanDocSearch()
+        {
+            InitializeComponent();
+            FinishIntialization();
+            ButtonClicked += RaiseButtonClicked;
+        }
+
+        /// <summary>
+        /// Перетворює подію контролу на подію інтерфейсу виду.
+        /// </summary>
+        private void RaiseButtonClicked(ControlId id)
+        {
+            if (id == _ClearBtn) ResetToDefault(id);
+        }
+    }
+}

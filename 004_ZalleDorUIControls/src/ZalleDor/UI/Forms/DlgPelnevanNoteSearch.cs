@@ -1,0 +1,43 @@
+using System;
+using System.Windows.Forms;
+using ZalleDor.UI.Interface;
+using ZalleDor.UI.Interface.Register;
+
+namespace ZalleDor.UI.Forms
+{
+    /// <summary>
+    /// Діалог пошуку повідомлень клієнта УЗ: тип повідомлення, номер договору і період.
+    /// </summary>
+    internal partial class DlgPelnevanNoteSearch : BaseDialogForm, IPelnevanNoteSearchView
+    {
+        #region Ідентифікатори контролів, що піднімають події
+
+        private static readonly ControlId _ClearBtn = ControlId.Intern("ID_CLEAR_BTN");
+
+        #endregion
+
+        #region Події
+
+        /// <summary>
+        /// Піднімається: натискання кнопки ID_CLEAR_BTN.
+        /// </summary>
+        public event ViewEvent ResetToDefault = delegate { };
+
+        #endregion
+
+        public DlgPelnevanNoteSearch()
+        {
+            InitializeComponent();
+            FinishIntialization();
+            ButtonClicked += RaiseButtonClicked;
+        }
+
+        /// <summary>
+        /// Перетворює подію контролу на подію інтерфейсу виду.
+        /// </summary>
+        private void RaiseButtonClicked(ControlId id)
+        {
+            if (id == _ClearBtn) ResetToDefault(id);
+        }
+    }
+}

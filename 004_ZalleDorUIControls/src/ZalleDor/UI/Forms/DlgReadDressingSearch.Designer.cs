@@ -1,0 +1,453 @@
+namespace ZalleDor.UI.Forms
+{
+    partial class DlgReadDressingSearch
+    {
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.lbl1 = new System.Windows.Forms.Label();
+            this.cmbDocumentType = new System.Windows.Forms.ComboBox();
+            this.lbl2 = new System.Windows.Forms.Label();
+            this.cmbDocumentState = new System.Windows.Forms.ComboBox();
+            this.lbl3 = new System.Windows.Forms.Label();
+            this.txtRaSeria = new System.Windows.Forms.TextBox();
+            this.lbl4 = new System.Windows.Forms.Label();
+            this.txtRaNumber = new System.Windows.Forms.TextBox();
+            this.lbl5 = new System.Windows.Forms.Label();
+            this.txtStnFromCode = new System.Windows.Forms.TextBox();
+            this.txtStnFromName = new System.Windows.Forms.TextBox();
+            this.btnStnFromBtn = new System.Windows.Forms.Button();
+            this.lbl6 = new System.Windows.Forms.Label();
+            this.txtStnToCode = new System.Windows.Forms.TextBox();
+            this.txtStnToName = new System.Windows.Forms.TextBox();
+            this.btnStnToBtn = new System.Windows.Forms.Button();
+            this.lbl7 = new System.Windows.Forms.Label();
+            this.txtSenderCode = new System.Windows.Forms.TextBox();
+            this.txtSenderName = new System.Windows.Forms.TextBox();
+            this.btnSenderBtn = new System.Windows.Forms.Button();
+            this.lbl8 = new System.Windows.Forms.Label();
+            this.txtReceiverCode = new System.Windows.Forms.TextBox();
+            this.txtReceiverName = new System.Windows.Forms.TextBox();
+            this.btnReceiverBtn = new System.Windows.Forms.Button();
+            this.lbl9 = new System.Windows.Forms.Label();
+            this.txtStnRaCode = new System.Windows.Forms.TextBox();
+            this.txtStnRaName = new System.Windows.Forms.TextBox();
+            this.btnStnRaBtn = new System.Windows.Forms.Button();
+            this.lbl10 = new System.Windows.Forms.Label();
+            this.txtStnToNewCode = new System.Windows.Forms.TextBox();
+            this.txtStnToNewName = new System.Windows.Forms.TextBox();
+            this.btnStnToNewBtn = new System.Windows.Forms.Button();
+            this.lbl11 = new System.Windows.Forms.Label();
+            this.txtReceiverNewCode = new System.Windows.Forms.TextBox();
+            this.txtReceiverNewName = new System.Windows.Forms.TextBox();
+            this.btnReceiverNewBtn = new System.Windows.Forms.Button();
+            this.btnApplyBtn = new System.Windows.Forms.Button();
+            this.btnClearBtn = new System.Windows.Forms.Button();
+            this.btnCloseBtn = new System.Windows.Forms.Button();
+            this.SuspendLayout();
+            // 
+            // lbl1
+            // 
+            this.lbl1.AutoSize = true;
+            this.lbl1.Location = new System.Drawing.Point(12, 16);
+            this.lbl1.Name = "lbl1";
+            this.lbl1.Text = "Тип документа";
+            // 
+            // cmbDocumentType
+            // 
+            this.cmbDocumentType.Location = new System.Drawing.Point(188, 12);
+            this.cmbDocumentType.Name = "cmbDocumentType";
+            this.cmbDocumentType.Size = new System.Drawing.Size(250, 21);
+            this.cmbDocumentType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbDocumentType.FormattingEnabled = true;
+            this.cmbDocumentType.Tag = "ID_DOCUMENT_TYPE";
+            // 
+            // lbl2
+            // 
+            this.lbl2.AutoSize = true;
+            this.lbl2.Location = new System.Drawing.Point(12, 44);
+            this.lbl2.Name = "lbl2";
+            this.lbl2.Text = "Стан";
+            // 
+            // cmbDocumentState
+            // 
+            this.cmbDocumentState.Location = new System.Drawing.Point(188, 40);
+            this.cmbDocumentState.Name = "cmbDocumentState";
+            this.cmbDocumentState.Size = new System.Drawing.Size(250, 21);
+            this.cmbDocumentState.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbDocumentState.FormattingEnabled = true;
+            this.cmbDocumentState.Tag = "ID_DOCUMENT_STATE";
+            // 
+            // lbl3
+            // 
+            this.lbl3.AutoSize = true;
+            this.lbl3.Location = new System.Drawing.Point(12, 72);
+            this.lbl3.Name = "lbl3";
+            this.lbl3.Text = "Серія";
+            // 
+            // txtRaSeria
+            // 
+            this.txtRaSeria.Location = new System.Drawing.Point(188, 68);
+            this.txtRaSeria.Name = "txtRaSeria";
+            this.txtRaSeria.Size = new System.Drawing.Size(60, 20);
+            this.txtRaSeria.Tag = "ID_RA_SERIA";
+            // 
+            // lbl4
+            // 
+            this.lbl4.AutoSize = true;
+            this.lbl4.Location = new System.Drawing.Point(254, 72);
+            this.lbl4.Name = "lbl4";
+            this.lbl4.Text = "Номер";
+            // 
+            // txtRaNumber
+            // 
+            this.txtRaNumber.Location = new System.Drawing.Point(301, 68);
+            this.txtRaNumber.Name = "txtRaNumber";
+            this.txtRaNumber.Size = new System.Drawing.Size(120, 20);
+            this.txtRaNumber.Tag = "ID_RA_NUMBER";
+            // 
+            // lbl5
+            // 
+            this.lbl5.AutoSize = true;
+            this.lbl5.Location = new System.Drawing.Point(12, 99);
+            this.lbl5.Name = "lbl5";
+            this.lbl5.Text = "Станція відправлення";
+            // 
+            // txtStnFromCode
+            // 
+            this.txtStnFromCode.Location = new System.Drawing.Point(188, 95);
+            this.txtStnFromCode.Name = "txtStnFromCode";
+            this.txtStnFromCode.Size = new System.Drawing.Size(70, 20);
+            this.txtStnFromCode.Tag = "ID_STN_FROM_CODE";
+            // 
+            // txtStnFromName
+            // 
+            this.txtStnFromName.Location = new System.Drawing.Point(264, 95);
+            this.txtStnFromName.Name = "txtStnFromName";
+            this.txtStnFromName.Size = new System.Drawing.Size(250, 20);
+            this.txtStnFromName.Tag = "ID_STN_FROM_NAME";
+            // 
+            // btnStnFromBtn
+            // 
+            this.btnStnFromBtn.Location = new System.Drawing.Point(520, 95);
+            this.btnStnFromBtn.Name = "btnStnFromBtn";
+            this.btnStnFromBtn.Size = new System.Drawing.Size(26, 23);
+            this.btnStnFromBtn.Tag = "ID_STN_FROM_BTN";
+            this.btnStnFromBtn.Text = "...";
+            this.btnStnFromBtn.UseVisualStyleBackColor = true;
+            // 
+            // lbl6
+            // 
+            this.lbl6.AutoSize = true;
+            this.lbl6.Location = new System.Drawing.Point(12, 129);
+            this.lbl6.Name = "lbl6";
+            this.lbl6.Text = "Станція призначення";
+            // 
+            // txtStnToCode
+            // 
+            this.txtStnToCode.Location = new System.Drawing.Point(188, 125);
+            this.txtStnToCode.Name = "txtStnToCode";
+            this.txtStnToCode.Size = new System.Drawing.Size(70, 20);
+            this.txtStnToCode.Tag = "ID_STN_TO_CODE";
+            // 
+            // txtStnToName
+            // 
+            this.txtStnToName.Location = new System.Drawing.Point(264, 125);
+            this.txtStnToName.Name = "txtStnToName";
+            this.txtStnToName.Size = new System.Drawing.Size(250, 20);
+            this.txtStnToName.Tag = "ID_STN_TO_NAME";
+            // 
+            // btnStnToBtn
+            // 
+            this.btnStnToBtn.Location = new System.Drawing.Point(520, 125);
+            this.btnStnToBtn.Name = "btnStnToBtn";
+            this.btnStnToBtn.Size = new System.Drawing.Size(26, 23);
+            this.btnStnToBtn.Tag = "ID_STN_TO_BTN";
+            this.btnStnToBtn.Text = "...";
+            this.btnStnToBtn.UseVisualStyleBackColor = true;
+            // 
+            // lbl7
+            // 
+            this.lbl7.AutoSize = true;
+            this.lbl7.Location = new System.Drawing.Point(12, 159);
+            this.lbl7.Name = "lbl7";
+            this.lbl7.Text = "Відправник";
+            // 
+            // txtSenderCode
+            // 
+            this.txtSenderCode.Location = new System.Drawing.Point(188, 155);
+            this.txtSenderCode.Name = "txtSenderCode";
+            this.txtSenderCode.Size = new System.Drawing.Size(70, 20);
+            this.txtSenderCode.Tag = "ID_SENDER_CODE";
+            // 
+            // txtSenderName
+            // 
+            this.txtSenderName.Location = new System.Drawing.Point(264, 155);
+            this.txtSenderName.Name = "txtSenderName";
+            this.txtSenderName.Size = new System.Drawing.Size(250, 20);
+            this.txtSenderName.Tag = "ID_SENDER_NAME";
+            // 
+            // btnSenderBtn
+            // 
+            this.btnSenderBtn.Location = new System.Drawing.Point(520, 155);
+            this.btnSenderBtn.Name = "btnSenderBtn";
+            this.btnSenderBtn.Size = new System.Drawing.Size(26, 23);
+            this.btnSenderBtn.Tag = "ID_SENDER_BTN";
+            this.btnSenderBtn.Text = "...";
+            this.btnSenderBtn.UseVisualStyleBackColor = true;
+            // 
+            // lbl8
+            // 
+            this.lbl8.AutoSize = true;
+            this.lbl8.Location = new System.Drawing.Point(12, 189);
+            this.lbl8.Name = "lbl8";
+            this.lbl8.Text = "Одержувач";
+            // 
+            // txtReceiverCode
+            // 
+            this.txtReceiverCode.Location = new System.Drawing.Point(188, 185);
+            this.txtReceiverCode.Name = "txtReceiverCode";
+            this.txtReceiverCode.Size = new System.Drawing.Size(70, 20);
+            this.txtReceiverCode.Tag = "ID_RECEIVER_CODE";
+            // 
+            // txtReceiverName
+            // 
+            this.txtReceiverName.Location = new System.Drawing.Point(264, 185);
+            this.txtReceiverName.Name = "txtReceiverName";
+            this.txtReceiverName.Size = new System.Drawing.Size(250, 20);
+            this.txtReceiverName.Tag = "ID_RECEIVER_NAME";
+            // 
+            // btnReceiverBtn
+            // 
+            this.btnReceiverBtn.Location = new System.Drawing.Point(520, 185);
+            this.btnReceiverBtn.Name = "btnReceiverBtn";
+            this.btnReceiverBtn.Size = new System.Drawing.Size(26, 23);
+            this.btnReceiverBtn.Tag = "ID_RECEIVER_BTN";
+            this.btnReceiverBtn.Text = "...";
+            this.btnReceiverBtn.UseVisualStyleBackColor = true;
+            // 
+            // lbl9
+            // 
+            this.lbl9.AutoSize = true;
+            this.lbl9.Location = new System.Drawing.Point(12, 219);
+            this.lbl9.Name = "lbl9";
+            this.lbl9.Text = "Станція переадресування";
+            // 
+            // txtStnRaCode
+            // 
+            this.txtStnRaCode.Location = new System.Drawing.Point(188, 215);
+            this.txtStnRaCode.Name = "txtStnRaCode";
+            this.txtStnRaCode.Size = new System.Drawing.Size(70, 20);
+            this.txtStnRaCode.Tag = "ID_STN_RA_CODE";
+            // 
+            // txtStnRaName
+            // 
+            this.txtStnRaName.Location = new System.Drawing.Point(264, 215);
+            this.txtStnRaName.Name = "txtStnRaName";
+            this.txtStnRaName.Size = new System.Drawing.Size(250, 20);
+            this.txtStnRaName.Tag = "ID_STN_RA_NAME";
+            // 
+            // btnStnRaBtn
+            // 
+            this.btnStnRaBtn.Location = new System.Drawing.Point(520, 215);
+            this.btnStnRaBtn.Name = "btnStnRaBtn";
+            this.btnStnRaBtn.Size = new System.Drawing.Size(26, 23);
+            this.btnStnRaBtn.Tag = "ID_STN_RA_BTN";
+            this.btnStnRaBtn.Text = "...";
+            this.btnStnRaBtn.UseVisualStyleBackColor = true;
+            // 
+            // lbl10
+            // 
+            this.lbl10.AutoSize = true;
+            this.lbl10.Location = new System.Drawing.Point(12, 249);
+            this.lbl10.Name = "lbl10";
+            this.lbl10.Text = "Нова станція призначення";
+            // 
+            // txtStnToNewCode
+            // 
+            this.txtStnToNewCode.Location = new System.Drawing.Point(188, 245);
+            this.txtStnToNewCode.Name = "txtStnToNewCode";
+            this.txtStnToNewCode.Size = new System.Drawing.Size(70, 20);
+            this.txtStnToNewCode.Tag = "ID_STN_TO_NEW_CODE";
+            // 
+            // txtStnToNewName
+            // 
+            this.txtStnToNewName.Location = new System.Drawing.Point(264, 245);
+            this.txtStnToNewName.Name = "txtStnToNewName";
+            this.txtStnToNewName.Size = new System.Drawing.Size(250, 20);
+            this.txtStnToNewName.Tag = "ID_STN_TO_NEW_NAME";
+            // 
+            // btnStnToNewBtn
+            // 
+            this.btnStnToNewBtn.Location = new System.Drawing.Point(520, 245);
+            this.btnStnToNewBtn.Name = "btnStnToNewBtn";
+            this.btnStnToNewBtn.Size = new System.Drawing.Size(26, 23);
+            this.btnStnToNewBtn.Tag = "ID_STN_TO_NEW_BTN";
+            this.btnStnToNewBtn.Text = "...";
+            this.btnStnToNewBtn.UseVisualStyleBackColor = true;
+            // 
+            // lbl11
+            // 
+            this.lbl11.AutoSize = true;
+            this.lbl11.Location = new System.Drawing.Point(12, 279);
+            this.lbl11.Name = "lbl11";
+            this.lbl11.Text = "Новий одержувач";
+            // 
+            // txtReceiverNewCode
+            // 
+            this.txtReceiverNewCode.Location = new System.Drawing.Point(188, 275);
+            this.txtReceiverNewCode.Name = "txtReceiverNewCode";
+            this.txtReceiverNewCode.Size = new System.Drawing.Size(70, 20);
+            this.txtReceiverNewCode.Tag = "ID_RECEIVER_NEW_CODE";
+            // 
+            // txtReceiverNewName
+            // 
+            this.txtReceiverNewName.Location = new System.Drawing.Point(264, 275);
+            this.txtReceiverNewName.Name = "txtReceiverNewName";
+            this.txtReceiverNewName.Size = new System.Drawing.Size(250, 20);
+            this.txtReceiverNewName.Tag = "ID_RECEIVER_NEW_NAME";
+            // 
+            // btnReceiverNewBtn
+            // 
+            this.btnReceiverNewBtn.Location = new System.Drawing.Point(520, 275);
+            this.btnReceiverNewBtn.Name = "btnReceiverNewBtn";
+            this.btnReceiverNewBtn.Size = new System.Drawing.Size(26, 23);
+            this.btnReceiverNewBtn.Tag = "ID_RECEIVER_NEW_BTN";
+            this.btnReceiverNewBtn.Text = "...";
+            this.btnReceiverNewBtn.UseVisualStyleBackColor = true;
+            // 
+            // btnApplyBtn
+            // 
+            this.btnApplyBtn.Location = new System.Drawing.Point(264, 311);
+            this.btnApplyBtn.Name = "btnApplyBtn";
+            this.btnApplyBtn.Size = new System.Drawing.Size(90, 23);
+            this.btnApplyBtn.Tag = "ID_APPLY_BTN";
+            this.btnApplyBtn.Text = "Пошук";
+            this.btnApplyBtn.UseVisualStyleBackColor = true;
+            this.btnApplyBtn.DialogResult = System.Windows.Forms.DialogResult.OK;
+            // 
+            // btnClearBtn
+            // 
+            this.btnClearBtn.Location = new System.Drawing.Point(360, 311);
+            this.btnClearBtn.Name = "btnClearBtn";
+            this.btnClearBtn.Size = new System.Drawing.Size(90, 23);
+            this.btnClearBtn.Tag = "ID_CLEAR_BTN";
+            this.btnClearBtn.Text = "Очистити";
+            this.btnClearBtn.UseVisualStyleBackColor = true;
+            // 
+            // btnCloseBtn
+            // 
+            this.btnCloseBtn.Location = new System.Drawing.Point(456, 311);
+            this.btnCloseBtn.Name = "btnCloseBtn";
+            this.btnCloseBtn.Size = new System.Drawing.Size(90, 23);
+            this.btnCloseBtn.Tag = "ID_CLOSE_BTN";
+            this.btnCloseBtn.Text = "Закрити";
+            this.btnCloseBtn.UseVisualStyleBackColor = true;
+            this.btnCloseBtn.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            // 
+            // DlgReadDressingSearch
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(558, 346);
+            this.Controls.Add(this.lbl1);
+            this.Controls.Add(this.cmbDocumentType);
+            this.Controls.Add(this.lbl2);
+            this.Controls.Add(this.cmbDocumentState);
+            this.Controls.Add(this.lbl3);
+            this.Controls.Add(this.txtRaSeria);
+            this.Controls.Add(this.lbl4);
+            this.Controls.Add(this.txtRaNumber);
+            this.Controls.Add(this.lbl5);
+            this.Controls.Add(this.txtStnFromCode);
+            this.Controls.Add(this.txtStnFromName);
+            this.Controls.Add(this.btnStnFromBtn);
+            this.Controls.Add(this.lbl6);
+            this.Controls.Add(this.txtStnToCode);
+            this.Controls.Add(this.txtStnToName);
+            this.Controls.Add(this.btnStnToBtn);
+            this.Controls.Add(this.lbl7);
+            this.Controls.Add(this.txtSenderCode);
+            this.Controls.Add(this.txtSenderName);
+            this.Controls.Add(this.btnSenderBtn);
+            this.Controls.Add(this.lbl8);
+            this.Controls.Add(this.txtReceiverCode);
+            this.Controls.Add(this.txtReceiverName);
+            this.Controls.Add(this.btnReceiverBtn);
+            this.Controls.Add(this.lbl9);
+            this.Controls.Add(this.txtStnRaCode);
+            this.Controls.Add(this.txtStnRaName);
+            this.Controls.Add(this.btnStnRaBtn);
+            this.Controls.Add(this.lbl10);
+            this.Controls.Add(this.txtStnToNewCode);
+            this.Controls.Add(this.txtStnToNewName);
+            this.Controls.Add(this.btnStnToNewBtn);
+            this.Controls.Add(this.lbl11);
+            this.Controls.Add(this.txtReceiverNewCode);
+            this.Controls.Add(this.txtReceiverNewName);
+            this.Controls.Add(this.btnReceiverNewBtn);
+            this.Controls.Add(this.btnApplyBtn);
+            this.Controls.Add(this.btnClearBtn);
+            this.Controls.Add(this.btnCloseBtn);
+            this.AcceptButton = this.btnApplyBtn;
+            this.CancelButton = this.btnCloseBtn;
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Name = "DlgReadDressingSearch";
+            this.Text = "Пошук заяв на переадресування";
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.Label lbl1;
+        private System.Windows.Forms.ComboBox cmbDocumentType;
+        private System.Windows.Forms.Label lbl2;
+        private System.Windows.Forms.ComboBox cmbDocumentState;
+        private System.Windows.Forms.Label lbl3;
+        private System.Windows.Forms.TextBox txtRaSeria;
+        private System.Windows.Forms.Label lbl4;
+        private System.Windows.Forms.TextBox txtRaNumber;
+        private System.Windows.Forms.Label lbl5;
+        private System.Windows.Forms.TextBox txtStnFromCode;
+        private System.Windows.Forms.TextBox txtStnFromName;
+        private System.Windows.Forms.Button btnStnFromBtn;
+        private System.Windows.Forms.Label lbl6;
+        private System.Windows.Forms.TextBox txtStnToCode;
+        private System.Windows.Forms.TextBox txtStnToName;
+        private System.Windows.Forms.Button btnStnToBtn;
+        private System.Windows.Forms.Label lbl7;
+        private System.Windows.Forms.TextBox txtSenderCode;
+        private System.Windows.Forms.TextBox txtSenderName;
+        private System.Windows.Forms.Button btnSenderBtn;
+        private System.Windows.Forms.Label lbl8;
+        private System.Windows.Forms.TextBox txtReceiverCode;
+        private System.Windows.Forms.TextBox txtReceiverName;
+        private System.Windows.Forms.Button btnReceiverBtn;
+        private System.Windows.Forms.Label lbl9;
+        private System.Windows.Forms.TextBox txtStnRaCode;
+        private System.Windows.Forms.TextBox txtStnRaName;
+        private System.Windows.Forms.Button btnStnRaBtn;
+        private System.Windows.Forms.Label lbl10;
+        private System.Windows.Forms.TextBox txtStnToNewCode;
+        private System.Windows.Forms.TextBox txtStnToNewName;
+        private System.Windows.Forms.Button btnStnToNewBtn;
+        private System.Windows.Forms.Label lbl11;
+        private System.Windows.Forms.TextBox txtReceiverNewCode;
+        private System.Windows.Forms.TextBox txtReceiverNewName;
+        private System.Windows.Forms.Button btnReceiverNewBtn;
+        private System.Windows.Forms.Button btnApplyBtn;
+        private System.Windows.Forms.Button btnClearBtn;
+        private System.Windows.Forms.Button btnCloseBtn;
+    }
+}

@@ -1,0 +1,159 @@
+namespace ZalleDor.UI.Forms
+{
+    partial class DlgWagonsOperationsSearch
+    {
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.lbl1 = new System.Windows.Forms.Label();
+            this.cmbWagonOperation = new System.Windows.Forms.ComboBox();
+            this.lbl2 = new System.Windows.Forms.Label();
+            this.grdWagonNumberTable = new System.Windows.Forms.DataGridView();
+            this.grdWagonNumberTableCol1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.grdWagonNumberTableCol2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.grdWagonNumberTableCol3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.grdWagonNumberTableCol4 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.btnApplyBtn = new System.Windows.Forms.Button();
+            this.btnClearBtn = new System.Windows.Forms.Button();
+            this.btnCloseBtn = new System.Windows.Forms.Button();
+            ((System.ComponentModel.ISupportInitialize)(this.grdWagonNumberTable)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // lbl1
+            // 
+            this.lbl1.AutoSize = true;
+            this.lbl1.Location = new System.Drawing.Point(12, 16);
+            this.lbl1.Name = "lbl1";
+            this.lbl1.Text = "Операція";
+            // 
+            // cmbWagonOperation
+            // 
+            this.cmbWagonOperation.Location = new System.Drawing.Point(188, 12);
+            this.cmbWagonOperation.Name = "cmbWagonOperation";
+            this.cmbWagonOperation.Size = new System.Drawing.Size(250, 21);
+            this.cmbWagonOperation.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbWagonOperation.FormattingEnabled = true;
+            this.cmbWagonOperation.Tag = "ID_WAGON_OPERATION";
+            // 
+            // lbl2
+            // 
+            this.lbl2.AutoSize = true;
+            this.lbl2.Location = new System.Drawing.Point(12, 44);
+            this.lbl2.Name = "lbl2";
+            this.lbl2.Text = "Вагони (номер і період):";
+            // 
+            // grdWagonNumberTable
+            // 
+            this.grdWagonNumberTable.Location = new System.Drawing.Point(12, 67);
+            this.grdWagonNumberTable.Name = "grdWagonNumberTable";
+            this.grdWagonNumberTable.Size = new System.Drawing.Size(470, 220);
+            this.grdWagonNumberTable.AllowUserToResizeRows = false;
+            this.grdWagonNumberTable.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.grdWagonNumberTable.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.grdWagonNumberTableCol1,
+            this.grdWagonNumberTableCol2,
+            this.grdWagonNumberTableCol3,
+            this.grdWagonNumberTableCol4});
+            this.grdWagonNumberTable.Tag = "ID_WAGON_NUMBER_TABLE";
+            // 
+            // grdWagonNumberTableCol1
+            // 
+            this.grdWagonNumberTableCol1.HeaderText = "№";
+            this.grdWagonNumberTableCol1.Name = "grdWagonNumberTableCol1";
+            this.grdWagonNumberTableCol1.ReadOnly = true;
+            // 
+            // grdWagonNumberTableCol2
+            // 
+            this.grdWagonNumberTableCol2.HeaderText = "Номер вагона";
+            this.grdWagonNumberTableCol2.Name = "grdWagonNumberTableCol2";
+            // 
+            // grdWagonNumberTableCol3
+            // 
+            this.grdWagonNumberTableCol3.HeaderText = "Дата з";
+            this.grdWagonNumberTableCol3.Name = "grdWagonNumberTableCol3";
+            this.grdWagonNumberTableCol3.ValueType = typeof(System.DateTime);
+            this.grdWagonNumberTableCol3.DefaultCellStyle.Format = "d";
+            // 
+            // grdWagonNumberTableCol4
+            // 
+            this.grdWagonNumberTableCol4.HeaderText = "Дата по";
+            this.grdWagonNumberTableCol4.Name = "grdWagonNumberTableCol4";
+            this.grdWagonNumberTableCol4.ValueType = typeof(System.DateTime);
+            this.grdWagonNumberTableCol4.DefaultCellStyle.Format = "d";
+            // 
+            // btnApplyBtn
+            // 
+            this.btnApplyBtn.Location = new System.Drawing.Point(200, 300);
+            this.btnApplyBtn.Name = "btnApplyBtn";
+            this.btnApplyBtn.Size = new System.Drawing.Size(90, 23);
+            this.btnApplyBtn.Tag = "ID_APPLY_BTN";
+            this.btnApplyBtn.Text = "Пошук";
+            this.btnApplyBtn.UseVisualStyleBackColor = true;
+            this.btnApplyBtn.DialogResult = System.Windows.Forms.DialogResult.OK;
+            // 
+            // btnClearBtn
+            // 
+            this.btnClearBtn.Location = new System.Drawing.Point(296, 300);
+            this.btnClearBtn.Name = "btnClearBtn";
+            this.btnClearBtn.Size = new System.Drawing.Size(90, 23);
+            this.btnClearBtn.Tag = "ID_CLEAR_BTN";
+            this.btnClearBtn.Text = "Очистити";
+            this.btnClearBtn.UseVisualStyleBackColor = true;
+            // 
+            // btnCloseBtn
+            // 
+            this.btnCloseBtn.Location = new System.Drawing.Point(392, 300);
+            this.btnCloseBtn.Name = "btnCloseBtn";
+            this.btnCloseBtn.Size = new System.Drawing.Size(90, 23);
+            this.btnCloseBtn.Tag = "ID_CLOSE_BTN";
+            this.btnCloseBtn.Text = "Закрити";
+            this.btnCloseBtn.UseVisualStyleBackColor = true;
+            this.btnCloseBtn.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            // 
+            // DlgWagonsOperationsSearch
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(494, 335);
+            this.Controls.Add(this.lbl1);
+            this.Controls.Add(this.cmbWagonOperation);
+            this.Controls.Add(this.lbl2);
+            this.Controls.Add(this.grdWagonNumberTable);
+            this.Controls.Add(this.btnApplyBtn);
+            this.Controls.Add(this.btnClearBtn);
+            this.Controls.Add(this.btnCloseBtn);
+            this.AcceptButton = this.btnApplyBtn;
+            this.CancelButton = this.btnCloseBtn;
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Name = "DlgWagonsOperationsSearch";
+            this.Text = "Пошук операцій з вагонами";
+            ((System.ComponentModel.ISupportInitialize)(this.grdWagonNumberTable)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.Label lbl1;
+        private System.Windows.Forms.ComboBox cmbWagonOperation;
+        private System.Windows.Forms.Label lbl2;
+        private System.Windows.Forms.DataGridView grdWagonNumberTable;
+        private System.Windows.Forms.DataGridViewTextBoxColumn grdWagonNumberTableCol1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn grdWagonNumberTableCol2;
+        private System.Windows.Forms.DataGridViewTextBoxColumn grdWagonNumberTableCol3;
+        private System.Windows.Forms.DataGridViewTextBoxColumn grdWagonNumberTableCol4;
+        private System.Windows.Forms.Button btnApplyBtn;
+        private System.Windows.Forms.Button btnClearBtn;
+        private System.Windows.Forms.Button btnCloseBtn;
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using System.Windows.Forms;
+using ZalleDor.UI.Interface;
+
+namespace ZalleDor.UI.Controls
+{
+    /// <summary>
+    /// Діалог рахунку-фактури чи накладної пакувального листа: номер і дата. Кнопка
+    /// підтвердження повертає Так; очищення виконує контролер.
+    /// </summary>
+    internal partial class DlgAddInvoicePiPackDoc : BaseDialogForm, IModalView
+    {
+        public DlgAddInvoicePiPackDoc()
+        {
+            InitializeComponent();
+            FinishIntialization();
+        }
+    }
+}

@@ -71,18 +71,18 @@ namespace ZalleDor.UI.Controls.CoversDoc
             // 
             // rbRevisionOrigin
             // 
-            this.rbRevisionOrigin.AutoSize = true;
             this.rbRevisionOrigin.Location = new System.Drawing.Point(156, 2);
             this.rbRevisionOrigin.Name = "rbRevisionOrigin";
+            this.rbRevisionOrigin.Size = new System.Drawing.Size(86, 20);
             this.rbRevisionOrigin.Tag = "ID_REVISION_ORIGIN";
             this.rbRevisionOrigin.Text = "Оригінал";
             this.rbRevisionOrigin.UseVisualStyleBackColor = true;
             // 
             // rbRevisionModified
             // 
-            this.rbRevisionModified.AutoSize = true;
-            this.rbRevisionModified.Location = new System.Drawing.Point(250, 2);
+            this.rbRevisionModified.Location = new System.Drawing.Point(248, 2);
             this.rbRevisionModified.Name = "rbRevisionModified";
+            this.rbRevisionModified.Size = new System.Drawing.Size(79, 20);
             this.rbRevisionModified.Tag = "ID_REVISION_MODIFIED";
             this.rbRevisionModified.Text = "Змінена";
             this.rbRevisionModified.UseVisualStyleBackColor = true;
@@ -96,18 +96,18 @@ namespace ZalleDor.UI.Controls.CoversDoc
             // 
             // rbCoverGu
             // 
-            this.rbCoverGu.AutoSize = true;
             this.rbCoverGu.Location = new System.Drawing.Point(156, 2);
             this.rbCoverGu.Name = "rbCoverGu";
+            this.rbCoverGu.Size = new System.Drawing.Size(44, 20);
             this.rbCoverGu.Tag = "ID_COVER_GU";
             this.rbCoverGu.Text = "ГУ";
             this.rbCoverGu.UseVisualStyleBackColor = true;
             // 
             // rbCoverSmgs
             // 
-            this.rbCoverSmgs.AutoSize = true;
-            this.rbCoverSmgs.Location = new System.Drawing.Point(202, 2);
+            this.rbCoverSmgs.Location = new System.Drawing.Point(206, 2);
             this.rbCoverSmgs.Name = "rbCoverSmgs";
+            this.rbCoverSmgs.Size = new System.Drawing.Size(58, 20);
             this.rbCoverSmgs.Tag = "ID_COVER_SMGS";
             this.rbCoverSmgs.Text = "СМГС";
             this.rbCoverSmgs.UseVisualStyleBackColor = true;
@@ -285,7 +285,7 @@ namespace ZalleDor.UI.Controls.CoversDoc
             this.pnl1.Controls.Add(this.rbRevisionModified);
             this.pnl1.Location = new System.Drawing.Point(12, 39);
             this.pnl1.Name = "pnl1";
-            this.pnl1.Size = new System.Drawing.Size(336, 22);
+            this.pnl1.Size = new System.Drawing.Size(333, 22);
             // 
             // pnl2
             // 
@@ -294,7 +294,7 @@ namespace ZalleDor.UI.Controls.CoversDoc
             this.pnl2.Controls.Add(this.rbCoverSmgs);
             this.pnl2.Location = new System.Drawing.Point(12, 66);
             this.pnl2.Name = "pnl2";
-            this.pnl2.Size = new System.Drawing.Size(264, 22);
+            this.pnl2.Size = new System.Drawing.Size(270, 22);
             // 
             // NewCoverDocumentCtrl
             // 

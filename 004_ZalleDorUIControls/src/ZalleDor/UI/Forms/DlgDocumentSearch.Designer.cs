@@ -114,7 +114,7 @@ namespace ZalleDor.UI.Forms
             // 
             // cmbDocumentState
             // 
-            this.cmbDocumentState.Location = new System.Drawing.Point(188, 12);
+            this.cmbDocumentState.Location = new System.Drawing.Point(208, 12);
             this.cmbDocumentState.Name = "cmbDocumentState";
             this.cmbDocumentState.Size = new System.Drawing.Size(250, 21);
             this.cmbDocumentState.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -130,7 +130,7 @@ namespace ZalleDor.UI.Forms
             // 
             // cmbOperation
             // 
-            this.cmbOperation.Location = new System.Drawing.Point(188, 40);
+            this.cmbOperation.Location = new System.Drawing.Point(208, 40);
             this.cmbOperation.Name = "cmbOperation";
             this.cmbOperation.Size = new System.Drawing.Size(250, 21);
             this.cmbOperation.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -146,7 +146,7 @@ namespace ZalleDor.UI.Forms
             // 
             // dtpStatusFrom
             // 
-            this.dtpStatusFrom.Location = new System.Drawing.Point(188, 68);
+            this.dtpStatusFrom.Location = new System.Drawing.Point(208, 68);
             this.dtpStatusFrom.Name = "dtpStatusFrom";
             this.dtpStatusFrom.Size = new System.Drawing.Size(120, 20);
             this.dtpStatusFrom.Format = System.Windows.Forms.DateTimePickerFormat.Short;
@@ -157,13 +157,13 @@ namespace ZalleDor.UI.Forms
             // lbl4
             // 
             this.lbl4.AutoSize = true;
-            this.lbl4.Location = new System.Drawing.Point(314, 72);
+            this.lbl4.Location = new System.Drawing.Point(334, 72);
             this.lbl4.Name = "lbl4";
             this.lbl4.Text = "по";
             // 
             // dtpStatusTo
             // 
-            this.dtpStatusTo.Location = new System.Drawing.Point(340, 68);
+            this.dtpStatusTo.Location = new System.Drawing.Point(360, 68);
             this.dtpStatusTo.Name = "dtpStatusTo";
             this.dtpStatusTo.Size = new System.Drawing.Size(120, 20);
             this.dtpStatusTo.Format = System.Windows.Forms.DateTimePickerFormat.Short;
@@ -180,7 +180,7 @@ namespace ZalleDor.UI.Forms
             // 
             // cmbBlankKind
             // 
-            this.cmbBlankKind.Location = new System.Drawing.Point(188, 95);
+            this.cmbBlankKind.Location = new System.Drawing.Point(208, 95);
             this.cmbBlankKind.Name = "cmbBlankKind";
             this.cmbBlankKind.Size = new System.Drawing.Size(250, 21);
             this.cmbBlankKind.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -196,7 +196,7 @@ namespace ZalleDor.UI.Forms
             // 
             // cmbTransCategory
             // 
-            this.cmbTransCategory.Location = new System.Drawing.Point(188, 123);
+            this.cmbTransCategory.Location = new System.Drawing.Point(208, 123);
             this.cmbTransCategory.Name = "cmbTransCategory";
             this.cmbTransCategory.Size = new System.Drawing.Size(250, 21);
             this.cmbTransCategory.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -212,7 +212,7 @@ namespace ZalleDor.UI.Forms
             // 
             // dtpCreatedFrom
             // 
-            this.dtpCreatedFrom.Location = new System.Drawing.Point(188, 151);
+            this.dtpCreatedFrom.Location = new System.Drawing.Point(208, 151);
             this.dtpCreatedFrom.Name = "dtpCreatedFrom";
             this.dtpCreatedFrom.Size = new System.Drawing.Size(120, 20);
             this.dtpCreatedFrom.Format = System.Windows.Forms.DateTimePickerFormat.Short;
@@ -223,13 +223,13 @@ namespace ZalleDor.UI.Forms
             // lbl8
             // 
             this.lbl8.AutoSize = true;
-            this.lbl8.Location = new System.Drawing.Point(314, 155);
+            this.lbl8.Location = new System.Drawing.Point(334, 155);
             this.lbl8.Name = "lbl8";
             this.lbl8.Text = "по";
             // 
             // dtpCreatedTo
             // 
-            this.dtpCreatedTo.Location = new System.Drawing.Point(340, 151);
+            this.dtpCreatedTo.Location = new System.Drawing.Point(360, 151);
             this.dtpCreatedTo.Name = "dtpCreatedTo";
             this.dtpCreatedTo.Size = new System.Drawing.Size(120, 20);
             this.dtpCreatedTo.Format = System.Windows.Forms.DateTimePickerFormat.Short;
@@ -246,7 +246,7 @@ namespace ZalleDor.UI.Forms
             // 
             // dtpPlanLoadFrom
             // 
-            this.dtpPlanLoadFrom.Location = new System.Drawing.Point(188, 178);
+            this.dtpPlanLoadFrom.Location = new System.Drawing.Point(208, 178);
             this.dtpPlanLoadFrom.Name = "dtpPlanLoadFrom";
             this.dtpPlanLoadFrom.Size = new System.Drawing.Size(120, 20);
             this.dtpPlanLoadFrom.Format = System.Windows.Forms.DateTimePickerFormat.Short;
@@ -257,13 +257,13 @@ namespace ZalleDor.UI.Forms
             // lbl10
             // 
             this.lbl10.AutoSize = true;
-            this.lbl10.Location = new System.Drawing.Point(314, 182);
+            this.lbl10.Location = new System.Drawing.Point(334, 182);
             this.lbl10.Name = "lbl10";
             this.lbl10.Text = "по";
             // 
             // dtpPlanLoadTo
             // 
-            this.dtpPlanLoadTo.Location = new System.Drawing.Point(340, 178);
+            this.dtpPlanLoadTo.Location = new System.Drawing.Point(360, 178);
             this.dtpPlanLoadTo.Name = "dtpPlanLoadTo";
             this.dtpPlanLoadTo.Size = new System.Drawing.Size(120, 20);
             this.dtpPlanLoadTo.Format = System.Windows.Forms.DateTimePickerFormat.Short;
@@ -280,7 +280,7 @@ namespace ZalleDor.UI.Forms
             // 
             // dtpAcceptedFrom
             // 
-            this.dtpAcceptedFrom.Location = new System.Drawing.Point(188, 205);
+            this.dtpAcceptedFrom.Location = new System.Drawing.Point(208, 205);
             this.dtpAcceptedFrom.Name = "dtpAcceptedFrom";
             this.dtpAcceptedFrom.Size = new System.Drawing.Size(120, 20);
             this.dtpAcceptedFrom.Format = System.Windows.Forms.DateTimePickerFormat.Short;
@@ -291,13 +291,13 @@ namespace ZalleDor.UI.Forms
             // lbl12
             // 
             this.lbl12.AutoSize = true;
-            this.lbl12.Location = new System.Drawing.Point(314, 209);
+            this.lbl12.Location = new System.Drawing.Point(334, 209);
             this.lbl12.Name = "lbl12";
             this.lbl12.Text = "по";
             // 
             // dtpAcceptedTo
             // 
-            this.dtpAcceptedTo.Location = new System.Drawing.Point(340, 205);
+            this.dtpAcceptedTo.Location = new System.Drawing.Point(360, 205);
             this.dtpAcceptedTo.Name = "dtpAcceptedTo";
             this.dtpAcceptedTo.Size = new System.Drawing.Size(120, 20);
             this.dtpAcceptedTo.Format = System.Windows.Forms.DateTimePickerFormat.Short;
@@ -314,7 +314,7 @@ namespace ZalleDor.UI.Forms
             // 
             // dtpArrivalFrom
             // 
-            this.dtpArrivalFrom.Location = new System.Drawing.Point(188, 232);
+            this.dtpArrivalFrom.Location = new System.Drawing.Point(208, 232);
             this.dtpArrivalFrom.Name = "dtpArrivalFrom";
             this.dtpArrivalFrom.Size = new System.Drawing.Size(120, 20);
             this.dtpArrivalFrom.Format = System.Windows.Forms.DateTimePickerFormat.Short;
@@ -325,13 +325,13 @@ namespace ZalleDor.UI.Forms
             // lbl14
             // 
             this.lbl14.AutoSize = true;
-            this.lbl14.Location = new System.Drawing.Point(314, 236);
+            this.lbl14.Location = new System.Drawing.Point(334, 236);
             this.lbl14.Name = "lbl14";
             this.lbl14.Text = "по";
             // 
             // dtpArrivalTo
             // 
-            this.dtpArrivalTo.Location = new System.Drawing.Point(340, 232);
+            this.dtpArrivalTo.Location = new System.Drawing.Point(360, 232);
             this.dtpArrivalTo.Name = "dtpArrivalTo";
             this.dtpArrivalTo.Size = new System.Drawing.Size(120, 20);
             this.dtpArrivalTo.Format = System.Windows.Forms.DateTimePickerFormat.Short;
@@ -348,7 +348,7 @@ namespace ZalleDor.UI.Forms
             // 
             // dtpUncreditedFrom
             // 
-            this.dtpUncreditedFrom.Location = new System.Drawing.Point(188, 259);
+            this.dtpUncreditedFrom.Location = new System.Drawing.Point(208, 259);
             this.dtpUncreditedFrom.Name = "dtpUncreditedFrom";
             this.dtpUncreditedFrom.Size = new System.Drawing.Size(120, 20);
             this.dtpUncreditedFrom.Format = System.Windows.Forms.DateTimePickerFormat.Short;
@@ -359,13 +359,13 @@ namespace ZalleDor.UI.Forms
             // lbl16
             // 
             this.lbl16.AutoSize = true;
-            this.lbl16.Location = new System.Drawing.Point(314, 263);
+            this.lbl16.Location = new System.Drawing.Point(334, 263);
             this.lbl16.Name = "lbl16";
             this.lbl16.Text = "по";
             // 
             // dtpUncreditedTo
             // 
-            this.dtpUncreditedTo.Location = new System.Drawing.Point(340, 259);
+            this.dtpUncreditedTo.Location = new System.Drawing.Point(360, 259);
             this.dtpUncreditedTo.Name = "dtpUncreditedTo";
             this.dtpUncreditedTo.Size = new System.Drawing.Size(120, 20);
             this.dtpUncreditedTo.Format = System.Windows.Forms.DateTimePickerFormat.Short;
@@ -382,7 +382,7 @@ namespace ZalleDor.UI.Forms
             // 
             // dtpReadderssedFrom
             // 
-            this.dtpReadderssedFrom.Location = new System.Drawing.Point(188, 286);
+            this.dtpReadderssedFrom.Location = new System.Drawing.Point(208, 286);
             this.dtpReadderssedFrom.Name = "dtpReadderssedFrom";
             this.dtpReadderssedFrom.Size = new System.Drawing.Size(120, 20);
             this.dtpReadderssedFrom.Format = System.Windows.Forms.DateTimePickerFormat.Short;
@@ -393,13 +393,13 @@ namespace ZalleDor.UI.Forms
             // lbl18
             // 
             this.lbl18.AutoSize = true;
-            this.lbl18.Location = new System.Drawing.Point(314, 290);
+            this.lbl18.Location = new System.Drawing.Point(334, 290);
             this.lbl18.Name = "lbl18";
             this.lbl18.Text = "по";
             // 
             // dtpReadderssedTo
             // 
-            this.dtpReadderssedTo.Location = new System.Drawing.Point(340, 286);
+            this.dtpReadderssedTo.Location = new System.Drawing.Point(360, 286);
             this.dtpReadderssedTo.Name = "dtpReadderssedTo";
             this.dtpReadderssedTo.Size = new System.Drawing.Size(120, 20);
             this.dtpReadderssedTo.Format = System.Windows.Forms.DateTimePickerFormat.Short;
@@ -416,7 +416,7 @@ namespace ZalleDor.UI.Forms
             // 
             // txtDocumentName
             // 
-            this.txtDocumentName.Location = new System.Drawing.Point(188, 313);
+            this.txtDocumentName.Location = new System.Drawing.Point(208, 313);
             this.txtDocumentName.Name = "txtDocumentName";
             this.txtDocumentName.Size = new System.Drawing.Size(358, 20);
             this.txtDocumentName.Tag = "ID_DOCUMENT_NAME";
@@ -430,7 +430,7 @@ namespace ZalleDor.UI.Forms
             // 
             // txtDocumentNumber
             // 
-            this.txtDocumentNumber.Location = new System.Drawing.Point(188, 340);
+            this.txtDocumentNumber.Location = new System.Drawing.Point(208, 340);
             this.txtDocumentNumber.Name = "txtDocumentNumber";
             this.txtDocumentNumber.Size = new System.Drawing.Size(160, 20);
             this.txtDocumentNumber.Tag = "ID_DOCUMENT_NUMBER";
@@ -438,13 +438,13 @@ namespace ZalleDor.UI.Forms
             // lbl21
             // 
             this.lbl21.AutoSize = true;
-            this.lbl21.Location = new System.Drawing.Point(354, 344);
+            this.lbl21.Location = new System.Drawing.Point(374, 344);
             this.lbl21.Name = "lbl21";
             this.lbl21.Text = "Номер плану";
             // 
             // txtLoadPlanNumber
             // 
-            this.txtLoadPlanNumber.Location = new System.Drawing.Point(443, 340);
+            this.txtLoadPlanNumber.Location = new System.Drawing.Point(463, 340);
             this.txtLoadPlanNumber.Name = "txtLoadPlanNumber";
             this.txtLoadPlanNumber.Size = new System.Drawing.Size(100, 20);
             this.txtLoadPlanNumber.Tag = "ID_LOAD_PLAN_NUMBER";
@@ -458,7 +458,7 @@ namespace ZalleDor.UI.Forms
             // 
             // txtNumberDocSenderRecipient
             // 
-            this.txtNumberDocSenderRecipient.Location = new System.Drawing.Point(188, 367);
+            this.txtNumberDocSenderRecipient.Location = new System.Drawing.Point(208, 367);
             this.txtNumberDocSenderRecipient.Name = "txtNumberDocSenderRecipient";
             this.txtNumberDocSenderRecipient.Size = new System.Drawing.Size(160, 20);
             this.txtNumberDocSenderRecipient.Tag = "ID_NUMBER_DOC_SENDER_RECIPIENT";
@@ -472,21 +472,21 @@ namespace ZalleDor.UI.Forms
             // 
             // txtStnFromCode
             // 
-            this.txtStnFromCode.Location = new System.Drawing.Point(188, 394);
+            this.txtStnFromCode.Location = new System.Drawing.Point(208, 394);
             this.txtStnFromCode.Name = "txtStnFromCode";
             this.txtStnFromCode.Size = new System.Drawing.Size(70, 20);
             this.txtStnFromCode.Tag = "ID_STN_FROM_CODE";
             // 
             // txtStnFromName
             // 
-            this.txtStnFromName.Location = new System.Drawing.Point(264, 394);
+            this.txtStnFromName.Location = new System.Drawing.Point(284, 394);
             this.txtStnFromName.Name = "txtStnFromName";
             this.txtStnFromName.Size = new System.Drawing.Size(250, 20);
             this.txtStnFromName.Tag = "ID_STN_FROM_NAME";
             // 
             // btnStnFromBtn
             // 
-            this.btnStnFromBtn.Location = new System.Drawing.Point(520, 394);
+            this.btnStnFromBtn.Location = new System.Drawing.Point(540, 394);
             this.btnStnFromBtn.Name = "btnStnFromBtn";
             this.btnStnFromBtn.Size = new System.Drawing.Size(26, 23);
             this.btnStnFromBtn.Tag = "ID_STN_FROM_BTN";
@@ -502,21 +502,21 @@ namespace ZalleDor.UI.Forms
             // 
             // txtStnToCode
             // 
-            this.txtStnToCode.Location = new System.Drawing.Point(188, 424);
+            this.txtStnToCode.Location = new System.Drawing.Point(208, 424);
             this.txtStnToCode.Name = "txtStnToCode";
             this.txtStnToCode.Size = new System.Drawing.Size(70, 20);
             this.txtStnToCode.Tag = "ID_STN_TO_CODE";
             // 
             // txtStnToName
             // 
-            this.txtStnToName.Location = new System.Drawing.Point(264, 424);
+            this.txtStnToName.Location = new System.Drawing.Point(284, 424);
             this.txtStnToName.Name = "txtStnToName";
             this.txtStnToName.Size = new System.Drawing.Size(250, 20);
             this.txtStnToName.Tag = "ID_STN_TO_NAME";
             // 
             // btnStnToBtn
             // 
-            this.btnStnToBtn.Location = new System.Drawing.Point(520, 424);
+            this.btnStnToBtn.Location = new System.Drawing.Point(540, 424);
             this.btnStnToBtn.Name = "btnStnToBtn";
             this.btnStnToBtn.Size = new System.Drawing.Size(26, 23);
             this.btnStnToBtn.Tag = "ID_STN_TO_BTN";
@@ -532,21 +532,21 @@ namespace ZalleDor.UI.Forms
             // 
             // txtSenderCode
             // 
-            this.txtSenderCode.Location = new System.Drawing.Point(188, 454);
+            this.txtSenderCode.Location = new System.Drawing.Point(208, 454);
             this.txtSenderCode.Name = "txtSenderCode";
             this.txtSenderCode.Size = new System.Drawing.Size(70, 20);
             this.txtSenderCode.Tag = "ID_SENDER_CODE";
             // 
             // txtSenderName
             // 
-            this.txtSenderName.Location = new System.Drawing.Point(264, 454);
+            this.txtSenderName.Location = new System.Drawing.Point(284, 454);
             this.txtSenderName.Name = "txtSenderName";
             this.txtSenderName.Size = new System.Drawing.Size(250, 20);
             this.txtSenderName.Tag = "ID_SENDER_NAME";
             // 
             // btnSenderBtn
             // 
-            this.btnSenderBtn.Location = new System.Drawing.Point(520, 454);
+            this.btnSenderBtn.Location = new System.Drawing.Point(540, 454);
             this.btnSenderBtn.Name = "btnSenderBtn";
             this.btnSenderBtn.Size = new System.Drawing.Size(26, 23);
             this.btnSenderBtn.Tag = "ID_SENDER_BTN";
@@ -562,7 +562,7 @@ namespace ZalleDor.UI.Forms
             // 
             // txtSenderEdrpou
             // 
-            this.txtSenderEdrpou.Location = new System.Drawing.Point(188, 484);
+            this.txtSenderEdrpou.Location = new System.Drawing.Point(208, 484);
             this.txtSenderEdrpou.Name = "txtSenderEdrpou";
             this.txtSenderEdrpou.Size = new System.Drawing.Size(100, 20);
             this.txtSenderEdrpou.Tag = "ID_SENDER_EDRPOU";
@@ -570,13 +570,13 @@ namespace ZalleDor.UI.Forms
             // lbl27
             // 
             this.lbl27.AutoSize = true;
-            this.lbl27.Location = new System.Drawing.Point(294, 488);
+            this.lbl27.Location = new System.Drawing.Point(314, 488);
             this.lbl27.Name = "lbl27";
             this.lbl27.Text = "№ філії";
             // 
             // txtSenderNumberBranch
             // 
-            this.txtSenderNumberBranch.Location = new System.Drawing.Point(355, 484);
+            this.txtSenderNumberBranch.Location = new System.Drawing.Point(375, 484);
             this.txtSenderNumberBranch.Name = "txtSenderNumberBranch";
             this.txtSenderNumberBranch.Size = new System.Drawing.Size(50, 20);
             this.txtSenderNumberBranch.Tag = "ID_SENDER_NUMBER_BRANCH";
@@ -590,21 +590,21 @@ namespace ZalleDor.UI.Forms
             // 
             // txtReceiverCode
             // 
-            this.txtReceiverCode.Location = new System.Drawing.Point(188, 511);
+            this.txtReceiverCode.Location = new System.Drawing.Point(208, 511);
             this.txtReceiverCode.Name = "txtReceiverCode";
             this.txtReceiverCode.Size = new System.Drawing.Size(70, 20);
             this.txtReceiverCode.Tag = "ID_RECEIVER_CODE";
             // 
             // txtReceiverName
             // 
-            this.txtReceiverName.Location = new System.Drawing.Point(264, 511);
+            this.txtReceiverName.Location = new System.Drawing.Point(284, 511);
             this.txtReceiverName.Name = "txtReceiverName";
             this.txtReceiverName.Size = new System.Drawing.Size(250, 20);
             this.txtReceiverName.Tag = "ID_RECEIVER_NAME";
             // 
             // btnReceiverBtn
             // 
-            this.btnReceiverBtn.Location = new System.Drawing.Point(520, 511);
+            this.btnReceiverBtn.Location = new System.Drawing.Point(540, 511);
             this.btnReceiverBtn.Name = "btnReceiverBtn";
             this.btnReceiverBtn.Size = new System.Drawing.Size(26, 23);
             this.btnReceiverBtn.Tag = "ID_RECEIVER_BTN";
@@ -620,7 +620,7 @@ namespace ZalleDor.UI.Forms
             // 
             // txtReceiverEdrpou
             // 
-            this.txtReceiverEdrpou.Location = new System.Drawing.Point(188, 541);
+            this.txtReceiverEdrpou.Location = new System.Drawing.Point(208, 541);
             this.txtReceiverEdrpou.Name = "txtReceiverEdrpou";
             this.txtReceiverEdrpou.Size = new System.Drawing.Size(100, 20);
             this.txtReceiverEdrpou.Tag = "ID_RECEIVER_EDRPOU";
@@ -628,13 +628,13 @@ namespace ZalleDor.UI.Forms
             // lbl30
             // 
             this.lbl30.AutoSize = true;
-            this.lbl30.Location = new System.Drawing.Point(294, 545);
+            this.lbl30.Location = new System.Drawing.Point(314, 545);
             this.lbl30.Name = "lbl30";
             this.lbl30.Text = "№ філії";
             // 
             // txtReceiverNumberBranch
             // 
-            this.txtReceiverNumberBranch.Location = new System.Drawing.Point(355, 541);
+            this.txtReceiverNumberBranch.Location = new System.Drawing.Point(375, 541);
             this.txtReceiverNumberBranch.Name = "txtReceiverNumberBranch";
             this.txtReceiverNumberBranch.Size = new System.Drawing.Size(50, 20);
             this.txtReceiverNumberBranch.Tag = "ID_RECEIVER_NUMBER_BRANCH";
@@ -648,21 +648,21 @@ namespace ZalleDor.UI.Forms
             // 
             // txtPayerCode
             // 
-            this.txtPayerCode.Location = new System.Drawing.Point(188, 568);
+            this.txtPayerCode.Location = new System.Drawing.Point(208, 568);
             this.txtPayerCode.Name = "txtPayerCode";
             this.txtPayerCode.Size = new System.Drawing.Size(70, 20);
             this.txtPayerCode.Tag = "ID_PAYER_CODE";
             // 
             // txtPayerName
             // 
-            this.txtPayerName.Location = new System.Drawing.Point(264, 568);
+            this.txtPayerName.Location = new System.Drawing.Point(284, 568);
             this.txtPayerName.Name = "txtPayerName";
             this.txtPayerName.Size = new System.Drawing.Size(250, 20);
             this.txtPayerName.Tag = "ID_PAYER_NAME";
             // 
             // btnPayerBtn
             // 
-            this.btnPayerBtn.Location = new System.Drawing.Point(520, 568);
+            this.btnPayerBtn.Location = new System.Drawing.Point(540, 568);
             this.btnPayerBtn.Name = "btnPayerBtn";
             this.btnPayerBtn.Size = new System.Drawing.Size(26, 23);
             this.btnPayerBtn.Tag = "ID_PAYER_BTN";
@@ -678,21 +678,21 @@ namespace ZalleDor.UI.Forms
             // 
             // txtCargoEtsngCode
             // 
-            this.txtCargoEtsngCode.Location = new System.Drawing.Point(188, 598);
+            this.txtCargoEtsngCode.Location = new System.Drawing.Point(208, 598);
             this.txtCargoEtsngCode.Name = "txtCargoEtsngCode";
             this.txtCargoEtsngCode.Size = new System.Drawing.Size(70, 20);
             this.txtCargoEtsngCode.Tag = "ID_CARGO_ETSNG_CODE";
             // 
             // txtCargoEtsngName
             // 
-            this.txtCargoEtsngName.Location = new System.Drawing.Point(264, 598);
+            this.txtCargoEtsngName.Location = new System.Drawing.Point(284, 598);
             this.txtCargoEtsngName.Name = "txtCargoEtsngName";
             this.txtCargoEtsngName.Size = new System.Drawing.Size(250, 20);
             this.txtCargoEtsngName.Tag = "ID_CARGO_ETSNG_NAME";
             // 
             // btnCargoEtsngBtn
             // 
-            this.btnCargoEtsngBtn.Location = new System.Drawing.Point(520, 598);
+            this.btnCargoEtsngBtn.Location = new System.Drawing.Point(540, 598);
             this.btnCargoEtsngBtn.Name = "btnCargoEtsngBtn";
             this.btnCargoEtsngBtn.Size = new System.Drawing.Size(26, 23);
             this.btnCargoEtsngBtn.Tag = "ID_CARGO_ETSNG_BTN";
@@ -708,9 +708,9 @@ namespace ZalleDor.UI.Forms
             // 
             // chkCargoEtsngExclude
             // 
-            this.chkCargoEtsngExclude.AutoSize = true;
-            this.chkCargoEtsngExclude.Location = new System.Drawing.Point(188, 630);
+            this.chkCargoEtsngExclude.Location = new System.Drawing.Point(208, 630);
             this.chkCargoEtsngExclude.Name = "chkCargoEtsngExclude";
+            this.chkCargoEtsngExclude.Size = new System.Drawing.Size(198, 20);
             this.chkCargoEtsngExclude.Tag = "ID_CARGO_ETSNG_EXCLUDE";
             this.chkCargoEtsngExclude.Text = "Крім зазначеного вантажу";
             this.chkCargoEtsngExclude.UseVisualStyleBackColor = true;
@@ -724,7 +724,7 @@ namespace ZalleDor.UI.Forms
             // 
             // txtResponsiblePerson
             // 
-            this.txtResponsiblePerson.Location = new System.Drawing.Point(188, 655);
+            this.txtResponsiblePerson.Location = new System.Drawing.Point(208, 655);
             this.txtResponsiblePerson.Name = "txtResponsiblePerson";
             this.txtResponsiblePerson.Size = new System.Drawing.Size(358, 20);
             this.txtResponsiblePerson.Tag = "ID_RESPONSIBLE_PERSON";
@@ -738,7 +738,7 @@ namespace ZalleDor.UI.Forms
             // 
             // txtWagonNumber
             // 
-            this.txtWagonNumber.Location = new System.Drawing.Point(188, 682);
+            this.txtWagonNumber.Location = new System.Drawing.Point(208, 682);
             this.txtWagonNumber.Name = "txtWagonNumber";
             this.txtWagonNumber.Size = new System.Drawing.Size(100, 20);
             this.txtWagonNumber.Tag = "ID_WAGON_NUMBER";
@@ -746,13 +746,13 @@ namespace ZalleDor.UI.Forms
             // lbl36
             // 
             this.lbl36.AutoSize = true;
-            this.lbl36.Location = new System.Drawing.Point(294, 686);
+            this.lbl36.Location = new System.Drawing.Point(314, 686);
             this.lbl36.Name = "lbl36";
             this.lbl36.Text = "Номер контейнера";
             // 
             // txtContainerNumber
             // 
-            this.txtContainerNumber.Location = new System.Drawing.Point(418, 682);
+            this.txtContainerNumber.Location = new System.Drawing.Point(438, 682);
             this.txtContainerNumber.Name = "txtContainerNumber";
             this.txtContainerNumber.Size = new System.Drawing.Size(120, 20);
             this.txtContainerNumber.Tag = "ID_CONTAINER_NUMBER";
@@ -766,7 +766,7 @@ namespace ZalleDor.UI.Forms
             // 
             // txtWagonOwner
             // 
-            this.txtWagonOwner.Location = new System.Drawing.Point(188, 709);
+            this.txtWagonOwner.Location = new System.Drawing.Point(208, 709);
             this.txtWagonOwner.Name = "txtWagonOwner";
             this.txtWagonOwner.Size = new System.Drawing.Size(358, 20);
             this.txtWagonOwner.Tag = "ID_WAGON_OWNER";
@@ -780,7 +780,7 @@ namespace ZalleDor.UI.Forms
             // 
             // cmbWagonOwnerType
             // 
-            this.cmbWagonOwnerType.Location = new System.Drawing.Point(188, 736);
+            this.cmbWagonOwnerType.Location = new System.Drawing.Point(208, 736);
             this.cmbWagonOwnerType.Name = "cmbWagonOwnerType";
             this.cmbWagonOwnerType.Size = new System.Drawing.Size(250, 21);
             this.cmbWagonOwnerType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -796,16 +796,16 @@ namespace ZalleDor.UI.Forms
             // 
             // chkShowDeletedDocuments
             // 
-            this.chkShowDeletedDocuments.AutoSize = true;
-            this.chkShowDeletedDocuments.Location = new System.Drawing.Point(188, 766);
+            this.chkShowDeletedDocuments.Location = new System.Drawing.Point(208, 766);
             this.chkShowDeletedDocuments.Name = "chkShowDeletedDocuments";
+            this.chkShowDeletedDocuments.Size = new System.Drawing.Size(233, 20);
             this.chkShowDeletedDocuments.Tag = "ID_SHOW_DELETED_DOCUMENTS";
             this.chkShowDeletedDocuments.Text = "Показувати вилучені документи";
             this.chkShowDeletedDocuments.UseVisualStyleBackColor = true;
             // 
             // btnApplyBtn
             // 
-            this.btnApplyBtn.Location = new System.Drawing.Point(264, 797);
+            this.btnApplyBtn.Location = new System.Drawing.Point(284, 797);
             this.btnApplyBtn.Name = "btnApplyBtn";
             this.btnApplyBtn.Size = new System.Drawing.Size(90, 23);
             this.btnApplyBtn.Tag = "ID_APPLY_BTN";
@@ -815,7 +815,7 @@ namespace ZalleDor.UI.Forms
             // 
             // btnClearBtn
             // 
-            this.btnClearBtn.Location = new System.Drawing.Point(360, 797);
+            this.btnClearBtn.Location = new System.Drawing.Point(380, 797);
             this.btnClearBtn.Name = "btnClearBtn";
             this.btnClearBtn.Size = new System.Drawing.Size(90, 23);
             this.btnClearBtn.Tag = "ID_CLEAR_BTN";
@@ -824,7 +824,7 @@ namespace ZalleDor.UI.Forms
             // 
             // btnCloseBtn
             // 
-            this.btnCloseBtn.Location = new System.Drawing.Point(456, 797);
+            this.btnCloseBtn.Location = new System.Drawing.Point(476, 797);
             this.btnCloseBtn.Name = "btnCloseBtn";
             this.btnCloseBtn.Size = new System.Drawing.Size(90, 23);
             this.btnCloseBtn.Tag = "ID_CLOSE_BTN";
@@ -836,7 +836,7 @@ namespace ZalleDor.UI.Forms
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(558, 832);
+            this.ClientSize = new System.Drawing.Size(578, 832);
             this.Controls.Add(this.lbl1);
             this.Controls.Add(this.cmbDocumentState);
             this.Controls.Add(this.lbl2);

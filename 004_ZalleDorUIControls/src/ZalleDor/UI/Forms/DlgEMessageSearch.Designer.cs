@@ -307,9 +307,9 @@ namespace ZalleDor.UI.Forms
             // 
             // chkCargoEtsngExclude
             // 
-            this.chkCargoEtsngExclude.AutoSize = true;
             this.chkCargoEtsngExclude.Location = new System.Drawing.Point(188, 270);
             this.chkCargoEtsngExclude.Name = "chkCargoEtsngExclude";
+            this.chkCargoEtsngExclude.Size = new System.Drawing.Size(198, 20);
             this.chkCargoEtsngExclude.Tag = "ID_CARGO_ETSNG_EXCLUDE";
             this.chkCargoEtsngExclude.Text = "Крім зазначеного вантажу";
             this.chkCargoEtsngExclude.UseVisualStyleBackColor = true;

@@ -162,27 +162,27 @@ namespace ZalleDor.UI.Forms
             // 
             // rbGu45
             // 
-            this.rbGu45.AutoSize = true;
             this.rbGu45.Location = new System.Drawing.Point(176, 2);
             this.rbGu45.Name = "rbGu45";
+            this.rbGu45.Size = new System.Drawing.Size(65, 20);
             this.rbGu45.Tag = "ID_GU_45";
             this.rbGu45.Text = "ГУ-45";
             this.rbGu45.UseVisualStyleBackColor = true;
             // 
             // rbGu45k
             // 
-            this.rbGu45k.AutoSize = true;
-            this.rbGu45k.Location = new System.Drawing.Point(246, 2);
+            this.rbGu45k.Location = new System.Drawing.Point(247, 2);
             this.rbGu45k.Name = "rbGu45k";
+            this.rbGu45k.Size = new System.Drawing.Size(72, 20);
             this.rbGu45k.Tag = "ID_GU_45K";
             this.rbGu45k.Text = "ГУ-45к";
             this.rbGu45k.UseVisualStyleBackColor = true;
             // 
             // rbAllForm
             // 
-            this.rbAllForm.AutoSize = true;
-            this.rbAllForm.Location = new System.Drawing.Point(324, 2);
+            this.rbAllForm.Location = new System.Drawing.Point(325, 2);
             this.rbAllForm.Name = "rbAllForm";
+            this.rbAllForm.Size = new System.Drawing.Size(93, 20);
             this.rbAllForm.Tag = "ID_ALL_FORM";
             this.rbAllForm.Text = "Усі форми";
             this.rbAllForm.UseVisualStyleBackColor = true;
@@ -196,27 +196,27 @@ namespace ZalleDor.UI.Forms
             // 
             // rbFeeding
             // 
-            this.rbFeeding.AutoSize = true;
             this.rbFeeding.Location = new System.Drawing.Point(176, 2);
             this.rbFeeding.Name = "rbFeeding";
+            this.rbFeeding.Size = new System.Drawing.Size(93, 20);
             this.rbFeeding.Tag = "ID_FEEDING";
             this.rbFeeding.Text = "Подавання";
             this.rbFeeding.UseVisualStyleBackColor = true;
             // 
             // rbWithdraw
             // 
-            this.rbWithdraw.AutoSize = true;
-            this.rbWithdraw.Location = new System.Drawing.Point(278, 2);
+            this.rbWithdraw.Location = new System.Drawing.Point(275, 2);
             this.rbWithdraw.Name = "rbWithdraw";
+            this.rbWithdraw.Size = new System.Drawing.Size(93, 20);
             this.rbWithdraw.Tag = "ID_WITHDRAW";
             this.rbWithdraw.Text = "Забирання";
             this.rbWithdraw.UseVisualStyleBackColor = true;
             // 
             // rbAllOperation
             // 
-            this.rbAllOperation.AutoSize = true;
-            this.rbAllOperation.Location = new System.Drawing.Point(380, 2);
+            this.rbAllOperation.Location = new System.Drawing.Point(374, 2);
             this.rbAllOperation.Name = "rbAllOperation";
+            this.rbAllOperation.Size = new System.Drawing.Size(114, 20);
             this.rbAllOperation.Tag = "ID_ALL_OPERATION";
             this.rbAllOperation.Text = "Усі операції";
             this.rbAllOperation.UseVisualStyleBackColor = true;
@@ -298,9 +298,9 @@ namespace ZalleDor.UI.Forms
             // 
             // chkShowDeletedDocuments
             // 
-            this.chkShowDeletedDocuments.AutoSize = true;
             this.chkShowDeletedDocuments.Location = new System.Drawing.Point(188, 263);
             this.chkShowDeletedDocuments.Name = "chkShowDeletedDocuments";
+            this.chkShowDeletedDocuments.Size = new System.Drawing.Size(233, 20);
             this.chkShowDeletedDocuments.Tag = "ID_SHOW_DELETED_DOCUMENTS";
             this.chkShowDeletedDocuments.Text = "Показувати вилучені документи";
             this.chkShowDeletedDocuments.UseVisualStyleBackColor = true;
@@ -342,7 +342,7 @@ namespace ZalleDor.UI.Forms
             this.pnl1.Controls.Add(this.rbAllForm);
             this.pnl1.Location = new System.Drawing.Point(12, 153);
             this.pnl1.Name = "pnl1";
-            this.pnl1.Size = new System.Drawing.Size(426, 22);
+            this.pnl1.Size = new System.Drawing.Size(424, 22);
             // 
             // pnl2
             // 
@@ -352,7 +352,7 @@ namespace ZalleDor.UI.Forms
             this.pnl2.Controls.Add(this.rbAllOperation);
             this.pnl2.Location = new System.Drawing.Point(12, 180);
             this.pnl2.Name = "pnl2";
-            this.pnl2.Size = new System.Drawing.Size(506, 22);
+            this.pnl2.Size = new System.Drawing.Size(494, 22);
             // 
             // DlgGU45Search
             // 

@@ -114,9 +114,9 @@ namespace ZalleDor.UI.Forms
             // 
             // chkShowDeletedDocuments
             // 
-            this.chkShowDeletedDocuments.AutoSize = true;
             this.chkShowDeletedDocuments.Location = new System.Drawing.Point(188, 123);
             this.chkShowDeletedDocuments.Name = "chkShowDeletedDocuments";
+            this.chkShowDeletedDocuments.Size = new System.Drawing.Size(233, 20);
             this.chkShowDeletedDocuments.Tag = "ID_SHOW_DELETED_DOCUMENTS";
             this.chkShowDeletedDocuments.Text = "Показувати вилучені документи";
             this.chkShowDeletedDocuments.UseVisualStyleBackColor = true;

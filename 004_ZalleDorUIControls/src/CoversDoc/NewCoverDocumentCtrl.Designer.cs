@@ -1,5 +1,3 @@
-using ZalleDor.UI.Controls.Auxillary;
-
 namespace ZalleDor.UI.Controls.CoversDoc
 {
     partial class NewCoverDocumentCtrl

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Document;
-using ZalleDor.UI.Controls.Auxillary;
 using ZalleDor.Util;
 
 namespace ZalleDor.UI.Controls.CoversDoc

@@ -13,11 +13,11 @@ namespace ZalleDor.UI.Controls.ClientsDoc
             this.lbl1 = new System.Windows.Forms.Label();
             this.txtClientCode = new System.Windows.Forms.TextBox();
             this.txtClientName = new System.Windows.Forms.TextBox();
-            this.btnClientBtn = new System.Windows.Forms.Button();
+            this.btnClient = new System.Windows.Forms.Button();
             this.lbl2 = new System.Windows.Forms.Label();
             this.txtAccountCode = new System.Windows.Forms.TextBox();
             this.txtBankName = new System.Windows.Forms.TextBox();
-            this.btnAccountBtn = new System.Windows.Forms.Button();
+            this.btnAccount = new System.Windows.Forms.Button();
             this.btnOk = new System.Windows.Forms.Button();
             this.btnCancel = new System.Windows.Forms.Button();
             this.SuspendLayout();
@@ -43,14 +43,14 @@ namespace ZalleDor.UI.Controls.ClientsDoc
             this.txtClientName.Size = new System.Drawing.Size(280, 20);
             this.txtClientName.Tag = "ID_CLIENT_NAME";
             // 
-            // btnClientBtn
+            // btnClient
             // 
-            this.btnClientBtn.Location = new System.Drawing.Point(510, 12);
-            this.btnClientBtn.Name = "btnClientBtn";
-            this.btnClientBtn.Size = new System.Drawing.Size(26, 23);
-            this.btnClientBtn.Tag = "ID_CLIENT_BTN";
-            this.btnClientBtn.Text = "...";
-            this.btnClientBtn.UseVisualStyleBackColor = true;
+            this.btnClient.Location = new System.Drawing.Point(510, 12);
+            this.btnClient.Name = "btnClient";
+            this.btnClient.Size = new System.Drawing.Size(26, 23);
+            this.btnClient.Tag = "ID_CLIENT_BTN";
+            this.btnClient.Text = "...";
+            this.btnClient.UseVisualStyleBackColor = true;
             // 
             // lbl2
             // 
@@ -73,14 +73,14 @@ namespace ZalleDor.UI.Controls.ClientsDoc
             this.txtBankName.Size = new System.Drawing.Size(220, 20);
             this.txtBankName.Tag = "ID_BANK_NAME";
             // 
-            // btnAccountBtn
+            // btnAccount
             // 
-            this.btnAccountBtn.Location = new System.Drawing.Point(510, 42);
-            this.btnAccountBtn.Name = "btnAccountBtn";
-            this.btnAccountBtn.Size = new System.Drawing.Size(26, 23);
-            this.btnAccountBtn.Tag = "ID_ACCOUNT_BTN";
-            this.btnAccountBtn.Text = "...";
-            this.btnAccountBtn.UseVisualStyleBackColor = true;
+            this.btnAccount.Location = new System.Drawing.Point(510, 42);
+            this.btnAccount.Name = "btnAccount";
+            this.btnAccount.Size = new System.Drawing.Size(26, 23);
+            this.btnAccount.Tag = "ID_ACCOUNT_BTN";
+            this.btnAccount.Text = "...";
+            this.btnAccount.UseVisualStyleBackColor = true;
             // 
             // btnOk
             // 
@@ -110,11 +110,11 @@ namespace ZalleDor.UI.Controls.ClientsDoc
             this.Controls.Add(this.lbl1);
             this.Controls.Add(this.txtClientCode);
             this.Controls.Add(this.txtClientName);
-            this.Controls.Add(this.btnClientBtn);
+            this.Controls.Add(this.btnClient);
             this.Controls.Add(this.lbl2);
             this.Controls.Add(this.txtAccountCode);
             this.Controls.Add(this.txtBankName);
-            this.Controls.Add(this.btnAccountBtn);
+            this.Controls.Add(this.btnAccount);
             this.Controls.Add(this.btnOk);
             this.Controls.Add(this.btnCancel);
             this.AcceptButton = this.btnOk;
@@ -136,11 +136,11 @@ namespace ZalleDor.UI.Controls.ClientsDoc
         private System.Windows.Forms.Label lbl1;
         private System.Windows.Forms.TextBox txtClientCode;
         private System.Windows.Forms.TextBox txtClientName;
-        private System.Windows.Forms.Button btnClientBtn;
+        private System.Windows.Forms.Button btnClient;
         private System.Windows.Forms.Label lbl2;
         private System.Windows.Forms.TextBox txtAccountCode;
         private System.Windows.Forms.TextBox txtBankName;
-        private System.Windows.Forms.Button btnAccountBtn;
+        private System.Windows.Forms.Button btnAccount;
         private System.Windows.Forms.Button btnOk;
         private System.Windows.Forms.Button btnCancel;
     }

@@ -16,7 +16,7 @@ namespace ZalleDor.UI.Controls.CoversDoc
             InitializeComponent();
             rbCoverGu.Checked = true;
             FinishIntialization();
-            btnFilePathBtn.Click += HandleFilePathClick;
+            btnFilePath.Click += HandleFilePathClick;
         }
 
         /// <summary>

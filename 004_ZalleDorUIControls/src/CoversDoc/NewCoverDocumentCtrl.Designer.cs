@@ -21,7 +21,7 @@ namespace ZalleDor.UI.Controls.CoversDoc
             this.lbl4 = new System.Windows.Forms.Label();
             this.txtCoverTypeCode = new System.Windows.Forms.TextBox();
             this.txtCoverTypeName = new System.Windows.Forms.TextBox();
-            this.btnCoverTypeBtn = new System.Windows.Forms.Button();
+            this.btnCoverType = new System.Windows.Forms.Button();
             this.lbl5 = new System.Windows.Forms.Label();
             this.txtCoverName = new System.Windows.Forms.TextBox();
             this.lbl6 = new System.Windows.Forms.Label();
@@ -35,9 +35,9 @@ namespace ZalleDor.UI.Controls.CoversDoc
             this.lbl10 = new System.Windows.Forms.Label();
             this.txtCoverDescription = new System.Windows.Forms.TextBox();
             this.lbl11 = new System.Windows.Forms.Label();
-            this.btnFilePathBtn = new System.Windows.Forms.Button();
-            this.btnUserDataFilePathBtn = new System.Windows.Forms.Button();
-            this.btnPiEditViewBtn = new System.Windows.Forms.Button();
+            this.btnFilePath = new System.Windows.Forms.Button();
+            this.btnUserDataFilePath = new System.Windows.Forms.Button();
+            this.btnPiEditView = new System.Windows.Forms.Button();
             this.ctlPdfviewer = new PDFViewer();
             this.pnl1 = new System.Windows.Forms.Panel();
             this.pnl2 = new System.Windows.Forms.Panel();
@@ -131,14 +131,14 @@ namespace ZalleDor.UI.Controls.CoversDoc
             this.txtCoverTypeName.Size = new System.Drawing.Size(330, 20);
             this.txtCoverTypeName.Tag = "ID_COVER_TYPE_NAME";
             // 
-            // btnCoverTypeBtn
+            // btnCoverType
             // 
-            this.btnCoverTypeBtn.Location = new System.Drawing.Point(580, 93);
-            this.btnCoverTypeBtn.Name = "btnCoverTypeBtn";
-            this.btnCoverTypeBtn.Size = new System.Drawing.Size(26, 23);
-            this.btnCoverTypeBtn.Tag = "ID_COVER_TYPE_BTN";
-            this.btnCoverTypeBtn.Text = "...";
-            this.btnCoverTypeBtn.UseVisualStyleBackColor = true;
+            this.btnCoverType.Location = new System.Drawing.Point(580, 93);
+            this.btnCoverType.Name = "btnCoverType";
+            this.btnCoverType.Size = new System.Drawing.Size(26, 23);
+            this.btnCoverType.Tag = "ID_COVER_TYPE_BTN";
+            this.btnCoverType.Text = "...";
+            this.btnCoverType.UseVisualStyleBackColor = true;
             // 
             // lbl5
             // 
@@ -242,32 +242,32 @@ namespace ZalleDor.UI.Controls.CoversDoc
             this.lbl11.Name = "lbl11";
             this.lbl11.Text = "Файли";
             // 
-            // btnFilePathBtn
+            // btnFilePath
             // 
-            this.btnFilePathBtn.Location = new System.Drawing.Point(168, 259);
-            this.btnFilePathBtn.Name = "btnFilePathBtn";
-            this.btnFilePathBtn.Size = new System.Drawing.Size(170, 23);
-            this.btnFilePathBtn.Tag = "ID_FILE_PATH_BTN";
-            this.btnFilePathBtn.Text = "Файл документа (pdf)...";
-            this.btnFilePathBtn.UseVisualStyleBackColor = true;
+            this.btnFilePath.Location = new System.Drawing.Point(168, 259);
+            this.btnFilePath.Name = "btnFilePath";
+            this.btnFilePath.Size = new System.Drawing.Size(170, 23);
+            this.btnFilePath.Tag = "ID_FILE_PATH_BTN";
+            this.btnFilePath.Text = "Файл документа (pdf)...";
+            this.btnFilePath.UseVisualStyleBackColor = true;
             // 
-            // btnUserDataFilePathBtn
+            // btnUserDataFilePath
             // 
-            this.btnUserDataFilePathBtn.Location = new System.Drawing.Point(344, 259);
-            this.btnUserDataFilePathBtn.Name = "btnUserDataFilePathBtn";
-            this.btnUserDataFilePathBtn.Size = new System.Drawing.Size(170, 23);
-            this.btnUserDataFilePathBtn.Tag = "ID_USER_DATA_FILE_PATH_BTN";
-            this.btnUserDataFilePathBtn.Text = "Електронні дані (xml)...";
-            this.btnUserDataFilePathBtn.UseVisualStyleBackColor = true;
+            this.btnUserDataFilePath.Location = new System.Drawing.Point(344, 259);
+            this.btnUserDataFilePath.Name = "btnUserDataFilePath";
+            this.btnUserDataFilePath.Size = new System.Drawing.Size(170, 23);
+            this.btnUserDataFilePath.Tag = "ID_USER_DATA_FILE_PATH_BTN";
+            this.btnUserDataFilePath.Text = "Електронні дані (xml)...";
+            this.btnUserDataFilePath.UseVisualStyleBackColor = true;
             // 
-            // btnPiEditViewBtn
+            // btnPiEditView
             // 
-            this.btnPiEditViewBtn.Location = new System.Drawing.Point(520, 259);
-            this.btnPiEditViewBtn.Name = "btnPiEditViewBtn";
-            this.btnPiEditViewBtn.Size = new System.Drawing.Size(170, 23);
-            this.btnPiEditViewBtn.Tag = "ID_PI_EDIT_VIEW_BTN";
-            this.btnPiEditViewBtn.Text = "Попереднє інформування";
-            this.btnPiEditViewBtn.UseVisualStyleBackColor = true;
+            this.btnPiEditView.Location = new System.Drawing.Point(520, 259);
+            this.btnPiEditView.Name = "btnPiEditView";
+            this.btnPiEditView.Size = new System.Drawing.Size(170, 23);
+            this.btnPiEditView.Tag = "ID_PI_EDIT_VIEW_BTN";
+            this.btnPiEditView.Text = "Попереднє інформування";
+            this.btnPiEditView.UseVisualStyleBackColor = true;
             // 
             // ctlPdfviewer
             // 
@@ -303,7 +303,7 @@ namespace ZalleDor.UI.Controls.CoversDoc
             this.Controls.Add(this.lbl4);
             this.Controls.Add(this.txtCoverTypeCode);
             this.Controls.Add(this.txtCoverTypeName);
-            this.Controls.Add(this.btnCoverTypeBtn);
+            this.Controls.Add(this.btnCoverType);
             this.Controls.Add(this.lbl5);
             this.Controls.Add(this.txtCoverName);
             this.Controls.Add(this.lbl6);
@@ -317,9 +317,9 @@ namespace ZalleDor.UI.Controls.CoversDoc
             this.Controls.Add(this.lbl10);
             this.Controls.Add(this.txtCoverDescription);
             this.Controls.Add(this.lbl11);
-            this.Controls.Add(this.btnFilePathBtn);
-            this.Controls.Add(this.btnUserDataFilePathBtn);
-            this.Controls.Add(this.btnPiEditViewBtn);
+            this.Controls.Add(this.btnFilePath);
+            this.Controls.Add(this.btnUserDataFilePath);
+            this.Controls.Add(this.btnPiEditView);
             this.Controls.Add(this.ctlPdfviewer);
             this.Controls.Add(this.pnl1);
             this.Controls.Add(this.pnl2);
@@ -346,7 +346,7 @@ namespace ZalleDor.UI.Controls.CoversDoc
         private System.Windows.Forms.Label lbl4;
         private System.Windows.Forms.TextBox txtCoverTypeCode;
         private System.Windows.Forms.TextBox txtCoverTypeName;
-        private System.Windows.Forms.Button btnCoverTypeBtn;
+        private System.Windows.Forms.Button btnCoverType;
         private System.Windows.Forms.Label lbl5;
         private System.Windows.Forms.TextBox txtCoverName;
         private System.Windows.Forms.Label lbl6;
@@ -360,9 +360,9 @@ namespace ZalleDor.UI.Controls.CoversDoc
         private System.Windows.Forms.Label lbl10;
         private System.Windows.Forms.TextBox txtCoverDescription;
         private System.Windows.Forms.Label lbl11;
-        private System.Windows.Forms.Button btnFilePathBtn;
-        private System.Windows.Forms.Button btnUserDataFilePathBtn;
-        private System.Windows.Forms.Button btnPiEditViewBtn;
+        private System.Windows.Forms.Button btnFilePath;
+        private System.Windows.Forms.Button btnUserDataFilePath;
+        private System.Windows.Forms.Button btnPiEditView;
         private PDFViewer ctlPdfviewer;
         private System.Windows.Forms.Panel pnl1;
         private System.Windows.Forms.Panel pnl2;

@@ -57,15 +57,15 @@ namespace ZalleDor.UI.Forms
             this.lbl23 = new System.Windows.Forms.Label();
             this.txtStnFromCode = new System.Windows.Forms.TextBox();
             this.txtStnFromName = new System.Windows.Forms.TextBox();
-            this.btnStnFromBtn = new System.Windows.Forms.Button();
+            this.btnStnFrom = new System.Windows.Forms.Button();
             this.lbl24 = new System.Windows.Forms.Label();
             this.txtStnToCode = new System.Windows.Forms.TextBox();
             this.txtStnToName = new System.Windows.Forms.TextBox();
-            this.btnStnToBtn = new System.Windows.Forms.Button();
+            this.btnStnTo = new System.Windows.Forms.Button();
             this.lbl25 = new System.Windows.Forms.Label();
             this.txtSenderCode = new System.Windows.Forms.TextBox();
             this.txtSenderName = new System.Windows.Forms.TextBox();
-            this.btnSenderBtn = new System.Windows.Forms.Button();
+            this.btnSender = new System.Windows.Forms.Button();
             this.lbl26 = new System.Windows.Forms.Label();
             this.txtSenderEdrpou = new System.Windows.Forms.TextBox();
             this.lbl27 = new System.Windows.Forms.Label();
@@ -73,7 +73,7 @@ namespace ZalleDor.UI.Forms
             this.lbl28 = new System.Windows.Forms.Label();
             this.txtReceiverCode = new System.Windows.Forms.TextBox();
             this.txtReceiverName = new System.Windows.Forms.TextBox();
-            this.btnReceiverBtn = new System.Windows.Forms.Button();
+            this.btnReceiver = new System.Windows.Forms.Button();
             this.lbl29 = new System.Windows.Forms.Label();
             this.txtReceiverEdrpou = new System.Windows.Forms.TextBox();
             this.lbl30 = new System.Windows.Forms.Label();
@@ -81,28 +81,26 @@ namespace ZalleDor.UI.Forms
             this.lbl31 = new System.Windows.Forms.Label();
             this.txtPayerCode = new System.Windows.Forms.TextBox();
             this.txtPayerName = new System.Windows.Forms.TextBox();
-            this.btnPayerBtn = new System.Windows.Forms.Button();
+            this.btnPayer = new System.Windows.Forms.Button();
             this.lbl32 = new System.Windows.Forms.Label();
             this.txtCargoEtsngCode = new System.Windows.Forms.TextBox();
             this.txtCargoEtsngName = new System.Windows.Forms.TextBox();
-            this.btnCargoEtsngBtn = new System.Windows.Forms.Button();
-            this.lbl33 = new System.Windows.Forms.Label();
+            this.btnCargoEtsng = new System.Windows.Forms.Button();
             this.chkCargoEtsngExclude = new System.Windows.Forms.CheckBox();
-            this.lbl34 = new System.Windows.Forms.Label();
+            this.lbl33 = new System.Windows.Forms.Label();
             this.txtResponsiblePerson = new System.Windows.Forms.TextBox();
-            this.lbl35 = new System.Windows.Forms.Label();
+            this.lbl34 = new System.Windows.Forms.Label();
             this.txtWagonNumber = new System.Windows.Forms.TextBox();
-            this.lbl36 = new System.Windows.Forms.Label();
+            this.lbl35 = new System.Windows.Forms.Label();
             this.txtContainerNumber = new System.Windows.Forms.TextBox();
-            this.lbl37 = new System.Windows.Forms.Label();
+            this.lbl36 = new System.Windows.Forms.Label();
             this.txtWagonOwner = new System.Windows.Forms.TextBox();
-            this.lbl38 = new System.Windows.Forms.Label();
+            this.lbl37 = new System.Windows.Forms.Label();
             this.cmbWagonOwnerType = new System.Windows.Forms.ComboBox();
-            this.lbl39 = new System.Windows.Forms.Label();
             this.chkShowDeletedDocuments = new System.Windows.Forms.CheckBox();
-            this.btnApplyBtn = new System.Windows.Forms.Button();
-            this.btnClearBtn = new System.Windows.Forms.Button();
-            this.btnCloseBtn = new System.Windows.Forms.Button();
+            this.btnApply = new System.Windows.Forms.Button();
+            this.btnClear = new System.Windows.Forms.Button();
+            this.btnClose = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
             // lbl1
@@ -484,14 +482,14 @@ namespace ZalleDor.UI.Forms
             this.txtStnFromName.Size = new System.Drawing.Size(250, 20);
             this.txtStnFromName.Tag = "ID_STN_FROM_NAME";
             // 
-            // btnStnFromBtn
+            // btnStnFrom
             // 
-            this.btnStnFromBtn.Location = new System.Drawing.Point(540, 394);
-            this.btnStnFromBtn.Name = "btnStnFromBtn";
-            this.btnStnFromBtn.Size = new System.Drawing.Size(26, 23);
-            this.btnStnFromBtn.Tag = "ID_STN_FROM_BTN";
-            this.btnStnFromBtn.Text = "...";
-            this.btnStnFromBtn.UseVisualStyleBackColor = true;
+            this.btnStnFrom.Location = new System.Drawing.Point(540, 394);
+            this.btnStnFrom.Name = "btnStnFrom";
+            this.btnStnFrom.Size = new System.Drawing.Size(26, 23);
+            this.btnStnFrom.Tag = "ID_STN_FROM_BTN";
+            this.btnStnFrom.Text = "...";
+            this.btnStnFrom.UseVisualStyleBackColor = true;
             // 
             // lbl24
             // 
@@ -514,14 +512,14 @@ namespace ZalleDor.UI.Forms
             this.txtStnToName.Size = new System.Drawing.Size(250, 20);
             this.txtStnToName.Tag = "ID_STN_TO_NAME";
             // 
-            // btnStnToBtn
+            // btnStnTo
             // 
-            this.btnStnToBtn.Location = new System.Drawing.Point(540, 424);
-            this.btnStnToBtn.Name = "btnStnToBtn";
-            this.btnStnToBtn.Size = new System.Drawing.Size(26, 23);
-            this.btnStnToBtn.Tag = "ID_STN_TO_BTN";
-            this.btnStnToBtn.Text = "...";
-            this.btnStnToBtn.UseVisualStyleBackColor = true;
+            this.btnStnTo.Location = new System.Drawing.Point(540, 424);
+            this.btnStnTo.Name = "btnStnTo";
+            this.btnStnTo.Size = new System.Drawing.Size(26, 23);
+            this.btnStnTo.Tag = "ID_STN_TO_BTN";
+            this.btnStnTo.Text = "...";
+            this.btnStnTo.UseVisualStyleBackColor = true;
             // 
             // lbl25
             // 
@@ -544,14 +542,14 @@ namespace ZalleDor.UI.Forms
             this.txtSenderName.Size = new System.Drawing.Size(250, 20);
             this.txtSenderName.Tag = "ID_SENDER_NAME";
             // 
-            // btnSenderBtn
+            // btnSender
             // 
-            this.btnSenderBtn.Location = new System.Drawing.Point(540, 454);
-            this.btnSenderBtn.Name = "btnSenderBtn";
-            this.btnSenderBtn.Size = new System.Drawing.Size(26, 23);
-            this.btnSenderBtn.Tag = "ID_SENDER_BTN";
-            this.btnSenderBtn.Text = "...";
-            this.btnSenderBtn.UseVisualStyleBackColor = true;
+            this.btnSender.Location = new System.Drawing.Point(540, 454);
+            this.btnSender.Name = "btnSender";
+            this.btnSender.Size = new System.Drawing.Size(26, 23);
+            this.btnSender.Tag = "ID_SENDER_BTN";
+            this.btnSender.Text = "...";
+            this.btnSender.UseVisualStyleBackColor = true;
             // 
             // lbl26
             // 
@@ -602,14 +600,14 @@ namespace ZalleDor.UI.Forms
             this.txtReceiverName.Size = new System.Drawing.Size(250, 20);
             this.txtReceiverName.Tag = "ID_RECEIVER_NAME";
             // 
-            // btnReceiverBtn
+            // btnReceiver
             // 
-            this.btnReceiverBtn.Location = new System.Drawing.Point(540, 511);
-            this.btnReceiverBtn.Name = "btnReceiverBtn";
-            this.btnReceiverBtn.Size = new System.Drawing.Size(26, 23);
-            this.btnReceiverBtn.Tag = "ID_RECEIVER_BTN";
-            this.btnReceiverBtn.Text = "...";
-            this.btnReceiverBtn.UseVisualStyleBackColor = true;
+            this.btnReceiver.Location = new System.Drawing.Point(540, 511);
+            this.btnReceiver.Name = "btnReceiver";
+            this.btnReceiver.Size = new System.Drawing.Size(26, 23);
+            this.btnReceiver.Tag = "ID_RECEIVER_BTN";
+            this.btnReceiver.Text = "...";
+            this.btnReceiver.UseVisualStyleBackColor = true;
             // 
             // lbl29
             // 
@@ -660,14 +658,14 @@ namespace ZalleDor.UI.Forms
             this.txtPayerName.Size = new System.Drawing.Size(250, 20);
             this.txtPayerName.Tag = "ID_PAYER_NAME";
             // 
-            // btnPayerBtn
+            // btnPayer
             // 
-            this.btnPayerBtn.Location = new System.Drawing.Point(540, 568);
-            this.btnPayerBtn.Name = "btnPayerBtn";
-            this.btnPayerBtn.Size = new System.Drawing.Size(26, 23);
-            this.btnPayerBtn.Tag = "ID_PAYER_BTN";
-            this.btnPayerBtn.Text = "...";
-            this.btnPayerBtn.UseVisualStyleBackColor = true;
+            this.btnPayer.Location = new System.Drawing.Point(540, 568);
+            this.btnPayer.Name = "btnPayer";
+            this.btnPayer.Size = new System.Drawing.Size(26, 23);
+            this.btnPayer.Tag = "ID_PAYER_BTN";
+            this.btnPayer.Text = "...";
+            this.btnPayer.UseVisualStyleBackColor = true;
             // 
             // lbl32
             // 
@@ -690,21 +688,14 @@ namespace ZalleDor.UI.Forms
             this.txtCargoEtsngName.Size = new System.Drawing.Size(250, 20);
             this.txtCargoEtsngName.Tag = "ID_CARGO_ETSNG_NAME";
             // 
-            // btnCargoEtsngBtn
+            // btnCargoEtsng
             // 
-            this.btnCargoEtsngBtn.Location = new System.Drawing.Point(540, 598);
-            this.btnCargoEtsngBtn.Name = "btnCargoEtsngBtn";
-            this.btnCargoEtsngBtn.Size = new System.Drawing.Size(26, 23);
-            this.btnCargoEtsngBtn.Tag = "ID_CARGO_ETSNG_BTN";
-            this.btnCargoEtsngBtn.Text = "...";
-            this.btnCargoEtsngBtn.UseVisualStyleBackColor = true;
-            // 
-            // lbl33
-            // 
-            this.lbl33.AutoSize = true;
-            this.lbl33.Location = new System.Drawing.Point(12, 632);
-            this.lbl33.Name = "lbl33";
-            this.lbl33.Text = "";
+            this.btnCargoEtsng.Location = new System.Drawing.Point(540, 598);
+            this.btnCargoEtsng.Name = "btnCargoEtsng";
+            this.btnCargoEtsng.Size = new System.Drawing.Size(26, 23);
+            this.btnCargoEtsng.Tag = "ID_CARGO_ETSNG_BTN";
+            this.btnCargoEtsng.Text = "...";
+            this.btnCargoEtsng.UseVisualStyleBackColor = true;
             // 
             // chkCargoEtsngExclude
             // 
@@ -715,12 +706,12 @@ namespace ZalleDor.UI.Forms
             this.chkCargoEtsngExclude.Text = "Крім зазначеного вантажу";
             this.chkCargoEtsngExclude.UseVisualStyleBackColor = true;
             // 
-            // lbl34
+            // lbl33
             // 
-            this.lbl34.AutoSize = true;
-            this.lbl34.Location = new System.Drawing.Point(12, 659);
-            this.lbl34.Name = "lbl34";
-            this.lbl34.Text = "Відповідальна особа";
+            this.lbl33.AutoSize = true;
+            this.lbl33.Location = new System.Drawing.Point(12, 659);
+            this.lbl33.Name = "lbl33";
+            this.lbl33.Text = "Відповідальна особа";
             // 
             // txtResponsiblePerson
             // 
@@ -729,12 +720,12 @@ namespace ZalleDor.UI.Forms
             this.txtResponsiblePerson.Size = new System.Drawing.Size(358, 20);
             this.txtResponsiblePerson.Tag = "ID_RESPONSIBLE_PERSON";
             // 
-            // lbl35
+            // lbl34
             // 
-            this.lbl35.AutoSize = true;
-            this.lbl35.Location = new System.Drawing.Point(12, 686);
-            this.lbl35.Name = "lbl35";
-            this.lbl35.Text = "Номер вагона";
+            this.lbl34.AutoSize = true;
+            this.lbl34.Location = new System.Drawing.Point(12, 686);
+            this.lbl34.Name = "lbl34";
+            this.lbl34.Text = "Номер вагона";
             // 
             // txtWagonNumber
             // 
@@ -743,12 +734,12 @@ namespace ZalleDor.UI.Forms
             this.txtWagonNumber.Size = new System.Drawing.Size(100, 20);
             this.txtWagonNumber.Tag = "ID_WAGON_NUMBER";
             // 
-            // lbl36
+            // lbl35
             // 
-            this.lbl36.AutoSize = true;
-            this.lbl36.Location = new System.Drawing.Point(314, 686);
-            this.lbl36.Name = "lbl36";
-            this.lbl36.Text = "Номер контейнера";
+            this.lbl35.AutoSize = true;
+            this.lbl35.Location = new System.Drawing.Point(314, 686);
+            this.lbl35.Name = "lbl35";
+            this.lbl35.Text = "Номер контейнера";
             // 
             // txtContainerNumber
             // 
@@ -757,12 +748,12 @@ namespace ZalleDor.UI.Forms
             this.txtContainerNumber.Size = new System.Drawing.Size(120, 20);
             this.txtContainerNumber.Tag = "ID_CONTAINER_NUMBER";
             // 
-            // lbl37
+            // lbl36
             // 
-            this.lbl37.AutoSize = true;
-            this.lbl37.Location = new System.Drawing.Point(12, 713);
-            this.lbl37.Name = "lbl37";
-            this.lbl37.Text = "Власник вагона";
+            this.lbl36.AutoSize = true;
+            this.lbl36.Location = new System.Drawing.Point(12, 713);
+            this.lbl36.Name = "lbl36";
+            this.lbl36.Text = "Власник вагона";
             // 
             // txtWagonOwner
             // 
@@ -771,12 +762,12 @@ namespace ZalleDor.UI.Forms
             this.txtWagonOwner.Size = new System.Drawing.Size(358, 20);
             this.txtWagonOwner.Tag = "ID_WAGON_OWNER";
             // 
-            // lbl38
+            // lbl37
             // 
-            this.lbl38.AutoSize = true;
-            this.lbl38.Location = new System.Drawing.Point(12, 740);
-            this.lbl38.Name = "lbl38";
-            this.lbl38.Text = "Тип власника вагона";
+            this.lbl37.AutoSize = true;
+            this.lbl37.Location = new System.Drawing.Point(12, 740);
+            this.lbl37.Name = "lbl37";
+            this.lbl37.Text = "Тип власника вагона";
             // 
             // cmbWagonOwnerType
             // 
@@ -787,13 +778,6 @@ namespace ZalleDor.UI.Forms
             this.cmbWagonOwnerType.FormattingEnabled = true;
             this.cmbWagonOwnerType.Tag = "ID_WAGON_OWNER_TYPE";
             // 
-            // lbl39
-            // 
-            this.lbl39.AutoSize = true;
-            this.lbl39.Location = new System.Drawing.Point(12, 768);
-            this.lbl39.Name = "lbl39";
-            this.lbl39.Text = "";
-            // 
             // chkShowDeletedDocuments
             // 
             this.chkShowDeletedDocuments.Location = new System.Drawing.Point(208, 766);
@@ -803,34 +787,34 @@ namespace ZalleDor.UI.Forms
             this.chkShowDeletedDocuments.Text = "Показувати вилучені документи";
             this.chkShowDeletedDocuments.UseVisualStyleBackColor = true;
             // 
-            // btnApplyBtn
+            // btnApply
             // 
-            this.btnApplyBtn.Location = new System.Drawing.Point(284, 797);
-            this.btnApplyBtn.Name = "btnApplyBtn";
-            this.btnApplyBtn.Size = new System.Drawing.Size(90, 23);
-            this.btnApplyBtn.Tag = "ID_APPLY_BTN";
-            this.btnApplyBtn.Text = "Пошук";
-            this.btnApplyBtn.UseVisualStyleBackColor = true;
-            this.btnApplyBtn.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.btnApply.Location = new System.Drawing.Point(284, 797);
+            this.btnApply.Name = "btnApply";
+            this.btnApply.Size = new System.Drawing.Size(90, 23);
+            this.btnApply.Tag = "ID_APPLY_BTN";
+            this.btnApply.Text = "Пошук";
+            this.btnApply.UseVisualStyleBackColor = true;
+            this.btnApply.DialogResult = System.Windows.Forms.DialogResult.OK;
             // 
-            // btnClearBtn
+            // btnClear
             // 
-            this.btnClearBtn.Location = new System.Drawing.Point(380, 797);
-            this.btnClearBtn.Name = "btnClearBtn";
-            this.btnClearBtn.Size = new System.Drawing.Size(90, 23);
-            this.btnClearBtn.Tag = "ID_CLEAR_BTN";
-            this.btnClearBtn.Text = "Очистити";
-            this.btnClearBtn.UseVisualStyleBackColor = true;
+            this.btnClear.Location = new System.Drawing.Point(380, 797);
+            this.btnClear.Name = "btnClear";
+            this.btnClear.Size = new System.Drawing.Size(90, 23);
+            this.btnClear.Tag = "ID_CLEAR_BTN";
+            this.btnClear.Text = "Очистити";
+            this.btnClear.UseVisualStyleBackColor = true;
             // 
-            // btnCloseBtn
+            // btnClose
             // 
-            this.btnCloseBtn.Location = new System.Drawing.Point(476, 797);
-            this.btnCloseBtn.Name = "btnCloseBtn";
-            this.btnCloseBtn.Size = new System.Drawing.Size(90, 23);
-            this.btnCloseBtn.Tag = "ID_CLOSE_BTN";
-            this.btnCloseBtn.Text = "Закрити";
-            this.btnCloseBtn.UseVisualStyleBackColor = true;
-            this.btnCloseBtn.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btnClose.Location = new System.Drawing.Point(476, 797);
+            this.btnClose.Name = "btnClose";
+            this.btnClose.Size = new System.Drawing.Size(90, 23);
+            this.btnClose.Tag = "ID_CLOSE_BTN";
+            this.btnClose.Text = "Закрити";
+            this.btnClose.UseVisualStyleBackColor = true;
+            this.btnClose.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             // 
             // DlgDocumentSearch
             // 
@@ -884,15 +868,15 @@ namespace ZalleDor.UI.Forms
             this.Controls.Add(this.lbl23);
             this.Controls.Add(this.txtStnFromCode);
             this.Controls.Add(this.txtStnFromName);
-            this.Controls.Add(this.btnStnFromBtn);
+            this.Controls.Add(this.btnStnFrom);
             this.Controls.Add(this.lbl24);
             this.Controls.Add(this.txtStnToCode);
             this.Controls.Add(this.txtStnToName);
-            this.Controls.Add(this.btnStnToBtn);
+            this.Controls.Add(this.btnStnTo);
             this.Controls.Add(this.lbl25);
             this.Controls.Add(this.txtSenderCode);
             this.Controls.Add(this.txtSenderName);
-            this.Controls.Add(this.btnSenderBtn);
+            this.Controls.Add(this.btnSender);
             this.Controls.Add(this.lbl26);
             this.Controls.Add(this.txtSenderEdrpou);
             this.Controls.Add(this.lbl27);
@@ -900,7 +884,7 @@ namespace ZalleDor.UI.Forms
             this.Controls.Add(this.lbl28);
             this.Controls.Add(this.txtReceiverCode);
             this.Controls.Add(this.txtReceiverName);
-            this.Controls.Add(this.btnReceiverBtn);
+            this.Controls.Add(this.btnReceiver);
             this.Controls.Add(this.lbl29);
             this.Controls.Add(this.txtReceiverEdrpou);
             this.Controls.Add(this.lbl30);
@@ -908,30 +892,28 @@ namespace ZalleDor.UI.Forms
             this.Controls.Add(this.lbl31);
             this.Controls.Add(this.txtPayerCode);
             this.Controls.Add(this.txtPayerName);
-            this.Controls.Add(this.btnPayerBtn);
+            this.Controls.Add(this.btnPayer);
             this.Controls.Add(this.lbl32);
             this.Controls.Add(this.txtCargoEtsngCode);
             this.Controls.Add(this.txtCargoEtsngName);
-            this.Controls.Add(this.btnCargoEtsngBtn);
-            this.Controls.Add(this.lbl33);
+            this.Controls.Add(this.btnCargoEtsng);
             this.Controls.Add(this.chkCargoEtsngExclude);
-            this.Controls.Add(this.lbl34);
+            this.Controls.Add(this.lbl33);
             this.Controls.Add(this.txtResponsiblePerson);
-            this.Controls.Add(this.lbl35);
+            this.Controls.Add(this.lbl34);
             this.Controls.Add(this.txtWagonNumber);
-            this.Controls.Add(this.lbl36);
+            this.Controls.Add(this.lbl35);
             this.Controls.Add(this.txtContainerNumber);
-            this.Controls.Add(this.lbl37);
+            this.Controls.Add(this.lbl36);
             this.Controls.Add(this.txtWagonOwner);
-            this.Controls.Add(this.lbl38);
+            this.Controls.Add(this.lbl37);
             this.Controls.Add(this.cmbWagonOwnerType);
-            this.Controls.Add(this.lbl39);
             this.Controls.Add(this.chkShowDeletedDocuments);
-            this.Controls.Add(this.btnApplyBtn);
-            this.Controls.Add(this.btnClearBtn);
-            this.Controls.Add(this.btnCloseBtn);
-            this.AcceptButton = this.btnApplyBtn;
-            this.CancelButton = this.btnCloseBtn;
+            this.Controls.Add(this.btnApply);
+            this.Controls.Add(this.btnClear);
+            this.Controls.Add(this.btnClose);
+            this.AcceptButton = this.btnApply;
+            this.CancelButton = this.btnClose;
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
@@ -993,15 +975,15 @@ namespace ZalleDor.UI.Forms
         private System.Windows.Forms.Label lbl23;
         private System.Windows.Forms.TextBox txtStnFromCode;
         private System.Windows.Forms.TextBox txtStnFromName;
-        private System.Windows.Forms.Button btnStnFromBtn;
+        private System.Windows.Forms.Button btnStnFrom;
         private System.Windows.Forms.Label lbl24;
         private System.Windows.Forms.TextBox txtStnToCode;
         private System.Windows.Forms.TextBox txtStnToName;
-        private System.Windows.Forms.Button btnStnToBtn;
+        private System.Windows.Forms.Button btnStnTo;
         private System.Windows.Forms.Label lbl25;
         private System.Windows.Forms.TextBox txtSenderCode;
         private System.Windows.Forms.TextBox txtSenderName;
-        private System.Windows.Forms.Button btnSenderBtn;
+        private System.Windows.Forms.Button btnSender;
         private System.Windows.Forms.Label lbl26;
         private System.Windows.Forms.TextBox txtSenderEdrpou;
         private System.Windows.Forms.Label lbl27;
@@ -1009,7 +991,7 @@ namespace ZalleDor.UI.Forms
         private System.Windows.Forms.Label lbl28;
         private System.Windows.Forms.TextBox txtReceiverCode;
         private System.Windows.Forms.TextBox txtReceiverName;
-        private System.Windows.Forms.Button btnReceiverBtn;
+        private System.Windows.Forms.Button btnReceiver;
         private System.Windows.Forms.Label lbl29;
         private System.Windows.Forms.TextBox txtReceiverEdrpou;
         private System.Windows.Forms.Label lbl30;
@@ -1017,27 +999,25 @@ namespace ZalleDor.UI.Forms
         private System.Windows.Forms.Label lbl31;
         private System.Windows.Forms.TextBox txtPayerCode;
         private System.Windows.Forms.TextBox txtPayerName;
-        private System.Windows.Forms.Button btnPayerBtn;
+        private System.Windows.Forms.Button btnPayer;
         private System.Windows.Forms.Label lbl32;
         private System.Windows.Forms.TextBox txtCargoEtsngCode;
         private System.Windows.Forms.TextBox txtCargoEtsngName;
-        private System.Windows.Forms.Button btnCargoEtsngBtn;
-        private System.Windows.Forms.Label lbl33;
+        private System.Windows.Forms.Button btnCargoEtsng;
         private System.Windows.Forms.CheckBox chkCargoEtsngExclude;
-        private System.Windows.Forms.Label lbl34;
+        private System.Windows.Forms.Label lbl33;
         private System.Windows.Forms.TextBox txtResponsiblePerson;
-        private System.Windows.Forms.Label lbl35;
+        private System.Windows.Forms.Label lbl34;
         private System.Windows.Forms.TextBox txtWagonNumber;
-        private System.Windows.Forms.Label lbl36;
+        private System.Windows.Forms.Label lbl35;
         private System.Windows.Forms.TextBox txtContainerNumber;
-        private System.Windows.Forms.Label lbl37;
+        private System.Windows.Forms.Label lbl36;
         private System.Windows.Forms.TextBox txtWagonOwner;
-        private System.Windows.Forms.Label lbl38;
+        private System.Windows.Forms.Label lbl37;
         private System.Windows.Forms.ComboBox cmbWagonOwnerType;
-        private System.Windows.Forms.Label lbl39;
         private System.Windows.Forms.CheckBox chkShowDeletedDocuments;
-        private System.Windows.Forms.Button btnApplyBtn;
-        private System.Windows.Forms.Button btnClearBtn;
-        private System.Windows.Forms.Button btnCloseBtn;
+        private System.Windows.Forms.Button btnApply;
+        private System.Windows.Forms.Button btnClear;
+        private System.Windows.Forms.Button btnClose;
     }
 }

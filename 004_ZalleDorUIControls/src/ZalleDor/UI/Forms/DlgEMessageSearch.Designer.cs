@@ -29,24 +29,23 @@ namespace ZalleDor.UI.Forms
             this.lbl9 = new System.Windows.Forms.Label();
             this.txtStnFromCode = new System.Windows.Forms.TextBox();
             this.txtStnFromName = new System.Windows.Forms.TextBox();
-            this.btnStnFromBtn = new System.Windows.Forms.Button();
+            this.btnStnFrom = new System.Windows.Forms.Button();
             this.lbl10 = new System.Windows.Forms.Label();
             this.txtStnToCode = new System.Windows.Forms.TextBox();
             this.txtStnToName = new System.Windows.Forms.TextBox();
-            this.btnStnToBtn = new System.Windows.Forms.Button();
+            this.btnStnTo = new System.Windows.Forms.Button();
             this.lbl11 = new System.Windows.Forms.Label();
             this.txtSenderCode = new System.Windows.Forms.TextBox();
             this.txtSenderName = new System.Windows.Forms.TextBox();
-            this.btnSenderBtn = new System.Windows.Forms.Button();
+            this.btnSender = new System.Windows.Forms.Button();
             this.lbl12 = new System.Windows.Forms.Label();
             this.txtCargoEtsngCode = new System.Windows.Forms.TextBox();
             this.txtCargoEtsngName = new System.Windows.Forms.TextBox();
-            this.btnCargoEtsngBtn = new System.Windows.Forms.Button();
-            this.lbl13 = new System.Windows.Forms.Label();
+            this.btnCargoEtsng = new System.Windows.Forms.Button();
             this.chkCargoEtsngExclude = new System.Windows.Forms.CheckBox();
-            this.btnApplyBtn = new System.Windows.Forms.Button();
-            this.btnClearBtn = new System.Windows.Forms.Button();
-            this.btnCloseBtn = new System.Windows.Forms.Button();
+            this.btnApply = new System.Windows.Forms.Button();
+            this.btnClear = new System.Windows.Forms.Button();
+            this.btnClose = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
             // lbl1
@@ -199,14 +198,14 @@ namespace ZalleDor.UI.Forms
             this.txtStnFromName.Size = new System.Drawing.Size(250, 20);
             this.txtStnFromName.Tag = "ID_STN_FROM_NAME";
             // 
-            // btnStnFromBtn
+            // btnStnFrom
             // 
-            this.btnStnFromBtn.Location = new System.Drawing.Point(520, 148);
-            this.btnStnFromBtn.Name = "btnStnFromBtn";
-            this.btnStnFromBtn.Size = new System.Drawing.Size(26, 23);
-            this.btnStnFromBtn.Tag = "ID_STN_FROM_BTN";
-            this.btnStnFromBtn.Text = "...";
-            this.btnStnFromBtn.UseVisualStyleBackColor = true;
+            this.btnStnFrom.Location = new System.Drawing.Point(520, 148);
+            this.btnStnFrom.Name = "btnStnFrom";
+            this.btnStnFrom.Size = new System.Drawing.Size(26, 23);
+            this.btnStnFrom.Tag = "ID_STN_FROM_BTN";
+            this.btnStnFrom.Text = "...";
+            this.btnStnFrom.UseVisualStyleBackColor = true;
             // 
             // lbl10
             // 
@@ -229,14 +228,14 @@ namespace ZalleDor.UI.Forms
             this.txtStnToName.Size = new System.Drawing.Size(250, 20);
             this.txtStnToName.Tag = "ID_STN_TO_NAME";
             // 
-            // btnStnToBtn
+            // btnStnTo
             // 
-            this.btnStnToBtn.Location = new System.Drawing.Point(520, 178);
-            this.btnStnToBtn.Name = "btnStnToBtn";
-            this.btnStnToBtn.Size = new System.Drawing.Size(26, 23);
-            this.btnStnToBtn.Tag = "ID_STN_TO_BTN";
-            this.btnStnToBtn.Text = "...";
-            this.btnStnToBtn.UseVisualStyleBackColor = true;
+            this.btnStnTo.Location = new System.Drawing.Point(520, 178);
+            this.btnStnTo.Name = "btnStnTo";
+            this.btnStnTo.Size = new System.Drawing.Size(26, 23);
+            this.btnStnTo.Tag = "ID_STN_TO_BTN";
+            this.btnStnTo.Text = "...";
+            this.btnStnTo.UseVisualStyleBackColor = true;
             // 
             // lbl11
             // 
@@ -259,14 +258,14 @@ namespace ZalleDor.UI.Forms
             this.txtSenderName.Size = new System.Drawing.Size(250, 20);
             this.txtSenderName.Tag = "ID_SENDER_NAME";
             // 
-            // btnSenderBtn
+            // btnSender
             // 
-            this.btnSenderBtn.Location = new System.Drawing.Point(520, 208);
-            this.btnSenderBtn.Name = "btnSenderBtn";
-            this.btnSenderBtn.Size = new System.Drawing.Size(26, 23);
-            this.btnSenderBtn.Tag = "ID_SENDER_BTN";
-            this.btnSenderBtn.Text = "...";
-            this.btnSenderBtn.UseVisualStyleBackColor = true;
+            this.btnSender.Location = new System.Drawing.Point(520, 208);
+            this.btnSender.Name = "btnSender";
+            this.btnSender.Size = new System.Drawing.Size(26, 23);
+            this.btnSender.Tag = "ID_SENDER_BTN";
+            this.btnSender.Text = "...";
+            this.btnSender.UseVisualStyleBackColor = true;
             // 
             // lbl12
             // 
@@ -289,21 +288,14 @@ namespace ZalleDor.UI.Forms
             this.txtCargoEtsngName.Size = new System.Drawing.Size(250, 20);
             this.txtCargoEtsngName.Tag = "ID_CARGO_ETSNG_NAME";
             // 
-            // btnCargoEtsngBtn
+            // btnCargoEtsng
             // 
-            this.btnCargoEtsngBtn.Location = new System.Drawing.Point(520, 238);
-            this.btnCargoEtsngBtn.Name = "btnCargoEtsngBtn";
-            this.btnCargoEtsngBtn.Size = new System.Drawing.Size(26, 23);
-            this.btnCargoEtsngBtn.Tag = "ID_CARGO_ETSNG_BTN";
-            this.btnCargoEtsngBtn.Text = "...";
-            this.btnCargoEtsngBtn.UseVisualStyleBackColor = true;
-            // 
-            // lbl13
-            // 
-            this.lbl13.AutoSize = true;
-            this.lbl13.Location = new System.Drawing.Point(12, 272);
-            this.lbl13.Name = "lbl13";
-            this.lbl13.Text = "";
+            this.btnCargoEtsng.Location = new System.Drawing.Point(520, 238);
+            this.btnCargoEtsng.Name = "btnCargoEtsng";
+            this.btnCargoEtsng.Size = new System.Drawing.Size(26, 23);
+            this.btnCargoEtsng.Tag = "ID_CARGO_ETSNG_BTN";
+            this.btnCargoEtsng.Text = "...";
+            this.btnCargoEtsng.UseVisualStyleBackColor = true;
             // 
             // chkCargoEtsngExclude
             // 
@@ -314,34 +306,34 @@ namespace ZalleDor.UI.Forms
             this.chkCargoEtsngExclude.Text = "Крім зазначеного вантажу";
             this.chkCargoEtsngExclude.UseVisualStyleBackColor = true;
             // 
-            // btnApplyBtn
+            // btnApply
             // 
-            this.btnApplyBtn.Location = new System.Drawing.Point(264, 301);
-            this.btnApplyBtn.Name = "btnApplyBtn";
-            this.btnApplyBtn.Size = new System.Drawing.Size(90, 23);
-            this.btnApplyBtn.Tag = "ID_APPLY_BTN";
-            this.btnApplyBtn.Text = "Пошук";
-            this.btnApplyBtn.UseVisualStyleBackColor = true;
-            this.btnApplyBtn.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.btnApply.Location = new System.Drawing.Point(264, 301);
+            this.btnApply.Name = "btnApply";
+            this.btnApply.Size = new System.Drawing.Size(90, 23);
+            this.btnApply.Tag = "ID_APPLY_BTN";
+            this.btnApply.Text = "Пошук";
+            this.btnApply.UseVisualStyleBackColor = true;
+            this.btnApply.DialogResult = System.Windows.Forms.DialogResult.OK;
             // 
-            // btnClearBtn
+            // btnClear
             // 
-            this.btnClearBtn.Location = new System.Drawing.Point(360, 301);
-            this.btnClearBtn.Name = "btnClearBtn";
-            this.btnClearBtn.Size = new System.Drawing.Size(90, 23);
-            this.btnClearBtn.Tag = "ID_CLEAR_BTN";
-            this.btnClearBtn.Text = "Очистити";
-            this.btnClearBtn.UseVisualStyleBackColor = true;
+            this.btnClear.Location = new System.Drawing.Point(360, 301);
+            this.btnClear.Name = "btnClear";
+            this.btnClear.Size = new System.Drawing.Size(90, 23);
+            this.btnClear.Tag = "ID_CLEAR_BTN";
+            this.btnClear.Text = "Очистити";
+            this.btnClear.UseVisualStyleBackColor = true;
             // 
-            // btnCloseBtn
+            // btnClose
             // 
-            this.btnCloseBtn.Location = new System.Drawing.Point(456, 301);
-            this.btnCloseBtn.Name = "btnCloseBtn";
-            this.btnCloseBtn.Size = new System.Drawing.Size(90, 23);
-            this.btnCloseBtn.Tag = "ID_CLOSE_BTN";
-            this.btnCloseBtn.Text = "Закрити";
-            this.btnCloseBtn.UseVisualStyleBackColor = true;
-            this.btnCloseBtn.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btnClose.Location = new System.Drawing.Point(456, 301);
+            this.btnClose.Name = "btnClose";
+            this.btnClose.Size = new System.Drawing.Size(90, 23);
+            this.btnClose.Tag = "ID_CLOSE_BTN";
+            this.btnClose.Text = "Закрити";
+            this.btnClose.UseVisualStyleBackColor = true;
+            this.btnClose.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             // 
             // DlgEMessageSearch
             // 
@@ -367,26 +359,25 @@ namespace ZalleDor.UI.Forms
             this.Controls.Add(this.lbl9);
             this.Controls.Add(this.txtStnFromCode);
             this.Controls.Add(this.txtStnFromName);
-            this.Controls.Add(this.btnStnFromBtn);
+            this.Controls.Add(this.btnStnFrom);
             this.Controls.Add(this.lbl10);
             this.Controls.Add(this.txtStnToCode);
             this.Controls.Add(this.txtStnToName);
-            this.Controls.Add(this.btnStnToBtn);
+            this.Controls.Add(this.btnStnTo);
             this.Controls.Add(this.lbl11);
             this.Controls.Add(this.txtSenderCode);
             this.Controls.Add(this.txtSenderName);
-            this.Controls.Add(this.btnSenderBtn);
+            this.Controls.Add(this.btnSender);
             this.Controls.Add(this.lbl12);
             this.Controls.Add(this.txtCargoEtsngCode);
             this.Controls.Add(this.txtCargoEtsngName);
-            this.Controls.Add(this.btnCargoEtsngBtn);
-            this.Controls.Add(this.lbl13);
+            this.Controls.Add(this.btnCargoEtsng);
             this.Controls.Add(this.chkCargoEtsngExclude);
-            this.Controls.Add(this.btnApplyBtn);
-            this.Controls.Add(this.btnClearBtn);
-            this.Controls.Add(this.btnCloseBtn);
-            this.AcceptButton = this.btnApplyBtn;
-            this.CancelButton = this.btnCloseBtn;
+            this.Controls.Add(this.btnApply);
+            this.Controls.Add(this.btnClear);
+            this.Controls.Add(this.btnClose);
+            this.AcceptButton = this.btnApply;
+            this.CancelButton = this.btnClose;
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
@@ -420,23 +411,22 @@ namespace ZalleDor.UI.Forms
         private System.Windows.Forms.Label lbl9;
         private System.Windows.Forms.TextBox txtStnFromCode;
         private System.Windows.Forms.TextBox txtStnFromName;
-        private System.Windows.Forms.Button btnStnFromBtn;
+        private System.Windows.Forms.Button btnStnFrom;
         private System.Windows.Forms.Label lbl10;
         private System.Windows.Forms.TextBox txtStnToCode;
         private System.Windows.Forms.TextBox txtStnToName;
-        private System.Windows.Forms.Button btnStnToBtn;
+        private System.Windows.Forms.Button btnStnTo;
         private System.Windows.Forms.Label lbl11;
         private System.Windows.Forms.TextBox txtSenderCode;
         private System.Windows.Forms.TextBox txtSenderName;
-        private System.Windows.Forms.Button btnSenderBtn;
+        private System.Windows.Forms.Button btnSender;
         private System.Windows.Forms.Label lbl12;
         private System.Windows.Forms.TextBox txtCargoEtsngCode;
         private System.Windows.Forms.TextBox txtCargoEtsngName;
-        private System.Windows.Forms.Button btnCargoEtsngBtn;
-        private System.Windows.Forms.Label lbl13;
+        private System.Windows.Forms.Button btnCargoEtsng;
         private System.Windows.Forms.CheckBox chkCargoEtsngExclude;
-        private System.Windows.Forms.Button btnApplyBtn;
-        private System.Windows.Forms.Button btnClearBtn;
-        private System.Windows.Forms.Button btnCloseBtn;
+        private System.Windows.Forms.Button btnApply;
+        private System.Windows.Forms.Button btnClear;
+        private System.Windows.Forms.Button btnClose;
     }
 }

@@ -13,11 +13,11 @@ namespace ZalleDor.UI.Forms
             this.lbl1 = new System.Windows.Forms.Label();
             this.txtStnCode = new System.Windows.Forms.TextBox();
             this.txtStnName = new System.Windows.Forms.TextBox();
-            this.btnStnBtn = new System.Windows.Forms.Button();
+            this.btnStn = new System.Windows.Forms.Button();
             this.lbl2 = new System.Windows.Forms.Label();
             this.txtDocumentStateCode = new System.Windows.Forms.TextBox();
             this.txtDocumentStateName = new System.Windows.Forms.TextBox();
-            this.btnDocumentStateBtn = new System.Windows.Forms.Button();
+            this.btnDocumentState = new System.Windows.Forms.Button();
             this.lbl3 = new System.Windows.Forms.Label();
             this.txtDocumentNumber = new System.Windows.Forms.TextBox();
             this.lbl4 = new System.Windows.Forms.Label();
@@ -32,11 +32,10 @@ namespace ZalleDor.UI.Forms
             this.dtpStateDateFrom = new System.Windows.Forms.DateTimePicker();
             this.lbl9 = new System.Windows.Forms.Label();
             this.dtpStateDateTo = new System.Windows.Forms.DateTimePicker();
-            this.lbl10 = new System.Windows.Forms.Label();
             this.chkShowDeletedDocuments = new System.Windows.Forms.CheckBox();
-            this.btnApplyBtn = new System.Windows.Forms.Button();
-            this.btnClearBtn = new System.Windows.Forms.Button();
-            this.btnCloseBtn = new System.Windows.Forms.Button();
+            this.btnApply = new System.Windows.Forms.Button();
+            this.btnClear = new System.Windows.Forms.Button();
+            this.btnClose = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
             // lbl1
@@ -60,14 +59,14 @@ namespace ZalleDor.UI.Forms
             this.txtStnName.Size = new System.Drawing.Size(250, 20);
             this.txtStnName.Tag = "ID_STN_NAME";
             // 
-            // btnStnBtn
+            // btnStn
             // 
-            this.btnStnBtn.Location = new System.Drawing.Point(520, 12);
-            this.btnStnBtn.Name = "btnStnBtn";
-            this.btnStnBtn.Size = new System.Drawing.Size(26, 23);
-            this.btnStnBtn.Tag = "ID_STN_BTN";
-            this.btnStnBtn.Text = "...";
-            this.btnStnBtn.UseVisualStyleBackColor = true;
+            this.btnStn.Location = new System.Drawing.Point(520, 12);
+            this.btnStn.Name = "btnStn";
+            this.btnStn.Size = new System.Drawing.Size(26, 23);
+            this.btnStn.Tag = "ID_STN_BTN";
+            this.btnStn.Text = "...";
+            this.btnStn.UseVisualStyleBackColor = true;
             // 
             // lbl2
             // 
@@ -90,14 +89,14 @@ namespace ZalleDor.UI.Forms
             this.txtDocumentStateName.Size = new System.Drawing.Size(250, 20);
             this.txtDocumentStateName.Tag = "ID_DOCUMENT_STATE_NAME";
             // 
-            // btnDocumentStateBtn
+            // btnDocumentState
             // 
-            this.btnDocumentStateBtn.Location = new System.Drawing.Point(520, 42);
-            this.btnDocumentStateBtn.Name = "btnDocumentStateBtn";
-            this.btnDocumentStateBtn.Size = new System.Drawing.Size(26, 23);
-            this.btnDocumentStateBtn.Tag = "ID_DOCUMENT_STATE_BTN";
-            this.btnDocumentStateBtn.Text = "...";
-            this.btnDocumentStateBtn.UseVisualStyleBackColor = true;
+            this.btnDocumentState.Location = new System.Drawing.Point(520, 42);
+            this.btnDocumentState.Name = "btnDocumentState";
+            this.btnDocumentState.Size = new System.Drawing.Size(26, 23);
+            this.btnDocumentState.Tag = "ID_DOCUMENT_STATE_BTN";
+            this.btnDocumentState.Text = "...";
+            this.btnDocumentState.UseVisualStyleBackColor = true;
             // 
             // lbl3
             // 
@@ -209,13 +208,6 @@ namespace ZalleDor.UI.Forms
             this.dtpStateDateTo.Checked = false;
             this.dtpStateDateTo.Tag = "ID_STATE_DATE_TO";
             // 
-            // lbl10
-            // 
-            this.lbl10.AutoSize = true;
-            this.lbl10.Location = new System.Drawing.Point(12, 211);
-            this.lbl10.Name = "lbl10";
-            this.lbl10.Text = "";
-            // 
             // chkShowDeletedDocuments
             // 
             this.chkShowDeletedDocuments.Location = new System.Drawing.Point(188, 209);
@@ -225,34 +217,34 @@ namespace ZalleDor.UI.Forms
             this.chkShowDeletedDocuments.Text = "Показувати вилучені документи";
             this.chkShowDeletedDocuments.UseVisualStyleBackColor = true;
             // 
-            // btnApplyBtn
+            // btnApply
             // 
-            this.btnApplyBtn.Location = new System.Drawing.Point(264, 240);
-            this.btnApplyBtn.Name = "btnApplyBtn";
-            this.btnApplyBtn.Size = new System.Drawing.Size(90, 23);
-            this.btnApplyBtn.Tag = "ID_APPLY_BTN";
-            this.btnApplyBtn.Text = "Пошук";
-            this.btnApplyBtn.UseVisualStyleBackColor = true;
-            this.btnApplyBtn.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.btnApply.Location = new System.Drawing.Point(264, 240);
+            this.btnApply.Name = "btnApply";
+            this.btnApply.Size = new System.Drawing.Size(90, 23);
+            this.btnApply.Tag = "ID_APPLY_BTN";
+            this.btnApply.Text = "Пошук";
+            this.btnApply.UseVisualStyleBackColor = true;
+            this.btnApply.DialogResult = System.Windows.Forms.DialogResult.OK;
             // 
-            // btnClearBtn
+            // btnClear
             // 
-            this.btnClearBtn.Location = new System.Drawing.Point(360, 240);
-            this.btnClearBtn.Name = "btnClearBtn";
-            this.btnClearBtn.Size = new System.Drawing.Size(90, 23);
-            this.btnClearBtn.Tag = "ID_CLEAR_BTN";
-            this.btnClearBtn.Text = "Очистити";
-            this.btnClearBtn.UseVisualStyleBackColor = true;
+            this.btnClear.Location = new System.Drawing.Point(360, 240);
+            this.btnClear.Name = "btnClear";
+            this.btnClear.Size = new System.Drawing.Size(90, 23);
+            this.btnClear.Tag = "ID_CLEAR_BTN";
+            this.btnClear.Text = "Очистити";
+            this.btnClear.UseVisualStyleBackColor = true;
             // 
-            // btnCloseBtn
+            // btnClose
             // 
-            this.btnCloseBtn.Location = new System.Drawing.Point(456, 240);
-            this.btnCloseBtn.Name = "btnCloseBtn";
-            this.btnCloseBtn.Size = new System.Drawing.Size(90, 23);
-            this.btnCloseBtn.Tag = "ID_CLOSE_BTN";
-            this.btnCloseBtn.Text = "Закрити";
-            this.btnCloseBtn.UseVisualStyleBackColor = true;
-            this.btnCloseBtn.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btnClose.Location = new System.Drawing.Point(456, 240);
+            this.btnClose.Name = "btnClose";
+            this.btnClose.Size = new System.Drawing.Size(90, 23);
+            this.btnClose.Tag = "ID_CLOSE_BTN";
+            this.btnClose.Text = "Закрити";
+            this.btnClose.UseVisualStyleBackColor = true;
+            this.btnClose.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             // 
             // DlgFDU92Search
             // 
@@ -262,11 +254,11 @@ namespace ZalleDor.UI.Forms
             this.Controls.Add(this.lbl1);
             this.Controls.Add(this.txtStnCode);
             this.Controls.Add(this.txtStnName);
-            this.Controls.Add(this.btnStnBtn);
+            this.Controls.Add(this.btnStn);
             this.Controls.Add(this.lbl2);
             this.Controls.Add(this.txtDocumentStateCode);
             this.Controls.Add(this.txtDocumentStateName);
-            this.Controls.Add(this.btnDocumentStateBtn);
+            this.Controls.Add(this.btnDocumentState);
             this.Controls.Add(this.lbl3);
             this.Controls.Add(this.txtDocumentNumber);
             this.Controls.Add(this.lbl4);
@@ -281,13 +273,12 @@ namespace ZalleDor.UI.Forms
             this.Controls.Add(this.dtpStateDateFrom);
             this.Controls.Add(this.lbl9);
             this.Controls.Add(this.dtpStateDateTo);
-            this.Controls.Add(this.lbl10);
             this.Controls.Add(this.chkShowDeletedDocuments);
-            this.Controls.Add(this.btnApplyBtn);
-            this.Controls.Add(this.btnClearBtn);
-            this.Controls.Add(this.btnCloseBtn);
-            this.AcceptButton = this.btnApplyBtn;
-            this.CancelButton = this.btnCloseBtn;
+            this.Controls.Add(this.btnApply);
+            this.Controls.Add(this.btnClear);
+            this.Controls.Add(this.btnClose);
+            this.AcceptButton = this.btnApply;
+            this.CancelButton = this.btnClose;
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
@@ -305,11 +296,11 @@ namespace ZalleDor.UI.Forms
         private System.Windows.Forms.Label lbl1;
         private System.Windows.Forms.TextBox txtStnCode;
         private System.Windows.Forms.TextBox txtStnName;
-        private System.Windows.Forms.Button btnStnBtn;
+        private System.Windows.Forms.Button btnStn;
         private System.Windows.Forms.Label lbl2;
         private System.Windows.Forms.TextBox txtDocumentStateCode;
         private System.Windows.Forms.TextBox txtDocumentStateName;
-        private System.Windows.Forms.Button btnDocumentStateBtn;
+        private System.Windows.Forms.Button btnDocumentState;
         private System.Windows.Forms.Label lbl3;
         private System.Windows.Forms.TextBox txtDocumentNumber;
         private System.Windows.Forms.Label lbl4;
@@ -324,10 +315,9 @@ namespace ZalleDor.UI.Forms
         private System.Windows.Forms.DateTimePicker dtpStateDateFrom;
         private System.Windows.Forms.Label lbl9;
         private System.Windows.Forms.DateTimePicker dtpStateDateTo;
-        private System.Windows.Forms.Label lbl10;
         private System.Windows.Forms.CheckBox chkShowDeletedDocuments;
-        private System.Windows.Forms.Button btnApplyBtn;
-        private System.Windows.Forms.Button btnClearBtn;
-        private System.Windows.Forms.Button btnCloseBtn;
+        private System.Windows.Forms.Button btnApply;
+        private System.Windows.Forms.Button btnClear;
+        private System.Windows.Forms.Button btnClose;
     }
 }

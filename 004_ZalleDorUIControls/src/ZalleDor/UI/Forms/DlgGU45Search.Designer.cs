@@ -13,11 +13,11 @@ namespace ZalleDor.UI.Forms
             this.lbl1 = new System.Windows.Forms.Label();
             this.txtStnRegistrationCode = new System.Windows.Forms.TextBox();
             this.txtStnRegistrationName = new System.Windows.Forms.TextBox();
-            this.btnStnRegistrationBtn = new System.Windows.Forms.Button();
+            this.btnStnRegistration = new System.Windows.Forms.Button();
             this.lbl2 = new System.Windows.Forms.Label();
             this.txtDocumentStatusCode = new System.Windows.Forms.TextBox();
             this.txtDocumentStatusName = new System.Windows.Forms.TextBox();
-            this.btnDocumentStatusBtn = new System.Windows.Forms.Button();
+            this.btnDocumentStatus = new System.Windows.Forms.Button();
             this.lbl3 = new System.Windows.Forms.Label();
             this.txtRegisterNumber = new System.Windows.Forms.TextBox();
             this.lbl4 = new System.Windows.Forms.Label();
@@ -40,11 +40,10 @@ namespace ZalleDor.UI.Forms
             this.dtpStateDateFrom = new System.Windows.Forms.DateTimePicker();
             this.lbl11 = new System.Windows.Forms.Label();
             this.dtpStateDateTo = new System.Windows.Forms.DateTimePicker();
-            this.lbl12 = new System.Windows.Forms.Label();
             this.chkShowDeletedDocuments = new System.Windows.Forms.CheckBox();
-            this.btnApplyBtn = new System.Windows.Forms.Button();
-            this.btnClearBtn = new System.Windows.Forms.Button();
-            this.btnCloseBtn = new System.Windows.Forms.Button();
+            this.btnApply = new System.Windows.Forms.Button();
+            this.btnClear = new System.Windows.Forms.Button();
+            this.btnClose = new System.Windows.Forms.Button();
             this.pnl1 = new System.Windows.Forms.Panel();
             this.pnl2 = new System.Windows.Forms.Panel();
             this.pnl1.SuspendLayout();
@@ -72,14 +71,14 @@ namespace ZalleDor.UI.Forms
             this.txtStnRegistrationName.Size = new System.Drawing.Size(250, 20);
             this.txtStnRegistrationName.Tag = "ID_STN_REGISTRATION_NAME";
             // 
-            // btnStnRegistrationBtn
+            // btnStnRegistration
             // 
-            this.btnStnRegistrationBtn.Location = new System.Drawing.Point(520, 12);
-            this.btnStnRegistrationBtn.Name = "btnStnRegistrationBtn";
-            this.btnStnRegistrationBtn.Size = new System.Drawing.Size(26, 23);
-            this.btnStnRegistrationBtn.Tag = "ID_STN_REGISTRATION_BTN";
-            this.btnStnRegistrationBtn.Text = "...";
-            this.btnStnRegistrationBtn.UseVisualStyleBackColor = true;
+            this.btnStnRegistration.Location = new System.Drawing.Point(520, 12);
+            this.btnStnRegistration.Name = "btnStnRegistration";
+            this.btnStnRegistration.Size = new System.Drawing.Size(26, 23);
+            this.btnStnRegistration.Tag = "ID_STN_REGISTRATION_BTN";
+            this.btnStnRegistration.Text = "...";
+            this.btnStnRegistration.UseVisualStyleBackColor = true;
             // 
             // lbl2
             // 
@@ -102,14 +101,14 @@ namespace ZalleDor.UI.Forms
             this.txtDocumentStatusName.Size = new System.Drawing.Size(250, 20);
             this.txtDocumentStatusName.Tag = "ID_DOCUMENT_STATUS_NAME";
             // 
-            // btnDocumentStatusBtn
+            // btnDocumentStatus
             // 
-            this.btnDocumentStatusBtn.Location = new System.Drawing.Point(520, 42);
-            this.btnDocumentStatusBtn.Name = "btnDocumentStatusBtn";
-            this.btnDocumentStatusBtn.Size = new System.Drawing.Size(26, 23);
-            this.btnDocumentStatusBtn.Tag = "ID_DOCUMENT_STATUS_BTN";
-            this.btnDocumentStatusBtn.Text = "...";
-            this.btnDocumentStatusBtn.UseVisualStyleBackColor = true;
+            this.btnDocumentStatus.Location = new System.Drawing.Point(520, 42);
+            this.btnDocumentStatus.Name = "btnDocumentStatus";
+            this.btnDocumentStatus.Size = new System.Drawing.Size(26, 23);
+            this.btnDocumentStatus.Tag = "ID_DOCUMENT_STATUS_BTN";
+            this.btnDocumentStatus.Text = "...";
+            this.btnDocumentStatus.UseVisualStyleBackColor = true;
             // 
             // lbl3
             // 
@@ -289,13 +288,6 @@ namespace ZalleDor.UI.Forms
             this.dtpStateDateTo.Checked = false;
             this.dtpStateDateTo.Tag = "ID_STATE_DATE_TO";
             // 
-            // lbl12
-            // 
-            this.lbl12.AutoSize = true;
-            this.lbl12.Location = new System.Drawing.Point(12, 265);
-            this.lbl12.Name = "lbl12";
-            this.lbl12.Text = "";
-            // 
             // chkShowDeletedDocuments
             // 
             this.chkShowDeletedDocuments.Location = new System.Drawing.Point(188, 263);
@@ -305,34 +297,34 @@ namespace ZalleDor.UI.Forms
             this.chkShowDeletedDocuments.Text = "Показувати вилучені документи";
             this.chkShowDeletedDocuments.UseVisualStyleBackColor = true;
             // 
-            // btnApplyBtn
+            // btnApply
             // 
-            this.btnApplyBtn.Location = new System.Drawing.Point(264, 294);
-            this.btnApplyBtn.Name = "btnApplyBtn";
-            this.btnApplyBtn.Size = new System.Drawing.Size(90, 23);
-            this.btnApplyBtn.Tag = "ID_APPLY_BTN";
-            this.btnApplyBtn.Text = "Пошук";
-            this.btnApplyBtn.UseVisualStyleBackColor = true;
-            this.btnApplyBtn.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.btnApply.Location = new System.Drawing.Point(264, 294);
+            this.btnApply.Name = "btnApply";
+            this.btnApply.Size = new System.Drawing.Size(90, 23);
+            this.btnApply.Tag = "ID_APPLY_BTN";
+            this.btnApply.Text = "Пошук";
+            this.btnApply.UseVisualStyleBackColor = true;
+            this.btnApply.DialogResult = System.Windows.Forms.DialogResult.OK;
             // 
-            // btnClearBtn
+            // btnClear
             // 
-            this.btnClearBtn.Location = new System.Drawing.Point(360, 294);
-            this.btnClearBtn.Name = "btnClearBtn";
-            this.btnClearBtn.Size = new System.Drawing.Size(90, 23);
-            this.btnClearBtn.Tag = "ID_CLEAR_BTN";
-            this.btnClearBtn.Text = "Очистити";
-            this.btnClearBtn.UseVisualStyleBackColor = true;
+            this.btnClear.Location = new System.Drawing.Point(360, 294);
+            this.btnClear.Name = "btnClear";
+            this.btnClear.Size = new System.Drawing.Size(90, 23);
+            this.btnClear.Tag = "ID_CLEAR_BTN";
+            this.btnClear.Text = "Очистити";
+            this.btnClear.UseVisualStyleBackColor = true;
             // 
-            // btnCloseBtn
+            // btnClose
             // 
-            this.btnCloseBtn.Location = new System.Drawing.Point(456, 294);
-            this.btnCloseBtn.Name = "btnCloseBtn";
-            this.btnCloseBtn.Size = new System.Drawing.Size(90, 23);
-            this.btnCloseBtn.Tag = "ID_CLOSE_BTN";
-            this.btnCloseBtn.Text = "Закрити";
-            this.btnCloseBtn.UseVisualStyleBackColor = true;
-            this.btnCloseBtn.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btnClose.Location = new System.Drawing.Point(456, 294);
+            this.btnClose.Name = "btnClose";
+            this.btnClose.Size = new System.Drawing.Size(90, 23);
+            this.btnClose.Tag = "ID_CLOSE_BTN";
+            this.btnClose.Text = "Закрити";
+            this.btnClose.UseVisualStyleBackColor = true;
+            this.btnClose.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             // 
             // pnl1
             // 
@@ -362,11 +354,11 @@ namespace ZalleDor.UI.Forms
             this.Controls.Add(this.lbl1);
             this.Controls.Add(this.txtStnRegistrationCode);
             this.Controls.Add(this.txtStnRegistrationName);
-            this.Controls.Add(this.btnStnRegistrationBtn);
+            this.Controls.Add(this.btnStnRegistration);
             this.Controls.Add(this.lbl2);
             this.Controls.Add(this.txtDocumentStatusCode);
             this.Controls.Add(this.txtDocumentStatusName);
-            this.Controls.Add(this.btnDocumentStatusBtn);
+            this.Controls.Add(this.btnDocumentStatus);
             this.Controls.Add(this.lbl3);
             this.Controls.Add(this.txtRegisterNumber);
             this.Controls.Add(this.lbl4);
@@ -381,15 +373,14 @@ namespace ZalleDor.UI.Forms
             this.Controls.Add(this.dtpStateDateFrom);
             this.Controls.Add(this.lbl11);
             this.Controls.Add(this.dtpStateDateTo);
-            this.Controls.Add(this.lbl12);
             this.Controls.Add(this.chkShowDeletedDocuments);
-            this.Controls.Add(this.btnApplyBtn);
-            this.Controls.Add(this.btnClearBtn);
-            this.Controls.Add(this.btnCloseBtn);
+            this.Controls.Add(this.btnApply);
+            this.Controls.Add(this.btnClear);
+            this.Controls.Add(this.btnClose);
             this.Controls.Add(this.pnl1);
             this.Controls.Add(this.pnl2);
-            this.AcceptButton = this.btnApplyBtn;
-            this.CancelButton = this.btnCloseBtn;
+            this.AcceptButton = this.btnApply;
+            this.CancelButton = this.btnClose;
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
@@ -411,11 +402,11 @@ namespace ZalleDor.UI.Forms
         private System.Windows.Forms.Label lbl1;
         private System.Windows.Forms.TextBox txtStnRegistrationCode;
         private System.Windows.Forms.TextBox txtStnRegistrationName;
-        private System.Windows.Forms.Button btnStnRegistrationBtn;
+        private System.Windows.Forms.Button btnStnRegistration;
         private System.Windows.Forms.Label lbl2;
         private System.Windows.Forms.TextBox txtDocumentStatusCode;
         private System.Windows.Forms.TextBox txtDocumentStatusName;
-        private System.Windows.Forms.Button btnDocumentStatusBtn;
+        private System.Windows.Forms.Button btnDocumentStatus;
         private System.Windows.Forms.Label lbl3;
         private System.Windows.Forms.TextBox txtRegisterNumber;
         private System.Windows.Forms.Label lbl4;
@@ -438,11 +429,10 @@ namespace ZalleDor.UI.Forms
         private System.Windows.Forms.DateTimePicker dtpStateDateFrom;
         private System.Windows.Forms.Label lbl11;
         private System.Windows.Forms.DateTimePicker dtpStateDateTo;
-        private System.Windows.Forms.Label lbl12;
         private System.Windows.Forms.CheckBox chkShowDeletedDocuments;
-        private System.Windows.Forms.Button btnApplyBtn;
-        private System.Windows.Forms.Button btnClearBtn;
-        private System.Windows.Forms.Button btnCloseBtn;
+        private System.Windows.Forms.Button btnApply;
+        private System.Windows.Forms.Button btnClear;
+        private System.Windows.Forms.Button btnClose;
         private System.Windows.Forms.Panel pnl1;
         private System.Windows.Forms.Panel pnl2;
     }

@@ -18,9 +18,9 @@ namespace ZalleDor.UI.Forms
             this.dtpDateFrom = new System.Windows.Forms.DateTimePicker();
             this.lbl4 = new System.Windows.Forms.Label();
             this.dtpDateTo = new System.Windows.Forms.DateTimePicker();
-            this.btnApplyBtn = new System.Windows.Forms.Button();
-            this.btnClearBtn = new System.Windows.Forms.Button();
-            this.btnCloseBtn = new System.Windows.Forms.Button();
+            this.btnApply = new System.Windows.Forms.Button();
+            this.btnClear = new System.Windows.Forms.Button();
+            this.btnClose = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
             // lbl1
@@ -87,34 +87,34 @@ namespace ZalleDor.UI.Forms
             this.dtpDateTo.Checked = false;
             this.dtpDateTo.Tag = "ID_DATE_TO";
             // 
-            // btnApplyBtn
+            // btnApply
             // 
-            this.btnApplyBtn.Location = new System.Drawing.Point(206, 100);
-            this.btnApplyBtn.Name = "btnApplyBtn";
-            this.btnApplyBtn.Size = new System.Drawing.Size(90, 23);
-            this.btnApplyBtn.Tag = "ID_APPLY_BTN";
-            this.btnApplyBtn.Text = "Пошук";
-            this.btnApplyBtn.UseVisualStyleBackColor = true;
-            this.btnApplyBtn.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.btnApply.Location = new System.Drawing.Point(206, 100);
+            this.btnApply.Name = "btnApply";
+            this.btnApply.Size = new System.Drawing.Size(90, 23);
+            this.btnApply.Tag = "ID_APPLY_BTN";
+            this.btnApply.Text = "Пошук";
+            this.btnApply.UseVisualStyleBackColor = true;
+            this.btnApply.DialogResult = System.Windows.Forms.DialogResult.OK;
             // 
-            // btnClearBtn
+            // btnClear
             // 
-            this.btnClearBtn.Location = new System.Drawing.Point(302, 100);
-            this.btnClearBtn.Name = "btnClearBtn";
-            this.btnClearBtn.Size = new System.Drawing.Size(90, 23);
-            this.btnClearBtn.Tag = "ID_CLEAR_BTN";
-            this.btnClearBtn.Text = "Очистити";
-            this.btnClearBtn.UseVisualStyleBackColor = true;
+            this.btnClear.Location = new System.Drawing.Point(302, 100);
+            this.btnClear.Name = "btnClear";
+            this.btnClear.Size = new System.Drawing.Size(90, 23);
+            this.btnClear.Tag = "ID_CLEAR_BTN";
+            this.btnClear.Text = "Очистити";
+            this.btnClear.UseVisualStyleBackColor = true;
             // 
-            // btnCloseBtn
+            // btnClose
             // 
-            this.btnCloseBtn.Location = new System.Drawing.Point(398, 100);
-            this.btnCloseBtn.Name = "btnCloseBtn";
-            this.btnCloseBtn.Size = new System.Drawing.Size(90, 23);
-            this.btnCloseBtn.Tag = "ID_CLOSE_BTN";
-            this.btnCloseBtn.Text = "Закрити";
-            this.btnCloseBtn.UseVisualStyleBackColor = true;
-            this.btnCloseBtn.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btnClose.Location = new System.Drawing.Point(398, 100);
+            this.btnClose.Name = "btnClose";
+            this.btnClose.Size = new System.Drawing.Size(90, 23);
+            this.btnClose.Tag = "ID_CLOSE_BTN";
+            this.btnClose.Text = "Закрити";
+            this.btnClose.UseVisualStyleBackColor = true;
+            this.btnClose.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             // 
             // DlgPelnevanNoteSearch
             // 
@@ -129,11 +129,11 @@ namespace ZalleDor.UI.Forms
             this.Controls.Add(this.dtpDateFrom);
             this.Controls.Add(this.lbl4);
             this.Controls.Add(this.dtpDateTo);
-            this.Controls.Add(this.btnApplyBtn);
-            this.Controls.Add(this.btnClearBtn);
-            this.Controls.Add(this.btnCloseBtn);
-            this.AcceptButton = this.btnApplyBtn;
-            this.CancelButton = this.btnCloseBtn;
+            this.Controls.Add(this.btnApply);
+            this.Controls.Add(this.btnClear);
+            this.Controls.Add(this.btnClose);
+            this.AcceptButton = this.btnApply;
+            this.CancelButton = this.btnClose;
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
@@ -156,8 +156,8 @@ namespace ZalleDor.UI.Forms
         private System.Windows.Forms.DateTimePicker dtpDateFrom;
         private System.Windows.Forms.Label lbl4;
         private System.Windows.Forms.DateTimePicker dtpDateTo;
-        private System.Windows.Forms.Button btnApplyBtn;
-        private System.Windows.Forms.Button btnClearBtn;
-        private System.Windows.Forms.Button btnCloseBtn;
+        private System.Windows.Forms.Button btnApply;
+        private System.Windows.Forms.Button btnClear;
+        private System.Windows.Forms.Button btnClose;
     }
 }

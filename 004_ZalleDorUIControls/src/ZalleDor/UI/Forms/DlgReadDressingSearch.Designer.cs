@@ -21,34 +21,34 @@ namespace ZalleDor.UI.Forms
             this.lbl5 = new System.Windows.Forms.Label();
             this.txtStnFromCode = new System.Windows.Forms.TextBox();
             this.txtStnFromName = new System.Windows.Forms.TextBox();
-            this.btnStnFromBtn = new System.Windows.Forms.Button();
+            this.btnStnFrom = new System.Windows.Forms.Button();
             this.lbl6 = new System.Windows.Forms.Label();
             this.txtStnToCode = new System.Windows.Forms.TextBox();
             this.txtStnToName = new System.Windows.Forms.TextBox();
-            this.btnStnToBtn = new System.Windows.Forms.Button();
+            this.btnStnTo = new System.Windows.Forms.Button();
             this.lbl7 = new System.Windows.Forms.Label();
             this.txtSenderCode = new System.Windows.Forms.TextBox();
             this.txtSenderName = new System.Windows.Forms.TextBox();
-            this.btnSenderBtn = new System.Windows.Forms.Button();
+            this.btnSender = new System.Windows.Forms.Button();
             this.lbl8 = new System.Windows.Forms.Label();
             this.txtReceiverCode = new System.Windows.Forms.TextBox();
             this.txtReceiverName = new System.Windows.Forms.TextBox();
-            this.btnReceiverBtn = new System.Windows.Forms.Button();
+            this.btnReceiver = new System.Windows.Forms.Button();
             this.lbl9 = new System.Windows.Forms.Label();
             this.txtStnRaCode = new System.Windows.Forms.TextBox();
             this.txtStnRaName = new System.Windows.Forms.TextBox();
-            this.btnStnRaBtn = new System.Windows.Forms.Button();
+            this.btnStnRa = new System.Windows.Forms.Button();
             this.lbl10 = new System.Windows.Forms.Label();
             this.txtStnToNewCode = new System.Windows.Forms.TextBox();
             this.txtStnToNewName = new System.Windows.Forms.TextBox();
-            this.btnStnToNewBtn = new System.Windows.Forms.Button();
+            this.btnStnToNew = new System.Windows.Forms.Button();
             this.lbl11 = new System.Windows.Forms.Label();
             this.txtReceiverNewCode = new System.Windows.Forms.TextBox();
             this.txtReceiverNewName = new System.Windows.Forms.TextBox();
-            this.btnReceiverNewBtn = new System.Windows.Forms.Button();
-            this.btnApplyBtn = new System.Windows.Forms.Button();
-            this.btnClearBtn = new System.Windows.Forms.Button();
-            this.btnCloseBtn = new System.Windows.Forms.Button();
+            this.btnReceiverNew = new System.Windows.Forms.Button();
+            this.btnApply = new System.Windows.Forms.Button();
+            this.btnClear = new System.Windows.Forms.Button();
+            this.btnClose = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
             // lbl1
@@ -132,14 +132,14 @@ namespace ZalleDor.UI.Forms
             this.txtStnFromName.Size = new System.Drawing.Size(250, 20);
             this.txtStnFromName.Tag = "ID_STN_FROM_NAME";
             // 
-            // btnStnFromBtn
+            // btnStnFrom
             // 
-            this.btnStnFromBtn.Location = new System.Drawing.Point(520, 95);
-            this.btnStnFromBtn.Name = "btnStnFromBtn";
-            this.btnStnFromBtn.Size = new System.Drawing.Size(26, 23);
-            this.btnStnFromBtn.Tag = "ID_STN_FROM_BTN";
-            this.btnStnFromBtn.Text = "...";
-            this.btnStnFromBtn.UseVisualStyleBackColor = true;
+            this.btnStnFrom.Location = new System.Drawing.Point(520, 95);
+            this.btnStnFrom.Name = "btnStnFrom";
+            this.btnStnFrom.Size = new System.Drawing.Size(26, 23);
+            this.btnStnFrom.Tag = "ID_STN_FROM_BTN";
+            this.btnStnFrom.Text = "...";
+            this.btnStnFrom.UseVisualStyleBackColor = true;
             // 
             // lbl6
             // 
@@ -162,14 +162,14 @@ namespace ZalleDor.UI.Forms
             this.txtStnToName.Size = new System.Drawing.Size(250, 20);
             this.txtStnToName.Tag = "ID_STN_TO_NAME";
             // 
-            // btnStnToBtn
+            // btnStnTo
             // 
-            this.btnStnToBtn.Location = new System.Drawing.Point(520, 125);
-            this.btnStnToBtn.Name = "btnStnToBtn";
-            this.btnStnToBtn.Size = new System.Drawing.Size(26, 23);
-            this.btnStnToBtn.Tag = "ID_STN_TO_BTN";
-            this.btnStnToBtn.Text = "...";
-            this.btnStnToBtn.UseVisualStyleBackColor = true;
+            this.btnStnTo.Location = new System.Drawing.Point(520, 125);
+            this.btnStnTo.Name = "btnStnTo";
+            this.btnStnTo.Size = new System.Drawing.Size(26, 23);
+            this.btnStnTo.Tag = "ID_STN_TO_BTN";
+            this.btnStnTo.Text = "...";
+            this.btnStnTo.UseVisualStyleBackColor = true;
             // 
             // lbl7
             // 
@@ -192,14 +192,14 @@ namespace ZalleDor.UI.Forms
             this.txtSenderName.Size = new System.Drawing.Size(250, 20);
             this.txtSenderName.Tag = "ID_SENDER_NAME";
             // 
-            // btnSenderBtn
+            // btnSender
             // 
-            this.btnSenderBtn.Location = new System.Drawing.Point(520, 155);
-            this.btnSenderBtn.Name = "btnSenderBtn";
-            this.btnSenderBtn.Size = new System.Drawing.Size(26, 23);
-            this.btnSenderBtn.Tag = "ID_SENDER_BTN";
-            this.btnSenderBtn.Text = "...";
-            this.btnSenderBtn.UseVisualStyleBackColor = true;
+            this.btnSender.Location = new System.Drawing.Point(520, 155);
+            this.btnSender.Name = "btnSender";
+            this.btnSender.Size = new System.Drawing.Size(26, 23);
+            this.btnSender.Tag = "ID_SENDER_BTN";
+            this.btnSender.Text = "...";
+            this.btnSender.UseVisualStyleBackColor = true;
             // 
             // lbl8
             // 
@@ -222,14 +222,14 @@ namespace ZalleDor.UI.Forms
             this.txtReceiverName.Size = new System.Drawing.Size(250, 20);
             this.txtReceiverName.Tag = "ID_RECEIVER_NAME";
             // 
-            // btnReceiverBtn
+            // btnReceiver
             // 
-            this.btnReceiverBtn.Location = new System.Drawing.Point(520, 185);
-            this.btnReceiverBtn.Name = "btnReceiverBtn";
-            this.btnReceiverBtn.Size = new System.Drawing.Size(26, 23);
-            this.btnReceiverBtn.Tag = "ID_RECEIVER_BTN";
-            this.btnReceiverBtn.Text = "...";
-            this.btnReceiverBtn.UseVisualStyleBackColor = true;
+            this.btnReceiver.Location = new System.Drawing.Point(520, 185);
+            this.btnReceiver.Name = "btnReceiver";
+            this.btnReceiver.Size = new System.Drawing.Size(26, 23);
+            this.btnReceiver.Tag = "ID_RECEIVER_BTN";
+            this.btnReceiver.Text = "...";
+            this.btnReceiver.UseVisualStyleBackColor = true;
             // 
             // lbl9
             // 
@@ -252,14 +252,14 @@ namespace ZalleDor.UI.Forms
             this.txtStnRaName.Size = new System.Drawing.Size(250, 20);
             this.txtStnRaName.Tag = "ID_STN_RA_NAME";
             // 
-            // btnStnRaBtn
+            // btnStnRa
             // 
-            this.btnStnRaBtn.Location = new System.Drawing.Point(520, 215);
-            this.btnStnRaBtn.Name = "btnStnRaBtn";
-            this.btnStnRaBtn.Size = new System.Drawing.Size(26, 23);
-            this.btnStnRaBtn.Tag = "ID_STN_RA_BTN";
-            this.btnStnRaBtn.Text = "...";
-            this.btnStnRaBtn.UseVisualStyleBackColor = true;
+            this.btnStnRa.Location = new System.Drawing.Point(520, 215);
+            this.btnStnRa.Name = "btnStnRa";
+            this.btnStnRa.Size = new System.Drawing.Size(26, 23);
+            this.btnStnRa.Tag = "ID_STN_RA_BTN";
+            this.btnStnRa.Text = "...";
+            this.btnStnRa.UseVisualStyleBackColor = true;
             // 
             // lbl10
             // 
@@ -282,14 +282,14 @@ namespace ZalleDor.UI.Forms
             this.txtStnToNewName.Size = new System.Drawing.Size(250, 20);
             this.txtStnToNewName.Tag = "ID_STN_TO_NEW_NAME";
             // 
-            // btnStnToNewBtn
+            // btnStnToNew
             // 
-            this.btnStnToNewBtn.Location = new System.Drawing.Point(520, 245);
-            this.btnStnToNewBtn.Name = "btnStnToNewBtn";
-            this.btnStnToNewBtn.Size = new System.Drawing.Size(26, 23);
-            this.btnStnToNewBtn.Tag = "ID_STN_TO_NEW_BTN";
-            this.btnStnToNewBtn.Text = "...";
-            this.btnStnToNewBtn.UseVisualStyleBackColor = true;
+            this.btnStnToNew.Location = new System.Drawing.Point(520, 245);
+            this.btnStnToNew.Name = "btnStnToNew";
+            this.btnStnToNew.Size = new System.Drawing.Size(26, 23);
+            this.btnStnToNew.Tag = "ID_STN_TO_NEW_BTN";
+            this.btnStnToNew.Text = "...";
+            this.btnStnToNew.UseVisualStyleBackColor = true;
             // 
             // lbl11
             // 
@@ -312,43 +312,43 @@ namespace ZalleDor.UI.Forms
             this.txtReceiverNewName.Size = new System.Drawing.Size(250, 20);
             this.txtReceiverNewName.Tag = "ID_RECEIVER_NEW_NAME";
             // 
-            // btnReceiverNewBtn
+            // btnReceiverNew
             // 
-            this.btnReceiverNewBtn.Location = new System.Drawing.Point(520, 275);
-            this.btnReceiverNewBtn.Name = "btnReceiverNewBtn";
-            this.btnReceiverNewBtn.Size = new System.Drawing.Size(26, 23);
-            this.btnReceiverNewBtn.Tag = "ID_RECEIVER_NEW_BTN";
-            this.btnReceiverNewBtn.Text = "...";
-            this.btnReceiverNewBtn.UseVisualStyleBackColor = true;
+            this.btnReceiverNew.Location = new System.Drawing.Point(520, 275);
+            this.btnReceiverNew.Name = "btnReceiverNew";
+            this.btnReceiverNew.Size = new System.Drawing.Size(26, 23);
+            this.btnReceiverNew.Tag = "ID_RECEIVER_NEW_BTN";
+            this.btnReceiverNew.Text = "...";
+            this.btnReceiverNew.UseVisualStyleBackColor = true;
             // 
-            // btnApplyBtn
+            // btnApply
             // 
-            this.btnApplyBtn.Location = new System.Drawing.Point(264, 311);
-            this.btnApplyBtn.Name = "btnApplyBtn";
-            this.btnApplyBtn.Size = new System.Drawing.Size(90, 23);
-            this.btnApplyBtn.Tag = "ID_APPLY_BTN";
-            this.btnApplyBtn.Text = "Пошук";
-            this.btnApplyBtn.UseVisualStyleBackColor = true;
-            this.btnApplyBtn.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.btnApply.Location = new System.Drawing.Point(264, 311);
+            this.btnApply.Name = "btnApply";
+            this.btnApply.Size = new System.Drawing.Size(90, 23);
+            this.btnApply.Tag = "ID_APPLY_BTN";
+            this.btnApply.Text = "Пошук";
+            this.btnApply.UseVisualStyleBackColor = true;
+            this.btnApply.DialogResult = System.Windows.Forms.DialogResult.OK;
             // 
-            // btnClearBtn
+            // btnClear
             // 
-            this.btnClearBtn.Location = new System.Drawing.Point(360, 311);
-            this.btnClearBtn.Name = "btnClearBtn";
-            this.btnClearBtn.Size = new System.Drawing.Size(90, 23);
-            this.btnClearBtn.Tag = "ID_CLEAR_BTN";
-            this.btnClearBtn.Text = "Очистити";
-            this.btnClearBtn.UseVisualStyleBackColor = true;
+            this.btnClear.Location = new System.Drawing.Point(360, 311);
+            this.btnClear.Name = "btnClear";
+            this.btnClear.Size = new System.Drawing.Size(90, 23);
+            this.btnClear.Tag = "ID_CLEAR_BTN";
+            this.btnClear.Text = "Очистити";
+            this.btnClear.UseVisualStyleBackColor = true;
             // 
-            // btnCloseBtn
+            // btnClose
             // 
-            this.btnCloseBtn.Location = new System.Drawing.Point(456, 311);
-            this.btnCloseBtn.Name = "btnCloseBtn";
-            this.btnCloseBtn.Size = new System.Drawing.Size(90, 23);
-            this.btnCloseBtn.Tag = "ID_CLOSE_BTN";
-            this.btnCloseBtn.Text = "Закрити";
-            this.btnCloseBtn.UseVisualStyleBackColor = true;
-            this.btnCloseBtn.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btnClose.Location = new System.Drawing.Point(456, 311);
+            this.btnClose.Name = "btnClose";
+            this.btnClose.Size = new System.Drawing.Size(90, 23);
+            this.btnClose.Tag = "ID_CLOSE_BTN";
+            this.btnClose.Text = "Закрити";
+            this.btnClose.UseVisualStyleBackColor = true;
+            this.btnClose.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             // 
             // DlgReadDressingSearch
             // 
@@ -366,36 +366,36 @@ namespace ZalleDor.UI.Forms
             this.Controls.Add(this.lbl5);
             this.Controls.Add(this.txtStnFromCode);
             this.Controls.Add(this.txtStnFromName);
-            this.Controls.Add(this.btnStnFromBtn);
+            this.Controls.Add(this.btnStnFrom);
             this.Controls.Add(this.lbl6);
             this.Controls.Add(this.txtStnToCode);
             this.Controls.Add(this.txtStnToName);
-            this.Controls.Add(this.btnStnToBtn);
+            this.Controls.Add(this.btnStnTo);
             this.Controls.Add(this.lbl7);
             this.Controls.Add(this.txtSenderCode);
             this.Controls.Add(this.txtSenderName);
-            this.Controls.Add(this.btnSenderBtn);
+            this.Controls.Add(this.btnSender);
             this.Controls.Add(this.lbl8);
             this.Controls.Add(this.txtReceiverCode);
             this.Controls.Add(this.txtReceiverName);
-            this.Controls.Add(this.btnReceiverBtn);
+            this.Controls.Add(this.btnReceiver);
             this.Controls.Add(this.lbl9);
             this.Controls.Add(this.txtStnRaCode);
             this.Controls.Add(this.txtStnRaName);
-            this.Controls.Add(this.btnStnRaBtn);
+            this.Controls.Add(this.btnStnRa);
             this.Controls.Add(this.lbl10);
             this.Controls.Add(this.txtStnToNewCode);
             this.Controls.Add(this.txtStnToNewName);
-            this.Controls.Add(this.btnStnToNewBtn);
+            this.Controls.Add(this.btnStnToNew);
             this.Controls.Add(this.lbl11);
             this.Controls.Add(this.txtReceiverNewCode);
             this.Controls.Add(this.txtReceiverNewName);
-            this.Controls.Add(this.btnReceiverNewBtn);
-            this.Controls.Add(this.btnApplyBtn);
-            this.Controls.Add(this.btnClearBtn);
-            this.Controls.Add(this.btnCloseBtn);
-            this.AcceptButton = this.btnApplyBtn;
-            this.CancelButton = this.btnCloseBtn;
+            this.Controls.Add(this.btnReceiverNew);
+            this.Controls.Add(this.btnApply);
+            this.Controls.Add(this.btnClear);
+            this.Controls.Add(this.btnClose);
+            this.AcceptButton = this.btnApply;
+            this.CancelButton = this.btnClose;
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
@@ -421,33 +421,33 @@ namespace ZalleDor.UI.Forms
         private System.Windows.Forms.Label lbl5;
         private System.Windows.Forms.TextBox txtStnFromCode;
         private System.Windows.Forms.TextBox txtStnFromName;
-        private System.Windows.Forms.Button btnStnFromBtn;
+        private System.Windows.Forms.Button btnStnFrom;
         private System.Windows.Forms.Label lbl6;
         private System.Windows.Forms.TextBox txtStnToCode;
         private System.Windows.Forms.TextBox txtStnToName;
-        private System.Windows.Forms.Button btnStnToBtn;
+        private System.Windows.Forms.Button btnStnTo;
         private System.Windows.Forms.Label lbl7;
         private System.Windows.Forms.TextBox txtSenderCode;
         private System.Windows.Forms.TextBox txtSenderName;
-        private System.Windows.Forms.Button btnSenderBtn;
+        private System.Windows.Forms.Button btnSender;
         private System.Windows.Forms.Label lbl8;
         private System.Windows.Forms.TextBox txtReceiverCode;
         private System.Windows.Forms.TextBox txtReceiverName;
-        private System.Windows.Forms.Button btnReceiverBtn;
+        private System.Windows.Forms.Button btnReceiver;
         private System.Windows.Forms.Label lbl9;
         private System.Windows.Forms.TextBox txtStnRaCode;
         private System.Windows.Forms.TextBox txtStnRaName;
-        private System.Windows.Forms.Button btnStnRaBtn;
+        private System.Windows.Forms.Button btnStnRa;
         private System.Windows.Forms.Label lbl10;
         private System.Windows.Forms.TextBox txtStnToNewCode;
         private System.Windows.Forms.TextBox txtStnToNewName;
-        private System.Windows.Forms.Button btnStnToNewBtn;
+        private System.Windows.Forms.Button btnStnToNew;
         private System.Windows.Forms.Label lbl11;
         private System.Windows.Forms.TextBox txtReceiverNewCode;
         private System.Windows.Forms.TextBox txtReceiverNewName;
-        private System.Windows.Forms.Button btnReceiverNewBtn;
-        private System.Windows.Forms.Button btnApplyBtn;
-        private System.Windows.Forms.Button btnClearBtn;
-        private System.Windows.Forms.Button btnCloseBtn;
+        private System.Windows.Forms.Button btnReceiverNew;
+        private System.Windows.Forms.Button btnApply;
+        private System.Windows.Forms.Button btnClear;
+        private System.Windows.Forms.Button btnClose;
     }
 }

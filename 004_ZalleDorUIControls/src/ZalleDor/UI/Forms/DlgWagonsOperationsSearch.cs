@@ -31,6 +31,7 @@ namespace ZalleDor.UI.Forms
             InitializeComponent();
             FinishIntialization();
             ButtonClicked += RaiseButtonClicked;
+            grdWagonNumberTable.CellFormatting += HandleWagonCellFormatting;
         }
 
         /// <summary>
@@ -39,6 +40,18 @@ namespace ZalleDor.UI.Forms
         private void RaiseButtonClicked(ControlId id)
         {
             if (id == _ClearBtn) ResetToDefault(id);
+        }
+
+        /// <summary>
+        /// Перша колонка таблиці вагонів показує порядковий номер рядка.
+        /// </summary>
+        private void HandleWagonCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (e.ColumnIndex == 0 && e.RowIndex >= 0 && !grdWagonNumberTable.Rows[e.RowIndex].IsNewRow)
+            {
+                e.Value = (e.RowIndex + 1).ToString();
+                e.FormattingApplied = true;
+            }
         }
     }
 }

@@ -8,7 +8,6 @@ using ZalleDor.UI.Interface.Settings;
 using System.ComponentModel;
 
 using ZalleDor.Dom;
-using ZalleDor.Utils;
 
 
 

@@ -8,8 +8,6 @@ using ZalleDor.UI.Interface.Client;
 using ZalleDor.UI.Interface.Settings;
 using ZalleDor.Util;
 using ZalleDor.Util.Ext;
-using ZalleDor.Util.Maybe;
-using ZalleDor.Util.Typecast;
 using ZalleDor.ViewModel.Controller.Communication;
 using ZalleDor.ViewModel.Controller.Saldo;
 using Reporter.Client.Interface;
@@ -23,6 +21,7 @@ using System.Text.RegularExpressions;
 using LordaLia.WebOffice.Dom.Nsi;
 using LordaLia.WebOffice.Hub.Interfaces;
 using EventArgs = System.EventArgs;
+using Area = ZalleDor.Dom.Nsi.Area;
 
 namespace ZalleDor.Controller.Options
 {

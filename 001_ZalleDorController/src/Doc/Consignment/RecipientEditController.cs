@@ -13,7 +13,6 @@ using ZalleDor.Dom.Service;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.IInformServices;
 using ZalleDor.ViewModel;
-using ZalleDor.Util.Printing;
 using ZalleDor.Util;
 using ZalleDor.Controller.Toolbar;
 using ZalleDor.Dom.WaybillReports;
@@ -22,7 +21,6 @@ using ZalleDor.Dom.Watchers;
 using System.Windows.Forms;
 using A2Libs.Utilites;
 using ZalleDor.Dom.EventTemplates.PreInform;
-using Util.Log;
 using ZalleDor.UI.Interface.Document;
 
 

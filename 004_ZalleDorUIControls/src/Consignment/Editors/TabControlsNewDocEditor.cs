@@ -1,7 +1,6 @@
 using ZalleDor.Dom;
 using ZalleDor.Dom.Services;
 using ZalleDor.Util;
-using ZalleDor.Util.Wcf;
 using System.Windows.Forms;
 
 namespace ZalleDor.UI.Controls.Consignment.Editors

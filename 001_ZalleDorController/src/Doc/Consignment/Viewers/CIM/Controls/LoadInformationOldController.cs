@@ -13,9 +13,6 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers.CIM.Controls
   using ZalleDor.Dom.Nsi;
 
   using AV = ZalleDor.UI.Interface.ControlId;
-  using FF = ZalleDor.Util.ArmcoreFields;
-  using PF =ZalleDor.Util.ArmPropertiesFields;
-  using AG = ZalleDor.Util.ZalleDorPropertiesFields;
   using ZalleDorField = ZalleDor.UI.Interface.ControlId;
 
   /// <summary>

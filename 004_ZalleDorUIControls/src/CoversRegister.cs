@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using ZalleDor.Dom;
 using ZalleDor.Util;
-using ZalleDor.UI.Dialogs;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Register;
 

@@ -1,6 +1,5 @@
 using ZalleDor.Dom;
 using ZalleDor.Dom.Wrappers;
-using ZalleDor.UI.Dialogs;
 using ZalleDor.UI.Interface.Document;
 using ZalleDor.UI.Interface.Register;
 using ZalleDor.UI.Properties;
@@ -15,7 +14,6 @@ using ZalleDor.Storage.Interface;
 using System.Drawing;
 using System.Timers;
 using System.Runtime.CompilerServices;
-using ZalleDor.UI.Dialogs.AboutWindow;
 
 namespace ZalleDor.UI.Controls
 {

@@ -6,6 +6,7 @@ using ZalleDor.UI.Interface;
 using ZalleDor.Util;
 using ZalleDor.Util.Ext;
 using Control = System.Windows.Forms.Control;
+using CheckState = System.Windows.Forms.CheckState;
 
 namespace ZalleDor.UI.Controls.Auxillary
 {

@@ -150,7 +150,7 @@ namespace ZalleDor.UI.Controls
                     AddExtension = true,
                     DefaultExt = "xml",
                     Filter = "Excel 2003 XML|*.xml",
-                    FileName = name + DateTime.Now.ToString(" yyyy-MM-dd HH-mm", CultureInfo.InvariantCulture)
+                    FileName = name + System.DateTime.Now.ToString(" yyyy-MM-dd HH-mm", CultureInfo.InvariantCulture)
                 })
                 {
                     if (dialog.ShowDialog(FindForm()) != DialogResult.OK) return;

@@ -627,7 +627,7 @@ namespace ZalleDor.UI
 		/// While _AllowRepaint is false, WM_PAINT is swallowed and never reaches the base class.
 		/// Every other message passes through unchanged.
 		/// </summary>
-		protected override void WndProc(ref Message m)
+		protected override void WndProc(ref System.Windows.Forms.Message m)
 		{
 			if (m.Msg == WM_PAINT)
 			{

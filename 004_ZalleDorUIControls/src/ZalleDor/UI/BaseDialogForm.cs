@@ -148,19 +148,19 @@ namespace ZalleDor.UI
 				{
 					if (m.Priority == MessagePriority.Warning)
 					{
-						errorProvider.SetError(ctrl, String.Empty);
+						errorProvider.SetError(ctrl, string.Empty);
 						warningProvider.SetError(ctrl, m.Description);
 					}
 					else
 					{
-						warningProvider.SetError(ctrl, String.Empty);
+						warningProvider.SetError(ctrl, string.Empty);
 						errorProvider.SetError(ctrl, m.Description);
 					}
 				}
 				else
 				{
-					warningProvider.SetError(ctrl, String.Empty);
-					errorProvider.SetError(ctrl, String.Empty);
+					warningProvider.SetError(ctrl, string.Empty);
+					errorProvider.SetError(ctrl, string.Empty);
 				}
 			}
 		}

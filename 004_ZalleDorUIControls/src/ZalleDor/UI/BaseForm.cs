@@ -9,7 +9,6 @@ using ZalleDor.UI.Controls.Auxillary;
 using System.ComponentModel.DataAnnotations;
 
 using CheckState = ZalleDor.UI.Interface.CheckState;
-using ZalleDor.UI.Resources;
 using ZalleDor.Util;
 
 namespace ZalleDor.UI
@@ -390,7 +389,7 @@ namespace ZalleDor.UI
         {
             if (this.Created)
             {
-                this.BeginInvoke(new Action(() => Manager.SetReadonly(id, value)));
+                this.BeginInvoke(new System.Action(() => Manager.SetReadonly(id, value)));
             }
             else
             {
@@ -432,7 +431,7 @@ namespace ZalleDor.UI
         /// cycle and OnPaint do not run and the window keeps its last image until repaint is
         /// enabled again. All other messages always reach the base handler.
         /// </summary>
-        protected override void WndProc(ref Message m)
+        protected override void WndProc(ref System.Windows.Forms.Message m)
         {
             if (m.Msg == WM_PAINT)
             {

@@ -7,7 +7,6 @@ using ZalleDor.UI.Controls.Auxillary;
 using System;
 using System.Drawing;
 using ZalleDor.UI.Controls.Consignment;
-using ZalleDor.UI.Controls.UC;
 using ZalleDor.UI.Interface.Document;
 using ZalleDor.UI.Interface.Register;
 using Action = ZalleDor.UI.Controls.Auxillary.Action;

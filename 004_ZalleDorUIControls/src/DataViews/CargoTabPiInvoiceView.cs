@@ -1,4 +1,3 @@
-using ZalleDor.UI.Controls.Commands;
 using ZalleDor.UI.Interface.Settings;
 using ZalleDor.Util;
 using System;

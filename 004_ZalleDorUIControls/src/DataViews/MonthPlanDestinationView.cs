@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Text;
 using System.Windows.Forms;
-using ZalleDor.UI.Controls.Behaviors;
 using ZalleDor.UI.Interface.Settings;
 using ZalleDor.Util;
 using LordaLia.MonthPlan.Data;

@@ -1,0 +1,27 @@
+using System;
+using System.ComponentModel;
+
+namespace ZalleDor.Dom.Armcore.ViewModel.Brief
+{
+    /// <summary>
+    /// Entry of the local reference book (NSI) as its storage reads it and the pickers and
+    /// editors show it. Property changes are announced through PropertyChanged (woven in by
+    /// PropertyChanged.Fody), which the storage base class requires.
+    /// </summary>
+    [Serializable]
+    public class EOrderLoadNumberCriteria : INotifyPropertyChanged
+    {
+        [field: NonSerialized]
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        public string CargoEtsngCode { get; set; }
+
+        public string CargoNgCode { get; set; }
+
+        public string PayerCode { get; set; }
+
+        public string RecipientCode { get; set; }
+
+        public string SenderCode { get; set; }
+    }
+}

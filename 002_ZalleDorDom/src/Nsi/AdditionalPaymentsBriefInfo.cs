@@ -1,0 +1,29 @@
+using System;
+using System.ComponentModel;
+
+namespace ZalleDor.Dom.Nsi
+{
+    /// <summary>
+    /// Entry of the local reference book (NSI) as its storage reads it and the pickers and
+    /// editors show it. Property changes are announced through PropertyChanged (woven in by
+    /// PropertyChanged.Fody), which the storage base class requires.
+    /// </summary>
+    [Serializable]
+    public class AdditionalPaymentsBriefInfo : INotifyPropertyChanged
+    {
+        [field: NonSerialized]
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        public string Code { get; set; }
+
+        public string CodeGu57 { get; set; }
+
+        public string CodeShortName { get; set; }
+
+        public string SubCode { get; set; }
+
+        public string SubCodeGu57 { get; set; }
+
+        public string SubCodeShortName { get; set; }
+    }
+}

@@ -1,0 +1,35 @@
+using System;
+using System.ComponentModel;
+
+namespace ZalleDor.Dom.Nsi
+{
+    /// <summary>
+    /// Entry of the local reference book (NSI) as its storage reads it and the pickers and
+    /// editors show it. Property changes are announced through PropertyChanged (woven in by
+    /// PropertyChanged.Fody), which the storage base class requires.
+    /// </summary>
+    [Serializable]
+    public class CimCondBriefInfo : INotifyPropertyChanged
+    {
+        [field: NonSerialized]
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        public string Code { get; set; }
+
+        public string Name { get; set; }
+
+        public string Domain { get; set; }
+
+        public long Flags { get; set; }
+
+        public string FmtStr { get; set; }
+
+        public string FmtStrDe { get; set; }
+
+        public string NameDe { get; set; }
+
+        public string NameEn { get; set; }
+
+        public string Status { get; set; }
+    }
+}

@@ -1,0 +1,33 @@
+using System;
+using System.ComponentModel;
+
+namespace ZalleDor.Dom.Nsi
+{
+    /// <summary>
+    /// Entry of the local reference book (NSI) as its storage reads it and the pickers and
+    /// editors show it. Property changes are announced through PropertyChanged (woven in by
+    /// PropertyChanged.Fody), which the storage base class requires.
+    /// </summary>
+    [Serializable]
+    public class DangerBriefInfo : INotifyPropertyChanged
+    {
+        [field: NonSerialized]
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        public string Code { get; set; }
+
+        public string Name { get; set; }
+
+        public string Class { get; set; }
+
+        public string DangerCard { get; set; }
+
+        public string DangerCode { get; set; }
+
+        public string PackGroup { get; set; }
+
+        public string Signs { get; set; }
+
+        public string SubClass { get; set; }
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+using System.ComponentModel;
+
+namespace ZalleDor.Dom.Nsi
+{
+    /// <summary>
+    /// Entry of the local reference book (NSI) as its storage reads it and the pickers and
+    /// editors show it. Property changes are announced through PropertyChanged (woven in by
+    /// PropertyChanged.Fody), which the storage base class requires.
+    /// </summary>
+    [Serializable]
+    public class StationParagBriefInfo : INotifyPropertyChanged
+    {
+        [field: NonSerialized]
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        public int Opmask { get; set; }
+
+        public int RwaCode { get; set; }
+
+        public string StrExt { get; set; }
+
+        public string StrSubst { get; set; }
+
+        public int TagId { get; set; }
+    }
+}

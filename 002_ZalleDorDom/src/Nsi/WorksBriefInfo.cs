@@ -1,0 +1,23 @@
+using System;
+using System.ComponentModel;
+
+namespace ZalleDor.Dom.Nsi
+{
+    /// <summary>
+    /// Entry of the local reference book (NSI) as its storage reads it and the pickers and
+    /// editors show it. Property changes are announced through PropertyChanged (woven in by
+    /// PropertyChanged.Fody), which the storage base class requires.
+    /// </summary>
+    [Serializable]
+    public class WorksBriefInfo : INotifyPropertyChanged
+    {
+        [field: NonSerialized]
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        public string Name { get; set; }
+
+        public int Kod { get; set; }
+
+        public int Mode { get; set; }
+    }
+}

@@ -6,6 +6,7 @@ using System.ComponentModel;
 using ZalleDor.Dom.Nsi;
 using LordaLia.WebOffice.Dom.Nsi;
 using LordaLia.Asfpd.Utils;
+using Area = ZalleDor.Dom.Nsi.Area;
 using ZalleDor.Controller.DataView;
 using ZalleDor.UI;
 

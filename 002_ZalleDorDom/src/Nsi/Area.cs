@@ -17,7 +17,10 @@ namespace ZalleDor.Dom.Nsi
         {
             Railway,
             RailwayAdmin,
-            Station
+            Station,
+            RAILWAY = Railway,
+            ROADMASTER = RailwayAdmin,
+            STATION = Station
         }
 
         public Area()
@@ -25,8 +28,10 @@ namespace ZalleDor.Dom.Nsi
         }
 
         /// <summary>
-        /// An area of the reference item given: a RailwayBriefInfo, RailwayAdminBriefInfo or
-        /// StationBriefInfo, or another Area to copy.
+        /// An area of the reference item given: a station, railway or railway administration,
+        /// either as the reference book's brief entry or as the document model's object, or
+        /// another Area to copy. Anything else (nothing found, a country, a group of stations)
+        /// gives an area that is not correct (IsCorrect false) and holds no value.
         /// </summary>
         public Area(object value)
         {
@@ -38,15 +43,24 @@ namespace ZalleDor.Dom.Nsi
                 return;
             }
 
-            if (value is StationBriefInfo)
+            if (value is StationBriefInfo || value is LordaLia.WebOffice.Dom.Nsi.Station)
                 AreaType = Type.Station;
-            else if (value is RailwayBriefInfo)
+            else if (value is RailwayBriefInfo || value is LordaLia.WebOffice.Dom.Nsi.Railway)
                 AreaType = Type.Railway;
-            else if (value is RailwayAdminBriefInfo)
+            else if (value is RailwayAdminBriefInfo || value is LordaLia.WebOffice.Dom.Nsi.RailwayAdministration)
                 AreaType = Type.RailwayAdmin;
             else
-                throw new ArgumentException("Unknown area item: " + (value == null ? "null" : value.GetType().Name), "value");
+                return;
             Value = value;
+        }
+
+        /// <summary>
+        /// True when the area holds a station, railway or administration of its kind.
+        /// </summary>
+        [XmlIgnore]
+        public bool IsCorrect
+        {
+            get { return Code != null || Name != null; }
         }
 
         public Type AreaType { get; set; }
@@ -57,6 +71,9 @@ namespace ZalleDor.Dom.Nsi
         [XmlElement("Station", typeof(StationBriefInfo))]
         [XmlElement("Railway", typeof(RailwayBriefInfo))]
         [XmlElement("RailwayAdmin", typeof(RailwayAdminBriefInfo))]
+        [XmlElement("WosStation", typeof(LordaLia.WebOffice.Dom.Nsi.Station))]
+        [XmlElement("WosRailway", typeof(LordaLia.WebOffice.Dom.Nsi.Railway))]
+        [XmlElement("WosRailwayAdmin", typeof(LordaLia.WebOffice.Dom.Nsi.RailwayAdministration))]
         public object Value { get; set; }
 
         /// <summary>
@@ -70,6 +87,9 @@ namespace ZalleDor.Dom.Nsi
                 if (Value is StationBriefInfo) return ((StationBriefInfo)Value).Code;
                 if (Value is RailwayBriefInfo) return ((RailwayBriefInfo)Value).Code;
                 if (Value is RailwayAdminBriefInfo) return ((RailwayAdminBriefInfo)Value).Code;
+                if (Value is LordaLia.WebOffice.Dom.Nsi.Station) return ((LordaLia.WebOffice.Dom.Nsi.Station)Value).EsrCode;
+                if (Value is LordaLia.WebOffice.Dom.Nsi.Railway) return ((LordaLia.WebOffice.Dom.Nsi.Railway)Value).Code;
+                if (Value is LordaLia.WebOffice.Dom.Nsi.RailwayAdministration) return ((LordaLia.WebOffice.Dom.Nsi.RailwayAdministration)Value).Code;
                 return null;
             }
         }
@@ -85,6 +105,9 @@ namespace ZalleDor.Dom.Nsi
                 if (Value is StationBriefInfo) return ((StationBriefInfo)Value).Name;
                 if (Value is RailwayBriefInfo) return ((RailwayBriefInfo)Value).Name;
                 if (Value is RailwayAdminBriefInfo) return ((RailwayAdminBriefInfo)Value).Name;
+                if (Value is LordaLia.WebOffice.Dom.Nsi.Station) return ((LordaLia.WebOffice.Dom.Nsi.Station)Value).Name;
+                if (Value is LordaLia.WebOffice.Dom.Nsi.Railway) return ((LordaLia.WebOffice.Dom.Nsi.Railway)Value).Name;
+                if (Value is LordaLia.WebOffice.Dom.Nsi.RailwayAdministration) return ((LordaLia.WebOffice.Dom.Nsi.RailwayAdministration)Value).Name;
                 return null;
             }
         }

@@ -75,6 +75,16 @@ namespace ZalleDor.Dom.Nsi
         public string BankName { get; set; }
 
         public string BankCity { get; set; }
+
+        /// <summary>
+        /// Bank name for SMGS and CIM/SMGS notes.
+        /// </summary>
+        public string BankRussianName { get; set; }
+
+        /// <summary>
+        /// Bank city for SMGS and CIM/SMGS notes.
+        /// </summary>
+        public string BankRussianCity { get; set; }
     }
 
     /// <summary>

@@ -4,10 +4,7 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using Util;
 using ZalleDor.Dom;
-using ZalleDor.Dom.Document;
-using ARMCORE = ZalleDor.Dom.Armcore.Armcore;
 using ADOM = ZalleDor.Dom;
-using ZalleDor.Dom.Security;
 
 namespace ZalleDor.Controller
 {

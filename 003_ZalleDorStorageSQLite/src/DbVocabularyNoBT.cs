@@ -10,7 +10,6 @@ using LordaLia.WebOffice.Dom.Odu;
 using LordaLia.WebOffice.Dom.Utils;
 using ZalleDor.Storage.Interface.Nsi;
 using ZalleDor.Dom;
-using ZalleDor.Dom.ApArm;
 using ZalleDor.Storage.Interface.User;
 
 namespace ZalleDor.Storage.SQLite

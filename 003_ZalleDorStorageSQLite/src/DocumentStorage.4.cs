@@ -6,8 +6,6 @@ using System.Collections.Generic;
 using System.Linq;
 using ZalleDor.Dom;
 using ZalleDor.Dom.Nsi;
-using ZalleDor.Dom.Serialization;
-using ZalleDor.Dom.Settings;
 using ZalleDor.Storage.Interface;
 using ZalleDor.Util;
 using LordaLia.Asfpd.Utils;

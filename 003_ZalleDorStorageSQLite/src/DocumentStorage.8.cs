@@ -6,7 +6,6 @@ using System.Data.SQLite;
 using System.Data.Common;
 using ZalleDor.Storage.Interface;
 using ZalleDor.Dom;
-using ZalleDor.Dom.Remarks;
 using ZalleDor.Storage.SQLite.Domain;
 using ZalleDor.Util;
 using ZalleDor.Util.SQLite;
@@ -17,12 +16,9 @@ using ZalleDor.ViewModel;
 using ZalleDor.Parse;
 using ZalleDor.Parse.FormatParser;
 using LordaLia.Asfpd.Utils;
-using ZalleDor.Dom.Transportation;
 using LordaLia.GTM.PayDoc.Dom;
 using MonthPlan.Data.DataContracts;
 using ConsignmentExt = ZalleDor.ViewModel.ConsignmentExt;
-using WebConsignment = ZalleDor.Dom.WebConsignment;
-using TransitDocExt = ZalleDor.Dom.Sender.TransitDocExt;
 
 namespace ZalleDor.Storage.SQLite
 {

@@ -9,7 +9,6 @@ using ZalleDor.Util;
 using ZalleDor.Dom.Nsi;
 
 using LordaLia.WebOffice.Dom.Nsi;
-using ZalleDor.Dom.Nsi.Extensions;
 using Expr = ZalleDor.Util.SQLite.Expr;
 using System.Data.SQLite;
 

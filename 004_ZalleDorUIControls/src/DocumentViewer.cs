@@ -1,5 +1,4 @@
 using ZalleDor.Dom;
-using ZalleDor.Dom.Wrappers;
 using ZalleDor.UI.Dialogs;
 using ZalleDor.UI.Interface.Document;
 using ZalleDor.UI.Interface.Register;

@@ -1,7 +1,5 @@
-using ZalleDor.Dom.Armcore.ListFilter;
 using ZalleDor.Dom.Armcore.ViewModel.Brief;
 using ZalleDor.Dom.Nsi;
-using ZalleDor.Dom.Nsi.Adapters;
 using ZalleDor.Dom;
 using ZalleDor.UI.Interface;
 

@@ -16,7 +16,6 @@ using ZalleDor.Util.Ext;
 
 using ZalleDor.Util;
 using ZalleDor.Dom;
-using ZalleDor.Dom.Ext;
 
 namespace ZalleDor.Controller.Doc
 {

@@ -9,8 +9,6 @@ using ZalleDor.UI.Interface.Document;
 using ZalleDor.Controller.Doc.Menu;
 using ZalleDor.Storage.Interface;
 using ZalleDor.Dom;
-using ZalleDor.Dom.Entity;
-using ZalleDor.Dom.Find;
 using ZalleDor.UI.Interface.Document.ResourceData;
 using ZalleDor.Util;
 using LordaLia.Reporter;

@@ -7,7 +7,6 @@ using ZalleDor.Controller.Doc.Consignment;
 using ZalleDor.Controller.NsiApp;
 using ZalleDor.Controller.NsiApp.Railway;
 using ZalleDor.Dom;
-using ZalleDor.Dom.Controls;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.Storage.Interface;
 using ZalleDor.UI.Interface;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using ZalleDor.Dom;
-using ZalleDor.Dom.Search;
 using ZalleDor.UI.Interface;
 using ZalleDor.Util;
 using ZalleDor.ViewModel;

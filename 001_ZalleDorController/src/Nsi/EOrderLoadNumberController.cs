@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using ZalleDor.Dom.Armcore.ViewModel.Brief;
-using ZalleDor.Dom.Armcore.ViewModel.Detail;
 using LordaLia.UzDocuments;
 
 namespace ZalleDor.Controller.Nsi

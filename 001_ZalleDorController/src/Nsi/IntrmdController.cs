@@ -7,7 +7,6 @@ using ZalleDor.UI.Interface;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using ZalleDor.Dom.Armcore.ViewModel.Detail;
 using LordaLia.UzDocuments;
 
 

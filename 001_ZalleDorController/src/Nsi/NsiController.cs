@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using ZalleDor.UI.Interface;
 using ZalleDor.Util;
 using ZalleDor.Dom.Nsi;
-using ZalleDor.Dom.RefItems;
 using ZalleDor.Dom;
 using ZalleDor.ViewModel;
 using ZalleDor.Dom.Armcore.ViewModel.Brief;

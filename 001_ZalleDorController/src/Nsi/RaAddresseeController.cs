@@ -6,7 +6,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using ZalleDor.Dom.Armcore.ViewModel.Brief;
-using ZalleDor.Dom.Armcore.ViewModel.Detail;
 
 namespace ZalleDor.Controller.Nsi
 {

@@ -20,18 +20,13 @@ using System.Xml.Serialization;
 using System.Xml;
 using System.Windows.Forms;
 using ZalleDor.Util;
-using ZalleDor.Dom.Documents;
-using ZalleDor.Dom.Reflection;
 using LordaLia.WebOffice.Dom.Amplify;
 using System.IO;
 using ZalleDor.Dom.Nsi;
-using ZalleDor.Dom.Perevozki;
 using ZalleDor.Storage.Interface;
 using LordaLia.WebOffice.Hub.Interfaces;
-using ZalleDor.Dom.Client;
 
 using LordaLia.WebOffice.Dom.Documents;
-using ZalleDor.Dom.Pelnevan;
 using LordaLia.TicketServer.Client;
 using System.ServiceModel.Security;
 using ZalleDor.Details.Common.Pelnevan;

@@ -10,7 +10,6 @@ using ZalleDor.UI.Controls.Consignment;
 using ZalleDor.UI.Controls.Consignment.DataViews;
 using ZalleDor.UI.Controls;
 using ZalleDor.UI.Controls.DataViews;
-using ZalleDor.Dom.Customs.Paperless;
 using ZalleDor.UI.Controls.Rules;
 using ZalleDor.UI.Controls.RulesMinsk;
 using ZalleDor.UI;

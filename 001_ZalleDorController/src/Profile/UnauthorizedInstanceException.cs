@@ -1,7 +1,3 @@
-using ZalleDor.Dom.Entities.Profile;
-using ZalleDor.Dom.Security;
-using ZalleDor.Dom.Security.System;
-using ZalleDor.Dom.System;
 using ZalleDor.Storage.Interface.Access;
 using ZalleDor.Storage.Interface.Access.Edocs;
 using ZalleDor.Storage.Interface.Access.MonthPlan;

@@ -11,9 +11,7 @@ using ZalleDor.Dom.Nsi;
 using ZalleDor.Util;
 using ZalleDor.UI.Interface.Register;
 using ZalleDor.UI.Interface.Settings;
-using ZalleDor.Dom.Exceptions;
 using ZalleDor.Dom;
-using ZalleDor.Dom.Settings;
 using ZalleDor.Controller.Nsi;
 
 

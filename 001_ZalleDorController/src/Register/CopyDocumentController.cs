@@ -1,6 +1,4 @@
 using ZalleDor.Dom;
-using ZalleDor.Dom.New;
-using ZalleDor.Dom.Consignment;
 using ZalleDor.Storage.Exceptions;
 using ZalleDor.Util;
 using ZalleDor.UI.Interface;
@@ -12,11 +10,8 @@ using ZalleDor.Controller.Doc.Auxiliary;
 using ZalleDor.Controller.Doc.Consignment;
 using ZalleDor.Controller.Register.Base;
 using ZalleDor.Controller.Nsi;
-using Edocs = ZalleDor.Dom.New.Commons;
-using Docs = ZalleDor.Dom.Consignment;
 using Operations = ZalleDor.Controller.Doc.Consignment.Operations;
 
-using ZalleDor.Dom.Assignment.WagonNomination;
 using ZalleDor.Storage.Interface.Search;
 using ZalleDor.Controller.Register.Auxiliary;
 using ZalleDor.UI.Interface.Settings.Search.Subordinate;

@@ -15,7 +15,6 @@ using LordaLia.WebOffice.Dom.Document;
 using LordaLia.WebOffice.Dom.Nsi;
 using LordaLia.WebOffice.Dom.Core;
 using ZalleDor.ViewModel.Registers;
-using ZalleDor.Dom.Armcore.Reports;
 using System;
 using ZalleDor.ViewModel.Editors;
 using ZalleDor.ViewModel;

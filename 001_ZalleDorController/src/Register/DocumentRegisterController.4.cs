@@ -5,7 +5,6 @@ using ZalleDor.Controller.Document.Edit;
 using ZalleDor.Controller.Document.Print;
 using ZalleDor.Controller.Nsi;
 using ZalleDor.Dom;
-using ZalleDor.Dom.Document;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.UI.Controls;
 using ZalleDor.UI.Controls.DataViews;

@@ -4,8 +4,6 @@ using UDom = FenveTro.Interface.Dom;
 
 using ZalleDor.Controller.Auxillary;
 using ZalleDor.Dom;
-using ZalleDor.Dom.Ext;
-using ZalleDor.Dom.GlobalEx.OriginalDocuments;
 using ZalleDor.UI.Controls.DataViews;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Common;

@@ -26,19 +26,11 @@ using ZalleDor.Util;
 using ZalleDor.Util.Ext;
 
 using ZalleDor.Dom;
-using ZalleDor.Dom.Consignment.Standard;
-using ZalleDor.Dom.Critical;
-using ZalleDor.Dom.Critical.Standard;
-using ZalleDor.Dom.Critical.Standard.DetachablePortion;
-using ZalleDor.Dom.CriticalCargoModule;
 using ZalleDor.Dom.Nsi;
-using ZalleDor.Dom.Nsi.Standard;
-using ZalleDor.Dom.Station;
 
 using ZalleDor.UI.Controls;
 using ZalleDor.UI;
 using ZalleDor.UI.Controls.DataViews;
-using ZalleDor.Dom.Persistence;
 using ZalleDor.UI.Forms;
 using System.Windows.Forms;
 using LordaLia.CryptoLib2;

@@ -13,7 +13,6 @@ using ZalleDor.UI.Interface.Register;
 using ZalleDor.UI.Interface.Settings;
 using ZalleDor.Storage.Interface.Nsi;
 using ZalleDor.Controller.Register.Base;
-using ZalleDor.Dom.Nsi.Register;
 
 namespace ZalleDor.Controller.Register
 {

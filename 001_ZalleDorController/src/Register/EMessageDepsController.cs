@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using ZalleDor.Controller.Doc;
 using ZalleDor.Controller.Doc.Consignment;
 using ZalleDor.Dom;
-using ZalleDor.Dom.Common;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.Util;
 using ZalleDor.UI.Controls.Consignment.DataViews;

@@ -11,11 +11,9 @@ using ZalleDor.UI.Controls.Consignment.DataViews;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Register;
 using ZalleDor.UI.Interface.Settings;
-using ZalleDor.Dom.Exceptions;
 using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Dom.Utils;
 using LordaLia.Reporter.Dom;
-using ZalleDor.Dom.Consignment;
 
 
 namespace ZalleDor.Controller.Register

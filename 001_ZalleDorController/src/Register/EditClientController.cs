@@ -3,7 +3,6 @@ using ZalleDor.Controller.Auxillary;
 using ZalleDor.Controller.Interface;
 using ZalleDor.Controller.Nsi;
 using ZalleDor.Dom.Nsi;
-using ZalleDor.Dom.Nsi.Interface;
 using ZalleDor.Storage.Interface;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Document;

@@ -30,7 +30,6 @@ using LordaLia.MonthPlan.Data.MonthPlanNew;
 using ZalleDor.Controller.Register_new.MonthPlanRegisterController;
 using ZalleDor.UI.Controls;
 using ZalleDor.UI.Forms;
-using ZalleDor.Dom.Req;
 
 namespace ZalleDor.Controller.Register
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using ZalleDor.Dom;
-using ZalleDor.Dom.Consignment;
 using ZalleDor.Util;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Register;

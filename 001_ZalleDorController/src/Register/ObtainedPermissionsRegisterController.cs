@@ -3,7 +3,6 @@ using System.IO;
 using System.Linq;
 using System.Collections.Generic;
 using ZalleDor.Dom;
-using ZalleDor.Dom.Assignment.Request;
 using ZalleDor.Util;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Data;

@@ -1,15 +1,12 @@
 using System;
 using System.Collections.Generic;
 using ZalleDor.Dom;
-using ZalleDor.Dom.Consignment;
 using ZalleDor.Util;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Register;
 using ZalleDor.UI.Controls.DataViews;
 using ZalleDor.Controller.Nsi;
 using ZalleDor.Util.Legal;
-using ZalleDor.Dom.Services.Exceptions;
-using ZalleDor.Dom.Legal.Errors;
 using ZalleDor.InformServices.Inform.DocumentService.DomConvertors;
 using ZalleDor.InformServices.Inform.DocumentService;
 using LordaLia.FenveTro;

@@ -13,12 +13,10 @@ using LordaLia.WebOffice.Hub.Interfaces;
 using LordaLia.WebOffice.CoverDocsService;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.Dom;
-using ZalleDor.Dom.Err;
 using ZalleDor.Controller.Doc;
 using ZalleDor.Util.Result;
 using ZalleDor.Dom.Armcore;
 using PiPackageState = ZalleDor.Dom.PiPackageStates;
-using ZalleDor.Dom.Types;
 using Reporter.Client.Interface;
 using ZalleDor.UI.Forms;
 

@@ -9,7 +9,6 @@ using ZalleDor.UI.Interface.Settings;
 using ZalleDor.UI.Interface.MenuItems;
 using ZalleDor.UI.Interface.MenuItems.Doc;
 using ZalleDor.UI.Interface.QueryParams.Doc;
-using ZalleDor.Dom.Session;
 using ZalleDor.UI.Interface.Commands;
 using ZalleDor.UI.Interface.QueryParams.DataSources;
 using System.Windows.Forms;

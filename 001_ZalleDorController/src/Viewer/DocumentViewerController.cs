@@ -1,5 +1,4 @@
 using ZalleDor.Dom;
-using ZalleDor.Dom.Ext;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Document;

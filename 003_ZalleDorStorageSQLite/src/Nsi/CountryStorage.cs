@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SQLite;
 using System.Linq;
-using ZalleDor.Dom.Ext;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.Storage.Interface;
 using ZalleDor.Storage.Interface.Nsi;

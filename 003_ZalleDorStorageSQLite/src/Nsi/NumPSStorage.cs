@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data.SQLite;
 using ZalleDor.Dom.Nsi;
-using ZalleDor.Dom.Nsi.Interface;
 using ZalleDor.Storage.Interface;
 using ZalleDor.Storage.Interface.Nsi;
 using ZalleDor.Util;

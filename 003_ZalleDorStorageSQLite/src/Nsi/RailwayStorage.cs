@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Data.SQLite;
 using System.Linq;
 using LordaLia.WebOffice.Dom.Nsi;
-using ZalleDor.Dom.Ext;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.Storage.Interface;
 using ZalleDor.Storage.Interface.Nsi;

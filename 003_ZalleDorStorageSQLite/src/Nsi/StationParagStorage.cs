@@ -2,7 +2,6 @@ using System.Data;
 using System.Data.SQLite;
 using System.Collections.Generic;
 using LordaLia.WebOffice.Dom.Nsi;
-using ZalleDor.Dom.Ext;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.Storage.Interface;
 using ZalleDor.Storage.Interface.Nsi;

@@ -9,7 +9,6 @@ using ZalleDor.Dom.Nsi;
 using ZalleDor.Util;
 using ZalleDor.Util.SQLite;
 using LordaLia.WebOffice.Dom.Nsi;
-using ZalleDor.Dom.Ext;
 using ZalleDor.Storage.Interface;
 
 namespace ZalleDor.Storage.SQLite.Nsi

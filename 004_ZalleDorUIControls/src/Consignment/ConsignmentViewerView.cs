@@ -1,4 +1,3 @@
-using ZalleDor.Dom.Enum;
 using ZalleDor.UI.Interface.Controls;
 using ZalleDor.UI.Interface.CustomControls;
 using ZalleDor.UI.Interface.CustomControls.Base;
@@ -7,7 +6,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using ConsignmentNoteType = ZalleDor.Dom.Enum.ConsignmentNoteType;
-using DeliveryType = ZalleDor.Dom.Enum.DeliveryType;
 
 namespace ZalleDor.UI.Controls.Consignment
 {

@@ -4,8 +4,6 @@ using System.Linq;
 using ZalleDor.Controller.Auxillary;
 using ZalleDor.Diagnostic;
 using ZalleDor.Dom;
-using ZalleDor.Dom.Em;
-using ZalleDor.Dom.Ext;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.Storage.Interface;
 using ZalleDor.UI.Interface;

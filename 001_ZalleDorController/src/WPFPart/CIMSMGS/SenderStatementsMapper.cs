@@ -9,7 +9,6 @@ using ZalleDor.Controller.Profile;
 using ZalleDor.Util;
 using ZalleDor.Dom;
 using ZalleDor.Dom.Nsi;
-using ZalleDor.Dom.Doc.Consignment;
 
 using SpecialCondition = LordaLia.WebOffice.Dom.Nsi.SpecialCondition;
 

@@ -1,5 +1,4 @@
 using ZalleDor.Dom;
-using ZalleDor.Dom.Objects;
 using ZalleDor.WPF.UI.GU.ViewModels;
 using System.Collections.Generic;
 using LordaLia.WebOffice.Dom;

@@ -1,5 +1,5 @@
 using ZalleDor.Controller.Profile;
-using ZalleDor.Dom.Objects;
+using ZalleDor.Dom;
 using ZalleDor.Util;
 using ZalleDor.Util.Ext;
 using ZalleDor.WPF.UI.GU.ViewModels;

@@ -1,6 +1,5 @@
 using ZalleDor.Controller.Profile;
 using ZalleDor.Dom;
-using ZalleDor.Dom.Objects;
 using ZalleDor.WPF.UI.GU.ViewModels;
 using System.Linq;
 using LordaLia.WebOffice.Dom;

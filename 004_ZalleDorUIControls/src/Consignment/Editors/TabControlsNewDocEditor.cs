@@ -1,5 +1,4 @@
 using ZalleDor.Dom;
-using ZalleDor.Dom.Services;
 using ZalleDor.UI.Interface.Views.Consignment.Editors;
 using ZalleDor.Util;
 using ZalleDor.Util.Wcf;

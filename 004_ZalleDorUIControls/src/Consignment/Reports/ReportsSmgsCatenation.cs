@@ -20,15 +20,12 @@ using ZalleDor.UI.Schema;
 using ZalleDor.UI.Interface.OrgStructure;
 using ZalleDor.UI.WinControls;
 using ZalleDor.UI.Klients.Catalog.Filters;
-using ZalleDor.Dom.Consignment;
-using ZalleDor.Dom.Catalog;
 using ZalleDor.UI.Controls.Bases.Client;
 using System.Windows.Forms;
 using System.ServiceModel;
 using LordaLia.WCFErrorHandlers;
 using ZalleDor.UI.Properties;
 using ZalleDor.Util.DateTimex;
-using ZalleDor.Dom.Consignment.Jntf;
 using ZalleDor.Util.Ext.LinqExt;
 
 namespace ZalleDor.UI.Controls.Consignment.Reports

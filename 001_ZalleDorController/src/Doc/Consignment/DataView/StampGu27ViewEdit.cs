@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using ZalleDor.Dom;
-using ZalleDor.Dom.ArmecoDictionary;
 using ZalleDor.UI.Controls.Consignment.Editors.ExtendedColumns;
 using ZalleDor.UI.Interface.Settings;
 using ZalleDor.Util;

@@ -5,8 +5,6 @@ using ZalleDor.Controller.Handler;
 using ZalleDor.Controller.Handler.Consignment;
 using ZalleDor.Dom;
 using ZalleDor.Dom.Nsi;
-using ZalleDor.Dom.Requests;
-using ZalleDor.Dom.WebOffice;
 using ZalleDor.Util;
 using ZalleDor.Util.Ext;
 using ZalleDor.ViewModel.Editors.GU;

@@ -17,7 +17,6 @@ using LordaLia.WebOffice.Dom.Rid;
 using LordaLia.WebOffice.Dom.Sertificates;
 using LordaLia.WebOffice.TermWatcher;
 using UzTransCrypt.v46;
-using ZalleDor.Dom.Nsi.AddFields;
 using LordaLia.IService.Hub.Dom.Notifications;
 using LordaLia.WebOffice.Dom.Nsi.Utils;
 using LordaLia.WebOffice.Client.Interfaces;

@@ -5,7 +5,6 @@ using System.Linq;
 using ZalleDor.Controller.Auxillary;
 using ZalleDor.Controller.Auxillary.Diagnostic;
 using ZalleDor.Dom;
-using ZalleDor.Dom.Base;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Document;
 using ZalleDor.Util;

@@ -7,7 +7,6 @@ using ZalleDor.Controller.Commands;
 using ZalleDor.Controller.DataStructures;
 using ZalleDor.Dom;
 using ZalleDor.Dom.Armcore;
-using ZalleDor.Dom.Codes;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Document;
 using ZalleDor.UI.Interface.Window;

@@ -1,4 +1,3 @@
-using ZalleDor.Dom.Reference;
 using ZalleDor.Util.Ext;
 using LordaLia.Validation.Metadata;
 

@@ -4,7 +4,6 @@ using ZalleDor.UI.Interface;
 using ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon;
 using LordaLia.WebOffice.Dom.Nsi;
 using ZalleDor.Dom.Nsi;
-using ZalleDor.Dom.Ext;
 using ZalleDor.Storage.Interface;
 using ZalleDor.Dom;
 using ZalleDor.Dom.Armcore.ViewModel.Brief;

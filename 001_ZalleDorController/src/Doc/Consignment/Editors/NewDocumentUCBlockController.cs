@@ -7,7 +7,6 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
 	using ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon;
 	using ZalleDor.Dom;
 	using ZalleDor.Dom.Armcore;
-	using ZalleDor.Dom.Ext;
 	using ZalleDor.Dom.Nsi;
 	using ZalleDor.Storage.Interface;
 	using ZalleDor.UI.Interface;

@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using ZalleDor.Controller.Auxillary.Logic;
-using ZalleDor.Dom.Consts;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.Storage.Interface;
 using ZalleDor.UI.Controls;

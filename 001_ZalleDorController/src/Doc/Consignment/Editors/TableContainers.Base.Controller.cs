@@ -10,7 +10,6 @@ using UI_Controls = ZalleDor.UI.Controls.Consignment.Editors.ExtendedColumns;
 using System.Windows.Forms;
 using ZalleDor.UI.Controls.Consignment.Editors.ExtendedColumns;
 using ZalleDor.Storage.Interface.Nsi;
-using ZalleDor.Dom.Documents;
 using ZalleDor.ViewModel;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Settings;
@@ -22,7 +21,6 @@ using ZalleDor.UI.Interface.Document;
 using ZalleDor.ViewModel.Editors.GU.Controls;
 using ZalleDor.ViewModel.Editors.GU.Windows;
 using System.Text.RegularExpressions;
-using ZalleDor.Dom.Nsi.Local;
 using System.ComponentModel;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors {

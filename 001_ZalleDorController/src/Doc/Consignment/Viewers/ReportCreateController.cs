@@ -5,7 +5,6 @@ using ZalleDor.Dom.Nsi;
 using ZalleDor.Controller.Auxillary;
 using ZalleDor.Controller;
 using ZalleDor.Controller.Doc.Consignment.Viewers;
-using ZalleDor.Dom.Ext;
 using ZalleDor.Storage.Interface;
 
 namespace ZalleDor.Controller.Doc.Consignment.Viewers

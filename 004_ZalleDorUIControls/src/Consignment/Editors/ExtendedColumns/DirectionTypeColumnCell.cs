@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using ZalleDor.UI.Classes.Editors;
 using AdvancedDataGridView;
 using ZalleDor.UI.Common;
-using ZalleDor.Dom.Domain;
 using System.ComponentModel.DataAnnotations;
 using Merlin.Dom.Common;
 using ZalleDor.UI.Interface.Editor;

@@ -1,4 +1,3 @@
-using ZalleDor.Dom.Model;
 using System.ComponentModel;
 using System.Windows.Forms;
 

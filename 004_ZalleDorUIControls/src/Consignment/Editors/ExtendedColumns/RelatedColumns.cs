@@ -2,7 +2,6 @@ using System;
 using ZalleDor.UI.Classes.Editors;
 using AdvancedDataGridView;
 using ZalleDor.UI.Common;
-using ZalleDor.Dom.Domain;
 using ZalleDor.UI.Common.Extended.Cells;
 using System.Windows.Forms;
 using System.ComponentModel.DataAnnotations;

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using System.Drawing;
 using ZalleDor.UI.Dom.Consignment;
-using ZalleDor.Dom.Consignment;
 using ZalleDor.Util;
 using ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls;
 

@@ -1,6 +1,4 @@
 using ZalleDor.Dom;
-using ZalleDor.Dom.FormCaps.External.Request.TransportInfo.TrainInfo;
-using ZalleDor.Dom.FormCaps.External.Response.TransportInfo.TrainInfo;
 using ZalleDor.Util;
 using System.Collections.Generic;
 using LordaLia.WebOffice.Dom;

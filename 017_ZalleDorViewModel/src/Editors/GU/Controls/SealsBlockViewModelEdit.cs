@@ -11,8 +11,6 @@ using LordaLia.WebOffice.Dom.Wsdl;
 using LordaLia.WebOffice.Dom.Nsi.Wsdl;
 using LordaLia.WebOffice.Dom.TrainInfo;
 using LordaLia.WebOffice.Dom.Arrival;
-using ZalleDor.Dom.FormCaps.External.Request.TransportInfo.TrainInfo;
-using ZalleDor.Dom.FormCaps.External.Response.TransportInfo.TrainInfo;
 
 namespace ZalleDor.ViewModel.Editors.GU.Controls
 {

@@ -11,7 +11,6 @@ using ZalleDor.Controller.Doc.Consignment.Editors.SMGS.Controls;
 using ZalleDor.Controller.Nsi;
 using ZalleDor.Controller.Doc.Consignment.Editors.CIMSMGS.Controls;
 using ZalleDor.Dom.Nsi;
-using ZalleDor.Dom.Validation;
 using ZalleDor.ViewModel.Editors.CIM;
 using ZalleDor.ViewModel.Editors.CIMSMGS;
 

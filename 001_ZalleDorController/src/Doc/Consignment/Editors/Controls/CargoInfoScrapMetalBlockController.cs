@@ -3,8 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Collections.Generic;
 
-using ZalleDor.Dom.Documents;
-using ZalleDor.Dom.Documents.Armcore;
 using ZalleDor.Dom;
 using ZalleDor.Util;
 using ZalleDor.Util.Ext;

@@ -17,7 +17,6 @@ using ZalleDor.UI.Interface.Document;
 using ZalleDor.Controller.Doc.Consignment.DataView;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.Controller.Auxillary;
-using ZalleDor.Dom.Blank;
 using ZalleDor.ViewModel.DataView;
 using ZalleDor.UI.Resources;
 using ZalleDor.UI.Controls.Consignment.Editors.ExtendedColumns;

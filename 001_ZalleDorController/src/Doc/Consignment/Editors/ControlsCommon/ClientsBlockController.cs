@@ -3,7 +3,6 @@ using ZalleDor.Controller.Auxillary;
 using ZalleDor.Diagnostic;
 using ZalleDor.Dom;
 using ZalleDor.Dom.Nsi;
-using ZalleDor.Dom.Smgs;
 using ZalleDor.UI.Interface;
 using ZalleDor.Util;
 using AUxExt = ZalleDor.Controller.Auxillary.NsiPickerExt;

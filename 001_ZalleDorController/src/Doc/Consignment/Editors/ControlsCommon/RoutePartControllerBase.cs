@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using ZalleDor.Dom;
-using ZalleDor.Dom.Ext;
-using ZalleDor.Dom.Ext.Armcore;
 using ZalleDor.Util.Ext;
 using ZalleDor.ViewModel.Editors;
 using ZalleDor.UI.Interface;
@@ -12,7 +10,6 @@ using ZalleDor.Controller.Auxillary;
 using ZalleDor.ViewModel;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.Util;
-using ZalleDor.Dom.Nsi.Ext;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
 {

@@ -5,7 +5,6 @@ using System.Text.RegularExpressions;
 using ZalleDor.Controller.Doc.Consignment.DataView;
 using ZalleDor.Controller.Doc.Consignment.Environment;
 using ZalleDor.Dom;
-using ZalleDor.Dom.Armcore.ViewModel.Filter;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.Storage.Interface;
 using ZalleDor.UI.Controls.Consignment.Editors.ExtendedColumns;
@@ -14,7 +13,6 @@ using ZalleDor.UI.Interface.Settings;
 using ZalleDor.Util;
 using ZalleDor.ViewModel.DataView;
 using ZalleDor.ViewModel.Editors.SMGS.Controls;
-using ZalleDor.Dom.Armcore.ViewModel.Nsi;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
 {

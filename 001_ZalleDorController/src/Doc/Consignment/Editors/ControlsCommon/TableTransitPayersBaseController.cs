@@ -8,9 +8,7 @@ using ZalleDor.Util.Ext;
 
 using ZalleDor.Dom;
 using ZalleDor.Dom.Nsi;
-using ZalleDor.Dom.Wb;
 
-using ZalleDor.Dom.Nsi.Collection;
 
 using ZalleDor.ViewModel;
 using ZalleDor.ViewModel.Editors;

@@ -10,9 +10,7 @@ using ZalleDor.Controller.Doc.Consignment.Editors.CIM;
 using ZalleDor.ViewModel;
 using ZalleDor.Service.Interfaces;
 using ZalleDor.Controller.ServiceWrappers;
-using ZalleDor.Dom.ConsignmentNote;
 using ZalleDor.Controller.Doc.Consignment.Editors.GU.Low;
-using ZalleDor.Dom.HMGU;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors.GU
 {

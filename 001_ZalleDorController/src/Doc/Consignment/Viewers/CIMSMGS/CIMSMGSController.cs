@@ -3,7 +3,6 @@ using ZalleDor.Dom;
 using ZalleDor.ViewModel;
 using ZalleDor.UI;
 using Layout = ZalleDor.UI.Interface.Layout;
-using RF = ZalleDor.Dom.Armcore.DocumentFields;
 using FF = ZalleDor.Util.ArmcoreFields;
 using PF = ZalleDor.Util.ArmPropertiesFields;
 using AG = ZalleDor.Util.ZalleDorPropertiesFields;

@@ -1,5 +1,4 @@
 using ZalleDor.Dom;
-using ZalleDor.Dom.Consignment.Exceptions;
 using ZalleDor.UI.Interface;
 using ZalleDor.Util;
 using Microsoft.Win32;

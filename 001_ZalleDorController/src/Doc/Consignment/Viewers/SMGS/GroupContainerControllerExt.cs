@@ -4,7 +4,6 @@ using ZalleDor.Dom;
 
 using ZalleDor.Controller.Doc.Consignment.Viewers.GU.Controls;
 using ZalleDor.Controller.Doc.Consignment.Viewers.SMGS.Controls;
-using ZalleDor.Dom.Consignment.Viewers.SMGS;
 
 namespace ZalleDor.Controller.Doc.Consignment.Viewers.SMGS
 {

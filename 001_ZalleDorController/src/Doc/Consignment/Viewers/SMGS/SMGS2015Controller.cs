@@ -7,7 +7,6 @@ using ZalleDor.ViewModel.Viewers.GU.Controls;
 
 using ZalleDor.Controller.Doc.Consignment.Viewers.GU.Controls;
 using ZalleDor.Controller.Doc.Consignment.Viewers.SMGS.Controls;
-using ZalleDor.Dom.Consignment.Viewers.SMGS;
 
 namespace ZalleDor.Controller.Doc.Consignment.Viewers.SMGS
 {

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using ZalleDor.Dom.Rbv.Chcg;
 using ZalleDor.UI.Controls.Consignment.Viewers.Controls;
 using ZalleDor.UI.Controls.Consignment.Viewers.Util;
 using ZalleDor.UI.Controls.Consignment.Viewers.Controls.Util;

@@ -4,9 +4,7 @@ using System.Windows.Forms;
 
 using ZalleDor.Controller.Auxillary;
 using ZalleDor.Dom;
-using ZalleDor.Dom.CriteriaBase;
 using ZalleDor.Dom.Nsi;
-using ZalleDor.Dom.Validation;
 using ZalleDor.Util;
 using ZalleDor.Util.Ext;
 

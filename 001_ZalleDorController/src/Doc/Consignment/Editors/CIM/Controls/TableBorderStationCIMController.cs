@@ -25,7 +25,6 @@ using LordaLia.PkiService.Dom.Rus;
 using ZalleDor.UI.Settings.Tables;
 using System.Xml.Schema;
 using LordaLia.WebOffice.Dom;
-using ZalleDor.Dom.Validation;
 using ZalleDor.WPF.UI;
 using System.Windows;
 

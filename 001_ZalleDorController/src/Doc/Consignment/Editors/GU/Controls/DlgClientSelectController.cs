@@ -12,7 +12,6 @@ using ZalleDor.Controller.Base;
 using ZalleDor.Controller.Doc.Consignment.DataView;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.UI.Interface.Editing;
-using ZalleDor.Dom.Nsi.Station;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors.GU.Controls
 {

@@ -6,7 +6,6 @@ using System.Text.RegularExpressions;
 using ZalleDor.Controller.Doc.Consignment.DataView;
 using ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon;
 using ZalleDor.Dom;
-using ZalleDor.Dom.Common;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.UI.Controls.Consignment.Editors.ExtendedColumns;
 using ZalleDor.UI.Interface;

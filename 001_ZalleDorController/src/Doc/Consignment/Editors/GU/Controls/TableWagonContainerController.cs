@@ -12,7 +12,6 @@ using ZalleDor.ViewModel.Editors;
 using static ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon.ControlsDictionary;
 using static ZalleDor.Controller.Doc.Consignment.Editors.GU.Controls.ControlsDictionaryControllers;
 using static ZalleDor.UI.Interface.Document.DocumentDictionary;
-using CodeData = ZalleDor.Dom.Armcore.Codes.Data;
 
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors.GU.Controls

@@ -4,9 +4,6 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.SMGS.Controls
     
     using ZalleDor.Controller.Doc.Consignment.DataView;
     using ZalleDor.Dom;
-    using ZalleDor.Dom.Consignment.Cargo;
-    using ZalleDor.Dom.Сonsignment;
-    using ZalleDor.Dom.Local.Nsi;
     using ZalleDor.UI.Interface;
     using ZalleDor.UI.Interface.SupportTypes;
     using ZalleDor.UI.Interface.Settings;

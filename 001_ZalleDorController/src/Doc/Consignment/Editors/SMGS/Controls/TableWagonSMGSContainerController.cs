@@ -6,8 +6,6 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.SMGS.Controls
     using ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon;
     using ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon.Controls;
     using ZalleDor.Dom;
-    using ZalleDor.Dom.Consignment.Cargo;
-    using ZalleDor.Dom.Сonsignment;
     using ZalleDor.UI.Interface;
     using ZalleDor.UI.Interface.Settings;
     using ZalleDor.UI.Interface.WPFTypes;

@@ -7,7 +7,6 @@ using LordaLia.WebOffice.Dom;
 using ZalleDor.Util;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.Util.Ext;
-using DF = ZalleDor.Dom.Armcore.DocumentFields;
 using CargoNomenclature = ZalleDor.ViewModel.Nsi.CargoNomenclatureViewModel;
 using CargoOperation = ZalleDor.ViewModel.Nsi.CargoOperationViewModel;
 using Container = ZalleDor.ViewModel.Nsi.ContainerViewModel;

@@ -5,7 +5,6 @@ using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Dom.Nsi;
 using ZalleDor.ViewModel.Viewers;
 using ZalleDor.Dom;
-using ZalleDor.Dom.SGP;
 using ZalleDor.Diagnostic;
 using ZalleDor.Storage.Interface;
 using ZalleDor.Controller.Doc.Consignment.DataView;

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using ZalleDor.Controller.Doc.Consignment.DataView;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Settings;
+using ZalleDor.Dom;
 using ZalleDor.Util;
 using ZalleDor.ViewModel;
 using ZalleDor.ViewModel.DataView;

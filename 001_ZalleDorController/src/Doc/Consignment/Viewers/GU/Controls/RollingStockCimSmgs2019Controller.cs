@@ -16,7 +16,6 @@ using ZalleDor.ViewModel.DataView;
 using ZalleDor.ViewModel.Document.Editors.GU.Controls;
 using ZalleDor.ViewModel.Dictionary;
 using ZalleDor.ViewModel.Viewers.GU.Controls;
-using DomainContainer = ZalleDor.Dom.DomainContainer;
 
 namespace ZalleDor.Controller.Doc.Consignment.Viewers.GU.Controls
 {

@@ -1,5 +1,4 @@
 using System;
-using ZalleDor.Dom.Interface;
 using LordaLia.Validation;
 using LordaLia.Validation.Rules;
 using LordaLia.CryptoDoc;

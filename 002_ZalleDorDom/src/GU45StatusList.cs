@@ -1,4 +1,3 @@
-using ZalleDor.Dom.WebOffice;
 using System;
 using System.Collections.Generic;
 using ZalleDor.Dom;

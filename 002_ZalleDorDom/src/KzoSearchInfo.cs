@@ -1,5 +1,5 @@
 using System;
-using Reporter.Client.Interface;
+using Reporter.Dom;
 
 namespace ZalleDor.Dom
 {

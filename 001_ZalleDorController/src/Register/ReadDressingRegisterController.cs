@@ -130,7 +130,7 @@ namespace ZalleDor.Controller.Register
             // selected row.
             if (document != null)
             {
-                if (document.State == Nsi.ReadDressingDocState.Draft)
+                if (document.State == ZalleDor.Dom.Nsi.ReadDressingDocState.Draft)
                 {
                     actions.Edit.Enabled = true;
                     actions.View.Enabled = true;
@@ -138,7 +138,7 @@ namespace ZalleDor.Controller.Register
                     actions.SignData.Enabled = false;
                     actions.DeleteSign.Enabled = false;
                 }
-                else if (document.State == Nsi.ReadDressingDocState.Checked)
+                else if (document.State == ZalleDor.Dom.Nsi.ReadDressingDocState.Checked)
                 {
                     actions.Edit.Enabled = true;
                     actions.View.Enabled = true;
@@ -146,7 +146,7 @@ namespace ZalleDor.Controller.Register
                     actions.SignData.Enabled = true;
                     actions.DeleteSign.Enabled = false;
                 }
-                else if (document.State == Nsi.ReadDressingDocState.SignedExpired)
+                else if (document.State == ZalleDor.Dom.Nsi.ReadDressingDocState.SignedExpired)
                 {
                     actions.Edit.Enabled = false;
                     actions.View.Enabled = true;
@@ -154,7 +154,7 @@ namespace ZalleDor.Controller.Register
                     actions.SignData.Enabled = true;
                     actions.DeleteSign.Enabled = true;
                 }
-                else if (document.State == Nsi.ReadDressingDocState.SignedExpired2)
+                else if (document.State == ZalleDor.Dom.Nsi.ReadDressingDocState.SignedExpired2)
                 {
                     actions.Edit.Enabled = false;
                     actions.View.Enabled = true;
@@ -162,7 +162,7 @@ namespace ZalleDor.Controller.Register
                     actions.SignData.Enabled = false;
                     actions.DeleteSign.Enabled = false;
                 }
-                else if (document.State == Nsi.ReadDressingDocState.Accepted && ((document.DocType == "38") | (document.DocType == "39") | (document.DocType == "40")))
+                else if (document.State == ZalleDor.Dom.Nsi.ReadDressingDocState.Accepted && ((document.DocType == "38") | (document.DocType == "39") | (document.DocType == "40")))
                 {
                     actions.Edit.Enabled = false;
                     actions.View.Enabled = true;
@@ -170,7 +170,7 @@ namespace ZalleDor.Controller.Register
                     actions.SignData.Enabled = false;
                     actions.DeleteSign.Enabled = false;
                 }
-                else if (document.State == Nsi.ReadDressingDocState.Accepted)
+                else if (document.State == ZalleDor.Dom.Nsi.ReadDressingDocState.Accepted)
                 {
                     actions.Edit.Enabled = false;
                     actions.View.Enabled = false;
@@ -296,7 +296,7 @@ namespace ZalleDor.Controller.Register
             // Current table settings are saved before the search dialog opens. The register
             // reloads only when the dialog returns Ok.
             RegisterView.SaveSettings(GetSettingSource());
-            if (SearchCtrl.Ask(Nsi.ReadDressingState.All, Nsi.ReadDressingTypeState.All, Settings.ReadDressingSearchInfo) == ModalResult.Ok)
+            if (SearchCtrl.Ask(ZalleDor.Dom.Nsi.ReadDressingState.All, ZalleDor.Dom.Nsi.ReadDressingTypeState.All, Settings.ReadDressingSearchInfo) == ModalResult.Ok)
                 ForceUpdate();
         }
 
@@ -372,7 +372,7 @@ namespace ZalleDor.Controller.Register
             {
                 // The cancellation-notice type can be chosen only when the selected request is
                 // being sent or has been readdressed.
-                if (SelectedEntityItem.State == Nsi.ReadDressingState.Sending || SelectedEntityItem.State == Nsi.ReadDressingState.Readdressed)
+                if (SelectedEntityItem.State == ZalleDor.Dom.Nsi.ReadDressingState.Sending || SelectedEntityItem.State == ZalleDor.Dom.Nsi.ReadDressingState.Readdressed)
                 {
                     _DlgChooseDocumentType.SetEnabled(RaNoticeCancellationBtn, true);
                 }
@@ -506,7 +506,7 @@ namespace ZalleDor.Controller.Register
                         // The signer type is "5" only for documents in SignedExpired2 state and
                         // "1" for every other state. The value goes into SignerInfo.Type and is
                         // sent with the signature.
-                        if (document.State.Equals(Nsi.ReadDressingDocState.SignedExpired2) )
+                        if (document.State.Equals(ZalleDor.Dom.Nsi.ReadDressingDocState.SignedExpired2) )
                             type = "5";
                         else
                             type = "1";

@@ -1,0 +1,29 @@
+namespace ZalleDor.Dom
+{
+    using System;
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// An adjacent document (cover, memo, statement, card) as the adjacent-documents register lists it.
+    /// </summary>
+    public class AdjacentBriefInfo
+    {
+        public int Id { get; set; }
+
+        public string OID { get; set; }
+
+        public string State { get; set; }
+
+        public System.DateTime? StateDate { get; set; }
+
+        public string DocumentNumber { get; set; }
+
+        public string DocumentType { get; set; }
+
+        public int IsChecked { get; set; }
+
+        public int IsReaded { get; set; }
+
+        public string WagonNumber { get; set; }
+    }
+}

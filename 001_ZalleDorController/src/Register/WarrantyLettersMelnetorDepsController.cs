@@ -6,7 +6,6 @@ using ZalleDor.Dom;
 using ZalleDor.Util;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Settings;
-using ZalleDor.Dom.Session;
 using System.Windows.Forms;
 using ZalleDor.Controller.Doc.Register;
 using System.Data;

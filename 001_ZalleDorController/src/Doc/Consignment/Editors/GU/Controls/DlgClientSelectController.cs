@@ -10,7 +10,6 @@ using ZalleDor.Controller.Auxillary;
 using ZalleDor.Controller.Base;
 using ZalleDor.Controller.Doc.Consignment.DataView;
 using ZalleDor.Dom.Nsi;
-using ZalleDor.Dom.Nsi.Station;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors.GU.Controls
 {

@@ -19,7 +19,6 @@ using ZalleDor.Controller.Doc.Consignment;
 using ZalleDor.Controller.Doc.MovingList;
 using ZalleDor.Controller.Editor;
 using ZalleDor.Controller.Doc.Informing;
-using ZalleDor.Util.Add.FileSystem;
 using ZalleDor.Controller.Doc.UZ2307;
 using ZalleDor.Controller.Register.Auxillary;
 using ZalleDor.ViewModel.Irma;
@@ -35,7 +34,7 @@ namespace ZalleDor.Controller.Register
 	/// <summary>
 	/// Контроллер для View реестра накладных
 	/// </summary>
-	internal partial class DocumentRegisterController : RegisterController<ZalleDor.Dom.ArmPartialConsignmentDocument, ZalleDor.UI.Controls.DataViews.DocumentView>, ZalleDor.UI.Interface.Register.IConnectedDocumentSwitch
+	internal partial class DocumentRegisterController : RegisterController<ZalleDor.Dom.ArmPartialConsignmentDocument, ZalleDor.UI.Controls.DataViews.DocumentView>, IConnectedDocumentSwitch
 	{
 		protected void DoFind()
 		{

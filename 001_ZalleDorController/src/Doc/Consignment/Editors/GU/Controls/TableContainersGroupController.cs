@@ -5,10 +5,8 @@ using System.ComponentModel;
 using System.Text.RegularExpressions;
 using System.Data;
 using System.Windows.Forms;
-using ZalleDor.Diagnostic.Trace;
 
 using ZalleDor.UI.Interface;
-using ZalleDor.UI.Interface.Eventing;
 
 using ZalleDor.Util;
 using ZalleDor.Util.Ext;

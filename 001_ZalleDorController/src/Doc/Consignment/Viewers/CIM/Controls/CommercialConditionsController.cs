@@ -1,13 +1,11 @@
 using System.Collections.Generic;
 using ZalleDor.Dom;
 using ZalleDor.Util;
-using ZalleDor.Util.Extensions;
 using ZalleDor.ViewModel;
 using ZalleDor.ViewModel.DataView;
 using ZalleDor.ViewModel.Viewers.CIM.Controls;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Settings;
-using ZalleDor.UI.Interface.Util;
 using ZalleDor.Controller.Doc.Consignment.DataView;
 using ZalleDor.Controller.Util;
 using ZalleDor.ViewModel.Utils;

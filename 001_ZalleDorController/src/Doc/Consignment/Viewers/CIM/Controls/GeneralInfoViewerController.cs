@@ -21,10 +21,6 @@ using Wagon = ZalleDor.ViewModel.Nsi.WagonViewModel;
 using Country = ZalleDor.ViewModel.Nsi.CountryViewModel;
 using RailwayAdmin = ZalleDor.ViewModel.Nsi.RailwayAdminViewModel;
 using AV = ZalleDor.UI.Interface.ControlId;
-using cons = ZalleDor.Util.ConversionHelper;
-using PF = ZalleDor.Util.ArmPropertiesFields;
-using FF = ZalleDor.Util.ArmcoreFields;
-using Layout = ZalleDor.UI.Interface.Layout;
 using TCH = ZalleDor.UI.TabControlHelper;
 using TCHE = ZalleDor.UI.TabControlHelperExt;
 

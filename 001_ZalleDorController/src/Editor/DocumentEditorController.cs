@@ -24,11 +24,9 @@ using System.IO;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.ServiceModel;
-using WebOffice.CoverDocsService;
 using ZalleDor.Client.Nsi.Rpc;
 using System.Xml.Schema;
 using System.Xml;
-using WebOffice;
 
 
 namespace ZalleDor.Controller.Editor

@@ -5,7 +5,6 @@ using ZalleDor.Util;
 using ZalleDor.UI.Interface;
 using System;
 using System.Linq;
-using WebOffice.Client.Core;
 
 namespace ZalleDor.Controller.Nsi
 {

@@ -27,7 +27,6 @@ using ZalleDor.Controller.Register.Common;
 using ZalleDor.Controller.Exceptions;
 using LordaLia.WebOffice.Dom;
 using ZalleDor.Exceptions;
-using LordaLia.WebOffice.Hub.Service;
 
 namespace ZalleDor.Controller.Register
 {

@@ -26,7 +26,6 @@ using LordaLia.WebOffice.Dom.Auxillary;
 using System.Security.Cryptography.X509Certificates;
 using ZalleDor.Controller.Auxillary;
 using LordaLia.CryptoDoc.Gu45;
-using WebOffice.CoverDocsService;
 using System.ServiceModel.Channels;
 using System.ComponentModel;
 using ZalleDor.UI.Dialogs.Overtime;

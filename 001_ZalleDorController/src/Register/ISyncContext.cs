@@ -7,13 +7,8 @@ using ZalleDor.Util;
 using ZalleDor.Controller.Report;
 using ZalleDor.Controller.Profile;
 using LordaLia.WebOffice.ExternalFormats;
-using LordaLia.WebOffice.Hub.Client;
 using LordaLia.WebOffice.Hub.Interfaces;
-using LordaLia.WebOffice.HubComRegistrator;
-using LordaLia.WebOffice.HubComRegistrator.Profile;
-using LordaLia.WebOffice.Hub.HubInstance;
 using CryptoLib2.Net;
-using LordaLia.WebOffice.Hub.Dom;
 
 namespace ZalleDor.Controller.Register
 {

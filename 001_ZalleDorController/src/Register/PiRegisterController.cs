@@ -10,7 +10,6 @@ using System.ServiceModel;
 using LordaLia.WCFErrorHandlers;
 using PreInform.DocService.Interface;
 using LordaLia.WebOffice.Hub.Interfaces;
-using LordaLia.WebOffice.CoverDocsService;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.Dom;
 using ZalleDor.Dom.Err;

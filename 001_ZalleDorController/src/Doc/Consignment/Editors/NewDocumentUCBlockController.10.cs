@@ -25,9 +25,6 @@ using LordaLia.CryptoDoc.Fdu;
 using LordaLia.CryptoDoc.Gu;
 using LordaLia.EDocs.Service.Interfaces;
 using LordaLia.ExceptionsLib;
-using LordaLia.ITicketServer.BusinessObject;
-using LordaLia.TicketServer.Client.Exceptions;
-using LordaLia.TicketServer.Client.Exceptions.Base;
 using LordaLia.WebOffice.Dom.Nsi;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors

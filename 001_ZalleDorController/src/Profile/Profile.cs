@@ -6,13 +6,7 @@ using System.Security;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 
-using LordaLia.Security.Cipher;
-using PrineRia2008.Reflection;
-using PrineRia2008.Arm;
-using LordaLia.UnicodeBlock;
-using PrineRia2008.Fip.Validation;
 using ZalleDor.UI.Interface;
-using ZalleDor.UI.Strings;
 using LordaLia.WebOffice.Client;
 using LordaLia.WebOffice.Dom;
 using System.Xml.Serialization;
@@ -25,14 +19,11 @@ using ZalleDor.Dom.Nsi;
 using ZalleDor.Storage.Interface;
 using LordaLia.WebOffice.Hub.Interfaces;
 
-using LordaLia.WebOffice.Dom.Documents;
 using LordaLia.TicketServer.Client;
 using System.ServiceModel.Security;
-using ZalleDor.Details.Common.Pelnevan;
 using LordaLia.CryptoDoc.Fdu92;
 using LordaLia.EDocs.Data;
 using ZalleDor.Storage.SQLite;
-using KchbX509;
 using LordaLia.CryptoDoc.Gu45;
 using Reporter.Client.Interface;
 using ZalleDor.ViewModel;

@@ -31,9 +31,7 @@ using WayDamage = LordaLia.PreInform.DocService.Interface.WayDamage;
 using PropertyDamageField = LordaLia.PreInform.DocService.Interface.PropertyDamageField;
 using LordaLia.Validation;
 using LordaLia.WebOffice.Dom.EDocs;
-using LordaLia.WebOffice.Hub.Interfaces.Client.Nsi;
 using LordaLia.WebOffice.Hub.Interfaces.NsiDictionaries;
-using LordaLia.WebOffice.Hub.Interfaces.Exceptions;
 using LordaLia.WebOffice.Dom.SystemSettings;
 
 

@@ -4,23 +4,14 @@ using ZalleDor.Controller;
 using ZalleDor.UI.Interface;
 using ZalleDor.Controller.Auxillary;
 using ZalleDor.Controller.Profile;
-using ZalleDor.Dom.Filters.Base;
-using ZalleDor.Dom.Filters.Documents;
 using ZalleDor.Dom;
-using ZalleDor.Dom.Dictionaries;
-using ZalleDor.Dom.Filters.Dictionary;
-using ZalleDor.Dom.Service;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.IInformServices;
 using ZalleDor.ViewModel;
 using ZalleDor.Util;
 using ZalleDor.Controller.Toolbar;
-using ZalleDor.Dom.WaybillReports;
-using ZalleDor.Dom.Reports.TemplatesStorage;
-using ZalleDor.Dom.Watchers;
 using System.Windows.Forms;
 using A2Libs.Utilites;
-using ZalleDor.Dom.EventTemplates.PreInform;
 using ZalleDor.UI.Interface.Document;
 
 

@@ -19,7 +19,6 @@ using System.Xml.Schema;
 using ZalleDor.Controller.Proxies;
 using LordaLia.TicketServer.Client;
 using LordaLia.ITicketServer;
-using Context = ZalleDor.Dom.Branding.Context;
 using LordaLia.WebOffice.Dom.Utils;
 using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Hub.Interfaces;
@@ -30,15 +29,9 @@ using LordaLia.TicketServer;
 using LordaLia.PreInform.DocService.Interface;
 using WayDamage = LordaLia.PreInform.DocService.Interface.WayDamage;
 using PropertyDamageField = LordaLia.PreInform.DocService.Interface.PropertyDamageField;
-using ZalleDor.Dom.Validation;
-using Validator = ZalleDor.Dom.Validation.Validator;
 using LordaLia.Validation;
-using ZalleDor.Dom.Nsi.Adapter;
-using ZalleDor.Dom.Nsi.Adapter.Unit;
 using LordaLia.WebOffice.Dom.EDocs;
-using LordaLia.WebOffice.Hub.Interfaces.Client.Nsi;
 using LordaLia.WebOffice.Hub.Interfaces.NsiDictionaries;
-using LordaLia.WebOffice.Hub.Interfaces.Exceptions;
 using LordaLia.WebOffice.Dom.SystemSettings;
 
 

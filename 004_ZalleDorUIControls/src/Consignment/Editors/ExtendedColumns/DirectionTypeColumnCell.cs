@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using ZalleDor.Dom.Domain;
 using System.ComponentModel.DataAnnotations;
 using ZalleDor.UI.Interface.Editor;
 

@@ -1,5 +1,4 @@
 using System;
-using ZalleDor.Dom.Domain;
 using System.Windows.Forms;
 using System.ComponentModel.DataAnnotations;
 using ZalleDor.UI.Interface.Editor;

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using ZalleDor.Dom;
 using ZalleDor.ViewModel;
 using ZalleDor.UI;
-using RF = ZalleDor.Dom.Armcore.DocumentFields;
 
 namespace ZalleDor.Controller.Doc.Consignment.Viewers.CIMSMGS
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using ZalleDor.UI.Controls.Consignment.IReports;
 using ZalleDor.UI.Interface.Editor;
 using ZalleDor.Util;
 using ZalleDor.Util.Ext;

@@ -1,7 +1,6 @@
 using System.IO;
 
 using ZalleDor.UI.Interface.Editor;
-using ZalleDor.UI.Constants;
 using ZalleDor.Util;
 using ZalleDor.Util.Ext;
 using System.Collections.Generic;

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 using ZalleDor.UI.Interface;
 
@@ -59,7 +60,7 @@ namespace ZalleDor.UI.Controls
             set
             {
                 _FileName = value;
-                pdfReader.LoadFile(value);
+                pdfReader.LoadFile(Resolve(value));
                 Visible = true;
                 BringToFront();
             }
@@ -173,6 +174,16 @@ namespace ZalleDor.UI.Controls
             Raise(_CloseRequested);
             OnCloseRequest(this, EventArgs.Empty);
             Hide();
+        }
+
+        /// <summary>
+        /// A bare name (Help.pdf, Info.pdf) is a file of the program's folder.
+        /// </summary>
+        private static string Resolve(string fileName)
+        {
+            if (string.IsNullOrEmpty(fileName) || Path.IsPathRooted(fileName) || File.Exists(fileName)) return fileName;
+            var inProgramDir = Path.Combine(Application.StartupPath, fileName);
+            return File.Exists(inProgramDir) ? inProgramDir : fileName;
         }
 
         private void Raise(EventHandler handler)

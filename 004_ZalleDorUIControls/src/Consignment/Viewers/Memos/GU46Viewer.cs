@@ -1,0 +1,19 @@
+using System;
+using System.Windows.Forms;
+using ZalleDor.UI.Interface;
+using ZalleDor.UI.Controls.Consignment;
+
+namespace ZalleDor.UI.Controls.Consignment.Viewers
+{
+    /// <summary>
+    /// Перегляд відомості плати за користування вагонами ГУ-46.
+    /// </summary>
+    internal partial class GU46Viewer : ConsignmentViewerView
+    {
+        public GU46Viewer()
+        {
+            InitializeComponent();
+            FinishIntialization();
+        }
+    }
+}

@@ -58,7 +58,7 @@ namespace ZalleDor.UI.Forms
             // 
             // buttonStnBtn
             // 
-            this.buttonStnBtn.Size = new System.Drawing.Size(252, 25);
+            this.buttonStnBtn.Size = new System.Drawing.Size(227, 25);
             this.buttonStnBtn.Location = new System.Drawing.Point(12, 38);
             this.buttonStnBtn.Text = "Обрати станцію з довідника...";
             this.buttonStnBtn.UseVisualStyleBackColor = true;

@@ -36,7 +36,7 @@ namespace ZalleDor.UI.Controls
             // 
             // buttonRaOnOneAddressBtn
             // 
-            this.buttonRaOnOneAddressBtn.Size = new System.Drawing.Size(260, 25);
+            this.buttonRaOnOneAddressBtn.Size = new System.Drawing.Size(234, 25);
             this.buttonRaOnOneAddressBtn.Location = new System.Drawing.Point(12, 12);
             this.buttonRaOnOneAddressBtn.Text = "Переадресування на одну адресу";
             this.buttonRaOnOneAddressBtn.UseVisualStyleBackColor = true;
@@ -45,7 +45,7 @@ namespace ZalleDor.UI.Controls
             // 
             // buttonRaOnManyAddressesBtn
             // 
-            this.buttonRaOnManyAddressesBtn.Size = new System.Drawing.Size(284, 25);
+            this.buttonRaOnManyAddressesBtn.Size = new System.Drawing.Size(255, 25);
             this.buttonRaOnManyAddressesBtn.Location = new System.Drawing.Point(12, 40);
             this.buttonRaOnManyAddressesBtn.Text = "Переадресування на декілька адрес";
             this.buttonRaOnManyAddressesBtn.UseVisualStyleBackColor = true;
@@ -54,7 +54,7 @@ namespace ZalleDor.UI.Controls
             // 
             // buttonRaNoticeCancellationBtn
             // 
-            this.buttonRaNoticeCancellationBtn.Size = new System.Drawing.Size(364, 25);
+            this.buttonRaNoticeCancellationBtn.Size = new System.Drawing.Size(325, 25);
             this.buttonRaNoticeCancellationBtn.Location = new System.Drawing.Point(12, 68);
             this.buttonRaNoticeCancellationBtn.Text = "Повідомлення про скасування переадресування";
             this.buttonRaNoticeCancellationBtn.UseVisualStyleBackColor = true;

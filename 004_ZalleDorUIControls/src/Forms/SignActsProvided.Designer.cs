@@ -49,6 +49,15 @@ namespace ZalleDor.UI.Forms
             this.groupBoxNotesPanel.SuspendLayout();
             this.SuspendLayout();
             // 
+            // textBoxRemarkTextbox
+            // 
+            this.textBoxRemarkTextbox.Location = new System.Drawing.Point(10, 20);
+            this.textBoxRemarkTextbox.Size = new System.Drawing.Size(696, 60);
+            this.textBoxRemarkTextbox.Multiline = true;
+            this.textBoxRemarkTextbox.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.textBoxRemarkTextbox.Name = "textBoxRemarkTextbox";
+            this.textBoxRemarkTextbox.Tag = "ID_REMARK_TEXTBOX";
+            // 
             // label1
             // 
             this.label1.Location = new System.Drawing.Point(12, 15);
@@ -98,7 +107,7 @@ namespace ZalleDor.UI.Forms
             // 
             // buttonAddSignatoriesBtn
             // 
-            this.buttonAddSignatoriesBtn.Size = new System.Drawing.Size(188, 25);
+            this.buttonAddSignatoriesBtn.Size = new System.Drawing.Size(171, 25);
             this.buttonAddSignatoriesBtn.Location = new System.Drawing.Point(12, 272);
             this.buttonAddSignatoriesBtn.Text = "Додати посадову особу";
             this.buttonAddSignatoriesBtn.UseVisualStyleBackColor = true;
@@ -107,8 +116,8 @@ namespace ZalleDor.UI.Forms
             // 
             // buttonUpdateSignatoriesBtn
             // 
-            this.buttonUpdateSignatoriesBtn.Size = new System.Drawing.Size(196, 25);
-            this.buttonUpdateSignatoriesBtn.Location = new System.Drawing.Point(12, 300);
+            this.buttonUpdateSignatoriesBtn.Size = new System.Drawing.Size(178, 25);
+            this.buttonUpdateSignatoriesBtn.Location = new System.Drawing.Point(191, 272);
             this.buttonUpdateSignatoriesBtn.Text = "Змінити посадову особу";
             this.buttonUpdateSignatoriesBtn.UseVisualStyleBackColor = true;
             this.buttonUpdateSignatoriesBtn.Name = "buttonUpdateSignatoriesBtn";
@@ -116,8 +125,8 @@ namespace ZalleDor.UI.Forms
             // 
             // buttonDeleteSignatoriesBtn
             // 
-            this.buttonDeleteSignatoriesBtn.Size = new System.Drawing.Size(204, 25);
-            this.buttonDeleteSignatoriesBtn.Location = new System.Drawing.Point(12, 328);
+            this.buttonDeleteSignatoriesBtn.Size = new System.Drawing.Size(185, 25);
+            this.buttonDeleteSignatoriesBtn.Location = new System.Drawing.Point(377, 272);
             this.buttonDeleteSignatoriesBtn.Text = "Видалити посадову особу";
             this.buttonDeleteSignatoriesBtn.UseVisualStyleBackColor = true;
             this.buttonDeleteSignatoriesBtn.Name = "buttonDeleteSignatoriesBtn";
@@ -126,13 +135,13 @@ namespace ZalleDor.UI.Forms
             // label3
             // 
             this.label3.AutoSize = true;
-            this.label3.Location = new System.Drawing.Point(12, 359);
+            this.label3.Location = new System.Drawing.Point(12, 303);
             this.label3.Name = "label3";
             this.label3.Text = "Підписи акту";
             // 
             // editTableSignersTableEdit
             // 
-            this.editTableSignersTableEdit.Location = new System.Drawing.Point(12, 376);
+            this.editTableSignersTableEdit.Location = new System.Drawing.Point(12, 320);
             this.editTableSignersTableEdit.Size = new System.Drawing.Size(720, 150);
             this.editTableSignersTableEdit.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.editTableSignersTableEdit.Name = "editTableSignersTableEdit";
@@ -141,23 +150,14 @@ namespace ZalleDor.UI.Forms
             // groupBoxNotesPanel
             // 
             this.groupBoxNotesPanel.Text = "Зауваження до акту";
-            this.groupBoxNotesPanel.Location = new System.Drawing.Point(12, 534);
-            this.groupBoxNotesPanel.Size = new System.Drawing.Size(720, 120);
+            this.groupBoxNotesPanel.Location = new System.Drawing.Point(12, 478);
+            this.groupBoxNotesPanel.Size = new System.Drawing.Size(720, 96);
             this.groupBoxNotesPanel.Name = "groupBoxNotesPanel";
             this.groupBoxNotesPanel.Tag = "ID_NOTES_PANEL";
             // 
-            // textBoxRemarkTextbox
-            // 
-            this.textBoxRemarkTextbox.Location = new System.Drawing.Point(10, 20);
-            this.textBoxRemarkTextbox.Size = new System.Drawing.Size(696, 60);
-            this.textBoxRemarkTextbox.Multiline = true;
-            this.textBoxRemarkTextbox.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.textBoxRemarkTextbox.Name = "textBoxRemarkTextbox";
-            this.textBoxRemarkTextbox.Tag = "ID_REMARK_TEXTBOX";
-            // 
             // buttonSaveChangesBtn
             // 
-            this.buttonSaveChangesBtn.Location = new System.Drawing.Point(12, 670);
+            this.buttonSaveChangesBtn.Location = new System.Drawing.Point(12, 590);
             this.buttonSaveChangesBtn.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.buttonSaveChangesBtn.Name = "buttonSaveChangesBtn";
             this.buttonSaveChangesBtn.Size = new System.Drawing.Size(132, 25);
@@ -167,7 +167,7 @@ namespace ZalleDor.UI.Forms
             // 
             // buttonSignBtn
             // 
-            this.buttonSignBtn.Location = new System.Drawing.Point(152, 670);
+            this.buttonSignBtn.Location = new System.Drawing.Point(152, 590);
             this.buttonSignBtn.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.buttonSignBtn.Name = "buttonSignBtn";
             this.buttonSignBtn.Size = new System.Drawing.Size(100, 25);
@@ -177,7 +177,7 @@ namespace ZalleDor.UI.Forms
             // 
             // buttonDeleteSignBtn
             // 
-            this.buttonDeleteSignBtn.Location = new System.Drawing.Point(260, 670);
+            this.buttonDeleteSignBtn.Location = new System.Drawing.Point(260, 590);
             this.buttonDeleteSignBtn.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.buttonDeleteSignBtn.Name = "buttonDeleteSignBtn";
             this.buttonDeleteSignBtn.Size = new System.Drawing.Size(140, 25);
@@ -187,7 +187,7 @@ namespace ZalleDor.UI.Forms
             // 
             // buttonStampDocBtn
             // 
-            this.buttonStampDocBtn.Location = new System.Drawing.Point(408, 670);
+            this.buttonStampDocBtn.Location = new System.Drawing.Point(408, 590);
             this.buttonStampDocBtn.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.buttonStampDocBtn.Name = "buttonStampDocBtn";
             this.buttonStampDocBtn.Size = new System.Drawing.Size(140, 25);
@@ -197,7 +197,7 @@ namespace ZalleDor.UI.Forms
             // 
             // buttonCloseBtn
             // 
-            this.buttonCloseBtn.Location = new System.Drawing.Point(556, 670);
+            this.buttonCloseBtn.Location = new System.Drawing.Point(556, 590);
             this.buttonCloseBtn.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.buttonCloseBtn.Name = "buttonCloseBtn";
             this.buttonCloseBtn.Size = new System.Drawing.Size(100, 25);
@@ -211,7 +211,7 @@ namespace ZalleDor.UI.Forms
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(760, 716);
+            this.ClientSize = new System.Drawing.Size(760, 636);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Sizable;
             this.MaximizeBox = false;
             this.MinimizeBox = false;

@@ -16,6 +16,7 @@ namespace ZalleDor.UI.Forms
             EnterPress += id => InputConfirmed(id);
             FinishIntialization();
         }
+
         /// <summary>
         /// Підтвердження введення (Enter у полі форми).
         /// </summary>
@@ -28,6 +29,5 @@ namespace ZalleDor.UI.Forms
         {
             PerformLayout();
         }
-
     }
 }

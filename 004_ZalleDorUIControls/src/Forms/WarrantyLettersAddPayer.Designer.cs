@@ -111,7 +111,7 @@ namespace ZalleDor.UI.Forms
             // 
             // buttonCarrierBtn
             // 
-            this.buttonCarrierBtn.Size = new System.Drawing.Size(284, 25);
+            this.buttonCarrierBtn.Size = new System.Drawing.Size(255, 25);
             this.buttonCarrierBtn.Location = new System.Drawing.Point(12, 116);
             this.buttonCarrierBtn.Text = "Обрати перевізника з довідника...";
             this.buttonCarrierBtn.UseVisualStyleBackColor = true;

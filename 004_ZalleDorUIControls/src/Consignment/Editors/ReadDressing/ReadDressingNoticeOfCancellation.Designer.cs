@@ -1,0 +1,48 @@
+namespace ZalleDor.UI.Controls
+{
+    partial class ReadDressingNoticeOfCancellation
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            this.groupBoxRaRedirectionPanel.Visible = false;
+            this.groupBoxRaPaymentPanel.Visible = false;
+            this.groupBoxStationTransferPanel.Visible = false;
+            this.groupBoxNewCarriersPanel.Visible = false;
+            this.groupBoxForwardingOptionsPanel.Visible = false;
+            // 
+            // ReadDressingNoticeOfCancellation
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Name = "ReadDressingNoticeOfCancellation";
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+    }
+}

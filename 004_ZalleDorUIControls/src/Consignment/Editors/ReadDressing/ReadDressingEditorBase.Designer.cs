@@ -49,7 +49,7 @@ namespace ZalleDor.UI.Controls
             this.textBoxStationFromAdminCode = new System.Windows.Forms.TextBox();
             this.textBoxStationFromAdminName = new System.Windows.Forms.TextBox();
             this.textBoxSenderCode = new System.Windows.Forms.TextBox();
-            this.buttonSenderBtn2 = new System.Windows.Forms.Button();
+            this.buttonSenderBtn = new System.Windows.Forms.Button();
             this.textBoxSenderName = new System.Windows.Forms.TextBox();
             this.textBoxStationToEsr = new System.Windows.Forms.TextBox();
             this.buttonStationToBtn = new System.Windows.Forms.Button();
@@ -141,7 +141,6 @@ namespace ZalleDor.UI.Controls
             this.buttonDeleteSignatoriesBtn = new System.Windows.Forms.Button();
             this.editTableSignatoriesTableEdit = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
             this.buttonShowDocumentPreviewBtn = new System.Windows.Forms.Button();
-            this.buttonSenderBtn2 = new System.Windows.Forms.Button();
             this.label1 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
@@ -480,14 +479,14 @@ namespace ZalleDor.UI.Controls
             this.textBoxSenderCode.Name = "textBoxSenderCode";
             this.textBoxSenderCode.Tag = "ID_SENDER_CODE";
             // 
-            // buttonSenderBtn2
+            // buttonSenderBtn
             // 
-            this.buttonSenderBtn2.Size = new System.Drawing.Size(171, 25);
-            this.buttonSenderBtn2.Location = new System.Drawing.Point(10, 310);
-            this.buttonSenderBtn2.Text = "Обрати з довідника...";
-            this.buttonSenderBtn2.UseVisualStyleBackColor = true;
-            this.buttonSenderBtn2.Name = "buttonSenderBtn2";
-            this.buttonSenderBtn2.Tag = "ID_SENDER_BTN";
+            this.buttonSenderBtn.Size = new System.Drawing.Size(171, 25);
+            this.buttonSenderBtn.Location = new System.Drawing.Point(10, 310);
+            this.buttonSenderBtn.Text = "Обрати з довідника...";
+            this.buttonSenderBtn.UseVisualStyleBackColor = true;
+            this.buttonSenderBtn.Name = "buttonSenderBtn";
+            this.buttonSenderBtn.Tag = "ID_SENDER_BTN";
             // 
             // label17
             // 
@@ -1578,15 +1577,6 @@ namespace ZalleDor.UI.Controls
             this.buttonShowDocumentPreviewBtn.UseVisualStyleBackColor = true;
             this.buttonShowDocumentPreviewBtn.Name = "buttonShowDocumentPreviewBtn";
             this.buttonShowDocumentPreviewBtn.Tag = "ID_SHOW_DOCUMENT_PREVIEW_BTN";
-            // 
-            // buttonSenderBtn2
-            // 
-            this.buttonSenderBtn2.Size = new System.Drawing.Size(255, 25);
-            this.buttonSenderBtn2.Location = new System.Drawing.Point(247, 3908);
-            this.buttonSenderBtn2.Text = "Обрати відправника з довідника...";
-            this.buttonSenderBtn2.UseVisualStyleBackColor = true;
-            this.buttonSenderBtn2.Name = "buttonSenderBtn2";
-            this.buttonSenderBtn2.Tag = "ID_SENDER_BTN";
             this.groupBoxPrimaryDataPanel.Controls.Add(this.label1);
             this.groupBoxPrimaryDataPanel.Controls.Add(this.textBoxReaddressingNumber);
             this.groupBoxPrimaryDataPanel.Controls.Add(this.label2);
@@ -1622,7 +1612,7 @@ namespace ZalleDor.UI.Controls
             this.groupBoxRaDocumentPanel.Controls.Add(this.textBoxStationFromAdminName);
             this.groupBoxRaDocumentPanel.Controls.Add(this.label16);
             this.groupBoxRaDocumentPanel.Controls.Add(this.textBoxSenderCode);
-            this.groupBoxRaDocumentPanel.Controls.Add(this.buttonSenderBtn2);
+            this.groupBoxRaDocumentPanel.Controls.Add(this.buttonSenderBtn);
             this.groupBoxRaDocumentPanel.Controls.Add(this.label17);
             this.groupBoxRaDocumentPanel.Controls.Add(this.textBoxSenderName);
             this.groupBoxRaDocumentPanel.Controls.Add(this.label18);
@@ -1773,7 +1763,6 @@ namespace ZalleDor.UI.Controls
             this.Controls.Add(this.groupBoxForwardingOptionsPanel);
             this.Controls.Add(this.groupBoxSignersPanel);
             this.Controls.Add(this.buttonShowDocumentPreviewBtn);
-            this.Controls.Add(this.buttonSenderBtn2);
             this.Name = "ReadDressingEditorBase";
             this.groupBoxPrimaryDataPanel.ResumeLayout(false);
             this.groupBoxPrimaryDataPanel.PerformLayout();
@@ -1820,7 +1809,7 @@ namespace ZalleDor.UI.Controls
         private System.Windows.Forms.TextBox textBoxStationFromAdminCode;
         private System.Windows.Forms.TextBox textBoxStationFromAdminName;
         private System.Windows.Forms.TextBox textBoxSenderCode;
-        private System.Windows.Forms.Button buttonSenderBtn2;
+        private System.Windows.Forms.Button buttonSenderBtn;
         private System.Windows.Forms.TextBox textBoxSenderName;
         private System.Windows.Forms.TextBox textBoxStationToEsr;
         private System.Windows.Forms.Button buttonStationToBtn;
@@ -1912,7 +1901,6 @@ namespace ZalleDor.UI.Controls
         private System.Windows.Forms.Button buttonDeleteSignatoriesBtn;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable editTableSignatoriesTableEdit;
         private System.Windows.Forms.Button buttonShowDocumentPreviewBtn;
-        private System.Windows.Forms.Button buttonSenderBtn2;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label3;

@@ -13,6 +13,7 @@ namespace ZalleDor.UI.Controls
     internal class StackedEditorView : ConsignmentViewerView
     {
         private List<List<Control>> _Rows;
+        private readonly Dictionary<Control, int> _Offsets = new Dictionary<Control, int>();
         private bool _Stacking;
 
         /// <summary>
@@ -21,7 +22,23 @@ namespace ZalleDor.UI.Controls
         /// </summary>
         protected void CaptureRows()
         {
-            _Rows = Controls.Cast<Control>().GroupBy(c => c.Top).OrderBy(g => g.Key).Select(g => g.ToList()).ToList();
+            // Підпис поля стоїть на 3 точки нижче за саме поле, тож елементи, що починаються
+            // не далі ніж за 6 точок від початку рядка, належать до того самого рядка.
+            _Rows = new List<List<Control>>();
+            foreach (var c in Controls.Cast<Control>().OrderBy(c => c.Top))
+            {
+                var last = _Rows.Count > 0 ? _Rows[_Rows.Count - 1] : null;
+                if (last != null && c.Top - last[0].Top <= 6)
+                {
+                    last.Add(c);
+                    _Offsets[c] = c.Top - last[0].Top;
+                }
+                else
+                {
+                    _Rows.Add(new List<Control> { c });
+                    _Offsets[c] = 0;
+                }
+            }
         }
 
         /// <summary>
@@ -45,11 +62,12 @@ namespace ZalleDor.UI.Controls
                     {
                         continue;
                     }
+                    // Зсув елемента в межах рядка (підпис на 3 точки нижче поля) зберігається.
                     foreach (var c in shown)
                     {
-                        c.Top = y + AutoScrollPosition.Y;
+                        c.Top = y + AutoScrollPosition.Y + _Offsets[c];
                     }
-                    y += shown.Max(c => c.Height) + 8;
+                    y += shown.Max(c => c.Height + _Offsets[c]) + 8;
                 }
             }
             finally

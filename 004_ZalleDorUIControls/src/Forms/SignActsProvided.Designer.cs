@@ -2,24 +2,6 @@ namespace ZalleDor.UI.Forms
 {
     partial class SignActsProvided
     {
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
-        /// <summary>
-        /// Clean up any resources being used.
-        /// </summary>
-        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         #region Windows Form Designer generated code
 
         /// <summary>
@@ -204,7 +186,6 @@ namespace ZalleDor.UI.Forms
             this.buttonCloseBtn.Tag = "ID_CLOSE_BTN";
             this.buttonCloseBtn.Text = "Закрити";
             this.buttonCloseBtn.UseVisualStyleBackColor = true;
-            this.buttonCloseBtn.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.groupBoxNotesPanel.Controls.Add(this.textBoxRemarkTextbox);
             // 
             // SignActsProvided
@@ -218,7 +199,6 @@ namespace ZalleDor.UI.Forms
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Підписання акту";
-            this.CancelButton = this.buttonCloseBtn;
             this.Controls.Add(this.label1);
             this.Controls.Add(this.textBoxState);
             this.Controls.Add(this.labelSignatoriesLabel);

@@ -14,6 +14,16 @@ namespace ZalleDor.UI.Forms
         {
             InitializeComponent();
             EnterPress += id => InputConfirmed(id);
+            // Форму показано немодально і повторно показує ViewManager, тож закриття хрестиком, як і
+            // кнопка «Закрити», лише передає команду закриття контролеру, що ховає форму.
+            FormClosing += (s, e) =>
+            {
+                if (e.CloseReason == CloseReason.UserClosing)
+                {
+                    e.Cancel = true;
+                    buttonCloseBtn.PerformClick();
+                }
+            };
             FinishIntialization();
         }
 

@@ -2,24 +2,6 @@ namespace ZalleDor.UI.Controls
 {
     partial class WagonRepairUnitsEditor
     {
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
-        /// <summary>
-        /// Clean up any resources being used.
-        /// </summary>
-        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         #region Windows Form Designer generated code
 
         /// <summary>
@@ -238,7 +220,6 @@ namespace ZalleDor.UI.Controls
             this.buttonWruClose.Tag = "ID_WRU_CLOSE";
             this.buttonWruClose.Text = "Закрити";
             this.buttonWruClose.UseVisualStyleBackColor = true;
-            this.buttonWruClose.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             // 
             // WagonRepairUnitsEditor
             // 
@@ -251,7 +232,6 @@ namespace ZalleDor.UI.Controls
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Ремонтні підрозділи вагонів";
-            this.CancelButton = this.buttonWruClose;
             this.Controls.Add(this.labelHeaderText);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.editTableWagonUnitTableEdit);

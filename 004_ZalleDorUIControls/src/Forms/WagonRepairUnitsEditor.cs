@@ -12,6 +12,17 @@ namespace ZalleDor.UI.Controls
         public WagonRepairUnitsEditor()
         {
             InitializeComponent();
+            // Довідник показано немодально, а ViewManager показує той самий екземпляр повторно, тож
+            // закриття лише ховає форму.
+            buttonWruClose.Click += (s, e) => Hide();
+            FormClosing += (s, e) =>
+            {
+                if (e.CloseReason == CloseReason.UserClosing)
+                {
+                    e.Cancel = true;
+                    Hide();
+                }
+            };
             FinishIntialization();
         }
     }

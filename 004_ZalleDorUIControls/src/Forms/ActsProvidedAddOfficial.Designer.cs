@@ -15,7 +15,6 @@ namespace ZalleDor.UI.Forms
             this.textBoxPositionNominativeCase = new System.Windows.Forms.TextBox();
             this.textBoxPositionGenitiveCase = new System.Windows.Forms.TextBox();
             this.comboBoxReasonTypeCombobox = new System.Windows.Forms.ComboBox();
-            this.checkBoxActCheck = new System.Windows.Forms.CheckBox();
             this.textBoxActNumber = new System.Windows.Forms.TextBox();
             this.dateTimePickerActDate = new System.Windows.Forms.DateTimePicker();
             this.buttonSearchOfficialBtn = new System.Windows.Forms.Button();
@@ -108,24 +107,16 @@ namespace ZalleDor.UI.Forms
             this.comboBoxReasonTypeCombobox.Name = "comboBoxReasonTypeCombobox";
             this.comboBoxReasonTypeCombobox.Tag = "ID_REASON_TYPE_COMBOBOX";
             // 
-            // checkBoxActCheck
-            // 
-            this.checkBoxActCheck.AutoSize = true;
-            this.checkBoxActCheck.Location = new System.Drawing.Point(12, 142);
-            this.checkBoxActCheck.Text = "Діє на підставі довіреності";
-            this.checkBoxActCheck.Name = "checkBoxActCheck";
-            this.checkBoxActCheck.Tag = "ID_ACT_CHECK";
-            // 
             // label6
             // 
-            this.label6.Location = new System.Drawing.Point(12, 173);
+            this.label6.Location = new System.Drawing.Point(12, 145);
             this.label6.Name = "label6";
             this.label6.Size = new System.Drawing.Size(242, 20);
-            this.label6.Text = "Номер довіреності";
+            this.label6.Text = "Номер документа-підстави";
             // 
             // textBoxActNumber
             // 
-            this.textBoxActNumber.Location = new System.Drawing.Point(262, 170);
+            this.textBoxActNumber.Location = new System.Drawing.Point(262, 142);
             this.textBoxActNumber.Size = new System.Drawing.Size(270, 20);
             this.textBoxActNumber.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.textBoxActNumber.Name = "textBoxActNumber";
@@ -133,14 +124,14 @@ namespace ZalleDor.UI.Forms
             // 
             // label7
             // 
-            this.label7.Location = new System.Drawing.Point(12, 199);
+            this.label7.Location = new System.Drawing.Point(12, 171);
             this.label7.Name = "label7";
             this.label7.Size = new System.Drawing.Size(242, 20);
-            this.label7.Text = "Дата довіреності";
+            this.label7.Text = "Дата документа-підстави";
             // 
             // dateTimePickerActDate
             // 
-            this.dateTimePickerActDate.Location = new System.Drawing.Point(262, 196);
+            this.dateTimePickerActDate.Location = new System.Drawing.Point(262, 168);
             this.dateTimePickerActDate.Size = new System.Drawing.Size(270, 20);
             this.dateTimePickerActDate.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.dateTimePickerActDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
@@ -149,7 +140,7 @@ namespace ZalleDor.UI.Forms
             // 
             // buttonSearchOfficialBtn
             // 
-            this.buttonSearchOfficialBtn.Location = new System.Drawing.Point(12, 230);
+            this.buttonSearchOfficialBtn.Location = new System.Drawing.Point(12, 202);
             this.buttonSearchOfficialBtn.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.buttonSearchOfficialBtn.Name = "buttonSearchOfficialBtn";
             this.buttonSearchOfficialBtn.Size = new System.Drawing.Size(164, 25);
@@ -159,7 +150,7 @@ namespace ZalleDor.UI.Forms
             // 
             // buttonAddOfficialToDbBtn
             // 
-            this.buttonAddOfficialToDbBtn.Location = new System.Drawing.Point(184, 230);
+            this.buttonAddOfficialToDbBtn.Location = new System.Drawing.Point(184, 202);
             this.buttonAddOfficialToDbBtn.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.buttonAddOfficialToDbBtn.Name = "buttonAddOfficialToDbBtn";
             this.buttonAddOfficialToDbBtn.Size = new System.Drawing.Size(172, 25);
@@ -169,7 +160,7 @@ namespace ZalleDor.UI.Forms
             // 
             // buttonOfficialOk
             // 
-            this.buttonOfficialOk.Location = new System.Drawing.Point(364, 230);
+            this.buttonOfficialOk.Location = new System.Drawing.Point(364, 202);
             this.buttonOfficialOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.buttonOfficialOk.Name = "buttonOfficialOk";
             this.buttonOfficialOk.Size = new System.Drawing.Size(100, 25);
@@ -180,7 +171,7 @@ namespace ZalleDor.UI.Forms
             // 
             // buttonOfficialCancel
             // 
-            this.buttonOfficialCancel.Location = new System.Drawing.Point(472, 230);
+            this.buttonOfficialCancel.Location = new System.Drawing.Point(472, 202);
             this.buttonOfficialCancel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.buttonOfficialCancel.Name = "buttonOfficialCancel";
             this.buttonOfficialCancel.Size = new System.Drawing.Size(100, 25);
@@ -193,7 +184,7 @@ namespace ZalleDor.UI.Forms
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(560, 276);
+            this.ClientSize = new System.Drawing.Size(560, 248);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
@@ -212,7 +203,6 @@ namespace ZalleDor.UI.Forms
             this.Controls.Add(this.textBoxPositionGenitiveCase);
             this.Controls.Add(this.label5);
             this.Controls.Add(this.comboBoxReasonTypeCombobox);
-            this.Controls.Add(this.checkBoxActCheck);
             this.Controls.Add(this.label6);
             this.Controls.Add(this.textBoxActNumber);
             this.Controls.Add(this.label7);
@@ -233,7 +223,6 @@ namespace ZalleDor.UI.Forms
         private System.Windows.Forms.TextBox textBoxPositionNominativeCase;
         private System.Windows.Forms.TextBox textBoxPositionGenitiveCase;
         private System.Windows.Forms.ComboBox comboBoxReasonTypeCombobox;
-        private System.Windows.Forms.CheckBox checkBoxActCheck;
         private System.Windows.Forms.TextBox textBoxActNumber;
         private System.Windows.Forms.DateTimePicker dateTimePickerActDate;
         private System.Windows.Forms.Button buttonSearchOfficialBtn;

@@ -38,9 +38,6 @@ namespace ZalleDor.UI.Forms
             this.label6 = new System.Windows.Forms.Label();
             this.label7 = new System.Windows.Forms.Label();
             this.label8 = new System.Windows.Forms.Label();
-            this.label9 = new System.Windows.Forms.Label();
-            this.label10 = new System.Windows.Forms.Label();
-            this.label11 = new System.Windows.Forms.Label();
             this.groupBoxTableLayotEdrpou.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -48,16 +45,9 @@ namespace ZalleDor.UI.Forms
             // 
             this.labelEdprouLbl.AutoSize = true;
             this.labelEdprouLbl.Location = new System.Drawing.Point(10, 20);
-            this.labelEdprouLbl.Text = "Код ЄДРПОУ:";
+            this.labelEdprouLbl.Text = "Код ЄДРПОУ власника та найменування:";
             this.labelEdprouLbl.Name = "labelEdprouLbl";
             this.labelEdprouLbl.Tag = "ID_EDPROU_LBL";
-            // 
-            // label1
-            // 
-            this.label1.Location = new System.Drawing.Point(10, 51);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(222, 20);
-            this.label1.Text = "Код ЄДРПОУ";
             // 
             // textBoxEdrpou
             // 
@@ -65,13 +55,6 @@ namespace ZalleDor.UI.Forms
             this.textBoxEdrpou.Size = new System.Drawing.Size(326, 20);
             this.textBoxEdrpou.Name = "textBoxEdrpou";
             this.textBoxEdrpou.Tag = "ID_EDRPOU";
-            // 
-            // label2
-            // 
-            this.label2.Location = new System.Drawing.Point(10, 77);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(222, 20);
-            this.label2.Text = "Найменування";
             // 
             // textBoxEdrpouName
             // 
@@ -89,13 +72,6 @@ namespace ZalleDor.UI.Forms
             this.labelTrackLbl.Name = "labelTrackLbl";
             this.labelTrackLbl.Tag = "ID_TRACK_LBL";
             // 
-            // label3
-            // 
-            this.label3.Location = new System.Drawing.Point(10, 131);
-            this.label3.Name = "label3";
-            this.label3.Size = new System.Drawing.Size(222, 20);
-            this.label3.Text = "Під'їзна колія";
-            // 
             // textBoxAccessTrack
             // 
             this.textBoxAccessTrack.Location = new System.Drawing.Point(240, 128);
@@ -112,12 +88,12 @@ namespace ZalleDor.UI.Forms
             this.buttonAccessTrackDictionary.Name = "buttonAccessTrackDictionary";
             this.buttonAccessTrackDictionary.Tag = "ID_ACCESS_TRACK_DICTIONARY";
             // 
-            // label4
+            // label1
             // 
-            this.label4.Location = new System.Drawing.Point(12, 15);
-            this.label4.Name = "label4";
-            this.label4.Size = new System.Drawing.Size(242, 20);
-            this.label4.Text = "Код адміністрації";
+            this.label1.Location = new System.Drawing.Point(12, 15);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(242, 20);
+            this.label1.Text = "Код адміністрації";
             // 
             // textBoxAdminCode
             // 
@@ -136,12 +112,12 @@ namespace ZalleDor.UI.Forms
             this.buttonAdminDictionary.Name = "buttonAdminDictionary";
             this.buttonAdminDictionary.Tag = "ID_ADMIN_DICTIONARY";
             // 
-            // label5
+            // label2
             // 
-            this.label5.Location = new System.Drawing.Point(12, 69);
-            this.label5.Name = "label5";
-            this.label5.Size = new System.Drawing.Size(242, 20);
-            this.label5.Text = "Адміністрація";
+            this.label2.Location = new System.Drawing.Point(12, 69);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(242, 20);
+            this.label2.Text = "Адміністрація";
             // 
             // textBoxAdminName
             // 
@@ -152,12 +128,12 @@ namespace ZalleDor.UI.Forms
             this.textBoxAdminName.Name = "textBoxAdminName";
             this.textBoxAdminName.Tag = "ID_ADMIN_NAME";
             // 
-            // label6
+            // label3
             // 
-            this.label6.Location = new System.Drawing.Point(12, 95);
-            this.label6.Name = "label6";
-            this.label6.Size = new System.Drawing.Size(242, 20);
-            this.label6.Text = "Код залізниці";
+            this.label3.Location = new System.Drawing.Point(12, 95);
+            this.label3.Name = "label3";
+            this.label3.Size = new System.Drawing.Size(242, 20);
+            this.label3.Text = "Код залізниці";
             // 
             // textBoxRailwayCode
             // 
@@ -176,12 +152,12 @@ namespace ZalleDor.UI.Forms
             this.buttonRailwayDictionary.Name = "buttonRailwayDictionary";
             this.buttonRailwayDictionary.Tag = "ID_RAILWAY_DICTIONARY";
             // 
-            // label7
+            // label4
             // 
-            this.label7.Location = new System.Drawing.Point(12, 149);
-            this.label7.Name = "label7";
-            this.label7.Size = new System.Drawing.Size(242, 20);
-            this.label7.Text = "Залізниця";
+            this.label4.Location = new System.Drawing.Point(12, 149);
+            this.label4.Name = "label4";
+            this.label4.Size = new System.Drawing.Size(242, 20);
+            this.label4.Text = "Залізниця";
             // 
             // textBoxRailwayName
             // 
@@ -192,12 +168,12 @@ namespace ZalleDor.UI.Forms
             this.textBoxRailwayName.Name = "textBoxRailwayName";
             this.textBoxRailwayName.Tag = "ID_RAILWAY_NAME";
             // 
-            // label8
+            // label5
             // 
-            this.label8.Location = new System.Drawing.Point(12, 175);
-            this.label8.Name = "label8";
-            this.label8.Size = new System.Drawing.Size(242, 20);
-            this.label8.Text = "Код відділення";
+            this.label5.Location = new System.Drawing.Point(12, 175);
+            this.label5.Name = "label5";
+            this.label5.Size = new System.Drawing.Size(242, 20);
+            this.label5.Text = "Код відділення";
             // 
             // textBoxBranchCode
             // 
@@ -216,12 +192,12 @@ namespace ZalleDor.UI.Forms
             this.buttonBranchDictionary.Name = "buttonBranchDictionary";
             this.buttonBranchDictionary.Tag = "ID_BRANCH_DICTIONARY";
             // 
-            // label9
+            // label6
             // 
-            this.label9.Location = new System.Drawing.Point(12, 229);
-            this.label9.Name = "label9";
-            this.label9.Size = new System.Drawing.Size(242, 20);
-            this.label9.Text = "Відділення";
+            this.label6.Location = new System.Drawing.Point(12, 229);
+            this.label6.Name = "label6";
+            this.label6.Size = new System.Drawing.Size(242, 20);
+            this.label6.Text = "Відділення";
             // 
             // textBoxBranchName
             // 
@@ -232,12 +208,12 @@ namespace ZalleDor.UI.Forms
             this.textBoxBranchName.Name = "textBoxBranchName";
             this.textBoxBranchName.Tag = "ID_BRANCH_NAME";
             // 
-            // label10
+            // label7
             // 
-            this.label10.Location = new System.Drawing.Point(12, 255);
-            this.label10.Name = "label10";
-            this.label10.Size = new System.Drawing.Size(242, 20);
-            this.label10.Text = "Код станції";
+            this.label7.Location = new System.Drawing.Point(12, 255);
+            this.label7.Name = "label7";
+            this.label7.Size = new System.Drawing.Size(242, 20);
+            this.label7.Text = "Код станції";
             // 
             // textBoxStationCode
             // 
@@ -247,12 +223,12 @@ namespace ZalleDor.UI.Forms
             this.textBoxStationCode.Name = "textBoxStationCode";
             this.textBoxStationCode.Tag = "ID_STATION_CODE";
             // 
-            // label11
+            // label8
             // 
-            this.label11.Location = new System.Drawing.Point(12, 281);
-            this.label11.Name = "label11";
-            this.label11.Size = new System.Drawing.Size(242, 20);
-            this.label11.Text = "Станція";
+            this.label8.Location = new System.Drawing.Point(12, 281);
+            this.label8.Name = "label8";
+            this.label8.Size = new System.Drawing.Size(242, 20);
+            this.label8.Text = "Станція";
             // 
             // textBoxStationName
             // 
@@ -293,12 +269,9 @@ namespace ZalleDor.UI.Forms
             this.buttonLimitCancel.UseVisualStyleBackColor = true;
             this.buttonLimitCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.groupBoxTableLayotEdrpou.Controls.Add(this.labelEdprouLbl);
-            this.groupBoxTableLayotEdrpou.Controls.Add(this.label1);
             this.groupBoxTableLayotEdrpou.Controls.Add(this.textBoxEdrpou);
-            this.groupBoxTableLayotEdrpou.Controls.Add(this.label2);
             this.groupBoxTableLayotEdrpou.Controls.Add(this.textBoxEdrpouName);
             this.groupBoxTableLayotEdrpou.Controls.Add(this.labelTrackLbl);
-            this.groupBoxTableLayotEdrpou.Controls.Add(this.label3);
             this.groupBoxTableLayotEdrpou.Controls.Add(this.textBoxAccessTrack);
             this.groupBoxTableLayotEdrpou.Controls.Add(this.buttonAccessTrackDictionary);
             // 
@@ -315,24 +288,24 @@ namespace ZalleDor.UI.Forms
             this.Text = "Обмеження дозволу";
             this.AcceptButton = this.buttonLimitOk;
             this.CancelButton = this.buttonLimitCancel;
-            this.Controls.Add(this.label4);
+            this.Controls.Add(this.label1);
             this.Controls.Add(this.textBoxAdminCode);
             this.Controls.Add(this.buttonAdminDictionary);
-            this.Controls.Add(this.label5);
+            this.Controls.Add(this.label2);
             this.Controls.Add(this.textBoxAdminName);
-            this.Controls.Add(this.label6);
+            this.Controls.Add(this.label3);
             this.Controls.Add(this.textBoxRailwayCode);
             this.Controls.Add(this.buttonRailwayDictionary);
-            this.Controls.Add(this.label7);
+            this.Controls.Add(this.label4);
             this.Controls.Add(this.textBoxRailwayName);
-            this.Controls.Add(this.label8);
+            this.Controls.Add(this.label5);
             this.Controls.Add(this.textBoxBranchCode);
             this.Controls.Add(this.buttonBranchDictionary);
-            this.Controls.Add(this.label9);
+            this.Controls.Add(this.label6);
             this.Controls.Add(this.textBoxBranchName);
-            this.Controls.Add(this.label10);
+            this.Controls.Add(this.label7);
             this.Controls.Add(this.textBoxStationCode);
-            this.Controls.Add(this.label11);
+            this.Controls.Add(this.label8);
             this.Controls.Add(this.textBoxStationName);
             this.Controls.Add(this.groupBoxTableLayotEdrpou);
             this.Controls.Add(this.buttonLimitOk);
@@ -374,8 +347,5 @@ namespace ZalleDor.UI.Forms
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.Label label7;
         private System.Windows.Forms.Label label8;
-        private System.Windows.Forms.Label label9;
-        private System.Windows.Forms.Label label10;
-        private System.Windows.Forms.Label label11;
     }
 }

@@ -11,7 +11,7 @@ namespace ZalleDor.UI.Forms
         private void InitializeComponent()
         {
             this.textBoxNumberCode = new System.Windows.Forms.TextBox();
-            this.textBoxNumberFrom = new System.Windows.Forms.TextBox();
+            this.dateTimePickerNumberFrom = new System.Windows.Forms.DateTimePicker();
             this.textBoxPayerCode = new System.Windows.Forms.TextBox();
             this.textBoxPermitFrom = new System.Windows.Forms.TextBox();
             this.textBoxPermitTo = new System.Windows.Forms.TextBox();
@@ -30,7 +30,6 @@ namespace ZalleDor.UI.Forms
             this.label6 = new System.Windows.Forms.Label();
             this.label7 = new System.Windows.Forms.Label();
             this.label8 = new System.Windows.Forms.Label();
-            this.label9 = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 
             // label1
@@ -56,14 +55,14 @@ namespace ZalleDor.UI.Forms
             this.label2.Size = new System.Drawing.Size(242, 20);
             this.label2.Text = "Дата підписання дозволу";
             // 
-            // textBoxNumberFrom
+            // dateTimePickerNumberFrom
             // 
-            this.textBoxNumberFrom.Location = new System.Drawing.Point(262, 38);
-            this.textBoxNumberFrom.Size = new System.Drawing.Size(270, 20);
-            this.textBoxNumberFrom.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-            this.textBoxNumberFrom.ReadOnly = true;
-            this.textBoxNumberFrom.Name = "textBoxNumberFrom";
-            this.textBoxNumberFrom.Tag = "ID_NUMBER_FROM";
+            this.dateTimePickerNumberFrom.Location = new System.Drawing.Point(262, 38);
+            this.dateTimePickerNumberFrom.Size = new System.Drawing.Size(270, 20);
+            this.dateTimePickerNumberFrom.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.dateTimePickerNumberFrom.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dateTimePickerNumberFrom.Name = "dateTimePickerNumberFrom";
+            this.dateTimePickerNumberFrom.Tag = "ID_NUMBER_FROM";
             // 
             // label3
             // 
@@ -121,13 +120,6 @@ namespace ZalleDor.UI.Forms
             this.labelPermitsDateFromLbl.Name = "labelPermitsDateFromLbl";
             this.labelPermitsDateFromLbl.Tag = "ID_PERMITS_DATE_FROM_LBL";
             // 
-            // label6
-            // 
-            this.label6.Location = new System.Drawing.Point(12, 173);
-            this.label6.Name = "label6";
-            this.label6.Size = new System.Drawing.Size(242, 20);
-            this.label6.Text = "";
-            // 
             // dateTimePickerPermitsDateFrom
             // 
             this.dateTimePickerPermitsDateFrom.Location = new System.Drawing.Point(262, 170);
@@ -137,12 +129,12 @@ namespace ZalleDor.UI.Forms
             this.dateTimePickerPermitsDateFrom.Name = "dateTimePickerPermitsDateFrom";
             this.dateTimePickerPermitsDateFrom.Tag = "ID_PERMITS_DATE_FROM";
             // 
-            // label7
+            // label6
             // 
-            this.label7.AutoSize = true;
-            this.label7.Location = new System.Drawing.Point(12, 199);
-            this.label7.Name = "label7";
-            this.label7.Text = "Причина";
+            this.label6.AutoSize = true;
+            this.label6.Location = new System.Drawing.Point(12, 199);
+            this.label6.Name = "label6";
+            this.label6.Text = "Причина";
             // 
             // textBoxReason
             // 
@@ -154,12 +146,12 @@ namespace ZalleDor.UI.Forms
             this.textBoxReason.Name = "textBoxReason";
             this.textBoxReason.Tag = "ID_REASON";
             // 
-            // label8
+            // label7
             // 
-            this.label8.Location = new System.Drawing.Point(12, 287);
-            this.label8.Name = "label8";
-            this.label8.Size = new System.Drawing.Size(242, 20);
-            this.label8.Text = "Посада підписанта";
+            this.label7.Location = new System.Drawing.Point(12, 287);
+            this.label7.Name = "label7";
+            this.label7.Size = new System.Drawing.Size(242, 20);
+            this.label7.Text = "Посада підписанта";
             // 
             // textBoxPosition
             // 
@@ -169,12 +161,12 @@ namespace ZalleDor.UI.Forms
             this.textBoxPosition.Name = "textBoxPosition";
             this.textBoxPosition.Tag = "ID_POSITION";
             // 
-            // label9
+            // label8
             // 
-            this.label9.Location = new System.Drawing.Point(12, 313);
-            this.label9.Name = "label9";
-            this.label9.Size = new System.Drawing.Size(242, 20);
-            this.label9.Text = "ПІБ підписанта";
+            this.label8.Location = new System.Drawing.Point(12, 313);
+            this.label8.Name = "label8";
+            this.label8.Size = new System.Drawing.Size(242, 20);
+            this.label8.Text = "ПІБ підписанта";
             // 
             // textBoxPib
             // 
@@ -222,7 +214,7 @@ namespace ZalleDor.UI.Forms
             this.Controls.Add(this.label1);
             this.Controls.Add(this.textBoxNumberCode);
             this.Controls.Add(this.label2);
-            this.Controls.Add(this.textBoxNumberFrom);
+            this.Controls.Add(this.dateTimePickerNumberFrom);
             this.Controls.Add(this.label3);
             this.Controls.Add(this.textBoxPayerCode);
             this.Controls.Add(this.label4);
@@ -230,13 +222,12 @@ namespace ZalleDor.UI.Forms
             this.Controls.Add(this.label5);
             this.Controls.Add(this.textBoxPermitTo);
             this.Controls.Add(this.labelPermitsDateFromLbl);
-            this.Controls.Add(this.label6);
             this.Controls.Add(this.dateTimePickerPermitsDateFrom);
-            this.Controls.Add(this.label7);
+            this.Controls.Add(this.label6);
             this.Controls.Add(this.textBoxReason);
-            this.Controls.Add(this.label8);
+            this.Controls.Add(this.label7);
             this.Controls.Add(this.textBoxPosition);
-            this.Controls.Add(this.label9);
+            this.Controls.Add(this.label8);
             this.Controls.Add(this.textBoxPib);
             this.Controls.Add(this.buttonCancelPermitOk);
             this.Controls.Add(this.buttonCancelPermitCancel);
@@ -248,7 +239,7 @@ namespace ZalleDor.UI.Forms
         #endregion
 
         private System.Windows.Forms.TextBox textBoxNumberCode;
-        private System.Windows.Forms.TextBox textBoxNumberFrom;
+        private System.Windows.Forms.DateTimePicker dateTimePickerNumberFrom;
         private System.Windows.Forms.TextBox textBoxPayerCode;
         private System.Windows.Forms.TextBox textBoxPermitFrom;
         private System.Windows.Forms.TextBox textBoxPermitTo;
@@ -267,6 +258,5 @@ namespace ZalleDor.UI.Forms
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.Label label7;
         private System.Windows.Forms.Label label8;
-        private System.Windows.Forms.Label label9;
     }
 }

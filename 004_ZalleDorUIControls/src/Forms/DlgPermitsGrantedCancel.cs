@@ -12,6 +12,7 @@ namespace ZalleDor.UI.Forms
         public DlgPermitsGrantedCancel()
         {
             InitializeComponent();
+            dateTimePickerNumberFrom.Enabled = false;
             FinishIntialization();
         }
     }

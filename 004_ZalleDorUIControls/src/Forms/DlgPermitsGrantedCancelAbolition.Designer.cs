@@ -11,7 +11,7 @@ namespace ZalleDor.UI.Forms
         private void InitializeComponent()
         {
             this.textBoxNumberCode = new System.Windows.Forms.TextBox();
-            this.textBoxNumberFrom = new System.Windows.Forms.TextBox();
+            this.dateTimePickerNumberFrom = new System.Windows.Forms.DateTimePicker();
             this.textBoxDocumentNumber = new System.Windows.Forms.TextBox();
             this.textBoxDocumentNumberFrom = new System.Windows.Forms.TextBox();
             this.textBoxCancelDate = new System.Windows.Forms.TextBox();
@@ -51,14 +51,14 @@ namespace ZalleDor.UI.Forms
             this.label2.Size = new System.Drawing.Size(242, 20);
             this.label2.Text = "Дата підписання дозволу";
             // 
-            // textBoxNumberFrom
+            // dateTimePickerNumberFrom
             // 
-            this.textBoxNumberFrom.Location = new System.Drawing.Point(262, 38);
-            this.textBoxNumberFrom.Size = new System.Drawing.Size(270, 20);
-            this.textBoxNumberFrom.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-            this.textBoxNumberFrom.ReadOnly = true;
-            this.textBoxNumberFrom.Name = "textBoxNumberFrom";
-            this.textBoxNumberFrom.Tag = "ID_NUMBER_FROM";
+            this.dateTimePickerNumberFrom.Location = new System.Drawing.Point(262, 38);
+            this.dateTimePickerNumberFrom.Size = new System.Drawing.Size(270, 20);
+            this.dateTimePickerNumberFrom.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.dateTimePickerNumberFrom.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dateTimePickerNumberFrom.Name = "dateTimePickerNumberFrom";
+            this.dateTimePickerNumberFrom.Tag = "ID_NUMBER_FROM";
             // 
             // label3
             // 
@@ -176,7 +176,7 @@ namespace ZalleDor.UI.Forms
             this.Controls.Add(this.label1);
             this.Controls.Add(this.textBoxNumberCode);
             this.Controls.Add(this.label2);
-            this.Controls.Add(this.textBoxNumberFrom);
+            this.Controls.Add(this.dateTimePickerNumberFrom);
             this.Controls.Add(this.label3);
             this.Controls.Add(this.textBoxDocumentNumber);
             this.Controls.Add(this.label4);
@@ -197,7 +197,7 @@ namespace ZalleDor.UI.Forms
         #endregion
 
         private System.Windows.Forms.TextBox textBoxNumberCode;
-        private System.Windows.Forms.TextBox textBoxNumberFrom;
+        private System.Windows.Forms.DateTimePicker dateTimePickerNumberFrom;
         private System.Windows.Forms.TextBox textBoxDocumentNumber;
         private System.Windows.Forms.TextBox textBoxDocumentNumberFrom;
         private System.Windows.Forms.TextBox textBoxCancelDate;

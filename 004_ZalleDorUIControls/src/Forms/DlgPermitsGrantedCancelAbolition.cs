@@ -12,6 +12,7 @@ namespace ZalleDor.UI.Forms
         public DlgPermitsGrantedCancelAbolition()
         {
             InitializeComponent();
+            dateTimePickerNumberFrom.Enabled = false;
             FinishIntialization();
         }
     }

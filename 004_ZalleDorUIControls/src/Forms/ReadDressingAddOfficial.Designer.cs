@@ -14,10 +14,11 @@ namespace ZalleDor.UI.Forms
             this.textBoxShortNameSurname = new System.Windows.Forms.TextBox();
             this.textBoxPositionNominativeCase = new System.Windows.Forms.TextBox();
             this.textBoxPositionGenitiveCase = new System.Windows.Forms.TextBox();
-            this.comboBoxReasonTypeCombobox = new System.Windows.Forms.ComboBox();
             this.checkBoxActCheck = new System.Windows.Forms.CheckBox();
             this.textBoxActNumber = new System.Windows.Forms.TextBox();
             this.dateTimePickerActDate = new System.Windows.Forms.DateTimePicker();
+            this.buttonSearchOfficialBtn = new System.Windows.Forms.Button();
+            this.buttonAddOfficialToDbBtn = new System.Windows.Forms.Button();
             this.buttonOfficialOk = new System.Windows.Forms.Button();
             this.buttonOfficialCancel = new System.Windows.Forms.Button();
             this.label1 = new System.Windows.Forms.Label();
@@ -26,7 +27,6 @@ namespace ZalleDor.UI.Forms
             this.label4 = new System.Windows.Forms.Label();
             this.label5 = new System.Windows.Forms.Label();
             this.label6 = new System.Windows.Forms.Label();
-            this.label7 = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 
             // label1
@@ -89,65 +89,68 @@ namespace ZalleDor.UI.Forms
             this.textBoxPositionGenitiveCase.Name = "textBoxPositionGenitiveCase";
             this.textBoxPositionGenitiveCase.Tag = "ID_POSITION_GENITIVE_CASE";
             // 
-            // label5
-            // 
-            this.label5.Location = new System.Drawing.Point(12, 119);
-            this.label5.Name = "label5";
-            this.label5.Size = new System.Drawing.Size(242, 20);
-            this.label5.Text = "Діє на підставі";
-            // 
-            // comboBoxReasonTypeCombobox
-            // 
-            this.comboBoxReasonTypeCombobox.Location = new System.Drawing.Point(262, 116);
-            this.comboBoxReasonTypeCombobox.Size = new System.Drawing.Size(270, 20);
-            this.comboBoxReasonTypeCombobox.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-            this.comboBoxReasonTypeCombobox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBoxReasonTypeCombobox.FormattingEnabled = true;
-            this.comboBoxReasonTypeCombobox.Name = "comboBoxReasonTypeCombobox";
-            this.comboBoxReasonTypeCombobox.Tag = "ID_REASON_TYPE_COMBOBOX";
-            // 
             // checkBoxActCheck
             // 
             this.checkBoxActCheck.AutoSize = true;
-            this.checkBoxActCheck.Location = new System.Drawing.Point(12, 142);
+            this.checkBoxActCheck.Location = new System.Drawing.Point(12, 116);
             this.checkBoxActCheck.Text = "Діє на підставі довіреності";
             this.checkBoxActCheck.Name = "checkBoxActCheck";
             this.checkBoxActCheck.Tag = "ID_ACT_CHECK";
+            // 
+            // label5
+            // 
+            this.label5.Location = new System.Drawing.Point(12, 147);
+            this.label5.Name = "label5";
+            this.label5.Size = new System.Drawing.Size(242, 20);
+            this.label5.Text = "Номер довіреності";
+            // 
+            // textBoxActNumber
+            // 
+            this.textBoxActNumber.Location = new System.Drawing.Point(262, 144);
+            this.textBoxActNumber.Size = new System.Drawing.Size(270, 20);
+            this.textBoxActNumber.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.textBoxActNumber.Name = "textBoxActNumber";
+            this.textBoxActNumber.Tag = "ID_ACT_NUMBER";
             // 
             // label6
             // 
             this.label6.Location = new System.Drawing.Point(12, 173);
             this.label6.Name = "label6";
             this.label6.Size = new System.Drawing.Size(242, 20);
-            this.label6.Text = "Номер довіреності";
-            // 
-            // textBoxActNumber
-            // 
-            this.textBoxActNumber.Location = new System.Drawing.Point(262, 170);
-            this.textBoxActNumber.Size = new System.Drawing.Size(270, 20);
-            this.textBoxActNumber.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-            this.textBoxActNumber.Name = "textBoxActNumber";
-            this.textBoxActNumber.Tag = "ID_ACT_NUMBER";
-            // 
-            // label7
-            // 
-            this.label7.Location = new System.Drawing.Point(12, 199);
-            this.label7.Name = "label7";
-            this.label7.Size = new System.Drawing.Size(242, 20);
-            this.label7.Text = "Дата довіреності";
+            this.label6.Text = "Дата довіреності";
             // 
             // dateTimePickerActDate
             // 
-            this.dateTimePickerActDate.Location = new System.Drawing.Point(262, 196);
+            this.dateTimePickerActDate.Location = new System.Drawing.Point(262, 170);
             this.dateTimePickerActDate.Size = new System.Drawing.Size(270, 20);
             this.dateTimePickerActDate.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.dateTimePickerActDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dateTimePickerActDate.Name = "dateTimePickerActDate";
             this.dateTimePickerActDate.Tag = "ID_ACT_DATE";
             // 
+            // buttonSearchOfficialBtn
+            // 
+            this.buttonSearchOfficialBtn.Location = new System.Drawing.Point(12, 204);
+            this.buttonSearchOfficialBtn.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.buttonSearchOfficialBtn.Name = "buttonSearchOfficialBtn";
+            this.buttonSearchOfficialBtn.Size = new System.Drawing.Size(164, 25);
+            this.buttonSearchOfficialBtn.Tag = "SEARCH_OFFICIAL_BTN";
+            this.buttonSearchOfficialBtn.Text = "Знайти в довіднику";
+            this.buttonSearchOfficialBtn.UseVisualStyleBackColor = true;
+            // 
+            // buttonAddOfficialToDbBtn
+            // 
+            this.buttonAddOfficialToDbBtn.Location = new System.Drawing.Point(184, 204);
+            this.buttonAddOfficialToDbBtn.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.buttonAddOfficialToDbBtn.Name = "buttonAddOfficialToDbBtn";
+            this.buttonAddOfficialToDbBtn.Size = new System.Drawing.Size(172, 25);
+            this.buttonAddOfficialToDbBtn.Tag = "ADD_OFFICIAL_TO_DB_BTN";
+            this.buttonAddOfficialToDbBtn.Text = "Додати до довідника";
+            this.buttonAddOfficialToDbBtn.UseVisualStyleBackColor = true;
+            // 
             // buttonOfficialOk
             // 
-            this.buttonOfficialOk.Location = new System.Drawing.Point(12, 230);
+            this.buttonOfficialOk.Location = new System.Drawing.Point(364, 204);
             this.buttonOfficialOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.buttonOfficialOk.Name = "buttonOfficialOk";
             this.buttonOfficialOk.Size = new System.Drawing.Size(100, 25);
@@ -158,7 +161,7 @@ namespace ZalleDor.UI.Forms
             // 
             // buttonOfficialCancel
             // 
-            this.buttonOfficialCancel.Location = new System.Drawing.Point(120, 230);
+            this.buttonOfficialCancel.Location = new System.Drawing.Point(472, 204);
             this.buttonOfficialCancel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.buttonOfficialCancel.Name = "buttonOfficialCancel";
             this.buttonOfficialCancel.Size = new System.Drawing.Size(100, 25);
@@ -171,7 +174,7 @@ namespace ZalleDor.UI.Forms
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(560, 276);
+            this.ClientSize = new System.Drawing.Size(560, 250);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
@@ -188,13 +191,13 @@ namespace ZalleDor.UI.Forms
             this.Controls.Add(this.textBoxPositionNominativeCase);
             this.Controls.Add(this.label4);
             this.Controls.Add(this.textBoxPositionGenitiveCase);
-            this.Controls.Add(this.label5);
-            this.Controls.Add(this.comboBoxReasonTypeCombobox);
             this.Controls.Add(this.checkBoxActCheck);
-            this.Controls.Add(this.label6);
+            this.Controls.Add(this.label5);
             this.Controls.Add(this.textBoxActNumber);
-            this.Controls.Add(this.label7);
+            this.Controls.Add(this.label6);
             this.Controls.Add(this.dateTimePickerActDate);
+            this.Controls.Add(this.buttonSearchOfficialBtn);
+            this.Controls.Add(this.buttonAddOfficialToDbBtn);
             this.Controls.Add(this.buttonOfficialOk);
             this.Controls.Add(this.buttonOfficialCancel);
             this.Name = "ReadDressingAddOfficial";
@@ -208,10 +211,11 @@ namespace ZalleDor.UI.Forms
         private System.Windows.Forms.TextBox textBoxShortNameSurname;
         private System.Windows.Forms.TextBox textBoxPositionNominativeCase;
         private System.Windows.Forms.TextBox textBoxPositionGenitiveCase;
-        private System.Windows.Forms.ComboBox comboBoxReasonTypeCombobox;
         private System.Windows.Forms.CheckBox checkBoxActCheck;
         private System.Windows.Forms.TextBox textBoxActNumber;
         private System.Windows.Forms.DateTimePicker dateTimePickerActDate;
+        private System.Windows.Forms.Button buttonSearchOfficialBtn;
+        private System.Windows.Forms.Button buttonAddOfficialToDbBtn;
         private System.Windows.Forms.Button buttonOfficialOk;
         private System.Windows.Forms.Button buttonOfficialCancel;
         private System.Windows.Forms.Label label1;
@@ -220,6 +224,5 @@ namespace ZalleDor.UI.Forms
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.Label label6;
-        private System.Windows.Forms.Label label7;
     }
 }

@@ -1,7 +1,5 @@
 using System;
 using ZalleDor.Dom.Interface;
-using LordaLia.Validation;
-using LordaLia.Validation.Rules;
 using LordaLia.CryptoDoc;
 
 namespace ZalleDor.Dom

@@ -1,5 +1,4 @@
 using System;
-using LordaLia.Validation;
 
 namespace ZalleDor.Dom
 {

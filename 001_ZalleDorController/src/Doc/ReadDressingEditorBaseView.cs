@@ -2,20 +2,15 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
-using LordaLia.FenveTro;
-using LordaLia.FenveTro.Documents.Tables;
 using ZalleDor.Controller.Auxillary;
 using ZalleDor.Controller.Doc.Consignment;
 using ZalleDor.UI.Interface.Document;
-using Resources = LordaLia.FenveTro.Properties.Resources;
 using ZalleDor.Util;
 using ZalleDor.WPF.UI;
-using LordaLia.Validation;
 using ZalleDor.Controller.Doc.Consignment.Editors;
 using ZalleDor.Dom;
 using LordaLia.TicketServer;
 using static ZalleDor.Dom.ConsForDomainHelper;
-using LordaLia.EDocs.Data.NSIData;
 using ZalleDor.Controller.Doc.ConCargoOblogs;
 using ZalleDor.UI.Interface;
 
@@ -304,7 +299,7 @@ namespace ZalleDor.Controller.Doc
             // each starts with an empty list.
             ForwardingDocumentTblController.View = view.DialogView;
             ForwardingDocumentTblController.SettingsSimple = Profile.Settings;
-            ForwardingDocumentTblController.ForwardingDocument = new List<LordaLia.FenveTro.RA_Header_Doc>();
+            ForwardingDocumentTblController.ForwardingDocument = new List<LordaLia.UzDocuments.RA_Header_Doc>();
 
 
             TransferStationTblController =

@@ -16,7 +16,7 @@ using System.Collections.Generic;
 using LordaLia.Asfpd.Utils;
 using LordaLia.WebOffice.Dom.Utils;
 using System.Collections;
-using LordaLia.FenveTro;
+using LordaLia.UzDocuments;
 
 namespace ZalleDor.Controller.Register
 {
@@ -102,7 +102,7 @@ namespace ZalleDor.Controller.Register
 
                                 if (act.SignatureInfo != null)
                                 {
-                                    foreach (LordaLia.FenveTro.SignerInfo sign in act.SignatureInfo)
+                                    foreach (LordaLia.UzDocuments.SignerInfo sign in act.SignatureInfo)
                                     {
                                         Profile.ActsStorage.SaveActSigner(new ActSignerInfo(sign, (int)ProviderType.Own));
                                     }

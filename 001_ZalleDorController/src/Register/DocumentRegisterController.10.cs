@@ -28,7 +28,6 @@ using System.ServiceModel;
 using ZalleDor.Controller.Doc.Consignment;
 using Signer;
 using LordaLia.WebOffice.Dom.Nsi.CertificationCenter;
-using LordaLia.Validation;
 using SelectKeyDevice;
 using CryptoOperations;
 using LordaLia.WebOffice.Dom.Interfaces;

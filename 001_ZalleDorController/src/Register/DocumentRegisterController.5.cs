@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using UDom = FenveTro.Interface.Dom;
 
 using ZalleDor.Controller.Auxillary;
 using ZalleDor.Dom;

@@ -16,7 +16,7 @@ using System.ServiceModel;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using LordaLia.TicketServer.Client;
-using LordaLia.FenveTro;
+using LordaLia.UzDocuments;
 
 namespace ZalleDor.Controller.Register
 {
@@ -63,7 +63,7 @@ namespace ZalleDor.Controller.Register
 		/// Serializes with the runtime type of item, so a derived type keeps its own elements in
 		/// the XML.
 		/// </summary>
-		public string ToXML(LordaLia.FenveTro.PCM_Permission item)
+		public string ToXML(LordaLia.UzDocuments.PCM_Permission item)
 		{
 			using (StringWriter textWriter = new StringWriter())
 			{

@@ -12,7 +12,6 @@ using ZalleDor.Dom.Services.Exceptions;
 using ZalleDor.Dom.Legal.Errors;
 using ZalleDor.InformServices.Inform.DocumentService.DomConvertors;
 using ZalleDor.InformServices.Inform.DocumentService;
-using LordaLia.FenveTro;
 
 
 namespace ZalleDor.Controller.Register

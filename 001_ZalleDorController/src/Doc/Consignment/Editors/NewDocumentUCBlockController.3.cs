@@ -35,7 +35,6 @@ using WayDamage = LordaLia.PreInform.DocService.Interface.WayDamage;
 using PropertyDamageField = LordaLia.PreInform.DocService.Interface.PropertyDamageField;
 using ZalleDor.Dom.Validation;
 using Validator = ZalleDor.Dom.Validation.Validator;
-using LordaLia.Validation;
 using ZalleDor.Dom.Nsi.Adapter;
 using ZalleDor.Dom.Nsi.Adapter.Unit;
 using LordaLia.WebOffice.Dom.EDocs;

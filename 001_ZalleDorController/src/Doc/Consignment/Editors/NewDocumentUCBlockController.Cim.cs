@@ -1,6 +1,5 @@
 using ZalleDor.Dom.Reference;
 using ZalleDor.Util.Ext;
-using LordaLia.Validation.Metadata;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors
 {

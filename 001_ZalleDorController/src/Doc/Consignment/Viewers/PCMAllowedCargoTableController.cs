@@ -1,7 +1,7 @@
 using ZalleDor.UI.Controls.Consignment.DataViews;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Settings;
-using LordaLia.FenveTro;
+using LordaLia.UzDocuments;
 using ZalleDor.Dom;
 using System.Collections.Generic;
 using ZalleDor.Controller;

@@ -1,5 +1,5 @@
 using ZalleDor.UI.Controls.Consignment.DataViews;
-using LordaLia.FenveTro;
+using LordaLia.UzDocuments;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Settings;
 using ZalleDor.Dom;

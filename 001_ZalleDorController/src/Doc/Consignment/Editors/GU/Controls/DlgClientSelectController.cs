@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using LordaLia.Validation;
 
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Settings;

@@ -8,7 +8,6 @@ using ZalleDor.Storage.Interface.Modification;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Settings;
 using ZalleDor.Util;
-using LordaLia.CryptoDoc.Gu46;
 using LordaLia.Reporter.Client.Interface;
 using LordaLia.WebOffice.Client;
 

@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 using ZalleDor.Dom;
 using LordaLia.CryptoDoc.Gu45;
-using LordaLia.CryptoDoc.Fdu92;
 using ZalleDor.Util.Ext;
 
 namespace ZalleDor.Dom

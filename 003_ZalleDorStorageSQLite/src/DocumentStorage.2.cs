@@ -18,7 +18,6 @@ using ZalleDor.Util;
 using ZalleDor.Util.Ext;
 using ZalleDor.Util.FileSystem;
 using Monthplan.Data;
-using MonthPlan.Data.MonthPlanEDoc;
 using LordaLia.ExchangeOper12.Arm;
 using LordaLia.Pl.DGU.WebOffice.Dom;
 using LordaLia.PreInform.DocService.Interface.Nsi;

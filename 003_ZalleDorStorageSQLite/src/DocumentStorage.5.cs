@@ -18,7 +18,6 @@ using LordaLia.WebOffice.Dom.Reglament.V3;
 using LordaLia.WebOffice.Dom.Types;
 using ID = ZalleDor.Dom.ID;
 using ZalleDor.Dom.Armcore;
-using MonthPlan.Data;
 using SignInfo = ZalleDor.Dom.AssignmentList.SignInfo;
 using LordaLia.PreInform.DocService.Interface;
 using LordaLia.Reporter.Client.Interface;

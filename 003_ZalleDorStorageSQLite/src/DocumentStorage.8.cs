@@ -19,7 +19,6 @@ using ZalleDor.Parse.FormatParser;
 using LordaLia.Asfpd.Utils;
 using ZalleDor.Dom.Transportation;
 using LordaLia.GTM.PayDoc.Dom;
-using MonthPlan.Data.DataContracts;
 using ConsignmentExt = ZalleDor.ViewModel.ConsignmentExt;
 using WebConsignment = ZalleDor.Dom.WebConsignment;
 using TransitDocExt = ZalleDor.Dom.Sender.TransitDocExt;

@@ -3,7 +3,6 @@ using System.Security.Cryptography.Xml;
 using System.Security.Cryptography.X509Certificates;
 using LordaLia.CryptoLib2;
 using LordaLia.CryptoLib2.SignedData;
-using LordaLia.CryptoDoc.Fdu92;
 
 namespace ChngDocFormat
 {

@@ -12,14 +12,14 @@ namespace LordaLia.WCFErrorHandlers
     {
         public ErrorsFault()
         {
-            Errors = new List<ErrorsFaultItem>();
+            Errors = new List<Error>();
         }
 
         /// <summary>
         /// The errors, in the order the service found them.
         /// </summary>
         [DataMember]
-        public List<ErrorsFaultItem> Errors { get; set; }
+        public List<Error> Errors { get; set; }
 
         /// <summary>
         /// The number (time mark) of the issue in the server's log; 0 if none.
@@ -32,7 +32,7 @@ namespace LordaLia.WCFErrorHandlers
     /// One error of a server fault.
     /// </summary>
     [DataContract(Namespace = "http://LordaLia.WCFErrorHandlers")]
-    public class ErrorsFaultItem
+    public class Error
     {
         /// <summary>
         /// The error's code (101: the document was changed on the server).

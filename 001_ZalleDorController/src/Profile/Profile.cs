@@ -35,8 +35,6 @@ using ZalleDor.Dom.Pelnevan;
 using LordaLia.TicketServer.Client;
 using System.ServiceModel.Security;
 using ZalleDor.Details.Common.Pelnevan;
-using LordaLia.CryptoDoc.Fdu92;
-using LordaLia.EDocs.Data;
 using ZalleDor.Storage.SQLite;
 using KchbX509;
 using LordaLia.CryptoDoc.Gu45;

@@ -21,8 +21,6 @@ using System.Windows.Forms;
 using System.Xml;
 using LordaLia.CryptoDoc.Gu45;
 using LordaLia.CryptoLib2;
-using LordaLia.EDocs.Data;
-using LordaLia.EDocs.GU45.Service;
 using LordaLia.WCFErrorHandlers;
 
 namespace ZalleDor.Controller.Register

@@ -26,7 +26,6 @@ using LordaLia.LoadingPlans.MP.Lib;
 using System.Xml.Serialization;
 using System.Text;
 using ZalleDor.Storage.Interface;
-using LordaLia.MonthPlan.Data.MonthPlanNew;
 using ZalleDor.Controller.Register_new.MonthPlanRegisterController;
 using ZalleDor.UI.Controls;
 using ZalleDor.UI.Forms;

@@ -22,7 +22,6 @@ using Workbook = DocumentFormat.OpenXml.Spreadsheet.Workbook;
 using WorksheetPart = DocumentFormat.OpenXml.Packaging.WorksheetPart;
 using ZalleDor.Controller.Doc;
 using LordaLia.CryptoDoc.Gu45;
-using LordaLia.CryptoDoc.Gu46;
 
 namespace ZalleDor.Controller.Register
 {

@@ -29,8 +29,6 @@ using LordaLia.WebOffice.Dom.Nsi.Exceptions;
 using ZalleDor.Utilities.Interface.Nsi;
 using ZalleDor.Dom.Nsi;
 using LordaLia.WebOffice.Storage.Service.Nsi;
-using LordaLia.CryptoDoc.Gu46;
-using LordaLia.CryptoDoc.Fdu92;
 using LordaLia.CryptoDoc.Gu45;
 using Station = LordaLia.WebOffice.Dom.Nsi.Station;
 

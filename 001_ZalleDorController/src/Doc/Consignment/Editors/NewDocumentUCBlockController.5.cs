@@ -21,7 +21,6 @@ using ZalleDor.ViewModel.Cons;
 using LordaLia.WebOffice.Dom.Wagons;
 using LordaLia.WebOffice.Dom;
 using ZalleDor.Storage.Interface.Nsi;
-using LordaLia.EDocs.Data.Dom;
 using LordaLia.WebOffice.Dom.EDocs;
 using ZalleDor.Util.Expect;
 using ZalleDor.Dom.Cons.Filters;

@@ -13,7 +13,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Diagnostics.Eventing.Reader;
 using System.Linq;
-using LordaLia.EDocs.Data.Entities;
 using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Dom.Nsi;
 using LordaLia.WebOffice.Dom.NsiExt;

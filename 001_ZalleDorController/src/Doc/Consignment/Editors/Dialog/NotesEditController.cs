@@ -7,7 +7,6 @@ using ZalleDor.Dom;
 using ZalleDor.UI.Interface;
 using ZalleDor.ViewModel.DataView;
 using Microsoft.Win32;
-using LordaLia.EDocs.Data.Enums;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors.Dialog
 {

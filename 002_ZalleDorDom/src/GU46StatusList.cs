@@ -1,6 +1,7 @@
 using ZalleDor.Util.Ext;
 using System;
 using System.Collections.Generic;
+using LordaLia.CryptoDoc.Gu46;
 
 namespace ZalleDor.Dom
 {

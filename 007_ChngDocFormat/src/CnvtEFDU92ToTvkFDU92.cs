@@ -6,7 +6,6 @@ using System.Security.Cryptography.Xml;
 using System.IO;
 using System.Xml;
 using LordaLia.CryptoDoc.Fdu92;
-using LordaLia.CryptoDoc.Gu27;
 using LordaLia.CryptoLib2;
 using LordaLia.CryptoLib2.SignedData;
 using LordaLia.Asfpd.Canonicals;

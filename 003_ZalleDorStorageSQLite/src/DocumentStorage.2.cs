@@ -20,7 +20,6 @@ using ZalleDor.Util.FileSystem;
 using Monthplan.Data;
 using LordaLia.ExchangeOper12.Arm;
 using LordaLia.Pl.DGU.WebOffice.Dom;
-using LordaLia.PreInform.DocService.Interface.Nsi;
 using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Dom.Attachment;
 using LordaLia.WebOffice.Dom.ConsignmentNote;

@@ -19,7 +19,6 @@ using LordaLia.WebOffice.Dom.Types;
 using ID = ZalleDor.Dom.ID;
 using ZalleDor.Dom.Armcore;
 using SignInfo = ZalleDor.Dom.AssignmentList.SignInfo;
-using LordaLia.PreInform.DocService.Interface;
 using LordaLia.Reporter.Client.Interface;
 
 namespace ZalleDor.Storage.SQLite

@@ -15,7 +15,6 @@ using ZalleDor.Util.SQLite;
 using LordaLia.Asfpd.Utils;
 using LordaLia.CryptoDoc.Gu45;
 using LordaLia.CryptoDoc.Gu46;
-using LordaLia.PreInform.DocService.Interface;
 using LordaLia.WebOffice.Dom.Nsi;
 using WagonsOperationsRegister.DomainModel;
 using Gu45 = LordaLia.CryptoDoc.Gu45;

@@ -19,12 +19,8 @@ using ZalleDor.Util.Ext.ListExt;
 using ZalleDor.Util.Zero.ManagementTypeExt;
 using Fdu92LocalService.ArmcoreFdu;
 using LordaLia.UzDocuments;
-using LordaLia.UzDocuments.Nsi.Hkr;
 using DatabaseValidator = ZalleDor.Controller.NsiApp.DatabaseValidator;
-using NumberFormatInfo = LordaLia.UzDocuments.NumberFormatInfo;
-using OklListInfo = LordaLia.UzDocuments.Nsi.OklListInfo;
 using SenderInfo = LordaLia.WebOffice.Dom.Nsi.SenderInfo;
-using UzDocumentsNsiProvider = LordaLia.UzDocuments.Nsi.UzDocumentsNsiProvider;
 
 namespace ZalleDor.Controller.Doc
 {

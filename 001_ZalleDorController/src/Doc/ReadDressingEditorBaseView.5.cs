@@ -407,12 +407,12 @@ namespace ZalleDor.Controller.Doc
              *                                   ИСПОЛНИТЕЛЬ ЗАЯВКИ >< "/NOT-LIST"
              *
              *---------------------------------------------------------------------------------------------------------*/
-            item.Data.Client.Remark = new MitaRia_RemarkInfo();
+            item.Data.Client.Remark = new UzDoc_RemarkInfo();
 
             // Notes always produce a Remark object, even when the text is empty.
             item.Data.Client.Remark.Text = View.String(Notes);
 
-            item.Data.Client.Executor = new MitaRia_ExecutorInfo();
+            item.Data.Client.Executor = new UzDoc_ExecutorInfo();
 
             item.Data.Client.Executor.Name = View.String(NameSernameAgent);
             // The executor's phone is read from the RecipientTel control.
@@ -423,10 +423,10 @@ namespace ZalleDor.Controller.Doc
             // Without signatories, Managers is left unset instead of an empty list.
             if (raSignatories != null && raSignatories.Count > 0)
             {
-                item.Data.Client.Managers = new List<MitaRia_Manager>();
+                item.Data.Client.Managers = new List<UzDoc_Manager>();
                 foreach (var signatory in raSignatories)
                 {
-                    var manager = new MitaRia_Manager();
+                    var manager = new UzDoc_Manager();
                     // Name and position go in both the nominative and the genitive form. The power
                     // of attorney number and date come from the same row.
                     manager.NameGC = signatory.NameSurname;

@@ -8,7 +8,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using ZalleDor.Dom.Armcore.ViewModel.Detail;
-using LordaLia.UzDocuments;
 
 
 namespace ZalleDor.Controller.Nsi

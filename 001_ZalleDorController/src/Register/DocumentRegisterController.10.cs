@@ -21,7 +21,6 @@ using LordaLia.WebOffice.Dom.Nsi;
 using LordaLia.WebOffice.Dom.Forms;
 using LordaLia.WebOffice.Hub.Interfaces;
 using ZalleDor.Storage.SQLite;
-using UzDocuments.Interface;
 using ZalleDor.Controller.Editor;
 using ZalleDor.Controller.Viewer;
 using System.ServiceModel;

@@ -25,7 +25,6 @@ using LordaLia.TicketServer.Client;
 using LordaLia.UzDocuments;
 using LordaLia.WCFErrorHandlers;
 using LordaLia.WebOffice.Dom.Utils;
-using DocRef = LordaLia.UzDocuments.DocRef;
 using UzPermit = ZalleDor.Dom.Armcore.UzPermit;
 
 namespace ZalleDor.Controller.Register

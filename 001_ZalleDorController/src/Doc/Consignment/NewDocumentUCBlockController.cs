@@ -20,8 +20,6 @@ using LordaLia.Asfpd.Utils;
 using LordaLia.CertificationCenter.Client;
 using LordaLia.TicketServer.Client;
 using LordaLia.UzDocuments;
-using LordaLia.UzDocuments.ArmorService;
-using LordaLia.UzDocuments.FastRouteDispatch;
 using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Dom.Ascov;
 using LordaLia.WebOffice.Dom.Nsi;

@@ -6,7 +6,6 @@ using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Settings;
 using ZalleDor.UI.Controls.Consignment.DataViews;
 using ZalleDor.Dom;
-using LordaLia.UzDocuments;
 using ZalleDor.Util;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors

@@ -16,7 +16,6 @@ using ZalleDor.UI.Interface.Schedulers;
 using ZalleDor.UI.Interface.Views;
 using ZalleDor.Util;
 using ZalleDor.ViewModel.DataView;
-using LordaLia.PreInform.DocService.Interface.Dom;
 using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Dom.Nsi;
 

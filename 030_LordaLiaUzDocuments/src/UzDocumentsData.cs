@@ -43,13 +43,8 @@ namespace LordaLia.UzDocuments
 
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
-    public class DispatchInfo
+    public class EO_NsiLoadInfo
     {
-        [DataMember]
-        public string Number { get; set; }
-
-        [DataMember]
-        public string Description { get; set; }
     }
 
     [Serializable]
@@ -782,20 +777,6 @@ namespace LordaLia.UzDocuments
         public string Name { get; set; }
     }
 
-    [Serializable]
-    [DataContract(Namespace = "http://LordaLia.UzDocuments")]
-    public class ReqsInfo
-    {
-        [DataMember]
-        public string ArrivalDate { get; set; }
-
-        [DataMember]
-        public string DepartureDate { get; set; }
-
-        [DataMember]
-        public string Number { get; set; }
-    }
-
     /// <summary>
     /// Who signed (or is to sign) a document: the signer and the organisation from the certificate.
     /// </summary>
@@ -1146,17 +1127,6 @@ namespace LordaLia.UzDocuments
 
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
-    public class WL_KRSInfo
-    {
-        [DataMember]
-        public string Code { get; set; }
-
-        [DataMember]
-        public string Name { get; set; }
-    }
-
-    [Serializable]
-    [DataContract(Namespace = "http://LordaLia.UzDocuments")]
     public class WL_OutsideInfo
     {
         [DataMember]
@@ -1204,20 +1174,6 @@ namespace LordaLia.UzDocuments
     {
         [DataMember]
         public string Number { get; set; }
-    }
-
-    [Serializable]
-    [DataContract(Namespace = "http://LordaLia.UzDocuments")]
-    public class WL_RSOwnerInfo
-    {
-        [DataMember]
-        public string Edrpou { get; set; }
-
-        [DataMember]
-        public string Name { get; set; }
-
-        [DataMember]
-        public string BranchCode { get; set; }
     }
 
     [Serializable]

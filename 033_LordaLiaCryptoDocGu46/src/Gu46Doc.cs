@@ -121,7 +121,7 @@ namespace LordaLia.CryptoDoc.Gu46
 
         [XmlArray(ElementName = "daily_totals")]
         [XmlArrayItem(ElementName = "daily_total")]
-        public DailyTotal[] DailyTotals;
+        public Gu46DailyTotal[] DailyTotals;
     }
 
     [Serializable]
@@ -275,7 +275,7 @@ namespace LordaLia.CryptoDoc.Gu46
     /// The total of one day of a GU-46a memo.
     /// </summary>
     [Serializable]
-    public class DailyTotal
+    public class Gu46DailyTotal
     {
         /// <summary>
         /// The day, "dd.MM.yyyy".

@@ -68,6 +68,9 @@ namespace LordaLia.UzDocuments
         public string Post { get; set; }
     }
 
+    /// <summary>
+    /// A railway administration named in a document.
+    /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
     public class UzDoc_AdministrationInfo
@@ -79,6 +82,9 @@ namespace LordaLia.UzDocuments
         public string Name { get; set; }
     }
 
+    /// <summary>
+    /// A cargo named in a document (ETSNG and GNG).
+    /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
     public class UzDoc_CargoInfo
@@ -96,6 +102,9 @@ namespace LordaLia.UzDocuments
         public string Name { get; set; }
     }
 
+    /// <summary>
+    /// A date or period named in a document.
+    /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
     public class UzDoc_DateInfo
@@ -104,6 +113,9 @@ namespace LordaLia.UzDocuments
         public string Value { get; set; }
     }
 
+    /// <summary>
+    /// The person who drew up a document and the phone to reach them.
+    /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
     public class UzDoc_ExecutorInfo
@@ -144,6 +156,9 @@ namespace LordaLia.UzDocuments
         public string ShortName { get; set; }
     }
 
+    /// <summary>
+    /// A reason given in a document.
+    /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
     public class UzDoc_ReasonInfo
@@ -152,6 +167,9 @@ namespace LordaLia.UzDocuments
         public string Text { get; set; }
     }
 
+    /// <summary>
+    /// A remark of the client in a document.
+    /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
     public class UzDoc_RemarkInfo
@@ -160,6 +178,9 @@ namespace LordaLia.UzDocuments
         public string Text { get; set; }
     }
 
+    /// <summary>
+    /// A station named in a document.
+    /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
     public class UzDoc_StationInfo

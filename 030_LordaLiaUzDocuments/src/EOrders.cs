@@ -4,6 +4,9 @@ using System.Runtime.Serialization;
 
 namespace LordaLia.UzDocuments
 {
+    /// <summary>
+    /// The cargo of an e-order load: ETSNG and GNG codes and names.
+    /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
     public class EO_CargoInfo
@@ -21,6 +24,9 @@ namespace LordaLia.UzDocuments
         public string GngName { get; set; }
     }
 
+    /// <summary>
+    /// A sender or recipient of an e-order load.
+    /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
     public class EO_ClientInfo
@@ -35,6 +41,9 @@ namespace LordaLia.UzDocuments
         public string Edrpou { get; set; }
     }
 
+    /// <summary>
+    /// The loading condition of an e-order load.
+    /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
     public class EO_ConditionInfo
@@ -111,6 +120,9 @@ namespace LordaLia.UzDocuments
         public EO_PayerInfo Payer { get; set; }
     }
 
+    /// <summary>
+    /// The payer of an e-order load.
+    /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
     public class EO_PayerInfo
@@ -122,6 +134,9 @@ namespace LordaLia.UzDocuments
         public string Name { get; set; }
     }
 
+    /// <summary>
+    /// The wagons of an e-order load and their property (own, rented, ...).
+    /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
     public class EO_WagonInfo

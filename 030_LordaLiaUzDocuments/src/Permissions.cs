@@ -4,6 +4,9 @@ using System.Runtime.Serialization;
 
 namespace LordaLia.UzDocuments
 {
+    /// <summary>
+    /// A station (with its department, railway, track and receiver) where a permission applies.
+    /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
     public class PCM_Area
@@ -42,6 +45,9 @@ namespace LordaLia.UzDocuments
         public PCM_Track Track { get; set; }
     }
 
+    /// <summary>
+    /// An auction a permission may be granted under.
+    /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
     public class PCM_Auction
@@ -53,6 +59,9 @@ namespace LordaLia.UzDocuments
         public string Number { get; set; }
     }
 
+    /// <summary>
+    /// A cargo a permission allows.
+    /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
     public class PCM_Cargo
@@ -238,6 +247,9 @@ namespace LordaLia.UzDocuments
         public string StateCode { get; set; }
     }
 
+    /// <summary>
+    /// A railway administration whose rolling stock a permission allows.
+    /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
     public class PCM_RailwayAdministration
@@ -249,6 +261,9 @@ namespace LordaLia.UzDocuments
         public string RailwayAdministrationName { get; set; }
     }
 
+    /// <summary>
+    /// A receiver at the arrival station of a permission.
+    /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
     public class PCM_Receiver
@@ -263,6 +278,9 @@ namespace LordaLia.UzDocuments
         public string Name { get; set; }
     }
 
+    /// <summary>
+    /// The rolling stock a permission allows: administrations, owners and kinds of ownership.
+    /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
     public class PCM_RollingStock
@@ -277,6 +295,9 @@ namespace LordaLia.UzDocuments
         public PCM_RollingStockOwnerType OwnerType { get; set; }
     }
 
+    /// <summary>
+    /// An owner of rolling stock (the permissions' reference book).
+    /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
     public class PCM_RollingStockOwner
@@ -288,6 +309,9 @@ namespace LordaLia.UzDocuments
         public string OwnerName { get; set; }
     }
 
+    /// <summary>
+    /// The kinds of ownership of rolling stock a permission allows.
+    /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
     public class PCM_RollingStockOwnerType
@@ -305,6 +329,9 @@ namespace LordaLia.UzDocuments
         public bool UZ { get; set; }
     }
 
+    /// <summary>
+    /// A service at departure or arrival a permission covers, and whether it is chosen.
+    /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
     public class PCM_ServiceInfo
@@ -319,6 +346,9 @@ namespace LordaLia.UzDocuments
         public int? StateInt { get; set; }
     }
 
+    /// <summary>
+    /// The services at departure and at arrival a permission may cover.
+    /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
     public class PCM_Services
@@ -330,6 +360,9 @@ namespace LordaLia.UzDocuments
         public List<PCM_ServiceInfo> DepartureServices { get; set; }
     }
 
+    /// <summary>
+    /// A track (the permissions' reference book).
+    /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
     public class PCM_Track
@@ -341,6 +374,9 @@ namespace LordaLia.UzDocuments
         public string Name { get; set; }
     }
 
+    /// <summary>
+    /// The shipper granting a permission: organisation, payer code and agreement.
+    /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
     public class ProviderInfo
@@ -370,6 +406,9 @@ namespace LordaLia.UzDocuments
         public string BranchCode { get; set; }
     }
 
+    /// <summary>
+    /// The recipient of a permission, as the hub finds it by EDRPOU.
+    /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
     public class RecipientInfo

@@ -4,6 +4,9 @@ using System.Runtime.Serialization;
 
 namespace LordaLia.UzDocuments
 {
+    /// <summary>
+    /// A sender or recipient named in a re-addressing request.
+    /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
     public class MitaRia_ClientInfo
@@ -44,6 +47,9 @@ namespace LordaLia.UzDocuments
         public string LocationShortName { get; set; }
     }
 
+    /// <summary>
+    /// A payer of a re-addressing request (tariff, additional fees, transit) and the basis of payment.
+    /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
     public class MitaRia_PayerInfo
@@ -61,6 +67,9 @@ namespace LordaLia.UzDocuments
         public string Type { get; set; }
     }
 
+    /// <summary>
+    /// A station named in a re-addressing request.
+    /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
     public class MitaRia_StationInfo
@@ -81,6 +90,9 @@ namespace LordaLia.UzDocuments
         public string Name { get; set; }
     }
 
+    /// <summary>
+    /// The notice of cancelation of a re-addressing request and its reasons.
+    /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
     public class NotificationInfo
@@ -89,6 +101,9 @@ namespace LordaLia.UzDocuments
         public List<UzDoc_ReasonInfo> Reason { get; set; }
     }
 
+    /// <summary>
+    /// The state after re-addressing: the station of re-addressing and the new routes.
+    /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
     public class RA_AfterInfo
@@ -103,6 +118,9 @@ namespace LordaLia.UzDocuments
         public List<RA_ReaddressingInfo> ReaddressingInfo { get; set; }
     }
 
+    /// <summary>
+    /// The state before re-addressing: stations, sender, recipient and the consignment notes.
+    /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
     public class RA_BeforeInfo
@@ -123,6 +141,9 @@ namespace LordaLia.UzDocuments
         public MitaRia_StationInfo StationArrival { get; set; }
     }
 
+    /// <summary>
+    /// A cargo of a carriage named in a re-addressing request.
+    /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
     public class RA_CargoInfo
@@ -143,6 +164,9 @@ namespace LordaLia.UzDocuments
         public string Oversized { get; set; }
     }
 
+    /// <summary>
+    /// A wagon or container of a consignment named in a re-addressing request, with its cargos.
+    /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
     public class RA_CarriageInfo
@@ -157,6 +181,9 @@ namespace LordaLia.UzDocuments
         public string WagNumber { get; set; }
     }
 
+    /// <summary>
+    /// A carrier of the new route: stations of entry and exit and its transit payer.
+    /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
     public class RA_Carrier
@@ -174,6 +201,9 @@ namespace LordaLia.UzDocuments
         public MitaRia_PayerInfo TransitPayer { get; set; }
     }
 
+    /// <summary>
+    /// The code and name of a carrier.
+    /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
     public class RA_CarrierInfo
@@ -316,6 +346,9 @@ namespace LordaLia.UzDocuments
         public string type { get; set; }
     }
 
+    /// <summary>
+    /// A cargo of a carriage of a consignment note found for re-addressing.
+    /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
     public class RA_Header_Cargo
@@ -336,6 +369,9 @@ namespace LordaLia.UzDocuments
         public string oversized { get; set; }
     }
 
+    /// <summary>
+    /// A wagon or container of a consignment note found for re-addressing.
+    /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
     public class RA_Header_Carriage
@@ -388,6 +424,9 @@ namespace LordaLia.UzDocuments
         public string seria { get; set; }
     }
 
+    /// <summary>
+    /// A re-addressing in a request header: the new recipient and arrival station.
+    /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
     public class RA_Header_Readdressing
@@ -399,6 +438,9 @@ namespace LordaLia.UzDocuments
         public RA_Header_Station station_arrival { get; set; }
     }
 
+    /// <summary>
+    /// A client in a request header.
+    /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
     public class RA_Header_Recipient
@@ -410,6 +452,9 @@ namespace LordaLia.UzDocuments
         public string name { get; set; }
     }
 
+    /// <summary>
+    /// A station in a request header.
+    /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
     public class RA_Header_Station
@@ -421,6 +466,9 @@ namespace LordaLia.UzDocuments
         public string name { get; set; }
     }
 
+    /// <summary>
+    /// A border joint of the new route and whether it is an exit.
+    /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
     public class RA_JointInfo
@@ -432,6 +480,9 @@ namespace LordaLia.UzDocuments
         public MitaRia_StationInfo Station { get; set; }
     }
 
+    /// <summary>
+    /// One re-addressing: new arrival station, recipient, payers, joints, carriers and carriages.
+    /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
     public class RA_ReaddressingInfo
@@ -458,6 +509,9 @@ namespace LordaLia.UzDocuments
         public MitaRia_PayerInfo TariffPayer { get; set; }
     }
 
+    /// <summary>
+    /// The document of the client that the request rests on.
+    /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
     public class RA_RequestDocInfo
@@ -469,6 +523,9 @@ namespace LordaLia.UzDocuments
         public string DocNumber { get; set; }
     }
 
+    /// <summary>
+    /// A consignment note named in a re-addressing request and its carriages.
+    /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
     public class RA_ShippingDocInfo

@@ -4,6 +4,9 @@ using System.Runtime.Serialization;
 
 namespace LordaLia.UzDocuments
 {
+    /// <summary>
+    /// The agreement (payer code) a warranty letter rests on.
+    /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
     public class WL_AgreementInfo
@@ -80,6 +83,9 @@ namespace LordaLia.UzDocuments
         public string WagonDeliveryDate { get; set; }
     }
 
+    /// <summary>
+    /// The country of loading of a warranty letter.
+    /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
     public class WL_CountryInfo
@@ -91,6 +97,9 @@ namespace LordaLia.UzDocuments
         public string Name { get; set; }
     }
 
+    /// <summary>
+    /// The dispatch conditions of a warranty letter: track width at exit, kind of payment, notes.
+    /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
     public class WL_DispatchInfo
@@ -276,6 +285,9 @@ namespace LordaLia.UzDocuments
         public string WagonQuantity { get; set; }
     }
 
+    /// <summary>
+    /// A carrier outside Ukraine and its payer in a warranty letter for cargo.
+    /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
     public class WL_OutsideInfo
@@ -299,6 +311,9 @@ namespace LordaLia.UzDocuments
         public string PayerName { get; set; }
     }
 
+    /// <summary>
+    /// The owner of the wagons of a warranty letter and the contract with it.
+    /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
     public class WL_OwnerInfo
@@ -319,6 +334,9 @@ namespace LordaLia.UzDocuments
         public string Name { get; set; }
     }
 
+    /// <summary>
+    /// The transport plan a warranty letter rests on.
+    /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
     public class WL_PlanInfo
@@ -327,6 +345,9 @@ namespace LordaLia.UzDocuments
         public string Number { get; set; }
     }
 
+    /// <summary>
+    /// The recipient named in a warranty letter.
+    /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
     public class WL_RecipientInfo
@@ -341,6 +362,9 @@ namespace LordaLia.UzDocuments
         public string Name { get; set; }
     }
 
+    /// <summary>
+    /// The rolling stock of a warranty letter: kind, number of wagons, owner and requirements.
+    /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
     public class WL_RollingStock
@@ -364,12 +388,18 @@ namespace LordaLia.UzDocuments
         public string WagonQuantity { get; set; }
     }
 
+    /// <summary>
+    /// The rolling stock of a warranty letter as its editors create it.
+    /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
     public class WL_RollingStockInfo : WL_RollingStock
     {
     }
 
+    /// <summary>
+    /// The terminal of a warranty letter for cargo and the agreement with it.
+    /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
     public class WL_TerminalInfo

@@ -25,7 +25,6 @@ using ZalleDor.Dom.Catalog;
 using ZalleDor.UI.Controls.Bases.Client;
 using System.Windows.Forms;
 using System.ServiceModel;
-using LordaLia.WCFErrorHandlers;
 using ZalleDor.UI.Properties;
 using ZalleDor.Util.DateTimex;
 using ZalleDor.Dom.Consignment.Jntf;

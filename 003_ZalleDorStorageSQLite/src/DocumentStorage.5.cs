@@ -16,8 +16,6 @@ using LordaLia.WebOffice.Dom.Reglament;
 using LordaLia.WebOffice.Dom.Reglament.V3;
 using LordaLia.WebOffice.Dom.Types;
 using ZalleDor.Dom.Armcore;
-using MonthPlan.Data;
-using LordaLia.PreInform.DocService.Interface;
 
 namespace ZalleDor.Storage.SQLite
 {

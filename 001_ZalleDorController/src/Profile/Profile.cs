@@ -21,8 +21,6 @@ using LordaLia.WebOffice.Hub.Interfaces;
 
 using LordaLia.TicketServer.Client;
 using System.ServiceModel.Security;
-using LordaLia.CryptoDoc.Fdu92;
-using LordaLia.EDocs.Data;
 using ZalleDor.Storage.SQLite;
 using LordaLia.CryptoDoc.Gu45;
 using Reporter.Client.Interface;

@@ -8,7 +8,6 @@ using ZalleDor.UI.Controls.DataViews;
 using ZalleDor.Controller.Nsi;
 using ZalleDor.InformServices.Inform.DocumentService.DomConvertors;
 using ZalleDor.InformServices.Inform.DocumentService;
-using LordaLia.FenveTro;
 
 
 namespace ZalleDor.Controller.Register

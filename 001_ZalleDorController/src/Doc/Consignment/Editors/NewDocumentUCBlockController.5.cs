@@ -17,7 +17,6 @@ using ZalleDor.ViewModel.Cons;
 using LordaLia.WebOffice.Dom.Wagons;
 using LordaLia.WebOffice.Dom;
 using ZalleDor.Storage.Interface.Nsi;
-using LordaLia.EDocs.Data.Dom;
 using LordaLia.WebOffice.Dom.EDocs;
 using ZalleDor.UI.Panel;
 using ZalleDor.Controller.Doc.Lc.Cons.Editors;

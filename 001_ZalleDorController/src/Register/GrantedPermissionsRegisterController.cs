@@ -21,7 +21,6 @@ using LordaLia.TicketServer.Client;
 using LordaLia.UzDocuments;
 using LordaLia.WCFErrorHandlers;
 using LordaLia.WebOffice.Dom.Utils;
-using DocRef = LordaLia.UzDocuments.DocRef;
 
 namespace ZalleDor.Controller.Register
 {

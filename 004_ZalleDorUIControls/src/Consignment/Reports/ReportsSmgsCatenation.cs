@@ -8,7 +8,6 @@ using ZalleDor.UI.Interface;
 using ZalleDor.UI.Controls;
 using System.Windows.Forms;
 using System.ServiceModel;
-using LordaLia.WCFErrorHandlers;
 using ZalleDor.UI.Properties;
 
 namespace ZalleDor.UI.Controls.Consignment.Reports

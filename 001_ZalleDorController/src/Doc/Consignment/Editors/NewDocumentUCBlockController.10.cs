@@ -21,9 +21,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
 using LordaLia.Asfpd.Utils;
-using LordaLia.CryptoDoc.Fdu;
-using LordaLia.CryptoDoc.Gu;
-using LordaLia.EDocs.Service.Interfaces;
 using LordaLia.ExceptionsLib;
 using LordaLia.WebOffice.Dom.Nsi;
 

@@ -12,7 +12,6 @@ using ZalleDor.UI.Interface.Document;
 using ZalleDor.UI.Interface.Register;
 using ZalleDor.Util;
 using ZalleDor.ViewModel.DataView;
-using LordaLia.PreInform.DocService.Interface.Dom;
 using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Dom.Nsi;
 

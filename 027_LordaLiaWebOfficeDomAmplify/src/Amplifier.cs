@@ -1,10 +1,8 @@
 namespace LordaLia.WebOffice.Dom.Amplify
 {
-    using LordaLia.WebOffice.Base;
     using LordaLia.WebOffice.Dom;
     using LordaLia.WebOffice.Dom.Core;
     using LordaLia.WebOffice.Dom.Nsi;
-    using LordaLia.WebOffice.Dom.Turnoveer;
     using LordaLia.WebOffice.Storage.Sgr.Dom;
     using System.Collections.Generic;
     using System;
@@ -17,7 +15,7 @@ namespace LordaLia.WebOffice.Dom.Amplify
     /// are skipped without error. Amplify only changes the objects passed in and returns nothing.
     /// Running it twice gives the same result, because only null fields are written.
     /// </summary>
-    public class Amplifier
+    public partial class Amplifier
     {
         /// <summary>
         /// Sets the dictionary source for later Amplify calls. It may be replaced between calls.

@@ -1,0 +1,43 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using LordaLia.WebOffice.Dom.Nsi;
+using LordaLia.WebOffice.Dom;
+
+namespace LordaLia.WebOffice.Dom.Core
+{
+    /// <summary>
+    /// ConsignmentDocumentData of a consignment note, as the document hub exchanges it.
+    /// </summary>
+    [Serializable]
+    [DataContract]
+    public partial class ConsignmentDocumentData
+    {
+        [DataMember]
+        public Consignment Content { get; set; }
+
+        [DataMember]
+        public byte[] DocumentBytes { get; set; }
+
+        [DataMember]
+        public string OID { get; set; }
+
+        [DataMember]
+        public int Revision { get; set; }
+
+        [DataMember]
+        public List<SignatureInfo> SignatureInfos { get; set; }
+
+        [DataMember]
+        public string StateDate { get; set; }
+
+        [DataMember]
+        public string StateName { get; set; }
+
+        [DataMember]
+        public int? Treatment { get; set; }
+
+        [DataMember]
+        public ConsignmentValidationResult ValidationResult { get; set; }
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using LordaLia.WebOffice.Dom.Nsi;
+using LordaLia.WebOffice.Dom;
+
+namespace LordaLia.WebOffice.Dom.Core
+{
+    /// <summary>
+    /// DocumentQuery of a consignment note, as the document hub exchanges it.
+    /// </summary>
+    [Serializable]
+    [DataContract]
+    public class DocumentQuery
+    {
+        [DataMember]
+        public DocumentSearchInfo SearchInfo { get; set; }
+    }
+}

@@ -1,0 +1,31 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using LordaLia.WebOffice.Dom.Nsi;
+using LordaLia.WebOffice.Dom;
+
+namespace LordaLia.WebOffice.Dom.Core
+{
+    /// <summary>
+    /// PartialConsignmentDocumentData of a consignment note, as the document hub exchanges it.
+    /// </summary>
+    [Serializable]
+    [DataContract]
+    public partial class PartialConsignmentDocumentData
+    {
+        [DataMember]
+        public PartialConsignment Content { get; set; }
+
+        [DataMember]
+        public string OID { get; set; }
+
+        [DataMember]
+        public int Revision { get; set; }
+
+        [DataMember]
+        public string StateDate { get; set; }
+
+        [DataMember]
+        public string StateName { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using LordaLia.WebOffice.Dom.Nsi;
+
+namespace LordaLia.WebOffice.Dom
+{
+    /// <summary>
+    /// Cashier of a consignment note, as the document hub exchanges it.
+    /// </summary>
+    [Serializable]
+    [DataContract]
+    public class Cashier
+    {
+        [DataMember]
+        public string Name { get; set; }
+    }
+}

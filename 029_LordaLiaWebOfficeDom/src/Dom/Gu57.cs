@@ -1,0 +1,27 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using LordaLia.WebOffice.Dom.Nsi;
+
+namespace LordaLia.WebOffice.Dom
+{
+    /// <summary>
+    /// Gu57 of a consignment note, as the document hub exchanges it.
+    /// </summary>
+    [Serializable]
+    [DataContract]
+    public class Gu57
+    {
+        [DataMember]
+        public decimal? Amount { get; set; }
+
+        [DataMember]
+        public string Number { get; set; }
+
+        [DataMember]
+        public string Series { get; set; }
+
+        [DataMember]
+        public decimal? VAT { get; set; }
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using LordaLia.WebOffice.Dom.Nsi;
+
+namespace LordaLia.WebOffice.Dom
+{
+    /// <summary>
+    /// IntermodalTrain of a consignment note, as the document hub exchanges it.
+    /// </summary>
+    [Serializable]
+    [DataContract]
+    public class IntermodalTrain
+    {
+        [DataMember]
+        public string Id { get; set; }
+
+        [DataMember]
+        public string Number { get; set; }
+
+        [DataMember]
+        public string Sign { get; set; }
+    }
+}

@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using LordaLia.WebOffice.Dom.Nsi;
+
+namespace LordaLia.WebOffice.Dom
+{
+    /// <summary>
+    /// Payer of a consignment note, as the document hub exchanges it.
+    /// </summary>
+    [Serializable]
+    [DataContract]
+    public class Payer
+    {
+        [DataMember]
+        public CarrierSmgsInfo Carrier { get; set; }
+
+        [DataMember]
+        public Currency Currency { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string PayerCode { get; set; }
+
+        [DataMember]
+        public string PayerExpediterSubcode { get; set; }
+
+        [DataMember]
+        public List<Payment> PaymentCollection { get; set; }
+    }
+}

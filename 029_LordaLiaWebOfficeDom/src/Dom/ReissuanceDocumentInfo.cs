@@ -1,0 +1,24 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using LordaLia.WebOffice.Dom.Nsi;
+
+namespace LordaLia.WebOffice.Dom
+{
+    /// <summary>
+    /// ReissuanceDocumentInfo of a consignment note, as the document hub exchanges it.
+    /// </summary>
+    [Serializable]
+    [DataContract]
+    public class ReissuanceDocumentInfo
+    {
+        [DataMember]
+        public string DocumentDate { get; set; }
+
+        [DataMember]
+        public string DocumentNumber { get; set; }
+
+        [DataMember]
+        public string DocumentSeries { get; set; }
+    }
+}

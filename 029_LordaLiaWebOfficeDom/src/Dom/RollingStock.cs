@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using LordaLia.WebOffice.Dom.Nsi;
+
+namespace LordaLia.WebOffice.Dom
+{
+    /// <summary>
+    /// RollingStock of a consignment note, as the document hub exchanges it.
+    /// </summary>
+    [Serializable]
+    [DataContract]
+    public class RollingStock
+    {
+        [DataMember]
+        public decimal? CarryingCapacity { get; set; }
+
+        [DataMember]
+        public uint? EmptyWeight { get; set; }
+
+        [DataMember]
+        public OwnerKindInfo OwnerKindInfo { get; set; }
+
+        [DataMember]
+        public RollingStockInfo RollingStockInfo { get; set; }
+
+        [DataMember]
+        public SubmittedInsteadKindInfo SubmittedInsteadKindInfo { get; set; }
+
+        [DataMember]
+        public uint? VerifiedEmptyWeight { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace LordaLia.WebOffice.ExternalFormats
+{
+    public class CONSIGNMENT
+    {
+    }
+}

@@ -24,7 +24,6 @@ using LordaLia.Pl.DGU.WebOffice.Dom;
 using LordaLia.PreInform.DocService.Interface.Nsi;
 using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Dom.Attachment;
-using LordaLia.WebOffice.Dom.ConsignmentNote;
 using LordaLia.WebOffice.Dom.Ext;
 using LordaLia.WebOffice.Dom.Invoice;
 using LordaLia.WebOffice.Dom.MonthPlan;

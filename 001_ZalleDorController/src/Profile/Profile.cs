@@ -30,7 +30,6 @@ using ZalleDor.Storage.Interface;
 using LordaLia.WebOffice.Hub.Interfaces;
 using ZalleDor.Dom.Client;
 
-using LordaLia.WebOffice.Dom.Documents;
 using ZalleDor.Dom.Pelnevan;
 using LordaLia.TicketServer.Client;
 using System.ServiceModel.Security;

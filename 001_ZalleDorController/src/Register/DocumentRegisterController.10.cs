@@ -34,7 +34,6 @@ using CryptoOperations;
 using LordaLia.WebOffice.Dom.Interfaces;
 using Asfpd.Tpl.Model;
 using HtmlSigner;
-using LordaLia.WebOffice.Dom.EDocs;
 
 namespace ZalleDor.Controller.Register
 {

@@ -25,8 +25,6 @@ using LordaLia.CryptoDoc.Gu45;
 using LordaLia.CryptoDoc.Gu46;
 using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Dom.Amplify;
-using LordaLia.WebOffice.Dom.Container;
-using LordaLia.WebOffice.Dom.Container.Letter;
 using LordaLia.WebOffice.Dom.Core;
 using LordaLia.WebOffice.Dom.Linker;
 using LordaLia.WebOffice.Dom.PartialCoreUpdate;

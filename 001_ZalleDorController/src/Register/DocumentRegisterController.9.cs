@@ -7,7 +7,6 @@ using System.Linq;
 using System.ServiceModel;
 using System.Text;
 
-using LordaLia.WebOffice.Dom.Consignment;
 using LordaLia.WebOffice.Dom.Core;
 using LordaLia.WebOffice.Dom.Core.Standard.DetachablePortion;
 using LordaLia.WebOffice.Dom.Nsi;

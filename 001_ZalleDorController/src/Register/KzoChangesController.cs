@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Text;
-using LordaLia.WebOffice.Dom.EDocs;
 using ZalleDor.Dom;
 using ZalleDor.UI.Controls.DataViews;
 using ZalleDor.UI.Interface.Settings;

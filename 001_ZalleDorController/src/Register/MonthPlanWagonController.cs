@@ -1,4 +1,3 @@
-using LordaLia.WebOffice.Dom.EDocs;
 using ZalleDor.UI.Controls.DataViews;
 using ZalleDor.UI.Interface.Settings;
 using ZalleDor.UI.Interface;

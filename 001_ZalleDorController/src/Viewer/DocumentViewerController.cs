@@ -16,7 +16,6 @@ using LordaLia.WebOffice.Dom.Amplify;
 using LordaLia.WebOffice.Dom.Core;
 using LordaLia.WebOffice.Dom.Nsi;
 using ZalleDor.Controller.Doc.Consignment;
-using LordaLia.WebOffice.Dom.Enums;
 using ZalleDor.UI.Interface.DTO.Wagons;
 using ZalleDor.ViewModel.Enums.Wagon;
 using ZalleDor.ViewModel.Commands;

@@ -26,7 +26,13 @@ namespace LordaLia.WebOffice.Dom.Core
         public int Revision { get; set; }
 
         [DataMember]
+        public string SignMode { get; set; }
+
+        [DataMember]
         public List<SignatureInfo> SignatureInfos { get; set; }
+
+        [DataMember]
+        public string SignatureState { get; set; }
 
         [DataMember]
         public string StateDate { get; set; }

@@ -37,7 +37,7 @@ namespace LordaLia.WebOffice.Dom
         public BlankInfo BlankInfo { get; set; }
 
         [DataMember]
-        public uint? BruttoWeight { get; set; }
+        public decimal? BruttoWeight { get; set; }
 
         [DataMember]
         public string CargoAcceptDate { get; set; }
@@ -68,6 +68,9 @@ namespace LordaLia.WebOffice.Dom
 
         [DataMember]
         public List<CoverDocInfo> CoverDocs { get; set; }
+
+        [DataMember]
+        public string CreatedDate { get; set; }
 
         [DataMember]
         public Route CurrentRoute { get; set; }
@@ -109,6 +112,9 @@ namespace LordaLia.WebOffice.Dom
         public List<Destination> DestinationsOld { get; set; }
 
         [DataMember]
+        public string DispatchNumber { get; set; }
+
+        [DataMember]
         public string DocumentName { get; set; }
 
         [DataMember]
@@ -121,13 +127,22 @@ namespace LordaLia.WebOffice.Dom
         public string DoubleOperCount { get; set; }
 
         [DataMember]
+        public List<EOrderLoadInfo> EOrderLoads { get; set; }
+
+        [DataMember]
         public Station EndStation { get; set; }
+
+        [DataMember]
+        public string FinalRecipientAddress { get; set; }
+
+        [DataMember]
+        public string FinalRecipientName { get; set; }
 
         [DataMember]
         public Station FinalStation { get; set; }
 
         [DataMember]
-        public bool? ForNextLoad { get; set; }
+        public bool ForNextLoad { get; set; }
 
         [DataMember]
         public bool? ForeignNotAccept { get; set; }
@@ -154,6 +169,9 @@ namespace LordaLia.WebOffice.Dom
         public GuardKindInfo GuardKindInfo { get; set; }
 
         [DataMember]
+        public InternalCustomsDeclaration ICD { get; set; }
+
+        [DataMember]
         public string ImporterExporterContractNumber { get; set; }
 
         [DataMember]
@@ -172,6 +190,9 @@ namespace LordaLia.WebOffice.Dom
         public List<Joint> JointsAfter { get; set; }
 
         [DataMember]
+        public string Language { get; set; }
+
+        [DataMember]
         public LoadSignKindInfo LoadSignKindInfo { get; set; }
 
         [DataMember]
@@ -187,7 +208,7 @@ namespace LordaLia.WebOffice.Dom
         public Station MountStation { get; set; }
 
         [DataMember]
-        public uint? NettoWeight { get; set; }
+        public decimal? NettoWeight { get; set; }
 
         [DataMember]
         public string NotesText { get; set; }
@@ -238,6 +259,9 @@ namespace LordaLia.WebOffice.Dom
         public ClientInfo Recipient { get; set; }
 
         [DataMember]
+        public string RegistrationDate { get; set; }
+
+        [DataMember]
         public string ReissuanceDateTime { get; set; }
 
         [DataMember]
@@ -277,6 +301,9 @@ namespace LordaLia.WebOffice.Dom
         public string SendersAgentName { get; set; }
 
         [DataMember]
+        public string SendersAgentPosition { get; set; }
+
+        [DataMember]
         public string SignsText { get; set; }
 
         [DataMember]
@@ -301,7 +328,16 @@ namespace LordaLia.WebOffice.Dom
         public TransitWaybillInfo TW { get; set; }
 
         [DataMember]
+        public string TerminalContractDate { get; set; }
+
+        [DataMember]
+        public string TerminalContractNumber { get; set; }
+
+        [DataMember]
         public Terminal TerminalInfo { get; set; }
+
+        [DataMember]
+        public string TerminalOperType { get; set; }
 
         [DataMember]
         public List<TransitPayer> TransitPayers { get; set; }

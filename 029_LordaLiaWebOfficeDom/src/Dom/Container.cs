@@ -22,6 +22,9 @@ namespace LordaLia.WebOffice.Dom
         public string CarriageNumber { get; set; }
 
         [DataMember]
+        public string CarriageNumberReload { get; set; }
+
+        [DataMember]
         public ContainerKindInfo ContainerKindInfo { get; set; }
 
         [DataMember]

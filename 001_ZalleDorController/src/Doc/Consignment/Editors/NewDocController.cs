@@ -16,7 +16,6 @@ using ZalleDor.Dom.Client.Ams.Nsi;
 using ZalleDor.ViewModel.DataView.Documents.Consignment;
 using LordaLia.WebOffice.Dom.Nsi;
 using ZalleDor.UI.Interface.Services;
-using LordaLia.WebOffice.Dom.Documents;
 using TM.Ams.Dom;
 using ZalleDor.ViewModel.Toolkit.Interfaces;
 using ZalleDor.ViewModel.DataView.Consignment;

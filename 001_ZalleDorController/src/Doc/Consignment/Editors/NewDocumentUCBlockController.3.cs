@@ -38,7 +38,6 @@ using Validator = ZalleDor.Dom.Validation.Validator;
 using LordaLia.Validation;
 using ZalleDor.Dom.Nsi.Adapter;
 using ZalleDor.Dom.Nsi.Adapter.Unit;
-using LordaLia.WebOffice.Dom.EDocs;
 using LordaLia.WebOffice.Hub.Interfaces.Client.Nsi;
 using LordaLia.WebOffice.Hub.Interfaces.NsiDictionaries;
 using LordaLia.WebOffice.Hub.Interfaces.Exceptions;

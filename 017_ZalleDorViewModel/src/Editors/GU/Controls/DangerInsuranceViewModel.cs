@@ -4,11 +4,8 @@ using ZalleDor.Dom.FormCaps.External.Response.TransportInfo.TrainInfo;
 using ZalleDor.Util;
 using System.Collections.Generic;
 using LordaLia.WebOffice.Dom;
-using LordaLia.WebOffice.Dom.Arrival;
-using LordaLia.WebOffice.Dom.Notification;
 using LordaLia.WebOffice.Dom.Nsi;
 using LordaLia.WebOffice.Dom.Nsi.Wsdl;
-using LordaLia.WebOffice.Dom.TrainInfo;
 
 namespace ZalleDor.ViewModel.Editors.GU.Controls
 {

@@ -1,12 +1,8 @@
 using ZalleDor.Dom;
 using ZalleDor.Util;
 using LordaLia.WebOffice.Dom;
-using LordaLia.WebOffice.Dom.Notification;
 using LordaLia.WebOffice.Dom.Nsi;
 using LordaLia.WebOffice.Dom.Nsi.Wsdl;
-using LordaLia.WebOffice.Dom.Wsdl;
-using LordaLia.WebOffice.Dom.TrainInfo;
-using LordaLia.WebOffice.Dom.Arrival;
 using ZalleDor.Dom.FormCaps.External.Request.TransportInfo.TrainInfo;
 using ZalleDor.Dom.FormCaps.External.Response.TransportInfo.TrainInfo;
 

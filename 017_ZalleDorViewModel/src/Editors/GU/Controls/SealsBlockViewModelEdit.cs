@@ -5,12 +5,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using LordaLia.WebOffice.Dom;
-using LordaLia.WebOffice.Dom.Notification;
 using LordaLia.WebOffice.Dom.Nsi;
-using LordaLia.WebOffice.Dom.Wsdl;
 using LordaLia.WebOffice.Dom.Nsi.Wsdl;
-using LordaLia.WebOffice.Dom.TrainInfo;
-using LordaLia.WebOffice.Dom.Arrival;
 using ZalleDor.Dom.FormCaps.External.Request.TransportInfo.TrainInfo;
 using ZalleDor.Dom.FormCaps.External.Response.TransportInfo.TrainInfo;
 

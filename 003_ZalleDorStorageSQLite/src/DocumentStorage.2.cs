@@ -23,16 +23,10 @@ using LordaLia.ExchangeOper12.Arm;
 using LordaLia.Pl.DGU.WebOffice.Dom;
 using LordaLia.PreInform.DocService.Interface.Nsi;
 using LordaLia.WebOffice.Dom;
-using LordaLia.WebOffice.Dom.Attachment;
-using LordaLia.WebOffice.Dom.Ext;
-using LordaLia.WebOffice.Dom.Invoice;
-using LordaLia.WebOffice.Dom.MonthPlan;
 using LordaLia.WebOffice.Dom.Nsi;
-using LordaLia.WebOffice.Dom.PiMesseng;
 
 using WebOffice.CoverDocsService.arm;
 
-using FactTypeEnum = LordaLia.WebOffice.Dom.PiMesseng.FactTypeEnum;
 
 namespace ZalleDor.Storage.SQLite
 {

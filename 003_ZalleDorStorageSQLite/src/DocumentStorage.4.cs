@@ -12,7 +12,6 @@ using ZalleDor.Storage.Interface;
 using ZalleDor.Util;
 using LordaLia.Asfpd.Utils;
 using LordaLia.WebOffice.Dom.Nsi;
-using LordaLia.WebOffice.Dom.PI.DocService;
 
 namespace ZalleDor.Storage.SQLite
 {

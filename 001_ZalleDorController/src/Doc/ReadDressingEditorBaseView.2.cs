@@ -14,7 +14,6 @@ using ZalleDor.Controller.Auxillary.Storage;
 using ZalleDor.Controller.Doc.Acceptance;
 using ZalleDor.Controller.Doc.Consignment;
 using ZalleDor.Dom.Armcore;
-using LordaLia.WebOffice.Dom.Doc;
 using InvoicePresentation.ViewController;
 using ZalleDor.Dom.Armcore.ViewModel.Brief;
 using ZalleDor.Controller.Doc.Sfpdc;

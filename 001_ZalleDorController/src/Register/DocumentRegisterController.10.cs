@@ -18,7 +18,6 @@ using LordaLia.InternalPortal.Client.Common;
 using LordaLia.WCFErrorHandlers;
 using LordaLia.WebOffice.Dom.Core;
 using LordaLia.WebOffice.Dom.Nsi;
-using LordaLia.WebOffice.Dom.Forms;
 using LordaLia.WebOffice.Hub.Interfaces;
 using ZalleDor.Storage.SQLite;
 using UzDocuments.Interface;
@@ -31,7 +30,6 @@ using LordaLia.WebOffice.Dom.Nsi.CertificationCenter;
 using LordaLia.Validation;
 using SelectKeyDevice;
 using CryptoOperations;
-using LordaLia.WebOffice.Dom.Interfaces;
 using Asfpd.Tpl.Model;
 using HtmlSigner;
 

@@ -26,9 +26,6 @@ using LordaLia.CryptoDoc.Gu46;
 using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Dom.Amplify;
 using LordaLia.WebOffice.Dom.Core;
-using LordaLia.WebOffice.Dom.Linker;
-using LordaLia.WebOffice.Dom.PartialCoreUpdate;
-using LordaLia.WebOffice.Dom.PartialCoreUpdate.Container;
 
 #endregion Using directives
 

@@ -22,7 +22,6 @@ using ZalleDor.UI.ViewStrategies;
 using ZalleDor.ViewModel;
 using ZalleDor.Dom.Data;
 using ZalleDor.ViewModel.Report;
-using LordaLia.WebOffice.Dom.Auxillary;
 using System.Security.Cryptography.X509Certificates;
 using ZalleDor.Controller.Auxillary;
 using LordaLia.CryptoDoc.Gu45;

@@ -8,12 +8,8 @@ using System.ServiceModel;
 using System.Text;
 
 using LordaLia.WebOffice.Dom.Core;
-using LordaLia.WebOffice.Dom.Core.Standard.DetachablePortion;
 using LordaLia.WebOffice.Dom.Nsi;
 using LordaLia.WebOffice.Dom.Nsi.Standard;
-using LordaLia.WebOffice.Dom.Service;
-using LordaLia.WebOffice.Dom.Service.Standard;
-using LordaLia.WebOffice.Dom.Station;
 using LordaLia.WebOffice.Hub.Interfaces;
 using LordaLia.WCFErrorHandlers;
 using LordaLia.Validation;

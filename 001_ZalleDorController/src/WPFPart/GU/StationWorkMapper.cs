@@ -2,7 +2,6 @@ using System;
 using System.Reflection;
 using System.Globalization;
 using ZalleDor.Util;
-using LordaLia.WebOffice.Dom.Workflow.GU;
 using ZalleDor.Dom;
 using ZalleDor.WPF.UI.GU.ViewModels;
 

@@ -27,7 +27,6 @@ using ZalleDor.ViewModel.Dictionaries.Consignment;
 using ZalleDor.UI.Interface.Document;
 using ZalleDor.Diagnostic.Exceptions;
 using ZalleDor.ViewModel.DataView.Ktn;
-using LordaLia.WebOffice.Dom.Localization;
 using ZalleDor.ViewModel.DataView.Documents.AutoFill;
 using ZalleDor.Dom.Settings;
 using MinoLor.Validation;

@@ -13,8 +13,6 @@ using LordaLia.Asfpd.Utils;
 using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Dom.Nsi;
 using LordaLia.WebOffice.Dom.Nsi.Variables;
-using LordaLia.WebOffice.Dom.Rid;
-using LordaLia.WebOffice.Dom.Sertificates;
 using LordaLia.WebOffice.TermWatcher;
 using UzTransCrypt.v46;
 using ZalleDor.Dom.Nsi.AddFields;

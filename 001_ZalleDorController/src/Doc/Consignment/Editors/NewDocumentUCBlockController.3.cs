@@ -41,7 +41,6 @@ using ZalleDor.Dom.Nsi.Adapter.Unit;
 using LordaLia.WebOffice.Hub.Interfaces.Client.Nsi;
 using LordaLia.WebOffice.Hub.Interfaces.NsiDictionaries;
 using LordaLia.WebOffice.Hub.Interfaces.Exceptions;
-using LordaLia.WebOffice.Dom.SystemSettings;
 
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors

@@ -34,7 +34,6 @@ using LordaLia.WebOffice.Dom.Nsi.Extensions;
 using Toast.UI.Tools;
 using System.Windows.Forms;
 using ZalleDor.Dom.Nsi.Extensions;
-using LordaLia.WebOffice.Dom.Common;
 using ZalleDor.Controller.ControllerAggregates.MinBetweenStationTime;
 using ZalleDor.Controller.DGProvider;
 

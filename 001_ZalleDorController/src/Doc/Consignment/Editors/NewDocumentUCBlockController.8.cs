@@ -16,7 +16,6 @@ using System.Linq;
 using LordaLia.EDocs.Data.Entities;
 using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Dom.Nsi;
-using LordaLia.WebOffice.Dom.NsiExt;
 using CountryBriefInfo = ZalleDor.Dom.Nsi.CountryBriefInfo;
 
 #pragma warning disable CS8600

@@ -6,7 +6,6 @@ namespace ZalleDor.ViewModel.Viewers.GU.Controls
 
     using LordaLia.WebOffice.Dom;
     using LordaLia.WebOffice.Dom.Core;
-    using LordaLia.WebOffice.Dom.Core.Dictionaries;
 
     /// <summary>
     /// View model for the load details block. It adds weighing, packing and GNG cargo fields to the

@@ -6,7 +6,6 @@ namespace ZalleDor.ViewModel.Viewers.GU.Controls
     using System.Collections.Generic;
 
     using LordaLia.WebOffice.Dom.Core;
-    using LordaLia.WebOffice.Dom.Core.Dictionaries;
 
     /// <summary>
     /// Read-only view model listing the stamps of the consignment.

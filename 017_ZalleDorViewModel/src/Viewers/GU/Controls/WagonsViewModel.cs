@@ -11,7 +11,6 @@ namespace ZalleDor.ViewModel.Viewers.GU.Controls
 
     using LordaLia.WebOffice.Dom;
     using LordaLia.WebOffice.Dom.Core;
-    using LordaLia.WebOffice.Dom.Core.Dictionaries;
 
     /// <summary>
     /// View model for the wagon table, with an optional total row, the container lists and the

@@ -13,7 +13,6 @@ using ZalleDor.ViewModel;
 using ZalleDor.ViewModel.DataView;
 using ZalleDor.ViewModel.Editors.SMGS.Controls;
 using LordaLia.WebOffice.Dom.Nsi;
-using LordaLia.WebOffice.Dom.Language;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors.Controls
 {

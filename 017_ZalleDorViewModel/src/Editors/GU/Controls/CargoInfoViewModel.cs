@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using LordaLia.WebOffice.Dom;
 using PropertyChanged;
 using ZalleDor.Util.Ext.Wpf;
-using System.ComponentModel;
 
 namespace ZalleDor.ViewModel.Editors.GU.Controls
 {

@@ -8,7 +8,6 @@ using LordaLia.WebOffice.Dom;
 using ZalleDor.ViewModel;
 using ZalleDor.Util.Ext.Wpf;
 using PropertyChanged;
-using System.ComponentModel;
 
 namespace ZalleDor.ViewModel.Editors.GU.Controls
 {

@@ -33,24 +33,5 @@ namespace LordaLia.WebOffice.Dom.Utils
         /// Name of the column or path the field is held under.
         /// </summary>
         public string MapName { get; private set; }
-
-        /// <summary>
-        /// The name <paramref name="fieldName"/> is held under in <paramref name="type"/>: the
-        /// MapName of the first MapField attribute of the type (or of its base types) whose
-        /// OrigName equals it, or null when none maps it.
-        /// </summary>
-        public static string FindMapName(Type type, string fieldName)
-        {
-            if (type == null)
-                throw new ArgumentNullException("type");
-            foreach (MapFieldAttribute attribute in type.GetCustomAttributes(typeof(MapFieldAttribute), true))
-            {
-                if (attribute.OrigName == fieldName)
-                {
-                    return attribute.MapName;
-                }
-            }
-            return null;
-        }
     }
 }

@@ -1,3 +1,5 @@
+using System;
+using System.Linq;
 using LordaLia.WebOffice.Dom.Utils;
 using Xunit;
 
@@ -11,28 +13,35 @@ namespace ZalleDor.Tests.Dom
         {
         }
 
-        private class DerivedEntry : Entry
+        /// <summary>
+        /// The lookup the reference-book storage makes when it builds filters and the sort order.
+        /// </summary>
+        private static string MapName(Type type, string field)
         {
+            return type.GetCustomAttributes(typeof(MapFieldAttribute), false)
+                .Cast<MapFieldAttribute>()
+                .Where(a => a.OrigName == field)
+                .Select(a => a.MapName)
+                .FirstOrDefault();
         }
 
         [Fact]
         public void QueryFieldNameMapsOntoTheStoredPath()
         {
-            // The reference-book storage builds its filters and sort order from the mapped names.
-            Assert.Equal("Railway.ShortName", MapFieldAttribute.FindMapName(typeof(Entry), "rail_ShortName"));
-            Assert.Equal("EsrCode", MapFieldAttribute.FindMapName(typeof(Entry), "esr"));
+            Assert.Equal("Railway.ShortName", MapName(typeof(Entry), "rail_ShortName"));
+            Assert.Equal("EsrCode", MapName(typeof(Entry), "esr"));
         }
 
         [Fact]
         public void UnmappedFieldHasNoMapName()
         {
-            Assert.Null(MapFieldAttribute.FindMapName(typeof(Entry), "Name"));
+            Assert.Null(MapName(typeof(Entry), "Name"));
         }
 
         [Fact]
-        public void MappingsOfABaseEntityHoldForItsSubclasses()
+        public void MappingNeedsBothNames()
         {
-            Assert.Equal("EsrCode", MapFieldAttribute.FindMapName(typeof(DerivedEntry), "esr"));
+            Assert.Throws<ArgumentNullException>(() => new MapFieldAttribute("esr", null));
         }
 
         [Fact]

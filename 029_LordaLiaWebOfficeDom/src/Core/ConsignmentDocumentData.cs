@@ -7,7 +7,8 @@ using LordaLia.WebOffice.Dom;
 namespace LordaLia.WebOffice.Dom.Core
 {
     /// <summary>
-    /// ConsignmentDocumentData of a consignment note, as the document hub exchanges it.
+    /// A consignment note as the hub holds it: identity, revision, state, signatures, the signed
+    /// bytes and the content.
     /// </summary>
     [Serializable]
     [DataContract]

@@ -7,7 +7,7 @@ using LordaLia.WebOffice.Dom;
 namespace LordaLia.WebOffice.Dom.Core
 {
     /// <summary>
-    /// DocumentQuery of a consignment note, as the document hub exchanges it.
+    /// A query for consignment notes on the hub.
     /// </summary>
     [Serializable]
     [DataContract]

@@ -7,7 +7,7 @@ using LordaLia.WebOffice.Dom;
 namespace LordaLia.WebOffice.Dom.Core
 {
     /// <summary>
-    /// DocumentSearchInfo of a consignment note, as the document hub exchanges it.
+    /// The criteria of a search for consignment notes.
     /// </summary>
     [Serializable]
     [DataContract]

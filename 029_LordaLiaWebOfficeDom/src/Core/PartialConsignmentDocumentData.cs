@@ -7,7 +7,8 @@ using LordaLia.WebOffice.Dom;
 namespace LordaLia.WebOffice.Dom.Core
 {
     /// <summary>
-    /// PartialConsignmentDocumentData of a consignment note, as the document hub exchanges it.
+    /// The brief (register) form of a consignment note: identity, revision, state and header
+    /// fields.
     /// </summary>
     [Serializable]
     [DataContract]

@@ -7,7 +7,8 @@ using LordaLia.WebOffice.Dom;
 namespace LordaLia.WebOffice.Dom.Core
 {
     /// <summary>
-    /// SignatureInfo of a consignment note, as the document hub exchanges it.
+    /// One signature on a note: who signed, in what post and establishment, when and for which
+    /// operation.
     /// </summary>
     [Serializable]
     [DataContract]

@@ -6,7 +6,7 @@ using LordaLia.WebOffice.Dom.Nsi;
 namespace LordaLia.WebOffice.Dom
 {
     /// <summary>
-    /// Act of a consignment note, as the document hub exchanges it.
+    /// An act drawn up on the way (general, commercial, ГУ-23а) at a station.
     /// </summary>
     [Serializable]
     [DataContract]

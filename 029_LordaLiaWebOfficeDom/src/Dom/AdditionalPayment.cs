@@ -6,7 +6,7 @@ using LordaLia.WebOffice.Dom.Nsi;
 namespace LordaLia.WebOffice.Dom
 {
     /// <summary>
-    /// AdditionalPayment of a consignment note, as the document hub exchanges it.
+    /// An additional payment of a note in its currency.
     /// </summary>
     [Serializable]
     [DataContract]

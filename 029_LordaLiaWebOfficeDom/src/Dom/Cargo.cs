@@ -6,7 +6,8 @@ using LordaLia.WebOffice.Dom.Nsi;
 namespace LordaLia.WebOffice.Dom
 {
     /// <summary>
-    /// Cargo of a consignment note, as the document hub exchanges it.
+    /// A cargo loaded in a wagon or container: its classification (ЕТСНВ, ГНВ, НГМ), packing,
+    /// weight, danger and scrap data.
     /// </summary>
     [Serializable]
     [DataContract]

@@ -6,7 +6,7 @@ using LordaLia.WebOffice.Dom.Nsi;
 namespace LordaLia.WebOffice.Dom
 {
     /// <summary>
-    /// CarrierSmgs of a consignment note, as the document hub exchanges it.
+    /// A carrier of an SMGS note and the stretch (start and end stations) it carries the cargo on.
     /// </summary>
     [Serializable]
     [DataContract]

@@ -6,7 +6,8 @@ using LordaLia.WebOffice.Dom.Nsi;
 namespace LordaLia.WebOffice.Dom
 {
     /// <summary>
-    /// CarrierStatement of a consignment note, as the document hub exchanges it.
+    /// A statement of the carrier on the note, from the carrier statements reference book or as
+    /// free text.
     /// </summary>
     [Serializable]
     [DataContract]

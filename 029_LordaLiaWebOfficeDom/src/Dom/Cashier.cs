@@ -6,7 +6,7 @@ using LordaLia.WebOffice.Dom.Nsi;
 namespace LordaLia.WebOffice.Dom
 {
     /// <summary>
-    /// Cashier of a consignment note, as the document hub exchanges it.
+    /// A cashier who took the payment at departure or arrival.
     /// </summary>
     [Serializable]
     [DataContract]

@@ -6,7 +6,8 @@ using LordaLia.WebOffice.Dom.Nsi;
 namespace LordaLia.WebOffice.Dom
 {
     /// <summary>
-    /// CimInfo of a consignment note, as the document hub exchanges it.
+    /// The CIM part of a note: carriers, places of receipt and delivery, cash on delivery, declared
+    /// interest and customs data.
     /// </summary>
     [Serializable]
     [DataContract]

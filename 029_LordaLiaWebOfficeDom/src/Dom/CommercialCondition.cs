@@ -6,7 +6,7 @@ using LordaLia.WebOffice.Dom.Nsi;
 namespace LordaLia.WebOffice.Dom
 {
     /// <summary>
-    /// CommercialCondition of a consignment note, as the document hub exchanges it.
+    /// A commercial condition of the carriage, from its reference book or as free text.
     /// </summary>
     [Serializable]
     [DataContract]

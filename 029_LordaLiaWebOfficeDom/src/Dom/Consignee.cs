@@ -6,7 +6,8 @@ using LordaLia.WebOffice.Dom.Nsi;
 namespace LordaLia.WebOffice.Dom
 {
     /// <summary>
-    /// Consignee of a consignment note, as the document hub exchanges it.
+    /// The consignee's part of the note: the recipient, the payer at arrival and the receiving
+    /// person's papers (letter of attorney, passport, registration) and insurance.
     /// </summary>
     [Serializable]
     [DataContract]

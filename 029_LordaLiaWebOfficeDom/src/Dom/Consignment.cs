@@ -6,7 +6,8 @@ using LordaLia.WebOffice.Dom.Nsi;
 namespace LordaLia.WebOffice.Dom
 {
     /// <summary>
-    /// Consignment of a consignment note, as the document hub exchanges it.
+    /// The content of a consignment note (ГУ-29, СМГС, ЦІМ, ЦІМ/СМГС): the blank, parties, route,
+    /// loading structure, payments, marks and statements, as the document hub exchanges it.
     /// </summary>
     [Serializable]
     [DataContract]

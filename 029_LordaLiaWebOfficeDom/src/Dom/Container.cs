@@ -6,7 +6,8 @@ using LordaLia.WebOffice.Dom.Nsi;
 namespace LordaLia.WebOffice.Dom
 {
     /// <summary>
-    /// Container of a consignment note, as the document hub exchanges it.
+    /// A container of the loading structure: its number, the wagon it rides on, kind and capacity,
+    /// cargos, seals and payments.
     /// </summary>
     [Serializable]
     [DataContract]

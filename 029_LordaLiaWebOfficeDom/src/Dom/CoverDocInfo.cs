@@ -6,7 +6,8 @@ using LordaLia.WebOffice.Dom.Nsi;
 namespace LordaLia.WebOffice.Dom
 {
     /// <summary>
-    /// CoverDocInfo of a consignment note, as the document hub exchanges it.
+    /// A document accompanying the consignment (cover document): its type, number, registration and
+    /// count of sheets.
     /// </summary>
     [Serializable]
     [DataContract]

@@ -6,7 +6,7 @@ using LordaLia.WebOffice.Dom.Nsi;
 namespace LordaLia.WebOffice.Dom
 {
     /// <summary>
-    /// DU82Info of a consignment note, as the document hub exchanges it.
+    /// The ДУ-82 of a note and its issuer.
     /// </summary>
     [Serializable]
     [DataContract]

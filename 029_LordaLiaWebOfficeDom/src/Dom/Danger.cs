@@ -6,7 +6,8 @@ using LordaLia.WebOffice.Dom.Nsi;
 namespace LordaLia.WebOffice.Dom
 {
     /// <summary>
-    /// Danger of a consignment note, as the document hub exchanges it.
+    /// The dangerous goods data of a cargo: UN code, class, packing group, emergency card and
+    /// insurance.
     /// </summary>
     [Serializable]
     [DataContract]

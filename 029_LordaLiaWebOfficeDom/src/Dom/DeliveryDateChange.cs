@@ -6,7 +6,8 @@ using LordaLia.WebOffice.Dom.Nsi;
 namespace LordaLia.WebOffice.Dom
 {
     /// <summary>
-    /// DeliveryDateChange of a consignment note, as the document hub exchanges it.
+    /// A change of the delivery term of a domestic or CIM note: its reason, place, carrier and
+    /// period.
     /// </summary>
     [Serializable]
     [DataContract]

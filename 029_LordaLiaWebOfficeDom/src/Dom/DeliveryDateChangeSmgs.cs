@@ -6,7 +6,7 @@ using LordaLia.WebOffice.Dom.Nsi;
 namespace LordaLia.WebOffice.Dom
 {
     /// <summary>
-    /// DeliveryDateChangeSmgs of a consignment note, as the document hub exchanges it.
+    /// A change of the delivery term of an SMGS note: its reason, carrier, station and period.
     /// </summary>
     [Serializable]
     [DataContract]

@@ -6,7 +6,7 @@ using LordaLia.WebOffice.Dom.Nsi;
 namespace LordaLia.WebOffice.Dom
 {
     /// <summary>
-    /// Destination of a consignment note, as the document hub exchanges it.
+    /// A destination of an earlier version of the note.
     /// </summary>
     [Serializable]
     [DataContract]

@@ -6,7 +6,7 @@ using LordaLia.WebOffice.Dom.Nsi;
 namespace LordaLia.WebOffice.Dom
 {
     /// <summary>
-    /// DispatchInfo of a consignment note, as the document hub exchanges it.
+    /// A dispatch order the planning service offers for the note's stations.
     /// </summary>
     [Serializable]
     [DataContract]

@@ -6,7 +6,7 @@ using LordaLia.WebOffice.Dom.Nsi;
 namespace LordaLia.WebOffice.Dom
 {
     /// <summary>
-    /// EOrderLoadInfo of a consignment note, as the document hub exchanges it.
+    /// A loading of an e-order (електронне замовлення) the note's wagons are tied to.
     /// </summary>
     [Serializable]
     [DataContract]

@@ -6,7 +6,7 @@ using LordaLia.WebOffice.Dom.Nsi;
 namespace LordaLia.WebOffice.Dom
 {
     /// <summary>
-    /// Equipment of a consignment note, as the document hub exchanges it.
+    /// A piece of wagon equipment and its owner kind.
     /// </summary>
     [Serializable]
     [DataContract]

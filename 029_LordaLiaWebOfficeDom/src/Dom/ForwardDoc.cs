@@ -6,7 +6,7 @@ using LordaLia.WebOffice.Dom.Nsi;
 namespace LordaLia.WebOffice.Dom
 {
     /// <summary>
-    /// ForwardDoc of a consignment note, as the document hub exchanges it.
+    /// The forwarding document (act) of a wagon and its reviewed data.
     /// </summary>
     [Serializable]
     [DataContract]

@@ -6,7 +6,7 @@ using LordaLia.WebOffice.Dom.Nsi;
 namespace LordaLia.WebOffice.Dom
 {
     /// <summary>
-    /// FrontierMark of a consignment note, as the document hub exchanges it.
+    /// A mark of crossing a frontier station, on entry or exit.
     /// </summary>
     [Serializable]
     [DataContract]

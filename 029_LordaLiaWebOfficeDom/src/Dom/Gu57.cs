@@ -6,7 +6,7 @@ using LordaLia.WebOffice.Dom.Nsi;
 namespace LordaLia.WebOffice.Dom
 {
     /// <summary>
-    /// Gu57 of a consignment note, as the document hub exchanges it.
+    /// A ГУ-57 receipt for a payment: series, number, amount and VAT.
     /// </summary>
     [Serializable]
     [DataContract]

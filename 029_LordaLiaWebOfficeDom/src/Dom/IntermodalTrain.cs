@@ -6,7 +6,7 @@ using LordaLia.WebOffice.Dom.Nsi;
 namespace LordaLia.WebOffice.Dom
 {
     /// <summary>
-    /// IntermodalTrain of a consignment note, as the document hub exchanges it.
+    /// An intermodal (container) train the note goes with.
     /// </summary>
     [Serializable]
     [DataContract]

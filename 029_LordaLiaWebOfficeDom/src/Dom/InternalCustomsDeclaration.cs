@@ -6,7 +6,7 @@ using LordaLia.WebOffice.Dom.Nsi;
 namespace LordaLia.WebOffice.Dom
 {
     /// <summary>
-    /// InternalCustomsDeclaration of a consignment note, as the document hub exchanges it.
+    /// An internal customs declaration by customs code, year and number.
     /// </summary>
     [Serializable]
     [DataContract]

@@ -6,7 +6,7 @@ using LordaLia.WebOffice.Dom.Nsi;
 namespace LordaLia.WebOffice.Dom
 {
     /// <summary>
-    /// Joint of a consignment note, as the document hub exchanges it.
+    /// A border joint crossing of the route (entry or exit) at a station.
     /// </summary>
     [Serializable]
     [DataContract]

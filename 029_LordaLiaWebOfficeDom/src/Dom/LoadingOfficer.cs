@@ -6,7 +6,7 @@ using LordaLia.WebOffice.Dom.Nsi;
 namespace LordaLia.WebOffice.Dom
 {
     /// <summary>
-    /// LoadingOfficer of a consignment note, as the document hub exchanges it.
+    /// The person responsible for the loading.
     /// </summary>
     [Serializable]
     [DataContract]

@@ -6,7 +6,8 @@ using LordaLia.WebOffice.Dom.Nsi;
 namespace LordaLia.WebOffice.Dom
 {
     /// <summary>
-    /// LoadingStructure of a consignment note, as the document hub exchanges it.
+    /// The loading structure of a note: its kind, wagons, containers, cargos, the officer in charge
+    /// and the route history of containers.
     /// </summary>
     [Serializable]
     [DataContract]

@@ -6,7 +6,7 @@ using LordaLia.WebOffice.Dom.Nsi;
 namespace LordaLia.WebOffice.Dom
 {
     /// <summary>
-    /// PartialConsignment of a consignment note, as the document hub exchanges it.
+    /// The header fields of a consignment note kept in the register (brief form).
     /// </summary>
     [Serializable]
     [DataContract]

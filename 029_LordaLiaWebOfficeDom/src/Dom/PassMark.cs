@@ -6,7 +6,7 @@ using LordaLia.WebOffice.Dom.Nsi;
 namespace LordaLia.WebOffice.Dom
 {
     /// <summary>
-    /// PassMark of a consignment note, as the document hub exchanges it.
+    /// A mark of the note passing a station on the way.
     /// </summary>
     [Serializable]
     [DataContract]

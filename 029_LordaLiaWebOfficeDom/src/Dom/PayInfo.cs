@@ -6,7 +6,8 @@ using LordaLia.WebOffice.Dom.Nsi;
 namespace LordaLia.WebOffice.Dom
 {
     /// <summary>
-    /// PayInfo of a consignment note, as the document hub exchanges it.
+    /// The payment part of a note: payments at departure and at arrival, tariff data and ГУ-57
+    /// receipts.
     /// </summary>
     [Serializable]
     [DataContract]

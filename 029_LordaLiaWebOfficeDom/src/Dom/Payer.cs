@@ -6,7 +6,8 @@ using LordaLia.WebOffice.Dom.Nsi;
 namespace LordaLia.WebOffice.Dom
 {
     /// <summary>
-    /// Payer of a consignment note, as the document hub exchanges it.
+    /// A payer of carriage charges with its code, expediter subcode, carrier, currency and
+    /// payments.
     /// </summary>
     [Serializable]
     [DataContract]

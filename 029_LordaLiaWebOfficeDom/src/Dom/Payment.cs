@@ -6,7 +6,8 @@ using LordaLia.WebOffice.Dom.Nsi;
 namespace LordaLia.WebOffice.Dom
 {
     /// <summary>
-    /// Payment of a consignment note, as the document hub exchanges it.
+    /// One payment (carriage charge or collection) of a consignment: its kind, amount, VAT, rate,
+    /// currency and ГУ-57 receipt.
     /// </summary>
     [Serializable]
     [DataContract]

@@ -6,7 +6,7 @@ using LordaLia.WebOffice.Dom.Nsi;
 namespace LordaLia.WebOffice.Dom
 {
     /// <summary>
-    /// ReaddressationInfo of a consignment note, as the document hub exchanges it.
+    /// The readdressing of a note: the new route and its joints.
     /// </summary>
     [Serializable]
     [DataContract]

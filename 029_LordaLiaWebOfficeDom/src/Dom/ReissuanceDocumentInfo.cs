@@ -6,7 +6,7 @@ using LordaLia.WebOffice.Dom.Nsi;
 namespace LordaLia.WebOffice.Dom
 {
     /// <summary>
-    /// ReissuanceDocumentInfo of a consignment note, as the document hub exchanges it.
+    /// The note this one was reissued from: its series, number and date.
     /// </summary>
     [Serializable]
     [DataContract]

@@ -6,7 +6,7 @@ using LordaLia.WebOffice.Dom.Nsi;
 namespace LordaLia.WebOffice.Dom
 {
     /// <summary>
-    /// Reload of a consignment note, as the document hub exchanges it.
+    /// The reloading of a wagon's cargo into other rolling stock at a station.
     /// </summary>
     [Serializable]
     [DataContract]

@@ -6,7 +6,7 @@ using LordaLia.WebOffice.Dom.Nsi;
 namespace LordaLia.WebOffice.Dom
 {
     /// <summary>
-    /// ReqsInfo of a consignment note, as the document hub exchanges it.
+    /// A request for wagons (ПСТД) the hub offers for the note's stations.
     /// </summary>
     [Serializable]
     [DataContract]

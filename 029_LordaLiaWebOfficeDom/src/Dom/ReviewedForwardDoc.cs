@@ -6,7 +6,8 @@ using LordaLia.WebOffice.Dom.Nsi;
 namespace LordaLia.WebOffice.Dom
 {
     /// <summary>
-    /// ReviewedForwardDoc of a consignment note, as the document hub exchanges it.
+    /// The reviewed data of a wagon's forwarding document: arrival, e-notification and the warrant
+    /// of the person who received it.
     /// </summary>
     [Serializable]
     [DataContract]

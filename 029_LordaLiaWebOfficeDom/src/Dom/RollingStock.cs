@@ -6,7 +6,8 @@ using LordaLia.WebOffice.Dom.Nsi;
 namespace LordaLia.WebOffice.Dom
 {
     /// <summary>
-    /// RollingStock of a consignment note, as the document hub exchanges it.
+    /// The rolling stock data of a wagon or container: its kind, owner, weights and carrying
+    /// capacity.
     /// </summary>
     [Serializable]
     [DataContract]

@@ -6,7 +6,7 @@ using LordaLia.WebOffice.Dom.Nsi;
 namespace LordaLia.WebOffice.Dom
 {
     /// <summary>
-    /// Route of a consignment note, as the document hub exchanges it.
+    /// A route of the carriage: start, end and accumulation stations.
     /// </summary>
     [Serializable]
     [DataContract]

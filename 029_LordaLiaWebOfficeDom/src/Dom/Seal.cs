@@ -6,7 +6,7 @@ using LordaLia.WebOffice.Dom.Nsi;
 namespace LordaLia.WebOffice.Dom
 {
     /// <summary>
-    /// Seal of a consignment note, as the document hub exchanges it.
+    /// A locking and sealing device put on a wagon or container.
     /// </summary>
     [Serializable]
     [DataContract]

@@ -6,7 +6,8 @@ using LordaLia.WebOffice.Dom.Nsi;
 namespace LordaLia.WebOffice.Dom
 {
     /// <summary>
-    /// SenderStatement of a consignment note, as the document hub exchanges it.
+    /// A statement of the sender on the note, from the sender statements reference book or as free
+    /// text.
     /// </summary>
     [Serializable]
     [DataContract]

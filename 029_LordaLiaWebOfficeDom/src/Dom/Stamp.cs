@@ -6,7 +6,7 @@ using LordaLia.WebOffice.Dom.Nsi;
 namespace LordaLia.WebOffice.Dom
 {
     /// <summary>
-    /// Stamp of a consignment note, as the document hub exchanges it.
+    /// A stamp on the note, with the column it stands in.
     /// </summary>
     [Serializable]
     [DataContract]

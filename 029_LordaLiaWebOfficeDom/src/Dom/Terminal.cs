@@ -6,7 +6,7 @@ using LordaLia.WebOffice.Dom.Nsi;
 namespace LordaLia.WebOffice.Dom
 {
     /// <summary>
-    /// Terminal of a consignment note, as the document hub exchanges it.
+    /// A terminal (reloading operator) of the note with its station and company codes.
     /// </summary>
     [Serializable]
     [DataContract]

@@ -6,7 +6,7 @@ using LordaLia.WebOffice.Dom.Nsi;
 namespace LordaLia.WebOffice.Dom
 {
     /// <summary>
-    /// TransitPayer of a consignment note, as the document hub exchanges it.
+    /// A payer of transit carriage charges for the stretch of one railway administration.
     /// </summary>
     [Serializable]
     [DataContract]

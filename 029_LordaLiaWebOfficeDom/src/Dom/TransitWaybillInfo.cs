@@ -6,7 +6,7 @@ using LordaLia.WebOffice.Dom.Nsi;
 namespace LordaLia.WebOffice.Dom
 {
     /// <summary>
-    /// TransitWaybillInfo of a consignment note, as the document hub exchanges it.
+    /// The transit waybill data of a note.
     /// </summary>
     [Serializable]
     [DataContract]

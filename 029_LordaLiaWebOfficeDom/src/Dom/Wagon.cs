@@ -6,7 +6,8 @@ using LordaLia.WebOffice.Dom.Nsi;
 namespace LordaLia.WebOffice.Dom
 {
     /// <summary>
-    /// Wagon of a consignment note, as the document hub exchanges it.
+    /// A wagon of the loading structure with its cargos, rolling stock, seals, payments and the
+    /// sender's and railway's wagon data.
     /// </summary>
     [Serializable]
     [DataContract]

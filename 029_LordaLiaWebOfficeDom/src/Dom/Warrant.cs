@@ -6,7 +6,7 @@ using LordaLia.WebOffice.Dom.Nsi;
 namespace LordaLia.WebOffice.Dom
 {
     /// <summary>
-    /// Warrant of a consignment note, as the document hub exchanges it.
+    /// A warrant (доручення) by number and date.
     /// </summary>
     [Serializable]
     [DataContract]

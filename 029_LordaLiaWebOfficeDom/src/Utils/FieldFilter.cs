@@ -5,7 +5,7 @@ using System.Runtime.Serialization;
 namespace LordaLia.WebOffice.Dom.Utils
 {
     /// <summary>
-    /// FieldFilter of a consignment note, as the document hub exchanges it.
+    /// The filter values of a paged query, by field name.
     /// </summary>
     [Serializable]
     [DataContract]

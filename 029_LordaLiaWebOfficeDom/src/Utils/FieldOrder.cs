@@ -5,7 +5,7 @@ using System.Runtime.Serialization;
 namespace LordaLia.WebOffice.Dom.Utils
 {
     /// <summary>
-    /// FieldOrder of a consignment note, as the document hub exchanges it.
+    /// The sort order of one field of a paged query.
     /// </summary>
     [Serializable]
     [DataContract]

@@ -5,7 +5,7 @@ using System.Runtime.Serialization;
 namespace LordaLia.WebOffice.Dom.Utils
 {
     /// <summary>
-    /// IndexRange of a consignment note, as the document hub exchanges it.
+    /// The window of a paged query: the first index and the count.
     /// </summary>
     [Serializable]
     [DataContract]

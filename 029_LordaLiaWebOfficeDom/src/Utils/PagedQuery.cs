@@ -5,7 +5,8 @@ using System.Runtime.Serialization;
 namespace LordaLia.WebOffice.Dom.Utils
 {
     /// <summary>
-    /// PagedQuery of a consignment note, as the document hub exchanges it.
+    /// A query for one page of a reference book or register: the index range, filters and sort
+    /// order.
     /// </summary>
     [Serializable]
     [DataContract]

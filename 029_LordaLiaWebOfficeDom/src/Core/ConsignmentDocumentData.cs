@@ -45,6 +45,6 @@ namespace LordaLia.WebOffice.Dom.Core
         public int? Treatment { get; set; }
 
         [DataMember]
-        public ConsignmentValidationResult ValidationResult { get; set; }
+        public LordaLia.Validation.ValidationResult ValidationResult { get; set; }
     }
 }

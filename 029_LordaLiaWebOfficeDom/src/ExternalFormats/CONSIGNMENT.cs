@@ -213,14 +213,13 @@ namespace LordaLia.WebOffice.ExternalFormats
             {
                 new DataContractSerializer(typeof(Consignment)).WriteObject(writer, content);
             }
-            XmlElement element = xml.CreateElement("CONTENT");
-            element.AppendChild(xml.DocumentElement.CloneNode(true));
-            return element;
+            return xml.DocumentElement;
         }
 
         private static Consignment ContentFromXml(XmlElement element)
         {
-            XmlElement body = element.ChildNodes.OfType<XmlElement>().FirstOrDefault();
+            // The serializer may hand over the CONTENT element itself or the element inside it.
+            XmlElement body = element.LocalName == "CONTENT" ? element.ChildNodes.OfType<XmlElement>().FirstOrDefault() : element;
             if (body == null)
                 return new Consignment();
             using (var reader = new XmlNodeReader(body))

@@ -3,6 +3,7 @@ using System.Linq;
 using System.Data;
 using LordaLia.WebOffice.Dom.Nsi;
 using LordaLia.WebOffice.Dom.Utils;
+using LordaLia.WebOffice.Dom.Core.States;
 
 namespace ZalleDor.Storage.SQLite
 {

@@ -17,7 +17,6 @@ using LordaLia.InternalPortal.Client.Common;
 using LordaLia.WCFErrorHandlers;
 using LordaLia.WebOffice.Dom.Core;
 using LordaLia.WebOffice.Dom.Nsi;
-using LordaLia.WebOffice.Dom.Forms;
 using LordaLia.WebOffice.Hub.Interfaces;
 using ZalleDor.Storage.SQLite;
 using UzDocuments.Interface;
@@ -29,10 +28,8 @@ using Signer;
 using LordaLia.Validation;
 using SelectKeyDevice;
 using CryptoOperations;
-using LordaLia.WebOffice.Dom.Interfaces;
 using Asfpd.Tpl.Model;
 using HtmlSigner;
-using LordaLia.WebOffice.Dom.EDocs;
 
 namespace ZalleDor.Controller.Register
 {

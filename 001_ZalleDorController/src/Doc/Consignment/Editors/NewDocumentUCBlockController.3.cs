@@ -30,9 +30,7 @@ using LordaLia.PreInform.DocService.Interface;
 using WayDamage = LordaLia.PreInform.DocService.Interface.WayDamage;
 using PropertyDamageField = LordaLia.PreInform.DocService.Interface.PropertyDamageField;
 using LordaLia.Validation;
-using LordaLia.WebOffice.Dom.EDocs;
 using LordaLia.WebOffice.Hub.Interfaces.NsiDictionaries;
-using LordaLia.WebOffice.Dom.SystemSettings;
 
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors

@@ -13,10 +13,8 @@ using ZalleDor.Storage.Interface;
 using ZalleDor.Util;
 using ZalleDor.Util.Ext;
 using Monthplan.Data;
-using MonthPlan.Data.MonthPlanEDoc;
 using LordaLia.ExchangeOper12.Arm;
 using LordaLia.Pl.DGU.WebOffice.Dom;
-using LordaLia.PreInform.DocService.Interface.Nsi;
 using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Dom.Nsi;
 

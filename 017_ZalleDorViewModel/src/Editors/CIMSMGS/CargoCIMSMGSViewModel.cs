@@ -1,6 +1,5 @@
 using ZalleDor.Dom;
 using ZalleDor.Util.Ext;
-using ZalleDor.ViewModel.DocumentUtilities;
 using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Dom.Nsi;
 

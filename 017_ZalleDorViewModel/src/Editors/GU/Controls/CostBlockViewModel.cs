@@ -3,7 +3,6 @@ using ZalleDor.Util.Ext;
 using System.Globalization;
 using LordaLia.WebOffice.Dom;
 using PropertyChanged;
-using ZalleDor.ViewModel.Selectors;
 
 namespace ZalleDor.ViewModel.Editors.GU.Controls
 {

@@ -1,6 +1,5 @@
 using ZalleDor.Dom;
 using ZalleDor.ViewModel.DataView;
-using ZalleDor.ViewModel.Selectors;
 using System;
 using System.Collections.Generic;
 using System.Text;

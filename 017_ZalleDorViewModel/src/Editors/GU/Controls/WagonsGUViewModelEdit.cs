@@ -2,7 +2,6 @@ using ZalleDor.Dom;
 using ZalleDor.Util;
 using ZalleDor.Util.Ext;
 using ZalleDor.ViewModel.DataView;
-using ZalleDor.ViewModel.Selectors;
 using PropertyChanged;
 using System;
 using System.Collections.Generic;

@@ -4,7 +4,6 @@ using System.Text;
 using ZalleDor.Dom;
 using ZalleDor.ViewModel.DataView;
 using LordaLia.WebOffice.Dom;
-using ZalleDor.ViewModel.DocumentUtilities;
 
 namespace ZalleDor.ViewModel.Editors.SMGS.Controls
 {

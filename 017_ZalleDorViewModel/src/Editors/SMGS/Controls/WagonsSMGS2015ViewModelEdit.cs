@@ -2,7 +2,6 @@ using System;
 using ZalleDor.Dom;
 using ZalleDor.ViewModel.DataView;
 using LordaLia.WebOffice.Dom;
-using ZalleDor.ViewModel.DocumentUtilities;
 
 namespace ZalleDor.ViewModel.Editors.SMGS.Controls
 {

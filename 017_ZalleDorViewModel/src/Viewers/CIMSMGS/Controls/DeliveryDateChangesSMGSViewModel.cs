@@ -4,7 +4,7 @@ namespace ZalleDor.ViewModel.Viewers.CIMSMGS.Controls
     using LordaLia.WebOffice.Dom;
     using Dom;
     using View;
-    using ViewModel.DataView;
+    using ZalleDor.ViewModel.DataView;
 
     /// <summary>
     /// Модель для передачи информации о корректировках СМПС срока доставки.

@@ -4,7 +4,7 @@ namespace ZalleDor.ViewModel.Viewers.CIMSMGS.Controls
     using Dom;
     using DataView;
     using View;
-    using ViewModel.Viewers.GU.Controls;
+    using ZalleDor.ViewModel.Viewers.GU.Controls;
 
     /// <summary>
     /// Модель полей ОТПРАВЛЕНИЕ

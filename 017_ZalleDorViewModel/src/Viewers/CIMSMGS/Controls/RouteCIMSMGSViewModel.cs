@@ -5,7 +5,7 @@ namespace ZalleDor.ViewModel.Viewers.CIMSMGS.Controls
     using DataView;
     using Dom;
     using View;
-    using ViewModel.Viewers.CIM.Controls;
+    using ZalleDor.ViewModel.Viewers.CIM.Controls;
 
     /// <summary>
     /// Модель маршрута перевозки

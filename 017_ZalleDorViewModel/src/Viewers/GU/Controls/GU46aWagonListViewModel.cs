@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 using System.Xml.Serialization;
 using ZalleDor.Dom;
-using LordaLia.CryptoDoc.Gu46;
 
 namespace ZalleDor.ViewModel.Viewers.GU.Controls
 {

@@ -6,7 +6,6 @@ namespace ZalleDor.ViewModel.Viewers.GU.Controls
     using System;
     using System.Collections.Generic;
 
-    using ZalleDor.ViewModel.Viewers.UZ;
 
     using LordaLia.WebOffice.Dom;
     using LordaLia.WebOffice.Dom.Core;

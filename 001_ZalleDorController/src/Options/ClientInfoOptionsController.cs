@@ -8,8 +8,6 @@ using ZalleDor.UI.Interface.Client;
 using ZalleDor.UI.Interface.Settings;
 using ZalleDor.Util;
 using ZalleDor.Util.Ext;
-using ZalleDor.ViewModel.Controller.Communication;
-using ZalleDor.ViewModel.Controller.Saldo;
 using Reporter.Client.Interface;
 using System;
 using System.Collections.Generic;

@@ -21,7 +21,6 @@ using ZalleDor.Controller.Editor;
 using ZalleDor.Controller.Doc.Informing;
 using ZalleDor.Controller.Doc.UZ2307;
 using ZalleDor.Controller.Register.Auxillary;
-using ZalleDor.ViewModel.Irma;
 using System.IO;
 using ZalleDor.Controller.Register.Common;
 using ZalleDor.Controller.Exceptions;

@@ -11,7 +11,6 @@ using IDataObject = System.Windows.Forms.IDataObject;
 using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Dom.Nsi;
 using LordaLia.WebOffice.Dom.Core;
-using ZalleDor.ViewModel.Registers;
 using System;
 using ZalleDor.ViewModel.Editors;
 using ZalleDor.ViewModel;

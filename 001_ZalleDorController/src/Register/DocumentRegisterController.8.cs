@@ -17,7 +17,6 @@ using LordaLia.WebOffice.Dom.Nsi;
 using ZalleDor.UI.GridSafe;
 using ZalleDor.UI.ViewStrategies;
 using ZalleDor.ViewModel;
-using ZalleDor.ViewModel.Report;
 using System.Security.Cryptography.X509Certificates;
 using ZalleDor.Controller.Auxillary;
 using LordaLia.CryptoDoc.Gu45;

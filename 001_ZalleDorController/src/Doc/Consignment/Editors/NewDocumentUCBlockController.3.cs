@@ -10,7 +10,6 @@ using ZalleDor.UI.Interface;
 using ZalleDor.Util;
 using ZalleDor.Controller.Auxillary;
 using ZalleDor.UI.Interface.Document;
-using ZalleDor.ViewModel.Auxillary;
 using ZalleDor.ViewModel.Editors.GU;
 using ZalleDor.Storage.Interface;
 using ZalleDor.Util.Ext;

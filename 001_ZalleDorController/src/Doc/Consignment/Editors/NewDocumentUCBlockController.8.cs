@@ -7,7 +7,6 @@ using ZalleDor.Storage.Interface.Nsi;
 using ZalleDor.UI.Interface;
 using ZalleDor.Util;
 using ZalleDor.Util.Ext;
-using ZalleDor.ViewModel.Consignment.NewDoc;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -19,7 +19,6 @@ using ZalleDor.Controller.Doc.Consignment.DataView;
 using ZalleDor.ViewModel.DataView;
 using ZalleDor.UI.Interface.Document;
 using ZalleDor.ViewModel.Editors.GU.Controls;
-using ZalleDor.ViewModel.Editors.GU.Windows;
 using System.Text.RegularExpressions;
 using System.ComponentModel;
 

@@ -10,7 +10,6 @@ using ZalleDor.UI.Interface.Settings;
 using ZalleDor.Util;
 using ZalleDor.ViewModel;
 using ZalleDor.ViewModel.DataView;
-using ZalleDor.ViewModel.Doc.Consignment.GU.Records;
 using ZalleDor.ViewModel.Editors.GU.Controls;
 using System.Collections.Generic;
 using System.Linq;

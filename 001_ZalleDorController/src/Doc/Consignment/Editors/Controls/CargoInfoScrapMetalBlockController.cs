@@ -12,7 +12,6 @@ using ZalleDor.Controller.Auxillary;
 using ZalleDor.Controller.Auxillary.Logic;
 
 using ZalleDor.ViewModel;
-using ZalleDor.ViewModel.Interface.Document;
 using ZalleDor.ViewModel.Editors.GU.Controls;
 using Message = ZalleDor.UI.Interface.Message;
 using Field = ZalleDor.Controller.Auxillary.Logic.Field;

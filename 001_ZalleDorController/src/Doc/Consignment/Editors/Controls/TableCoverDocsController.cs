@@ -15,7 +15,6 @@ using ZalleDor.ViewModel.DataView;
 using ZalleDor.ViewModel.Editors;
 using IView = ZalleDor.UI.Interface.IView;
 using ZalleDor.Controller.Auxillary;
-using ZalleDor.ViewModel.DataView.Editor;
 using Bind = ZalleDor.Controller.Auxillary.Bind;
 using ZalleDor.ViewModel.Editors.GU.Controls;
 using ZalleDor.Storage.Interface;

@@ -8,8 +8,6 @@ using ZalleDor.UI.Controls.Doc.Common.Editors.Controls;
 using ZalleDor.UI.Interface;
 using ZalleDor.Util;
 using ZalleDor.ViewModel;
-using ZalleDor.ViewModel.ComposedProductFamily;
-using ZalleDor.ViewModel.Documents;
 using ZalleDor.ViewModel.Editors.GU.Controls;
 using ZalleDor.ViewModel.Editors.SMGS.Controls;
 using ZalleDor.UI.Interface.Settings;

@@ -3,7 +3,6 @@ using System.Linq;
 using ZalleDor.Dom;
 using ZalleDor.Dom.Armcore.ViewModel.Brief;
 using ZalleDor.Storage.Interface;
-using ZalleDor.ViewModel.Transportation;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Settings;
 using ZalleDor.UI.Controls.Consignment.DataViews;

@@ -5,7 +5,6 @@ using ZalleDor.Controller.Doc.Consignment.DataView;
 using ZalleDor.Controller.Doc.Consignment.Viewers.GU.Controls;
 using ZalleDor.Dom;
 using ZalleDor.Util;
-using ZalleDor.ViewModel.Dictionary;
 using ZalleDor.ViewModel.Viewers.GU;
 
 namespace ZalleDor.Controller.Doc.Consignment.Viewers.GU

@@ -1,6 +1,5 @@
 using ZalleDor.Controller.Doc.Consignment.Editors.CIMSMGS.ViewModel.Extensions;
 using ZalleDor.UI.Interface;
-using ZalleDor.ViewModel.CIMSMGS.Implementations;
 using ZalleDor.UI.Interface.Settings;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors.CIMSMGS.Controls

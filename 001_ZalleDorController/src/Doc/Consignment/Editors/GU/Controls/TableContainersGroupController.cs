@@ -14,7 +14,6 @@ using ZalleDor.Controller.Auxillary;
 using ZalleDor.Controller.Doc.Consignment.Editors.Dialog;
 using ZalleDor.Controller.Doc.Consignment.Editors.Interface;
 using ZalleDor.Controller.Base;
-using ZalleDor.ViewModel.Car;
 using ZalleDor.Dom;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.Controller.Doc.Consignment.DataView;

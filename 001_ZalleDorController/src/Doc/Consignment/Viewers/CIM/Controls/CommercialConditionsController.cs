@@ -8,7 +8,6 @@ using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Settings;
 using ZalleDor.Controller.Doc.Consignment.DataView;
 using ZalleDor.Controller.Util;
-using ZalleDor.ViewModel.Utils;
 using LordaLia.WebOffice.Dom;
 
 namespace ZalleDor.Controller.Doc.Consignment.Viewers.CIM.Controls

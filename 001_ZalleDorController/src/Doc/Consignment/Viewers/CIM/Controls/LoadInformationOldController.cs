@@ -3,7 +3,6 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers.CIM.Controls
   using ZalleDor.UI.Interface;
 
   using ZalleDor.ViewModel;
-  using ZalleDor.ViewModel.Nsi;
   using ZalleDor.ViewModel.Viewers.CIM.Controls;
   using ZalleDor.ViewModel.Viewers.GU.Controls;
 

@@ -6,7 +6,6 @@ using ZalleDor.ViewModel.DataView;
 using ZalleDor.UI.Interface;
 using ZalleDor.Controller.Doc.Consignment.DataView;
 using ZalleDor.Controller.Util;
-using ZalleDor.ViewModel.Utils;
 using LordaLia.WebOffice.Dom;
 
 namespace ZalleDor.Controller.Doc.Consignment.Viewers.CIM.Controls

@@ -2,7 +2,6 @@ using ZalleDor.Dom;
 using ZalleDor.Util;
 using ZalleDor.ViewModel;
 using ZalleDor.ViewModel.DataView;
-using ZalleDor.ViewModel.Utils;
 using ZalleDor.ViewModel.Viewers.GU.Controls;
 using ZalleDor.UI.Interface;
 using ZalleDor.Controller.Doc.Consignment;

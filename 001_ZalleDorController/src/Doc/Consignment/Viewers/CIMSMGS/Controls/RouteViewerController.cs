@@ -3,7 +3,6 @@ using ZalleDor.Util;
 using ZalleDor.Controller.Doc.Consignment.DataView;
 using ZalleDor.Dom;
 using ZalleDor.ViewModel;
-using ZalleDor.ViewModel.Common;
 using ZalleDor.ViewModel.DataView;
 using ZalleDor.ViewModel.Viewers.CIMSMGS.Controls;
 

@@ -5,8 +5,6 @@ using ZalleDor.ViewModel;
 using LordaLia.WebOffice.Dom;
 using ZalleDor.ViewModel.Editors.GU.Controls;
 using ZalleDor.UI.Interface.Document;
-using ZalleDor.ViewModel.Editors.NestedDlg;
-using ZalleDor.ViewModel.Editors.Controls;
 using ZalleDor.Controller.Auxillary;
 using ZalleDor.Controller.Doc.Consignment.Editors.GU.Controls;
 

@@ -8,7 +8,6 @@ using ZalleDor.UI.Interface.Document;
 using ZalleDor.UI.Interface.Settings;
 using ZalleDor.Util;
 using ZalleDor.ViewModel;
-using ZalleDor.ViewModel.Document.Editors.Controls;
 using ZalleDor.ViewModel.Viewers.GU;
 using ZalleDor.ViewModel.Viewers.GU.Controls;
 

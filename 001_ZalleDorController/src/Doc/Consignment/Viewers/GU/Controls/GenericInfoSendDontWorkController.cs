@@ -1,9 +1,7 @@
 using ZalleDor.UI.Interface;
-using ZalleDor.ViewModel.Editors.UI;
 using ZalleDor.Controller.Doc.Consignment.Editors;
 using ZalleDor.Controller.Serialization;
 using ZalleDor.Util;
-using ZalleDor.ViewModel.Selectors.UI;
 using ZalleDor.Controller.NSI.Direct;
 
 namespace ZalleDor.Controller.Doc.Consignment.Viewers.GU.Controls

@@ -12,8 +12,6 @@ using ZalleDor.UI.Interface.Settings;
 using ZalleDor.Util;
 using ZalleDor.ViewModel;
 using ZalleDor.ViewModel.DataView;
-using ZalleDor.ViewModel.Document.Editors.GU.Controls;
-using ZalleDor.ViewModel.Dictionary;
 using ZalleDor.ViewModel.Viewers.GU.Controls;
 
 namespace ZalleDor.Controller.Doc.Consignment.Viewers.GU.Controls

@@ -3,7 +3,6 @@ using ZalleDor.UI.Interface;
 using ZalleDor.Dom;
 using ZalleDor.Controller.Doc.Consignment.DataView;
 using ZalleDor.ViewModel;
-using ZalleDor.ViewModel.Editors.Controls;
 using ZalleDor.ViewModel.DataView;
 using ZalleDor.UI.Interface.Document;
 using ZalleDor.UI.Interface.Settings;

@@ -11,7 +11,6 @@ using ZalleDor.Controller.Doc.Consignment.DataView;
 using ZalleDor.ViewModel;
 using ZalleDor.Controller.Doc.Consignment.Editors;
 using ZalleDor.ViewModel.Viewers.GU.Controls;
-using ZalleDor.ViewModel.Editors.Controls;
 using ZalleDor.UI.Interface.Document;
 using ZalleDor.UI.Interface.Settings;
 using ZalleDor.ViewModel.DataView;

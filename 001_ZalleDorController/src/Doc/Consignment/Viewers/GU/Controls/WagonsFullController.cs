@@ -6,7 +6,6 @@ using ZalleDor.Dom;
 using ZalleDor.Storage;
 using ZalleDor.Util;
 using ZalleDor.ViewModel;
-using ZalleDor.ViewModel.Presenters;
 using ZalleDor.ViewModel.Viewers.GU.Controls;
 using ZalleDor.ViewModel.DataView;
 using ZalleDor.Controller.Doc.Consignment.Viewers.GU.Controls.WagonsInfoViewer;

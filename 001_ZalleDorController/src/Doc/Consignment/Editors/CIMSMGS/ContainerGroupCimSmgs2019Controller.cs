@@ -6,6 +6,7 @@ using ZalleDor.Controller.Nsi;
 using ZalleDor.UI.Interface;
 using ZalleDor.Dom;
 using ZalleDor.Util;
+using ZalleDor.ViewModel;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors.CIMSMGS
 {

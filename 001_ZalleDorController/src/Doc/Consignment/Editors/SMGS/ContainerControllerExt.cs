@@ -10,6 +10,7 @@ using ZalleDor.Util;
 using ZalleDor.Controller.Doc.Consignment.RateTariffSearchConfirmation;
 using ZalleDor.Controller.Doc.Consignment.Editors.Controls.CargoInfoSMGS;
 using ZalleDor.Controller.Nsi;
+using ZalleDor.ViewModel;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors.SMGS {
     /// <summary>

@@ -5,6 +5,7 @@ using ZalleDor.Dom;
 using ZalleDor.Util;
 using System;
 using ZalleDor.Controller.Nsi;
+using ZalleDor.ViewModel;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors.SMGS {
     /// <summary>

@@ -12,7 +12,6 @@ using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Document;
 using ZalleDor.ViewModel;
 using ZalleDor.ViewModel.Editors.CIM;
-using ZalleDor.ViewModel.Editors.CIMSMGS;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors.CIM.Controls
 {

@@ -4,6 +4,7 @@ using ZalleDor.UI.Interface;
 using ZalleDor.ViewModel;
 using ZalleDor.ViewModel.Viewers.GU.Controls;
 using ZalleDor.ViewModel.Viewers.SMGS.Controls;
+using LoadInformationViewerViewModel = ZalleDor.ViewModel.Viewers.SMGS.Controls.LoadInformationViewerViewModel;
 namespace ZalleDor.Controller.Doc.Consignment.Viewers.SMGS.Controls
 {
     /// <summary>

@@ -16,7 +16,6 @@ using ZalleDor.Parse;
 using ZalleDor.Parse.FormatParser;
 using LordaLia.Asfpd.Utils;
 using LordaLia.GTM.PayDoc.Dom;
-using ConsignmentExt = ZalleDor.ViewModel.ConsignmentExt;
 
 namespace ZalleDor.Storage.SQLite
 {

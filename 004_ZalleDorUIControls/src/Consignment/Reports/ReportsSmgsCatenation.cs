@@ -16,7 +16,6 @@ using ZalleDor.UI.Klients.Catalog.Filters;
 using ZalleDor.UI.Controls.Bases.Client;
 using System.Windows.Forms;
 using System.ServiceModel;
-using LordaLia.WCFErrorHandlers;
 using ZalleDor.UI.Properties;
 
 namespace ZalleDor.UI.Controls.Consignment.Reports

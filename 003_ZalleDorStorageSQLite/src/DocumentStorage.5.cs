@@ -12,9 +12,6 @@ using ZalleDor.ViewModel;
 using LordaLia.Asfpd.Utils;
 using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Dom.Core;
-using LordaLia.WebOffice.Dom.Reglament;
-using LordaLia.WebOffice.Dom.Reglament.V3;
-using LordaLia.WebOffice.Dom.Types;
 using ZalleDor.Dom.Armcore;
 
 namespace ZalleDor.Storage.SQLite

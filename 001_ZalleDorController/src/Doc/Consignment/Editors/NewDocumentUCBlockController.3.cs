@@ -10,7 +10,6 @@ using ZalleDor.UI.Interface;
 using ZalleDor.Util;
 using ZalleDor.Controller.Auxillary;
 using ZalleDor.UI.Interface.Document;
-using ZalleDor.ViewModel.Auxillary;
 using ZalleDor.ViewModel.Editors.GU;
 using ZalleDor.Storage.Interface;
 using ZalleDor.Util.Ext;
@@ -28,7 +27,6 @@ using System.Security.Cryptography.X509Certificates;
 using LordaLia.TicketServer;
 using LordaLia.WebOffice.Dom.EDocs;
 using LordaLia.WebOffice.Hub.Interfaces.NsiDictionaries;
-using LordaLia.WebOffice.Dom.SystemSettings;
 
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors

@@ -7,18 +7,6 @@ using LordaLia.WebOffice.Dom;
 using ZalleDor.Util;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.Util.Ext;
-using CargoNomenclature = ZalleDor.ViewModel.Nsi.CargoNomenclatureViewModel;
-using CargoOperation = ZalleDor.ViewModel.Nsi.CargoOperationViewModel;
-using Container = ZalleDor.ViewModel.Nsi.ContainerViewModel;
-using PayKind = ZalleDor.ViewModel.Nsi.RailPayKindViewModel;
-using Seal = ZalleDor.ViewModel.Nsi.SealViewModel;
-using RWStationAdmin = ZalleDor.ViewModel.Nsi.RWStationAdminViewModel;
-using Station = ZalleDor.ViewModel.Nsi.StationViewModel;
-using StatisticalGrouping = ZalleDor.ViewModel.Nsi.StatisticalGroupingViewModel;
-using TariffPackageName = ZalleDor.ViewModel.Nsi.TariffPackageNameViewModel;
-using Wagon = ZalleDor.ViewModel.Nsi.WagonViewModel;
-using Country = ZalleDor.ViewModel.Nsi.CountryViewModel;
-using RailwayAdmin = ZalleDor.ViewModel.Nsi.RailwayAdminViewModel;
 using AV = ZalleDor.UI.Interface.ControlId;
 
 namespace ZalleDor.Controller.Doc.Consignment.Viewers.CIM.Controls

@@ -8,8 +8,6 @@ using ZalleDor.UI.Interface.Document;
 using ZalleDor.Controller.Doc.Menu;
 using ZalleDor.Storage.Interface;
 using ZalleDor.Dom;
-using ZalleDor.Dom.Entity;
-using ZalleDor.Dom.Find;
 using ZalleDor.Util;
 using ZalleDor.UI.Interface.Register;
 using LordaLia.CryptoDoc.Gu45;

@@ -22,7 +22,6 @@ using LordaLia.UzDocuments;
 using LordaLia.WCFErrorHandlers;
 using LordaLia.WebOffice.Dom.Utils;
 using DocRef = LordaLia.UzDocuments.DocRef;
-using UzPermit = ZalleDor.Dom.Armcore.UzPermit;
 
 namespace ZalleDor.Controller.Register
 {

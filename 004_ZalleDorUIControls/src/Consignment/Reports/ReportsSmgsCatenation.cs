@@ -13,14 +13,11 @@ using ZalleDor.UI.Controls;
 using ZalleDor.UI.Schema;
 using ZalleDor.UI.WinControls;
 using ZalleDor.UI.Klients.Catalog.Filters;
-using ZalleDor.Dom.Consignment;
-using ZalleDor.Dom.Catalog;
 using ZalleDor.UI.Controls.Bases.Client;
 using System.Windows.Forms;
 using System.ServiceModel;
 using LordaLia.WCFErrorHandlers;
 using ZalleDor.UI.Properties;
-using ZalleDor.Dom.Consignment.Jntf;
 
 namespace ZalleDor.UI.Controls.Consignment.Reports
 {

@@ -25,7 +25,6 @@ using ZalleDor.Dom.Nsi;
 using ZalleDor.Storage.Interface;
 using LordaLia.WebOffice.Hub.Interfaces;
 
-using LordaLia.WebOffice.Dom.Documents;
 using LordaLia.TicketServer.Client;
 using System.ServiceModel.Security;
 using ZalleDor.Details.Common.Pelnevan;

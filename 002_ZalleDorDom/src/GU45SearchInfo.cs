@@ -1,6 +1,4 @@
 using System;
-using LordaLia.Validation;
-using LordaLia.Validation.Rules;
 using LordaLia.CryptoDoc;
 
 namespace ZalleDor.Dom

@@ -13,7 +13,6 @@ using LordaLia.Asfpd.Utils;
 using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Dom.Core;
 using ZalleDor.Dom.Armcore;
-using MonthPlan.Data;
 using LordaLia.PreInform.DocService.Interface;
 
 namespace ZalleDor.Storage.SQLite

@@ -25,7 +25,6 @@ using ZalleDor.Controller.Viewer;
 using System.ServiceModel;
 using ZalleDor.Controller.Doc.Consignment;
 using Signer;
-using LordaLia.Validation;
 using SelectKeyDevice;
 using CryptoOperations;
 using Asfpd.Tpl.Model;

@@ -29,7 +29,6 @@ using LordaLia.TicketServer;
 using LordaLia.PreInform.DocService.Interface;
 using WayDamage = LordaLia.PreInform.DocService.Interface.WayDamage;
 using PropertyDamageField = LordaLia.PreInform.DocService.Interface.PropertyDamageField;
-using LordaLia.Validation;
 using LordaLia.WebOffice.Hub.Interfaces.Client.Nsi;
 using LordaLia.WebOffice.Hub.Interfaces.NsiDictionaries;
 using LordaLia.WebOffice.Hub.Interfaces.Exceptions;

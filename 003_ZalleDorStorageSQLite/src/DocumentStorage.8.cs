@@ -155,8 +155,8 @@ namespace ZalleDor.Storage.SQLite
                 string andCriteria = "1";
                 if (!string.IsNullOrEmpty(criteria.MonthPlan))
                 {
-                    // Plain concatenation here; any quoting depends on Expr.BEqual.
-                    andCriteria = Expr.BEqual("[month_plan]", criteria.MonthPlan);
+                    // Expr.BEqual does not quote, so the month is quoted here.
+                    andCriteria = Expr.BEqual("[month_plan]", criteria.MonthPlan.BWrap());
                 }
                 var query = string.Concat(
                     @"SELECT *       

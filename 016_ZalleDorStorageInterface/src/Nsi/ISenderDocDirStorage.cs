@@ -1,0 +1,11 @@
+using ZalleDor.Dom.Nsi;
+
+namespace ZalleDor.Storage.Interface.Nsi
+{
+    /// <summary>
+    /// Довідник супровідних документів відправника
+    /// </summary>
+    public interface ISenderDocDirStorage : IStorage<SenderDocBriefInfo>
+    {
+    }
+}

@@ -12,7 +12,6 @@ using ZalleDor.Util;
 using ZalleDor.Util.Ext;
 using ZalleDor.Dom;
 using ZalleDor.Storage.Interface;
-using ZalleDor.Storage.Interface.Ext;
 using ZalleDor.Dom.Nsi;
 
 using DocNsi = LordaLia.WebOffice.Dom.Nsi;

@@ -6,7 +6,6 @@ using System.Data.SQLite;
 using System.Data.Common;
 using ZalleDor.Storage.Interface;
 using ZalleDor.Dom;
-using ZalleDor.Storage.SQLite.Domain;
 using ZalleDor.Util;
 using ZalleDor.Util.SQLite;
 using LordaLia.WebOffice.Dom;

@@ -112,6 +112,11 @@ namespace ZalleDor.Storage.SQLite.Nsi
             }
         }
 
+        public string ReferenceName
+        {
+            get { return "Довідник родів рухомого складу"; }
+        }
+
         public IAsyncCommand<IEnumerable<PSBriefInfo>> GetNsiDataAsync()
         {
             // The null third argument is passed straight to AsyncRead; the other storages here

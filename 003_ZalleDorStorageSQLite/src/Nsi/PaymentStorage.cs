@@ -13,6 +13,24 @@ namespace ZalleDor.Storage.SQLite.Nsi
         public PaymentStorage(INsiStorage storage, CommandDispatcher dispatcher, string stationDbLink)
             : base(storage, dispatcher, stationDbLink) { }
 
+        public string ReferenceName
+        {
+            get { return "Довідник платежів"; }
+        }
+
+        /// <summary>
+        /// Payments of the document valid today.
+        /// </summary>
+        public IAsyncCommand<IEnumerable<PaymentBriefInfo>> GetNsiDataAsync()
+        {
+            return AsyncRead("uzpays_doc2", selectUzPaysDocFields);
+        }
+
+        /// <summary>
+        /// uzpays_doc2 is versioned by DATE_FROM and DATE_TO.
+        /// </summary>
+        protected override bool IsVersioned { get { return true; } }
+
         public IEnumerable<PaymentBriefInfo> FindByNPCode(string code)
         {
             // Single quotes are doubled so the code can sit inside the quoted SQL literal; a null

@@ -6,7 +6,6 @@ namespace ZalleDor.Storage.SQLite.Nsi
     using ZalleDor.Dom.Nsi;
     using System.Data.SQLite;
     using ZalleDor.Util;
-    using Storage.Internal;
     using System.ComponentModel;
     using System;
 

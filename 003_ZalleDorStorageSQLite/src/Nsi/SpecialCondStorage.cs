@@ -64,6 +64,11 @@ namespace ZalleDor.Storage.SQLite.Nsi
             }
             return result.Name;
         }
+        public string ReferenceName
+        {
+            get { return "Довідник особливих умов"; }
+        }
+
         /// <summary>
         /// Получение списка элементов
         /// </summary>

@@ -71,6 +71,16 @@ namespace ZalleDor.Storage.SQLite.Nsi
             };
         }
 
+        public string ReferenceName
+        {
+            get { return "Довідник параграфів станцій"; }
+        }
+
+        public IAsyncCommand<IEnumerable<StationParagBriefInfo>> GetNsiDataAsync()
+        {
+            return AsyncRead("StnParag", selectFields);
+        }
+
         private string selectFields
         {
             get

@@ -69,6 +69,16 @@ namespace ZalleDor.Storage.SQLite.Nsi
 
         #endregion
 
+        public string ReferenceName
+        {
+            get { return "Довідник робіт"; }
+        }
+
+        public IAsyncCommand<IEnumerable<WorksBriefInfo>> GetNsiDataAsync()
+        {
+            return AsyncRead("works", selectFields);
+        }
+
         #region Private members
 
         /// <summary>

@@ -16,7 +16,7 @@ using Expr = ZalleDor.Util.SQLite.Expr;
 
 namespace ZalleDor.Storage.SQLite
 {
-    internal class GU46Storage : BaseSQLiteStorage, IGU46Storage, IBackupInform, IDisposable
+    internal partial class GU46Storage : BaseSQLiteStorage, IGU46Storage, IBackupInform, IDisposable
     {
         private static readonly DataContractJsonSerializer _serializer = new DataContractJsonSerializer(typeof(GU46Info), setKnownTypes());
         private static readonly DataContractJsonSerializer _serializer_1_0 = new DataContractJsonSerializer(typeof(GU46Info_1_0), setKnownTypes());

@@ -24,6 +24,8 @@ namespace ZalleDor.Storage.SQLite
 
             // An empty or null userPlaceForProfile makes basePath the profile folder.
             string profileBasePath = string.IsNullOrEmpty(userPlaceForProfile) ? basePath : userPlaceForProfile;
+            // A database that the profile folder lacks is made from its base profile script.
+            BaseProfileDatabases.CreateMissing(profileBasePath);
             // The path is wrapped in double quotes so that folders containing spaces stay valid
             // inside the connection string.
             var clientsDbPath = string.Format(@"Data Source=""{0}\clients.db3""", profileBasePath);

@@ -521,6 +521,9 @@ namespace ZalleDor.Controller.Profile
                 }
             }
 
+            // The base profile may ship the SQL scripts only: its missing databases are made
+            // from them before they are copied.
+            BaseProfileDatabases.CreateMissing(stdProfileDir);
             CopyDbIfNotExist(UserProfileDir, stdProfileDir, "documents.db3");
             CopyDbIfNotExist(UserProfileDir, stdProfileDir, "localnsi.db3");
             CopyDbIfNotExist(UserProfileDir, stdProfileDir, "clients.db3");

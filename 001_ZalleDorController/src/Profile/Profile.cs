@@ -6,13 +6,7 @@ using System.Security;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 
-using LordaLia.Security.Cipher;
-using PrineRia2008.Reflection;
-using PrineRia2008.Arm;
-using LordaLia.UnicodeBlock;
-using PrineRia2008.Fip.Validation;
 using ZalleDor.UI.Interface;
-using ZalleDor.UI.Strings;
 using LordaLia.WebOffice.Client;
 using LordaLia.WebOffice.Dom;
 using System.Xml.Serialization;
@@ -27,9 +21,7 @@ using LordaLia.WebOffice.Hub.Interfaces;
 
 using LordaLia.TicketServer.Client;
 using System.ServiceModel.Security;
-using ZalleDor.Details.Common.Pelnevan;
 using ZalleDor.Storage.SQLite;
-using KchbX509;
 using LordaLia.CryptoDoc.Gu45;
 using Reporter.Client.Interface;
 using ZalleDor.ViewModel;

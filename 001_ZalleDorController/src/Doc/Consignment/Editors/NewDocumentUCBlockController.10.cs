@@ -22,9 +22,6 @@ using System.Linq;
 using System.Windows;
 using LordaLia.Asfpd.Utils;
 using LordaLia.ExceptionsLib;
-using LordaLia.ITicketServer.BusinessObject;
-using LordaLia.TicketServer.Client.Exceptions;
-using LordaLia.TicketServer.Client.Exceptions.Base;
 using LordaLia.WebOffice.Dom.Nsi;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors

@@ -29,9 +29,7 @@ using LordaLia.TicketServer;
 using LordaLia.PreInform.DocService.Interface;
 using WayDamage = LordaLia.PreInform.DocService.Interface.WayDamage;
 using PropertyDamageField = LordaLia.PreInform.DocService.Interface.PropertyDamageField;
-using LordaLia.WebOffice.Hub.Interfaces.Client.Nsi;
 using LordaLia.WebOffice.Hub.Interfaces.NsiDictionaries;
-using LordaLia.WebOffice.Hub.Interfaces.Exceptions;
 
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors

@@ -15,7 +15,6 @@ using ZalleDor.Util.Ext;
 using Monthplan.Data;
 using LordaLia.ExchangeOper12.Arm;
 using LordaLia.Pl.DGU.WebOffice.Dom;
-using LordaLia.PreInform.DocService.Interface.Nsi;
 using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Dom.Nsi;
 

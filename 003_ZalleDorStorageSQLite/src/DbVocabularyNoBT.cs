@@ -6,7 +6,6 @@ using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
 using LordaLia.WebOffice.Dom.Nsi;
-using LordaLia.WebOffice.Dom.Odu;
 using LordaLia.WebOffice.Dom.Utils;
 using ZalleDor.Storage.Interface.Nsi;
 using ZalleDor.Dom;

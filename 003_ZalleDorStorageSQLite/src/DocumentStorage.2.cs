@@ -12,13 +12,9 @@ using ZalleDor.Dom.Nsi;
 using ZalleDor.Storage.Interface;
 using ZalleDor.Util;
 using ZalleDor.Util.Ext;
-using Monthplan.Data;
-using LordaLia.ExchangeOper12.Arm;
-using LordaLia.Pl.DGU.WebOffice.Dom;
 using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Dom.Nsi;
 
-using WebOffice.CoverDocsService.arm;
 
 
 namespace ZalleDor.Storage.SQLite

@@ -9,13 +9,8 @@ using ZalleDor.Dom;
 using ZalleDor.Util;
 using ZalleDor.Util.SQLite;
 using LordaLia.WebOffice.Dom;
-using PreInform.DocService.Interface;
 using ZalleDor.ViewModel;
-using ZalleDor.Parse;
-using ZalleDor.Parse.FormatParser;
 using LordaLia.Asfpd.Utils;
-using LordaLia.GTM.PayDoc.Dom;
-using ConsignmentExt = ZalleDor.ViewModel.ConsignmentExt;
 
 namespace ZalleDor.Storage.SQLite
 {

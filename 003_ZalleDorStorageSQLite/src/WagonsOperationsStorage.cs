@@ -21,7 +21,7 @@ using Gu45 = LordaLia.CryptoDoc.Gu45;
 
 namespace ZalleDor.Storage.SQLite
 {
-    internal class WagonsOperationsStorage : BaseSQLiteStorage, IWagonsOperationsStorage
+    internal partial class WagonsOperationsStorage : BaseSQLiteStorage, IWagonsOperationsStorage
     {
         /// <summary>
         /// Wraps a sequence so any exception during enumeration or disposal surfaces as

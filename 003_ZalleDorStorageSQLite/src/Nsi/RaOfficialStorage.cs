@@ -30,7 +30,7 @@ namespace ZalleDor.Storage.SQLite.Nsi
         /// </summary>
         public IAsyncCommand<IEnumerable<RaSignatories>> GetNsiDataAsync(List<RaSignatories> elements)
         {
-            return dispatcher.CreateCommand<IEnumerable<RaSignatories>>((notifier) =>
+            return ee.CreateCommand<IEnumerable<RaSignatories>>((notifier) =>
             {
                 return elements;
             });
@@ -41,7 +41,7 @@ namespace ZalleDor.Storage.SQLite.Nsi
         /// </summary>
         public IAsyncCommand<IEnumerable<RaSignatories>> GetNsiDataAsync()
         {
-            return dispatcher.CreateCommand<IEnumerable<RaSignatories>>((notifier) =>
+            return ee.CreateCommand<IEnumerable<RaSignatories>>((notifier) =>
             {
                 return new List<RaSignatories>();
             });

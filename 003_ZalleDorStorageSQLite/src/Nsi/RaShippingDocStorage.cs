@@ -30,7 +30,7 @@ namespace ZalleDor.Storage.SQLite.Nsi
         /// </summary>
         public IAsyncCommand<IEnumerable<RaShippingDocBriefInfo>> GetNsiDataAsync(List<RaShippingDocBriefInfo> elements)
         {
-            return dispatcher.CreateCommand<IEnumerable<RaShippingDocBriefInfo>>((notifier) =>
+            return ee.CreateCommand<IEnumerable<RaShippingDocBriefInfo>>((notifier) =>
             {
                 return elements;
             });
@@ -41,7 +41,7 @@ namespace ZalleDor.Storage.SQLite.Nsi
         /// </summary>
         public IAsyncCommand<IEnumerable<RaShippingDocBriefInfo>> GetNsiDataAsync()
         {
-            return dispatcher.CreateCommand<IEnumerable<RaShippingDocBriefInfo>>((notifier) =>
+            return ee.CreateCommand<IEnumerable<RaShippingDocBriefInfo>>((notifier) =>
             {
                 return new List<RaShippingDocBriefInfo>();
             });

@@ -58,7 +58,7 @@ namespace ZalleDor.Storage.SQLite.Nsi
                 }
                 filterString += " AND [KOD] IN (" + string.Join(",", codeParameters.Keys) +")";
             }
-            return dispatcher.CreateCommand<IEnumerable<SmgsCarrierBriefInfo>>(notifier =>
+            return ee.CreateCommand<IEnumerable<SmgsCarrierBriefInfo>>(notifier =>
             {
                 var reader = new BindingList<SmgsCarrierBriefInfo>();
                 long count = 0;

@@ -38,7 +38,7 @@ namespace ZalleDor.Storage.SQLite.Nsi
         /// </summary>
         public IAsyncCommand<IEnumerable<SmgsPortBriefInfo>> GetNsiDataAsync()
         {
-            return dispatcher.CreateCommand<IEnumerable<SmgsPortBriefInfo>>(notifier =>
+            return ee.CreateCommand<IEnumerable<SmgsPortBriefInfo>>(notifier =>
             {
                 var reader = new BindingList<SmgsPortBriefInfo>();
 

@@ -11,7 +11,7 @@ namespace ZalleDor.Storage.SQLite
     /// the BaseProfile folder; this class makes such a .db3 from its SQL script where the folder
     /// has none, so that a new profile opens on an installation that ships the scripts only.
     /// </summary>
-    internal static partial class BaseProfileDatabases
+    public static partial class BaseProfileDatabases
     {
         /// <summary>
         /// File name of each database and the script that makes it.

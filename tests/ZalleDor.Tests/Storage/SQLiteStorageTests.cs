@@ -1,0 +1,193 @@
+// The storages build once the domain types they store (ZalleDor.Dom) are in the build; until
+// then these tests are left out: define STORAGE_BUILT in the tests project to run them.
+#if STORAGE_BUILT
+using System;
+using System.Collections.Generic;
+using System.Data.SQLite;
+using System.IO;
+using System.Linq;
+using System.Text;
+using ZalleDor.Dom;
+using ZalleDor.Dom.Nsi;
+using ZalleDor.Storage.SQLite;
+using ZalleDor.ViewModel.DataView;
+using Xunit;
+
+namespace ZalleDor.Tests.Storage
+{
+    /// <summary>
+    /// Each test opens the storage of a new profile in a temporary folder, as the profile does.
+    /// </summary>
+    public class SQLiteStorageTests : IDisposable
+    {
+        private readonly string _folder = Path.Combine(Path.GetTempPath(), "zalledor-profile-" + Guid.NewGuid().ToString("N"));
+        private readonly SQLiteStorage _storage;
+
+        public SQLiteStorageTests()
+        {
+            Directory.CreateDirectory(_folder);
+            _storage = new SQLiteStorage(_folder, _folder, null);
+        }
+
+        public void Dispose()
+        {
+            _storage.Dispose();
+            SQLiteConnection.ClearAllPools();
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            try
+            {
+                Directory.Delete(_folder, true);
+            }
+            catch (IOException)
+            {
+            }
+        }
+
+        [Fact]
+        public void NewProfileOpensEveryDatabase()
+        {
+            foreach (var name in new[] { "clients", "nsi", "localnsi", "documents", "visual_forms", "fdu92doc", "gu45doc", "gu46doc",
+                "informServicesDocs", "wags_operations", "acts", "permitsdoc", "emessagedoc", "readdressingdoc", "warrantylettersdoc" })
+                Assert.True(File.Exists(Path.Combine(_folder, name + ".db3")), name);
+            Assert.Null(_storage.DocumentStorage.GetLastRevision());
+            Assert.Empty(_storage.ClientStorage.GetClients());
+        }
+
+        [Fact]
+        public void ClientsAreSavedFoundAndDeleted()
+        {
+            var client = new ArmClientInfo
+            {
+                Name = "ТОВ Зерно",
+                Address = "Київ",
+                Edrpou = "12345678",
+                BranchNumber = "001",
+                ReceiverInfo = new ClientReceiverInfo { Code = "4321" },
+                PayerInfo = new ClientPayerInfo { Code = "8765", AccountNumber = "UA00", MFO = "300001", BankName = "Банк", BankCity = "Київ" },
+            };
+            _storage.ClientStorage.SaveClient(client);
+            Assert.NotNull(client.OID);
+
+            var saved = _storage.ClientStorage.GetClients().Single();
+            Assert.Equal("ТОВ Зерно", saved.Name);
+            Assert.Equal("12345678", saved.Edrpou);
+            Assert.Equal("8765", saved.PayerInfo.Code);
+            Assert.Equal("ТОВ Зерно", _storage.ClientStorage.FindByReceiverCode("4321").Name);
+            Assert.Equal("ТОВ Зерно", _storage.ClientStorage.LookUpClientName("8765"));
+
+            _storage.ClientStorage.DeleteClient(saved);
+            Assert.Empty(_storage.ClientStorage.GetClients());
+        }
+
+        [Fact]
+        public void LocalReferenceBooksAddFindAndDelete()
+        {
+            var signers = _storage.NsiStorage.FioAndPosition;
+            var id = signers.AddItem(0, "Петренко П.П.", "p@example.com", "", "123");
+            Assert.Equal("123", signers.Find("Петренко П.П.").Single().Tel);
+            Assert.True(signers.DeleteItem(id));
+            Assert.Empty(signers.Find("Петренко П.П."));
+
+            var recipients = _storage.NsiStorage.CargoRecipients;
+            var recipientId = recipients.AddItem(0, new CargoRecipientsBriefInfo { Name = "Іваненко І.І.", PassportSeriya = "АА", PassportNumber = "123456", RegistrationCity = "Львів" });
+            Assert.Equal("Львів", recipients.Find("Іваненко І.І.", "АА", "123456").Single().RegistrationCity);
+            Assert.True(recipients.DeleteItem(recipientId));
+            Assert.Empty(recipients.Find("Іваненко І.І.", "АА", "123456"));
+        }
+
+        [Fact]
+        public void PermitsAreSavedListedMarkedAndCleaned()
+        {
+            var permits = _storage.PermitsDocStorage;
+            permits.SavePermitsGranted(new GrantedPermissionsPartialDocument
+            {
+                Id = "P-1",
+                Revision = "5",
+                State = PermissionDocStates.Draft,
+                DocumentNumber = "17",
+                DocumentDate = "2024-03-05",
+                PayerCode = "8765",
+                Permissions = new List<PermitsGrantedDepsDocument>(),
+            });
+
+            var saved = permits.GetAllGranted().Single();
+            Assert.Equal("17", saved.DocumentNumber);
+            Assert.Empty(permits.GetAllObtained());
+
+            permits.SaveIsReadedDocument("P-1", true, true);
+            Assert.Equal(1, permits.GetAllGranted().Single().IsReaded);
+
+            Assert.True(permits.CleanDB(true, false));
+            Assert.Empty(permits.GetAllGranted());
+        }
+
+        [Fact]
+        public void ActsKeepTheirBodiesAndSigners()
+        {
+            var acts = _storage.ActsStorage;
+            acts.SaveAct(new ActPartialDocument { Id = "1001", Revision = "3", State = ArmCFDState.Unknown, DocumentNumber = "A-1", Type = 1 });
+            acts.SaveActBody("1001", "<act/>", 1);
+            acts.SaveActSigner(new ActSignerInfo { DocId = "1001", FIO = "Петренко", Post = "Директор", Date = "2024-03-05", Type = 1 });
+
+            Assert.Equal("A-1", acts.GetAllActs(false).Single().DocumentNumber);
+            Assert.Empty(acts.GetAllActs(true));
+            Assert.Equal("<act/>", acts.ReadActBody("1001"));
+            Assert.Equal("Петренко", acts.GetAllActSigners("1001").Single().FIO);
+        }
+
+        [Fact]
+        public void InformServiceDocumentsAreSavedFoundFlaggedAndDeleted()
+        {
+            var docs = _storage.InformServicesDocsStorage;
+            var body = Encoding.UTF8.GetBytes("<html><body>Сальдо на початок розрахункової доби: 0</body></html>");
+            var info = new InformServiceBriefInfo
+            {
+                ServerId = 42,
+                ServerType = InformServiceBriefInfo.ServerTypeFrom.Server,
+                ServiceName = "Особовий рахунок",
+                FileName = "report-42.html",
+                Comment = "березень",
+                FileBody = body,
+                IsEmpty = docs.CheckIsDocumentEmpty(body, "Особовий рахунок", "Сальдо на початок розрахункової доби"),
+            };
+            Assert.Equal(1, info.IsEmpty);
+            docs.SaveBriefDocument(info);
+            Assert.NotEqual(0, info.Id);
+
+            int page = 0, count;
+            var found = docs.FindDocuments(new InformServiceSearchInfo { ServiceName = "Особовий рахунок", FileName = "42" }, 20, ref page, out count).ToList();
+            Assert.Equal(1, count);
+            Assert.Equal("березень", found.Single().Comment);
+            Assert.Equal(body, docs.GetDocument(info.Id));
+
+            docs.SaveIsReadedDocument(info.Id.ToString(), 1);
+            Assert.Equal(1, docs.GetItemByOID(info.Id).IsReaded);
+
+            docs.SaveIsDeletedDocument("42", true);
+            Assert.Empty(docs.GetDocuments());
+            Assert.True(docs.DeleteDocument(42, (int)InformServiceBriefInfo.ServerTypeFrom.Server));
+            Assert.Null(docs.GetItemByOID(info.Id));
+        }
+
+        [Fact]
+        public void ConsolidatedDispatchListsAreSavedAndLoaded()
+        {
+            var docs = _storage.InformServicesDocsStorage;
+            var header = new DispatchInfoHeader { ListTitle = "Перелік 1", PayerCode = "8765" };
+            var rows = new List<DispatchViewModel> { new DispatchViewModel { Document = "N-1", Date = "05.03.2024", Total = "10.00" } };
+            docs.SaveConsolidatedDocument(header, rows, "S-1");
+
+            DispatchInfoHeader loadedHeader;
+            List<DispatchViewModel> loadedRows;
+            docs.LoadConsolidatedDocument("S-1", out loadedHeader, out loadedRows);
+            Assert.Equal("Перелік 1", loadedHeader.ListTitle);
+            Assert.Equal("10.00", loadedRows.Single().Total);
+            Assert.Single(docs.GetInfoDocByNumberDate("N-1", new DateTime(2024, 3, 1)));
+
+            docs.LoadConsolidatedDocument("S-2", out loadedHeader, out loadedRows);
+            Assert.Null(loadedHeader);
+        }
+    }
+}
+#endif

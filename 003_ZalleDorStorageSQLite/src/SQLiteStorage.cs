@@ -43,6 +43,9 @@ namespace ZalleDor.Storage.SQLite
             var eMessageDocDbPath = string.Format(@"Data Source=""{0}\emessagedoc.db3""", profileBasePath);
             var readDressingDocDbPath = string.Format(@"Data Source=""{0}\readdressingdoc.db3""", profileBasePath);
             var warrantyLettersDocDbPath = string.Format(@"Data Source=""{0}\warrantylettersdoc.db3""", profileBasePath);
+            var pelnevanDocDbPath = string.Format(@"Data Source=""{0}\pelnevandoc.db3""", profileBasePath);
+            var pelnevanNoteDbPath = string.Format(@"Data Source=""{0}\pelnevannote.db3""", profileBasePath);
+            var pelnevanActDbPath = string.Format(@"Data Source=""{0}\pelnevanact.db3""", profileBasePath);
             
             // NsiStorage receives the documents connection string as well, because the sender
             // document directories live there.
@@ -73,6 +76,10 @@ namespace ZalleDor.Storage.SQLite
             WagsOperationsStorage.Gu45Db = gu45docDbPath;
             WagsOperationsStorage.Gu46Db = gu46docDbPath;
             ActsStorage = new ActsStorage(actsDbPath, profileBasePath, nsiBasePath);
+            // Pelnevan (UTLC) waybills, notes and acts, each in a database of its own.
+            PelnevanDocStorage = new PelnevanDocStorage(pelnevanDocDbPath, profileBasePath);
+            PelnevanNoteStorage = new PelnevanNoteStorage(pelnevanNoteDbPath, profileBasePath);
+            PelnevanActStorage = new PelnevanActStorage(pelnevanActDbPath, profileBasePath);
             Logger.Instance.Log(Logger.MessageType.Info, "SQLiteStorage has been created");
         }
 

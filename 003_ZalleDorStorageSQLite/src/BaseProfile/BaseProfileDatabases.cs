@@ -33,6 +33,9 @@ namespace ZalleDor.Storage.SQLite
             new KeyValuePair<string, string>("emessagedoc.db3", EmessagedocScript),
             new KeyValuePair<string, string>("readdressingdoc.db3", ReaddressingdocScript),
             new KeyValuePair<string, string>("warrantylettersdoc.db3", WarrantylettersdocScript),
+            new KeyValuePair<string, string>("pelnevandoc.db3", PelnevandocScript),
+            new KeyValuePair<string, string>("pelnevannote.db3", PelnevannoteScript),
+            new KeyValuePair<string, string>("pelnevanact.db3", PelnevanactScript),
         };
 
         /// <summary>

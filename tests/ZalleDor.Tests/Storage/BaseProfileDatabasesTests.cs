@@ -40,6 +40,9 @@ namespace ZalleDor.Tests.Storage
                 { "emessagedoc.db3", new[] { "EMessageDocument", "EMessageDepsDocument" } },
                 { "readdressingdoc.db3", new[] { "ReadDressingDocument", "ReadDressingDepsDocument", "ReadDressingHeaderDoc", "ReadDressingHeaderInfo" } },
                 { "warrantylettersdoc.db3", new[] { "WarrantyLettersMelnetorDocument", "WarrantyLettersWagonUZDocument", "WarrantyLettersOutsideDocument" } },
+                { "pelnevandoc.db3", new[] { "BriefDocument" } },
+                { "pelnevannote.db3", new[] { "BriefDocument" } },
+                { "pelnevanact.db3", new[] { "BriefDocument" } },
             };
             foreach (var database in expected)
             {

@@ -48,7 +48,8 @@ namespace ZalleDor.Tests.Storage
         public void NewProfileOpensEveryDatabase()
         {
             foreach (var name in new[] { "clients", "nsi", "localnsi", "documents", "visual_forms", "fdu92doc", "gu45doc", "gu46doc",
-                "informServicesDocs", "wags_operations", "acts", "permitsdoc", "emessagedoc", "readdressingdoc", "warrantylettersdoc" })
+                "informServicesDocs", "wags_operations", "acts", "permitsdoc", "emessagedoc", "readdressingdoc", "warrantylettersdoc",
+                "pelnevandoc", "pelnevannote", "pelnevanact" })
                 Assert.True(File.Exists(Path.Combine(_folder, name + ".db3")), name);
             Assert.Null(_storage.DocumentStorage.GetLastRevision());
             Assert.Empty(_storage.ClientStorage.GetClients());

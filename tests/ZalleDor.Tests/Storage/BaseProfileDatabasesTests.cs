@@ -63,6 +63,16 @@ namespace ZalleDor.Tests.Storage
             Assert.Equal("Тест", Scalar(Path.Combine(_folder, "clients.db3"), "SELECT [Name] FROM [Client]"));
         }
 
+        [Fact]
+        public void ReferenceBookFiltersFindTheirSqlFunctions()
+        {
+            // DbVocabularyNoBT filters with upper(to_char(column)) and nvl(start_dt, :dt).
+            BaseProfileDatabases.CreateMissing(_folder);
+            var nsi = Path.Combine(_folder, "nsi.db3");
+            Execute(nsi, "INSERT INTO [ref_codes] ([DOMAIN], [VALUE], [MEANING]) VALUES ('SEAL', 12, 'Пломба')");
+            Assert.Equal("Пломба", Scalar(nsi, "SELECT [MEANING] FROM [ref_codes] WHERE upper( to_char([VALUE]) ) LIKE upper( '1%' ) AND '2024-01-01' BETWEEN nvl([start_dt], '2024-01-01') AND nvl([stop_dt], '2024-01-01')"));
+        }
+
         private static bool TableExists(string path, string table)
         {
             return Scalar(path, "SELECT [name] FROM [sqlite_master] WHERE [type] = 'table' AND [name] = '" + table + "'") != null;

@@ -11,13 +11,6 @@ using ZalleDor.Util.SQLite;
 using LordaLia.WebOffice.Dom;
 using ZalleDor.ViewModel;
 using LordaLia.Asfpd.Utils;
-<<<<<<< ours
-using LordaLia.GTM.PayDoc.Dom;
-||||||| base
-using LordaLia.GTM.PayDoc.Dom;
-using ConsignmentExt = ZalleDor.ViewModel.ConsignmentExt;
-=======
->>>>>>> theirs
 
 namespace ZalleDor.Storage.SQLite
 {

@@ -15,25 +15,6 @@ using LordaLia.WebOffice.Dom.Amplify;
 using LordaLia.WebOffice.Dom.Core;
 using LordaLia.WebOffice.Dom.Nsi;
 using ZalleDor.Controller.Doc.Consignment;
-<<<<<<< ours
-||||||| base
-<<<<<<<<< Temporary merge branch 1
-using ZalleDor.UI.Interface.DTO.Wagons;
-=========
-using LordaLia.WebOffice.Dom.Enums;
->>>>>>>>> Temporary merge branch 2
-using ZalleDor.ViewModel.Enums.Wagon;
-using ZalleDor.ViewModel.Commands;
-using ZalleDor.ViewModel.ViewModels.Information.WagonsInfo;
-using ZalleDor.ViewModel.Interfaces;
-using ZalleDor.ViewModel.ViewModels.Information.WagonsInfoIntegration;
-=======
-using ZalleDor.ViewModel.Enums.Wagon;
-using ZalleDor.ViewModel.Commands;
-using ZalleDor.ViewModel.ViewModels.Information.WagonsInfo;
-using ZalleDor.ViewModel.Interfaces;
-using ZalleDor.ViewModel.ViewModels.Information.WagonsInfoIntegration;
->>>>>>> theirs
 using ZalleDor.Controller.Doc;
 using System.CodeDom;
 using System.Diagnostics;

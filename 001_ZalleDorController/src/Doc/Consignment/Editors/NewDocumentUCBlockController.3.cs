@@ -25,30 +25,7 @@ using ZalleDor.Controller.Proxies.CryptoWebAdapter;
 using LordaLia.WebOffice.Dom.Nsi;
 using System.Security.Cryptography.X509Certificates;
 using LordaLia.TicketServer;
-<<<<<<< ours
-using LordaLia.WebOffice.Dom.EDocs;
 using LordaLia.WebOffice.Hub.Interfaces.NsiDictionaries;
-||||||| base
-<<<<<<<<< Temporary merge branch 1
-using LordaLia.PreInform.DocService.Interface;
-using WayDamage = LordaLia.PreInform.DocService.Interface.WayDamage;
-using PropertyDamageField = LordaLia.PreInform.DocService.Interface.PropertyDamageField;
-using ZalleDor.Dom.Validation;
-using Validator = ZalleDor.Dom.Validation.Validator;
-using LordaLia.Validation;
-using ZalleDor.Dom.Nsi.Adapter;
-using ZalleDor.Dom.Nsi.Adapter.Unit;
-using LordaLia.WebOffice.Hub.Interfaces.Client.Nsi;
-using LordaLia.WebOffice.Hub.Interfaces.NsiDictionaries;
-using LordaLia.WebOffice.Hub.Interfaces.Exceptions;
-=========
-using LordaLia.WebOffice.Dom.EDocs;
-using LordaLia.WebOffice.Hub.Interfaces.NsiDictionaries;
-using LordaLia.WebOffice.Dom.SystemSettings;
->>>>>>>>> Temporary merge branch 2
-=======
-using LordaLia.WebOffice.Hub.Interfaces.NsiDictionaries;
->>>>>>> theirs
 
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors

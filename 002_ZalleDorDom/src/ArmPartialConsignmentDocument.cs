@@ -211,8 +211,6 @@ namespace ZalleDor.Dom
             var containers = new List<string>();
             if (content.LoadingStructure != null && content.LoadingStructure.Containers != null)
                 containers.AddRange(content.LoadingStructure.Containers.Where(c => c != null).Select(c => c.Number));
-            foreach (var wagon in wagons.Where(w => w.Containers != null))
-                containers.AddRange(wagon.Containers.Where(c => c != null).Select(c => c.Number));
             containers = containers.Distinct().ToList();
 
             var parts = new List<string>();

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using ZalleDor.Dom;
 using LordaLia.CryptoDoc.Gu45;
 using LordaLia.CryptoDoc.Fdu92;
-using WebOffice.Docs.Data.CoverDocsService;
 using ZalleDor.Util.Ext;
 
 namespace ZalleDor.Dom

@@ -1,5 +1,5 @@
 using System;
-using Reporter.Dom;
+using Reporter.Client.Interface;
 
 namespace ZalleDor.Dom
 {

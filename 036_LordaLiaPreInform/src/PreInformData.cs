@@ -41,7 +41,7 @@ namespace PreInform.DocService.Interface
         public long? СoverDocId { get; set; }
 
         [DataMember]
-        public string Data { get; set; }
+        public byte[] Data { get; set; }
     }
 
     /// <summary>

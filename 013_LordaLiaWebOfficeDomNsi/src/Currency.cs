@@ -28,9 +28,9 @@ namespace LordaLia.WebOffice.Dom.Nsi
         public String Sign { get; set; }
 
         /// <summary>
-        /// Remark to the currency.
+        /// Remark to the currency: its numeric mark as the server gives it.
         /// </summary>
         [DataMember]
-        public String Rem { get; set; }
+        public Int32? Rem { get; set; }
     }
 }

@@ -18,11 +18,11 @@ namespace ZalleDor.Dom.Nsi
 
         public int Axis { get; set; }
 
-        public string Condlength { get; set; }
+        public float Condlength { get; set; }
 
         public int Length { get; set; }
 
-        public string Load { get; set; }
+        public float Load { get; set; }
 
         public int Number1 { get; set; }
 
@@ -34,9 +34,9 @@ namespace ZalleDor.Dom.Nsi
 
         public int Rod { get; set; }
 
-        public int Tara { get; set; }
+        public float Tara { get; set; }
 
-        public string Tehnorm { get; set; }
+        public float Tehnorm { get; set; }
 
         public int Urod { get; set; }
     }

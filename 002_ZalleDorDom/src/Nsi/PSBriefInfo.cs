@@ -30,11 +30,11 @@ namespace ZalleDor.Dom.Nsi
 
         public int Etsng { get; set; }
 
-        public string Id { get; set; }
+        public long Id { get; set; }
 
         public int IsForCont { get; set; }
 
-        public string Load { get; set; }
+        public float Load { get; set; }
 
         public int Naliv { get; set; }
 

@@ -21,7 +21,7 @@ namespace ZalleDor.Dom.Nsi
 
         public int Admin { get; set; }
 
-        public int Codeop { get; set; }
+        public long Codeop { get; set; }
 
         public int IsAbroad { get; set; }
 

@@ -18,7 +18,7 @@ namespace ZalleDor.Dom.Nsi
 
         public string KindName { get; set; }
 
-        public string MaxLoad { get; set; }
+        public double MaxLoad { get; set; }
 
         public int Tag { get; set; }
 

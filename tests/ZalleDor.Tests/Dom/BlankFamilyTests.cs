@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Xunit;
 using ZalleDor.Dom;
 
@@ -20,6 +21,22 @@ namespace ZalleDor.Tests.Dom
             var family = (BlankFamily)Enum.Parse(typeof(BlankFamily), identifier);
 
             Assert.Equal(identifier, family.ToString());
+        }
+
+        [Theory]
+        [InlineData(BlankFamily.Gu | BlankFamily.Internal, new[] { BlankFamily.Gu, BlankFamily.Internal })]
+        [InlineData(BlankFamily.Smgs | BlankFamily.Both, new[] { BlankFamily.Smgs, BlankFamily.Both })]
+        [InlineData(BlankFamily.Cim | BlankFamily.Both, new[] { BlankFamily.Cim, BlankFamily.Both })]
+        public void ChooserResultAllowsExactlyItsFamilies(BlankFamily chosen, BlankFamily[] expected)
+        {
+            // The new-document block keeps each family whose bits all lie in the chooser's
+            // result, None apart; no other family may slip in.
+            var allowed = Enum.GetValues(typeof(BlankFamily)).Cast<Int32>()
+                .Where(value => value != (Int32)BlankFamily.None && (value & (Int32)chosen) == value)
+                .Select(value => (BlankFamily)value)
+                .OrderBy(value => value);
+
+            Assert.Equal(expected.OrderBy(value => value), allowed);
         }
 
         [Fact]

@@ -20,7 +20,6 @@ using ZalleDor.Util.Ext;
 
 namespace ZalleDor.UI.Controls
 {
-    using static Dom.NonDom.ReceiverStatus;
     using ZalleDor.UI.Interface.Register;
 
     using TypesShortStringAction = System.Action<string>;

@@ -1,0 +1,27 @@
+using System;
+
+namespace ZalleDor.Dom
+{
+    /// <summary>
+    /// A row of the report register: a document, its state and the date of that state, and the
+    /// wagon it is for.
+    /// </summary>
+    public class ReportInfo
+    {
+        /// <summary>
+        /// Kind of the document as shown.
+        /// </summary>
+        public string DocumentType { get; set; }
+
+        public string DocumentNumber { get; set; }
+
+        /// <summary>
+        /// State of the document as shown.
+        /// </summary>
+        public string State { get; set; }
+
+        public DateTime? StateDate { get; set; }
+
+        public string WagonNumber { get; set; }
+    }
+}

@@ -8,6 +8,7 @@ using ZalleDor.Storage.Interface;
 using ZalleDor.Dom;
 using ZalleDor.Util;
 using ZalleDor.Util.SQLite;
+using PreInform.DocService.Interface;
 using LordaLia.WebOffice.Dom;
 using ZalleDor.ViewModel;
 using LordaLia.Asfpd.Utils;

@@ -15,7 +15,7 @@ namespace PreInform.DocService.Interface
         public string Id { get; set; }
 
         [DataMember]
-        public ulong Revision { get; set; }
+        public ulong? Revision { get; set; }
 
         [DataMember]
         public DateTime? RevisionDate { get; set; }

@@ -136,6 +136,11 @@ namespace ZalleDor.Dom
 
         public string IssueDate { get; set; }
 
+        /// <summary>
+        /// Date the note was readdressed on the railway (the local ReaddressDate column).
+        /// </summary>
+        public string ReaddressingDate { get; set; }
+
         public string NumberDocSenderRecipient { get; set; }
 
         /// <summary>

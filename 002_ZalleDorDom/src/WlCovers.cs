@@ -19,6 +19,7 @@ namespace ZalleDor.Dom
         {
             this.CoverDocId = other.CoverDocId;
             this.CoverTypeId = other.CoverTypeId;
+            this.CoverTypeName = other.CoverTypeName;
             this.DocDate = other.DocDate;
             this.SignatureDate = other.SignatureDate;
             this.SignerFio = other.SignerFio;
@@ -27,6 +28,11 @@ namespace ZalleDor.Dom
         public string CoverDocId { get; set; }
 
         public string CoverTypeId { get; set; }
+
+        /// <summary>
+        /// Name of the cover document's type, as the table shows it.
+        /// </summary>
+        public string CoverTypeName { get; set; }
 
         public string DocDate { get; set; }
 

@@ -18,9 +18,16 @@ namespace ZalleDor.Dom.Nsi
             Railway,
             RailwayAdmin,
             Station,
+            /// <summary>
+            /// A group of stations; Value then holds the stations (IEnumerable of
+            /// StationBriefInfo). No editor makes such an area, so it is never stored.
+            /// </summary>
+            StationGroup,
             RAILWAY = Railway,
             ROADMASTER = RailwayAdmin,
-            STATION = Station
+            STATION = Station,
+            Road = Railway,
+            RoadAdmin = RailwayAdmin
         }
 
         public Area()
@@ -125,6 +132,9 @@ namespace ZalleDor.Dom.Nsi
                     break;
                 case Type.Railway:
                     kind = "Залізниця";
+                    break;
+                case Type.StationGroup:
+                    kind = "Група станцій";
                     break;
                 default:
                     kind = "Адміністрація";

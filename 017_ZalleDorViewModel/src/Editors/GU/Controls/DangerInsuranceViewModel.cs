@@ -2,10 +2,7 @@ using ZalleDor.Dom;
 using ZalleDor.Util;
 using System.Collections.Generic;
 using LordaLia.WebOffice.Dom;
-using LordaLia.WebOffice.Dom.Arrival;
-using LordaLia.WebOffice.Dom.Notification;
 using LordaLia.WebOffice.Dom.Nsi;
-using LordaLia.WebOffice.Dom.TrainInfo;
 
 namespace ZalleDor.ViewModel.Editors.GU.Controls
 {

@@ -26,10 +26,6 @@ using ZalleDor.Controller.Proxies.CryptoWebAdapter;
 using LordaLia.WebOffice.Dom.Nsi;
 using System.Security.Cryptography.X509Certificates;
 using LordaLia.TicketServer;
-using LordaLia.PreInform.DocService.Interface;
-using WayDamage = LordaLia.PreInform.DocService.Interface.WayDamage;
-using PropertyDamageField = LordaLia.PreInform.DocService.Interface.PropertyDamageField;
-using LordaLia.Validation;
 using LordaLia.WebOffice.Hub.Interfaces.NsiDictionaries;
 
 

@@ -16,7 +16,6 @@ using Common.Logging;
 using ZalleDor.ViewModel.Cons;
 using LordaLia.WebOffice.Dom;
 using ZalleDor.Storage.Interface.Nsi;
-using LordaLia.EDocs.Data.Dom;
 using ZalleDor.UI.Panel;
 using ZalleDor.Controller.Doc.Lc.Cons.Editors;
 using ZalleDor.Controller.Auxillary.Forms;

@@ -6,7 +6,7 @@ namespace ZalleDor.WPF.UI.CIMSMGS.Views
   using System.Windows.Controls;
   using System.Windows.Input;
   using System.Windows.Media;
-  using ZalleDor.WPF.UI.CIMSMGS.Controls;
+  using ZalleDor.WPF.UI.CIM.Controls;
   using ZalleDor.WPF.UI.CIMSMGS.ViewModels;
   using ZalleDor.WPF.UI.CIMSMGS.Views;
 

@@ -4,7 +4,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Media;
-using ZalleDor.WPF.UI.CIMSMGS.Controls;
+using ZalleDor.WPF.UI.CIM.Controls;
 using ZalleDor.WPF.UI.CIMSMGS.ViewModels;
 
 namespace ZalleDor.WPF.UI.CIMSMGS.Views {

@@ -1,4 +1,4 @@
-using ZalleDor.WPF.UI.GU.Controls;
+using ZalleDor.WPF.UI.CIM.Controls;
 using ZalleDor.WPF.UI.GU.ViewModels;
 using System;
 using System.Linq;

@@ -86,7 +86,7 @@ namespace ZalleDor.WPF.UI.SMGS.Views
         {
             // Walks the whole visual tree, so only panels that are currently realised are
             // affected.
-            foreach (var panel in FindVisualChildren<Controls.CollapsiblePanel>(this))
+            foreach (var panel in FindVisualChildren<CIM.Controls.CollapsiblePanel>(this))
                 panel.IsExpanded = expanded;
         }
 

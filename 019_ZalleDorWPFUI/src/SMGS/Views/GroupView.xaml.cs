@@ -1,4 +1,5 @@
 using ZalleDor.WPF.UI.SMGS.Controls;
+using ZalleDor.WPF.UI.CIM.Controls;
 using ZalleDor.WPF.UI.SMGS.ViewModels;
 using System;
 using System.Windows;

@@ -6,6 +6,7 @@ using System.Windows.Input;
 using System.Windows.Media;
 using System.Windows.Threading;
 using ZalleDor.WPF.UI.SMGS.Controls;
+using ZalleDor.WPF.UI.CIM.Controls;
 using ZalleDor.WPF.UI.SMGS.ViewModels;
 
 namespace ZalleDor.WPF.UI.SMGS.Views

@@ -1,0 +1,14 @@
+using System.Collections.ObjectModel;
+
+namespace ZalleDor.WPF.UI.CIM.ViewModels
+{
+    /// <summary>
+    /// Display data of the read-only consignment viewer, filled by the CIM mapper of the controller.
+    /// </summary>
+    public sealed class RollingStockContainerViewModel : ObservableObject
+    {
+        public ObservableCollection<RollingStockGroupContainerRowVM> ContainersRows { get; set; } = new ObservableCollection<RollingStockGroupContainerRowVM>();
+        public ObservableCollection<RollingStockContainerSealsRowVM> SealsRows { get; set; } = new ObservableCollection<RollingStockContainerSealsRowVM>();
+        public ObservableCollection<RollingStockGroupContainerWagonRowVM> WagonRows { get; set; } = new ObservableCollection<RollingStockGroupContainerWagonRowVM>();
+    }
+}

@@ -1,0 +1,13 @@
+using System.Collections.ObjectModel;
+
+namespace ZalleDor.WPF.UI.CIM.ViewModels
+{
+    /// <summary>
+    /// Display data of the read-only consignment viewer, filled by the CIM mapper of the controller.
+    /// </summary>
+    public sealed class RollingStockGroupContainerViewModel : ObservableObject
+    {
+        public ObservableCollection<RollingStockGroupContainerRowVM> ContainersRows { get; set; } = new ObservableCollection<RollingStockGroupContainerRowVM>();
+        public ObservableCollection<RollingStockGroupContainerWagonRowVM> WagonRows { get; set; } = new ObservableCollection<RollingStockGroupContainerWagonRowVM>();
+    }
+}

@@ -1,0 +1,15 @@
+using System.Collections.ObjectModel;
+
+namespace ZalleDor.WPF.UI.CIMSMGS.ViewModels
+{
+    /// <summary>
+    /// Display data of the read-only consignment viewer, filled by the CIMSMGS mapper of the controller.
+    /// </summary>
+    public sealed class RollingStockContainerViewModel : ObservableObject
+    {
+        public ObservableCollection<RollingStockContainerRowVM> ContainersRows { get; set; } = new ObservableCollection<RollingStockContainerRowVM>();
+        public ObservableCollection<RollingStockContainerSealsRowVM> SealsRows { get; set; } = new ObservableCollection<RollingStockContainerSealsRowVM>();
+        public ObservableCollection<RollingStockGroupContainerWagonRowVM> WagonRows { get; set; } = new ObservableCollection<RollingStockGroupContainerWagonRowVM>();
+        public ObservableCollection<RollingStockGroupContainerWagonRowVM> WagonRows2 { get; set; } = new ObservableCollection<RollingStockGroupContainerWagonRowVM>();
+    }
+}

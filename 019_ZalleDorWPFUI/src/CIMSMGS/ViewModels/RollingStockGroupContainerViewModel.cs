@@ -1,0 +1,14 @@
+using System.Collections.ObjectModel;
+
+namespace ZalleDor.WPF.UI.CIMSMGS.ViewModels
+{
+    /// <summary>
+    /// Display data of the read-only consignment viewer, filled by the CIMSMGS mapper of the controller.
+    /// </summary>
+    public sealed class RollingStockGroupContainerViewModel : ObservableObject
+    {
+        public ObservableCollection<RollingStockGroupContainerWagonRowVM> ContainersRows { get; set; } = new ObservableCollection<RollingStockGroupContainerWagonRowVM>();
+        public ObservableCollection<RollingStockGroupContainerWagonRowVM> WagonRows { get; set; } = new ObservableCollection<RollingStockGroupContainerWagonRowVM>();
+        public ObservableCollection<RollingStockGroupContainerWagonRowVM> WagonRows2 { get; set; } = new ObservableCollection<RollingStockGroupContainerWagonRowVM>();
+    }
+}

@@ -1,0 +1,17 @@
+using System.Collections.ObjectModel;
+
+namespace ZalleDor.WPF.UI.CIMSMGS.ViewModels
+{
+    /// <summary>
+    /// Display data of the read-only consignment viewer, filled by the CIMSMGS mapper of the controller.
+    /// </summary>
+    public sealed class SealViewModel : ObservableObject
+    {
+        public string OrdinalNumber { get; set; }
+        public string StationZppCode { get; set; }
+        public string StationZPPName { get; set; }
+        public string ControlSign { get; set; }
+        public string OwnerName { get; set; }
+        public string TypeZPPName { get; set; }
+    }
+}

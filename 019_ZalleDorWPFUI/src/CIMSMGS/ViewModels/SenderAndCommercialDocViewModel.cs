@@ -1,0 +1,13 @@
+using System.Collections.ObjectModel;
+
+namespace ZalleDor.WPF.UI.CIMSMGS.ViewModels
+{
+    /// <summary>
+    /// Display data of the read-only consignment viewer, filled by the CIMSMGS mapper of the controller.
+    /// </summary>
+    public sealed class SenderAndCommercialDocViewModel : ObservableObject
+    {
+        public ObservableCollection<SenderStatment> ID_SENDER_STATMENTS { get; set; } = new ObservableCollection<SenderStatment>();
+        public ObservableCollection<CommercialCondition> ID_COMMERCIAL_CONDITIONS { get; set; } = new ObservableCollection<CommercialCondition>();
+    }
+}

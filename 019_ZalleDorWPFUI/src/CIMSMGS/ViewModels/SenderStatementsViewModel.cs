@@ -1,0 +1,26 @@
+using System.Collections.ObjectModel;
+
+namespace ZalleDor.WPF.UI.CIMSMGS.ViewModels
+{
+    /// <summary>
+    /// Display data of the read-only consignment viewer, filled by the CIMSMGS mapper of the controller.
+    /// </summary>
+    public sealed class SenderStatementsViewModel : ObservableObject
+    {
+        public ObservableCollection<SpecialConditionRowViewModel> ID_SPEC_CONDS_ROWS { get; set; } = new ObservableCollection<SpecialConditionRowViewModel>();
+        public ObservableCollection<StampMarkRowViewModel> ID_STAMPS_MARKS_ROWS { get; set; } = new ObservableCollection<StampMarkRowViewModel>();
+        public ObservableCollection<SenderDocRowViewModel> ID_SENDER_DOCS_ROWS { get; set; } = new ObservableCollection<SenderDocRowViewModel>();
+        public string ID_LOCOM { get; set; }
+        public string ID_STATEMENT { get; set; }
+        public string ID_UZ_CONTRACT { get; set; }
+        public string ID_EXPIMP_CONTRACT { get; set; }
+        public string ID_RAILWAY_OPTIONAL_NOTES { get; set; }
+        public string ID_CIM_SENDER_NOTE { get; set; }
+        public string ID_WARRANT_NUM { get; set; }
+        public string ID_CIM_NOTES_FOR_RECEIVER { get; set; }
+        public string ID_MRN { get; set; }
+        public string ID_ARC { get; set; }
+        public string ID_MRN_CONDITION { get; set; }
+        public string ID_EXPORT { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using System.Collections.ObjectModel;
+
+namespace ZalleDor.WPF.UI.CIMSMGS.ViewModels
+{
+    /// <summary>
+    /// Display data of the read-only consignment viewer, filled by the CIMSMGS mapper of the controller.
+    /// </summary>
+    public sealed class StampMarkRowViewModel : ObservableObject
+    {
+        public string Code { get; set; }
+        public string StName { get; set; }
+        public string Text { get; set; }
+    }
+}

@@ -1,0 +1,68 @@
+using System.Collections.ObjectModel;
+
+namespace ZalleDor.WPF.UI.SMGS.ViewModels
+{
+    /// <summary>
+    /// Display data of the read-only consignment viewer, filled by the SMGS mapper of the controller.
+    /// </summary>
+    public sealed class GeneralInformationViewModel : ObservableObject
+    {
+        public ObservableCollection<TransitPayer> ID_TRANSIT_PAYERS { get; set; } = new ObservableCollection<TransitPayer>();
+        public ObservableCollection<NearBorder> ID_JOINTS { get; set; } = new ObservableCollection<NearBorder>();
+        public ObservableCollection<Carrier> ID_CARRIERS { get; set; } = new ObservableCollection<Carrier>();
+        public string ID_SENDER { get; set; }
+        public string ID_SENDER_ACCOUNT { get; set; }
+        public string ShipmentNumber { get; set; }
+        public string ID_SENDER_EMAIL { get; set; }
+        public string Sender { get; set; }
+        public string SenderAccount { get; set; }
+        public string ID_PAYER { get; set; }
+        public string ID_PAYER_SUBCODE { get; set; }
+        public string Payer { get; set; }
+        public string ID_STATION_FROM_ESR { get; set; }
+        public string ID_STATION_FROM_ADMIN_CODE { get; set; }
+        public string DepartureStationCode { get; set; }
+        public string DepartureStation { get; set; }
+        public string ID_ACCUMULATION_STATION_ESR { get; set; }
+        public string ID_ACCUMULATION_STATION_RW { get; set; }
+        public string AccumulationStationCode { get; set; }
+        public string AccumulationStation { get; set; }
+        public string ID_INTRMD_NUM { get; set; }
+        public string ID_INTRMD_SIGN { get; set; }
+        public string ID_INTRMD_DATE { get; set; }
+        public string ID_RECIPIENT { get; set; }
+        public string ID_RECIPIENT_ACCOUNT { get; set; }
+        public string ID_RECEIVER_EMAIL { get; set; }
+        public string ID_RECIPIENT_STATION_EXCHANGE { get; set; }
+        public string Receiver { get; set; }
+        public string ReceiverAccount { get; set; }
+        public string Pk { get; set; }
+        public string ID_ARRIVAL_PAYER { get; set; }
+        public string ID_ARRIVAL_PAYER_SUBCODE { get; set; }
+        public string ID_STATION_TO_ESR { get; set; }
+        public string ID_STATION_TO_ADMIN_CODE { get; set; }
+        public string DestinationStationCode { get; set; }
+        public string DestinationStation { get; set; }
+        public string ID_PLAN_NUM { get; set; }
+        public string ID_TRANSPLAN_NUM { get; set; }
+        public BankInfo ReceiverBankInfo { get; set; }
+        public BankInfo SenderBankInfo { get; set; }
+        public string ID_OUTSIDEPAYER_CODE { get; set; }
+        public string ID_CIM_RESPONSIBLE_PERSON { get; set; }
+        public string ID_VIEW_TRANSIT_IN { get; set; }
+        public string ID_VIEW_ROD_WAGON_S { get; set; }
+        public string ID_VIEW_ROD_WAGON_UZ { get; set; }
+        public string ID_AMOUNT_CONT_S { get; set; }
+        public string ID_AMOUNT_CONT_UZ { get; set; }
+        public string ID_AMOUNT_WAGON_S { get; set; }
+        public string ID_AMOUNT_WAGON_UZ { get; set; }
+        public string ID_DOUBLE_OPER_COUNT { get; set; }
+        public string ID_CONSIGNEE_NAME { get; set; }
+        public string ID_ATTORNEY_NUMBER { get; set; }
+        public string ID_ATTORNEY_DATE { get; set; }
+        public PasportInfo PasportInfo { get; set; }
+        public ReissuanceInfo ReissuanceInfo { get; set; }
+        public bool ID_FOREIGN_NOT_ACCEPT { get; set; }
+        public string IS_ENABLED { get; set; }
+    }
+}

@@ -1,0 +1,37 @@
+namespace ZalleDor.WPF.UI.SMGS.ViewModels
+{
+    /// <summary>
+    /// Holds the sections of the note shown by the "open in new window" viewer; the constructor
+    /// creates every section, so none starts null, and this class raises no notifications.
+    /// </summary>
+    public sealed class GeneralSectionViewModel
+    {
+        public GeneralInformationViewModel GeneralInformation { get; set; }
+
+        public StationWorkViewModel StationWork { get; set; }
+
+        public CargoInformationViewModel CargoInformation { get; set; }
+
+        public TransportationPaymentsViewModel TransportationPayments { get; set; }
+
+        public SenderStatementsViewModel SenderStatements { get; set; }
+
+        public RollingStockViewModel RollingStock { get; set; }
+
+        public RailroadMarkViewModel RailroadMark { get; set; }
+
+        public SectionalCargoViewModel SectionalCargo { get; set; }
+
+        public GeneralSectionViewModel()
+        {
+            GeneralInformation = new GeneralInformationViewModel();
+            StationWork = new StationWorkViewModel();
+            CargoInformation = new CargoInformationViewModel();
+            TransportationPayments = new TransportationPaymentsViewModel();
+            SenderStatements = new SenderStatementsViewModel();
+            RollingStock = new RollingStockViewModel();
+            RailroadMark = new RailroadMarkViewModel();
+            SectionalCargo = new SectionalCargoViewModel();
+        }
+    }
+}

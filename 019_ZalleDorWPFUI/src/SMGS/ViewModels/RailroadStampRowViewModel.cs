@@ -1,0 +1,14 @@
+using System.Collections.ObjectModel;
+
+namespace ZalleDor.WPF.UI.SMGS.ViewModels
+{
+    /// <summary>
+    /// Display data of the read-only consignment viewer, filled by the SMGS mapper of the controller.
+    /// </summary>
+    public sealed class RailroadStampRowViewModel : ObservableObject
+    {
+        public string Code { get; set; }
+        public string StName { get; set; }
+        public string Text { get; set; }
+    }
+}

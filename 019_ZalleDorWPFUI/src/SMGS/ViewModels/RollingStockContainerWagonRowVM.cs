@@ -1,0 +1,23 @@
+using System.Collections.ObjectModel;
+
+namespace ZalleDor.WPF.UI.SMGS.ViewModels
+{
+    /// <summary>
+    /// Display data of the read-only consignment viewer, filled by the SMGS mapper of the controller.
+    /// </summary>
+    public sealed class RollingStockContainerWagonRowVM : ObservableObject
+    {
+        public string OrdinalNumber { get; set; }
+        public string WagonNumber { get; set; }
+        public string WagonKind { get; set; }
+        public string AxesCount { get; set; }
+        public string EmptyWeight { get; set; }
+        public string CarryingCapacity { get; set; }
+        public string Administration { get; set; }
+        public string OwnerKindName { get; set; }
+        public string UseAsName { get; set; }
+        public string DoubleOper { get; set; }
+        public string UnloadAndNextLoadSign { get; set; }
+        public string OpusNum { get; set; }
+    }
+}

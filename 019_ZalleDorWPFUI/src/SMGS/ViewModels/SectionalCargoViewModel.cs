@@ -1,0 +1,12 @@
+using System.Collections.ObjectModel;
+
+namespace ZalleDor.WPF.UI.SMGS.ViewModels
+{
+    /// <summary>
+    /// Display data of the read-only consignment viewer, filled by the SMGS mapper of the controller.
+    /// </summary>
+    public sealed class SectionalCargoViewModel : ObservableObject
+    {
+        public ObservableCollection<SectionalCargo> Cargos { get; set; } = new ObservableCollection<SectionalCargo>();
+    }
+}

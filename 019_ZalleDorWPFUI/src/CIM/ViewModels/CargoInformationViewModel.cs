@@ -1,5 +1,4 @@
 using ZalleDor.Util;
-using ZalleDor.WPF.UI.Avisko.ViewModels;
 using System.Windows.Forms;
 
 namespace ZalleDor.WPF.UI.CIM.ViewModels

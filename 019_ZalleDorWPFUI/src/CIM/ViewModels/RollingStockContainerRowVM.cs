@@ -9,5 +9,13 @@ namespace ZalleDor.WPF.UI.CIM.ViewModels
     {
         public string OrdinalNumber { get; set; }
         public string ContainerNumber { get; set; }
+        public string Size { get; set; }
+        public string Type { get; set; }
+        public string Weight { get; set; }
+        public string WeightBrutto { get; set; }
+        public string PlacesCount { get; set; }
+        public string Administration { get; set; }
+        public string OwnerKindName { get; set; }
+        public string Notes { get; set; }
     }
 }

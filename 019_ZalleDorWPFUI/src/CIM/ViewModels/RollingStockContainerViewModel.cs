@@ -7,8 +7,8 @@ namespace ZalleDor.WPF.UI.CIM.ViewModels
     /// </summary>
     public sealed class RollingStockContainerViewModel : ObservableObject
     {
-        public ObservableCollection<RollingStockGroupContainerRowVM> ContainersRows { get; set; } = new ObservableCollection<RollingStockGroupContainerRowVM>();
+        public ObservableCollection<RollingStockContainerRowVM> ContainersRows { get; set; } = new ObservableCollection<RollingStockContainerRowVM>();
         public ObservableCollection<RollingStockContainerSealsRowVM> SealsRows { get; set; } = new ObservableCollection<RollingStockContainerSealsRowVM>();
-        public ObservableCollection<RollingStockGroupContainerWagonRowVM> WagonRows { get; set; } = new ObservableCollection<RollingStockGroupContainerWagonRowVM>();
+        public ObservableCollection<RollingStockContainerWagonRowVM> WagonRows { get; set; } = new ObservableCollection<RollingStockContainerWagonRowVM>();
     }
 }

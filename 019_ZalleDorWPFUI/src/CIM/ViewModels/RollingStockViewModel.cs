@@ -47,5 +47,11 @@ namespace ZalleDor.WPF.UI.CIM.ViewModels
         public string OpusNum { get; set; }
         public string PromoBy { get; set; }
         public string OwnerCompanyName { get; set; }
+        public string RollingStockRows { get; set; }
+        public string ID_WAGON_EMPTY_ETSNG { get; set; }
+        public string ID_WAGON_EMPTY_GNG { get; set; }
+        public string ID_WAGON_REMARK { get; set; }
+        public string ID_EMPTY_WAGON_GOES { get; set; }
+        public string ID_TANK_STATE { get; set; }
     }
 }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 
 namespace ZalleDor.WPF.UI.CIM.ViewModels
@@ -7,7 +8,7 @@ namespace ZalleDor.WPF.UI.CIM.ViewModels
     /// </summary>
     public sealed class SenderAndCommercialDocViewModel : ObservableObject
     {
-        public ObservableCollection<SenderStatment> ID_SENDER_STATMENTS { get; set; } = new ObservableCollection<SenderStatment>();
+        public List<SenderStatment> ID_SENDER_STATMENTS { get; set; } = new List<SenderStatment>();
         public ObservableCollection<CommercialCondition> ID_COMMERCIAL_CONDITIONS { get; set; } = new ObservableCollection<CommercialCondition>();
     }
 }

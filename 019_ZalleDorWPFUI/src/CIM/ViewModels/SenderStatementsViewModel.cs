@@ -17,7 +17,7 @@ namespace ZalleDor.WPF.UI.CIM.ViewModels
         public string ID_EXPIMP_CONTRACT { get; set; }
         public string ID_RAILWAY_OPTIONAL_NOTES { get; set; }
         public string ID_CIM_SENDER_NOTE { get; set; }
-        public string ID_ACCEPTS_CUV { get; set; }
+        public bool ID_ACCEPTS_CUV { get; set; }
         public string ID_WARRANT_NUM { get; set; }
     }
 }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 
 namespace ZalleDor.WPF.UI.CIMSMGS.ViewModels
@@ -7,8 +8,8 @@ namespace ZalleDor.WPF.UI.CIMSMGS.ViewModels
     /// </summary>
     public sealed class GeneralInformationViewModel : ObservableObject
     {
-        public ObservableCollection<NearBorder> ID_TRANSIT_PAYERS { get; set; } = new ObservableCollection<NearBorder>();
-        public ObservableCollection<NearBorder> ID_JOINTS { get; set; } = new ObservableCollection<NearBorder>();
+        public List<TransitPayer> ID_TRANSIT_PAYERS { get; set; } = new List<TransitPayer>();
+        public List<NearBorder> ID_JOINTS { get; set; } = new List<NearBorder>();
         public string ID_SENDER { get; set; }
         public string ID_SENDER_ACCOUNT { get; set; }
         public string ShipmentNumber { get; set; }
@@ -73,6 +74,6 @@ namespace ZalleDor.WPF.UI.CIMSMGS.ViewModels
         public string ID_STATION_FROM_RWSMGS_CODE { get; set; }
         public string ID_STATION_TO_RWSMGS_CODE { get; set; }
         public bool ID_FOREIGN_NOT_ACCEPT { get; set; }
-        public string IS_ENABLED { get; set; }
+        public bool IS_ENABLED { get; set; }
     }
 }

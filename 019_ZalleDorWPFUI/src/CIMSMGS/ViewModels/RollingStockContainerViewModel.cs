@@ -9,7 +9,7 @@ namespace ZalleDor.WPF.UI.CIMSMGS.ViewModels
     {
         public ObservableCollection<RollingStockContainerRowVM> ContainersRows { get; set; } = new ObservableCollection<RollingStockContainerRowVM>();
         public ObservableCollection<RollingStockContainerSealsRowVM> SealsRows { get; set; } = new ObservableCollection<RollingStockContainerSealsRowVM>();
-        public ObservableCollection<RollingStockGroupContainerWagonRowVM> WagonRows { get; set; } = new ObservableCollection<RollingStockGroupContainerWagonRowVM>();
+        public ObservableCollection<RollingStockContainerWagonRowVM> WagonRows { get; set; } = new ObservableCollection<RollingStockContainerWagonRowVM>();
         public ObservableCollection<RollingStockGroupContainerWagonRowVM> WagonRows2 { get; set; } = new ObservableCollection<RollingStockGroupContainerWagonRowVM>();
     }
 }

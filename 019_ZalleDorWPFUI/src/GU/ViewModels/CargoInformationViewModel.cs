@@ -31,7 +31,7 @@ namespace ZalleDor.WPF.UI.GU.ViewModels
         public string ID_DANGER_SIGNS { get; set; }
         public string ID_DANGER_PACKING_GROUP { get; set; }
         public string ID_CARGO_CRASH_CARD { get; set; }
-        public string ID_CARGO_CRASH_CARD_PR { get; set; }
+        public bool ID_CARGO_CRASH_CARD_PR { get; set; }
         public string ID_DANGER_INFORM { get; set; }
         public InsuranceInfo InsuranceInfo { get; set; }
         public CargoSignMarkNum CargoSignMarkNumInfo { get; set; }

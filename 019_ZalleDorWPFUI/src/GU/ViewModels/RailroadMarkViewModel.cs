@@ -1,5 +1,4 @@
 using System.Collections.ObjectModel;
-using ZalleDor.WPF.UI.GU.Services.WaybillPrint.Views.Common;
 
 namespace ZalleDor.WPF.UI.GU.ViewModels;
 

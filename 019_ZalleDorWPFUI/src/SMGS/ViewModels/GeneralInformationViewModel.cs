@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 
 namespace ZalleDor.WPF.UI.SMGS.ViewModels
@@ -7,9 +8,9 @@ namespace ZalleDor.WPF.UI.SMGS.ViewModels
     /// </summary>
     public sealed class GeneralInformationViewModel : ObservableObject
     {
-        public ObservableCollection<TransitPayer> ID_TRANSIT_PAYERS { get; set; } = new ObservableCollection<TransitPayer>();
-        public ObservableCollection<NearBorder> ID_JOINTS { get; set; } = new ObservableCollection<NearBorder>();
-        public ObservableCollection<Carrier> ID_CARRIERS { get; set; } = new ObservableCollection<Carrier>();
+        public List<TransitPayer> ID_TRANSIT_PAYERS { get; set; } = new List<TransitPayer>();
+        public List<NearBorder> ID_JOINTS { get; set; } = new List<NearBorder>();
+        public List<Carrier> ID_CARRIERS { get; set; } = new List<Carrier>();
         public string ID_SENDER { get; set; }
         public string ID_SENDER_ACCOUNT { get; set; }
         public string ShipmentNumber { get; set; }
@@ -63,6 +64,6 @@ namespace ZalleDor.WPF.UI.SMGS.ViewModels
         public PasportInfo PasportInfo { get; set; }
         public ReissuanceInfo ReissuanceInfo { get; set; }
         public bool ID_FOREIGN_NOT_ACCEPT { get; set; }
-        public string IS_ENABLED { get; set; }
+        public bool IS_ENABLED { get; set; }
     }
 }

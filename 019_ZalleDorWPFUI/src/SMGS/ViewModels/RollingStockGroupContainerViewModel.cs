@@ -7,7 +7,7 @@ namespace ZalleDor.WPF.UI.SMGS.ViewModels
     /// </summary>
     public sealed class RollingStockGroupContainerViewModel : ObservableObject
     {
-        public ObservableCollection<CargoInformationViewModel> ContainersRows { get; set; } = new ObservableCollection<CargoInformationViewModel>();
+        public ObservableCollection<RollingStockGroupContainerRowVM> ContainersRows { get; set; } = new ObservableCollection<RollingStockGroupContainerRowVM>();
         public ObservableCollection<RollingStockGroupContainerWagonRowVM> WagonRows { get; set; } = new ObservableCollection<RollingStockGroupContainerWagonRowVM>();
         public ObservableCollection<RollingStockGroupContainerWagonRowVM> WagonRows2 { get; set; } = new ObservableCollection<RollingStockGroupContainerWagonRowVM>();
     }

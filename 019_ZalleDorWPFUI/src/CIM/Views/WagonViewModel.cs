@@ -1,0 +1,43 @@
+using ZalleDor.WPF.UI.CIM.ViewModels;
+
+namespace ZalleDor.WPF.UI.CIM.Views
+{
+    /// <summary>
+    /// The wagon window's data context: one section per collapsible panel, each fresh until LoadFrom.
+    /// It lives beside the window, not in ViewModels, because the mappers that import ViewModels also
+    /// import ZalleDor.ViewModel.DataView, whose WagonViewModel is the wagon row they convert.
+    /// </summary>
+    public sealed class WagonViewModel : ViewModels.ObservableObject
+    {
+        public GeneralInformationViewModel GeneralInformation { get; set; } = new GeneralInformationViewModel();
+
+        public StationWorkViewModel StationWork { get; set; } = new StationWorkViewModel();
+
+        public RollingStockViewModel RollingStock { get; set; } = new RollingStockViewModel();
+
+        public CargoInformationViewModel CargoInformation { get; set; } = new CargoInformationViewModel();
+
+        public SenderStatementsViewModel SenderStatements { get; set; } = new SenderStatementsViewModel();
+
+        public RailroadMarkViewModel RailroadMark { get; set; } = new RailroadMarkViewModel();
+
+        public TransportationPaymentsViewModel TransportationPayments { get; set; } = new TransportationPaymentsViewModel();
+
+        public SenderAndCommercialDocViewModel SenderAndCommercialDoc { get; set; } = new SenderAndCommercialDocViewModel();
+
+        /// <summary>
+        /// Takes the sections that the mappers filled; the two objects then share them.
+        /// </summary>
+        public void LoadFrom(GeneralWagonViewModel source)
+        {
+            GeneralInformation = source.GeneralInformation;
+            StationWork = source.StationWork;
+            RollingStock = source.RollingStock;
+            CargoInformation = source.CargoInformation;
+            SenderStatements = source.SenderStatements;
+            RailroadMark = source.RailroadMark;
+            TransportationPayments = source.TransportationPayments;
+            SenderAndCommercialDoc = source.SenderAndCommercialDoc;
+        }
+    }
+}

@@ -47,7 +47,7 @@ namespace ZalleDor.WPF.UI.CIM.ViewModels
         public string OpusNum { get; set; }
         public string PromoBy { get; set; }
         public string OwnerCompanyName { get; set; }
-        public string RollingStockRows { get; set; }
+        public ObservableCollection<WagonTblView> RollingStockRows { get; set; } = new ObservableCollection<WagonTblView>();
         public string ID_WAGON_EMPTY_ETSNG { get; set; }
         public string ID_WAGON_EMPTY_GNG { get; set; }
         public string ID_WAGON_REMARK { get; set; }

@@ -47,7 +47,7 @@ namespace ZalleDor.WPF.UI.CIMSMGS.ViewModels
         public string PromoBy { get; set; }
         public string OwnerCompanyName { get; set; }
         public ObservableCollection<SealTblView> SealsRows { get; set; } = new ObservableCollection<SealTblView>();
-        public string RollingStockRows { get; set; }
+        public ObservableCollection<WagonTblView> RollingStockRows { get; set; } = new ObservableCollection<WagonTblView>();
         public string ID_WAGON_EMPTY_ETSNG { get; set; }
         public string ID_WAGON_EMPTY_GNG { get; set; }
         public string ID_WAGON_REMARK { get; set; }

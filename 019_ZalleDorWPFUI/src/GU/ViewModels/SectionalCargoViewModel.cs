@@ -7,6 +7,6 @@ namespace ZalleDor.WPF.UI.GU.ViewModels
     /// </summary>
     public sealed class SectionalCargoViewModel : ObservableObject
     {
-        public ObservableCollection<object> Cargos { get; set; } = new ObservableCollection<object>();
+        public ObservableCollection<SectionalCargo> Cargos { get; set; } = new ObservableCollection<SectionalCargo>();
     }
 }

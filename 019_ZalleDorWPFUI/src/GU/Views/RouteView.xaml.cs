@@ -1,0 +1,21 @@
+using ZalleDor.WPF.UI.Controls;
+using ZalleDor.WPF.UI.GU.ViewModels;
+
+namespace ZalleDor.WPF.UI.GU.Views
+{
+    /// <summary>
+    /// Read-only window of a note (маршрутна відправка), opened by "open in new window": one collapsible panel
+    /// per section that the mappers filled.
+    /// </summary>
+    public partial class RouteView : ViewerWindow
+    {
+        public GeneralRouteViewModel ViewModel { get; }
+
+        public RouteView(GeneralRouteViewModel viewModel)
+        {
+            InitializeComponent();
+            ViewModel = viewModel ?? new GeneralRouteViewModel();
+            ShowModel(ViewModel);
+        }
+    }
+}

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Linq;
 using System.Reflection;
 using System.Windows;
@@ -78,6 +79,12 @@ namespace ZalleDor.WPF.UI.Controls
             { "ContainersRows", "Контейнери" },
             { "SealsRows", "Пломби" },
             { "Cargos", "Вантажі" },
+            { "OrdinalNumber", "№" },
+            { "Number", "Номер" },
+            { "Code", "Код" },
+            { "Name", "Найменування" },
+            { "Text", "Текст" },
+            { "Document", "Документ" },
         };
 
         public SectionViewer()
@@ -126,6 +133,7 @@ namespace ZalleDor.WPF.UI.Controls
                         HeadersVisibility = DataGridHeadersVisibility.Column,
                         MaxHeight = 300
                     };
+                    grid.AutoGeneratingColumn += (s, e) => e.Column.Header = ColumnCaption(e.PropertyDescriptor as PropertyDescriptor, e.PropertyName);
                     grid.SetBinding(ItemsControl.ItemsSourceProperty, new Binding(property.Name) { Source = model });
                     panel.Children.Add(grid);
                 }
@@ -172,6 +180,20 @@ namespace ZalleDor.WPF.UI.Controls
             Grid.SetRow(value, row);
             Grid.SetColumn(value, 1);
             fields.Children.Add(value);
+        }
+
+        /// <summary>
+        /// A row property's DisplayName heads its column; otherwise the caption table does.
+        /// </summary>
+        private static string ColumnCaption(PropertyDescriptor descriptor, string name)
+        {
+            if (descriptor != null && descriptor.Attributes[typeof(DisplayNameAttribute)] is DisplayNameAttribute display
+                && !string.IsNullOrWhiteSpace(display.DisplayName))
+            {
+                return display.DisplayName;
+            }
+
+            return Caption(name);
         }
 
         private static string Caption(string name)

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Collections.ObjectModel;
 
 namespace ZalleDor.WPF.UI.CIM.ViewModels
 {
@@ -9,6 +8,6 @@ namespace ZalleDor.WPF.UI.CIM.ViewModels
     public sealed class SenderAndCommercialDocViewModel : ObservableObject
     {
         public List<SenderStatment> ID_SENDER_STATMENTS { get; set; } = new List<SenderStatment>();
-        public ObservableCollection<CommercialCondition> ID_COMMERCIAL_CONDITIONS { get; set; } = new ObservableCollection<CommercialCondition>();
+        public List<CommercialCondition> ID_COMMERCIAL_CONDITIONS { get; set; } = new List<CommercialCondition>();
     }
 }

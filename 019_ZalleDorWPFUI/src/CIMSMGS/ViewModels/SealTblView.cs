@@ -1,8 +1,10 @@
+using System.ComponentModel;
+
 namespace ZalleDor.WPF.UI.CIMSMGS.ViewModels
 {
     /// <summary>
     /// One row of a wagon's seal table: the seal's display values, read from the wrapped
-    /// SealViewModel when the grid asks for them.
+    /// SealViewModel when the grid asks for them; the captions head the grid's columns.
     /// </summary>
     public sealed class SealTblView
     {
@@ -13,13 +15,22 @@ namespace ZalleDor.WPF.UI.CIMSMGS.ViewModels
             _seal = seal ?? new SealViewModel();
         }
 
-        public SealViewModel Seal => _seal;
-
+        [DisplayName("№")]
         public string OrdinalNumber => _seal.OrdinalNumber;
+
+        [DisplayName("Код станції ЗПП")]
         public string StationZppCode => _seal.StationZppCode;
+
+        [DisplayName("Станція ЗПП")]
         public string StationZPPName => _seal.StationZPPName;
+
+        [DisplayName("Контрольний знак")]
         public string ControlSign => _seal.ControlSign;
+
+        [DisplayName("Власник")]
         public string OwnerName => _seal.OwnerName;
+
+        [DisplayName("Тип ЗПП")]
         public string TypeZPPName => _seal.TypeZPPName;
     }
 }

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Collections.ObjectModel;
 
 namespace ZalleDor.WPF.UI.CIMSMGS.ViewModels
 {

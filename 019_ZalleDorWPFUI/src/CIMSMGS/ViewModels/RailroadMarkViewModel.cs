@@ -26,6 +26,6 @@ namespace ZalleDor.WPF.UI.CIMSMGS.ViewModels
         public string ID_CIM_ARR_AGENT_CODE_2 { get; set; }
         public string ID_CIM_ARR_AGENT_CODE_3 { get; set; }
         public string ID_CIM_ARR_AGENT_CODE_4 { get; set; }
-        public string ID_CIM_NONEXPERT_SYSTEM { get; set; }
+        public bool ID_CIM_NONEXPERT_SYSTEM { get; set; }
     }
 }

@@ -10,6 +10,6 @@ namespace ZalleDor.WPF.UI.CIMSMGS.ViewModels
         public ObservableCollection<RollingStockGroupWagonRowVM> WagonRows { get; set; } = new ObservableCollection<RollingStockGroupWagonRowVM>();
         public string ID_WAGON_EMPTY_ETSNG { get; set; }
         public string ID_WAGON_EMPTY_GNG { get; set; }
-        public string ID_FOR_NEXT_LOAD { get; set; }
+        public bool ID_FOR_NEXT_LOAD { get; set; }
     }
 }

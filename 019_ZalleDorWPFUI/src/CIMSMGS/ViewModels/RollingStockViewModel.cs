@@ -35,14 +35,14 @@ namespace ZalleDor.WPF.UI.CIMSMGS.ViewModels
         public string CargoTankLevel { get; set; }
         public string DevicesCount { get; set; }
         public string Tariff { get; set; }
-        public string TankResidualPressure { get; set; }
+        public decimal? TankResidualPressure { get; set; }
         public string TankReleaseDate { get; set; }
-        public string IsRemoved { get; set; }
+        public bool? IsRemoved { get; set; }
         public string ExciseDate { get; set; }
         public string ExciseEdrpou { get; set; }
         public string ExciseNumber { get; set; }
-        public string DoubleOper { get; set; }
-        public string UnloadAndNextLoadSign { get; set; }
+        public bool? DoubleOper { get; set; }
+        public bool? UnloadAndNextLoadSign { get; set; }
         public string OpusNum { get; set; }
         public string PromoBy { get; set; }
         public string OwnerCompanyName { get; set; }
@@ -51,5 +51,7 @@ namespace ZalleDor.WPF.UI.CIMSMGS.ViewModels
         public string ID_WAGON_EMPTY_ETSNG { get; set; }
         public string ID_WAGON_EMPTY_GNG { get; set; }
         public string ID_WAGON_REMARK { get; set; }
+        public string ID_EMPTY_WAGON_GOES { get; set; }
+        public string ID_TANK_STATE { get; set; }
     }
 }

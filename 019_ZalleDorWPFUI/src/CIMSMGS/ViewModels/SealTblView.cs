@@ -1,10 +1,11 @@
 using System.ComponentModel;
+using ZalleDor.ViewModel.DataView;
 
 namespace ZalleDor.WPF.UI.CIMSMGS.ViewModels
 {
     /// <summary>
     /// One row of a wagon's seal table: the seal's display values, read from the wrapped
-    /// SealViewModel when the grid asks for them; the captions head the grid's columns.
+    /// SealViewModel of the data view when the grid asks for them; the captions head the grid's columns.
     /// </summary>
     public sealed class SealTblView
     {

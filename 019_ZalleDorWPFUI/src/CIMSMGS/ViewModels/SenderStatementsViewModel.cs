@@ -21,6 +21,6 @@ namespace ZalleDor.WPF.UI.CIMSMGS.ViewModels
         public string ID_MRN { get; set; }
         public string ID_ARC { get; set; }
         public string ID_MRN_CONDITION { get; set; }
-        public string ID_EXPORT { get; set; }
+        public bool ID_EXPORT { get; set; }
     }
 }

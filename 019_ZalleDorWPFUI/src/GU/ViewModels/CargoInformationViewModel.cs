@@ -12,7 +12,7 @@ namespace ZalleDor.WPF.UI.GU.ViewModels
         public string ID_LOADER { get; set; }
         public string ID_CG_VALUE { get; set; }
         public string ID_CG_CURRENCY { get; set; }
-        public string ID_FREEZE_CTRL { get; set; }
+        public bool ID_FREEZE_CTRL { get; set; }
         public string ID_GUARD { get; set; }
         public string ID_CARGO_INFO { get; set; }
         public string ID_CARGO_ETSNG { get; set; }

@@ -7,24 +7,15 @@ using ZalleDor.Controller.Doc.Consignment;
 using ZalleDor.Controller.NsiApp;
 using ZalleDor.Controller.NsiApp.Railway;
 using ZalleDor.Dom;
-using ZalleDor.Dom.Controls;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.Storage.Interface;
 using ZalleDor.UI.Interface;
 using ZalleDor.Util;
-using ZalleDor.Util.Cons;
 using ZalleDor.Util.Ext;
-using ZalleDor.Util.Ext.CharSequenceExt;
-using ZalleDor.Util.Ext.ListExt;
-using ZalleDor.Util.Zero.ManagementTypeExt;
 using Fdu92LocalService.ArmcoreFdu;
 using LordaLia.UzDocuments;
-using LordaLia.UzDocuments.Nsi.Hkr;
 using DatabaseValidator = ZalleDor.Controller.NsiApp.DatabaseValidator;
-using NumberFormatInfo = LordaLia.UzDocuments.NumberFormatInfo;
-using OklListInfo = LordaLia.UzDocuments.Nsi.OklListInfo;
 using SenderInfo = LordaLia.WebOffice.Dom.Nsi.SenderInfo;
-using UzDocumentsNsiProvider = LordaLia.UzDocuments.Nsi.UzDocumentsNsiProvider;
 
 namespace ZalleDor.Controller.Doc
 {

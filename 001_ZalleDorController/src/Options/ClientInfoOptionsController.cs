@@ -5,14 +5,9 @@ using ZalleDor.Dom.Nsi;
 using ZalleDor.UI.Controls;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Client;
-using ZalleDor.UI.Interface.Nsi;
 using ZalleDor.UI.Interface.Settings;
 using ZalleDor.Util;
 using ZalleDor.Util.Ext;
-using ZalleDor.Util.Maybe;
-using ZalleDor.Util.Typecast;
-using ZalleDor.ViewModel.Controller.Communication;
-using ZalleDor.ViewModel.Controller.Saldo;
 using Reporter.Client.Interface;
 using System;
 using System.Collections.Generic;
@@ -24,6 +19,7 @@ using System.Text.RegularExpressions;
 using LordaLia.WebOffice.Dom.Nsi;
 using LordaLia.WebOffice.Hub.Interfaces;
 using EventArgs = System.EventArgs;
+using Area = ZalleDor.Dom.Nsi.Area;
 
 namespace ZalleDor.Controller.Options
 {

@@ -6,43 +6,25 @@ using System.Security;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 
-using LordaLia.Security.Cipher;
-using PrineRia2008.Reflection;
-using PrineRia2008.Arm;
-using LordaLia.UnicodeBlock;
-using PrineRia2008.Fip.Validation;
-using ZalleDor.UI.Interface.Modes;
 using ZalleDor.UI.Interface;
-using ZalleDor.UI.Strings;
 using LordaLia.WebOffice.Client;
 using LordaLia.WebOffice.Dom;
 using System.Xml.Serialization;
 using System.Xml;
 using System.Windows.Forms;
 using ZalleDor.Util;
-using ZalleDor.Dom.Documents;
-using ZalleDor.Dom.Reflection;
 using LordaLia.WebOffice.Dom.Amplify;
 using System.IO;
 using ZalleDor.Dom.Nsi;
-using ZalleDor.Dom.Perevozki;
 using ZalleDor.Storage.Interface;
 using LordaLia.WebOffice.Hub.Interfaces;
-using ZalleDor.Dom.Client;
 
-using ZalleDor.Dom.Pelnevan;
 using LordaLia.TicketServer.Client;
 using System.ServiceModel.Security;
-using ZalleDor.Details.Common.Pelnevan;
-using LordaLia.CryptoDoc.Fdu92;
-using LordaLia.EDocs.Data;
 using ZalleDor.Storage.SQLite;
-using KchbX509;
 using LordaLia.CryptoDoc.Gu45;
-using LordaLia.CryptoDoc.Gu45.Messages;
-using LordaLia.Reporter.Client.Interface;
+using Reporter.Client.Interface;
 using ZalleDor.ViewModel;
-using LordaLia.Asfpd.Utils.Base94;
 
 namespace ZalleDor.Controller.Profile
 {

@@ -1,12 +1,7 @@
-using ZalleDor.Dom.Entities.Profile;
-using ZalleDor.Dom.Security;
-using ZalleDor.Dom.Security.System;
-using ZalleDor.Dom.System;
 using ZalleDor.Storage.Interface.Access;
 using ZalleDor.Storage.Interface.Access.Edocs;
 using ZalleDor.Storage.Interface.Access.MonthPlan;
 using ZalleDor.Util;
-using ZalleDor.Util.LoadParams;
 using MonthPlan.Service.Interfaces;
 using System;
 

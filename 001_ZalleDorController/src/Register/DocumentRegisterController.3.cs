@@ -1,9 +1,7 @@
 using ZalleDor.Diagnostic;
 using ZalleDor.Dom;
 using ZalleDor.Dom.Armcore;
-using ZalleDor.Util.Collections;
 using ZalleDor.Util.Ext;
-using ZalleDor.Util.File;
 using ZalleDor.UI.Controls.DataViews;
 using System.Collections.Generic;
 using System.Linq;
@@ -13,8 +11,6 @@ using IDataObject = System.Windows.Forms.IDataObject;
 using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Dom.Nsi;
 using LordaLia.WebOffice.Dom.Core;
-using ZalleDor.ViewModel.Registers;
-using ZalleDor.Dom.Armcore.Reports;
 using System;
 using ZalleDor.ViewModel.Editors;
 using ZalleDor.ViewModel;

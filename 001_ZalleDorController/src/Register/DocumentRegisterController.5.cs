@@ -1,14 +1,10 @@
 using System;
 using System.Windows.Forms;
-using UDom = FenveTro.Interface.Dom;
 
 using ZalleDor.Controller.Auxillary;
 using ZalleDor.Dom;
-using ZalleDor.Dom.Ext;
-using ZalleDor.Dom.GlobalEx.OriginalDocuments;
 using ZalleDor.UI.Controls.DataViews;
 using ZalleDor.UI.Interface;
-using ZalleDor.UI.Interface.Common;
 using ZalleDor.ViewModel;
 using ZalleDor.WebOffice.Client.Common;
 

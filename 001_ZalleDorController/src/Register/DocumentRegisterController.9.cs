@@ -9,31 +9,21 @@ using System.Text;
 
 using LordaLia.WebOffice.Dom.Core;
 using LordaLia.WebOffice.Dom.Nsi;
-using LordaLia.WebOffice.Dom.Nsi.Standard;
 using LordaLia.WebOffice.Hub.Interfaces;
 using LordaLia.WCFErrorHandlers;
 using LordaLia.Validation;
 
 using ZalleDor.UI.Interface;
-using ZalleDor.UI.Interface.Providers;
 
 using ZalleDor.Util;
 using ZalleDor.Util.Ext;
 
 using ZalleDor.Dom;
-using ZalleDor.Dom.Consignment.Standard;
-using ZalleDor.Dom.Critical;
-using ZalleDor.Dom.Critical.Standard;
-using ZalleDor.Dom.Critical.Standard.DetachablePortion;
-using ZalleDor.Dom.CriticalCargoModule;
 using ZalleDor.Dom.Nsi;
-using ZalleDor.Dom.Nsi.Standard;
-using ZalleDor.Dom.Station;
 
 using ZalleDor.UI.Controls;
 using ZalleDor.UI;
 using ZalleDor.UI.Controls.DataViews;
-using ZalleDor.Dom.Persistence;
 using ZalleDor.UI.Forms;
 using System.Windows.Forms;
 using LordaLia.CryptoLib2;
@@ -434,7 +424,7 @@ namespace ZalleDor.Controller.Register
         /// </summary>
         private static bool CanSenderSignRZD(ArmConsignmentDocument armDoc, SenderInfo selfInfo)
         {
-            WebSenderCodeInfo senderCode =
+            SenderCodeInfo senderCode =
                   selfInfo.SenderCodeInfos.FirstOrDefault(x => x.Code ==
                   armDoc.ConsignmentDocumentData.Content.Sender.Code);
             return senderCode != null && senderCode.canSendSignedRZD;

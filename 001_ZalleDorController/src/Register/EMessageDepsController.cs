@@ -5,12 +5,10 @@ using System.Windows.Forms;
 using ZalleDor.Controller.Doc;
 using ZalleDor.Controller.Doc.Consignment;
 using ZalleDor.Dom;
-using ZalleDor.Dom.Common;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.Util;
 using ZalleDor.UI.Controls.Consignment.DataViews;
 using ZalleDor.UI.Interface;
-using ZalleDor.UI.Interface.DocumentProperty;
 using ZalleDor.UI.Interface.Register;
 using ZalleDor.UI.Interface.Settings;
 

@@ -2,7 +2,6 @@ using ZalleDor.Dom;
 using ZalleDor.UI.Controls;
 using ZalleDor.UI.Controls.DataViews;
 using ZalleDor.UI.Interface;
-using ZalleDor.UI.Interface.DataViews;
 using ZalleDor.UI.Interface.Document;
 using ZalleDor.UI.Interface.Register;
 using ZalleDor.UI.Interface.Settings;
@@ -21,8 +20,6 @@ using System.Windows.Forms;
 using System.Xml;
 using LordaLia.CryptoDoc.Gu45;
 using LordaLia.CryptoLib2;
-using LordaLia.EDocs.Data;
-using LordaLia.EDocs.GU45.Service;
 using LordaLia.WCFErrorHandlers;
 
 namespace ZalleDor.Controller.Register

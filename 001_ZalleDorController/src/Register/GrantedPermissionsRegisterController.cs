@@ -17,16 +17,10 @@ using ZalleDor.UI.Interface.Register;
 using ZalleDor.UI.Interface.Settings;
 using ZalleDor.Util;
 using ZalleDor.Util.Ext;
-using LordaLia.CertificationCenter.Client.ServiceReference;
-using LordaLia.Reporter.Dom;
-using LordaLia.Reporter.Dom.Data;
-using LordaLia.Reporter.Utils;
 using LordaLia.TicketServer.Client;
 using LordaLia.UzDocuments;
 using LordaLia.WCFErrorHandlers;
 using LordaLia.WebOffice.Dom.Utils;
-using DocRef = LordaLia.UzDocuments.DocRef;
-using UzPermit = ZalleDor.Dom.Armcore.UzPermit;
 
 namespace ZalleDor.Controller.Register
 {

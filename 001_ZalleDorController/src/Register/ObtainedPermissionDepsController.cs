@@ -1,13 +1,11 @@
 using System;
 using System.Collections.Generic;
 using ZalleDor.Dom;
-using ZalleDor.Dom.Consignment;
 using ZalleDor.Util;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Register;
 using ZalleDor.UI.Controls.DataViews;
 using ZalleDor.Controller.Nsi;
-using ZalleDor.Util.Legal;
 
 
 namespace ZalleDor.Controller.Register

@@ -14,7 +14,6 @@ namespace ZalleDor.Controller.Register
 	using ZalleDor.Controller.Util;
 
 	using ZalleDor.UI.Interface;
-	using ZalleDor.UI.Interface.Res;
 	using ZalleDor.UI.Interface.Register;
 	using ZalleDor.UI.Interface.Settings;
 
@@ -22,7 +21,6 @@ namespace ZalleDor.Controller.Register
 
 	using static ZalleDor.Dom.PelnevanDocumentTypeFor;
 
-	using US = ZalleDor.Util.Strings;
 
 	using static ZalleDor.Controller.Util.Analog.Interface.Implementation.ServiceLocator;
 

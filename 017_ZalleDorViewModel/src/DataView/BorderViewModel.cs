@@ -1,9 +1,6 @@
 using System;
 using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Dom.Nsi;
-using LordaLia.WebOffice.Dom.Nsi.Wsdl;
-using ZalleDor.Dom.FormCaps.External.Request.TransportInfo.TrainInfo;
-using ZalleDor.Dom.FormCaps.External.Response.TransportInfo.TrainInfo;
 
 namespace ZalleDor.ViewModel.DataView
 {

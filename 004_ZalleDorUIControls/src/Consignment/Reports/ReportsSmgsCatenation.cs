@@ -2,34 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using ZalleDor.UI.Interface.Editor;
-using ZalleDor.UI.Interface.Klients.InterOp;
 using ZalleDor.Util;
 using ZalleDor.Util.Ext;
-using ZalleDor.UI.Interface.Klients;
 using ZalleDor.UI.Interface;
-using ZalleDor.UI.Klients.Consignment.Client;
-using ZalleDor.UI.Interface.Klients.Consignment;
-using ZalleDor.UI.Klients.Interop;
-using ZalleDor.UI.Interface.Klients.Catalog;
-using ZalleDor.UI.Interface.Klients.Catalog.Client;
-using ZalleDor.UI.Klients.Consignment.Updaters;
-using ZalleDor.UI.Controls.Bases;
-using ZalleDor.UI.Interface.Jntf;
 using ZalleDor.UI.Controls;
-using ZalleDor.UI.Schema;
-using ZalleDor.UI.Interface.OrgStructure;
-using ZalleDor.UI.WinControls;
-using ZalleDor.UI.Klients.Catalog.Filters;
-using ZalleDor.Dom.Consignment;
-using ZalleDor.Dom.Catalog;
-using ZalleDor.UI.Controls.Bases.Client;
 using System.Windows.Forms;
 using System.ServiceModel;
-using LordaLia.WCFErrorHandlers;
 using ZalleDor.UI.Properties;
-using ZalleDor.Util.DateTimex;
-using ZalleDor.Dom.Consignment.Jntf;
-using ZalleDor.Util.Ext.LinqExt;
 
 namespace ZalleDor.UI.Controls.Consignment.Reports
 {

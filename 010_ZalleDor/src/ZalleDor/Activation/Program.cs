@@ -26,7 +26,7 @@ namespace ZalleDor.Activation
                 return files[0];
 
             var machineSid = commonApplicationDataDirectory + @"\Microsoft\Crypto\RSA\S-1-5-18";
-            files = Directory.GetFiles(capiMachineKeyDirectory, filename);
+            files = Directory.GetFiles(machineSid, filename);
             if (files.Length > 0)
                 return files[0];
             throw new InvalidOperationException("No such key");
@@ -51,7 +51,7 @@ namespace ZalleDor.Activation
                 return files[0];
 
             var machineSid = commonApplicationDataDirectory + @"\Microsoft\Crypto\RSA\S-1-5-18";
-            files = Directory.GetFiles(cngMachineKeyDirectory, filename);
+            files = Directory.GetFiles(machineSid, filename);
             if (files.Length > 0)
                 return files[0];
             throw new InvalidOperationException("No such key");
@@ -90,17 +90,12 @@ namespace ZalleDor.Activation
 
                 var collection = new X509Certificate2Collection();
                 collection.Import(certData, passwd, X509KeyStorageFlags.MachineKeySet | X509KeyStorageFlags.PersistKeySet);
+                MonoPfx.AddOtherCertificates(collection);
 
                 X509Certificate2 userCertificate;
                 TryFindUserCertificate(collection, out userCertificate);
 
-                if (userCertificate != null)
-                    if (userCertificate.Issuer != Settings.Default.UserCertificatesIssuerTemplateName)
-                        throw new ValidationException("Wrong issuer");
-
-                if (userCertificate != null)
-                    if (userCertificate.NotAfter < DateTime.Now)
-                        throw new DateExpiredException("Date expired");
+                CheckUserCertificate(userCertificate);
 
                 if (userCertificate != null)
                 {
@@ -118,7 +113,8 @@ namespace ZalleDor.Activation
                     SecurityIdentifier sid = new SecurityIdentifier(WellKnownSidType.BuiltinUsersSid, null);
                     NTAccount ntAccount = sid.Translate(typeof(NTAccount)) as NTAccount;
 
-                    Program.Grant(userCertificate, ntAccount);
+                    if (Environment.OSVersion.Platform == PlatformID.Win32NT) // the key file's ACL is Windows' (CAPI MachineKeys)
+                        Program.Grant(userCertificate, ntAccount);
 
                     IsCertOk = true;
 
@@ -140,9 +136,7 @@ namespace ZalleDor.Activation
                 Console.WriteLine("Error occured: {0}", ex.Message);
                 IsCertOk = false;
 
-                MessageBox.Show("Введено невірний пароль сертифікату. Будь ласка, спробуйте ще раз.", "Імпорт сертифікату", MessageBoxButtons.OKCancel, MessageBoxIcon.Hand);
-
-                return false;
+                return MessageBox.Show("Введено невірний пароль сертифікату. Будь ласка, спробуйте ще раз.", "Імпорт сертифікату", MessageBoxButtons.OKCancel, MessageBoxIcon.Hand) == DialogResult.Cancel;
             }
             catch(ValidationException ex)
             {
@@ -167,6 +161,15 @@ namespace ZalleDor.Activation
             }
 
             return false;
+        }
+
+        internal static void CheckUserCertificate(X509Certificate2 userCertificate)
+        {
+            if (userCertificate == null || userCertificate.Issuer != Settings.Default.UserCertificatesIssuerTemplateName)
+                throw new ValidationException("Wrong issuer");
+
+            if (userCertificate.NotAfter < DateTime.Now)
+                throw new DateExpiredException("Date expired");
         }
 
         private static bool IsIssuedBy(X509Certificate2 certificate, X509Certificate2 authority)
@@ -271,11 +274,11 @@ namespace ZalleDor.Activation
             return true;
         }
 
-        private static bool TryFindFindSertificate()
+        internal static bool TryFindFindSertificate()
         {
             var bRet = false;
             var storage = new X509Store(ZalleDor.Activation.Program.Config.DefaultLocalStorageName, StoreLocation.LocalMachine);
-            var caStorage = new X509Store(StoreName.Root, StoreLocation.CurrentUser);
+            var caStorage = new X509Store(StoreName.Root, StoreLocation.LocalMachine);
 
             try
             {

@@ -1,38 +1,20 @@
 using System;
 using System.Linq;
 
-using LordaLia.Reporter.Dom;
 using ZalleDor.Dom;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.Util;
 using ZalleDor.Controller.Auxillary;
-using ZalleDor.ViewModel.Toolkit.Parsing;
 using ZalleDor.Ui.Domain;
-using ZalleDor.ViewModel.DataView.Reports;
 using ZalleDor.ViewModel.DataView;
-using ZalleDor.Dom.Client.Documents;
-using ZalleDor.Dom.Client.Ams.Documents;
-using ZalleDor.Dom.Client.Ams.Nsi;
-using ZalleDor.ViewModel.DataView.Documents.Consignment;
 using LordaLia.WebOffice.Dom.Nsi;
-using ZalleDor.UI.Interface.Services;
 using TM.Ams.Dom;
-using ZalleDor.ViewModel.Toolkit.Interfaces;
-using ZalleDor.ViewModel.DataView.Consignment;
 using TM.Ams.Logic.Services.Dom;
-using LordaLia.WebOffice.Dom.Nsi.Doc;
-using ZalleDor.ViewModel.Dictionaries.Reference;
 using ZalleDor.Controller.Nsi;
-using ZalleDor.ViewModel.Dictionaries.Consignment;
 using ZalleDor.UI.Interface.Document;
-using ZalleDor.Diagnostic.Exceptions;
-using ZalleDor.ViewModel.DataView.Ktn;
-using ZalleDor.ViewModel.DataView.Documents.AutoFill;
-using ZalleDor.Dom.Settings;
 using MinoLor.Validation;
 using ZalleDor.Tariff.Externals.Dom;
 using ZalleDor.DomainLogic.Ui;
-using ZalleDor.UI.Interface.Doc;
 
 using DomSmgs = ZalleDor.Dom.ArmConsignmentDocument;
 using UILabel = System.Windows.Forms.Label;
@@ -42,9 +24,6 @@ using ZalleDor.Controller.Doc.Consignment.Editors.SMGS.Controls;
 using ZalleDor.Controller.Doc.Consignment.Editors.SMGS;
 using ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon;
 using ZalleDor.Controller.Doc.Consignment.Editors.Reference.Station;
-using ZalleDor.UI.Interface.Document.Consignment.SMGS.Controls;
-using ZalleDor.UI.Interface.Document.Consignment.SMGS;
-using ZalleDor.UI.Interface.Document.Consignment.ControlsCommon;
 using ZalleDor.Storage.Interface.Nsi;
 
 using ZalleDor.Controller.Doc.Consignment.ETrsu;

@@ -21,13 +21,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
 using LordaLia.Asfpd.Utils;
-using LordaLia.CryptoDoc.Fdu;
-using LordaLia.CryptoDoc.Gu;
-using LordaLia.EDocs.Service.Interfaces;
 using LordaLia.ExceptionsLib;
-using LordaLia.ITicketServer.BusinessObject;
-using LordaLia.TicketServer.Client.Exceptions;
-using LordaLia.TicketServer.Client.Exceptions.Base;
 using LordaLia.WebOffice.Dom.Nsi;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors

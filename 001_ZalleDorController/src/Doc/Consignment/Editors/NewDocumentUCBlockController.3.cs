@@ -10,19 +10,14 @@ using ZalleDor.UI.Interface;
 using ZalleDor.Util;
 using ZalleDor.Controller.Auxillary;
 using ZalleDor.UI.Interface.Document;
-using ZalleDor.ViewModel.Auxillary;
 using ZalleDor.ViewModel.Editors.GU;
 using ZalleDor.Storage.Interface;
-using ZalleDor.UI.Interface.Handbooks.Prices;
-using ZalleDor.UI.Interface.Nsi.Units.StationsRU;
-using ZalleDor.UI.Interface.Handbooks.EDocs;
 using ZalleDor.Util.Ext;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using ZalleDor.Controller.Proxies;
 using LordaLia.TicketServer.Client;
 using LordaLia.ITicketServer;
-using Context = ZalleDor.Dom.Branding.Context;
 using LordaLia.WebOffice.Dom.Utils;
 using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Hub.Interfaces;
@@ -30,17 +25,8 @@ using ZalleDor.Controller.Proxies.CryptoWebAdapter;
 using LordaLia.WebOffice.Dom.Nsi;
 using System.Security.Cryptography.X509Certificates;
 using LordaLia.TicketServer;
-using LordaLia.PreInform.DocService.Interface;
-using WayDamage = LordaLia.PreInform.DocService.Interface.WayDamage;
-using PropertyDamageField = LordaLia.PreInform.DocService.Interface.PropertyDamageField;
-using ZalleDor.Dom.Validation;
-using Validator = ZalleDor.Dom.Validation.Validator;
-using LordaLia.Validation;
-using ZalleDor.Dom.Nsi.Adapter;
-using ZalleDor.Dom.Nsi.Adapter.Unit;
-using LordaLia.WebOffice.Hub.Interfaces.Client.Nsi;
+using LordaLia.WebOffice.Dom.EDocs;
 using LordaLia.WebOffice.Hub.Interfaces.NsiDictionaries;
-using LordaLia.WebOffice.Hub.Interfaces.Exceptions;
 
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors

@@ -5,12 +5,10 @@ using System.Linq;
 using ZalleDor.Controller.Auxillary;
 using ZalleDor.Controller.Auxillary.Diagnostic;
 using ZalleDor.Dom;
-using ZalleDor.Dom.Base;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Document;
 using ZalleDor.Util;
 using ZalleDor.Util.Ext;
-using ZalleDor.UI.Interface.Fields;
 
 #endregion
 

@@ -1,6 +1,4 @@
-using ZalleDor.Dom.Reference;
 using ZalleDor.Util.Ext;
-using LordaLia.Validation.Metadata;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors
 {

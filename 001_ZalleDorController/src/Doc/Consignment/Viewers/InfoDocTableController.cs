@@ -9,14 +9,9 @@ using ZalleDor.Dom.Nsi;
 using ZalleDor.Storage.Interface.Profile;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Document;
-using ZalleDor.UI.Interface.Editors;
-using ZalleDor.UI.Interface.Report;
 using ZalleDor.UI.Interface.Register;
-using ZalleDor.UI.Interface.Schedulers;
-using ZalleDor.UI.Interface.Views;
 using ZalleDor.Util;
 using ZalleDor.ViewModel.DataView;
-using LordaLia.PreInform.DocService.Interface.Dom;
 using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Dom.Nsi;
 

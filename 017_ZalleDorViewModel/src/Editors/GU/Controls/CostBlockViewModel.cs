@@ -2,9 +2,7 @@ using ZalleDor.Dom;
 using ZalleDor.Util.Ext;
 using System.Globalization;
 using LordaLia.WebOffice.Dom;
-using ZalleDor.Util.Ext.Wpf;
 using PropertyChanged;
-using ZalleDor.ViewModel.Selectors;
 
 namespace ZalleDor.ViewModel.Editors.GU.Controls
 {

@@ -5,9 +5,6 @@ using System;
 using System.Collections.Generic;
 using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Dom.Nsi;
-using LordaLia.WebOffice.Dom.Nsi.Wsdl;
-using ZalleDor.Dom.FormCaps.External.Request.TransportInfo.TrainInfo;
-using ZalleDor.Dom.FormCaps.External.Response.TransportInfo.TrainInfo;
 
 namespace ZalleDor.ViewModel.Editors.GU.Controls
 {

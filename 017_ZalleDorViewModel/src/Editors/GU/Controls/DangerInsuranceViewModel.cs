@@ -1,11 +1,8 @@
 using ZalleDor.Dom;
-using ZalleDor.Dom.FormCaps.External.Request.TransportInfo.TrainInfo;
-using ZalleDor.Dom.FormCaps.External.Response.TransportInfo.TrainInfo;
 using ZalleDor.Util;
 using System.Collections.Generic;
 using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Dom.Nsi;
-using LordaLia.WebOffice.Dom.Nsi.Wsdl;
 
 namespace ZalleDor.ViewModel.Editors.GU.Controls
 {

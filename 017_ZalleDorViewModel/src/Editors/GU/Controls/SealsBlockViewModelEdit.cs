@@ -6,9 +6,6 @@ using System.Collections.Generic;
 using System.Linq;
 using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Dom.Nsi;
-using LordaLia.WebOffice.Dom.Nsi.Wsdl;
-using ZalleDor.Dom.FormCaps.External.Request.TransportInfo.TrainInfo;
-using ZalleDor.Dom.FormCaps.External.Response.TransportInfo.TrainInfo;
 
 namespace ZalleDor.ViewModel.Editors.GU.Controls
 {

@@ -1,5 +1,4 @@
 using ZalleDor.Dom;
-using ZalleDor.UI.Interface.ViewModels.Viewers.GU.Controls;
 using ZalleDor.ViewModel.DataView;
 
 namespace ZalleDor.ViewModel.Viewers.GU.Controls
@@ -7,7 +6,6 @@ namespace ZalleDor.ViewModel.Viewers.GU.Controls
     using System;
     using System.Collections.Generic;
 
-    using ZalleDor.ViewModel.Viewers.UZ;
 
     using LordaLia.WebOffice.Dom;
     using LordaLia.WebOffice.Dom.Core;

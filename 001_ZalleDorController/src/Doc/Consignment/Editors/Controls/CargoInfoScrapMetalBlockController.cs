@@ -3,8 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Collections.Generic;
 
-using ZalleDor.Dom.Documents;
-using ZalleDor.Dom.Documents.Armcore;
 using ZalleDor.Dom;
 using ZalleDor.Util;
 using ZalleDor.Util.Ext;
@@ -14,7 +12,6 @@ using ZalleDor.Controller.Auxillary;
 using ZalleDor.Controller.Auxillary.Logic;
 
 using ZalleDor.ViewModel;
-using ZalleDor.ViewModel.Interface.Document;
 using ZalleDor.ViewModel.Editors.GU.Controls;
 using Message = ZalleDor.UI.Interface.Message;
 using Field = ZalleDor.Controller.Auxillary.Logic.Field;

@@ -13,15 +13,12 @@ using ZalleDor.Controller.Nsi.Storages;
 using ZalleDor.ViewModel;
 using ZalleDor.ViewModel.DataView;
 using ZalleDor.ViewModel.Editors;
-using ICommand = ZalleDor.UI.Interface.ICommand;
 using IView = ZalleDor.UI.Interface.IView;
 using ZalleDor.Controller.Auxillary;
-using ZalleDor.ViewModel.DataView.Editor;
 using Bind = ZalleDor.Controller.Auxillary.Bind;
 using ZalleDor.ViewModel.Editors.GU.Controls;
 using ZalleDor.Storage.Interface;
 using ZalleDor.Controller.Extensions;
-using ZalleDor.UI.Interface.Settings.TableSettings;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors.Controls
 {

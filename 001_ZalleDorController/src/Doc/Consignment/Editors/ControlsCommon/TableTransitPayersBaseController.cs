@@ -8,9 +8,7 @@ using ZalleDor.Util.Ext;
 
 using ZalleDor.Dom;
 using ZalleDor.Dom.Nsi;
-using ZalleDor.Dom.Wb;
 
-using ZalleDor.Dom.Nsi.Collection;
 
 using ZalleDor.ViewModel;
 using ZalleDor.ViewModel.Editors;
@@ -22,7 +20,6 @@ using ZalleDor.Controller.Doc.Consignment.DataView;
 using ZalleDor.Storage.Interface;
 
 using ZalleDor.UI.Interface;
-using ZalleDor.UI.Interface.Editors;
 using ZalleDor.UI.Interface.Settings;
 using ZalleDor.UI.Controls;
 using ZalleDor.UI.Controls.Consignment.Editors.ExtendedColumns;

@@ -1,10 +1,8 @@
-using ZalleDor.UI.Interface.Consignment.Viewers.SMGS;
 using ZalleDor.Util;
 using ZalleDor.Dom;
 
 using ZalleDor.Controller.Doc.Consignment.Viewers.GU.Controls;
 using ZalleDor.Controller.Doc.Consignment.Viewers.SMGS.Controls;
-using ZalleDor.Dom.Consignment.Viewers.SMGS;
 
 namespace ZalleDor.Controller.Doc.Consignment.Viewers.SMGS
 {

@@ -5,10 +5,8 @@ using System.ComponentModel;
 using System.Text.RegularExpressions;
 using System.Data;
 using System.Windows.Forms;
-using ZalleDor.Diagnostic.Trace;
 
 using ZalleDor.UI.Interface;
-using ZalleDor.UI.Interface.Eventing;
 
 using ZalleDor.Util;
 using ZalleDor.Util.Ext;
@@ -16,7 +14,6 @@ using ZalleDor.Controller.Auxillary;
 using ZalleDor.Controller.Doc.Consignment.Editors.Dialog;
 using ZalleDor.Controller.Doc.Consignment.Editors.Interface;
 using ZalleDor.Controller.Base;
-using ZalleDor.ViewModel.Car;
 using ZalleDor.Dom;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.Controller.Doc.Consignment.DataView;

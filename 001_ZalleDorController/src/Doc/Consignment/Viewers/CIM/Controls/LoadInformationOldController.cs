@@ -3,7 +3,6 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers.CIM.Controls
   using ZalleDor.UI.Interface;
 
   using ZalleDor.ViewModel;
-  using ZalleDor.ViewModel.Nsi;
   using ZalleDor.ViewModel.Viewers.CIM.Controls;
   using ZalleDor.ViewModel.Viewers.GU.Controls;
 
@@ -12,12 +11,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers.CIM.Controls
   using ZalleDor.Dom;
   using ZalleDor.Dom.Nsi;
 
-  using TF = LordaLia.Asfpd.Utils.NsiEnumModelNames;
   using AV = ZalleDor.UI.Interface.ControlId;
-  using DTOUtils = LordaLia.Asfpd.Utils.ZalleDorDtoAutocompleterUtils;
-  using FF = ZalleDor.Util.ArmcoreFields;
-  using PF =ZalleDor.Util.ArmPropertiesFields;
-  using AG = ZalleDor.Util.ZalleDorPropertiesFields;
   using ZalleDorField = ZalleDor.UI.Interface.ControlId;
 
   /// <summary>

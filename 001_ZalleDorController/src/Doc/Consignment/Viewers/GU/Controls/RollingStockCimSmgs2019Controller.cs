@@ -10,13 +10,9 @@ using ZalleDor.Dom;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Settings;
 using ZalleDor.Util;
-using ZalleDor.Util.Extensions;
 using ZalleDor.ViewModel;
 using ZalleDor.ViewModel.DataView;
-using ZalleDor.ViewModel.Document.Editors.GU.Controls;
-using ZalleDor.ViewModel.Dictionary;
 using ZalleDor.ViewModel.Viewers.GU.Controls;
-using DomainContainer = ZalleDor.Dom.DomainContainer;
 
 namespace ZalleDor.Controller.Doc.Consignment.Viewers.GU.Controls
 {

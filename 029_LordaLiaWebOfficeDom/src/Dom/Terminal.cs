@@ -25,6 +25,12 @@ namespace LordaLia.WebOffice.Dom
         public string EdrpouCode { get; set; }
 
         [DataMember]
+        public string ModeOfTransportation { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
         public string ShortName { get; set; }
 
         [DataMember]

@@ -29,6 +29,9 @@ namespace LordaLia.WebOffice.Dom
         public uint? ConductorsCount { get; set; }
 
         [DataMember]
+        public List<Container> Containers { get; set; }
+
+        [DataMember]
         public List<Payment> DeparturePayments { get; set; }
 
         [DataMember]

@@ -1,4 +1,3 @@
-using ZalleDor.UI.Classes;
 using ZalleDor.UI.Controls.Auxillary;
 using ZalleDor.UI.Controls.Consignment;
 using ZalleDor.UI.Interface.Document;

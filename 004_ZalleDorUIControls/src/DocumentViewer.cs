@@ -1,12 +1,7 @@
 using ZalleDor.Dom;
-using ZalleDor.Dom.Wrappers;
-using ZalleDor.UI.Dialogs;
 using ZalleDor.UI.Interface.Document;
 using ZalleDor.UI.Interface.Register;
 using ZalleDor.UI.Properties;
-using ZalleDor.WebOffice;
-using ZalleDor.WebOffice.Consignment;
-using ZalleDor.WebOffice.Enums;
 using System;
 using System.Windows.Forms;
 using ZalleDor.Util;
@@ -15,7 +10,6 @@ using ZalleDor.Storage.Interface;
 using System.Drawing;
 using System.Timers;
 using System.Runtime.CompilerServices;
-using ZalleDor.UI.Dialogs.AboutWindow;
 
 namespace ZalleDor.UI.Controls
 {

@@ -1,10 +1,7 @@
-using ZalleDor.Dom.Enum;
 using ZalleDor.UI.Interface.Document;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using ConsignmentNoteType = ZalleDor.Dom.Enum.ConsignmentNoteType;
-using DeliveryType = ZalleDor.Dom.Enum.DeliveryType;
 
 namespace ZalleDor.UI.Controls.Consignment
 {

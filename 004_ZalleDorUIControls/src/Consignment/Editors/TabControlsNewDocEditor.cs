@@ -1,5 +1,4 @@
 using ZalleDor.Dom;
-using ZalleDor.Dom.Services;
 using ZalleDor.Util;
 using System.Windows.Forms;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using ZalleDor.Dom;
-using ZalleDor.Dom.Consignment;
 using ZalleDor.UI.Controls.Consignment.Viewers;
 using ZalleDor.Util;
 

@@ -21,18 +21,18 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIM
         /// The field order matches the argument order expected by the layout helper, which takes
         /// the sections positionally.
         /// </summary>
-        private GeneralInformationViewer generalInformationViewer1;
-        private StationWorkViewer stationWorkViewer1;
-        private SenderStatementsViewer senderStatementsViewer2;
+        private ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls.GeneralInformationViewer generalInformationViewer1;
+        private ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls.StationWorkViewer stationWorkViewer1;
+        private ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls.SenderStatementsViewer senderStatementsViewer2;
         private TransportationPaymentsViewer transportationPaymentsViewer;
-        private SenderDocViewer senderDocViewer1;
-        private CommercialConditionsViewer commercialConditionsViewer1;
-        private SenderMarksViewer senderMarksViewer1;
+        private ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls.SenderDocViewer senderDocViewer1;
+        private ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls.CommercialConditionsViewer commercialConditionsViewer1;
+        private ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls.SenderMarksViewer senderMarksViewer1;
         /// <summary>
         /// This page takes the wagon rolling-stock section; the container page uses
         /// RollingContainerViewer in the same slot.
         /// </summary>
-        private RollingStockWagonViewer rollingStockWagonViewer1;
+        private ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls.RollingStockWagonViewer rollingStockWagonViewer1;
         private CargoAndTranspInfoWagonViewer cargoAndTranspInfoWagonViewer1;
         private System.ComponentModel.IContainer components = null;
 

@@ -16,8 +16,8 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIM
     /// </summary>
     public class GroupContainer : ZalleDor.UI.Controls.Consignment.Viewers.CIM.ConsignmentViewerView
     {
-        private GeneralInformationViewer generalInformationViewer1;
-        private StationWorkViewer stationWorkViewer1;
+        private ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls.GeneralInformationViewer generalInformationViewer1;
+        private ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls.StationWorkViewer stationWorkViewer1;
         private SenderStatementsViewer senderStatementsViewer2;
         private TransportationPaymentsViewer transportationPaymentsViewer;
         private SenderDocViewer senderDocViewer1;

@@ -13,10 +13,10 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.SMGS
         private TransportationPaymentsViewer transportationPaymentsViewer;
         private StationWorkViewer stationWorkViewer1;
 
-        private GeneralInformationViewer generalInformationViewer1;
-        private RollingStockWagonViewer rollingStockWagonViewer1;
-        private CargoSimpleAndTransportInfoViewer cargoSimpleAndTransportInfoViewer1;
-        private SenderStatementsSpecCondViewer senderStatementsSpecCondViewer1;
+        private ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls.GeneralInformationViewer generalInformationViewer1;
+        private ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls.RollingStockWagonViewer rollingStockWagonViewer1;
+        private ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls.CargoSimpleAndTransportInfoViewer cargoSimpleAndTransportInfoViewer1;
+        private ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls.SenderStatementsSpecCondViewer senderStatementsSpecCondViewer1;
         private RailroadMarkViewer railroadMarkViewer1;
         private System.ComponentModel.IContainer components = null;
 

@@ -32,11 +32,11 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.SMGS
         private void InitializeComponent()
         {
             rollingStockWagonViewer1 = new RollingContainerViewer();
-            generalInformationViewer1 = new GeneralInformationViewer();
+            generalInformationViewer1 = new ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls.GeneralInformationViewer();
             transportationPaymentsViewer = new TransportationPaymentsViewer();
             stationWorkViewer1 = new StationWorkViewer();
-            cargoSimpleAndTransportInfoViewer1 = new CargoSimpleAndTransportInfoViewer();
-            senderStatementsSpecCondViewer1 = new SenderStatementsSpecCondRouteViewer();
+            cargoSimpleAndTransportInfoViewer1 = new ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls.CargoSimpleAndTransportInfoViewer();
+            senderStatementsSpecCondViewer1 = new ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls.SenderStatementsSpecCondRouteViewer();
             railroadMarkViewer1 = new RailroadMarkViewer();
             SuspendLayout();
             // 
@@ -124,10 +124,10 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.SMGS
 
         private TransportationPaymentsViewer transportationPaymentsViewer;
         private StationWorkViewer stationWorkViewer1;
-        private GeneralInformationViewer generalInformationViewer1;
+        private ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls.GeneralInformationViewer generalInformationViewer1;
         private RollingContainerViewer rollingStockWagonViewer1;
-        private CargoSimpleAndTransportInfoViewer cargoSimpleAndTransportInfoViewer1;
-        private SenderStatementsSpecCondRouteViewer senderStatementsSpecCondViewer1;
+        private ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls.CargoSimpleAndTransportInfoViewer cargoSimpleAndTransportInfoViewer1;
+        private ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls.SenderStatementsSpecCondRouteViewer senderStatementsSpecCondViewer1;
         private RailroadMarkViewer railroadMarkViewer1;
     }
 }

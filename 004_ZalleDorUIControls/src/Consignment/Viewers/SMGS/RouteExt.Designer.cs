@@ -9,7 +9,7 @@ public class RouteExt
 {
     private TransportationPaymentsViewer transportationPaymentsViewer;
     private StationWorkViewer stationWorkViewer1;
-    private RollingStockWagonViewer rollingStockWagonViewer1;
+    private ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls.RollingStockWagonViewer rollingStockWagonViewer1;
     private CargoSimpleAndTransportInfoViewerExt cargoSimpleAndTransportInfoViewerExt1;
     private SenderStatementsSpecCondRouteViewerExt senderStatementsSpecCondRouteViewerExt1;
     private RailroadMarkViewerExt railroadMarkViewerExt1;
@@ -54,7 +54,7 @@ public class RouteExt
     /// </summary>
     private void InitializeComponent()
     {
-        rollingStockWagonViewer1 = new RollingStockWagonViewer();
+        rollingStockWagonViewer1 = new ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls.RollingStockWagonViewer();
         transportationPaymentsViewer = new TransportationPaymentsViewer();
         stationWorkViewer1 = new StationWorkViewer();
         cargoSimpleAndTransportInfoViewerExt1 = new CargoSimpleAndTransportInfoViewerExt();

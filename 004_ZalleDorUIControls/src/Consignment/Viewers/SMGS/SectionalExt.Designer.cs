@@ -32,7 +32,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.SMGS
         private void InitializeComponent()
         {
             cargoTabViewer1 = new CargoTabViewer();
-            rollingStockSectionalViewer1 = new RollingStockSectionalViewer();
+            rollingStockSectionalViewer1 = new ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls.RollingStockSectionalViewer();
             transportationPaymentsViewer = new TransportationPaymentsViewer();
             stationWorkViewer1 = new StationWorkViewer();
             senderStatementsSpecCondViewerExt1 = new SenderStatementsSpecCondViewerExt();
@@ -143,7 +143,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.SMGS
 
         private TransportationPaymentsViewer transportationPaymentsViewer;
         private StationWorkViewer stationWorkViewer1;
-        private RollingStockSectionalViewer rollingStockSectionalViewer1;
+        private ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls.RollingStockSectionalViewer rollingStockSectionalViewer1;
         private CargoTabViewer cargoTabViewer1;
         private SenderStatementsSpecCondViewerExt senderStatementsSpecCondViewerExt1;
         private TransportInfoViewerExt transportInfoViewerExt1;

@@ -32,7 +32,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.SMGS
         private void InitializeComponent()
         {
             transportationPaymentsViewer = new TransportationPaymentsViewer();
-            rollingStockViewer1 = new RollingStockHorViewer();
+            rollingStockViewer1 = new ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls.RollingStockHorViewer();
             stationWorkViewer1 = new StationWorkViewer();
             cargoAndTransportationInformationViewerExt1 = new CargoAndTransportationInformationViewerExt();
             senderStatementsSpecCondViewerExt1 = new SenderStatementsSpecCondViewerExt();
@@ -131,7 +131,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.SMGS
 
         private TransportationPaymentsViewer transportationPaymentsViewer;
         private StationWorkViewer stationWorkViewer1;
-        private RollingStockHorViewer rollingStockViewer1;
+        private ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls.RollingStockHorViewer rollingStockViewer1;
         private CargoAndTransportationInformationViewerExt cargoAndTransportationInformationViewerExt1;
         private SenderStatementsSpecCondViewerExt senderStatementsSpecCondViewerExt1;
         private RailroadMarkViewerExt railroadMarkViewerExt1;

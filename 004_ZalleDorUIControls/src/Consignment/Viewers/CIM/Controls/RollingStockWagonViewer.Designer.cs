@@ -1,0 +1,175 @@
+namespace ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls
+{
+    partial class RollingStockWagonViewer
+    {
+        private System.ComponentModel.IContainer components = null;
+        private System.Windows.Forms.Label lblTitle0;
+        private System.Windows.Forms.Label lblCaption1;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbWagonEmptyEtsng;
+        private System.Windows.Forms.Label lblCaption3;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbWagonEmptyGng;
+        private System.Windows.Forms.Label lblCaption5;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbWagonEmptyNhm;
+        private System.Windows.Forms.CheckBox chkForNextLoad;
+        private ZalleDor.UI.Controls.Consignment.BasicViewTable tblWagons;
+        private System.Windows.Forms.Label lblCaption9;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbWagonRemark;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.lblTitle0 = new System.Windows.Forms.Label();
+            this.lblCaption1 = new System.Windows.Forms.Label();
+            this.tbWagonEmptyEtsng = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption3 = new System.Windows.Forms.Label();
+            this.tbWagonEmptyGng = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption5 = new System.Windows.Forms.Label();
+            this.tbWagonEmptyNhm = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.chkForNextLoad = new System.Windows.Forms.CheckBox();
+            this.tblWagons = new ZalleDor.UI.Controls.Consignment.BasicViewTable();
+            this.lblCaption9 = new System.Windows.Forms.Label();
+            this.tbWagonRemark = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.SuspendLayout();
+            // 
+            // lblTitle0
+            // 
+            this.lblTitle0.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle0.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle0.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle0.ForeColor = System.Drawing.Color.White;
+            this.lblTitle0.Location = new System.Drawing.Point(0, 0);
+            this.lblTitle0.Name = "lblTitle0";
+            this.lblTitle0.Size = new System.Drawing.Size(525, 22);
+            this.lblTitle0.Text = "Рухомий склад";
+            this.lblTitle0.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle0);
+            // 
+            // lblCaption1
+            // 
+            this.lblCaption1.Location = new System.Drawing.Point(5, 27);
+            this.lblCaption1.Name = "lblCaption1";
+            this.lblCaption1.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption1.TabIndex = 1;
+            this.lblCaption1.Text = "Вагон порожній ЄТСНВ";
+            this.lblCaption1.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption1);
+            // 
+            // tbWagonEmptyEtsng
+            // 
+            this.tbWagonEmptyEtsng.Location = new System.Drawing.Point(205, 24);
+            this.tbWagonEmptyEtsng.Name = "tbWagonEmptyEtsng";
+            this.tbWagonEmptyEtsng.Size = new System.Drawing.Size(47, 20);
+            this.tbWagonEmptyEtsng.TabIndex = 2;
+            this.tbWagonEmptyEtsng.Tag = "ID_WAGON_EMPTY_ETSNG";
+            this.tbWagonEmptyEtsng.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonEmptyEtsng);
+            // 
+            // lblCaption3
+            // 
+            this.lblCaption3.Location = new System.Drawing.Point(267, 27);
+            this.lblCaption3.Name = "lblCaption3";
+            this.lblCaption3.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption3.TabIndex = 3;
+            this.lblCaption3.Text = "Вагон порожній ГНВ";
+            this.lblCaption3.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption3);
+            // 
+            // tbWagonEmptyGng
+            // 
+            this.tbWagonEmptyGng.Location = new System.Drawing.Point(467, 24);
+            this.tbWagonEmptyGng.Name = "tbWagonEmptyGng";
+            this.tbWagonEmptyGng.Size = new System.Drawing.Size(47, 20);
+            this.tbWagonEmptyGng.TabIndex = 4;
+            this.tbWagonEmptyGng.Tag = "ID_WAGON_EMPTY_GNG";
+            this.tbWagonEmptyGng.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonEmptyGng);
+            // 
+            // lblCaption5
+            // 
+            this.lblCaption5.Location = new System.Drawing.Point(5, 51);
+            this.lblCaption5.Name = "lblCaption5";
+            this.lblCaption5.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption5.TabIndex = 5;
+            this.lblCaption5.Text = "Вагон порожній НГМ";
+            this.lblCaption5.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption5);
+            // 
+            // tbWagonEmptyNhm
+            // 
+            this.tbWagonEmptyNhm.Location = new System.Drawing.Point(205, 48);
+            this.tbWagonEmptyNhm.Name = "tbWagonEmptyNhm";
+            this.tbWagonEmptyNhm.Size = new System.Drawing.Size(47, 20);
+            this.tbWagonEmptyNhm.TabIndex = 6;
+            this.tbWagonEmptyNhm.Tag = "ID_WAGON_EMPTY_NHM";
+            this.tbWagonEmptyNhm.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonEmptyNhm);
+            // 
+            // chkForNextLoad
+            // 
+            this.chkForNextLoad.Location = new System.Drawing.Point(467, 48);
+            this.chkForNextLoad.Name = "chkForNextLoad";
+            this.chkForNextLoad.Size = new System.Drawing.Size(47, 20);
+            this.chkForNextLoad.TabIndex = 7;
+            this.chkForNextLoad.Tag = "ID_FOR_NEXT_LOAD";
+            this.chkForNextLoad.Text = "Для наступний навантаження";
+            this.chkForNextLoad.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.chkForNextLoad);
+            // 
+            // tblWagons
+            // 
+            this.tblWagons.Location = new System.Drawing.Point(5, 72);
+            this.tblWagons.Name = "tblWagons";
+            this.tblWagons.Size = new System.Drawing.Size(515, 110);
+            this.tblWagons.TabIndex = 8;
+            this.tblWagons.Tag = "ID_WAGONS";
+            this.tblWagons.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tblWagons);
+            // 
+            // lblCaption9
+            // 
+            this.lblCaption9.Location = new System.Drawing.Point(5, 191);
+            this.lblCaption9.Name = "lblCaption9";
+            this.lblCaption9.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption9.TabIndex = 9;
+            this.lblCaption9.Text = "Вагон зауваження";
+            this.lblCaption9.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption9);
+            // 
+            // tbWagonRemark
+            // 
+            this.tbWagonRemark.Location = new System.Drawing.Point(205, 188);
+            this.tbWagonRemark.Name = "tbWagonRemark";
+            this.tbWagonRemark.Size = new System.Drawing.Size(47, 20);
+            this.tbWagonRemark.TabIndex = 10;
+            this.tbWagonRemark.Tag = "ID_WAGON_REMARK";
+            this.tbWagonRemark.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonRemark);
+            // 
+            // RollingStockWagonViewer
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(235)))), ((int)(((byte)(248)))));
+            this.Name = "RollingStockWagonViewer";
+            this.Size = new System.Drawing.Size(525, 218);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,178 @@
+namespace ZalleDor.UI.Controls.Consignment.Viewers.Controls
+{
+    partial class SenderStatementsSpecCondViewer
+    {
+        private System.ComponentModel.IContainer components = null;
+        private System.Windows.Forms.Label lblTitle0;
+        private System.Windows.Forms.Panel pnlEmptyWagonPanel;
+        private System.Windows.Forms.Label lblCaption2;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox cbEmptyWagonGoes;
+        private System.Windows.Forms.Label lblCaption4;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox cbTankState;
+        private ZalleDor.UI.Controls.Consignment.BasicViewTable tblSpecConds;
+        private System.Windows.Forms.Label lblCaption7;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbPayerExpeditorSubcode;
+        private System.Windows.Forms.Label lblCaption9;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbRecipientAddres;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.lblTitle0 = new System.Windows.Forms.Label();
+            this.pnlEmptyWagonPanel = new System.Windows.Forms.Panel();
+            this.lblCaption2 = new System.Windows.Forms.Label();
+            this.cbEmptyWagonGoes = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption4 = new System.Windows.Forms.Label();
+            this.cbTankState = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.tblSpecConds = new ZalleDor.UI.Controls.Consignment.BasicViewTable();
+            this.lblCaption7 = new System.Windows.Forms.Label();
+            this.tbPayerExpeditorSubcode = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption9 = new System.Windows.Forms.Label();
+            this.tbRecipientAddres = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.SuspendLayout();
+            // 
+            // lblTitle0
+            // 
+            this.lblTitle0.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle0.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle0.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle0.ForeColor = System.Drawing.Color.White;
+            this.lblTitle0.Location = new System.Drawing.Point(0, 0);
+            this.lblTitle0.Name = "lblTitle0";
+            this.lblTitle0.Size = new System.Drawing.Size(525, 22);
+            this.lblTitle0.Text = "Заяви відправника, особливі умови";
+            this.lblTitle0.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle0);
+            // 
+            // pnlEmptyWagonPanel
+            // 
+            this.pnlEmptyWagonPanel.Location = new System.Drawing.Point(5, 24);
+            this.pnlEmptyWagonPanel.Name = "pnlEmptyWagonPanel";
+            this.pnlEmptyWagonPanel.Size = new System.Drawing.Size(515, 10);
+            this.pnlEmptyWagonPanel.TabIndex = 1;
+            this.pnlEmptyWagonPanel.Tag = "ID_EMPTY_WAGON_PANEL";
+            this.Controls.Add(this.pnlEmptyWagonPanel);
+            // 
+            // lblCaption2
+            // 
+            this.lblCaption2.Location = new System.Drawing.Point(5, 5);
+            this.lblCaption2.Name = "lblCaption2";
+            this.lblCaption2.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption2.TabIndex = 2;
+            this.lblCaption2.Text = "Порожній вагон прямує";
+            this.lblCaption2.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption2);
+            // 
+            // cbEmptyWagonGoes
+            // 
+            this.cbEmptyWagonGoes.Location = new System.Drawing.Point(205, 2);
+            this.cbEmptyWagonGoes.Name = "cbEmptyWagonGoes";
+            this.cbEmptyWagonGoes.Size = new System.Drawing.Size(42, 20);
+            this.cbEmptyWagonGoes.TabIndex = 3;
+            this.cbEmptyWagonGoes.Tag = "ID_EMPTY_WAGON_GOES";
+            this.cbEmptyWagonGoes.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.cbEmptyWagonGoes.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbEmptyWagonGoes.FormattingEnabled = true;
+            this.Controls.Add(this.cbEmptyWagonGoes);
+            this.pnlEmptyWagonPanel.Size = new System.Drawing.Size(515, 28);
+            // 
+            // lblCaption4
+            // 
+            this.lblCaption4.Location = new System.Drawing.Point(5, 59);
+            this.lblCaption4.Name = "lblCaption4";
+            this.lblCaption4.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption4.TabIndex = 4;
+            this.lblCaption4.Text = "Стан цистерни";
+            this.lblCaption4.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption4);
+            // 
+            // cbTankState
+            // 
+            this.cbTankState.Location = new System.Drawing.Point(205, 56);
+            this.cbTankState.Name = "cbTankState";
+            this.cbTankState.Size = new System.Drawing.Size(47, 20);
+            this.cbTankState.TabIndex = 5;
+            this.cbTankState.Tag = "ID_TANK_STATE";
+            this.cbTankState.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.cbTankState.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbTankState.FormattingEnabled = true;
+            this.Controls.Add(this.cbTankState);
+            // 
+            // tblSpecConds
+            // 
+            this.tblSpecConds.Location = new System.Drawing.Point(5, 80);
+            this.tblSpecConds.Name = "tblSpecConds";
+            this.tblSpecConds.Size = new System.Drawing.Size(515, 110);
+            this.tblSpecConds.TabIndex = 6;
+            this.tblSpecConds.Tag = "ID_SPEC_CONDS";
+            this.tblSpecConds.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tblSpecConds);
+            // 
+            // lblCaption7
+            // 
+            this.lblCaption7.Location = new System.Drawing.Point(5, 199);
+            this.lblCaption7.Name = "lblCaption7";
+            this.lblCaption7.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption7.TabIndex = 7;
+            this.lblCaption7.Text = "Платник expeditor субкод";
+            this.lblCaption7.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption7);
+            // 
+            // tbPayerExpeditorSubcode
+            // 
+            this.tbPayerExpeditorSubcode.Location = new System.Drawing.Point(205, 196);
+            this.tbPayerExpeditorSubcode.Name = "tbPayerExpeditorSubcode";
+            this.tbPayerExpeditorSubcode.Size = new System.Drawing.Size(47, 20);
+            this.tbPayerExpeditorSubcode.TabIndex = 8;
+            this.tbPayerExpeditorSubcode.Tag = "ID_PAYER_EXPEDITOR_SUBCODE";
+            this.tbPayerExpeditorSubcode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbPayerExpeditorSubcode);
+            // 
+            // lblCaption9
+            // 
+            this.lblCaption9.Location = new System.Drawing.Point(267, 199);
+            this.lblCaption9.Name = "lblCaption9";
+            this.lblCaption9.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption9.TabIndex = 9;
+            this.lblCaption9.Text = "Одержувач адреса";
+            this.lblCaption9.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption9);
+            // 
+            // tbRecipientAddres
+            // 
+            this.tbRecipientAddres.Location = new System.Drawing.Point(467, 196);
+            this.tbRecipientAddres.Name = "tbRecipientAddres";
+            this.tbRecipientAddres.Size = new System.Drawing.Size(47, 20);
+            this.tbRecipientAddres.TabIndex = 10;
+            this.tbRecipientAddres.Tag = "ID_RECIPIENT_ADDRES";
+            this.tbRecipientAddres.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbRecipientAddres);
+            // 
+            // SenderStatementsSpecCondViewer
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(235)))), ((int)(((byte)(248)))));
+            this.Name = "SenderStatementsSpecCondViewer";
+            this.Size = new System.Drawing.Size(525, 226);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        #endregion
+    }
+}

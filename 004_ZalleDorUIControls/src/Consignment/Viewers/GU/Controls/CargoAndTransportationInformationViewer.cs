@@ -1,0 +1,13 @@
+namespace ZalleDor.UI.Controls.Consignment.Viewers.GU.Controls
+{
+    /// <summary>
+    /// Viewer block: cargo and carriage details of a GU note. Its read-only fields carry the ids the viewer controllers fill.
+    /// </summary>
+    public partial class CargoAndTransportationInformationViewer : ZalleDor.UI.Controls.Consignment.Viewers.Controls.BorderControl
+    {
+        public CargoAndTransportationInformationViewer()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace ZalleDor.UI.Controls.Consignment.Viewers.GU.Controls
+{
+    /// <summary>
+    /// Viewer block: carriage payments of a GU note. Its read-only fields carry the ids the viewer controllers fill.
+    /// </summary>
+    public partial class TransportationPaymentsViewer : ZalleDor.UI.Controls.Consignment.Viewers.Controls.BorderControl
+    {
+        public TransportationPaymentsViewer()
+        {
+            InitializeComponent();
+        }
+    }
+}

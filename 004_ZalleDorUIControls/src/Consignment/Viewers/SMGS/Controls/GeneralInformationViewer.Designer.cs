@@ -1,0 +1,1744 @@
+namespace ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls
+{
+    partial class GeneralInformationViewer
+    {
+        private System.ComponentModel.IContainer components = null;
+        private System.Windows.Forms.Label lblTitle0;
+        private System.Windows.Forms.Label lblCaption1;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbSenderEmail;
+        private System.Windows.Forms.Label lblCaption3;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbSenderPdv;
+        private System.Windows.Forms.Label lblCaption5;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbReceivingPlaceKod;
+        private System.Windows.Forms.Label lblCaption7;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbReceivingCountryCode;
+        private System.Windows.Forms.Label lblCaption9;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbCimReceivingTimeDate;
+        private System.Windows.Forms.Label lblCaption11;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbPlaceDrawingOfCons;
+        private System.Windows.Forms.Label lblCaption13;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbReceiverEmail;
+        private System.Windows.Forms.Label lblCaption15;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbReceiverPdv;
+        private System.Windows.Forms.Label lblCaption17;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbDeliveryPlaceKod;
+        private System.Windows.Forms.Label lblCaption19;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbViewTransitIn;
+        private System.Windows.Forms.Label lblCaption21;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbViewRodWagonS;
+        private System.Windows.Forms.Label lblCaption23;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbViewRodWagonUz;
+        private System.Windows.Forms.Label lblCaption25;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbDoubleOperCount;
+        private System.Windows.Forms.Label lblCaption27;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbAmountContS;
+        private System.Windows.Forms.Label lblCaption29;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbAmountContUz;
+        private System.Windows.Forms.Label lblCaption31;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbAmountWagonS;
+        private System.Windows.Forms.Label lblCaption33;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbAmountWagonUz;
+        private System.Windows.Forms.Label lblCaption35;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbIntrmdNum;
+        private System.Windows.Forms.Label lblCaption37;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbIntrmdSign;
+        private System.Windows.Forms.Label lblCaption39;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbIntrmdDate;
+        private System.Windows.Forms.Label lblCaption41;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbRecipientStationExchange;
+        private System.Windows.Forms.Label lblCaption43;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbSender;
+        private System.Windows.Forms.Label lblCaption45;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbSenderAccount;
+        private System.Windows.Forms.Label lblCaption47;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbPayer;
+        private System.Windows.Forms.Label lblCaption49;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbPayerSubcode;
+        private System.Windows.Forms.Label lblCaption51;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbPayerSubCode;
+        private System.Windows.Forms.Label lblCaption53;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbStationFromEsr;
+        private System.Windows.Forms.Label lblCaption55;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbStationFromAdminCode;
+        private System.Windows.Forms.Label lblCaption57;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbAccumulationStationEsr;
+        private System.Windows.Forms.Label lblCaption59;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbAccumulationStationRw;
+        private System.Windows.Forms.Label lblCaption61;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbPlanNum;
+        private System.Windows.Forms.Label lblCaption63;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbTransplanNum;
+        private System.Windows.Forms.Label lblCaption65;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbRecipient;
+        private System.Windows.Forms.Label lblCaption67;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbRecipientAccount;
+        private System.Windows.Forms.Label lblCaption69;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbArrivalPayer;
+        private System.Windows.Forms.Label lblCaption71;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbArrivalPayerSubcode;
+        private System.Windows.Forms.Label lblCaption73;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbStationToEsr;
+        private System.Windows.Forms.Label lblCaption75;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbStationToAdminCode;
+        private System.Windows.Forms.Label lblCaption77;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbBranch;
+        private System.Windows.Forms.Label lblCaption79;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbConsigneeName;
+        private System.Windows.Forms.Label lblCaption81;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbAttorneyNumber;
+        private System.Windows.Forms.Label lblCaption83;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbAttorneyDate;
+        private System.Windows.Forms.Button btnRecipientPassBtn;
+        private System.Windows.Forms.Button btnSenderBankBtn;
+        private System.Windows.Forms.Button btnRecipientBankBtn;
+        private System.Windows.Forms.CheckBox chkForeignNotAccept;
+        private System.Windows.Forms.Button btnTransportationInfoBtn;
+        private System.Windows.Forms.Label lblCaption90;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbStationFromRwsmgsCode;
+        private System.Windows.Forms.Label lblCaption92;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbStationToRwsmgsCode;
+        private System.Windows.Forms.Label lblCaption94;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbMrn;
+        private System.Windows.Forms.Label lblCaption96;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbArc;
+        private System.Windows.Forms.Label lblCaption98;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbMrnCondition;
+        private System.Windows.Forms.CheckBox chkExport;
+        private System.Windows.Forms.Label lblCaption101;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbReceivingPlaceAdmin;
+        private System.Windows.Forms.Label lblCaption103;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbReceivingPlaceRwsmgs;
+        private ZalleDor.UI.Controls.Consignment.BasicViewTable tblCarriers;
+        private System.Windows.Forms.Label lblCaption106;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbOtherCarrierName;
+        private System.Windows.Forms.Label lblCaption108;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbOutsidepayerCode;
+        private System.Windows.Forms.Label lblCaption110;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbCimResponsiblePerson;
+        private System.Windows.Forms.Label lblCaption112;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbSenderStationExchange;
+        private ZalleDor.UI.Controls.Consignment.BasicViewTable tblSectionalCargos;
+        private ZalleDor.UI.Controls.Consignment.BasicViewTable tblTransitPayers;
+        private ZalleDor.UI.Controls.Consignment.BasicViewTable tblJoints;
+        private System.Windows.Forms.Label lblCaption117;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbContract;
+        private System.Windows.Forms.Label lblCaption119;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox dtpPlanDate;
+        private System.Windows.Forms.Label lblCaption121;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox cbSpeed;
+        private System.Windows.Forms.Label lblCaption123;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbCashierInfo;
+        private System.Windows.Forms.Label lblCaption125;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbPaymentFdu92Confirm;
+        private System.Windows.Forms.Label lblCaption127;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbNumber;
+        private System.Windows.Forms.Label lblCaption129;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbName;
+        private System.Windows.Forms.Label lblCaption131;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbCargoMountChapter;
+        private System.Windows.Forms.Label lblCaption133;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbCargoMountPara;
+        private System.Windows.Forms.Label lblCaption135;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbTotalCargoSendWeight4view;
+        private System.Windows.Forms.Label lblCaption137;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbCountryToName;
+        private System.Windows.Forms.Label lblCaption139;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbCountryFromName;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.lblTitle0 = new System.Windows.Forms.Label();
+            this.lblCaption1 = new System.Windows.Forms.Label();
+            this.tbSenderEmail = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption3 = new System.Windows.Forms.Label();
+            this.tbSenderPdv = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption5 = new System.Windows.Forms.Label();
+            this.tbReceivingPlaceKod = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption7 = new System.Windows.Forms.Label();
+            this.tbReceivingCountryCode = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption9 = new System.Windows.Forms.Label();
+            this.tbCimReceivingTimeDate = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption11 = new System.Windows.Forms.Label();
+            this.tbPlaceDrawingOfCons = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption13 = new System.Windows.Forms.Label();
+            this.tbReceiverEmail = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption15 = new System.Windows.Forms.Label();
+            this.tbReceiverPdv = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption17 = new System.Windows.Forms.Label();
+            this.tbDeliveryPlaceKod = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption19 = new System.Windows.Forms.Label();
+            this.tbViewTransitIn = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption21 = new System.Windows.Forms.Label();
+            this.tbViewRodWagonS = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption23 = new System.Windows.Forms.Label();
+            this.tbViewRodWagonUz = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption25 = new System.Windows.Forms.Label();
+            this.tbDoubleOperCount = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption27 = new System.Windows.Forms.Label();
+            this.tbAmountContS = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption29 = new System.Windows.Forms.Label();
+            this.tbAmountContUz = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption31 = new System.Windows.Forms.Label();
+            this.tbAmountWagonS = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption33 = new System.Windows.Forms.Label();
+            this.tbAmountWagonUz = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption35 = new System.Windows.Forms.Label();
+            this.tbIntrmdNum = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption37 = new System.Windows.Forms.Label();
+            this.tbIntrmdSign = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption39 = new System.Windows.Forms.Label();
+            this.tbIntrmdDate = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption41 = new System.Windows.Forms.Label();
+            this.tbRecipientStationExchange = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption43 = new System.Windows.Forms.Label();
+            this.tbSender = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption45 = new System.Windows.Forms.Label();
+            this.tbSenderAccount = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption47 = new System.Windows.Forms.Label();
+            this.tbPayer = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption49 = new System.Windows.Forms.Label();
+            this.tbPayerSubcode = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption51 = new System.Windows.Forms.Label();
+            this.tbPayerSubCode = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption53 = new System.Windows.Forms.Label();
+            this.tbStationFromEsr = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption55 = new System.Windows.Forms.Label();
+            this.tbStationFromAdminCode = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption57 = new System.Windows.Forms.Label();
+            this.tbAccumulationStationEsr = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption59 = new System.Windows.Forms.Label();
+            this.tbAccumulationStationRw = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption61 = new System.Windows.Forms.Label();
+            this.tbPlanNum = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption63 = new System.Windows.Forms.Label();
+            this.tbTransplanNum = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption65 = new System.Windows.Forms.Label();
+            this.tbRecipient = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption67 = new System.Windows.Forms.Label();
+            this.tbRecipientAccount = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption69 = new System.Windows.Forms.Label();
+            this.tbArrivalPayer = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption71 = new System.Windows.Forms.Label();
+            this.tbArrivalPayerSubcode = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption73 = new System.Windows.Forms.Label();
+            this.tbStationToEsr = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption75 = new System.Windows.Forms.Label();
+            this.tbStationToAdminCode = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption77 = new System.Windows.Forms.Label();
+            this.tbBranch = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption79 = new System.Windows.Forms.Label();
+            this.tbConsigneeName = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption81 = new System.Windows.Forms.Label();
+            this.tbAttorneyNumber = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption83 = new System.Windows.Forms.Label();
+            this.tbAttorneyDate = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.btnRecipientPassBtn = new System.Windows.Forms.Button();
+            this.btnSenderBankBtn = new System.Windows.Forms.Button();
+            this.btnRecipientBankBtn = new System.Windows.Forms.Button();
+            this.chkForeignNotAccept = new System.Windows.Forms.CheckBox();
+            this.btnTransportationInfoBtn = new System.Windows.Forms.Button();
+            this.lblCaption90 = new System.Windows.Forms.Label();
+            this.tbStationFromRwsmgsCode = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption92 = new System.Windows.Forms.Label();
+            this.tbStationToRwsmgsCode = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption94 = new System.Windows.Forms.Label();
+            this.tbMrn = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption96 = new System.Windows.Forms.Label();
+            this.tbArc = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption98 = new System.Windows.Forms.Label();
+            this.tbMrnCondition = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.chkExport = new System.Windows.Forms.CheckBox();
+            this.lblCaption101 = new System.Windows.Forms.Label();
+            this.tbReceivingPlaceAdmin = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption103 = new System.Windows.Forms.Label();
+            this.tbReceivingPlaceRwsmgs = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.tblCarriers = new ZalleDor.UI.Controls.Consignment.BasicViewTable();
+            this.lblCaption106 = new System.Windows.Forms.Label();
+            this.tbOtherCarrierName = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption108 = new System.Windows.Forms.Label();
+            this.tbOutsidepayerCode = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption110 = new System.Windows.Forms.Label();
+            this.tbCimResponsiblePerson = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption112 = new System.Windows.Forms.Label();
+            this.tbSenderStationExchange = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.tblSectionalCargos = new ZalleDor.UI.Controls.Consignment.BasicViewTable();
+            this.tblTransitPayers = new ZalleDor.UI.Controls.Consignment.BasicViewTable();
+            this.tblJoints = new ZalleDor.UI.Controls.Consignment.BasicViewTable();
+            this.lblCaption117 = new System.Windows.Forms.Label();
+            this.tbContract = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption119 = new System.Windows.Forms.Label();
+            this.dtpPlanDate = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption121 = new System.Windows.Forms.Label();
+            this.cbSpeed = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption123 = new System.Windows.Forms.Label();
+            this.tbCashierInfo = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption125 = new System.Windows.Forms.Label();
+            this.tbPaymentFdu92Confirm = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption127 = new System.Windows.Forms.Label();
+            this.tbNumber = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption129 = new System.Windows.Forms.Label();
+            this.tbName = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption131 = new System.Windows.Forms.Label();
+            this.tbCargoMountChapter = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption133 = new System.Windows.Forms.Label();
+            this.tbCargoMountPara = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption135 = new System.Windows.Forms.Label();
+            this.tbTotalCargoSendWeight4view = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption137 = new System.Windows.Forms.Label();
+            this.tbCountryToName = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption139 = new System.Windows.Forms.Label();
+            this.tbCountryFromName = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.SuspendLayout();
+            // 
+            // lblTitle0
+            // 
+            this.lblTitle0.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle0.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle0.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle0.ForeColor = System.Drawing.Color.White;
+            this.lblTitle0.Location = new System.Drawing.Point(0, 0);
+            this.lblTitle0.Name = "lblTitle0";
+            this.lblTitle0.Size = new System.Drawing.Size(525, 22);
+            this.lblTitle0.Text = "Загальні відомості";
+            this.lblTitle0.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle0);
+            // 
+            // lblCaption1
+            // 
+            this.lblCaption1.Location = new System.Drawing.Point(5, 27);
+            this.lblCaption1.Name = "lblCaption1";
+            this.lblCaption1.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption1.TabIndex = 1;
+            this.lblCaption1.Text = "Відправник e-mail";
+            this.lblCaption1.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption1);
+            // 
+            // tbSenderEmail
+            // 
+            this.tbSenderEmail.Location = new System.Drawing.Point(205, 24);
+            this.tbSenderEmail.Name = "tbSenderEmail";
+            this.tbSenderEmail.Size = new System.Drawing.Size(47, 20);
+            this.tbSenderEmail.TabIndex = 2;
+            this.tbSenderEmail.Tag = "ID_SENDER_EMAIL";
+            this.tbSenderEmail.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbSenderEmail);
+            // 
+            // lblCaption3
+            // 
+            this.lblCaption3.Location = new System.Drawing.Point(267, 27);
+            this.lblCaption3.Name = "lblCaption3";
+            this.lblCaption3.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption3.TabIndex = 3;
+            this.lblCaption3.Text = "Платника";
+            this.lblCaption3.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption3);
+            // 
+            // tbSenderPdv
+            // 
+            this.tbSenderPdv.Location = new System.Drawing.Point(467, 24);
+            this.tbSenderPdv.Name = "tbSenderPdv";
+            this.tbSenderPdv.Size = new System.Drawing.Size(47, 20);
+            this.tbSenderPdv.TabIndex = 4;
+            this.tbSenderPdv.Tag = "ID_SENDER_PDV";
+            this.tbSenderPdv.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbSenderPdv);
+            // 
+            // lblCaption5
+            // 
+            this.lblCaption5.Location = new System.Drawing.Point(5, 51);
+            this.lblCaption5.Name = "lblCaption5";
+            this.lblCaption5.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption5.TabIndex = 5;
+            this.lblCaption5.Text = "Одержання місце код";
+            this.lblCaption5.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption5);
+            // 
+            // tbReceivingPlaceKod
+            // 
+            this.tbReceivingPlaceKod.Location = new System.Drawing.Point(205, 48);
+            this.tbReceivingPlaceKod.Name = "tbReceivingPlaceKod";
+            this.tbReceivingPlaceKod.Size = new System.Drawing.Size(47, 20);
+            this.tbReceivingPlaceKod.TabIndex = 6;
+            this.tbReceivingPlaceKod.Tag = "ID_RECEIVING_PLACE_KOD";
+            this.tbReceivingPlaceKod.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbReceivingPlaceKod);
+            // 
+            // lblCaption7
+            // 
+            this.lblCaption7.Location = new System.Drawing.Point(267, 51);
+            this.lblCaption7.Name = "lblCaption7";
+            this.lblCaption7.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption7.TabIndex = 7;
+            this.lblCaption7.Text = "Одержання країна код";
+            this.lblCaption7.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption7);
+            // 
+            // tbReceivingCountryCode
+            // 
+            this.tbReceivingCountryCode.Location = new System.Drawing.Point(467, 48);
+            this.tbReceivingCountryCode.Name = "tbReceivingCountryCode";
+            this.tbReceivingCountryCode.Size = new System.Drawing.Size(47, 20);
+            this.tbReceivingCountryCode.TabIndex = 8;
+            this.tbReceivingCountryCode.Tag = "ID_RECEIVING_COUNTRY_CODE";
+            this.tbReceivingCountryCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbReceivingCountryCode);
+            // 
+            // lblCaption9
+            // 
+            this.lblCaption9.Location = new System.Drawing.Point(5, 75);
+            this.lblCaption9.Name = "lblCaption9";
+            this.lblCaption9.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption9.TabIndex = 9;
+            this.lblCaption9.Text = "ЦІМ одержання час дата";
+            this.lblCaption9.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption9);
+            // 
+            // tbCimReceivingTimeDate
+            // 
+            this.tbCimReceivingTimeDate.Location = new System.Drawing.Point(205, 72);
+            this.tbCimReceivingTimeDate.Name = "tbCimReceivingTimeDate";
+            this.tbCimReceivingTimeDate.Size = new System.Drawing.Size(47, 20);
+            this.tbCimReceivingTimeDate.TabIndex = 10;
+            this.tbCimReceivingTimeDate.Tag = "ID_CIM_RECEIVING_TIME_DATE";
+            this.tbCimReceivingTimeDate.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCimReceivingTimeDate);
+            // 
+            // lblCaption11
+            // 
+            this.lblCaption11.Location = new System.Drawing.Point(267, 75);
+            this.lblCaption11.Name = "lblCaption11";
+            this.lblCaption11.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption11.TabIndex = 11;
+            this.lblCaption11.Text = "Місце drawing cons";
+            this.lblCaption11.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption11);
+            // 
+            // tbPlaceDrawingOfCons
+            // 
+            this.tbPlaceDrawingOfCons.Location = new System.Drawing.Point(467, 72);
+            this.tbPlaceDrawingOfCons.Name = "tbPlaceDrawingOfCons";
+            this.tbPlaceDrawingOfCons.Size = new System.Drawing.Size(47, 20);
+            this.tbPlaceDrawingOfCons.TabIndex = 12;
+            this.tbPlaceDrawingOfCons.Tag = "ID_PLACE_DRAWING_OF_CONS";
+            this.tbPlaceDrawingOfCons.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbPlaceDrawingOfCons);
+            // 
+            // lblCaption13
+            // 
+            this.lblCaption13.Location = new System.Drawing.Point(5, 99);
+            this.lblCaption13.Name = "lblCaption13";
+            this.lblCaption13.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption13.TabIndex = 13;
+            this.lblCaption13.Text = "Одержувач e-mail";
+            this.lblCaption13.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption13);
+            // 
+            // tbReceiverEmail
+            // 
+            this.tbReceiverEmail.Location = new System.Drawing.Point(205, 96);
+            this.tbReceiverEmail.Name = "tbReceiverEmail";
+            this.tbReceiverEmail.Size = new System.Drawing.Size(47, 20);
+            this.tbReceiverEmail.TabIndex = 14;
+            this.tbReceiverEmail.Tag = "ID_RECEIVER_EMAIL";
+            this.tbReceiverEmail.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbReceiverEmail);
+            // 
+            // lblCaption15
+            // 
+            this.lblCaption15.Location = new System.Drawing.Point(267, 99);
+            this.lblCaption15.Name = "lblCaption15";
+            this.lblCaption15.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption15.TabIndex = 15;
+            this.lblCaption15.Text = "Одержувач ПДВ";
+            this.lblCaption15.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption15);
+            // 
+            // tbReceiverPdv
+            // 
+            this.tbReceiverPdv.Location = new System.Drawing.Point(467, 96);
+            this.tbReceiverPdv.Name = "tbReceiverPdv";
+            this.tbReceiverPdv.Size = new System.Drawing.Size(47, 20);
+            this.tbReceiverPdv.TabIndex = 16;
+            this.tbReceiverPdv.Tag = "ID_RECEIVER_PDV";
+            this.tbReceiverPdv.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbReceiverPdv);
+            // 
+            // lblCaption17
+            // 
+            this.lblCaption17.Location = new System.Drawing.Point(5, 123);
+            this.lblCaption17.Name = "lblCaption17";
+            this.lblCaption17.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption17.TabIndex = 17;
+            this.lblCaption17.Text = "Доставка місце код";
+            this.lblCaption17.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption17);
+            // 
+            // tbDeliveryPlaceKod
+            // 
+            this.tbDeliveryPlaceKod.Location = new System.Drawing.Point(205, 120);
+            this.tbDeliveryPlaceKod.Name = "tbDeliveryPlaceKod";
+            this.tbDeliveryPlaceKod.Size = new System.Drawing.Size(47, 20);
+            this.tbDeliveryPlaceKod.TabIndex = 18;
+            this.tbDeliveryPlaceKod.Tag = "ID_DELIVERY_PLACE_KOD";
+            this.tbDeliveryPlaceKod.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbDeliveryPlaceKod);
+            // 
+            // lblCaption19
+            // 
+            this.lblCaption19.Location = new System.Drawing.Point(267, 123);
+            this.lblCaption19.Name = "lblCaption19";
+            this.lblCaption19.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption19.TabIndex = 19;
+            this.lblCaption19.Text = "Перегляд транзит в";
+            this.lblCaption19.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption19);
+            // 
+            // tbViewTransitIn
+            // 
+            this.tbViewTransitIn.Location = new System.Drawing.Point(467, 120);
+            this.tbViewTransitIn.Name = "tbViewTransitIn";
+            this.tbViewTransitIn.Size = new System.Drawing.Size(47, 20);
+            this.tbViewTransitIn.TabIndex = 20;
+            this.tbViewTransitIn.Tag = "ID_VIEW_TRANSIT_IN";
+            this.tbViewTransitIn.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbViewTransitIn);
+            // 
+            // lblCaption21
+            // 
+            this.lblCaption21.Location = new System.Drawing.Point(5, 147);
+            this.lblCaption21.Name = "lblCaption21";
+            this.lblCaption21.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption21.TabIndex = 21;
+            this.lblCaption21.Text = "Перегляд рід вагон";
+            this.lblCaption21.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption21);
+            // 
+            // tbViewRodWagonS
+            // 
+            this.tbViewRodWagonS.Location = new System.Drawing.Point(205, 144);
+            this.tbViewRodWagonS.Name = "tbViewRodWagonS";
+            this.tbViewRodWagonS.Size = new System.Drawing.Size(47, 20);
+            this.tbViewRodWagonS.TabIndex = 22;
+            this.tbViewRodWagonS.Tag = "ID_VIEW_ROD_WAGON_S";
+            this.tbViewRodWagonS.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbViewRodWagonS);
+            // 
+            // lblCaption23
+            // 
+            this.lblCaption23.Location = new System.Drawing.Point(267, 147);
+            this.lblCaption23.Name = "lblCaption23";
+            this.lblCaption23.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption23.TabIndex = 23;
+            this.lblCaption23.Text = "Перегляд рід вагон УЗ";
+            this.lblCaption23.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption23);
+            // 
+            // tbViewRodWagonUz
+            // 
+            this.tbViewRodWagonUz.Location = new System.Drawing.Point(467, 144);
+            this.tbViewRodWagonUz.Name = "tbViewRodWagonUz";
+            this.tbViewRodWagonUz.Size = new System.Drawing.Size(47, 20);
+            this.tbViewRodWagonUz.TabIndex = 24;
+            this.tbViewRodWagonUz.Tag = "ID_VIEW_ROD_WAGON_UZ";
+            this.tbViewRodWagonUz.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbViewRodWagonUz);
+            // 
+            // lblCaption25
+            // 
+            this.lblCaption25.Location = new System.Drawing.Point(5, 171);
+            this.lblCaption25.Name = "lblCaption25";
+            this.lblCaption25.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption25.TabIndex = 25;
+            this.lblCaption25.Text = "Double oper кількість";
+            this.lblCaption25.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption25);
+            // 
+            // tbDoubleOperCount
+            // 
+            this.tbDoubleOperCount.Location = new System.Drawing.Point(205, 168);
+            this.tbDoubleOperCount.Name = "tbDoubleOperCount";
+            this.tbDoubleOperCount.Size = new System.Drawing.Size(47, 20);
+            this.tbDoubleOperCount.TabIndex = 26;
+            this.tbDoubleOperCount.Tag = "ID_DOUBLE_OPER_COUNT";
+            this.tbDoubleOperCount.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbDoubleOperCount);
+            // 
+            // lblCaption27
+            // 
+            this.lblCaption27.Location = new System.Drawing.Point(267, 171);
+            this.lblCaption27.Name = "lblCaption27";
+            this.lblCaption27.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption27.TabIndex = 27;
+            this.lblCaption27.Text = "Кількість контейнер";
+            this.lblCaption27.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption27);
+            // 
+            // tbAmountContS
+            // 
+            this.tbAmountContS.Location = new System.Drawing.Point(467, 168);
+            this.tbAmountContS.Name = "tbAmountContS";
+            this.tbAmountContS.Size = new System.Drawing.Size(47, 20);
+            this.tbAmountContS.TabIndex = 28;
+            this.tbAmountContS.Tag = "ID_AMOUNT_CONT_S";
+            this.tbAmountContS.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbAmountContS);
+            // 
+            // lblCaption29
+            // 
+            this.lblCaption29.Location = new System.Drawing.Point(5, 195);
+            this.lblCaption29.Name = "lblCaption29";
+            this.lblCaption29.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption29.TabIndex = 29;
+            this.lblCaption29.Text = "Кількість контейнер УЗ";
+            this.lblCaption29.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption29);
+            // 
+            // tbAmountContUz
+            // 
+            this.tbAmountContUz.Location = new System.Drawing.Point(205, 192);
+            this.tbAmountContUz.Name = "tbAmountContUz";
+            this.tbAmountContUz.Size = new System.Drawing.Size(47, 20);
+            this.tbAmountContUz.TabIndex = 30;
+            this.tbAmountContUz.Tag = "ID_AMOUNT_CONT_UZ";
+            this.tbAmountContUz.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbAmountContUz);
+            // 
+            // lblCaption31
+            // 
+            this.lblCaption31.Location = new System.Drawing.Point(267, 195);
+            this.lblCaption31.Name = "lblCaption31";
+            this.lblCaption31.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption31.TabIndex = 31;
+            this.lblCaption31.Text = "Кількість вагон";
+            this.lblCaption31.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption31);
+            // 
+            // tbAmountWagonS
+            // 
+            this.tbAmountWagonS.Location = new System.Drawing.Point(467, 192);
+            this.tbAmountWagonS.Name = "tbAmountWagonS";
+            this.tbAmountWagonS.Size = new System.Drawing.Size(47, 20);
+            this.tbAmountWagonS.TabIndex = 32;
+            this.tbAmountWagonS.Tag = "ID_AMOUNT_WAGON_S";
+            this.tbAmountWagonS.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbAmountWagonS);
+            // 
+            // lblCaption33
+            // 
+            this.lblCaption33.Location = new System.Drawing.Point(5, 219);
+            this.lblCaption33.Name = "lblCaption33";
+            this.lblCaption33.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption33.TabIndex = 33;
+            this.lblCaption33.Text = "Кількість вагон УЗ";
+            this.lblCaption33.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption33);
+            // 
+            // tbAmountWagonUz
+            // 
+            this.tbAmountWagonUz.Location = new System.Drawing.Point(205, 216);
+            this.tbAmountWagonUz.Name = "tbAmountWagonUz";
+            this.tbAmountWagonUz.Size = new System.Drawing.Size(47, 20);
+            this.tbAmountWagonUz.TabIndex = 34;
+            this.tbAmountWagonUz.Tag = "ID_AMOUNT_WAGON_UZ";
+            this.tbAmountWagonUz.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbAmountWagonUz);
+            // 
+            // lblCaption35
+            // 
+            this.lblCaption35.Location = new System.Drawing.Point(267, 219);
+            this.lblCaption35.Name = "lblCaption35";
+            this.lblCaption35.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption35.TabIndex = 35;
+            this.lblCaption35.Text = "Проміжний номер";
+            this.lblCaption35.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption35);
+            // 
+            // tbIntrmdNum
+            // 
+            this.tbIntrmdNum.Location = new System.Drawing.Point(467, 216);
+            this.tbIntrmdNum.Name = "tbIntrmdNum";
+            this.tbIntrmdNum.Size = new System.Drawing.Size(47, 20);
+            this.tbIntrmdNum.TabIndex = 36;
+            this.tbIntrmdNum.Tag = "ID_INTRMD_NUM";
+            this.tbIntrmdNum.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbIntrmdNum);
+            // 
+            // lblCaption37
+            // 
+            this.lblCaption37.Location = new System.Drawing.Point(5, 243);
+            this.lblCaption37.Name = "lblCaption37";
+            this.lblCaption37.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption37.TabIndex = 37;
+            this.lblCaption37.Text = "Проміжний знак";
+            this.lblCaption37.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption37);
+            // 
+            // tbIntrmdSign
+            // 
+            this.tbIntrmdSign.Location = new System.Drawing.Point(205, 240);
+            this.tbIntrmdSign.Name = "tbIntrmdSign";
+            this.tbIntrmdSign.Size = new System.Drawing.Size(47, 20);
+            this.tbIntrmdSign.TabIndex = 38;
+            this.tbIntrmdSign.Tag = "ID_INTRMD_SIGN";
+            this.tbIntrmdSign.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbIntrmdSign);
+            // 
+            // lblCaption39
+            // 
+            this.lblCaption39.Location = new System.Drawing.Point(267, 243);
+            this.lblCaption39.Name = "lblCaption39";
+            this.lblCaption39.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption39.TabIndex = 39;
+            this.lblCaption39.Text = "Проміжний дата";
+            this.lblCaption39.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption39);
+            // 
+            // tbIntrmdDate
+            // 
+            this.tbIntrmdDate.Location = new System.Drawing.Point(467, 240);
+            this.tbIntrmdDate.Name = "tbIntrmdDate";
+            this.tbIntrmdDate.Size = new System.Drawing.Size(47, 20);
+            this.tbIntrmdDate.TabIndex = 40;
+            this.tbIntrmdDate.Tag = "ID_INTRMD_DATE";
+            this.tbIntrmdDate.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbIntrmdDate);
+            // 
+            // lblCaption41
+            // 
+            this.lblCaption41.Location = new System.Drawing.Point(5, 267);
+            this.lblCaption41.Name = "lblCaption41";
+            this.lblCaption41.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption41.TabIndex = 41;
+            this.lblCaption41.Text = "Одержувач станція обмін";
+            this.lblCaption41.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption41);
+            // 
+            // tbRecipientStationExchange
+            // 
+            this.tbRecipientStationExchange.Location = new System.Drawing.Point(205, 264);
+            this.tbRecipientStationExchange.Name = "tbRecipientStationExchange";
+            this.tbRecipientStationExchange.Size = new System.Drawing.Size(47, 20);
+            this.tbRecipientStationExchange.TabIndex = 42;
+            this.tbRecipientStationExchange.Tag = "ID_RECIPIENT_STATION_EXCHANGE";
+            this.tbRecipientStationExchange.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbRecipientStationExchange);
+            // 
+            // lblCaption43
+            // 
+            this.lblCaption43.Location = new System.Drawing.Point(267, 267);
+            this.lblCaption43.Name = "lblCaption43";
+            this.lblCaption43.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption43.TabIndex = 43;
+            this.lblCaption43.Text = "Відправник";
+            this.lblCaption43.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption43);
+            // 
+            // tbSender
+            // 
+            this.tbSender.Location = new System.Drawing.Point(467, 264);
+            this.tbSender.Name = "tbSender";
+            this.tbSender.Size = new System.Drawing.Size(47, 20);
+            this.tbSender.TabIndex = 44;
+            this.tbSender.Tag = "ID_SENDER";
+            this.tbSender.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbSender);
+            // 
+            // lblCaption45
+            // 
+            this.lblCaption45.Location = new System.Drawing.Point(5, 291);
+            this.lblCaption45.Name = "lblCaption45";
+            this.lblCaption45.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption45.TabIndex = 45;
+            this.lblCaption45.Text = "Відправник рахунок";
+            this.lblCaption45.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption45);
+            // 
+            // tbSenderAccount
+            // 
+            this.tbSenderAccount.Location = new System.Drawing.Point(205, 288);
+            this.tbSenderAccount.Name = "tbSenderAccount";
+            this.tbSenderAccount.Size = new System.Drawing.Size(47, 20);
+            this.tbSenderAccount.TabIndex = 46;
+            this.tbSenderAccount.Tag = "ID_SENDER_ACCOUNT";
+            this.tbSenderAccount.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbSenderAccount);
+            // 
+            // lblCaption47
+            // 
+            this.lblCaption47.Location = new System.Drawing.Point(267, 291);
+            this.lblCaption47.Name = "lblCaption47";
+            this.lblCaption47.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption47.TabIndex = 47;
+            this.lblCaption47.Text = "Платник";
+            this.lblCaption47.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption47);
+            // 
+            // tbPayer
+            // 
+            this.tbPayer.Location = new System.Drawing.Point(467, 288);
+            this.tbPayer.Name = "tbPayer";
+            this.tbPayer.Size = new System.Drawing.Size(47, 20);
+            this.tbPayer.TabIndex = 48;
+            this.tbPayer.Tag = "ID_PAYER";
+            this.tbPayer.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbPayer);
+            // 
+            // lblCaption49
+            // 
+            this.lblCaption49.Location = new System.Drawing.Point(5, 315);
+            this.lblCaption49.Name = "lblCaption49";
+            this.lblCaption49.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption49.TabIndex = 49;
+            this.lblCaption49.Text = "Код експедитора";
+            this.lblCaption49.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption49);
+            // 
+            // tbPayerSubcode
+            // 
+            this.tbPayerSubcode.Location = new System.Drawing.Point(205, 312);
+            this.tbPayerSubcode.Name = "tbPayerSubcode";
+            this.tbPayerSubcode.Size = new System.Drawing.Size(47, 20);
+            this.tbPayerSubcode.TabIndex = 50;
+            this.tbPayerSubcode.Tag = "ID_PAYER_SUBCODE";
+            this.tbPayerSubcode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbPayerSubcode);
+            // 
+            // lblCaption51
+            // 
+            this.lblCaption51.Location = new System.Drawing.Point(267, 315);
+            this.lblCaption51.Name = "lblCaption51";
+            this.lblCaption51.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption51.TabIndex = 51;
+            this.lblCaption51.Text = "Субкоду платника";
+            this.lblCaption51.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption51);
+            // 
+            // tbPayerSubCode
+            // 
+            this.tbPayerSubCode.Location = new System.Drawing.Point(467, 312);
+            this.tbPayerSubCode.Name = "tbPayerSubCode";
+            this.tbPayerSubCode.Size = new System.Drawing.Size(47, 20);
+            this.tbPayerSubCode.TabIndex = 52;
+            this.tbPayerSubCode.Tag = "ID_PAYER_SUB_CODE";
+            this.tbPayerSubCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbPayerSubCode);
+            // 
+            // lblCaption53
+            // 
+            this.lblCaption53.Location = new System.Drawing.Point(5, 339);
+            this.lblCaption53.Name = "lblCaption53";
+            this.lblCaption53.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption53.TabIndex = 53;
+            this.lblCaption53.Text = "ЄСР станції відправлення";
+            this.lblCaption53.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption53);
+            // 
+            // tbStationFromEsr
+            // 
+            this.tbStationFromEsr.Location = new System.Drawing.Point(205, 336);
+            this.tbStationFromEsr.Name = "tbStationFromEsr";
+            this.tbStationFromEsr.Size = new System.Drawing.Size(47, 20);
+            this.tbStationFromEsr.TabIndex = 54;
+            this.tbStationFromEsr.Tag = "ID_STATION_FROM_ESR";
+            this.tbStationFromEsr.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbStationFromEsr);
+            // 
+            // lblCaption55
+            // 
+            this.lblCaption55.Location = new System.Drawing.Point(267, 339);
+            this.lblCaption55.Name = "lblCaption55";
+            this.lblCaption55.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption55.TabIndex = 55;
+            this.lblCaption55.Text = "Код залізниці відправлення";
+            this.lblCaption55.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption55);
+            // 
+            // tbStationFromAdminCode
+            // 
+            this.tbStationFromAdminCode.Location = new System.Drawing.Point(467, 336);
+            this.tbStationFromAdminCode.Name = "tbStationFromAdminCode";
+            this.tbStationFromAdminCode.Size = new System.Drawing.Size(47, 20);
+            this.tbStationFromAdminCode.TabIndex = 56;
+            this.tbStationFromAdminCode.Tag = "ID_STATION_FROM_ADMIN_CODE";
+            this.tbStationFromAdminCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbStationFromAdminCode);
+            // 
+            // lblCaption57
+            // 
+            this.lblCaption57.Location = new System.Drawing.Point(5, 363);
+            this.lblCaption57.Name = "lblCaption57";
+            this.lblCaption57.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption57.TabIndex = 57;
+            this.lblCaption57.Text = "Накопичення станція ЄСР";
+            this.lblCaption57.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption57);
+            // 
+            // tbAccumulationStationEsr
+            // 
+            this.tbAccumulationStationEsr.Location = new System.Drawing.Point(205, 360);
+            this.tbAccumulationStationEsr.Name = "tbAccumulationStationEsr";
+            this.tbAccumulationStationEsr.Size = new System.Drawing.Size(47, 20);
+            this.tbAccumulationStationEsr.TabIndex = 58;
+            this.tbAccumulationStationEsr.Tag = "ID_ACCUMULATION_STATION_ESR";
+            this.tbAccumulationStationEsr.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbAccumulationStationEsr);
+            // 
+            // lblCaption59
+            // 
+            this.lblCaption59.Location = new System.Drawing.Point(267, 363);
+            this.lblCaption59.Name = "lblCaption59";
+            this.lblCaption59.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption59.TabIndex = 59;
+            this.lblCaption59.Text = "Накопичення станція залізниця";
+            this.lblCaption59.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption59);
+            // 
+            // tbAccumulationStationRw
+            // 
+            this.tbAccumulationStationRw.Location = new System.Drawing.Point(467, 360);
+            this.tbAccumulationStationRw.Name = "tbAccumulationStationRw";
+            this.tbAccumulationStationRw.Size = new System.Drawing.Size(47, 20);
+            this.tbAccumulationStationRw.TabIndex = 60;
+            this.tbAccumulationStationRw.Tag = "ID_ACCUMULATION_STATION_RW";
+            this.tbAccumulationStationRw.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbAccumulationStationRw);
+            // 
+            // lblCaption61
+            // 
+            this.lblCaption61.Location = new System.Drawing.Point(5, 387);
+            this.lblCaption61.Name = "lblCaption61";
+            this.lblCaption61.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption61.TabIndex = 61;
+            this.lblCaption61.Text = "Номер планового завдання";
+            this.lblCaption61.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption61);
+            // 
+            // tbPlanNum
+            // 
+            this.tbPlanNum.Location = new System.Drawing.Point(205, 384);
+            this.tbPlanNum.Name = "tbPlanNum";
+            this.tbPlanNum.Size = new System.Drawing.Size(47, 20);
+            this.tbPlanNum.TabIndex = 62;
+            this.tbPlanNum.Tag = "ID_PLAN_NUM";
+            this.tbPlanNum.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbPlanNum);
+            // 
+            // lblCaption63
+            // 
+            this.lblCaption63.Location = new System.Drawing.Point(267, 387);
+            this.lblCaption63.Name = "lblCaption63";
+            this.lblCaption63.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption63.TabIndex = 63;
+            this.lblCaption63.Text = "Номера транспортний план кому пред'являються РС";
+            this.lblCaption63.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption63);
+            // 
+            // tbTransplanNum
+            // 
+            this.tbTransplanNum.Location = new System.Drawing.Point(467, 384);
+            this.tbTransplanNum.Name = "tbTransplanNum";
+            this.tbTransplanNum.Size = new System.Drawing.Size(47, 20);
+            this.tbTransplanNum.TabIndex = 64;
+            this.tbTransplanNum.Tag = "ID_TRANSPLAN_NUM";
+            this.tbTransplanNum.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbTransplanNum);
+            // 
+            // lblCaption65
+            // 
+            this.lblCaption65.Location = new System.Drawing.Point(5, 411);
+            this.lblCaption65.Name = "lblCaption65";
+            this.lblCaption65.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption65.TabIndex = 65;
+            this.lblCaption65.Text = "Одержувач";
+            this.lblCaption65.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption65);
+            // 
+            // tbRecipient
+            // 
+            this.tbRecipient.Location = new System.Drawing.Point(205, 408);
+            this.tbRecipient.Name = "tbRecipient";
+            this.tbRecipient.Size = new System.Drawing.Size(47, 20);
+            this.tbRecipient.TabIndex = 66;
+            this.tbRecipient.Tag = "ID_RECIPIENT";
+            this.tbRecipient.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbRecipient);
+            // 
+            // lblCaption67
+            // 
+            this.lblCaption67.Location = new System.Drawing.Point(267, 411);
+            this.lblCaption67.Name = "lblCaption67";
+            this.lblCaption67.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption67.TabIndex = 67;
+            this.lblCaption67.Text = "Одержувач рахунок";
+            this.lblCaption67.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption67);
+            // 
+            // tbRecipientAccount
+            // 
+            this.tbRecipientAccount.Location = new System.Drawing.Point(467, 408);
+            this.tbRecipientAccount.Name = "tbRecipientAccount";
+            this.tbRecipientAccount.Size = new System.Drawing.Size(47, 20);
+            this.tbRecipientAccount.TabIndex = 68;
+            this.tbRecipientAccount.Tag = "ID_RECIPIENT_ACCOUNT";
+            this.tbRecipientAccount.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbRecipientAccount);
+            // 
+            // lblCaption69
+            // 
+            this.lblCaption69.Location = new System.Drawing.Point(5, 435);
+            this.lblCaption69.Name = "lblCaption69";
+            this.lblCaption69.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption69.TabIndex = 69;
+            this.lblCaption69.Text = "Прибуття платник";
+            this.lblCaption69.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption69);
+            // 
+            // tbArrivalPayer
+            // 
+            this.tbArrivalPayer.Location = new System.Drawing.Point(205, 432);
+            this.tbArrivalPayer.Name = "tbArrivalPayer";
+            this.tbArrivalPayer.Size = new System.Drawing.Size(47, 20);
+            this.tbArrivalPayer.TabIndex = 70;
+            this.tbArrivalPayer.Tag = "ID_ARRIVAL_PAYER";
+            this.tbArrivalPayer.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbArrivalPayer);
+            // 
+            // lblCaption71
+            // 
+            this.lblCaption71.Location = new System.Drawing.Point(267, 435);
+            this.lblCaption71.Name = "lblCaption71";
+            this.lblCaption71.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption71.TabIndex = 71;
+            this.lblCaption71.Text = "Прибуття платник субкод";
+            this.lblCaption71.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption71);
+            // 
+            // tbArrivalPayerSubcode
+            // 
+            this.tbArrivalPayerSubcode.Location = new System.Drawing.Point(467, 432);
+            this.tbArrivalPayerSubcode.Name = "tbArrivalPayerSubcode";
+            this.tbArrivalPayerSubcode.Size = new System.Drawing.Size(47, 20);
+            this.tbArrivalPayerSubcode.TabIndex = 72;
+            this.tbArrivalPayerSubcode.Tag = "ID_ARRIVAL_PAYER_SUBCODE";
+            this.tbArrivalPayerSubcode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbArrivalPayerSubcode);
+            // 
+            // lblCaption73
+            // 
+            this.lblCaption73.Location = new System.Drawing.Point(5, 459);
+            this.lblCaption73.Name = "lblCaption73";
+            this.lblCaption73.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption73.TabIndex = 73;
+            this.lblCaption73.Text = "ЄСР станції призначення";
+            this.lblCaption73.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption73);
+            // 
+            // tbStationToEsr
+            // 
+            this.tbStationToEsr.Location = new System.Drawing.Point(205, 456);
+            this.tbStationToEsr.Name = "tbStationToEsr";
+            this.tbStationToEsr.Size = new System.Drawing.Size(47, 20);
+            this.tbStationToEsr.TabIndex = 74;
+            this.tbStationToEsr.Tag = "ID_STATION_TO_ESR";
+            this.tbStationToEsr.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbStationToEsr);
+            // 
+            // lblCaption75
+            // 
+            this.lblCaption75.Location = new System.Drawing.Point(267, 459);
+            this.lblCaption75.Name = "lblCaption75";
+            this.lblCaption75.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption75.TabIndex = 75;
+            this.lblCaption75.Text = "Код залізниці призначення";
+            this.lblCaption75.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption75);
+            // 
+            // tbStationToAdminCode
+            // 
+            this.tbStationToAdminCode.Location = new System.Drawing.Point(467, 456);
+            this.tbStationToAdminCode.Name = "tbStationToAdminCode";
+            this.tbStationToAdminCode.Size = new System.Drawing.Size(47, 20);
+            this.tbStationToAdminCode.TabIndex = 76;
+            this.tbStationToAdminCode.Tag = "ID_STATION_TO_ADMIN_CODE";
+            this.tbStationToAdminCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbStationToAdminCode);
+            // 
+            // lblCaption77
+            // 
+            this.lblCaption77.Location = new System.Drawing.Point(5, 483);
+            this.lblCaption77.Name = "lblCaption77";
+            this.lblCaption77.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption77.TabIndex = 77;
+            this.lblCaption77.Text = "Філія";
+            this.lblCaption77.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption77);
+            // 
+            // tbBranch
+            // 
+            this.tbBranch.Location = new System.Drawing.Point(205, 480);
+            this.tbBranch.Name = "tbBranch";
+            this.tbBranch.Size = new System.Drawing.Size(47, 20);
+            this.tbBranch.TabIndex = 78;
+            this.tbBranch.Tag = "ID_BRANCH";
+            this.tbBranch.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbBranch);
+            // 
+            // lblCaption79
+            // 
+            this.lblCaption79.Location = new System.Drawing.Point(267, 483);
+            this.lblCaption79.Name = "lblCaption79";
+            this.lblCaption79.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption79.TabIndex = 79;
+            this.lblCaption79.Text = "Вантажоодержувач найменування";
+            this.lblCaption79.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption79);
+            // 
+            // tbConsigneeName
+            // 
+            this.tbConsigneeName.Location = new System.Drawing.Point(467, 480);
+            this.tbConsigneeName.Name = "tbConsigneeName";
+            this.tbConsigneeName.Size = new System.Drawing.Size(47, 20);
+            this.tbConsigneeName.TabIndex = 80;
+            this.tbConsigneeName.Tag = "ID_CONSIGNEE_NAME";
+            this.tbConsigneeName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbConsigneeName);
+            // 
+            // lblCaption81
+            // 
+            this.lblCaption81.Location = new System.Drawing.Point(5, 507);
+            this.lblCaption81.Name = "lblCaption81";
+            this.lblCaption81.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption81.TabIndex = 81;
+            this.lblCaption81.Text = "Довіреність номер";
+            this.lblCaption81.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption81);
+            // 
+            // tbAttorneyNumber
+            // 
+            this.tbAttorneyNumber.Location = new System.Drawing.Point(205, 504);
+            this.tbAttorneyNumber.Name = "tbAttorneyNumber";
+            this.tbAttorneyNumber.Size = new System.Drawing.Size(47, 20);
+            this.tbAttorneyNumber.TabIndex = 82;
+            this.tbAttorneyNumber.Tag = "ID_ATTORNEY_NUMBER";
+            this.tbAttorneyNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbAttorneyNumber);
+            // 
+            // lblCaption83
+            // 
+            this.lblCaption83.Location = new System.Drawing.Point(267, 507);
+            this.lblCaption83.Name = "lblCaption83";
+            this.lblCaption83.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption83.TabIndex = 83;
+            this.lblCaption83.Text = "Довіреність дата";
+            this.lblCaption83.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption83);
+            // 
+            // tbAttorneyDate
+            // 
+            this.tbAttorneyDate.Location = new System.Drawing.Point(467, 504);
+            this.tbAttorneyDate.Name = "tbAttorneyDate";
+            this.tbAttorneyDate.Size = new System.Drawing.Size(47, 20);
+            this.tbAttorneyDate.TabIndex = 84;
+            this.tbAttorneyDate.Tag = "ID_ATTORNEY_DATE";
+            this.tbAttorneyDate.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbAttorneyDate);
+            // 
+            // btnRecipientPassBtn
+            // 
+            this.btnRecipientPassBtn.Location = new System.Drawing.Point(205, 528);
+            this.btnRecipientPassBtn.Name = "btnRecipientPassBtn";
+            this.btnRecipientPassBtn.Size = new System.Drawing.Size(26, 20);
+            this.btnRecipientPassBtn.TabIndex = 85;
+            this.btnRecipientPassBtn.Tag = "ID_RECIPIENT_PASS_BTN";
+            this.btnRecipientPassBtn.Text = "...";
+            this.btnRecipientPassBtn.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnRecipientPassBtn);
+            // 
+            // btnSenderBankBtn
+            // 
+            this.btnSenderBankBtn.Location = new System.Drawing.Point(467, 528);
+            this.btnSenderBankBtn.Name = "btnSenderBankBtn";
+            this.btnSenderBankBtn.Size = new System.Drawing.Size(26, 20);
+            this.btnSenderBankBtn.TabIndex = 86;
+            this.btnSenderBankBtn.Tag = "ID_SENDER_BANK_BTN";
+            this.btnSenderBankBtn.Text = "...";
+            this.btnSenderBankBtn.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnSenderBankBtn);
+            // 
+            // btnRecipientBankBtn
+            // 
+            this.btnRecipientBankBtn.Location = new System.Drawing.Point(205, 552);
+            this.btnRecipientBankBtn.Name = "btnRecipientBankBtn";
+            this.btnRecipientBankBtn.Size = new System.Drawing.Size(26, 20);
+            this.btnRecipientBankBtn.TabIndex = 87;
+            this.btnRecipientBankBtn.Tag = "ID_RECIPIENT_BANK_BTN";
+            this.btnRecipientBankBtn.Text = "...";
+            this.btnRecipientBankBtn.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnRecipientBankBtn);
+            // 
+            // chkForeignNotAccept
+            // 
+            this.chkForeignNotAccept.Location = new System.Drawing.Point(467, 552);
+            this.chkForeignNotAccept.Name = "chkForeignNotAccept";
+            this.chkForeignNotAccept.Size = new System.Drawing.Size(47, 20);
+            this.chkForeignNotAccept.TabIndex = 88;
+            this.chkForeignNotAccept.Tag = "ID_FOREIGN_NOT_ACCEPT";
+            this.chkForeignNotAccept.Text = "Foreign not accept";
+            this.chkForeignNotAccept.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.chkForeignNotAccept);
+            // 
+            // btnTransportationInfoBtn
+            // 
+            this.btnTransportationInfoBtn.Location = new System.Drawing.Point(205, 576);
+            this.btnTransportationInfoBtn.Name = "btnTransportationInfoBtn";
+            this.btnTransportationInfoBtn.Size = new System.Drawing.Size(26, 20);
+            this.btnTransportationInfoBtn.TabIndex = 89;
+            this.btnTransportationInfoBtn.Tag = "ID_TRANSPORTATION_INFO_BTN";
+            this.btnTransportationInfoBtn.Text = "...";
+            this.btnTransportationInfoBtn.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnTransportationInfoBtn);
+            // 
+            // lblCaption90
+            // 
+            this.lblCaption90.Location = new System.Drawing.Point(267, 579);
+            this.lblCaption90.Name = "lblCaption90";
+            this.lblCaption90.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption90.TabIndex = 90;
+            this.lblCaption90.Text = "Код станції відправлення залізниць доріг СНД";
+            this.lblCaption90.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption90);
+            // 
+            // tbStationFromRwsmgsCode
+            // 
+            this.tbStationFromRwsmgsCode.Location = new System.Drawing.Point(467, 576);
+            this.tbStationFromRwsmgsCode.Name = "tbStationFromRwsmgsCode";
+            this.tbStationFromRwsmgsCode.Size = new System.Drawing.Size(47, 20);
+            this.tbStationFromRwsmgsCode.TabIndex = 91;
+            this.tbStationFromRwsmgsCode.Tag = "ID_STATION_FROM_RWSMGS_CODE";
+            this.tbStationFromRwsmgsCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbStationFromRwsmgsCode);
+            // 
+            // lblCaption92
+            // 
+            this.lblCaption92.Location = new System.Drawing.Point(5, 603);
+            this.lblCaption92.Name = "lblCaption92";
+            this.lblCaption92.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption92.TabIndex = 92;
+            this.lblCaption92.Text = "Код вибору станції призначення залізниць доріг СНД";
+            this.lblCaption92.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption92);
+            // 
+            // tbStationToRwsmgsCode
+            // 
+            this.tbStationToRwsmgsCode.Location = new System.Drawing.Point(205, 600);
+            this.tbStationToRwsmgsCode.Name = "tbStationToRwsmgsCode";
+            this.tbStationToRwsmgsCode.Size = new System.Drawing.Size(47, 20);
+            this.tbStationToRwsmgsCode.TabIndex = 93;
+            this.tbStationToRwsmgsCode.Tag = "ID_STATION_TO_RWSMGS_CODE";
+            this.tbStationToRwsmgsCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbStationToRwsmgsCode);
+            // 
+            // lblCaption94
+            // 
+            this.lblCaption94.Location = new System.Drawing.Point(267, 603);
+            this.lblCaption94.Name = "lblCaption94";
+            this.lblCaption94.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption94.TabIndex = 94;
+            this.lblCaption94.Text = "MRN";
+            this.lblCaption94.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption94);
+            // 
+            // tbMrn
+            // 
+            this.tbMrn.Location = new System.Drawing.Point(467, 600);
+            this.tbMrn.Name = "tbMrn";
+            this.tbMrn.Size = new System.Drawing.Size(47, 20);
+            this.tbMrn.TabIndex = 95;
+            this.tbMrn.Tag = "ID_MRN";
+            this.tbMrn.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbMrn);
+            // 
+            // lblCaption96
+            // 
+            this.lblCaption96.Location = new System.Drawing.Point(5, 627);
+            this.lblCaption96.Name = "lblCaption96";
+            this.lblCaption96.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption96.TabIndex = 96;
+            this.lblCaption96.Text = "Arc";
+            this.lblCaption96.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption96);
+            // 
+            // tbArc
+            // 
+            this.tbArc.Location = new System.Drawing.Point(205, 624);
+            this.tbArc.Name = "tbArc";
+            this.tbArc.Size = new System.Drawing.Size(47, 20);
+            this.tbArc.TabIndex = 97;
+            this.tbArc.Tag = "ID_ARC";
+            this.tbArc.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbArc);
+            // 
+            // lblCaption98
+            // 
+            this.lblCaption98.Location = new System.Drawing.Point(267, 627);
+            this.lblCaption98.Name = "lblCaption98";
+            this.lblCaption98.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption98.TabIndex = 98;
+            this.lblCaption98.Text = "MRN condition";
+            this.lblCaption98.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption98);
+            // 
+            // tbMrnCondition
+            // 
+            this.tbMrnCondition.Location = new System.Drawing.Point(467, 624);
+            this.tbMrnCondition.Name = "tbMrnCondition";
+            this.tbMrnCondition.Size = new System.Drawing.Size(47, 20);
+            this.tbMrnCondition.TabIndex = 99;
+            this.tbMrnCondition.Tag = "ID_MRN_CONDITION";
+            this.tbMrnCondition.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbMrnCondition);
+            // 
+            // chkExport
+            // 
+            this.chkExport.Location = new System.Drawing.Point(205, 648);
+            this.chkExport.Name = "chkExport";
+            this.chkExport.Size = new System.Drawing.Size(47, 20);
+            this.chkExport.TabIndex = 100;
+            this.chkExport.Tag = "ID_EXPORT";
+            this.chkExport.Text = "Експорт";
+            this.chkExport.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.chkExport);
+            // 
+            // lblCaption101
+            // 
+            this.lblCaption101.Location = new System.Drawing.Point(267, 651);
+            this.lblCaption101.Name = "lblCaption101";
+            this.lblCaption101.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption101.TabIndex = 101;
+            this.lblCaption101.Text = "Одержання місце залізниця";
+            this.lblCaption101.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption101);
+            // 
+            // tbReceivingPlaceAdmin
+            // 
+            this.tbReceivingPlaceAdmin.Location = new System.Drawing.Point(467, 648);
+            this.tbReceivingPlaceAdmin.Name = "tbReceivingPlaceAdmin";
+            this.tbReceivingPlaceAdmin.Size = new System.Drawing.Size(47, 20);
+            this.tbReceivingPlaceAdmin.TabIndex = 102;
+            this.tbReceivingPlaceAdmin.Tag = "ID_RECEIVING_PLACE_ADMIN";
+            this.tbReceivingPlaceAdmin.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbReceivingPlaceAdmin);
+            // 
+            // lblCaption103
+            // 
+            this.lblCaption103.Location = new System.Drawing.Point(5, 675);
+            this.lblCaption103.Name = "lblCaption103";
+            this.lblCaption103.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption103.TabIndex = 103;
+            this.lblCaption103.Text = "Одержання місце залізниця СМГС";
+            this.lblCaption103.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption103);
+            // 
+            // tbReceivingPlaceRwsmgs
+            // 
+            this.tbReceivingPlaceRwsmgs.Location = new System.Drawing.Point(205, 672);
+            this.tbReceivingPlaceRwsmgs.Name = "tbReceivingPlaceRwsmgs";
+            this.tbReceivingPlaceRwsmgs.Size = new System.Drawing.Size(47, 20);
+            this.tbReceivingPlaceRwsmgs.TabIndex = 104;
+            this.tbReceivingPlaceRwsmgs.Tag = "ID_RECEIVING_PLACE_RWSMGS";
+            this.tbReceivingPlaceRwsmgs.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbReceivingPlaceRwsmgs);
+            // 
+            // tblCarriers
+            // 
+            this.tblCarriers.Location = new System.Drawing.Point(5, 696);
+            this.tblCarriers.Name = "tblCarriers";
+            this.tblCarriers.Size = new System.Drawing.Size(515, 110);
+            this.tblCarriers.TabIndex = 105;
+            this.tblCarriers.Tag = "ID_CARRIERS";
+            this.tblCarriers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tblCarriers);
+            // 
+            // lblCaption106
+            // 
+            this.lblCaption106.Location = new System.Drawing.Point(5, 815);
+            this.lblCaption106.Name = "lblCaption106";
+            this.lblCaption106.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption106.TabIndex = 106;
+            this.lblCaption106.Text = "Інше перевізник найменування";
+            this.lblCaption106.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption106);
+            // 
+            // tbOtherCarrierName
+            // 
+            this.tbOtherCarrierName.Location = new System.Drawing.Point(205, 812);
+            this.tbOtherCarrierName.Name = "tbOtherCarrierName";
+            this.tbOtherCarrierName.Size = new System.Drawing.Size(47, 20);
+            this.tbOtherCarrierName.TabIndex = 107;
+            this.tbOtherCarrierName.Tag = "ID_OTHER_CARRIER_NAME";
+            this.tbOtherCarrierName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbOtherCarrierName);
+            // 
+            // lblCaption108
+            // 
+            this.lblCaption108.Location = new System.Drawing.Point(267, 815);
+            this.lblCaption108.Name = "lblCaption108";
+            this.lblCaption108.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption108.TabIndex = 108;
+            this.lblCaption108.Text = "Outsidepayer код";
+            this.lblCaption108.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption108);
+            // 
+            // tbOutsidepayerCode
+            // 
+            this.tbOutsidepayerCode.Location = new System.Drawing.Point(467, 812);
+            this.tbOutsidepayerCode.Name = "tbOutsidepayerCode";
+            this.tbOutsidepayerCode.Size = new System.Drawing.Size(47, 20);
+            this.tbOutsidepayerCode.TabIndex = 109;
+            this.tbOutsidepayerCode.Tag = "ID_OUTSIDEPAYER_CODE";
+            this.tbOutsidepayerCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbOutsidepayerCode);
+            // 
+            // lblCaption110
+            // 
+            this.lblCaption110.Location = new System.Drawing.Point(5, 839);
+            this.lblCaption110.Name = "lblCaption110";
+            this.lblCaption110.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption110.TabIndex = 110;
+            this.lblCaption110.Text = "ЦІМ відповідальний особа";
+            this.lblCaption110.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption110);
+            // 
+            // tbCimResponsiblePerson
+            // 
+            this.tbCimResponsiblePerson.Location = new System.Drawing.Point(205, 836);
+            this.tbCimResponsiblePerson.Name = "tbCimResponsiblePerson";
+            this.tbCimResponsiblePerson.Size = new System.Drawing.Size(47, 20);
+            this.tbCimResponsiblePerson.TabIndex = 111;
+            this.tbCimResponsiblePerson.Tag = "ID_CIM_RESPONSIBLE_PERSON";
+            this.tbCimResponsiblePerson.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCimResponsiblePerson);
+            // 
+            // lblCaption112
+            // 
+            this.lblCaption112.Location = new System.Drawing.Point(267, 839);
+            this.lblCaption112.Name = "lblCaption112";
+            this.lblCaption112.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption112.TabIndex = 112;
+            this.lblCaption112.Text = "Відправник станція обмін";
+            this.lblCaption112.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption112);
+            // 
+            // tbSenderStationExchange
+            // 
+            this.tbSenderStationExchange.Location = new System.Drawing.Point(467, 836);
+            this.tbSenderStationExchange.Name = "tbSenderStationExchange";
+            this.tbSenderStationExchange.Size = new System.Drawing.Size(47, 20);
+            this.tbSenderStationExchange.TabIndex = 113;
+            this.tbSenderStationExchange.Tag = "ID_SENDER_STATION_EXCHANGE";
+            this.tbSenderStationExchange.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbSenderStationExchange);
+            // 
+            // tblSectionalCargos
+            // 
+            this.tblSectionalCargos.Location = new System.Drawing.Point(5, 860);
+            this.tblSectionalCargos.Name = "tblSectionalCargos";
+            this.tblSectionalCargos.Size = new System.Drawing.Size(515, 110);
+            this.tblSectionalCargos.TabIndex = 114;
+            this.tblSectionalCargos.Tag = "ID_SECTIONAL_CARGOS";
+            this.tblSectionalCargos.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tblSectionalCargos);
+            // 
+            // tblTransitPayers
+            // 
+            this.tblTransitPayers.Location = new System.Drawing.Point(5, 976);
+            this.tblTransitPayers.Name = "tblTransitPayers";
+            this.tblTransitPayers.Size = new System.Drawing.Size(515, 110);
+            this.tblTransitPayers.TabIndex = 115;
+            this.tblTransitPayers.Tag = "ID_TRANSIT_PAYERS";
+            this.tblTransitPayers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tblTransitPayers);
+            // 
+            // tblJoints
+            // 
+            this.tblJoints.Location = new System.Drawing.Point(5, 1092);
+            this.tblJoints.Name = "tblJoints";
+            this.tblJoints.Size = new System.Drawing.Size(515, 110);
+            this.tblJoints.TabIndex = 116;
+            this.tblJoints.Tag = "ID_JOINTS";
+            this.tblJoints.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tblJoints);
+            // 
+            // lblCaption117
+            // 
+            this.lblCaption117.Location = new System.Drawing.Point(5, 1211);
+            this.lblCaption117.Name = "lblCaption117";
+            this.lblCaption117.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption117.TabIndex = 117;
+            this.lblCaption117.Text = "Договір";
+            this.lblCaption117.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption117);
+            // 
+            // tbContract
+            // 
+            this.tbContract.Location = new System.Drawing.Point(205, 1208);
+            this.tbContract.Name = "tbContract";
+            this.tbContract.Size = new System.Drawing.Size(47, 20);
+            this.tbContract.TabIndex = 118;
+            this.tbContract.Tag = "ID_CONTRACT";
+            this.tbContract.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbContract);
+            // 
+            // lblCaption119
+            // 
+            this.lblCaption119.Location = new System.Drawing.Point(267, 1211);
+            this.lblCaption119.Name = "lblCaption119";
+            this.lblCaption119.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption119.TabIndex = 119;
+            this.lblCaption119.Text = "Дата створення планового завдання";
+            this.lblCaption119.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption119);
+            // 
+            // dtpPlanDate
+            // 
+            this.dtpPlanDate.Location = new System.Drawing.Point(467, 1208);
+            this.dtpPlanDate.Name = "dtpPlanDate";
+            this.dtpPlanDate.Size = new System.Drawing.Size(47, 20);
+            this.dtpPlanDate.TabIndex = 120;
+            this.dtpPlanDate.Tag = "ID_PLAN_DATE";
+            this.dtpPlanDate.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.dtpPlanDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtpPlanDate.ShowCheckBox = true;
+            this.Controls.Add(this.dtpPlanDate);
+            // 
+            // lblCaption121
+            // 
+            this.lblCaption121.Location = new System.Drawing.Point(5, 1235);
+            this.lblCaption121.Name = "lblCaption121";
+            this.lblCaption121.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption121.TabIndex = 121;
+            this.lblCaption121.Text = "Швидкість";
+            this.lblCaption121.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption121);
+            // 
+            // cbSpeed
+            // 
+            this.cbSpeed.Location = new System.Drawing.Point(205, 1232);
+            this.cbSpeed.Name = "cbSpeed";
+            this.cbSpeed.Size = new System.Drawing.Size(47, 20);
+            this.cbSpeed.TabIndex = 122;
+            this.cbSpeed.Tag = "ID_SPEED";
+            this.cbSpeed.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.cbSpeed.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbSpeed.FormattingEnabled = true;
+            this.Controls.Add(this.cbSpeed);
+            // 
+            // lblCaption123
+            // 
+            this.lblCaption123.Location = new System.Drawing.Point(267, 1235);
+            this.lblCaption123.Name = "lblCaption123";
+            this.lblCaption123.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption123.TabIndex = 123;
+            this.lblCaption123.Text = "Вантажовідпр.. (вантажовідпр..)";
+            this.lblCaption123.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption123);
+            // 
+            // tbCashierInfo
+            // 
+            this.tbCashierInfo.Location = new System.Drawing.Point(467, 1232);
+            this.tbCashierInfo.Name = "tbCashierInfo";
+            this.tbCashierInfo.Size = new System.Drawing.Size(47, 20);
+            this.tbCashierInfo.TabIndex = 124;
+            this.tbCashierInfo.Tag = "ID_CASHIER_INFO";
+            this.tbCashierInfo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCashierInfo);
+            // 
+            // lblCaption125
+            // 
+            this.lblCaption125.Location = new System.Drawing.Point(5, 1259);
+            this.lblCaption125.Name = "lblCaption125";
+            this.lblCaption125.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption125.TabIndex = 125;
+            this.lblCaption125.Text = "Оплата fdu92 confirm";
+            this.lblCaption125.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption125);
+            // 
+            // tbPaymentFdu92Confirm
+            // 
+            this.tbPaymentFdu92Confirm.Location = new System.Drawing.Point(205, 1256);
+            this.tbPaymentFdu92Confirm.Name = "tbPaymentFdu92Confirm";
+            this.tbPaymentFdu92Confirm.Size = new System.Drawing.Size(47, 20);
+            this.tbPaymentFdu92Confirm.TabIndex = 126;
+            this.tbPaymentFdu92Confirm.Tag = "ID_PAYMENT_FDU92_CONFIRM";
+            this.tbPaymentFdu92Confirm.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbPaymentFdu92Confirm);
+            // 
+            // lblCaption127
+            // 
+            this.lblCaption127.Location = new System.Drawing.Point(267, 1259);
+            this.lblCaption127.Name = "lblCaption127";
+            this.lblCaption127.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption127.TabIndex = 127;
+            this.lblCaption127.Text = "Номер";
+            this.lblCaption127.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption127);
+            // 
+            // tbNumber
+            // 
+            this.tbNumber.Location = new System.Drawing.Point(467, 1256);
+            this.tbNumber.Name = "tbNumber";
+            this.tbNumber.Size = new System.Drawing.Size(47, 20);
+            this.tbNumber.TabIndex = 128;
+            this.tbNumber.Tag = "ID_NUMBER";
+            this.tbNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbNumber);
+            // 
+            // lblCaption129
+            // 
+            this.lblCaption129.Location = new System.Drawing.Point(5, 1283);
+            this.lblCaption129.Name = "lblCaption129";
+            this.lblCaption129.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption129.TabIndex = 129;
+            this.lblCaption129.Text = "Найменування";
+            this.lblCaption129.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption129);
+            // 
+            // tbName
+            // 
+            this.tbName.Location = new System.Drawing.Point(205, 1280);
+            this.tbName.Name = "tbName";
+            this.tbName.Size = new System.Drawing.Size(47, 20);
+            this.tbName.TabIndex = 130;
+            this.tbName.Tag = "ID_NAME";
+            this.tbName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbName);
+            // 
+            // lblCaption131
+            // 
+            this.lblCaption131.Location = new System.Drawing.Point(267, 1283);
+            this.lblCaption131.Name = "lblCaption131";
+            this.lblCaption131.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption131.TabIndex = 131;
+            this.lblCaption131.Text = "Вантаж кріплення розділ";
+            this.lblCaption131.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption131);
+            // 
+            // tbCargoMountChapter
+            // 
+            this.tbCargoMountChapter.Location = new System.Drawing.Point(467, 1280);
+            this.tbCargoMountChapter.Name = "tbCargoMountChapter";
+            this.tbCargoMountChapter.Size = new System.Drawing.Size(47, 20);
+            this.tbCargoMountChapter.TabIndex = 132;
+            this.tbCargoMountChapter.Tag = "ID_CARGO_MOUNT_CHAPTER";
+            this.tbCargoMountChapter.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCargoMountChapter);
+            // 
+            // lblCaption133
+            // 
+            this.lblCaption133.Location = new System.Drawing.Point(5, 1307);
+            this.lblCaption133.Name = "lblCaption133";
+            this.lblCaption133.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption133.TabIndex = 133;
+            this.lblCaption133.Text = "Вантаж кріплення пункт";
+            this.lblCaption133.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption133);
+            // 
+            // tbCargoMountPara
+            // 
+            this.tbCargoMountPara.Location = new System.Drawing.Point(205, 1304);
+            this.tbCargoMountPara.Name = "tbCargoMountPara";
+            this.tbCargoMountPara.Size = new System.Drawing.Size(47, 20);
+            this.tbCargoMountPara.TabIndex = 134;
+            this.tbCargoMountPara.Tag = "ID_CARGO_MOUNT_PARA";
+            this.tbCargoMountPara.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCargoMountPara);
+            // 
+            // lblCaption135
+            // 
+            this.lblCaption135.Location = new System.Drawing.Point(267, 1307);
+            this.lblCaption135.Name = "lblCaption135";
+            this.lblCaption135.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption135.TabIndex = 135;
+            this.lblCaption135.Text = "Разом вантаж відправка вага 4view";
+            this.lblCaption135.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption135);
+            // 
+            // tbTotalCargoSendWeight4view
+            // 
+            this.tbTotalCargoSendWeight4view.Location = new System.Drawing.Point(467, 1304);
+            this.tbTotalCargoSendWeight4view.Name = "tbTotalCargoSendWeight4view";
+            this.tbTotalCargoSendWeight4view.Size = new System.Drawing.Size(47, 20);
+            this.tbTotalCargoSendWeight4view.TabIndex = 136;
+            this.tbTotalCargoSendWeight4view.Tag = "ID_TOTAL_CARGO_SEND_WEIGHT_4VIEW";
+            this.tbTotalCargoSendWeight4view.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbTotalCargoSendWeight4view);
+            // 
+            // lblCaption137
+            // 
+            this.lblCaption137.Location = new System.Drawing.Point(5, 1331);
+            this.lblCaption137.Name = "lblCaption137";
+            this.lblCaption137.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption137.TabIndex = 137;
+            this.lblCaption137.Text = "Найменування країни призначення";
+            this.lblCaption137.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption137);
+            // 
+            // tbCountryToName
+            // 
+            this.tbCountryToName.Location = new System.Drawing.Point(205, 1328);
+            this.tbCountryToName.Name = "tbCountryToName";
+            this.tbCountryToName.Size = new System.Drawing.Size(47, 20);
+            this.tbCountryToName.TabIndex = 138;
+            this.tbCountryToName.Tag = "ID_COUNTRY_TO_NAME";
+            this.tbCountryToName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCountryToName);
+            // 
+            // lblCaption139
+            // 
+            this.lblCaption139.Location = new System.Drawing.Point(267, 1331);
+            this.lblCaption139.Name = "lblCaption139";
+            this.lblCaption139.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption139.TabIndex = 139;
+            this.lblCaption139.Text = "Найменування країни відправлення";
+            this.lblCaption139.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption139);
+            // 
+            // tbCountryFromName
+            // 
+            this.tbCountryFromName.Location = new System.Drawing.Point(467, 1328);
+            this.tbCountryFromName.Name = "tbCountryFromName";
+            this.tbCountryFromName.Size = new System.Drawing.Size(47, 20);
+            this.tbCountryFromName.TabIndex = 140;
+            this.tbCountryFromName.Tag = "ID_COUNTRY_FROM_NAME";
+            this.tbCountryFromName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCountryFromName);
+            // 
+            // GeneralInformationViewer
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(235)))), ((int)(((byte)(248)))));
+            this.Name = "GeneralInformationViewer";
+            this.Size = new System.Drawing.Size(525, 1358);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        #endregion
+    }
+}

@@ -5326,6 +5326,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(235)))), ((int)(((byte)(248)))));
+            this.AutoScroll = true;
             this.Name = "NewDocumentUC";
             this.Size = new System.Drawing.Size(1050, 3792);
             this.ResumeLayout(false);

@@ -1939,6 +1939,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(235)))), ((int)(((byte)(248)))));
+            this.AutoScroll = true;
             this.Name = "Route";
             this.Size = new System.Drawing.Size(1050, 1732);
             this.ResumeLayout(false);

@@ -91,6 +91,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.Controls
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(235)))), ((int)(((byte)(248)))));
+            this.AutoScroll = true;
             this.Name = "RollingContainerViewer";
             this.Size = new System.Drawing.Size(525, 286);
             this.ResumeLayout(false);

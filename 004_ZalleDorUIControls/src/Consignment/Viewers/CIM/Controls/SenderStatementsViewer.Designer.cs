@@ -296,6 +296,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(235)))), ((int)(((byte)(248)))));
+            this.AutoScroll = true;
             this.Name = "SenderStatementsViewer";
             this.Size = new System.Drawing.Size(525, 614);
             this.ResumeLayout(false);

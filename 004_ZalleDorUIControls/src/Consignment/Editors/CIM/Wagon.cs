@@ -1,0 +1,14 @@
+namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
+{
+    /// <summary>
+    /// "Детальна інформація" page of the CIM single-wagon consignment note, driven by WagonController: one section per block controller, each control tagged with the id its block addresses.
+    /// </summary>
+    public partial class Wagon : ConsignmentEditorView
+    {
+        public Wagon()
+        {
+            InitializeComponent();
+            FinishIntialization();
+        }
+    }
+}

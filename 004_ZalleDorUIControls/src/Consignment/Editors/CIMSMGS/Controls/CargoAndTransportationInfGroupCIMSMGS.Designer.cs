@@ -1,0 +1,1093 @@
+namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
+{
+    partial class CargoAndTransportationInfGroupCIMSMGS
+    {
+        private System.ComponentModel.IContainer components = null;
+        private System.Windows.Forms.Label lblTitle0;
+        private System.Windows.Forms.Button btnFormInformBtn;
+        private System.Windows.Forms.Button btnDangerBtn;
+        private System.Windows.Forms.Label lblCaption3;
+        private System.Windows.Forms.TextBox tbDangerName;
+        private System.Windows.Forms.Label lblCaption5;
+        private System.Windows.Forms.TextBox tbDangerCode;
+        private System.Windows.Forms.Label lblCaption7;
+        private System.Windows.Forms.TextBox tbDangerSubclass;
+        private System.Windows.Forms.Label lblCaption9;
+        private System.Windows.Forms.TextBox tbDangerInform;
+        private System.Windows.Forms.Label lblCaption11;
+        private System.Windows.Forms.TextBox tbDangerSigns;
+        private System.Windows.Forms.Label lblCaption13;
+        private System.Windows.Forms.TextBox tbCargoInsurCont;
+        private System.Windows.Forms.Label lblCaption15;
+        private System.Windows.Forms.TextBox tbCargoCrashCard;
+        private System.Windows.Forms.Label lblCaption17;
+        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbDangerPackingGroup;
+        private System.Windows.Forms.CheckBox chkCargoCrashCardPr;
+        private System.Windows.Forms.Label lblCaption20;
+        private System.Windows.Forms.TextBox tbCargoInsurDanger;
+        private System.Windows.Forms.Label lblCaption22;
+        private System.Windows.Forms.DateTimePicker dtpCargoInsurDate;
+        private System.Windows.Forms.Label lblCaption24;
+        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbCargoInsur;
+        private System.Windows.Forms.CheckBox chkCimRid;
+        private System.Windows.Forms.Label lblTitle27;
+        private System.Windows.Forms.Label lblCaption28;
+        private System.Windows.Forms.TextBox tbCargoSigns;
+        private System.Windows.Forms.Label lblCaption30;
+        private System.Windows.Forms.TextBox tbCargoMarks;
+        private System.Windows.Forms.Label lblCaption32;
+        private System.Windows.Forms.TextBox tbCargoNumbers;
+        private System.Windows.Forms.Label lblCaption34;
+        private System.Windows.Forms.TextBox tbCargoInfo;
+        private System.Windows.Forms.Label lblTitle36;
+        private ZalleDor.UI.Controls.Consignment.BasicEditTable tblTransitPayers;
+        private System.Windows.Forms.Label lblTitle38;
+        private ZalleDor.UI.Controls.Consignment.BasicEditTable tblOtherCarrier;
+        private System.Windows.Forms.Label lblTitle40;
+        private System.Windows.Forms.Label lblCaption41;
+        private System.Windows.Forms.TextBox tbWagonSendWeightGer;
+        private System.Windows.Forms.CheckBox chkIsExtraordinary;
+        private System.Windows.Forms.Label lblTitle44;
+        private System.Windows.Forms.Label lblCaption45;
+        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbMethod;
+        private System.Windows.Forms.Label lblCaption47;
+        private System.Windows.Forms.TextBox tbWagonSendWeight;
+        private System.Windows.Forms.Label lblCaption49;
+        private System.Windows.Forms.TextBox tbCargoBulkinessEdit;
+        private System.Windows.Forms.Label lblCaption51;
+        private System.Windows.Forms.TextBox tbPlaceWeightNetto;
+        private System.Windows.Forms.Label lblCaption53;
+        private System.Windows.Forms.TextBox tbPlaceWeightBrutto;
+        private System.Windows.Forms.Label lblCaption55;
+        private System.Windows.Forms.TextBox tbCargoSizeOverage;
+        private System.Windows.Forms.Label lblCaption57;
+        private System.Windows.Forms.TextBox tbFioCargoSelect;
+        private System.Windows.Forms.Label lblCaption59;
+        private System.Windows.Forms.TextBox tbFioCargoAdd;
+        private System.Windows.Forms.Label lblCaption61;
+        private System.Windows.Forms.TextBox tbResponsibleLoaderFio;
+        private System.Windows.Forms.Label lblCaption63;
+        private System.Windows.Forms.TextBox tbResponsibleLoaderPosition;
+        private System.Windows.Forms.Label lblCaption65;
+        private System.Windows.Forms.TextBox tbCargoMountChapter;
+        private System.Windows.Forms.Label lblCaption67;
+        private System.Windows.Forms.TextBox tbCargoMountPara;
+        private System.Windows.Forms.Label lblCaption69;
+        private System.Windows.Forms.TextBox tbZvvt;
+        private System.Windows.Forms.Label lblCaption71;
+        private System.Windows.Forms.TextBox tbNoInTag;
+        private System.Windows.Forms.Label lblCaption73;
+        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbLoader;
+        private System.Windows.Forms.Label lblTitle75;
+        private System.Windows.Forms.Label lblCaption76;
+        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbTypeRoute;
+        private System.Windows.Forms.Label lblCaption78;
+        private System.Windows.Forms.TextBox tbRouteNum;
+        private System.Windows.Forms.Label lblCaption80;
+        private System.Windows.Forms.TextBox tbStationBranchingCode;
+        private System.Windows.Forms.Button btnStationBranchingBtn;
+        private System.Windows.Forms.Label lblCaption83;
+        private System.Windows.Forms.TextBox tbStationBranchingName;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.lblTitle0 = new System.Windows.Forms.Label();
+            this.btnFormInformBtn = new System.Windows.Forms.Button();
+            this.btnDangerBtn = new System.Windows.Forms.Button();
+            this.lblCaption3 = new System.Windows.Forms.Label();
+            this.tbDangerName = new System.Windows.Forms.TextBox();
+            this.lblCaption5 = new System.Windows.Forms.Label();
+            this.tbDangerCode = new System.Windows.Forms.TextBox();
+            this.lblCaption7 = new System.Windows.Forms.Label();
+            this.tbDangerSubclass = new System.Windows.Forms.TextBox();
+            this.lblCaption9 = new System.Windows.Forms.Label();
+            this.tbDangerInform = new System.Windows.Forms.TextBox();
+            this.lblCaption11 = new System.Windows.Forms.Label();
+            this.tbDangerSigns = new System.Windows.Forms.TextBox();
+            this.lblCaption13 = new System.Windows.Forms.Label();
+            this.tbCargoInsurCont = new System.Windows.Forms.TextBox();
+            this.lblCaption15 = new System.Windows.Forms.Label();
+            this.tbCargoCrashCard = new System.Windows.Forms.TextBox();
+            this.lblCaption17 = new System.Windows.Forms.Label();
+            this.cbDangerPackingGroup = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
+            this.chkCargoCrashCardPr = new System.Windows.Forms.CheckBox();
+            this.lblCaption20 = new System.Windows.Forms.Label();
+            this.tbCargoInsurDanger = new System.Windows.Forms.TextBox();
+            this.lblCaption22 = new System.Windows.Forms.Label();
+            this.dtpCargoInsurDate = new System.Windows.Forms.DateTimePicker();
+            this.lblCaption24 = new System.Windows.Forms.Label();
+            this.cbCargoInsur = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
+            this.chkCimRid = new System.Windows.Forms.CheckBox();
+            this.lblTitle27 = new System.Windows.Forms.Label();
+            this.lblCaption28 = new System.Windows.Forms.Label();
+            this.tbCargoSigns = new System.Windows.Forms.TextBox();
+            this.lblCaption30 = new System.Windows.Forms.Label();
+            this.tbCargoMarks = new System.Windows.Forms.TextBox();
+            this.lblCaption32 = new System.Windows.Forms.Label();
+            this.tbCargoNumbers = new System.Windows.Forms.TextBox();
+            this.lblCaption34 = new System.Windows.Forms.Label();
+            this.tbCargoInfo = new System.Windows.Forms.TextBox();
+            this.lblTitle36 = new System.Windows.Forms.Label();
+            this.tblTransitPayers = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
+            this.lblTitle38 = new System.Windows.Forms.Label();
+            this.tblOtherCarrier = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
+            this.lblTitle40 = new System.Windows.Forms.Label();
+            this.lblCaption41 = new System.Windows.Forms.Label();
+            this.tbWagonSendWeightGer = new System.Windows.Forms.TextBox();
+            this.chkIsExtraordinary = new System.Windows.Forms.CheckBox();
+            this.lblTitle44 = new System.Windows.Forms.Label();
+            this.lblCaption45 = new System.Windows.Forms.Label();
+            this.cbMethod = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
+            this.lblCaption47 = new System.Windows.Forms.Label();
+            this.tbWagonSendWeight = new System.Windows.Forms.TextBox();
+            this.lblCaption49 = new System.Windows.Forms.Label();
+            this.tbCargoBulkinessEdit = new System.Windows.Forms.TextBox();
+            this.lblCaption51 = new System.Windows.Forms.Label();
+            this.tbPlaceWeightNetto = new System.Windows.Forms.TextBox();
+            this.lblCaption53 = new System.Windows.Forms.Label();
+            this.tbPlaceWeightBrutto = new System.Windows.Forms.TextBox();
+            this.lblCaption55 = new System.Windows.Forms.Label();
+            this.tbCargoSizeOverage = new System.Windows.Forms.TextBox();
+            this.lblCaption57 = new System.Windows.Forms.Label();
+            this.tbFioCargoSelect = new System.Windows.Forms.TextBox();
+            this.lblCaption59 = new System.Windows.Forms.Label();
+            this.tbFioCargoAdd = new System.Windows.Forms.TextBox();
+            this.lblCaption61 = new System.Windows.Forms.Label();
+            this.tbResponsibleLoaderFio = new System.Windows.Forms.TextBox();
+            this.lblCaption63 = new System.Windows.Forms.Label();
+            this.tbResponsibleLoaderPosition = new System.Windows.Forms.TextBox();
+            this.lblCaption65 = new System.Windows.Forms.Label();
+            this.tbCargoMountChapter = new System.Windows.Forms.TextBox();
+            this.lblCaption67 = new System.Windows.Forms.Label();
+            this.tbCargoMountPara = new System.Windows.Forms.TextBox();
+            this.lblCaption69 = new System.Windows.Forms.Label();
+            this.tbZvvt = new System.Windows.Forms.TextBox();
+            this.lblCaption71 = new System.Windows.Forms.Label();
+            this.tbNoInTag = new System.Windows.Forms.TextBox();
+            this.lblCaption73 = new System.Windows.Forms.Label();
+            this.cbLoader = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
+            this.lblTitle75 = new System.Windows.Forms.Label();
+            this.lblCaption76 = new System.Windows.Forms.Label();
+            this.cbTypeRoute = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
+            this.lblCaption78 = new System.Windows.Forms.Label();
+            this.tbRouteNum = new System.Windows.Forms.TextBox();
+            this.lblCaption80 = new System.Windows.Forms.Label();
+            this.tbStationBranchingCode = new System.Windows.Forms.TextBox();
+            this.btnStationBranchingBtn = new System.Windows.Forms.Button();
+            this.lblCaption83 = new System.Windows.Forms.Label();
+            this.tbStationBranchingName = new System.Windows.Forms.TextBox();
+            this.SuspendLayout();
+            // 
+            // lblTitle0
+            // 
+            this.lblTitle0.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle0.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle0.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle0.ForeColor = System.Drawing.Color.White;
+            this.lblTitle0.Location = new System.Drawing.Point(0, 0);
+            this.lblTitle0.Name = "lblTitle0";
+            this.lblTitle0.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle0.Text = "Небезпечні вантажі та страхування";
+            this.lblTitle0.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle0);
+            // 
+            // btnFormInformBtn
+            // 
+            this.btnFormInformBtn.Location = new System.Drawing.Point(205, 24);
+            this.btnFormInformBtn.Name = "btnFormInformBtn";
+            this.btnFormInformBtn.Size = new System.Drawing.Size(26, 20);
+            this.btnFormInformBtn.TabIndex = 1;
+            this.btnFormInformBtn.Tag = "FORM_INFORM_BTN";
+            this.btnFormInformBtn.Text = "...";
+            this.btnFormInformBtn.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnFormInformBtn);
+            // 
+            // btnDangerBtn
+            // 
+            this.btnDangerBtn.Location = new System.Drawing.Point(730, 24);
+            this.btnDangerBtn.Name = "btnDangerBtn";
+            this.btnDangerBtn.Size = new System.Drawing.Size(26, 20);
+            this.btnDangerBtn.TabIndex = 2;
+            this.btnDangerBtn.Tag = "ID_DANGER_BTN";
+            this.btnDangerBtn.Text = "...";
+            this.btnDangerBtn.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnDangerBtn);
+            // 
+            // lblCaption3
+            // 
+            this.lblCaption3.Location = new System.Drawing.Point(5, 51);
+            this.lblCaption3.Name = "lblCaption3";
+            this.lblCaption3.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption3.TabIndex = 3;
+            this.lblCaption3.Text = "Небезпека найменування";
+            this.lblCaption3.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption3);
+            // 
+            // tbDangerName
+            // 
+            this.tbDangerName.Location = new System.Drawing.Point(205, 48);
+            this.tbDangerName.Name = "tbDangerName";
+            this.tbDangerName.Size = new System.Drawing.Size(310, 20);
+            this.tbDangerName.TabIndex = 4;
+            this.tbDangerName.Tag = "ID_DANGER_NAME";
+            this.tbDangerName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbDangerName);
+            // 
+            // lblCaption5
+            // 
+            this.lblCaption5.Location = new System.Drawing.Point(530, 51);
+            this.lblCaption5.Name = "lblCaption5";
+            this.lblCaption5.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption5.TabIndex = 5;
+            this.lblCaption5.Text = "Небезпека код";
+            this.lblCaption5.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption5);
+            // 
+            // tbDangerCode
+            // 
+            this.tbDangerCode.Location = new System.Drawing.Point(730, 48);
+            this.tbDangerCode.Name = "tbDangerCode";
+            this.tbDangerCode.Size = new System.Drawing.Size(310, 20);
+            this.tbDangerCode.TabIndex = 6;
+            this.tbDangerCode.Tag = "ID_DANGER_CODE";
+            this.tbDangerCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbDangerCode);
+            // 
+            // lblCaption7
+            // 
+            this.lblCaption7.Location = new System.Drawing.Point(5, 75);
+            this.lblCaption7.Name = "lblCaption7";
+            this.lblCaption7.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption7.TabIndex = 7;
+            this.lblCaption7.Text = "Небезпека підклас";
+            this.lblCaption7.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption7);
+            // 
+            // tbDangerSubclass
+            // 
+            this.tbDangerSubclass.Location = new System.Drawing.Point(205, 72);
+            this.tbDangerSubclass.Name = "tbDangerSubclass";
+            this.tbDangerSubclass.Size = new System.Drawing.Size(310, 20);
+            this.tbDangerSubclass.TabIndex = 8;
+            this.tbDangerSubclass.Tag = "ID_DANGER_SUBCLASS";
+            this.tbDangerSubclass.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbDangerSubclass);
+            // 
+            // lblCaption9
+            // 
+            this.lblCaption9.Location = new System.Drawing.Point(530, 75);
+            this.lblCaption9.Name = "lblCaption9";
+            this.lblCaption9.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption9.TabIndex = 9;
+            this.lblCaption9.Text = "Небезпека інформ.";
+            this.lblCaption9.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption9);
+            // 
+            // tbDangerInform
+            // 
+            this.tbDangerInform.Location = new System.Drawing.Point(730, 72);
+            this.tbDangerInform.Name = "tbDangerInform";
+            this.tbDangerInform.Size = new System.Drawing.Size(310, 20);
+            this.tbDangerInform.TabIndex = 10;
+            this.tbDangerInform.Tag = "ID_DANGER_INFORM";
+            this.tbDangerInform.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbDangerInform);
+            // 
+            // lblCaption11
+            // 
+            this.lblCaption11.Location = new System.Drawing.Point(5, 99);
+            this.lblCaption11.Name = "lblCaption11";
+            this.lblCaption11.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption11.TabIndex = 11;
+            this.lblCaption11.Text = "Небезпека знаки";
+            this.lblCaption11.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption11);
+            // 
+            // tbDangerSigns
+            // 
+            this.tbDangerSigns.Location = new System.Drawing.Point(205, 96);
+            this.tbDangerSigns.Name = "tbDangerSigns";
+            this.tbDangerSigns.Size = new System.Drawing.Size(310, 20);
+            this.tbDangerSigns.TabIndex = 12;
+            this.tbDangerSigns.Tag = "ID_DANGER_SIGNS";
+            this.tbDangerSigns.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbDangerSigns);
+            // 
+            // lblCaption13
+            // 
+            this.lblCaption13.Location = new System.Drawing.Point(530, 99);
+            this.lblCaption13.Name = "lblCaption13";
+            this.lblCaption13.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption13.TabIndex = 13;
+            this.lblCaption13.Text = "Вантаж страхування контейнер";
+            this.lblCaption13.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption13);
+            // 
+            // tbCargoInsurCont
+            // 
+            this.tbCargoInsurCont.Location = new System.Drawing.Point(730, 96);
+            this.tbCargoInsurCont.Name = "tbCargoInsurCont";
+            this.tbCargoInsurCont.Size = new System.Drawing.Size(310, 20);
+            this.tbCargoInsurCont.TabIndex = 14;
+            this.tbCargoInsurCont.Tag = "ID_CARGO_INSUR_CONT";
+            this.tbCargoInsurCont.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCargoInsurCont);
+            // 
+            // lblCaption15
+            // 
+            this.lblCaption15.Location = new System.Drawing.Point(5, 123);
+            this.lblCaption15.Name = "lblCaption15";
+            this.lblCaption15.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption15.TabIndex = 15;
+            this.lblCaption15.Text = "Вантаж аварія картка";
+            this.lblCaption15.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption15);
+            // 
+            // tbCargoCrashCard
+            // 
+            this.tbCargoCrashCard.Location = new System.Drawing.Point(205, 120);
+            this.tbCargoCrashCard.Name = "tbCargoCrashCard";
+            this.tbCargoCrashCard.Size = new System.Drawing.Size(310, 20);
+            this.tbCargoCrashCard.TabIndex = 16;
+            this.tbCargoCrashCard.Tag = "ID_CARGO_CRASH_CARD";
+            this.tbCargoCrashCard.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCargoCrashCard);
+            // 
+            // lblCaption17
+            // 
+            this.lblCaption17.Location = new System.Drawing.Point(530, 123);
+            this.lblCaption17.Name = "lblCaption17";
+            this.lblCaption17.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption17.TabIndex = 17;
+            this.lblCaption17.Text = "Небезпека пакування група";
+            this.lblCaption17.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption17);
+            // 
+            // cbDangerPackingGroup
+            // 
+            this.cbDangerPackingGroup.Location = new System.Drawing.Point(730, 120);
+            this.cbDangerPackingGroup.Name = "cbDangerPackingGroup";
+            this.cbDangerPackingGroup.Size = new System.Drawing.Size(310, 20);
+            this.cbDangerPackingGroup.TabIndex = 18;
+            this.cbDangerPackingGroup.Tag = "ID_DANGER_PACKING_GROUP";
+            this.cbDangerPackingGroup.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbDangerPackingGroup.FormattingEnabled = true;
+            this.Controls.Add(this.cbDangerPackingGroup);
+            // 
+            // chkCargoCrashCardPr
+            // 
+            this.chkCargoCrashCardPr.Location = new System.Drawing.Point(205, 144);
+            this.chkCargoCrashCardPr.Name = "chkCargoCrashCardPr";
+            this.chkCargoCrashCardPr.Size = new System.Drawing.Size(310, 20);
+            this.chkCargoCrashCardPr.TabIndex = 19;
+            this.chkCargoCrashCardPr.Tag = "ID_CARGO_CRASH_CARD_PR";
+            this.chkCargoCrashCardPr.Text = "Вантаж аварія картка";
+            this.chkCargoCrashCardPr.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.chkCargoCrashCardPr);
+            // 
+            // lblCaption20
+            // 
+            this.lblCaption20.Location = new System.Drawing.Point(530, 147);
+            this.lblCaption20.Name = "lblCaption20";
+            this.lblCaption20.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption20.TabIndex = 20;
+            this.lblCaption20.Text = "Вантаж страхування небезпека";
+            this.lblCaption20.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption20);
+            // 
+            // tbCargoInsurDanger
+            // 
+            this.tbCargoInsurDanger.Location = new System.Drawing.Point(730, 144);
+            this.tbCargoInsurDanger.Name = "tbCargoInsurDanger";
+            this.tbCargoInsurDanger.Size = new System.Drawing.Size(310, 20);
+            this.tbCargoInsurDanger.TabIndex = 21;
+            this.tbCargoInsurDanger.Tag = "ID_CARGO_INSUR_DANGER";
+            this.tbCargoInsurDanger.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCargoInsurDanger);
+            // 
+            // lblCaption22
+            // 
+            this.lblCaption22.Location = new System.Drawing.Point(5, 171);
+            this.lblCaption22.Name = "lblCaption22";
+            this.lblCaption22.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption22.TabIndex = 22;
+            this.lblCaption22.Text = "Вантаж страхування дата";
+            this.lblCaption22.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption22);
+            // 
+            // dtpCargoInsurDate
+            // 
+            this.dtpCargoInsurDate.Location = new System.Drawing.Point(205, 168);
+            this.dtpCargoInsurDate.Name = "dtpCargoInsurDate";
+            this.dtpCargoInsurDate.Size = new System.Drawing.Size(310, 20);
+            this.dtpCargoInsurDate.TabIndex = 23;
+            this.dtpCargoInsurDate.Tag = "ID_CARGO_INSUR_DATE";
+            this.dtpCargoInsurDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtpCargoInsurDate.ShowCheckBox = true;
+            this.Controls.Add(this.dtpCargoInsurDate);
+            // 
+            // lblCaption24
+            // 
+            this.lblCaption24.Location = new System.Drawing.Point(530, 171);
+            this.lblCaption24.Name = "lblCaption24";
+            this.lblCaption24.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption24.TabIndex = 24;
+            this.lblCaption24.Text = "Вантаж страхування";
+            this.lblCaption24.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption24);
+            // 
+            // cbCargoInsur
+            // 
+            this.cbCargoInsur.Location = new System.Drawing.Point(730, 168);
+            this.cbCargoInsur.Name = "cbCargoInsur";
+            this.cbCargoInsur.Size = new System.Drawing.Size(310, 20);
+            this.cbCargoInsur.TabIndex = 25;
+            this.cbCargoInsur.Tag = "ID_CARGO_INSUR";
+            this.cbCargoInsur.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbCargoInsur.FormattingEnabled = true;
+            this.Controls.Add(this.cbCargoInsur);
+            // 
+            // chkCimRid
+            // 
+            this.chkCimRid.Location = new System.Drawing.Point(205, 192);
+            this.chkCimRid.Name = "chkCimRid";
+            this.chkCimRid.Size = new System.Drawing.Size(310, 20);
+            this.chkCimRid.TabIndex = 26;
+            this.chkCimRid.Tag = "ID_CIM_RID";
+            this.chkCimRid.Text = "ЦІМ RID";
+            this.chkCimRid.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.chkCimRid);
+            // 
+            // lblTitle27
+            // 
+            this.lblTitle27.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle27.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle27.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle27.ForeColor = System.Drawing.Color.White;
+            this.lblTitle27.Location = new System.Drawing.Point(0, 222);
+            this.lblTitle27.Name = "lblTitle27";
+            this.lblTitle27.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle27.Text = "Знаки, марки та номери";
+            this.lblTitle27.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle27);
+            // 
+            // lblCaption28
+            // 
+            this.lblCaption28.Location = new System.Drawing.Point(5, 249);
+            this.lblCaption28.Name = "lblCaption28";
+            this.lblCaption28.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption28.TabIndex = 27;
+            this.lblCaption28.Text = "Вантаж знаки";
+            this.lblCaption28.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption28);
+            // 
+            // tbCargoSigns
+            // 
+            this.tbCargoSigns.Location = new System.Drawing.Point(205, 246);
+            this.tbCargoSigns.Name = "tbCargoSigns";
+            this.tbCargoSigns.Size = new System.Drawing.Size(310, 20);
+            this.tbCargoSigns.TabIndex = 28;
+            this.tbCargoSigns.Tag = "ID_CARGO_SIGNS";
+            this.tbCargoSigns.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCargoSigns);
+            // 
+            // lblCaption30
+            // 
+            this.lblCaption30.Location = new System.Drawing.Point(530, 249);
+            this.lblCaption30.Name = "lblCaption30";
+            this.lblCaption30.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption30.TabIndex = 29;
+            this.lblCaption30.Text = "Вантаж відмітки";
+            this.lblCaption30.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption30);
+            // 
+            // tbCargoMarks
+            // 
+            this.tbCargoMarks.Location = new System.Drawing.Point(730, 246);
+            this.tbCargoMarks.Name = "tbCargoMarks";
+            this.tbCargoMarks.Size = new System.Drawing.Size(310, 20);
+            this.tbCargoMarks.TabIndex = 30;
+            this.tbCargoMarks.Tag = "ID_CARGO_MARKS";
+            this.tbCargoMarks.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCargoMarks);
+            // 
+            // lblCaption32
+            // 
+            this.lblCaption32.Location = new System.Drawing.Point(5, 273);
+            this.lblCaption32.Name = "lblCaption32";
+            this.lblCaption32.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption32.TabIndex = 31;
+            this.lblCaption32.Text = "Вантаж номери";
+            this.lblCaption32.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption32);
+            // 
+            // tbCargoNumbers
+            // 
+            this.tbCargoNumbers.Location = new System.Drawing.Point(205, 270);
+            this.tbCargoNumbers.Name = "tbCargoNumbers";
+            this.tbCargoNumbers.Size = new System.Drawing.Size(310, 20);
+            this.tbCargoNumbers.TabIndex = 32;
+            this.tbCargoNumbers.Tag = "ID_CARGO_NUMBERS";
+            this.tbCargoNumbers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCargoNumbers);
+            // 
+            // lblCaption34
+            // 
+            this.lblCaption34.Location = new System.Drawing.Point(530, 273);
+            this.lblCaption34.Name = "lblCaption34";
+            this.lblCaption34.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption34.TabIndex = 33;
+            this.lblCaption34.Text = "Вантаж відомості";
+            this.lblCaption34.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption34);
+            // 
+            // tbCargoInfo
+            // 
+            this.tbCargoInfo.Location = new System.Drawing.Point(730, 270);
+            this.tbCargoInfo.Name = "tbCargoInfo";
+            this.tbCargoInfo.Size = new System.Drawing.Size(310, 20);
+            this.tbCargoInfo.TabIndex = 34;
+            this.tbCargoInfo.Tag = "ID_CARGO_INFO";
+            this.tbCargoInfo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCargoInfo);
+            // 
+            // lblTitle36
+            // 
+            this.lblTitle36.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle36.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle36.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle36.ForeColor = System.Drawing.Color.White;
+            this.lblTitle36.Location = new System.Drawing.Point(0, 300);
+            this.lblTitle36.Name = "lblTitle36";
+            this.lblTitle36.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle36.Text = "Платники за транзит";
+            this.lblTitle36.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle36);
+            // 
+            // tblTransitPayers
+            // 
+            this.tblTransitPayers.Location = new System.Drawing.Point(5, 324);
+            this.tblTransitPayers.Name = "tblTransitPayers";
+            this.tblTransitPayers.Size = new System.Drawing.Size(1040, 110);
+            this.tblTransitPayers.TabIndex = 35;
+            this.tblTransitPayers.Tag = "ID_TRANSIT_PAYERS";
+            this.tblTransitPayers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tblTransitPayers);
+            // 
+            // lblTitle38
+            // 
+            this.lblTitle38.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle38.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle38.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle38.ForeColor = System.Drawing.Color.White;
+            this.lblTitle38.Location = new System.Drawing.Point(0, 446);
+            this.lblTitle38.Name = "lblTitle38";
+            this.lblTitle38.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle38.Text = "Перевізники";
+            this.lblTitle38.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle38);
+            // 
+            // tblOtherCarrier
+            // 
+            this.tblOtherCarrier.Location = new System.Drawing.Point(5, 470);
+            this.tblOtherCarrier.Name = "tblOtherCarrier";
+            this.tblOtherCarrier.Size = new System.Drawing.Size(1040, 110);
+            this.tblOtherCarrier.TabIndex = 36;
+            this.tblOtherCarrier.Tag = "ID_OTHER_CARRIER";
+            this.tblOtherCarrier.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tblOtherCarrier);
+            // 
+            // lblTitle40
+            // 
+            this.lblTitle40.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle40.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle40.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle40.ForeColor = System.Drawing.Color.White;
+            this.lblTitle40.Location = new System.Drawing.Point(0, 592);
+            this.lblTitle40.Name = "lblTitle40";
+            this.lblTitle40.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle40.Text = "Вантаж";
+            this.lblTitle40.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle40);
+            // 
+            // lblCaption41
+            // 
+            this.lblCaption41.Location = new System.Drawing.Point(5, 619);
+            this.lblCaption41.Name = "lblCaption41";
+            this.lblCaption41.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption41.TabIndex = 37;
+            this.lblCaption41.Text = "Вагон відправка вага нім.";
+            this.lblCaption41.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption41);
+            // 
+            // tbWagonSendWeightGer
+            // 
+            this.tbWagonSendWeightGer.Location = new System.Drawing.Point(205, 616);
+            this.tbWagonSendWeightGer.Name = "tbWagonSendWeightGer";
+            this.tbWagonSendWeightGer.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonSendWeightGer.TabIndex = 38;
+            this.tbWagonSendWeightGer.Tag = "ID_WAGON_SEND_WEIGHT_GER";
+            this.tbWagonSendWeightGer.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonSendWeightGer);
+            // 
+            // chkIsExtraordinary
+            // 
+            this.chkIsExtraordinary.Location = new System.Drawing.Point(730, 616);
+            this.chkIsExtraordinary.Name = "chkIsExtraordinary";
+            this.chkIsExtraordinary.Size = new System.Drawing.Size(310, 20);
+            this.chkIsExtraordinary.TabIndex = 39;
+            this.chkIsExtraordinary.Tag = "IS_EXTRAORDINARY";
+            this.chkIsExtraordinary.Text = "Extraordinary";
+            this.chkIsExtraordinary.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.chkIsExtraordinary);
+            // 
+            // lblTitle44
+            // 
+            this.lblTitle44.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle44.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle44.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle44.ForeColor = System.Drawing.Color.White;
+            this.lblTitle44.Location = new System.Drawing.Point(0, 646);
+            this.lblTitle44.Name = "lblTitle44";
+            this.lblTitle44.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle44.Text = "Відомості про металобрухт";
+            this.lblTitle44.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle44);
+            // 
+            // lblCaption45
+            // 
+            this.lblCaption45.Location = new System.Drawing.Point(5, 673);
+            this.lblCaption45.Name = "lblCaption45";
+            this.lblCaption45.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption45.TabIndex = 40;
+            this.lblCaption45.Text = "Method";
+            this.lblCaption45.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption45);
+            // 
+            // cbMethod
+            // 
+            this.cbMethod.Location = new System.Drawing.Point(205, 670);
+            this.cbMethod.Name = "cbMethod";
+            this.cbMethod.Size = new System.Drawing.Size(310, 20);
+            this.cbMethod.TabIndex = 41;
+            this.cbMethod.Tag = "ID_METHOD";
+            this.cbMethod.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbMethod.FormattingEnabled = true;
+            this.Controls.Add(this.cbMethod);
+            // 
+            // lblCaption47
+            // 
+            this.lblCaption47.Location = new System.Drawing.Point(530, 673);
+            this.lblCaption47.Name = "lblCaption47";
+            this.lblCaption47.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption47.TabIndex = 42;
+            this.lblCaption47.Text = "Вагон відправка вага";
+            this.lblCaption47.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption47);
+            // 
+            // tbWagonSendWeight
+            // 
+            this.tbWagonSendWeight.Location = new System.Drawing.Point(730, 670);
+            this.tbWagonSendWeight.Name = "tbWagonSendWeight";
+            this.tbWagonSendWeight.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonSendWeight.TabIndex = 43;
+            this.tbWagonSendWeight.Tag = "ID_WAGON_SEND_WEIGHT";
+            this.tbWagonSendWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonSendWeight);
+            // 
+            // lblCaption49
+            // 
+            this.lblCaption49.Location = new System.Drawing.Point(5, 697);
+            this.lblCaption49.Name = "lblCaption49";
+            this.lblCaption49.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption49.TabIndex = 44;
+            this.lblCaption49.Text = "Вантаж негабаритність редагування";
+            this.lblCaption49.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption49);
+            // 
+            // tbCargoBulkinessEdit
+            // 
+            this.tbCargoBulkinessEdit.Location = new System.Drawing.Point(205, 694);
+            this.tbCargoBulkinessEdit.Name = "tbCargoBulkinessEdit";
+            this.tbCargoBulkinessEdit.Size = new System.Drawing.Size(310, 20);
+            this.tbCargoBulkinessEdit.TabIndex = 45;
+            this.tbCargoBulkinessEdit.Tag = "ID_CARGO_BULKINESS_EDIT";
+            this.tbCargoBulkinessEdit.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCargoBulkinessEdit);
+            // 
+            // lblCaption51
+            // 
+            this.lblCaption51.Location = new System.Drawing.Point(530, 697);
+            this.lblCaption51.Name = "lblCaption51";
+            this.lblCaption51.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption51.TabIndex = 46;
+            this.lblCaption51.Text = "Місце вага нетто";
+            this.lblCaption51.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption51);
+            // 
+            // tbPlaceWeightNetto
+            // 
+            this.tbPlaceWeightNetto.Location = new System.Drawing.Point(730, 694);
+            this.tbPlaceWeightNetto.Name = "tbPlaceWeightNetto";
+            this.tbPlaceWeightNetto.Size = new System.Drawing.Size(310, 20);
+            this.tbPlaceWeightNetto.TabIndex = 47;
+            this.tbPlaceWeightNetto.Tag = "ID_PLACE_WEIGHT_NETTO";
+            this.tbPlaceWeightNetto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbPlaceWeightNetto);
+            // 
+            // lblCaption53
+            // 
+            this.lblCaption53.Location = new System.Drawing.Point(5, 721);
+            this.lblCaption53.Name = "lblCaption53";
+            this.lblCaption53.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption53.TabIndex = 48;
+            this.lblCaption53.Text = "Місце вага брутто";
+            this.lblCaption53.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption53);
+            // 
+            // tbPlaceWeightBrutto
+            // 
+            this.tbPlaceWeightBrutto.Location = new System.Drawing.Point(205, 718);
+            this.tbPlaceWeightBrutto.Name = "tbPlaceWeightBrutto";
+            this.tbPlaceWeightBrutto.Size = new System.Drawing.Size(310, 20);
+            this.tbPlaceWeightBrutto.TabIndex = 49;
+            this.tbPlaceWeightBrutto.Tag = "ID_PLACE_WEIGHT_BRUTTO";
+            this.tbPlaceWeightBrutto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbPlaceWeightBrutto);
+            // 
+            // lblCaption55
+            // 
+            this.lblCaption55.Location = new System.Drawing.Point(530, 721);
+            this.lblCaption55.Name = "lblCaption55";
+            this.lblCaption55.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption55.TabIndex = 50;
+            this.lblCaption55.Text = "Негабаритність вантажу";
+            this.lblCaption55.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption55);
+            // 
+            // tbCargoSizeOverage
+            // 
+            this.tbCargoSizeOverage.Location = new System.Drawing.Point(730, 718);
+            this.tbCargoSizeOverage.Name = "tbCargoSizeOverage";
+            this.tbCargoSizeOverage.Size = new System.Drawing.Size(310, 20);
+            this.tbCargoSizeOverage.TabIndex = 51;
+            this.tbCargoSizeOverage.Tag = "ID_CARGO_SIZE_OVERAGE";
+            this.tbCargoSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCargoSizeOverage);
+            // 
+            // lblCaption57
+            // 
+            this.lblCaption57.Location = new System.Drawing.Point(5, 745);
+            this.lblCaption57.Name = "lblCaption57";
+            this.lblCaption57.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption57.TabIndex = 52;
+            this.lblCaption57.Text = "ПІБ вантаж вибрати";
+            this.lblCaption57.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption57);
+            // 
+            // tbFioCargoSelect
+            // 
+            this.tbFioCargoSelect.Location = new System.Drawing.Point(205, 742);
+            this.tbFioCargoSelect.Name = "tbFioCargoSelect";
+            this.tbFioCargoSelect.Size = new System.Drawing.Size(310, 20);
+            this.tbFioCargoSelect.TabIndex = 53;
+            this.tbFioCargoSelect.Tag = "ID_FIO_CARGO_SELECT";
+            this.tbFioCargoSelect.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbFioCargoSelect);
+            // 
+            // lblCaption59
+            // 
+            this.lblCaption59.Location = new System.Drawing.Point(530, 745);
+            this.lblCaption59.Name = "lblCaption59";
+            this.lblCaption59.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption59.TabIndex = 54;
+            this.lblCaption59.Text = "ПІБ вантаж додати";
+            this.lblCaption59.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption59);
+            // 
+            // tbFioCargoAdd
+            // 
+            this.tbFioCargoAdd.Location = new System.Drawing.Point(730, 742);
+            this.tbFioCargoAdd.Name = "tbFioCargoAdd";
+            this.tbFioCargoAdd.Size = new System.Drawing.Size(310, 20);
+            this.tbFioCargoAdd.TabIndex = 55;
+            this.tbFioCargoAdd.Tag = "ID_FIO_CARGO_ADD";
+            this.tbFioCargoAdd.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbFioCargoAdd);
+            // 
+            // lblCaption61
+            // 
+            this.lblCaption61.Location = new System.Drawing.Point(5, 769);
+            this.lblCaption61.Name = "lblCaption61";
+            this.lblCaption61.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption61.TabIndex = 56;
+            this.lblCaption61.Text = "Відповідальний навантажувач ПІБ";
+            this.lblCaption61.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption61);
+            // 
+            // tbResponsibleLoaderFio
+            // 
+            this.tbResponsibleLoaderFio.Location = new System.Drawing.Point(205, 766);
+            this.tbResponsibleLoaderFio.Name = "tbResponsibleLoaderFio";
+            this.tbResponsibleLoaderFio.Size = new System.Drawing.Size(310, 20);
+            this.tbResponsibleLoaderFio.TabIndex = 57;
+            this.tbResponsibleLoaderFio.Tag = "ID_RESPONSIBLE_LOADER_FIO";
+            this.tbResponsibleLoaderFio.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbResponsibleLoaderFio);
+            // 
+            // lblCaption63
+            // 
+            this.lblCaption63.Location = new System.Drawing.Point(530, 769);
+            this.lblCaption63.Name = "lblCaption63";
+            this.lblCaption63.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption63.TabIndex = 58;
+            this.lblCaption63.Text = "Відповідальний навантажувач посада";
+            this.lblCaption63.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption63);
+            // 
+            // tbResponsibleLoaderPosition
+            // 
+            this.tbResponsibleLoaderPosition.Location = new System.Drawing.Point(730, 766);
+            this.tbResponsibleLoaderPosition.Name = "tbResponsibleLoaderPosition";
+            this.tbResponsibleLoaderPosition.Size = new System.Drawing.Size(310, 20);
+            this.tbResponsibleLoaderPosition.TabIndex = 59;
+            this.tbResponsibleLoaderPosition.Tag = "ID_RESPONSIBLE_LOADER_POSITION";
+            this.tbResponsibleLoaderPosition.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbResponsibleLoaderPosition);
+            // 
+            // lblCaption65
+            // 
+            this.lblCaption65.Location = new System.Drawing.Point(5, 793);
+            this.lblCaption65.Name = "lblCaption65";
+            this.lblCaption65.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption65.TabIndex = 60;
+            this.lblCaption65.Text = "Вантаж кріплення розділ";
+            this.lblCaption65.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption65);
+            // 
+            // tbCargoMountChapter
+            // 
+            this.tbCargoMountChapter.Location = new System.Drawing.Point(205, 790);
+            this.tbCargoMountChapter.Name = "tbCargoMountChapter";
+            this.tbCargoMountChapter.Size = new System.Drawing.Size(310, 20);
+            this.tbCargoMountChapter.TabIndex = 61;
+            this.tbCargoMountChapter.Tag = "ID_CARGO_MOUNT_CHAPTER";
+            this.tbCargoMountChapter.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCargoMountChapter);
+            // 
+            // lblCaption67
+            // 
+            this.lblCaption67.Location = new System.Drawing.Point(530, 793);
+            this.lblCaption67.Name = "lblCaption67";
+            this.lblCaption67.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption67.TabIndex = 62;
+            this.lblCaption67.Text = "Вантаж кріплення пункт";
+            this.lblCaption67.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption67);
+            // 
+            // tbCargoMountPara
+            // 
+            this.tbCargoMountPara.Location = new System.Drawing.Point(730, 790);
+            this.tbCargoMountPara.Name = "tbCargoMountPara";
+            this.tbCargoMountPara.Size = new System.Drawing.Size(310, 20);
+            this.tbCargoMountPara.TabIndex = 63;
+            this.tbCargoMountPara.Tag = "ID_CARGO_MOUNT_PARA";
+            this.tbCargoMountPara.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCargoMountPara);
+            // 
+            // lblCaption69
+            // 
+            this.lblCaption69.Location = new System.Drawing.Point(5, 817);
+            this.lblCaption69.Name = "lblCaption69";
+            this.lblCaption69.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption69.TabIndex = 64;
+            this.lblCaption69.Text = "ЗВВТ";
+            this.lblCaption69.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption69);
+            // 
+            // tbZvvt
+            // 
+            this.tbZvvt.Location = new System.Drawing.Point(205, 814);
+            this.tbZvvt.Name = "tbZvvt";
+            this.tbZvvt.Size = new System.Drawing.Size(310, 20);
+            this.tbZvvt.TabIndex = 65;
+            this.tbZvvt.Tag = "ID_ZVVT";
+            this.tbZvvt.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbZvvt);
+            // 
+            // lblCaption71
+            // 
+            this.lblCaption71.Location = new System.Drawing.Point(530, 817);
+            this.lblCaption71.Name = "lblCaption71";
+            this.lblCaption71.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption71.TabIndex = 66;
+            this.lblCaption71.Text = "No id in tag";
+            this.lblCaption71.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption71);
+            // 
+            // tbNoInTag
+            // 
+            this.tbNoInTag.Location = new System.Drawing.Point(730, 814);
+            this.tbNoInTag.Name = "tbNoInTag";
+            this.tbNoInTag.Size = new System.Drawing.Size(310, 20);
+            this.tbNoInTag.TabIndex = 67;
+            this.tbNoInTag.Tag = "No ID in Tag";
+            this.tbNoInTag.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbNoInTag);
+            // 
+            // lblCaption73
+            // 
+            this.lblCaption73.Location = new System.Drawing.Point(5, 841);
+            this.lblCaption73.Name = "lblCaption73";
+            this.lblCaption73.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption73.TabIndex = 68;
+            this.lblCaption73.Text = "Навантажувач";
+            this.lblCaption73.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption73);
+            // 
+            // cbLoader
+            // 
+            this.cbLoader.Location = new System.Drawing.Point(205, 838);
+            this.cbLoader.Name = "cbLoader";
+            this.cbLoader.Size = new System.Drawing.Size(310, 20);
+            this.cbLoader.TabIndex = 69;
+            this.cbLoader.Tag = "ID_LOADER";
+            this.cbLoader.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbLoader.FormattingEnabled = true;
+            this.Controls.Add(this.cbLoader);
+            // 
+            // lblTitle75
+            // 
+            this.lblTitle75.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle75.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle75.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle75.ForeColor = System.Drawing.Color.White;
+            this.lblTitle75.Location = new System.Drawing.Point(0, 868);
+            this.lblTitle75.Name = "lblTitle75";
+            this.lblTitle75.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle75.Text = "Маршрут";
+            this.lblTitle75.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle75);
+            // 
+            // lblCaption76
+            // 
+            this.lblCaption76.Location = new System.Drawing.Point(5, 895);
+            this.lblCaption76.Name = "lblCaption76";
+            this.lblCaption76.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption76.TabIndex = 70;
+            this.lblCaption76.Text = "Тип маршрут";
+            this.lblCaption76.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption76);
+            // 
+            // cbTypeRoute
+            // 
+            this.cbTypeRoute.Location = new System.Drawing.Point(205, 892);
+            this.cbTypeRoute.Name = "cbTypeRoute";
+            this.cbTypeRoute.Size = new System.Drawing.Size(310, 20);
+            this.cbTypeRoute.TabIndex = 71;
+            this.cbTypeRoute.Tag = "ID_TYPE_ROUTE";
+            this.cbTypeRoute.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbTypeRoute.FormattingEnabled = true;
+            this.Controls.Add(this.cbTypeRoute);
+            // 
+            // lblCaption78
+            // 
+            this.lblCaption78.Location = new System.Drawing.Point(530, 895);
+            this.lblCaption78.Name = "lblCaption78";
+            this.lblCaption78.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption78.TabIndex = 72;
+            this.lblCaption78.Text = "Маршрут номер";
+            this.lblCaption78.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption78);
+            // 
+            // tbRouteNum
+            // 
+            this.tbRouteNum.Location = new System.Drawing.Point(730, 892);
+            this.tbRouteNum.Name = "tbRouteNum";
+            this.tbRouteNum.Size = new System.Drawing.Size(310, 20);
+            this.tbRouteNum.TabIndex = 73;
+            this.tbRouteNum.Tag = "ID_ROUTE_NUM";
+            this.tbRouteNum.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbRouteNum);
+            // 
+            // lblCaption80
+            // 
+            this.lblCaption80.Location = new System.Drawing.Point(5, 919);
+            this.lblCaption80.Name = "lblCaption80";
+            this.lblCaption80.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption80.TabIndex = 74;
+            this.lblCaption80.Text = "Станція відгалуження код";
+            this.lblCaption80.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption80);
+            // 
+            // tbStationBranchingCode
+            // 
+            this.tbStationBranchingCode.Location = new System.Drawing.Point(205, 916);
+            this.tbStationBranchingCode.Name = "tbStationBranchingCode";
+            this.tbStationBranchingCode.Size = new System.Drawing.Size(280, 20);
+            this.tbStationBranchingCode.TabIndex = 75;
+            this.tbStationBranchingCode.Tag = "ID_STATION_BRANCHING_CODE";
+            this.tbStationBranchingCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbStationBranchingCode);
+            // 
+            // btnStationBranchingBtn
+            // 
+            this.btnStationBranchingBtn.Location = new System.Drawing.Point(488, 916);
+            this.btnStationBranchingBtn.Name = "btnStationBranchingBtn";
+            this.btnStationBranchingBtn.Size = new System.Drawing.Size(26, 20);
+            this.btnStationBranchingBtn.TabIndex = 76;
+            this.btnStationBranchingBtn.Tag = "ID_STATION_BRANCHING_BTN";
+            this.btnStationBranchingBtn.Text = "...";
+            this.btnStationBranchingBtn.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnStationBranchingBtn);
+            // 
+            // lblCaption83
+            // 
+            this.lblCaption83.Location = new System.Drawing.Point(530, 919);
+            this.lblCaption83.Name = "lblCaption83";
+            this.lblCaption83.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption83.TabIndex = 77;
+            this.lblCaption83.Text = "Станція відгалуження найменування";
+            this.lblCaption83.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption83);
+            // 
+            // tbStationBranchingName
+            // 
+            this.tbStationBranchingName.Location = new System.Drawing.Point(730, 916);
+            this.tbStationBranchingName.Name = "tbStationBranchingName";
+            this.tbStationBranchingName.Size = new System.Drawing.Size(310, 20);
+            this.tbStationBranchingName.TabIndex = 78;
+            this.tbStationBranchingName.Tag = "ID_STATION_BRANCHING_NAME";
+            this.tbStationBranchingName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbStationBranchingName);
+            // 
+            // CargoAndTransportationInfGroupCIMSMGS
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(235)))), ((int)(((byte)(248)))));
+            this.AutoScroll = true;
+            this.Name = "CargoAndTransportationInfGroupCIMSMGS";
+            this.Size = new System.Drawing.Size(1050, 946);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        #endregion
+    }
+}

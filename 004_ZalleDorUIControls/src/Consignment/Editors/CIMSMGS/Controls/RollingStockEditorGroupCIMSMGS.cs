@@ -1,0 +1,13 @@
+namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
+{
+    /// <summary>
+    /// Section of the CIMSMGS editor pages Group, Route; its controls carry the ids that the page's block controllers address.
+    /// </summary>
+    public partial class RollingStockEditorGroupCIMSMGS : ZalleDor.UI.Controls.Consignment.Viewers.Controls.BorderControl
+    {
+        public RollingStockEditorGroupCIMSMGS()
+        {
+            InitializeComponent();
+        }
+    }
+}

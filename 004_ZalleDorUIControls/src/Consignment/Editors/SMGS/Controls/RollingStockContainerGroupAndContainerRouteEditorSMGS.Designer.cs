@@ -1,0 +1,728 @@
+namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
+{
+    partial class RollingStockContainerGroupAndContainerRouteEditorSMGS
+    {
+        private System.ComponentModel.IContainer components = null;
+        private System.Windows.Forms.Label lblTitle0;
+        private System.Windows.Forms.Label lblCaption1;
+        private System.Windows.Forms.TextBox tbTotalWeight;
+        private System.Windows.Forms.Label lblCaption3;
+        private System.Windows.Forms.TextBox tbTotalCntPlaces;
+        private System.Windows.Forms.Label lblCaption5;
+        private System.Windows.Forms.TextBox tbWagonConductorCount;
+        private System.Windows.Forms.Label lblWagonTankTypeLbl;
+        private System.Windows.Forms.Label lblWagonSizeOverageLbl;
+        private System.Windows.Forms.Label lblWagonToolsSizeOverageLbl;
+        private System.Windows.Forms.Label lblWagonRefSectionNumberLbl;
+        private System.Windows.Forms.Label lblCaption11;
+        private System.Windows.Forms.TextBox tbWagonEtsngName;
+        private System.Windows.Forms.Label lblCaption13;
+        private System.Windows.Forms.TextBox tbWagonGnvName;
+        private System.Windows.Forms.Label lblWagonToolsWeightLbl;
+        private System.Windows.Forms.Label lblCaption16;
+        private System.Windows.Forms.TextBox tbRollersWeight;
+        private System.Windows.Forms.Label lblCaption18;
+        private System.Windows.Forms.TextBox tbWagonDevicesCount;
+        private System.Windows.Forms.Label lblCaption20;
+        private System.Windows.Forms.TextBox tbExciseEdrpou;
+        private System.Windows.Forms.Label lblCaption22;
+        private System.Windows.Forms.TextBox tbExciseNumber;
+        private System.Windows.Forms.Label lblCaption24;
+        private System.Windows.Forms.TextBox tbWagonBulkinessEdit;
+        private System.Windows.Forms.Label lblCaption26;
+        private System.Windows.Forms.TextBox tbWagonToolsBulkinessEdit;
+        private System.Windows.Forms.Label lblCaption28;
+        private System.Windows.Forms.TextBox tbWagonToolsSizeOverage;
+        private System.Windows.Forms.Label lblCaption30;
+        private System.Windows.Forms.TextBox tbWagonSizeOverage;
+        private System.Windows.Forms.Label lblCaption32;
+        private System.Windows.Forms.TextBox tbWagonRefSectionNumber;
+        private System.Windows.Forms.Label lblCaption34;
+        private System.Windows.Forms.TextBox tbWagonTankType;
+        private System.Windows.Forms.Label lblCaption36;
+        private System.Windows.Forms.TextBox tbWagonToolsWeight;
+        private System.Windows.Forms.Label lblTitle38;
+        private System.Windows.Forms.Label lblCaption39;
+        private System.Windows.Forms.TextBox tbSealStationName;
+        private System.Windows.Forms.Button btnSealStationBtn;
+        private System.Windows.Forms.Label lblCaption42;
+        private System.Windows.Forms.TextBox tbSealStationEsr;
+        private System.Windows.Forms.Label lblCaption44;
+        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbSealOwner;
+        private System.Windows.Forms.Label lblCaption46;
+        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbSealOwnerInForm;
+        private System.Windows.Forms.Label lblCaption48;
+        private System.Windows.Forms.TextBox tbSealStationRwsmgsCode;
+        private System.Windows.Forms.Label lblCaption50;
+        private System.Windows.Forms.TextBox tbSealStationRwsmgsName;
+        private System.Windows.Forms.CheckBox chkRepeatSeal;
+        private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSeals;
+        private System.Windows.Forms.Label lblCaption54;
+        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbLoader;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.lblTitle0 = new System.Windows.Forms.Label();
+            this.lblCaption1 = new System.Windows.Forms.Label();
+            this.tbTotalWeight = new System.Windows.Forms.TextBox();
+            this.lblCaption3 = new System.Windows.Forms.Label();
+            this.tbTotalCntPlaces = new System.Windows.Forms.TextBox();
+            this.lblCaption5 = new System.Windows.Forms.Label();
+            this.tbWagonConductorCount = new System.Windows.Forms.TextBox();
+            this.lblWagonTankTypeLbl = new System.Windows.Forms.Label();
+            this.lblWagonSizeOverageLbl = new System.Windows.Forms.Label();
+            this.lblWagonToolsSizeOverageLbl = new System.Windows.Forms.Label();
+            this.lblWagonRefSectionNumberLbl = new System.Windows.Forms.Label();
+            this.lblCaption11 = new System.Windows.Forms.Label();
+            this.tbWagonEtsngName = new System.Windows.Forms.TextBox();
+            this.lblCaption13 = new System.Windows.Forms.Label();
+            this.tbWagonGnvName = new System.Windows.Forms.TextBox();
+            this.lblWagonToolsWeightLbl = new System.Windows.Forms.Label();
+            this.lblCaption16 = new System.Windows.Forms.Label();
+            this.tbRollersWeight = new System.Windows.Forms.TextBox();
+            this.lblCaption18 = new System.Windows.Forms.Label();
+            this.tbWagonDevicesCount = new System.Windows.Forms.TextBox();
+            this.lblCaption20 = new System.Windows.Forms.Label();
+            this.tbExciseEdrpou = new System.Windows.Forms.TextBox();
+            this.lblCaption22 = new System.Windows.Forms.Label();
+            this.tbExciseNumber = new System.Windows.Forms.TextBox();
+            this.lblCaption24 = new System.Windows.Forms.Label();
+            this.tbWagonBulkinessEdit = new System.Windows.Forms.TextBox();
+            this.lblCaption26 = new System.Windows.Forms.Label();
+            this.tbWagonToolsBulkinessEdit = new System.Windows.Forms.TextBox();
+            this.lblCaption28 = new System.Windows.Forms.Label();
+            this.tbWagonToolsSizeOverage = new System.Windows.Forms.TextBox();
+            this.lblCaption30 = new System.Windows.Forms.Label();
+            this.tbWagonSizeOverage = new System.Windows.Forms.TextBox();
+            this.lblCaption32 = new System.Windows.Forms.Label();
+            this.tbWagonRefSectionNumber = new System.Windows.Forms.TextBox();
+            this.lblCaption34 = new System.Windows.Forms.Label();
+            this.tbWagonTankType = new System.Windows.Forms.TextBox();
+            this.lblCaption36 = new System.Windows.Forms.Label();
+            this.tbWagonToolsWeight = new System.Windows.Forms.TextBox();
+            this.lblTitle38 = new System.Windows.Forms.Label();
+            this.lblCaption39 = new System.Windows.Forms.Label();
+            this.tbSealStationName = new System.Windows.Forms.TextBox();
+            this.btnSealStationBtn = new System.Windows.Forms.Button();
+            this.lblCaption42 = new System.Windows.Forms.Label();
+            this.tbSealStationEsr = new System.Windows.Forms.TextBox();
+            this.lblCaption44 = new System.Windows.Forms.Label();
+            this.cbSealOwner = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
+            this.lblCaption46 = new System.Windows.Forms.Label();
+            this.cbSealOwnerInForm = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
+            this.lblCaption48 = new System.Windows.Forms.Label();
+            this.tbSealStationRwsmgsCode = new System.Windows.Forms.TextBox();
+            this.lblCaption50 = new System.Windows.Forms.Label();
+            this.tbSealStationRwsmgsName = new System.Windows.Forms.TextBox();
+            this.chkRepeatSeal = new System.Windows.Forms.CheckBox();
+            this.tblSeals = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
+            this.lblCaption54 = new System.Windows.Forms.Label();
+            this.cbLoader = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
+            this.SuspendLayout();
+            // 
+            // lblTitle0
+            // 
+            this.lblTitle0.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle0.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle0.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle0.ForeColor = System.Drawing.Color.White;
+            this.lblTitle0.Location = new System.Drawing.Point(0, 0);
+            this.lblTitle0.Name = "lblTitle0";
+            this.lblTitle0.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle0.Text = "TableWagonSMGS2015ContainerController";
+            this.lblTitle0.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle0);
+            // 
+            // lblCaption1
+            // 
+            this.lblCaption1.Location = new System.Drawing.Point(5, 27);
+            this.lblCaption1.Name = "lblCaption1";
+            this.lblCaption1.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption1.TabIndex = 1;
+            this.lblCaption1.Text = "Разом вага";
+            this.lblCaption1.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption1);
+            // 
+            // tbTotalWeight
+            // 
+            this.tbTotalWeight.Location = new System.Drawing.Point(205, 24);
+            this.tbTotalWeight.Name = "tbTotalWeight";
+            this.tbTotalWeight.Size = new System.Drawing.Size(310, 20);
+            this.tbTotalWeight.TabIndex = 2;
+            this.tbTotalWeight.Tag = "ID_TOTAL_WEIGHT";
+            this.tbTotalWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbTotalWeight);
+            // 
+            // lblCaption3
+            // 
+            this.lblCaption3.Location = new System.Drawing.Point(530, 27);
+            this.lblCaption3.Name = "lblCaption3";
+            this.lblCaption3.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption3.TabIndex = 3;
+            this.lblCaption3.Text = "Разом cnt місця";
+            this.lblCaption3.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption3);
+            // 
+            // tbTotalCntPlaces
+            // 
+            this.tbTotalCntPlaces.Location = new System.Drawing.Point(730, 24);
+            this.tbTotalCntPlaces.Name = "tbTotalCntPlaces";
+            this.tbTotalCntPlaces.Size = new System.Drawing.Size(310, 20);
+            this.tbTotalCntPlaces.TabIndex = 4;
+            this.tbTotalCntPlaces.Tag = "ID_TOTAL_CNT_PLACES";
+            this.tbTotalCntPlaces.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbTotalCntPlaces);
+            // 
+            // lblCaption5
+            // 
+            this.lblCaption5.Location = new System.Drawing.Point(5, 51);
+            this.lblCaption5.Name = "lblCaption5";
+            this.lblCaption5.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption5.TabIndex = 5;
+            this.lblCaption5.Text = "Кількість провідників";
+            this.lblCaption5.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption5);
+            // 
+            // tbWagonConductorCount
+            // 
+            this.tbWagonConductorCount.Location = new System.Drawing.Point(205, 48);
+            this.tbWagonConductorCount.Name = "tbWagonConductorCount";
+            this.tbWagonConductorCount.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonConductorCount.TabIndex = 6;
+            this.tbWagonConductorCount.Tag = "ID_WAGON_CONDUCTOR_COUNT";
+            this.tbWagonConductorCount.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonConductorCount);
+            // 
+            // lblWagonTankTypeLbl
+            // 
+            this.lblWagonTankTypeLbl.Location = new System.Drawing.Point(530, 51);
+            this.lblWagonTankTypeLbl.Name = "lblWagonTankTypeLbl";
+            this.lblWagonTankTypeLbl.Size = new System.Drawing.Size(515, 16);
+            this.lblWagonTankTypeLbl.TabIndex = 7;
+            this.lblWagonTankTypeLbl.Tag = "ID_WAGON_TANK_TYPE_LBL";
+            this.lblWagonTankTypeLbl.Text = "Вагон цистерна тип";
+            this.lblWagonTankTypeLbl.AutoEllipsis = true;
+            this.Controls.Add(this.lblWagonTankTypeLbl);
+            // 
+            // lblWagonSizeOverageLbl
+            // 
+            this.lblWagonSizeOverageLbl.Location = new System.Drawing.Point(5, 75);
+            this.lblWagonSizeOverageLbl.Name = "lblWagonSizeOverageLbl";
+            this.lblWagonSizeOverageLbl.Size = new System.Drawing.Size(515, 16);
+            this.lblWagonSizeOverageLbl.TabIndex = 8;
+            this.lblWagonSizeOverageLbl.Tag = "ID_WAGON_SIZE_OVERAGE_LBL";
+            this.lblWagonSizeOverageLbl.Text = "Вагон розмір негабаритність";
+            this.lblWagonSizeOverageLbl.AutoEllipsis = true;
+            this.Controls.Add(this.lblWagonSizeOverageLbl);
+            // 
+            // lblWagonToolsSizeOverageLbl
+            // 
+            this.lblWagonToolsSizeOverageLbl.Location = new System.Drawing.Point(530, 75);
+            this.lblWagonToolsSizeOverageLbl.Name = "lblWagonToolsSizeOverageLbl";
+            this.lblWagonToolsSizeOverageLbl.Size = new System.Drawing.Size(515, 16);
+            this.lblWagonToolsSizeOverageLbl.TabIndex = 9;
+            this.lblWagonToolsSizeOverageLbl.Tag = "ID_WAGON_TOOLS_SIZE_OVERAGE_LBL";
+            this.lblWagonToolsSizeOverageLbl.Text = "Вагон обладнання розмір негабаритність";
+            this.lblWagonToolsSizeOverageLbl.AutoEllipsis = true;
+            this.Controls.Add(this.lblWagonToolsSizeOverageLbl);
+            // 
+            // lblWagonRefSectionNumberLbl
+            // 
+            this.lblWagonRefSectionNumberLbl.Location = new System.Drawing.Point(5, 99);
+            this.lblWagonRefSectionNumberLbl.Name = "lblWagonRefSectionNumberLbl";
+            this.lblWagonRefSectionNumberLbl.Size = new System.Drawing.Size(515, 16);
+            this.lblWagonRefSectionNumberLbl.TabIndex = 10;
+            this.lblWagonRefSectionNumberLbl.Tag = "ID_WAGON_REF_SECTION_NUMBER_LBL";
+            this.lblWagonRefSectionNumberLbl.Text = "Вагон рефрижераторна секція номер";
+            this.lblWagonRefSectionNumberLbl.AutoEllipsis = true;
+            this.Controls.Add(this.lblWagonRefSectionNumberLbl);
+            // 
+            // lblCaption11
+            // 
+            this.lblCaption11.Location = new System.Drawing.Point(530, 99);
+            this.lblCaption11.Name = "lblCaption11";
+            this.lblCaption11.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption11.TabIndex = 11;
+            this.lblCaption11.Text = "Найменування ЄТСНВ вагона";
+            this.lblCaption11.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption11);
+            // 
+            // tbWagonEtsngName
+            // 
+            this.tbWagonEtsngName.Location = new System.Drawing.Point(730, 96);
+            this.tbWagonEtsngName.Name = "tbWagonEtsngName";
+            this.tbWagonEtsngName.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonEtsngName.TabIndex = 12;
+            this.tbWagonEtsngName.Tag = "ID_WAGON_ETSNG_NAME";
+            this.tbWagonEtsngName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonEtsngName);
+            // 
+            // lblCaption13
+            // 
+            this.lblCaption13.Location = new System.Drawing.Point(5, 123);
+            this.lblCaption13.Name = "lblCaption13";
+            this.lblCaption13.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption13.TabIndex = 13;
+            this.lblCaption13.Text = "Найменування ГНВ вагона";
+            this.lblCaption13.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption13);
+            // 
+            // tbWagonGnvName
+            // 
+            this.tbWagonGnvName.Location = new System.Drawing.Point(205, 120);
+            this.tbWagonGnvName.Name = "tbWagonGnvName";
+            this.tbWagonGnvName.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonGnvName.TabIndex = 14;
+            this.tbWagonGnvName.Tag = "ID_WAGON_GNV_NAME";
+            this.tbWagonGnvName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonGnvName);
+            // 
+            // lblWagonToolsWeightLbl
+            // 
+            this.lblWagonToolsWeightLbl.Location = new System.Drawing.Point(530, 123);
+            this.lblWagonToolsWeightLbl.Name = "lblWagonToolsWeightLbl";
+            this.lblWagonToolsWeightLbl.Size = new System.Drawing.Size(515, 16);
+            this.lblWagonToolsWeightLbl.TabIndex = 15;
+            this.lblWagonToolsWeightLbl.Tag = "ID_WAGON_TOOLS_WEIGHT_LBL";
+            this.lblWagonToolsWeightLbl.Text = "Вагон обладнання вага";
+            this.lblWagonToolsWeightLbl.AutoEllipsis = true;
+            this.Controls.Add(this.lblWagonToolsWeightLbl);
+            // 
+            // lblCaption16
+            // 
+            this.lblCaption16.Location = new System.Drawing.Point(5, 147);
+            this.lblCaption16.Name = "lblCaption16";
+            this.lblCaption16.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption16.TabIndex = 16;
+            this.lblCaption16.Text = "Ролики вага";
+            this.lblCaption16.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption16);
+            // 
+            // tbRollersWeight
+            // 
+            this.tbRollersWeight.Location = new System.Drawing.Point(205, 144);
+            this.tbRollersWeight.Name = "tbRollersWeight";
+            this.tbRollersWeight.Size = new System.Drawing.Size(310, 20);
+            this.tbRollersWeight.TabIndex = 17;
+            this.tbRollersWeight.Tag = "ID_ROLLERS_WEIGHT";
+            this.tbRollersWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbRollersWeight);
+            // 
+            // lblCaption18
+            // 
+            this.lblCaption18.Location = new System.Drawing.Point(530, 147);
+            this.lblCaption18.Name = "lblCaption18";
+            this.lblCaption18.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption18.TabIndex = 18;
+            this.lblCaption18.Text = "Вагон пристрої кількість";
+            this.lblCaption18.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption18);
+            // 
+            // tbWagonDevicesCount
+            // 
+            this.tbWagonDevicesCount.Location = new System.Drawing.Point(730, 144);
+            this.tbWagonDevicesCount.Name = "tbWagonDevicesCount";
+            this.tbWagonDevicesCount.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonDevicesCount.TabIndex = 19;
+            this.tbWagonDevicesCount.Tag = "ID_WAGON_DEVICES_COUNT";
+            this.tbWagonDevicesCount.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonDevicesCount);
+            // 
+            // lblCaption20
+            // 
+            this.lblCaption20.Location = new System.Drawing.Point(5, 171);
+            this.lblCaption20.Name = "lblCaption20";
+            this.lblCaption20.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption20.TabIndex = 20;
+            this.lblCaption20.Text = "ЄДРПОУ платника, заполнявшего сопроводительний документ";
+            this.lblCaption20.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption20);
+            // 
+            // tbExciseEdrpou
+            // 
+            this.tbExciseEdrpou.Location = new System.Drawing.Point(205, 168);
+            this.tbExciseEdrpou.Name = "tbExciseEdrpou";
+            this.tbExciseEdrpou.Size = new System.Drawing.Size(310, 20);
+            this.tbExciseEdrpou.TabIndex = 21;
+            this.tbExciseEdrpou.Tag = "ID_EXCISE_EDRPOU";
+            this.tbExciseEdrpou.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbExciseEdrpou);
+            // 
+            // lblCaption22
+            // 
+            this.lblCaption22.Location = new System.Drawing.Point(530, 171);
+            this.lblCaption22.Name = "lblCaption22";
+            this.lblCaption22.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption22.TabIndex = 22;
+            this.lblCaption22.Text = "№ сопроводительного документа";
+            this.lblCaption22.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption22);
+            // 
+            // tbExciseNumber
+            // 
+            this.tbExciseNumber.Location = new System.Drawing.Point(730, 168);
+            this.tbExciseNumber.Name = "tbExciseNumber";
+            this.tbExciseNumber.Size = new System.Drawing.Size(310, 20);
+            this.tbExciseNumber.TabIndex = 23;
+            this.tbExciseNumber.Tag = "ID_EXCISE_NUMBER";
+            this.tbExciseNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbExciseNumber);
+            // 
+            // lblCaption24
+            // 
+            this.lblCaption24.Location = new System.Drawing.Point(5, 195);
+            this.lblCaption24.Name = "lblCaption24";
+            this.lblCaption24.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption24.TabIndex = 24;
+            this.lblCaption24.Text = "Вагон негабаритність редагування";
+            this.lblCaption24.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption24);
+            // 
+            // tbWagonBulkinessEdit
+            // 
+            this.tbWagonBulkinessEdit.Location = new System.Drawing.Point(205, 192);
+            this.tbWagonBulkinessEdit.Name = "tbWagonBulkinessEdit";
+            this.tbWagonBulkinessEdit.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonBulkinessEdit.TabIndex = 25;
+            this.tbWagonBulkinessEdit.Tag = "ID_WAGON_BULKINESS_EDIT";
+            this.tbWagonBulkinessEdit.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonBulkinessEdit);
+            // 
+            // lblCaption26
+            // 
+            this.lblCaption26.Location = new System.Drawing.Point(530, 195);
+            this.lblCaption26.Name = "lblCaption26";
+            this.lblCaption26.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption26.TabIndex = 26;
+            this.lblCaption26.Text = "Вагон обладнання негабаритність редагування";
+            this.lblCaption26.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption26);
+            // 
+            // tbWagonToolsBulkinessEdit
+            // 
+            this.tbWagonToolsBulkinessEdit.Location = new System.Drawing.Point(730, 192);
+            this.tbWagonToolsBulkinessEdit.Name = "tbWagonToolsBulkinessEdit";
+            this.tbWagonToolsBulkinessEdit.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonToolsBulkinessEdit.TabIndex = 27;
+            this.tbWagonToolsBulkinessEdit.Tag = "ID_WAGON_TOOLS_BULKINESS_EDIT";
+            this.tbWagonToolsBulkinessEdit.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonToolsBulkinessEdit);
+            // 
+            // lblCaption28
+            // 
+            this.lblCaption28.Location = new System.Drawing.Point(5, 219);
+            this.lblCaption28.Name = "lblCaption28";
+            this.lblCaption28.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption28.TabIndex = 28;
+            this.lblCaption28.Text = "Вагон обладнання розмір негабаритність";
+            this.lblCaption28.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption28);
+            // 
+            // tbWagonToolsSizeOverage
+            // 
+            this.tbWagonToolsSizeOverage.Location = new System.Drawing.Point(205, 216);
+            this.tbWagonToolsSizeOverage.Name = "tbWagonToolsSizeOverage";
+            this.tbWagonToolsSizeOverage.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonToolsSizeOverage.TabIndex = 29;
+            this.tbWagonToolsSizeOverage.Tag = "ID_WAGON_TOOLS_SIZE_OVERAGE";
+            this.tbWagonToolsSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonToolsSizeOverage);
+            // 
+            // lblCaption30
+            // 
+            this.lblCaption30.Location = new System.Drawing.Point(530, 219);
+            this.lblCaption30.Name = "lblCaption30";
+            this.lblCaption30.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption30.TabIndex = 30;
+            this.lblCaption30.Text = "Вагон розмір негабаритність";
+            this.lblCaption30.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption30);
+            // 
+            // tbWagonSizeOverage
+            // 
+            this.tbWagonSizeOverage.Location = new System.Drawing.Point(730, 216);
+            this.tbWagonSizeOverage.Name = "tbWagonSizeOverage";
+            this.tbWagonSizeOverage.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonSizeOverage.TabIndex = 31;
+            this.tbWagonSizeOverage.Tag = "ID_WAGON_SIZE_OVERAGE";
+            this.tbWagonSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonSizeOverage);
+            // 
+            // lblCaption32
+            // 
+            this.lblCaption32.Location = new System.Drawing.Point(5, 243);
+            this.lblCaption32.Name = "lblCaption32";
+            this.lblCaption32.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption32.TabIndex = 32;
+            this.lblCaption32.Text = "Вагон рефрижераторна секція номер";
+            this.lblCaption32.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption32);
+            // 
+            // tbWagonRefSectionNumber
+            // 
+            this.tbWagonRefSectionNumber.Location = new System.Drawing.Point(205, 240);
+            this.tbWagonRefSectionNumber.Name = "tbWagonRefSectionNumber";
+            this.tbWagonRefSectionNumber.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonRefSectionNumber.TabIndex = 33;
+            this.tbWagonRefSectionNumber.Tag = "ID_WAGON_REF_SECTION_NUMBER";
+            this.tbWagonRefSectionNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonRefSectionNumber);
+            // 
+            // lblCaption34
+            // 
+            this.lblCaption34.Location = new System.Drawing.Point(530, 243);
+            this.lblCaption34.Name = "lblCaption34";
+            this.lblCaption34.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption34.TabIndex = 34;
+            this.lblCaption34.Text = "Вагон цистерна тип";
+            this.lblCaption34.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption34);
+            // 
+            // tbWagonTankType
+            // 
+            this.tbWagonTankType.Location = new System.Drawing.Point(730, 240);
+            this.tbWagonTankType.Name = "tbWagonTankType";
+            this.tbWagonTankType.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonTankType.TabIndex = 35;
+            this.tbWagonTankType.Tag = "ID_WAGON_TANK_TYPE";
+            this.tbWagonTankType.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonTankType);
+            // 
+            // lblCaption36
+            // 
+            this.lblCaption36.Location = new System.Drawing.Point(5, 267);
+            this.lblCaption36.Name = "lblCaption36";
+            this.lblCaption36.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption36.TabIndex = 36;
+            this.lblCaption36.Text = "Вагон обладнання вага";
+            this.lblCaption36.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption36);
+            // 
+            // tbWagonToolsWeight
+            // 
+            this.tbWagonToolsWeight.Location = new System.Drawing.Point(205, 264);
+            this.tbWagonToolsWeight.Name = "tbWagonToolsWeight";
+            this.tbWagonToolsWeight.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonToolsWeight.TabIndex = 37;
+            this.tbWagonToolsWeight.Tag = "ID_WAGON_TOOLS_WEIGHT";
+            this.tbWagonToolsWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonToolsWeight);
+            // 
+            // lblTitle38
+            // 
+            this.lblTitle38.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle38.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle38.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle38.ForeColor = System.Drawing.Color.White;
+            this.lblTitle38.Location = new System.Drawing.Point(0, 294);
+            this.lblTitle38.Name = "lblTitle38";
+            this.lblTitle38.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle38.Text = "Запірно-пломбувальні пристрої";
+            this.lblTitle38.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle38);
+            // 
+            // lblCaption39
+            // 
+            this.lblCaption39.Location = new System.Drawing.Point(5, 321);
+            this.lblCaption39.Name = "lblCaption39";
+            this.lblCaption39.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption39.TabIndex = 38;
+            this.lblCaption39.Text = "Контрола імені станції інформації ЗПП";
+            this.lblCaption39.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption39);
+            // 
+            // tbSealStationName
+            // 
+            this.tbSealStationName.Location = new System.Drawing.Point(205, 318);
+            this.tbSealStationName.Name = "tbSealStationName";
+            this.tbSealStationName.Size = new System.Drawing.Size(280, 20);
+            this.tbSealStationName.TabIndex = 39;
+            this.tbSealStationName.Tag = "ID_SEAL_STATION_NAME";
+            this.tbSealStationName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbSealStationName);
+            // 
+            // btnSealStationBtn
+            // 
+            this.btnSealStationBtn.Location = new System.Drawing.Point(488, 318);
+            this.btnSealStationBtn.Name = "btnSealStationBtn";
+            this.btnSealStationBtn.Size = new System.Drawing.Size(26, 20);
+            this.btnSealStationBtn.TabIndex = 40;
+            this.btnSealStationBtn.Tag = "ID_SEAL_STATION_BTN";
+            this.btnSealStationBtn.Text = "...";
+            this.btnSealStationBtn.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnSealStationBtn);
+            // 
+            // lblCaption42
+            // 
+            this.lblCaption42.Location = new System.Drawing.Point(530, 321);
+            this.lblCaption42.Name = "lblCaption42";
+            this.lblCaption42.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption42.TabIndex = 41;
+            this.lblCaption42.Text = "Контрола ЄСР станція інформації ЗПП";
+            this.lblCaption42.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption42);
+            // 
+            // tbSealStationEsr
+            // 
+            this.tbSealStationEsr.Location = new System.Drawing.Point(730, 318);
+            this.tbSealStationEsr.Name = "tbSealStationEsr";
+            this.tbSealStationEsr.Size = new System.Drawing.Size(310, 20);
+            this.tbSealStationEsr.TabIndex = 42;
+            this.tbSealStationEsr.Tag = "ID_SEAL_STATION_ESR";
+            this.tbSealStationEsr.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbSealStationEsr);
+            // 
+            // lblCaption44
+            // 
+            this.lblCaption44.Location = new System.Drawing.Point(5, 345);
+            this.lblCaption44.Name = "lblCaption44";
+            this.lblCaption44.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption44.TabIndex = 43;
+            this.lblCaption44.Text = "Власник ЗПП";
+            this.lblCaption44.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption44);
+            // 
+            // cbSealOwner
+            // 
+            this.cbSealOwner.Location = new System.Drawing.Point(205, 342);
+            this.cbSealOwner.Name = "cbSealOwner";
+            this.cbSealOwner.Size = new System.Drawing.Size(310, 20);
+            this.cbSealOwner.TabIndex = 44;
+            this.cbSealOwner.Tag = "ID_SEAL_OWNER";
+            this.cbSealOwner.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbSealOwner.FormattingEnabled = true;
+            this.Controls.Add(this.cbSealOwner);
+            // 
+            // lblCaption46
+            // 
+            this.lblCaption46.Location = new System.Drawing.Point(530, 345);
+            this.lblCaption46.Name = "lblCaption46";
+            this.lblCaption46.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption46.TabIndex = 45;
+            this.lblCaption46.Text = "Ссилка на настоящую пломбу для форм загальний інформації";
+            this.lblCaption46.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption46);
+            // 
+            // cbSealOwnerInForm
+            // 
+            this.cbSealOwnerInForm.Location = new System.Drawing.Point(730, 342);
+            this.cbSealOwnerInForm.Name = "cbSealOwnerInForm";
+            this.cbSealOwnerInForm.Size = new System.Drawing.Size(310, 20);
+            this.cbSealOwnerInForm.TabIndex = 46;
+            this.cbSealOwnerInForm.Tag = "ID_SEAL_OWNER_IN_FORM";
+            this.cbSealOwnerInForm.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbSealOwnerInForm.FormattingEnabled = true;
+            this.Controls.Add(this.cbSealOwnerInForm);
+            // 
+            // lblCaption48
+            // 
+            this.lblCaption48.Location = new System.Drawing.Point(5, 369);
+            this.lblCaption48.Name = "lblCaption48";
+            this.lblCaption48.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption48.TabIndex = 47;
+            this.lblCaption48.Text = "Контрола код станції си СНД інформації ЗПП";
+            this.lblCaption48.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption48);
+            // 
+            // tbSealStationRwsmgsCode
+            // 
+            this.tbSealStationRwsmgsCode.Location = new System.Drawing.Point(205, 366);
+            this.tbSealStationRwsmgsCode.Name = "tbSealStationRwsmgsCode";
+            this.tbSealStationRwsmgsCode.Size = new System.Drawing.Size(310, 20);
+            this.tbSealStationRwsmgsCode.TabIndex = 48;
+            this.tbSealStationRwsmgsCode.Tag = "ID_SEAL_STATION_RWSMGS_CODE";
+            this.tbSealStationRwsmgsCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbSealStationRwsmgsCode);
+            // 
+            // lblCaption50
+            // 
+            this.lblCaption50.Location = new System.Drawing.Point(530, 369);
+            this.lblCaption50.Name = "lblCaption50";
+            this.lblCaption50.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption50.TabIndex = 49;
+            this.lblCaption50.Text = "Контрола найменування станції си СНД інформації ЗПП";
+            this.lblCaption50.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption50);
+            // 
+            // tbSealStationRwsmgsName
+            // 
+            this.tbSealStationRwsmgsName.Location = new System.Drawing.Point(730, 366);
+            this.tbSealStationRwsmgsName.Name = "tbSealStationRwsmgsName";
+            this.tbSealStationRwsmgsName.Size = new System.Drawing.Size(310, 20);
+            this.tbSealStationRwsmgsName.TabIndex = 50;
+            this.tbSealStationRwsmgsName.Tag = "ID_SEAL_STATION_RWSMGS_NAME";
+            this.tbSealStationRwsmgsName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbSealStationRwsmgsName);
+            // 
+            // chkRepeatSeal
+            // 
+            this.chkRepeatSeal.Location = new System.Drawing.Point(205, 390);
+            this.chkRepeatSeal.Name = "chkRepeatSeal";
+            this.chkRepeatSeal.Size = new System.Drawing.Size(310, 20);
+            this.chkRepeatSeal.TabIndex = 51;
+            this.chkRepeatSeal.Tag = "ID_REPEAT_SEAL";
+            this.chkRepeatSeal.Text = "Контрола повторно наложенной пломби";
+            this.chkRepeatSeal.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.chkRepeatSeal);
+            // 
+            // tblSeals
+            // 
+            this.tblSeals.Location = new System.Drawing.Point(5, 414);
+            this.tblSeals.Name = "tblSeals";
+            this.tblSeals.Size = new System.Drawing.Size(1040, 110);
+            this.tblSeals.TabIndex = 52;
+            this.tblSeals.Tag = "ID_SEALS";
+            this.tblSeals.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tblSeals);
+            // 
+            // lblCaption54
+            // 
+            this.lblCaption54.Location = new System.Drawing.Point(5, 533);
+            this.lblCaption54.Name = "lblCaption54";
+            this.lblCaption54.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption54.TabIndex = 53;
+            this.lblCaption54.Text = "Навантажувач";
+            this.lblCaption54.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption54);
+            // 
+            // cbLoader
+            // 
+            this.cbLoader.Location = new System.Drawing.Point(205, 530);
+            this.cbLoader.Name = "cbLoader";
+            this.cbLoader.Size = new System.Drawing.Size(310, 20);
+            this.cbLoader.TabIndex = 54;
+            this.cbLoader.Tag = "ID_LOADER";
+            this.cbLoader.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbLoader.FormattingEnabled = true;
+            this.Controls.Add(this.cbLoader);
+            // 
+            // RollingStockContainerGroupAndContainerRouteEditorSMGS
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(235)))), ((int)(((byte)(248)))));
+            this.AutoScroll = true;
+            this.Name = "RollingStockContainerGroupAndContainerRouteEditorSMGS";
+            this.Size = new System.Drawing.Size(1050, 560);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,13 @@
+namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
+{
+    /// <summary>
+    /// Section of the SMGS editor page WagonExt; its controls carry the ids that the page's block controllers address.
+    /// </summary>
+    public partial class RollingStockWagonEditorSMGSExt : ZalleDor.UI.Controls.Consignment.Viewers.Controls.BorderControl
+    {
+        public RollingStockWagonEditorSMGSExt()
+        {
+            InitializeComponent();
+        }
+    }
+}

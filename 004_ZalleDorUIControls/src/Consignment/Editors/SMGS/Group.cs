@@ -1,0 +1,14 @@
+namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
+{
+    /// <summary>
+    /// "Детальна інформація" page of the SMGS group consignment note, driven by GroupController: one section per block controller, each control tagged with the id its block addresses.
+    /// </summary>
+    public partial class Group : ConsignmentEditorView
+    {
+        public Group()
+        {
+            InitializeComponent();
+            FinishIntialization();
+        }
+    }
+}

@@ -1,0 +1,14 @@
+namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
+{
+    /// <summary>
+    /// "Детальна інформація" page of the SMGS single-wagon consignment note, driven by WagonController: one section per block controller, each control tagged with the id its block addresses.
+    /// </summary>
+    public partial class Wagon : ConsignmentEditorView
+    {
+        public Wagon()
+        {
+            InitializeComponent();
+            FinishIntialization();
+        }
+    }
+}

@@ -41,47 +41,45 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
         private System.Windows.Forms.TextBox tbPayerSubCode;
         private System.Windows.Forms.Label lblCaption36;
         private System.Windows.Forms.DateTimePicker dtpPlanDate;
-        private System.Windows.Forms.Label lblCaption38;
-        private System.Windows.Forms.TextBox tbPayerAdd;
+        private System.Windows.Forms.Button btnPayerAdd;
+        private System.Windows.Forms.Button btnApayerAdd;
         private System.Windows.Forms.Label lblCaption40;
-        private System.Windows.Forms.TextBox tbApayerAdd;
-        private System.Windows.Forms.Label lblCaption42;
         private System.Windows.Forms.TextBox tbRecipientName;
-        private System.Windows.Forms.Label lblCaption44;
+        private System.Windows.Forms.Label lblCaption42;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbInternalDateBtn;
         private System.Windows.Forms.Label lblInternalDateLbl;
         private System.Windows.Forms.CheckedListBox clbInternalDate;
-        private System.Windows.Forms.Label lblCaption48;
+        private System.Windows.Forms.Label lblCaption46;
         private System.Windows.Forms.TextBox tbName;
         private System.Windows.Forms.Label lblDateRegistrationLbl;
         private System.Windows.Forms.DateTimePicker dtpDateRegistration;
         private System.Windows.Forms.Label lblDateAcceptanceLbl;
         private System.Windows.Forms.DateTimePicker dtpDateAcceptance;
-        private System.Windows.Forms.Label lblCaption54;
+        private System.Windows.Forms.Label lblCaption52;
         private System.Windows.Forms.TextBox tbArrivalPlaceRwsmgsName;
-        private System.Windows.Forms.Label lblCaption56;
+        private System.Windows.Forms.Label lblCaption54;
         private System.Windows.Forms.TextBox tbSenderNameGer;
-        private System.Windows.Forms.Label lblCaption58;
+        private System.Windows.Forms.Label lblCaption56;
         private System.Windows.Forms.TextBox tbSenderAddressGer;
-        private System.Windows.Forms.Label lblCaption60;
+        private System.Windows.Forms.Label lblCaption58;
         private System.Windows.Forms.TextBox tbSenderEMail;
-        private System.Windows.Forms.Label lblCaption62;
+        private System.Windows.Forms.Label lblCaption60;
         private System.Windows.Forms.TextBox tbSenderFax;
-        private System.Windows.Forms.Label lblCaption64;
+        private System.Windows.Forms.Label lblCaption62;
         private System.Windows.Forms.TextBox tbSenderTel;
         private System.Windows.Forms.Label lblSenderPdvLbl;
         private System.Windows.Forms.TextBox tbSenderPdv;
-        private System.Windows.Forms.Label lblCaption68;
+        private System.Windows.Forms.Label lblCaption66;
         private System.Windows.Forms.TextBox tbRouteNumberPstd;
         private System.Windows.Forms.Label lblApayerLbl;
         private System.Windows.Forms.TextBox tbApayerCode;
         private System.Windows.Forms.Button btnApayerBtn;
-        private System.Windows.Forms.Label lblCaption73;
+        private System.Windows.Forms.Label lblCaption71;
         private System.Windows.Forms.TextBox tbApayerName;
         private System.Windows.Forms.Label lblDogovirSenderReceiverLbl;
-        private System.Windows.Forms.Label lblCaption76;
+        private System.Windows.Forms.Label lblCaption74;
         private System.Windows.Forms.TextBox tbDogovirSenderReceiver;
-        private System.Windows.Forms.Label lblCaption78;
+        private System.Windows.Forms.Label lblCaption76;
         private System.Windows.Forms.TextBox tbClientName;
         private System.Windows.Forms.Label lblPstdDateLbl;
         private System.Windows.Forms.Label lblPstdNumberLabel;
@@ -91,88 +89,88 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
         private System.Windows.Forms.Label lblNumberDocSenderRecipientLbl;
         private System.Windows.Forms.TextBox tbNumberDocSenderRecipient;
         private System.Windows.Forms.Label lblTransitPayersGeneralLbl;
-        private System.Windows.Forms.Label lblCaption88;
+        private System.Windows.Forms.Label lblCaption86;
         private System.Windows.Forms.TextBox tbTransitPayersGeneralViewer;
         private System.Windows.Forms.Label lblPayerSubcodeLbl;
-        private System.Windows.Forms.Label lblCaption91;
+        private System.Windows.Forms.Label lblCaption89;
         private System.Windows.Forms.TextBox tbPayerSubcode;
-        private System.Windows.Forms.Label lblCaption93;
+        private System.Windows.Forms.Label lblCaption91;
         private System.Windows.Forms.TextBox tbTransitPayerCodeGeneral;
-        private System.Windows.Forms.Label lblCaption95;
+        private System.Windows.Forms.Label lblCaption93;
         private System.Windows.Forms.TextBox tbTransitPayerNameGeneral;
-        private System.Windows.Forms.Label lblCaption97;
+        private System.Windows.Forms.Label lblCaption95;
         private System.Windows.Forms.TextBox tbClientCimName;
-        private System.Windows.Forms.Label lblTitle99;
-        private System.Windows.Forms.Label lblCaption100;
+        private System.Windows.Forms.Label lblTitle97;
+        private System.Windows.Forms.Label lblCaption98;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbOverloadSign;
-        private System.Windows.Forms.Label lblCaption102;
+        private System.Windows.Forms.Label lblCaption100;
         private System.Windows.Forms.TextBox tbStationToEsr;
         private System.Windows.Forms.Button btnStationToBtn;
-        private System.Windows.Forms.Label lblCaption105;
+        private System.Windows.Forms.Label lblCaption103;
         private System.Windows.Forms.TextBox tbStationFromEsr;
         private System.Windows.Forms.Button btnStationFromBtn;
-        private System.Windows.Forms.Label lblCaption108;
+        private System.Windows.Forms.Label lblCaption106;
         private System.Windows.Forms.TextBox tbStationFromName;
         private System.Windows.Forms.Label lblStationFromNameGerLbl;
         private System.Windows.Forms.TextBox tbStationFromNameGer;
-        private System.Windows.Forms.Label lblCaption112;
+        private System.Windows.Forms.Label lblCaption110;
         private System.Windows.Forms.TextBox tbStationOverloadEsr;
         private System.Windows.Forms.Button btnStationOverloadBtn;
-        private System.Windows.Forms.Label lblCaption115;
+        private System.Windows.Forms.Label lblCaption113;
         private System.Windows.Forms.TextBox tbStationOverloadName;
-        private System.Windows.Forms.Label lblCaption117;
+        private System.Windows.Forms.Label lblCaption115;
         private System.Windows.Forms.TextBox tbStationOverloadAdminCode;
         private System.Windows.Forms.Button btnStationOverloadAdminBtn;
-        private System.Windows.Forms.Label lblCaption120;
+        private System.Windows.Forms.Label lblCaption118;
         private System.Windows.Forms.TextBox tbStationOverloadAdminName;
-        private System.Windows.Forms.Label lblCaption122;
+        private System.Windows.Forms.Label lblCaption120;
         private System.Windows.Forms.TextBox tbOverloadTerminalEdrpou;
-        private System.Windows.Forms.Label lblCaption124;
+        private System.Windows.Forms.Label lblCaption122;
         private System.Windows.Forms.TextBox tbOverloadTerminalName;
-        private System.Windows.Forms.Label lblCaption126;
+        private System.Windows.Forms.Label lblCaption124;
         private System.Windows.Forms.TextBox tbOverloadTerminalCode;
-        private System.Windows.Forms.Label lblCaption128;
+        private System.Windows.Forms.Label lblCaption126;
         private System.Windows.Forms.TextBox tbOverloadBranchCode;
-        private System.Windows.Forms.Label lblCaption130;
+        private System.Windows.Forms.Label lblCaption128;
         private System.Windows.Forms.TextBox tbCountryFrom;
         private System.Windows.Forms.Button btnCountryFromBtn;
-        private System.Windows.Forms.Label lblCaption133;
+        private System.Windows.Forms.Label lblCaption131;
         private System.Windows.Forms.TextBox tbRedepartureAdminCode;
         private System.Windows.Forms.Button btnRedepartureAdminBtn;
-        private System.Windows.Forms.Label lblCaption136;
+        private System.Windows.Forms.Label lblCaption134;
         private System.Windows.Forms.TextBox tbRedepartureAdminName;
         private System.Windows.Forms.Label lblArrivalCountryLbl;
         private System.Windows.Forms.TextBox tbArrivalCountryCode;
         private System.Windows.Forms.Button btnArrivalCountryBtn;
-        private System.Windows.Forms.Label lblCaption141;
+        private System.Windows.Forms.Label lblCaption139;
         private System.Windows.Forms.TextBox tbArrivalCountryName;
-        private System.Windows.Forms.Label lblCaption143;
+        private System.Windows.Forms.Label lblCaption141;
         private System.Windows.Forms.TextBox tbCountryTo;
         private System.Windows.Forms.Button btnCountryToBtn;
-        private System.Windows.Forms.Label lblCaption146;
+        private System.Windows.Forms.Label lblCaption144;
         private System.Windows.Forms.TextBox tbCountryToName;
-        private System.Windows.Forms.Label lblCaption148;
+        private System.Windows.Forms.Label lblCaption146;
         private System.Windows.Forms.TextBox tbCountryFromName;
-        private System.Windows.Forms.Label lblCaption150;
+        private System.Windows.Forms.Label lblCaption148;
         private System.Windows.Forms.TextBox tbCustomsRegistrationAdminCode;
         private System.Windows.Forms.Button btnCustomsRegistrationAdminBtn;
-        private System.Windows.Forms.Label lblCaption153;
+        private System.Windows.Forms.Label lblCaption151;
         private System.Windows.Forms.TextBox tbCustomsRegistrationAdminName;
-        private System.Windows.Forms.Label lblCaption155;
+        private System.Windows.Forms.Label lblCaption153;
         private System.Windows.Forms.TextBox tbArrivalPlaceAdminCode;
         private System.Windows.Forms.Button btnArrivalPlaceAdminBtn;
-        private System.Windows.Forms.Label lblCaption158;
+        private System.Windows.Forms.Label lblCaption156;
         private System.Windows.Forms.TextBox tbArrivalPlaceAdminName;
-        private System.Windows.Forms.Label lblCaption160;
+        private System.Windows.Forms.Label lblCaption158;
         private System.Windows.Forms.TextBox tbStationToAdminCode;
         private System.Windows.Forms.Button btnStationToAdminBtn;
-        private System.Windows.Forms.Label lblCaption163;
+        private System.Windows.Forms.Label lblCaption161;
         private System.Windows.Forms.TextBox tbStationToAdminName;
-        private System.Windows.Forms.Label lblCaption165;
+        private System.Windows.Forms.Label lblCaption163;
         private System.Windows.Forms.TextBox tbStationToName;
         private System.Windows.Forms.Label lblStationToNameGerLbl;
         private System.Windows.Forms.TextBox tbStationToNameGer;
-        private System.Windows.Forms.Label lblCaption169;
+        private System.Windows.Forms.Label lblCaption167;
         private System.Windows.Forms.TextBox tbStationToEndAdminCode;
         private System.Windows.Forms.Button btnStationToEndAdminBtn;
         private System.Windows.Forms.Label lblStationToRwsmgsLbl;
@@ -184,52 +182,52 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
         private System.Windows.Forms.TextBox tbRecipientStationExchangeCode;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblNearBoardsStation;
         private System.Windows.Forms.Button btnTerminalBtn;
-        private System.Windows.Forms.Label lblCaption181;
+        private System.Windows.Forms.Label lblCaption179;
         private System.Windows.Forms.TextBox tbStationFromAdminCode;
-        private System.Windows.Forms.Label lblCaption183;
+        private System.Windows.Forms.Label lblCaption181;
         private System.Windows.Forms.TextBox tbStationFromAdminName;
         private System.Windows.Forms.Label lblStationToEndLbl;
         private System.Windows.Forms.TextBox tbStationToEndEsr;
-        private System.Windows.Forms.Label lblCaption187;
+        private System.Windows.Forms.Label lblCaption185;
         private System.Windows.Forms.TextBox tbStationToEndName;
-        private System.Windows.Forms.Label lblCaption189;
+        private System.Windows.Forms.Label lblCaption187;
         private System.Windows.Forms.TextBox tbStationToEndAdminName;
-        private System.Windows.Forms.Label lblCaption191;
+        private System.Windows.Forms.Label lblCaption189;
         private System.Windows.Forms.TextBox tbOverloadContract;
-        private System.Windows.Forms.Label lblCaption193;
+        private System.Windows.Forms.Label lblCaption191;
         private System.Windows.Forms.DateTimePicker dtpOverloadDate;
         private System.Windows.Forms.Button btnStationFromAdminBtnOld;
         private System.Windows.Forms.Label lblStationFromRwsmgsLbl;
         private System.Windows.Forms.TextBox tbStationFromRwsmgsCode;
-        private System.Windows.Forms.Label lblCaption198;
+        private System.Windows.Forms.Label lblCaption196;
         private System.Windows.Forms.TextBox tbStationFromRwsmgsName;
-        private System.Windows.Forms.Label lblCaption200;
+        private System.Windows.Forms.Label lblCaption198;
         private System.Windows.Forms.TextBox tbStationToRwsmgsName;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblBoardsStation;
         private System.Windows.Forms.Label lblBoardsStationLbl;
         private System.Windows.Forms.Label lblNearBorderStationLbl;
-        private System.Windows.Forms.Label lblCaption205;
+        private System.Windows.Forms.Label lblCaption203;
         private System.Windows.Forms.TextBox tbNearBorderStationViewer;
-        private System.Windows.Forms.Label lblCaption207;
+        private System.Windows.Forms.Label lblCaption205;
         private System.Windows.Forms.TextBox tbRecipientStationExchangeName;
         private System.Windows.Forms.Label lblEndStationLbl;
         private System.Windows.Forms.Label lblStationAccumulationLbl;
         private System.Windows.Forms.TextBox tbStationAccumulationCode;
         private System.Windows.Forms.Button btnStationAccumulationBtn;
-        private System.Windows.Forms.Label lblCaption213;
+        private System.Windows.Forms.Label lblCaption211;
         private System.Windows.Forms.TextBox tbStationAccumulationName;
-        private System.Windows.Forms.Label lblTitle215;
-        private System.Windows.Forms.Label lblCaption216;
+        private System.Windows.Forms.Label lblTitle213;
+        private System.Windows.Forms.Label lblCaption214;
         private System.Windows.Forms.TextBox tbCargoPack;
         private System.Windows.Forms.Label lblCargoPackLbl;
         private System.Windows.Forms.TextBox tbCargoPackName;
         private System.Windows.Forms.Button btnCargoPackBtn;
-        private System.Windows.Forms.Label lblCaption221;
+        private System.Windows.Forms.Label lblCaption219;
         private System.Windows.Forms.TextBox tbCargoCgGnv;
         private System.Windows.Forms.Label lblCargoNhmLbl;
         private System.Windows.Forms.TextBox tbCargoNhmCode;
         private System.Windows.Forms.Button btnCargoNhmBtn;
-        private System.Windows.Forms.Label lblCaption226;
+        private System.Windows.Forms.Label lblCaption224;
         private System.Windows.Forms.TextBox tbCargoCg;
         private System.Windows.Forms.Button btnCargoGnvBtn;
         private System.Windows.Forms.Button btnEtsngBtn;
@@ -237,18 +235,18 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
         private System.Windows.Forms.TextBox tbCargoNhmGer;
         private System.Windows.Forms.Label lblCargoCgLbl;
         private System.Windows.Forms.TextBox tbCargoCgName;
-        private System.Windows.Forms.Label lblCaption234;
+        private System.Windows.Forms.Label lblCaption232;
         private System.Windows.Forms.TextBox tbCargoNhmName;
-        private System.Windows.Forms.Label lblCaption236;
+        private System.Windows.Forms.Label lblCaption234;
         private System.Windows.Forms.TextBox tbCargoCgNameGnv;
-        private System.Windows.Forms.Label lblCaption238;
+        private System.Windows.Forms.Label lblCaption236;
         private System.Windows.Forms.TextBox tbPacketedGoods;
-        private System.Windows.Forms.Label lblCaption240;
+        private System.Windows.Forms.Label lblCaption238;
         private System.Windows.Forms.TextBox tbWagonGnv;
         private System.Windows.Forms.Button btnWagonGnvBtn;
         private System.Windows.Forms.Label lblWagonGngLbl;
         private System.Windows.Forms.Label lblWagonEtsngLbl;
-        private System.Windows.Forms.Label lblCaption245;
+        private System.Windows.Forms.Label lblCaption243;
         private System.Windows.Forms.TextBox tbWagonEtsng;
         private System.Windows.Forms.Button btnWagonEtsngBtn;
         private System.Windows.Forms.Label lblScrapMetalOwnerLbl;
@@ -256,25 +254,25 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
         private System.Windows.Forms.Label lblScrapMetalLbl;
         private System.Windows.Forms.TextBox tbScrapMetalCode;
         private System.Windows.Forms.Button btnScrapMetalBtn;
-        private System.Windows.Forms.Label lblCaption253;
+        private System.Windows.Forms.Label lblCaption251;
         private System.Windows.Forms.TextBox tbScrapMetalName;
         private System.Windows.Forms.Label lblCargoGnvLbl;
         private System.Windows.Forms.Label lblGnvLbl;
         private System.Windows.Forms.Label lblNhmLbl;
         private System.Windows.Forms.Label lblPackingLbl;
-        private System.Windows.Forms.Label lblTitle259;
+        private System.Windows.Forms.Label lblTitle257;
         private System.Windows.Forms.Panel pnlEznPanel;
         private System.Windows.Forms.Label lblEznDateLbl;
         private System.Windows.Forms.DateTimePicker dtpEznDate;
         private System.Windows.Forms.Label lblEznNumberLbl;
         private System.Windows.Forms.Label lblEznLbl;
-        private System.Windows.Forms.Label lblCaption265;
+        private System.Windows.Forms.Label lblCaption263;
         private System.Windows.Forms.TextBox tbEznCode;
-        private System.Windows.Forms.Label lblCaption267;
+        private System.Windows.Forms.Label lblCaption265;
         private System.Windows.Forms.TextBox tbEznYear;
-        private System.Windows.Forms.Label lblCaption269;
+        private System.Windows.Forms.Label lblCaption267;
         private System.Windows.Forms.TextBox tbEznNumber;
-        private System.Windows.Forms.Label lblTitle271;
+        private System.Windows.Forms.Label lblTitle269;
         private System.Windows.Forms.Label lblPlaceRegistrationLbl;
         private System.Windows.Forms.TextBox tbPlaceRegistration;
         private System.Windows.Forms.Label lblPlaceRegistrationGerLbl;
@@ -284,7 +282,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
         private System.Windows.Forms.Label lblRedepartureLbl;
         private System.Windows.Forms.TextBox tbRedepartureCode;
         private System.Windows.Forms.Button btnRedepartureBtn;
-        private System.Windows.Forms.Label lblCaption281;
+        private System.Windows.Forms.Label lblCaption279;
         private System.Windows.Forms.TextBox tbRedepartureNameGer;
         private System.Windows.Forms.Label lblCustomsRegistrationLbl;
         private System.Windows.Forms.TextBox tbCustomsRegistrationCode;
@@ -296,13 +294,13 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
         private System.Windows.Forms.Button btnArrivalPlaceBtn;
         private System.Windows.Forms.Label lblArrivalPlaceGerLbl;
         private System.Windows.Forms.TextBox tbArrivalPlaceGer;
-        private System.Windows.Forms.Label lblCaption293;
+        private System.Windows.Forms.Label lblCaption291;
         private System.Windows.Forms.TextBox tbWagonDensity20deg;
         private System.Windows.Forms.Label lblWagonDensity20degLabel;
-        private System.Windows.Forms.Label lblCaption296;
+        private System.Windows.Forms.Label lblCaption294;
         private System.Windows.Forms.TextBox tbWagonWaterlevel;
         private System.Windows.Forms.Label lblWagonWaterlevelLabel;
-        private System.Windows.Forms.Label lblCaption299;
+        private System.Windows.Forms.Label lblCaption297;
         private System.Windows.Forms.TextBox tbWagonBalast;
         private System.Windows.Forms.Label lblWagonBalastLabel;
         private System.Windows.Forms.Label lblWagonLoadingHeightLbl;
@@ -311,24 +309,21 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
         private System.Windows.Forms.TextBox tbWagonTemperature;
         private System.Windows.Forms.Label lblWagonDensityLbl;
         private System.Windows.Forms.TextBox tbWagonDensity;
-        private System.Windows.Forms.Label lblCaption308;
+        private System.Windows.Forms.Label lblCaption306;
         private System.Windows.Forms.TextBox tbPlanNum;
         private System.Windows.Forms.Button btnLoadNumBtn;
         private System.Windows.Forms.Button btnDeleteLoadNumBtn;
-        private System.Windows.Forms.Label lblCaption312;
-        private System.Windows.Forms.TextBox tbFioSelect;
-        private System.Windows.Forms.Label lblCaption314;
-        private System.Windows.Forms.TextBox tbFioAdd;
-        private System.Windows.Forms.Label lblCaption316;
-        private System.Windows.Forms.TextBox tbReceiverAdd;
+        private System.Windows.Forms.Button btnFioSelect;
+        private System.Windows.Forms.Button btnFioAdd;
+        private System.Windows.Forms.Button btnReceiverAdd;
         private System.Windows.Forms.Button btnRecipientBtn;
-        private System.Windows.Forms.Label lblCaption319;
+        private System.Windows.Forms.Label lblCaption314;
         private System.Windows.Forms.TextBox tbRecipientCode;
         private System.Windows.Forms.CheckBox chkAutoFillCarrierGeneral;
         private System.Windows.Forms.Button btnInternalBtn;
         private System.Windows.Forms.Label lblInternalTrainLbl;
         private System.Windows.Forms.TextBox tbInternalTrain;
-        private System.Windows.Forms.Label lblCaption325;
+        private System.Windows.Forms.Label lblCaption320;
         private System.Windows.Forms.TextBox tbInternalPair;
         private System.Windows.Forms.Label lblPlaceDeliveryLbl;
         private System.Windows.Forms.TextBox tbPlaceDelivery;
@@ -337,7 +332,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
         private System.Windows.Forms.Button btnArrivalPlaceRwsmgsBtn;
         private System.Windows.Forms.Label lblRouteFollowLbl;
         private System.Windows.Forms.TextBox tbRouteFollow;
-        private System.Windows.Forms.Label lblCaption334;
+        private System.Windows.Forms.Label lblCaption329;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbLanguage;
         private System.Windows.Forms.Label lblTransitInLbl;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbTransitIn;
@@ -347,89 +342,89 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
         private System.Windows.Forms.TextBox tbAmountContInWagon;
         private System.Windows.Forms.Label lblAmountWagonLbl;
         private System.Windows.Forms.TextBox tbAmountWagon;
-        private System.Windows.Forms.Label lblCaption344;
+        private System.Windows.Forms.Label lblCaption339;
         private System.Windows.Forms.TextBox tbCashierInfo;
         private System.Windows.Forms.Label lblEndRecipientLbl;
         private System.Windows.Forms.TextBox tbEndRecipient;
         private System.Windows.Forms.Label lblEndRecipientAddressLbl;
         private System.Windows.Forms.TextBox tbEndRecipientAddress;
-        private System.Windows.Forms.Label lblCaption350;
+        private System.Windows.Forms.Label lblCaption345;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbSpeed;
-        private System.Windows.Forms.Label lblCaption352;
+        private System.Windows.Forms.Label lblCaption347;
         private System.Windows.Forms.TextBox tbRecipientEdrpou;
-        private System.Windows.Forms.Label lblCaption354;
+        private System.Windows.Forms.Label lblCaption349;
         private System.Windows.Forms.TextBox tbBranchNumber;
-        private System.Windows.Forms.Label lblCaption356;
+        private System.Windows.Forms.Label lblCaption351;
         private System.Windows.Forms.TextBox tbRecipientAddress;
-        private System.Windows.Forms.Label lblCaption358;
+        private System.Windows.Forms.Label lblCaption353;
         private System.Windows.Forms.TextBox tbRecipientEMail;
-        private System.Windows.Forms.Label lblCaption360;
+        private System.Windows.Forms.Label lblCaption355;
         private System.Windows.Forms.TextBox tbRecipientFax;
-        private System.Windows.Forms.Label lblCaption362;
+        private System.Windows.Forms.Label lblCaption357;
         private System.Windows.Forms.TextBox tbRecipientTel;
-        private System.Windows.Forms.Label lblCaption364;
+        private System.Windows.Forms.Label lblCaption359;
         private System.Windows.Forms.TextBox tbClientCode;
-        private System.Windows.Forms.Label lblCaption366;
+        private System.Windows.Forms.Label lblCaption361;
         private System.Windows.Forms.TextBox tbClientEdrpou;
-        private System.Windows.Forms.Label lblCaption368;
+        private System.Windows.Forms.Label lblCaption363;
         private System.Windows.Forms.TextBox tbClientBranchNumber;
         private System.Windows.Forms.Label lblRecipientGerLbl;
         private System.Windows.Forms.Label lblRedepartureGerLbl;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblWagons;
-        private System.Windows.Forms.Label lblCaption373;
+        private System.Windows.Forms.Label lblCaption368;
         private System.Windows.Forms.TextBox tbTableMain;
-        private System.Windows.Forms.Label lblCaption375;
+        private System.Windows.Forms.Label lblCaption370;
         private System.Windows.Forms.TextBox tbTableMain2;
-        private System.Windows.Forms.Label lblCaption377;
+        private System.Windows.Forms.Label lblCaption372;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbTableChild;
         private System.Windows.Forms.Panel pnlReloadPanel;
         private System.Windows.Forms.Label lblCarrierGeneralLbl;
-        private System.Windows.Forms.Label lblCaption381;
+        private System.Windows.Forms.Label lblCaption376;
         private System.Windows.Forms.TextBox tbCarrierGeneralViewer;
         private System.Windows.Forms.Label lblCimsmgsLbl;
-        private System.Windows.Forms.Label lblCaption384;
+        private System.Windows.Forms.Label lblCaption379;
         private System.Windows.Forms.TextBox tbRecipientNameGer;
-        private System.Windows.Forms.Label lblCaption386;
+        private System.Windows.Forms.Label lblCaption381;
         private System.Windows.Forms.TextBox tbRecipientAddressGer;
         private System.Windows.Forms.Label lblRecipientPdvLbl;
         private System.Windows.Forms.TextBox tbRecipientPdv;
-        private System.Windows.Forms.Label lblCaption390;
+        private System.Windows.Forms.Label lblCaption385;
         private System.Windows.Forms.TextBox tbTransplanNum;
         private System.Windows.Forms.Label lblTransplanLbl;
-        private System.Windows.Forms.Label lblCaption393;
+        private System.Windows.Forms.Label lblCaption388;
         private System.Windows.Forms.TextBox tbClientCimAddress;
         private System.Windows.Forms.Label lblEtngLbl;
-        private System.Windows.Forms.Label lblCaption396;
+        private System.Windows.Forms.Label lblCaption391;
         private System.Windows.Forms.TextBox tbClientAddress;
-        private System.Windows.Forms.Label lblCaption398;
+        private System.Windows.Forms.Label lblCaption393;
         private System.Windows.Forms.TextBox tbClientEmail;
-        private System.Windows.Forms.Label lblCaption400;
+        private System.Windows.Forms.Label lblCaption395;
         private System.Windows.Forms.TextBox tbClientFax;
-        private System.Windows.Forms.Label lblCaption402;
+        private System.Windows.Forms.Label lblCaption397;
         private System.Windows.Forms.TextBox tbClientTel;
-        private System.Windows.Forms.Label lblTitle404;
+        private System.Windows.Forms.Label lblTitle399;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblEorderTable;
-        private System.Windows.Forms.Label lblTitle406;
-        private System.Windows.Forms.Label lblCaption407;
+        private System.Windows.Forms.Label lblTitle401;
+        private System.Windows.Forms.Label lblCaption402;
         private System.Windows.Forms.TextBox tbContractualCarrierCode;
         private System.Windows.Forms.Button btnContractualCarrierBtn;
-        private System.Windows.Forms.Label lblCaption410;
+        private System.Windows.Forms.Label lblCaption405;
         private System.Windows.Forms.TextBox tbTransitPayerCode;
         private System.Windows.Forms.Button btnTransitPayerBtn;
         private System.Windows.Forms.Button btnTransitPayerBtnGeneral;
         private System.Windows.Forms.Button btnPortBtn;
-        private System.Windows.Forms.Label lblCaption415;
+        private System.Windows.Forms.Label lblCaption410;
         private System.Windows.Forms.TextBox tbContractualCarrierName;
-        private System.Windows.Forms.Label lblCaption417;
+        private System.Windows.Forms.Label lblCaption412;
         private System.Windows.Forms.TextBox tbTransitPayerName;
-        private System.Windows.Forms.Label lblCaption419;
+        private System.Windows.Forms.Label lblCaption414;
         private System.Windows.Forms.TextBox tbPortName;
-        private System.Windows.Forms.Label lblTitle421;
+        private System.Windows.Forms.Label lblTitle416;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblTransitPayersGeneral;
-        private System.Windows.Forms.Label lblTitle423;
+        private System.Windows.Forms.Label lblTitle418;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblNearBoardsStationCimsmgs;
         private System.Windows.Forms.CheckBox chkAutoCarrierCimSmgs;
-        private System.Windows.Forms.Label lblTitle426;
+        private System.Windows.Forms.Label lblTitle421;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblCarrierGeneral;
 
         protected override void Dispose(bool disposing)
@@ -487,47 +482,45 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.tbPayerSubCode = new System.Windows.Forms.TextBox();
             this.lblCaption36 = new System.Windows.Forms.Label();
             this.dtpPlanDate = new System.Windows.Forms.DateTimePicker();
-            this.lblCaption38 = new System.Windows.Forms.Label();
-            this.tbPayerAdd = new System.Windows.Forms.TextBox();
+            this.btnPayerAdd = new System.Windows.Forms.Button();
+            this.btnApayerAdd = new System.Windows.Forms.Button();
             this.lblCaption40 = new System.Windows.Forms.Label();
-            this.tbApayerAdd = new System.Windows.Forms.TextBox();
-            this.lblCaption42 = new System.Windows.Forms.Label();
             this.tbRecipientName = new System.Windows.Forms.TextBox();
-            this.lblCaption44 = new System.Windows.Forms.Label();
+            this.lblCaption42 = new System.Windows.Forms.Label();
             this.cbInternalDateBtn = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.lblInternalDateLbl = new System.Windows.Forms.Label();
             this.clbInternalDate = new System.Windows.Forms.CheckedListBox();
-            this.lblCaption48 = new System.Windows.Forms.Label();
+            this.lblCaption46 = new System.Windows.Forms.Label();
             this.tbName = new System.Windows.Forms.TextBox();
             this.lblDateRegistrationLbl = new System.Windows.Forms.Label();
             this.dtpDateRegistration = new System.Windows.Forms.DateTimePicker();
             this.lblDateAcceptanceLbl = new System.Windows.Forms.Label();
             this.dtpDateAcceptance = new System.Windows.Forms.DateTimePicker();
-            this.lblCaption54 = new System.Windows.Forms.Label();
+            this.lblCaption52 = new System.Windows.Forms.Label();
             this.tbArrivalPlaceRwsmgsName = new System.Windows.Forms.TextBox();
-            this.lblCaption56 = new System.Windows.Forms.Label();
+            this.lblCaption54 = new System.Windows.Forms.Label();
             this.tbSenderNameGer = new System.Windows.Forms.TextBox();
-            this.lblCaption58 = new System.Windows.Forms.Label();
+            this.lblCaption56 = new System.Windows.Forms.Label();
             this.tbSenderAddressGer = new System.Windows.Forms.TextBox();
-            this.lblCaption60 = new System.Windows.Forms.Label();
+            this.lblCaption58 = new System.Windows.Forms.Label();
             this.tbSenderEMail = new System.Windows.Forms.TextBox();
-            this.lblCaption62 = new System.Windows.Forms.Label();
+            this.lblCaption60 = new System.Windows.Forms.Label();
             this.tbSenderFax = new System.Windows.Forms.TextBox();
-            this.lblCaption64 = new System.Windows.Forms.Label();
+            this.lblCaption62 = new System.Windows.Forms.Label();
             this.tbSenderTel = new System.Windows.Forms.TextBox();
             this.lblSenderPdvLbl = new System.Windows.Forms.Label();
             this.tbSenderPdv = new System.Windows.Forms.TextBox();
-            this.lblCaption68 = new System.Windows.Forms.Label();
+            this.lblCaption66 = new System.Windows.Forms.Label();
             this.tbRouteNumberPstd = new System.Windows.Forms.TextBox();
             this.lblApayerLbl = new System.Windows.Forms.Label();
             this.tbApayerCode = new System.Windows.Forms.TextBox();
             this.btnApayerBtn = new System.Windows.Forms.Button();
-            this.lblCaption73 = new System.Windows.Forms.Label();
+            this.lblCaption71 = new System.Windows.Forms.Label();
             this.tbApayerName = new System.Windows.Forms.TextBox();
             this.lblDogovirSenderReceiverLbl = new System.Windows.Forms.Label();
-            this.lblCaption76 = new System.Windows.Forms.Label();
+            this.lblCaption74 = new System.Windows.Forms.Label();
             this.tbDogovirSenderReceiver = new System.Windows.Forms.TextBox();
-            this.lblCaption78 = new System.Windows.Forms.Label();
+            this.lblCaption76 = new System.Windows.Forms.Label();
             this.tbClientName = new System.Windows.Forms.TextBox();
             this.lblPstdDateLbl = new System.Windows.Forms.Label();
             this.lblPstdNumberLabel = new System.Windows.Forms.Label();
@@ -537,88 +530,88 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblNumberDocSenderRecipientLbl = new System.Windows.Forms.Label();
             this.tbNumberDocSenderRecipient = new System.Windows.Forms.TextBox();
             this.lblTransitPayersGeneralLbl = new System.Windows.Forms.Label();
-            this.lblCaption88 = new System.Windows.Forms.Label();
+            this.lblCaption86 = new System.Windows.Forms.Label();
             this.tbTransitPayersGeneralViewer = new System.Windows.Forms.TextBox();
             this.lblPayerSubcodeLbl = new System.Windows.Forms.Label();
-            this.lblCaption91 = new System.Windows.Forms.Label();
+            this.lblCaption89 = new System.Windows.Forms.Label();
             this.tbPayerSubcode = new System.Windows.Forms.TextBox();
-            this.lblCaption93 = new System.Windows.Forms.Label();
+            this.lblCaption91 = new System.Windows.Forms.Label();
             this.tbTransitPayerCodeGeneral = new System.Windows.Forms.TextBox();
-            this.lblCaption95 = new System.Windows.Forms.Label();
+            this.lblCaption93 = new System.Windows.Forms.Label();
             this.tbTransitPayerNameGeneral = new System.Windows.Forms.TextBox();
-            this.lblCaption97 = new System.Windows.Forms.Label();
+            this.lblCaption95 = new System.Windows.Forms.Label();
             this.tbClientCimName = new System.Windows.Forms.TextBox();
-            this.lblTitle99 = new System.Windows.Forms.Label();
-            this.lblCaption100 = new System.Windows.Forms.Label();
+            this.lblTitle97 = new System.Windows.Forms.Label();
+            this.lblCaption98 = new System.Windows.Forms.Label();
             this.cbOverloadSign = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption102 = new System.Windows.Forms.Label();
+            this.lblCaption100 = new System.Windows.Forms.Label();
             this.tbStationToEsr = new System.Windows.Forms.TextBox();
             this.btnStationToBtn = new System.Windows.Forms.Button();
-            this.lblCaption105 = new System.Windows.Forms.Label();
+            this.lblCaption103 = new System.Windows.Forms.Label();
             this.tbStationFromEsr = new System.Windows.Forms.TextBox();
             this.btnStationFromBtn = new System.Windows.Forms.Button();
-            this.lblCaption108 = new System.Windows.Forms.Label();
+            this.lblCaption106 = new System.Windows.Forms.Label();
             this.tbStationFromName = new System.Windows.Forms.TextBox();
             this.lblStationFromNameGerLbl = new System.Windows.Forms.Label();
             this.tbStationFromNameGer = new System.Windows.Forms.TextBox();
-            this.lblCaption112 = new System.Windows.Forms.Label();
+            this.lblCaption110 = new System.Windows.Forms.Label();
             this.tbStationOverloadEsr = new System.Windows.Forms.TextBox();
             this.btnStationOverloadBtn = new System.Windows.Forms.Button();
-            this.lblCaption115 = new System.Windows.Forms.Label();
+            this.lblCaption113 = new System.Windows.Forms.Label();
             this.tbStationOverloadName = new System.Windows.Forms.TextBox();
-            this.lblCaption117 = new System.Windows.Forms.Label();
+            this.lblCaption115 = new System.Windows.Forms.Label();
             this.tbStationOverloadAdminCode = new System.Windows.Forms.TextBox();
             this.btnStationOverloadAdminBtn = new System.Windows.Forms.Button();
-            this.lblCaption120 = new System.Windows.Forms.Label();
+            this.lblCaption118 = new System.Windows.Forms.Label();
             this.tbStationOverloadAdminName = new System.Windows.Forms.TextBox();
-            this.lblCaption122 = new System.Windows.Forms.Label();
+            this.lblCaption120 = new System.Windows.Forms.Label();
             this.tbOverloadTerminalEdrpou = new System.Windows.Forms.TextBox();
-            this.lblCaption124 = new System.Windows.Forms.Label();
+            this.lblCaption122 = new System.Windows.Forms.Label();
             this.tbOverloadTerminalName = new System.Windows.Forms.TextBox();
-            this.lblCaption126 = new System.Windows.Forms.Label();
+            this.lblCaption124 = new System.Windows.Forms.Label();
             this.tbOverloadTerminalCode = new System.Windows.Forms.TextBox();
-            this.lblCaption128 = new System.Windows.Forms.Label();
+            this.lblCaption126 = new System.Windows.Forms.Label();
             this.tbOverloadBranchCode = new System.Windows.Forms.TextBox();
-            this.lblCaption130 = new System.Windows.Forms.Label();
+            this.lblCaption128 = new System.Windows.Forms.Label();
             this.tbCountryFrom = new System.Windows.Forms.TextBox();
             this.btnCountryFromBtn = new System.Windows.Forms.Button();
-            this.lblCaption133 = new System.Windows.Forms.Label();
+            this.lblCaption131 = new System.Windows.Forms.Label();
             this.tbRedepartureAdminCode = new System.Windows.Forms.TextBox();
             this.btnRedepartureAdminBtn = new System.Windows.Forms.Button();
-            this.lblCaption136 = new System.Windows.Forms.Label();
+            this.lblCaption134 = new System.Windows.Forms.Label();
             this.tbRedepartureAdminName = new System.Windows.Forms.TextBox();
             this.lblArrivalCountryLbl = new System.Windows.Forms.Label();
             this.tbArrivalCountryCode = new System.Windows.Forms.TextBox();
             this.btnArrivalCountryBtn = new System.Windows.Forms.Button();
-            this.lblCaption141 = new System.Windows.Forms.Label();
+            this.lblCaption139 = new System.Windows.Forms.Label();
             this.tbArrivalCountryName = new System.Windows.Forms.TextBox();
-            this.lblCaption143 = new System.Windows.Forms.Label();
+            this.lblCaption141 = new System.Windows.Forms.Label();
             this.tbCountryTo = new System.Windows.Forms.TextBox();
             this.btnCountryToBtn = new System.Windows.Forms.Button();
-            this.lblCaption146 = new System.Windows.Forms.Label();
+            this.lblCaption144 = new System.Windows.Forms.Label();
             this.tbCountryToName = new System.Windows.Forms.TextBox();
-            this.lblCaption148 = new System.Windows.Forms.Label();
+            this.lblCaption146 = new System.Windows.Forms.Label();
             this.tbCountryFromName = new System.Windows.Forms.TextBox();
-            this.lblCaption150 = new System.Windows.Forms.Label();
+            this.lblCaption148 = new System.Windows.Forms.Label();
             this.tbCustomsRegistrationAdminCode = new System.Windows.Forms.TextBox();
             this.btnCustomsRegistrationAdminBtn = new System.Windows.Forms.Button();
-            this.lblCaption153 = new System.Windows.Forms.Label();
+            this.lblCaption151 = new System.Windows.Forms.Label();
             this.tbCustomsRegistrationAdminName = new System.Windows.Forms.TextBox();
-            this.lblCaption155 = new System.Windows.Forms.Label();
+            this.lblCaption153 = new System.Windows.Forms.Label();
             this.tbArrivalPlaceAdminCode = new System.Windows.Forms.TextBox();
             this.btnArrivalPlaceAdminBtn = new System.Windows.Forms.Button();
-            this.lblCaption158 = new System.Windows.Forms.Label();
+            this.lblCaption156 = new System.Windows.Forms.Label();
             this.tbArrivalPlaceAdminName = new System.Windows.Forms.TextBox();
-            this.lblCaption160 = new System.Windows.Forms.Label();
+            this.lblCaption158 = new System.Windows.Forms.Label();
             this.tbStationToAdminCode = new System.Windows.Forms.TextBox();
             this.btnStationToAdminBtn = new System.Windows.Forms.Button();
-            this.lblCaption163 = new System.Windows.Forms.Label();
+            this.lblCaption161 = new System.Windows.Forms.Label();
             this.tbStationToAdminName = new System.Windows.Forms.TextBox();
-            this.lblCaption165 = new System.Windows.Forms.Label();
+            this.lblCaption163 = new System.Windows.Forms.Label();
             this.tbStationToName = new System.Windows.Forms.TextBox();
             this.lblStationToNameGerLbl = new System.Windows.Forms.Label();
             this.tbStationToNameGer = new System.Windows.Forms.TextBox();
-            this.lblCaption169 = new System.Windows.Forms.Label();
+            this.lblCaption167 = new System.Windows.Forms.Label();
             this.tbStationToEndAdminCode = new System.Windows.Forms.TextBox();
             this.btnStationToEndAdminBtn = new System.Windows.Forms.Button();
             this.lblStationToRwsmgsLbl = new System.Windows.Forms.Label();
@@ -630,52 +623,52 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.tbRecipientStationExchangeCode = new System.Windows.Forms.TextBox();
             this.tblNearBoardsStation = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
             this.btnTerminalBtn = new System.Windows.Forms.Button();
-            this.lblCaption181 = new System.Windows.Forms.Label();
+            this.lblCaption179 = new System.Windows.Forms.Label();
             this.tbStationFromAdminCode = new System.Windows.Forms.TextBox();
-            this.lblCaption183 = new System.Windows.Forms.Label();
+            this.lblCaption181 = new System.Windows.Forms.Label();
             this.tbStationFromAdminName = new System.Windows.Forms.TextBox();
             this.lblStationToEndLbl = new System.Windows.Forms.Label();
             this.tbStationToEndEsr = new System.Windows.Forms.TextBox();
-            this.lblCaption187 = new System.Windows.Forms.Label();
+            this.lblCaption185 = new System.Windows.Forms.Label();
             this.tbStationToEndName = new System.Windows.Forms.TextBox();
-            this.lblCaption189 = new System.Windows.Forms.Label();
+            this.lblCaption187 = new System.Windows.Forms.Label();
             this.tbStationToEndAdminName = new System.Windows.Forms.TextBox();
-            this.lblCaption191 = new System.Windows.Forms.Label();
+            this.lblCaption189 = new System.Windows.Forms.Label();
             this.tbOverloadContract = new System.Windows.Forms.TextBox();
-            this.lblCaption193 = new System.Windows.Forms.Label();
+            this.lblCaption191 = new System.Windows.Forms.Label();
             this.dtpOverloadDate = new System.Windows.Forms.DateTimePicker();
             this.btnStationFromAdminBtnOld = new System.Windows.Forms.Button();
             this.lblStationFromRwsmgsLbl = new System.Windows.Forms.Label();
             this.tbStationFromRwsmgsCode = new System.Windows.Forms.TextBox();
-            this.lblCaption198 = new System.Windows.Forms.Label();
+            this.lblCaption196 = new System.Windows.Forms.Label();
             this.tbStationFromRwsmgsName = new System.Windows.Forms.TextBox();
-            this.lblCaption200 = new System.Windows.Forms.Label();
+            this.lblCaption198 = new System.Windows.Forms.Label();
             this.tbStationToRwsmgsName = new System.Windows.Forms.TextBox();
             this.tblBoardsStation = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
             this.lblBoardsStationLbl = new System.Windows.Forms.Label();
             this.lblNearBorderStationLbl = new System.Windows.Forms.Label();
-            this.lblCaption205 = new System.Windows.Forms.Label();
+            this.lblCaption203 = new System.Windows.Forms.Label();
             this.tbNearBorderStationViewer = new System.Windows.Forms.TextBox();
-            this.lblCaption207 = new System.Windows.Forms.Label();
+            this.lblCaption205 = new System.Windows.Forms.Label();
             this.tbRecipientStationExchangeName = new System.Windows.Forms.TextBox();
             this.lblEndStationLbl = new System.Windows.Forms.Label();
             this.lblStationAccumulationLbl = new System.Windows.Forms.Label();
             this.tbStationAccumulationCode = new System.Windows.Forms.TextBox();
             this.btnStationAccumulationBtn = new System.Windows.Forms.Button();
-            this.lblCaption213 = new System.Windows.Forms.Label();
+            this.lblCaption211 = new System.Windows.Forms.Label();
             this.tbStationAccumulationName = new System.Windows.Forms.TextBox();
-            this.lblTitle215 = new System.Windows.Forms.Label();
-            this.lblCaption216 = new System.Windows.Forms.Label();
+            this.lblTitle213 = new System.Windows.Forms.Label();
+            this.lblCaption214 = new System.Windows.Forms.Label();
             this.tbCargoPack = new System.Windows.Forms.TextBox();
             this.lblCargoPackLbl = new System.Windows.Forms.Label();
             this.tbCargoPackName = new System.Windows.Forms.TextBox();
             this.btnCargoPackBtn = new System.Windows.Forms.Button();
-            this.lblCaption221 = new System.Windows.Forms.Label();
+            this.lblCaption219 = new System.Windows.Forms.Label();
             this.tbCargoCgGnv = new System.Windows.Forms.TextBox();
             this.lblCargoNhmLbl = new System.Windows.Forms.Label();
             this.tbCargoNhmCode = new System.Windows.Forms.TextBox();
             this.btnCargoNhmBtn = new System.Windows.Forms.Button();
-            this.lblCaption226 = new System.Windows.Forms.Label();
+            this.lblCaption224 = new System.Windows.Forms.Label();
             this.tbCargoCg = new System.Windows.Forms.TextBox();
             this.btnCargoGnvBtn = new System.Windows.Forms.Button();
             this.btnEtsngBtn = new System.Windows.Forms.Button();
@@ -683,18 +676,18 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.tbCargoNhmGer = new System.Windows.Forms.TextBox();
             this.lblCargoCgLbl = new System.Windows.Forms.Label();
             this.tbCargoCgName = new System.Windows.Forms.TextBox();
-            this.lblCaption234 = new System.Windows.Forms.Label();
+            this.lblCaption232 = new System.Windows.Forms.Label();
             this.tbCargoNhmName = new System.Windows.Forms.TextBox();
-            this.lblCaption236 = new System.Windows.Forms.Label();
+            this.lblCaption234 = new System.Windows.Forms.Label();
             this.tbCargoCgNameGnv = new System.Windows.Forms.TextBox();
-            this.lblCaption238 = new System.Windows.Forms.Label();
+            this.lblCaption236 = new System.Windows.Forms.Label();
             this.tbPacketedGoods = new System.Windows.Forms.TextBox();
-            this.lblCaption240 = new System.Windows.Forms.Label();
+            this.lblCaption238 = new System.Windows.Forms.Label();
             this.tbWagonGnv = new System.Windows.Forms.TextBox();
             this.btnWagonGnvBtn = new System.Windows.Forms.Button();
             this.lblWagonGngLbl = new System.Windows.Forms.Label();
             this.lblWagonEtsngLbl = new System.Windows.Forms.Label();
-            this.lblCaption245 = new System.Windows.Forms.Label();
+            this.lblCaption243 = new System.Windows.Forms.Label();
             this.tbWagonEtsng = new System.Windows.Forms.TextBox();
             this.btnWagonEtsngBtn = new System.Windows.Forms.Button();
             this.lblScrapMetalOwnerLbl = new System.Windows.Forms.Label();
@@ -702,25 +695,25 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblScrapMetalLbl = new System.Windows.Forms.Label();
             this.tbScrapMetalCode = new System.Windows.Forms.TextBox();
             this.btnScrapMetalBtn = new System.Windows.Forms.Button();
-            this.lblCaption253 = new System.Windows.Forms.Label();
+            this.lblCaption251 = new System.Windows.Forms.Label();
             this.tbScrapMetalName = new System.Windows.Forms.TextBox();
             this.lblCargoGnvLbl = new System.Windows.Forms.Label();
             this.lblGnvLbl = new System.Windows.Forms.Label();
             this.lblNhmLbl = new System.Windows.Forms.Label();
             this.lblPackingLbl = new System.Windows.Forms.Label();
-            this.lblTitle259 = new System.Windows.Forms.Label();
+            this.lblTitle257 = new System.Windows.Forms.Label();
             this.pnlEznPanel = new System.Windows.Forms.Panel();
             this.lblEznDateLbl = new System.Windows.Forms.Label();
             this.dtpEznDate = new System.Windows.Forms.DateTimePicker();
             this.lblEznNumberLbl = new System.Windows.Forms.Label();
             this.lblEznLbl = new System.Windows.Forms.Label();
-            this.lblCaption265 = new System.Windows.Forms.Label();
+            this.lblCaption263 = new System.Windows.Forms.Label();
             this.tbEznCode = new System.Windows.Forms.TextBox();
-            this.lblCaption267 = new System.Windows.Forms.Label();
+            this.lblCaption265 = new System.Windows.Forms.Label();
             this.tbEznYear = new System.Windows.Forms.TextBox();
-            this.lblCaption269 = new System.Windows.Forms.Label();
+            this.lblCaption267 = new System.Windows.Forms.Label();
             this.tbEznNumber = new System.Windows.Forms.TextBox();
-            this.lblTitle271 = new System.Windows.Forms.Label();
+            this.lblTitle269 = new System.Windows.Forms.Label();
             this.lblPlaceRegistrationLbl = new System.Windows.Forms.Label();
             this.tbPlaceRegistration = new System.Windows.Forms.TextBox();
             this.lblPlaceRegistrationGerLbl = new System.Windows.Forms.Label();
@@ -730,7 +723,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblRedepartureLbl = new System.Windows.Forms.Label();
             this.tbRedepartureCode = new System.Windows.Forms.TextBox();
             this.btnRedepartureBtn = new System.Windows.Forms.Button();
-            this.lblCaption281 = new System.Windows.Forms.Label();
+            this.lblCaption279 = new System.Windows.Forms.Label();
             this.tbRedepartureNameGer = new System.Windows.Forms.TextBox();
             this.lblCustomsRegistrationLbl = new System.Windows.Forms.Label();
             this.tbCustomsRegistrationCode = new System.Windows.Forms.TextBox();
@@ -742,13 +735,13 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.btnArrivalPlaceBtn = new System.Windows.Forms.Button();
             this.lblArrivalPlaceGerLbl = new System.Windows.Forms.Label();
             this.tbArrivalPlaceGer = new System.Windows.Forms.TextBox();
-            this.lblCaption293 = new System.Windows.Forms.Label();
+            this.lblCaption291 = new System.Windows.Forms.Label();
             this.tbWagonDensity20deg = new System.Windows.Forms.TextBox();
             this.lblWagonDensity20degLabel = new System.Windows.Forms.Label();
-            this.lblCaption296 = new System.Windows.Forms.Label();
+            this.lblCaption294 = new System.Windows.Forms.Label();
             this.tbWagonWaterlevel = new System.Windows.Forms.TextBox();
             this.lblWagonWaterlevelLabel = new System.Windows.Forms.Label();
-            this.lblCaption299 = new System.Windows.Forms.Label();
+            this.lblCaption297 = new System.Windows.Forms.Label();
             this.tbWagonBalast = new System.Windows.Forms.TextBox();
             this.lblWagonBalastLabel = new System.Windows.Forms.Label();
             this.lblWagonLoadingHeightLbl = new System.Windows.Forms.Label();
@@ -757,24 +750,21 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.tbWagonTemperature = new System.Windows.Forms.TextBox();
             this.lblWagonDensityLbl = new System.Windows.Forms.Label();
             this.tbWagonDensity = new System.Windows.Forms.TextBox();
-            this.lblCaption308 = new System.Windows.Forms.Label();
+            this.lblCaption306 = new System.Windows.Forms.Label();
             this.tbPlanNum = new System.Windows.Forms.TextBox();
             this.btnLoadNumBtn = new System.Windows.Forms.Button();
             this.btnDeleteLoadNumBtn = new System.Windows.Forms.Button();
-            this.lblCaption312 = new System.Windows.Forms.Label();
-            this.tbFioSelect = new System.Windows.Forms.TextBox();
-            this.lblCaption314 = new System.Windows.Forms.Label();
-            this.tbFioAdd = new System.Windows.Forms.TextBox();
-            this.lblCaption316 = new System.Windows.Forms.Label();
-            this.tbReceiverAdd = new System.Windows.Forms.TextBox();
+            this.btnFioSelect = new System.Windows.Forms.Button();
+            this.btnFioAdd = new System.Windows.Forms.Button();
+            this.btnReceiverAdd = new System.Windows.Forms.Button();
             this.btnRecipientBtn = new System.Windows.Forms.Button();
-            this.lblCaption319 = new System.Windows.Forms.Label();
+            this.lblCaption314 = new System.Windows.Forms.Label();
             this.tbRecipientCode = new System.Windows.Forms.TextBox();
             this.chkAutoFillCarrierGeneral = new System.Windows.Forms.CheckBox();
             this.btnInternalBtn = new System.Windows.Forms.Button();
             this.lblInternalTrainLbl = new System.Windows.Forms.Label();
             this.tbInternalTrain = new System.Windows.Forms.TextBox();
-            this.lblCaption325 = new System.Windows.Forms.Label();
+            this.lblCaption320 = new System.Windows.Forms.Label();
             this.tbInternalPair = new System.Windows.Forms.TextBox();
             this.lblPlaceDeliveryLbl = new System.Windows.Forms.Label();
             this.tbPlaceDelivery = new System.Windows.Forms.TextBox();
@@ -783,7 +773,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.btnArrivalPlaceRwsmgsBtn = new System.Windows.Forms.Button();
             this.lblRouteFollowLbl = new System.Windows.Forms.Label();
             this.tbRouteFollow = new System.Windows.Forms.TextBox();
-            this.lblCaption334 = new System.Windows.Forms.Label();
+            this.lblCaption329 = new System.Windows.Forms.Label();
             this.cbLanguage = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.lblTransitInLbl = new System.Windows.Forms.Label();
             this.cbTransitIn = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
@@ -793,89 +783,89 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.tbAmountContInWagon = new System.Windows.Forms.TextBox();
             this.lblAmountWagonLbl = new System.Windows.Forms.Label();
             this.tbAmountWagon = new System.Windows.Forms.TextBox();
-            this.lblCaption344 = new System.Windows.Forms.Label();
+            this.lblCaption339 = new System.Windows.Forms.Label();
             this.tbCashierInfo = new System.Windows.Forms.TextBox();
             this.lblEndRecipientLbl = new System.Windows.Forms.Label();
             this.tbEndRecipient = new System.Windows.Forms.TextBox();
             this.lblEndRecipientAddressLbl = new System.Windows.Forms.Label();
             this.tbEndRecipientAddress = new System.Windows.Forms.TextBox();
-            this.lblCaption350 = new System.Windows.Forms.Label();
+            this.lblCaption345 = new System.Windows.Forms.Label();
             this.cbSpeed = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption352 = new System.Windows.Forms.Label();
+            this.lblCaption347 = new System.Windows.Forms.Label();
             this.tbRecipientEdrpou = new System.Windows.Forms.TextBox();
-            this.lblCaption354 = new System.Windows.Forms.Label();
+            this.lblCaption349 = new System.Windows.Forms.Label();
             this.tbBranchNumber = new System.Windows.Forms.TextBox();
-            this.lblCaption356 = new System.Windows.Forms.Label();
+            this.lblCaption351 = new System.Windows.Forms.Label();
             this.tbRecipientAddress = new System.Windows.Forms.TextBox();
-            this.lblCaption358 = new System.Windows.Forms.Label();
+            this.lblCaption353 = new System.Windows.Forms.Label();
             this.tbRecipientEMail = new System.Windows.Forms.TextBox();
-            this.lblCaption360 = new System.Windows.Forms.Label();
+            this.lblCaption355 = new System.Windows.Forms.Label();
             this.tbRecipientFax = new System.Windows.Forms.TextBox();
-            this.lblCaption362 = new System.Windows.Forms.Label();
+            this.lblCaption357 = new System.Windows.Forms.Label();
             this.tbRecipientTel = new System.Windows.Forms.TextBox();
-            this.lblCaption364 = new System.Windows.Forms.Label();
+            this.lblCaption359 = new System.Windows.Forms.Label();
             this.tbClientCode = new System.Windows.Forms.TextBox();
-            this.lblCaption366 = new System.Windows.Forms.Label();
+            this.lblCaption361 = new System.Windows.Forms.Label();
             this.tbClientEdrpou = new System.Windows.Forms.TextBox();
-            this.lblCaption368 = new System.Windows.Forms.Label();
+            this.lblCaption363 = new System.Windows.Forms.Label();
             this.tbClientBranchNumber = new System.Windows.Forms.TextBox();
             this.lblRecipientGerLbl = new System.Windows.Forms.Label();
             this.lblRedepartureGerLbl = new System.Windows.Forms.Label();
             this.tblWagons = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblCaption373 = new System.Windows.Forms.Label();
+            this.lblCaption368 = new System.Windows.Forms.Label();
             this.tbTableMain = new System.Windows.Forms.TextBox();
-            this.lblCaption375 = new System.Windows.Forms.Label();
+            this.lblCaption370 = new System.Windows.Forms.Label();
             this.tbTableMain2 = new System.Windows.Forms.TextBox();
-            this.lblCaption377 = new System.Windows.Forms.Label();
+            this.lblCaption372 = new System.Windows.Forms.Label();
             this.cbTableChild = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.pnlReloadPanel = new System.Windows.Forms.Panel();
             this.lblCarrierGeneralLbl = new System.Windows.Forms.Label();
-            this.lblCaption381 = new System.Windows.Forms.Label();
+            this.lblCaption376 = new System.Windows.Forms.Label();
             this.tbCarrierGeneralViewer = new System.Windows.Forms.TextBox();
             this.lblCimsmgsLbl = new System.Windows.Forms.Label();
-            this.lblCaption384 = new System.Windows.Forms.Label();
+            this.lblCaption379 = new System.Windows.Forms.Label();
             this.tbRecipientNameGer = new System.Windows.Forms.TextBox();
-            this.lblCaption386 = new System.Windows.Forms.Label();
+            this.lblCaption381 = new System.Windows.Forms.Label();
             this.tbRecipientAddressGer = new System.Windows.Forms.TextBox();
             this.lblRecipientPdvLbl = new System.Windows.Forms.Label();
             this.tbRecipientPdv = new System.Windows.Forms.TextBox();
-            this.lblCaption390 = new System.Windows.Forms.Label();
+            this.lblCaption385 = new System.Windows.Forms.Label();
             this.tbTransplanNum = new System.Windows.Forms.TextBox();
             this.lblTransplanLbl = new System.Windows.Forms.Label();
-            this.lblCaption393 = new System.Windows.Forms.Label();
+            this.lblCaption388 = new System.Windows.Forms.Label();
             this.tbClientCimAddress = new System.Windows.Forms.TextBox();
             this.lblEtngLbl = new System.Windows.Forms.Label();
-            this.lblCaption396 = new System.Windows.Forms.Label();
+            this.lblCaption391 = new System.Windows.Forms.Label();
             this.tbClientAddress = new System.Windows.Forms.TextBox();
-            this.lblCaption398 = new System.Windows.Forms.Label();
+            this.lblCaption393 = new System.Windows.Forms.Label();
             this.tbClientEmail = new System.Windows.Forms.TextBox();
-            this.lblCaption400 = new System.Windows.Forms.Label();
+            this.lblCaption395 = new System.Windows.Forms.Label();
             this.tbClientFax = new System.Windows.Forms.TextBox();
-            this.lblCaption402 = new System.Windows.Forms.Label();
+            this.lblCaption397 = new System.Windows.Forms.Label();
             this.tbClientTel = new System.Windows.Forms.TextBox();
-            this.lblTitle404 = new System.Windows.Forms.Label();
+            this.lblTitle399 = new System.Windows.Forms.Label();
             this.tblEorderTable = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle406 = new System.Windows.Forms.Label();
-            this.lblCaption407 = new System.Windows.Forms.Label();
+            this.lblTitle401 = new System.Windows.Forms.Label();
+            this.lblCaption402 = new System.Windows.Forms.Label();
             this.tbContractualCarrierCode = new System.Windows.Forms.TextBox();
             this.btnContractualCarrierBtn = new System.Windows.Forms.Button();
-            this.lblCaption410 = new System.Windows.Forms.Label();
+            this.lblCaption405 = new System.Windows.Forms.Label();
             this.tbTransitPayerCode = new System.Windows.Forms.TextBox();
             this.btnTransitPayerBtn = new System.Windows.Forms.Button();
             this.btnTransitPayerBtnGeneral = new System.Windows.Forms.Button();
             this.btnPortBtn = new System.Windows.Forms.Button();
-            this.lblCaption415 = new System.Windows.Forms.Label();
+            this.lblCaption410 = new System.Windows.Forms.Label();
             this.tbContractualCarrierName = new System.Windows.Forms.TextBox();
-            this.lblCaption417 = new System.Windows.Forms.Label();
+            this.lblCaption412 = new System.Windows.Forms.Label();
             this.tbTransitPayerName = new System.Windows.Forms.TextBox();
-            this.lblCaption419 = new System.Windows.Forms.Label();
+            this.lblCaption414 = new System.Windows.Forms.Label();
             this.tbPortName = new System.Windows.Forms.TextBox();
-            this.lblTitle421 = new System.Windows.Forms.Label();
+            this.lblTitle416 = new System.Windows.Forms.Label();
             this.tblTransitPayersGeneral = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle423 = new System.Windows.Forms.Label();
+            this.lblTitle418 = new System.Windows.Forms.Label();
             this.tblNearBoardsStationCimsmgs = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
             this.chkAutoCarrierCimSmgs = new System.Windows.Forms.CheckBox();
-            this.lblTitle426 = new System.Windows.Forms.Label();
+            this.lblTitle421 = new System.Windows.Forms.Label();
             this.tblCarrierGeneral = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
             this.SuspendLayout();
             // 
@@ -960,7 +950,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblCaption7.Name = "lblCaption7";
             this.lblCaption7.Size = new System.Drawing.Size(195, 16);
             this.lblCaption7.TabIndex = 7;
-            this.lblCaption7.Text = "Типу бланка";
+            this.lblCaption7.Text = "Вид бланка";
             this.lblCaption7.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption7);
             // 
@@ -981,7 +971,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblCaption9.Name = "lblCaption9";
             this.lblCaption9.Size = new System.Drawing.Size(195, 16);
             this.lblCaption9.TabIndex = 9;
-            this.lblCaption9.Text = "Типу вантажної операції";
+            this.lblCaption9.Text = "Вид вантажної операції";
             this.lblCaption9.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption9);
             // 
@@ -1126,7 +1116,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblPayerLbl.Size = new System.Drawing.Size(195, 16);
             this.lblPayerLbl.TabIndex = 23;
             this.lblPayerLbl.Tag = "ID_PAYER_LBL";
-            this.lblPayerLbl.Text = "Платника";
+            this.lblPayerLbl.Text = "Код платника";
             this.lblPayerLbl.AutoEllipsis = true;
             this.Controls.Add(this.lblPayerLbl);
             // 
@@ -1158,7 +1148,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblCaption26.Name = "lblCaption26";
             this.lblCaption26.Size = new System.Drawing.Size(195, 16);
             this.lblCaption26.TabIndex = 26;
-            this.lblCaption26.Text = "Платника";
+            this.lblCaption26.Text = "Найменування платника";
             this.lblCaption26.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption26);
             // 
@@ -1274,82 +1264,64 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.dtpPlanDate.ShowCheckBox = true;
             this.Controls.Add(this.dtpPlanDate);
             // 
-            // lblCaption38
+            // btnPayerAdd
             // 
-            this.lblCaption38.Location = new System.Drawing.Point(5, 243);
-            this.lblCaption38.Name = "lblCaption38";
-            this.lblCaption38.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption38.TabIndex = 38;
-            this.lblCaption38.Text = "Додавання платника";
-            this.lblCaption38.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption38);
+            this.btnPayerAdd.Location = new System.Drawing.Point(205, 240);
+            this.btnPayerAdd.Name = "btnPayerAdd";
+            this.btnPayerAdd.Size = new System.Drawing.Size(220, 22);
+            this.btnPayerAdd.TabIndex = 38;
+            this.btnPayerAdd.Tag = "ID_PAYER_ADD";
+            this.btnPayerAdd.Text = "Додавання платника";
+            this.btnPayerAdd.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnPayerAdd);
             // 
-            // tbPayerAdd
+            // btnApayerAdd
             // 
-            this.tbPayerAdd.Location = new System.Drawing.Point(205, 240);
-            this.tbPayerAdd.Name = "tbPayerAdd";
-            this.tbPayerAdd.Size = new System.Drawing.Size(310, 20);
-            this.tbPayerAdd.TabIndex = 39;
-            this.tbPayerAdd.Tag = "ID_PAYER_ADD";
-            this.tbPayerAdd.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbPayerAdd);
+            this.btnApayerAdd.Location = new System.Drawing.Point(730, 240);
+            this.btnApayerAdd.Name = "btnApayerAdd";
+            this.btnApayerAdd.Size = new System.Drawing.Size(220, 22);
+            this.btnApayerAdd.TabIndex = 39;
+            this.btnApayerAdd.Tag = "ID_APAYER_ADD";
+            this.btnApayerAdd.Text = "Додавання перевізника за прикордонному переходу";
+            this.btnApayerAdd.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnApayerAdd);
             // 
             // lblCaption40
             // 
-            this.lblCaption40.Location = new System.Drawing.Point(530, 243);
+            this.lblCaption40.Location = new System.Drawing.Point(5, 267);
             this.lblCaption40.Name = "lblCaption40";
             this.lblCaption40.Size = new System.Drawing.Size(195, 16);
             this.lblCaption40.TabIndex = 40;
-            this.lblCaption40.Text = "Додавання перевізника за прикордонному переходу";
+            this.lblCaption40.Text = "Найменування вантажоодержувача";
             this.lblCaption40.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption40);
-            // 
-            // tbApayerAdd
-            // 
-            this.tbApayerAdd.Location = new System.Drawing.Point(730, 240);
-            this.tbApayerAdd.Name = "tbApayerAdd";
-            this.tbApayerAdd.Size = new System.Drawing.Size(310, 20);
-            this.tbApayerAdd.TabIndex = 41;
-            this.tbApayerAdd.Tag = "ID_APAYER_ADD";
-            this.tbApayerAdd.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbApayerAdd);
-            // 
-            // lblCaption42
-            // 
-            this.lblCaption42.Location = new System.Drawing.Point(5, 267);
-            this.lblCaption42.Name = "lblCaption42";
-            this.lblCaption42.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption42.TabIndex = 42;
-            this.lblCaption42.Text = "Найменування вантажоодержувача";
-            this.lblCaption42.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption42);
             // 
             // tbRecipientName
             // 
             this.tbRecipientName.Location = new System.Drawing.Point(205, 264);
             this.tbRecipientName.Name = "tbRecipientName";
             this.tbRecipientName.Size = new System.Drawing.Size(310, 20);
-            this.tbRecipientName.TabIndex = 43;
+            this.tbRecipientName.TabIndex = 41;
             this.tbRecipientName.Tag = "ID_RECIPIENT_NAME";
             this.tbRecipientName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRecipientName);
             // 
-            // lblCaption44
+            // lblCaption42
             // 
-            this.lblCaption44.Location = new System.Drawing.Point(530, 267);
-            this.lblCaption44.Name = "lblCaption44";
-            this.lblCaption44.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption44.TabIndex = 44;
-            this.lblCaption44.Text = "Відбору дати";
-            this.lblCaption44.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption44);
+            this.lblCaption42.Location = new System.Drawing.Point(530, 267);
+            this.lblCaption42.Name = "lblCaption42";
+            this.lblCaption42.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption42.TabIndex = 42;
+            this.lblCaption42.Text = "Відбору дати";
+            this.lblCaption42.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption42);
             // 
             // cbInternalDateBtn
             // 
             this.cbInternalDateBtn.Location = new System.Drawing.Point(730, 264);
             this.cbInternalDateBtn.Name = "cbInternalDateBtn";
             this.cbInternalDateBtn.Size = new System.Drawing.Size(310, 20);
-            this.cbInternalDateBtn.TabIndex = 45;
+            this.cbInternalDateBtn.TabIndex = 43;
             this.cbInternalDateBtn.Tag = "ID_INTERNAL_DATE_BTN";
             this.cbInternalDateBtn.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbInternalDateBtn.FormattingEnabled = true;
@@ -1360,7 +1332,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblInternalDateLbl.Location = new System.Drawing.Point(5, 291);
             this.lblInternalDateLbl.Name = "lblInternalDateLbl";
             this.lblInternalDateLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblInternalDateLbl.TabIndex = 46;
+            this.lblInternalDateLbl.TabIndex = 44;
             this.lblInternalDateLbl.Tag = "ID_INTERNAL_DATE_LBL";
             this.lblInternalDateLbl.Text = "Дати внутрішній поїзд з зв'язки";
             this.lblInternalDateLbl.AutoEllipsis = true;
@@ -1371,26 +1343,26 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.clbInternalDate.Location = new System.Drawing.Point(205, 288);
             this.clbInternalDate.Name = "clbInternalDate";
             this.clbInternalDate.Size = new System.Drawing.Size(310, 60);
-            this.clbInternalDate.TabIndex = 47;
+            this.clbInternalDate.TabIndex = 45;
             this.clbInternalDate.Tag = "ID_INTERNAL_DATE";
             this.Controls.Add(this.clbInternalDate);
             // 
-            // lblCaption48
+            // lblCaption46
             // 
-            this.lblCaption48.Location = new System.Drawing.Point(530, 291);
-            this.lblCaption48.Name = "lblCaption48";
-            this.lblCaption48.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption48.TabIndex = 48;
-            this.lblCaption48.Text = "Найменування";
-            this.lblCaption48.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption48);
+            this.lblCaption46.Location = new System.Drawing.Point(530, 291);
+            this.lblCaption46.Name = "lblCaption46";
+            this.lblCaption46.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption46.TabIndex = 46;
+            this.lblCaption46.Text = "Найменування";
+            this.lblCaption46.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption46);
             // 
             // tbName
             // 
             this.tbName.Location = new System.Drawing.Point(730, 288);
             this.tbName.Name = "tbName";
             this.tbName.Size = new System.Drawing.Size(310, 20);
-            this.tbName.TabIndex = 49;
+            this.tbName.TabIndex = 47;
             this.tbName.Tag = "ID_NAME";
             this.tbName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbName);
@@ -1400,7 +1372,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblDateRegistrationLbl.Location = new System.Drawing.Point(5, 355);
             this.lblDateRegistrationLbl.Name = "lblDateRegistrationLbl";
             this.lblDateRegistrationLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblDateRegistrationLbl.TabIndex = 50;
+            this.lblDateRegistrationLbl.TabIndex = 48;
             this.lblDateRegistrationLbl.Tag = "ID_DATE_REGISTRATION_LBL";
             this.lblDateRegistrationLbl.Text = "Дати реєстрації";
             this.lblDateRegistrationLbl.AutoEllipsis = true;
@@ -1411,7 +1383,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.dtpDateRegistration.Location = new System.Drawing.Point(205, 352);
             this.dtpDateRegistration.Name = "dtpDateRegistration";
             this.dtpDateRegistration.Size = new System.Drawing.Size(310, 20);
-            this.dtpDateRegistration.TabIndex = 51;
+            this.dtpDateRegistration.TabIndex = 49;
             this.dtpDateRegistration.Tag = "ID_DATE_REGISTRATION";
             this.dtpDateRegistration.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpDateRegistration.ShowCheckBox = true;
@@ -1422,7 +1394,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblDateAcceptanceLbl.Location = new System.Drawing.Point(530, 355);
             this.lblDateAcceptanceLbl.Name = "lblDateAcceptanceLbl";
             this.lblDateAcceptanceLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblDateAcceptanceLbl.TabIndex = 52;
+            this.lblDateAcceptanceLbl.TabIndex = 50;
             this.lblDateAcceptanceLbl.Tag = "DATE_ACCEPTANCE_LBL";
             this.lblDateAcceptanceLbl.Text = "Дати приймання вантажу";
             this.lblDateAcceptanceLbl.AutoEllipsis = true;
@@ -1433,128 +1405,128 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.dtpDateAcceptance.Location = new System.Drawing.Point(730, 352);
             this.dtpDateAcceptance.Name = "dtpDateAcceptance";
             this.dtpDateAcceptance.Size = new System.Drawing.Size(310, 20);
-            this.dtpDateAcceptance.TabIndex = 53;
+            this.dtpDateAcceptance.TabIndex = 51;
             this.dtpDateAcceptance.Tag = "DATE_ACCEPTANCE";
             this.dtpDateAcceptance.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpDateAcceptance.ShowCheckBox = true;
             this.Controls.Add(this.dtpDateAcceptance);
             // 
-            // lblCaption54
+            // lblCaption52
             // 
-            this.lblCaption54.Location = new System.Drawing.Point(5, 379);
-            this.lblCaption54.Name = "lblCaption54";
-            this.lblCaption54.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption54.TabIndex = 54;
-            this.lblCaption54.Text = "Найменування станції прибуття з. д";
-            this.lblCaption54.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption54);
+            this.lblCaption52.Location = new System.Drawing.Point(5, 379);
+            this.lblCaption52.Name = "lblCaption52";
+            this.lblCaption52.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption52.TabIndex = 52;
+            this.lblCaption52.Text = "Найменування станції прибуття з. д";
+            this.lblCaption52.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption52);
             // 
             // tbArrivalPlaceRwsmgsName
             // 
             this.tbArrivalPlaceRwsmgsName.Location = new System.Drawing.Point(205, 376);
             this.tbArrivalPlaceRwsmgsName.Name = "tbArrivalPlaceRwsmgsName";
             this.tbArrivalPlaceRwsmgsName.Size = new System.Drawing.Size(310, 20);
-            this.tbArrivalPlaceRwsmgsName.TabIndex = 55;
+            this.tbArrivalPlaceRwsmgsName.TabIndex = 53;
             this.tbArrivalPlaceRwsmgsName.Tag = "ID_ARRIVAL_PLACE_RWSMGS_NAME";
             this.tbArrivalPlaceRwsmgsName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbArrivalPlaceRwsmgsName);
             // 
-            // lblCaption56
+            // lblCaption54
             // 
-            this.lblCaption56.Location = new System.Drawing.Point(530, 379);
-            this.lblCaption56.Name = "lblCaption56";
-            this.lblCaption56.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption56.TabIndex = 56;
-            this.lblCaption56.Text = "Найменування вантажовідправника на німецькій мовою";
-            this.lblCaption56.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption56);
+            this.lblCaption54.Location = new System.Drawing.Point(530, 379);
+            this.lblCaption54.Name = "lblCaption54";
+            this.lblCaption54.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption54.TabIndex = 54;
+            this.lblCaption54.Text = "Найменування вантажовідправника на німецькій мовою";
+            this.lblCaption54.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption54);
             // 
             // tbSenderNameGer
             // 
             this.tbSenderNameGer.Location = new System.Drawing.Point(730, 376);
             this.tbSenderNameGer.Name = "tbSenderNameGer";
             this.tbSenderNameGer.Size = new System.Drawing.Size(310, 20);
-            this.tbSenderNameGer.TabIndex = 57;
+            this.tbSenderNameGer.TabIndex = 55;
             this.tbSenderNameGer.Tag = "ID_SENDER_NAME_GER";
             this.tbSenderNameGer.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSenderNameGer);
             // 
-            // lblCaption58
+            // lblCaption56
             // 
-            this.lblCaption58.Location = new System.Drawing.Point(5, 403);
-            this.lblCaption58.Name = "lblCaption58";
-            this.lblCaption58.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption58.TabIndex = 58;
-            this.lblCaption58.Text = "Адреса вантажовідправника на німецькій мовою";
-            this.lblCaption58.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption58);
+            this.lblCaption56.Location = new System.Drawing.Point(5, 403);
+            this.lblCaption56.Name = "lblCaption56";
+            this.lblCaption56.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption56.TabIndex = 56;
+            this.lblCaption56.Text = "Адреса вантажовідправника на німецькій мовою";
+            this.lblCaption56.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption56);
             // 
             // tbSenderAddressGer
             // 
             this.tbSenderAddressGer.Location = new System.Drawing.Point(205, 400);
             this.tbSenderAddressGer.Name = "tbSenderAddressGer";
             this.tbSenderAddressGer.Size = new System.Drawing.Size(310, 20);
-            this.tbSenderAddressGer.TabIndex = 59;
+            this.tbSenderAddressGer.TabIndex = 57;
             this.tbSenderAddressGer.Tag = "ID_SENDER_ADDRESS_GER";
             this.tbSenderAddressGer.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSenderAddressGer);
             // 
-            // lblCaption60
+            // lblCaption58
             // 
-            this.lblCaption60.Location = new System.Drawing.Point(530, 403);
-            this.lblCaption60.Name = "lblCaption60";
-            this.lblCaption60.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption60.TabIndex = 60;
-            this.lblCaption60.Text = "E - mail вантажовідправника";
-            this.lblCaption60.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption60);
+            this.lblCaption58.Location = new System.Drawing.Point(530, 403);
+            this.lblCaption58.Name = "lblCaption58";
+            this.lblCaption58.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption58.TabIndex = 58;
+            this.lblCaption58.Text = "E - mail вантажовідправника";
+            this.lblCaption58.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption58);
             // 
             // tbSenderEMail
             // 
             this.tbSenderEMail.Location = new System.Drawing.Point(730, 400);
             this.tbSenderEMail.Name = "tbSenderEMail";
             this.tbSenderEMail.Size = new System.Drawing.Size(310, 20);
-            this.tbSenderEMail.TabIndex = 61;
+            this.tbSenderEMail.TabIndex = 59;
             this.tbSenderEMail.Tag = "ID_SENDER_E_MAIL";
             this.tbSenderEMail.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSenderEMail);
             // 
-            // lblCaption62
+            // lblCaption60
             // 
-            this.lblCaption62.Location = new System.Drawing.Point(5, 427);
-            this.lblCaption62.Name = "lblCaption62";
-            this.lblCaption62.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption62.TabIndex = 62;
-            this.lblCaption62.Text = "Факсу вантажовідправника";
-            this.lblCaption62.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption62);
+            this.lblCaption60.Location = new System.Drawing.Point(5, 427);
+            this.lblCaption60.Name = "lblCaption60";
+            this.lblCaption60.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption60.TabIndex = 60;
+            this.lblCaption60.Text = "Факсу вантажовідправника";
+            this.lblCaption60.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption60);
             // 
             // tbSenderFax
             // 
             this.tbSenderFax.Location = new System.Drawing.Point(205, 424);
             this.tbSenderFax.Name = "tbSenderFax";
             this.tbSenderFax.Size = new System.Drawing.Size(310, 20);
-            this.tbSenderFax.TabIndex = 63;
+            this.tbSenderFax.TabIndex = 61;
             this.tbSenderFax.Tag = "ID_SENDER_FAX";
             this.tbSenderFax.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSenderFax);
             // 
-            // lblCaption64
+            // lblCaption62
             // 
-            this.lblCaption64.Location = new System.Drawing.Point(530, 427);
-            this.lblCaption64.Name = "lblCaption64";
-            this.lblCaption64.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption64.TabIndex = 64;
-            this.lblCaption64.Text = "Телефону вантажовідправника";
-            this.lblCaption64.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption64);
+            this.lblCaption62.Location = new System.Drawing.Point(530, 427);
+            this.lblCaption62.Name = "lblCaption62";
+            this.lblCaption62.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption62.TabIndex = 62;
+            this.lblCaption62.Text = "Телефону вантажовідправника";
+            this.lblCaption62.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption62);
             // 
             // tbSenderTel
             // 
             this.tbSenderTel.Location = new System.Drawing.Point(730, 424);
             this.tbSenderTel.Name = "tbSenderTel";
             this.tbSenderTel.Size = new System.Drawing.Size(310, 20);
-            this.tbSenderTel.TabIndex = 65;
+            this.tbSenderTel.TabIndex = 63;
             this.tbSenderTel.Tag = "ID_SENDER_TEL";
             this.tbSenderTel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSenderTel);
@@ -1564,7 +1536,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblSenderPdvLbl.Location = new System.Drawing.Point(5, 451);
             this.lblSenderPdvLbl.Name = "lblSenderPdvLbl";
             this.lblSenderPdvLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblSenderPdvLbl.TabIndex = 66;
+            this.lblSenderPdvLbl.TabIndex = 64;
             this.lblSenderPdvLbl.Tag = "ID_SENDER_PDV_LBL";
             this.lblSenderPdvLbl.Text = "Платника";
             this.lblSenderPdvLbl.AutoEllipsis = true;
@@ -1575,27 +1547,27 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.tbSenderPdv.Location = new System.Drawing.Point(205, 448);
             this.tbSenderPdv.Name = "tbSenderPdv";
             this.tbSenderPdv.Size = new System.Drawing.Size(310, 20);
-            this.tbSenderPdv.TabIndex = 67;
+            this.tbSenderPdv.TabIndex = 65;
             this.tbSenderPdv.Tag = "ID_SENDER_PDV";
             this.tbSenderPdv.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSenderPdv);
             // 
-            // lblCaption68
+            // lblCaption66
             // 
-            this.lblCaption68.Location = new System.Drawing.Point(530, 451);
-            this.lblCaption68.Name = "lblCaption68";
-            this.lblCaption68.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption68.TabIndex = 68;
-            this.lblCaption68.Text = "Номера РТД";
-            this.lblCaption68.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption68);
+            this.lblCaption66.Location = new System.Drawing.Point(530, 451);
+            this.lblCaption66.Name = "lblCaption66";
+            this.lblCaption66.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption66.TabIndex = 66;
+            this.lblCaption66.Text = "Номера РТД";
+            this.lblCaption66.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption66);
             // 
             // tbRouteNumberPstd
             // 
             this.tbRouteNumberPstd.Location = new System.Drawing.Point(730, 448);
             this.tbRouteNumberPstd.Name = "tbRouteNumberPstd";
             this.tbRouteNumberPstd.Size = new System.Drawing.Size(310, 20);
-            this.tbRouteNumberPstd.TabIndex = 69;
+            this.tbRouteNumberPstd.TabIndex = 67;
             this.tbRouteNumberPstd.Tag = "ID_ROUTE_NUMBER_PSTD";
             this.tbRouteNumberPstd.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRouteNumberPstd);
@@ -1605,7 +1577,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblApayerLbl.Location = new System.Drawing.Point(5, 475);
             this.lblApayerLbl.Name = "lblApayerLbl";
             this.lblApayerLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblApayerLbl.TabIndex = 70;
+            this.lblApayerLbl.TabIndex = 68;
             this.lblApayerLbl.Tag = "ID_APAYER_LBL";
             this.lblApayerLbl.Text = "Код перевізника за прикордонному переходу";
             this.lblApayerLbl.AutoEllipsis = true;
@@ -1616,7 +1588,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.tbApayerCode.Location = new System.Drawing.Point(205, 472);
             this.tbApayerCode.Name = "tbApayerCode";
             this.tbApayerCode.Size = new System.Drawing.Size(280, 20);
-            this.tbApayerCode.TabIndex = 71;
+            this.tbApayerCode.TabIndex = 69;
             this.tbApayerCode.Tag = "ID_APAYER_CODE";
             this.tbApayerCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbApayerCode);
@@ -1626,28 +1598,28 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.btnApayerBtn.Location = new System.Drawing.Point(488, 472);
             this.btnApayerBtn.Name = "btnApayerBtn";
             this.btnApayerBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnApayerBtn.TabIndex = 72;
+            this.btnApayerBtn.TabIndex = 70;
             this.btnApayerBtn.Tag = "ID_APAYER_BTN";
             this.btnApayerBtn.Text = "...";
             this.btnApayerBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnApayerBtn);
             // 
-            // lblCaption73
+            // lblCaption71
             // 
-            this.lblCaption73.Location = new System.Drawing.Point(530, 475);
-            this.lblCaption73.Name = "lblCaption73";
-            this.lblCaption73.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption73.TabIndex = 73;
-            this.lblCaption73.Text = "Найменування перевізника за прикордонному переходу";
-            this.lblCaption73.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption73);
+            this.lblCaption71.Location = new System.Drawing.Point(530, 475);
+            this.lblCaption71.Name = "lblCaption71";
+            this.lblCaption71.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption71.TabIndex = 71;
+            this.lblCaption71.Text = "Найменування перевізника за прикордонному переходу";
+            this.lblCaption71.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption71);
             // 
             // tbApayerName
             // 
             this.tbApayerName.Location = new System.Drawing.Point(730, 472);
             this.tbApayerName.Name = "tbApayerName";
             this.tbApayerName.Size = new System.Drawing.Size(310, 20);
-            this.tbApayerName.TabIndex = 74;
+            this.tbApayerName.TabIndex = 72;
             this.tbApayerName.Tag = "ID_APAYER_NAME";
             this.tbApayerName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbApayerName);
@@ -1657,48 +1629,48 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblDogovirSenderReceiverLbl.Location = new System.Drawing.Point(5, 499);
             this.lblDogovirSenderReceiverLbl.Name = "lblDogovirSenderReceiverLbl";
             this.lblDogovirSenderReceiverLbl.Size = new System.Drawing.Size(515, 16);
-            this.lblDogovirSenderReceiverLbl.TabIndex = 75;
+            this.lblDogovirSenderReceiverLbl.TabIndex = 73;
             this.lblDogovirSenderReceiverLbl.Tag = "ID_DOGOVIR_SENDER_RECEIVER_LBL";
             this.lblDogovirSenderReceiverLbl.Text = "Договору";
             this.lblDogovirSenderReceiverLbl.AutoEllipsis = true;
             this.Controls.Add(this.lblDogovirSenderReceiverLbl);
             // 
-            // lblCaption76
+            // lblCaption74
             // 
-            this.lblCaption76.Location = new System.Drawing.Point(530, 499);
-            this.lblCaption76.Name = "lblCaption76";
-            this.lblCaption76.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption76.TabIndex = 76;
-            this.lblCaption76.Text = "Договору";
-            this.lblCaption76.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption76);
+            this.lblCaption74.Location = new System.Drawing.Point(530, 499);
+            this.lblCaption74.Name = "lblCaption74";
+            this.lblCaption74.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption74.TabIndex = 74;
+            this.lblCaption74.Text = "Договору";
+            this.lblCaption74.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption74);
             // 
             // tbDogovirSenderReceiver
             // 
             this.tbDogovirSenderReceiver.Location = new System.Drawing.Point(730, 496);
             this.tbDogovirSenderReceiver.Name = "tbDogovirSenderReceiver";
             this.tbDogovirSenderReceiver.Size = new System.Drawing.Size(310, 20);
-            this.tbDogovirSenderReceiver.TabIndex = 77;
+            this.tbDogovirSenderReceiver.TabIndex = 75;
             this.tbDogovirSenderReceiver.Tag = "ID_DOGOVIR_SENDER_RECEIVER";
             this.tbDogovirSenderReceiver.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbDogovirSenderReceiver);
             // 
-            // lblCaption78
+            // lblCaption76
             // 
-            this.lblCaption78.Location = new System.Drawing.Point(5, 523);
-            this.lblCaption78.Name = "lblCaption78";
-            this.lblCaption78.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption78.TabIndex = 78;
-            this.lblCaption78.Text = "Клієнт найменування";
-            this.lblCaption78.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption78);
+            this.lblCaption76.Location = new System.Drawing.Point(5, 523);
+            this.lblCaption76.Name = "lblCaption76";
+            this.lblCaption76.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption76.TabIndex = 76;
+            this.lblCaption76.Text = "Клієнт найменування";
+            this.lblCaption76.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption76);
             // 
             // tbClientName
             // 
             this.tbClientName.Location = new System.Drawing.Point(205, 520);
             this.tbClientName.Name = "tbClientName";
             this.tbClientName.Size = new System.Drawing.Size(310, 20);
-            this.tbClientName.TabIndex = 79;
+            this.tbClientName.TabIndex = 77;
             this.tbClientName.Tag = "ID_CLIENT_NAME";
             this.tbClientName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbClientName);
@@ -1708,7 +1680,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblPstdDateLbl.Location = new System.Drawing.Point(530, 523);
             this.lblPstdDateLbl.Name = "lblPstdDateLbl";
             this.lblPstdDateLbl.Size = new System.Drawing.Size(515, 16);
-            this.lblPstdDateLbl.TabIndex = 80;
+            this.lblPstdDateLbl.TabIndex = 78;
             this.lblPstdDateLbl.Tag = "ID_PSTD_DATE_LBL";
             this.lblPstdDateLbl.Text = "Дата ПСТД";
             this.lblPstdDateLbl.AutoEllipsis = true;
@@ -1719,7 +1691,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblPstdNumberLabel.Location = new System.Drawing.Point(5, 547);
             this.lblPstdNumberLabel.Name = "lblPstdNumberLabel";
             this.lblPstdNumberLabel.Size = new System.Drawing.Size(515, 16);
-            this.lblPstdNumberLabel.TabIndex = 81;
+            this.lblPstdNumberLabel.TabIndex = 79;
             this.lblPstdNumberLabel.Tag = "ID_PSTD_NUMBER_LABEL";
             this.lblPstdNumberLabel.Text = "Номер ПСТД";
             this.lblPstdNumberLabel.AutoEllipsis = true;
@@ -1730,7 +1702,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblPstdRouteNumberLabel.Location = new System.Drawing.Point(530, 547);
             this.lblPstdRouteNumberLabel.Name = "lblPstdRouteNumberLabel";
             this.lblPstdRouteNumberLabel.Size = new System.Drawing.Size(515, 16);
-            this.lblPstdRouteNumberLabel.TabIndex = 82;
+            this.lblPstdRouteNumberLabel.TabIndex = 80;
             this.lblPstdRouteNumberLabel.Tag = "ID_PSTD_ROUTE_NUMBER_LABEL";
             this.lblPstdRouteNumberLabel.Text = "Номер РТД";
             this.lblPstdRouteNumberLabel.AutoEllipsis = true;
@@ -1741,7 +1713,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.pnlEorderPanel.Location = new System.Drawing.Point(5, 568);
             this.pnlEorderPanel.Name = "pnlEorderPanel";
             this.pnlEorderPanel.Size = new System.Drawing.Size(1040, 10);
-            this.pnlEorderPanel.TabIndex = 83;
+            this.pnlEorderPanel.TabIndex = 81;
             this.pnlEorderPanel.Tag = "ID_EORDER_PANEL";
             this.Controls.Add(this.pnlEorderPanel);
             this.pnlEorderPanel.Size = new System.Drawing.Size(1040, 4);
@@ -1751,7 +1723,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblSenderGerLbl.Location = new System.Drawing.Point(5, 579);
             this.lblSenderGerLbl.Name = "lblSenderGerLbl";
             this.lblSenderGerLbl.Size = new System.Drawing.Size(515, 16);
-            this.lblSenderGerLbl.TabIndex = 84;
+            this.lblSenderGerLbl.TabIndex = 82;
             this.lblSenderGerLbl.Tag = "ID_SENDER_GER_LBL";
             this.lblSenderGerLbl.Text = "На німецькій мовою";
             this.lblSenderGerLbl.AutoEllipsis = true;
@@ -1762,7 +1734,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblNumberDocSenderRecipientLbl.Location = new System.Drawing.Point(530, 579);
             this.lblNumberDocSenderRecipientLbl.Name = "lblNumberDocSenderRecipientLbl";
             this.lblNumberDocSenderRecipientLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblNumberDocSenderRecipientLbl.TabIndex = 85;
+            this.lblNumberDocSenderRecipientLbl.TabIndex = 83;
             this.lblNumberDocSenderRecipientLbl.Tag = "ID_NUMBER_DOC_SENDER_RECIPIENT_LBL";
             this.lblNumberDocSenderRecipientLbl.Text = "Номер документа на поставку";
             this.lblNumberDocSenderRecipientLbl.AutoEllipsis = true;
@@ -1773,7 +1745,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.tbNumberDocSenderRecipient.Location = new System.Drawing.Point(730, 576);
             this.tbNumberDocSenderRecipient.Name = "tbNumberDocSenderRecipient";
             this.tbNumberDocSenderRecipient.Size = new System.Drawing.Size(310, 20);
-            this.tbNumberDocSenderRecipient.TabIndex = 86;
+            this.tbNumberDocSenderRecipient.TabIndex = 84;
             this.tbNumberDocSenderRecipient.Tag = "ID_NUMBER_DOC_SENDER_RECIPIENT";
             this.tbNumberDocSenderRecipient.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbNumberDocSenderRecipient);
@@ -1783,28 +1755,28 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblTransitPayersGeneralLbl.Location = new System.Drawing.Point(5, 603);
             this.lblTransitPayersGeneralLbl.Name = "lblTransitPayersGeneralLbl";
             this.lblTransitPayersGeneralLbl.Size = new System.Drawing.Size(515, 16);
-            this.lblTransitPayersGeneralLbl.TabIndex = 87;
+            this.lblTransitPayersGeneralLbl.TabIndex = 85;
             this.lblTransitPayersGeneralLbl.Tag = "ID_TRANSIT_PAYERS_GENERAL_LBL";
             this.lblTransitPayersGeneralLbl.Text = "Транзит платники загальні";
             this.lblTransitPayersGeneralLbl.AutoEllipsis = true;
             this.Controls.Add(this.lblTransitPayersGeneralLbl);
             // 
-            // lblCaption88
+            // lblCaption86
             // 
-            this.lblCaption88.Location = new System.Drawing.Point(530, 603);
-            this.lblCaption88.Name = "lblCaption88";
-            this.lblCaption88.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption88.TabIndex = 88;
-            this.lblCaption88.Text = "Транзит платники загальні viewer";
-            this.lblCaption88.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption88);
+            this.lblCaption86.Location = new System.Drawing.Point(530, 603);
+            this.lblCaption86.Name = "lblCaption86";
+            this.lblCaption86.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption86.TabIndex = 86;
+            this.lblCaption86.Text = "Транзит платники загальні viewer";
+            this.lblCaption86.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption86);
             // 
             // tbTransitPayersGeneralViewer
             // 
             this.tbTransitPayersGeneralViewer.Location = new System.Drawing.Point(730, 600);
             this.tbTransitPayersGeneralViewer.Name = "tbTransitPayersGeneralViewer";
             this.tbTransitPayersGeneralViewer.Size = new System.Drawing.Size(310, 20);
-            this.tbTransitPayersGeneralViewer.TabIndex = 89;
+            this.tbTransitPayersGeneralViewer.TabIndex = 87;
             this.tbTransitPayersGeneralViewer.Tag = "ID_TRANSIT_PAYERS_GENERAL_VIEWER";
             this.tbTransitPayersGeneralViewer.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbTransitPayersGeneralViewer);
@@ -1814,142 +1786,142 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblPayerSubcodeLbl.Location = new System.Drawing.Point(5, 627);
             this.lblPayerSubcodeLbl.Name = "lblPayerSubcodeLbl";
             this.lblPayerSubcodeLbl.Size = new System.Drawing.Size(515, 16);
-            this.lblPayerSubcodeLbl.TabIndex = 90;
+            this.lblPayerSubcodeLbl.TabIndex = 88;
             this.lblPayerSubcodeLbl.Tag = "ID_PAYER_SUBCODE_LBL";
             this.lblPayerSubcodeLbl.Text = "Код експедитора";
             this.lblPayerSubcodeLbl.AutoEllipsis = true;
             this.Controls.Add(this.lblPayerSubcodeLbl);
             // 
-            // lblCaption91
+            // lblCaption89
             // 
-            this.lblCaption91.Location = new System.Drawing.Point(530, 627);
-            this.lblCaption91.Name = "lblCaption91";
-            this.lblCaption91.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption91.TabIndex = 91;
-            this.lblCaption91.Text = "Код експедитора";
-            this.lblCaption91.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption91);
+            this.lblCaption89.Location = new System.Drawing.Point(530, 627);
+            this.lblCaption89.Name = "lblCaption89";
+            this.lblCaption89.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption89.TabIndex = 89;
+            this.lblCaption89.Text = "Код експедитора";
+            this.lblCaption89.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption89);
             // 
             // tbPayerSubcode
             // 
             this.tbPayerSubcode.Location = new System.Drawing.Point(730, 624);
             this.tbPayerSubcode.Name = "tbPayerSubcode";
             this.tbPayerSubcode.Size = new System.Drawing.Size(310, 20);
-            this.tbPayerSubcode.TabIndex = 92;
+            this.tbPayerSubcode.TabIndex = 90;
             this.tbPayerSubcode.Tag = "ID_PAYER_SUBCODE";
             this.tbPayerSubcode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbPayerSubcode);
             // 
-            // lblCaption93
+            // lblCaption91
             // 
-            this.lblCaption93.Location = new System.Drawing.Point(5, 651);
-            this.lblCaption93.Name = "lblCaption93";
-            this.lblCaption93.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption93.TabIndex = 93;
-            this.lblCaption93.Text = "Транзит платник код загальні";
-            this.lblCaption93.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption93);
+            this.lblCaption91.Location = new System.Drawing.Point(5, 651);
+            this.lblCaption91.Name = "lblCaption91";
+            this.lblCaption91.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption91.TabIndex = 91;
+            this.lblCaption91.Text = "Транзит платник код загальні";
+            this.lblCaption91.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption91);
             // 
             // tbTransitPayerCodeGeneral
             // 
             this.tbTransitPayerCodeGeneral.Location = new System.Drawing.Point(205, 648);
             this.tbTransitPayerCodeGeneral.Name = "tbTransitPayerCodeGeneral";
             this.tbTransitPayerCodeGeneral.Size = new System.Drawing.Size(310, 20);
-            this.tbTransitPayerCodeGeneral.TabIndex = 94;
+            this.tbTransitPayerCodeGeneral.TabIndex = 92;
             this.tbTransitPayerCodeGeneral.Tag = "ID_TRANSIT_PAYER_CODE_GENERAL";
             this.tbTransitPayerCodeGeneral.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbTransitPayerCodeGeneral);
             // 
-            // lblCaption95
+            // lblCaption93
             // 
-            this.lblCaption95.Location = new System.Drawing.Point(530, 651);
-            this.lblCaption95.Name = "lblCaption95";
-            this.lblCaption95.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption95.TabIndex = 95;
-            this.lblCaption95.Text = "Транзит платник найменування загальні";
-            this.lblCaption95.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption95);
+            this.lblCaption93.Location = new System.Drawing.Point(530, 651);
+            this.lblCaption93.Name = "lblCaption93";
+            this.lblCaption93.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption93.TabIndex = 93;
+            this.lblCaption93.Text = "Транзит платник найменування загальні";
+            this.lblCaption93.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption93);
             // 
             // tbTransitPayerNameGeneral
             // 
             this.tbTransitPayerNameGeneral.Location = new System.Drawing.Point(730, 648);
             this.tbTransitPayerNameGeneral.Name = "tbTransitPayerNameGeneral";
             this.tbTransitPayerNameGeneral.Size = new System.Drawing.Size(310, 20);
-            this.tbTransitPayerNameGeneral.TabIndex = 96;
+            this.tbTransitPayerNameGeneral.TabIndex = 94;
             this.tbTransitPayerNameGeneral.Tag = "ID_TRANSIT_PAYER_NAME_GENERAL";
             this.tbTransitPayerNameGeneral.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbTransitPayerNameGeneral);
             // 
-            // lblCaption97
+            // lblCaption95
             // 
-            this.lblCaption97.Location = new System.Drawing.Point(5, 675);
-            this.lblCaption97.Name = "lblCaption97";
-            this.lblCaption97.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption97.TabIndex = 97;
-            this.lblCaption97.Text = "Імені клієнта ЦІМ";
-            this.lblCaption97.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption97);
+            this.lblCaption95.Location = new System.Drawing.Point(5, 675);
+            this.lblCaption95.Name = "lblCaption95";
+            this.lblCaption95.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption95.TabIndex = 95;
+            this.lblCaption95.Text = "Імені клієнта ЦІМ";
+            this.lblCaption95.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption95);
             // 
             // tbClientCimName
             // 
             this.tbClientCimName.Location = new System.Drawing.Point(205, 672);
             this.tbClientCimName.Name = "tbClientCimName";
             this.tbClientCimName.Size = new System.Drawing.Size(310, 20);
-            this.tbClientCimName.TabIndex = 98;
+            this.tbClientCimName.TabIndex = 96;
             this.tbClientCimName.Tag = "ID_CLIENT_CIM_NAME";
             this.tbClientCimName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbClientCimName);
             // 
-            // lblTitle99
+            // lblTitle97
             // 
-            this.lblTitle99.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle99.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle99.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle99.ForeColor = System.Drawing.Color.White;
-            this.lblTitle99.Location = new System.Drawing.Point(0, 702);
-            this.lblTitle99.Name = "lblTitle99";
-            this.lblTitle99.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle99.Text = "Станції та залізниці";
-            this.lblTitle99.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle99);
+            this.lblTitle97.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle97.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle97.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle97.ForeColor = System.Drawing.Color.White;
+            this.lblTitle97.Location = new System.Drawing.Point(0, 702);
+            this.lblTitle97.Name = "lblTitle97";
+            this.lblTitle97.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle97.Text = "Станції та залізниці";
+            this.lblTitle97.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle97);
             // 
-            // lblCaption100
+            // lblCaption98
             // 
-            this.lblCaption100.Location = new System.Drawing.Point(5, 729);
-            this.lblCaption100.Name = "lblCaption100";
-            this.lblCaption100.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption100.TabIndex = 99;
-            this.lblCaption100.Text = "Знак склеювання";
-            this.lblCaption100.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption100);
+            this.lblCaption98.Location = new System.Drawing.Point(5, 729);
+            this.lblCaption98.Name = "lblCaption98";
+            this.lblCaption98.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption98.TabIndex = 97;
+            this.lblCaption98.Text = "Знак склеювання";
+            this.lblCaption98.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption98);
             // 
             // cbOverloadSign
             // 
             this.cbOverloadSign.Location = new System.Drawing.Point(205, 726);
             this.cbOverloadSign.Name = "cbOverloadSign";
             this.cbOverloadSign.Size = new System.Drawing.Size(310, 20);
-            this.cbOverloadSign.TabIndex = 100;
+            this.cbOverloadSign.TabIndex = 98;
             this.cbOverloadSign.Tag = "ID_OVERLOAD_SIGN";
             this.cbOverloadSign.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbOverloadSign.FormattingEnabled = true;
             this.Controls.Add(this.cbOverloadSign);
             // 
-            // lblCaption102
+            // lblCaption100
             // 
-            this.lblCaption102.Location = new System.Drawing.Point(530, 729);
-            this.lblCaption102.Name = "lblCaption102";
-            this.lblCaption102.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption102.TabIndex = 101;
-            this.lblCaption102.Text = "ЄСР станції призначення";
-            this.lblCaption102.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption102);
+            this.lblCaption100.Location = new System.Drawing.Point(530, 729);
+            this.lblCaption100.Name = "lblCaption100";
+            this.lblCaption100.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption100.TabIndex = 99;
+            this.lblCaption100.Text = "ЄСР станції призначення";
+            this.lblCaption100.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption100);
             // 
             // tbStationToEsr
             // 
             this.tbStationToEsr.Location = new System.Drawing.Point(730, 726);
             this.tbStationToEsr.Name = "tbStationToEsr";
             this.tbStationToEsr.Size = new System.Drawing.Size(280, 20);
-            this.tbStationToEsr.TabIndex = 102;
+            this.tbStationToEsr.TabIndex = 100;
             this.tbStationToEsr.Tag = "ID_STATION_TO_ESR";
             this.tbStationToEsr.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbStationToEsr);
@@ -1959,28 +1931,28 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.btnStationToBtn.Location = new System.Drawing.Point(1013, 726);
             this.btnStationToBtn.Name = "btnStationToBtn";
             this.btnStationToBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnStationToBtn.TabIndex = 103;
+            this.btnStationToBtn.TabIndex = 101;
             this.btnStationToBtn.Tag = "ID_STATION_TO_BTN";
             this.btnStationToBtn.Text = "...";
             this.btnStationToBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnStationToBtn);
             // 
-            // lblCaption105
+            // lblCaption103
             // 
-            this.lblCaption105.Location = new System.Drawing.Point(5, 753);
-            this.lblCaption105.Name = "lblCaption105";
-            this.lblCaption105.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption105.TabIndex = 104;
-            this.lblCaption105.Text = "ЄСР станції відправлення";
-            this.lblCaption105.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption105);
+            this.lblCaption103.Location = new System.Drawing.Point(5, 753);
+            this.lblCaption103.Name = "lblCaption103";
+            this.lblCaption103.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption103.TabIndex = 102;
+            this.lblCaption103.Text = "ЄСР станції відправлення";
+            this.lblCaption103.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption103);
             // 
             // tbStationFromEsr
             // 
             this.tbStationFromEsr.Location = new System.Drawing.Point(205, 750);
             this.tbStationFromEsr.Name = "tbStationFromEsr";
             this.tbStationFromEsr.Size = new System.Drawing.Size(280, 20);
-            this.tbStationFromEsr.TabIndex = 105;
+            this.tbStationFromEsr.TabIndex = 103;
             this.tbStationFromEsr.Tag = "ID_STATION_FROM_ESR";
             this.tbStationFromEsr.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbStationFromEsr);
@@ -1990,28 +1962,28 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.btnStationFromBtn.Location = new System.Drawing.Point(488, 750);
             this.btnStationFromBtn.Name = "btnStationFromBtn";
             this.btnStationFromBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnStationFromBtn.TabIndex = 106;
+            this.btnStationFromBtn.TabIndex = 104;
             this.btnStationFromBtn.Tag = "ID_STATION_FROM_BTN";
             this.btnStationFromBtn.Text = "...";
             this.btnStationFromBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnStationFromBtn);
             // 
-            // lblCaption108
+            // lblCaption106
             // 
-            this.lblCaption108.Location = new System.Drawing.Point(530, 753);
-            this.lblCaption108.Name = "lblCaption108";
-            this.lblCaption108.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption108.TabIndex = 107;
-            this.lblCaption108.Text = "Найменування станції відправлення";
-            this.lblCaption108.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption108);
+            this.lblCaption106.Location = new System.Drawing.Point(530, 753);
+            this.lblCaption106.Name = "lblCaption106";
+            this.lblCaption106.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption106.TabIndex = 105;
+            this.lblCaption106.Text = "Найменування станції відправлення";
+            this.lblCaption106.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption106);
             // 
             // tbStationFromName
             // 
             this.tbStationFromName.Location = new System.Drawing.Point(730, 750);
             this.tbStationFromName.Name = "tbStationFromName";
             this.tbStationFromName.Size = new System.Drawing.Size(310, 20);
-            this.tbStationFromName.TabIndex = 108;
+            this.tbStationFromName.TabIndex = 106;
             this.tbStationFromName.Tag = "ID_STATION_FROM_NAME";
             this.tbStationFromName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbStationFromName);
@@ -2021,7 +1993,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblStationFromNameGerLbl.Location = new System.Drawing.Point(5, 777);
             this.lblStationFromNameGerLbl.Name = "lblStationFromNameGerLbl";
             this.lblStationFromNameGerLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblStationFromNameGerLbl.TabIndex = 109;
+            this.lblStationFromNameGerLbl.TabIndex = 107;
             this.lblStationFromNameGerLbl.Tag = "ID_STATION_FROM_NAME_GER_LBL";
             this.lblStationFromNameGerLbl.Text = "Назви станції відправлення на німецькій мовою";
             this.lblStationFromNameGerLbl.AutoEllipsis = true;
@@ -2032,27 +2004,27 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.tbStationFromNameGer.Location = new System.Drawing.Point(205, 774);
             this.tbStationFromNameGer.Name = "tbStationFromNameGer";
             this.tbStationFromNameGer.Size = new System.Drawing.Size(310, 20);
-            this.tbStationFromNameGer.TabIndex = 110;
+            this.tbStationFromNameGer.TabIndex = 108;
             this.tbStationFromNameGer.Tag = "ID_STATION_FROM_NAME_GER";
             this.tbStationFromNameGer.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbStationFromNameGer);
             // 
-            // lblCaption112
+            // lblCaption110
             // 
-            this.lblCaption112.Location = new System.Drawing.Point(530, 777);
-            this.lblCaption112.Name = "lblCaption112";
-            this.lblCaption112.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption112.TabIndex = 111;
-            this.lblCaption112.Text = "ЄСР станції перевалки";
-            this.lblCaption112.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption112);
+            this.lblCaption110.Location = new System.Drawing.Point(530, 777);
+            this.lblCaption110.Name = "lblCaption110";
+            this.lblCaption110.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption110.TabIndex = 109;
+            this.lblCaption110.Text = "ЄСР станції перевалки";
+            this.lblCaption110.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption110);
             // 
             // tbStationOverloadEsr
             // 
             this.tbStationOverloadEsr.Location = new System.Drawing.Point(730, 774);
             this.tbStationOverloadEsr.Name = "tbStationOverloadEsr";
             this.tbStationOverloadEsr.Size = new System.Drawing.Size(280, 20);
-            this.tbStationOverloadEsr.TabIndex = 112;
+            this.tbStationOverloadEsr.TabIndex = 110;
             this.tbStationOverloadEsr.Tag = "ID_STATION_OVERLOAD_ESR";
             this.tbStationOverloadEsr.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbStationOverloadEsr);
@@ -2062,48 +2034,48 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.btnStationOverloadBtn.Location = new System.Drawing.Point(1013, 774);
             this.btnStationOverloadBtn.Name = "btnStationOverloadBtn";
             this.btnStationOverloadBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnStationOverloadBtn.TabIndex = 113;
+            this.btnStationOverloadBtn.TabIndex = 111;
             this.btnStationOverloadBtn.Tag = "ID_STATION_OVERLOAD_BTN";
             this.btnStationOverloadBtn.Text = "...";
             this.btnStationOverloadBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnStationOverloadBtn);
             // 
-            // lblCaption115
+            // lblCaption113
             // 
-            this.lblCaption115.Location = new System.Drawing.Point(5, 801);
-            this.lblCaption115.Name = "lblCaption115";
-            this.lblCaption115.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption115.TabIndex = 114;
-            this.lblCaption115.Text = "Найменування станції перевалки";
-            this.lblCaption115.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption115);
+            this.lblCaption113.Location = new System.Drawing.Point(5, 801);
+            this.lblCaption113.Name = "lblCaption113";
+            this.lblCaption113.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption113.TabIndex = 112;
+            this.lblCaption113.Text = "Найменування станції перевалки";
+            this.lblCaption113.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption113);
             // 
             // tbStationOverloadName
             // 
             this.tbStationOverloadName.Location = new System.Drawing.Point(205, 798);
             this.tbStationOverloadName.Name = "tbStationOverloadName";
             this.tbStationOverloadName.Size = new System.Drawing.Size(310, 20);
-            this.tbStationOverloadName.TabIndex = 115;
+            this.tbStationOverloadName.TabIndex = 113;
             this.tbStationOverloadName.Tag = "ID_STATION_OVERLOAD_NAME";
             this.tbStationOverloadName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbStationOverloadName);
             // 
-            // lblCaption117
+            // lblCaption115
             // 
-            this.lblCaption117.Location = new System.Drawing.Point(530, 801);
-            this.lblCaption117.Name = "lblCaption117";
-            this.lblCaption117.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption117.TabIndex = 116;
-            this.lblCaption117.Text = "Код залізниці перевалки";
-            this.lblCaption117.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption117);
+            this.lblCaption115.Location = new System.Drawing.Point(530, 801);
+            this.lblCaption115.Name = "lblCaption115";
+            this.lblCaption115.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption115.TabIndex = 114;
+            this.lblCaption115.Text = "Код залізниці перевалки";
+            this.lblCaption115.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption115);
             // 
             // tbStationOverloadAdminCode
             // 
             this.tbStationOverloadAdminCode.Location = new System.Drawing.Point(730, 798);
             this.tbStationOverloadAdminCode.Name = "tbStationOverloadAdminCode";
             this.tbStationOverloadAdminCode.Size = new System.Drawing.Size(280, 20);
-            this.tbStationOverloadAdminCode.TabIndex = 117;
+            this.tbStationOverloadAdminCode.TabIndex = 115;
             this.tbStationOverloadAdminCode.Tag = "ID_STATION_OVERLOAD_ADMIN_CODE";
             this.tbStationOverloadAdminCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbStationOverloadAdminCode);
@@ -2113,128 +2085,128 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.btnStationOverloadAdminBtn.Location = new System.Drawing.Point(1013, 798);
             this.btnStationOverloadAdminBtn.Name = "btnStationOverloadAdminBtn";
             this.btnStationOverloadAdminBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnStationOverloadAdminBtn.TabIndex = 118;
+            this.btnStationOverloadAdminBtn.TabIndex = 116;
             this.btnStationOverloadAdminBtn.Tag = "ID_STATION_OVERLOAD_ADMIN_BTN";
             this.btnStationOverloadAdminBtn.Text = "...";
             this.btnStationOverloadAdminBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnStationOverloadAdminBtn);
             // 
-            // lblCaption120
+            // lblCaption118
             // 
-            this.lblCaption120.Location = new System.Drawing.Point(5, 825);
-            this.lblCaption120.Name = "lblCaption120";
-            this.lblCaption120.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption120.TabIndex = 119;
-            this.lblCaption120.Text = "Найменування залізниці перевалки";
-            this.lblCaption120.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption120);
+            this.lblCaption118.Location = new System.Drawing.Point(5, 825);
+            this.lblCaption118.Name = "lblCaption118";
+            this.lblCaption118.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption118.TabIndex = 117;
+            this.lblCaption118.Text = "Найменування залізниці перевалки";
+            this.lblCaption118.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption118);
             // 
             // tbStationOverloadAdminName
             // 
             this.tbStationOverloadAdminName.Location = new System.Drawing.Point(205, 822);
             this.tbStationOverloadAdminName.Name = "tbStationOverloadAdminName";
             this.tbStationOverloadAdminName.Size = new System.Drawing.Size(310, 20);
-            this.tbStationOverloadAdminName.TabIndex = 120;
+            this.tbStationOverloadAdminName.TabIndex = 118;
             this.tbStationOverloadAdminName.Tag = "ID_STATION_OVERLOAD_ADMIN_NAME";
             this.tbStationOverloadAdminName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbStationOverloadAdminName);
             // 
-            // lblCaption122
+            // lblCaption120
             // 
-            this.lblCaption122.Location = new System.Drawing.Point(530, 825);
-            this.lblCaption122.Name = "lblCaption122";
-            this.lblCaption122.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption122.TabIndex = 121;
-            this.lblCaption122.Text = "ЄДРПОУ термінала в поле залізниці перевалки";
-            this.lblCaption122.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption122);
+            this.lblCaption120.Location = new System.Drawing.Point(530, 825);
+            this.lblCaption120.Name = "lblCaption120";
+            this.lblCaption120.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption120.TabIndex = 119;
+            this.lblCaption120.Text = "ЄДРПОУ термінала в поле залізниці перевалки";
+            this.lblCaption120.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption120);
             // 
             // tbOverloadTerminalEdrpou
             // 
             this.tbOverloadTerminalEdrpou.Location = new System.Drawing.Point(730, 822);
             this.tbOverloadTerminalEdrpou.Name = "tbOverloadTerminalEdrpou";
             this.tbOverloadTerminalEdrpou.Size = new System.Drawing.Size(310, 20);
-            this.tbOverloadTerminalEdrpou.TabIndex = 122;
+            this.tbOverloadTerminalEdrpou.TabIndex = 120;
             this.tbOverloadTerminalEdrpou.Tag = "ID_OVERLOAD_TERMINAL_EDRPOU";
             this.tbOverloadTerminalEdrpou.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbOverloadTerminalEdrpou);
             // 
-            // lblCaption124
+            // lblCaption122
             // 
-            this.lblCaption124.Location = new System.Drawing.Point(5, 849);
-            this.lblCaption124.Name = "lblCaption124";
-            this.lblCaption124.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption124.TabIndex = 123;
-            this.lblCaption124.Text = "Найменування термінала в поле залізниці перевалки";
-            this.lblCaption124.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption124);
+            this.lblCaption122.Location = new System.Drawing.Point(5, 849);
+            this.lblCaption122.Name = "lblCaption122";
+            this.lblCaption122.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption122.TabIndex = 121;
+            this.lblCaption122.Text = "Найменування термінала в поле залізниці перевалки";
+            this.lblCaption122.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption122);
             // 
             // tbOverloadTerminalName
             // 
             this.tbOverloadTerminalName.Location = new System.Drawing.Point(205, 846);
             this.tbOverloadTerminalName.Name = "tbOverloadTerminalName";
             this.tbOverloadTerminalName.Size = new System.Drawing.Size(310, 20);
-            this.tbOverloadTerminalName.TabIndex = 124;
+            this.tbOverloadTerminalName.TabIndex = 122;
             this.tbOverloadTerminalName.Tag = "ID_OVERLOAD_TERMINAL_NAME";
             this.tbOverloadTerminalName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbOverloadTerminalName);
             // 
-            // lblCaption126
+            // lblCaption124
             // 
-            this.lblCaption126.Location = new System.Drawing.Point(530, 849);
-            this.lblCaption126.Name = "lblCaption126";
-            this.lblCaption126.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption126.TabIndex = 125;
-            this.lblCaption126.Text = "Термінала з філією в поле залізниці перевалки";
-            this.lblCaption126.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption126);
+            this.lblCaption124.Location = new System.Drawing.Point(530, 849);
+            this.lblCaption124.Name = "lblCaption124";
+            this.lblCaption124.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption124.TabIndex = 123;
+            this.lblCaption124.Text = "Термінала з філією в поле залізниці перевалки";
+            this.lblCaption124.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption124);
             // 
             // tbOverloadTerminalCode
             // 
             this.tbOverloadTerminalCode.Location = new System.Drawing.Point(730, 846);
             this.tbOverloadTerminalCode.Name = "tbOverloadTerminalCode";
             this.tbOverloadTerminalCode.Size = new System.Drawing.Size(310, 20);
-            this.tbOverloadTerminalCode.TabIndex = 126;
+            this.tbOverloadTerminalCode.TabIndex = 124;
             this.tbOverloadTerminalCode.Tag = "ID_OVERLOAD_TERMINAL_CODE";
             this.tbOverloadTerminalCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbOverloadTerminalCode);
             // 
-            // lblCaption128
+            // lblCaption126
             // 
-            this.lblCaption128.Location = new System.Drawing.Point(5, 873);
-            this.lblCaption128.Name = "lblCaption128";
-            this.lblCaption128.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption128.TabIndex = 127;
-            this.lblCaption128.Text = "Код термінала в поле залізниці перевалки";
-            this.lblCaption128.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption128);
+            this.lblCaption126.Location = new System.Drawing.Point(5, 873);
+            this.lblCaption126.Name = "lblCaption126";
+            this.lblCaption126.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption126.TabIndex = 125;
+            this.lblCaption126.Text = "Код термінала в поле залізниці перевалки";
+            this.lblCaption126.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption126);
             // 
             // tbOverloadBranchCode
             // 
             this.tbOverloadBranchCode.Location = new System.Drawing.Point(205, 870);
             this.tbOverloadBranchCode.Name = "tbOverloadBranchCode";
             this.tbOverloadBranchCode.Size = new System.Drawing.Size(310, 20);
-            this.tbOverloadBranchCode.TabIndex = 128;
+            this.tbOverloadBranchCode.TabIndex = 126;
             this.tbOverloadBranchCode.Tag = "ID_OVERLOAD_BRANCH_CODE";
             this.tbOverloadBranchCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbOverloadBranchCode);
             // 
-            // lblCaption130
+            // lblCaption128
             // 
-            this.lblCaption130.Location = new System.Drawing.Point(530, 873);
-            this.lblCaption130.Name = "lblCaption130";
-            this.lblCaption130.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption130.TabIndex = 129;
-            this.lblCaption130.Text = "Код країни відправлення";
-            this.lblCaption130.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption130);
+            this.lblCaption128.Location = new System.Drawing.Point(530, 873);
+            this.lblCaption128.Name = "lblCaption128";
+            this.lblCaption128.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption128.TabIndex = 127;
+            this.lblCaption128.Text = "Код країни відправлення";
+            this.lblCaption128.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption128);
             // 
             // tbCountryFrom
             // 
             this.tbCountryFrom.Location = new System.Drawing.Point(730, 870);
             this.tbCountryFrom.Name = "tbCountryFrom";
             this.tbCountryFrom.Size = new System.Drawing.Size(280, 20);
-            this.tbCountryFrom.TabIndex = 130;
+            this.tbCountryFrom.TabIndex = 128;
             this.tbCountryFrom.Tag = "ID_COUNTRY_FROM";
             this.tbCountryFrom.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCountryFrom);
@@ -2244,28 +2216,28 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.btnCountryFromBtn.Location = new System.Drawing.Point(1013, 870);
             this.btnCountryFromBtn.Name = "btnCountryFromBtn";
             this.btnCountryFromBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnCountryFromBtn.TabIndex = 131;
+            this.btnCountryFromBtn.TabIndex = 129;
             this.btnCountryFromBtn.Tag = "ID_COUNTRY_FROM_BTN";
             this.btnCountryFromBtn.Text = "...";
             this.btnCountryFromBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnCountryFromBtn);
             // 
-            // lblCaption133
+            // lblCaption131
             // 
-            this.lblCaption133.Location = new System.Drawing.Point(5, 897);
-            this.lblCaption133.Name = "lblCaption133";
-            this.lblCaption133.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption133.TabIndex = 132;
-            this.lblCaption133.Text = "Код залізниці місця заявленої видачі порожніх вагонів";
-            this.lblCaption133.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption133);
+            this.lblCaption131.Location = new System.Drawing.Point(5, 897);
+            this.lblCaption131.Name = "lblCaption131";
+            this.lblCaption131.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption131.TabIndex = 130;
+            this.lblCaption131.Text = "Код залізниці місця заявленої видачі порожніх вагонів";
+            this.lblCaption131.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption131);
             // 
             // tbRedepartureAdminCode
             // 
             this.tbRedepartureAdminCode.Location = new System.Drawing.Point(205, 894);
             this.tbRedepartureAdminCode.Name = "tbRedepartureAdminCode";
             this.tbRedepartureAdminCode.Size = new System.Drawing.Size(280, 20);
-            this.tbRedepartureAdminCode.TabIndex = 133;
+            this.tbRedepartureAdminCode.TabIndex = 131;
             this.tbRedepartureAdminCode.Tag = "ID_REDEPARTURE_ADMIN_CODE";
             this.tbRedepartureAdminCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRedepartureAdminCode);
@@ -2275,28 +2247,28 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.btnRedepartureAdminBtn.Location = new System.Drawing.Point(488, 894);
             this.btnRedepartureAdminBtn.Name = "btnRedepartureAdminBtn";
             this.btnRedepartureAdminBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnRedepartureAdminBtn.TabIndex = 134;
+            this.btnRedepartureAdminBtn.TabIndex = 132;
             this.btnRedepartureAdminBtn.Tag = "ID_REDEPARTURE_ADMIN_BTN";
             this.btnRedepartureAdminBtn.Text = "...";
             this.btnRedepartureAdminBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnRedepartureAdminBtn);
             // 
-            // lblCaption136
+            // lblCaption134
             // 
-            this.lblCaption136.Location = new System.Drawing.Point(530, 897);
-            this.lblCaption136.Name = "lblCaption136";
-            this.lblCaption136.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption136.TabIndex = 135;
-            this.lblCaption136.Text = "Імені залізниці місця заявленої видачі порожніх вагонів";
-            this.lblCaption136.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption136);
+            this.lblCaption134.Location = new System.Drawing.Point(530, 897);
+            this.lblCaption134.Name = "lblCaption134";
+            this.lblCaption134.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption134.TabIndex = 133;
+            this.lblCaption134.Text = "Імені залізниці місця заявленої видачі порожніх вагонів";
+            this.lblCaption134.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption134);
             // 
             // tbRedepartureAdminName
             // 
             this.tbRedepartureAdminName.Location = new System.Drawing.Point(730, 894);
             this.tbRedepartureAdminName.Name = "tbRedepartureAdminName";
             this.tbRedepartureAdminName.Size = new System.Drawing.Size(310, 20);
-            this.tbRedepartureAdminName.TabIndex = 136;
+            this.tbRedepartureAdminName.TabIndex = 134;
             this.tbRedepartureAdminName.Tag = "ID_REDEPARTURE_ADMIN_NAME";
             this.tbRedepartureAdminName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRedepartureAdminName);
@@ -2306,7 +2278,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblArrivalCountryLbl.Location = new System.Drawing.Point(5, 921);
             this.lblArrivalCountryLbl.Name = "lblArrivalCountryLbl";
             this.lblArrivalCountryLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblArrivalCountryLbl.TabIndex = 137;
+            this.lblArrivalCountryLbl.TabIndex = 135;
             this.lblArrivalCountryLbl.Tag = "ID_ARRIVAL_COUNTRY_LBL";
             this.lblArrivalCountryLbl.Text = "Код станції прибуття до місцю видачі вантажу (вибір країни прибуття)";
             this.lblArrivalCountryLbl.AutoEllipsis = true;
@@ -2317,7 +2289,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.tbArrivalCountryCode.Location = new System.Drawing.Point(205, 918);
             this.tbArrivalCountryCode.Name = "tbArrivalCountryCode";
             this.tbArrivalCountryCode.Size = new System.Drawing.Size(280, 20);
-            this.tbArrivalCountryCode.TabIndex = 138;
+            this.tbArrivalCountryCode.TabIndex = 136;
             this.tbArrivalCountryCode.Tag = "ID_ARRIVAL_COUNTRY_CODE";
             this.tbArrivalCountryCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbArrivalCountryCode);
@@ -2327,48 +2299,48 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.btnArrivalCountryBtn.Location = new System.Drawing.Point(488, 918);
             this.btnArrivalCountryBtn.Name = "btnArrivalCountryBtn";
             this.btnArrivalCountryBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnArrivalCountryBtn.TabIndex = 139;
+            this.btnArrivalCountryBtn.TabIndex = 137;
             this.btnArrivalCountryBtn.Tag = "ID_ARRIVAL_COUNTRY_BTN";
             this.btnArrivalCountryBtn.Text = "...";
             this.btnArrivalCountryBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnArrivalCountryBtn);
             // 
-            // lblCaption141
+            // lblCaption139
             // 
-            this.lblCaption141.Location = new System.Drawing.Point(530, 921);
-            this.lblCaption141.Name = "lblCaption141";
-            this.lblCaption141.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption141.TabIndex = 140;
-            this.lblCaption141.Text = "Імені станції прибуття до місцю видачі вантажу (вибір країни прибуття)";
-            this.lblCaption141.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption141);
+            this.lblCaption139.Location = new System.Drawing.Point(530, 921);
+            this.lblCaption139.Name = "lblCaption139";
+            this.lblCaption139.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption139.TabIndex = 138;
+            this.lblCaption139.Text = "Імені станції прибуття до місцю видачі вантажу (вибір країни прибуття)";
+            this.lblCaption139.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption139);
             // 
             // tbArrivalCountryName
             // 
             this.tbArrivalCountryName.Location = new System.Drawing.Point(730, 918);
             this.tbArrivalCountryName.Name = "tbArrivalCountryName";
             this.tbArrivalCountryName.Size = new System.Drawing.Size(310, 20);
-            this.tbArrivalCountryName.TabIndex = 141;
+            this.tbArrivalCountryName.TabIndex = 139;
             this.tbArrivalCountryName.Tag = "ID_ARRIVAL_COUNTRY_NAME";
             this.tbArrivalCountryName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbArrivalCountryName);
             // 
-            // lblCaption143
+            // lblCaption141
             // 
-            this.lblCaption143.Location = new System.Drawing.Point(5, 945);
-            this.lblCaption143.Name = "lblCaption143";
-            this.lblCaption143.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption143.TabIndex = 142;
-            this.lblCaption143.Text = "Код країни призначення";
-            this.lblCaption143.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption143);
+            this.lblCaption141.Location = new System.Drawing.Point(5, 945);
+            this.lblCaption141.Name = "lblCaption141";
+            this.lblCaption141.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption141.TabIndex = 140;
+            this.lblCaption141.Text = "Код країни призначення";
+            this.lblCaption141.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption141);
             // 
             // tbCountryTo
             // 
             this.tbCountryTo.Location = new System.Drawing.Point(205, 942);
             this.tbCountryTo.Name = "tbCountryTo";
             this.tbCountryTo.Size = new System.Drawing.Size(280, 20);
-            this.tbCountryTo.TabIndex = 143;
+            this.tbCountryTo.TabIndex = 141;
             this.tbCountryTo.Tag = "ID_COUNTRY_TO";
             this.tbCountryTo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCountryTo);
@@ -2378,68 +2350,68 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.btnCountryToBtn.Location = new System.Drawing.Point(488, 942);
             this.btnCountryToBtn.Name = "btnCountryToBtn";
             this.btnCountryToBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnCountryToBtn.TabIndex = 144;
+            this.btnCountryToBtn.TabIndex = 142;
             this.btnCountryToBtn.Tag = "ID_COUNTRY_TO_BTN";
             this.btnCountryToBtn.Text = "...";
             this.btnCountryToBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnCountryToBtn);
             // 
-            // lblCaption146
+            // lblCaption144
             // 
-            this.lblCaption146.Location = new System.Drawing.Point(530, 945);
-            this.lblCaption146.Name = "lblCaption146";
-            this.lblCaption146.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption146.TabIndex = 145;
-            this.lblCaption146.Text = "Найменування країни призначення";
-            this.lblCaption146.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption146);
+            this.lblCaption144.Location = new System.Drawing.Point(530, 945);
+            this.lblCaption144.Name = "lblCaption144";
+            this.lblCaption144.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption144.TabIndex = 143;
+            this.lblCaption144.Text = "Найменування країни призначення";
+            this.lblCaption144.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption144);
             // 
             // tbCountryToName
             // 
             this.tbCountryToName.Location = new System.Drawing.Point(730, 942);
             this.tbCountryToName.Name = "tbCountryToName";
             this.tbCountryToName.Size = new System.Drawing.Size(310, 20);
-            this.tbCountryToName.TabIndex = 146;
+            this.tbCountryToName.TabIndex = 144;
             this.tbCountryToName.Tag = "ID_COUNTRY_TO_NAME";
             this.tbCountryToName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCountryToName);
             // 
-            // lblCaption148
+            // lblCaption146
             // 
-            this.lblCaption148.Location = new System.Drawing.Point(5, 969);
-            this.lblCaption148.Name = "lblCaption148";
-            this.lblCaption148.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption148.TabIndex = 147;
-            this.lblCaption148.Text = "Найменування країни відправлення";
-            this.lblCaption148.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption148);
+            this.lblCaption146.Location = new System.Drawing.Point(5, 969);
+            this.lblCaption146.Name = "lblCaption146";
+            this.lblCaption146.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption146.TabIndex = 145;
+            this.lblCaption146.Text = "Найменування країни відправлення";
+            this.lblCaption146.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption146);
             // 
             // tbCountryFromName
             // 
             this.tbCountryFromName.Location = new System.Drawing.Point(205, 966);
             this.tbCountryFromName.Name = "tbCountryFromName";
             this.tbCountryFromName.Size = new System.Drawing.Size(310, 20);
-            this.tbCountryFromName.TabIndex = 148;
+            this.tbCountryFromName.TabIndex = 146;
             this.tbCountryFromName.Tag = "ID_COUNTRY_FROM_NAME";
             this.tbCountryFromName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCountryFromName);
             // 
-            // lblCaption150
+            // lblCaption148
             // 
-            this.lblCaption150.Location = new System.Drawing.Point(530, 969);
-            this.lblCaption150.Name = "lblCaption150";
-            this.lblCaption150.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption150.TabIndex = 149;
-            this.lblCaption150.Text = "Залізниці митного оформлення при вивезенні";
-            this.lblCaption150.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption150);
+            this.lblCaption148.Location = new System.Drawing.Point(530, 969);
+            this.lblCaption148.Name = "lblCaption148";
+            this.lblCaption148.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption148.TabIndex = 147;
+            this.lblCaption148.Text = "Залізниці митного оформлення при вивезенні";
+            this.lblCaption148.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption148);
             // 
             // tbCustomsRegistrationAdminCode
             // 
             this.tbCustomsRegistrationAdminCode.Location = new System.Drawing.Point(730, 966);
             this.tbCustomsRegistrationAdminCode.Name = "tbCustomsRegistrationAdminCode";
             this.tbCustomsRegistrationAdminCode.Size = new System.Drawing.Size(280, 20);
-            this.tbCustomsRegistrationAdminCode.TabIndex = 150;
+            this.tbCustomsRegistrationAdminCode.TabIndex = 148;
             this.tbCustomsRegistrationAdminCode.Tag = "ID_CUSTOMS_REGISTRATION_ADMIN_CODE";
             this.tbCustomsRegistrationAdminCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCustomsRegistrationAdminCode);
@@ -2449,48 +2421,48 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.btnCustomsRegistrationAdminBtn.Location = new System.Drawing.Point(1013, 966);
             this.btnCustomsRegistrationAdminBtn.Name = "btnCustomsRegistrationAdminBtn";
             this.btnCustomsRegistrationAdminBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnCustomsRegistrationAdminBtn.TabIndex = 151;
+            this.btnCustomsRegistrationAdminBtn.TabIndex = 149;
             this.btnCustomsRegistrationAdminBtn.Tag = "ID_CUSTOMS_REGISTRATION_ADMIN_BTN";
             this.btnCustomsRegistrationAdminBtn.Text = "...";
             this.btnCustomsRegistrationAdminBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnCustomsRegistrationAdminBtn);
             // 
-            // lblCaption153
+            // lblCaption151
             // 
-            this.lblCaption153.Location = new System.Drawing.Point(5, 993);
-            this.lblCaption153.Name = "lblCaption153";
-            this.lblCaption153.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption153.TabIndex = 152;
-            this.lblCaption153.Text = "Імені залізниці митного оформлення при вивезенні";
-            this.lblCaption153.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption153);
+            this.lblCaption151.Location = new System.Drawing.Point(5, 993);
+            this.lblCaption151.Name = "lblCaption151";
+            this.lblCaption151.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption151.TabIndex = 150;
+            this.lblCaption151.Text = "Імені залізниці митного оформлення при вивезенні";
+            this.lblCaption151.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption151);
             // 
             // tbCustomsRegistrationAdminName
             // 
             this.tbCustomsRegistrationAdminName.Location = new System.Drawing.Point(205, 990);
             this.tbCustomsRegistrationAdminName.Name = "tbCustomsRegistrationAdminName";
             this.tbCustomsRegistrationAdminName.Size = new System.Drawing.Size(310, 20);
-            this.tbCustomsRegistrationAdminName.TabIndex = 153;
+            this.tbCustomsRegistrationAdminName.TabIndex = 151;
             this.tbCustomsRegistrationAdminName.Tag = "ID_CUSTOMS_REGISTRATION_ADMIN_NAME";
             this.tbCustomsRegistrationAdminName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCustomsRegistrationAdminName);
             // 
-            // lblCaption155
+            // lblCaption153
             // 
-            this.lblCaption155.Location = new System.Drawing.Point(530, 993);
-            this.lblCaption155.Name = "lblCaption155";
-            this.lblCaption155.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption155.TabIndex = 154;
-            this.lblCaption155.Text = "Код залізниці залізниці призначення місця прибуття";
-            this.lblCaption155.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption155);
+            this.lblCaption153.Location = new System.Drawing.Point(530, 993);
+            this.lblCaption153.Name = "lblCaption153";
+            this.lblCaption153.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption153.TabIndex = 152;
+            this.lblCaption153.Text = "Код залізниці залізниці призначення місця прибуття";
+            this.lblCaption153.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption153);
             // 
             // tbArrivalPlaceAdminCode
             // 
             this.tbArrivalPlaceAdminCode.Location = new System.Drawing.Point(730, 990);
             this.tbArrivalPlaceAdminCode.Name = "tbArrivalPlaceAdminCode";
             this.tbArrivalPlaceAdminCode.Size = new System.Drawing.Size(280, 20);
-            this.tbArrivalPlaceAdminCode.TabIndex = 155;
+            this.tbArrivalPlaceAdminCode.TabIndex = 153;
             this.tbArrivalPlaceAdminCode.Tag = "ID_ARRIVAL_PLACE_ADMIN_CODE";
             this.tbArrivalPlaceAdminCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbArrivalPlaceAdminCode);
@@ -2500,48 +2472,48 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.btnArrivalPlaceAdminBtn.Location = new System.Drawing.Point(1013, 990);
             this.btnArrivalPlaceAdminBtn.Name = "btnArrivalPlaceAdminBtn";
             this.btnArrivalPlaceAdminBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnArrivalPlaceAdminBtn.TabIndex = 156;
+            this.btnArrivalPlaceAdminBtn.TabIndex = 154;
             this.btnArrivalPlaceAdminBtn.Tag = "ID_ARRIVAL_PLACE_ADMIN_BTN";
             this.btnArrivalPlaceAdminBtn.Text = "...";
             this.btnArrivalPlaceAdminBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnArrivalPlaceAdminBtn);
             // 
-            // lblCaption158
+            // lblCaption156
             // 
-            this.lblCaption158.Location = new System.Drawing.Point(5, 1017);
-            this.lblCaption158.Name = "lblCaption158";
-            this.lblCaption158.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption158.TabIndex = 157;
-            this.lblCaption158.Text = "На найменування залізниці залізниці призначення місця прибуття";
-            this.lblCaption158.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption158);
+            this.lblCaption156.Location = new System.Drawing.Point(5, 1017);
+            this.lblCaption156.Name = "lblCaption156";
+            this.lblCaption156.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption156.TabIndex = 155;
+            this.lblCaption156.Text = "На найменування залізниці залізниці призначення місця прибуття";
+            this.lblCaption156.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption156);
             // 
             // tbArrivalPlaceAdminName
             // 
             this.tbArrivalPlaceAdminName.Location = new System.Drawing.Point(205, 1014);
             this.tbArrivalPlaceAdminName.Name = "tbArrivalPlaceAdminName";
             this.tbArrivalPlaceAdminName.Size = new System.Drawing.Size(310, 20);
-            this.tbArrivalPlaceAdminName.TabIndex = 158;
+            this.tbArrivalPlaceAdminName.TabIndex = 156;
             this.tbArrivalPlaceAdminName.Tag = "ID_ARRIVAL_PLACE_ADMIN_NAME";
             this.tbArrivalPlaceAdminName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbArrivalPlaceAdminName);
             // 
-            // lblCaption160
+            // lblCaption158
             // 
-            this.lblCaption160.Location = new System.Drawing.Point(530, 1017);
-            this.lblCaption160.Name = "lblCaption160";
-            this.lblCaption160.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption160.TabIndex = 159;
-            this.lblCaption160.Text = "Код залізниці призначення";
-            this.lblCaption160.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption160);
+            this.lblCaption158.Location = new System.Drawing.Point(530, 1017);
+            this.lblCaption158.Name = "lblCaption158";
+            this.lblCaption158.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption158.TabIndex = 157;
+            this.lblCaption158.Text = "Код залізниці призначення";
+            this.lblCaption158.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption158);
             // 
             // tbStationToAdminCode
             // 
             this.tbStationToAdminCode.Location = new System.Drawing.Point(730, 1014);
             this.tbStationToAdminCode.Name = "tbStationToAdminCode";
             this.tbStationToAdminCode.Size = new System.Drawing.Size(280, 20);
-            this.tbStationToAdminCode.TabIndex = 160;
+            this.tbStationToAdminCode.TabIndex = 158;
             this.tbStationToAdminCode.Tag = "ID_STATION_TO_ADMIN_CODE";
             this.tbStationToAdminCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbStationToAdminCode);
@@ -2551,48 +2523,48 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.btnStationToAdminBtn.Location = new System.Drawing.Point(1013, 1014);
             this.btnStationToAdminBtn.Name = "btnStationToAdminBtn";
             this.btnStationToAdminBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnStationToAdminBtn.TabIndex = 161;
+            this.btnStationToAdminBtn.TabIndex = 159;
             this.btnStationToAdminBtn.Tag = "ID_STATION_TO_ADMIN_BTN";
             this.btnStationToAdminBtn.Text = "...";
             this.btnStationToAdminBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnStationToAdminBtn);
             // 
-            // lblCaption163
+            // lblCaption161
             // 
-            this.lblCaption163.Location = new System.Drawing.Point(5, 1041);
-            this.lblCaption163.Name = "lblCaption163";
-            this.lblCaption163.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption163.TabIndex = 162;
-            this.lblCaption163.Text = "Найменування залізниці призначення";
-            this.lblCaption163.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption163);
+            this.lblCaption161.Location = new System.Drawing.Point(5, 1041);
+            this.lblCaption161.Name = "lblCaption161";
+            this.lblCaption161.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption161.TabIndex = 160;
+            this.lblCaption161.Text = "Найменування залізниці призначення";
+            this.lblCaption161.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption161);
             // 
             // tbStationToAdminName
             // 
             this.tbStationToAdminName.Location = new System.Drawing.Point(205, 1038);
             this.tbStationToAdminName.Name = "tbStationToAdminName";
             this.tbStationToAdminName.Size = new System.Drawing.Size(310, 20);
-            this.tbStationToAdminName.TabIndex = 163;
+            this.tbStationToAdminName.TabIndex = 161;
             this.tbStationToAdminName.Tag = "ID_STATION_TO_ADMIN_NAME";
             this.tbStationToAdminName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbStationToAdminName);
             // 
-            // lblCaption165
+            // lblCaption163
             // 
-            this.lblCaption165.Location = new System.Drawing.Point(530, 1041);
-            this.lblCaption165.Name = "lblCaption165";
-            this.lblCaption165.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption165.TabIndex = 164;
-            this.lblCaption165.Text = "Найменування станції призначення";
-            this.lblCaption165.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption165);
+            this.lblCaption163.Location = new System.Drawing.Point(530, 1041);
+            this.lblCaption163.Name = "lblCaption163";
+            this.lblCaption163.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption163.TabIndex = 162;
+            this.lblCaption163.Text = "Найменування станції призначення";
+            this.lblCaption163.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption163);
             // 
             // tbStationToName
             // 
             this.tbStationToName.Location = new System.Drawing.Point(730, 1038);
             this.tbStationToName.Name = "tbStationToName";
             this.tbStationToName.Size = new System.Drawing.Size(310, 20);
-            this.tbStationToName.TabIndex = 165;
+            this.tbStationToName.TabIndex = 163;
             this.tbStationToName.Tag = "ID_STATION_TO_NAME";
             this.tbStationToName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbStationToName);
@@ -2602,7 +2574,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblStationToNameGerLbl.Location = new System.Drawing.Point(5, 1065);
             this.lblStationToNameGerLbl.Name = "lblStationToNameGerLbl";
             this.lblStationToNameGerLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblStationToNameGerLbl.TabIndex = 166;
+            this.lblStationToNameGerLbl.TabIndex = 164;
             this.lblStationToNameGerLbl.Tag = "ID_STATION_TO_NAME_GER_LBL";
             this.lblStationToNameGerLbl.Text = "Назви станції призначення на німецькій мовою";
             this.lblStationToNameGerLbl.AutoEllipsis = true;
@@ -2613,27 +2585,27 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.tbStationToNameGer.Location = new System.Drawing.Point(205, 1062);
             this.tbStationToNameGer.Name = "tbStationToNameGer";
             this.tbStationToNameGer.Size = new System.Drawing.Size(310, 20);
-            this.tbStationToNameGer.TabIndex = 167;
+            this.tbStationToNameGer.TabIndex = 165;
             this.tbStationToNameGer.Tag = "ID_STATION_TO_NAME_GER";
             this.tbStationToNameGer.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbStationToNameGer);
             // 
-            // lblCaption169
+            // lblCaption167
             // 
-            this.lblCaption169.Location = new System.Drawing.Point(530, 1065);
-            this.lblCaption169.Name = "lblCaption169";
-            this.lblCaption169.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption169.TabIndex = 168;
-            this.lblCaption169.Text = "Код залізниці до станції кінцевого пункту";
-            this.lblCaption169.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption169);
+            this.lblCaption167.Location = new System.Drawing.Point(530, 1065);
+            this.lblCaption167.Name = "lblCaption167";
+            this.lblCaption167.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption167.TabIndex = 166;
+            this.lblCaption167.Text = "Код залізниці до станції кінцевого пункту";
+            this.lblCaption167.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption167);
             // 
             // tbStationToEndAdminCode
             // 
             this.tbStationToEndAdminCode.Location = new System.Drawing.Point(730, 1062);
             this.tbStationToEndAdminCode.Name = "tbStationToEndAdminCode";
             this.tbStationToEndAdminCode.Size = new System.Drawing.Size(280, 20);
-            this.tbStationToEndAdminCode.TabIndex = 169;
+            this.tbStationToEndAdminCode.TabIndex = 167;
             this.tbStationToEndAdminCode.Tag = "ID_STATION_TO_END_ADMIN_CODE";
             this.tbStationToEndAdminCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbStationToEndAdminCode);
@@ -2643,7 +2615,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.btnStationToEndAdminBtn.Location = new System.Drawing.Point(1013, 1062);
             this.btnStationToEndAdminBtn.Name = "btnStationToEndAdminBtn";
             this.btnStationToEndAdminBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnStationToEndAdminBtn.TabIndex = 170;
+            this.btnStationToEndAdminBtn.TabIndex = 168;
             this.btnStationToEndAdminBtn.Tag = "ID_STATION_TO_END_ADMIN_BTN";
             this.btnStationToEndAdminBtn.Text = "...";
             this.btnStationToEndAdminBtn.UseVisualStyleBackColor = true;
@@ -2654,7 +2626,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblStationToRwsmgsLbl.Location = new System.Drawing.Point(5, 1089);
             this.lblStationToRwsmgsLbl.Name = "lblStationToRwsmgsLbl";
             this.lblStationToRwsmgsLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblStationToRwsmgsLbl.TabIndex = 171;
+            this.lblStationToRwsmgsLbl.TabIndex = 169;
             this.lblStationToRwsmgsLbl.Tag = "ID_STATION_TO_RWSMGS_LBL";
             this.lblStationToRwsmgsLbl.Text = "Код вибору станції призначення залізниць доріг СНД";
             this.lblStationToRwsmgsLbl.AutoEllipsis = true;
@@ -2665,7 +2637,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.tbStationToRwsmgsCode.Location = new System.Drawing.Point(205, 1086);
             this.tbStationToRwsmgsCode.Name = "tbStationToRwsmgsCode";
             this.tbStationToRwsmgsCode.Size = new System.Drawing.Size(280, 20);
-            this.tbStationToRwsmgsCode.TabIndex = 172;
+            this.tbStationToRwsmgsCode.TabIndex = 170;
             this.tbStationToRwsmgsCode.Tag = "ID_STATION_TO_RWSMGS_CODE";
             this.tbStationToRwsmgsCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbStationToRwsmgsCode);
@@ -2675,7 +2647,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.btnStationToRwsmgsBtn.Location = new System.Drawing.Point(488, 1086);
             this.btnStationToRwsmgsBtn.Name = "btnStationToRwsmgsBtn";
             this.btnStationToRwsmgsBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnStationToRwsmgsBtn.TabIndex = 173;
+            this.btnStationToRwsmgsBtn.TabIndex = 171;
             this.btnStationToRwsmgsBtn.Tag = "ID_STATION_TO_RWSMGS_BTN";
             this.btnStationToRwsmgsBtn.Text = "...";
             this.btnStationToRwsmgsBtn.UseVisualStyleBackColor = true;
@@ -2685,10 +2657,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             this.btnStationToEndBtn.Location = new System.Drawing.Point(730, 1086);
             this.btnStationToEndBtn.Name = "btnStationToEndBtn";
-            this.btnStationToEndBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnStationToEndBtn.TabIndex = 174;
+            this.btnStationToEndBtn.Size = new System.Drawing.Size(220, 22);
+            this.btnStationToEndBtn.TabIndex = 172;
             this.btnStationToEndBtn.Tag = "ID_STATION_TO_END_BTN";
-            this.btnStationToEndBtn.Text = "...";
+            this.btnStationToEndBtn.Text = "Назви станції кінцевого пункту";
             this.btnStationToEndBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnStationToEndBtn);
             // 
@@ -2696,10 +2668,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             this.btnRecipientStationExchangeBtn.Location = new System.Drawing.Point(205, 1110);
             this.btnRecipientStationExchangeBtn.Name = "btnRecipientStationExchangeBtn";
-            this.btnRecipientStationExchangeBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnRecipientStationExchangeBtn.TabIndex = 175;
+            this.btnRecipientStationExchangeBtn.Size = new System.Drawing.Size(220, 22);
+            this.btnRecipientStationExchangeBtn.TabIndex = 173;
             this.btnRecipientStationExchangeBtn.Tag = "ID_RECIPIENT_STATION_EXCHANGE_BTN";
-            this.btnRecipientStationExchangeBtn.Text = "...";
+            this.btnRecipientStationExchangeBtn.Text = "На формі вантажоодержувача";
             this.btnRecipientStationExchangeBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnRecipientStationExchangeBtn);
             // 
@@ -2708,7 +2680,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblRecipientStationExchangeLbl.Location = new System.Drawing.Point(530, 1113);
             this.lblRecipientStationExchangeLbl.Name = "lblRecipientStationExchangeLbl";
             this.lblRecipientStationExchangeLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblRecipientStationExchangeLbl.TabIndex = 176;
+            this.lblRecipientStationExchangeLbl.TabIndex = 174;
             this.lblRecipientStationExchangeLbl.Tag = "ID_RECIPIENT_STATION_EXCHANGE_LBL";
             this.lblRecipientStationExchangeLbl.Text = "Залізниці і станції одержувача";
             this.lblRecipientStationExchangeLbl.AutoEllipsis = true;
@@ -2719,7 +2691,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.tbRecipientStationExchangeCode.Location = new System.Drawing.Point(730, 1110);
             this.tbRecipientStationExchangeCode.Name = "tbRecipientStationExchangeCode";
             this.tbRecipientStationExchangeCode.Size = new System.Drawing.Size(310, 20);
-            this.tbRecipientStationExchangeCode.TabIndex = 177;
+            this.tbRecipientStationExchangeCode.TabIndex = 175;
             this.tbRecipientStationExchangeCode.Tag = "ID_RECIPIENT_STATION_EXCHANGE_CODE";
             this.tbRecipientStationExchangeCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRecipientStationExchangeCode);
@@ -2729,7 +2701,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.tblNearBoardsStation.Location = new System.Drawing.Point(5, 1134);
             this.tblNearBoardsStation.Name = "tblNearBoardsStation";
             this.tblNearBoardsStation.Size = new System.Drawing.Size(1040, 110);
-            this.tblNearBoardsStation.TabIndex = 178;
+            this.tblNearBoardsStation.TabIndex = 176;
             this.tblNearBoardsStation.Tag = "ID_NEAR_BOARDS_STATION";
             this.tblNearBoardsStation.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblNearBoardsStation);
@@ -2738,49 +2710,49 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             this.btnTerminalBtn.Location = new System.Drawing.Point(205, 1250);
             this.btnTerminalBtn.Name = "btnTerminalBtn";
-            this.btnTerminalBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnTerminalBtn.TabIndex = 179;
+            this.btnTerminalBtn.Size = new System.Drawing.Size(220, 22);
+            this.btnTerminalBtn.TabIndex = 177;
             this.btnTerminalBtn.Tag = "ID_TERMINAL_BTN";
-            this.btnTerminalBtn.Text = "...";
+            this.btnTerminalBtn.Text = "Термінала";
             this.btnTerminalBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnTerminalBtn);
             // 
-            // lblCaption181
+            // lblCaption179
             // 
-            this.lblCaption181.Location = new System.Drawing.Point(530, 1253);
-            this.lblCaption181.Name = "lblCaption181";
-            this.lblCaption181.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption181.TabIndex = 180;
-            this.lblCaption181.Text = "Код залізниці відправлення";
-            this.lblCaption181.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption181);
+            this.lblCaption179.Location = new System.Drawing.Point(530, 1253);
+            this.lblCaption179.Name = "lblCaption179";
+            this.lblCaption179.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption179.TabIndex = 178;
+            this.lblCaption179.Text = "Код залізниці відправлення";
+            this.lblCaption179.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption179);
             // 
             // tbStationFromAdminCode
             // 
             this.tbStationFromAdminCode.Location = new System.Drawing.Point(730, 1250);
             this.tbStationFromAdminCode.Name = "tbStationFromAdminCode";
             this.tbStationFromAdminCode.Size = new System.Drawing.Size(310, 20);
-            this.tbStationFromAdminCode.TabIndex = 181;
+            this.tbStationFromAdminCode.TabIndex = 179;
             this.tbStationFromAdminCode.Tag = "ID_STATION_FROM_ADMIN_CODE";
             this.tbStationFromAdminCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbStationFromAdminCode);
             // 
-            // lblCaption183
+            // lblCaption181
             // 
-            this.lblCaption183.Location = new System.Drawing.Point(5, 1277);
-            this.lblCaption183.Name = "lblCaption183";
-            this.lblCaption183.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption183.TabIndex = 182;
-            this.lblCaption183.Text = "Найменування залізниці відправлення";
-            this.lblCaption183.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption183);
+            this.lblCaption181.Location = new System.Drawing.Point(5, 1277);
+            this.lblCaption181.Name = "lblCaption181";
+            this.lblCaption181.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption181.TabIndex = 180;
+            this.lblCaption181.Text = "Найменування залізниці відправлення";
+            this.lblCaption181.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption181);
             // 
             // tbStationFromAdminName
             // 
             this.tbStationFromAdminName.Location = new System.Drawing.Point(205, 1274);
             this.tbStationFromAdminName.Name = "tbStationFromAdminName";
             this.tbStationFromAdminName.Size = new System.Drawing.Size(310, 20);
-            this.tbStationFromAdminName.TabIndex = 183;
+            this.tbStationFromAdminName.TabIndex = 181;
             this.tbStationFromAdminName.Tag = "ID_STATION_FROM_ADMIN_NAME";
             this.tbStationFromAdminName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbStationFromAdminName);
@@ -2790,7 +2762,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblStationToEndLbl.Location = new System.Drawing.Point(530, 1277);
             this.lblStationToEndLbl.Name = "lblStationToEndLbl";
             this.lblStationToEndLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblStationToEndLbl.TabIndex = 184;
+            this.lblStationToEndLbl.TabIndex = 182;
             this.lblStationToEndLbl.Tag = "ID_STATION_TO_END_LBL";
             this.lblStationToEndLbl.Text = "Код станції кінцевого пункту";
             this.lblStationToEndLbl.AutoEllipsis = true;
@@ -2801,87 +2773,87 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.tbStationToEndEsr.Location = new System.Drawing.Point(730, 1274);
             this.tbStationToEndEsr.Name = "tbStationToEndEsr";
             this.tbStationToEndEsr.Size = new System.Drawing.Size(310, 20);
-            this.tbStationToEndEsr.TabIndex = 185;
+            this.tbStationToEndEsr.TabIndex = 183;
             this.tbStationToEndEsr.Tag = "ID_STATION_TO_END_ESR";
             this.tbStationToEndEsr.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbStationToEndEsr);
             // 
-            // lblCaption187
+            // lblCaption185
             // 
-            this.lblCaption187.Location = new System.Drawing.Point(5, 1301);
-            this.lblCaption187.Name = "lblCaption187";
-            this.lblCaption187.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption187.TabIndex = 186;
-            this.lblCaption187.Text = "Назви станції кінцевого пункту";
-            this.lblCaption187.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption187);
+            this.lblCaption185.Location = new System.Drawing.Point(5, 1301);
+            this.lblCaption185.Name = "lblCaption185";
+            this.lblCaption185.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption185.TabIndex = 184;
+            this.lblCaption185.Text = "Назви станції кінцевого пункту";
+            this.lblCaption185.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption185);
             // 
             // tbStationToEndName
             // 
             this.tbStationToEndName.Location = new System.Drawing.Point(205, 1298);
             this.tbStationToEndName.Name = "tbStationToEndName";
             this.tbStationToEndName.Size = new System.Drawing.Size(310, 20);
-            this.tbStationToEndName.TabIndex = 187;
+            this.tbStationToEndName.TabIndex = 185;
             this.tbStationToEndName.Tag = "ID_STATION_TO_END_NAME";
             this.tbStationToEndName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbStationToEndName);
             // 
-            // lblCaption189
+            // lblCaption187
             // 
-            this.lblCaption189.Location = new System.Drawing.Point(530, 1301);
-            this.lblCaption189.Name = "lblCaption189";
-            this.lblCaption189.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption189.TabIndex = 188;
-            this.lblCaption189.Text = "Імені залізниці до станції кінцевого пункту";
-            this.lblCaption189.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption189);
+            this.lblCaption187.Location = new System.Drawing.Point(530, 1301);
+            this.lblCaption187.Name = "lblCaption187";
+            this.lblCaption187.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption187.TabIndex = 186;
+            this.lblCaption187.Text = "Імені залізниці до станції кінцевого пункту";
+            this.lblCaption187.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption187);
             // 
             // tbStationToEndAdminName
             // 
             this.tbStationToEndAdminName.Location = new System.Drawing.Point(730, 1298);
             this.tbStationToEndAdminName.Name = "tbStationToEndAdminName";
             this.tbStationToEndAdminName.Size = new System.Drawing.Size(310, 20);
-            this.tbStationToEndAdminName.TabIndex = 189;
+            this.tbStationToEndAdminName.TabIndex = 187;
             this.tbStationToEndAdminName.Tag = "ID_STATION_TO_END_ADMIN_NAME";
             this.tbStationToEndAdminName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbStationToEndAdminName);
             // 
-            // lblCaption191
+            // lblCaption189
             // 
-            this.lblCaption191.Location = new System.Drawing.Point(5, 1325);
-            this.lblCaption191.Name = "lblCaption191";
-            this.lblCaption191.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption191.TabIndex = 190;
-            this.lblCaption191.Text = "Контракт підприємця";
-            this.lblCaption191.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption191);
+            this.lblCaption189.Location = new System.Drawing.Point(5, 1325);
+            this.lblCaption189.Name = "lblCaption189";
+            this.lblCaption189.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption189.TabIndex = 188;
+            this.lblCaption189.Text = "Контракт підприємця";
+            this.lblCaption189.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption189);
             // 
             // tbOverloadContract
             // 
             this.tbOverloadContract.Location = new System.Drawing.Point(205, 1322);
             this.tbOverloadContract.Name = "tbOverloadContract";
             this.tbOverloadContract.Size = new System.Drawing.Size(310, 20);
-            this.tbOverloadContract.TabIndex = 191;
+            this.tbOverloadContract.TabIndex = 189;
             this.tbOverloadContract.Tag = "ID_OVERLOAD_CONTRACT";
             this.tbOverloadContract.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbOverloadContract);
             // 
-            // lblCaption193
+            // lblCaption191
             // 
-            this.lblCaption193.Location = new System.Drawing.Point(530, 1325);
-            this.lblCaption193.Name = "lblCaption193";
-            this.lblCaption193.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption193.TabIndex = 192;
-            this.lblCaption193.Text = "Дати перевантаження (ЦПО - ПЗ)";
-            this.lblCaption193.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption193);
+            this.lblCaption191.Location = new System.Drawing.Point(530, 1325);
+            this.lblCaption191.Name = "lblCaption191";
+            this.lblCaption191.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption191.TabIndex = 190;
+            this.lblCaption191.Text = "Дати перевантаження (ЦПО - ПЗ)";
+            this.lblCaption191.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption191);
             // 
             // dtpOverloadDate
             // 
             this.dtpOverloadDate.Location = new System.Drawing.Point(730, 1322);
             this.dtpOverloadDate.Name = "dtpOverloadDate";
             this.dtpOverloadDate.Size = new System.Drawing.Size(310, 20);
-            this.dtpOverloadDate.TabIndex = 193;
+            this.dtpOverloadDate.TabIndex = 191;
             this.dtpOverloadDate.Tag = "ID_OVERLOAD_DATE";
             this.dtpOverloadDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpOverloadDate.ShowCheckBox = true;
@@ -2891,10 +2863,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             this.btnStationFromAdminBtnOld.Location = new System.Drawing.Point(205, 1346);
             this.btnStationFromAdminBtnOld.Name = "btnStationFromAdminBtnOld";
-            this.btnStationFromAdminBtnOld.Size = new System.Drawing.Size(26, 20);
-            this.btnStationFromAdminBtnOld.TabIndex = 194;
+            this.btnStationFromAdminBtnOld.Size = new System.Drawing.Size(220, 22);
+            this.btnStationFromAdminBtnOld.TabIndex = 192;
             this.btnStationFromAdminBtnOld.Tag = "ID_STATION_FROM_ADMIN_BTN_OLD";
-            this.btnStationFromAdminBtnOld.Text = "...";
+            this.btnStationFromAdminBtnOld.Text = "Залізниці відправлення";
             this.btnStationFromAdminBtnOld.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnStationFromAdminBtnOld);
             // 
@@ -2903,7 +2875,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblStationFromRwsmgsLbl.Location = new System.Drawing.Point(530, 1349);
             this.lblStationFromRwsmgsLbl.Name = "lblStationFromRwsmgsLbl";
             this.lblStationFromRwsmgsLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblStationFromRwsmgsLbl.TabIndex = 195;
+            this.lblStationFromRwsmgsLbl.TabIndex = 193;
             this.lblStationFromRwsmgsLbl.Tag = "ID_STATION_FROM_RWSMGS_LBL";
             this.lblStationFromRwsmgsLbl.Text = "Код станції відправлення залізниць доріг СНД";
             this.lblStationFromRwsmgsLbl.AutoEllipsis = true;
@@ -2914,47 +2886,47 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.tbStationFromRwsmgsCode.Location = new System.Drawing.Point(730, 1346);
             this.tbStationFromRwsmgsCode.Name = "tbStationFromRwsmgsCode";
             this.tbStationFromRwsmgsCode.Size = new System.Drawing.Size(310, 20);
-            this.tbStationFromRwsmgsCode.TabIndex = 196;
+            this.tbStationFromRwsmgsCode.TabIndex = 194;
             this.tbStationFromRwsmgsCode.Tag = "ID_STATION_FROM_RWSMGS_CODE";
             this.tbStationFromRwsmgsCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbStationFromRwsmgsCode);
             // 
-            // lblCaption198
+            // lblCaption196
             // 
-            this.lblCaption198.Location = new System.Drawing.Point(5, 1373);
-            this.lblCaption198.Name = "lblCaption198";
-            this.lblCaption198.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption198.TabIndex = 197;
-            this.lblCaption198.Text = "Найменування станції відправлення залізниць доріг СНД";
-            this.lblCaption198.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption198);
+            this.lblCaption196.Location = new System.Drawing.Point(5, 1373);
+            this.lblCaption196.Name = "lblCaption196";
+            this.lblCaption196.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption196.TabIndex = 195;
+            this.lblCaption196.Text = "Найменування станції відправлення залізниць доріг СНД";
+            this.lblCaption196.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption196);
             // 
             // tbStationFromRwsmgsName
             // 
             this.tbStationFromRwsmgsName.Location = new System.Drawing.Point(205, 1370);
             this.tbStationFromRwsmgsName.Name = "tbStationFromRwsmgsName";
             this.tbStationFromRwsmgsName.Size = new System.Drawing.Size(310, 20);
-            this.tbStationFromRwsmgsName.TabIndex = 198;
+            this.tbStationFromRwsmgsName.TabIndex = 196;
             this.tbStationFromRwsmgsName.Tag = "ID_STATION_FROM_RWSMGS_NAME";
             this.tbStationFromRwsmgsName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbStationFromRwsmgsName);
             // 
-            // lblCaption200
+            // lblCaption198
             // 
-            this.lblCaption200.Location = new System.Drawing.Point(530, 1373);
-            this.lblCaption200.Name = "lblCaption200";
-            this.lblCaption200.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption200.TabIndex = 199;
-            this.lblCaption200.Text = "Найменування станції призначення залізниць доріг СНД";
-            this.lblCaption200.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption200);
+            this.lblCaption198.Location = new System.Drawing.Point(530, 1373);
+            this.lblCaption198.Name = "lblCaption198";
+            this.lblCaption198.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption198.TabIndex = 197;
+            this.lblCaption198.Text = "Найменування станції призначення залізниць доріг СНД";
+            this.lblCaption198.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption198);
             // 
             // tbStationToRwsmgsName
             // 
             this.tbStationToRwsmgsName.Location = new System.Drawing.Point(730, 1370);
             this.tbStationToRwsmgsName.Name = "tbStationToRwsmgsName";
             this.tbStationToRwsmgsName.Size = new System.Drawing.Size(310, 20);
-            this.tbStationToRwsmgsName.TabIndex = 200;
+            this.tbStationToRwsmgsName.TabIndex = 198;
             this.tbStationToRwsmgsName.Tag = "ID_STATION_TO_RWSMGS_NAME";
             this.tbStationToRwsmgsName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbStationToRwsmgsName);
@@ -2964,7 +2936,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.tblBoardsStation.Location = new System.Drawing.Point(5, 1394);
             this.tblBoardsStation.Name = "tblBoardsStation";
             this.tblBoardsStation.Size = new System.Drawing.Size(1040, 110);
-            this.tblBoardsStation.TabIndex = 201;
+            this.tblBoardsStation.TabIndex = 199;
             this.tblBoardsStation.Tag = "ID_BOARDS_STATION";
             this.tblBoardsStation.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblBoardsStation);
@@ -2974,7 +2946,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblBoardsStationLbl.Location = new System.Drawing.Point(5, 1513);
             this.lblBoardsStationLbl.Name = "lblBoardsStationLbl";
             this.lblBoardsStationLbl.Size = new System.Drawing.Size(515, 16);
-            this.lblBoardsStationLbl.TabIndex = 202;
+            this.lblBoardsStationLbl.TabIndex = 200;
             this.lblBoardsStationLbl.Tag = "ID_BOARDS_STATION_LBL";
             this.lblBoardsStationLbl.Text = "Прикордонна станція";
             this.lblBoardsStationLbl.AutoEllipsis = true;
@@ -2985,48 +2957,48 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblNearBorderStationLbl.Location = new System.Drawing.Point(530, 1513);
             this.lblNearBorderStationLbl.Name = "lblNearBorderStationLbl";
             this.lblNearBorderStationLbl.Size = new System.Drawing.Size(515, 16);
-            this.lblNearBorderStationLbl.TabIndex = 203;
+            this.lblNearBorderStationLbl.TabIndex = 201;
             this.lblNearBorderStationLbl.Tag = "ID_NEAR_BORDER_STATION_LBL";
             this.lblNearBorderStationLbl.Text = "При прикордонна станція";
             this.lblNearBorderStationLbl.AutoEllipsis = true;
             this.Controls.Add(this.lblNearBorderStationLbl);
             // 
-            // lblCaption205
+            // lblCaption203
             // 
-            this.lblCaption205.Location = new System.Drawing.Point(5, 1537);
-            this.lblCaption205.Name = "lblCaption205";
-            this.lblCaption205.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption205.TabIndex = 204;
-            this.lblCaption205.Text = "При прикордонна станція viewer";
-            this.lblCaption205.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption205);
+            this.lblCaption203.Location = new System.Drawing.Point(5, 1537);
+            this.lblCaption203.Name = "lblCaption203";
+            this.lblCaption203.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption203.TabIndex = 202;
+            this.lblCaption203.Text = "При прикордонна станція viewer";
+            this.lblCaption203.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption203);
             // 
             // tbNearBorderStationViewer
             // 
             this.tbNearBorderStationViewer.Location = new System.Drawing.Point(205, 1534);
             this.tbNearBorderStationViewer.Name = "tbNearBorderStationViewer";
             this.tbNearBorderStationViewer.Size = new System.Drawing.Size(310, 20);
-            this.tbNearBorderStationViewer.TabIndex = 205;
+            this.tbNearBorderStationViewer.TabIndex = 203;
             this.tbNearBorderStationViewer.Tag = "ID_NEAR_BORDER_STATION_VIEWER";
             this.tbNearBorderStationViewer.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbNearBorderStationViewer);
             // 
-            // lblCaption207
+            // lblCaption205
             // 
-            this.lblCaption207.Location = new System.Drawing.Point(530, 1537);
-            this.lblCaption207.Name = "lblCaption207";
-            this.lblCaption207.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption207.TabIndex = 206;
-            this.lblCaption207.Text = "Найменування станції одержувача";
-            this.lblCaption207.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption207);
+            this.lblCaption205.Location = new System.Drawing.Point(530, 1537);
+            this.lblCaption205.Name = "lblCaption205";
+            this.lblCaption205.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption205.TabIndex = 204;
+            this.lblCaption205.Text = "Найменування станції одержувача";
+            this.lblCaption205.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption205);
             // 
             // tbRecipientStationExchangeName
             // 
             this.tbRecipientStationExchangeName.Location = new System.Drawing.Point(730, 1534);
             this.tbRecipientStationExchangeName.Name = "tbRecipientStationExchangeName";
             this.tbRecipientStationExchangeName.Size = new System.Drawing.Size(310, 20);
-            this.tbRecipientStationExchangeName.TabIndex = 207;
+            this.tbRecipientStationExchangeName.TabIndex = 205;
             this.tbRecipientStationExchangeName.Tag = "ID_RECIPIENT_STATION_EXCHANGE_NAME";
             this.tbRecipientStationExchangeName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRecipientStationExchangeName);
@@ -3036,7 +3008,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblEndStationLbl.Location = new System.Drawing.Point(5, 1561);
             this.lblEndStationLbl.Name = "lblEndStationLbl";
             this.lblEndStationLbl.Size = new System.Drawing.Size(515, 16);
-            this.lblEndStationLbl.TabIndex = 208;
+            this.lblEndStationLbl.TabIndex = 206;
             this.lblEndStationLbl.Tag = "ID_END_STATION_LBL";
             this.lblEndStationLbl.Text = "Станції кінцевого пункту";
             this.lblEndStationLbl.AutoEllipsis = true;
@@ -3047,7 +3019,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblStationAccumulationLbl.Location = new System.Drawing.Point(530, 1561);
             this.lblStationAccumulationLbl.Name = "lblStationAccumulationLbl";
             this.lblStationAccumulationLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblStationAccumulationLbl.TabIndex = 209;
+            this.lblStationAccumulationLbl.TabIndex = 207;
             this.lblStationAccumulationLbl.Tag = "ID_STATION_ACCUMULATION_LBL";
             this.lblStationAccumulationLbl.Text = "ЄСР станції накопичення";
             this.lblStationAccumulationLbl.AutoEllipsis = true;
@@ -3058,7 +3030,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.tbStationAccumulationCode.Location = new System.Drawing.Point(730, 1558);
             this.tbStationAccumulationCode.Name = "tbStationAccumulationCode";
             this.tbStationAccumulationCode.Size = new System.Drawing.Size(280, 20);
-            this.tbStationAccumulationCode.TabIndex = 210;
+            this.tbStationAccumulationCode.TabIndex = 208;
             this.tbStationAccumulationCode.Tag = "ID_STATION_ACCUMULATION_CODE";
             this.tbStationAccumulationCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbStationAccumulationCode);
@@ -3068,61 +3040,61 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.btnStationAccumulationBtn.Location = new System.Drawing.Point(1013, 1558);
             this.btnStationAccumulationBtn.Name = "btnStationAccumulationBtn";
             this.btnStationAccumulationBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnStationAccumulationBtn.TabIndex = 211;
+            this.btnStationAccumulationBtn.TabIndex = 209;
             this.btnStationAccumulationBtn.Tag = "ID_STATION_ACCUMULATION_BTN";
             this.btnStationAccumulationBtn.Text = "...";
             this.btnStationAccumulationBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnStationAccumulationBtn);
             // 
-            // lblCaption213
+            // lblCaption211
             // 
-            this.lblCaption213.Location = new System.Drawing.Point(5, 1585);
-            this.lblCaption213.Name = "lblCaption213";
-            this.lblCaption213.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption213.TabIndex = 212;
-            this.lblCaption213.Text = "Найменування станції накопичення";
-            this.lblCaption213.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption213);
+            this.lblCaption211.Location = new System.Drawing.Point(5, 1585);
+            this.lblCaption211.Name = "lblCaption211";
+            this.lblCaption211.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption211.TabIndex = 210;
+            this.lblCaption211.Text = "Найменування станції накопичення";
+            this.lblCaption211.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption211);
             // 
             // tbStationAccumulationName
             // 
             this.tbStationAccumulationName.Location = new System.Drawing.Point(205, 1582);
             this.tbStationAccumulationName.Name = "tbStationAccumulationName";
             this.tbStationAccumulationName.Size = new System.Drawing.Size(310, 20);
-            this.tbStationAccumulationName.TabIndex = 213;
+            this.tbStationAccumulationName.TabIndex = 211;
             this.tbStationAccumulationName.Tag = "ID_STATION_ACCUMULATION_NAME";
             this.tbStationAccumulationName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbStationAccumulationName);
             // 
-            // lblTitle215
+            // lblTitle213
             // 
-            this.lblTitle215.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle215.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle215.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle215.ForeColor = System.Drawing.Color.White;
-            this.lblTitle215.Location = new System.Drawing.Point(0, 1612);
-            this.lblTitle215.Name = "lblTitle215";
-            this.lblTitle215.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle215.Text = "Вантаж";
-            this.lblTitle215.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle215);
+            this.lblTitle213.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle213.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle213.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle213.ForeColor = System.Drawing.Color.White;
+            this.lblTitle213.Location = new System.Drawing.Point(0, 1612);
+            this.lblTitle213.Name = "lblTitle213";
+            this.lblTitle213.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle213.Text = "Вантаж";
+            this.lblTitle213.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle213);
             // 
-            // lblCaption216
+            // lblCaption214
             // 
-            this.lblCaption216.Location = new System.Drawing.Point(5, 1639);
-            this.lblCaption216.Name = "lblCaption216";
-            this.lblCaption216.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption216.TabIndex = 214;
-            this.lblCaption216.Text = "Для виведення код упаковки вантажу";
-            this.lblCaption216.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption216);
+            this.lblCaption214.Location = new System.Drawing.Point(5, 1639);
+            this.lblCaption214.Name = "lblCaption214";
+            this.lblCaption214.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption214.TabIndex = 212;
+            this.lblCaption214.Text = "Для виведення код упаковки вантажу";
+            this.lblCaption214.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption214);
             // 
             // tbCargoPack
             // 
             this.tbCargoPack.Location = new System.Drawing.Point(205, 1636);
             this.tbCargoPack.Name = "tbCargoPack";
             this.tbCargoPack.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoPack.TabIndex = 215;
+            this.tbCargoPack.TabIndex = 213;
             this.tbCargoPack.Tag = "ID_CARGO_PACK_ID";
             this.tbCargoPack.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoPack);
@@ -3132,7 +3104,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblCargoPackLbl.Location = new System.Drawing.Point(530, 1639);
             this.lblCargoPackLbl.Name = "lblCargoPackLbl";
             this.lblCargoPackLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblCargoPackLbl.TabIndex = 216;
+            this.lblCargoPackLbl.TabIndex = 214;
             this.lblCargoPackLbl.Tag = "ID_CARGO_PACK_LBL";
             this.lblCargoPackLbl.Text = "Для виведення імені упаковки вантажу";
             this.lblCargoPackLbl.AutoEllipsis = true;
@@ -3143,7 +3115,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.tbCargoPackName.Location = new System.Drawing.Point(730, 1636);
             this.tbCargoPackName.Name = "tbCargoPackName";
             this.tbCargoPackName.Size = new System.Drawing.Size(280, 20);
-            this.tbCargoPackName.TabIndex = 217;
+            this.tbCargoPackName.TabIndex = 215;
             this.tbCargoPackName.Tag = "ID_CARGO_PACK_NAME";
             this.tbCargoPackName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoPackName);
@@ -3153,28 +3125,28 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.btnCargoPackBtn.Location = new System.Drawing.Point(1013, 1636);
             this.btnCargoPackBtn.Name = "btnCargoPackBtn";
             this.btnCargoPackBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnCargoPackBtn.TabIndex = 218;
+            this.btnCargoPackBtn.TabIndex = 216;
             this.btnCargoPackBtn.Tag = "ID_CARGO_PACK_BTN";
             this.btnCargoPackBtn.Text = "...";
             this.btnCargoPackBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnCargoPackBtn);
             // 
-            // lblCaption221
+            // lblCaption219
             // 
-            this.lblCaption221.Location = new System.Drawing.Point(5, 1663);
-            this.lblCaption221.Name = "lblCaption221";
-            this.lblCaption221.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption221.TabIndex = 219;
-            this.lblCaption221.Text = "Для виведення код ГНВ вантажу";
-            this.lblCaption221.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption221);
+            this.lblCaption219.Location = new System.Drawing.Point(5, 1663);
+            this.lblCaption219.Name = "lblCaption219";
+            this.lblCaption219.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption219.TabIndex = 217;
+            this.lblCaption219.Text = "Для виведення код ГНВ вантажу";
+            this.lblCaption219.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption219);
             // 
             // tbCargoCgGnv
             // 
             this.tbCargoCgGnv.Location = new System.Drawing.Point(205, 1660);
             this.tbCargoCgGnv.Name = "tbCargoCgGnv";
             this.tbCargoCgGnv.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoCgGnv.TabIndex = 220;
+            this.tbCargoCgGnv.TabIndex = 218;
             this.tbCargoCgGnv.Tag = "ID_CARGO_CG_GNV";
             this.tbCargoCgGnv.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoCgGnv);
@@ -3184,7 +3156,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblCargoNhmLbl.Location = new System.Drawing.Point(530, 1663);
             this.lblCargoNhmLbl.Name = "lblCargoNhmLbl";
             this.lblCargoNhmLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblCargoNhmLbl.TabIndex = 221;
+            this.lblCargoNhmLbl.TabIndex = 219;
             this.lblCargoNhmLbl.Tag = "ID_CARGO_NHM_LBL";
             this.lblCargoNhmLbl.Text = "Для виведення код НГМ вантажу";
             this.lblCargoNhmLbl.AutoEllipsis = true;
@@ -3195,7 +3167,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.tbCargoNhmCode.Location = new System.Drawing.Point(730, 1660);
             this.tbCargoNhmCode.Name = "tbCargoNhmCode";
             this.tbCargoNhmCode.Size = new System.Drawing.Size(280, 20);
-            this.tbCargoNhmCode.TabIndex = 222;
+            this.tbCargoNhmCode.TabIndex = 220;
             this.tbCargoNhmCode.Tag = "ID_CARGO_NHM_CODE";
             this.tbCargoNhmCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoNhmCode);
@@ -3205,28 +3177,28 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.btnCargoNhmBtn.Location = new System.Drawing.Point(1013, 1660);
             this.btnCargoNhmBtn.Name = "btnCargoNhmBtn";
             this.btnCargoNhmBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnCargoNhmBtn.TabIndex = 223;
+            this.btnCargoNhmBtn.TabIndex = 221;
             this.btnCargoNhmBtn.Tag = "ID_CARGO_NHM_BTN";
             this.btnCargoNhmBtn.Text = "...";
             this.btnCargoNhmBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnCargoNhmBtn);
             // 
-            // lblCaption226
+            // lblCaption224
             // 
-            this.lblCaption226.Location = new System.Drawing.Point(5, 1687);
-            this.lblCaption226.Name = "lblCaption226";
-            this.lblCaption226.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption226.TabIndex = 224;
-            this.lblCaption226.Text = "Для виведення код ЄТСНВ вантажу";
-            this.lblCaption226.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption226);
+            this.lblCaption224.Location = new System.Drawing.Point(5, 1687);
+            this.lblCaption224.Name = "lblCaption224";
+            this.lblCaption224.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption224.TabIndex = 222;
+            this.lblCaption224.Text = "Для виведення код ЄТСНВ вантажу";
+            this.lblCaption224.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption224);
             // 
             // tbCargoCg
             // 
             this.tbCargoCg.Location = new System.Drawing.Point(205, 1684);
             this.tbCargoCg.Name = "tbCargoCg";
             this.tbCargoCg.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoCg.TabIndex = 225;
+            this.tbCargoCg.TabIndex = 223;
             this.tbCargoCg.Tag = "ID_CARGO_CG_ID";
             this.tbCargoCg.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoCg);
@@ -3235,10 +3207,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             this.btnCargoGnvBtn.Location = new System.Drawing.Point(730, 1684);
             this.btnCargoGnvBtn.Name = "btnCargoGnvBtn";
-            this.btnCargoGnvBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnCargoGnvBtn.TabIndex = 226;
+            this.btnCargoGnvBtn.Size = new System.Drawing.Size(220, 22);
+            this.btnCargoGnvBtn.TabIndex = 224;
             this.btnCargoGnvBtn.Tag = "ID_CARGO_GNV_BTN";
-            this.btnCargoGnvBtn.Text = "...";
+            this.btnCargoGnvBtn.Text = "Для вибору ГНВ в довіднику";
             this.btnCargoGnvBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnCargoGnvBtn);
             // 
@@ -3246,10 +3218,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             this.btnEtsngBtn.Location = new System.Drawing.Point(205, 1708);
             this.btnEtsngBtn.Name = "btnEtsngBtn";
-            this.btnEtsngBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnEtsngBtn.TabIndex = 227;
+            this.btnEtsngBtn.Size = new System.Drawing.Size(220, 22);
+            this.btnEtsngBtn.TabIndex = 225;
             this.btnEtsngBtn.Tag = "ID_ETSNG_BTN";
-            this.btnEtsngBtn.Text = "...";
+            this.btnEtsngBtn.Text = "Для вибору ЄТСНВ в довіднику";
             this.btnEtsngBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnEtsngBtn);
             // 
@@ -3258,7 +3230,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblCargoNhmGerLbl.Location = new System.Drawing.Point(530, 1711);
             this.lblCargoNhmGerLbl.Name = "lblCargoNhmGerLbl";
             this.lblCargoNhmGerLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblCargoNhmGerLbl.TabIndex = 228;
+            this.lblCargoNhmGerLbl.TabIndex = 226;
             this.lblCargoNhmGerLbl.Tag = "ID_CARGO_NHM_GER_LBL";
             this.lblCargoNhmGerLbl.Text = "НГМ на німецькій мовою";
             this.lblCargoNhmGerLbl.AutoEllipsis = true;
@@ -3269,7 +3241,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.tbCargoNhmGer.Location = new System.Drawing.Point(730, 1708);
             this.tbCargoNhmGer.Name = "tbCargoNhmGer";
             this.tbCargoNhmGer.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoNhmGer.TabIndex = 229;
+            this.tbCargoNhmGer.TabIndex = 227;
             this.tbCargoNhmGer.Tag = "ID_CARGO_NHM_GER";
             this.tbCargoNhmGer.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoNhmGer);
@@ -3279,7 +3251,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblCargoCgLbl.Location = new System.Drawing.Point(5, 1735);
             this.lblCargoCgLbl.Name = "lblCargoCgLbl";
             this.lblCargoCgLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblCargoCgLbl.TabIndex = 230;
+            this.lblCargoCgLbl.TabIndex = 228;
             this.lblCargoCgLbl.Tag = "ID_CARGO_CG_LBL";
             this.lblCargoCgLbl.Text = "Для виведення імені ЄТСНВ вантажу";
             this.lblCargoCgLbl.AutoEllipsis = true;
@@ -3290,87 +3262,87 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.tbCargoCgName.Location = new System.Drawing.Point(205, 1732);
             this.tbCargoCgName.Name = "tbCargoCgName";
             this.tbCargoCgName.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoCgName.TabIndex = 231;
+            this.tbCargoCgName.TabIndex = 229;
             this.tbCargoCgName.Tag = "ID_CARGO_CG_NAME";
             this.tbCargoCgName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoCgName);
             // 
-            // lblCaption234
+            // lblCaption232
             // 
-            this.lblCaption234.Location = new System.Drawing.Point(530, 1735);
-            this.lblCaption234.Name = "lblCaption234";
-            this.lblCaption234.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption234.TabIndex = 232;
-            this.lblCaption234.Text = "Для виведення найменування НГМ вантажу";
-            this.lblCaption234.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption234);
+            this.lblCaption232.Location = new System.Drawing.Point(530, 1735);
+            this.lblCaption232.Name = "lblCaption232";
+            this.lblCaption232.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption232.TabIndex = 230;
+            this.lblCaption232.Text = "Для виведення найменування НГМ вантажу";
+            this.lblCaption232.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption232);
             // 
             // tbCargoNhmName
             // 
             this.tbCargoNhmName.Location = new System.Drawing.Point(730, 1732);
             this.tbCargoNhmName.Name = "tbCargoNhmName";
             this.tbCargoNhmName.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoNhmName.TabIndex = 233;
+            this.tbCargoNhmName.TabIndex = 231;
             this.tbCargoNhmName.Tag = "ID_CARGO_NHM_NAME";
             this.tbCargoNhmName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoNhmName);
             // 
-            // lblCaption236
+            // lblCaption234
             // 
-            this.lblCaption236.Location = new System.Drawing.Point(5, 1759);
-            this.lblCaption236.Name = "lblCaption236";
-            this.lblCaption236.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption236.TabIndex = 234;
-            this.lblCaption236.Text = "Для виведення імені ГНВ вантажу";
-            this.lblCaption236.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption236);
+            this.lblCaption234.Location = new System.Drawing.Point(5, 1759);
+            this.lblCaption234.Name = "lblCaption234";
+            this.lblCaption234.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption234.TabIndex = 232;
+            this.lblCaption234.Text = "Для виведення імені ГНВ вантажу";
+            this.lblCaption234.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption234);
             // 
             // tbCargoCgNameGnv
             // 
             this.tbCargoCgNameGnv.Location = new System.Drawing.Point(205, 1756);
             this.tbCargoCgNameGnv.Name = "tbCargoCgNameGnv";
             this.tbCargoCgNameGnv.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoCgNameGnv.TabIndex = 235;
+            this.tbCargoCgNameGnv.TabIndex = 233;
             this.tbCargoCgNameGnv.Tag = "ID_CARGO_CG_NAME_GNV";
             this.tbCargoCgNameGnv.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoCgNameGnv);
             // 
-            // lblCaption238
+            // lblCaption236
             // 
-            this.lblCaption238.Location = new System.Drawing.Point(530, 1759);
-            this.lblCaption238.Name = "lblCaption238";
-            this.lblCaption238.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption238.TabIndex = 236;
-            this.lblCaption238.Text = "Що дозволяє визначити вантаж як фасований";
-            this.lblCaption238.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption238);
+            this.lblCaption236.Location = new System.Drawing.Point(530, 1759);
+            this.lblCaption236.Name = "lblCaption236";
+            this.lblCaption236.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption236.TabIndex = 234;
+            this.lblCaption236.Text = "Що дозволяє визначити вантаж як фасований";
+            this.lblCaption236.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption236);
             // 
             // tbPacketedGoods
             // 
             this.tbPacketedGoods.Location = new System.Drawing.Point(730, 1756);
             this.tbPacketedGoods.Name = "tbPacketedGoods";
             this.tbPacketedGoods.Size = new System.Drawing.Size(310, 20);
-            this.tbPacketedGoods.TabIndex = 237;
+            this.tbPacketedGoods.TabIndex = 235;
             this.tbPacketedGoods.Tag = "ID_PACKETED_GOODS";
             this.tbPacketedGoods.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbPacketedGoods);
             // 
-            // lblCaption240
+            // lblCaption238
             // 
-            this.lblCaption240.Location = new System.Drawing.Point(5, 1783);
-            this.lblCaption240.Name = "lblCaption240";
-            this.lblCaption240.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption240.TabIndex = 238;
-            this.lblCaption240.Text = "Код ГНВ вагона";
-            this.lblCaption240.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption240);
+            this.lblCaption238.Location = new System.Drawing.Point(5, 1783);
+            this.lblCaption238.Name = "lblCaption238";
+            this.lblCaption238.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption238.TabIndex = 236;
+            this.lblCaption238.Text = "Код ГНВ вагона";
+            this.lblCaption238.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption238);
             // 
             // tbWagonGnv
             // 
             this.tbWagonGnv.Location = new System.Drawing.Point(205, 1780);
             this.tbWagonGnv.Name = "tbWagonGnv";
             this.tbWagonGnv.Size = new System.Drawing.Size(280, 20);
-            this.tbWagonGnv.TabIndex = 239;
+            this.tbWagonGnv.TabIndex = 237;
             this.tbWagonGnv.Tag = "ID_WAGON_GNV";
             this.tbWagonGnv.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonGnv);
@@ -3380,7 +3352,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.btnWagonGnvBtn.Location = new System.Drawing.Point(488, 1780);
             this.btnWagonGnvBtn.Name = "btnWagonGnvBtn";
             this.btnWagonGnvBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnWagonGnvBtn.TabIndex = 240;
+            this.btnWagonGnvBtn.TabIndex = 238;
             this.btnWagonGnvBtn.Tag = "ID_WAGON_GNV_BTN";
             this.btnWagonGnvBtn.Text = "...";
             this.btnWagonGnvBtn.UseVisualStyleBackColor = true;
@@ -3391,7 +3363,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblWagonGngLbl.Location = new System.Drawing.Point(530, 1783);
             this.lblWagonGngLbl.Name = "lblWagonGngLbl";
             this.lblWagonGngLbl.Size = new System.Drawing.Size(515, 16);
-            this.lblWagonGngLbl.TabIndex = 241;
+            this.lblWagonGngLbl.TabIndex = 239;
             this.lblWagonGngLbl.Tag = "ID_WAGON_GNG_LBL";
             this.lblWagonGngLbl.Text = "ГНВ вагона";
             this.lblWagonGngLbl.AutoEllipsis = true;
@@ -3402,28 +3374,28 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblWagonEtsngLbl.Location = new System.Drawing.Point(5, 1807);
             this.lblWagonEtsngLbl.Name = "lblWagonEtsngLbl";
             this.lblWagonEtsngLbl.Size = new System.Drawing.Size(515, 16);
-            this.lblWagonEtsngLbl.TabIndex = 242;
+            this.lblWagonEtsngLbl.TabIndex = 240;
             this.lblWagonEtsngLbl.Tag = "ID_WAGON_ETSNG_LBL";
             this.lblWagonEtsngLbl.Text = "ЄТСНВ вагона";
             this.lblWagonEtsngLbl.AutoEllipsis = true;
             this.Controls.Add(this.lblWagonEtsngLbl);
             // 
-            // lblCaption245
+            // lblCaption243
             // 
-            this.lblCaption245.Location = new System.Drawing.Point(530, 1807);
-            this.lblCaption245.Name = "lblCaption245";
-            this.lblCaption245.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption245.TabIndex = 243;
-            this.lblCaption245.Text = "ЄТСНВ вагона";
-            this.lblCaption245.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption245);
+            this.lblCaption243.Location = new System.Drawing.Point(530, 1807);
+            this.lblCaption243.Name = "lblCaption243";
+            this.lblCaption243.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption243.TabIndex = 241;
+            this.lblCaption243.Text = "ЄТСНВ вагона";
+            this.lblCaption243.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption243);
             // 
             // tbWagonEtsng
             // 
             this.tbWagonEtsng.Location = new System.Drawing.Point(730, 1804);
             this.tbWagonEtsng.Name = "tbWagonEtsng";
             this.tbWagonEtsng.Size = new System.Drawing.Size(280, 20);
-            this.tbWagonEtsng.TabIndex = 244;
+            this.tbWagonEtsng.TabIndex = 242;
             this.tbWagonEtsng.Tag = "ID_WAGON_ETSNG";
             this.tbWagonEtsng.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonEtsng);
@@ -3433,7 +3405,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.btnWagonEtsngBtn.Location = new System.Drawing.Point(1013, 1804);
             this.btnWagonEtsngBtn.Name = "btnWagonEtsngBtn";
             this.btnWagonEtsngBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnWagonEtsngBtn.TabIndex = 245;
+            this.btnWagonEtsngBtn.TabIndex = 243;
             this.btnWagonEtsngBtn.Tag = "ID_WAGON_ETSNG_BTN";
             this.btnWagonEtsngBtn.Text = "...";
             this.btnWagonEtsngBtn.UseVisualStyleBackColor = true;
@@ -3444,7 +3416,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblScrapMetalOwnerLbl.Location = new System.Drawing.Point(5, 1831);
             this.lblScrapMetalOwnerLbl.Name = "lblScrapMetalOwnerLbl";
             this.lblScrapMetalOwnerLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblScrapMetalOwnerLbl.TabIndex = 246;
+            this.lblScrapMetalOwnerLbl.TabIndex = 244;
             this.lblScrapMetalOwnerLbl.Tag = "ID_SCRAP_METAL_OWNER_LBL";
             this.lblScrapMetalOwnerLbl.Text = "Власник металобрухту";
             this.lblScrapMetalOwnerLbl.AutoEllipsis = true;
@@ -3455,7 +3427,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.tbScrapMetalOwner.Location = new System.Drawing.Point(205, 1828);
             this.tbScrapMetalOwner.Name = "tbScrapMetalOwner";
             this.tbScrapMetalOwner.Size = new System.Drawing.Size(310, 20);
-            this.tbScrapMetalOwner.TabIndex = 247;
+            this.tbScrapMetalOwner.TabIndex = 245;
             this.tbScrapMetalOwner.Tag = "ID_SCRAP_METAL_OWNER";
             this.tbScrapMetalOwner.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbScrapMetalOwner);
@@ -3465,7 +3437,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblScrapMetalLbl.Location = new System.Drawing.Point(530, 1831);
             this.lblScrapMetalLbl.Name = "lblScrapMetalLbl";
             this.lblScrapMetalLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblScrapMetalLbl.TabIndex = 248;
+            this.lblScrapMetalLbl.TabIndex = 246;
             this.lblScrapMetalLbl.Tag = "ID_SCRAP_METAL_LBL";
             this.lblScrapMetalLbl.Text = "Код металобрухту";
             this.lblScrapMetalLbl.AutoEllipsis = true;
@@ -3476,7 +3448,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.tbScrapMetalCode.Location = new System.Drawing.Point(730, 1828);
             this.tbScrapMetalCode.Name = "tbScrapMetalCode";
             this.tbScrapMetalCode.Size = new System.Drawing.Size(280, 20);
-            this.tbScrapMetalCode.TabIndex = 249;
+            this.tbScrapMetalCode.TabIndex = 247;
             this.tbScrapMetalCode.Tag = "ID_SCRAP_METAL_CODE";
             this.tbScrapMetalCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbScrapMetalCode);
@@ -3486,28 +3458,28 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.btnScrapMetalBtn.Location = new System.Drawing.Point(1013, 1828);
             this.btnScrapMetalBtn.Name = "btnScrapMetalBtn";
             this.btnScrapMetalBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnScrapMetalBtn.TabIndex = 250;
+            this.btnScrapMetalBtn.TabIndex = 248;
             this.btnScrapMetalBtn.Tag = "ID_SCRAP_METAL_BTN";
             this.btnScrapMetalBtn.Text = "...";
             this.btnScrapMetalBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnScrapMetalBtn);
             // 
-            // lblCaption253
+            // lblCaption251
             // 
-            this.lblCaption253.Location = new System.Drawing.Point(5, 1855);
-            this.lblCaption253.Name = "lblCaption253";
-            this.lblCaption253.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption253.TabIndex = 251;
-            this.lblCaption253.Text = "Вид металобрухту";
-            this.lblCaption253.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption253);
+            this.lblCaption251.Location = new System.Drawing.Point(5, 1855);
+            this.lblCaption251.Name = "lblCaption251";
+            this.lblCaption251.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption251.TabIndex = 249;
+            this.lblCaption251.Text = "Вид металобрухту";
+            this.lblCaption251.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption251);
             // 
             // tbScrapMetalName
             // 
             this.tbScrapMetalName.Location = new System.Drawing.Point(205, 1852);
             this.tbScrapMetalName.Name = "tbScrapMetalName";
             this.tbScrapMetalName.Size = new System.Drawing.Size(310, 20);
-            this.tbScrapMetalName.TabIndex = 252;
+            this.tbScrapMetalName.TabIndex = 250;
             this.tbScrapMetalName.Tag = "ID_SCRAP_METAL_NAME";
             this.tbScrapMetalName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbScrapMetalName);
@@ -3517,7 +3489,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblCargoGnvLbl.Location = new System.Drawing.Point(530, 1855);
             this.lblCargoGnvLbl.Name = "lblCargoGnvLbl";
             this.lblCargoGnvLbl.Size = new System.Drawing.Size(515, 16);
-            this.lblCargoGnvLbl.TabIndex = 253;
+            this.lblCargoGnvLbl.TabIndex = 251;
             this.lblCargoGnvLbl.Tag = "ID_CARGO_GNV_LBL";
             this.lblCargoGnvLbl.Text = "Для виведення ГНВ вантажу";
             this.lblCargoGnvLbl.AutoEllipsis = true;
@@ -3528,7 +3500,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblGnvLbl.Location = new System.Drawing.Point(5, 1879);
             this.lblGnvLbl.Name = "lblGnvLbl";
             this.lblGnvLbl.Size = new System.Drawing.Size(515, 16);
-            this.lblGnvLbl.TabIndex = 254;
+            this.lblGnvLbl.TabIndex = 252;
             this.lblGnvLbl.Tag = "ID_GNV_LBL";
             this.lblGnvLbl.Text = "Рядка ГНВ";
             this.lblGnvLbl.AutoEllipsis = true;
@@ -3539,7 +3511,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblNhmLbl.Location = new System.Drawing.Point(530, 1879);
             this.lblNhmLbl.Name = "lblNhmLbl";
             this.lblNhmLbl.Size = new System.Drawing.Size(515, 16);
-            this.lblNhmLbl.TabIndex = 255;
+            this.lblNhmLbl.TabIndex = 253;
             this.lblNhmLbl.Tag = "ID_NHM_LBL";
             this.lblNhmLbl.Text = "Рядка НГМ";
             this.lblNhmLbl.AutoEllipsis = true;
@@ -3550,31 +3522,31 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblPackingLbl.Location = new System.Drawing.Point(5, 1903);
             this.lblPackingLbl.Name = "lblPackingLbl";
             this.lblPackingLbl.Size = new System.Drawing.Size(515, 16);
-            this.lblPackingLbl.TabIndex = 256;
+            this.lblPackingLbl.TabIndex = 254;
             this.lblPackingLbl.Tag = "ID_PACKING_LBL";
             this.lblPackingLbl.Text = "Рядка упаковка";
             this.lblPackingLbl.AutoEllipsis = true;
             this.Controls.Add(this.lblPackingLbl);
             // 
-            // lblTitle259
+            // lblTitle257
             // 
-            this.lblTitle259.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle259.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle259.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle259.ForeColor = System.Drawing.Color.White;
-            this.lblTitle259.Location = new System.Drawing.Point(0, 1930);
-            this.lblTitle259.Name = "lblTitle259";
-            this.lblTitle259.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle259.Text = "Документ ЕЗН";
-            this.lblTitle259.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle259);
+            this.lblTitle257.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle257.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle257.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle257.ForeColor = System.Drawing.Color.White;
+            this.lblTitle257.Location = new System.Drawing.Point(0, 1930);
+            this.lblTitle257.Name = "lblTitle257";
+            this.lblTitle257.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle257.Text = "Документ ЕЗН";
+            this.lblTitle257.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle257);
             // 
             // pnlEznPanel
             // 
             this.pnlEznPanel.Location = new System.Drawing.Point(5, 1954);
             this.pnlEznPanel.Name = "pnlEznPanel";
             this.pnlEznPanel.Size = new System.Drawing.Size(1040, 10);
-            this.pnlEznPanel.TabIndex = 257;
+            this.pnlEznPanel.TabIndex = 255;
             this.pnlEznPanel.Tag = "ID_EZN_PANEL";
             this.Controls.Add(this.pnlEznPanel);
             // 
@@ -3583,7 +3555,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblEznDateLbl.Location = new System.Drawing.Point(5, 5);
             this.lblEznDateLbl.Name = "lblEznDateLbl";
             this.lblEznDateLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblEznDateLbl.TabIndex = 258;
+            this.lblEznDateLbl.TabIndex = 256;
             this.lblEznDateLbl.Tag = "ID_EZN_DATE_LBL";
             this.lblEznDateLbl.Text = "Дата документа ЕЗН";
             this.lblEznDateLbl.AutoEllipsis = true;
@@ -3594,7 +3566,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.dtpEznDate.Location = new System.Drawing.Point(205, 2);
             this.dtpEznDate.Name = "dtpEznDate";
             this.dtpEznDate.Size = new System.Drawing.Size(305, 20);
-            this.dtpEznDate.TabIndex = 259;
+            this.dtpEznDate.TabIndex = 257;
             this.dtpEznDate.Tag = "ID_EZN_DATE";
             this.dtpEznDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpEznDate.ShowCheckBox = true;
@@ -3605,7 +3577,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblEznNumberLbl.Location = new System.Drawing.Point(525, 5);
             this.lblEznNumberLbl.Name = "lblEznNumberLbl";
             this.lblEznNumberLbl.Size = new System.Drawing.Size(510, 16);
-            this.lblEznNumberLbl.TabIndex = 260;
+            this.lblEznNumberLbl.TabIndex = 258;
             this.lblEznNumberLbl.Tag = "ID_EZN_NUMBER_LBL";
             this.lblEznNumberLbl.Text = "Номера документа ЕЗН";
             this.lblEznNumberLbl.AutoEllipsis = true;
@@ -3616,92 +3588,92 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblEznLbl.Location = new System.Drawing.Point(5, 29);
             this.lblEznLbl.Name = "lblEznLbl";
             this.lblEznLbl.Size = new System.Drawing.Size(510, 16);
-            this.lblEznLbl.TabIndex = 261;
+            this.lblEznLbl.TabIndex = 259;
             this.lblEznLbl.Tag = "ID_EZN_LBL";
             this.lblEznLbl.Text = "Документа ЕЗН";
             this.lblEznLbl.AutoEllipsis = true;
             this.Controls.Add(this.lblEznLbl);
             // 
-            // lblCaption265
+            // lblCaption263
             // 
-            this.lblCaption265.Location = new System.Drawing.Point(525, 29);
-            this.lblCaption265.Name = "lblCaption265";
-            this.lblCaption265.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption265.TabIndex = 262;
-            this.lblCaption265.Text = "Код документа ЕЗН";
-            this.lblCaption265.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption265);
+            this.lblCaption263.Location = new System.Drawing.Point(525, 29);
+            this.lblCaption263.Name = "lblCaption263";
+            this.lblCaption263.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption263.TabIndex = 260;
+            this.lblCaption263.Text = "Код документа ЕЗН";
+            this.lblCaption263.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption263);
             // 
             // tbEznCode
             // 
             this.tbEznCode.Location = new System.Drawing.Point(725, 26);
             this.tbEznCode.Name = "tbEznCode";
             this.tbEznCode.Size = new System.Drawing.Size(305, 20);
-            this.tbEznCode.TabIndex = 263;
+            this.tbEznCode.TabIndex = 261;
             this.tbEznCode.Tag = "ID_EZN_CODE";
             this.tbEznCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbEznCode);
             // 
-            // lblCaption267
+            // lblCaption265
             // 
-            this.lblCaption267.Location = new System.Drawing.Point(5, 53);
-            this.lblCaption267.Name = "lblCaption267";
-            this.lblCaption267.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption267.TabIndex = 264;
-            this.lblCaption267.Text = "Рік документа ЕЗН";
-            this.lblCaption267.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption267);
+            this.lblCaption265.Location = new System.Drawing.Point(5, 53);
+            this.lblCaption265.Name = "lblCaption265";
+            this.lblCaption265.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption265.TabIndex = 262;
+            this.lblCaption265.Text = "Рік документа ЕЗН";
+            this.lblCaption265.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption265);
             // 
             // tbEznYear
             // 
             this.tbEznYear.Location = new System.Drawing.Point(205, 50);
             this.tbEznYear.Name = "tbEznYear";
             this.tbEznYear.Size = new System.Drawing.Size(305, 20);
-            this.tbEznYear.TabIndex = 265;
+            this.tbEznYear.TabIndex = 263;
             this.tbEznYear.Tag = "ID_EZN_YEAR";
             this.tbEznYear.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbEznYear);
             // 
-            // lblCaption269
+            // lblCaption267
             // 
-            this.lblCaption269.Location = new System.Drawing.Point(525, 53);
-            this.lblCaption269.Name = "lblCaption269";
-            this.lblCaption269.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption269.TabIndex = 266;
-            this.lblCaption269.Text = "Номера документа ЕЗН";
-            this.lblCaption269.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption269);
+            this.lblCaption267.Location = new System.Drawing.Point(525, 53);
+            this.lblCaption267.Name = "lblCaption267";
+            this.lblCaption267.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption267.TabIndex = 264;
+            this.lblCaption267.Text = "Номера документа ЕЗН";
+            this.lblCaption267.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption267);
             // 
             // tbEznNumber
             // 
             this.tbEznNumber.Location = new System.Drawing.Point(725, 50);
             this.tbEznNumber.Name = "tbEznNumber";
             this.tbEznNumber.Size = new System.Drawing.Size(305, 20);
-            this.tbEznNumber.TabIndex = 267;
+            this.tbEznNumber.TabIndex = 265;
             this.tbEznNumber.Tag = "ID_EZN_NUMBER";
             this.tbEznNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbEznNumber);
             this.pnlEznPanel.Size = new System.Drawing.Size(1040, 76);
             // 
-            // lblTitle271
+            // lblTitle269
             // 
-            this.lblTitle271.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle271.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle271.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle271.ForeColor = System.Drawing.Color.White;
-            this.lblTitle271.Location = new System.Drawing.Point(0, 2040);
-            this.lblTitle271.Name = "lblTitle271";
-            this.lblTitle271.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle271.Text = "Інші відомості";
-            this.lblTitle271.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle271);
+            this.lblTitle269.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle269.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle269.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle269.ForeColor = System.Drawing.Color.White;
+            this.lblTitle269.Location = new System.Drawing.Point(0, 2040);
+            this.lblTitle269.Name = "lblTitle269";
+            this.lblTitle269.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle269.Text = "Інші відомості";
+            this.lblTitle269.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle269);
             // 
             // lblPlaceRegistrationLbl
             // 
             this.lblPlaceRegistrationLbl.Location = new System.Drawing.Point(5, 2067);
             this.lblPlaceRegistrationLbl.Name = "lblPlaceRegistrationLbl";
             this.lblPlaceRegistrationLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblPlaceRegistrationLbl.TabIndex = 268;
+            this.lblPlaceRegistrationLbl.TabIndex = 266;
             this.lblPlaceRegistrationLbl.Tag = "ID_PLACE_REGISTRATION_LBL";
             this.lblPlaceRegistrationLbl.Text = "Місця реєстрації";
             this.lblPlaceRegistrationLbl.AutoEllipsis = true;
@@ -3712,7 +3684,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.tbPlaceRegistration.Location = new System.Drawing.Point(205, 2064);
             this.tbPlaceRegistration.Name = "tbPlaceRegistration";
             this.tbPlaceRegistration.Size = new System.Drawing.Size(310, 20);
-            this.tbPlaceRegistration.TabIndex = 269;
+            this.tbPlaceRegistration.TabIndex = 267;
             this.tbPlaceRegistration.Tag = "ID_PLACE_REGISTRATION";
             this.tbPlaceRegistration.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbPlaceRegistration);
@@ -3722,7 +3694,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblPlaceRegistrationGerLbl.Location = new System.Drawing.Point(530, 2067);
             this.lblPlaceRegistrationGerLbl.Name = "lblPlaceRegistrationGerLbl";
             this.lblPlaceRegistrationGerLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblPlaceRegistrationGerLbl.TabIndex = 270;
+            this.lblPlaceRegistrationGerLbl.TabIndex = 268;
             this.lblPlaceRegistrationGerLbl.Tag = "ID_PLACE_REGISTRATION_GER_LBL";
             this.lblPlaceRegistrationGerLbl.Text = "Місця реєстрації за німецькою";
             this.lblPlaceRegistrationGerLbl.AutoEllipsis = true;
@@ -3733,7 +3705,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.tbPlaceRegistrationGer.Location = new System.Drawing.Point(730, 2064);
             this.tbPlaceRegistrationGer.Name = "tbPlaceRegistrationGer";
             this.tbPlaceRegistrationGer.Size = new System.Drawing.Size(310, 20);
-            this.tbPlaceRegistrationGer.TabIndex = 271;
+            this.tbPlaceRegistrationGer.TabIndex = 269;
             this.tbPlaceRegistrationGer.Tag = "ID_PLACE_REGISTRATION_GER";
             this.tbPlaceRegistrationGer.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbPlaceRegistrationGer);
@@ -3743,7 +3715,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblCalcReasonLbl.Location = new System.Drawing.Point(5, 2091);
             this.lblCalcReasonLbl.Name = "lblCalcReasonLbl";
             this.lblCalcReasonLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblCalcReasonLbl.TabIndex = 272;
+            this.lblCalcReasonLbl.TabIndex = 270;
             this.lblCalcReasonLbl.Tag = "CALC_REASON_LBL";
             this.lblCalcReasonLbl.Text = "Перерахунок корр.. з - за";
             this.lblCalcReasonLbl.AutoEllipsis = true;
@@ -3754,7 +3726,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.tbCalcReason.Location = new System.Drawing.Point(205, 2088);
             this.tbCalcReason.Name = "tbCalcReason";
             this.tbCalcReason.Size = new System.Drawing.Size(310, 20);
-            this.tbCalcReason.TabIndex = 273;
+            this.tbCalcReason.TabIndex = 271;
             this.tbCalcReason.Tag = "CALC_REASON";
             this.tbCalcReason.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCalcReason);
@@ -3764,7 +3736,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblRedepartureLbl.Location = new System.Drawing.Point(530, 2091);
             this.lblRedepartureLbl.Name = "lblRedepartureLbl";
             this.lblRedepartureLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblRedepartureLbl.TabIndex = 274;
+            this.lblRedepartureLbl.TabIndex = 272;
             this.lblRedepartureLbl.Tag = "ID_REDEPARTURE_LBL";
             this.lblRedepartureLbl.Text = "Код місця заявленої видачі порожніх вагонів після вивантаження";
             this.lblRedepartureLbl.AutoEllipsis = true;
@@ -3775,7 +3747,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.tbRedepartureCode.Location = new System.Drawing.Point(730, 2088);
             this.tbRedepartureCode.Name = "tbRedepartureCode";
             this.tbRedepartureCode.Size = new System.Drawing.Size(280, 20);
-            this.tbRedepartureCode.TabIndex = 275;
+            this.tbRedepartureCode.TabIndex = 273;
             this.tbRedepartureCode.Tag = "ID_REDEPARTURE_CODE";
             this.tbRedepartureCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRedepartureCode);
@@ -3785,28 +3757,28 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.btnRedepartureBtn.Location = new System.Drawing.Point(1013, 2088);
             this.btnRedepartureBtn.Name = "btnRedepartureBtn";
             this.btnRedepartureBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnRedepartureBtn.TabIndex = 276;
+            this.btnRedepartureBtn.TabIndex = 274;
             this.btnRedepartureBtn.Tag = "ID_REDEPARTURE_BTN";
             this.btnRedepartureBtn.Text = "...";
             this.btnRedepartureBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnRedepartureBtn);
             // 
-            // lblCaption281
+            // lblCaption279
             // 
-            this.lblCaption281.Location = new System.Drawing.Point(5, 2115);
-            this.lblCaption281.Name = "lblCaption281";
-            this.lblCaption281.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption281.TabIndex = 277;
-            this.lblCaption281.Text = "Місця заявленої видачі порожніх вагонів після вивантаження на нім";
-            this.lblCaption281.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption281);
+            this.lblCaption279.Location = new System.Drawing.Point(5, 2115);
+            this.lblCaption279.Name = "lblCaption279";
+            this.lblCaption279.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption279.TabIndex = 275;
+            this.lblCaption279.Text = "Місця заявленої видачі порожніх вагонів після вивантаження на нім";
+            this.lblCaption279.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption279);
             // 
             // tbRedepartureNameGer
             // 
             this.tbRedepartureNameGer.Location = new System.Drawing.Point(205, 2112);
             this.tbRedepartureNameGer.Name = "tbRedepartureNameGer";
             this.tbRedepartureNameGer.Size = new System.Drawing.Size(310, 20);
-            this.tbRedepartureNameGer.TabIndex = 278;
+            this.tbRedepartureNameGer.TabIndex = 276;
             this.tbRedepartureNameGer.Tag = "ID_REDEPARTURE_NAME_GER";
             this.tbRedepartureNameGer.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRedepartureNameGer);
@@ -3816,7 +3788,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblCustomsRegistrationLbl.Location = new System.Drawing.Point(530, 2115);
             this.lblCustomsRegistrationLbl.Name = "lblCustomsRegistrationLbl";
             this.lblCustomsRegistrationLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblCustomsRegistrationLbl.TabIndex = 279;
+            this.lblCustomsRegistrationLbl.TabIndex = 277;
             this.lblCustomsRegistrationLbl.Tag = "ID_CUSTOMS_REGISTRATION_LBL";
             this.lblCustomsRegistrationLbl.Text = "Місця митного оформлення при вивезенні";
             this.lblCustomsRegistrationLbl.AutoEllipsis = true;
@@ -3827,7 +3799,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.tbCustomsRegistrationCode.Location = new System.Drawing.Point(730, 2112);
             this.tbCustomsRegistrationCode.Name = "tbCustomsRegistrationCode";
             this.tbCustomsRegistrationCode.Size = new System.Drawing.Size(280, 20);
-            this.tbCustomsRegistrationCode.TabIndex = 280;
+            this.tbCustomsRegistrationCode.TabIndex = 278;
             this.tbCustomsRegistrationCode.Tag = "ID_CUSTOMS_REGISTRATION_CODE";
             this.tbCustomsRegistrationCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCustomsRegistrationCode);
@@ -3837,7 +3809,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.btnCustomsRegistrationBtn.Location = new System.Drawing.Point(1013, 2112);
             this.btnCustomsRegistrationBtn.Name = "btnCustomsRegistrationBtn";
             this.btnCustomsRegistrationBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnCustomsRegistrationBtn.TabIndex = 281;
+            this.btnCustomsRegistrationBtn.TabIndex = 279;
             this.btnCustomsRegistrationBtn.Tag = "ID_CUSTOMS_REGISTRATION_BTN";
             this.btnCustomsRegistrationBtn.Text = "...";
             this.btnCustomsRegistrationBtn.UseVisualStyleBackColor = true;
@@ -3848,7 +3820,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblCustomsRegistrationGerLbl.Location = new System.Drawing.Point(5, 2139);
             this.lblCustomsRegistrationGerLbl.Name = "lblCustomsRegistrationGerLbl";
             this.lblCustomsRegistrationGerLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblCustomsRegistrationGerLbl.TabIndex = 282;
+            this.lblCustomsRegistrationGerLbl.TabIndex = 280;
             this.lblCustomsRegistrationGerLbl.Tag = "ID_CUSTOMS_REGISTRATION_GER_LBL";
             this.lblCustomsRegistrationGerLbl.Text = "Місця митного оформлення при вивезенні на нім";
             this.lblCustomsRegistrationGerLbl.AutoEllipsis = true;
@@ -3859,7 +3831,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.tbCustomsRegistrationGer.Location = new System.Drawing.Point(205, 2136);
             this.tbCustomsRegistrationGer.Name = "tbCustomsRegistrationGer";
             this.tbCustomsRegistrationGer.Size = new System.Drawing.Size(310, 20);
-            this.tbCustomsRegistrationGer.TabIndex = 283;
+            this.tbCustomsRegistrationGer.TabIndex = 281;
             this.tbCustomsRegistrationGer.Tag = "ID_CUSTOMS_REGISTRATION_GER";
             this.tbCustomsRegistrationGer.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCustomsRegistrationGer);
@@ -3869,7 +3841,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblArrivalPlaceLbl.Location = new System.Drawing.Point(530, 2139);
             this.lblArrivalPlaceLbl.Name = "lblArrivalPlaceLbl";
             this.lblArrivalPlaceLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblArrivalPlaceLbl.TabIndex = 284;
+            this.lblArrivalPlaceLbl.TabIndex = 282;
             this.lblArrivalPlaceLbl.Tag = "ID_ARRIVAL_PLACE_LBL";
             this.lblArrivalPlaceLbl.Text = "Код вибору місця прибуття";
             this.lblArrivalPlaceLbl.AutoEllipsis = true;
@@ -3880,7 +3852,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.tbArrivalPlaceCode.Location = new System.Drawing.Point(730, 2136);
             this.tbArrivalPlaceCode.Name = "tbArrivalPlaceCode";
             this.tbArrivalPlaceCode.Size = new System.Drawing.Size(280, 20);
-            this.tbArrivalPlaceCode.TabIndex = 285;
+            this.tbArrivalPlaceCode.TabIndex = 283;
             this.tbArrivalPlaceCode.Tag = "ID_ARRIVAL_PLACE_CODE";
             this.tbArrivalPlaceCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbArrivalPlaceCode);
@@ -3890,7 +3862,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.btnArrivalPlaceBtn.Location = new System.Drawing.Point(1013, 2136);
             this.btnArrivalPlaceBtn.Name = "btnArrivalPlaceBtn";
             this.btnArrivalPlaceBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnArrivalPlaceBtn.TabIndex = 286;
+            this.btnArrivalPlaceBtn.TabIndex = 284;
             this.btnArrivalPlaceBtn.Tag = "ID_ARRIVAL_PLACE_BTN";
             this.btnArrivalPlaceBtn.Text = "...";
             this.btnArrivalPlaceBtn.UseVisualStyleBackColor = true;
@@ -3901,7 +3873,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblArrivalPlaceGerLbl.Location = new System.Drawing.Point(5, 2163);
             this.lblArrivalPlaceGerLbl.Name = "lblArrivalPlaceGerLbl";
             this.lblArrivalPlaceGerLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblArrivalPlaceGerLbl.TabIndex = 287;
+            this.lblArrivalPlaceGerLbl.TabIndex = 285;
             this.lblArrivalPlaceGerLbl.Tag = "ID_ARRIVAL_PLACE_GER_LBL";
             this.lblArrivalPlaceGerLbl.Text = "Місця прибуття за німецькою";
             this.lblArrivalPlaceGerLbl.AutoEllipsis = true;
@@ -3912,27 +3884,27 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.tbArrivalPlaceGer.Location = new System.Drawing.Point(205, 2160);
             this.tbArrivalPlaceGer.Name = "tbArrivalPlaceGer";
             this.tbArrivalPlaceGer.Size = new System.Drawing.Size(310, 20);
-            this.tbArrivalPlaceGer.TabIndex = 288;
+            this.tbArrivalPlaceGer.TabIndex = 286;
             this.tbArrivalPlaceGer.Tag = "ID_ARRIVAL_PLACE_GER";
             this.tbArrivalPlaceGer.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbArrivalPlaceGer);
             // 
-            // lblCaption293
+            // lblCaption291
             // 
-            this.lblCaption293.Location = new System.Drawing.Point(530, 2163);
-            this.lblCaption293.Name = "lblCaption293";
-            this.lblCaption293.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption293.TabIndex = 289;
-            this.lblCaption293.Text = "Вагон густина при 20°";
-            this.lblCaption293.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption293);
+            this.lblCaption291.Location = new System.Drawing.Point(530, 2163);
+            this.lblCaption291.Name = "lblCaption291";
+            this.lblCaption291.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption291.TabIndex = 287;
+            this.lblCaption291.Text = "Вагон густина при 20°";
+            this.lblCaption291.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption291);
             // 
             // tbWagonDensity20deg
             // 
             this.tbWagonDensity20deg.Location = new System.Drawing.Point(730, 2160);
             this.tbWagonDensity20deg.Name = "tbWagonDensity20deg";
             this.tbWagonDensity20deg.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonDensity20deg.TabIndex = 290;
+            this.tbWagonDensity20deg.TabIndex = 288;
             this.tbWagonDensity20deg.Tag = "ID_WAGON_DENSITY20DEG";
             this.tbWagonDensity20deg.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonDensity20deg);
@@ -3942,28 +3914,28 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblWagonDensity20degLabel.Location = new System.Drawing.Point(5, 2187);
             this.lblWagonDensity20degLabel.Name = "lblWagonDensity20degLabel";
             this.lblWagonDensity20degLabel.Size = new System.Drawing.Size(515, 16);
-            this.lblWagonDensity20degLabel.TabIndex = 291;
+            this.lblWagonDensity20degLabel.TabIndex = 289;
             this.lblWagonDensity20degLabel.Tag = "ID_WAGON_DENSITY20DEG_LABEL";
             this.lblWagonDensity20degLabel.Text = "Вагон густина при 20°";
             this.lblWagonDensity20degLabel.AutoEllipsis = true;
             this.Controls.Add(this.lblWagonDensity20degLabel);
             // 
-            // lblCaption296
+            // lblCaption294
             // 
-            this.lblCaption296.Location = new System.Drawing.Point(530, 2187);
-            this.lblCaption296.Name = "lblCaption296";
-            this.lblCaption296.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption296.TabIndex = 292;
-            this.lblCaption296.Text = "Вагон рівень води";
-            this.lblCaption296.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption296);
+            this.lblCaption294.Location = new System.Drawing.Point(530, 2187);
+            this.lblCaption294.Name = "lblCaption294";
+            this.lblCaption294.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption294.TabIndex = 290;
+            this.lblCaption294.Text = "Вагон рівень води";
+            this.lblCaption294.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption294);
             // 
             // tbWagonWaterlevel
             // 
             this.tbWagonWaterlevel.Location = new System.Drawing.Point(730, 2184);
             this.tbWagonWaterlevel.Name = "tbWagonWaterlevel";
             this.tbWagonWaterlevel.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonWaterlevel.TabIndex = 293;
+            this.tbWagonWaterlevel.TabIndex = 291;
             this.tbWagonWaterlevel.Tag = "ID_WAGON_WATERLEVEL";
             this.tbWagonWaterlevel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonWaterlevel);
@@ -3973,28 +3945,28 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblWagonWaterlevelLabel.Location = new System.Drawing.Point(5, 2211);
             this.lblWagonWaterlevelLabel.Name = "lblWagonWaterlevelLabel";
             this.lblWagonWaterlevelLabel.Size = new System.Drawing.Size(515, 16);
-            this.lblWagonWaterlevelLabel.TabIndex = 294;
+            this.lblWagonWaterlevelLabel.TabIndex = 292;
             this.lblWagonWaterlevelLabel.Tag = "ID_WAGON_WATERLEVEL_LABEL";
             this.lblWagonWaterlevelLabel.Text = "Вагон рівень води";
             this.lblWagonWaterlevelLabel.AutoEllipsis = true;
             this.Controls.Add(this.lblWagonWaterlevelLabel);
             // 
-            // lblCaption299
+            // lblCaption297
             // 
-            this.lblCaption299.Location = new System.Drawing.Point(530, 2211);
-            this.lblCaption299.Name = "lblCaption299";
-            this.lblCaption299.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption299.TabIndex = 295;
-            this.lblCaption299.Text = "Вагон баласт";
-            this.lblCaption299.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption299);
+            this.lblCaption297.Location = new System.Drawing.Point(530, 2211);
+            this.lblCaption297.Name = "lblCaption297";
+            this.lblCaption297.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption297.TabIndex = 293;
+            this.lblCaption297.Text = "Вагон баласт";
+            this.lblCaption297.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption297);
             // 
             // tbWagonBalast
             // 
             this.tbWagonBalast.Location = new System.Drawing.Point(730, 2208);
             this.tbWagonBalast.Name = "tbWagonBalast";
             this.tbWagonBalast.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonBalast.TabIndex = 296;
+            this.tbWagonBalast.TabIndex = 294;
             this.tbWagonBalast.Tag = "ID_WAGON_BALAST";
             this.tbWagonBalast.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonBalast);
@@ -4004,7 +3976,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblWagonBalastLabel.Location = new System.Drawing.Point(5, 2235);
             this.lblWagonBalastLabel.Name = "lblWagonBalastLabel";
             this.lblWagonBalastLabel.Size = new System.Drawing.Size(515, 16);
-            this.lblWagonBalastLabel.TabIndex = 297;
+            this.lblWagonBalastLabel.TabIndex = 295;
             this.lblWagonBalastLabel.Tag = "ID_WAGON_BALAST_LABEL";
             this.lblWagonBalastLabel.Text = "Вагон баласт";
             this.lblWagonBalastLabel.AutoEllipsis = true;
@@ -4015,7 +3987,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblWagonLoadingHeightLbl.Location = new System.Drawing.Point(530, 2235);
             this.lblWagonLoadingHeightLbl.Name = "lblWagonLoadingHeightLbl";
             this.lblWagonLoadingHeightLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblWagonLoadingHeightLbl.TabIndex = 298;
+            this.lblWagonLoadingHeightLbl.TabIndex = 296;
             this.lblWagonLoadingHeightLbl.Tag = "ID_WAGON_LOADING_HEIGHT_LBL";
             this.lblWagonLoadingHeightLbl.Text = "Вагон навантаження висота";
             this.lblWagonLoadingHeightLbl.AutoEllipsis = true;
@@ -4026,7 +3998,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.tbWagonLoadingHeight.Location = new System.Drawing.Point(730, 2232);
             this.tbWagonLoadingHeight.Name = "tbWagonLoadingHeight";
             this.tbWagonLoadingHeight.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonLoadingHeight.TabIndex = 299;
+            this.tbWagonLoadingHeight.TabIndex = 297;
             this.tbWagonLoadingHeight.Tag = "ID_WAGON_LOADING_HEIGHT";
             this.tbWagonLoadingHeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonLoadingHeight);
@@ -4036,7 +4008,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblWagonTemperatureLbl.Location = new System.Drawing.Point(5, 2259);
             this.lblWagonTemperatureLbl.Name = "lblWagonTemperatureLbl";
             this.lblWagonTemperatureLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblWagonTemperatureLbl.TabIndex = 300;
+            this.lblWagonTemperatureLbl.TabIndex = 298;
             this.lblWagonTemperatureLbl.Tag = "ID_WAGON_TEMPERATURE_LBL";
             this.lblWagonTemperatureLbl.Text = "Вагон температура";
             this.lblWagonTemperatureLbl.AutoEllipsis = true;
@@ -4047,7 +4019,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.tbWagonTemperature.Location = new System.Drawing.Point(205, 2256);
             this.tbWagonTemperature.Name = "tbWagonTemperature";
             this.tbWagonTemperature.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonTemperature.TabIndex = 301;
+            this.tbWagonTemperature.TabIndex = 299;
             this.tbWagonTemperature.Tag = "ID_WAGON_TEMPERATURE";
             this.tbWagonTemperature.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonTemperature);
@@ -4057,7 +4029,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblWagonDensityLbl.Location = new System.Drawing.Point(530, 2259);
             this.lblWagonDensityLbl.Name = "lblWagonDensityLbl";
             this.lblWagonDensityLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblWagonDensityLbl.TabIndex = 302;
+            this.lblWagonDensityLbl.TabIndex = 300;
             this.lblWagonDensityLbl.Tag = "ID_WAGON_DENSITY_LBL";
             this.lblWagonDensityLbl.Text = "Вагон густина";
             this.lblWagonDensityLbl.AutoEllipsis = true;
@@ -4068,27 +4040,27 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.tbWagonDensity.Location = new System.Drawing.Point(730, 2256);
             this.tbWagonDensity.Name = "tbWagonDensity";
             this.tbWagonDensity.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonDensity.TabIndex = 303;
+            this.tbWagonDensity.TabIndex = 301;
             this.tbWagonDensity.Tag = "ID_WAGON_DENSITY";
             this.tbWagonDensity.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonDensity);
             // 
-            // lblCaption308
+            // lblCaption306
             // 
-            this.lblCaption308.Location = new System.Drawing.Point(5, 2283);
-            this.lblCaption308.Name = "lblCaption308";
-            this.lblCaption308.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption308.TabIndex = 304;
-            this.lblCaption308.Text = "Номер планового завдання";
-            this.lblCaption308.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption308);
+            this.lblCaption306.Location = new System.Drawing.Point(5, 2283);
+            this.lblCaption306.Name = "lblCaption306";
+            this.lblCaption306.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption306.TabIndex = 302;
+            this.lblCaption306.Text = "Номер планового завдання";
+            this.lblCaption306.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption306);
             // 
             // tbPlanNum
             // 
             this.tbPlanNum.Location = new System.Drawing.Point(205, 2280);
             this.tbPlanNum.Name = "tbPlanNum";
             this.tbPlanNum.Size = new System.Drawing.Size(310, 20);
-            this.tbPlanNum.TabIndex = 305;
+            this.tbPlanNum.TabIndex = 303;
             this.tbPlanNum.Tag = "ID_PLAN_NUM";
             this.tbPlanNum.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbPlanNum);
@@ -4097,10 +4069,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             this.btnLoadNumBtn.Location = new System.Drawing.Point(730, 2280);
             this.btnLoadNumBtn.Name = "btnLoadNumBtn";
-            this.btnLoadNumBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnLoadNumBtn.TabIndex = 306;
+            this.btnLoadNumBtn.Size = new System.Drawing.Size(220, 22);
+            this.btnLoadNumBtn.TabIndex = 304;
             this.btnLoadNumBtn.Tag = "ID_LOAD_NUM_BTN";
-            this.btnLoadNumBtn.Text = "...";
+            this.btnLoadNumBtn.Text = "Завантаження наряду при роботі з е - підписом";
             this.btnLoadNumBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnLoadNumBtn);
             // 
@@ -4108,100 +4080,73 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             this.btnDeleteLoadNumBtn.Location = new System.Drawing.Point(205, 2304);
             this.btnDeleteLoadNumBtn.Name = "btnDeleteLoadNumBtn";
-            this.btnDeleteLoadNumBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnDeleteLoadNumBtn.TabIndex = 307;
+            this.btnDeleteLoadNumBtn.Size = new System.Drawing.Size(220, 22);
+            this.btnDeleteLoadNumBtn.TabIndex = 305;
             this.btnDeleteLoadNumBtn.Tag = "ID_DELETE_LOAD_NUM_BTN";
-            this.btnDeleteLoadNumBtn.Text = "...";
+            this.btnDeleteLoadNumBtn.Text = "Очищення завантаження наряду при роботі з е - підписом";
             this.btnDeleteLoadNumBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnDeleteLoadNumBtn);
             // 
-            // lblCaption312
+            // btnFioSelect
             // 
-            this.lblCaption312.Location = new System.Drawing.Point(530, 2307);
-            this.lblCaption312.Name = "lblCaption312";
-            this.lblCaption312.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption312.TabIndex = 308;
-            this.lblCaption312.Text = "ПІБ";
-            this.lblCaption312.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption312);
+            this.btnFioSelect.Location = new System.Drawing.Point(730, 2304);
+            this.btnFioSelect.Name = "btnFioSelect";
+            this.btnFioSelect.Size = new System.Drawing.Size(220, 22);
+            this.btnFioSelect.TabIndex = 306;
+            this.btnFioSelect.Tag = "ID_FIO_SELECT";
+            this.btnFioSelect.Text = "ПІБ";
+            this.btnFioSelect.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnFioSelect);
             // 
-            // tbFioSelect
+            // btnFioAdd
             // 
-            this.tbFioSelect.Location = new System.Drawing.Point(730, 2304);
-            this.tbFioSelect.Name = "tbFioSelect";
-            this.tbFioSelect.Size = new System.Drawing.Size(310, 20);
-            this.tbFioSelect.TabIndex = 309;
-            this.tbFioSelect.Tag = "ID_FIO_SELECT";
-            this.tbFioSelect.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbFioSelect);
+            this.btnFioAdd.Location = new System.Drawing.Point(205, 2328);
+            this.btnFioAdd.Name = "btnFioAdd";
+            this.btnFioAdd.Size = new System.Drawing.Size(220, 22);
+            this.btnFioAdd.TabIndex = 307;
+            this.btnFioAdd.Tag = "ID_FIO_ADD";
+            this.btnFioAdd.Text = "Додавання ПІБ";
+            this.btnFioAdd.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnFioAdd);
             // 
-            // lblCaption314
+            // btnReceiverAdd
             // 
-            this.lblCaption314.Location = new System.Drawing.Point(5, 2331);
-            this.lblCaption314.Name = "lblCaption314";
-            this.lblCaption314.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption314.TabIndex = 310;
-            this.lblCaption314.Text = "Додавання ПІБ";
-            this.lblCaption314.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption314);
-            // 
-            // tbFioAdd
-            // 
-            this.tbFioAdd.Location = new System.Drawing.Point(205, 2328);
-            this.tbFioAdd.Name = "tbFioAdd";
-            this.tbFioAdd.Size = new System.Drawing.Size(310, 20);
-            this.tbFioAdd.TabIndex = 311;
-            this.tbFioAdd.Tag = "ID_FIO_ADD";
-            this.tbFioAdd.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbFioAdd);
-            // 
-            // lblCaption316
-            // 
-            this.lblCaption316.Location = new System.Drawing.Point(530, 2331);
-            this.lblCaption316.Name = "lblCaption316";
-            this.lblCaption316.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption316.TabIndex = 312;
-            this.lblCaption316.Text = "Додавання вантажоодержувача";
-            this.lblCaption316.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption316);
-            // 
-            // tbReceiverAdd
-            // 
-            this.tbReceiverAdd.Location = new System.Drawing.Point(730, 2328);
-            this.tbReceiverAdd.Name = "tbReceiverAdd";
-            this.tbReceiverAdd.Size = new System.Drawing.Size(310, 20);
-            this.tbReceiverAdd.TabIndex = 313;
-            this.tbReceiverAdd.Tag = "ID_RECEIVER_ADD";
-            this.tbReceiverAdd.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbReceiverAdd);
+            this.btnReceiverAdd.Location = new System.Drawing.Point(730, 2328);
+            this.btnReceiverAdd.Name = "btnReceiverAdd";
+            this.btnReceiverAdd.Size = new System.Drawing.Size(220, 22);
+            this.btnReceiverAdd.TabIndex = 308;
+            this.btnReceiverAdd.Tag = "ID_RECEIVER_ADD";
+            this.btnReceiverAdd.Text = "Додавання вантажоодержувача";
+            this.btnReceiverAdd.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnReceiverAdd);
             // 
             // btnRecipientBtn
             // 
             this.btnRecipientBtn.Location = new System.Drawing.Point(205, 2352);
             this.btnRecipientBtn.Name = "btnRecipientBtn";
-            this.btnRecipientBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnRecipientBtn.TabIndex = 314;
+            this.btnRecipientBtn.Size = new System.Drawing.Size(220, 22);
+            this.btnRecipientBtn.TabIndex = 309;
             this.btnRecipientBtn.Tag = "ID_RECIPIENT_BTN";
-            this.btnRecipientBtn.Text = "...";
+            this.btnRecipientBtn.Text = "Реквізитів вантажоодержувача на екрані вантажоодержувача";
             this.btnRecipientBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnRecipientBtn);
             // 
-            // lblCaption319
+            // lblCaption314
             // 
-            this.lblCaption319.Location = new System.Drawing.Point(530, 2355);
-            this.lblCaption319.Name = "lblCaption319";
-            this.lblCaption319.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption319.TabIndex = 315;
-            this.lblCaption319.Text = "Код вантажоодержувача";
-            this.lblCaption319.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption319);
+            this.lblCaption314.Location = new System.Drawing.Point(530, 2355);
+            this.lblCaption314.Name = "lblCaption314";
+            this.lblCaption314.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption314.TabIndex = 310;
+            this.lblCaption314.Text = "Код вантажоодержувача";
+            this.lblCaption314.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption314);
             // 
             // tbRecipientCode
             // 
             this.tbRecipientCode.Location = new System.Drawing.Point(730, 2352);
             this.tbRecipientCode.Name = "tbRecipientCode";
             this.tbRecipientCode.Size = new System.Drawing.Size(310, 20);
-            this.tbRecipientCode.TabIndex = 316;
+            this.tbRecipientCode.TabIndex = 311;
             this.tbRecipientCode.Tag = "ID_RECIPIENT_CODE";
             this.tbRecipientCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRecipientCode);
@@ -4211,7 +4156,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.chkAutoFillCarrierGeneral.Location = new System.Drawing.Point(205, 2376);
             this.chkAutoFillCarrierGeneral.Name = "chkAutoFillCarrierGeneral";
             this.chkAutoFillCarrierGeneral.Size = new System.Drawing.Size(310, 20);
-            this.chkAutoFillCarrierGeneral.TabIndex = 317;
+            this.chkAutoFillCarrierGeneral.TabIndex = 312;
             this.chkAutoFillCarrierGeneral.Tag = "ID_AUTO_FILL_CARRIER_GENERAL";
             this.chkAutoFillCarrierGeneral.Text = "Авто заповнення перевізник загальні";
             this.chkAutoFillCarrierGeneral.UseVisualStyleBackColor = true;
@@ -4221,10 +4166,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             this.btnInternalBtn.Location = new System.Drawing.Point(730, 2376);
             this.btnInternalBtn.Name = "btnInternalBtn";
-            this.btnInternalBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnInternalBtn.TabIndex = 318;
+            this.btnInternalBtn.Size = new System.Drawing.Size(220, 22);
+            this.btnInternalBtn.TabIndex = 313;
             this.btnInternalBtn.Tag = "ID_INTERNAL_BTN";
-            this.btnInternalBtn.Text = "...";
+            this.btnInternalBtn.Text = "З списку номерів";
             this.btnInternalBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnInternalBtn);
             // 
@@ -4233,7 +4178,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblInternalTrainLbl.Location = new System.Drawing.Point(5, 2403);
             this.lblInternalTrainLbl.Name = "lblInternalTrainLbl";
             this.lblInternalTrainLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblInternalTrainLbl.TabIndex = 319;
+            this.lblInternalTrainLbl.TabIndex = 314;
             this.lblInternalTrainLbl.Tag = "ID_INTERNAL_TRAIN_LBL";
             this.lblInternalTrainLbl.Text = "Внутрішній поїзд з зв'язки";
             this.lblInternalTrainLbl.AutoEllipsis = true;
@@ -4244,27 +4189,27 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.tbInternalTrain.Location = new System.Drawing.Point(205, 2400);
             this.tbInternalTrain.Name = "tbInternalTrain";
             this.tbInternalTrain.Size = new System.Drawing.Size(310, 20);
-            this.tbInternalTrain.TabIndex = 320;
+            this.tbInternalTrain.TabIndex = 315;
             this.tbInternalTrain.Tag = "ID_INTERNAL_TRAIN";
             this.tbInternalTrain.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbInternalTrain);
             // 
-            // lblCaption325
+            // lblCaption320
             // 
-            this.lblCaption325.Location = new System.Drawing.Point(530, 2403);
-            this.lblCaption325.Name = "lblCaption325";
-            this.lblCaption325.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption325.TabIndex = 321;
-            this.lblCaption325.Text = "Знака склеювання";
-            this.lblCaption325.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption325);
+            this.lblCaption320.Location = new System.Drawing.Point(530, 2403);
+            this.lblCaption320.Name = "lblCaption320";
+            this.lblCaption320.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption320.TabIndex = 316;
+            this.lblCaption320.Text = "Знака склеювання";
+            this.lblCaption320.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption320);
             // 
             // tbInternalPair
             // 
             this.tbInternalPair.Location = new System.Drawing.Point(730, 2400);
             this.tbInternalPair.Name = "tbInternalPair";
             this.tbInternalPair.Size = new System.Drawing.Size(310, 20);
-            this.tbInternalPair.TabIndex = 322;
+            this.tbInternalPair.TabIndex = 317;
             this.tbInternalPair.Tag = "ID_INTERNAL_PAIR";
             this.tbInternalPair.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbInternalPair);
@@ -4274,7 +4219,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblPlaceDeliveryLbl.Location = new System.Drawing.Point(5, 2427);
             this.lblPlaceDeliveryLbl.Name = "lblPlaceDeliveryLbl";
             this.lblPlaceDeliveryLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblPlaceDeliveryLbl.TabIndex = 323;
+            this.lblPlaceDeliveryLbl.TabIndex = 318;
             this.lblPlaceDeliveryLbl.Tag = "ID_PLACE_DELIVERY_LBL";
             this.lblPlaceDeliveryLbl.Text = "За місцю видачі вантажу";
             this.lblPlaceDeliveryLbl.AutoEllipsis = true;
@@ -4285,7 +4230,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.tbPlaceDelivery.Location = new System.Drawing.Point(205, 2424);
             this.tbPlaceDelivery.Name = "tbPlaceDelivery";
             this.tbPlaceDelivery.Size = new System.Drawing.Size(310, 20);
-            this.tbPlaceDelivery.TabIndex = 324;
+            this.tbPlaceDelivery.TabIndex = 319;
             this.tbPlaceDelivery.Tag = "ID_PLACE_DELIVERY";
             this.tbPlaceDelivery.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbPlaceDelivery);
@@ -4295,7 +4240,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblArrivalPlaceRwsmgsLbl.Location = new System.Drawing.Point(530, 2427);
             this.lblArrivalPlaceRwsmgsLbl.Name = "lblArrivalPlaceRwsmgsLbl";
             this.lblArrivalPlaceRwsmgsLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblArrivalPlaceRwsmgsLbl.TabIndex = 325;
+            this.lblArrivalPlaceRwsmgsLbl.TabIndex = 320;
             this.lblArrivalPlaceRwsmgsLbl.Tag = "ID_ARRIVAL_PLACE_RWSMGS_LBL";
             this.lblArrivalPlaceRwsmgsLbl.Text = "Код вибору станції прибуття на з. д";
             this.lblArrivalPlaceRwsmgsLbl.AutoEllipsis = true;
@@ -4306,7 +4251,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.tbArrivalPlaceRwsmgsCode.Location = new System.Drawing.Point(730, 2424);
             this.tbArrivalPlaceRwsmgsCode.Name = "tbArrivalPlaceRwsmgsCode";
             this.tbArrivalPlaceRwsmgsCode.Size = new System.Drawing.Size(280, 20);
-            this.tbArrivalPlaceRwsmgsCode.TabIndex = 326;
+            this.tbArrivalPlaceRwsmgsCode.TabIndex = 321;
             this.tbArrivalPlaceRwsmgsCode.Tag = "ID_ARRIVAL_PLACE_RWSMGS_CODE";
             this.tbArrivalPlaceRwsmgsCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbArrivalPlaceRwsmgsCode);
@@ -4316,7 +4261,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.btnArrivalPlaceRwsmgsBtn.Location = new System.Drawing.Point(1013, 2424);
             this.btnArrivalPlaceRwsmgsBtn.Name = "btnArrivalPlaceRwsmgsBtn";
             this.btnArrivalPlaceRwsmgsBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnArrivalPlaceRwsmgsBtn.TabIndex = 327;
+            this.btnArrivalPlaceRwsmgsBtn.TabIndex = 322;
             this.btnArrivalPlaceRwsmgsBtn.Tag = "ID_ARRIVAL_PLACE_RWSMGS_BTN";
             this.btnArrivalPlaceRwsmgsBtn.Text = "...";
             this.btnArrivalPlaceRwsmgsBtn.UseVisualStyleBackColor = true;
@@ -4327,7 +4272,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblRouteFollowLbl.Location = new System.Drawing.Point(5, 2451);
             this.lblRouteFollowLbl.Name = "lblRouteFollowLbl";
             this.lblRouteFollowLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblRouteFollowLbl.TabIndex = 328;
+            this.lblRouteFollowLbl.TabIndex = 323;
             this.lblRouteFollowLbl.Tag = "ID_ROUTE_FOLLOW_LBL";
             this.lblRouteFollowLbl.Text = "Маршруту прямування";
             this.lblRouteFollowLbl.AutoEllipsis = true;
@@ -4338,27 +4283,27 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.tbRouteFollow.Location = new System.Drawing.Point(205, 2448);
             this.tbRouteFollow.Name = "tbRouteFollow";
             this.tbRouteFollow.Size = new System.Drawing.Size(310, 20);
-            this.tbRouteFollow.TabIndex = 329;
+            this.tbRouteFollow.TabIndex = 324;
             this.tbRouteFollow.Tag = "ID_ROUTE_FOLLOW";
             this.tbRouteFollow.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRouteFollow);
             // 
-            // lblCaption334
+            // lblCaption329
             // 
-            this.lblCaption334.Location = new System.Drawing.Point(530, 2451);
-            this.lblCaption334.Name = "lblCaption334";
-            this.lblCaption334.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption334.TabIndex = 330;
-            this.lblCaption334.Text = "Для поле мова";
-            this.lblCaption334.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption334);
+            this.lblCaption329.Location = new System.Drawing.Point(530, 2451);
+            this.lblCaption329.Name = "lblCaption329";
+            this.lblCaption329.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption329.TabIndex = 325;
+            this.lblCaption329.Text = "Для поле мова";
+            this.lblCaption329.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption329);
             // 
             // cbLanguage
             // 
             this.cbLanguage.Location = new System.Drawing.Point(730, 2448);
             this.cbLanguage.Name = "cbLanguage";
             this.cbLanguage.Size = new System.Drawing.Size(310, 20);
-            this.cbLanguage.TabIndex = 331;
+            this.cbLanguage.TabIndex = 326;
             this.cbLanguage.Tag = "ID_LANGUAGE";
             this.cbLanguage.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbLanguage.FormattingEnabled = true;
@@ -4369,7 +4314,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblTransitInLbl.Location = new System.Drawing.Point(5, 2475);
             this.lblTransitInLbl.Name = "lblTransitInLbl";
             this.lblTransitInLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblTransitInLbl.TabIndex = 332;
+            this.lblTransitInLbl.TabIndex = 327;
             this.lblTransitInLbl.Tag = "ID_TRANSIT_IN_LBL";
             this.lblTransitInLbl.Text = "Транзит";
             this.lblTransitInLbl.AutoEllipsis = true;
@@ -4380,7 +4325,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.cbTransitIn.Location = new System.Drawing.Point(205, 2472);
             this.cbTransitIn.Name = "cbTransitIn";
             this.cbTransitIn.Size = new System.Drawing.Size(310, 20);
-            this.cbTransitIn.TabIndex = 333;
+            this.cbTransitIn.TabIndex = 328;
             this.cbTransitIn.Tag = "ID_TRANSIT_IN";
             this.cbTransitIn.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbTransitIn.FormattingEnabled = true;
@@ -4391,7 +4336,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblWagonsKindLbl.Location = new System.Drawing.Point(530, 2475);
             this.lblWagonsKindLbl.Name = "lblWagonsKindLbl";
             this.lblWagonsKindLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblWagonsKindLbl.TabIndex = 334;
+            this.lblWagonsKindLbl.TabIndex = 329;
             this.lblWagonsKindLbl.Tag = "ID_WAGONS_KIND_LBL";
             this.lblWagonsKindLbl.Text = "Вид вагона";
             this.lblWagonsKindLbl.AutoEllipsis = true;
@@ -4402,7 +4347,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.cbWagonsKind.Location = new System.Drawing.Point(730, 2472);
             this.cbWagonsKind.Name = "cbWagonsKind";
             this.cbWagonsKind.Size = new System.Drawing.Size(310, 20);
-            this.cbWagonsKind.TabIndex = 335;
+            this.cbWagonsKind.TabIndex = 330;
             this.cbWagonsKind.Tag = "ID_WAGONS_KIND";
             this.cbWagonsKind.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbWagonsKind.FormattingEnabled = true;
@@ -4413,7 +4358,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblAmountContInWagonLbl.Location = new System.Drawing.Point(5, 2499);
             this.lblAmountContInWagonLbl.Name = "lblAmountContInWagonLbl";
             this.lblAmountContInWagonLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblAmountContInWagonLbl.TabIndex = 336;
+            this.lblAmountContInWagonLbl.TabIndex = 331;
             this.lblAmountContInWagonLbl.Tag = "ID_AMOUNT_CONT_IN_WAGON_LBL";
             this.lblAmountContInWagonLbl.Text = "Кількості контейнерів чи вагоні";
             this.lblAmountContInWagonLbl.AutoEllipsis = true;
@@ -4424,7 +4369,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.tbAmountContInWagon.Location = new System.Drawing.Point(205, 2496);
             this.tbAmountContInWagon.Name = "tbAmountContInWagon";
             this.tbAmountContInWagon.Size = new System.Drawing.Size(310, 20);
-            this.tbAmountContInWagon.TabIndex = 337;
+            this.tbAmountContInWagon.TabIndex = 332;
             this.tbAmountContInWagon.Tag = "ID_AMOUNT_CONT_IN_WAGON";
             this.tbAmountContInWagon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbAmountContInWagon);
@@ -4434,7 +4379,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblAmountWagonLbl.Location = new System.Drawing.Point(530, 2499);
             this.lblAmountWagonLbl.Name = "lblAmountWagonLbl";
             this.lblAmountWagonLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblAmountWagonLbl.TabIndex = 338;
+            this.lblAmountWagonLbl.TabIndex = 333;
             this.lblAmountWagonLbl.Tag = "ID_AMOUNT_WAGON_LBL";
             this.lblAmountWagonLbl.Text = "Кількості вагонів";
             this.lblAmountWagonLbl.AutoEllipsis = true;
@@ -4445,27 +4390,27 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.tbAmountWagon.Location = new System.Drawing.Point(730, 2496);
             this.tbAmountWagon.Name = "tbAmountWagon";
             this.tbAmountWagon.Size = new System.Drawing.Size(310, 20);
-            this.tbAmountWagon.TabIndex = 339;
+            this.tbAmountWagon.TabIndex = 334;
             this.tbAmountWagon.Tag = "ID_AMOUNT_WAGON";
             this.tbAmountWagon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbAmountWagon);
             // 
-            // lblCaption344
+            // lblCaption339
             // 
-            this.lblCaption344.Location = new System.Drawing.Point(5, 2523);
-            this.lblCaption344.Name = "lblCaption344";
-            this.lblCaption344.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption344.TabIndex = 340;
-            this.lblCaption344.Text = "Вантажовідпр.. (вантажовідпр..)";
-            this.lblCaption344.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption344);
+            this.lblCaption339.Location = new System.Drawing.Point(5, 2523);
+            this.lblCaption339.Name = "lblCaption339";
+            this.lblCaption339.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption339.TabIndex = 335;
+            this.lblCaption339.Text = "Вантажовідпр.. (вантажовідпр..)";
+            this.lblCaption339.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption339);
             // 
             // tbCashierInfo
             // 
             this.tbCashierInfo.Location = new System.Drawing.Point(205, 2520);
             this.tbCashierInfo.Name = "tbCashierInfo";
             this.tbCashierInfo.Size = new System.Drawing.Size(310, 20);
-            this.tbCashierInfo.TabIndex = 341;
+            this.tbCashierInfo.TabIndex = 336;
             this.tbCashierInfo.Tag = "ID_CASHIER_INFO";
             this.tbCashierInfo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCashierInfo);
@@ -4475,7 +4420,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblEndRecipientLbl.Location = new System.Drawing.Point(530, 2523);
             this.lblEndRecipientLbl.Name = "lblEndRecipientLbl";
             this.lblEndRecipientLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblEndRecipientLbl.TabIndex = 342;
+            this.lblEndRecipientLbl.TabIndex = 337;
             this.lblEndRecipientLbl.Tag = "ID_END_RECIPIENT_LBL";
             this.lblEndRecipientLbl.Text = "Найменування одержувача вантажоодержувача";
             this.lblEndRecipientLbl.AutoEllipsis = true;
@@ -4486,7 +4431,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.tbEndRecipient.Location = new System.Drawing.Point(730, 2520);
             this.tbEndRecipient.Name = "tbEndRecipient";
             this.tbEndRecipient.Size = new System.Drawing.Size(310, 20);
-            this.tbEndRecipient.TabIndex = 343;
+            this.tbEndRecipient.TabIndex = 338;
             this.tbEndRecipient.Tag = "ID_END_RECIPIENT";
             this.tbEndRecipient.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbEndRecipient);
@@ -4496,7 +4441,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblEndRecipientAddressLbl.Location = new System.Drawing.Point(5, 2547);
             this.lblEndRecipientAddressLbl.Name = "lblEndRecipientAddressLbl";
             this.lblEndRecipientAddressLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblEndRecipientAddressLbl.TabIndex = 344;
+            this.lblEndRecipientAddressLbl.TabIndex = 339;
             this.lblEndRecipientAddressLbl.Tag = "ID_END_RECIPIENT_ADDRESS_LBL";
             this.lblEndRecipientAddressLbl.Text = "Адреса одержувача вантажоодержувача";
             this.lblEndRecipientAddressLbl.AutoEllipsis = true;
@@ -4507,208 +4452,208 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.tbEndRecipientAddress.Location = new System.Drawing.Point(205, 2544);
             this.tbEndRecipientAddress.Name = "tbEndRecipientAddress";
             this.tbEndRecipientAddress.Size = new System.Drawing.Size(310, 20);
-            this.tbEndRecipientAddress.TabIndex = 345;
+            this.tbEndRecipientAddress.TabIndex = 340;
             this.tbEndRecipientAddress.Tag = "ID_END_RECIPIENT_ADDRESS";
             this.tbEndRecipientAddress.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbEndRecipientAddress);
             // 
-            // lblCaption350
+            // lblCaption345
             // 
-            this.lblCaption350.Location = new System.Drawing.Point(530, 2547);
-            this.lblCaption350.Name = "lblCaption350";
-            this.lblCaption350.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption350.TabIndex = 346;
-            this.lblCaption350.Text = "Швидкість";
-            this.lblCaption350.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption350);
+            this.lblCaption345.Location = new System.Drawing.Point(530, 2547);
+            this.lblCaption345.Name = "lblCaption345";
+            this.lblCaption345.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption345.TabIndex = 341;
+            this.lblCaption345.Text = "Швидкість";
+            this.lblCaption345.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption345);
             // 
             // cbSpeed
             // 
             this.cbSpeed.Location = new System.Drawing.Point(730, 2544);
             this.cbSpeed.Name = "cbSpeed";
             this.cbSpeed.Size = new System.Drawing.Size(310, 20);
-            this.cbSpeed.TabIndex = 347;
+            this.cbSpeed.TabIndex = 342;
             this.cbSpeed.Tag = "ID_SPEED";
             this.cbSpeed.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbSpeed.FormattingEnabled = true;
             this.Controls.Add(this.cbSpeed);
             // 
-            // lblCaption352
+            // lblCaption347
             // 
-            this.lblCaption352.Location = new System.Drawing.Point(5, 2571);
-            this.lblCaption352.Name = "lblCaption352";
-            this.lblCaption352.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption352.TabIndex = 348;
-            this.lblCaption352.Text = "ЄДРПОУ вантажоодержувача";
-            this.lblCaption352.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption352);
+            this.lblCaption347.Location = new System.Drawing.Point(5, 2571);
+            this.lblCaption347.Name = "lblCaption347";
+            this.lblCaption347.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption347.TabIndex = 343;
+            this.lblCaption347.Text = "ЄДРПОУ вантажоодержувача";
+            this.lblCaption347.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption347);
             // 
             // tbRecipientEdrpou
             // 
             this.tbRecipientEdrpou.Location = new System.Drawing.Point(205, 2568);
             this.tbRecipientEdrpou.Name = "tbRecipientEdrpou";
             this.tbRecipientEdrpou.Size = new System.Drawing.Size(310, 20);
-            this.tbRecipientEdrpou.TabIndex = 349;
+            this.tbRecipientEdrpou.TabIndex = 344;
             this.tbRecipientEdrpou.Tag = "ID_RECIPIENT_EDRPOU";
             this.tbRecipientEdrpou.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRecipientEdrpou);
             // 
-            // lblCaption354
+            // lblCaption349
             // 
-            this.lblCaption354.Location = new System.Drawing.Point(530, 2571);
-            this.lblCaption354.Name = "lblCaption354";
-            this.lblCaption354.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption354.TabIndex = 350;
-            this.lblCaption354.Text = "Код ТЧ вантажоодержувача";
-            this.lblCaption354.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption354);
+            this.lblCaption349.Location = new System.Drawing.Point(530, 2571);
+            this.lblCaption349.Name = "lblCaption349";
+            this.lblCaption349.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption349.TabIndex = 345;
+            this.lblCaption349.Text = "Код ТЧ вантажоодержувача";
+            this.lblCaption349.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption349);
             // 
             // tbBranchNumber
             // 
             this.tbBranchNumber.Location = new System.Drawing.Point(730, 2568);
             this.tbBranchNumber.Name = "tbBranchNumber";
             this.tbBranchNumber.Size = new System.Drawing.Size(310, 20);
-            this.tbBranchNumber.TabIndex = 351;
+            this.tbBranchNumber.TabIndex = 346;
             this.tbBranchNumber.Tag = "ID_BRANCH_NUMBER";
             this.tbBranchNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbBranchNumber);
             // 
-            // lblCaption356
+            // lblCaption351
             // 
-            this.lblCaption356.Location = new System.Drawing.Point(5, 2595);
-            this.lblCaption356.Name = "lblCaption356";
-            this.lblCaption356.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption356.TabIndex = 352;
-            this.lblCaption356.Text = "Адреса вантажоодержувача продавця на російській мовою";
-            this.lblCaption356.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption356);
+            this.lblCaption351.Location = new System.Drawing.Point(5, 2595);
+            this.lblCaption351.Name = "lblCaption351";
+            this.lblCaption351.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption351.TabIndex = 347;
+            this.lblCaption351.Text = "Адреса вантажоодержувача продавця на російській мовою";
+            this.lblCaption351.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption351);
             // 
             // tbRecipientAddress
             // 
             this.tbRecipientAddress.Location = new System.Drawing.Point(205, 2592);
             this.tbRecipientAddress.Name = "tbRecipientAddress";
             this.tbRecipientAddress.Size = new System.Drawing.Size(310, 20);
-            this.tbRecipientAddress.TabIndex = 353;
+            this.tbRecipientAddress.TabIndex = 348;
             this.tbRecipientAddress.Tag = "ID_RECIPIENT_ADDRESS";
             this.tbRecipientAddress.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRecipientAddress);
             // 
-            // lblCaption358
+            // lblCaption353
             // 
-            this.lblCaption358.Location = new System.Drawing.Point(530, 2595);
-            this.lblCaption358.Name = "lblCaption358";
-            this.lblCaption358.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption358.TabIndex = 354;
-            this.lblCaption358.Text = "E - mail вантажоодержувача";
-            this.lblCaption358.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption358);
+            this.lblCaption353.Location = new System.Drawing.Point(530, 2595);
+            this.lblCaption353.Name = "lblCaption353";
+            this.lblCaption353.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption353.TabIndex = 349;
+            this.lblCaption353.Text = "E - mail вантажоодержувача";
+            this.lblCaption353.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption353);
             // 
             // tbRecipientEMail
             // 
             this.tbRecipientEMail.Location = new System.Drawing.Point(730, 2592);
             this.tbRecipientEMail.Name = "tbRecipientEMail";
             this.tbRecipientEMail.Size = new System.Drawing.Size(310, 20);
-            this.tbRecipientEMail.TabIndex = 355;
+            this.tbRecipientEMail.TabIndex = 350;
             this.tbRecipientEMail.Tag = "ID_RECIPIENT_E_MAIL";
             this.tbRecipientEMail.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRecipientEMail);
             // 
-            // lblCaption360
+            // lblCaption355
             // 
-            this.lblCaption360.Location = new System.Drawing.Point(5, 2619);
-            this.lblCaption360.Name = "lblCaption360";
-            this.lblCaption360.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption360.TabIndex = 356;
-            this.lblCaption360.Text = "Факсу вантажоодержувача";
-            this.lblCaption360.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption360);
+            this.lblCaption355.Location = new System.Drawing.Point(5, 2619);
+            this.lblCaption355.Name = "lblCaption355";
+            this.lblCaption355.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption355.TabIndex = 351;
+            this.lblCaption355.Text = "Факсу вантажоодержувача";
+            this.lblCaption355.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption355);
             // 
             // tbRecipientFax
             // 
             this.tbRecipientFax.Location = new System.Drawing.Point(205, 2616);
             this.tbRecipientFax.Name = "tbRecipientFax";
             this.tbRecipientFax.Size = new System.Drawing.Size(310, 20);
-            this.tbRecipientFax.TabIndex = 357;
+            this.tbRecipientFax.TabIndex = 352;
             this.tbRecipientFax.Tag = "ID_RECIPIENT_FAX";
             this.tbRecipientFax.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRecipientFax);
             // 
-            // lblCaption362
+            // lblCaption357
             // 
-            this.lblCaption362.Location = new System.Drawing.Point(530, 2619);
-            this.lblCaption362.Name = "lblCaption362";
-            this.lblCaption362.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption362.TabIndex = 358;
-            this.lblCaption362.Text = "Телефону вантажоодержувача";
-            this.lblCaption362.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption362);
+            this.lblCaption357.Location = new System.Drawing.Point(530, 2619);
+            this.lblCaption357.Name = "lblCaption357";
+            this.lblCaption357.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption357.TabIndex = 353;
+            this.lblCaption357.Text = "Телефону вантажоодержувача";
+            this.lblCaption357.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption357);
             // 
             // tbRecipientTel
             // 
             this.tbRecipientTel.Location = new System.Drawing.Point(730, 2616);
             this.tbRecipientTel.Name = "tbRecipientTel";
             this.tbRecipientTel.Size = new System.Drawing.Size(310, 20);
-            this.tbRecipientTel.TabIndex = 359;
+            this.tbRecipientTel.TabIndex = 354;
             this.tbRecipientTel.Tag = "ID_RECIPIENT_TEL";
             this.tbRecipientTel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRecipientTel);
             // 
-            // lblCaption364
+            // lblCaption359
             // 
-            this.lblCaption364.Location = new System.Drawing.Point(5, 2643);
-            this.lblCaption364.Name = "lblCaption364";
-            this.lblCaption364.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption364.TabIndex = 360;
-            this.lblCaption364.Text = "Клієнт код";
-            this.lblCaption364.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption364);
+            this.lblCaption359.Location = new System.Drawing.Point(5, 2643);
+            this.lblCaption359.Name = "lblCaption359";
+            this.lblCaption359.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption359.TabIndex = 355;
+            this.lblCaption359.Text = "Клієнт код";
+            this.lblCaption359.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption359);
             // 
             // tbClientCode
             // 
             this.tbClientCode.Location = new System.Drawing.Point(205, 2640);
             this.tbClientCode.Name = "tbClientCode";
             this.tbClientCode.Size = new System.Drawing.Size(310, 20);
-            this.tbClientCode.TabIndex = 361;
+            this.tbClientCode.TabIndex = 356;
             this.tbClientCode.Tag = "ID_CLIENT_CODE";
             this.tbClientCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbClientCode);
             // 
-            // lblCaption366
+            // lblCaption361
             // 
-            this.lblCaption366.Location = new System.Drawing.Point(530, 2643);
-            this.lblCaption366.Name = "lblCaption366";
-            this.lblCaption366.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption366.TabIndex = 362;
-            this.lblCaption366.Text = "Клієнт ЄДРПОУ";
-            this.lblCaption366.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption366);
+            this.lblCaption361.Location = new System.Drawing.Point(530, 2643);
+            this.lblCaption361.Name = "lblCaption361";
+            this.lblCaption361.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption361.TabIndex = 357;
+            this.lblCaption361.Text = "Клієнт ЄДРПОУ";
+            this.lblCaption361.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption361);
             // 
             // tbClientEdrpou
             // 
             this.tbClientEdrpou.Location = new System.Drawing.Point(730, 2640);
             this.tbClientEdrpou.Name = "tbClientEdrpou";
             this.tbClientEdrpou.Size = new System.Drawing.Size(310, 20);
-            this.tbClientEdrpou.TabIndex = 363;
+            this.tbClientEdrpou.TabIndex = 358;
             this.tbClientEdrpou.Tag = "ID_CLIENT_EDRPOU";
             this.tbClientEdrpou.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbClientEdrpou);
             // 
-            // lblCaption368
+            // lblCaption363
             // 
-            this.lblCaption368.Location = new System.Drawing.Point(5, 2667);
-            this.lblCaption368.Name = "lblCaption368";
-            this.lblCaption368.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption368.TabIndex = 364;
-            this.lblCaption368.Text = "Клієнт філія номер";
-            this.lblCaption368.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption368);
+            this.lblCaption363.Location = new System.Drawing.Point(5, 2667);
+            this.lblCaption363.Name = "lblCaption363";
+            this.lblCaption363.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption363.TabIndex = 359;
+            this.lblCaption363.Text = "Клієнт філія номер";
+            this.lblCaption363.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption363);
             // 
             // tbClientBranchNumber
             // 
             this.tbClientBranchNumber.Location = new System.Drawing.Point(205, 2664);
             this.tbClientBranchNumber.Name = "tbClientBranchNumber";
             this.tbClientBranchNumber.Size = new System.Drawing.Size(310, 20);
-            this.tbClientBranchNumber.TabIndex = 365;
+            this.tbClientBranchNumber.TabIndex = 360;
             this.tbClientBranchNumber.Tag = "ID_CLIENT_BRANCH_NUMBER";
             this.tbClientBranchNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbClientBranchNumber);
@@ -4718,7 +4663,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblRecipientGerLbl.Location = new System.Drawing.Point(530, 2667);
             this.lblRecipientGerLbl.Name = "lblRecipientGerLbl";
             this.lblRecipientGerLbl.Size = new System.Drawing.Size(515, 16);
-            this.lblRecipientGerLbl.TabIndex = 366;
+            this.lblRecipientGerLbl.TabIndex = 361;
             this.lblRecipientGerLbl.Tag = "ID_RECIPIENT_GER_LBL";
             this.lblRecipientGerLbl.Text = "Вантажоодержувача на німецькою мовою";
             this.lblRecipientGerLbl.AutoEllipsis = true;
@@ -4729,7 +4674,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblRedepartureGerLbl.Location = new System.Drawing.Point(5, 2691);
             this.lblRedepartureGerLbl.Name = "lblRedepartureGerLbl";
             this.lblRedepartureGerLbl.Size = new System.Drawing.Size(515, 16);
-            this.lblRedepartureGerLbl.TabIndex = 367;
+            this.lblRedepartureGerLbl.TabIndex = 362;
             this.lblRedepartureGerLbl.Tag = "ID_REDEPARTURE_GER_LBL";
             this.lblRedepartureGerLbl.Text = "Місця заявленої видачі порожніх вагонів після вивантаження на нім";
             this.lblRedepartureGerLbl.AutoEllipsis = true;
@@ -4740,67 +4685,67 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.tblWagons.Location = new System.Drawing.Point(5, 2712);
             this.tblWagons.Name = "tblWagons";
             this.tblWagons.Size = new System.Drawing.Size(1040, 110);
-            this.tblWagons.TabIndex = 368;
+            this.tblWagons.TabIndex = 363;
             this.tblWagons.Tag = "ID_WAGONS";
             this.tblWagons.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblWagons);
             // 
-            // lblCaption373
+            // lblCaption368
             // 
-            this.lblCaption373.Location = new System.Drawing.Point(5, 2831);
-            this.lblCaption373.Name = "lblCaption373";
-            this.lblCaption373.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption373.TabIndex = 369;
-            this.lblCaption373.Text = "Основний таблиця першого екрана";
-            this.lblCaption373.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption373);
+            this.lblCaption368.Location = new System.Drawing.Point(5, 2831);
+            this.lblCaption368.Name = "lblCaption368";
+            this.lblCaption368.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption368.TabIndex = 364;
+            this.lblCaption368.Text = "Основний таблиця першого екрана";
+            this.lblCaption368.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption368);
             // 
             // tbTableMain
             // 
             this.tbTableMain.Location = new System.Drawing.Point(205, 2828);
             this.tbTableMain.Name = "tbTableMain";
             this.tbTableMain.Size = new System.Drawing.Size(310, 20);
-            this.tbTableMain.TabIndex = 370;
+            this.tbTableMain.TabIndex = 365;
             this.tbTableMain.Tag = "ID_TABLE_MAIN";
             this.tbTableMain.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbTableMain);
             // 
-            // lblCaption375
+            // lblCaption370
             // 
-            this.lblCaption375.Location = new System.Drawing.Point(530, 2831);
-            this.lblCaption375.Name = "lblCaption375";
-            this.lblCaption375.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption375.TabIndex = 371;
-            this.lblCaption375.Text = "Основний таблиця другого екрана";
-            this.lblCaption375.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption375);
+            this.lblCaption370.Location = new System.Drawing.Point(530, 2831);
+            this.lblCaption370.Name = "lblCaption370";
+            this.lblCaption370.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption370.TabIndex = 366;
+            this.lblCaption370.Text = "Основний таблиця другого екрана";
+            this.lblCaption370.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption370);
             // 
             // tbTableMain2
             // 
             this.tbTableMain2.Location = new System.Drawing.Point(730, 2828);
             this.tbTableMain2.Name = "tbTableMain2";
             this.tbTableMain2.Size = new System.Drawing.Size(310, 20);
-            this.tbTableMain2.TabIndex = 372;
+            this.tbTableMain2.TabIndex = 367;
             this.tbTableMain2.Tag = "ID_TABLE_MAIN2";
             this.tbTableMain2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbTableMain2);
             // 
-            // lblCaption377
+            // lblCaption372
             // 
-            this.lblCaption377.Location = new System.Drawing.Point(5, 2855);
-            this.lblCaption377.Name = "lblCaption377";
-            this.lblCaption377.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption377.TabIndex = 373;
-            this.lblCaption377.Text = "Дочірньої таблиця першого екрана";
-            this.lblCaption377.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption377);
+            this.lblCaption372.Location = new System.Drawing.Point(5, 2855);
+            this.lblCaption372.Name = "lblCaption372";
+            this.lblCaption372.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption372.TabIndex = 368;
+            this.lblCaption372.Text = "Дочірньої таблиця першого екрана";
+            this.lblCaption372.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption372);
             // 
             // cbTableChild
             // 
             this.cbTableChild.Location = new System.Drawing.Point(205, 2852);
             this.cbTableChild.Name = "cbTableChild";
             this.cbTableChild.Size = new System.Drawing.Size(310, 20);
-            this.cbTableChild.TabIndex = 374;
+            this.cbTableChild.TabIndex = 369;
             this.cbTableChild.Tag = "ID_TABLE_CHILD";
             this.cbTableChild.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbTableChild.FormattingEnabled = true;
@@ -4811,7 +4756,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.pnlReloadPanel.Location = new System.Drawing.Point(5, 2876);
             this.pnlReloadPanel.Name = "pnlReloadPanel";
             this.pnlReloadPanel.Size = new System.Drawing.Size(1040, 10);
-            this.pnlReloadPanel.TabIndex = 375;
+            this.pnlReloadPanel.TabIndex = 370;
             this.pnlReloadPanel.Tag = "ID_RELOAD_PANEL";
             this.Controls.Add(this.pnlReloadPanel);
             this.pnlReloadPanel.Size = new System.Drawing.Size(1040, 4);
@@ -4821,28 +4766,28 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblCarrierGeneralLbl.Location = new System.Drawing.Point(5, 2887);
             this.lblCarrierGeneralLbl.Name = "lblCarrierGeneralLbl";
             this.lblCarrierGeneralLbl.Size = new System.Drawing.Size(515, 16);
-            this.lblCarrierGeneralLbl.TabIndex = 376;
+            this.lblCarrierGeneralLbl.TabIndex = 371;
             this.lblCarrierGeneralLbl.Tag = "ID_CARRIER_GENERAL_LBL";
             this.lblCarrierGeneralLbl.Text = "Перевізник загальні";
             this.lblCarrierGeneralLbl.AutoEllipsis = true;
             this.Controls.Add(this.lblCarrierGeneralLbl);
             // 
-            // lblCaption381
+            // lblCaption376
             // 
-            this.lblCaption381.Location = new System.Drawing.Point(530, 2887);
-            this.lblCaption381.Name = "lblCaption381";
-            this.lblCaption381.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption381.TabIndex = 377;
-            this.lblCaption381.Text = "Перевізник загальні viewer";
-            this.lblCaption381.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption381);
+            this.lblCaption376.Location = new System.Drawing.Point(530, 2887);
+            this.lblCaption376.Name = "lblCaption376";
+            this.lblCaption376.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption376.TabIndex = 372;
+            this.lblCaption376.Text = "Перевізник загальні viewer";
+            this.lblCaption376.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption376);
             // 
             // tbCarrierGeneralViewer
             // 
             this.tbCarrierGeneralViewer.Location = new System.Drawing.Point(730, 2884);
             this.tbCarrierGeneralViewer.Name = "tbCarrierGeneralViewer";
             this.tbCarrierGeneralViewer.Size = new System.Drawing.Size(310, 20);
-            this.tbCarrierGeneralViewer.TabIndex = 378;
+            this.tbCarrierGeneralViewer.TabIndex = 373;
             this.tbCarrierGeneralViewer.Tag = "ID_CARRIER_GENERAL_VIEWER";
             this.tbCarrierGeneralViewer.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCarrierGeneralViewer);
@@ -4852,48 +4797,48 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblCimsmgsLbl.Location = new System.Drawing.Point(5, 2911);
             this.lblCimsmgsLbl.Name = "lblCimsmgsLbl";
             this.lblCimsmgsLbl.Size = new System.Drawing.Size(515, 16);
-            this.lblCimsmgsLbl.TabIndex = 379;
+            this.lblCimsmgsLbl.TabIndex = 374;
             this.lblCimsmgsLbl.Tag = "ID_CIMSMGS_LBL";
             this.lblCimsmgsLbl.Text = "Індикації найменування форми CUMsmgs";
             this.lblCimsmgsLbl.AutoEllipsis = true;
             this.Controls.Add(this.lblCimsmgsLbl);
             // 
-            // lblCaption384
+            // lblCaption379
             // 
-            this.lblCaption384.Location = new System.Drawing.Point(530, 2911);
-            this.lblCaption384.Name = "lblCaption384";
-            this.lblCaption384.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption384.TabIndex = 380;
-            this.lblCaption384.Text = "Найменування вантажоодержувача на німецькою мовою";
-            this.lblCaption384.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption384);
+            this.lblCaption379.Location = new System.Drawing.Point(530, 2911);
+            this.lblCaption379.Name = "lblCaption379";
+            this.lblCaption379.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption379.TabIndex = 375;
+            this.lblCaption379.Text = "Найменування вантажоодержувача на німецькою мовою";
+            this.lblCaption379.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption379);
             // 
             // tbRecipientNameGer
             // 
             this.tbRecipientNameGer.Location = new System.Drawing.Point(730, 2908);
             this.tbRecipientNameGer.Name = "tbRecipientNameGer";
             this.tbRecipientNameGer.Size = new System.Drawing.Size(310, 20);
-            this.tbRecipientNameGer.TabIndex = 381;
+            this.tbRecipientNameGer.TabIndex = 376;
             this.tbRecipientNameGer.Tag = "ID_RECIPIENT_NAME_GER";
             this.tbRecipientNameGer.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRecipientNameGer);
             // 
-            // lblCaption386
+            // lblCaption381
             // 
-            this.lblCaption386.Location = new System.Drawing.Point(5, 2935);
-            this.lblCaption386.Name = "lblCaption386";
-            this.lblCaption386.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption386.TabIndex = 382;
-            this.lblCaption386.Text = "Адреса вантажоодержувача на німецькою мовою";
-            this.lblCaption386.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption386);
+            this.lblCaption381.Location = new System.Drawing.Point(5, 2935);
+            this.lblCaption381.Name = "lblCaption381";
+            this.lblCaption381.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption381.TabIndex = 377;
+            this.lblCaption381.Text = "Адреса вантажоодержувача на німецькою мовою";
+            this.lblCaption381.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption381);
             // 
             // tbRecipientAddressGer
             // 
             this.tbRecipientAddressGer.Location = new System.Drawing.Point(205, 2932);
             this.tbRecipientAddressGer.Name = "tbRecipientAddressGer";
             this.tbRecipientAddressGer.Size = new System.Drawing.Size(310, 20);
-            this.tbRecipientAddressGer.TabIndex = 383;
+            this.tbRecipientAddressGer.TabIndex = 378;
             this.tbRecipientAddressGer.Tag = "ID_RECIPIENT_ADDRESS_GER";
             this.tbRecipientAddressGer.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRecipientAddressGer);
@@ -4903,7 +4848,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblRecipientPdvLbl.Location = new System.Drawing.Point(530, 2935);
             this.lblRecipientPdvLbl.Name = "lblRecipientPdvLbl";
             this.lblRecipientPdvLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblRecipientPdvLbl.TabIndex = 384;
+            this.lblRecipientPdvLbl.TabIndex = 379;
             this.lblRecipientPdvLbl.Tag = "ID_RECIPIENT_PDV_LBL";
             this.lblRecipientPdvLbl.Text = "Платника";
             this.lblRecipientPdvLbl.AutoEllipsis = true;
@@ -4914,27 +4859,27 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.tbRecipientPdv.Location = new System.Drawing.Point(730, 2932);
             this.tbRecipientPdv.Name = "tbRecipientPdv";
             this.tbRecipientPdv.Size = new System.Drawing.Size(310, 20);
-            this.tbRecipientPdv.TabIndex = 385;
+            this.tbRecipientPdv.TabIndex = 380;
             this.tbRecipientPdv.Tag = "ID_RECIPIENT_PDV";
             this.tbRecipientPdv.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRecipientPdv);
             // 
-            // lblCaption390
+            // lblCaption385
             // 
-            this.lblCaption390.Location = new System.Drawing.Point(5, 2959);
-            this.lblCaption390.Name = "lblCaption390";
-            this.lblCaption390.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption390.TabIndex = 386;
-            this.lblCaption390.Text = "Номера транспортний план кому пред'являються РС";
-            this.lblCaption390.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption390);
+            this.lblCaption385.Location = new System.Drawing.Point(5, 2959);
+            this.lblCaption385.Name = "lblCaption385";
+            this.lblCaption385.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption385.TabIndex = 381;
+            this.lblCaption385.Text = "Номера транспортний план кому пред'являються РС";
+            this.lblCaption385.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption385);
             // 
             // tbTransplanNum
             // 
             this.tbTransplanNum.Location = new System.Drawing.Point(205, 2956);
             this.tbTransplanNum.Name = "tbTransplanNum";
             this.tbTransplanNum.Size = new System.Drawing.Size(310, 20);
-            this.tbTransplanNum.TabIndex = 387;
+            this.tbTransplanNum.TabIndex = 382;
             this.tbTransplanNum.Tag = "ID_TRANSPLAN_NUM";
             this.tbTransplanNum.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbTransplanNum);
@@ -4944,28 +4889,28 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblTransplanLbl.Location = new System.Drawing.Point(530, 2959);
             this.lblTransplanLbl.Name = "lblTransplanLbl";
             this.lblTransplanLbl.Size = new System.Drawing.Size(515, 16);
-            this.lblTransplanLbl.TabIndex = 388;
+            this.lblTransplanLbl.TabIndex = 383;
             this.lblTransplanLbl.Tag = "ID_TRANSPLAN_LBL";
             this.lblTransplanLbl.Text = "Транспортний план кому пред'являються РС";
             this.lblTransplanLbl.AutoEllipsis = true;
             this.Controls.Add(this.lblTransplanLbl);
             // 
-            // lblCaption393
+            // lblCaption388
             // 
-            this.lblCaption393.Location = new System.Drawing.Point(5, 2983);
-            this.lblCaption393.Name = "lblCaption393";
-            this.lblCaption393.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption393.TabIndex = 389;
-            this.lblCaption393.Text = "Адреса клієнта ЦІМ";
-            this.lblCaption393.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption393);
+            this.lblCaption388.Location = new System.Drawing.Point(5, 2983);
+            this.lblCaption388.Name = "lblCaption388";
+            this.lblCaption388.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption388.TabIndex = 384;
+            this.lblCaption388.Text = "Адреса клієнта ЦІМ";
+            this.lblCaption388.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption388);
             // 
             // tbClientCimAddress
             // 
             this.tbClientCimAddress.Location = new System.Drawing.Point(205, 2980);
             this.tbClientCimAddress.Name = "tbClientCimAddress";
             this.tbClientCimAddress.Size = new System.Drawing.Size(310, 20);
-            this.tbClientCimAddress.TabIndex = 390;
+            this.tbClientCimAddress.TabIndex = 385;
             this.tbClientCimAddress.Tag = "ID_CLIENT_CIM_ADDRESS";
             this.tbClientCimAddress.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbClientCimAddress);
@@ -4975,144 +4920,144 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblEtngLbl.Location = new System.Drawing.Point(530, 2983);
             this.lblEtngLbl.Name = "lblEtngLbl";
             this.lblEtngLbl.Size = new System.Drawing.Size(515, 16);
-            this.lblEtngLbl.TabIndex = 391;
+            this.lblEtngLbl.TabIndex = 386;
             this.lblEtngLbl.Tag = "ID_ETNG_LBL";
             this.lblEtngLbl.Text = "Рядка ЄТСНВ";
             this.lblEtngLbl.AutoEllipsis = true;
             this.Controls.Add(this.lblEtngLbl);
             // 
-            // lblCaption396
+            // lblCaption391
             // 
-            this.lblCaption396.Location = new System.Drawing.Point(5, 3007);
-            this.lblCaption396.Name = "lblCaption396";
-            this.lblCaption396.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption396.TabIndex = 392;
-            this.lblCaption396.Text = "Клієнт адреса";
-            this.lblCaption396.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption396);
+            this.lblCaption391.Location = new System.Drawing.Point(5, 3007);
+            this.lblCaption391.Name = "lblCaption391";
+            this.lblCaption391.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption391.TabIndex = 387;
+            this.lblCaption391.Text = "Адреса";
+            this.lblCaption391.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption391);
             // 
             // tbClientAddress
             // 
             this.tbClientAddress.Location = new System.Drawing.Point(205, 3004);
             this.tbClientAddress.Name = "tbClientAddress";
             this.tbClientAddress.Size = new System.Drawing.Size(310, 20);
-            this.tbClientAddress.TabIndex = 393;
+            this.tbClientAddress.TabIndex = 388;
             this.tbClientAddress.Tag = "ID_CLIENT_ADDRESS";
             this.tbClientAddress.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbClientAddress);
             // 
-            // lblCaption398
+            // lblCaption393
             // 
-            this.lblCaption398.Location = new System.Drawing.Point(530, 3007);
-            this.lblCaption398.Name = "lblCaption398";
-            this.lblCaption398.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption398.TabIndex = 394;
-            this.lblCaption398.Text = "Додаткові поле клієнтів";
-            this.lblCaption398.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption398);
+            this.lblCaption393.Location = new System.Drawing.Point(530, 3007);
+            this.lblCaption393.Name = "lblCaption393";
+            this.lblCaption393.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption393.TabIndex = 389;
+            this.lblCaption393.Text = "Додаткові поле клієнтів";
+            this.lblCaption393.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption393);
             // 
             // tbClientEmail
             // 
             this.tbClientEmail.Location = new System.Drawing.Point(730, 3004);
             this.tbClientEmail.Name = "tbClientEmail";
             this.tbClientEmail.Size = new System.Drawing.Size(310, 20);
-            this.tbClientEmail.TabIndex = 395;
+            this.tbClientEmail.TabIndex = 390;
             this.tbClientEmail.Tag = "ID_CLIENT_EMAIL";
             this.tbClientEmail.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbClientEmail);
             // 
-            // lblCaption400
+            // lblCaption395
             // 
-            this.lblCaption400.Location = new System.Drawing.Point(5, 3031);
-            this.lblCaption400.Name = "lblCaption400";
-            this.lblCaption400.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption400.TabIndex = 396;
-            this.lblCaption400.Text = "Клієнт факс";
-            this.lblCaption400.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption400);
+            this.lblCaption395.Location = new System.Drawing.Point(5, 3031);
+            this.lblCaption395.Name = "lblCaption395";
+            this.lblCaption395.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption395.TabIndex = 391;
+            this.lblCaption395.Text = "Клієнт факс";
+            this.lblCaption395.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption395);
             // 
             // tbClientFax
             // 
             this.tbClientFax.Location = new System.Drawing.Point(205, 3028);
             this.tbClientFax.Name = "tbClientFax";
             this.tbClientFax.Size = new System.Drawing.Size(310, 20);
-            this.tbClientFax.TabIndex = 397;
+            this.tbClientFax.TabIndex = 392;
             this.tbClientFax.Tag = "ID_CLIENT_FAX";
             this.tbClientFax.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbClientFax);
             // 
-            // lblCaption402
+            // lblCaption397
             // 
-            this.lblCaption402.Location = new System.Drawing.Point(530, 3031);
-            this.lblCaption402.Name = "lblCaption402";
-            this.lblCaption402.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption402.TabIndex = 398;
-            this.lblCaption402.Text = "Клієнт телефон";
-            this.lblCaption402.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption402);
+            this.lblCaption397.Location = new System.Drawing.Point(530, 3031);
+            this.lblCaption397.Name = "lblCaption397";
+            this.lblCaption397.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption397.TabIndex = 393;
+            this.lblCaption397.Text = "Клієнт телефон";
+            this.lblCaption397.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption397);
             // 
             // tbClientTel
             // 
             this.tbClientTel.Location = new System.Drawing.Point(730, 3028);
             this.tbClientTel.Name = "tbClientTel";
             this.tbClientTel.Size = new System.Drawing.Size(310, 20);
-            this.tbClientTel.TabIndex = 399;
+            this.tbClientTel.TabIndex = 394;
             this.tbClientTel.Tag = "ID_CLIENT_TEL";
             this.tbClientTel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbClientTel);
             // 
-            // lblTitle404
+            // lblTitle399
             // 
-            this.lblTitle404.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle404.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle404.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle404.ForeColor = System.Drawing.Color.White;
-            this.lblTitle404.Location = new System.Drawing.Point(0, 3058);
-            this.lblTitle404.Name = "lblTitle404";
-            this.lblTitle404.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle404.Text = "Номери завантажень е-замовлення";
-            this.lblTitle404.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle404);
+            this.lblTitle399.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle399.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle399.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle399.ForeColor = System.Drawing.Color.White;
+            this.lblTitle399.Location = new System.Drawing.Point(0, 3058);
+            this.lblTitle399.Name = "lblTitle399";
+            this.lblTitle399.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle399.Text = "Номери завантажень е-замовлення";
+            this.lblTitle399.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle399);
             // 
             // tblEorderTable
             // 
             this.tblEorderTable.Location = new System.Drawing.Point(5, 3082);
             this.tblEorderTable.Name = "tblEorderTable";
             this.tblEorderTable.Size = new System.Drawing.Size(1040, 110);
-            this.tblEorderTable.TabIndex = 400;
+            this.tblEorderTable.TabIndex = 395;
             this.tblEorderTable.Tag = "ID_EORDER_TABLE";
             this.tblEorderTable.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblEorderTable);
             // 
-            // lblTitle406
+            // lblTitle401
             // 
-            this.lblTitle406.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle406.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle406.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle406.ForeColor = System.Drawing.Color.White;
-            this.lblTitle406.Location = new System.Drawing.Point(0, 3204);
-            this.lblTitle406.Name = "lblTitle406";
-            this.lblTitle406.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle406.Text = "Платники за транзитними залізницями";
-            this.lblTitle406.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle406);
+            this.lblTitle401.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle401.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle401.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle401.ForeColor = System.Drawing.Color.White;
+            this.lblTitle401.Location = new System.Drawing.Point(0, 3204);
+            this.lblTitle401.Name = "lblTitle401";
+            this.lblTitle401.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle401.Text = "Платники за транзитними залізницями";
+            this.lblTitle401.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle401);
             // 
-            // lblCaption407
+            // lblCaption402
             // 
-            this.lblCaption407.Location = new System.Drawing.Point(5, 3231);
-            this.lblCaption407.Name = "lblCaption407";
-            this.lblCaption407.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption407.TabIndex = 401;
-            this.lblCaption407.Text = "Договірний перевізник код";
-            this.lblCaption407.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption407);
+            this.lblCaption402.Location = new System.Drawing.Point(5, 3231);
+            this.lblCaption402.Name = "lblCaption402";
+            this.lblCaption402.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption402.TabIndex = 396;
+            this.lblCaption402.Text = "Договірний перевізник код";
+            this.lblCaption402.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption402);
             // 
             // tbContractualCarrierCode
             // 
             this.tbContractualCarrierCode.Location = new System.Drawing.Point(205, 3228);
             this.tbContractualCarrierCode.Name = "tbContractualCarrierCode";
             this.tbContractualCarrierCode.Size = new System.Drawing.Size(280, 20);
-            this.tbContractualCarrierCode.TabIndex = 402;
+            this.tbContractualCarrierCode.TabIndex = 397;
             this.tbContractualCarrierCode.Tag = "ID_CONTRACTUAL_CARRIER_CODE";
             this.tbContractualCarrierCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbContractualCarrierCode);
@@ -5122,28 +5067,28 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.btnContractualCarrierBtn.Location = new System.Drawing.Point(488, 3228);
             this.btnContractualCarrierBtn.Name = "btnContractualCarrierBtn";
             this.btnContractualCarrierBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnContractualCarrierBtn.TabIndex = 403;
+            this.btnContractualCarrierBtn.TabIndex = 398;
             this.btnContractualCarrierBtn.Tag = "ID_CONTRACTUAL_CARRIER_BTN";
             this.btnContractualCarrierBtn.Text = "...";
             this.btnContractualCarrierBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnContractualCarrierBtn);
             // 
-            // lblCaption410
+            // lblCaption405
             // 
-            this.lblCaption410.Location = new System.Drawing.Point(530, 3231);
-            this.lblCaption410.Name = "lblCaption410";
-            this.lblCaption410.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption410.TabIndex = 404;
-            this.lblCaption410.Text = "Транзит платник код";
-            this.lblCaption410.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption410);
+            this.lblCaption405.Location = new System.Drawing.Point(530, 3231);
+            this.lblCaption405.Name = "lblCaption405";
+            this.lblCaption405.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption405.TabIndex = 399;
+            this.lblCaption405.Text = "Транзит платник код";
+            this.lblCaption405.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption405);
             // 
             // tbTransitPayerCode
             // 
             this.tbTransitPayerCode.Location = new System.Drawing.Point(730, 3228);
             this.tbTransitPayerCode.Name = "tbTransitPayerCode";
             this.tbTransitPayerCode.Size = new System.Drawing.Size(280, 20);
-            this.tbTransitPayerCode.TabIndex = 405;
+            this.tbTransitPayerCode.TabIndex = 400;
             this.tbTransitPayerCode.Tag = "ID_TRANSIT_PAYER_CODE";
             this.tbTransitPayerCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbTransitPayerCode);
@@ -5153,7 +5098,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.btnTransitPayerBtn.Location = new System.Drawing.Point(1013, 3228);
             this.btnTransitPayerBtn.Name = "btnTransitPayerBtn";
             this.btnTransitPayerBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnTransitPayerBtn.TabIndex = 406;
+            this.btnTransitPayerBtn.TabIndex = 401;
             this.btnTransitPayerBtn.Tag = "ID_TRANSIT_PAYER_BTN";
             this.btnTransitPayerBtn.Text = "...";
             this.btnTransitPayerBtn.UseVisualStyleBackColor = true;
@@ -5163,10 +5108,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             this.btnTransitPayerBtnGeneral.Location = new System.Drawing.Point(205, 3252);
             this.btnTransitPayerBtnGeneral.Name = "btnTransitPayerBtnGeneral";
-            this.btnTransitPayerBtnGeneral.Size = new System.Drawing.Size(26, 20);
-            this.btnTransitPayerBtnGeneral.TabIndex = 407;
+            this.btnTransitPayerBtnGeneral.Size = new System.Drawing.Size(220, 22);
+            this.btnTransitPayerBtnGeneral.TabIndex = 402;
             this.btnTransitPayerBtnGeneral.Tag = "ID_TRANSIT_PAYER_BTN_GENERAL";
-            this.btnTransitPayerBtnGeneral.Text = "...";
+            this.btnTransitPayerBtnGeneral.Text = "Транзит платник загальні";
             this.btnTransitPayerBtnGeneral.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnTransitPayerBtnGeneral);
             // 
@@ -5174,115 +5119,115 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             this.btnPortBtn.Location = new System.Drawing.Point(730, 3252);
             this.btnPortBtn.Name = "btnPortBtn";
-            this.btnPortBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnPortBtn.TabIndex = 408;
+            this.btnPortBtn.Size = new System.Drawing.Size(220, 22);
+            this.btnPortBtn.TabIndex = 403;
             this.btnPortBtn.Tag = "ID_PORT_BTN";
-            this.btnPortBtn.Text = "...";
+            this.btnPortBtn.Text = "Порт";
             this.btnPortBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnPortBtn);
             // 
-            // lblCaption415
+            // lblCaption410
             // 
-            this.lblCaption415.Location = new System.Drawing.Point(5, 3279);
-            this.lblCaption415.Name = "lblCaption415";
-            this.lblCaption415.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption415.TabIndex = 409;
-            this.lblCaption415.Text = "Договірний перевізник найменування";
-            this.lblCaption415.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption415);
+            this.lblCaption410.Location = new System.Drawing.Point(5, 3279);
+            this.lblCaption410.Name = "lblCaption410";
+            this.lblCaption410.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption410.TabIndex = 404;
+            this.lblCaption410.Text = "Договірний перевізник найменування";
+            this.lblCaption410.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption410);
             // 
             // tbContractualCarrierName
             // 
             this.tbContractualCarrierName.Location = new System.Drawing.Point(205, 3276);
             this.tbContractualCarrierName.Name = "tbContractualCarrierName";
             this.tbContractualCarrierName.Size = new System.Drawing.Size(310, 20);
-            this.tbContractualCarrierName.TabIndex = 410;
+            this.tbContractualCarrierName.TabIndex = 405;
             this.tbContractualCarrierName.Tag = "ID_CONTRACTUAL_CARRIER_NAME";
             this.tbContractualCarrierName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbContractualCarrierName);
             // 
-            // lblCaption417
+            // lblCaption412
             // 
-            this.lblCaption417.Location = new System.Drawing.Point(530, 3279);
-            this.lblCaption417.Name = "lblCaption417";
-            this.lblCaption417.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption417.TabIndex = 411;
-            this.lblCaption417.Text = "Транзит платник найменування";
-            this.lblCaption417.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption417);
+            this.lblCaption412.Location = new System.Drawing.Point(530, 3279);
+            this.lblCaption412.Name = "lblCaption412";
+            this.lblCaption412.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption412.TabIndex = 406;
+            this.lblCaption412.Text = "Транзит платник найменування";
+            this.lblCaption412.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption412);
             // 
             // tbTransitPayerName
             // 
             this.tbTransitPayerName.Location = new System.Drawing.Point(730, 3276);
             this.tbTransitPayerName.Name = "tbTransitPayerName";
             this.tbTransitPayerName.Size = new System.Drawing.Size(310, 20);
-            this.tbTransitPayerName.TabIndex = 412;
+            this.tbTransitPayerName.TabIndex = 407;
             this.tbTransitPayerName.Tag = "ID_TRANSIT_PAYER_NAME";
             this.tbTransitPayerName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbTransitPayerName);
             // 
-            // lblCaption419
+            // lblCaption414
             // 
-            this.lblCaption419.Location = new System.Drawing.Point(5, 3303);
-            this.lblCaption419.Name = "lblCaption419";
-            this.lblCaption419.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption419.TabIndex = 413;
-            this.lblCaption419.Text = "Порт найменування";
-            this.lblCaption419.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption419);
+            this.lblCaption414.Location = new System.Drawing.Point(5, 3303);
+            this.lblCaption414.Name = "lblCaption414";
+            this.lblCaption414.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption414.TabIndex = 408;
+            this.lblCaption414.Text = "Порт найменування";
+            this.lblCaption414.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption414);
             // 
             // tbPortName
             // 
             this.tbPortName.Location = new System.Drawing.Point(205, 3300);
             this.tbPortName.Name = "tbPortName";
             this.tbPortName.Size = new System.Drawing.Size(310, 20);
-            this.tbPortName.TabIndex = 414;
+            this.tbPortName.TabIndex = 409;
             this.tbPortName.Tag = "ID_PORT_NAME";
             this.tbPortName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbPortName);
             // 
-            // lblTitle421
+            // lblTitle416
             // 
-            this.lblTitle421.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle421.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle421.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle421.ForeColor = System.Drawing.Color.White;
-            this.lblTitle421.Location = new System.Drawing.Point(0, 3330);
-            this.lblTitle421.Name = "lblTitle421";
-            this.lblTitle421.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle421.Text = "Платники за транзит";
-            this.lblTitle421.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle421);
+            this.lblTitle416.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle416.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle416.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle416.ForeColor = System.Drawing.Color.White;
+            this.lblTitle416.Location = new System.Drawing.Point(0, 3330);
+            this.lblTitle416.Name = "lblTitle416";
+            this.lblTitle416.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle416.Text = "Платники за транзит";
+            this.lblTitle416.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle416);
             // 
             // tblTransitPayersGeneral
             // 
             this.tblTransitPayersGeneral.Location = new System.Drawing.Point(5, 3354);
             this.tblTransitPayersGeneral.Name = "tblTransitPayersGeneral";
             this.tblTransitPayersGeneral.Size = new System.Drawing.Size(1040, 110);
-            this.tblTransitPayersGeneral.TabIndex = 415;
+            this.tblTransitPayersGeneral.TabIndex = 410;
             this.tblTransitPayersGeneral.Tag = "ID_TRANSIT_PAYERS_GENERAL";
             this.tblTransitPayersGeneral.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblTransitPayersGeneral);
             // 
-            // lblTitle423
+            // lblTitle418
             // 
-            this.lblTitle423.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle423.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle423.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle423.ForeColor = System.Drawing.Color.White;
-            this.lblTitle423.Location = new System.Drawing.Point(0, 3476);
-            this.lblTitle423.Name = "lblTitle423";
-            this.lblTitle423.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle423.Text = "Прикордонні станції";
-            this.lblTitle423.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle423);
+            this.lblTitle418.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle418.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle418.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle418.ForeColor = System.Drawing.Color.White;
+            this.lblTitle418.Location = new System.Drawing.Point(0, 3476);
+            this.lblTitle418.Name = "lblTitle418";
+            this.lblTitle418.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle418.Text = "Прикордонні станції";
+            this.lblTitle418.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle418);
             // 
             // tblNearBoardsStationCimsmgs
             // 
             this.tblNearBoardsStationCimsmgs.Location = new System.Drawing.Point(5, 3500);
             this.tblNearBoardsStationCimsmgs.Name = "tblNearBoardsStationCimsmgs";
             this.tblNearBoardsStationCimsmgs.Size = new System.Drawing.Size(1040, 110);
-            this.tblNearBoardsStationCimsmgs.TabIndex = 416;
+            this.tblNearBoardsStationCimsmgs.TabIndex = 411;
             this.tblNearBoardsStationCimsmgs.Tag = "ID_NEAR_BOARDS_STATION_CIMSMGS";
             this.tblNearBoardsStationCimsmgs.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblNearBoardsStationCimsmgs);
@@ -5292,31 +5237,31 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.chkAutoCarrierCimSmgs.Location = new System.Drawing.Point(205, 3616);
             this.chkAutoCarrierCimSmgs.Name = "chkAutoCarrierCimSmgs";
             this.chkAutoCarrierCimSmgs.Size = new System.Drawing.Size(310, 20);
-            this.chkAutoCarrierCimSmgs.TabIndex = 417;
+            this.chkAutoCarrierCimSmgs.TabIndex = 412;
             this.chkAutoCarrierCimSmgs.Tag = "ID_AUTO_CARRIER_CIM_SMGS";
             this.chkAutoCarrierCimSmgs.Text = "Программного заполнения";
             this.chkAutoCarrierCimSmgs.UseVisualStyleBackColor = true;
             this.Controls.Add(this.chkAutoCarrierCimSmgs);
             // 
-            // lblTitle426
+            // lblTitle421
             // 
-            this.lblTitle426.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle426.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle426.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle426.ForeColor = System.Drawing.Color.White;
-            this.lblTitle426.Location = new System.Drawing.Point(0, 3646);
-            this.lblTitle426.Name = "lblTitle426";
-            this.lblTitle426.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle426.Text = "Перевізники";
-            this.lblTitle426.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle426);
+            this.lblTitle421.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle421.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle421.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle421.ForeColor = System.Drawing.Color.White;
+            this.lblTitle421.Location = new System.Drawing.Point(0, 3646);
+            this.lblTitle421.Name = "lblTitle421";
+            this.lblTitle421.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle421.Text = "Перевізники";
+            this.lblTitle421.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle421);
             // 
             // tblCarrierGeneral
             // 
             this.tblCarrierGeneral.Location = new System.Drawing.Point(5, 3670);
             this.tblCarrierGeneral.Name = "tblCarrierGeneral";
             this.tblCarrierGeneral.Size = new System.Drawing.Size(1040, 110);
-            this.tblCarrierGeneral.TabIndex = 418;
+            this.tblCarrierGeneral.TabIndex = 413;
             this.tblCarrierGeneral.Tag = "ID_CARRIER_GENERAL";
             this.tblCarrierGeneral.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblCarrierGeneral);

@@ -44,175 +44,169 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
         private System.Windows.Forms.Label lblCaption38;
         private System.Windows.Forms.TextBox tbCargoInfo;
         private System.Windows.Forms.Label lblTitle40;
-        private System.Windows.Forms.Label lblCaption41;
-        private System.Windows.Forms.TextBox tbCoverNew;
+        private System.Windows.Forms.Button btnCoverNew;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSenderdocControl;
-        private System.Windows.Forms.Label lblTitle44;
+        private System.Windows.Forms.Label lblTitle43;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblStampsTable;
-        private System.Windows.Forms.Label lblTitle46;
+        private System.Windows.Forms.Label lblTitle45;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblTransitPayers;
-        private System.Windows.Forms.Label lblTitle48;
+        private System.Windows.Forms.Label lblTitle47;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSenderStatments;
-        private System.Windows.Forms.Label lblTitle50;
+        private System.Windows.Forms.Label lblTitle49;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblBoardsStationCim;
-        private System.Windows.Forms.Label lblTitle52;
+        private System.Windows.Forms.Label lblTitle51;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblCommercialConditions;
-        private System.Windows.Forms.Label lblTitle54;
+        private System.Windows.Forms.Label lblTitle53;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblCarrierStatments;
-        private System.Windows.Forms.Label lblTitle56;
+        private System.Windows.Forms.Label lblTitle55;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblOtherCarrier;
-        private System.Windows.Forms.Label lblTitle58;
-        private System.Windows.Forms.Label lblCaption59;
+        private System.Windows.Forms.Label lblTitle57;
+        private System.Windows.Forms.Label lblCaption58;
         private System.Windows.Forms.TextBox tbCimResponsiblePersonCode;
         private System.Windows.Forms.Button btnCimResponsiblePersonBtn;
         private System.Windows.Forms.Button btnContractingCarrierStationStartBtn;
         private System.Windows.Forms.Button btnContractingCarrierStationEndBtn;
-        private System.Windows.Forms.Label lblCaption64;
+        private System.Windows.Forms.Label lblCaption63;
         private System.Windows.Forms.TextBox tbContractingCarrierStationStartEsr;
-        private System.Windows.Forms.Label lblCaption66;
+        private System.Windows.Forms.Label lblCaption65;
         private System.Windows.Forms.TextBox tbContractingCarrierStationEndEsr;
         private System.Windows.Forms.Button btnCcStartRailwaySmgsBtn;
         private System.Windows.Forms.Button btnCcEndRailwaySmgsBtn;
-        private System.Windows.Forms.Label lblCaption70;
+        private System.Windows.Forms.Label lblCaption69;
         private System.Windows.Forms.TextBox tbCcStartRailwaySmgsCode;
-        private System.Windows.Forms.Label lblCaption72;
+        private System.Windows.Forms.Label lblCaption71;
         private System.Windows.Forms.TextBox tbCcEndRailwaySmgsCode;
-        private System.Windows.Forms.Label lblCaption74;
+        private System.Windows.Forms.Label lblCaption73;
         private System.Windows.Forms.TextBox tbContractingCarrierAddress;
-        private System.Windows.Forms.Label lblCaption76;
+        private System.Windows.Forms.Label lblCaption75;
         private System.Windows.Forms.TextBox tbContractingCarrierStationStartName;
-        private System.Windows.Forms.Label lblCaption78;
+        private System.Windows.Forms.Label lblCaption77;
         private System.Windows.Forms.TextBox tbContractingCarrierStationEndName;
-        private System.Windows.Forms.Label lblCaption80;
+        private System.Windows.Forms.Label lblCaption79;
         private System.Windows.Forms.TextBox tbCcStartRailwaySmgsName;
-        private System.Windows.Forms.Label lblCaption82;
+        private System.Windows.Forms.Label lblCaption81;
         private System.Windows.Forms.TextBox tbCcEndRailwaySmgsName;
-        private System.Windows.Forms.Label lblCaption84;
+        private System.Windows.Forms.Label lblCaption83;
         private System.Windows.Forms.TextBox tbOtherCarrierName;
-        private System.Windows.Forms.Label lblCaption86;
+        private System.Windows.Forms.Label lblCaption85;
         private System.Windows.Forms.TextBox tbCimResponsiblePersonName;
-        private System.Windows.Forms.Label lblCaption88;
+        private System.Windows.Forms.Label lblCaption87;
         private System.Windows.Forms.TextBox tbCimDepAgentCode1;
-        private System.Windows.Forms.Label lblCaption90;
+        private System.Windows.Forms.Label lblCaption89;
         private System.Windows.Forms.TextBox tbCimDepAgentCode2;
-        private System.Windows.Forms.Label lblCaption92;
+        private System.Windows.Forms.Label lblCaption91;
         private System.Windows.Forms.TextBox tbCimDepAgentCode3;
-        private System.Windows.Forms.Label lblCaption94;
+        private System.Windows.Forms.Label lblCaption93;
         private System.Windows.Forms.TextBox tbCimDepAgentCode4;
-        private System.Windows.Forms.Label lblCaption96;
+        private System.Windows.Forms.Label lblCaption95;
         private System.Windows.Forms.TextBox tbCimArrAgentCode1;
-        private System.Windows.Forms.Label lblCaption98;
+        private System.Windows.Forms.Label lblCaption97;
         private System.Windows.Forms.TextBox tbCimArrAgentCode2;
-        private System.Windows.Forms.Label lblCaption100;
+        private System.Windows.Forms.Label lblCaption99;
         private System.Windows.Forms.TextBox tbCimArrAgentCode3;
-        private System.Windows.Forms.Label lblCaption102;
+        private System.Windows.Forms.Label lblCaption101;
         private System.Windows.Forms.TextBox tbCimArrAgentCode4;
         private System.Windows.Forms.CheckBox chkCimNonexpertSystem;
-        private System.Windows.Forms.Label lblTitle105;
-        private System.Windows.Forms.Label lblCaption106;
+        private System.Windows.Forms.Label lblTitle104;
+        private System.Windows.Forms.Label lblCaption105;
         private System.Windows.Forms.TextBox tbBranch;
-        private System.Windows.Forms.Label lblCaption108;
+        private System.Windows.Forms.Label lblCaption107;
         private System.Windows.Forms.TextBox tbNumberExportImport;
-        private System.Windows.Forms.Label lblCaption110;
+        private System.Windows.Forms.Label lblCaption109;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbLocom;
-        private System.Windows.Forms.Label lblTitle112;
+        private System.Windows.Forms.Label lblTitle111;
         private System.Windows.Forms.Button btnAddwagonsBtn;
-        private System.Windows.Forms.Label lblCaption114;
+        private System.Windows.Forms.Label lblCaption113;
         private System.Windows.Forms.TextBox tbDangerClass;
-        private System.Windows.Forms.Label lblCaption116;
+        private System.Windows.Forms.Label lblCaption115;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbTankState;
-        private System.Windows.Forms.Label lblCaption118;
+        private System.Windows.Forms.Label lblCaption117;
         private System.Windows.Forms.TextBox tbTankResidualPressure;
-        private System.Windows.Forms.Label lblCaption120;
+        private System.Windows.Forms.Label lblCaption119;
         private System.Windows.Forms.TextBox tbTotalWeight;
-        private System.Windows.Forms.Label lblCaption122;
+        private System.Windows.Forms.Label lblCaption121;
         private System.Windows.Forms.TextBox tbTotalCntPlaces;
         private System.Windows.Forms.Label lblWagonTankTypeLbl;
         private System.Windows.Forms.Label lblWagonSizeOverageLbl;
         private System.Windows.Forms.Label lblWagonToolsSizeOverageLbl;
         private System.Windows.Forms.Label lblWagonRefSectionNumberLbl;
-        private System.Windows.Forms.Label lblCaption128;
+        private System.Windows.Forms.Label lblCaption127;
         private System.Windows.Forms.TextBox tbWagonEtsngName;
-        private System.Windows.Forms.Label lblCaption130;
+        private System.Windows.Forms.Label lblCaption129;
         private System.Windows.Forms.TextBox tbWagonGnvName;
         private System.Windows.Forms.Label lblWagonToolsWeightLbl;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblWagonsFull;
-        private System.Windows.Forms.Label lblCaption134;
+        private System.Windows.Forms.Label lblCaption133;
         private System.Windows.Forms.TextBox tbRollersWeight;
-        private System.Windows.Forms.Label lblCaption136;
+        private System.Windows.Forms.Label lblCaption135;
         private System.Windows.Forms.TextBox tbWagonDevicesCount;
-        private System.Windows.Forms.Label lblCaption138;
+        private System.Windows.Forms.Label lblCaption137;
         private System.Windows.Forms.TextBox tbExciseEdrpou;
-        private System.Windows.Forms.Label lblCaption140;
+        private System.Windows.Forms.Label lblCaption139;
         private System.Windows.Forms.TextBox tbExciseNumber;
-        private System.Windows.Forms.Label lblCaption142;
-        private System.Windows.Forms.TextBox tbWagonBulkinessEdit;
-        private System.Windows.Forms.Label lblCaption144;
-        private System.Windows.Forms.TextBox tbWagonToolsBulkinessEdit;
-        private System.Windows.Forms.Label lblCaption146;
+        private System.Windows.Forms.Button btnWagonBulkinessEdit;
+        private System.Windows.Forms.Button btnWagonToolsBulkinessEdit;
+        private System.Windows.Forms.Label lblCaption143;
         private System.Windows.Forms.TextBox tbWagonConductorCount;
-        private System.Windows.Forms.Label lblCaption148;
+        private System.Windows.Forms.Label lblCaption145;
         private System.Windows.Forms.TextBox tbWagonToolsSizeOverage;
-        private System.Windows.Forms.Label lblCaption150;
+        private System.Windows.Forms.Label lblCaption147;
         private System.Windows.Forms.TextBox tbWagonSizeOverage;
-        private System.Windows.Forms.Label lblCaption152;
+        private System.Windows.Forms.Label lblCaption149;
         private System.Windows.Forms.TextBox tbWagonRefSectionNumber;
-        private System.Windows.Forms.Label lblCaption154;
+        private System.Windows.Forms.Label lblCaption151;
         private System.Windows.Forms.TextBox tbWagonTankType;
-        private System.Windows.Forms.Label lblCaption156;
+        private System.Windows.Forms.Label lblCaption153;
         private System.Windows.Forms.TextBox tbWagonToolsWeight;
-        private System.Windows.Forms.Label lblTitle158;
-        private System.Windows.Forms.Label lblCaption159;
+        private System.Windows.Forms.Label lblTitle155;
+        private System.Windows.Forms.Label lblCaption156;
         private System.Windows.Forms.TextBox tbWagonSendWeightGer;
         private System.Windows.Forms.CheckBox chkIsExtraordinary;
-        private System.Windows.Forms.Label lblTitle162;
-        private System.Windows.Forms.Label lblCaption163;
+        private System.Windows.Forms.Label lblTitle159;
+        private System.Windows.Forms.Label lblCaption160;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbMethod;
-        private System.Windows.Forms.Label lblCaption165;
+        private System.Windows.Forms.Label lblCaption162;
         private System.Windows.Forms.TextBox tbWagonSendWeight;
-        private System.Windows.Forms.Label lblCaption167;
-        private System.Windows.Forms.TextBox tbCargoBulkinessEdit;
-        private System.Windows.Forms.Label lblCaption169;
+        private System.Windows.Forms.Button btnCargoBulkinessEdit;
+        private System.Windows.Forms.Label lblCaption165;
         private System.Windows.Forms.TextBox tbPlaceWeightNetto;
-        private System.Windows.Forms.Label lblCaption171;
+        private System.Windows.Forms.Label lblCaption167;
         private System.Windows.Forms.TextBox tbPlaceWeightBrutto;
-        private System.Windows.Forms.Label lblCaption173;
+        private System.Windows.Forms.Label lblCaption169;
         private System.Windows.Forms.TextBox tbCargoSizeOverage;
-        private System.Windows.Forms.Label lblCaption175;
-        private System.Windows.Forms.TextBox tbFioCargoSelect;
-        private System.Windows.Forms.Label lblCaption177;
-        private System.Windows.Forms.TextBox tbFioCargoAdd;
-        private System.Windows.Forms.Label lblCaption179;
+        private System.Windows.Forms.Button btnFioCargoSelect;
+        private System.Windows.Forms.Button btnFioCargoAdd;
+        private System.Windows.Forms.Label lblCaption173;
         private System.Windows.Forms.TextBox tbResponsibleLoaderFio;
-        private System.Windows.Forms.Label lblCaption181;
+        private System.Windows.Forms.Label lblCaption175;
         private System.Windows.Forms.TextBox tbResponsibleLoaderPosition;
-        private System.Windows.Forms.Label lblCaption183;
+        private System.Windows.Forms.Label lblCaption177;
         private System.Windows.Forms.TextBox tbCargoMountChapter;
-        private System.Windows.Forms.Label lblCaption185;
+        private System.Windows.Forms.Label lblCaption179;
         private System.Windows.Forms.TextBox tbCargoMountPara;
-        private System.Windows.Forms.Label lblCaption187;
+        private System.Windows.Forms.Label lblCaption181;
         private System.Windows.Forms.TextBox tbZvvt;
-        private System.Windows.Forms.Label lblCaption189;
+        private System.Windows.Forms.Label lblCaption183;
         private System.Windows.Forms.TextBox tbNoInTag;
-        private System.Windows.Forms.Label lblCaption191;
+        private System.Windows.Forms.Label lblCaption185;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbLoader;
-        private System.Windows.Forms.Label lblTitle193;
-        private System.Windows.Forms.Label lblCaption194;
+        private System.Windows.Forms.Label lblTitle187;
+        private System.Windows.Forms.Label lblCaption188;
         private System.Windows.Forms.TextBox tbCimCargoBillSum;
-        private System.Windows.Forms.Label lblCaption196;
+        private System.Windows.Forms.Label lblCaption190;
         private System.Windows.Forms.TextBox tbCimCargoInterestSumValue;
-        private System.Windows.Forms.Label lblCaption198;
+        private System.Windows.Forms.Label lblCaption192;
         private System.Windows.Forms.TextBox tbCimCargoNumber;
-        private System.Windows.Forms.Label lblCaption200;
+        private System.Windows.Forms.Label lblCaption194;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbCimCargoBillSumCurrency;
-        private System.Windows.Forms.Label lblCaption202;
+        private System.Windows.Forms.Label lblCaption196;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbCimCargoInterestSumCurrency;
         private System.Windows.Forms.CheckBox chkAcceptsCuv;
-        private System.Windows.Forms.Label lblCaption205;
+        private System.Windows.Forms.Label lblCaption199;
         private System.Windows.Forms.DateTimePicker dtpCimCargoBillDate;
-        private System.Windows.Forms.Label lblTitle207;
+        private System.Windows.Forms.Label lblTitle201;
         private System.Windows.Forms.Panel pnlEmptyWagonPanel;
-        private System.Windows.Forms.Label lblCaption209;
+        private System.Windows.Forms.Label lblCaption203;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbEmptyWagonGoes;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSpecConds;
 
@@ -274,175 +268,169 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.lblCaption38 = new System.Windows.Forms.Label();
             this.tbCargoInfo = new System.Windows.Forms.TextBox();
             this.lblTitle40 = new System.Windows.Forms.Label();
-            this.lblCaption41 = new System.Windows.Forms.Label();
-            this.tbCoverNew = new System.Windows.Forms.TextBox();
+            this.btnCoverNew = new System.Windows.Forms.Button();
             this.tblSenderdocControl = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle44 = new System.Windows.Forms.Label();
+            this.lblTitle43 = new System.Windows.Forms.Label();
             this.tblStampsTable = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle46 = new System.Windows.Forms.Label();
+            this.lblTitle45 = new System.Windows.Forms.Label();
             this.tblTransitPayers = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle48 = new System.Windows.Forms.Label();
+            this.lblTitle47 = new System.Windows.Forms.Label();
             this.tblSenderStatments = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle50 = new System.Windows.Forms.Label();
+            this.lblTitle49 = new System.Windows.Forms.Label();
             this.tblBoardsStationCim = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle52 = new System.Windows.Forms.Label();
+            this.lblTitle51 = new System.Windows.Forms.Label();
             this.tblCommercialConditions = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle54 = new System.Windows.Forms.Label();
+            this.lblTitle53 = new System.Windows.Forms.Label();
             this.tblCarrierStatments = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle56 = new System.Windows.Forms.Label();
+            this.lblTitle55 = new System.Windows.Forms.Label();
             this.tblOtherCarrier = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle58 = new System.Windows.Forms.Label();
-            this.lblCaption59 = new System.Windows.Forms.Label();
+            this.lblTitle57 = new System.Windows.Forms.Label();
+            this.lblCaption58 = new System.Windows.Forms.Label();
             this.tbCimResponsiblePersonCode = new System.Windows.Forms.TextBox();
             this.btnCimResponsiblePersonBtn = new System.Windows.Forms.Button();
             this.btnContractingCarrierStationStartBtn = new System.Windows.Forms.Button();
             this.btnContractingCarrierStationEndBtn = new System.Windows.Forms.Button();
-            this.lblCaption64 = new System.Windows.Forms.Label();
+            this.lblCaption63 = new System.Windows.Forms.Label();
             this.tbContractingCarrierStationStartEsr = new System.Windows.Forms.TextBox();
-            this.lblCaption66 = new System.Windows.Forms.Label();
+            this.lblCaption65 = new System.Windows.Forms.Label();
             this.tbContractingCarrierStationEndEsr = new System.Windows.Forms.TextBox();
             this.btnCcStartRailwaySmgsBtn = new System.Windows.Forms.Button();
             this.btnCcEndRailwaySmgsBtn = new System.Windows.Forms.Button();
-            this.lblCaption70 = new System.Windows.Forms.Label();
+            this.lblCaption69 = new System.Windows.Forms.Label();
             this.tbCcStartRailwaySmgsCode = new System.Windows.Forms.TextBox();
-            this.lblCaption72 = new System.Windows.Forms.Label();
+            this.lblCaption71 = new System.Windows.Forms.Label();
             this.tbCcEndRailwaySmgsCode = new System.Windows.Forms.TextBox();
-            this.lblCaption74 = new System.Windows.Forms.Label();
+            this.lblCaption73 = new System.Windows.Forms.Label();
             this.tbContractingCarrierAddress = new System.Windows.Forms.TextBox();
-            this.lblCaption76 = new System.Windows.Forms.Label();
+            this.lblCaption75 = new System.Windows.Forms.Label();
             this.tbContractingCarrierStationStartName = new System.Windows.Forms.TextBox();
-            this.lblCaption78 = new System.Windows.Forms.Label();
+            this.lblCaption77 = new System.Windows.Forms.Label();
             this.tbContractingCarrierStationEndName = new System.Windows.Forms.TextBox();
-            this.lblCaption80 = new System.Windows.Forms.Label();
+            this.lblCaption79 = new System.Windows.Forms.Label();
             this.tbCcStartRailwaySmgsName = new System.Windows.Forms.TextBox();
-            this.lblCaption82 = new System.Windows.Forms.Label();
+            this.lblCaption81 = new System.Windows.Forms.Label();
             this.tbCcEndRailwaySmgsName = new System.Windows.Forms.TextBox();
-            this.lblCaption84 = new System.Windows.Forms.Label();
+            this.lblCaption83 = new System.Windows.Forms.Label();
             this.tbOtherCarrierName = new System.Windows.Forms.TextBox();
-            this.lblCaption86 = new System.Windows.Forms.Label();
+            this.lblCaption85 = new System.Windows.Forms.Label();
             this.tbCimResponsiblePersonName = new System.Windows.Forms.TextBox();
-            this.lblCaption88 = new System.Windows.Forms.Label();
+            this.lblCaption87 = new System.Windows.Forms.Label();
             this.tbCimDepAgentCode1 = new System.Windows.Forms.TextBox();
-            this.lblCaption90 = new System.Windows.Forms.Label();
+            this.lblCaption89 = new System.Windows.Forms.Label();
             this.tbCimDepAgentCode2 = new System.Windows.Forms.TextBox();
-            this.lblCaption92 = new System.Windows.Forms.Label();
+            this.lblCaption91 = new System.Windows.Forms.Label();
             this.tbCimDepAgentCode3 = new System.Windows.Forms.TextBox();
-            this.lblCaption94 = new System.Windows.Forms.Label();
+            this.lblCaption93 = new System.Windows.Forms.Label();
             this.tbCimDepAgentCode4 = new System.Windows.Forms.TextBox();
-            this.lblCaption96 = new System.Windows.Forms.Label();
+            this.lblCaption95 = new System.Windows.Forms.Label();
             this.tbCimArrAgentCode1 = new System.Windows.Forms.TextBox();
-            this.lblCaption98 = new System.Windows.Forms.Label();
+            this.lblCaption97 = new System.Windows.Forms.Label();
             this.tbCimArrAgentCode2 = new System.Windows.Forms.TextBox();
-            this.lblCaption100 = new System.Windows.Forms.Label();
+            this.lblCaption99 = new System.Windows.Forms.Label();
             this.tbCimArrAgentCode3 = new System.Windows.Forms.TextBox();
-            this.lblCaption102 = new System.Windows.Forms.Label();
+            this.lblCaption101 = new System.Windows.Forms.Label();
             this.tbCimArrAgentCode4 = new System.Windows.Forms.TextBox();
             this.chkCimNonexpertSystem = new System.Windows.Forms.CheckBox();
-            this.lblTitle105 = new System.Windows.Forms.Label();
-            this.lblCaption106 = new System.Windows.Forms.Label();
+            this.lblTitle104 = new System.Windows.Forms.Label();
+            this.lblCaption105 = new System.Windows.Forms.Label();
             this.tbBranch = new System.Windows.Forms.TextBox();
-            this.lblCaption108 = new System.Windows.Forms.Label();
+            this.lblCaption107 = new System.Windows.Forms.Label();
             this.tbNumberExportImport = new System.Windows.Forms.TextBox();
-            this.lblCaption110 = new System.Windows.Forms.Label();
+            this.lblCaption109 = new System.Windows.Forms.Label();
             this.cbLocom = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblTitle112 = new System.Windows.Forms.Label();
+            this.lblTitle111 = new System.Windows.Forms.Label();
             this.btnAddwagonsBtn = new System.Windows.Forms.Button();
-            this.lblCaption114 = new System.Windows.Forms.Label();
+            this.lblCaption113 = new System.Windows.Forms.Label();
             this.tbDangerClass = new System.Windows.Forms.TextBox();
-            this.lblCaption116 = new System.Windows.Forms.Label();
+            this.lblCaption115 = new System.Windows.Forms.Label();
             this.cbTankState = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption118 = new System.Windows.Forms.Label();
+            this.lblCaption117 = new System.Windows.Forms.Label();
             this.tbTankResidualPressure = new System.Windows.Forms.TextBox();
-            this.lblCaption120 = new System.Windows.Forms.Label();
+            this.lblCaption119 = new System.Windows.Forms.Label();
             this.tbTotalWeight = new System.Windows.Forms.TextBox();
-            this.lblCaption122 = new System.Windows.Forms.Label();
+            this.lblCaption121 = new System.Windows.Forms.Label();
             this.tbTotalCntPlaces = new System.Windows.Forms.TextBox();
             this.lblWagonTankTypeLbl = new System.Windows.Forms.Label();
             this.lblWagonSizeOverageLbl = new System.Windows.Forms.Label();
             this.lblWagonToolsSizeOverageLbl = new System.Windows.Forms.Label();
             this.lblWagonRefSectionNumberLbl = new System.Windows.Forms.Label();
-            this.lblCaption128 = new System.Windows.Forms.Label();
+            this.lblCaption127 = new System.Windows.Forms.Label();
             this.tbWagonEtsngName = new System.Windows.Forms.TextBox();
-            this.lblCaption130 = new System.Windows.Forms.Label();
+            this.lblCaption129 = new System.Windows.Forms.Label();
             this.tbWagonGnvName = new System.Windows.Forms.TextBox();
             this.lblWagonToolsWeightLbl = new System.Windows.Forms.Label();
             this.tblWagonsFull = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblCaption134 = new System.Windows.Forms.Label();
+            this.lblCaption133 = new System.Windows.Forms.Label();
             this.tbRollersWeight = new System.Windows.Forms.TextBox();
-            this.lblCaption136 = new System.Windows.Forms.Label();
+            this.lblCaption135 = new System.Windows.Forms.Label();
             this.tbWagonDevicesCount = new System.Windows.Forms.TextBox();
-            this.lblCaption138 = new System.Windows.Forms.Label();
+            this.lblCaption137 = new System.Windows.Forms.Label();
             this.tbExciseEdrpou = new System.Windows.Forms.TextBox();
-            this.lblCaption140 = new System.Windows.Forms.Label();
+            this.lblCaption139 = new System.Windows.Forms.Label();
             this.tbExciseNumber = new System.Windows.Forms.TextBox();
-            this.lblCaption142 = new System.Windows.Forms.Label();
-            this.tbWagonBulkinessEdit = new System.Windows.Forms.TextBox();
-            this.lblCaption144 = new System.Windows.Forms.Label();
-            this.tbWagonToolsBulkinessEdit = new System.Windows.Forms.TextBox();
-            this.lblCaption146 = new System.Windows.Forms.Label();
+            this.btnWagonBulkinessEdit = new System.Windows.Forms.Button();
+            this.btnWagonToolsBulkinessEdit = new System.Windows.Forms.Button();
+            this.lblCaption143 = new System.Windows.Forms.Label();
             this.tbWagonConductorCount = new System.Windows.Forms.TextBox();
-            this.lblCaption148 = new System.Windows.Forms.Label();
+            this.lblCaption145 = new System.Windows.Forms.Label();
             this.tbWagonToolsSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblCaption150 = new System.Windows.Forms.Label();
+            this.lblCaption147 = new System.Windows.Forms.Label();
             this.tbWagonSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblCaption152 = new System.Windows.Forms.Label();
+            this.lblCaption149 = new System.Windows.Forms.Label();
             this.tbWagonRefSectionNumber = new System.Windows.Forms.TextBox();
-            this.lblCaption154 = new System.Windows.Forms.Label();
+            this.lblCaption151 = new System.Windows.Forms.Label();
             this.tbWagonTankType = new System.Windows.Forms.TextBox();
-            this.lblCaption156 = new System.Windows.Forms.Label();
+            this.lblCaption153 = new System.Windows.Forms.Label();
             this.tbWagonToolsWeight = new System.Windows.Forms.TextBox();
-            this.lblTitle158 = new System.Windows.Forms.Label();
-            this.lblCaption159 = new System.Windows.Forms.Label();
+            this.lblTitle155 = new System.Windows.Forms.Label();
+            this.lblCaption156 = new System.Windows.Forms.Label();
             this.tbWagonSendWeightGer = new System.Windows.Forms.TextBox();
             this.chkIsExtraordinary = new System.Windows.Forms.CheckBox();
-            this.lblTitle162 = new System.Windows.Forms.Label();
-            this.lblCaption163 = new System.Windows.Forms.Label();
+            this.lblTitle159 = new System.Windows.Forms.Label();
+            this.lblCaption160 = new System.Windows.Forms.Label();
             this.cbMethod = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption165 = new System.Windows.Forms.Label();
+            this.lblCaption162 = new System.Windows.Forms.Label();
             this.tbWagonSendWeight = new System.Windows.Forms.TextBox();
-            this.lblCaption167 = new System.Windows.Forms.Label();
-            this.tbCargoBulkinessEdit = new System.Windows.Forms.TextBox();
-            this.lblCaption169 = new System.Windows.Forms.Label();
+            this.btnCargoBulkinessEdit = new System.Windows.Forms.Button();
+            this.lblCaption165 = new System.Windows.Forms.Label();
             this.tbPlaceWeightNetto = new System.Windows.Forms.TextBox();
-            this.lblCaption171 = new System.Windows.Forms.Label();
+            this.lblCaption167 = new System.Windows.Forms.Label();
             this.tbPlaceWeightBrutto = new System.Windows.Forms.TextBox();
-            this.lblCaption173 = new System.Windows.Forms.Label();
+            this.lblCaption169 = new System.Windows.Forms.Label();
             this.tbCargoSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblCaption175 = new System.Windows.Forms.Label();
-            this.tbFioCargoSelect = new System.Windows.Forms.TextBox();
-            this.lblCaption177 = new System.Windows.Forms.Label();
-            this.tbFioCargoAdd = new System.Windows.Forms.TextBox();
-            this.lblCaption179 = new System.Windows.Forms.Label();
+            this.btnFioCargoSelect = new System.Windows.Forms.Button();
+            this.btnFioCargoAdd = new System.Windows.Forms.Button();
+            this.lblCaption173 = new System.Windows.Forms.Label();
             this.tbResponsibleLoaderFio = new System.Windows.Forms.TextBox();
-            this.lblCaption181 = new System.Windows.Forms.Label();
+            this.lblCaption175 = new System.Windows.Forms.Label();
             this.tbResponsibleLoaderPosition = new System.Windows.Forms.TextBox();
-            this.lblCaption183 = new System.Windows.Forms.Label();
+            this.lblCaption177 = new System.Windows.Forms.Label();
             this.tbCargoMountChapter = new System.Windows.Forms.TextBox();
-            this.lblCaption185 = new System.Windows.Forms.Label();
+            this.lblCaption179 = new System.Windows.Forms.Label();
             this.tbCargoMountPara = new System.Windows.Forms.TextBox();
-            this.lblCaption187 = new System.Windows.Forms.Label();
+            this.lblCaption181 = new System.Windows.Forms.Label();
             this.tbZvvt = new System.Windows.Forms.TextBox();
-            this.lblCaption189 = new System.Windows.Forms.Label();
+            this.lblCaption183 = new System.Windows.Forms.Label();
             this.tbNoInTag = new System.Windows.Forms.TextBox();
-            this.lblCaption191 = new System.Windows.Forms.Label();
+            this.lblCaption185 = new System.Windows.Forms.Label();
             this.cbLoader = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblTitle193 = new System.Windows.Forms.Label();
-            this.lblCaption194 = new System.Windows.Forms.Label();
+            this.lblTitle187 = new System.Windows.Forms.Label();
+            this.lblCaption188 = new System.Windows.Forms.Label();
             this.tbCimCargoBillSum = new System.Windows.Forms.TextBox();
-            this.lblCaption196 = new System.Windows.Forms.Label();
+            this.lblCaption190 = new System.Windows.Forms.Label();
             this.tbCimCargoInterestSumValue = new System.Windows.Forms.TextBox();
-            this.lblCaption198 = new System.Windows.Forms.Label();
+            this.lblCaption192 = new System.Windows.Forms.Label();
             this.tbCimCargoNumber = new System.Windows.Forms.TextBox();
-            this.lblCaption200 = new System.Windows.Forms.Label();
+            this.lblCaption194 = new System.Windows.Forms.Label();
             this.cbCimCargoBillSumCurrency = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption202 = new System.Windows.Forms.Label();
+            this.lblCaption196 = new System.Windows.Forms.Label();
             this.cbCimCargoInterestSumCurrency = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.chkAcceptsCuv = new System.Windows.Forms.CheckBox();
-            this.lblCaption205 = new System.Windows.Forms.Label();
+            this.lblCaption199 = new System.Windows.Forms.Label();
             this.dtpCimCargoBillDate = new System.Windows.Forms.DateTimePicker();
-            this.lblTitle207 = new System.Windows.Forms.Label();
+            this.lblTitle201 = new System.Windows.Forms.Label();
             this.pnlEmptyWagonPanel = new System.Windows.Forms.Panel();
-            this.lblCaption209 = new System.Windows.Forms.Label();
+            this.lblCaption203 = new System.Windows.Forms.Label();
             this.cbEmptyWagonGoes = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.tblSpecConds = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
             this.SuspendLayout();
@@ -487,7 +475,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.lblCaption3.Name = "lblCaption3";
             this.lblCaption3.Size = new System.Drawing.Size(195, 16);
             this.lblCaption3.TabIndex = 3;
-            this.lblCaption3.Text = "Вантаж страхування контейнер";
+            this.lblCaption3.Text = "Договір страхування";
             this.lblCaption3.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption3);
             // 
@@ -609,7 +597,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.lblCaption15.Name = "lblCaption15";
             this.lblCaption15.Size = new System.Drawing.Size(195, 16);
             this.lblCaption15.TabIndex = 15;
-            this.lblCaption15.Text = "Вантаж страхування небезпека";
+            this.lblCaption15.Text = "Страхування небезпечного вантажу";
             this.lblCaption15.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption15);
             // 
@@ -787,7 +775,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.lblCaption32.Name = "lblCaption32";
             this.lblCaption32.Size = new System.Drawing.Size(195, 16);
             this.lblCaption32.TabIndex = 30;
-            this.lblCaption32.Text = "Вантаж знаки";
+            this.lblCaption32.Text = "Знаки";
             this.lblCaption32.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption32);
             // 
@@ -807,7 +795,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.lblCaption34.Name = "lblCaption34";
             this.lblCaption34.Size = new System.Drawing.Size(195, 16);
             this.lblCaption34.TabIndex = 32;
-            this.lblCaption34.Text = "Вантаж відмітки";
+            this.lblCaption34.Text = "Марки";
             this.lblCaption34.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption34);
             // 
@@ -827,7 +815,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.lblCaption36.Name = "lblCaption36";
             this.lblCaption36.Size = new System.Drawing.Size(195, 16);
             this.lblCaption36.TabIndex = 34;
-            this.lblCaption36.Text = "Вантаж номери";
+            this.lblCaption36.Text = "Номери";
             this.lblCaption36.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption36);
             // 
@@ -874,226 +862,217 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.lblTitle40.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.Controls.Add(this.lblTitle40);
             // 
-            // lblCaption41
+            // btnCoverNew
             // 
-            this.lblCaption41.Location = new System.Drawing.Point(5, 357);
-            this.lblCaption41.Name = "lblCaption41";
-            this.lblCaption41.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption41.TabIndex = 38;
-            this.lblCaption41.Text = "Супровідний документ новий";
-            this.lblCaption41.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption41);
-            // 
-            // tbCoverNew
-            // 
-            this.tbCoverNew.Location = new System.Drawing.Point(205, 354);
-            this.tbCoverNew.Name = "tbCoverNew";
-            this.tbCoverNew.Size = new System.Drawing.Size(310, 20);
-            this.tbCoverNew.TabIndex = 39;
-            this.tbCoverNew.Tag = "ID_COVER_NEW";
-            this.tbCoverNew.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCoverNew);
+            this.btnCoverNew.Location = new System.Drawing.Point(205, 354);
+            this.btnCoverNew.Name = "btnCoverNew";
+            this.btnCoverNew.Size = new System.Drawing.Size(220, 22);
+            this.btnCoverNew.TabIndex = 38;
+            this.btnCoverNew.Tag = "ID_COVER_NEW";
+            this.btnCoverNew.Text = "Супровідний документ новий";
+            this.btnCoverNew.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnCoverNew);
             // 
             // tblSenderdocControl
             // 
             this.tblSenderdocControl.Location = new System.Drawing.Point(5, 378);
             this.tblSenderdocControl.Name = "tblSenderdocControl";
             this.tblSenderdocControl.Size = new System.Drawing.Size(1040, 110);
-            this.tblSenderdocControl.TabIndex = 40;
+            this.tblSenderdocControl.TabIndex = 39;
             this.tblSenderdocControl.Tag = "ID_SENDERDOC_CONTROL";
             this.tblSenderdocControl.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblSenderdocControl);
             // 
-            // lblTitle44
+            // lblTitle43
             // 
-            this.lblTitle44.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle44.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle44.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle44.ForeColor = System.Drawing.Color.White;
-            this.lblTitle44.Location = new System.Drawing.Point(0, 500);
-            this.lblTitle44.Name = "lblTitle44";
-            this.lblTitle44.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle44.Text = "Штемпелі";
-            this.lblTitle44.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle44);
+            this.lblTitle43.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle43.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle43.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle43.ForeColor = System.Drawing.Color.White;
+            this.lblTitle43.Location = new System.Drawing.Point(0, 500);
+            this.lblTitle43.Name = "lblTitle43";
+            this.lblTitle43.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle43.Text = "Штемпелі";
+            this.lblTitle43.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle43);
             // 
             // tblStampsTable
             // 
             this.tblStampsTable.Location = new System.Drawing.Point(5, 524);
             this.tblStampsTable.Name = "tblStampsTable";
             this.tblStampsTable.Size = new System.Drawing.Size(1040, 110);
-            this.tblStampsTable.TabIndex = 41;
+            this.tblStampsTable.TabIndex = 40;
             this.tblStampsTable.Tag = "ID_STAMPS_TABLE";
             this.tblStampsTable.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblStampsTable);
             // 
-            // lblTitle46
+            // lblTitle45
             // 
-            this.lblTitle46.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle46.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle46.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle46.ForeColor = System.Drawing.Color.White;
-            this.lblTitle46.Location = new System.Drawing.Point(0, 646);
-            this.lblTitle46.Name = "lblTitle46";
-            this.lblTitle46.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle46.Text = "Платники за транзит";
-            this.lblTitle46.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle46);
+            this.lblTitle45.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle45.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle45.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle45.ForeColor = System.Drawing.Color.White;
+            this.lblTitle45.Location = new System.Drawing.Point(0, 646);
+            this.lblTitle45.Name = "lblTitle45";
+            this.lblTitle45.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle45.Text = "Платники за транзит";
+            this.lblTitle45.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle45);
             // 
             // tblTransitPayers
             // 
             this.tblTransitPayers.Location = new System.Drawing.Point(5, 670);
             this.tblTransitPayers.Name = "tblTransitPayers";
             this.tblTransitPayers.Size = new System.Drawing.Size(1040, 110);
-            this.tblTransitPayers.TabIndex = 42;
+            this.tblTransitPayers.TabIndex = 41;
             this.tblTransitPayers.Tag = "ID_TRANSIT_PAYERS";
             this.tblTransitPayers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblTransitPayers);
             // 
-            // lblTitle48
+            // lblTitle47
             // 
-            this.lblTitle48.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle48.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle48.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle48.ForeColor = System.Drawing.Color.White;
-            this.lblTitle48.Location = new System.Drawing.Point(0, 792);
-            this.lblTitle48.Name = "lblTitle48";
-            this.lblTitle48.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle48.Text = "Заяви відправника";
-            this.lblTitle48.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle48);
+            this.lblTitle47.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle47.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle47.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle47.ForeColor = System.Drawing.Color.White;
+            this.lblTitle47.Location = new System.Drawing.Point(0, 792);
+            this.lblTitle47.Name = "lblTitle47";
+            this.lblTitle47.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle47.Text = "Заяви відправника";
+            this.lblTitle47.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle47);
             // 
             // tblSenderStatments
             // 
             this.tblSenderStatments.Location = new System.Drawing.Point(5, 816);
             this.tblSenderStatments.Name = "tblSenderStatments";
             this.tblSenderStatments.Size = new System.Drawing.Size(1040, 110);
-            this.tblSenderStatments.TabIndex = 43;
+            this.tblSenderStatments.TabIndex = 42;
             this.tblSenderStatments.Tag = "ID_SENDER_STATMENTS";
             this.tblSenderStatments.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblSenderStatments);
             // 
-            // lblTitle50
+            // lblTitle49
             // 
-            this.lblTitle50.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle50.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle50.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle50.ForeColor = System.Drawing.Color.White;
-            this.lblTitle50.Location = new System.Drawing.Point(0, 938);
-            this.lblTitle50.Name = "lblTitle50";
-            this.lblTitle50.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle50.Text = "Прикордонні станції";
-            this.lblTitle50.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle50);
+            this.lblTitle49.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle49.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle49.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle49.ForeColor = System.Drawing.Color.White;
+            this.lblTitle49.Location = new System.Drawing.Point(0, 938);
+            this.lblTitle49.Name = "lblTitle49";
+            this.lblTitle49.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle49.Text = "Прикордонні станції";
+            this.lblTitle49.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle49);
             // 
             // tblBoardsStationCim
             // 
             this.tblBoardsStationCim.Location = new System.Drawing.Point(5, 962);
             this.tblBoardsStationCim.Name = "tblBoardsStationCim";
             this.tblBoardsStationCim.Size = new System.Drawing.Size(1040, 110);
-            this.tblBoardsStationCim.TabIndex = 44;
+            this.tblBoardsStationCim.TabIndex = 43;
             this.tblBoardsStationCim.Tag = "ID_BOARDS_STATION_CIM";
             this.tblBoardsStationCim.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblBoardsStationCim);
             // 
-            // lblTitle52
+            // lblTitle51
             // 
-            this.lblTitle52.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle52.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle52.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle52.ForeColor = System.Drawing.Color.White;
-            this.lblTitle52.Location = new System.Drawing.Point(0, 1084);
-            this.lblTitle52.Name = "lblTitle52";
-            this.lblTitle52.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle52.Text = "Комерційні умови";
-            this.lblTitle52.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle52);
+            this.lblTitle51.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle51.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle51.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle51.ForeColor = System.Drawing.Color.White;
+            this.lblTitle51.Location = new System.Drawing.Point(0, 1084);
+            this.lblTitle51.Name = "lblTitle51";
+            this.lblTitle51.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle51.Text = "Комерційні умови";
+            this.lblTitle51.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle51);
             // 
             // tblCommercialConditions
             // 
             this.tblCommercialConditions.Location = new System.Drawing.Point(5, 1108);
             this.tblCommercialConditions.Name = "tblCommercialConditions";
             this.tblCommercialConditions.Size = new System.Drawing.Size(1040, 110);
-            this.tblCommercialConditions.TabIndex = 45;
+            this.tblCommercialConditions.TabIndex = 44;
             this.tblCommercialConditions.Tag = "ID_COMMERCIAL_CONDITIONS";
             this.tblCommercialConditions.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblCommercialConditions);
             // 
-            // lblTitle54
+            // lblTitle53
             // 
-            this.lblTitle54.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle54.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle54.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle54.ForeColor = System.Drawing.Color.White;
-            this.lblTitle54.Location = new System.Drawing.Point(0, 1230);
-            this.lblTitle54.Name = "lblTitle54";
-            this.lblTitle54.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle54.Text = "Заяви перевізника";
-            this.lblTitle54.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle54);
+            this.lblTitle53.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle53.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle53.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle53.ForeColor = System.Drawing.Color.White;
+            this.lblTitle53.Location = new System.Drawing.Point(0, 1230);
+            this.lblTitle53.Name = "lblTitle53";
+            this.lblTitle53.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle53.Text = "Заяви перевізника";
+            this.lblTitle53.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle53);
             // 
             // tblCarrierStatments
             // 
             this.tblCarrierStatments.Location = new System.Drawing.Point(5, 1254);
             this.tblCarrierStatments.Name = "tblCarrierStatments";
             this.tblCarrierStatments.Size = new System.Drawing.Size(1040, 110);
-            this.tblCarrierStatments.TabIndex = 46;
+            this.tblCarrierStatments.TabIndex = 45;
             this.tblCarrierStatments.Tag = "ID_CARRIER_STATMENTS";
             this.tblCarrierStatments.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblCarrierStatments);
             // 
-            // lblTitle56
+            // lblTitle55
             // 
-            this.lblTitle56.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle56.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle56.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle56.ForeColor = System.Drawing.Color.White;
-            this.lblTitle56.Location = new System.Drawing.Point(0, 1376);
-            this.lblTitle56.Name = "lblTitle56";
-            this.lblTitle56.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle56.Text = "Перевізники";
-            this.lblTitle56.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle56);
+            this.lblTitle55.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle55.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle55.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle55.ForeColor = System.Drawing.Color.White;
+            this.lblTitle55.Location = new System.Drawing.Point(0, 1376);
+            this.lblTitle55.Name = "lblTitle55";
+            this.lblTitle55.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle55.Text = "Перевізники";
+            this.lblTitle55.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle55);
             // 
             // tblOtherCarrier
             // 
             this.tblOtherCarrier.Location = new System.Drawing.Point(5, 1400);
             this.tblOtherCarrier.Name = "tblOtherCarrier";
             this.tblOtherCarrier.Size = new System.Drawing.Size(1040, 110);
-            this.tblOtherCarrier.TabIndex = 47;
+            this.tblOtherCarrier.TabIndex = 46;
             this.tblOtherCarrier.Tag = "ID_OTHER_CARRIER";
             this.tblOtherCarrier.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblOtherCarrier);
             // 
-            // lblTitle58
+            // lblTitle57
             // 
-            this.lblTitle58.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle58.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle58.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle58.ForeColor = System.Drawing.Color.White;
-            this.lblTitle58.Location = new System.Drawing.Point(0, 1522);
-            this.lblTitle58.Name = "lblTitle58";
-            this.lblTitle58.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle58.Text = "Заяви перевізника";
-            this.lblTitle58.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle58);
+            this.lblTitle57.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle57.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle57.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle57.ForeColor = System.Drawing.Color.White;
+            this.lblTitle57.Location = new System.Drawing.Point(0, 1522);
+            this.lblTitle57.Name = "lblTitle57";
+            this.lblTitle57.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle57.Text = "Заяви перевізника";
+            this.lblTitle57.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle57);
             // 
-            // lblCaption59
+            // lblCaption58
             // 
-            this.lblCaption59.Location = new System.Drawing.Point(5, 1549);
-            this.lblCaption59.Name = "lblCaption59";
-            this.lblCaption59.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption59.TabIndex = 48;
-            this.lblCaption59.Text = "ЦІМ відповідальний особа код";
-            this.lblCaption59.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption59);
+            this.lblCaption58.Location = new System.Drawing.Point(5, 1549);
+            this.lblCaption58.Name = "lblCaption58";
+            this.lblCaption58.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption58.TabIndex = 47;
+            this.lblCaption58.Text = "ЦІМ відповідальний особа код";
+            this.lblCaption58.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption58);
             // 
             // tbCimResponsiblePersonCode
             // 
             this.tbCimResponsiblePersonCode.Location = new System.Drawing.Point(205, 1546);
             this.tbCimResponsiblePersonCode.Name = "tbCimResponsiblePersonCode";
             this.tbCimResponsiblePersonCode.Size = new System.Drawing.Size(280, 20);
-            this.tbCimResponsiblePersonCode.TabIndex = 49;
+            this.tbCimResponsiblePersonCode.TabIndex = 48;
             this.tbCimResponsiblePersonCode.Tag = "ID_CIM_RESPONSIBLE_PERSON_CODE";
             this.tbCimResponsiblePersonCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimResponsiblePersonCode);
@@ -1103,7 +1082,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.btnCimResponsiblePersonBtn.Location = new System.Drawing.Point(488, 1546);
             this.btnCimResponsiblePersonBtn.Name = "btnCimResponsiblePersonBtn";
             this.btnCimResponsiblePersonBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnCimResponsiblePersonBtn.TabIndex = 50;
+            this.btnCimResponsiblePersonBtn.TabIndex = 49;
             this.btnCimResponsiblePersonBtn.Tag = "ID_CIM_RESPONSIBLE_PERSON_BTN";
             this.btnCimResponsiblePersonBtn.Text = "...";
             this.btnCimResponsiblePersonBtn.UseVisualStyleBackColor = true;
@@ -1113,10 +1092,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             // 
             this.btnContractingCarrierStationStartBtn.Location = new System.Drawing.Point(730, 1546);
             this.btnContractingCarrierStationStartBtn.Name = "btnContractingCarrierStationStartBtn";
-            this.btnContractingCarrierStationStartBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnContractingCarrierStationStartBtn.TabIndex = 51;
+            this.btnContractingCarrierStationStartBtn.Size = new System.Drawing.Size(220, 22);
+            this.btnContractingCarrierStationStartBtn.TabIndex = 50;
             this.btnContractingCarrierStationStartBtn.Tag = "ID_CONTRACTING_CARRIER_STATION_START_BTN";
-            this.btnContractingCarrierStationStartBtn.Text = "...";
+            this.btnContractingCarrierStationStartBtn.Text = "Договірний перевізник станція початок";
             this.btnContractingCarrierStationStartBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnContractingCarrierStationStartBtn);
             // 
@@ -1124,49 +1103,49 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             // 
             this.btnContractingCarrierStationEndBtn.Location = new System.Drawing.Point(205, 1570);
             this.btnContractingCarrierStationEndBtn.Name = "btnContractingCarrierStationEndBtn";
-            this.btnContractingCarrierStationEndBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnContractingCarrierStationEndBtn.TabIndex = 52;
+            this.btnContractingCarrierStationEndBtn.Size = new System.Drawing.Size(220, 22);
+            this.btnContractingCarrierStationEndBtn.TabIndex = 51;
             this.btnContractingCarrierStationEndBtn.Tag = "ID_CONTRACTING_CARRIER_STATION_END_BTN";
-            this.btnContractingCarrierStationEndBtn.Text = "...";
+            this.btnContractingCarrierStationEndBtn.Text = "Договірний перевізник станція кінець";
             this.btnContractingCarrierStationEndBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnContractingCarrierStationEndBtn);
             // 
-            // lblCaption64
+            // lblCaption63
             // 
-            this.lblCaption64.Location = new System.Drawing.Point(530, 1573);
-            this.lblCaption64.Name = "lblCaption64";
-            this.lblCaption64.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption64.TabIndex = 53;
-            this.lblCaption64.Text = "Договірний перевізник станція початок ЄСР";
-            this.lblCaption64.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption64);
+            this.lblCaption63.Location = new System.Drawing.Point(530, 1573);
+            this.lblCaption63.Name = "lblCaption63";
+            this.lblCaption63.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption63.TabIndex = 52;
+            this.lblCaption63.Text = "Договірний перевізник станція початок ЄСР";
+            this.lblCaption63.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption63);
             // 
             // tbContractingCarrierStationStartEsr
             // 
             this.tbContractingCarrierStationStartEsr.Location = new System.Drawing.Point(730, 1570);
             this.tbContractingCarrierStationStartEsr.Name = "tbContractingCarrierStationStartEsr";
             this.tbContractingCarrierStationStartEsr.Size = new System.Drawing.Size(310, 20);
-            this.tbContractingCarrierStationStartEsr.TabIndex = 54;
+            this.tbContractingCarrierStationStartEsr.TabIndex = 53;
             this.tbContractingCarrierStationStartEsr.Tag = "ID_CONTRACTING_CARRIER_STATION_START_ESR";
             this.tbContractingCarrierStationStartEsr.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbContractingCarrierStationStartEsr);
             // 
-            // lblCaption66
+            // lblCaption65
             // 
-            this.lblCaption66.Location = new System.Drawing.Point(5, 1597);
-            this.lblCaption66.Name = "lblCaption66";
-            this.lblCaption66.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption66.TabIndex = 55;
-            this.lblCaption66.Text = "Договірний перевізник станція кінець ЄСР";
-            this.lblCaption66.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption66);
+            this.lblCaption65.Location = new System.Drawing.Point(5, 1597);
+            this.lblCaption65.Name = "lblCaption65";
+            this.lblCaption65.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption65.TabIndex = 54;
+            this.lblCaption65.Text = "Договірний перевізник станція кінець ЄСР";
+            this.lblCaption65.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption65);
             // 
             // tbContractingCarrierStationEndEsr
             // 
             this.tbContractingCarrierStationEndEsr.Location = new System.Drawing.Point(205, 1594);
             this.tbContractingCarrierStationEndEsr.Name = "tbContractingCarrierStationEndEsr";
             this.tbContractingCarrierStationEndEsr.Size = new System.Drawing.Size(310, 20);
-            this.tbContractingCarrierStationEndEsr.TabIndex = 56;
+            this.tbContractingCarrierStationEndEsr.TabIndex = 55;
             this.tbContractingCarrierStationEndEsr.Tag = "ID_CONTRACTING_CARRIER_STATION_END_ESR";
             this.tbContractingCarrierStationEndEsr.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbContractingCarrierStationEndEsr);
@@ -1175,10 +1154,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             // 
             this.btnCcStartRailwaySmgsBtn.Location = new System.Drawing.Point(730, 1594);
             this.btnCcStartRailwaySmgsBtn.Name = "btnCcStartRailwaySmgsBtn";
-            this.btnCcStartRailwaySmgsBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnCcStartRailwaySmgsBtn.TabIndex = 57;
+            this.btnCcStartRailwaySmgsBtn.Size = new System.Drawing.Size(220, 22);
+            this.btnCcStartRailwaySmgsBtn.TabIndex = 56;
             this.btnCcStartRailwaySmgsBtn.Tag = "ID_CC_START_RAILWAY_SMGS_BTN";
-            this.btnCcStartRailwaySmgsBtn.Text = "...";
+            this.btnCcStartRailwaySmgsBtn.Text = "Початок залізниця СМГС";
             this.btnCcStartRailwaySmgsBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnCcStartRailwaySmgsBtn);
             // 
@@ -1186,349 +1165,349 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             // 
             this.btnCcEndRailwaySmgsBtn.Location = new System.Drawing.Point(205, 1618);
             this.btnCcEndRailwaySmgsBtn.Name = "btnCcEndRailwaySmgsBtn";
-            this.btnCcEndRailwaySmgsBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnCcEndRailwaySmgsBtn.TabIndex = 58;
+            this.btnCcEndRailwaySmgsBtn.Size = new System.Drawing.Size(220, 22);
+            this.btnCcEndRailwaySmgsBtn.TabIndex = 57;
             this.btnCcEndRailwaySmgsBtn.Tag = "ID_CC_END_RAILWAY_SMGS_BTN";
-            this.btnCcEndRailwaySmgsBtn.Text = "...";
+            this.btnCcEndRailwaySmgsBtn.Text = "Кінець залізниця СМГС";
             this.btnCcEndRailwaySmgsBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnCcEndRailwaySmgsBtn);
             // 
-            // lblCaption70
+            // lblCaption69
             // 
-            this.lblCaption70.Location = new System.Drawing.Point(530, 1621);
-            this.lblCaption70.Name = "lblCaption70";
-            this.lblCaption70.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption70.TabIndex = 59;
-            this.lblCaption70.Text = "Початок залізниця СМГС код";
-            this.lblCaption70.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption70);
+            this.lblCaption69.Location = new System.Drawing.Point(530, 1621);
+            this.lblCaption69.Name = "lblCaption69";
+            this.lblCaption69.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption69.TabIndex = 58;
+            this.lblCaption69.Text = "Початок залізниця СМГС код";
+            this.lblCaption69.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption69);
             // 
             // tbCcStartRailwaySmgsCode
             // 
             this.tbCcStartRailwaySmgsCode.Location = new System.Drawing.Point(730, 1618);
             this.tbCcStartRailwaySmgsCode.Name = "tbCcStartRailwaySmgsCode";
             this.tbCcStartRailwaySmgsCode.Size = new System.Drawing.Size(310, 20);
-            this.tbCcStartRailwaySmgsCode.TabIndex = 60;
+            this.tbCcStartRailwaySmgsCode.TabIndex = 59;
             this.tbCcStartRailwaySmgsCode.Tag = "ID_CC_START_RAILWAY_SMGS_CODE";
             this.tbCcStartRailwaySmgsCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCcStartRailwaySmgsCode);
             // 
-            // lblCaption72
+            // lblCaption71
             // 
-            this.lblCaption72.Location = new System.Drawing.Point(5, 1645);
-            this.lblCaption72.Name = "lblCaption72";
-            this.lblCaption72.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption72.TabIndex = 61;
-            this.lblCaption72.Text = "Кінець залізниця СМГС код";
-            this.lblCaption72.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption72);
+            this.lblCaption71.Location = new System.Drawing.Point(5, 1645);
+            this.lblCaption71.Name = "lblCaption71";
+            this.lblCaption71.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption71.TabIndex = 60;
+            this.lblCaption71.Text = "Кінець залізниця СМГС код";
+            this.lblCaption71.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption71);
             // 
             // tbCcEndRailwaySmgsCode
             // 
             this.tbCcEndRailwaySmgsCode.Location = new System.Drawing.Point(205, 1642);
             this.tbCcEndRailwaySmgsCode.Name = "tbCcEndRailwaySmgsCode";
             this.tbCcEndRailwaySmgsCode.Size = new System.Drawing.Size(310, 20);
-            this.tbCcEndRailwaySmgsCode.TabIndex = 62;
+            this.tbCcEndRailwaySmgsCode.TabIndex = 61;
             this.tbCcEndRailwaySmgsCode.Tag = "ID_CC_END_RAILWAY_SMGS_CODE";
             this.tbCcEndRailwaySmgsCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCcEndRailwaySmgsCode);
             // 
-            // lblCaption74
+            // lblCaption73
             // 
-            this.lblCaption74.Location = new System.Drawing.Point(530, 1645);
-            this.lblCaption74.Name = "lblCaption74";
-            this.lblCaption74.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption74.TabIndex = 63;
-            this.lblCaption74.Text = "Договірний перевізник адреса";
-            this.lblCaption74.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption74);
+            this.lblCaption73.Location = new System.Drawing.Point(530, 1645);
+            this.lblCaption73.Name = "lblCaption73";
+            this.lblCaption73.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption73.TabIndex = 62;
+            this.lblCaption73.Text = "Договірний перевізник адреса";
+            this.lblCaption73.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption73);
             // 
             // tbContractingCarrierAddress
             // 
             this.tbContractingCarrierAddress.Location = new System.Drawing.Point(730, 1642);
             this.tbContractingCarrierAddress.Name = "tbContractingCarrierAddress";
             this.tbContractingCarrierAddress.Size = new System.Drawing.Size(310, 20);
-            this.tbContractingCarrierAddress.TabIndex = 64;
+            this.tbContractingCarrierAddress.TabIndex = 63;
             this.tbContractingCarrierAddress.Tag = "ID_CONTRACTING_CARRIER_ADDRESS";
             this.tbContractingCarrierAddress.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbContractingCarrierAddress);
             // 
-            // lblCaption76
+            // lblCaption75
             // 
-            this.lblCaption76.Location = new System.Drawing.Point(5, 1669);
-            this.lblCaption76.Name = "lblCaption76";
-            this.lblCaption76.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption76.TabIndex = 65;
-            this.lblCaption76.Text = "Договірний перевізник станція початок найменування";
-            this.lblCaption76.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption76);
+            this.lblCaption75.Location = new System.Drawing.Point(5, 1669);
+            this.lblCaption75.Name = "lblCaption75";
+            this.lblCaption75.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption75.TabIndex = 64;
+            this.lblCaption75.Text = "Договірний перевізник станція початок найменування";
+            this.lblCaption75.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption75);
             // 
             // tbContractingCarrierStationStartName
             // 
             this.tbContractingCarrierStationStartName.Location = new System.Drawing.Point(205, 1666);
             this.tbContractingCarrierStationStartName.Name = "tbContractingCarrierStationStartName";
             this.tbContractingCarrierStationStartName.Size = new System.Drawing.Size(310, 20);
-            this.tbContractingCarrierStationStartName.TabIndex = 66;
+            this.tbContractingCarrierStationStartName.TabIndex = 65;
             this.tbContractingCarrierStationStartName.Tag = "ID_CONTRACTING_CARRIER_STATION_START_NAME";
             this.tbContractingCarrierStationStartName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbContractingCarrierStationStartName);
             // 
-            // lblCaption78
+            // lblCaption77
             // 
-            this.lblCaption78.Location = new System.Drawing.Point(530, 1669);
-            this.lblCaption78.Name = "lblCaption78";
-            this.lblCaption78.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption78.TabIndex = 67;
-            this.lblCaption78.Text = "Договірний перевізник станція кінець найменування";
-            this.lblCaption78.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption78);
+            this.lblCaption77.Location = new System.Drawing.Point(530, 1669);
+            this.lblCaption77.Name = "lblCaption77";
+            this.lblCaption77.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption77.TabIndex = 66;
+            this.lblCaption77.Text = "Договірний перевізник станція кінець найменування";
+            this.lblCaption77.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption77);
             // 
             // tbContractingCarrierStationEndName
             // 
             this.tbContractingCarrierStationEndName.Location = new System.Drawing.Point(730, 1666);
             this.tbContractingCarrierStationEndName.Name = "tbContractingCarrierStationEndName";
             this.tbContractingCarrierStationEndName.Size = new System.Drawing.Size(310, 20);
-            this.tbContractingCarrierStationEndName.TabIndex = 68;
+            this.tbContractingCarrierStationEndName.TabIndex = 67;
             this.tbContractingCarrierStationEndName.Tag = "ID_CONTRACTING_CARRIER_STATION_END_NAME";
             this.tbContractingCarrierStationEndName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbContractingCarrierStationEndName);
             // 
-            // lblCaption80
+            // lblCaption79
             // 
-            this.lblCaption80.Location = new System.Drawing.Point(5, 1693);
-            this.lblCaption80.Name = "lblCaption80";
-            this.lblCaption80.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption80.TabIndex = 69;
-            this.lblCaption80.Text = "Початок залізниця СМГС найменування";
-            this.lblCaption80.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption80);
+            this.lblCaption79.Location = new System.Drawing.Point(5, 1693);
+            this.lblCaption79.Name = "lblCaption79";
+            this.lblCaption79.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption79.TabIndex = 68;
+            this.lblCaption79.Text = "Початок залізниця СМГС найменування";
+            this.lblCaption79.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption79);
             // 
             // tbCcStartRailwaySmgsName
             // 
             this.tbCcStartRailwaySmgsName.Location = new System.Drawing.Point(205, 1690);
             this.tbCcStartRailwaySmgsName.Name = "tbCcStartRailwaySmgsName";
             this.tbCcStartRailwaySmgsName.Size = new System.Drawing.Size(310, 20);
-            this.tbCcStartRailwaySmgsName.TabIndex = 70;
+            this.tbCcStartRailwaySmgsName.TabIndex = 69;
             this.tbCcStartRailwaySmgsName.Tag = "ID_CC_START_RAILWAY_SMGS_NAME";
             this.tbCcStartRailwaySmgsName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCcStartRailwaySmgsName);
             // 
-            // lblCaption82
+            // lblCaption81
             // 
-            this.lblCaption82.Location = new System.Drawing.Point(530, 1693);
-            this.lblCaption82.Name = "lblCaption82";
-            this.lblCaption82.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption82.TabIndex = 71;
-            this.lblCaption82.Text = "Кінець залізниця СМГС найменування";
-            this.lblCaption82.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption82);
+            this.lblCaption81.Location = new System.Drawing.Point(530, 1693);
+            this.lblCaption81.Name = "lblCaption81";
+            this.lblCaption81.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption81.TabIndex = 70;
+            this.lblCaption81.Text = "Кінець залізниця СМГС найменування";
+            this.lblCaption81.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption81);
             // 
             // tbCcEndRailwaySmgsName
             // 
             this.tbCcEndRailwaySmgsName.Location = new System.Drawing.Point(730, 1690);
             this.tbCcEndRailwaySmgsName.Name = "tbCcEndRailwaySmgsName";
             this.tbCcEndRailwaySmgsName.Size = new System.Drawing.Size(310, 20);
-            this.tbCcEndRailwaySmgsName.TabIndex = 72;
+            this.tbCcEndRailwaySmgsName.TabIndex = 71;
             this.tbCcEndRailwaySmgsName.Tag = "ID_CC_END_RAILWAY_SMGS_NAME";
             this.tbCcEndRailwaySmgsName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCcEndRailwaySmgsName);
             // 
-            // lblCaption84
+            // lblCaption83
             // 
-            this.lblCaption84.Location = new System.Drawing.Point(5, 1717);
-            this.lblCaption84.Name = "lblCaption84";
-            this.lblCaption84.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption84.TabIndex = 73;
-            this.lblCaption84.Text = "Інше перевізник найменування";
-            this.lblCaption84.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption84);
+            this.lblCaption83.Location = new System.Drawing.Point(5, 1717);
+            this.lblCaption83.Name = "lblCaption83";
+            this.lblCaption83.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption83.TabIndex = 72;
+            this.lblCaption83.Text = "Інше перевізник найменування";
+            this.lblCaption83.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption83);
             // 
             // tbOtherCarrierName
             // 
             this.tbOtherCarrierName.Location = new System.Drawing.Point(205, 1714);
             this.tbOtherCarrierName.Name = "tbOtherCarrierName";
             this.tbOtherCarrierName.Size = new System.Drawing.Size(310, 20);
-            this.tbOtherCarrierName.TabIndex = 74;
+            this.tbOtherCarrierName.TabIndex = 73;
             this.tbOtherCarrierName.Tag = "ID_OTHER_CARRIER_NAME";
             this.tbOtherCarrierName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbOtherCarrierName);
             // 
-            // lblCaption86
+            // lblCaption85
             // 
-            this.lblCaption86.Location = new System.Drawing.Point(530, 1717);
-            this.lblCaption86.Name = "lblCaption86";
-            this.lblCaption86.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption86.TabIndex = 75;
-            this.lblCaption86.Text = "ЦІМ відповідальний особа найменування";
-            this.lblCaption86.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption86);
+            this.lblCaption85.Location = new System.Drawing.Point(530, 1717);
+            this.lblCaption85.Name = "lblCaption85";
+            this.lblCaption85.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption85.TabIndex = 74;
+            this.lblCaption85.Text = "ЦІМ відповідальний особа найменування";
+            this.lblCaption85.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption85);
             // 
             // tbCimResponsiblePersonName
             // 
             this.tbCimResponsiblePersonName.Location = new System.Drawing.Point(730, 1714);
             this.tbCimResponsiblePersonName.Name = "tbCimResponsiblePersonName";
             this.tbCimResponsiblePersonName.Size = new System.Drawing.Size(310, 20);
-            this.tbCimResponsiblePersonName.TabIndex = 76;
+            this.tbCimResponsiblePersonName.TabIndex = 75;
             this.tbCimResponsiblePersonName.Tag = "ID_CIM_RESPONSIBLE_PERSON_NAME";
             this.tbCimResponsiblePersonName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimResponsiblePersonName);
             // 
-            // lblCaption88
+            // lblCaption87
             // 
-            this.lblCaption88.Location = new System.Drawing.Point(5, 1741);
-            this.lblCaption88.Name = "lblCaption88";
-            this.lblCaption88.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption88.TabIndex = 77;
-            this.lblCaption88.Text = "ЦІМ відправлення представник код 1";
-            this.lblCaption88.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption88);
+            this.lblCaption87.Location = new System.Drawing.Point(5, 1741);
+            this.lblCaption87.Name = "lblCaption87";
+            this.lblCaption87.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption87.TabIndex = 76;
+            this.lblCaption87.Text = "ЦІМ відправлення представник код 1";
+            this.lblCaption87.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption87);
             // 
             // tbCimDepAgentCode1
             // 
             this.tbCimDepAgentCode1.Location = new System.Drawing.Point(205, 1738);
             this.tbCimDepAgentCode1.Name = "tbCimDepAgentCode1";
             this.tbCimDepAgentCode1.Size = new System.Drawing.Size(310, 20);
-            this.tbCimDepAgentCode1.TabIndex = 78;
+            this.tbCimDepAgentCode1.TabIndex = 77;
             this.tbCimDepAgentCode1.Tag = "ID_CIM_DEP_AGENT_CODE_1";
             this.tbCimDepAgentCode1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimDepAgentCode1);
             // 
-            // lblCaption90
+            // lblCaption89
             // 
-            this.lblCaption90.Location = new System.Drawing.Point(530, 1741);
-            this.lblCaption90.Name = "lblCaption90";
-            this.lblCaption90.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption90.TabIndex = 79;
-            this.lblCaption90.Text = "ЦІМ відправлення представник код 2";
-            this.lblCaption90.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption90);
+            this.lblCaption89.Location = new System.Drawing.Point(530, 1741);
+            this.lblCaption89.Name = "lblCaption89";
+            this.lblCaption89.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption89.TabIndex = 78;
+            this.lblCaption89.Text = "ЦІМ відправлення представник код 2";
+            this.lblCaption89.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption89);
             // 
             // tbCimDepAgentCode2
             // 
             this.tbCimDepAgentCode2.Location = new System.Drawing.Point(730, 1738);
             this.tbCimDepAgentCode2.Name = "tbCimDepAgentCode2";
             this.tbCimDepAgentCode2.Size = new System.Drawing.Size(310, 20);
-            this.tbCimDepAgentCode2.TabIndex = 80;
+            this.tbCimDepAgentCode2.TabIndex = 79;
             this.tbCimDepAgentCode2.Tag = "ID_CIM_DEP_AGENT_CODE_2";
             this.tbCimDepAgentCode2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimDepAgentCode2);
             // 
-            // lblCaption92
+            // lblCaption91
             // 
-            this.lblCaption92.Location = new System.Drawing.Point(5, 1765);
-            this.lblCaption92.Name = "lblCaption92";
-            this.lblCaption92.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption92.TabIndex = 81;
-            this.lblCaption92.Text = "ЦІМ відправлення представник код 3";
-            this.lblCaption92.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption92);
+            this.lblCaption91.Location = new System.Drawing.Point(5, 1765);
+            this.lblCaption91.Name = "lblCaption91";
+            this.lblCaption91.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption91.TabIndex = 80;
+            this.lblCaption91.Text = "ЦІМ відправлення представник код 3";
+            this.lblCaption91.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption91);
             // 
             // tbCimDepAgentCode3
             // 
             this.tbCimDepAgentCode3.Location = new System.Drawing.Point(205, 1762);
             this.tbCimDepAgentCode3.Name = "tbCimDepAgentCode3";
             this.tbCimDepAgentCode3.Size = new System.Drawing.Size(310, 20);
-            this.tbCimDepAgentCode3.TabIndex = 82;
+            this.tbCimDepAgentCode3.TabIndex = 81;
             this.tbCimDepAgentCode3.Tag = "ID_CIM_DEP_AGENT_CODE_3";
             this.tbCimDepAgentCode3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimDepAgentCode3);
             // 
-            // lblCaption94
+            // lblCaption93
             // 
-            this.lblCaption94.Location = new System.Drawing.Point(530, 1765);
-            this.lblCaption94.Name = "lblCaption94";
-            this.lblCaption94.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption94.TabIndex = 83;
-            this.lblCaption94.Text = "ЦІМ відправлення представник код 4";
-            this.lblCaption94.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption94);
+            this.lblCaption93.Location = new System.Drawing.Point(530, 1765);
+            this.lblCaption93.Name = "lblCaption93";
+            this.lblCaption93.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption93.TabIndex = 82;
+            this.lblCaption93.Text = "ЦІМ відправлення представник код 4";
+            this.lblCaption93.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption93);
             // 
             // tbCimDepAgentCode4
             // 
             this.tbCimDepAgentCode4.Location = new System.Drawing.Point(730, 1762);
             this.tbCimDepAgentCode4.Name = "tbCimDepAgentCode4";
             this.tbCimDepAgentCode4.Size = new System.Drawing.Size(310, 20);
-            this.tbCimDepAgentCode4.TabIndex = 84;
+            this.tbCimDepAgentCode4.TabIndex = 83;
             this.tbCimDepAgentCode4.Tag = "ID_CIM_DEP_AGENT_CODE_4";
             this.tbCimDepAgentCode4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimDepAgentCode4);
             // 
-            // lblCaption96
+            // lblCaption95
             // 
-            this.lblCaption96.Location = new System.Drawing.Point(5, 1789);
-            this.lblCaption96.Name = "lblCaption96";
-            this.lblCaption96.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption96.TabIndex = 85;
-            this.lblCaption96.Text = "ЦІМ прибуття представник код 1";
-            this.lblCaption96.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption96);
+            this.lblCaption95.Location = new System.Drawing.Point(5, 1789);
+            this.lblCaption95.Name = "lblCaption95";
+            this.lblCaption95.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption95.TabIndex = 84;
+            this.lblCaption95.Text = "ЦІМ прибуття представник код 1";
+            this.lblCaption95.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption95);
             // 
             // tbCimArrAgentCode1
             // 
             this.tbCimArrAgentCode1.Location = new System.Drawing.Point(205, 1786);
             this.tbCimArrAgentCode1.Name = "tbCimArrAgentCode1";
             this.tbCimArrAgentCode1.Size = new System.Drawing.Size(310, 20);
-            this.tbCimArrAgentCode1.TabIndex = 86;
+            this.tbCimArrAgentCode1.TabIndex = 85;
             this.tbCimArrAgentCode1.Tag = "ID_CIM_ARR_AGENT_CODE_1";
             this.tbCimArrAgentCode1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimArrAgentCode1);
             // 
-            // lblCaption98
+            // lblCaption97
             // 
-            this.lblCaption98.Location = new System.Drawing.Point(530, 1789);
-            this.lblCaption98.Name = "lblCaption98";
-            this.lblCaption98.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption98.TabIndex = 87;
-            this.lblCaption98.Text = "ЦІМ прибуття представник код 2";
-            this.lblCaption98.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption98);
+            this.lblCaption97.Location = new System.Drawing.Point(530, 1789);
+            this.lblCaption97.Name = "lblCaption97";
+            this.lblCaption97.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption97.TabIndex = 86;
+            this.lblCaption97.Text = "ЦІМ прибуття представник код 2";
+            this.lblCaption97.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption97);
             // 
             // tbCimArrAgentCode2
             // 
             this.tbCimArrAgentCode2.Location = new System.Drawing.Point(730, 1786);
             this.tbCimArrAgentCode2.Name = "tbCimArrAgentCode2";
             this.tbCimArrAgentCode2.Size = new System.Drawing.Size(310, 20);
-            this.tbCimArrAgentCode2.TabIndex = 88;
+            this.tbCimArrAgentCode2.TabIndex = 87;
             this.tbCimArrAgentCode2.Tag = "ID_CIM_ARR_AGENT_CODE_2";
             this.tbCimArrAgentCode2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimArrAgentCode2);
             // 
-            // lblCaption100
+            // lblCaption99
             // 
-            this.lblCaption100.Location = new System.Drawing.Point(5, 1813);
-            this.lblCaption100.Name = "lblCaption100";
-            this.lblCaption100.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption100.TabIndex = 89;
-            this.lblCaption100.Text = "ЦІМ прибуття представник код 3";
-            this.lblCaption100.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption100);
+            this.lblCaption99.Location = new System.Drawing.Point(5, 1813);
+            this.lblCaption99.Name = "lblCaption99";
+            this.lblCaption99.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption99.TabIndex = 88;
+            this.lblCaption99.Text = "ЦІМ прибуття представник код 3";
+            this.lblCaption99.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption99);
             // 
             // tbCimArrAgentCode3
             // 
             this.tbCimArrAgentCode3.Location = new System.Drawing.Point(205, 1810);
             this.tbCimArrAgentCode3.Name = "tbCimArrAgentCode3";
             this.tbCimArrAgentCode3.Size = new System.Drawing.Size(310, 20);
-            this.tbCimArrAgentCode3.TabIndex = 90;
+            this.tbCimArrAgentCode3.TabIndex = 89;
             this.tbCimArrAgentCode3.Tag = "ID_CIM_ARR_AGENT_CODE_3";
             this.tbCimArrAgentCode3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimArrAgentCode3);
             // 
-            // lblCaption102
+            // lblCaption101
             // 
-            this.lblCaption102.Location = new System.Drawing.Point(530, 1813);
-            this.lblCaption102.Name = "lblCaption102";
-            this.lblCaption102.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption102.TabIndex = 91;
-            this.lblCaption102.Text = "ЦІМ прибуття представник код 4";
-            this.lblCaption102.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption102);
+            this.lblCaption101.Location = new System.Drawing.Point(530, 1813);
+            this.lblCaption101.Name = "lblCaption101";
+            this.lblCaption101.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption101.TabIndex = 90;
+            this.lblCaption101.Text = "ЦІМ прибуття представник код 4";
+            this.lblCaption101.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption101);
             // 
             // tbCimArrAgentCode4
             // 
             this.tbCimArrAgentCode4.Location = new System.Drawing.Point(730, 1810);
             this.tbCimArrAgentCode4.Name = "tbCimArrAgentCode4";
             this.tbCimArrAgentCode4.Size = new System.Drawing.Size(310, 20);
-            this.tbCimArrAgentCode4.TabIndex = 92;
+            this.tbCimArrAgentCode4.TabIndex = 91;
             this.tbCimArrAgentCode4.Tag = "ID_CIM_ARR_AGENT_CODE_4";
             this.tbCimArrAgentCode4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimArrAgentCode4);
@@ -1538,207 +1517,207 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.chkCimNonexpertSystem.Location = new System.Drawing.Point(205, 1834);
             this.chkCimNonexpertSystem.Name = "chkCimNonexpertSystem";
             this.chkCimNonexpertSystem.Size = new System.Drawing.Size(310, 20);
-            this.chkCimNonexpertSystem.TabIndex = 93;
+            this.chkCimNonexpertSystem.TabIndex = 92;
             this.chkCimNonexpertSystem.Tag = "ID_CIM_NONEXPERT_SYSTEM";
             this.chkCimNonexpertSystem.Text = "ЦІМ система";
             this.chkCimNonexpertSystem.UseVisualStyleBackColor = true;
             this.Controls.Add(this.chkCimNonexpertSystem);
             // 
-            // lblTitle105
+            // lblTitle104
             // 
-            this.lblTitle105.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle105.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle105.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle105.ForeColor = System.Drawing.Color.White;
-            this.lblTitle105.Location = new System.Drawing.Point(0, 1864);
-            this.lblTitle105.Name = "lblTitle105";
-            this.lblTitle105.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle105.Text = "Відмітки відправника";
-            this.lblTitle105.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle105);
+            this.lblTitle104.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle104.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle104.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle104.ForeColor = System.Drawing.Color.White;
+            this.lblTitle104.Location = new System.Drawing.Point(0, 1864);
+            this.lblTitle104.Name = "lblTitle104";
+            this.lblTitle104.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle104.Text = "Відмітки відправника";
+            this.lblTitle104.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle104);
             // 
-            // lblCaption106
+            // lblCaption105
             // 
-            this.lblCaption106.Location = new System.Drawing.Point(5, 1891);
-            this.lblCaption106.Name = "lblCaption106";
-            this.lblCaption106.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption106.TabIndex = 94;
-            this.lblCaption106.Text = "Філія";
-            this.lblCaption106.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption106);
+            this.lblCaption105.Location = new System.Drawing.Point(5, 1891);
+            this.lblCaption105.Name = "lblCaption105";
+            this.lblCaption105.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption105.TabIndex = 93;
+            this.lblCaption105.Text = "Філія";
+            this.lblCaption105.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption105);
             // 
             // tbBranch
             // 
             this.tbBranch.Location = new System.Drawing.Point(205, 1888);
             this.tbBranch.Name = "tbBranch";
             this.tbBranch.Size = new System.Drawing.Size(310, 20);
-            this.tbBranch.TabIndex = 95;
+            this.tbBranch.TabIndex = 94;
             this.tbBranch.Tag = "ID_BRANCH";
             this.tbBranch.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbBranch);
             // 
-            // lblCaption108
+            // lblCaption107
             // 
-            this.lblCaption108.Location = new System.Drawing.Point(530, 1891);
-            this.lblCaption108.Name = "lblCaption108";
-            this.lblCaption108.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption108.TabIndex = 96;
-            this.lblCaption108.Text = "№ договору експортера/імпортера";
-            this.lblCaption108.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption108);
+            this.lblCaption107.Location = new System.Drawing.Point(530, 1891);
+            this.lblCaption107.Name = "lblCaption107";
+            this.lblCaption107.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption107.TabIndex = 95;
+            this.lblCaption107.Text = "№ договору експортера/імпортера";
+            this.lblCaption107.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption107);
             // 
             // tbNumberExportImport
             // 
             this.tbNumberExportImport.Location = new System.Drawing.Point(730, 1888);
             this.tbNumberExportImport.Name = "tbNumberExportImport";
             this.tbNumberExportImport.Size = new System.Drawing.Size(310, 20);
-            this.tbNumberExportImport.TabIndex = 97;
+            this.tbNumberExportImport.TabIndex = 96;
             this.tbNumberExportImport.Tag = "ID_NUMBER_EXPORT_IMPORT";
             this.tbNumberExportImport.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbNumberExportImport);
             // 
-            // lblCaption110
+            // lblCaption109
             // 
-            this.lblCaption110.Location = new System.Drawing.Point(5, 1915);
-            this.lblCaption110.Name = "lblCaption110";
-            this.lblCaption110.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption110.TabIndex = 98;
-            this.lblCaption110.Text = "Локомотив";
-            this.lblCaption110.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption110);
+            this.lblCaption109.Location = new System.Drawing.Point(5, 1915);
+            this.lblCaption109.Name = "lblCaption109";
+            this.lblCaption109.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption109.TabIndex = 97;
+            this.lblCaption109.Text = "Локомотив";
+            this.lblCaption109.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption109);
             // 
             // cbLocom
             // 
             this.cbLocom.Location = new System.Drawing.Point(205, 1912);
             this.cbLocom.Name = "cbLocom";
             this.cbLocom.Size = new System.Drawing.Size(310, 20);
-            this.cbLocom.TabIndex = 99;
+            this.cbLocom.TabIndex = 98;
             this.cbLocom.Tag = "ID_LOCOM";
             this.cbLocom.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbLocom.FormattingEnabled = true;
             this.Controls.Add(this.cbLocom);
             // 
-            // lblTitle112
+            // lblTitle111
             // 
-            this.lblTitle112.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle112.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle112.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle112.ForeColor = System.Drawing.Color.White;
-            this.lblTitle112.Location = new System.Drawing.Point(0, 1942);
-            this.lblTitle112.Name = "lblTitle112";
-            this.lblTitle112.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle112.Text = "Вагони";
-            this.lblTitle112.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle112);
+            this.lblTitle111.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle111.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle111.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle111.ForeColor = System.Drawing.Color.White;
+            this.lblTitle111.Location = new System.Drawing.Point(0, 1942);
+            this.lblTitle111.Name = "lblTitle111";
+            this.lblTitle111.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle111.Text = "Вагони";
+            this.lblTitle111.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle111);
             // 
             // btnAddwagonsBtn
             // 
             this.btnAddwagonsBtn.Location = new System.Drawing.Point(205, 1966);
             this.btnAddwagonsBtn.Name = "btnAddwagonsBtn";
-            this.btnAddwagonsBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnAddwagonsBtn.TabIndex = 100;
+            this.btnAddwagonsBtn.Size = new System.Drawing.Size(220, 22);
+            this.btnAddwagonsBtn.TabIndex = 99;
             this.btnAddwagonsBtn.Tag = "ID_ADDWAGONS_BTN";
-            this.btnAddwagonsBtn.Text = "...";
+            this.btnAddwagonsBtn.Text = "Addwagons";
             this.btnAddwagonsBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnAddwagonsBtn);
             // 
-            // lblCaption114
+            // lblCaption113
             // 
-            this.lblCaption114.Location = new System.Drawing.Point(530, 1969);
-            this.lblCaption114.Name = "lblCaption114";
-            this.lblCaption114.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption114.TabIndex = 101;
-            this.lblCaption114.Text = "Небезпека клас";
-            this.lblCaption114.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption114);
+            this.lblCaption113.Location = new System.Drawing.Point(530, 1969);
+            this.lblCaption113.Name = "lblCaption113";
+            this.lblCaption113.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption113.TabIndex = 100;
+            this.lblCaption113.Text = "Небезпека клас";
+            this.lblCaption113.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption113);
             // 
             // tbDangerClass
             // 
             this.tbDangerClass.Location = new System.Drawing.Point(730, 1966);
             this.tbDangerClass.Name = "tbDangerClass";
             this.tbDangerClass.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerClass.TabIndex = 102;
+            this.tbDangerClass.TabIndex = 101;
             this.tbDangerClass.Tag = "ID_DANGER_CLASS";
             this.tbDangerClass.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbDangerClass);
             // 
-            // lblCaption116
+            // lblCaption115
             // 
-            this.lblCaption116.Location = new System.Drawing.Point(5, 1993);
-            this.lblCaption116.Name = "lblCaption116";
-            this.lblCaption116.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption116.TabIndex = 103;
-            this.lblCaption116.Text = "Стан цистерни";
-            this.lblCaption116.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption116);
+            this.lblCaption115.Location = new System.Drawing.Point(5, 1993);
+            this.lblCaption115.Name = "lblCaption115";
+            this.lblCaption115.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption115.TabIndex = 102;
+            this.lblCaption115.Text = "Стан цистерни";
+            this.lblCaption115.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption115);
             // 
             // cbTankState
             // 
             this.cbTankState.Location = new System.Drawing.Point(205, 1990);
             this.cbTankState.Name = "cbTankState";
             this.cbTankState.Size = new System.Drawing.Size(310, 20);
-            this.cbTankState.TabIndex = 104;
+            this.cbTankState.TabIndex = 103;
             this.cbTankState.Tag = "ID_TANK_STATE";
             this.cbTankState.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbTankState.FormattingEnabled = true;
             this.Controls.Add(this.cbTankState);
             // 
-            // lblCaption118
+            // lblCaption117
             // 
-            this.lblCaption118.Location = new System.Drawing.Point(530, 1993);
-            this.lblCaption118.Name = "lblCaption118";
-            this.lblCaption118.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption118.TabIndex = 105;
-            this.lblCaption118.Text = "Залишковий тиск у котлу (МПа)";
-            this.lblCaption118.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption118);
+            this.lblCaption117.Location = new System.Drawing.Point(530, 1993);
+            this.lblCaption117.Name = "lblCaption117";
+            this.lblCaption117.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption117.TabIndex = 104;
+            this.lblCaption117.Text = "Залишковий тиск у котлу (МПа)";
+            this.lblCaption117.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption117);
             // 
             // tbTankResidualPressure
             // 
             this.tbTankResidualPressure.Location = new System.Drawing.Point(730, 1990);
             this.tbTankResidualPressure.Name = "tbTankResidualPressure";
             this.tbTankResidualPressure.Size = new System.Drawing.Size(310, 20);
-            this.tbTankResidualPressure.TabIndex = 106;
+            this.tbTankResidualPressure.TabIndex = 105;
             this.tbTankResidualPressure.Tag = "ID_TANK_RESIDUAL_PRESSURE";
             this.tbTankResidualPressure.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbTankResidualPressure);
             // 
-            // lblCaption120
+            // lblCaption119
             // 
-            this.lblCaption120.Location = new System.Drawing.Point(5, 2017);
-            this.lblCaption120.Name = "lblCaption120";
-            this.lblCaption120.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption120.TabIndex = 107;
-            this.lblCaption120.Text = "Разом вага";
-            this.lblCaption120.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption120);
+            this.lblCaption119.Location = new System.Drawing.Point(5, 2017);
+            this.lblCaption119.Name = "lblCaption119";
+            this.lblCaption119.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption119.TabIndex = 106;
+            this.lblCaption119.Text = "Разом вага";
+            this.lblCaption119.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption119);
             // 
             // tbTotalWeight
             // 
             this.tbTotalWeight.Location = new System.Drawing.Point(205, 2014);
             this.tbTotalWeight.Name = "tbTotalWeight";
             this.tbTotalWeight.Size = new System.Drawing.Size(310, 20);
-            this.tbTotalWeight.TabIndex = 108;
+            this.tbTotalWeight.TabIndex = 107;
             this.tbTotalWeight.Tag = "ID_TOTAL_WEIGHT";
             this.tbTotalWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbTotalWeight);
             // 
-            // lblCaption122
+            // lblCaption121
             // 
-            this.lblCaption122.Location = new System.Drawing.Point(530, 2017);
-            this.lblCaption122.Name = "lblCaption122";
-            this.lblCaption122.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption122.TabIndex = 109;
-            this.lblCaption122.Text = "Разом cnt місця";
-            this.lblCaption122.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption122);
+            this.lblCaption121.Location = new System.Drawing.Point(530, 2017);
+            this.lblCaption121.Name = "lblCaption121";
+            this.lblCaption121.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption121.TabIndex = 108;
+            this.lblCaption121.Text = "Разом cnt місця";
+            this.lblCaption121.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption121);
             // 
             // tbTotalCntPlaces
             // 
             this.tbTotalCntPlaces.Location = new System.Drawing.Point(730, 2014);
             this.tbTotalCntPlaces.Name = "tbTotalCntPlaces";
             this.tbTotalCntPlaces.Size = new System.Drawing.Size(310, 20);
-            this.tbTotalCntPlaces.TabIndex = 110;
+            this.tbTotalCntPlaces.TabIndex = 109;
             this.tbTotalCntPlaces.Tag = "ID_TOTAL_CNT_PLACES";
             this.tbTotalCntPlaces.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbTotalCntPlaces);
@@ -1748,7 +1727,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.lblWagonTankTypeLbl.Location = new System.Drawing.Point(5, 2041);
             this.lblWagonTankTypeLbl.Name = "lblWagonTankTypeLbl";
             this.lblWagonTankTypeLbl.Size = new System.Drawing.Size(515, 16);
-            this.lblWagonTankTypeLbl.TabIndex = 111;
+            this.lblWagonTankTypeLbl.TabIndex = 110;
             this.lblWagonTankTypeLbl.Tag = "ID_WAGON_TANK_TYPE_LBL";
             this.lblWagonTankTypeLbl.Text = "Вагон цистерна тип";
             this.lblWagonTankTypeLbl.AutoEllipsis = true;
@@ -1759,7 +1738,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.lblWagonSizeOverageLbl.Location = new System.Drawing.Point(530, 2041);
             this.lblWagonSizeOverageLbl.Name = "lblWagonSizeOverageLbl";
             this.lblWagonSizeOverageLbl.Size = new System.Drawing.Size(515, 16);
-            this.lblWagonSizeOverageLbl.TabIndex = 112;
+            this.lblWagonSizeOverageLbl.TabIndex = 111;
             this.lblWagonSizeOverageLbl.Tag = "ID_WAGON_SIZE_OVERAGE_LBL";
             this.lblWagonSizeOverageLbl.Text = "Вагон розмір негабаритність";
             this.lblWagonSizeOverageLbl.AutoEllipsis = true;
@@ -1770,7 +1749,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.lblWagonToolsSizeOverageLbl.Location = new System.Drawing.Point(5, 2065);
             this.lblWagonToolsSizeOverageLbl.Name = "lblWagonToolsSizeOverageLbl";
             this.lblWagonToolsSizeOverageLbl.Size = new System.Drawing.Size(515, 16);
-            this.lblWagonToolsSizeOverageLbl.TabIndex = 113;
+            this.lblWagonToolsSizeOverageLbl.TabIndex = 112;
             this.lblWagonToolsSizeOverageLbl.Tag = "ID_WAGON_TOOLS_SIZE_OVERAGE_LBL";
             this.lblWagonToolsSizeOverageLbl.Text = "Вагон обладнання розмір негабаритність";
             this.lblWagonToolsSizeOverageLbl.AutoEllipsis = true;
@@ -1781,48 +1760,48 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.lblWagonRefSectionNumberLbl.Location = new System.Drawing.Point(530, 2065);
             this.lblWagonRefSectionNumberLbl.Name = "lblWagonRefSectionNumberLbl";
             this.lblWagonRefSectionNumberLbl.Size = new System.Drawing.Size(515, 16);
-            this.lblWagonRefSectionNumberLbl.TabIndex = 114;
+            this.lblWagonRefSectionNumberLbl.TabIndex = 113;
             this.lblWagonRefSectionNumberLbl.Tag = "ID_WAGON_REF_SECTION_NUMBER_LBL";
             this.lblWagonRefSectionNumberLbl.Text = "Вагон рефрижераторна секція номер";
             this.lblWagonRefSectionNumberLbl.AutoEllipsis = true;
             this.Controls.Add(this.lblWagonRefSectionNumberLbl);
             // 
-            // lblCaption128
+            // lblCaption127
             // 
-            this.lblCaption128.Location = new System.Drawing.Point(5, 2089);
-            this.lblCaption128.Name = "lblCaption128";
-            this.lblCaption128.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption128.TabIndex = 115;
-            this.lblCaption128.Text = "Найменування ЄТСНВ вагона";
-            this.lblCaption128.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption128);
+            this.lblCaption127.Location = new System.Drawing.Point(5, 2089);
+            this.lblCaption127.Name = "lblCaption127";
+            this.lblCaption127.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption127.TabIndex = 114;
+            this.lblCaption127.Text = "Найменування ЄТСНВ вагона";
+            this.lblCaption127.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption127);
             // 
             // tbWagonEtsngName
             // 
             this.tbWagonEtsngName.Location = new System.Drawing.Point(205, 2086);
             this.tbWagonEtsngName.Name = "tbWagonEtsngName";
             this.tbWagonEtsngName.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonEtsngName.TabIndex = 116;
+            this.tbWagonEtsngName.TabIndex = 115;
             this.tbWagonEtsngName.Tag = "ID_WAGON_ETSNG_NAME";
             this.tbWagonEtsngName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonEtsngName);
             // 
-            // lblCaption130
+            // lblCaption129
             // 
-            this.lblCaption130.Location = new System.Drawing.Point(530, 2089);
-            this.lblCaption130.Name = "lblCaption130";
-            this.lblCaption130.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption130.TabIndex = 117;
-            this.lblCaption130.Text = "Найменування ГНВ вагона";
-            this.lblCaption130.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption130);
+            this.lblCaption129.Location = new System.Drawing.Point(530, 2089);
+            this.lblCaption129.Name = "lblCaption129";
+            this.lblCaption129.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption129.TabIndex = 116;
+            this.lblCaption129.Text = "Найменування ГНВ вагона";
+            this.lblCaption129.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption129);
             // 
             // tbWagonGnvName
             // 
             this.tbWagonGnvName.Location = new System.Drawing.Point(730, 2086);
             this.tbWagonGnvName.Name = "tbWagonGnvName";
             this.tbWagonGnvName.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonGnvName.TabIndex = 118;
+            this.tbWagonGnvName.TabIndex = 117;
             this.tbWagonGnvName.Tag = "ID_WAGON_GNV_NAME";
             this.tbWagonGnvName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonGnvName);
@@ -1832,7 +1811,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.lblWagonToolsWeightLbl.Location = new System.Drawing.Point(5, 2113);
             this.lblWagonToolsWeightLbl.Name = "lblWagonToolsWeightLbl";
             this.lblWagonToolsWeightLbl.Size = new System.Drawing.Size(515, 16);
-            this.lblWagonToolsWeightLbl.TabIndex = 119;
+            this.lblWagonToolsWeightLbl.TabIndex = 118;
             this.lblWagonToolsWeightLbl.Tag = "ID_WAGON_TOOLS_WEIGHT_LBL";
             this.lblWagonToolsWeightLbl.Text = "Вагон обладнання вага";
             this.lblWagonToolsWeightLbl.AutoEllipsis = true;
@@ -1843,280 +1822,262 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.tblWagonsFull.Location = new System.Drawing.Point(5, 2134);
             this.tblWagonsFull.Name = "tblWagonsFull";
             this.tblWagonsFull.Size = new System.Drawing.Size(1040, 110);
-            this.tblWagonsFull.TabIndex = 120;
+            this.tblWagonsFull.TabIndex = 119;
             this.tblWagonsFull.Tag = "ID_WAGONS_FULL";
             this.tblWagonsFull.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblWagonsFull);
             // 
-            // lblCaption134
+            // lblCaption133
             // 
-            this.lblCaption134.Location = new System.Drawing.Point(5, 2253);
-            this.lblCaption134.Name = "lblCaption134";
-            this.lblCaption134.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption134.TabIndex = 121;
-            this.lblCaption134.Text = "Ролики вага";
-            this.lblCaption134.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption134);
+            this.lblCaption133.Location = new System.Drawing.Point(5, 2253);
+            this.lblCaption133.Name = "lblCaption133";
+            this.lblCaption133.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption133.TabIndex = 120;
+            this.lblCaption133.Text = "Ролики вага";
+            this.lblCaption133.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption133);
             // 
             // tbRollersWeight
             // 
             this.tbRollersWeight.Location = new System.Drawing.Point(205, 2250);
             this.tbRollersWeight.Name = "tbRollersWeight";
             this.tbRollersWeight.Size = new System.Drawing.Size(310, 20);
-            this.tbRollersWeight.TabIndex = 122;
+            this.tbRollersWeight.TabIndex = 121;
             this.tbRollersWeight.Tag = "ID_ROLLERS_WEIGHT";
             this.tbRollersWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRollersWeight);
             // 
-            // lblCaption136
+            // lblCaption135
             // 
-            this.lblCaption136.Location = new System.Drawing.Point(530, 2253);
-            this.lblCaption136.Name = "lblCaption136";
-            this.lblCaption136.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption136.TabIndex = 123;
-            this.lblCaption136.Text = "Вагон пристрої кількість";
-            this.lblCaption136.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption136);
+            this.lblCaption135.Location = new System.Drawing.Point(530, 2253);
+            this.lblCaption135.Name = "lblCaption135";
+            this.lblCaption135.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption135.TabIndex = 122;
+            this.lblCaption135.Text = "Вагон пристрої кількість";
+            this.lblCaption135.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption135);
             // 
             // tbWagonDevicesCount
             // 
             this.tbWagonDevicesCount.Location = new System.Drawing.Point(730, 2250);
             this.tbWagonDevicesCount.Name = "tbWagonDevicesCount";
             this.tbWagonDevicesCount.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonDevicesCount.TabIndex = 124;
+            this.tbWagonDevicesCount.TabIndex = 123;
             this.tbWagonDevicesCount.Tag = "ID_WAGON_DEVICES_COUNT";
             this.tbWagonDevicesCount.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonDevicesCount);
             // 
-            // lblCaption138
+            // lblCaption137
             // 
-            this.lblCaption138.Location = new System.Drawing.Point(5, 2277);
-            this.lblCaption138.Name = "lblCaption138";
-            this.lblCaption138.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption138.TabIndex = 125;
-            this.lblCaption138.Text = "ЄДРПОУ платника, заполнявшего сопроводительний документ";
-            this.lblCaption138.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption138);
+            this.lblCaption137.Location = new System.Drawing.Point(5, 2277);
+            this.lblCaption137.Name = "lblCaption137";
+            this.lblCaption137.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption137.TabIndex = 124;
+            this.lblCaption137.Text = "ЄДРПОУ платника, що заповнив супровідний документ";
+            this.lblCaption137.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption137);
             // 
             // tbExciseEdrpou
             // 
             this.tbExciseEdrpou.Location = new System.Drawing.Point(205, 2274);
             this.tbExciseEdrpou.Name = "tbExciseEdrpou";
             this.tbExciseEdrpou.Size = new System.Drawing.Size(310, 20);
-            this.tbExciseEdrpou.TabIndex = 126;
+            this.tbExciseEdrpou.TabIndex = 125;
             this.tbExciseEdrpou.Tag = "ID_EXCISE_EDRPOU";
             this.tbExciseEdrpou.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbExciseEdrpou);
             // 
-            // lblCaption140
+            // lblCaption139
             // 
-            this.lblCaption140.Location = new System.Drawing.Point(530, 2277);
-            this.lblCaption140.Name = "lblCaption140";
-            this.lblCaption140.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption140.TabIndex = 127;
-            this.lblCaption140.Text = "№ сопроводительного документа";
-            this.lblCaption140.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption140);
+            this.lblCaption139.Location = new System.Drawing.Point(530, 2277);
+            this.lblCaption139.Name = "lblCaption139";
+            this.lblCaption139.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption139.TabIndex = 126;
+            this.lblCaption139.Text = "№ супровідного документа";
+            this.lblCaption139.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption139);
             // 
             // tbExciseNumber
             // 
             this.tbExciseNumber.Location = new System.Drawing.Point(730, 2274);
             this.tbExciseNumber.Name = "tbExciseNumber";
             this.tbExciseNumber.Size = new System.Drawing.Size(310, 20);
-            this.tbExciseNumber.TabIndex = 128;
+            this.tbExciseNumber.TabIndex = 127;
             this.tbExciseNumber.Tag = "ID_EXCISE_NUMBER";
             this.tbExciseNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbExciseNumber);
             // 
-            // lblCaption142
+            // btnWagonBulkinessEdit
             // 
-            this.lblCaption142.Location = new System.Drawing.Point(5, 2301);
-            this.lblCaption142.Name = "lblCaption142";
-            this.lblCaption142.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption142.TabIndex = 129;
-            this.lblCaption142.Text = "Вагон негабаритність редагування";
-            this.lblCaption142.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption142);
+            this.btnWagonBulkinessEdit.Location = new System.Drawing.Point(205, 2298);
+            this.btnWagonBulkinessEdit.Name = "btnWagonBulkinessEdit";
+            this.btnWagonBulkinessEdit.Size = new System.Drawing.Size(220, 22);
+            this.btnWagonBulkinessEdit.TabIndex = 128;
+            this.btnWagonBulkinessEdit.Tag = "ID_WAGON_BULKINESS_EDIT";
+            this.btnWagonBulkinessEdit.Text = "Вагон негабаритність редагування";
+            this.btnWagonBulkinessEdit.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnWagonBulkinessEdit);
             // 
-            // tbWagonBulkinessEdit
+            // btnWagonToolsBulkinessEdit
             // 
-            this.tbWagonBulkinessEdit.Location = new System.Drawing.Point(205, 2298);
-            this.tbWagonBulkinessEdit.Name = "tbWagonBulkinessEdit";
-            this.tbWagonBulkinessEdit.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonBulkinessEdit.TabIndex = 130;
-            this.tbWagonBulkinessEdit.Tag = "ID_WAGON_BULKINESS_EDIT";
-            this.tbWagonBulkinessEdit.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonBulkinessEdit);
+            this.btnWagonToolsBulkinessEdit.Location = new System.Drawing.Point(730, 2298);
+            this.btnWagonToolsBulkinessEdit.Name = "btnWagonToolsBulkinessEdit";
+            this.btnWagonToolsBulkinessEdit.Size = new System.Drawing.Size(220, 22);
+            this.btnWagonToolsBulkinessEdit.TabIndex = 129;
+            this.btnWagonToolsBulkinessEdit.Tag = "ID_WAGON_TOOLS_BULKINESS_EDIT";
+            this.btnWagonToolsBulkinessEdit.Text = "Вагон обладнання негабаритність редагування";
+            this.btnWagonToolsBulkinessEdit.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnWagonToolsBulkinessEdit);
             // 
-            // lblCaption144
+            // lblCaption143
             // 
-            this.lblCaption144.Location = new System.Drawing.Point(530, 2301);
-            this.lblCaption144.Name = "lblCaption144";
-            this.lblCaption144.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption144.TabIndex = 131;
-            this.lblCaption144.Text = "Вагон обладнання негабаритність редагування";
-            this.lblCaption144.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption144);
-            // 
-            // tbWagonToolsBulkinessEdit
-            // 
-            this.tbWagonToolsBulkinessEdit.Location = new System.Drawing.Point(730, 2298);
-            this.tbWagonToolsBulkinessEdit.Name = "tbWagonToolsBulkinessEdit";
-            this.tbWagonToolsBulkinessEdit.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonToolsBulkinessEdit.TabIndex = 132;
-            this.tbWagonToolsBulkinessEdit.Tag = "ID_WAGON_TOOLS_BULKINESS_EDIT";
-            this.tbWagonToolsBulkinessEdit.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonToolsBulkinessEdit);
-            // 
-            // lblCaption146
-            // 
-            this.lblCaption146.Location = new System.Drawing.Point(5, 2325);
-            this.lblCaption146.Name = "lblCaption146";
-            this.lblCaption146.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption146.TabIndex = 133;
-            this.lblCaption146.Text = "Кількість провідників";
-            this.lblCaption146.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption146);
+            this.lblCaption143.Location = new System.Drawing.Point(5, 2325);
+            this.lblCaption143.Name = "lblCaption143";
+            this.lblCaption143.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption143.TabIndex = 130;
+            this.lblCaption143.Text = "Кількість провідників";
+            this.lblCaption143.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption143);
             // 
             // tbWagonConductorCount
             // 
             this.tbWagonConductorCount.Location = new System.Drawing.Point(205, 2322);
             this.tbWagonConductorCount.Name = "tbWagonConductorCount";
             this.tbWagonConductorCount.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonConductorCount.TabIndex = 134;
+            this.tbWagonConductorCount.TabIndex = 131;
             this.tbWagonConductorCount.Tag = "ID_WAGON_CONDUCTOR_COUNT";
             this.tbWagonConductorCount.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonConductorCount);
             // 
-            // lblCaption148
+            // lblCaption145
             // 
-            this.lblCaption148.Location = new System.Drawing.Point(530, 2325);
-            this.lblCaption148.Name = "lblCaption148";
-            this.lblCaption148.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption148.TabIndex = 135;
-            this.lblCaption148.Text = "Вагон обладнання розмір негабаритність";
-            this.lblCaption148.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption148);
+            this.lblCaption145.Location = new System.Drawing.Point(530, 2325);
+            this.lblCaption145.Name = "lblCaption145";
+            this.lblCaption145.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption145.TabIndex = 132;
+            this.lblCaption145.Text = "Вагон обладнання розмір негабаритність";
+            this.lblCaption145.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption145);
             // 
             // tbWagonToolsSizeOverage
             // 
             this.tbWagonToolsSizeOverage.Location = new System.Drawing.Point(730, 2322);
             this.tbWagonToolsSizeOverage.Name = "tbWagonToolsSizeOverage";
             this.tbWagonToolsSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonToolsSizeOverage.TabIndex = 136;
+            this.tbWagonToolsSizeOverage.TabIndex = 133;
             this.tbWagonToolsSizeOverage.Tag = "ID_WAGON_TOOLS_SIZE_OVERAGE";
             this.tbWagonToolsSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonToolsSizeOverage);
             // 
-            // lblCaption150
+            // lblCaption147
             // 
-            this.lblCaption150.Location = new System.Drawing.Point(5, 2349);
-            this.lblCaption150.Name = "lblCaption150";
-            this.lblCaption150.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption150.TabIndex = 137;
-            this.lblCaption150.Text = "Вагон розмір негабаритність";
-            this.lblCaption150.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption150);
+            this.lblCaption147.Location = new System.Drawing.Point(5, 2349);
+            this.lblCaption147.Name = "lblCaption147";
+            this.lblCaption147.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption147.TabIndex = 134;
+            this.lblCaption147.Text = "Вагон розмір негабаритність";
+            this.lblCaption147.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption147);
             // 
             // tbWagonSizeOverage
             // 
             this.tbWagonSizeOverage.Location = new System.Drawing.Point(205, 2346);
             this.tbWagonSizeOverage.Name = "tbWagonSizeOverage";
             this.tbWagonSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonSizeOverage.TabIndex = 138;
+            this.tbWagonSizeOverage.TabIndex = 135;
             this.tbWagonSizeOverage.Tag = "ID_WAGON_SIZE_OVERAGE";
             this.tbWagonSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonSizeOverage);
             // 
-            // lblCaption152
+            // lblCaption149
             // 
-            this.lblCaption152.Location = new System.Drawing.Point(530, 2349);
-            this.lblCaption152.Name = "lblCaption152";
-            this.lblCaption152.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption152.TabIndex = 139;
-            this.lblCaption152.Text = "Вагон рефрижераторна секція номер";
-            this.lblCaption152.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption152);
+            this.lblCaption149.Location = new System.Drawing.Point(530, 2349);
+            this.lblCaption149.Name = "lblCaption149";
+            this.lblCaption149.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption149.TabIndex = 136;
+            this.lblCaption149.Text = "Вагон рефрижераторна секція номер";
+            this.lblCaption149.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption149);
             // 
             // tbWagonRefSectionNumber
             // 
             this.tbWagonRefSectionNumber.Location = new System.Drawing.Point(730, 2346);
             this.tbWagonRefSectionNumber.Name = "tbWagonRefSectionNumber";
             this.tbWagonRefSectionNumber.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonRefSectionNumber.TabIndex = 140;
+            this.tbWagonRefSectionNumber.TabIndex = 137;
             this.tbWagonRefSectionNumber.Tag = "ID_WAGON_REF_SECTION_NUMBER";
             this.tbWagonRefSectionNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonRefSectionNumber);
             // 
-            // lblCaption154
+            // lblCaption151
             // 
-            this.lblCaption154.Location = new System.Drawing.Point(5, 2373);
-            this.lblCaption154.Name = "lblCaption154";
-            this.lblCaption154.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption154.TabIndex = 141;
-            this.lblCaption154.Text = "Вагон цистерна тип";
-            this.lblCaption154.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption154);
+            this.lblCaption151.Location = new System.Drawing.Point(5, 2373);
+            this.lblCaption151.Name = "lblCaption151";
+            this.lblCaption151.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption151.TabIndex = 138;
+            this.lblCaption151.Text = "Вагон цистерна тип";
+            this.lblCaption151.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption151);
             // 
             // tbWagonTankType
             // 
             this.tbWagonTankType.Location = new System.Drawing.Point(205, 2370);
             this.tbWagonTankType.Name = "tbWagonTankType";
             this.tbWagonTankType.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonTankType.TabIndex = 142;
+            this.tbWagonTankType.TabIndex = 139;
             this.tbWagonTankType.Tag = "ID_WAGON_TANK_TYPE";
             this.tbWagonTankType.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonTankType);
             // 
-            // lblCaption156
+            // lblCaption153
             // 
-            this.lblCaption156.Location = new System.Drawing.Point(530, 2373);
-            this.lblCaption156.Name = "lblCaption156";
-            this.lblCaption156.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption156.TabIndex = 143;
-            this.lblCaption156.Text = "Вагон обладнання вага";
-            this.lblCaption156.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption156);
+            this.lblCaption153.Location = new System.Drawing.Point(530, 2373);
+            this.lblCaption153.Name = "lblCaption153";
+            this.lblCaption153.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption153.TabIndex = 140;
+            this.lblCaption153.Text = "Вагон обладнання вага";
+            this.lblCaption153.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption153);
             // 
             // tbWagonToolsWeight
             // 
             this.tbWagonToolsWeight.Location = new System.Drawing.Point(730, 2370);
             this.tbWagonToolsWeight.Name = "tbWagonToolsWeight";
             this.tbWagonToolsWeight.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonToolsWeight.TabIndex = 144;
+            this.tbWagonToolsWeight.TabIndex = 141;
             this.tbWagonToolsWeight.Tag = "ID_WAGON_TOOLS_WEIGHT";
             this.tbWagonToolsWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonToolsWeight);
             // 
-            // lblTitle158
+            // lblTitle155
             // 
-            this.lblTitle158.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle158.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle158.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle158.ForeColor = System.Drawing.Color.White;
-            this.lblTitle158.Location = new System.Drawing.Point(0, 2400);
-            this.lblTitle158.Name = "lblTitle158";
-            this.lblTitle158.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle158.Text = "Вантаж";
-            this.lblTitle158.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle158);
+            this.lblTitle155.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle155.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle155.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle155.ForeColor = System.Drawing.Color.White;
+            this.lblTitle155.Location = new System.Drawing.Point(0, 2400);
+            this.lblTitle155.Name = "lblTitle155";
+            this.lblTitle155.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle155.Text = "Вантаж";
+            this.lblTitle155.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle155);
             // 
-            // lblCaption159
+            // lblCaption156
             // 
-            this.lblCaption159.Location = new System.Drawing.Point(5, 2427);
-            this.lblCaption159.Name = "lblCaption159";
-            this.lblCaption159.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption159.TabIndex = 145;
-            this.lblCaption159.Text = "Вагон відправка вага нім.";
-            this.lblCaption159.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption159);
+            this.lblCaption156.Location = new System.Drawing.Point(5, 2427);
+            this.lblCaption156.Name = "lblCaption156";
+            this.lblCaption156.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption156.TabIndex = 142;
+            this.lblCaption156.Text = "Вагон відправка вага нім.";
+            this.lblCaption156.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption156);
             // 
             // tbWagonSendWeightGer
             // 
             this.tbWagonSendWeightGer.Location = new System.Drawing.Point(205, 2424);
             this.tbWagonSendWeightGer.Name = "tbWagonSendWeightGer";
             this.tbWagonSendWeightGer.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonSendWeightGer.TabIndex = 146;
+            this.tbWagonSendWeightGer.TabIndex = 143;
             this.tbWagonSendWeightGer.Tag = "ID_WAGON_SEND_WEIGHT_GER";
             this.tbWagonSendWeightGer.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonSendWeightGer);
@@ -2126,437 +2087,410 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.chkIsExtraordinary.Location = new System.Drawing.Point(730, 2424);
             this.chkIsExtraordinary.Name = "chkIsExtraordinary";
             this.chkIsExtraordinary.Size = new System.Drawing.Size(310, 20);
-            this.chkIsExtraordinary.TabIndex = 147;
+            this.chkIsExtraordinary.TabIndex = 144;
             this.chkIsExtraordinary.Tag = "IS_EXTRAORDINARY";
             this.chkIsExtraordinary.Text = "Extraordinary";
             this.chkIsExtraordinary.UseVisualStyleBackColor = true;
             this.Controls.Add(this.chkIsExtraordinary);
             // 
-            // lblTitle162
+            // lblTitle159
             // 
-            this.lblTitle162.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle162.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle162.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle162.ForeColor = System.Drawing.Color.White;
-            this.lblTitle162.Location = new System.Drawing.Point(0, 2454);
-            this.lblTitle162.Name = "lblTitle162";
-            this.lblTitle162.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle162.Text = "Відомості про металобрухт";
-            this.lblTitle162.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle162);
+            this.lblTitle159.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle159.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle159.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle159.ForeColor = System.Drawing.Color.White;
+            this.lblTitle159.Location = new System.Drawing.Point(0, 2454);
+            this.lblTitle159.Name = "lblTitle159";
+            this.lblTitle159.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle159.Text = "Відомості про металобрухт";
+            this.lblTitle159.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle159);
             // 
-            // lblCaption163
+            // lblCaption160
             // 
-            this.lblCaption163.Location = new System.Drawing.Point(5, 2481);
-            this.lblCaption163.Name = "lblCaption163";
-            this.lblCaption163.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption163.TabIndex = 148;
-            this.lblCaption163.Text = "Method";
-            this.lblCaption163.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption163);
+            this.lblCaption160.Location = new System.Drawing.Point(5, 2481);
+            this.lblCaption160.Name = "lblCaption160";
+            this.lblCaption160.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption160.TabIndex = 145;
+            this.lblCaption160.Text = "Method";
+            this.lblCaption160.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption160);
             // 
             // cbMethod
             // 
             this.cbMethod.Location = new System.Drawing.Point(205, 2478);
             this.cbMethod.Name = "cbMethod";
             this.cbMethod.Size = new System.Drawing.Size(310, 20);
-            this.cbMethod.TabIndex = 149;
+            this.cbMethod.TabIndex = 146;
             this.cbMethod.Tag = "ID_METHOD";
             this.cbMethod.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbMethod.FormattingEnabled = true;
             this.Controls.Add(this.cbMethod);
             // 
-            // lblCaption165
+            // lblCaption162
             // 
-            this.lblCaption165.Location = new System.Drawing.Point(530, 2481);
-            this.lblCaption165.Name = "lblCaption165";
-            this.lblCaption165.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption165.TabIndex = 150;
-            this.lblCaption165.Text = "Вагон відправка вага";
-            this.lblCaption165.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption165);
+            this.lblCaption162.Location = new System.Drawing.Point(530, 2481);
+            this.lblCaption162.Name = "lblCaption162";
+            this.lblCaption162.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption162.TabIndex = 147;
+            this.lblCaption162.Text = "Вагон відправка вага";
+            this.lblCaption162.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption162);
             // 
             // tbWagonSendWeight
             // 
             this.tbWagonSendWeight.Location = new System.Drawing.Point(730, 2478);
             this.tbWagonSendWeight.Name = "tbWagonSendWeight";
             this.tbWagonSendWeight.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonSendWeight.TabIndex = 151;
+            this.tbWagonSendWeight.TabIndex = 148;
             this.tbWagonSendWeight.Tag = "ID_WAGON_SEND_WEIGHT";
             this.tbWagonSendWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonSendWeight);
             // 
-            // lblCaption167
+            // btnCargoBulkinessEdit
             // 
-            this.lblCaption167.Location = new System.Drawing.Point(5, 2505);
-            this.lblCaption167.Name = "lblCaption167";
-            this.lblCaption167.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption167.TabIndex = 152;
-            this.lblCaption167.Text = "Вантаж негабаритність редагування";
-            this.lblCaption167.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption167);
+            this.btnCargoBulkinessEdit.Location = new System.Drawing.Point(205, 2502);
+            this.btnCargoBulkinessEdit.Name = "btnCargoBulkinessEdit";
+            this.btnCargoBulkinessEdit.Size = new System.Drawing.Size(220, 22);
+            this.btnCargoBulkinessEdit.TabIndex = 149;
+            this.btnCargoBulkinessEdit.Tag = "ID_CARGO_BULKINESS_EDIT";
+            this.btnCargoBulkinessEdit.Text = "Вантаж негабаритність редагування";
+            this.btnCargoBulkinessEdit.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnCargoBulkinessEdit);
             // 
-            // tbCargoBulkinessEdit
+            // lblCaption165
             // 
-            this.tbCargoBulkinessEdit.Location = new System.Drawing.Point(205, 2502);
-            this.tbCargoBulkinessEdit.Name = "tbCargoBulkinessEdit";
-            this.tbCargoBulkinessEdit.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoBulkinessEdit.TabIndex = 153;
-            this.tbCargoBulkinessEdit.Tag = "ID_CARGO_BULKINESS_EDIT";
-            this.tbCargoBulkinessEdit.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoBulkinessEdit);
-            // 
-            // lblCaption169
-            // 
-            this.lblCaption169.Location = new System.Drawing.Point(530, 2505);
-            this.lblCaption169.Name = "lblCaption169";
-            this.lblCaption169.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption169.TabIndex = 154;
-            this.lblCaption169.Text = "Місце вага нетто";
-            this.lblCaption169.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption169);
+            this.lblCaption165.Location = new System.Drawing.Point(530, 2505);
+            this.lblCaption165.Name = "lblCaption165";
+            this.lblCaption165.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption165.TabIndex = 150;
+            this.lblCaption165.Text = "Місце вага нетто";
+            this.lblCaption165.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption165);
             // 
             // tbPlaceWeightNetto
             // 
             this.tbPlaceWeightNetto.Location = new System.Drawing.Point(730, 2502);
             this.tbPlaceWeightNetto.Name = "tbPlaceWeightNetto";
             this.tbPlaceWeightNetto.Size = new System.Drawing.Size(310, 20);
-            this.tbPlaceWeightNetto.TabIndex = 155;
+            this.tbPlaceWeightNetto.TabIndex = 151;
             this.tbPlaceWeightNetto.Tag = "ID_PLACE_WEIGHT_NETTO";
             this.tbPlaceWeightNetto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbPlaceWeightNetto);
             // 
-            // lblCaption171
+            // lblCaption167
             // 
-            this.lblCaption171.Location = new System.Drawing.Point(5, 2529);
-            this.lblCaption171.Name = "lblCaption171";
-            this.lblCaption171.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption171.TabIndex = 156;
-            this.lblCaption171.Text = "Місце вага брутто";
-            this.lblCaption171.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption171);
+            this.lblCaption167.Location = new System.Drawing.Point(5, 2529);
+            this.lblCaption167.Name = "lblCaption167";
+            this.lblCaption167.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption167.TabIndex = 152;
+            this.lblCaption167.Text = "Місце вага брутто";
+            this.lblCaption167.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption167);
             // 
             // tbPlaceWeightBrutto
             // 
             this.tbPlaceWeightBrutto.Location = new System.Drawing.Point(205, 2526);
             this.tbPlaceWeightBrutto.Name = "tbPlaceWeightBrutto";
             this.tbPlaceWeightBrutto.Size = new System.Drawing.Size(310, 20);
-            this.tbPlaceWeightBrutto.TabIndex = 157;
+            this.tbPlaceWeightBrutto.TabIndex = 153;
             this.tbPlaceWeightBrutto.Tag = "ID_PLACE_WEIGHT_BRUTTO";
             this.tbPlaceWeightBrutto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbPlaceWeightBrutto);
             // 
-            // lblCaption173
+            // lblCaption169
             // 
-            this.lblCaption173.Location = new System.Drawing.Point(530, 2529);
-            this.lblCaption173.Name = "lblCaption173";
-            this.lblCaption173.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption173.TabIndex = 158;
-            this.lblCaption173.Text = "Негабаритність вантажу";
-            this.lblCaption173.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption173);
+            this.lblCaption169.Location = new System.Drawing.Point(530, 2529);
+            this.lblCaption169.Name = "lblCaption169";
+            this.lblCaption169.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption169.TabIndex = 154;
+            this.lblCaption169.Text = "Негабаритність вантажу";
+            this.lblCaption169.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption169);
             // 
             // tbCargoSizeOverage
             // 
             this.tbCargoSizeOverage.Location = new System.Drawing.Point(730, 2526);
             this.tbCargoSizeOverage.Name = "tbCargoSizeOverage";
             this.tbCargoSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoSizeOverage.TabIndex = 159;
+            this.tbCargoSizeOverage.TabIndex = 155;
             this.tbCargoSizeOverage.Tag = "ID_CARGO_SIZE_OVERAGE";
             this.tbCargoSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoSizeOverage);
             // 
-            // lblCaption175
+            // btnFioCargoSelect
             // 
-            this.lblCaption175.Location = new System.Drawing.Point(5, 2553);
-            this.lblCaption175.Name = "lblCaption175";
-            this.lblCaption175.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption175.TabIndex = 160;
-            this.lblCaption175.Text = "ПІБ вантаж вибрати";
-            this.lblCaption175.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption175);
+            this.btnFioCargoSelect.Location = new System.Drawing.Point(205, 2550);
+            this.btnFioCargoSelect.Name = "btnFioCargoSelect";
+            this.btnFioCargoSelect.Size = new System.Drawing.Size(220, 22);
+            this.btnFioCargoSelect.TabIndex = 156;
+            this.btnFioCargoSelect.Tag = "ID_FIO_CARGO_SELECT";
+            this.btnFioCargoSelect.Text = "ПІБ вантаж вибрати";
+            this.btnFioCargoSelect.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnFioCargoSelect);
             // 
-            // tbFioCargoSelect
+            // btnFioCargoAdd
             // 
-            this.tbFioCargoSelect.Location = new System.Drawing.Point(205, 2550);
-            this.tbFioCargoSelect.Name = "tbFioCargoSelect";
-            this.tbFioCargoSelect.Size = new System.Drawing.Size(310, 20);
-            this.tbFioCargoSelect.TabIndex = 161;
-            this.tbFioCargoSelect.Tag = "ID_FIO_CARGO_SELECT";
-            this.tbFioCargoSelect.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbFioCargoSelect);
+            this.btnFioCargoAdd.Location = new System.Drawing.Point(730, 2550);
+            this.btnFioCargoAdd.Name = "btnFioCargoAdd";
+            this.btnFioCargoAdd.Size = new System.Drawing.Size(220, 22);
+            this.btnFioCargoAdd.TabIndex = 157;
+            this.btnFioCargoAdd.Tag = "ID_FIO_CARGO_ADD";
+            this.btnFioCargoAdd.Text = "ПІБ вантаж додати";
+            this.btnFioCargoAdd.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnFioCargoAdd);
             // 
-            // lblCaption177
+            // lblCaption173
             // 
-            this.lblCaption177.Location = new System.Drawing.Point(530, 2553);
-            this.lblCaption177.Name = "lblCaption177";
-            this.lblCaption177.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption177.TabIndex = 162;
-            this.lblCaption177.Text = "ПІБ вантаж додати";
-            this.lblCaption177.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption177);
-            // 
-            // tbFioCargoAdd
-            // 
-            this.tbFioCargoAdd.Location = new System.Drawing.Point(730, 2550);
-            this.tbFioCargoAdd.Name = "tbFioCargoAdd";
-            this.tbFioCargoAdd.Size = new System.Drawing.Size(310, 20);
-            this.tbFioCargoAdd.TabIndex = 163;
-            this.tbFioCargoAdd.Tag = "ID_FIO_CARGO_ADD";
-            this.tbFioCargoAdd.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbFioCargoAdd);
-            // 
-            // lblCaption179
-            // 
-            this.lblCaption179.Location = new System.Drawing.Point(5, 2577);
-            this.lblCaption179.Name = "lblCaption179";
-            this.lblCaption179.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption179.TabIndex = 164;
-            this.lblCaption179.Text = "Відповідальний навантажувач ПІБ";
-            this.lblCaption179.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption179);
+            this.lblCaption173.Location = new System.Drawing.Point(5, 2577);
+            this.lblCaption173.Name = "lblCaption173";
+            this.lblCaption173.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption173.TabIndex = 158;
+            this.lblCaption173.Text = "Відповідальний навантажувач ПІБ";
+            this.lblCaption173.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption173);
             // 
             // tbResponsibleLoaderFio
             // 
             this.tbResponsibleLoaderFio.Location = new System.Drawing.Point(205, 2574);
             this.tbResponsibleLoaderFio.Name = "tbResponsibleLoaderFio";
             this.tbResponsibleLoaderFio.Size = new System.Drawing.Size(310, 20);
-            this.tbResponsibleLoaderFio.TabIndex = 165;
+            this.tbResponsibleLoaderFio.TabIndex = 159;
             this.tbResponsibleLoaderFio.Tag = "ID_RESPONSIBLE_LOADER_FIO";
             this.tbResponsibleLoaderFio.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbResponsibleLoaderFio);
             // 
-            // lblCaption181
+            // lblCaption175
             // 
-            this.lblCaption181.Location = new System.Drawing.Point(530, 2577);
-            this.lblCaption181.Name = "lblCaption181";
-            this.lblCaption181.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption181.TabIndex = 166;
-            this.lblCaption181.Text = "Відповідальний навантажувач посада";
-            this.lblCaption181.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption181);
+            this.lblCaption175.Location = new System.Drawing.Point(530, 2577);
+            this.lblCaption175.Name = "lblCaption175";
+            this.lblCaption175.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption175.TabIndex = 160;
+            this.lblCaption175.Text = "Відповідальний навантажувач посада";
+            this.lblCaption175.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption175);
             // 
             // tbResponsibleLoaderPosition
             // 
             this.tbResponsibleLoaderPosition.Location = new System.Drawing.Point(730, 2574);
             this.tbResponsibleLoaderPosition.Name = "tbResponsibleLoaderPosition";
             this.tbResponsibleLoaderPosition.Size = new System.Drawing.Size(310, 20);
-            this.tbResponsibleLoaderPosition.TabIndex = 167;
+            this.tbResponsibleLoaderPosition.TabIndex = 161;
             this.tbResponsibleLoaderPosition.Tag = "ID_RESPONSIBLE_LOADER_POSITION";
             this.tbResponsibleLoaderPosition.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbResponsibleLoaderPosition);
             // 
-            // lblCaption183
+            // lblCaption177
             // 
-            this.lblCaption183.Location = new System.Drawing.Point(5, 2601);
-            this.lblCaption183.Name = "lblCaption183";
-            this.lblCaption183.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption183.TabIndex = 168;
-            this.lblCaption183.Text = "Вантаж кріплення розділ";
-            this.lblCaption183.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption183);
+            this.lblCaption177.Location = new System.Drawing.Point(5, 2601);
+            this.lblCaption177.Name = "lblCaption177";
+            this.lblCaption177.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption177.TabIndex = 162;
+            this.lblCaption177.Text = "Розділ правил кріплення";
+            this.lblCaption177.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption177);
             // 
             // tbCargoMountChapter
             // 
             this.tbCargoMountChapter.Location = new System.Drawing.Point(205, 2598);
             this.tbCargoMountChapter.Name = "tbCargoMountChapter";
             this.tbCargoMountChapter.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMountChapter.TabIndex = 169;
+            this.tbCargoMountChapter.TabIndex = 163;
             this.tbCargoMountChapter.Tag = "ID_CARGO_MOUNT_CHAPTER";
             this.tbCargoMountChapter.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMountChapter);
             // 
-            // lblCaption185
+            // lblCaption179
             // 
-            this.lblCaption185.Location = new System.Drawing.Point(530, 2601);
-            this.lblCaption185.Name = "lblCaption185";
-            this.lblCaption185.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption185.TabIndex = 170;
-            this.lblCaption185.Text = "Вантаж кріплення пункт";
-            this.lblCaption185.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption185);
+            this.lblCaption179.Location = new System.Drawing.Point(530, 2601);
+            this.lblCaption179.Name = "lblCaption179";
+            this.lblCaption179.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption179.TabIndex = 164;
+            this.lblCaption179.Text = "Пункт правил кріплення";
+            this.lblCaption179.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption179);
             // 
             // tbCargoMountPara
             // 
             this.tbCargoMountPara.Location = new System.Drawing.Point(730, 2598);
             this.tbCargoMountPara.Name = "tbCargoMountPara";
             this.tbCargoMountPara.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMountPara.TabIndex = 171;
+            this.tbCargoMountPara.TabIndex = 165;
             this.tbCargoMountPara.Tag = "ID_CARGO_MOUNT_PARA";
             this.tbCargoMountPara.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMountPara);
             // 
-            // lblCaption187
+            // lblCaption181
             // 
-            this.lblCaption187.Location = new System.Drawing.Point(5, 2625);
-            this.lblCaption187.Name = "lblCaption187";
-            this.lblCaption187.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption187.TabIndex = 172;
-            this.lblCaption187.Text = "ЗВВТ";
-            this.lblCaption187.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption187);
+            this.lblCaption181.Location = new System.Drawing.Point(5, 2625);
+            this.lblCaption181.Name = "lblCaption181";
+            this.lblCaption181.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption181.TabIndex = 166;
+            this.lblCaption181.Text = "ЗВВТ";
+            this.lblCaption181.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption181);
             // 
             // tbZvvt
             // 
             this.tbZvvt.Location = new System.Drawing.Point(205, 2622);
             this.tbZvvt.Name = "tbZvvt";
             this.tbZvvt.Size = new System.Drawing.Size(310, 20);
-            this.tbZvvt.TabIndex = 173;
+            this.tbZvvt.TabIndex = 167;
             this.tbZvvt.Tag = "ID_ZVVT";
             this.tbZvvt.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbZvvt);
             // 
-            // lblCaption189
+            // lblCaption183
             // 
-            this.lblCaption189.Location = new System.Drawing.Point(530, 2625);
-            this.lblCaption189.Name = "lblCaption189";
-            this.lblCaption189.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption189.TabIndex = 174;
-            this.lblCaption189.Text = "No id in tag";
-            this.lblCaption189.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption189);
+            this.lblCaption183.Location = new System.Drawing.Point(530, 2625);
+            this.lblCaption183.Name = "lblCaption183";
+            this.lblCaption183.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption183.TabIndex = 168;
+            this.lblCaption183.Text = "No id in tag";
+            this.lblCaption183.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption183);
             // 
             // tbNoInTag
             // 
             this.tbNoInTag.Location = new System.Drawing.Point(730, 2622);
             this.tbNoInTag.Name = "tbNoInTag";
             this.tbNoInTag.Size = new System.Drawing.Size(310, 20);
-            this.tbNoInTag.TabIndex = 175;
+            this.tbNoInTag.TabIndex = 169;
             this.tbNoInTag.Tag = "No ID in Tag";
             this.tbNoInTag.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbNoInTag);
             // 
-            // lblCaption191
+            // lblCaption185
             // 
-            this.lblCaption191.Location = new System.Drawing.Point(5, 2649);
-            this.lblCaption191.Name = "lblCaption191";
-            this.lblCaption191.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption191.TabIndex = 176;
-            this.lblCaption191.Text = "Навантажувач";
-            this.lblCaption191.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption191);
+            this.lblCaption185.Location = new System.Drawing.Point(5, 2649);
+            this.lblCaption185.Name = "lblCaption185";
+            this.lblCaption185.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption185.TabIndex = 170;
+            this.lblCaption185.Text = "Ким завантажено";
+            this.lblCaption185.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption185);
             // 
             // cbLoader
             // 
             this.cbLoader.Location = new System.Drawing.Point(205, 2646);
             this.cbLoader.Name = "cbLoader";
             this.cbLoader.Size = new System.Drawing.Size(310, 20);
-            this.cbLoader.TabIndex = 177;
+            this.cbLoader.TabIndex = 171;
             this.cbLoader.Tag = "ID_LOADER";
             this.cbLoader.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbLoader.FormattingEnabled = true;
             this.Controls.Add(this.cbLoader);
             // 
-            // lblTitle193
+            // lblTitle187
             // 
-            this.lblTitle193.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle193.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle193.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle193.ForeColor = System.Drawing.Color.White;
-            this.lblTitle193.Location = new System.Drawing.Point(0, 2676);
-            this.lblTitle193.Name = "lblTitle193";
-            this.lblTitle193.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle193.Text = "Відомості ЦІМ";
-            this.lblTitle193.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle193);
+            this.lblTitle187.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle187.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle187.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle187.ForeColor = System.Drawing.Color.White;
+            this.lblTitle187.Location = new System.Drawing.Point(0, 2676);
+            this.lblTitle187.Name = "lblTitle187";
+            this.lblTitle187.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle187.Text = "Відомості ЦІМ";
+            this.lblTitle187.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle187);
             // 
-            // lblCaption194
+            // lblCaption188
             // 
-            this.lblCaption194.Location = new System.Drawing.Point(5, 2703);
-            this.lblCaption194.Name = "lblCaption194";
-            this.lblCaption194.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption194.TabIndex = 178;
-            this.lblCaption194.Text = "Сума платника";
-            this.lblCaption194.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption194);
+            this.lblCaption188.Location = new System.Drawing.Point(5, 2703);
+            this.lblCaption188.Name = "lblCaption188";
+            this.lblCaption188.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption188.TabIndex = 172;
+            this.lblCaption188.Text = "Сума платника";
+            this.lblCaption188.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption188);
             // 
             // tbCimCargoBillSum
             // 
             this.tbCimCargoBillSum.Location = new System.Drawing.Point(205, 2700);
             this.tbCimCargoBillSum.Name = "tbCimCargoBillSum";
             this.tbCimCargoBillSum.Size = new System.Drawing.Size(310, 20);
-            this.tbCimCargoBillSum.TabIndex = 179;
+            this.tbCimCargoBillSum.TabIndex = 173;
             this.tbCimCargoBillSum.Tag = "ID_CIM_CARGO_BILL_SUM";
             this.tbCimCargoBillSum.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimCargoBillSum);
             // 
-            // lblCaption196
+            // lblCaption190
             // 
-            this.lblCaption196.Location = new System.Drawing.Point(530, 2703);
-            this.lblCaption196.Name = "lblCaption196";
-            this.lblCaption196.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption196.TabIndex = 180;
-            this.lblCaption196.Text = "ЦІМ вантаж зацікавленість сума цінність";
-            this.lblCaption196.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption196);
+            this.lblCaption190.Location = new System.Drawing.Point(530, 2703);
+            this.lblCaption190.Name = "lblCaption190";
+            this.lblCaption190.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption190.TabIndex = 174;
+            this.lblCaption190.Text = "ЦІМ вантаж зацікавленість сума цінність";
+            this.lblCaption190.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption190);
             // 
             // tbCimCargoInterestSumValue
             // 
             this.tbCimCargoInterestSumValue.Location = new System.Drawing.Point(730, 2700);
             this.tbCimCargoInterestSumValue.Name = "tbCimCargoInterestSumValue";
             this.tbCimCargoInterestSumValue.Size = new System.Drawing.Size(310, 20);
-            this.tbCimCargoInterestSumValue.TabIndex = 181;
+            this.tbCimCargoInterestSumValue.TabIndex = 175;
             this.tbCimCargoInterestSumValue.Tag = "ID_CIM_CARGO_INTEREST_SUM_VALUE";
             this.tbCimCargoInterestSumValue.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimCargoInterestSumValue);
             // 
-            // lblCaption198
+            // lblCaption192
             // 
-            this.lblCaption198.Location = new System.Drawing.Point(5, 2727);
-            this.lblCaption198.Name = "lblCaption198";
-            this.lblCaption198.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption198.TabIndex = 182;
-            this.lblCaption198.Text = "ЦІМ вантаж номер";
-            this.lblCaption198.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption198);
+            this.lblCaption192.Location = new System.Drawing.Point(5, 2727);
+            this.lblCaption192.Name = "lblCaption192";
+            this.lblCaption192.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption192.TabIndex = 176;
+            this.lblCaption192.Text = "ЦІМ вантаж номер";
+            this.lblCaption192.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption192);
             // 
             // tbCimCargoNumber
             // 
             this.tbCimCargoNumber.Location = new System.Drawing.Point(205, 2724);
             this.tbCimCargoNumber.Name = "tbCimCargoNumber";
             this.tbCimCargoNumber.Size = new System.Drawing.Size(310, 20);
-            this.tbCimCargoNumber.TabIndex = 183;
+            this.tbCimCargoNumber.TabIndex = 177;
             this.tbCimCargoNumber.Tag = "ID_CIM_CARGO_NUMBER";
             this.tbCimCargoNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimCargoNumber);
             // 
-            // lblCaption200
+            // lblCaption194
             // 
-            this.lblCaption200.Location = new System.Drawing.Point(530, 2727);
-            this.lblCaption200.Name = "lblCaption200";
-            this.lblCaption200.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption200.TabIndex = 184;
-            this.lblCaption200.Text = "ЦІМ вантаж рахунок сума валюта";
-            this.lblCaption200.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption200);
+            this.lblCaption194.Location = new System.Drawing.Point(530, 2727);
+            this.lblCaption194.Name = "lblCaption194";
+            this.lblCaption194.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption194.TabIndex = 178;
+            this.lblCaption194.Text = "ЦІМ вантаж рахунок сума валюта";
+            this.lblCaption194.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption194);
             // 
             // cbCimCargoBillSumCurrency
             // 
             this.cbCimCargoBillSumCurrency.Location = new System.Drawing.Point(730, 2724);
             this.cbCimCargoBillSumCurrency.Name = "cbCimCargoBillSumCurrency";
             this.cbCimCargoBillSumCurrency.Size = new System.Drawing.Size(310, 20);
-            this.cbCimCargoBillSumCurrency.TabIndex = 185;
+            this.cbCimCargoBillSumCurrency.TabIndex = 179;
             this.cbCimCargoBillSumCurrency.Tag = "ID_CIM_CARGO_BILL_SUM_CURRENCY";
             this.cbCimCargoBillSumCurrency.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbCimCargoBillSumCurrency.FormattingEnabled = true;
             this.Controls.Add(this.cbCimCargoBillSumCurrency);
             // 
-            // lblCaption202
+            // lblCaption196
             // 
-            this.lblCaption202.Location = new System.Drawing.Point(5, 2751);
-            this.lblCaption202.Name = "lblCaption202";
-            this.lblCaption202.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption202.TabIndex = 186;
-            this.lblCaption202.Text = "ЦІМ вантаж зацікавленість сума валюта";
-            this.lblCaption202.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption202);
+            this.lblCaption196.Location = new System.Drawing.Point(5, 2751);
+            this.lblCaption196.Name = "lblCaption196";
+            this.lblCaption196.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption196.TabIndex = 180;
+            this.lblCaption196.Text = "ЦІМ вантаж зацікавленість сума валюта";
+            this.lblCaption196.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption196);
             // 
             // cbCimCargoInterestSumCurrency
             // 
             this.cbCimCargoInterestSumCurrency.Location = new System.Drawing.Point(205, 2748);
             this.cbCimCargoInterestSumCurrency.Name = "cbCimCargoInterestSumCurrency";
             this.cbCimCargoInterestSumCurrency.Size = new System.Drawing.Size(310, 20);
-            this.cbCimCargoInterestSumCurrency.TabIndex = 187;
+            this.cbCimCargoInterestSumCurrency.TabIndex = 181;
             this.cbCimCargoInterestSumCurrency.Tag = "ID_CIM_CARGO_INTEREST_SUM_CURRENCY";
             this.cbCimCargoInterestSumCurrency.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbCimCargoInterestSumCurrency.FormattingEnabled = true;
@@ -2567,71 +2501,71 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.chkAcceptsCuv.Location = new System.Drawing.Point(730, 2748);
             this.chkAcceptsCuv.Name = "chkAcceptsCuv";
             this.chkAcceptsCuv.Size = new System.Drawing.Size(310, 20);
-            this.chkAcceptsCuv.TabIndex = 188;
+            this.chkAcceptsCuv.TabIndex = 182;
             this.chkAcceptsCuv.Tag = "ID_ACCEPTS_CUV";
             this.chkAcceptsCuv.Text = "Accepts ЦУВ";
             this.chkAcceptsCuv.UseVisualStyleBackColor = true;
             this.Controls.Add(this.chkAcceptsCuv);
             // 
-            // lblCaption205
+            // lblCaption199
             // 
-            this.lblCaption205.Location = new System.Drawing.Point(5, 2775);
-            this.lblCaption205.Name = "lblCaption205";
-            this.lblCaption205.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption205.TabIndex = 189;
-            this.lblCaption205.Text = "Возвратная поставка";
-            this.lblCaption205.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption205);
+            this.lblCaption199.Location = new System.Drawing.Point(5, 2775);
+            this.lblCaption199.Name = "lblCaption199";
+            this.lblCaption199.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption199.TabIndex = 183;
+            this.lblCaption199.Text = "Возвратная поставка";
+            this.lblCaption199.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption199);
             // 
             // dtpCimCargoBillDate
             // 
             this.dtpCimCargoBillDate.Location = new System.Drawing.Point(205, 2772);
             this.dtpCimCargoBillDate.Name = "dtpCimCargoBillDate";
             this.dtpCimCargoBillDate.Size = new System.Drawing.Size(310, 20);
-            this.dtpCimCargoBillDate.TabIndex = 190;
+            this.dtpCimCargoBillDate.TabIndex = 184;
             this.dtpCimCargoBillDate.Tag = "ID_CIM_CARGO_BILL_DATE";
             this.dtpCimCargoBillDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpCimCargoBillDate.ShowCheckBox = true;
             this.Controls.Add(this.dtpCimCargoBillDate);
             // 
-            // lblTitle207
+            // lblTitle201
             // 
-            this.lblTitle207.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle207.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle207.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle207.ForeColor = System.Drawing.Color.White;
-            this.lblTitle207.Location = new System.Drawing.Point(0, 2802);
-            this.lblTitle207.Name = "lblTitle207";
-            this.lblTitle207.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle207.Text = "Особливі умови та параметри вагонів";
-            this.lblTitle207.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle207);
+            this.lblTitle201.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle201.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle201.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle201.ForeColor = System.Drawing.Color.White;
+            this.lblTitle201.Location = new System.Drawing.Point(0, 2802);
+            this.lblTitle201.Name = "lblTitle201";
+            this.lblTitle201.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle201.Text = "Особливі умови та параметри вагонів";
+            this.lblTitle201.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle201);
             // 
             // pnlEmptyWagonPanel
             // 
             this.pnlEmptyWagonPanel.Location = new System.Drawing.Point(5, 2826);
             this.pnlEmptyWagonPanel.Name = "pnlEmptyWagonPanel";
             this.pnlEmptyWagonPanel.Size = new System.Drawing.Size(1040, 10);
-            this.pnlEmptyWagonPanel.TabIndex = 191;
+            this.pnlEmptyWagonPanel.TabIndex = 185;
             this.pnlEmptyWagonPanel.Tag = "ID_EMPTY_WAGON_PANEL";
             this.Controls.Add(this.pnlEmptyWagonPanel);
             // 
-            // lblCaption209
+            // lblCaption203
             // 
-            this.lblCaption209.Location = new System.Drawing.Point(5, 5);
-            this.lblCaption209.Name = "lblCaption209";
-            this.lblCaption209.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption209.TabIndex = 192;
-            this.lblCaption209.Text = "Порожній вагон прямує";
-            this.lblCaption209.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption209);
+            this.lblCaption203.Location = new System.Drawing.Point(5, 5);
+            this.lblCaption203.Name = "lblCaption203";
+            this.lblCaption203.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption203.TabIndex = 186;
+            this.lblCaption203.Text = "Порожній вагон прямує";
+            this.lblCaption203.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption203);
             // 
             // cbEmptyWagonGoes
             // 
             this.cbEmptyWagonGoes.Location = new System.Drawing.Point(205, 2);
             this.cbEmptyWagonGoes.Name = "cbEmptyWagonGoes";
             this.cbEmptyWagonGoes.Size = new System.Drawing.Size(305, 20);
-            this.cbEmptyWagonGoes.TabIndex = 193;
+            this.cbEmptyWagonGoes.TabIndex = 187;
             this.cbEmptyWagonGoes.Tag = "ID_EMPTY_WAGON_GOES";
             this.cbEmptyWagonGoes.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbEmptyWagonGoes.FormattingEnabled = true;
@@ -2643,7 +2577,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.tblSpecConds.Location = new System.Drawing.Point(5, 2858);
             this.tblSpecConds.Name = "tblSpecConds";
             this.tblSpecConds.Size = new System.Drawing.Size(1040, 110);
-            this.tblSpecConds.TabIndex = 194;
+            this.tblSpecConds.TabIndex = 188;
             this.tblSpecConds.Tag = "ID_SPEC_CONDS";
             this.tblSpecConds.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblSpecConds);

@@ -27,92 +27,86 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
         private System.Windows.Forms.TextBox tbExciseEdrpou;
         private System.Windows.Forms.Label lblCaption22;
         private System.Windows.Forms.TextBox tbExciseNumber;
-        private System.Windows.Forms.Label lblCaption24;
-        private System.Windows.Forms.TextBox tbWagonBulkinessEdit;
+        private System.Windows.Forms.Button btnWagonBulkinessEdit;
+        private System.Windows.Forms.Button btnWagonToolsBulkinessEdit;
         private System.Windows.Forms.Label lblCaption26;
-        private System.Windows.Forms.TextBox tbWagonToolsBulkinessEdit;
-        private System.Windows.Forms.Label lblCaption28;
         private System.Windows.Forms.TextBox tbWagonToolsSizeOverage;
-        private System.Windows.Forms.Label lblCaption30;
+        private System.Windows.Forms.Label lblCaption28;
         private System.Windows.Forms.TextBox tbWagonSizeOverage;
-        private System.Windows.Forms.Label lblCaption32;
+        private System.Windows.Forms.Label lblCaption30;
         private System.Windows.Forms.TextBox tbWagonRefSectionNumber;
-        private System.Windows.Forms.Label lblCaption34;
+        private System.Windows.Forms.Label lblCaption32;
         private System.Windows.Forms.TextBox tbWagonTankType;
-        private System.Windows.Forms.Label lblCaption36;
+        private System.Windows.Forms.Label lblCaption34;
         private System.Windows.Forms.TextBox tbWagonToolsWeight;
-        private System.Windows.Forms.Label lblTitle38;
-        private System.Windows.Forms.Label lblCaption39;
+        private System.Windows.Forms.Label lblTitle36;
+        private System.Windows.Forms.Label lblCaption37;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbTankState;
         private System.Windows.Forms.Panel pnlEmptyWagonPanel;
-        private System.Windows.Forms.Label lblCaption42;
+        private System.Windows.Forms.Label lblCaption40;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbEmptyWagonGoes;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSpecConds;
-        private System.Windows.Forms.Label lblTitle45;
-        private System.Windows.Forms.Label lblCaption46;
+        private System.Windows.Forms.Label lblTitle43;
+        private System.Windows.Forms.Label lblCaption44;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbMethod;
-        private System.Windows.Forms.Label lblCaption48;
+        private System.Windows.Forms.Label lblCaption46;
         private System.Windows.Forms.TextBox tbWagonSendWeight;
-        private System.Windows.Forms.Label lblCaption50;
-        private System.Windows.Forms.TextBox tbCargoBulkinessEdit;
-        private System.Windows.Forms.Label lblCaption52;
+        private System.Windows.Forms.Button btnCargoBulkinessEdit;
+        private System.Windows.Forms.Label lblCaption49;
         private System.Windows.Forms.TextBox tbPlaceWeightNetto;
-        private System.Windows.Forms.Label lblCaption54;
+        private System.Windows.Forms.Label lblCaption51;
         private System.Windows.Forms.TextBox tbPlaceWeightBrutto;
-        private System.Windows.Forms.Label lblCaption56;
+        private System.Windows.Forms.Label lblCaption53;
         private System.Windows.Forms.TextBox tbCargoSizeOverage;
-        private System.Windows.Forms.Label lblCaption58;
-        private System.Windows.Forms.TextBox tbFioCargoSelect;
-        private System.Windows.Forms.Label lblCaption60;
-        private System.Windows.Forms.TextBox tbFioCargoAdd;
-        private System.Windows.Forms.Label lblCaption62;
+        private System.Windows.Forms.Button btnFioCargoSelect;
+        private System.Windows.Forms.Button btnFioCargoAdd;
+        private System.Windows.Forms.Label lblCaption57;
         private System.Windows.Forms.TextBox tbResponsibleLoaderFio;
-        private System.Windows.Forms.Label lblCaption64;
+        private System.Windows.Forms.Label lblCaption59;
         private System.Windows.Forms.TextBox tbResponsibleLoaderPosition;
-        private System.Windows.Forms.Label lblCaption66;
+        private System.Windows.Forms.Label lblCaption61;
         private System.Windows.Forms.TextBox tbCargoMountChapter;
-        private System.Windows.Forms.Label lblCaption68;
+        private System.Windows.Forms.Label lblCaption63;
         private System.Windows.Forms.TextBox tbCargoMountPara;
-        private System.Windows.Forms.Label lblCaption70;
+        private System.Windows.Forms.Label lblCaption65;
         private System.Windows.Forms.TextBox tbZvvt;
-        private System.Windows.Forms.Label lblCaption72;
+        private System.Windows.Forms.Label lblCaption67;
         private System.Windows.Forms.TextBox tbNoInTag;
-        private System.Windows.Forms.Label lblCaption74;
+        private System.Windows.Forms.Label lblCaption69;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbLoader;
-        private System.Windows.Forms.Label lblTitle76;
-        private System.Windows.Forms.Label lblCaption77;
+        private System.Windows.Forms.Label lblTitle71;
+        private System.Windows.Forms.Label lblCaption72;
         private System.Windows.Forms.TextBox tbCargoSigns;
-        private System.Windows.Forms.Label lblCaption79;
+        private System.Windows.Forms.Label lblCaption74;
         private System.Windows.Forms.TextBox tbCargoMarks;
-        private System.Windows.Forms.Label lblCaption81;
+        private System.Windows.Forms.Label lblCaption76;
         private System.Windows.Forms.TextBox tbCargoNumbers;
-        private System.Windows.Forms.Label lblCaption83;
+        private System.Windows.Forms.Label lblCaption78;
         private System.Windows.Forms.TextBox tbCargoInfo;
-        private System.Windows.Forms.Label lblTitle85;
-        private System.Windows.Forms.Label lblCaption86;
+        private System.Windows.Forms.Label lblTitle80;
+        private System.Windows.Forms.Label lblCaption81;
         private System.Windows.Forms.TextBox tbBranch;
-        private System.Windows.Forms.Label lblCaption88;
+        private System.Windows.Forms.Label lblCaption83;
         private System.Windows.Forms.TextBox tbNumberExportImport;
-        private System.Windows.Forms.Label lblCaption90;
+        private System.Windows.Forms.Label lblCaption85;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbLocom;
-        private System.Windows.Forms.Label lblTitle92;
-        private System.Windows.Forms.Label lblCaption93;
+        private System.Windows.Forms.Label lblTitle87;
+        private System.Windows.Forms.Label lblCaption88;
         private System.Windows.Forms.DateTimePicker dtpWarrantDate;
-        private System.Windows.Forms.Label lblCaption95;
+        private System.Windows.Forms.Label lblCaption90;
         private System.Windows.Forms.TextBox tbWarrantNum;
-        private System.Windows.Forms.Label lblCaption97;
+        private System.Windows.Forms.Label lblCaption92;
         private System.Windows.Forms.TextBox tbStatement;
-        private System.Windows.Forms.Label lblCaption99;
+        private System.Windows.Forms.Label lblCaption94;
         private System.Windows.Forms.TextBox tbSenderMarks;
-        private System.Windows.Forms.Label lblCaption101;
+        private System.Windows.Forms.Label lblCaption96;
         private System.Windows.Forms.TextBox tbRailwayOptionalNotes;
-        private System.Windows.Forms.Label lblCaption103;
+        private System.Windows.Forms.Label lblCaption98;
         private System.Windows.Forms.TextBox tbCimNotesForReceiver;
-        private System.Windows.Forms.Label lblTitle105;
-        private System.Windows.Forms.Label lblCaption106;
-        private System.Windows.Forms.TextBox tbCoverNew;
+        private System.Windows.Forms.Label lblTitle100;
+        private System.Windows.Forms.Button btnCoverNew;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSenderdocControl;
-        private System.Windows.Forms.Label lblTitle109;
+        private System.Windows.Forms.Label lblTitle103;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblStampsTable;
 
         protected override void Dispose(bool disposing)
@@ -156,92 +150,86 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             this.tbExciseEdrpou = new System.Windows.Forms.TextBox();
             this.lblCaption22 = new System.Windows.Forms.Label();
             this.tbExciseNumber = new System.Windows.Forms.TextBox();
-            this.lblCaption24 = new System.Windows.Forms.Label();
-            this.tbWagonBulkinessEdit = new System.Windows.Forms.TextBox();
+            this.btnWagonBulkinessEdit = new System.Windows.Forms.Button();
+            this.btnWagonToolsBulkinessEdit = new System.Windows.Forms.Button();
             this.lblCaption26 = new System.Windows.Forms.Label();
-            this.tbWagonToolsBulkinessEdit = new System.Windows.Forms.TextBox();
-            this.lblCaption28 = new System.Windows.Forms.Label();
             this.tbWagonToolsSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblCaption30 = new System.Windows.Forms.Label();
+            this.lblCaption28 = new System.Windows.Forms.Label();
             this.tbWagonSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblCaption32 = new System.Windows.Forms.Label();
+            this.lblCaption30 = new System.Windows.Forms.Label();
             this.tbWagonRefSectionNumber = new System.Windows.Forms.TextBox();
-            this.lblCaption34 = new System.Windows.Forms.Label();
+            this.lblCaption32 = new System.Windows.Forms.Label();
             this.tbWagonTankType = new System.Windows.Forms.TextBox();
-            this.lblCaption36 = new System.Windows.Forms.Label();
+            this.lblCaption34 = new System.Windows.Forms.Label();
             this.tbWagonToolsWeight = new System.Windows.Forms.TextBox();
-            this.lblTitle38 = new System.Windows.Forms.Label();
-            this.lblCaption39 = new System.Windows.Forms.Label();
+            this.lblTitle36 = new System.Windows.Forms.Label();
+            this.lblCaption37 = new System.Windows.Forms.Label();
             this.cbTankState = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.pnlEmptyWagonPanel = new System.Windows.Forms.Panel();
-            this.lblCaption42 = new System.Windows.Forms.Label();
+            this.lblCaption40 = new System.Windows.Forms.Label();
             this.cbEmptyWagonGoes = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.tblSpecConds = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle45 = new System.Windows.Forms.Label();
-            this.lblCaption46 = new System.Windows.Forms.Label();
+            this.lblTitle43 = new System.Windows.Forms.Label();
+            this.lblCaption44 = new System.Windows.Forms.Label();
             this.cbMethod = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption48 = new System.Windows.Forms.Label();
+            this.lblCaption46 = new System.Windows.Forms.Label();
             this.tbWagonSendWeight = new System.Windows.Forms.TextBox();
-            this.lblCaption50 = new System.Windows.Forms.Label();
-            this.tbCargoBulkinessEdit = new System.Windows.Forms.TextBox();
-            this.lblCaption52 = new System.Windows.Forms.Label();
+            this.btnCargoBulkinessEdit = new System.Windows.Forms.Button();
+            this.lblCaption49 = new System.Windows.Forms.Label();
             this.tbPlaceWeightNetto = new System.Windows.Forms.TextBox();
-            this.lblCaption54 = new System.Windows.Forms.Label();
+            this.lblCaption51 = new System.Windows.Forms.Label();
             this.tbPlaceWeightBrutto = new System.Windows.Forms.TextBox();
-            this.lblCaption56 = new System.Windows.Forms.Label();
+            this.lblCaption53 = new System.Windows.Forms.Label();
             this.tbCargoSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblCaption58 = new System.Windows.Forms.Label();
-            this.tbFioCargoSelect = new System.Windows.Forms.TextBox();
-            this.lblCaption60 = new System.Windows.Forms.Label();
-            this.tbFioCargoAdd = new System.Windows.Forms.TextBox();
-            this.lblCaption62 = new System.Windows.Forms.Label();
+            this.btnFioCargoSelect = new System.Windows.Forms.Button();
+            this.btnFioCargoAdd = new System.Windows.Forms.Button();
+            this.lblCaption57 = new System.Windows.Forms.Label();
             this.tbResponsibleLoaderFio = new System.Windows.Forms.TextBox();
-            this.lblCaption64 = new System.Windows.Forms.Label();
+            this.lblCaption59 = new System.Windows.Forms.Label();
             this.tbResponsibleLoaderPosition = new System.Windows.Forms.TextBox();
-            this.lblCaption66 = new System.Windows.Forms.Label();
+            this.lblCaption61 = new System.Windows.Forms.Label();
             this.tbCargoMountChapter = new System.Windows.Forms.TextBox();
-            this.lblCaption68 = new System.Windows.Forms.Label();
+            this.lblCaption63 = new System.Windows.Forms.Label();
             this.tbCargoMountPara = new System.Windows.Forms.TextBox();
-            this.lblCaption70 = new System.Windows.Forms.Label();
+            this.lblCaption65 = new System.Windows.Forms.Label();
             this.tbZvvt = new System.Windows.Forms.TextBox();
-            this.lblCaption72 = new System.Windows.Forms.Label();
+            this.lblCaption67 = new System.Windows.Forms.Label();
             this.tbNoInTag = new System.Windows.Forms.TextBox();
-            this.lblCaption74 = new System.Windows.Forms.Label();
+            this.lblCaption69 = new System.Windows.Forms.Label();
             this.cbLoader = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblTitle76 = new System.Windows.Forms.Label();
-            this.lblCaption77 = new System.Windows.Forms.Label();
+            this.lblTitle71 = new System.Windows.Forms.Label();
+            this.lblCaption72 = new System.Windows.Forms.Label();
             this.tbCargoSigns = new System.Windows.Forms.TextBox();
-            this.lblCaption79 = new System.Windows.Forms.Label();
+            this.lblCaption74 = new System.Windows.Forms.Label();
             this.tbCargoMarks = new System.Windows.Forms.TextBox();
-            this.lblCaption81 = new System.Windows.Forms.Label();
+            this.lblCaption76 = new System.Windows.Forms.Label();
             this.tbCargoNumbers = new System.Windows.Forms.TextBox();
-            this.lblCaption83 = new System.Windows.Forms.Label();
+            this.lblCaption78 = new System.Windows.Forms.Label();
             this.tbCargoInfo = new System.Windows.Forms.TextBox();
-            this.lblTitle85 = new System.Windows.Forms.Label();
-            this.lblCaption86 = new System.Windows.Forms.Label();
+            this.lblTitle80 = new System.Windows.Forms.Label();
+            this.lblCaption81 = new System.Windows.Forms.Label();
             this.tbBranch = new System.Windows.Forms.TextBox();
-            this.lblCaption88 = new System.Windows.Forms.Label();
+            this.lblCaption83 = new System.Windows.Forms.Label();
             this.tbNumberExportImport = new System.Windows.Forms.TextBox();
-            this.lblCaption90 = new System.Windows.Forms.Label();
+            this.lblCaption85 = new System.Windows.Forms.Label();
             this.cbLocom = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblTitle92 = new System.Windows.Forms.Label();
-            this.lblCaption93 = new System.Windows.Forms.Label();
+            this.lblTitle87 = new System.Windows.Forms.Label();
+            this.lblCaption88 = new System.Windows.Forms.Label();
             this.dtpWarrantDate = new System.Windows.Forms.DateTimePicker();
-            this.lblCaption95 = new System.Windows.Forms.Label();
+            this.lblCaption90 = new System.Windows.Forms.Label();
             this.tbWarrantNum = new System.Windows.Forms.TextBox();
-            this.lblCaption97 = new System.Windows.Forms.Label();
+            this.lblCaption92 = new System.Windows.Forms.Label();
             this.tbStatement = new System.Windows.Forms.TextBox();
-            this.lblCaption99 = new System.Windows.Forms.Label();
+            this.lblCaption94 = new System.Windows.Forms.Label();
             this.tbSenderMarks = new System.Windows.Forms.TextBox();
-            this.lblCaption101 = new System.Windows.Forms.Label();
+            this.lblCaption96 = new System.Windows.Forms.Label();
             this.tbRailwayOptionalNotes = new System.Windows.Forms.TextBox();
-            this.lblCaption103 = new System.Windows.Forms.Label();
+            this.lblCaption98 = new System.Windows.Forms.Label();
             this.tbCimNotesForReceiver = new System.Windows.Forms.TextBox();
-            this.lblTitle105 = new System.Windows.Forms.Label();
-            this.lblCaption106 = new System.Windows.Forms.Label();
-            this.tbCoverNew = new System.Windows.Forms.TextBox();
+            this.lblTitle100 = new System.Windows.Forms.Label();
+            this.btnCoverNew = new System.Windows.Forms.Button();
             this.tblSenderdocControl = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle109 = new System.Windows.Forms.Label();
+            this.lblTitle103 = new System.Windows.Forms.Label();
             this.tblStampsTable = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
             this.SuspendLayout();
             // 
@@ -459,7 +447,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             this.lblCaption20.Name = "lblCaption20";
             this.lblCaption20.Size = new System.Drawing.Size(195, 16);
             this.lblCaption20.TabIndex = 20;
-            this.lblCaption20.Text = "ЄДРПОУ платника, заполнявшего сопроводительний документ";
+            this.lblCaption20.Text = "ЄДРПОУ платника, що заповнив супровідний документ";
             this.lblCaption20.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption20);
             // 
@@ -479,7 +467,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             this.lblCaption22.Name = "lblCaption22";
             this.lblCaption22.Size = new System.Drawing.Size(195, 16);
             this.lblCaption22.TabIndex = 22;
-            this.lblCaption22.Text = "№ сопроводительного документа";
+            this.lblCaption22.Text = "№ супровідного документа";
             this.lblCaption22.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption22);
             // 
@@ -493,175 +481,157 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             this.tbExciseNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbExciseNumber);
             // 
-            // lblCaption24
+            // btnWagonBulkinessEdit
             // 
-            this.lblCaption24.Location = new System.Drawing.Point(5, 195);
-            this.lblCaption24.Name = "lblCaption24";
-            this.lblCaption24.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption24.TabIndex = 24;
-            this.lblCaption24.Text = "Вагон негабаритність редагування";
-            this.lblCaption24.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption24);
+            this.btnWagonBulkinessEdit.Location = new System.Drawing.Point(205, 192);
+            this.btnWagonBulkinessEdit.Name = "btnWagonBulkinessEdit";
+            this.btnWagonBulkinessEdit.Size = new System.Drawing.Size(220, 22);
+            this.btnWagonBulkinessEdit.TabIndex = 24;
+            this.btnWagonBulkinessEdit.Tag = "ID_WAGON_BULKINESS_EDIT";
+            this.btnWagonBulkinessEdit.Text = "Вагон негабаритність редагування";
+            this.btnWagonBulkinessEdit.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnWagonBulkinessEdit);
             // 
-            // tbWagonBulkinessEdit
+            // btnWagonToolsBulkinessEdit
             // 
-            this.tbWagonBulkinessEdit.Location = new System.Drawing.Point(205, 192);
-            this.tbWagonBulkinessEdit.Name = "tbWagonBulkinessEdit";
-            this.tbWagonBulkinessEdit.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonBulkinessEdit.TabIndex = 25;
-            this.tbWagonBulkinessEdit.Tag = "ID_WAGON_BULKINESS_EDIT";
-            this.tbWagonBulkinessEdit.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonBulkinessEdit);
+            this.btnWagonToolsBulkinessEdit.Location = new System.Drawing.Point(730, 192);
+            this.btnWagonToolsBulkinessEdit.Name = "btnWagonToolsBulkinessEdit";
+            this.btnWagonToolsBulkinessEdit.Size = new System.Drawing.Size(220, 22);
+            this.btnWagonToolsBulkinessEdit.TabIndex = 25;
+            this.btnWagonToolsBulkinessEdit.Tag = "ID_WAGON_TOOLS_BULKINESS_EDIT";
+            this.btnWagonToolsBulkinessEdit.Text = "Вагон обладнання негабаритність редагування";
+            this.btnWagonToolsBulkinessEdit.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnWagonToolsBulkinessEdit);
             // 
             // lblCaption26
             // 
-            this.lblCaption26.Location = new System.Drawing.Point(530, 195);
+            this.lblCaption26.Location = new System.Drawing.Point(5, 219);
             this.lblCaption26.Name = "lblCaption26";
             this.lblCaption26.Size = new System.Drawing.Size(195, 16);
             this.lblCaption26.TabIndex = 26;
-            this.lblCaption26.Text = "Вагон обладнання негабаритність редагування";
+            this.lblCaption26.Text = "Вагон обладнання розмір негабаритність";
             this.lblCaption26.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption26);
-            // 
-            // tbWagonToolsBulkinessEdit
-            // 
-            this.tbWagonToolsBulkinessEdit.Location = new System.Drawing.Point(730, 192);
-            this.tbWagonToolsBulkinessEdit.Name = "tbWagonToolsBulkinessEdit";
-            this.tbWagonToolsBulkinessEdit.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonToolsBulkinessEdit.TabIndex = 27;
-            this.tbWagonToolsBulkinessEdit.Tag = "ID_WAGON_TOOLS_BULKINESS_EDIT";
-            this.tbWagonToolsBulkinessEdit.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonToolsBulkinessEdit);
-            // 
-            // lblCaption28
-            // 
-            this.lblCaption28.Location = new System.Drawing.Point(5, 219);
-            this.lblCaption28.Name = "lblCaption28";
-            this.lblCaption28.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption28.TabIndex = 28;
-            this.lblCaption28.Text = "Вагон обладнання розмір негабаритність";
-            this.lblCaption28.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption28);
             // 
             // tbWagonToolsSizeOverage
             // 
             this.tbWagonToolsSizeOverage.Location = new System.Drawing.Point(205, 216);
             this.tbWagonToolsSizeOverage.Name = "tbWagonToolsSizeOverage";
             this.tbWagonToolsSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonToolsSizeOverage.TabIndex = 29;
+            this.tbWagonToolsSizeOverage.TabIndex = 27;
             this.tbWagonToolsSizeOverage.Tag = "ID_WAGON_TOOLS_SIZE_OVERAGE";
             this.tbWagonToolsSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonToolsSizeOverage);
             // 
-            // lblCaption30
+            // lblCaption28
             // 
-            this.lblCaption30.Location = new System.Drawing.Point(530, 219);
-            this.lblCaption30.Name = "lblCaption30";
-            this.lblCaption30.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption30.TabIndex = 30;
-            this.lblCaption30.Text = "Вагон розмір негабаритність";
-            this.lblCaption30.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption30);
+            this.lblCaption28.Location = new System.Drawing.Point(530, 219);
+            this.lblCaption28.Name = "lblCaption28";
+            this.lblCaption28.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption28.TabIndex = 28;
+            this.lblCaption28.Text = "Вагон розмір негабаритність";
+            this.lblCaption28.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption28);
             // 
             // tbWagonSizeOverage
             // 
             this.tbWagonSizeOverage.Location = new System.Drawing.Point(730, 216);
             this.tbWagonSizeOverage.Name = "tbWagonSizeOverage";
             this.tbWagonSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonSizeOverage.TabIndex = 31;
+            this.tbWagonSizeOverage.TabIndex = 29;
             this.tbWagonSizeOverage.Tag = "ID_WAGON_SIZE_OVERAGE";
             this.tbWagonSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonSizeOverage);
             // 
-            // lblCaption32
+            // lblCaption30
             // 
-            this.lblCaption32.Location = new System.Drawing.Point(5, 243);
-            this.lblCaption32.Name = "lblCaption32";
-            this.lblCaption32.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption32.TabIndex = 32;
-            this.lblCaption32.Text = "Вагон рефрижераторна секція номер";
-            this.lblCaption32.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption32);
+            this.lblCaption30.Location = new System.Drawing.Point(5, 243);
+            this.lblCaption30.Name = "lblCaption30";
+            this.lblCaption30.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption30.TabIndex = 30;
+            this.lblCaption30.Text = "Вагон рефрижераторна секція номер";
+            this.lblCaption30.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption30);
             // 
             // tbWagonRefSectionNumber
             // 
             this.tbWagonRefSectionNumber.Location = new System.Drawing.Point(205, 240);
             this.tbWagonRefSectionNumber.Name = "tbWagonRefSectionNumber";
             this.tbWagonRefSectionNumber.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonRefSectionNumber.TabIndex = 33;
+            this.tbWagonRefSectionNumber.TabIndex = 31;
             this.tbWagonRefSectionNumber.Tag = "ID_WAGON_REF_SECTION_NUMBER";
             this.tbWagonRefSectionNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonRefSectionNumber);
             // 
-            // lblCaption34
+            // lblCaption32
             // 
-            this.lblCaption34.Location = new System.Drawing.Point(530, 243);
-            this.lblCaption34.Name = "lblCaption34";
-            this.lblCaption34.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption34.TabIndex = 34;
-            this.lblCaption34.Text = "Вагон цистерна тип";
-            this.lblCaption34.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption34);
+            this.lblCaption32.Location = new System.Drawing.Point(530, 243);
+            this.lblCaption32.Name = "lblCaption32";
+            this.lblCaption32.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption32.TabIndex = 32;
+            this.lblCaption32.Text = "Вагон цистерна тип";
+            this.lblCaption32.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption32);
             // 
             // tbWagonTankType
             // 
             this.tbWagonTankType.Location = new System.Drawing.Point(730, 240);
             this.tbWagonTankType.Name = "tbWagonTankType";
             this.tbWagonTankType.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonTankType.TabIndex = 35;
+            this.tbWagonTankType.TabIndex = 33;
             this.tbWagonTankType.Tag = "ID_WAGON_TANK_TYPE";
             this.tbWagonTankType.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonTankType);
             // 
-            // lblCaption36
+            // lblCaption34
             // 
-            this.lblCaption36.Location = new System.Drawing.Point(5, 267);
-            this.lblCaption36.Name = "lblCaption36";
-            this.lblCaption36.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption36.TabIndex = 36;
-            this.lblCaption36.Text = "Вагон обладнання вага";
-            this.lblCaption36.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption36);
+            this.lblCaption34.Location = new System.Drawing.Point(5, 267);
+            this.lblCaption34.Name = "lblCaption34";
+            this.lblCaption34.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption34.TabIndex = 34;
+            this.lblCaption34.Text = "Вагон обладнання вага";
+            this.lblCaption34.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption34);
             // 
             // tbWagonToolsWeight
             // 
             this.tbWagonToolsWeight.Location = new System.Drawing.Point(205, 264);
             this.tbWagonToolsWeight.Name = "tbWagonToolsWeight";
             this.tbWagonToolsWeight.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonToolsWeight.TabIndex = 37;
+            this.tbWagonToolsWeight.TabIndex = 35;
             this.tbWagonToolsWeight.Tag = "ID_WAGON_TOOLS_WEIGHT";
             this.tbWagonToolsWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonToolsWeight);
             // 
-            // lblTitle38
+            // lblTitle36
             // 
-            this.lblTitle38.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle38.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle38.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle38.ForeColor = System.Drawing.Color.White;
-            this.lblTitle38.Location = new System.Drawing.Point(0, 294);
-            this.lblTitle38.Name = "lblTitle38";
-            this.lblTitle38.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle38.Text = "Особливі умови та параметри вагонів";
-            this.lblTitle38.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle38);
+            this.lblTitle36.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle36.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle36.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle36.ForeColor = System.Drawing.Color.White;
+            this.lblTitle36.Location = new System.Drawing.Point(0, 294);
+            this.lblTitle36.Name = "lblTitle36";
+            this.lblTitle36.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle36.Text = "Особливі умови та параметри вагонів";
+            this.lblTitle36.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle36);
             // 
-            // lblCaption39
+            // lblCaption37
             // 
-            this.lblCaption39.Location = new System.Drawing.Point(5, 321);
-            this.lblCaption39.Name = "lblCaption39";
-            this.lblCaption39.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption39.TabIndex = 38;
-            this.lblCaption39.Text = "Стан цистерни";
-            this.lblCaption39.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption39);
+            this.lblCaption37.Location = new System.Drawing.Point(5, 321);
+            this.lblCaption37.Name = "lblCaption37";
+            this.lblCaption37.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption37.TabIndex = 36;
+            this.lblCaption37.Text = "Стан цистерни";
+            this.lblCaption37.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption37);
             // 
             // cbTankState
             // 
             this.cbTankState.Location = new System.Drawing.Point(205, 318);
             this.cbTankState.Name = "cbTankState";
             this.cbTankState.Size = new System.Drawing.Size(310, 20);
-            this.cbTankState.TabIndex = 39;
+            this.cbTankState.TabIndex = 37;
             this.cbTankState.Tag = "ID_TANK_STATE";
             this.cbTankState.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbTankState.FormattingEnabled = true;
@@ -672,26 +642,26 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             this.pnlEmptyWagonPanel.Location = new System.Drawing.Point(5, 342);
             this.pnlEmptyWagonPanel.Name = "pnlEmptyWagonPanel";
             this.pnlEmptyWagonPanel.Size = new System.Drawing.Size(1040, 10);
-            this.pnlEmptyWagonPanel.TabIndex = 40;
+            this.pnlEmptyWagonPanel.TabIndex = 38;
             this.pnlEmptyWagonPanel.Tag = "ID_EMPTY_WAGON_PANEL";
             this.Controls.Add(this.pnlEmptyWagonPanel);
             // 
-            // lblCaption42
+            // lblCaption40
             // 
-            this.lblCaption42.Location = new System.Drawing.Point(5, 5);
-            this.lblCaption42.Name = "lblCaption42";
-            this.lblCaption42.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption42.TabIndex = 41;
-            this.lblCaption42.Text = "Порожній вагон прямує";
-            this.lblCaption42.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption42);
+            this.lblCaption40.Location = new System.Drawing.Point(5, 5);
+            this.lblCaption40.Name = "lblCaption40";
+            this.lblCaption40.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption40.TabIndex = 39;
+            this.lblCaption40.Text = "Порожній вагон прямує";
+            this.lblCaption40.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption40);
             // 
             // cbEmptyWagonGoes
             // 
             this.cbEmptyWagonGoes.Location = new System.Drawing.Point(205, 2);
             this.cbEmptyWagonGoes.Name = "cbEmptyWagonGoes";
             this.cbEmptyWagonGoes.Size = new System.Drawing.Size(305, 20);
-            this.cbEmptyWagonGoes.TabIndex = 42;
+            this.cbEmptyWagonGoes.TabIndex = 40;
             this.cbEmptyWagonGoes.Tag = "ID_EMPTY_WAGON_GOES";
             this.cbEmptyWagonGoes.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbEmptyWagonGoes.FormattingEnabled = true;
@@ -703,689 +673,653 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             this.tblSpecConds.Location = new System.Drawing.Point(5, 374);
             this.tblSpecConds.Name = "tblSpecConds";
             this.tblSpecConds.Size = new System.Drawing.Size(1040, 110);
-            this.tblSpecConds.TabIndex = 43;
+            this.tblSpecConds.TabIndex = 41;
             this.tblSpecConds.Tag = "ID_SPEC_CONDS";
             this.tblSpecConds.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblSpecConds);
             // 
-            // lblTitle45
+            // lblTitle43
             // 
-            this.lblTitle45.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle45.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle45.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle45.ForeColor = System.Drawing.Color.White;
-            this.lblTitle45.Location = new System.Drawing.Point(0, 496);
-            this.lblTitle45.Name = "lblTitle45";
-            this.lblTitle45.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle45.Text = "Відомості про металобрухт";
-            this.lblTitle45.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle45);
+            this.lblTitle43.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle43.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle43.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle43.ForeColor = System.Drawing.Color.White;
+            this.lblTitle43.Location = new System.Drawing.Point(0, 496);
+            this.lblTitle43.Name = "lblTitle43";
+            this.lblTitle43.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle43.Text = "Відомості про металобрухт";
+            this.lblTitle43.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle43);
             // 
-            // lblCaption46
+            // lblCaption44
             // 
-            this.lblCaption46.Location = new System.Drawing.Point(5, 523);
-            this.lblCaption46.Name = "lblCaption46";
-            this.lblCaption46.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption46.TabIndex = 44;
-            this.lblCaption46.Text = "Method";
-            this.lblCaption46.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption46);
+            this.lblCaption44.Location = new System.Drawing.Point(5, 523);
+            this.lblCaption44.Name = "lblCaption44";
+            this.lblCaption44.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption44.TabIndex = 42;
+            this.lblCaption44.Text = "Method";
+            this.lblCaption44.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption44);
             // 
             // cbMethod
             // 
             this.cbMethod.Location = new System.Drawing.Point(205, 520);
             this.cbMethod.Name = "cbMethod";
             this.cbMethod.Size = new System.Drawing.Size(310, 20);
-            this.cbMethod.TabIndex = 45;
+            this.cbMethod.TabIndex = 43;
             this.cbMethod.Tag = "ID_METHOD";
             this.cbMethod.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbMethod.FormattingEnabled = true;
             this.Controls.Add(this.cbMethod);
             // 
-            // lblCaption48
+            // lblCaption46
             // 
-            this.lblCaption48.Location = new System.Drawing.Point(530, 523);
-            this.lblCaption48.Name = "lblCaption48";
-            this.lblCaption48.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption48.TabIndex = 46;
-            this.lblCaption48.Text = "Вагон відправка вага";
-            this.lblCaption48.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption48);
+            this.lblCaption46.Location = new System.Drawing.Point(530, 523);
+            this.lblCaption46.Name = "lblCaption46";
+            this.lblCaption46.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption46.TabIndex = 44;
+            this.lblCaption46.Text = "Вагон відправка вага";
+            this.lblCaption46.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption46);
             // 
             // tbWagonSendWeight
             // 
             this.tbWagonSendWeight.Location = new System.Drawing.Point(730, 520);
             this.tbWagonSendWeight.Name = "tbWagonSendWeight";
             this.tbWagonSendWeight.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonSendWeight.TabIndex = 47;
+            this.tbWagonSendWeight.TabIndex = 45;
             this.tbWagonSendWeight.Tag = "ID_WAGON_SEND_WEIGHT";
             this.tbWagonSendWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonSendWeight);
             // 
-            // lblCaption50
+            // btnCargoBulkinessEdit
             // 
-            this.lblCaption50.Location = new System.Drawing.Point(5, 547);
-            this.lblCaption50.Name = "lblCaption50";
-            this.lblCaption50.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption50.TabIndex = 48;
-            this.lblCaption50.Text = "Вантаж негабаритність редагування";
-            this.lblCaption50.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption50);
+            this.btnCargoBulkinessEdit.Location = new System.Drawing.Point(205, 544);
+            this.btnCargoBulkinessEdit.Name = "btnCargoBulkinessEdit";
+            this.btnCargoBulkinessEdit.Size = new System.Drawing.Size(220, 22);
+            this.btnCargoBulkinessEdit.TabIndex = 46;
+            this.btnCargoBulkinessEdit.Tag = "ID_CARGO_BULKINESS_EDIT";
+            this.btnCargoBulkinessEdit.Text = "Вантаж негабаритність редагування";
+            this.btnCargoBulkinessEdit.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnCargoBulkinessEdit);
             // 
-            // tbCargoBulkinessEdit
+            // lblCaption49
             // 
-            this.tbCargoBulkinessEdit.Location = new System.Drawing.Point(205, 544);
-            this.tbCargoBulkinessEdit.Name = "tbCargoBulkinessEdit";
-            this.tbCargoBulkinessEdit.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoBulkinessEdit.TabIndex = 49;
-            this.tbCargoBulkinessEdit.Tag = "ID_CARGO_BULKINESS_EDIT";
-            this.tbCargoBulkinessEdit.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoBulkinessEdit);
-            // 
-            // lblCaption52
-            // 
-            this.lblCaption52.Location = new System.Drawing.Point(530, 547);
-            this.lblCaption52.Name = "lblCaption52";
-            this.lblCaption52.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption52.TabIndex = 50;
-            this.lblCaption52.Text = "Місце вага нетто";
-            this.lblCaption52.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption52);
+            this.lblCaption49.Location = new System.Drawing.Point(530, 547);
+            this.lblCaption49.Name = "lblCaption49";
+            this.lblCaption49.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption49.TabIndex = 47;
+            this.lblCaption49.Text = "Місце вага нетто";
+            this.lblCaption49.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption49);
             // 
             // tbPlaceWeightNetto
             // 
             this.tbPlaceWeightNetto.Location = new System.Drawing.Point(730, 544);
             this.tbPlaceWeightNetto.Name = "tbPlaceWeightNetto";
             this.tbPlaceWeightNetto.Size = new System.Drawing.Size(310, 20);
-            this.tbPlaceWeightNetto.TabIndex = 51;
+            this.tbPlaceWeightNetto.TabIndex = 48;
             this.tbPlaceWeightNetto.Tag = "ID_PLACE_WEIGHT_NETTO";
             this.tbPlaceWeightNetto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbPlaceWeightNetto);
             // 
-            // lblCaption54
+            // lblCaption51
             // 
-            this.lblCaption54.Location = new System.Drawing.Point(5, 571);
-            this.lblCaption54.Name = "lblCaption54";
-            this.lblCaption54.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption54.TabIndex = 52;
-            this.lblCaption54.Text = "Місце вага брутто";
-            this.lblCaption54.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption54);
+            this.lblCaption51.Location = new System.Drawing.Point(5, 571);
+            this.lblCaption51.Name = "lblCaption51";
+            this.lblCaption51.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption51.TabIndex = 49;
+            this.lblCaption51.Text = "Місце вага брутто";
+            this.lblCaption51.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption51);
             // 
             // tbPlaceWeightBrutto
             // 
             this.tbPlaceWeightBrutto.Location = new System.Drawing.Point(205, 568);
             this.tbPlaceWeightBrutto.Name = "tbPlaceWeightBrutto";
             this.tbPlaceWeightBrutto.Size = new System.Drawing.Size(310, 20);
-            this.tbPlaceWeightBrutto.TabIndex = 53;
+            this.tbPlaceWeightBrutto.TabIndex = 50;
             this.tbPlaceWeightBrutto.Tag = "ID_PLACE_WEIGHT_BRUTTO";
             this.tbPlaceWeightBrutto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbPlaceWeightBrutto);
             // 
-            // lblCaption56
+            // lblCaption53
             // 
-            this.lblCaption56.Location = new System.Drawing.Point(530, 571);
-            this.lblCaption56.Name = "lblCaption56";
-            this.lblCaption56.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption56.TabIndex = 54;
-            this.lblCaption56.Text = "Негабаритність вантажу";
-            this.lblCaption56.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption56);
+            this.lblCaption53.Location = new System.Drawing.Point(530, 571);
+            this.lblCaption53.Name = "lblCaption53";
+            this.lblCaption53.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption53.TabIndex = 51;
+            this.lblCaption53.Text = "Негабаритність вантажу";
+            this.lblCaption53.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption53);
             // 
             // tbCargoSizeOverage
             // 
             this.tbCargoSizeOverage.Location = new System.Drawing.Point(730, 568);
             this.tbCargoSizeOverage.Name = "tbCargoSizeOverage";
             this.tbCargoSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoSizeOverage.TabIndex = 55;
+            this.tbCargoSizeOverage.TabIndex = 52;
             this.tbCargoSizeOverage.Tag = "ID_CARGO_SIZE_OVERAGE";
             this.tbCargoSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoSizeOverage);
             // 
-            // lblCaption58
+            // btnFioCargoSelect
             // 
-            this.lblCaption58.Location = new System.Drawing.Point(5, 595);
-            this.lblCaption58.Name = "lblCaption58";
-            this.lblCaption58.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption58.TabIndex = 56;
-            this.lblCaption58.Text = "ПІБ вантаж вибрати";
-            this.lblCaption58.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption58);
+            this.btnFioCargoSelect.Location = new System.Drawing.Point(205, 592);
+            this.btnFioCargoSelect.Name = "btnFioCargoSelect";
+            this.btnFioCargoSelect.Size = new System.Drawing.Size(220, 22);
+            this.btnFioCargoSelect.TabIndex = 53;
+            this.btnFioCargoSelect.Tag = "ID_FIO_CARGO_SELECT";
+            this.btnFioCargoSelect.Text = "ПІБ вантаж вибрати";
+            this.btnFioCargoSelect.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnFioCargoSelect);
             // 
-            // tbFioCargoSelect
+            // btnFioCargoAdd
             // 
-            this.tbFioCargoSelect.Location = new System.Drawing.Point(205, 592);
-            this.tbFioCargoSelect.Name = "tbFioCargoSelect";
-            this.tbFioCargoSelect.Size = new System.Drawing.Size(310, 20);
-            this.tbFioCargoSelect.TabIndex = 57;
-            this.tbFioCargoSelect.Tag = "ID_FIO_CARGO_SELECT";
-            this.tbFioCargoSelect.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbFioCargoSelect);
+            this.btnFioCargoAdd.Location = new System.Drawing.Point(730, 592);
+            this.btnFioCargoAdd.Name = "btnFioCargoAdd";
+            this.btnFioCargoAdd.Size = new System.Drawing.Size(220, 22);
+            this.btnFioCargoAdd.TabIndex = 54;
+            this.btnFioCargoAdd.Tag = "ID_FIO_CARGO_ADD";
+            this.btnFioCargoAdd.Text = "ПІБ вантаж додати";
+            this.btnFioCargoAdd.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnFioCargoAdd);
             // 
-            // lblCaption60
+            // lblCaption57
             // 
-            this.lblCaption60.Location = new System.Drawing.Point(530, 595);
-            this.lblCaption60.Name = "lblCaption60";
-            this.lblCaption60.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption60.TabIndex = 58;
-            this.lblCaption60.Text = "ПІБ вантаж додати";
-            this.lblCaption60.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption60);
-            // 
-            // tbFioCargoAdd
-            // 
-            this.tbFioCargoAdd.Location = new System.Drawing.Point(730, 592);
-            this.tbFioCargoAdd.Name = "tbFioCargoAdd";
-            this.tbFioCargoAdd.Size = new System.Drawing.Size(310, 20);
-            this.tbFioCargoAdd.TabIndex = 59;
-            this.tbFioCargoAdd.Tag = "ID_FIO_CARGO_ADD";
-            this.tbFioCargoAdd.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbFioCargoAdd);
-            // 
-            // lblCaption62
-            // 
-            this.lblCaption62.Location = new System.Drawing.Point(5, 619);
-            this.lblCaption62.Name = "lblCaption62";
-            this.lblCaption62.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption62.TabIndex = 60;
-            this.lblCaption62.Text = "Відповідальний навантажувач ПІБ";
-            this.lblCaption62.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption62);
+            this.lblCaption57.Location = new System.Drawing.Point(5, 619);
+            this.lblCaption57.Name = "lblCaption57";
+            this.lblCaption57.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption57.TabIndex = 55;
+            this.lblCaption57.Text = "Відповідальний навантажувач ПІБ";
+            this.lblCaption57.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption57);
             // 
             // tbResponsibleLoaderFio
             // 
             this.tbResponsibleLoaderFio.Location = new System.Drawing.Point(205, 616);
             this.tbResponsibleLoaderFio.Name = "tbResponsibleLoaderFio";
             this.tbResponsibleLoaderFio.Size = new System.Drawing.Size(310, 20);
-            this.tbResponsibleLoaderFio.TabIndex = 61;
+            this.tbResponsibleLoaderFio.TabIndex = 56;
             this.tbResponsibleLoaderFio.Tag = "ID_RESPONSIBLE_LOADER_FIO";
             this.tbResponsibleLoaderFio.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbResponsibleLoaderFio);
             // 
-            // lblCaption64
+            // lblCaption59
             // 
-            this.lblCaption64.Location = new System.Drawing.Point(530, 619);
-            this.lblCaption64.Name = "lblCaption64";
-            this.lblCaption64.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption64.TabIndex = 62;
-            this.lblCaption64.Text = "Відповідальний навантажувач посада";
-            this.lblCaption64.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption64);
+            this.lblCaption59.Location = new System.Drawing.Point(530, 619);
+            this.lblCaption59.Name = "lblCaption59";
+            this.lblCaption59.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption59.TabIndex = 57;
+            this.lblCaption59.Text = "Відповідальний навантажувач посада";
+            this.lblCaption59.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption59);
             // 
             // tbResponsibleLoaderPosition
             // 
             this.tbResponsibleLoaderPosition.Location = new System.Drawing.Point(730, 616);
             this.tbResponsibleLoaderPosition.Name = "tbResponsibleLoaderPosition";
             this.tbResponsibleLoaderPosition.Size = new System.Drawing.Size(310, 20);
-            this.tbResponsibleLoaderPosition.TabIndex = 63;
+            this.tbResponsibleLoaderPosition.TabIndex = 58;
             this.tbResponsibleLoaderPosition.Tag = "ID_RESPONSIBLE_LOADER_POSITION";
             this.tbResponsibleLoaderPosition.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbResponsibleLoaderPosition);
             // 
-            // lblCaption66
+            // lblCaption61
             // 
-            this.lblCaption66.Location = new System.Drawing.Point(5, 643);
-            this.lblCaption66.Name = "lblCaption66";
-            this.lblCaption66.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption66.TabIndex = 64;
-            this.lblCaption66.Text = "Вантаж кріплення розділ";
-            this.lblCaption66.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption66);
+            this.lblCaption61.Location = new System.Drawing.Point(5, 643);
+            this.lblCaption61.Name = "lblCaption61";
+            this.lblCaption61.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption61.TabIndex = 59;
+            this.lblCaption61.Text = "Розділ правил кріплення";
+            this.lblCaption61.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption61);
             // 
             // tbCargoMountChapter
             // 
             this.tbCargoMountChapter.Location = new System.Drawing.Point(205, 640);
             this.tbCargoMountChapter.Name = "tbCargoMountChapter";
             this.tbCargoMountChapter.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMountChapter.TabIndex = 65;
+            this.tbCargoMountChapter.TabIndex = 60;
             this.tbCargoMountChapter.Tag = "ID_CARGO_MOUNT_CHAPTER";
             this.tbCargoMountChapter.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMountChapter);
             // 
-            // lblCaption68
+            // lblCaption63
             // 
-            this.lblCaption68.Location = new System.Drawing.Point(530, 643);
-            this.lblCaption68.Name = "lblCaption68";
-            this.lblCaption68.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption68.TabIndex = 66;
-            this.lblCaption68.Text = "Вантаж кріплення пункт";
-            this.lblCaption68.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption68);
+            this.lblCaption63.Location = new System.Drawing.Point(530, 643);
+            this.lblCaption63.Name = "lblCaption63";
+            this.lblCaption63.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption63.TabIndex = 61;
+            this.lblCaption63.Text = "Пункт правил кріплення";
+            this.lblCaption63.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption63);
             // 
             // tbCargoMountPara
             // 
             this.tbCargoMountPara.Location = new System.Drawing.Point(730, 640);
             this.tbCargoMountPara.Name = "tbCargoMountPara";
             this.tbCargoMountPara.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMountPara.TabIndex = 67;
+            this.tbCargoMountPara.TabIndex = 62;
             this.tbCargoMountPara.Tag = "ID_CARGO_MOUNT_PARA";
             this.tbCargoMountPara.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMountPara);
             // 
-            // lblCaption70
+            // lblCaption65
             // 
-            this.lblCaption70.Location = new System.Drawing.Point(5, 667);
-            this.lblCaption70.Name = "lblCaption70";
-            this.lblCaption70.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption70.TabIndex = 68;
-            this.lblCaption70.Text = "ЗВВТ";
-            this.lblCaption70.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption70);
+            this.lblCaption65.Location = new System.Drawing.Point(5, 667);
+            this.lblCaption65.Name = "lblCaption65";
+            this.lblCaption65.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption65.TabIndex = 63;
+            this.lblCaption65.Text = "ЗВВТ";
+            this.lblCaption65.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption65);
             // 
             // tbZvvt
             // 
             this.tbZvvt.Location = new System.Drawing.Point(205, 664);
             this.tbZvvt.Name = "tbZvvt";
             this.tbZvvt.Size = new System.Drawing.Size(310, 20);
-            this.tbZvvt.TabIndex = 69;
+            this.tbZvvt.TabIndex = 64;
             this.tbZvvt.Tag = "ID_ZVVT";
             this.tbZvvt.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbZvvt);
             // 
-            // lblCaption72
+            // lblCaption67
             // 
-            this.lblCaption72.Location = new System.Drawing.Point(530, 667);
-            this.lblCaption72.Name = "lblCaption72";
-            this.lblCaption72.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption72.TabIndex = 70;
-            this.lblCaption72.Text = "No id in tag";
-            this.lblCaption72.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption72);
+            this.lblCaption67.Location = new System.Drawing.Point(530, 667);
+            this.lblCaption67.Name = "lblCaption67";
+            this.lblCaption67.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption67.TabIndex = 65;
+            this.lblCaption67.Text = "No id in tag";
+            this.lblCaption67.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption67);
             // 
             // tbNoInTag
             // 
             this.tbNoInTag.Location = new System.Drawing.Point(730, 664);
             this.tbNoInTag.Name = "tbNoInTag";
             this.tbNoInTag.Size = new System.Drawing.Size(310, 20);
-            this.tbNoInTag.TabIndex = 71;
+            this.tbNoInTag.TabIndex = 66;
             this.tbNoInTag.Tag = "No ID in Tag";
             this.tbNoInTag.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbNoInTag);
             // 
-            // lblCaption74
+            // lblCaption69
             // 
-            this.lblCaption74.Location = new System.Drawing.Point(5, 691);
-            this.lblCaption74.Name = "lblCaption74";
-            this.lblCaption74.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption74.TabIndex = 72;
-            this.lblCaption74.Text = "Навантажувач";
-            this.lblCaption74.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption74);
+            this.lblCaption69.Location = new System.Drawing.Point(5, 691);
+            this.lblCaption69.Name = "lblCaption69";
+            this.lblCaption69.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption69.TabIndex = 67;
+            this.lblCaption69.Text = "Ким завантажено";
+            this.lblCaption69.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption69);
             // 
             // cbLoader
             // 
             this.cbLoader.Location = new System.Drawing.Point(205, 688);
             this.cbLoader.Name = "cbLoader";
             this.cbLoader.Size = new System.Drawing.Size(310, 20);
-            this.cbLoader.TabIndex = 73;
+            this.cbLoader.TabIndex = 68;
             this.cbLoader.Tag = "ID_LOADER";
             this.cbLoader.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbLoader.FormattingEnabled = true;
             this.Controls.Add(this.cbLoader);
             // 
-            // lblTitle76
+            // lblTitle71
             // 
-            this.lblTitle76.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle76.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle76.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle76.ForeColor = System.Drawing.Color.White;
-            this.lblTitle76.Location = new System.Drawing.Point(0, 718);
-            this.lblTitle76.Name = "lblTitle76";
-            this.lblTitle76.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle76.Text = "Знаки, марки та номери";
-            this.lblTitle76.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle76);
+            this.lblTitle71.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle71.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle71.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle71.ForeColor = System.Drawing.Color.White;
+            this.lblTitle71.Location = new System.Drawing.Point(0, 718);
+            this.lblTitle71.Name = "lblTitle71";
+            this.lblTitle71.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle71.Text = "Знаки, марки та номери";
+            this.lblTitle71.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle71);
             // 
-            // lblCaption77
+            // lblCaption72
             // 
-            this.lblCaption77.Location = new System.Drawing.Point(5, 745);
-            this.lblCaption77.Name = "lblCaption77";
-            this.lblCaption77.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption77.TabIndex = 74;
-            this.lblCaption77.Text = "Вантаж знаки";
-            this.lblCaption77.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption77);
+            this.lblCaption72.Location = new System.Drawing.Point(5, 745);
+            this.lblCaption72.Name = "lblCaption72";
+            this.lblCaption72.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption72.TabIndex = 69;
+            this.lblCaption72.Text = "Знаки";
+            this.lblCaption72.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption72);
             // 
             // tbCargoSigns
             // 
             this.tbCargoSigns.Location = new System.Drawing.Point(205, 742);
             this.tbCargoSigns.Name = "tbCargoSigns";
             this.tbCargoSigns.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoSigns.TabIndex = 75;
+            this.tbCargoSigns.TabIndex = 70;
             this.tbCargoSigns.Tag = "ID_CARGO_SIGNS";
             this.tbCargoSigns.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoSigns);
             // 
-            // lblCaption79
+            // lblCaption74
             // 
-            this.lblCaption79.Location = new System.Drawing.Point(530, 745);
-            this.lblCaption79.Name = "lblCaption79";
-            this.lblCaption79.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption79.TabIndex = 76;
-            this.lblCaption79.Text = "Вантаж відмітки";
-            this.lblCaption79.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption79);
+            this.lblCaption74.Location = new System.Drawing.Point(530, 745);
+            this.lblCaption74.Name = "lblCaption74";
+            this.lblCaption74.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption74.TabIndex = 71;
+            this.lblCaption74.Text = "Марки";
+            this.lblCaption74.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption74);
             // 
             // tbCargoMarks
             // 
             this.tbCargoMarks.Location = new System.Drawing.Point(730, 742);
             this.tbCargoMarks.Name = "tbCargoMarks";
             this.tbCargoMarks.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMarks.TabIndex = 77;
+            this.tbCargoMarks.TabIndex = 72;
             this.tbCargoMarks.Tag = "ID_CARGO_MARKS";
             this.tbCargoMarks.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMarks);
             // 
-            // lblCaption81
+            // lblCaption76
             // 
-            this.lblCaption81.Location = new System.Drawing.Point(5, 769);
-            this.lblCaption81.Name = "lblCaption81";
-            this.lblCaption81.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption81.TabIndex = 78;
-            this.lblCaption81.Text = "Вантаж номери";
-            this.lblCaption81.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption81);
+            this.lblCaption76.Location = new System.Drawing.Point(5, 769);
+            this.lblCaption76.Name = "lblCaption76";
+            this.lblCaption76.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption76.TabIndex = 73;
+            this.lblCaption76.Text = "Номери";
+            this.lblCaption76.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption76);
             // 
             // tbCargoNumbers
             // 
             this.tbCargoNumbers.Location = new System.Drawing.Point(205, 766);
             this.tbCargoNumbers.Name = "tbCargoNumbers";
             this.tbCargoNumbers.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoNumbers.TabIndex = 79;
+            this.tbCargoNumbers.TabIndex = 74;
             this.tbCargoNumbers.Tag = "ID_CARGO_NUMBERS";
             this.tbCargoNumbers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoNumbers);
             // 
-            // lblCaption83
+            // lblCaption78
             // 
-            this.lblCaption83.Location = new System.Drawing.Point(530, 769);
-            this.lblCaption83.Name = "lblCaption83";
-            this.lblCaption83.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption83.TabIndex = 80;
-            this.lblCaption83.Text = "Вантаж відомості";
-            this.lblCaption83.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption83);
+            this.lblCaption78.Location = new System.Drawing.Point(530, 769);
+            this.lblCaption78.Name = "lblCaption78";
+            this.lblCaption78.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption78.TabIndex = 75;
+            this.lblCaption78.Text = "Вантаж відомості";
+            this.lblCaption78.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption78);
             // 
             // tbCargoInfo
             // 
             this.tbCargoInfo.Location = new System.Drawing.Point(730, 766);
             this.tbCargoInfo.Name = "tbCargoInfo";
             this.tbCargoInfo.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInfo.TabIndex = 81;
+            this.tbCargoInfo.TabIndex = 76;
             this.tbCargoInfo.Tag = "ID_CARGO_INFO";
             this.tbCargoInfo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoInfo);
             // 
-            // lblTitle85
+            // lblTitle80
             // 
-            this.lblTitle85.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle85.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle85.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle85.ForeColor = System.Drawing.Color.White;
-            this.lblTitle85.Location = new System.Drawing.Point(0, 796);
-            this.lblTitle85.Name = "lblTitle85";
-            this.lblTitle85.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle85.Text = "Відмітки відправника";
-            this.lblTitle85.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle85);
+            this.lblTitle80.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle80.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle80.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle80.ForeColor = System.Drawing.Color.White;
+            this.lblTitle80.Location = new System.Drawing.Point(0, 796);
+            this.lblTitle80.Name = "lblTitle80";
+            this.lblTitle80.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle80.Text = "Відмітки відправника";
+            this.lblTitle80.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle80);
             // 
-            // lblCaption86
+            // lblCaption81
             // 
-            this.lblCaption86.Location = new System.Drawing.Point(5, 823);
-            this.lblCaption86.Name = "lblCaption86";
-            this.lblCaption86.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption86.TabIndex = 82;
-            this.lblCaption86.Text = "Філія";
-            this.lblCaption86.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption86);
+            this.lblCaption81.Location = new System.Drawing.Point(5, 823);
+            this.lblCaption81.Name = "lblCaption81";
+            this.lblCaption81.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption81.TabIndex = 77;
+            this.lblCaption81.Text = "Філія";
+            this.lblCaption81.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption81);
             // 
             // tbBranch
             // 
             this.tbBranch.Location = new System.Drawing.Point(205, 820);
             this.tbBranch.Name = "tbBranch";
             this.tbBranch.Size = new System.Drawing.Size(310, 20);
-            this.tbBranch.TabIndex = 83;
+            this.tbBranch.TabIndex = 78;
             this.tbBranch.Tag = "ID_BRANCH";
             this.tbBranch.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbBranch);
             // 
-            // lblCaption88
+            // lblCaption83
             // 
-            this.lblCaption88.Location = new System.Drawing.Point(530, 823);
-            this.lblCaption88.Name = "lblCaption88";
-            this.lblCaption88.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption88.TabIndex = 84;
-            this.lblCaption88.Text = "№ договору експортера/імпортера";
-            this.lblCaption88.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption88);
+            this.lblCaption83.Location = new System.Drawing.Point(530, 823);
+            this.lblCaption83.Name = "lblCaption83";
+            this.lblCaption83.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption83.TabIndex = 79;
+            this.lblCaption83.Text = "№ договору експортера/імпортера";
+            this.lblCaption83.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption83);
             // 
             // tbNumberExportImport
             // 
             this.tbNumberExportImport.Location = new System.Drawing.Point(730, 820);
             this.tbNumberExportImport.Name = "tbNumberExportImport";
             this.tbNumberExportImport.Size = new System.Drawing.Size(310, 20);
-            this.tbNumberExportImport.TabIndex = 85;
+            this.tbNumberExportImport.TabIndex = 80;
             this.tbNumberExportImport.Tag = "ID_NUMBER_EXPORT_IMPORT";
             this.tbNumberExportImport.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbNumberExportImport);
             // 
-            // lblCaption90
+            // lblCaption85
             // 
-            this.lblCaption90.Location = new System.Drawing.Point(5, 847);
-            this.lblCaption90.Name = "lblCaption90";
-            this.lblCaption90.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption90.TabIndex = 86;
-            this.lblCaption90.Text = "Локомотив";
-            this.lblCaption90.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption90);
+            this.lblCaption85.Location = new System.Drawing.Point(5, 847);
+            this.lblCaption85.Name = "lblCaption85";
+            this.lblCaption85.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption85.TabIndex = 81;
+            this.lblCaption85.Text = "Локомотив";
+            this.lblCaption85.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption85);
             // 
             // cbLocom
             // 
             this.cbLocom.Location = new System.Drawing.Point(205, 844);
             this.cbLocom.Name = "cbLocom";
             this.cbLocom.Size = new System.Drawing.Size(310, 20);
-            this.cbLocom.TabIndex = 87;
+            this.cbLocom.TabIndex = 82;
             this.cbLocom.Tag = "ID_LOCOM";
             this.cbLocom.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbLocom.FormattingEnabled = true;
             this.Controls.Add(this.cbLocom);
             // 
-            // lblTitle92
+            // lblTitle87
             // 
-            this.lblTitle92.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle92.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle92.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle92.ForeColor = System.Drawing.Color.White;
-            this.lblTitle92.Location = new System.Drawing.Point(0, 874);
-            this.lblTitle92.Name = "lblTitle92";
-            this.lblTitle92.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle92.Text = "Розширені відомості";
-            this.lblTitle92.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle92);
+            this.lblTitle87.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle87.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle87.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle87.ForeColor = System.Drawing.Color.White;
+            this.lblTitle87.Location = new System.Drawing.Point(0, 874);
+            this.lblTitle87.Name = "lblTitle87";
+            this.lblTitle87.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle87.Text = "Розширені відомості";
+            this.lblTitle87.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle87);
             // 
-            // lblCaption93
+            // lblCaption88
             // 
-            this.lblCaption93.Location = new System.Drawing.Point(5, 901);
-            this.lblCaption93.Name = "lblCaption93";
-            this.lblCaption93.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption93.TabIndex = 88;
-            this.lblCaption93.Text = "Доручення дата";
-            this.lblCaption93.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption93);
+            this.lblCaption88.Location = new System.Drawing.Point(5, 901);
+            this.lblCaption88.Name = "lblCaption88";
+            this.lblCaption88.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption88.TabIndex = 83;
+            this.lblCaption88.Text = "Доручення дата";
+            this.lblCaption88.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption88);
             // 
             // dtpWarrantDate
             // 
             this.dtpWarrantDate.Location = new System.Drawing.Point(205, 898);
             this.dtpWarrantDate.Name = "dtpWarrantDate";
             this.dtpWarrantDate.Size = new System.Drawing.Size(310, 20);
-            this.dtpWarrantDate.TabIndex = 89;
+            this.dtpWarrantDate.TabIndex = 84;
             this.dtpWarrantDate.Tag = "ID_WARRANT_DATE";
             this.dtpWarrantDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpWarrantDate.ShowCheckBox = true;
             this.Controls.Add(this.dtpWarrantDate);
             // 
-            // lblCaption95
+            // lblCaption90
             // 
-            this.lblCaption95.Location = new System.Drawing.Point(530, 901);
-            this.lblCaption95.Name = "lblCaption95";
-            this.lblCaption95.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption95.TabIndex = 90;
-            this.lblCaption95.Text = "Доручення номер";
-            this.lblCaption95.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption95);
+            this.lblCaption90.Location = new System.Drawing.Point(530, 901);
+            this.lblCaption90.Name = "lblCaption90";
+            this.lblCaption90.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption90.TabIndex = 85;
+            this.lblCaption90.Text = "Доручення номер";
+            this.lblCaption90.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption90);
             // 
             // tbWarrantNum
             // 
             this.tbWarrantNum.Location = new System.Drawing.Point(730, 898);
             this.tbWarrantNum.Name = "tbWarrantNum";
             this.tbWarrantNum.Size = new System.Drawing.Size(310, 20);
-            this.tbWarrantNum.TabIndex = 91;
+            this.tbWarrantNum.TabIndex = 86;
             this.tbWarrantNum.Tag = "ID_WARRANT_NUM";
             this.tbWarrantNum.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWarrantNum);
             // 
-            // lblCaption97
+            // lblCaption92
             // 
-            this.lblCaption97.Location = new System.Drawing.Point(5, 925);
-            this.lblCaption97.Name = "lblCaption97";
-            this.lblCaption97.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption97.TabIndex = 92;
-            this.lblCaption97.Text = "Заява";
-            this.lblCaption97.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption97);
+            this.lblCaption92.Location = new System.Drawing.Point(5, 925);
+            this.lblCaption92.Name = "lblCaption92";
+            this.lblCaption92.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption92.TabIndex = 87;
+            this.lblCaption92.Text = "Заява";
+            this.lblCaption92.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption92);
             // 
             // tbStatement
             // 
             this.tbStatement.Location = new System.Drawing.Point(205, 922);
             this.tbStatement.Name = "tbStatement";
             this.tbStatement.Size = new System.Drawing.Size(310, 20);
-            this.tbStatement.TabIndex = 93;
+            this.tbStatement.TabIndex = 88;
             this.tbStatement.Tag = "ID_STATEMENT";
             this.tbStatement.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbStatement);
             // 
-            // lblCaption99
+            // lblCaption94
             // 
-            this.lblCaption99.Location = new System.Drawing.Point(530, 925);
-            this.lblCaption99.Name = "lblCaption99";
-            this.lblCaption99.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption99.TabIndex = 94;
-            this.lblCaption99.Text = "Відправник відмітки";
-            this.lblCaption99.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption99);
+            this.lblCaption94.Location = new System.Drawing.Point(530, 925);
+            this.lblCaption94.Name = "lblCaption94";
+            this.lblCaption94.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption94.TabIndex = 89;
+            this.lblCaption94.Text = "Відправник відмітки";
+            this.lblCaption94.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption94);
             // 
             // tbSenderMarks
             // 
             this.tbSenderMarks.Location = new System.Drawing.Point(730, 922);
             this.tbSenderMarks.Name = "tbSenderMarks";
             this.tbSenderMarks.Size = new System.Drawing.Size(310, 20);
-            this.tbSenderMarks.TabIndex = 95;
+            this.tbSenderMarks.TabIndex = 90;
             this.tbSenderMarks.Tag = "ID_SENDER_MARKS";
             this.tbSenderMarks.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSenderMarks);
             // 
-            // lblCaption101
+            // lblCaption96
             // 
-            this.lblCaption101.Location = new System.Drawing.Point(5, 949);
-            this.lblCaption101.Name = "lblCaption101";
-            this.lblCaption101.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption101.TabIndex = 96;
-            this.lblCaption101.Text = "Залізниця додатковий примітки";
-            this.lblCaption101.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption101);
+            this.lblCaption96.Location = new System.Drawing.Point(5, 949);
+            this.lblCaption96.Name = "lblCaption96";
+            this.lblCaption96.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption96.TabIndex = 91;
+            this.lblCaption96.Text = "Залізниця додатковий примітки";
+            this.lblCaption96.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption96);
             // 
             // tbRailwayOptionalNotes
             // 
             this.tbRailwayOptionalNotes.Location = new System.Drawing.Point(205, 946);
             this.tbRailwayOptionalNotes.Name = "tbRailwayOptionalNotes";
             this.tbRailwayOptionalNotes.Size = new System.Drawing.Size(310, 20);
-            this.tbRailwayOptionalNotes.TabIndex = 97;
+            this.tbRailwayOptionalNotes.TabIndex = 92;
             this.tbRailwayOptionalNotes.Tag = "ID_RAILWAY_OPTIONAL_NOTES";
             this.tbRailwayOptionalNotes.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRailwayOptionalNotes);
             // 
-            // lblCaption103
+            // lblCaption98
             // 
-            this.lblCaption103.Location = new System.Drawing.Point(530, 949);
-            this.lblCaption103.Name = "lblCaption103";
-            this.lblCaption103.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption103.TabIndex = 98;
-            this.lblCaption103.Text = "ЦІМ примітки для одержувач";
-            this.lblCaption103.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption103);
+            this.lblCaption98.Location = new System.Drawing.Point(530, 949);
+            this.lblCaption98.Name = "lblCaption98";
+            this.lblCaption98.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption98.TabIndex = 93;
+            this.lblCaption98.Text = "ЦІМ примітки для одержувач";
+            this.lblCaption98.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption98);
             // 
             // tbCimNotesForReceiver
             // 
             this.tbCimNotesForReceiver.Location = new System.Drawing.Point(730, 946);
             this.tbCimNotesForReceiver.Name = "tbCimNotesForReceiver";
             this.tbCimNotesForReceiver.Size = new System.Drawing.Size(310, 20);
-            this.tbCimNotesForReceiver.TabIndex = 99;
+            this.tbCimNotesForReceiver.TabIndex = 94;
             this.tbCimNotesForReceiver.Tag = "ID_CIM_NOTES_FOR_RECEIVER";
             this.tbCimNotesForReceiver.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimNotesForReceiver);
             // 
-            // lblTitle105
+            // lblTitle100
             // 
-            this.lblTitle105.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle105.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle105.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle105.ForeColor = System.Drawing.Color.White;
-            this.lblTitle105.Location = new System.Drawing.Point(0, 976);
-            this.lblTitle105.Name = "lblTitle105";
-            this.lblTitle105.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle105.Text = "Супровідні документи";
-            this.lblTitle105.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle105);
+            this.lblTitle100.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle100.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle100.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle100.ForeColor = System.Drawing.Color.White;
+            this.lblTitle100.Location = new System.Drawing.Point(0, 976);
+            this.lblTitle100.Name = "lblTitle100";
+            this.lblTitle100.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle100.Text = "Супровідні документи";
+            this.lblTitle100.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle100);
             // 
-            // lblCaption106
+            // btnCoverNew
             // 
-            this.lblCaption106.Location = new System.Drawing.Point(5, 1003);
-            this.lblCaption106.Name = "lblCaption106";
-            this.lblCaption106.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption106.TabIndex = 100;
-            this.lblCaption106.Text = "Супровідний документ новий";
-            this.lblCaption106.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption106);
-            // 
-            // tbCoverNew
-            // 
-            this.tbCoverNew.Location = new System.Drawing.Point(205, 1000);
-            this.tbCoverNew.Name = "tbCoverNew";
-            this.tbCoverNew.Size = new System.Drawing.Size(310, 20);
-            this.tbCoverNew.TabIndex = 101;
-            this.tbCoverNew.Tag = "ID_COVER_NEW";
-            this.tbCoverNew.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCoverNew);
+            this.btnCoverNew.Location = new System.Drawing.Point(205, 1000);
+            this.btnCoverNew.Name = "btnCoverNew";
+            this.btnCoverNew.Size = new System.Drawing.Size(220, 22);
+            this.btnCoverNew.TabIndex = 95;
+            this.btnCoverNew.Tag = "ID_COVER_NEW";
+            this.btnCoverNew.Text = "Супровідний документ новий";
+            this.btnCoverNew.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnCoverNew);
             // 
             // tblSenderdocControl
             // 
             this.tblSenderdocControl.Location = new System.Drawing.Point(5, 1024);
             this.tblSenderdocControl.Name = "tblSenderdocControl";
             this.tblSenderdocControl.Size = new System.Drawing.Size(1040, 110);
-            this.tblSenderdocControl.TabIndex = 102;
+            this.tblSenderdocControl.TabIndex = 96;
             this.tblSenderdocControl.Tag = "ID_SENDERDOC_CONTROL";
             this.tblSenderdocControl.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblSenderdocControl);
             // 
-            // lblTitle109
+            // lblTitle103
             // 
-            this.lblTitle109.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle109.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle109.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle109.ForeColor = System.Drawing.Color.White;
-            this.lblTitle109.Location = new System.Drawing.Point(0, 1146);
-            this.lblTitle109.Name = "lblTitle109";
-            this.lblTitle109.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle109.Text = "Штемпелі";
-            this.lblTitle109.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle109);
+            this.lblTitle103.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle103.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle103.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle103.ForeColor = System.Drawing.Color.White;
+            this.lblTitle103.Location = new System.Drawing.Point(0, 1146);
+            this.lblTitle103.Name = "lblTitle103";
+            this.lblTitle103.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle103.Text = "Штемпелі";
+            this.lblTitle103.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle103);
             // 
             // tblStampsTable
             // 
             this.tblStampsTable.Location = new System.Drawing.Point(5, 1170);
             this.tblStampsTable.Name = "tblStampsTable";
             this.tblStampsTable.Size = new System.Drawing.Size(1040, 110);
-            this.tblStampsTable.TabIndex = 103;
+            this.tblStampsTable.TabIndex = 97;
             this.tblStampsTable.Tag = "ID_STAMPS_TABLE";
             this.tblStampsTable.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblStampsTable);

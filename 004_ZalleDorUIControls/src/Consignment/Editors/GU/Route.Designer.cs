@@ -41,122 +41,116 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
         private System.Windows.Forms.TextBox tbExciseEdrpou;
         private System.Windows.Forms.Label lblCaption36;
         private System.Windows.Forms.TextBox tbExciseNumber;
-        private System.Windows.Forms.Label lblCaption38;
-        private System.Windows.Forms.TextBox tbWagonBulkinessEdit;
+        private System.Windows.Forms.Button btnWagonBulkinessEdit;
+        private System.Windows.Forms.Button btnWagonToolsBulkinessEdit;
         private System.Windows.Forms.Label lblCaption40;
-        private System.Windows.Forms.TextBox tbWagonToolsBulkinessEdit;
-        private System.Windows.Forms.Label lblCaption42;
         private System.Windows.Forms.TextBox tbWagonConductorCount;
-        private System.Windows.Forms.Label lblCaption44;
+        private System.Windows.Forms.Label lblCaption42;
         private System.Windows.Forms.TextBox tbWagonToolsSizeOverage;
-        private System.Windows.Forms.Label lblCaption46;
+        private System.Windows.Forms.Label lblCaption44;
         private System.Windows.Forms.TextBox tbWagonSizeOverage;
-        private System.Windows.Forms.Label lblCaption48;
+        private System.Windows.Forms.Label lblCaption46;
         private System.Windows.Forms.TextBox tbWagonTankType;
-        private System.Windows.Forms.Label lblCaption50;
+        private System.Windows.Forms.Label lblCaption48;
         private System.Windows.Forms.TextBox tbWagonToolsWeight;
-        private System.Windows.Forms.Label lblTitle52;
-        private System.Windows.Forms.Label lblCaption53;
+        private System.Windows.Forms.Label lblTitle50;
+        private System.Windows.Forms.Label lblCaption51;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbMethod;
-        private System.Windows.Forms.Label lblCaption55;
+        private System.Windows.Forms.Label lblCaption53;
         private System.Windows.Forms.TextBox tbWagonSendWeight;
-        private System.Windows.Forms.Label lblCaption57;
-        private System.Windows.Forms.TextBox tbCargoBulkinessEdit;
-        private System.Windows.Forms.Label lblCaption59;
+        private System.Windows.Forms.Button btnCargoBulkinessEdit;
+        private System.Windows.Forms.Label lblCaption56;
         private System.Windows.Forms.TextBox tbPlaceWeightNetto;
-        private System.Windows.Forms.Label lblCaption61;
+        private System.Windows.Forms.Label lblCaption58;
         private System.Windows.Forms.TextBox tbPlaceWeightBrutto;
-        private System.Windows.Forms.Label lblCaption63;
+        private System.Windows.Forms.Label lblCaption60;
         private System.Windows.Forms.TextBox tbCargoSizeOverage;
-        private System.Windows.Forms.Label lblCaption65;
-        private System.Windows.Forms.TextBox tbFioCargoSelect;
-        private System.Windows.Forms.Label lblCaption67;
-        private System.Windows.Forms.TextBox tbFioCargoAdd;
-        private System.Windows.Forms.Label lblCaption69;
+        private System.Windows.Forms.Button btnFioCargoSelect;
+        private System.Windows.Forms.Button btnFioCargoAdd;
+        private System.Windows.Forms.Label lblCaption64;
         private System.Windows.Forms.TextBox tbResponsibleLoaderFio;
-        private System.Windows.Forms.Label lblCaption71;
+        private System.Windows.Forms.Label lblCaption66;
         private System.Windows.Forms.TextBox tbResponsibleLoaderPosition;
-        private System.Windows.Forms.Label lblCaption73;
+        private System.Windows.Forms.Label lblCaption68;
         private System.Windows.Forms.TextBox tbCargoMountChapter;
-        private System.Windows.Forms.Label lblCaption75;
+        private System.Windows.Forms.Label lblCaption70;
         private System.Windows.Forms.TextBox tbCargoMountPara;
-        private System.Windows.Forms.Label lblCaption77;
+        private System.Windows.Forms.Label lblCaption72;
         private System.Windows.Forms.TextBox tbZvvt;
-        private System.Windows.Forms.Label lblCaption79;
+        private System.Windows.Forms.Label lblCaption74;
         private System.Windows.Forms.TextBox tbNoInTag;
-        private System.Windows.Forms.Label lblCaption81;
+        private System.Windows.Forms.Label lblCaption76;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbLoader;
-        private System.Windows.Forms.Label lblTitle83;
+        private System.Windows.Forms.Label lblTitle78;
         private System.Windows.Forms.Button btnFormInformBtn;
         private System.Windows.Forms.Button btnDangerBtn;
-        private System.Windows.Forms.Label lblCaption86;
+        private System.Windows.Forms.Label lblCaption81;
         private System.Windows.Forms.TextBox tbDangerName;
-        private System.Windows.Forms.Label lblCaption88;
+        private System.Windows.Forms.Label lblCaption83;
         private System.Windows.Forms.TextBox tbDangerCode;
-        private System.Windows.Forms.Label lblCaption90;
+        private System.Windows.Forms.Label lblCaption85;
         private System.Windows.Forms.TextBox tbDangerSubclass;
-        private System.Windows.Forms.Label lblCaption92;
+        private System.Windows.Forms.Label lblCaption87;
         private System.Windows.Forms.TextBox tbDangerInform;
-        private System.Windows.Forms.Label lblCaption94;
+        private System.Windows.Forms.Label lblCaption89;
         private System.Windows.Forms.TextBox tbDangerSigns;
-        private System.Windows.Forms.Label lblCaption96;
+        private System.Windows.Forms.Label lblCaption91;
         private System.Windows.Forms.TextBox tbCargoInsurCont;
-        private System.Windows.Forms.Label lblCaption98;
+        private System.Windows.Forms.Label lblCaption93;
         private System.Windows.Forms.TextBox tbCargoCrashCard;
-        private System.Windows.Forms.Label lblCaption100;
+        private System.Windows.Forms.Label lblCaption95;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbDangerPackingGroup;
         private System.Windows.Forms.CheckBox chkCargoCrashCardPr;
-        private System.Windows.Forms.Label lblCaption103;
+        private System.Windows.Forms.Label lblCaption98;
         private System.Windows.Forms.TextBox tbCargoInsurDanger;
-        private System.Windows.Forms.Label lblCaption105;
+        private System.Windows.Forms.Label lblCaption100;
         private System.Windows.Forms.DateTimePicker dtpCargoInsurDate;
-        private System.Windows.Forms.Label lblCaption107;
+        private System.Windows.Forms.Label lblCaption102;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbCargoInsur;
         private System.Windows.Forms.CheckBox chkCimRid;
-        private System.Windows.Forms.Label lblTitle110;
-        private System.Windows.Forms.Label lblCaption111;
+        private System.Windows.Forms.Label lblTitle105;
+        private System.Windows.Forms.Label lblCaption106;
         private System.Windows.Forms.DateTimePicker dtpWarrantDate;
-        private System.Windows.Forms.Label lblCaption113;
+        private System.Windows.Forms.Label lblCaption108;
         private System.Windows.Forms.TextBox tbWarrantNum;
-        private System.Windows.Forms.Label lblCaption115;
+        private System.Windows.Forms.Label lblCaption110;
         private System.Windows.Forms.TextBox tbStatement;
-        private System.Windows.Forms.Label lblCaption117;
+        private System.Windows.Forms.Label lblCaption112;
         private System.Windows.Forms.TextBox tbSenderMarks;
-        private System.Windows.Forms.Label lblCaption119;
+        private System.Windows.Forms.Label lblCaption114;
         private System.Windows.Forms.TextBox tbRailwayOptionalNotes;
-        private System.Windows.Forms.Label lblCaption121;
+        private System.Windows.Forms.Label lblCaption116;
         private System.Windows.Forms.TextBox tbCimNotesForReceiver;
-        private System.Windows.Forms.Label lblTitle123;
-        private System.Windows.Forms.Label lblCaption124;
+        private System.Windows.Forms.Label lblTitle118;
+        private System.Windows.Forms.Label lblCaption119;
         private System.Windows.Forms.TextBox tbBranch;
-        private System.Windows.Forms.Label lblCaption126;
+        private System.Windows.Forms.Label lblCaption121;
         private System.Windows.Forms.TextBox tbNumberExportImport;
-        private System.Windows.Forms.Label lblCaption128;
+        private System.Windows.Forms.Label lblCaption123;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbLocom;
-        private System.Windows.Forms.Label lblTitle130;
-        private System.Windows.Forms.Label lblCaption131;
+        private System.Windows.Forms.Label lblTitle125;
+        private System.Windows.Forms.Label lblCaption126;
         private System.Windows.Forms.TextBox tbCargoSigns;
-        private System.Windows.Forms.Label lblCaption133;
+        private System.Windows.Forms.Label lblCaption128;
         private System.Windows.Forms.TextBox tbCargoMarks;
-        private System.Windows.Forms.Label lblCaption135;
+        private System.Windows.Forms.Label lblCaption130;
         private System.Windows.Forms.TextBox tbCargoNumbers;
-        private System.Windows.Forms.Label lblCaption137;
+        private System.Windows.Forms.Label lblCaption132;
         private System.Windows.Forms.TextBox tbCargoInfo;
+        private System.Windows.Forms.Label lblTitle134;
+        private System.Windows.Forms.Button btnCoverNew;
+        private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSenderdocControl;
+        private System.Windows.Forms.Label lblTitle137;
+        private ZalleDor.UI.Controls.Consignment.BasicEditTable tblStampsTable;
         private System.Windows.Forms.Label lblTitle139;
         private System.Windows.Forms.Label lblCaption140;
-        private System.Windows.Forms.TextBox tbCoverNew;
-        private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSenderdocControl;
-        private System.Windows.Forms.Label lblTitle143;
-        private ZalleDor.UI.Controls.Consignment.BasicEditTable tblStampsTable;
-        private System.Windows.Forms.Label lblTitle145;
-        private System.Windows.Forms.Label lblCaption146;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbTypeRoute;
-        private System.Windows.Forms.Label lblCaption148;
+        private System.Windows.Forms.Label lblCaption142;
         private System.Windows.Forms.TextBox tbRouteNum;
-        private System.Windows.Forms.Label lblCaption150;
+        private System.Windows.Forms.Label lblCaption144;
         private System.Windows.Forms.TextBox tbStationBranchingCode;
         private System.Windows.Forms.Button btnStationBranchingBtn;
-        private System.Windows.Forms.Label lblCaption153;
+        private System.Windows.Forms.Label lblCaption147;
         private System.Windows.Forms.TextBox tbStationBranchingName;
 
         protected override void Dispose(bool disposing)
@@ -214,122 +208,116 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             this.tbExciseEdrpou = new System.Windows.Forms.TextBox();
             this.lblCaption36 = new System.Windows.Forms.Label();
             this.tbExciseNumber = new System.Windows.Forms.TextBox();
-            this.lblCaption38 = new System.Windows.Forms.Label();
-            this.tbWagonBulkinessEdit = new System.Windows.Forms.TextBox();
+            this.btnWagonBulkinessEdit = new System.Windows.Forms.Button();
+            this.btnWagonToolsBulkinessEdit = new System.Windows.Forms.Button();
             this.lblCaption40 = new System.Windows.Forms.Label();
-            this.tbWagonToolsBulkinessEdit = new System.Windows.Forms.TextBox();
-            this.lblCaption42 = new System.Windows.Forms.Label();
             this.tbWagonConductorCount = new System.Windows.Forms.TextBox();
-            this.lblCaption44 = new System.Windows.Forms.Label();
+            this.lblCaption42 = new System.Windows.Forms.Label();
             this.tbWagonToolsSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblCaption46 = new System.Windows.Forms.Label();
+            this.lblCaption44 = new System.Windows.Forms.Label();
             this.tbWagonSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblCaption48 = new System.Windows.Forms.Label();
+            this.lblCaption46 = new System.Windows.Forms.Label();
             this.tbWagonTankType = new System.Windows.Forms.TextBox();
-            this.lblCaption50 = new System.Windows.Forms.Label();
+            this.lblCaption48 = new System.Windows.Forms.Label();
             this.tbWagonToolsWeight = new System.Windows.Forms.TextBox();
-            this.lblTitle52 = new System.Windows.Forms.Label();
-            this.lblCaption53 = new System.Windows.Forms.Label();
+            this.lblTitle50 = new System.Windows.Forms.Label();
+            this.lblCaption51 = new System.Windows.Forms.Label();
             this.cbMethod = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption55 = new System.Windows.Forms.Label();
+            this.lblCaption53 = new System.Windows.Forms.Label();
             this.tbWagonSendWeight = new System.Windows.Forms.TextBox();
-            this.lblCaption57 = new System.Windows.Forms.Label();
-            this.tbCargoBulkinessEdit = new System.Windows.Forms.TextBox();
-            this.lblCaption59 = new System.Windows.Forms.Label();
+            this.btnCargoBulkinessEdit = new System.Windows.Forms.Button();
+            this.lblCaption56 = new System.Windows.Forms.Label();
             this.tbPlaceWeightNetto = new System.Windows.Forms.TextBox();
-            this.lblCaption61 = new System.Windows.Forms.Label();
+            this.lblCaption58 = new System.Windows.Forms.Label();
             this.tbPlaceWeightBrutto = new System.Windows.Forms.TextBox();
-            this.lblCaption63 = new System.Windows.Forms.Label();
+            this.lblCaption60 = new System.Windows.Forms.Label();
             this.tbCargoSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblCaption65 = new System.Windows.Forms.Label();
-            this.tbFioCargoSelect = new System.Windows.Forms.TextBox();
-            this.lblCaption67 = new System.Windows.Forms.Label();
-            this.tbFioCargoAdd = new System.Windows.Forms.TextBox();
-            this.lblCaption69 = new System.Windows.Forms.Label();
+            this.btnFioCargoSelect = new System.Windows.Forms.Button();
+            this.btnFioCargoAdd = new System.Windows.Forms.Button();
+            this.lblCaption64 = new System.Windows.Forms.Label();
             this.tbResponsibleLoaderFio = new System.Windows.Forms.TextBox();
-            this.lblCaption71 = new System.Windows.Forms.Label();
+            this.lblCaption66 = new System.Windows.Forms.Label();
             this.tbResponsibleLoaderPosition = new System.Windows.Forms.TextBox();
-            this.lblCaption73 = new System.Windows.Forms.Label();
+            this.lblCaption68 = new System.Windows.Forms.Label();
             this.tbCargoMountChapter = new System.Windows.Forms.TextBox();
-            this.lblCaption75 = new System.Windows.Forms.Label();
+            this.lblCaption70 = new System.Windows.Forms.Label();
             this.tbCargoMountPara = new System.Windows.Forms.TextBox();
-            this.lblCaption77 = new System.Windows.Forms.Label();
+            this.lblCaption72 = new System.Windows.Forms.Label();
             this.tbZvvt = new System.Windows.Forms.TextBox();
-            this.lblCaption79 = new System.Windows.Forms.Label();
+            this.lblCaption74 = new System.Windows.Forms.Label();
             this.tbNoInTag = new System.Windows.Forms.TextBox();
-            this.lblCaption81 = new System.Windows.Forms.Label();
+            this.lblCaption76 = new System.Windows.Forms.Label();
             this.cbLoader = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblTitle83 = new System.Windows.Forms.Label();
+            this.lblTitle78 = new System.Windows.Forms.Label();
             this.btnFormInformBtn = new System.Windows.Forms.Button();
             this.btnDangerBtn = new System.Windows.Forms.Button();
-            this.lblCaption86 = new System.Windows.Forms.Label();
+            this.lblCaption81 = new System.Windows.Forms.Label();
             this.tbDangerName = new System.Windows.Forms.TextBox();
-            this.lblCaption88 = new System.Windows.Forms.Label();
+            this.lblCaption83 = new System.Windows.Forms.Label();
             this.tbDangerCode = new System.Windows.Forms.TextBox();
-            this.lblCaption90 = new System.Windows.Forms.Label();
+            this.lblCaption85 = new System.Windows.Forms.Label();
             this.tbDangerSubclass = new System.Windows.Forms.TextBox();
-            this.lblCaption92 = new System.Windows.Forms.Label();
+            this.lblCaption87 = new System.Windows.Forms.Label();
             this.tbDangerInform = new System.Windows.Forms.TextBox();
-            this.lblCaption94 = new System.Windows.Forms.Label();
+            this.lblCaption89 = new System.Windows.Forms.Label();
             this.tbDangerSigns = new System.Windows.Forms.TextBox();
-            this.lblCaption96 = new System.Windows.Forms.Label();
+            this.lblCaption91 = new System.Windows.Forms.Label();
             this.tbCargoInsurCont = new System.Windows.Forms.TextBox();
-            this.lblCaption98 = new System.Windows.Forms.Label();
+            this.lblCaption93 = new System.Windows.Forms.Label();
             this.tbCargoCrashCard = new System.Windows.Forms.TextBox();
-            this.lblCaption100 = new System.Windows.Forms.Label();
+            this.lblCaption95 = new System.Windows.Forms.Label();
             this.cbDangerPackingGroup = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.chkCargoCrashCardPr = new System.Windows.Forms.CheckBox();
-            this.lblCaption103 = new System.Windows.Forms.Label();
+            this.lblCaption98 = new System.Windows.Forms.Label();
             this.tbCargoInsurDanger = new System.Windows.Forms.TextBox();
-            this.lblCaption105 = new System.Windows.Forms.Label();
+            this.lblCaption100 = new System.Windows.Forms.Label();
             this.dtpCargoInsurDate = new System.Windows.Forms.DateTimePicker();
-            this.lblCaption107 = new System.Windows.Forms.Label();
+            this.lblCaption102 = new System.Windows.Forms.Label();
             this.cbCargoInsur = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.chkCimRid = new System.Windows.Forms.CheckBox();
-            this.lblTitle110 = new System.Windows.Forms.Label();
-            this.lblCaption111 = new System.Windows.Forms.Label();
+            this.lblTitle105 = new System.Windows.Forms.Label();
+            this.lblCaption106 = new System.Windows.Forms.Label();
             this.dtpWarrantDate = new System.Windows.Forms.DateTimePicker();
-            this.lblCaption113 = new System.Windows.Forms.Label();
+            this.lblCaption108 = new System.Windows.Forms.Label();
             this.tbWarrantNum = new System.Windows.Forms.TextBox();
-            this.lblCaption115 = new System.Windows.Forms.Label();
+            this.lblCaption110 = new System.Windows.Forms.Label();
             this.tbStatement = new System.Windows.Forms.TextBox();
-            this.lblCaption117 = new System.Windows.Forms.Label();
+            this.lblCaption112 = new System.Windows.Forms.Label();
             this.tbSenderMarks = new System.Windows.Forms.TextBox();
-            this.lblCaption119 = new System.Windows.Forms.Label();
+            this.lblCaption114 = new System.Windows.Forms.Label();
             this.tbRailwayOptionalNotes = new System.Windows.Forms.TextBox();
-            this.lblCaption121 = new System.Windows.Forms.Label();
+            this.lblCaption116 = new System.Windows.Forms.Label();
             this.tbCimNotesForReceiver = new System.Windows.Forms.TextBox();
-            this.lblTitle123 = new System.Windows.Forms.Label();
-            this.lblCaption124 = new System.Windows.Forms.Label();
+            this.lblTitle118 = new System.Windows.Forms.Label();
+            this.lblCaption119 = new System.Windows.Forms.Label();
             this.tbBranch = new System.Windows.Forms.TextBox();
-            this.lblCaption126 = new System.Windows.Forms.Label();
+            this.lblCaption121 = new System.Windows.Forms.Label();
             this.tbNumberExportImport = new System.Windows.Forms.TextBox();
-            this.lblCaption128 = new System.Windows.Forms.Label();
+            this.lblCaption123 = new System.Windows.Forms.Label();
             this.cbLocom = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblTitle130 = new System.Windows.Forms.Label();
-            this.lblCaption131 = new System.Windows.Forms.Label();
+            this.lblTitle125 = new System.Windows.Forms.Label();
+            this.lblCaption126 = new System.Windows.Forms.Label();
             this.tbCargoSigns = new System.Windows.Forms.TextBox();
-            this.lblCaption133 = new System.Windows.Forms.Label();
+            this.lblCaption128 = new System.Windows.Forms.Label();
             this.tbCargoMarks = new System.Windows.Forms.TextBox();
-            this.lblCaption135 = new System.Windows.Forms.Label();
+            this.lblCaption130 = new System.Windows.Forms.Label();
             this.tbCargoNumbers = new System.Windows.Forms.TextBox();
-            this.lblCaption137 = new System.Windows.Forms.Label();
+            this.lblCaption132 = new System.Windows.Forms.Label();
             this.tbCargoInfo = new System.Windows.Forms.TextBox();
+            this.lblTitle134 = new System.Windows.Forms.Label();
+            this.btnCoverNew = new System.Windows.Forms.Button();
+            this.tblSenderdocControl = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
+            this.lblTitle137 = new System.Windows.Forms.Label();
+            this.tblStampsTable = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
             this.lblTitle139 = new System.Windows.Forms.Label();
             this.lblCaption140 = new System.Windows.Forms.Label();
-            this.tbCoverNew = new System.Windows.Forms.TextBox();
-            this.tblSenderdocControl = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle143 = new System.Windows.Forms.Label();
-            this.tblStampsTable = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle145 = new System.Windows.Forms.Label();
-            this.lblCaption146 = new System.Windows.Forms.Label();
             this.cbTypeRoute = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption148 = new System.Windows.Forms.Label();
+            this.lblCaption142 = new System.Windows.Forms.Label();
             this.tbRouteNum = new System.Windows.Forms.TextBox();
-            this.lblCaption150 = new System.Windows.Forms.Label();
+            this.lblCaption144 = new System.Windows.Forms.Label();
             this.tbStationBranchingCode = new System.Windows.Forms.TextBox();
             this.btnStationBranchingBtn = new System.Windows.Forms.Button();
-            this.lblCaption153 = new System.Windows.Forms.Label();
+            this.lblCaption147 = new System.Windows.Forms.Label();
             this.tbStationBranchingName = new System.Windows.Forms.TextBox();
             this.SuspendLayout();
             // 
@@ -446,10 +434,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             this.btnAddwagonsBtn.Location = new System.Drawing.Point(205, 226);
             this.btnAddwagonsBtn.Name = "btnAddwagonsBtn";
-            this.btnAddwagonsBtn.Size = new System.Drawing.Size(26, 20);
+            this.btnAddwagonsBtn.Size = new System.Drawing.Size(220, 22);
             this.btnAddwagonsBtn.TabIndex = 9;
             this.btnAddwagonsBtn.Tag = "ID_ADDWAGONS_BTN";
-            this.btnAddwagonsBtn.Text = "...";
+            this.btnAddwagonsBtn.Text = "Addwagons";
             this.btnAddwagonsBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnAddwagonsBtn);
             // 
@@ -693,7 +681,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             this.lblCaption34.Name = "lblCaption34";
             this.lblCaption34.Size = new System.Drawing.Size(195, 16);
             this.lblCaption34.TabIndex = 33;
-            this.lblCaption34.Text = "ЄДРПОУ платника, заполнявшего сопроводительний документ";
+            this.lblCaption34.Text = "ЄДРПОУ платника, що заповнив супровідний документ";
             this.lblCaption34.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption34);
             // 
@@ -713,7 +701,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             this.lblCaption36.Name = "lblCaption36";
             this.lblCaption36.Size = new System.Drawing.Size(195, 16);
             this.lblCaption36.TabIndex = 35;
-            this.lblCaption36.Text = "№ сопроводительного документа";
+            this.lblCaption36.Text = "№ супровідного документа";
             this.lblCaption36.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption36);
             // 
@@ -727,482 +715,437 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             this.tbExciseNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbExciseNumber);
             // 
-            // lblCaption38
+            // btnWagonBulkinessEdit
             // 
-            this.lblCaption38.Location = new System.Drawing.Point(5, 537);
-            this.lblCaption38.Name = "lblCaption38";
-            this.lblCaption38.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption38.TabIndex = 37;
-            this.lblCaption38.Text = "Вагон негабаритність редагування";
-            this.lblCaption38.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption38);
+            this.btnWagonBulkinessEdit.Location = new System.Drawing.Point(205, 534);
+            this.btnWagonBulkinessEdit.Name = "btnWagonBulkinessEdit";
+            this.btnWagonBulkinessEdit.Size = new System.Drawing.Size(220, 22);
+            this.btnWagonBulkinessEdit.TabIndex = 37;
+            this.btnWagonBulkinessEdit.Tag = "ID_WAGON_BULKINESS_EDIT";
+            this.btnWagonBulkinessEdit.Text = "Вагон негабаритність редагування";
+            this.btnWagonBulkinessEdit.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnWagonBulkinessEdit);
             // 
-            // tbWagonBulkinessEdit
+            // btnWagonToolsBulkinessEdit
             // 
-            this.tbWagonBulkinessEdit.Location = new System.Drawing.Point(205, 534);
-            this.tbWagonBulkinessEdit.Name = "tbWagonBulkinessEdit";
-            this.tbWagonBulkinessEdit.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonBulkinessEdit.TabIndex = 38;
-            this.tbWagonBulkinessEdit.Tag = "ID_WAGON_BULKINESS_EDIT";
-            this.tbWagonBulkinessEdit.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonBulkinessEdit);
+            this.btnWagonToolsBulkinessEdit.Location = new System.Drawing.Point(730, 534);
+            this.btnWagonToolsBulkinessEdit.Name = "btnWagonToolsBulkinessEdit";
+            this.btnWagonToolsBulkinessEdit.Size = new System.Drawing.Size(220, 22);
+            this.btnWagonToolsBulkinessEdit.TabIndex = 38;
+            this.btnWagonToolsBulkinessEdit.Tag = "ID_WAGON_TOOLS_BULKINESS_EDIT";
+            this.btnWagonToolsBulkinessEdit.Text = "Вагон обладнання негабаритність редагування";
+            this.btnWagonToolsBulkinessEdit.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnWagonToolsBulkinessEdit);
             // 
             // lblCaption40
             // 
-            this.lblCaption40.Location = new System.Drawing.Point(530, 537);
+            this.lblCaption40.Location = new System.Drawing.Point(5, 561);
             this.lblCaption40.Name = "lblCaption40";
             this.lblCaption40.Size = new System.Drawing.Size(195, 16);
             this.lblCaption40.TabIndex = 39;
-            this.lblCaption40.Text = "Вагон обладнання негабаритність редагування";
+            this.lblCaption40.Text = "Кількість провідників";
             this.lblCaption40.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption40);
-            // 
-            // tbWagonToolsBulkinessEdit
-            // 
-            this.tbWagonToolsBulkinessEdit.Location = new System.Drawing.Point(730, 534);
-            this.tbWagonToolsBulkinessEdit.Name = "tbWagonToolsBulkinessEdit";
-            this.tbWagonToolsBulkinessEdit.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonToolsBulkinessEdit.TabIndex = 40;
-            this.tbWagonToolsBulkinessEdit.Tag = "ID_WAGON_TOOLS_BULKINESS_EDIT";
-            this.tbWagonToolsBulkinessEdit.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonToolsBulkinessEdit);
-            // 
-            // lblCaption42
-            // 
-            this.lblCaption42.Location = new System.Drawing.Point(5, 561);
-            this.lblCaption42.Name = "lblCaption42";
-            this.lblCaption42.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption42.TabIndex = 41;
-            this.lblCaption42.Text = "Кількість провідників";
-            this.lblCaption42.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption42);
             // 
             // tbWagonConductorCount
             // 
             this.tbWagonConductorCount.Location = new System.Drawing.Point(205, 558);
             this.tbWagonConductorCount.Name = "tbWagonConductorCount";
             this.tbWagonConductorCount.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonConductorCount.TabIndex = 42;
+            this.tbWagonConductorCount.TabIndex = 40;
             this.tbWagonConductorCount.Tag = "ID_WAGON_CONDUCTOR_COUNT";
             this.tbWagonConductorCount.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonConductorCount);
             // 
-            // lblCaption44
+            // lblCaption42
             // 
-            this.lblCaption44.Location = new System.Drawing.Point(530, 561);
-            this.lblCaption44.Name = "lblCaption44";
-            this.lblCaption44.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption44.TabIndex = 43;
-            this.lblCaption44.Text = "Вагон обладнання розмір негабаритність";
-            this.lblCaption44.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption44);
+            this.lblCaption42.Location = new System.Drawing.Point(530, 561);
+            this.lblCaption42.Name = "lblCaption42";
+            this.lblCaption42.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption42.TabIndex = 41;
+            this.lblCaption42.Text = "Вагон обладнання розмір негабаритність";
+            this.lblCaption42.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption42);
             // 
             // tbWagonToolsSizeOverage
             // 
             this.tbWagonToolsSizeOverage.Location = new System.Drawing.Point(730, 558);
             this.tbWagonToolsSizeOverage.Name = "tbWagonToolsSizeOverage";
             this.tbWagonToolsSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonToolsSizeOverage.TabIndex = 44;
+            this.tbWagonToolsSizeOverage.TabIndex = 42;
             this.tbWagonToolsSizeOverage.Tag = "ID_WAGON_TOOLS_SIZE_OVERAGE";
             this.tbWagonToolsSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonToolsSizeOverage);
             // 
-            // lblCaption46
+            // lblCaption44
             // 
-            this.lblCaption46.Location = new System.Drawing.Point(5, 585);
-            this.lblCaption46.Name = "lblCaption46";
-            this.lblCaption46.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption46.TabIndex = 45;
-            this.lblCaption46.Text = "Вагон розмір негабаритність";
-            this.lblCaption46.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption46);
+            this.lblCaption44.Location = new System.Drawing.Point(5, 585);
+            this.lblCaption44.Name = "lblCaption44";
+            this.lblCaption44.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption44.TabIndex = 43;
+            this.lblCaption44.Text = "Вагон розмір негабаритність";
+            this.lblCaption44.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption44);
             // 
             // tbWagonSizeOverage
             // 
             this.tbWagonSizeOverage.Location = new System.Drawing.Point(205, 582);
             this.tbWagonSizeOverage.Name = "tbWagonSizeOverage";
             this.tbWagonSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonSizeOverage.TabIndex = 46;
+            this.tbWagonSizeOverage.TabIndex = 44;
             this.tbWagonSizeOverage.Tag = "ID_WAGON_SIZE_OVERAGE";
             this.tbWagonSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonSizeOverage);
             // 
-            // lblCaption48
+            // lblCaption46
             // 
-            this.lblCaption48.Location = new System.Drawing.Point(530, 585);
-            this.lblCaption48.Name = "lblCaption48";
-            this.lblCaption48.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption48.TabIndex = 47;
-            this.lblCaption48.Text = "Вагон цистерна тип";
-            this.lblCaption48.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption48);
+            this.lblCaption46.Location = new System.Drawing.Point(530, 585);
+            this.lblCaption46.Name = "lblCaption46";
+            this.lblCaption46.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption46.TabIndex = 45;
+            this.lblCaption46.Text = "Вагон цистерна тип";
+            this.lblCaption46.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption46);
             // 
             // tbWagonTankType
             // 
             this.tbWagonTankType.Location = new System.Drawing.Point(730, 582);
             this.tbWagonTankType.Name = "tbWagonTankType";
             this.tbWagonTankType.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonTankType.TabIndex = 48;
+            this.tbWagonTankType.TabIndex = 46;
             this.tbWagonTankType.Tag = "ID_WAGON_TANK_TYPE";
             this.tbWagonTankType.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonTankType);
             // 
-            // lblCaption50
+            // lblCaption48
             // 
-            this.lblCaption50.Location = new System.Drawing.Point(5, 609);
-            this.lblCaption50.Name = "lblCaption50";
-            this.lblCaption50.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption50.TabIndex = 49;
-            this.lblCaption50.Text = "Вагон обладнання вага";
-            this.lblCaption50.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption50);
+            this.lblCaption48.Location = new System.Drawing.Point(5, 609);
+            this.lblCaption48.Name = "lblCaption48";
+            this.lblCaption48.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption48.TabIndex = 47;
+            this.lblCaption48.Text = "Вагон обладнання вага";
+            this.lblCaption48.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption48);
             // 
             // tbWagonToolsWeight
             // 
             this.tbWagonToolsWeight.Location = new System.Drawing.Point(205, 606);
             this.tbWagonToolsWeight.Name = "tbWagonToolsWeight";
             this.tbWagonToolsWeight.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonToolsWeight.TabIndex = 50;
+            this.tbWagonToolsWeight.TabIndex = 48;
             this.tbWagonToolsWeight.Tag = "ID_WAGON_TOOLS_WEIGHT";
             this.tbWagonToolsWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonToolsWeight);
             // 
-            // lblTitle52
+            // lblTitle50
             // 
-            this.lblTitle52.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle52.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle52.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle52.ForeColor = System.Drawing.Color.White;
-            this.lblTitle52.Location = new System.Drawing.Point(0, 636);
-            this.lblTitle52.Name = "lblTitle52";
-            this.lblTitle52.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle52.Text = "Відомості про металобрухт";
-            this.lblTitle52.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle52);
+            this.lblTitle50.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle50.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle50.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle50.ForeColor = System.Drawing.Color.White;
+            this.lblTitle50.Location = new System.Drawing.Point(0, 636);
+            this.lblTitle50.Name = "lblTitle50";
+            this.lblTitle50.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle50.Text = "Відомості про металобрухт";
+            this.lblTitle50.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle50);
             // 
-            // lblCaption53
+            // lblCaption51
             // 
-            this.lblCaption53.Location = new System.Drawing.Point(5, 663);
-            this.lblCaption53.Name = "lblCaption53";
-            this.lblCaption53.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption53.TabIndex = 51;
-            this.lblCaption53.Text = "Method";
-            this.lblCaption53.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption53);
+            this.lblCaption51.Location = new System.Drawing.Point(5, 663);
+            this.lblCaption51.Name = "lblCaption51";
+            this.lblCaption51.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption51.TabIndex = 49;
+            this.lblCaption51.Text = "Method";
+            this.lblCaption51.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption51);
             // 
             // cbMethod
             // 
             this.cbMethod.Location = new System.Drawing.Point(205, 660);
             this.cbMethod.Name = "cbMethod";
             this.cbMethod.Size = new System.Drawing.Size(310, 20);
-            this.cbMethod.TabIndex = 52;
+            this.cbMethod.TabIndex = 50;
             this.cbMethod.Tag = "ID_METHOD";
             this.cbMethod.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbMethod.FormattingEnabled = true;
             this.Controls.Add(this.cbMethod);
             // 
-            // lblCaption55
+            // lblCaption53
             // 
-            this.lblCaption55.Location = new System.Drawing.Point(530, 663);
-            this.lblCaption55.Name = "lblCaption55";
-            this.lblCaption55.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption55.TabIndex = 53;
-            this.lblCaption55.Text = "Вагон відправка вага";
-            this.lblCaption55.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption55);
+            this.lblCaption53.Location = new System.Drawing.Point(530, 663);
+            this.lblCaption53.Name = "lblCaption53";
+            this.lblCaption53.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption53.TabIndex = 51;
+            this.lblCaption53.Text = "Вагон відправка вага";
+            this.lblCaption53.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption53);
             // 
             // tbWagonSendWeight
             // 
             this.tbWagonSendWeight.Location = new System.Drawing.Point(730, 660);
             this.tbWagonSendWeight.Name = "tbWagonSendWeight";
             this.tbWagonSendWeight.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonSendWeight.TabIndex = 54;
+            this.tbWagonSendWeight.TabIndex = 52;
             this.tbWagonSendWeight.Tag = "ID_WAGON_SEND_WEIGHT";
             this.tbWagonSendWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonSendWeight);
             // 
-            // lblCaption57
+            // btnCargoBulkinessEdit
             // 
-            this.lblCaption57.Location = new System.Drawing.Point(5, 687);
-            this.lblCaption57.Name = "lblCaption57";
-            this.lblCaption57.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption57.TabIndex = 55;
-            this.lblCaption57.Text = "Вантаж негабаритність редагування";
-            this.lblCaption57.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption57);
+            this.btnCargoBulkinessEdit.Location = new System.Drawing.Point(205, 684);
+            this.btnCargoBulkinessEdit.Name = "btnCargoBulkinessEdit";
+            this.btnCargoBulkinessEdit.Size = new System.Drawing.Size(220, 22);
+            this.btnCargoBulkinessEdit.TabIndex = 53;
+            this.btnCargoBulkinessEdit.Tag = "ID_CARGO_BULKINESS_EDIT";
+            this.btnCargoBulkinessEdit.Text = "Вантаж негабаритність редагування";
+            this.btnCargoBulkinessEdit.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnCargoBulkinessEdit);
             // 
-            // tbCargoBulkinessEdit
+            // lblCaption56
             // 
-            this.tbCargoBulkinessEdit.Location = new System.Drawing.Point(205, 684);
-            this.tbCargoBulkinessEdit.Name = "tbCargoBulkinessEdit";
-            this.tbCargoBulkinessEdit.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoBulkinessEdit.TabIndex = 56;
-            this.tbCargoBulkinessEdit.Tag = "ID_CARGO_BULKINESS_EDIT";
-            this.tbCargoBulkinessEdit.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoBulkinessEdit);
-            // 
-            // lblCaption59
-            // 
-            this.lblCaption59.Location = new System.Drawing.Point(530, 687);
-            this.lblCaption59.Name = "lblCaption59";
-            this.lblCaption59.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption59.TabIndex = 57;
-            this.lblCaption59.Text = "Місце вага нетто";
-            this.lblCaption59.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption59);
+            this.lblCaption56.Location = new System.Drawing.Point(530, 687);
+            this.lblCaption56.Name = "lblCaption56";
+            this.lblCaption56.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption56.TabIndex = 54;
+            this.lblCaption56.Text = "Місце вага нетто";
+            this.lblCaption56.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption56);
             // 
             // tbPlaceWeightNetto
             // 
             this.tbPlaceWeightNetto.Location = new System.Drawing.Point(730, 684);
             this.tbPlaceWeightNetto.Name = "tbPlaceWeightNetto";
             this.tbPlaceWeightNetto.Size = new System.Drawing.Size(310, 20);
-            this.tbPlaceWeightNetto.TabIndex = 58;
+            this.tbPlaceWeightNetto.TabIndex = 55;
             this.tbPlaceWeightNetto.Tag = "ID_PLACE_WEIGHT_NETTO";
             this.tbPlaceWeightNetto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbPlaceWeightNetto);
             // 
-            // lblCaption61
+            // lblCaption58
             // 
-            this.lblCaption61.Location = new System.Drawing.Point(5, 711);
-            this.lblCaption61.Name = "lblCaption61";
-            this.lblCaption61.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption61.TabIndex = 59;
-            this.lblCaption61.Text = "Місце вага брутто";
-            this.lblCaption61.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption61);
+            this.lblCaption58.Location = new System.Drawing.Point(5, 711);
+            this.lblCaption58.Name = "lblCaption58";
+            this.lblCaption58.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption58.TabIndex = 56;
+            this.lblCaption58.Text = "Місце вага брутто";
+            this.lblCaption58.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption58);
             // 
             // tbPlaceWeightBrutto
             // 
             this.tbPlaceWeightBrutto.Location = new System.Drawing.Point(205, 708);
             this.tbPlaceWeightBrutto.Name = "tbPlaceWeightBrutto";
             this.tbPlaceWeightBrutto.Size = new System.Drawing.Size(310, 20);
-            this.tbPlaceWeightBrutto.TabIndex = 60;
+            this.tbPlaceWeightBrutto.TabIndex = 57;
             this.tbPlaceWeightBrutto.Tag = "ID_PLACE_WEIGHT_BRUTTO";
             this.tbPlaceWeightBrutto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbPlaceWeightBrutto);
             // 
-            // lblCaption63
+            // lblCaption60
             // 
-            this.lblCaption63.Location = new System.Drawing.Point(530, 711);
-            this.lblCaption63.Name = "lblCaption63";
-            this.lblCaption63.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption63.TabIndex = 61;
-            this.lblCaption63.Text = "Негабаритність вантажу";
-            this.lblCaption63.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption63);
+            this.lblCaption60.Location = new System.Drawing.Point(530, 711);
+            this.lblCaption60.Name = "lblCaption60";
+            this.lblCaption60.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption60.TabIndex = 58;
+            this.lblCaption60.Text = "Негабаритність вантажу";
+            this.lblCaption60.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption60);
             // 
             // tbCargoSizeOverage
             // 
             this.tbCargoSizeOverage.Location = new System.Drawing.Point(730, 708);
             this.tbCargoSizeOverage.Name = "tbCargoSizeOverage";
             this.tbCargoSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoSizeOverage.TabIndex = 62;
+            this.tbCargoSizeOverage.TabIndex = 59;
             this.tbCargoSizeOverage.Tag = "ID_CARGO_SIZE_OVERAGE";
             this.tbCargoSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoSizeOverage);
             // 
-            // lblCaption65
+            // btnFioCargoSelect
             // 
-            this.lblCaption65.Location = new System.Drawing.Point(5, 735);
-            this.lblCaption65.Name = "lblCaption65";
-            this.lblCaption65.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption65.TabIndex = 63;
-            this.lblCaption65.Text = "ПІБ вантаж вибрати";
-            this.lblCaption65.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption65);
+            this.btnFioCargoSelect.Location = new System.Drawing.Point(205, 732);
+            this.btnFioCargoSelect.Name = "btnFioCargoSelect";
+            this.btnFioCargoSelect.Size = new System.Drawing.Size(220, 22);
+            this.btnFioCargoSelect.TabIndex = 60;
+            this.btnFioCargoSelect.Tag = "ID_FIO_CARGO_SELECT";
+            this.btnFioCargoSelect.Text = "ПІБ вантаж вибрати";
+            this.btnFioCargoSelect.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnFioCargoSelect);
             // 
-            // tbFioCargoSelect
+            // btnFioCargoAdd
             // 
-            this.tbFioCargoSelect.Location = new System.Drawing.Point(205, 732);
-            this.tbFioCargoSelect.Name = "tbFioCargoSelect";
-            this.tbFioCargoSelect.Size = new System.Drawing.Size(310, 20);
-            this.tbFioCargoSelect.TabIndex = 64;
-            this.tbFioCargoSelect.Tag = "ID_FIO_CARGO_SELECT";
-            this.tbFioCargoSelect.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbFioCargoSelect);
+            this.btnFioCargoAdd.Location = new System.Drawing.Point(730, 732);
+            this.btnFioCargoAdd.Name = "btnFioCargoAdd";
+            this.btnFioCargoAdd.Size = new System.Drawing.Size(220, 22);
+            this.btnFioCargoAdd.TabIndex = 61;
+            this.btnFioCargoAdd.Tag = "ID_FIO_CARGO_ADD";
+            this.btnFioCargoAdd.Text = "ПІБ вантаж додати";
+            this.btnFioCargoAdd.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnFioCargoAdd);
             // 
-            // lblCaption67
+            // lblCaption64
             // 
-            this.lblCaption67.Location = new System.Drawing.Point(530, 735);
-            this.lblCaption67.Name = "lblCaption67";
-            this.lblCaption67.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption67.TabIndex = 65;
-            this.lblCaption67.Text = "ПІБ вантаж додати";
-            this.lblCaption67.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption67);
-            // 
-            // tbFioCargoAdd
-            // 
-            this.tbFioCargoAdd.Location = new System.Drawing.Point(730, 732);
-            this.tbFioCargoAdd.Name = "tbFioCargoAdd";
-            this.tbFioCargoAdd.Size = new System.Drawing.Size(310, 20);
-            this.tbFioCargoAdd.TabIndex = 66;
-            this.tbFioCargoAdd.Tag = "ID_FIO_CARGO_ADD";
-            this.tbFioCargoAdd.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbFioCargoAdd);
-            // 
-            // lblCaption69
-            // 
-            this.lblCaption69.Location = new System.Drawing.Point(5, 759);
-            this.lblCaption69.Name = "lblCaption69";
-            this.lblCaption69.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption69.TabIndex = 67;
-            this.lblCaption69.Text = "Відповідальний навантажувач ПІБ";
-            this.lblCaption69.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption69);
+            this.lblCaption64.Location = new System.Drawing.Point(5, 759);
+            this.lblCaption64.Name = "lblCaption64";
+            this.lblCaption64.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption64.TabIndex = 62;
+            this.lblCaption64.Text = "Відповідальний навантажувач ПІБ";
+            this.lblCaption64.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption64);
             // 
             // tbResponsibleLoaderFio
             // 
             this.tbResponsibleLoaderFio.Location = new System.Drawing.Point(205, 756);
             this.tbResponsibleLoaderFio.Name = "tbResponsibleLoaderFio";
             this.tbResponsibleLoaderFio.Size = new System.Drawing.Size(310, 20);
-            this.tbResponsibleLoaderFio.TabIndex = 68;
+            this.tbResponsibleLoaderFio.TabIndex = 63;
             this.tbResponsibleLoaderFio.Tag = "ID_RESPONSIBLE_LOADER_FIO";
             this.tbResponsibleLoaderFio.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbResponsibleLoaderFio);
             // 
-            // lblCaption71
+            // lblCaption66
             // 
-            this.lblCaption71.Location = new System.Drawing.Point(530, 759);
-            this.lblCaption71.Name = "lblCaption71";
-            this.lblCaption71.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption71.TabIndex = 69;
-            this.lblCaption71.Text = "Відповідальний навантажувач посада";
-            this.lblCaption71.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption71);
+            this.lblCaption66.Location = new System.Drawing.Point(530, 759);
+            this.lblCaption66.Name = "lblCaption66";
+            this.lblCaption66.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption66.TabIndex = 64;
+            this.lblCaption66.Text = "Відповідальний навантажувач посада";
+            this.lblCaption66.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption66);
             // 
             // tbResponsibleLoaderPosition
             // 
             this.tbResponsibleLoaderPosition.Location = new System.Drawing.Point(730, 756);
             this.tbResponsibleLoaderPosition.Name = "tbResponsibleLoaderPosition";
             this.tbResponsibleLoaderPosition.Size = new System.Drawing.Size(310, 20);
-            this.tbResponsibleLoaderPosition.TabIndex = 70;
+            this.tbResponsibleLoaderPosition.TabIndex = 65;
             this.tbResponsibleLoaderPosition.Tag = "ID_RESPONSIBLE_LOADER_POSITION";
             this.tbResponsibleLoaderPosition.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbResponsibleLoaderPosition);
             // 
-            // lblCaption73
+            // lblCaption68
             // 
-            this.lblCaption73.Location = new System.Drawing.Point(5, 783);
-            this.lblCaption73.Name = "lblCaption73";
-            this.lblCaption73.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption73.TabIndex = 71;
-            this.lblCaption73.Text = "Вантаж кріплення розділ";
-            this.lblCaption73.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption73);
+            this.lblCaption68.Location = new System.Drawing.Point(5, 783);
+            this.lblCaption68.Name = "lblCaption68";
+            this.lblCaption68.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption68.TabIndex = 66;
+            this.lblCaption68.Text = "Розділ правил кріплення";
+            this.lblCaption68.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption68);
             // 
             // tbCargoMountChapter
             // 
             this.tbCargoMountChapter.Location = new System.Drawing.Point(205, 780);
             this.tbCargoMountChapter.Name = "tbCargoMountChapter";
             this.tbCargoMountChapter.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMountChapter.TabIndex = 72;
+            this.tbCargoMountChapter.TabIndex = 67;
             this.tbCargoMountChapter.Tag = "ID_CARGO_MOUNT_CHAPTER";
             this.tbCargoMountChapter.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMountChapter);
             // 
-            // lblCaption75
+            // lblCaption70
             // 
-            this.lblCaption75.Location = new System.Drawing.Point(530, 783);
-            this.lblCaption75.Name = "lblCaption75";
-            this.lblCaption75.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption75.TabIndex = 73;
-            this.lblCaption75.Text = "Вантаж кріплення пункт";
-            this.lblCaption75.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption75);
+            this.lblCaption70.Location = new System.Drawing.Point(530, 783);
+            this.lblCaption70.Name = "lblCaption70";
+            this.lblCaption70.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption70.TabIndex = 68;
+            this.lblCaption70.Text = "Пункт правил кріплення";
+            this.lblCaption70.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption70);
             // 
             // tbCargoMountPara
             // 
             this.tbCargoMountPara.Location = new System.Drawing.Point(730, 780);
             this.tbCargoMountPara.Name = "tbCargoMountPara";
             this.tbCargoMountPara.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMountPara.TabIndex = 74;
+            this.tbCargoMountPara.TabIndex = 69;
             this.tbCargoMountPara.Tag = "ID_CARGO_MOUNT_PARA";
             this.tbCargoMountPara.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMountPara);
             // 
-            // lblCaption77
+            // lblCaption72
             // 
-            this.lblCaption77.Location = new System.Drawing.Point(5, 807);
-            this.lblCaption77.Name = "lblCaption77";
-            this.lblCaption77.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption77.TabIndex = 75;
-            this.lblCaption77.Text = "ЗВВТ";
-            this.lblCaption77.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption77);
+            this.lblCaption72.Location = new System.Drawing.Point(5, 807);
+            this.lblCaption72.Name = "lblCaption72";
+            this.lblCaption72.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption72.TabIndex = 70;
+            this.lblCaption72.Text = "ЗВВТ";
+            this.lblCaption72.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption72);
             // 
             // tbZvvt
             // 
             this.tbZvvt.Location = new System.Drawing.Point(205, 804);
             this.tbZvvt.Name = "tbZvvt";
             this.tbZvvt.Size = new System.Drawing.Size(310, 20);
-            this.tbZvvt.TabIndex = 76;
+            this.tbZvvt.TabIndex = 71;
             this.tbZvvt.Tag = "ID_ZVVT";
             this.tbZvvt.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbZvvt);
             // 
-            // lblCaption79
+            // lblCaption74
             // 
-            this.lblCaption79.Location = new System.Drawing.Point(530, 807);
-            this.lblCaption79.Name = "lblCaption79";
-            this.lblCaption79.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption79.TabIndex = 77;
-            this.lblCaption79.Text = "No id in tag";
-            this.lblCaption79.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption79);
+            this.lblCaption74.Location = new System.Drawing.Point(530, 807);
+            this.lblCaption74.Name = "lblCaption74";
+            this.lblCaption74.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption74.TabIndex = 72;
+            this.lblCaption74.Text = "No id in tag";
+            this.lblCaption74.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption74);
             // 
             // tbNoInTag
             // 
             this.tbNoInTag.Location = new System.Drawing.Point(730, 804);
             this.tbNoInTag.Name = "tbNoInTag";
             this.tbNoInTag.Size = new System.Drawing.Size(310, 20);
-            this.tbNoInTag.TabIndex = 78;
+            this.tbNoInTag.TabIndex = 73;
             this.tbNoInTag.Tag = "No ID in Tag";
             this.tbNoInTag.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbNoInTag);
             // 
-            // lblCaption81
+            // lblCaption76
             // 
-            this.lblCaption81.Location = new System.Drawing.Point(5, 831);
-            this.lblCaption81.Name = "lblCaption81";
-            this.lblCaption81.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption81.TabIndex = 79;
-            this.lblCaption81.Text = "Навантажувач";
-            this.lblCaption81.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption81);
+            this.lblCaption76.Location = new System.Drawing.Point(5, 831);
+            this.lblCaption76.Name = "lblCaption76";
+            this.lblCaption76.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption76.TabIndex = 74;
+            this.lblCaption76.Text = "Ким завантажено";
+            this.lblCaption76.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption76);
             // 
             // cbLoader
             // 
             this.cbLoader.Location = new System.Drawing.Point(205, 828);
             this.cbLoader.Name = "cbLoader";
             this.cbLoader.Size = new System.Drawing.Size(310, 20);
-            this.cbLoader.TabIndex = 80;
+            this.cbLoader.TabIndex = 75;
             this.cbLoader.Tag = "ID_LOADER";
             this.cbLoader.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbLoader.FormattingEnabled = true;
             this.Controls.Add(this.cbLoader);
             // 
-            // lblTitle83
+            // lblTitle78
             // 
-            this.lblTitle83.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle83.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle83.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle83.ForeColor = System.Drawing.Color.White;
-            this.lblTitle83.Location = new System.Drawing.Point(0, 858);
-            this.lblTitle83.Name = "lblTitle83";
-            this.lblTitle83.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle83.Text = "Небезпечні вантажі та страхування";
-            this.lblTitle83.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle83);
+            this.lblTitle78.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle78.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle78.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle78.ForeColor = System.Drawing.Color.White;
+            this.lblTitle78.Location = new System.Drawing.Point(0, 858);
+            this.lblTitle78.Name = "lblTitle78";
+            this.lblTitle78.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle78.Text = "Небезпечні вантажі та страхування";
+            this.lblTitle78.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle78);
             // 
             // btnFormInformBtn
             // 
             this.btnFormInformBtn.Location = new System.Drawing.Point(205, 882);
             this.btnFormInformBtn.Name = "btnFormInformBtn";
-            this.btnFormInformBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnFormInformBtn.TabIndex = 81;
+            this.btnFormInformBtn.Size = new System.Drawing.Size(220, 22);
+            this.btnFormInformBtn.TabIndex = 76;
             this.btnFormInformBtn.Tag = "FORM_INFORM_BTN";
-            this.btnFormInformBtn.Text = "...";
+            this.btnFormInformBtn.Text = "Форма інформ.";
             this.btnFormInformBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnFormInformBtn);
             // 
@@ -1210,169 +1153,169 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             this.btnDangerBtn.Location = new System.Drawing.Point(730, 882);
             this.btnDangerBtn.Name = "btnDangerBtn";
-            this.btnDangerBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnDangerBtn.TabIndex = 82;
+            this.btnDangerBtn.Size = new System.Drawing.Size(220, 22);
+            this.btnDangerBtn.TabIndex = 77;
             this.btnDangerBtn.Tag = "ID_DANGER_BTN";
-            this.btnDangerBtn.Text = "...";
+            this.btnDangerBtn.Text = "Небезпека";
             this.btnDangerBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnDangerBtn);
             // 
-            // lblCaption86
+            // lblCaption81
             // 
-            this.lblCaption86.Location = new System.Drawing.Point(5, 909);
-            this.lblCaption86.Name = "lblCaption86";
-            this.lblCaption86.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption86.TabIndex = 83;
-            this.lblCaption86.Text = "Небезпека найменування";
-            this.lblCaption86.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption86);
+            this.lblCaption81.Location = new System.Drawing.Point(5, 909);
+            this.lblCaption81.Name = "lblCaption81";
+            this.lblCaption81.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption81.TabIndex = 78;
+            this.lblCaption81.Text = "Небезпека найменування";
+            this.lblCaption81.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption81);
             // 
             // tbDangerName
             // 
             this.tbDangerName.Location = new System.Drawing.Point(205, 906);
             this.tbDangerName.Name = "tbDangerName";
             this.tbDangerName.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerName.TabIndex = 84;
+            this.tbDangerName.TabIndex = 79;
             this.tbDangerName.Tag = "ID_DANGER_NAME";
             this.tbDangerName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbDangerName);
             // 
-            // lblCaption88
+            // lblCaption83
             // 
-            this.lblCaption88.Location = new System.Drawing.Point(530, 909);
-            this.lblCaption88.Name = "lblCaption88";
-            this.lblCaption88.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption88.TabIndex = 85;
-            this.lblCaption88.Text = "Небезпека код";
-            this.lblCaption88.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption88);
+            this.lblCaption83.Location = new System.Drawing.Point(530, 909);
+            this.lblCaption83.Name = "lblCaption83";
+            this.lblCaption83.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption83.TabIndex = 80;
+            this.lblCaption83.Text = "Небезпека код";
+            this.lblCaption83.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption83);
             // 
             // tbDangerCode
             // 
             this.tbDangerCode.Location = new System.Drawing.Point(730, 906);
             this.tbDangerCode.Name = "tbDangerCode";
             this.tbDangerCode.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerCode.TabIndex = 86;
+            this.tbDangerCode.TabIndex = 81;
             this.tbDangerCode.Tag = "ID_DANGER_CODE";
             this.tbDangerCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbDangerCode);
             // 
-            // lblCaption90
+            // lblCaption85
             // 
-            this.lblCaption90.Location = new System.Drawing.Point(5, 933);
-            this.lblCaption90.Name = "lblCaption90";
-            this.lblCaption90.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption90.TabIndex = 87;
-            this.lblCaption90.Text = "Небезпека підклас";
-            this.lblCaption90.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption90);
+            this.lblCaption85.Location = new System.Drawing.Point(5, 933);
+            this.lblCaption85.Name = "lblCaption85";
+            this.lblCaption85.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption85.TabIndex = 82;
+            this.lblCaption85.Text = "Небезпека підклас";
+            this.lblCaption85.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption85);
             // 
             // tbDangerSubclass
             // 
             this.tbDangerSubclass.Location = new System.Drawing.Point(205, 930);
             this.tbDangerSubclass.Name = "tbDangerSubclass";
             this.tbDangerSubclass.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerSubclass.TabIndex = 88;
+            this.tbDangerSubclass.TabIndex = 83;
             this.tbDangerSubclass.Tag = "ID_DANGER_SUBCLASS";
             this.tbDangerSubclass.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbDangerSubclass);
             // 
-            // lblCaption92
+            // lblCaption87
             // 
-            this.lblCaption92.Location = new System.Drawing.Point(530, 933);
-            this.lblCaption92.Name = "lblCaption92";
-            this.lblCaption92.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption92.TabIndex = 89;
-            this.lblCaption92.Text = "Небезпека інформ.";
-            this.lblCaption92.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption92);
+            this.lblCaption87.Location = new System.Drawing.Point(530, 933);
+            this.lblCaption87.Name = "lblCaption87";
+            this.lblCaption87.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption87.TabIndex = 84;
+            this.lblCaption87.Text = "Небезпека інформ.";
+            this.lblCaption87.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption87);
             // 
             // tbDangerInform
             // 
             this.tbDangerInform.Location = new System.Drawing.Point(730, 930);
             this.tbDangerInform.Name = "tbDangerInform";
             this.tbDangerInform.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerInform.TabIndex = 90;
+            this.tbDangerInform.TabIndex = 85;
             this.tbDangerInform.Tag = "ID_DANGER_INFORM";
             this.tbDangerInform.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbDangerInform);
             // 
-            // lblCaption94
+            // lblCaption89
             // 
-            this.lblCaption94.Location = new System.Drawing.Point(5, 957);
-            this.lblCaption94.Name = "lblCaption94";
-            this.lblCaption94.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption94.TabIndex = 91;
-            this.lblCaption94.Text = "Небезпека знаки";
-            this.lblCaption94.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption94);
+            this.lblCaption89.Location = new System.Drawing.Point(5, 957);
+            this.lblCaption89.Name = "lblCaption89";
+            this.lblCaption89.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption89.TabIndex = 86;
+            this.lblCaption89.Text = "Небезпека знаки";
+            this.lblCaption89.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption89);
             // 
             // tbDangerSigns
             // 
             this.tbDangerSigns.Location = new System.Drawing.Point(205, 954);
             this.tbDangerSigns.Name = "tbDangerSigns";
             this.tbDangerSigns.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerSigns.TabIndex = 92;
+            this.tbDangerSigns.TabIndex = 87;
             this.tbDangerSigns.Tag = "ID_DANGER_SIGNS";
             this.tbDangerSigns.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbDangerSigns);
             // 
-            // lblCaption96
+            // lblCaption91
             // 
-            this.lblCaption96.Location = new System.Drawing.Point(530, 957);
-            this.lblCaption96.Name = "lblCaption96";
-            this.lblCaption96.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption96.TabIndex = 93;
-            this.lblCaption96.Text = "Вантаж страхування контейнер";
-            this.lblCaption96.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption96);
+            this.lblCaption91.Location = new System.Drawing.Point(530, 957);
+            this.lblCaption91.Name = "lblCaption91";
+            this.lblCaption91.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption91.TabIndex = 88;
+            this.lblCaption91.Text = "Договір страхування";
+            this.lblCaption91.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption91);
             // 
             // tbCargoInsurCont
             // 
             this.tbCargoInsurCont.Location = new System.Drawing.Point(730, 954);
             this.tbCargoInsurCont.Name = "tbCargoInsurCont";
             this.tbCargoInsurCont.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInsurCont.TabIndex = 94;
+            this.tbCargoInsurCont.TabIndex = 89;
             this.tbCargoInsurCont.Tag = "ID_CARGO_INSUR_CONT";
             this.tbCargoInsurCont.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoInsurCont);
             // 
-            // lblCaption98
+            // lblCaption93
             // 
-            this.lblCaption98.Location = new System.Drawing.Point(5, 981);
-            this.lblCaption98.Name = "lblCaption98";
-            this.lblCaption98.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption98.TabIndex = 95;
-            this.lblCaption98.Text = "Вантаж аварія картка";
-            this.lblCaption98.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption98);
+            this.lblCaption93.Location = new System.Drawing.Point(5, 981);
+            this.lblCaption93.Name = "lblCaption93";
+            this.lblCaption93.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption93.TabIndex = 90;
+            this.lblCaption93.Text = "Вантаж аварія картка";
+            this.lblCaption93.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption93);
             // 
             // tbCargoCrashCard
             // 
             this.tbCargoCrashCard.Location = new System.Drawing.Point(205, 978);
             this.tbCargoCrashCard.Name = "tbCargoCrashCard";
             this.tbCargoCrashCard.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoCrashCard.TabIndex = 96;
+            this.tbCargoCrashCard.TabIndex = 91;
             this.tbCargoCrashCard.Tag = "ID_CARGO_CRASH_CARD";
             this.tbCargoCrashCard.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoCrashCard);
             // 
-            // lblCaption100
+            // lblCaption95
             // 
-            this.lblCaption100.Location = new System.Drawing.Point(530, 981);
-            this.lblCaption100.Name = "lblCaption100";
-            this.lblCaption100.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption100.TabIndex = 97;
-            this.lblCaption100.Text = "Небезпека пакування група";
-            this.lblCaption100.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption100);
+            this.lblCaption95.Location = new System.Drawing.Point(530, 981);
+            this.lblCaption95.Name = "lblCaption95";
+            this.lblCaption95.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption95.TabIndex = 92;
+            this.lblCaption95.Text = "Небезпека пакування група";
+            this.lblCaption95.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption95);
             // 
             // cbDangerPackingGroup
             // 
             this.cbDangerPackingGroup.Location = new System.Drawing.Point(730, 978);
             this.cbDangerPackingGroup.Name = "cbDangerPackingGroup";
             this.cbDangerPackingGroup.Size = new System.Drawing.Size(310, 20);
-            this.cbDangerPackingGroup.TabIndex = 98;
+            this.cbDangerPackingGroup.TabIndex = 93;
             this.cbDangerPackingGroup.Tag = "ID_DANGER_PACKING_GROUP";
             this.cbDangerPackingGroup.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbDangerPackingGroup.FormattingEnabled = true;
@@ -1383,69 +1326,69 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             this.chkCargoCrashCardPr.Location = new System.Drawing.Point(205, 1002);
             this.chkCargoCrashCardPr.Name = "chkCargoCrashCardPr";
             this.chkCargoCrashCardPr.Size = new System.Drawing.Size(310, 20);
-            this.chkCargoCrashCardPr.TabIndex = 99;
+            this.chkCargoCrashCardPr.TabIndex = 94;
             this.chkCargoCrashCardPr.Tag = "ID_CARGO_CRASH_CARD_PR";
             this.chkCargoCrashCardPr.Text = "Вантаж аварія картка";
             this.chkCargoCrashCardPr.UseVisualStyleBackColor = true;
             this.Controls.Add(this.chkCargoCrashCardPr);
             // 
-            // lblCaption103
+            // lblCaption98
             // 
-            this.lblCaption103.Location = new System.Drawing.Point(530, 1005);
-            this.lblCaption103.Name = "lblCaption103";
-            this.lblCaption103.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption103.TabIndex = 100;
-            this.lblCaption103.Text = "Вантаж страхування небезпека";
-            this.lblCaption103.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption103);
+            this.lblCaption98.Location = new System.Drawing.Point(530, 1005);
+            this.lblCaption98.Name = "lblCaption98";
+            this.lblCaption98.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption98.TabIndex = 95;
+            this.lblCaption98.Text = "Страхування небезпечного вантажу";
+            this.lblCaption98.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption98);
             // 
             // tbCargoInsurDanger
             // 
             this.tbCargoInsurDanger.Location = new System.Drawing.Point(730, 1002);
             this.tbCargoInsurDanger.Name = "tbCargoInsurDanger";
             this.tbCargoInsurDanger.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInsurDanger.TabIndex = 101;
+            this.tbCargoInsurDanger.TabIndex = 96;
             this.tbCargoInsurDanger.Tag = "ID_CARGO_INSUR_DANGER";
             this.tbCargoInsurDanger.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoInsurDanger);
             // 
-            // lblCaption105
+            // lblCaption100
             // 
-            this.lblCaption105.Location = new System.Drawing.Point(5, 1029);
-            this.lblCaption105.Name = "lblCaption105";
-            this.lblCaption105.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption105.TabIndex = 102;
-            this.lblCaption105.Text = "Вантаж страхування дата";
-            this.lblCaption105.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption105);
+            this.lblCaption100.Location = new System.Drawing.Point(5, 1029);
+            this.lblCaption100.Name = "lblCaption100";
+            this.lblCaption100.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption100.TabIndex = 97;
+            this.lblCaption100.Text = "Вантаж страхування дата";
+            this.lblCaption100.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption100);
             // 
             // dtpCargoInsurDate
             // 
             this.dtpCargoInsurDate.Location = new System.Drawing.Point(205, 1026);
             this.dtpCargoInsurDate.Name = "dtpCargoInsurDate";
             this.dtpCargoInsurDate.Size = new System.Drawing.Size(310, 20);
-            this.dtpCargoInsurDate.TabIndex = 103;
+            this.dtpCargoInsurDate.TabIndex = 98;
             this.dtpCargoInsurDate.Tag = "ID_CARGO_INSUR_DATE";
             this.dtpCargoInsurDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpCargoInsurDate.ShowCheckBox = true;
             this.Controls.Add(this.dtpCargoInsurDate);
             // 
-            // lblCaption107
+            // lblCaption102
             // 
-            this.lblCaption107.Location = new System.Drawing.Point(530, 1029);
-            this.lblCaption107.Name = "lblCaption107";
-            this.lblCaption107.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption107.TabIndex = 104;
-            this.lblCaption107.Text = "Вантаж страхування";
-            this.lblCaption107.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption107);
+            this.lblCaption102.Location = new System.Drawing.Point(530, 1029);
+            this.lblCaption102.Name = "lblCaption102";
+            this.lblCaption102.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption102.TabIndex = 99;
+            this.lblCaption102.Text = "Вантаж страхування";
+            this.lblCaption102.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption102);
             // 
             // cbCargoInsur
             // 
             this.cbCargoInsur.Location = new System.Drawing.Point(730, 1026);
             this.cbCargoInsur.Name = "cbCargoInsur";
             this.cbCargoInsur.Size = new System.Drawing.Size(310, 20);
-            this.cbCargoInsur.TabIndex = 105;
+            this.cbCargoInsur.TabIndex = 100;
             this.cbCargoInsur.Tag = "ID_CARGO_INSUR";
             this.cbCargoInsur.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbCargoInsur.FormattingEnabled = true;
@@ -1456,312 +1399,369 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             this.chkCimRid.Location = new System.Drawing.Point(205, 1050);
             this.chkCimRid.Name = "chkCimRid";
             this.chkCimRid.Size = new System.Drawing.Size(310, 20);
-            this.chkCimRid.TabIndex = 106;
+            this.chkCimRid.TabIndex = 101;
             this.chkCimRid.Tag = "ID_CIM_RID";
             this.chkCimRid.Text = "ЦІМ RID";
             this.chkCimRid.UseVisualStyleBackColor = true;
             this.Controls.Add(this.chkCimRid);
             // 
-            // lblTitle110
+            // lblTitle105
             // 
-            this.lblTitle110.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle110.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle110.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle110.ForeColor = System.Drawing.Color.White;
-            this.lblTitle110.Location = new System.Drawing.Point(0, 1080);
-            this.lblTitle110.Name = "lblTitle110";
-            this.lblTitle110.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle110.Text = "Розширені відомості";
-            this.lblTitle110.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle110);
+            this.lblTitle105.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle105.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle105.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle105.ForeColor = System.Drawing.Color.White;
+            this.lblTitle105.Location = new System.Drawing.Point(0, 1080);
+            this.lblTitle105.Name = "lblTitle105";
+            this.lblTitle105.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle105.Text = "Розширені відомості";
+            this.lblTitle105.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle105);
             // 
-            // lblCaption111
+            // lblCaption106
             // 
-            this.lblCaption111.Location = new System.Drawing.Point(5, 1107);
-            this.lblCaption111.Name = "lblCaption111";
-            this.lblCaption111.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption111.TabIndex = 107;
-            this.lblCaption111.Text = "Доручення дата";
-            this.lblCaption111.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption111);
+            this.lblCaption106.Location = new System.Drawing.Point(5, 1107);
+            this.lblCaption106.Name = "lblCaption106";
+            this.lblCaption106.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption106.TabIndex = 102;
+            this.lblCaption106.Text = "Доручення дата";
+            this.lblCaption106.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption106);
             // 
             // dtpWarrantDate
             // 
             this.dtpWarrantDate.Location = new System.Drawing.Point(205, 1104);
             this.dtpWarrantDate.Name = "dtpWarrantDate";
             this.dtpWarrantDate.Size = new System.Drawing.Size(310, 20);
-            this.dtpWarrantDate.TabIndex = 108;
+            this.dtpWarrantDate.TabIndex = 103;
             this.dtpWarrantDate.Tag = "ID_WARRANT_DATE";
             this.dtpWarrantDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpWarrantDate.ShowCheckBox = true;
             this.Controls.Add(this.dtpWarrantDate);
             // 
-            // lblCaption113
+            // lblCaption108
             // 
-            this.lblCaption113.Location = new System.Drawing.Point(530, 1107);
-            this.lblCaption113.Name = "lblCaption113";
-            this.lblCaption113.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption113.TabIndex = 109;
-            this.lblCaption113.Text = "Доручення номер";
-            this.lblCaption113.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption113);
+            this.lblCaption108.Location = new System.Drawing.Point(530, 1107);
+            this.lblCaption108.Name = "lblCaption108";
+            this.lblCaption108.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption108.TabIndex = 104;
+            this.lblCaption108.Text = "Доручення номер";
+            this.lblCaption108.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption108);
             // 
             // tbWarrantNum
             // 
             this.tbWarrantNum.Location = new System.Drawing.Point(730, 1104);
             this.tbWarrantNum.Name = "tbWarrantNum";
             this.tbWarrantNum.Size = new System.Drawing.Size(310, 20);
-            this.tbWarrantNum.TabIndex = 110;
+            this.tbWarrantNum.TabIndex = 105;
             this.tbWarrantNum.Tag = "ID_WARRANT_NUM";
             this.tbWarrantNum.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWarrantNum);
             // 
-            // lblCaption115
+            // lblCaption110
             // 
-            this.lblCaption115.Location = new System.Drawing.Point(5, 1131);
-            this.lblCaption115.Name = "lblCaption115";
-            this.lblCaption115.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption115.TabIndex = 111;
-            this.lblCaption115.Text = "Заява";
-            this.lblCaption115.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption115);
+            this.lblCaption110.Location = new System.Drawing.Point(5, 1131);
+            this.lblCaption110.Name = "lblCaption110";
+            this.lblCaption110.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption110.TabIndex = 106;
+            this.lblCaption110.Text = "Заява";
+            this.lblCaption110.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption110);
             // 
             // tbStatement
             // 
             this.tbStatement.Location = new System.Drawing.Point(205, 1128);
             this.tbStatement.Name = "tbStatement";
             this.tbStatement.Size = new System.Drawing.Size(310, 20);
-            this.tbStatement.TabIndex = 112;
+            this.tbStatement.TabIndex = 107;
             this.tbStatement.Tag = "ID_STATEMENT";
             this.tbStatement.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbStatement);
             // 
-            // lblCaption117
+            // lblCaption112
             // 
-            this.lblCaption117.Location = new System.Drawing.Point(530, 1131);
-            this.lblCaption117.Name = "lblCaption117";
-            this.lblCaption117.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption117.TabIndex = 113;
-            this.lblCaption117.Text = "Відправник відмітки";
-            this.lblCaption117.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption117);
+            this.lblCaption112.Location = new System.Drawing.Point(530, 1131);
+            this.lblCaption112.Name = "lblCaption112";
+            this.lblCaption112.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption112.TabIndex = 108;
+            this.lblCaption112.Text = "Відправник відмітки";
+            this.lblCaption112.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption112);
             // 
             // tbSenderMarks
             // 
             this.tbSenderMarks.Location = new System.Drawing.Point(730, 1128);
             this.tbSenderMarks.Name = "tbSenderMarks";
             this.tbSenderMarks.Size = new System.Drawing.Size(310, 20);
-            this.tbSenderMarks.TabIndex = 114;
+            this.tbSenderMarks.TabIndex = 109;
             this.tbSenderMarks.Tag = "ID_SENDER_MARKS";
             this.tbSenderMarks.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSenderMarks);
             // 
-            // lblCaption119
+            // lblCaption114
             // 
-            this.lblCaption119.Location = new System.Drawing.Point(5, 1155);
-            this.lblCaption119.Name = "lblCaption119";
-            this.lblCaption119.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption119.TabIndex = 115;
-            this.lblCaption119.Text = "Залізниця додатковий примітки";
-            this.lblCaption119.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption119);
+            this.lblCaption114.Location = new System.Drawing.Point(5, 1155);
+            this.lblCaption114.Name = "lblCaption114";
+            this.lblCaption114.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption114.TabIndex = 110;
+            this.lblCaption114.Text = "Залізниця додатковий примітки";
+            this.lblCaption114.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption114);
             // 
             // tbRailwayOptionalNotes
             // 
             this.tbRailwayOptionalNotes.Location = new System.Drawing.Point(205, 1152);
             this.tbRailwayOptionalNotes.Name = "tbRailwayOptionalNotes";
             this.tbRailwayOptionalNotes.Size = new System.Drawing.Size(310, 20);
-            this.tbRailwayOptionalNotes.TabIndex = 116;
+            this.tbRailwayOptionalNotes.TabIndex = 111;
             this.tbRailwayOptionalNotes.Tag = "ID_RAILWAY_OPTIONAL_NOTES";
             this.tbRailwayOptionalNotes.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRailwayOptionalNotes);
             // 
-            // lblCaption121
+            // lblCaption116
             // 
-            this.lblCaption121.Location = new System.Drawing.Point(530, 1155);
-            this.lblCaption121.Name = "lblCaption121";
-            this.lblCaption121.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption121.TabIndex = 117;
-            this.lblCaption121.Text = "ЦІМ примітки для одержувач";
-            this.lblCaption121.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption121);
+            this.lblCaption116.Location = new System.Drawing.Point(530, 1155);
+            this.lblCaption116.Name = "lblCaption116";
+            this.lblCaption116.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption116.TabIndex = 112;
+            this.lblCaption116.Text = "ЦІМ примітки для одержувач";
+            this.lblCaption116.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption116);
             // 
             // tbCimNotesForReceiver
             // 
             this.tbCimNotesForReceiver.Location = new System.Drawing.Point(730, 1152);
             this.tbCimNotesForReceiver.Name = "tbCimNotesForReceiver";
             this.tbCimNotesForReceiver.Size = new System.Drawing.Size(310, 20);
-            this.tbCimNotesForReceiver.TabIndex = 118;
+            this.tbCimNotesForReceiver.TabIndex = 113;
             this.tbCimNotesForReceiver.Tag = "ID_CIM_NOTES_FOR_RECEIVER";
             this.tbCimNotesForReceiver.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimNotesForReceiver);
             // 
-            // lblTitle123
+            // lblTitle118
             // 
-            this.lblTitle123.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle123.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle123.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle123.ForeColor = System.Drawing.Color.White;
-            this.lblTitle123.Location = new System.Drawing.Point(0, 1182);
-            this.lblTitle123.Name = "lblTitle123";
-            this.lblTitle123.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle123.Text = "Відмітки відправника";
-            this.lblTitle123.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle123);
+            this.lblTitle118.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle118.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle118.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle118.ForeColor = System.Drawing.Color.White;
+            this.lblTitle118.Location = new System.Drawing.Point(0, 1182);
+            this.lblTitle118.Name = "lblTitle118";
+            this.lblTitle118.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle118.Text = "Відмітки відправника";
+            this.lblTitle118.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle118);
             // 
-            // lblCaption124
+            // lblCaption119
             // 
-            this.lblCaption124.Location = new System.Drawing.Point(5, 1209);
-            this.lblCaption124.Name = "lblCaption124";
-            this.lblCaption124.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption124.TabIndex = 119;
-            this.lblCaption124.Text = "Філія";
-            this.lblCaption124.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption124);
+            this.lblCaption119.Location = new System.Drawing.Point(5, 1209);
+            this.lblCaption119.Name = "lblCaption119";
+            this.lblCaption119.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption119.TabIndex = 114;
+            this.lblCaption119.Text = "Філія";
+            this.lblCaption119.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption119);
             // 
             // tbBranch
             // 
             this.tbBranch.Location = new System.Drawing.Point(205, 1206);
             this.tbBranch.Name = "tbBranch";
             this.tbBranch.Size = new System.Drawing.Size(310, 20);
-            this.tbBranch.TabIndex = 120;
+            this.tbBranch.TabIndex = 115;
             this.tbBranch.Tag = "ID_BRANCH";
             this.tbBranch.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbBranch);
             // 
-            // lblCaption126
+            // lblCaption121
             // 
-            this.lblCaption126.Location = new System.Drawing.Point(530, 1209);
-            this.lblCaption126.Name = "lblCaption126";
-            this.lblCaption126.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption126.TabIndex = 121;
-            this.lblCaption126.Text = "№ договору експортера/імпортера";
-            this.lblCaption126.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption126);
+            this.lblCaption121.Location = new System.Drawing.Point(530, 1209);
+            this.lblCaption121.Name = "lblCaption121";
+            this.lblCaption121.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption121.TabIndex = 116;
+            this.lblCaption121.Text = "№ договору експортера/імпортера";
+            this.lblCaption121.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption121);
             // 
             // tbNumberExportImport
             // 
             this.tbNumberExportImport.Location = new System.Drawing.Point(730, 1206);
             this.tbNumberExportImport.Name = "tbNumberExportImport";
             this.tbNumberExportImport.Size = new System.Drawing.Size(310, 20);
-            this.tbNumberExportImport.TabIndex = 122;
+            this.tbNumberExportImport.TabIndex = 117;
             this.tbNumberExportImport.Tag = "ID_NUMBER_EXPORT_IMPORT";
             this.tbNumberExportImport.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbNumberExportImport);
             // 
-            // lblCaption128
+            // lblCaption123
             // 
-            this.lblCaption128.Location = new System.Drawing.Point(5, 1233);
-            this.lblCaption128.Name = "lblCaption128";
-            this.lblCaption128.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption128.TabIndex = 123;
-            this.lblCaption128.Text = "Локомотив";
-            this.lblCaption128.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption128);
+            this.lblCaption123.Location = new System.Drawing.Point(5, 1233);
+            this.lblCaption123.Name = "lblCaption123";
+            this.lblCaption123.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption123.TabIndex = 118;
+            this.lblCaption123.Text = "Локомотив";
+            this.lblCaption123.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption123);
             // 
             // cbLocom
             // 
             this.cbLocom.Location = new System.Drawing.Point(205, 1230);
             this.cbLocom.Name = "cbLocom";
             this.cbLocom.Size = new System.Drawing.Size(310, 20);
-            this.cbLocom.TabIndex = 124;
+            this.cbLocom.TabIndex = 119;
             this.cbLocom.Tag = "ID_LOCOM";
             this.cbLocom.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbLocom.FormattingEnabled = true;
             this.Controls.Add(this.cbLocom);
             // 
-            // lblTitle130
+            // lblTitle125
             // 
-            this.lblTitle130.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle130.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle130.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle130.ForeColor = System.Drawing.Color.White;
-            this.lblTitle130.Location = new System.Drawing.Point(0, 1260);
-            this.lblTitle130.Name = "lblTitle130";
-            this.lblTitle130.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle130.Text = "Знаки, марки та номери";
-            this.lblTitle130.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle130);
+            this.lblTitle125.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle125.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle125.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle125.ForeColor = System.Drawing.Color.White;
+            this.lblTitle125.Location = new System.Drawing.Point(0, 1260);
+            this.lblTitle125.Name = "lblTitle125";
+            this.lblTitle125.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle125.Text = "Знаки, марки та номери";
+            this.lblTitle125.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle125);
             // 
-            // lblCaption131
+            // lblCaption126
             // 
-            this.lblCaption131.Location = new System.Drawing.Point(5, 1287);
-            this.lblCaption131.Name = "lblCaption131";
-            this.lblCaption131.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption131.TabIndex = 125;
-            this.lblCaption131.Text = "Вантаж знаки";
-            this.lblCaption131.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption131);
+            this.lblCaption126.Location = new System.Drawing.Point(5, 1287);
+            this.lblCaption126.Name = "lblCaption126";
+            this.lblCaption126.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption126.TabIndex = 120;
+            this.lblCaption126.Text = "Знаки";
+            this.lblCaption126.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption126);
             // 
             // tbCargoSigns
             // 
             this.tbCargoSigns.Location = new System.Drawing.Point(205, 1284);
             this.tbCargoSigns.Name = "tbCargoSigns";
             this.tbCargoSigns.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoSigns.TabIndex = 126;
+            this.tbCargoSigns.TabIndex = 121;
             this.tbCargoSigns.Tag = "ID_CARGO_SIGNS";
             this.tbCargoSigns.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoSigns);
             // 
-            // lblCaption133
+            // lblCaption128
             // 
-            this.lblCaption133.Location = new System.Drawing.Point(530, 1287);
-            this.lblCaption133.Name = "lblCaption133";
-            this.lblCaption133.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption133.TabIndex = 127;
-            this.lblCaption133.Text = "Вантаж відмітки";
-            this.lblCaption133.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption133);
+            this.lblCaption128.Location = new System.Drawing.Point(530, 1287);
+            this.lblCaption128.Name = "lblCaption128";
+            this.lblCaption128.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption128.TabIndex = 122;
+            this.lblCaption128.Text = "Марки";
+            this.lblCaption128.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption128);
             // 
             // tbCargoMarks
             // 
             this.tbCargoMarks.Location = new System.Drawing.Point(730, 1284);
             this.tbCargoMarks.Name = "tbCargoMarks";
             this.tbCargoMarks.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMarks.TabIndex = 128;
+            this.tbCargoMarks.TabIndex = 123;
             this.tbCargoMarks.Tag = "ID_CARGO_MARKS";
             this.tbCargoMarks.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMarks);
             // 
-            // lblCaption135
+            // lblCaption130
             // 
-            this.lblCaption135.Location = new System.Drawing.Point(5, 1311);
-            this.lblCaption135.Name = "lblCaption135";
-            this.lblCaption135.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption135.TabIndex = 129;
-            this.lblCaption135.Text = "Вантаж номери";
-            this.lblCaption135.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption135);
+            this.lblCaption130.Location = new System.Drawing.Point(5, 1311);
+            this.lblCaption130.Name = "lblCaption130";
+            this.lblCaption130.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption130.TabIndex = 124;
+            this.lblCaption130.Text = "Номери";
+            this.lblCaption130.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption130);
             // 
             // tbCargoNumbers
             // 
             this.tbCargoNumbers.Location = new System.Drawing.Point(205, 1308);
             this.tbCargoNumbers.Name = "tbCargoNumbers";
             this.tbCargoNumbers.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoNumbers.TabIndex = 130;
+            this.tbCargoNumbers.TabIndex = 125;
             this.tbCargoNumbers.Tag = "ID_CARGO_NUMBERS";
             this.tbCargoNumbers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoNumbers);
             // 
-            // lblCaption137
+            // lblCaption132
             // 
-            this.lblCaption137.Location = new System.Drawing.Point(530, 1311);
-            this.lblCaption137.Name = "lblCaption137";
-            this.lblCaption137.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption137.TabIndex = 131;
-            this.lblCaption137.Text = "Вантаж відомості";
-            this.lblCaption137.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption137);
+            this.lblCaption132.Location = new System.Drawing.Point(530, 1311);
+            this.lblCaption132.Name = "lblCaption132";
+            this.lblCaption132.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption132.TabIndex = 126;
+            this.lblCaption132.Text = "Вантаж відомості";
+            this.lblCaption132.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption132);
             // 
             // tbCargoInfo
             // 
             this.tbCargoInfo.Location = new System.Drawing.Point(730, 1308);
             this.tbCargoInfo.Name = "tbCargoInfo";
             this.tbCargoInfo.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInfo.TabIndex = 132;
+            this.tbCargoInfo.TabIndex = 127;
             this.tbCargoInfo.Tag = "ID_CARGO_INFO";
             this.tbCargoInfo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoInfo);
+            // 
+            // lblTitle134
+            // 
+            this.lblTitle134.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle134.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle134.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle134.ForeColor = System.Drawing.Color.White;
+            this.lblTitle134.Location = new System.Drawing.Point(0, 1338);
+            this.lblTitle134.Name = "lblTitle134";
+            this.lblTitle134.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle134.Text = "Супровідні документи";
+            this.lblTitle134.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle134);
+            // 
+            // btnCoverNew
+            // 
+            this.btnCoverNew.Location = new System.Drawing.Point(205, 1362);
+            this.btnCoverNew.Name = "btnCoverNew";
+            this.btnCoverNew.Size = new System.Drawing.Size(220, 22);
+            this.btnCoverNew.TabIndex = 128;
+            this.btnCoverNew.Tag = "ID_COVER_NEW";
+            this.btnCoverNew.Text = "Супровідний документ новий";
+            this.btnCoverNew.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnCoverNew);
+            // 
+            // tblSenderdocControl
+            // 
+            this.tblSenderdocControl.Location = new System.Drawing.Point(5, 1386);
+            this.tblSenderdocControl.Name = "tblSenderdocControl";
+            this.tblSenderdocControl.Size = new System.Drawing.Size(1040, 110);
+            this.tblSenderdocControl.TabIndex = 129;
+            this.tblSenderdocControl.Tag = "ID_SENDERDOC_CONTROL";
+            this.tblSenderdocControl.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tblSenderdocControl);
+            // 
+            // lblTitle137
+            // 
+            this.lblTitle137.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle137.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle137.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle137.ForeColor = System.Drawing.Color.White;
+            this.lblTitle137.Location = new System.Drawing.Point(0, 1508);
+            this.lblTitle137.Name = "lblTitle137";
+            this.lblTitle137.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle137.Text = "Штемпелі";
+            this.lblTitle137.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle137);
+            // 
+            // tblStampsTable
+            // 
+            this.tblStampsTable.Location = new System.Drawing.Point(5, 1532);
+            this.tblStampsTable.Name = "tblStampsTable";
+            this.tblStampsTable.Size = new System.Drawing.Size(1040, 110);
+            this.tblStampsTable.TabIndex = 130;
+            this.tblStampsTable.Tag = "ID_STAMPS_TABLE";
+            this.tblStampsTable.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tblStampsTable);
             // 
             // lblTitle139
             // 
@@ -1769,136 +1769,70 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             this.lblTitle139.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.lblTitle139.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.lblTitle139.ForeColor = System.Drawing.Color.White;
-            this.lblTitle139.Location = new System.Drawing.Point(0, 1338);
+            this.lblTitle139.Location = new System.Drawing.Point(0, 1654);
             this.lblTitle139.Name = "lblTitle139";
             this.lblTitle139.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle139.Text = "Супровідні документи";
+            this.lblTitle139.Text = "Маршрут";
             this.lblTitle139.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.Controls.Add(this.lblTitle139);
             // 
             // lblCaption140
             // 
-            this.lblCaption140.Location = new System.Drawing.Point(5, 1365);
+            this.lblCaption140.Location = new System.Drawing.Point(5, 1681);
             this.lblCaption140.Name = "lblCaption140";
             this.lblCaption140.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption140.TabIndex = 133;
-            this.lblCaption140.Text = "Супровідний документ новий";
+            this.lblCaption140.TabIndex = 131;
+            this.lblCaption140.Text = "Тип маршрут";
             this.lblCaption140.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption140);
-            // 
-            // tbCoverNew
-            // 
-            this.tbCoverNew.Location = new System.Drawing.Point(205, 1362);
-            this.tbCoverNew.Name = "tbCoverNew";
-            this.tbCoverNew.Size = new System.Drawing.Size(310, 20);
-            this.tbCoverNew.TabIndex = 134;
-            this.tbCoverNew.Tag = "ID_COVER_NEW";
-            this.tbCoverNew.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCoverNew);
-            // 
-            // tblSenderdocControl
-            // 
-            this.tblSenderdocControl.Location = new System.Drawing.Point(5, 1386);
-            this.tblSenderdocControl.Name = "tblSenderdocControl";
-            this.tblSenderdocControl.Size = new System.Drawing.Size(1040, 110);
-            this.tblSenderdocControl.TabIndex = 135;
-            this.tblSenderdocControl.Tag = "ID_SENDERDOC_CONTROL";
-            this.tblSenderdocControl.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tblSenderdocControl);
-            // 
-            // lblTitle143
-            // 
-            this.lblTitle143.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle143.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle143.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle143.ForeColor = System.Drawing.Color.White;
-            this.lblTitle143.Location = new System.Drawing.Point(0, 1508);
-            this.lblTitle143.Name = "lblTitle143";
-            this.lblTitle143.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle143.Text = "Штемпелі";
-            this.lblTitle143.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle143);
-            // 
-            // tblStampsTable
-            // 
-            this.tblStampsTable.Location = new System.Drawing.Point(5, 1532);
-            this.tblStampsTable.Name = "tblStampsTable";
-            this.tblStampsTable.Size = new System.Drawing.Size(1040, 110);
-            this.tblStampsTable.TabIndex = 136;
-            this.tblStampsTable.Tag = "ID_STAMPS_TABLE";
-            this.tblStampsTable.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tblStampsTable);
-            // 
-            // lblTitle145
-            // 
-            this.lblTitle145.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle145.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle145.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle145.ForeColor = System.Drawing.Color.White;
-            this.lblTitle145.Location = new System.Drawing.Point(0, 1654);
-            this.lblTitle145.Name = "lblTitle145";
-            this.lblTitle145.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle145.Text = "Маршрут";
-            this.lblTitle145.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle145);
-            // 
-            // lblCaption146
-            // 
-            this.lblCaption146.Location = new System.Drawing.Point(5, 1681);
-            this.lblCaption146.Name = "lblCaption146";
-            this.lblCaption146.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption146.TabIndex = 137;
-            this.lblCaption146.Text = "Тип маршрут";
-            this.lblCaption146.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption146);
             // 
             // cbTypeRoute
             // 
             this.cbTypeRoute.Location = new System.Drawing.Point(205, 1678);
             this.cbTypeRoute.Name = "cbTypeRoute";
             this.cbTypeRoute.Size = new System.Drawing.Size(310, 20);
-            this.cbTypeRoute.TabIndex = 138;
+            this.cbTypeRoute.TabIndex = 132;
             this.cbTypeRoute.Tag = "ID_TYPE_ROUTE";
             this.cbTypeRoute.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbTypeRoute.FormattingEnabled = true;
             this.Controls.Add(this.cbTypeRoute);
             // 
-            // lblCaption148
+            // lblCaption142
             // 
-            this.lblCaption148.Location = new System.Drawing.Point(530, 1681);
-            this.lblCaption148.Name = "lblCaption148";
-            this.lblCaption148.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption148.TabIndex = 139;
-            this.lblCaption148.Text = "Маршрут номер";
-            this.lblCaption148.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption148);
+            this.lblCaption142.Location = new System.Drawing.Point(530, 1681);
+            this.lblCaption142.Name = "lblCaption142";
+            this.lblCaption142.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption142.TabIndex = 133;
+            this.lblCaption142.Text = "Маршрут номер";
+            this.lblCaption142.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption142);
             // 
             // tbRouteNum
             // 
             this.tbRouteNum.Location = new System.Drawing.Point(730, 1678);
             this.tbRouteNum.Name = "tbRouteNum";
             this.tbRouteNum.Size = new System.Drawing.Size(310, 20);
-            this.tbRouteNum.TabIndex = 140;
+            this.tbRouteNum.TabIndex = 134;
             this.tbRouteNum.Tag = "ID_ROUTE_NUM";
             this.tbRouteNum.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRouteNum);
             // 
-            // lblCaption150
+            // lblCaption144
             // 
-            this.lblCaption150.Location = new System.Drawing.Point(5, 1705);
-            this.lblCaption150.Name = "lblCaption150";
-            this.lblCaption150.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption150.TabIndex = 141;
-            this.lblCaption150.Text = "Станція відгалуження код";
-            this.lblCaption150.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption150);
+            this.lblCaption144.Location = new System.Drawing.Point(5, 1705);
+            this.lblCaption144.Name = "lblCaption144";
+            this.lblCaption144.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption144.TabIndex = 135;
+            this.lblCaption144.Text = "Станція відгалуження код";
+            this.lblCaption144.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption144);
             // 
             // tbStationBranchingCode
             // 
             this.tbStationBranchingCode.Location = new System.Drawing.Point(205, 1702);
             this.tbStationBranchingCode.Name = "tbStationBranchingCode";
             this.tbStationBranchingCode.Size = new System.Drawing.Size(280, 20);
-            this.tbStationBranchingCode.TabIndex = 142;
+            this.tbStationBranchingCode.TabIndex = 136;
             this.tbStationBranchingCode.Tag = "ID_STATION_BRANCHING_CODE";
             this.tbStationBranchingCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbStationBranchingCode);
@@ -1908,28 +1842,28 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             this.btnStationBranchingBtn.Location = new System.Drawing.Point(488, 1702);
             this.btnStationBranchingBtn.Name = "btnStationBranchingBtn";
             this.btnStationBranchingBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnStationBranchingBtn.TabIndex = 143;
+            this.btnStationBranchingBtn.TabIndex = 137;
             this.btnStationBranchingBtn.Tag = "ID_STATION_BRANCHING_BTN";
             this.btnStationBranchingBtn.Text = "...";
             this.btnStationBranchingBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnStationBranchingBtn);
             // 
-            // lblCaption153
+            // lblCaption147
             // 
-            this.lblCaption153.Location = new System.Drawing.Point(530, 1705);
-            this.lblCaption153.Name = "lblCaption153";
-            this.lblCaption153.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption153.TabIndex = 144;
-            this.lblCaption153.Text = "Станція відгалуження найменування";
-            this.lblCaption153.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption153);
+            this.lblCaption147.Location = new System.Drawing.Point(530, 1705);
+            this.lblCaption147.Name = "lblCaption147";
+            this.lblCaption147.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption147.TabIndex = 138;
+            this.lblCaption147.Text = "Станція відгалуження найменування";
+            this.lblCaption147.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption147);
             // 
             // tbStationBranchingName
             // 
             this.tbStationBranchingName.Location = new System.Drawing.Point(730, 1702);
             this.tbStationBranchingName.Name = "tbStationBranchingName";
             this.tbStationBranchingName.Size = new System.Drawing.Size(310, 20);
-            this.tbStationBranchingName.TabIndex = 145;
+            this.tbStationBranchingName.TabIndex = 139;
             this.tbStationBranchingName.Tag = "ID_STATION_BRANCHING_NAME";
             this.tbStationBranchingName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbStationBranchingName);

@@ -52,90 +52,84 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
         private System.Windows.Forms.TextBox tbWagonToolsWeight;
         private System.Windows.Forms.Label lblCaption47;
         private System.Windows.Forms.TextBox tbRollersWeight;
-        private System.Windows.Forms.Label lblCaption49;
-        private System.Windows.Forms.TextBox tbWagonBulkinessEdit;
+        private System.Windows.Forms.Button btnWagonBulkinessEdit;
+        private System.Windows.Forms.Button btnWagonToolsBulkinessEdit;
         private System.Windows.Forms.Label lblCaption51;
-        private System.Windows.Forms.TextBox tbWagonToolsBulkinessEdit;
-        private System.Windows.Forms.Label lblCaption53;
         private System.Windows.Forms.TextBox tbWagonToolsSizeOverage;
-        private System.Windows.Forms.Label lblCaption55;
+        private System.Windows.Forms.Label lblCaption53;
         private System.Windows.Forms.TextBox tbWagonSizeOverage;
-        private System.Windows.Forms.Label lblTitle57;
-        private System.Windows.Forms.Label lblCaption58;
+        private System.Windows.Forms.Label lblTitle55;
+        private System.Windows.Forms.Label lblCaption56;
         private System.Windows.Forms.TextBox tbSealStationName;
         private System.Windows.Forms.Button btnSealStationBtn;
-        private System.Windows.Forms.Label lblCaption61;
+        private System.Windows.Forms.Label lblCaption59;
         private System.Windows.Forms.TextBox tbSealStationEsr;
-        private System.Windows.Forms.Label lblCaption63;
+        private System.Windows.Forms.Label lblCaption61;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbSealOwner;
-        private System.Windows.Forms.Label lblCaption65;
+        private System.Windows.Forms.Label lblCaption63;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbSealOwnerInForm;
-        private System.Windows.Forms.Label lblCaption67;
+        private System.Windows.Forms.Label lblCaption65;
         private System.Windows.Forms.TextBox tbSealStationRwsmgsCode;
-        private System.Windows.Forms.Label lblCaption69;
+        private System.Windows.Forms.Label lblCaption67;
         private System.Windows.Forms.TextBox tbSealStationRwsmgsName;
         private System.Windows.Forms.CheckBox chkRepeatSeal;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSeals;
-        private System.Windows.Forms.Label lblCaption73;
+        private System.Windows.Forms.Label lblCaption71;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbLoader;
-        private System.Windows.Forms.Label lblTitle75;
-        private System.Windows.Forms.Label lblCaption76;
+        private System.Windows.Forms.Label lblTitle73;
+        private System.Windows.Forms.Label lblCaption74;
         private System.Windows.Forms.TextBox tbTotalCntPlaces;
-        private System.Windows.Forms.Label lblCaption78;
+        private System.Windows.Forms.Label lblCaption76;
         private System.Windows.Forms.TextBox tbTotalWeight;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSectionalCargos;
-        private System.Windows.Forms.Label lblTitle81;
-        private System.Windows.Forms.Label lblCaption82;
+        private System.Windows.Forms.Label lblTitle79;
+        private System.Windows.Forms.Label lblCaption80;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbMethod;
-        private System.Windows.Forms.Label lblCaption84;
-        private System.Windows.Forms.TextBox tbCargoBulkinessEdit;
-        private System.Windows.Forms.Label lblCaption86;
+        private System.Windows.Forms.Button btnCargoBulkinessEdit;
+        private System.Windows.Forms.Label lblCaption83;
         private System.Windows.Forms.TextBox tbPlaceWeightNetto;
-        private System.Windows.Forms.Label lblCaption88;
+        private System.Windows.Forms.Label lblCaption85;
         private System.Windows.Forms.TextBox tbCargoSizeOverage;
-        private System.Windows.Forms.Label lblCaption90;
-        private System.Windows.Forms.TextBox tbFioCargoSelect;
-        private System.Windows.Forms.Label lblCaption92;
-        private System.Windows.Forms.TextBox tbFioCargoAdd;
-        private System.Windows.Forms.Label lblCaption94;
+        private System.Windows.Forms.Button btnFioCargoSelect;
+        private System.Windows.Forms.Button btnFioCargoAdd;
+        private System.Windows.Forms.Label lblCaption89;
         private System.Windows.Forms.TextBox tbResponsibleLoaderFio;
-        private System.Windows.Forms.Label lblCaption96;
+        private System.Windows.Forms.Label lblCaption91;
         private System.Windows.Forms.TextBox tbResponsibleLoaderPosition;
-        private System.Windows.Forms.Label lblCaption98;
+        private System.Windows.Forms.Label lblCaption93;
         private System.Windows.Forms.TextBox tbCargoMountChapter;
-        private System.Windows.Forms.Label lblCaption100;
+        private System.Windows.Forms.Label lblCaption95;
         private System.Windows.Forms.TextBox tbCargoMountPara;
-        private System.Windows.Forms.Label lblCaption102;
+        private System.Windows.Forms.Label lblCaption97;
         private System.Windows.Forms.TextBox tbZvvt;
-        private System.Windows.Forms.Label lblCaption104;
+        private System.Windows.Forms.Label lblCaption99;
         private System.Windows.Forms.TextBox tbNoInTag;
-        private System.Windows.Forms.Label lblTitle106;
-        private System.Windows.Forms.Label lblCaption107;
+        private System.Windows.Forms.Label lblTitle101;
+        private System.Windows.Forms.Label lblCaption102;
         private System.Windows.Forms.DateTimePicker dtpWarrantDate;
-        private System.Windows.Forms.Label lblCaption109;
+        private System.Windows.Forms.Label lblCaption104;
         private System.Windows.Forms.TextBox tbWarrantNum;
-        private System.Windows.Forms.Label lblCaption111;
+        private System.Windows.Forms.Label lblCaption106;
         private System.Windows.Forms.TextBox tbStatement;
-        private System.Windows.Forms.Label lblCaption113;
+        private System.Windows.Forms.Label lblCaption108;
         private System.Windows.Forms.TextBox tbSenderMarks;
-        private System.Windows.Forms.Label lblCaption115;
+        private System.Windows.Forms.Label lblCaption110;
         private System.Windows.Forms.TextBox tbRailwayOptionalNotes;
-        private System.Windows.Forms.Label lblCaption117;
+        private System.Windows.Forms.Label lblCaption112;
         private System.Windows.Forms.TextBox tbCimNotesForReceiver;
-        private System.Windows.Forms.Label lblTitle119;
-        private System.Windows.Forms.Label lblCaption120;
+        private System.Windows.Forms.Label lblTitle114;
+        private System.Windows.Forms.Label lblCaption115;
         private System.Windows.Forms.TextBox tbCargoSigns;
-        private System.Windows.Forms.Label lblCaption122;
+        private System.Windows.Forms.Label lblCaption117;
         private System.Windows.Forms.TextBox tbCargoMarks;
-        private System.Windows.Forms.Label lblCaption124;
+        private System.Windows.Forms.Label lblCaption119;
         private System.Windows.Forms.TextBox tbCargoNumbers;
-        private System.Windows.Forms.Label lblCaption126;
+        private System.Windows.Forms.Label lblCaption121;
         private System.Windows.Forms.TextBox tbCargoInfo;
-        private System.Windows.Forms.Label lblTitle128;
-        private System.Windows.Forms.Label lblCaption129;
-        private System.Windows.Forms.TextBox tbCoverNew;
+        private System.Windows.Forms.Label lblTitle123;
+        private System.Windows.Forms.Button btnCoverNew;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSenderdocControl;
-        private System.Windows.Forms.Label lblTitle132;
+        private System.Windows.Forms.Label lblTitle126;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblStampsTable;
 
         protected override void Dispose(bool disposing)
@@ -204,90 +198,84 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             this.tbWagonToolsWeight = new System.Windows.Forms.TextBox();
             this.lblCaption47 = new System.Windows.Forms.Label();
             this.tbRollersWeight = new System.Windows.Forms.TextBox();
-            this.lblCaption49 = new System.Windows.Forms.Label();
-            this.tbWagonBulkinessEdit = new System.Windows.Forms.TextBox();
+            this.btnWagonBulkinessEdit = new System.Windows.Forms.Button();
+            this.btnWagonToolsBulkinessEdit = new System.Windows.Forms.Button();
             this.lblCaption51 = new System.Windows.Forms.Label();
-            this.tbWagonToolsBulkinessEdit = new System.Windows.Forms.TextBox();
-            this.lblCaption53 = new System.Windows.Forms.Label();
             this.tbWagonToolsSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblCaption55 = new System.Windows.Forms.Label();
+            this.lblCaption53 = new System.Windows.Forms.Label();
             this.tbWagonSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblTitle57 = new System.Windows.Forms.Label();
-            this.lblCaption58 = new System.Windows.Forms.Label();
+            this.lblTitle55 = new System.Windows.Forms.Label();
+            this.lblCaption56 = new System.Windows.Forms.Label();
             this.tbSealStationName = new System.Windows.Forms.TextBox();
             this.btnSealStationBtn = new System.Windows.Forms.Button();
-            this.lblCaption61 = new System.Windows.Forms.Label();
+            this.lblCaption59 = new System.Windows.Forms.Label();
             this.tbSealStationEsr = new System.Windows.Forms.TextBox();
-            this.lblCaption63 = new System.Windows.Forms.Label();
+            this.lblCaption61 = new System.Windows.Forms.Label();
             this.cbSealOwner = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption65 = new System.Windows.Forms.Label();
+            this.lblCaption63 = new System.Windows.Forms.Label();
             this.cbSealOwnerInForm = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption67 = new System.Windows.Forms.Label();
+            this.lblCaption65 = new System.Windows.Forms.Label();
             this.tbSealStationRwsmgsCode = new System.Windows.Forms.TextBox();
-            this.lblCaption69 = new System.Windows.Forms.Label();
+            this.lblCaption67 = new System.Windows.Forms.Label();
             this.tbSealStationRwsmgsName = new System.Windows.Forms.TextBox();
             this.chkRepeatSeal = new System.Windows.Forms.CheckBox();
             this.tblSeals = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblCaption73 = new System.Windows.Forms.Label();
+            this.lblCaption71 = new System.Windows.Forms.Label();
             this.cbLoader = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblTitle75 = new System.Windows.Forms.Label();
-            this.lblCaption76 = new System.Windows.Forms.Label();
+            this.lblTitle73 = new System.Windows.Forms.Label();
+            this.lblCaption74 = new System.Windows.Forms.Label();
             this.tbTotalCntPlaces = new System.Windows.Forms.TextBox();
-            this.lblCaption78 = new System.Windows.Forms.Label();
+            this.lblCaption76 = new System.Windows.Forms.Label();
             this.tbTotalWeight = new System.Windows.Forms.TextBox();
             this.tblSectionalCargos = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle81 = new System.Windows.Forms.Label();
-            this.lblCaption82 = new System.Windows.Forms.Label();
+            this.lblTitle79 = new System.Windows.Forms.Label();
+            this.lblCaption80 = new System.Windows.Forms.Label();
             this.cbMethod = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption84 = new System.Windows.Forms.Label();
-            this.tbCargoBulkinessEdit = new System.Windows.Forms.TextBox();
-            this.lblCaption86 = new System.Windows.Forms.Label();
+            this.btnCargoBulkinessEdit = new System.Windows.Forms.Button();
+            this.lblCaption83 = new System.Windows.Forms.Label();
             this.tbPlaceWeightNetto = new System.Windows.Forms.TextBox();
-            this.lblCaption88 = new System.Windows.Forms.Label();
+            this.lblCaption85 = new System.Windows.Forms.Label();
             this.tbCargoSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblCaption90 = new System.Windows.Forms.Label();
-            this.tbFioCargoSelect = new System.Windows.Forms.TextBox();
-            this.lblCaption92 = new System.Windows.Forms.Label();
-            this.tbFioCargoAdd = new System.Windows.Forms.TextBox();
-            this.lblCaption94 = new System.Windows.Forms.Label();
+            this.btnFioCargoSelect = new System.Windows.Forms.Button();
+            this.btnFioCargoAdd = new System.Windows.Forms.Button();
+            this.lblCaption89 = new System.Windows.Forms.Label();
             this.tbResponsibleLoaderFio = new System.Windows.Forms.TextBox();
-            this.lblCaption96 = new System.Windows.Forms.Label();
+            this.lblCaption91 = new System.Windows.Forms.Label();
             this.tbResponsibleLoaderPosition = new System.Windows.Forms.TextBox();
-            this.lblCaption98 = new System.Windows.Forms.Label();
+            this.lblCaption93 = new System.Windows.Forms.Label();
             this.tbCargoMountChapter = new System.Windows.Forms.TextBox();
-            this.lblCaption100 = new System.Windows.Forms.Label();
+            this.lblCaption95 = new System.Windows.Forms.Label();
             this.tbCargoMountPara = new System.Windows.Forms.TextBox();
-            this.lblCaption102 = new System.Windows.Forms.Label();
+            this.lblCaption97 = new System.Windows.Forms.Label();
             this.tbZvvt = new System.Windows.Forms.TextBox();
-            this.lblCaption104 = new System.Windows.Forms.Label();
+            this.lblCaption99 = new System.Windows.Forms.Label();
             this.tbNoInTag = new System.Windows.Forms.TextBox();
-            this.lblTitle106 = new System.Windows.Forms.Label();
-            this.lblCaption107 = new System.Windows.Forms.Label();
+            this.lblTitle101 = new System.Windows.Forms.Label();
+            this.lblCaption102 = new System.Windows.Forms.Label();
             this.dtpWarrantDate = new System.Windows.Forms.DateTimePicker();
-            this.lblCaption109 = new System.Windows.Forms.Label();
+            this.lblCaption104 = new System.Windows.Forms.Label();
             this.tbWarrantNum = new System.Windows.Forms.TextBox();
-            this.lblCaption111 = new System.Windows.Forms.Label();
+            this.lblCaption106 = new System.Windows.Forms.Label();
             this.tbStatement = new System.Windows.Forms.TextBox();
-            this.lblCaption113 = new System.Windows.Forms.Label();
+            this.lblCaption108 = new System.Windows.Forms.Label();
             this.tbSenderMarks = new System.Windows.Forms.TextBox();
-            this.lblCaption115 = new System.Windows.Forms.Label();
+            this.lblCaption110 = new System.Windows.Forms.Label();
             this.tbRailwayOptionalNotes = new System.Windows.Forms.TextBox();
-            this.lblCaption117 = new System.Windows.Forms.Label();
+            this.lblCaption112 = new System.Windows.Forms.Label();
             this.tbCimNotesForReceiver = new System.Windows.Forms.TextBox();
-            this.lblTitle119 = new System.Windows.Forms.Label();
-            this.lblCaption120 = new System.Windows.Forms.Label();
+            this.lblTitle114 = new System.Windows.Forms.Label();
+            this.lblCaption115 = new System.Windows.Forms.Label();
             this.tbCargoSigns = new System.Windows.Forms.TextBox();
-            this.lblCaption122 = new System.Windows.Forms.Label();
+            this.lblCaption117 = new System.Windows.Forms.Label();
             this.tbCargoMarks = new System.Windows.Forms.TextBox();
-            this.lblCaption124 = new System.Windows.Forms.Label();
+            this.lblCaption119 = new System.Windows.Forms.Label();
             this.tbCargoNumbers = new System.Windows.Forms.TextBox();
-            this.lblCaption126 = new System.Windows.Forms.Label();
+            this.lblCaption121 = new System.Windows.Forms.Label();
             this.tbCargoInfo = new System.Windows.Forms.TextBox();
-            this.lblTitle128 = new System.Windows.Forms.Label();
-            this.lblCaption129 = new System.Windows.Forms.Label();
-            this.tbCoverNew = new System.Windows.Forms.TextBox();
+            this.lblTitle123 = new System.Windows.Forms.Label();
+            this.btnCoverNew = new System.Windows.Forms.Button();
             this.tblSenderdocControl = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle132 = new System.Windows.Forms.Label();
+            this.lblTitle126 = new System.Windows.Forms.Label();
             this.tblStampsTable = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
             this.SuspendLayout();
             // 
@@ -520,7 +508,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             this.lblCaption21.Name = "lblCaption21";
             this.lblCaption21.Size = new System.Drawing.Size(195, 16);
             this.lblCaption21.TabIndex = 19;
-            this.lblCaption21.Text = "№ сопроводительного документа";
+            this.lblCaption21.Text = "№ супровідного документа";
             this.lblCaption21.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption21);
             // 
@@ -540,7 +528,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             this.lblCaption23.Name = "lblCaption23";
             this.lblCaption23.Size = new System.Drawing.Size(195, 16);
             this.lblCaption23.TabIndex = 21;
-            this.lblCaption23.Text = "ЄДРПОУ платника, заполнявшего сопроводительний документ";
+            this.lblCaption23.Text = "ЄДРПОУ платника, що заповнив супровідний документ";
             this.lblCaption23.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption23);
             // 
@@ -560,7 +548,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             this.lblCaption25.Name = "lblCaption25";
             this.lblCaption25.Size = new System.Drawing.Size(195, 16);
             this.lblCaption25.TabIndex = 23;
-            this.lblCaption25.Text = "Дата сопроводительного документа";
+            this.lblCaption25.Text = "Дата супровідного документа";
             this.lblCaption25.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption25);
             // 
@@ -796,115 +784,97 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             this.tbRollersWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRollersWeight);
             // 
-            // lblCaption49
+            // btnWagonBulkinessEdit
             // 
-            this.lblCaption49.Location = new System.Drawing.Point(5, 499);
-            this.lblCaption49.Name = "lblCaption49";
-            this.lblCaption49.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption49.TabIndex = 47;
-            this.lblCaption49.Text = "Вагон негабаритність редагування";
-            this.lblCaption49.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption49);
+            this.btnWagonBulkinessEdit.Location = new System.Drawing.Point(205, 496);
+            this.btnWagonBulkinessEdit.Name = "btnWagonBulkinessEdit";
+            this.btnWagonBulkinessEdit.Size = new System.Drawing.Size(220, 22);
+            this.btnWagonBulkinessEdit.TabIndex = 47;
+            this.btnWagonBulkinessEdit.Tag = "ID_WAGON_BULKINESS_EDIT";
+            this.btnWagonBulkinessEdit.Text = "Вагон негабаритність редагування";
+            this.btnWagonBulkinessEdit.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnWagonBulkinessEdit);
             // 
-            // tbWagonBulkinessEdit
+            // btnWagonToolsBulkinessEdit
             // 
-            this.tbWagonBulkinessEdit.Location = new System.Drawing.Point(205, 496);
-            this.tbWagonBulkinessEdit.Name = "tbWagonBulkinessEdit";
-            this.tbWagonBulkinessEdit.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonBulkinessEdit.TabIndex = 48;
-            this.tbWagonBulkinessEdit.Tag = "ID_WAGON_BULKINESS_EDIT";
-            this.tbWagonBulkinessEdit.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonBulkinessEdit);
+            this.btnWagonToolsBulkinessEdit.Location = new System.Drawing.Point(730, 496);
+            this.btnWagonToolsBulkinessEdit.Name = "btnWagonToolsBulkinessEdit";
+            this.btnWagonToolsBulkinessEdit.Size = new System.Drawing.Size(220, 22);
+            this.btnWagonToolsBulkinessEdit.TabIndex = 48;
+            this.btnWagonToolsBulkinessEdit.Tag = "ID_WAGON_TOOLS_BULKINESS_EDIT";
+            this.btnWagonToolsBulkinessEdit.Text = "Вагон обладнання негабаритність редагування";
+            this.btnWagonToolsBulkinessEdit.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnWagonToolsBulkinessEdit);
             // 
             // lblCaption51
             // 
-            this.lblCaption51.Location = new System.Drawing.Point(530, 499);
+            this.lblCaption51.Location = new System.Drawing.Point(5, 523);
             this.lblCaption51.Name = "lblCaption51";
             this.lblCaption51.Size = new System.Drawing.Size(195, 16);
             this.lblCaption51.TabIndex = 49;
-            this.lblCaption51.Text = "Вагон обладнання негабаритність редагування";
+            this.lblCaption51.Text = "Вагон обладнання розмір негабаритність";
             this.lblCaption51.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption51);
-            // 
-            // tbWagonToolsBulkinessEdit
-            // 
-            this.tbWagonToolsBulkinessEdit.Location = new System.Drawing.Point(730, 496);
-            this.tbWagonToolsBulkinessEdit.Name = "tbWagonToolsBulkinessEdit";
-            this.tbWagonToolsBulkinessEdit.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonToolsBulkinessEdit.TabIndex = 50;
-            this.tbWagonToolsBulkinessEdit.Tag = "ID_WAGON_TOOLS_BULKINESS_EDIT";
-            this.tbWagonToolsBulkinessEdit.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonToolsBulkinessEdit);
-            // 
-            // lblCaption53
-            // 
-            this.lblCaption53.Location = new System.Drawing.Point(5, 523);
-            this.lblCaption53.Name = "lblCaption53";
-            this.lblCaption53.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption53.TabIndex = 51;
-            this.lblCaption53.Text = "Вагон обладнання розмір негабаритність";
-            this.lblCaption53.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption53);
             // 
             // tbWagonToolsSizeOverage
             // 
             this.tbWagonToolsSizeOverage.Location = new System.Drawing.Point(205, 520);
             this.tbWagonToolsSizeOverage.Name = "tbWagonToolsSizeOverage";
             this.tbWagonToolsSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonToolsSizeOverage.TabIndex = 52;
+            this.tbWagonToolsSizeOverage.TabIndex = 50;
             this.tbWagonToolsSizeOverage.Tag = "ID_WAGON_TOOLS_SIZE_OVERAGE";
             this.tbWagonToolsSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonToolsSizeOverage);
             // 
-            // lblCaption55
+            // lblCaption53
             // 
-            this.lblCaption55.Location = new System.Drawing.Point(530, 523);
-            this.lblCaption55.Name = "lblCaption55";
-            this.lblCaption55.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption55.TabIndex = 53;
-            this.lblCaption55.Text = "Вагон розмір негабаритність";
-            this.lblCaption55.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption55);
+            this.lblCaption53.Location = new System.Drawing.Point(530, 523);
+            this.lblCaption53.Name = "lblCaption53";
+            this.lblCaption53.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption53.TabIndex = 51;
+            this.lblCaption53.Text = "Вагон розмір негабаритність";
+            this.lblCaption53.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption53);
             // 
             // tbWagonSizeOverage
             // 
             this.tbWagonSizeOverage.Location = new System.Drawing.Point(730, 520);
             this.tbWagonSizeOverage.Name = "tbWagonSizeOverage";
             this.tbWagonSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonSizeOverage.TabIndex = 54;
+            this.tbWagonSizeOverage.TabIndex = 52;
             this.tbWagonSizeOverage.Tag = "ID_WAGON_SIZE_OVERAGE";
             this.tbWagonSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonSizeOverage);
             // 
-            // lblTitle57
+            // lblTitle55
             // 
-            this.lblTitle57.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle57.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle57.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle57.ForeColor = System.Drawing.Color.White;
-            this.lblTitle57.Location = new System.Drawing.Point(0, 550);
-            this.lblTitle57.Name = "lblTitle57";
-            this.lblTitle57.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle57.Text = "Запірно-пломбувальні пристрої";
-            this.lblTitle57.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle57);
+            this.lblTitle55.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle55.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle55.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle55.ForeColor = System.Drawing.Color.White;
+            this.lblTitle55.Location = new System.Drawing.Point(0, 550);
+            this.lblTitle55.Name = "lblTitle55";
+            this.lblTitle55.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle55.Text = "Запірно-пломбувальні пристрої";
+            this.lblTitle55.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle55);
             // 
-            // lblCaption58
+            // lblCaption56
             // 
-            this.lblCaption58.Location = new System.Drawing.Point(5, 577);
-            this.lblCaption58.Name = "lblCaption58";
-            this.lblCaption58.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption58.TabIndex = 55;
-            this.lblCaption58.Text = "Контрола імені станції інформації ЗПП";
-            this.lblCaption58.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption58);
+            this.lblCaption56.Location = new System.Drawing.Point(5, 577);
+            this.lblCaption56.Name = "lblCaption56";
+            this.lblCaption56.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption56.TabIndex = 53;
+            this.lblCaption56.Text = "Станція накладення ЗПП";
+            this.lblCaption56.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption56);
             // 
             // tbSealStationName
             // 
             this.tbSealStationName.Location = new System.Drawing.Point(205, 574);
             this.tbSealStationName.Name = "tbSealStationName";
             this.tbSealStationName.Size = new System.Drawing.Size(280, 20);
-            this.tbSealStationName.TabIndex = 56;
+            this.tbSealStationName.TabIndex = 54;
             this.tbSealStationName.Tag = "ID_SEAL_STATION_NAME";
             this.tbSealStationName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationName);
@@ -914,110 +884,110 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             this.btnSealStationBtn.Location = new System.Drawing.Point(488, 574);
             this.btnSealStationBtn.Name = "btnSealStationBtn";
             this.btnSealStationBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnSealStationBtn.TabIndex = 57;
+            this.btnSealStationBtn.TabIndex = 55;
             this.btnSealStationBtn.Tag = "ID_SEAL_STATION_BTN";
             this.btnSealStationBtn.Text = "...";
             this.btnSealStationBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnSealStationBtn);
             // 
-            // lblCaption61
+            // lblCaption59
             // 
-            this.lblCaption61.Location = new System.Drawing.Point(530, 577);
-            this.lblCaption61.Name = "lblCaption61";
-            this.lblCaption61.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption61.TabIndex = 58;
-            this.lblCaption61.Text = "Контрола ЄСР станція інформації ЗПП";
-            this.lblCaption61.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption61);
+            this.lblCaption59.Location = new System.Drawing.Point(530, 577);
+            this.lblCaption59.Name = "lblCaption59";
+            this.lblCaption59.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption59.TabIndex = 56;
+            this.lblCaption59.Text = "ЄСР станції накладення ЗПП";
+            this.lblCaption59.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption59);
             // 
             // tbSealStationEsr
             // 
             this.tbSealStationEsr.Location = new System.Drawing.Point(730, 574);
             this.tbSealStationEsr.Name = "tbSealStationEsr";
             this.tbSealStationEsr.Size = new System.Drawing.Size(310, 20);
-            this.tbSealStationEsr.TabIndex = 59;
+            this.tbSealStationEsr.TabIndex = 57;
             this.tbSealStationEsr.Tag = "ID_SEAL_STATION_ESR";
             this.tbSealStationEsr.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationEsr);
             // 
-            // lblCaption63
+            // lblCaption61
             // 
-            this.lblCaption63.Location = new System.Drawing.Point(5, 601);
-            this.lblCaption63.Name = "lblCaption63";
-            this.lblCaption63.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption63.TabIndex = 60;
-            this.lblCaption63.Text = "Власник ЗПП";
-            this.lblCaption63.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption63);
+            this.lblCaption61.Location = new System.Drawing.Point(5, 601);
+            this.lblCaption61.Name = "lblCaption61";
+            this.lblCaption61.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption61.TabIndex = 58;
+            this.lblCaption61.Text = "Власник ЗПП";
+            this.lblCaption61.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption61);
             // 
             // cbSealOwner
             // 
             this.cbSealOwner.Location = new System.Drawing.Point(205, 598);
             this.cbSealOwner.Name = "cbSealOwner";
             this.cbSealOwner.Size = new System.Drawing.Size(310, 20);
-            this.cbSealOwner.TabIndex = 61;
+            this.cbSealOwner.TabIndex = 59;
             this.cbSealOwner.Tag = "ID_SEAL_OWNER";
             this.cbSealOwner.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbSealOwner.FormattingEnabled = true;
             this.Controls.Add(this.cbSealOwner);
             // 
-            // lblCaption65
+            // lblCaption63
             // 
-            this.lblCaption65.Location = new System.Drawing.Point(530, 601);
-            this.lblCaption65.Name = "lblCaption65";
-            this.lblCaption65.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption65.TabIndex = 62;
-            this.lblCaption65.Text = "Ссилка на настоящую пломбу для форм загальний інформації";
-            this.lblCaption65.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption65);
+            this.lblCaption63.Location = new System.Drawing.Point(530, 601);
+            this.lblCaption63.Name = "lblCaption63";
+            this.lblCaption63.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption63.TabIndex = 60;
+            this.lblCaption63.Text = "Власник ЗПП у формі";
+            this.lblCaption63.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption63);
             // 
             // cbSealOwnerInForm
             // 
             this.cbSealOwnerInForm.Location = new System.Drawing.Point(730, 598);
             this.cbSealOwnerInForm.Name = "cbSealOwnerInForm";
             this.cbSealOwnerInForm.Size = new System.Drawing.Size(310, 20);
-            this.cbSealOwnerInForm.TabIndex = 63;
+            this.cbSealOwnerInForm.TabIndex = 61;
             this.cbSealOwnerInForm.Tag = "ID_SEAL_OWNER_IN_FORM";
             this.cbSealOwnerInForm.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbSealOwnerInForm.FormattingEnabled = true;
             this.Controls.Add(this.cbSealOwnerInForm);
             // 
-            // lblCaption67
+            // lblCaption65
             // 
-            this.lblCaption67.Location = new System.Drawing.Point(5, 625);
-            this.lblCaption67.Name = "lblCaption67";
-            this.lblCaption67.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption67.TabIndex = 64;
-            this.lblCaption67.Text = "Контрола код станції си СНД інформації ЗПП";
-            this.lblCaption67.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption67);
+            this.lblCaption65.Location = new System.Drawing.Point(5, 625);
+            this.lblCaption65.Name = "lblCaption65";
+            this.lblCaption65.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption65.TabIndex = 62;
+            this.lblCaption65.Text = "Код залізниці станції ЗПП";
+            this.lblCaption65.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption65);
             // 
             // tbSealStationRwsmgsCode
             // 
             this.tbSealStationRwsmgsCode.Location = new System.Drawing.Point(205, 622);
             this.tbSealStationRwsmgsCode.Name = "tbSealStationRwsmgsCode";
             this.tbSealStationRwsmgsCode.Size = new System.Drawing.Size(310, 20);
-            this.tbSealStationRwsmgsCode.TabIndex = 65;
+            this.tbSealStationRwsmgsCode.TabIndex = 63;
             this.tbSealStationRwsmgsCode.Tag = "ID_SEAL_STATION_RWSMGS_CODE";
             this.tbSealStationRwsmgsCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationRwsmgsCode);
             // 
-            // lblCaption69
+            // lblCaption67
             // 
-            this.lblCaption69.Location = new System.Drawing.Point(530, 625);
-            this.lblCaption69.Name = "lblCaption69";
-            this.lblCaption69.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption69.TabIndex = 66;
-            this.lblCaption69.Text = "Контрола найменування станції си СНД інформації ЗПП";
-            this.lblCaption69.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption69);
+            this.lblCaption67.Location = new System.Drawing.Point(530, 625);
+            this.lblCaption67.Name = "lblCaption67";
+            this.lblCaption67.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption67.TabIndex = 64;
+            this.lblCaption67.Text = "Залізниця станції ЗПП";
+            this.lblCaption67.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption67);
             // 
             // tbSealStationRwsmgsName
             // 
             this.tbSealStationRwsmgsName.Location = new System.Drawing.Point(730, 622);
             this.tbSealStationRwsmgsName.Name = "tbSealStationRwsmgsName";
             this.tbSealStationRwsmgsName.Size = new System.Drawing.Size(310, 20);
-            this.tbSealStationRwsmgsName.TabIndex = 67;
+            this.tbSealStationRwsmgsName.TabIndex = 65;
             this.tbSealStationRwsmgsName.Tag = "ID_SEAL_STATION_RWSMGS_NAME";
             this.tbSealStationRwsmgsName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationRwsmgsName);
@@ -1027,9 +997,9 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             this.chkRepeatSeal.Location = new System.Drawing.Point(205, 646);
             this.chkRepeatSeal.Name = "chkRepeatSeal";
             this.chkRepeatSeal.Size = new System.Drawing.Size(310, 20);
-            this.chkRepeatSeal.TabIndex = 68;
+            this.chkRepeatSeal.TabIndex = 66;
             this.chkRepeatSeal.Tag = "ID_REPEAT_SEAL";
-            this.chkRepeatSeal.Text = "Контрола повторно наложенной пломби";
+            this.chkRepeatSeal.Text = "Повторно накладена пломба";
             this.chkRepeatSeal.UseVisualStyleBackColor = true;
             this.Controls.Add(this.chkRepeatSeal);
             // 
@@ -1038,81 +1008,81 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             this.tblSeals.Location = new System.Drawing.Point(5, 670);
             this.tblSeals.Name = "tblSeals";
             this.tblSeals.Size = new System.Drawing.Size(1040, 110);
-            this.tblSeals.TabIndex = 69;
+            this.tblSeals.TabIndex = 67;
             this.tblSeals.Tag = "ID_SEALS";
             this.tblSeals.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblSeals);
             // 
-            // lblCaption73
+            // lblCaption71
             // 
-            this.lblCaption73.Location = new System.Drawing.Point(5, 789);
-            this.lblCaption73.Name = "lblCaption73";
-            this.lblCaption73.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption73.TabIndex = 70;
-            this.lblCaption73.Text = "Навантажувач";
-            this.lblCaption73.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption73);
+            this.lblCaption71.Location = new System.Drawing.Point(5, 789);
+            this.lblCaption71.Name = "lblCaption71";
+            this.lblCaption71.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption71.TabIndex = 68;
+            this.lblCaption71.Text = "Ким завантажено";
+            this.lblCaption71.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption71);
             // 
             // cbLoader
             // 
             this.cbLoader.Location = new System.Drawing.Point(205, 786);
             this.cbLoader.Name = "cbLoader";
             this.cbLoader.Size = new System.Drawing.Size(310, 20);
-            this.cbLoader.TabIndex = 71;
+            this.cbLoader.TabIndex = 69;
             this.cbLoader.Tag = "ID_LOADER";
             this.cbLoader.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbLoader.FormattingEnabled = true;
             this.Controls.Add(this.cbLoader);
             // 
-            // lblTitle75
+            // lblTitle73
             // 
-            this.lblTitle75.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle75.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle75.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle75.ForeColor = System.Drawing.Color.White;
-            this.lblTitle75.Location = new System.Drawing.Point(0, 816);
-            this.lblTitle75.Name = "lblTitle75";
-            this.lblTitle75.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle75.Text = "Вантажі за секціями";
-            this.lblTitle75.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle75);
+            this.lblTitle73.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle73.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle73.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle73.ForeColor = System.Drawing.Color.White;
+            this.lblTitle73.Location = new System.Drawing.Point(0, 816);
+            this.lblTitle73.Name = "lblTitle73";
+            this.lblTitle73.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle73.Text = "Вантажі за секціями";
+            this.lblTitle73.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle73);
             // 
-            // lblCaption76
+            // lblCaption74
             // 
-            this.lblCaption76.Location = new System.Drawing.Point(5, 843);
-            this.lblCaption76.Name = "lblCaption76";
-            this.lblCaption76.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption76.TabIndex = 72;
-            this.lblCaption76.Text = "Разом cnt місця";
-            this.lblCaption76.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption76);
+            this.lblCaption74.Location = new System.Drawing.Point(5, 843);
+            this.lblCaption74.Name = "lblCaption74";
+            this.lblCaption74.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption74.TabIndex = 70;
+            this.lblCaption74.Text = "Разом cnt місця";
+            this.lblCaption74.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption74);
             // 
             // tbTotalCntPlaces
             // 
             this.tbTotalCntPlaces.Location = new System.Drawing.Point(205, 840);
             this.tbTotalCntPlaces.Name = "tbTotalCntPlaces";
             this.tbTotalCntPlaces.Size = new System.Drawing.Size(310, 20);
-            this.tbTotalCntPlaces.TabIndex = 73;
+            this.tbTotalCntPlaces.TabIndex = 71;
             this.tbTotalCntPlaces.Tag = "ID_TOTAL_CNT_PLACES";
             this.tbTotalCntPlaces.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbTotalCntPlaces);
             // 
-            // lblCaption78
+            // lblCaption76
             // 
-            this.lblCaption78.Location = new System.Drawing.Point(530, 843);
-            this.lblCaption78.Name = "lblCaption78";
-            this.lblCaption78.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption78.TabIndex = 74;
-            this.lblCaption78.Text = "Разом вага";
-            this.lblCaption78.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption78);
+            this.lblCaption76.Location = new System.Drawing.Point(530, 843);
+            this.lblCaption76.Name = "lblCaption76";
+            this.lblCaption76.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption76.TabIndex = 72;
+            this.lblCaption76.Text = "Разом вага";
+            this.lblCaption76.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption76);
             // 
             // tbTotalWeight
             // 
             this.tbTotalWeight.Location = new System.Drawing.Point(730, 840);
             this.tbTotalWeight.Name = "tbTotalWeight";
             this.tbTotalWeight.Size = new System.Drawing.Size(310, 20);
-            this.tbTotalWeight.TabIndex = 75;
+            this.tbTotalWeight.TabIndex = 73;
             this.tbTotalWeight.Tag = "ID_TOTAL_WEIGHT";
             this.tbTotalWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbTotalWeight);
@@ -1122,554 +1092,518 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             this.tblSectionalCargos.Location = new System.Drawing.Point(5, 864);
             this.tblSectionalCargos.Name = "tblSectionalCargos";
             this.tblSectionalCargos.Size = new System.Drawing.Size(1040, 110);
-            this.tblSectionalCargos.TabIndex = 76;
+            this.tblSectionalCargos.TabIndex = 74;
             this.tblSectionalCargos.Tag = "ID_SECTIONAL_CARGOS";
             this.tblSectionalCargos.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblSectionalCargos);
             // 
-            // lblTitle81
+            // lblTitle79
             // 
-            this.lblTitle81.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle81.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle81.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle81.ForeColor = System.Drawing.Color.White;
-            this.lblTitle81.Location = new System.Drawing.Point(0, 986);
-            this.lblTitle81.Name = "lblTitle81";
-            this.lblTitle81.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle81.Text = "Відомості про металобрухт";
-            this.lblTitle81.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle81);
+            this.lblTitle79.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle79.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle79.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle79.ForeColor = System.Drawing.Color.White;
+            this.lblTitle79.Location = new System.Drawing.Point(0, 986);
+            this.lblTitle79.Name = "lblTitle79";
+            this.lblTitle79.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle79.Text = "Відомості про металобрухт";
+            this.lblTitle79.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle79);
             // 
-            // lblCaption82
+            // lblCaption80
             // 
-            this.lblCaption82.Location = new System.Drawing.Point(5, 1013);
-            this.lblCaption82.Name = "lblCaption82";
-            this.lblCaption82.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption82.TabIndex = 77;
-            this.lblCaption82.Text = "Method";
-            this.lblCaption82.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption82);
+            this.lblCaption80.Location = new System.Drawing.Point(5, 1013);
+            this.lblCaption80.Name = "lblCaption80";
+            this.lblCaption80.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption80.TabIndex = 75;
+            this.lblCaption80.Text = "Method";
+            this.lblCaption80.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption80);
             // 
             // cbMethod
             // 
             this.cbMethod.Location = new System.Drawing.Point(205, 1010);
             this.cbMethod.Name = "cbMethod";
             this.cbMethod.Size = new System.Drawing.Size(310, 20);
-            this.cbMethod.TabIndex = 78;
+            this.cbMethod.TabIndex = 76;
             this.cbMethod.Tag = "ID_METHOD";
             this.cbMethod.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbMethod.FormattingEnabled = true;
             this.Controls.Add(this.cbMethod);
             // 
-            // lblCaption84
+            // btnCargoBulkinessEdit
             // 
-            this.lblCaption84.Location = new System.Drawing.Point(530, 1013);
-            this.lblCaption84.Name = "lblCaption84";
-            this.lblCaption84.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption84.TabIndex = 79;
-            this.lblCaption84.Text = "Вантаж негабаритність редагування";
-            this.lblCaption84.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption84);
+            this.btnCargoBulkinessEdit.Location = new System.Drawing.Point(730, 1010);
+            this.btnCargoBulkinessEdit.Name = "btnCargoBulkinessEdit";
+            this.btnCargoBulkinessEdit.Size = new System.Drawing.Size(220, 22);
+            this.btnCargoBulkinessEdit.TabIndex = 77;
+            this.btnCargoBulkinessEdit.Tag = "ID_CARGO_BULKINESS_EDIT";
+            this.btnCargoBulkinessEdit.Text = "Вантаж негабаритність редагування";
+            this.btnCargoBulkinessEdit.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnCargoBulkinessEdit);
             // 
-            // tbCargoBulkinessEdit
+            // lblCaption83
             // 
-            this.tbCargoBulkinessEdit.Location = new System.Drawing.Point(730, 1010);
-            this.tbCargoBulkinessEdit.Name = "tbCargoBulkinessEdit";
-            this.tbCargoBulkinessEdit.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoBulkinessEdit.TabIndex = 80;
-            this.tbCargoBulkinessEdit.Tag = "ID_CARGO_BULKINESS_EDIT";
-            this.tbCargoBulkinessEdit.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoBulkinessEdit);
-            // 
-            // lblCaption86
-            // 
-            this.lblCaption86.Location = new System.Drawing.Point(5, 1037);
-            this.lblCaption86.Name = "lblCaption86";
-            this.lblCaption86.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption86.TabIndex = 81;
-            this.lblCaption86.Text = "Місце вага нетто";
-            this.lblCaption86.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption86);
+            this.lblCaption83.Location = new System.Drawing.Point(5, 1037);
+            this.lblCaption83.Name = "lblCaption83";
+            this.lblCaption83.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption83.TabIndex = 78;
+            this.lblCaption83.Text = "Місце вага нетто";
+            this.lblCaption83.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption83);
             // 
             // tbPlaceWeightNetto
             // 
             this.tbPlaceWeightNetto.Location = new System.Drawing.Point(205, 1034);
             this.tbPlaceWeightNetto.Name = "tbPlaceWeightNetto";
             this.tbPlaceWeightNetto.Size = new System.Drawing.Size(310, 20);
-            this.tbPlaceWeightNetto.TabIndex = 82;
+            this.tbPlaceWeightNetto.TabIndex = 79;
             this.tbPlaceWeightNetto.Tag = "ID_PLACE_WEIGHT_NETTO";
             this.tbPlaceWeightNetto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbPlaceWeightNetto);
             // 
-            // lblCaption88
+            // lblCaption85
             // 
-            this.lblCaption88.Location = new System.Drawing.Point(530, 1037);
-            this.lblCaption88.Name = "lblCaption88";
-            this.lblCaption88.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption88.TabIndex = 83;
-            this.lblCaption88.Text = "Негабаритність вантажу";
-            this.lblCaption88.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption88);
+            this.lblCaption85.Location = new System.Drawing.Point(530, 1037);
+            this.lblCaption85.Name = "lblCaption85";
+            this.lblCaption85.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption85.TabIndex = 80;
+            this.lblCaption85.Text = "Негабаритність вантажу";
+            this.lblCaption85.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption85);
             // 
             // tbCargoSizeOverage
             // 
             this.tbCargoSizeOverage.Location = new System.Drawing.Point(730, 1034);
             this.tbCargoSizeOverage.Name = "tbCargoSizeOverage";
             this.tbCargoSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoSizeOverage.TabIndex = 84;
+            this.tbCargoSizeOverage.TabIndex = 81;
             this.tbCargoSizeOverage.Tag = "ID_CARGO_SIZE_OVERAGE";
             this.tbCargoSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoSizeOverage);
             // 
-            // lblCaption90
+            // btnFioCargoSelect
             // 
-            this.lblCaption90.Location = new System.Drawing.Point(5, 1061);
-            this.lblCaption90.Name = "lblCaption90";
-            this.lblCaption90.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption90.TabIndex = 85;
-            this.lblCaption90.Text = "ПІБ вантаж вибрати";
-            this.lblCaption90.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption90);
+            this.btnFioCargoSelect.Location = new System.Drawing.Point(205, 1058);
+            this.btnFioCargoSelect.Name = "btnFioCargoSelect";
+            this.btnFioCargoSelect.Size = new System.Drawing.Size(220, 22);
+            this.btnFioCargoSelect.TabIndex = 82;
+            this.btnFioCargoSelect.Tag = "ID_FIO_CARGO_SELECT";
+            this.btnFioCargoSelect.Text = "ПІБ вантаж вибрати";
+            this.btnFioCargoSelect.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnFioCargoSelect);
             // 
-            // tbFioCargoSelect
+            // btnFioCargoAdd
             // 
-            this.tbFioCargoSelect.Location = new System.Drawing.Point(205, 1058);
-            this.tbFioCargoSelect.Name = "tbFioCargoSelect";
-            this.tbFioCargoSelect.Size = new System.Drawing.Size(310, 20);
-            this.tbFioCargoSelect.TabIndex = 86;
-            this.tbFioCargoSelect.Tag = "ID_FIO_CARGO_SELECT";
-            this.tbFioCargoSelect.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbFioCargoSelect);
+            this.btnFioCargoAdd.Location = new System.Drawing.Point(730, 1058);
+            this.btnFioCargoAdd.Name = "btnFioCargoAdd";
+            this.btnFioCargoAdd.Size = new System.Drawing.Size(220, 22);
+            this.btnFioCargoAdd.TabIndex = 83;
+            this.btnFioCargoAdd.Tag = "ID_FIO_CARGO_ADD";
+            this.btnFioCargoAdd.Text = "ПІБ вантаж додати";
+            this.btnFioCargoAdd.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnFioCargoAdd);
             // 
-            // lblCaption92
+            // lblCaption89
             // 
-            this.lblCaption92.Location = new System.Drawing.Point(530, 1061);
-            this.lblCaption92.Name = "lblCaption92";
-            this.lblCaption92.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption92.TabIndex = 87;
-            this.lblCaption92.Text = "ПІБ вантаж додати";
-            this.lblCaption92.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption92);
-            // 
-            // tbFioCargoAdd
-            // 
-            this.tbFioCargoAdd.Location = new System.Drawing.Point(730, 1058);
-            this.tbFioCargoAdd.Name = "tbFioCargoAdd";
-            this.tbFioCargoAdd.Size = new System.Drawing.Size(310, 20);
-            this.tbFioCargoAdd.TabIndex = 88;
-            this.tbFioCargoAdd.Tag = "ID_FIO_CARGO_ADD";
-            this.tbFioCargoAdd.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbFioCargoAdd);
-            // 
-            // lblCaption94
-            // 
-            this.lblCaption94.Location = new System.Drawing.Point(5, 1085);
-            this.lblCaption94.Name = "lblCaption94";
-            this.lblCaption94.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption94.TabIndex = 89;
-            this.lblCaption94.Text = "Відповідальний навантажувач ПІБ";
-            this.lblCaption94.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption94);
+            this.lblCaption89.Location = new System.Drawing.Point(5, 1085);
+            this.lblCaption89.Name = "lblCaption89";
+            this.lblCaption89.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption89.TabIndex = 84;
+            this.lblCaption89.Text = "Відповідальний навантажувач ПІБ";
+            this.lblCaption89.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption89);
             // 
             // tbResponsibleLoaderFio
             // 
             this.tbResponsibleLoaderFio.Location = new System.Drawing.Point(205, 1082);
             this.tbResponsibleLoaderFio.Name = "tbResponsibleLoaderFio";
             this.tbResponsibleLoaderFio.Size = new System.Drawing.Size(310, 20);
-            this.tbResponsibleLoaderFio.TabIndex = 90;
+            this.tbResponsibleLoaderFio.TabIndex = 85;
             this.tbResponsibleLoaderFio.Tag = "ID_RESPONSIBLE_LOADER_FIO";
             this.tbResponsibleLoaderFio.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbResponsibleLoaderFio);
             // 
-            // lblCaption96
+            // lblCaption91
             // 
-            this.lblCaption96.Location = new System.Drawing.Point(530, 1085);
-            this.lblCaption96.Name = "lblCaption96";
-            this.lblCaption96.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption96.TabIndex = 91;
-            this.lblCaption96.Text = "Відповідальний навантажувач посада";
-            this.lblCaption96.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption96);
+            this.lblCaption91.Location = new System.Drawing.Point(530, 1085);
+            this.lblCaption91.Name = "lblCaption91";
+            this.lblCaption91.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption91.TabIndex = 86;
+            this.lblCaption91.Text = "Відповідальний навантажувач посада";
+            this.lblCaption91.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption91);
             // 
             // tbResponsibleLoaderPosition
             // 
             this.tbResponsibleLoaderPosition.Location = new System.Drawing.Point(730, 1082);
             this.tbResponsibleLoaderPosition.Name = "tbResponsibleLoaderPosition";
             this.tbResponsibleLoaderPosition.Size = new System.Drawing.Size(310, 20);
-            this.tbResponsibleLoaderPosition.TabIndex = 92;
+            this.tbResponsibleLoaderPosition.TabIndex = 87;
             this.tbResponsibleLoaderPosition.Tag = "ID_RESPONSIBLE_LOADER_POSITION";
             this.tbResponsibleLoaderPosition.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbResponsibleLoaderPosition);
             // 
-            // lblCaption98
+            // lblCaption93
             // 
-            this.lblCaption98.Location = new System.Drawing.Point(5, 1109);
-            this.lblCaption98.Name = "lblCaption98";
-            this.lblCaption98.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption98.TabIndex = 93;
-            this.lblCaption98.Text = "Вантаж кріплення розділ";
-            this.lblCaption98.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption98);
+            this.lblCaption93.Location = new System.Drawing.Point(5, 1109);
+            this.lblCaption93.Name = "lblCaption93";
+            this.lblCaption93.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption93.TabIndex = 88;
+            this.lblCaption93.Text = "Розділ правил кріплення";
+            this.lblCaption93.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption93);
             // 
             // tbCargoMountChapter
             // 
             this.tbCargoMountChapter.Location = new System.Drawing.Point(205, 1106);
             this.tbCargoMountChapter.Name = "tbCargoMountChapter";
             this.tbCargoMountChapter.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMountChapter.TabIndex = 94;
+            this.tbCargoMountChapter.TabIndex = 89;
             this.tbCargoMountChapter.Tag = "ID_CARGO_MOUNT_CHAPTER";
             this.tbCargoMountChapter.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMountChapter);
             // 
-            // lblCaption100
+            // lblCaption95
             // 
-            this.lblCaption100.Location = new System.Drawing.Point(530, 1109);
-            this.lblCaption100.Name = "lblCaption100";
-            this.lblCaption100.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption100.TabIndex = 95;
-            this.lblCaption100.Text = "Вантаж кріплення пункт";
-            this.lblCaption100.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption100);
+            this.lblCaption95.Location = new System.Drawing.Point(530, 1109);
+            this.lblCaption95.Name = "lblCaption95";
+            this.lblCaption95.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption95.TabIndex = 90;
+            this.lblCaption95.Text = "Пункт правил кріплення";
+            this.lblCaption95.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption95);
             // 
             // tbCargoMountPara
             // 
             this.tbCargoMountPara.Location = new System.Drawing.Point(730, 1106);
             this.tbCargoMountPara.Name = "tbCargoMountPara";
             this.tbCargoMountPara.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMountPara.TabIndex = 96;
+            this.tbCargoMountPara.TabIndex = 91;
             this.tbCargoMountPara.Tag = "ID_CARGO_MOUNT_PARA";
             this.tbCargoMountPara.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMountPara);
             // 
-            // lblCaption102
+            // lblCaption97
             // 
-            this.lblCaption102.Location = new System.Drawing.Point(5, 1133);
-            this.lblCaption102.Name = "lblCaption102";
-            this.lblCaption102.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption102.TabIndex = 97;
-            this.lblCaption102.Text = "ЗВВТ";
-            this.lblCaption102.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption102);
+            this.lblCaption97.Location = new System.Drawing.Point(5, 1133);
+            this.lblCaption97.Name = "lblCaption97";
+            this.lblCaption97.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption97.TabIndex = 92;
+            this.lblCaption97.Text = "ЗВВТ";
+            this.lblCaption97.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption97);
             // 
             // tbZvvt
             // 
             this.tbZvvt.Location = new System.Drawing.Point(205, 1130);
             this.tbZvvt.Name = "tbZvvt";
             this.tbZvvt.Size = new System.Drawing.Size(310, 20);
-            this.tbZvvt.TabIndex = 98;
+            this.tbZvvt.TabIndex = 93;
             this.tbZvvt.Tag = "ID_ZVVT";
             this.tbZvvt.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbZvvt);
             // 
-            // lblCaption104
+            // lblCaption99
             // 
-            this.lblCaption104.Location = new System.Drawing.Point(530, 1133);
-            this.lblCaption104.Name = "lblCaption104";
-            this.lblCaption104.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption104.TabIndex = 99;
-            this.lblCaption104.Text = "No id in tag";
-            this.lblCaption104.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption104);
+            this.lblCaption99.Location = new System.Drawing.Point(530, 1133);
+            this.lblCaption99.Name = "lblCaption99";
+            this.lblCaption99.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption99.TabIndex = 94;
+            this.lblCaption99.Text = "No id in tag";
+            this.lblCaption99.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption99);
             // 
             // tbNoInTag
             // 
             this.tbNoInTag.Location = new System.Drawing.Point(730, 1130);
             this.tbNoInTag.Name = "tbNoInTag";
             this.tbNoInTag.Size = new System.Drawing.Size(310, 20);
-            this.tbNoInTag.TabIndex = 100;
+            this.tbNoInTag.TabIndex = 95;
             this.tbNoInTag.Tag = "No ID in Tag";
             this.tbNoInTag.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbNoInTag);
             // 
-            // lblTitle106
+            // lblTitle101
             // 
-            this.lblTitle106.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle106.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle106.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle106.ForeColor = System.Drawing.Color.White;
-            this.lblTitle106.Location = new System.Drawing.Point(0, 1160);
-            this.lblTitle106.Name = "lblTitle106";
-            this.lblTitle106.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle106.Text = "Розширені відомості";
-            this.lblTitle106.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle106);
+            this.lblTitle101.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle101.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle101.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle101.ForeColor = System.Drawing.Color.White;
+            this.lblTitle101.Location = new System.Drawing.Point(0, 1160);
+            this.lblTitle101.Name = "lblTitle101";
+            this.lblTitle101.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle101.Text = "Розширені відомості";
+            this.lblTitle101.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle101);
             // 
-            // lblCaption107
+            // lblCaption102
             // 
-            this.lblCaption107.Location = new System.Drawing.Point(5, 1187);
-            this.lblCaption107.Name = "lblCaption107";
-            this.lblCaption107.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption107.TabIndex = 101;
-            this.lblCaption107.Text = "Доручення дата";
-            this.lblCaption107.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption107);
+            this.lblCaption102.Location = new System.Drawing.Point(5, 1187);
+            this.lblCaption102.Name = "lblCaption102";
+            this.lblCaption102.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption102.TabIndex = 96;
+            this.lblCaption102.Text = "Доручення дата";
+            this.lblCaption102.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption102);
             // 
             // dtpWarrantDate
             // 
             this.dtpWarrantDate.Location = new System.Drawing.Point(205, 1184);
             this.dtpWarrantDate.Name = "dtpWarrantDate";
             this.dtpWarrantDate.Size = new System.Drawing.Size(310, 20);
-            this.dtpWarrantDate.TabIndex = 102;
+            this.dtpWarrantDate.TabIndex = 97;
             this.dtpWarrantDate.Tag = "ID_WARRANT_DATE";
             this.dtpWarrantDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpWarrantDate.ShowCheckBox = true;
             this.Controls.Add(this.dtpWarrantDate);
             // 
-            // lblCaption109
+            // lblCaption104
             // 
-            this.lblCaption109.Location = new System.Drawing.Point(530, 1187);
-            this.lblCaption109.Name = "lblCaption109";
-            this.lblCaption109.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption109.TabIndex = 103;
-            this.lblCaption109.Text = "Доручення номер";
-            this.lblCaption109.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption109);
+            this.lblCaption104.Location = new System.Drawing.Point(530, 1187);
+            this.lblCaption104.Name = "lblCaption104";
+            this.lblCaption104.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption104.TabIndex = 98;
+            this.lblCaption104.Text = "Доручення номер";
+            this.lblCaption104.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption104);
             // 
             // tbWarrantNum
             // 
             this.tbWarrantNum.Location = new System.Drawing.Point(730, 1184);
             this.tbWarrantNum.Name = "tbWarrantNum";
             this.tbWarrantNum.Size = new System.Drawing.Size(310, 20);
-            this.tbWarrantNum.TabIndex = 104;
+            this.tbWarrantNum.TabIndex = 99;
             this.tbWarrantNum.Tag = "ID_WARRANT_NUM";
             this.tbWarrantNum.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWarrantNum);
             // 
-            // lblCaption111
+            // lblCaption106
             // 
-            this.lblCaption111.Location = new System.Drawing.Point(5, 1211);
-            this.lblCaption111.Name = "lblCaption111";
-            this.lblCaption111.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption111.TabIndex = 105;
-            this.lblCaption111.Text = "Заява";
-            this.lblCaption111.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption111);
+            this.lblCaption106.Location = new System.Drawing.Point(5, 1211);
+            this.lblCaption106.Name = "lblCaption106";
+            this.lblCaption106.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption106.TabIndex = 100;
+            this.lblCaption106.Text = "Заява";
+            this.lblCaption106.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption106);
             // 
             // tbStatement
             // 
             this.tbStatement.Location = new System.Drawing.Point(205, 1208);
             this.tbStatement.Name = "tbStatement";
             this.tbStatement.Size = new System.Drawing.Size(310, 20);
-            this.tbStatement.TabIndex = 106;
+            this.tbStatement.TabIndex = 101;
             this.tbStatement.Tag = "ID_STATEMENT";
             this.tbStatement.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbStatement);
             // 
-            // lblCaption113
+            // lblCaption108
             // 
-            this.lblCaption113.Location = new System.Drawing.Point(530, 1211);
-            this.lblCaption113.Name = "lblCaption113";
-            this.lblCaption113.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption113.TabIndex = 107;
-            this.lblCaption113.Text = "Відправник відмітки";
-            this.lblCaption113.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption113);
+            this.lblCaption108.Location = new System.Drawing.Point(530, 1211);
+            this.lblCaption108.Name = "lblCaption108";
+            this.lblCaption108.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption108.TabIndex = 102;
+            this.lblCaption108.Text = "Відправник відмітки";
+            this.lblCaption108.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption108);
             // 
             // tbSenderMarks
             // 
             this.tbSenderMarks.Location = new System.Drawing.Point(730, 1208);
             this.tbSenderMarks.Name = "tbSenderMarks";
             this.tbSenderMarks.Size = new System.Drawing.Size(310, 20);
-            this.tbSenderMarks.TabIndex = 108;
+            this.tbSenderMarks.TabIndex = 103;
             this.tbSenderMarks.Tag = "ID_SENDER_MARKS";
             this.tbSenderMarks.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSenderMarks);
             // 
-            // lblCaption115
+            // lblCaption110
             // 
-            this.lblCaption115.Location = new System.Drawing.Point(5, 1235);
-            this.lblCaption115.Name = "lblCaption115";
-            this.lblCaption115.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption115.TabIndex = 109;
-            this.lblCaption115.Text = "Залізниця додатковий примітки";
-            this.lblCaption115.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption115);
+            this.lblCaption110.Location = new System.Drawing.Point(5, 1235);
+            this.lblCaption110.Name = "lblCaption110";
+            this.lblCaption110.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption110.TabIndex = 104;
+            this.lblCaption110.Text = "Залізниця додатковий примітки";
+            this.lblCaption110.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption110);
             // 
             // tbRailwayOptionalNotes
             // 
             this.tbRailwayOptionalNotes.Location = new System.Drawing.Point(205, 1232);
             this.tbRailwayOptionalNotes.Name = "tbRailwayOptionalNotes";
             this.tbRailwayOptionalNotes.Size = new System.Drawing.Size(310, 20);
-            this.tbRailwayOptionalNotes.TabIndex = 110;
+            this.tbRailwayOptionalNotes.TabIndex = 105;
             this.tbRailwayOptionalNotes.Tag = "ID_RAILWAY_OPTIONAL_NOTES";
             this.tbRailwayOptionalNotes.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRailwayOptionalNotes);
             // 
-            // lblCaption117
+            // lblCaption112
             // 
-            this.lblCaption117.Location = new System.Drawing.Point(530, 1235);
-            this.lblCaption117.Name = "lblCaption117";
-            this.lblCaption117.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption117.TabIndex = 111;
-            this.lblCaption117.Text = "ЦІМ примітки для одержувач";
-            this.lblCaption117.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption117);
+            this.lblCaption112.Location = new System.Drawing.Point(530, 1235);
+            this.lblCaption112.Name = "lblCaption112";
+            this.lblCaption112.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption112.TabIndex = 106;
+            this.lblCaption112.Text = "ЦІМ примітки для одержувач";
+            this.lblCaption112.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption112);
             // 
             // tbCimNotesForReceiver
             // 
             this.tbCimNotesForReceiver.Location = new System.Drawing.Point(730, 1232);
             this.tbCimNotesForReceiver.Name = "tbCimNotesForReceiver";
             this.tbCimNotesForReceiver.Size = new System.Drawing.Size(310, 20);
-            this.tbCimNotesForReceiver.TabIndex = 112;
+            this.tbCimNotesForReceiver.TabIndex = 107;
             this.tbCimNotesForReceiver.Tag = "ID_CIM_NOTES_FOR_RECEIVER";
             this.tbCimNotesForReceiver.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimNotesForReceiver);
             // 
-            // lblTitle119
+            // lblTitle114
             // 
-            this.lblTitle119.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle119.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle119.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle119.ForeColor = System.Drawing.Color.White;
-            this.lblTitle119.Location = new System.Drawing.Point(0, 1262);
-            this.lblTitle119.Name = "lblTitle119";
-            this.lblTitle119.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle119.Text = "Знаки, марки та номери";
-            this.lblTitle119.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle119);
+            this.lblTitle114.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle114.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle114.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle114.ForeColor = System.Drawing.Color.White;
+            this.lblTitle114.Location = new System.Drawing.Point(0, 1262);
+            this.lblTitle114.Name = "lblTitle114";
+            this.lblTitle114.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle114.Text = "Знаки, марки та номери";
+            this.lblTitle114.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle114);
             // 
-            // lblCaption120
+            // lblCaption115
             // 
-            this.lblCaption120.Location = new System.Drawing.Point(5, 1289);
-            this.lblCaption120.Name = "lblCaption120";
-            this.lblCaption120.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption120.TabIndex = 113;
-            this.lblCaption120.Text = "Вантаж знаки";
-            this.lblCaption120.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption120);
+            this.lblCaption115.Location = new System.Drawing.Point(5, 1289);
+            this.lblCaption115.Name = "lblCaption115";
+            this.lblCaption115.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption115.TabIndex = 108;
+            this.lblCaption115.Text = "Знаки";
+            this.lblCaption115.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption115);
             // 
             // tbCargoSigns
             // 
             this.tbCargoSigns.Location = new System.Drawing.Point(205, 1286);
             this.tbCargoSigns.Name = "tbCargoSigns";
             this.tbCargoSigns.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoSigns.TabIndex = 114;
+            this.tbCargoSigns.TabIndex = 109;
             this.tbCargoSigns.Tag = "ID_CARGO_SIGNS";
             this.tbCargoSigns.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoSigns);
             // 
-            // lblCaption122
+            // lblCaption117
             // 
-            this.lblCaption122.Location = new System.Drawing.Point(530, 1289);
-            this.lblCaption122.Name = "lblCaption122";
-            this.lblCaption122.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption122.TabIndex = 115;
-            this.lblCaption122.Text = "Вантаж відмітки";
-            this.lblCaption122.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption122);
+            this.lblCaption117.Location = new System.Drawing.Point(530, 1289);
+            this.lblCaption117.Name = "lblCaption117";
+            this.lblCaption117.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption117.TabIndex = 110;
+            this.lblCaption117.Text = "Марки";
+            this.lblCaption117.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption117);
             // 
             // tbCargoMarks
             // 
             this.tbCargoMarks.Location = new System.Drawing.Point(730, 1286);
             this.tbCargoMarks.Name = "tbCargoMarks";
             this.tbCargoMarks.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMarks.TabIndex = 116;
+            this.tbCargoMarks.TabIndex = 111;
             this.tbCargoMarks.Tag = "ID_CARGO_MARKS";
             this.tbCargoMarks.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMarks);
             // 
-            // lblCaption124
+            // lblCaption119
             // 
-            this.lblCaption124.Location = new System.Drawing.Point(5, 1313);
-            this.lblCaption124.Name = "lblCaption124";
-            this.lblCaption124.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption124.TabIndex = 117;
-            this.lblCaption124.Text = "Вантаж номери";
-            this.lblCaption124.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption124);
+            this.lblCaption119.Location = new System.Drawing.Point(5, 1313);
+            this.lblCaption119.Name = "lblCaption119";
+            this.lblCaption119.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption119.TabIndex = 112;
+            this.lblCaption119.Text = "Номери";
+            this.lblCaption119.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption119);
             // 
             // tbCargoNumbers
             // 
             this.tbCargoNumbers.Location = new System.Drawing.Point(205, 1310);
             this.tbCargoNumbers.Name = "tbCargoNumbers";
             this.tbCargoNumbers.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoNumbers.TabIndex = 118;
+            this.tbCargoNumbers.TabIndex = 113;
             this.tbCargoNumbers.Tag = "ID_CARGO_NUMBERS";
             this.tbCargoNumbers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoNumbers);
             // 
-            // lblCaption126
+            // lblCaption121
             // 
-            this.lblCaption126.Location = new System.Drawing.Point(530, 1313);
-            this.lblCaption126.Name = "lblCaption126";
-            this.lblCaption126.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption126.TabIndex = 119;
-            this.lblCaption126.Text = "Вантаж відомості";
-            this.lblCaption126.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption126);
+            this.lblCaption121.Location = new System.Drawing.Point(530, 1313);
+            this.lblCaption121.Name = "lblCaption121";
+            this.lblCaption121.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption121.TabIndex = 114;
+            this.lblCaption121.Text = "Вантаж відомості";
+            this.lblCaption121.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption121);
             // 
             // tbCargoInfo
             // 
             this.tbCargoInfo.Location = new System.Drawing.Point(730, 1310);
             this.tbCargoInfo.Name = "tbCargoInfo";
             this.tbCargoInfo.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInfo.TabIndex = 120;
+            this.tbCargoInfo.TabIndex = 115;
             this.tbCargoInfo.Tag = "ID_CARGO_INFO";
             this.tbCargoInfo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoInfo);
             // 
-            // lblTitle128
+            // lblTitle123
             // 
-            this.lblTitle128.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle128.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle128.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle128.ForeColor = System.Drawing.Color.White;
-            this.lblTitle128.Location = new System.Drawing.Point(0, 1340);
-            this.lblTitle128.Name = "lblTitle128";
-            this.lblTitle128.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle128.Text = "Супровідні документи";
-            this.lblTitle128.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle128);
+            this.lblTitle123.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle123.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle123.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle123.ForeColor = System.Drawing.Color.White;
+            this.lblTitle123.Location = new System.Drawing.Point(0, 1340);
+            this.lblTitle123.Name = "lblTitle123";
+            this.lblTitle123.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle123.Text = "Супровідні документи";
+            this.lblTitle123.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle123);
             // 
-            // lblCaption129
+            // btnCoverNew
             // 
-            this.lblCaption129.Location = new System.Drawing.Point(5, 1367);
-            this.lblCaption129.Name = "lblCaption129";
-            this.lblCaption129.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption129.TabIndex = 121;
-            this.lblCaption129.Text = "Супровідний документ новий";
-            this.lblCaption129.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption129);
-            // 
-            // tbCoverNew
-            // 
-            this.tbCoverNew.Location = new System.Drawing.Point(205, 1364);
-            this.tbCoverNew.Name = "tbCoverNew";
-            this.tbCoverNew.Size = new System.Drawing.Size(310, 20);
-            this.tbCoverNew.TabIndex = 122;
-            this.tbCoverNew.Tag = "ID_COVER_NEW";
-            this.tbCoverNew.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCoverNew);
+            this.btnCoverNew.Location = new System.Drawing.Point(205, 1364);
+            this.btnCoverNew.Name = "btnCoverNew";
+            this.btnCoverNew.Size = new System.Drawing.Size(220, 22);
+            this.btnCoverNew.TabIndex = 116;
+            this.btnCoverNew.Tag = "ID_COVER_NEW";
+            this.btnCoverNew.Text = "Супровідний документ новий";
+            this.btnCoverNew.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnCoverNew);
             // 
             // tblSenderdocControl
             // 
             this.tblSenderdocControl.Location = new System.Drawing.Point(5, 1388);
             this.tblSenderdocControl.Name = "tblSenderdocControl";
             this.tblSenderdocControl.Size = new System.Drawing.Size(1040, 110);
-            this.tblSenderdocControl.TabIndex = 123;
+            this.tblSenderdocControl.TabIndex = 117;
             this.tblSenderdocControl.Tag = "ID_SENDERDOC_CONTROL";
             this.tblSenderdocControl.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblSenderdocControl);
             // 
-            // lblTitle132
+            // lblTitle126
             // 
-            this.lblTitle132.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle132.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle132.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle132.ForeColor = System.Drawing.Color.White;
-            this.lblTitle132.Location = new System.Drawing.Point(0, 1510);
-            this.lblTitle132.Name = "lblTitle132";
-            this.lblTitle132.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle132.Text = "Штемпелі";
-            this.lblTitle132.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle132);
+            this.lblTitle126.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle126.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle126.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle126.ForeColor = System.Drawing.Color.White;
+            this.lblTitle126.Location = new System.Drawing.Point(0, 1510);
+            this.lblTitle126.Name = "lblTitle126";
+            this.lblTitle126.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle126.Text = "Штемпелі";
+            this.lblTitle126.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle126);
             // 
             // tblStampsTable
             // 
             this.tblStampsTable.Location = new System.Drawing.Point(5, 1534);
             this.tblStampsTable.Name = "tblStampsTable";
             this.tblStampsTable.Size = new System.Drawing.Size(1040, 110);
-            this.tblStampsTable.TabIndex = 124;
+            this.tblStampsTable.TabIndex = 118;
             this.tblStampsTable.Tag = "ID_STAMPS_TABLE";
             this.tblStampsTable.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblStampsTable);

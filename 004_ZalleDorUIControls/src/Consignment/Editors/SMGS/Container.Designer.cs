@@ -91,51 +91,47 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
         private System.Windows.Forms.TextBox tbWagonSendWeight;
         private System.Windows.Forms.Label lblCaption86;
         private System.Windows.Forms.TextBox tbTotalWeight;
-        private System.Windows.Forms.Label lblCaption88;
-        private System.Windows.Forms.TextBox tbCargoBulkinessEdit;
-        private System.Windows.Forms.Label lblCaption90;
+        private System.Windows.Forms.Button btnCargoBulkinessEdit;
+        private System.Windows.Forms.Label lblCaption89;
         private System.Windows.Forms.TextBox tbPlaceWeightNetto;
-        private System.Windows.Forms.Label lblCaption92;
+        private System.Windows.Forms.Label lblCaption91;
         private System.Windows.Forms.TextBox tbTotalCntPlaces;
-        private System.Windows.Forms.Label lblCaption94;
+        private System.Windows.Forms.Label lblCaption93;
         private System.Windows.Forms.TextBox tbCargoSizeOverage;
-        private System.Windows.Forms.Label lblCaption96;
-        private System.Windows.Forms.TextBox tbFioCargoSelect;
-        private System.Windows.Forms.Label lblCaption98;
-        private System.Windows.Forms.TextBox tbFioCargoAdd;
-        private System.Windows.Forms.Label lblCaption100;
+        private System.Windows.Forms.Button btnFioCargoSelect;
+        private System.Windows.Forms.Button btnFioCargoAdd;
+        private System.Windows.Forms.Label lblCaption97;
         private System.Windows.Forms.TextBox tbResponsibleLoaderFio;
-        private System.Windows.Forms.Label lblCaption102;
+        private System.Windows.Forms.Label lblCaption99;
         private System.Windows.Forms.TextBox tbResponsibleLoaderPosition;
-        private System.Windows.Forms.Label lblCaption104;
+        private System.Windows.Forms.Label lblCaption101;
         private System.Windows.Forms.TextBox tbCargoMountChapter;
-        private System.Windows.Forms.Label lblCaption106;
+        private System.Windows.Forms.Label lblCaption103;
         private System.Windows.Forms.TextBox tbCargoMountPara;
-        private System.Windows.Forms.Label lblCaption108;
+        private System.Windows.Forms.Label lblCaption105;
         private System.Windows.Forms.TextBox tbZvvt;
-        private System.Windows.Forms.Label lblCaption110;
+        private System.Windows.Forms.Label lblCaption107;
         private System.Windows.Forms.TextBox tbNoInTag;
-        private System.Windows.Forms.Label lblTitle112;
-        private System.Windows.Forms.Label lblCaption113;
+        private System.Windows.Forms.Label lblTitle109;
+        private System.Windows.Forms.Label lblCaption110;
         private System.Windows.Forms.TextBox tbWagonDevicesCount;
-        private System.Windows.Forms.Label lblCaption115;
+        private System.Windows.Forms.Label lblCaption112;
         private System.Windows.Forms.TextBox tbWagonPlaces;
-        private System.Windows.Forms.Label lblCaption117;
+        private System.Windows.Forms.Label lblCaption114;
         private System.Windows.Forms.TextBox tbWagonPackets;
-        private System.Windows.Forms.Label lblTitle119;
-        private System.Windows.Forms.Label lblCaption120;
-        private System.Windows.Forms.TextBox tbCoverNew;
+        private System.Windows.Forms.Label lblTitle116;
+        private System.Windows.Forms.Button btnCoverNew;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSenderdocControl;
-        private System.Windows.Forms.Label lblTitle123;
+        private System.Windows.Forms.Label lblTitle119;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblStampsTable;
-        private System.Windows.Forms.Label lblTitle125;
+        private System.Windows.Forms.Label lblTitle121;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblTransitPayers;
-        private System.Windows.Forms.Label lblTitle127;
-        private System.Windows.Forms.Label lblCaption128;
+        private System.Windows.Forms.Label lblTitle123;
+        private System.Windows.Forms.Label lblCaption124;
         private System.Windows.Forms.TextBox tbBranch;
-        private System.Windows.Forms.Label lblCaption130;
+        private System.Windows.Forms.Label lblCaption126;
         private System.Windows.Forms.TextBox tbNumberExportImport;
-        private System.Windows.Forms.Label lblCaption132;
+        private System.Windows.Forms.Label lblCaption128;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbLocom;
 
         protected override void Dispose(bool disposing)
@@ -243,51 +239,47 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.tbWagonSendWeight = new System.Windows.Forms.TextBox();
             this.lblCaption86 = new System.Windows.Forms.Label();
             this.tbTotalWeight = new System.Windows.Forms.TextBox();
-            this.lblCaption88 = new System.Windows.Forms.Label();
-            this.tbCargoBulkinessEdit = new System.Windows.Forms.TextBox();
-            this.lblCaption90 = new System.Windows.Forms.Label();
+            this.btnCargoBulkinessEdit = new System.Windows.Forms.Button();
+            this.lblCaption89 = new System.Windows.Forms.Label();
             this.tbPlaceWeightNetto = new System.Windows.Forms.TextBox();
-            this.lblCaption92 = new System.Windows.Forms.Label();
+            this.lblCaption91 = new System.Windows.Forms.Label();
             this.tbTotalCntPlaces = new System.Windows.Forms.TextBox();
-            this.lblCaption94 = new System.Windows.Forms.Label();
+            this.lblCaption93 = new System.Windows.Forms.Label();
             this.tbCargoSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblCaption96 = new System.Windows.Forms.Label();
-            this.tbFioCargoSelect = new System.Windows.Forms.TextBox();
-            this.lblCaption98 = new System.Windows.Forms.Label();
-            this.tbFioCargoAdd = new System.Windows.Forms.TextBox();
-            this.lblCaption100 = new System.Windows.Forms.Label();
+            this.btnFioCargoSelect = new System.Windows.Forms.Button();
+            this.btnFioCargoAdd = new System.Windows.Forms.Button();
+            this.lblCaption97 = new System.Windows.Forms.Label();
             this.tbResponsibleLoaderFio = new System.Windows.Forms.TextBox();
-            this.lblCaption102 = new System.Windows.Forms.Label();
+            this.lblCaption99 = new System.Windows.Forms.Label();
             this.tbResponsibleLoaderPosition = new System.Windows.Forms.TextBox();
-            this.lblCaption104 = new System.Windows.Forms.Label();
+            this.lblCaption101 = new System.Windows.Forms.Label();
             this.tbCargoMountChapter = new System.Windows.Forms.TextBox();
-            this.lblCaption106 = new System.Windows.Forms.Label();
+            this.lblCaption103 = new System.Windows.Forms.Label();
             this.tbCargoMountPara = new System.Windows.Forms.TextBox();
-            this.lblCaption108 = new System.Windows.Forms.Label();
+            this.lblCaption105 = new System.Windows.Forms.Label();
             this.tbZvvt = new System.Windows.Forms.TextBox();
-            this.lblCaption110 = new System.Windows.Forms.Label();
+            this.lblCaption107 = new System.Windows.Forms.Label();
             this.tbNoInTag = new System.Windows.Forms.TextBox();
-            this.lblTitle112 = new System.Windows.Forms.Label();
-            this.lblCaption113 = new System.Windows.Forms.Label();
+            this.lblTitle109 = new System.Windows.Forms.Label();
+            this.lblCaption110 = new System.Windows.Forms.Label();
             this.tbWagonDevicesCount = new System.Windows.Forms.TextBox();
-            this.lblCaption115 = new System.Windows.Forms.Label();
+            this.lblCaption112 = new System.Windows.Forms.Label();
             this.tbWagonPlaces = new System.Windows.Forms.TextBox();
-            this.lblCaption117 = new System.Windows.Forms.Label();
+            this.lblCaption114 = new System.Windows.Forms.Label();
             this.tbWagonPackets = new System.Windows.Forms.TextBox();
-            this.lblTitle119 = new System.Windows.Forms.Label();
-            this.lblCaption120 = new System.Windows.Forms.Label();
-            this.tbCoverNew = new System.Windows.Forms.TextBox();
+            this.lblTitle116 = new System.Windows.Forms.Label();
+            this.btnCoverNew = new System.Windows.Forms.Button();
             this.tblSenderdocControl = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle123 = new System.Windows.Forms.Label();
+            this.lblTitle119 = new System.Windows.Forms.Label();
             this.tblStampsTable = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle125 = new System.Windows.Forms.Label();
+            this.lblTitle121 = new System.Windows.Forms.Label();
             this.tblTransitPayers = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle127 = new System.Windows.Forms.Label();
-            this.lblCaption128 = new System.Windows.Forms.Label();
+            this.lblTitle123 = new System.Windows.Forms.Label();
+            this.lblCaption124 = new System.Windows.Forms.Label();
             this.tbBranch = new System.Windows.Forms.TextBox();
-            this.lblCaption130 = new System.Windows.Forms.Label();
+            this.lblCaption126 = new System.Windows.Forms.Label();
             this.tbNumberExportImport = new System.Windows.Forms.TextBox();
-            this.lblCaption132 = new System.Windows.Forms.Label();
+            this.lblCaption128 = new System.Windows.Forms.Label();
             this.cbLocom = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.SuspendLayout();
             // 
@@ -310,7 +302,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.lblCaption1.Name = "lblCaption1";
             this.lblCaption1.Size = new System.Drawing.Size(195, 16);
             this.lblCaption1.TabIndex = 1;
-            this.lblCaption1.Text = "ЄДРПОУ платника, заполнявшего сопроводительний документ";
+            this.lblCaption1.Text = "ЄДРПОУ платника, що заповнив супровідний документ";
             this.lblCaption1.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption1);
             // 
@@ -330,7 +322,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.lblCaption3.Name = "lblCaption3";
             this.lblCaption3.Size = new System.Drawing.Size(195, 16);
             this.lblCaption3.TabIndex = 3;
-            this.lblCaption3.Text = "№ сопроводительного документа";
+            this.lblCaption3.Text = "№ супровідного документа";
             this.lblCaption3.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption3);
             // 
@@ -453,7 +445,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.lblCaption15.Name = "lblCaption15";
             this.lblCaption15.Size = new System.Drawing.Size(195, 16);
             this.lblCaption15.TabIndex = 14;
-            this.lblCaption15.Text = "Контрола імені станції інформації ЗПП";
+            this.lblCaption15.Text = "Станція накладення ЗПП";
             this.lblCaption15.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption15);
             // 
@@ -484,7 +476,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.lblCaption18.Name = "lblCaption18";
             this.lblCaption18.Size = new System.Drawing.Size(195, 16);
             this.lblCaption18.TabIndex = 17;
-            this.lblCaption18.Text = "Контрола ЄСР станція інформації ЗПП";
+            this.lblCaption18.Text = "ЄСР станції накладення ЗПП";
             this.lblCaption18.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption18);
             // 
@@ -525,7 +517,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.lblCaption22.Name = "lblCaption22";
             this.lblCaption22.Size = new System.Drawing.Size(195, 16);
             this.lblCaption22.TabIndex = 21;
-            this.lblCaption22.Text = "Ссилка на настоящую пломбу для форм загальний інформації";
+            this.lblCaption22.Text = "Власник ЗПП у формі";
             this.lblCaption22.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption22);
             // 
@@ -546,7 +538,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.lblCaption24.Name = "lblCaption24";
             this.lblCaption24.Size = new System.Drawing.Size(195, 16);
             this.lblCaption24.TabIndex = 23;
-            this.lblCaption24.Text = "Контрола код станції си СНД інформації ЗПП";
+            this.lblCaption24.Text = "Код залізниці станції ЗПП";
             this.lblCaption24.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption24);
             // 
@@ -566,7 +558,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.lblCaption26.Name = "lblCaption26";
             this.lblCaption26.Size = new System.Drawing.Size(195, 16);
             this.lblCaption26.TabIndex = 25;
-            this.lblCaption26.Text = "Контрола найменування станції си СНД інформації ЗПП";
+            this.lblCaption26.Text = "Залізниця станції ЗПП";
             this.lblCaption26.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption26);
             // 
@@ -587,7 +579,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.chkRepeatSeal.Size = new System.Drawing.Size(310, 20);
             this.chkRepeatSeal.TabIndex = 27;
             this.chkRepeatSeal.Tag = "ID_REPEAT_SEAL";
-            this.chkRepeatSeal.Text = "Контрола повторно наложенной пломби";
+            this.chkRepeatSeal.Text = "Повторно накладена пломба";
             this.chkRepeatSeal.UseVisualStyleBackColor = true;
             this.Controls.Add(this.chkRepeatSeal);
             // 
@@ -607,7 +599,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.lblCaption30.Name = "lblCaption30";
             this.lblCaption30.Size = new System.Drawing.Size(195, 16);
             this.lblCaption30.TabIndex = 29;
-            this.lblCaption30.Text = "Навантажувач";
+            this.lblCaption30.Text = "Ким завантажено";
             this.lblCaption30.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption30);
             // 
@@ -758,7 +750,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.lblCaption44.Name = "lblCaption44";
             this.lblCaption44.Size = new System.Drawing.Size(195, 16);
             this.lblCaption44.TabIndex = 41;
-            this.lblCaption44.Text = "Вантаж страхування контейнер";
+            this.lblCaption44.Text = "Договір страхування";
             this.lblCaption44.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption44);
             // 
@@ -880,7 +872,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.lblCaption56.Name = "lblCaption56";
             this.lblCaption56.Size = new System.Drawing.Size(195, 16);
             this.lblCaption56.TabIndex = 53;
-            this.lblCaption56.Text = "Вантаж страхування небезпека";
+            this.lblCaption56.Text = "Страхування небезпечного вантажу";
             this.lblCaption56.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption56);
             // 
@@ -1058,7 +1050,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.lblCaption73.Name = "lblCaption73";
             this.lblCaption73.Size = new System.Drawing.Size(195, 16);
             this.lblCaption73.TabIndex = 68;
-            this.lblCaption73.Text = "Вантаж знаки";
+            this.lblCaption73.Text = "Знаки";
             this.lblCaption73.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption73);
             // 
@@ -1078,7 +1070,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.lblCaption75.Name = "lblCaption75";
             this.lblCaption75.Size = new System.Drawing.Size(195, 16);
             this.lblCaption75.TabIndex = 70;
-            this.lblCaption75.Text = "Вантаж відмітки";
+            this.lblCaption75.Text = "Марки";
             this.lblCaption75.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption75);
             // 
@@ -1098,7 +1090,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.lblCaption77.Name = "lblCaption77";
             this.lblCaption77.Size = new System.Drawing.Size(195, 16);
             this.lblCaption77.TabIndex = 72;
-            this.lblCaption77.Text = "Вантаж номери";
+            this.lblCaption77.Text = "Номери";
             this.lblCaption77.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption77);
             // 
@@ -1206,318 +1198,325 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.tbTotalWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbTotalWeight);
             // 
-            // lblCaption88
+            // btnCargoBulkinessEdit
             // 
-            this.lblCaption88.Location = new System.Drawing.Point(530, 1067);
-            this.lblCaption88.Name = "lblCaption88";
-            this.lblCaption88.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption88.TabIndex = 82;
-            this.lblCaption88.Text = "Вантаж негабаритність редагування";
-            this.lblCaption88.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption88);
+            this.btnCargoBulkinessEdit.Location = new System.Drawing.Point(730, 1064);
+            this.btnCargoBulkinessEdit.Name = "btnCargoBulkinessEdit";
+            this.btnCargoBulkinessEdit.Size = new System.Drawing.Size(220, 22);
+            this.btnCargoBulkinessEdit.TabIndex = 82;
+            this.btnCargoBulkinessEdit.Tag = "ID_CARGO_BULKINESS_EDIT";
+            this.btnCargoBulkinessEdit.Text = "Вантаж негабаритність редагування";
+            this.btnCargoBulkinessEdit.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnCargoBulkinessEdit);
             // 
-            // tbCargoBulkinessEdit
+            // lblCaption89
             // 
-            this.tbCargoBulkinessEdit.Location = new System.Drawing.Point(730, 1064);
-            this.tbCargoBulkinessEdit.Name = "tbCargoBulkinessEdit";
-            this.tbCargoBulkinessEdit.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoBulkinessEdit.TabIndex = 83;
-            this.tbCargoBulkinessEdit.Tag = "ID_CARGO_BULKINESS_EDIT";
-            this.tbCargoBulkinessEdit.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoBulkinessEdit);
-            // 
-            // lblCaption90
-            // 
-            this.lblCaption90.Location = new System.Drawing.Point(5, 1091);
-            this.lblCaption90.Name = "lblCaption90";
-            this.lblCaption90.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption90.TabIndex = 84;
-            this.lblCaption90.Text = "Місце вага нетто";
-            this.lblCaption90.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption90);
+            this.lblCaption89.Location = new System.Drawing.Point(5, 1091);
+            this.lblCaption89.Name = "lblCaption89";
+            this.lblCaption89.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption89.TabIndex = 83;
+            this.lblCaption89.Text = "Місце вага нетто";
+            this.lblCaption89.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption89);
             // 
             // tbPlaceWeightNetto
             // 
             this.tbPlaceWeightNetto.Location = new System.Drawing.Point(205, 1088);
             this.tbPlaceWeightNetto.Name = "tbPlaceWeightNetto";
             this.tbPlaceWeightNetto.Size = new System.Drawing.Size(310, 20);
-            this.tbPlaceWeightNetto.TabIndex = 85;
+            this.tbPlaceWeightNetto.TabIndex = 84;
             this.tbPlaceWeightNetto.Tag = "ID_PLACE_WEIGHT_NETTO";
             this.tbPlaceWeightNetto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbPlaceWeightNetto);
             // 
-            // lblCaption92
+            // lblCaption91
             // 
-            this.lblCaption92.Location = new System.Drawing.Point(530, 1091);
-            this.lblCaption92.Name = "lblCaption92";
-            this.lblCaption92.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption92.TabIndex = 86;
-            this.lblCaption92.Text = "Разом cnt місця";
-            this.lblCaption92.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption92);
+            this.lblCaption91.Location = new System.Drawing.Point(530, 1091);
+            this.lblCaption91.Name = "lblCaption91";
+            this.lblCaption91.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption91.TabIndex = 85;
+            this.lblCaption91.Text = "Разом cnt місця";
+            this.lblCaption91.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption91);
             // 
             // tbTotalCntPlaces
             // 
             this.tbTotalCntPlaces.Location = new System.Drawing.Point(730, 1088);
             this.tbTotalCntPlaces.Name = "tbTotalCntPlaces";
             this.tbTotalCntPlaces.Size = new System.Drawing.Size(310, 20);
-            this.tbTotalCntPlaces.TabIndex = 87;
+            this.tbTotalCntPlaces.TabIndex = 86;
             this.tbTotalCntPlaces.Tag = "ID_TOTAL_CNT_PLACES";
             this.tbTotalCntPlaces.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbTotalCntPlaces);
             // 
-            // lblCaption94
+            // lblCaption93
             // 
-            this.lblCaption94.Location = new System.Drawing.Point(5, 1115);
-            this.lblCaption94.Name = "lblCaption94";
-            this.lblCaption94.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption94.TabIndex = 88;
-            this.lblCaption94.Text = "Негабаритність вантажу";
-            this.lblCaption94.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption94);
+            this.lblCaption93.Location = new System.Drawing.Point(5, 1115);
+            this.lblCaption93.Name = "lblCaption93";
+            this.lblCaption93.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption93.TabIndex = 87;
+            this.lblCaption93.Text = "Негабаритність вантажу";
+            this.lblCaption93.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption93);
             // 
             // tbCargoSizeOverage
             // 
             this.tbCargoSizeOverage.Location = new System.Drawing.Point(205, 1112);
             this.tbCargoSizeOverage.Name = "tbCargoSizeOverage";
             this.tbCargoSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoSizeOverage.TabIndex = 89;
+            this.tbCargoSizeOverage.TabIndex = 88;
             this.tbCargoSizeOverage.Tag = "ID_CARGO_SIZE_OVERAGE";
             this.tbCargoSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoSizeOverage);
             // 
-            // lblCaption96
+            // btnFioCargoSelect
             // 
-            this.lblCaption96.Location = new System.Drawing.Point(530, 1115);
-            this.lblCaption96.Name = "lblCaption96";
-            this.lblCaption96.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption96.TabIndex = 90;
-            this.lblCaption96.Text = "ПІБ вантаж вибрати";
-            this.lblCaption96.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption96);
+            this.btnFioCargoSelect.Location = new System.Drawing.Point(730, 1112);
+            this.btnFioCargoSelect.Name = "btnFioCargoSelect";
+            this.btnFioCargoSelect.Size = new System.Drawing.Size(220, 22);
+            this.btnFioCargoSelect.TabIndex = 89;
+            this.btnFioCargoSelect.Tag = "ID_FIO_CARGO_SELECT";
+            this.btnFioCargoSelect.Text = "ПІБ вантаж вибрати";
+            this.btnFioCargoSelect.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnFioCargoSelect);
             // 
-            // tbFioCargoSelect
+            // btnFioCargoAdd
             // 
-            this.tbFioCargoSelect.Location = new System.Drawing.Point(730, 1112);
-            this.tbFioCargoSelect.Name = "tbFioCargoSelect";
-            this.tbFioCargoSelect.Size = new System.Drawing.Size(310, 20);
-            this.tbFioCargoSelect.TabIndex = 91;
-            this.tbFioCargoSelect.Tag = "ID_FIO_CARGO_SELECT";
-            this.tbFioCargoSelect.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbFioCargoSelect);
+            this.btnFioCargoAdd.Location = new System.Drawing.Point(205, 1136);
+            this.btnFioCargoAdd.Name = "btnFioCargoAdd";
+            this.btnFioCargoAdd.Size = new System.Drawing.Size(220, 22);
+            this.btnFioCargoAdd.TabIndex = 90;
+            this.btnFioCargoAdd.Tag = "ID_FIO_CARGO_ADD";
+            this.btnFioCargoAdd.Text = "ПІБ вантаж додати";
+            this.btnFioCargoAdd.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnFioCargoAdd);
             // 
-            // lblCaption98
+            // lblCaption97
             // 
-            this.lblCaption98.Location = new System.Drawing.Point(5, 1139);
-            this.lblCaption98.Name = "lblCaption98";
-            this.lblCaption98.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption98.TabIndex = 92;
-            this.lblCaption98.Text = "ПІБ вантаж додати";
-            this.lblCaption98.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption98);
-            // 
-            // tbFioCargoAdd
-            // 
-            this.tbFioCargoAdd.Location = new System.Drawing.Point(205, 1136);
-            this.tbFioCargoAdd.Name = "tbFioCargoAdd";
-            this.tbFioCargoAdd.Size = new System.Drawing.Size(310, 20);
-            this.tbFioCargoAdd.TabIndex = 93;
-            this.tbFioCargoAdd.Tag = "ID_FIO_CARGO_ADD";
-            this.tbFioCargoAdd.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbFioCargoAdd);
-            // 
-            // lblCaption100
-            // 
-            this.lblCaption100.Location = new System.Drawing.Point(530, 1139);
-            this.lblCaption100.Name = "lblCaption100";
-            this.lblCaption100.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption100.TabIndex = 94;
-            this.lblCaption100.Text = "Відповідальний навантажувач ПІБ";
-            this.lblCaption100.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption100);
+            this.lblCaption97.Location = new System.Drawing.Point(530, 1139);
+            this.lblCaption97.Name = "lblCaption97";
+            this.lblCaption97.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption97.TabIndex = 91;
+            this.lblCaption97.Text = "Відповідальний навантажувач ПІБ";
+            this.lblCaption97.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption97);
             // 
             // tbResponsibleLoaderFio
             // 
             this.tbResponsibleLoaderFio.Location = new System.Drawing.Point(730, 1136);
             this.tbResponsibleLoaderFio.Name = "tbResponsibleLoaderFio";
             this.tbResponsibleLoaderFio.Size = new System.Drawing.Size(310, 20);
-            this.tbResponsibleLoaderFio.TabIndex = 95;
+            this.tbResponsibleLoaderFio.TabIndex = 92;
             this.tbResponsibleLoaderFio.Tag = "ID_RESPONSIBLE_LOADER_FIO";
             this.tbResponsibleLoaderFio.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbResponsibleLoaderFio);
             // 
-            // lblCaption102
+            // lblCaption99
             // 
-            this.lblCaption102.Location = new System.Drawing.Point(5, 1163);
-            this.lblCaption102.Name = "lblCaption102";
-            this.lblCaption102.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption102.TabIndex = 96;
-            this.lblCaption102.Text = "Відповідальний навантажувач посада";
-            this.lblCaption102.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption102);
+            this.lblCaption99.Location = new System.Drawing.Point(5, 1163);
+            this.lblCaption99.Name = "lblCaption99";
+            this.lblCaption99.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption99.TabIndex = 93;
+            this.lblCaption99.Text = "Відповідальний навантажувач посада";
+            this.lblCaption99.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption99);
             // 
             // tbResponsibleLoaderPosition
             // 
             this.tbResponsibleLoaderPosition.Location = new System.Drawing.Point(205, 1160);
             this.tbResponsibleLoaderPosition.Name = "tbResponsibleLoaderPosition";
             this.tbResponsibleLoaderPosition.Size = new System.Drawing.Size(310, 20);
-            this.tbResponsibleLoaderPosition.TabIndex = 97;
+            this.tbResponsibleLoaderPosition.TabIndex = 94;
             this.tbResponsibleLoaderPosition.Tag = "ID_RESPONSIBLE_LOADER_POSITION";
             this.tbResponsibleLoaderPosition.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbResponsibleLoaderPosition);
             // 
-            // lblCaption104
+            // lblCaption101
             // 
-            this.lblCaption104.Location = new System.Drawing.Point(530, 1163);
-            this.lblCaption104.Name = "lblCaption104";
-            this.lblCaption104.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption104.TabIndex = 98;
-            this.lblCaption104.Text = "Вантаж кріплення розділ";
-            this.lblCaption104.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption104);
+            this.lblCaption101.Location = new System.Drawing.Point(530, 1163);
+            this.lblCaption101.Name = "lblCaption101";
+            this.lblCaption101.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption101.TabIndex = 95;
+            this.lblCaption101.Text = "Розділ правил кріплення";
+            this.lblCaption101.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption101);
             // 
             // tbCargoMountChapter
             // 
             this.tbCargoMountChapter.Location = new System.Drawing.Point(730, 1160);
             this.tbCargoMountChapter.Name = "tbCargoMountChapter";
             this.tbCargoMountChapter.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMountChapter.TabIndex = 99;
+            this.tbCargoMountChapter.TabIndex = 96;
             this.tbCargoMountChapter.Tag = "ID_CARGO_MOUNT_CHAPTER";
             this.tbCargoMountChapter.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMountChapter);
             // 
-            // lblCaption106
+            // lblCaption103
             // 
-            this.lblCaption106.Location = new System.Drawing.Point(5, 1187);
-            this.lblCaption106.Name = "lblCaption106";
-            this.lblCaption106.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption106.TabIndex = 100;
-            this.lblCaption106.Text = "Вантаж кріплення пункт";
-            this.lblCaption106.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption106);
+            this.lblCaption103.Location = new System.Drawing.Point(5, 1187);
+            this.lblCaption103.Name = "lblCaption103";
+            this.lblCaption103.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption103.TabIndex = 97;
+            this.lblCaption103.Text = "Пункт правил кріплення";
+            this.lblCaption103.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption103);
             // 
             // tbCargoMountPara
             // 
             this.tbCargoMountPara.Location = new System.Drawing.Point(205, 1184);
             this.tbCargoMountPara.Name = "tbCargoMountPara";
             this.tbCargoMountPara.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMountPara.TabIndex = 101;
+            this.tbCargoMountPara.TabIndex = 98;
             this.tbCargoMountPara.Tag = "ID_CARGO_MOUNT_PARA";
             this.tbCargoMountPara.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMountPara);
             // 
-            // lblCaption108
+            // lblCaption105
             // 
-            this.lblCaption108.Location = new System.Drawing.Point(530, 1187);
-            this.lblCaption108.Name = "lblCaption108";
-            this.lblCaption108.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption108.TabIndex = 102;
-            this.lblCaption108.Text = "ЗВВТ";
-            this.lblCaption108.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption108);
+            this.lblCaption105.Location = new System.Drawing.Point(530, 1187);
+            this.lblCaption105.Name = "lblCaption105";
+            this.lblCaption105.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption105.TabIndex = 99;
+            this.lblCaption105.Text = "ЗВВТ";
+            this.lblCaption105.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption105);
             // 
             // tbZvvt
             // 
             this.tbZvvt.Location = new System.Drawing.Point(730, 1184);
             this.tbZvvt.Name = "tbZvvt";
             this.tbZvvt.Size = new System.Drawing.Size(310, 20);
-            this.tbZvvt.TabIndex = 103;
+            this.tbZvvt.TabIndex = 100;
             this.tbZvvt.Tag = "ID_ZVVT";
             this.tbZvvt.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbZvvt);
             // 
-            // lblCaption110
+            // lblCaption107
             // 
-            this.lblCaption110.Location = new System.Drawing.Point(5, 1211);
-            this.lblCaption110.Name = "lblCaption110";
-            this.lblCaption110.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption110.TabIndex = 104;
-            this.lblCaption110.Text = "No id in tag";
-            this.lblCaption110.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption110);
+            this.lblCaption107.Location = new System.Drawing.Point(5, 1211);
+            this.lblCaption107.Name = "lblCaption107";
+            this.lblCaption107.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption107.TabIndex = 101;
+            this.lblCaption107.Text = "No id in tag";
+            this.lblCaption107.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption107);
             // 
             // tbNoInTag
             // 
             this.tbNoInTag.Location = new System.Drawing.Point(205, 1208);
             this.tbNoInTag.Name = "tbNoInTag";
             this.tbNoInTag.Size = new System.Drawing.Size(310, 20);
-            this.tbNoInTag.TabIndex = 105;
+            this.tbNoInTag.TabIndex = 102;
             this.tbNoInTag.Tag = "No ID in Tag";
             this.tbNoInTag.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbNoInTag);
             // 
-            // lblTitle112
+            // lblTitle109
             // 
-            this.lblTitle112.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle112.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle112.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle112.ForeColor = System.Drawing.Color.White;
-            this.lblTitle112.Location = new System.Drawing.Point(0, 1238);
-            this.lblTitle112.Name = "lblTitle112";
-            this.lblTitle112.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle112.Text = "Відомості про вантаж";
-            this.lblTitle112.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle112);
+            this.lblTitle109.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle109.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle109.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle109.ForeColor = System.Drawing.Color.White;
+            this.lblTitle109.Location = new System.Drawing.Point(0, 1238);
+            this.lblTitle109.Name = "lblTitle109";
+            this.lblTitle109.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle109.Text = "Відомості про вантаж";
+            this.lblTitle109.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle109);
             // 
-            // lblCaption113
+            // lblCaption110
             // 
-            this.lblCaption113.Location = new System.Drawing.Point(5, 1265);
-            this.lblCaption113.Name = "lblCaption113";
-            this.lblCaption113.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption113.TabIndex = 106;
-            this.lblCaption113.Text = "Вагон пристрої кількість";
-            this.lblCaption113.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption113);
+            this.lblCaption110.Location = new System.Drawing.Point(5, 1265);
+            this.lblCaption110.Name = "lblCaption110";
+            this.lblCaption110.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption110.TabIndex = 103;
+            this.lblCaption110.Text = "Вагон пристрої кількість";
+            this.lblCaption110.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption110);
             // 
             // tbWagonDevicesCount
             // 
             this.tbWagonDevicesCount.Location = new System.Drawing.Point(205, 1262);
             this.tbWagonDevicesCount.Name = "tbWagonDevicesCount";
             this.tbWagonDevicesCount.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonDevicesCount.TabIndex = 107;
+            this.tbWagonDevicesCount.TabIndex = 104;
             this.tbWagonDevicesCount.Tag = "ID_WAGON_DEVICES_COUNT";
             this.tbWagonDevicesCount.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonDevicesCount);
             // 
-            // lblCaption115
+            // lblCaption112
             // 
-            this.lblCaption115.Location = new System.Drawing.Point(530, 1265);
-            this.lblCaption115.Name = "lblCaption115";
-            this.lblCaption115.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption115.TabIndex = 108;
-            this.lblCaption115.Text = "Вагон місця";
-            this.lblCaption115.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption115);
+            this.lblCaption112.Location = new System.Drawing.Point(530, 1265);
+            this.lblCaption112.Name = "lblCaption112";
+            this.lblCaption112.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption112.TabIndex = 105;
+            this.lblCaption112.Text = "Вагон місця";
+            this.lblCaption112.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption112);
             // 
             // tbWagonPlaces
             // 
             this.tbWagonPlaces.Location = new System.Drawing.Point(730, 1262);
             this.tbWagonPlaces.Name = "tbWagonPlaces";
             this.tbWagonPlaces.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonPlaces.TabIndex = 109;
+            this.tbWagonPlaces.TabIndex = 106;
             this.tbWagonPlaces.Tag = "ID_WAGON_PLACES";
             this.tbWagonPlaces.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonPlaces);
             // 
-            // lblCaption117
+            // lblCaption114
             // 
-            this.lblCaption117.Location = new System.Drawing.Point(5, 1289);
-            this.lblCaption117.Name = "lblCaption117";
-            this.lblCaption117.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption117.TabIndex = 110;
-            this.lblCaption117.Text = "Вагон packets";
-            this.lblCaption117.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption117);
+            this.lblCaption114.Location = new System.Drawing.Point(5, 1289);
+            this.lblCaption114.Name = "lblCaption114";
+            this.lblCaption114.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption114.TabIndex = 107;
+            this.lblCaption114.Text = "Вагон packets";
+            this.lblCaption114.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption114);
             // 
             // tbWagonPackets
             // 
             this.tbWagonPackets.Location = new System.Drawing.Point(205, 1286);
             this.tbWagonPackets.Name = "tbWagonPackets";
             this.tbWagonPackets.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonPackets.TabIndex = 111;
+            this.tbWagonPackets.TabIndex = 108;
             this.tbWagonPackets.Tag = "ID_WAGON_PACKETS";
             this.tbWagonPackets.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonPackets);
+            // 
+            // lblTitle116
+            // 
+            this.lblTitle116.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle116.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle116.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle116.ForeColor = System.Drawing.Color.White;
+            this.lblTitle116.Location = new System.Drawing.Point(0, 1316);
+            this.lblTitle116.Name = "lblTitle116";
+            this.lblTitle116.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle116.Text = "Супровідні документи";
+            this.lblTitle116.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle116);
+            // 
+            // btnCoverNew
+            // 
+            this.btnCoverNew.Location = new System.Drawing.Point(205, 1340);
+            this.btnCoverNew.Name = "btnCoverNew";
+            this.btnCoverNew.Size = new System.Drawing.Size(220, 22);
+            this.btnCoverNew.TabIndex = 109;
+            this.btnCoverNew.Tag = "ID_COVER_NEW";
+            this.btnCoverNew.Text = "Супровідний документ новий";
+            this.btnCoverNew.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnCoverNew);
+            // 
+            // tblSenderdocControl
+            // 
+            this.tblSenderdocControl.Location = new System.Drawing.Point(5, 1364);
+            this.tblSenderdocControl.Name = "tblSenderdocControl";
+            this.tblSenderdocControl.Size = new System.Drawing.Size(1040, 110);
+            this.tblSenderdocControl.TabIndex = 110;
+            this.tblSenderdocControl.Tag = "ID_SENDERDOC_CONTROL";
+            this.tblSenderdocControl.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tblSenderdocControl);
             // 
             // lblTitle119
             // 
@@ -1525,42 +1524,45 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.lblTitle119.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.lblTitle119.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.lblTitle119.ForeColor = System.Drawing.Color.White;
-            this.lblTitle119.Location = new System.Drawing.Point(0, 1316);
+            this.lblTitle119.Location = new System.Drawing.Point(0, 1486);
             this.lblTitle119.Name = "lblTitle119";
             this.lblTitle119.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle119.Text = "Супровідні документи";
+            this.lblTitle119.Text = "Штемпелі";
             this.lblTitle119.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.Controls.Add(this.lblTitle119);
             // 
-            // lblCaption120
+            // tblStampsTable
             // 
-            this.lblCaption120.Location = new System.Drawing.Point(5, 1343);
-            this.lblCaption120.Name = "lblCaption120";
-            this.lblCaption120.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption120.TabIndex = 112;
-            this.lblCaption120.Text = "Супровідний документ новий";
-            this.lblCaption120.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption120);
+            this.tblStampsTable.Location = new System.Drawing.Point(5, 1510);
+            this.tblStampsTable.Name = "tblStampsTable";
+            this.tblStampsTable.Size = new System.Drawing.Size(1040, 110);
+            this.tblStampsTable.TabIndex = 111;
+            this.tblStampsTable.Tag = "ID_STAMPS_TABLE";
+            this.tblStampsTable.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tblStampsTable);
             // 
-            // tbCoverNew
+            // lblTitle121
             // 
-            this.tbCoverNew.Location = new System.Drawing.Point(205, 1340);
-            this.tbCoverNew.Name = "tbCoverNew";
-            this.tbCoverNew.Size = new System.Drawing.Size(310, 20);
-            this.tbCoverNew.TabIndex = 113;
-            this.tbCoverNew.Tag = "ID_COVER_NEW";
-            this.tbCoverNew.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCoverNew);
+            this.lblTitle121.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle121.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle121.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle121.ForeColor = System.Drawing.Color.White;
+            this.lblTitle121.Location = new System.Drawing.Point(0, 1632);
+            this.lblTitle121.Name = "lblTitle121";
+            this.lblTitle121.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle121.Text = "Платники за транзит";
+            this.lblTitle121.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle121);
             // 
-            // tblSenderdocControl
+            // tblTransitPayers
             // 
-            this.tblSenderdocControl.Location = new System.Drawing.Point(5, 1364);
-            this.tblSenderdocControl.Name = "tblSenderdocControl";
-            this.tblSenderdocControl.Size = new System.Drawing.Size(1040, 110);
-            this.tblSenderdocControl.TabIndex = 114;
-            this.tblSenderdocControl.Tag = "ID_SENDERDOC_CONTROL";
-            this.tblSenderdocControl.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tblSenderdocControl);
+            this.tblTransitPayers.Location = new System.Drawing.Point(5, 1656);
+            this.tblTransitPayers.Name = "tblTransitPayers";
+            this.tblTransitPayers.Size = new System.Drawing.Size(1040, 110);
+            this.tblTransitPayers.TabIndex = 112;
+            this.tblTransitPayers.Tag = "ID_TRANSIT_PAYERS";
+            this.tblTransitPayers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tblTransitPayers);
             // 
             // lblTitle123
             // 
@@ -1568,115 +1570,69 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.lblTitle123.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.lblTitle123.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.lblTitle123.ForeColor = System.Drawing.Color.White;
-            this.lblTitle123.Location = new System.Drawing.Point(0, 1486);
+            this.lblTitle123.Location = new System.Drawing.Point(0, 1778);
             this.lblTitle123.Name = "lblTitle123";
             this.lblTitle123.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle123.Text = "Штемпелі";
+            this.lblTitle123.Text = "Відмітки відправника";
             this.lblTitle123.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.Controls.Add(this.lblTitle123);
             // 
-            // tblStampsTable
+            // lblCaption124
             // 
-            this.tblStampsTable.Location = new System.Drawing.Point(5, 1510);
-            this.tblStampsTable.Name = "tblStampsTable";
-            this.tblStampsTable.Size = new System.Drawing.Size(1040, 110);
-            this.tblStampsTable.TabIndex = 115;
-            this.tblStampsTable.Tag = "ID_STAMPS_TABLE";
-            this.tblStampsTable.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tblStampsTable);
-            // 
-            // lblTitle125
-            // 
-            this.lblTitle125.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle125.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle125.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle125.ForeColor = System.Drawing.Color.White;
-            this.lblTitle125.Location = new System.Drawing.Point(0, 1632);
-            this.lblTitle125.Name = "lblTitle125";
-            this.lblTitle125.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle125.Text = "Платники за транзит";
-            this.lblTitle125.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle125);
-            // 
-            // tblTransitPayers
-            // 
-            this.tblTransitPayers.Location = new System.Drawing.Point(5, 1656);
-            this.tblTransitPayers.Name = "tblTransitPayers";
-            this.tblTransitPayers.Size = new System.Drawing.Size(1040, 110);
-            this.tblTransitPayers.TabIndex = 116;
-            this.tblTransitPayers.Tag = "ID_TRANSIT_PAYERS";
-            this.tblTransitPayers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tblTransitPayers);
-            // 
-            // lblTitle127
-            // 
-            this.lblTitle127.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle127.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle127.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle127.ForeColor = System.Drawing.Color.White;
-            this.lblTitle127.Location = new System.Drawing.Point(0, 1778);
-            this.lblTitle127.Name = "lblTitle127";
-            this.lblTitle127.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle127.Text = "Відмітки відправника";
-            this.lblTitle127.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle127);
-            // 
-            // lblCaption128
-            // 
-            this.lblCaption128.Location = new System.Drawing.Point(5, 1805);
-            this.lblCaption128.Name = "lblCaption128";
-            this.lblCaption128.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption128.TabIndex = 117;
-            this.lblCaption128.Text = "Філія";
-            this.lblCaption128.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption128);
+            this.lblCaption124.Location = new System.Drawing.Point(5, 1805);
+            this.lblCaption124.Name = "lblCaption124";
+            this.lblCaption124.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption124.TabIndex = 113;
+            this.lblCaption124.Text = "Філія";
+            this.lblCaption124.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption124);
             // 
             // tbBranch
             // 
             this.tbBranch.Location = new System.Drawing.Point(205, 1802);
             this.tbBranch.Name = "tbBranch";
             this.tbBranch.Size = new System.Drawing.Size(310, 20);
-            this.tbBranch.TabIndex = 118;
+            this.tbBranch.TabIndex = 114;
             this.tbBranch.Tag = "ID_BRANCH";
             this.tbBranch.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbBranch);
             // 
-            // lblCaption130
+            // lblCaption126
             // 
-            this.lblCaption130.Location = new System.Drawing.Point(530, 1805);
-            this.lblCaption130.Name = "lblCaption130";
-            this.lblCaption130.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption130.TabIndex = 119;
-            this.lblCaption130.Text = "№ договору експортера/імпортера";
-            this.lblCaption130.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption130);
+            this.lblCaption126.Location = new System.Drawing.Point(530, 1805);
+            this.lblCaption126.Name = "lblCaption126";
+            this.lblCaption126.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption126.TabIndex = 115;
+            this.lblCaption126.Text = "№ договору експортера/імпортера";
+            this.lblCaption126.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption126);
             // 
             // tbNumberExportImport
             // 
             this.tbNumberExportImport.Location = new System.Drawing.Point(730, 1802);
             this.tbNumberExportImport.Name = "tbNumberExportImport";
             this.tbNumberExportImport.Size = new System.Drawing.Size(310, 20);
-            this.tbNumberExportImport.TabIndex = 120;
+            this.tbNumberExportImport.TabIndex = 116;
             this.tbNumberExportImport.Tag = "ID_NUMBER_EXPORT_IMPORT";
             this.tbNumberExportImport.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbNumberExportImport);
             // 
-            // lblCaption132
+            // lblCaption128
             // 
-            this.lblCaption132.Location = new System.Drawing.Point(5, 1829);
-            this.lblCaption132.Name = "lblCaption132";
-            this.lblCaption132.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption132.TabIndex = 121;
-            this.lblCaption132.Text = "Локомотив";
-            this.lblCaption132.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption132);
+            this.lblCaption128.Location = new System.Drawing.Point(5, 1829);
+            this.lblCaption128.Name = "lblCaption128";
+            this.lblCaption128.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption128.TabIndex = 117;
+            this.lblCaption128.Text = "Локомотив";
+            this.lblCaption128.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption128);
             // 
             // cbLocom
             // 
             this.cbLocom.Location = new System.Drawing.Point(205, 1826);
             this.cbLocom.Name = "cbLocom";
             this.cbLocom.Size = new System.Drawing.Size(310, 20);
-            this.cbLocom.TabIndex = 122;
+            this.cbLocom.TabIndex = 118;
             this.cbLocom.Tag = "ID_LOCOM";
             this.cbLocom.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbLocom.FormattingEnabled = true;

@@ -27,148 +27,142 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
         private System.Windows.Forms.TextBox tbExciseEdrpou;
         private System.Windows.Forms.Label lblCaption22;
         private System.Windows.Forms.TextBox tbExciseNumber;
-        private System.Windows.Forms.Label lblCaption24;
-        private System.Windows.Forms.TextBox tbWagonBulkinessEdit;
+        private System.Windows.Forms.Button btnWagonBulkinessEdit;
+        private System.Windows.Forms.Button btnWagonToolsBulkinessEdit;
         private System.Windows.Forms.Label lblCaption26;
-        private System.Windows.Forms.TextBox tbWagonToolsBulkinessEdit;
-        private System.Windows.Forms.Label lblCaption28;
         private System.Windows.Forms.TextBox tbWagonToolsSizeOverage;
-        private System.Windows.Forms.Label lblCaption30;
+        private System.Windows.Forms.Label lblCaption28;
         private System.Windows.Forms.TextBox tbWagonSizeOverage;
-        private System.Windows.Forms.Label lblCaption32;
+        private System.Windows.Forms.Label lblCaption30;
         private System.Windows.Forms.TextBox tbWagonRefSectionNumber;
-        private System.Windows.Forms.Label lblCaption34;
+        private System.Windows.Forms.Label lblCaption32;
         private System.Windows.Forms.TextBox tbWagonTankType;
-        private System.Windows.Forms.Label lblCaption36;
+        private System.Windows.Forms.Label lblCaption34;
         private System.Windows.Forms.TextBox tbWagonToolsWeight;
-        private System.Windows.Forms.Label lblTitle38;
-        private System.Windows.Forms.Label lblCaption39;
+        private System.Windows.Forms.Label lblTitle36;
+        private System.Windows.Forms.Label lblCaption37;
         private System.Windows.Forms.TextBox tbPlaceWeightBrutto;
-        private System.Windows.Forms.Label lblCaption41;
+        private System.Windows.Forms.Label lblCaption39;
         private System.Windows.Forms.TextBox tbContainerCarriageNumber;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblContainers;
-        private System.Windows.Forms.Label lblTitle44;
-        private System.Windows.Forms.Label lblCaption45;
+        private System.Windows.Forms.Label lblTitle42;
+        private System.Windows.Forms.Label lblCaption43;
         private System.Windows.Forms.TextBox tbSealStationName;
         private System.Windows.Forms.Button btnSealStationBtn;
-        private System.Windows.Forms.Label lblCaption48;
+        private System.Windows.Forms.Label lblCaption46;
         private System.Windows.Forms.TextBox tbSealStationEsr;
-        private System.Windows.Forms.Label lblCaption50;
+        private System.Windows.Forms.Label lblCaption48;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbSealOwner;
-        private System.Windows.Forms.Label lblCaption52;
+        private System.Windows.Forms.Label lblCaption50;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbSealOwnerInForm;
-        private System.Windows.Forms.Label lblCaption54;
+        private System.Windows.Forms.Label lblCaption52;
         private System.Windows.Forms.TextBox tbSealStationRwsmgsCode;
-        private System.Windows.Forms.Label lblCaption56;
+        private System.Windows.Forms.Label lblCaption54;
         private System.Windows.Forms.TextBox tbSealStationRwsmgsName;
         private System.Windows.Forms.CheckBox chkRepeatSeal;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSeals;
-        private System.Windows.Forms.Label lblCaption60;
+        private System.Windows.Forms.Label lblCaption58;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbLoader;
-        private System.Windows.Forms.Label lblTitle62;
-        private System.Windows.Forms.Label lblCaption63;
+        private System.Windows.Forms.Label lblTitle60;
+        private System.Windows.Forms.Label lblCaption61;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbTankState;
         private System.Windows.Forms.Panel pnlEmptyWagonPanel;
-        private System.Windows.Forms.Label lblCaption66;
+        private System.Windows.Forms.Label lblCaption64;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbEmptyWagonGoes;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSpecConds;
-        private System.Windows.Forms.Label lblTitle69;
-        private System.Windows.Forms.Label lblCaption70;
+        private System.Windows.Forms.Label lblTitle67;
+        private System.Windows.Forms.Label lblCaption68;
         private System.Windows.Forms.TextBox tbCargoOon;
         private System.Windows.Forms.Button btnFormInformBtn;
         private System.Windows.Forms.Button btnDangerBtn;
-        private System.Windows.Forms.Label lblCaption74;
+        private System.Windows.Forms.Label lblCaption72;
         private System.Windows.Forms.TextBox tbDangerName;
-        private System.Windows.Forms.Label lblCaption76;
+        private System.Windows.Forms.Label lblCaption74;
         private System.Windows.Forms.TextBox tbDangerCode;
-        private System.Windows.Forms.Label lblCaption78;
+        private System.Windows.Forms.Label lblCaption76;
         private System.Windows.Forms.TextBox tbDangerSubclass;
-        private System.Windows.Forms.Label lblCaption80;
+        private System.Windows.Forms.Label lblCaption78;
         private System.Windows.Forms.TextBox tbDangerClass;
-        private System.Windows.Forms.Label lblCaption82;
+        private System.Windows.Forms.Label lblCaption80;
         private System.Windows.Forms.TextBox tbDangerInform;
-        private System.Windows.Forms.Label lblCaption84;
+        private System.Windows.Forms.Label lblCaption82;
         private System.Windows.Forms.TextBox tbDangerSigns;
-        private System.Windows.Forms.Label lblCaption86;
+        private System.Windows.Forms.Label lblCaption84;
         private System.Windows.Forms.TextBox tbCargoInsurCont;
-        private System.Windows.Forms.Label lblCaption88;
+        private System.Windows.Forms.Label lblCaption86;
         private System.Windows.Forms.TextBox tbCargoCrashCard;
-        private System.Windows.Forms.Label lblCaption90;
+        private System.Windows.Forms.Label lblCaption88;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbDangerPackingGroup;
         private System.Windows.Forms.CheckBox chkCargoCrashCardPr;
-        private System.Windows.Forms.Label lblCaption93;
+        private System.Windows.Forms.Label lblCaption91;
         private System.Windows.Forms.TextBox tbCargoInsurDanger;
-        private System.Windows.Forms.Label lblCaption95;
+        private System.Windows.Forms.Label lblCaption93;
         private System.Windows.Forms.DateTimePicker dtpCargoInsurDate;
-        private System.Windows.Forms.Label lblCaption97;
+        private System.Windows.Forms.Label lblCaption95;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbCargoInsur;
         private System.Windows.Forms.CheckBox chkCimRid;
-        private System.Windows.Forms.Label lblTitle100;
-        private System.Windows.Forms.Label lblCaption101;
+        private System.Windows.Forms.Label lblTitle98;
+        private System.Windows.Forms.Label lblCaption99;
         private System.Windows.Forms.DateTimePicker dtpWarrantDate;
-        private System.Windows.Forms.Label lblCaption103;
+        private System.Windows.Forms.Label lblCaption101;
         private System.Windows.Forms.TextBox tbWarrantNum;
-        private System.Windows.Forms.Label lblCaption105;
+        private System.Windows.Forms.Label lblCaption103;
         private System.Windows.Forms.TextBox tbStatement;
-        private System.Windows.Forms.Label lblCaption107;
+        private System.Windows.Forms.Label lblCaption105;
         private System.Windows.Forms.TextBox tbSenderMarks;
-        private System.Windows.Forms.Label lblCaption109;
+        private System.Windows.Forms.Label lblCaption107;
         private System.Windows.Forms.TextBox tbRailwayOptionalNotes;
-        private System.Windows.Forms.Label lblCaption111;
+        private System.Windows.Forms.Label lblCaption109;
         private System.Windows.Forms.TextBox tbCimNotesForReceiver;
-        private System.Windows.Forms.Label lblTitle113;
-        private System.Windows.Forms.Label lblCaption114;
+        private System.Windows.Forms.Label lblTitle111;
+        private System.Windows.Forms.Label lblCaption112;
         private System.Windows.Forms.TextBox tbCargoSigns;
-        private System.Windows.Forms.Label lblCaption116;
+        private System.Windows.Forms.Label lblCaption114;
         private System.Windows.Forms.TextBox tbCargoMarks;
-        private System.Windows.Forms.Label lblCaption118;
+        private System.Windows.Forms.Label lblCaption116;
         private System.Windows.Forms.TextBox tbCargoNumbers;
-        private System.Windows.Forms.Label lblCaption120;
+        private System.Windows.Forms.Label lblCaption118;
         private System.Windows.Forms.TextBox tbCargoInfo;
-        private System.Windows.Forms.Label lblTitle122;
-        private System.Windows.Forms.Label lblCaption123;
+        private System.Windows.Forms.Label lblTitle120;
+        private System.Windows.Forms.Label lblCaption121;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbMethod;
-        private System.Windows.Forms.Label lblCaption125;
+        private System.Windows.Forms.Label lblCaption123;
         private System.Windows.Forms.TextBox tbWagonSendWeight;
-        private System.Windows.Forms.Label lblCaption127;
-        private System.Windows.Forms.TextBox tbCargoBulkinessEdit;
-        private System.Windows.Forms.Label lblCaption129;
+        private System.Windows.Forms.Button btnCargoBulkinessEdit;
+        private System.Windows.Forms.Label lblCaption126;
         private System.Windows.Forms.TextBox tbPlaceWeightNetto;
-        private System.Windows.Forms.Label lblCaption131;
+        private System.Windows.Forms.Label lblCaption128;
         private System.Windows.Forms.TextBox tbCargoSizeOverage;
-        private System.Windows.Forms.Label lblCaption133;
-        private System.Windows.Forms.TextBox tbFioCargoSelect;
-        private System.Windows.Forms.Label lblCaption135;
-        private System.Windows.Forms.TextBox tbFioCargoAdd;
-        private System.Windows.Forms.Label lblCaption137;
+        private System.Windows.Forms.Button btnFioCargoSelect;
+        private System.Windows.Forms.Button btnFioCargoAdd;
+        private System.Windows.Forms.Label lblCaption132;
         private System.Windows.Forms.TextBox tbResponsibleLoaderFio;
-        private System.Windows.Forms.Label lblCaption139;
+        private System.Windows.Forms.Label lblCaption134;
         private System.Windows.Forms.TextBox tbResponsibleLoaderPosition;
-        private System.Windows.Forms.Label lblCaption141;
+        private System.Windows.Forms.Label lblCaption136;
         private System.Windows.Forms.TextBox tbCargoMountChapter;
-        private System.Windows.Forms.Label lblCaption143;
+        private System.Windows.Forms.Label lblCaption138;
         private System.Windows.Forms.TextBox tbCargoMountPara;
-        private System.Windows.Forms.Label lblCaption145;
+        private System.Windows.Forms.Label lblCaption140;
         private System.Windows.Forms.TextBox tbZvvt;
-        private System.Windows.Forms.Label lblCaption147;
+        private System.Windows.Forms.Label lblCaption142;
         private System.Windows.Forms.TextBox tbNoInTag;
-        private System.Windows.Forms.Label lblTitle149;
-        private System.Windows.Forms.Label lblCaption150;
+        private System.Windows.Forms.Label lblTitle144;
+        private System.Windows.Forms.Label lblCaption145;
         private System.Windows.Forms.TextBox tbWagonPlaces;
-        private System.Windows.Forms.Label lblCaption152;
+        private System.Windows.Forms.Label lblCaption147;
         private System.Windows.Forms.TextBox tbWagonPackets;
+        private System.Windows.Forms.Label lblTitle149;
+        private System.Windows.Forms.Button btnCoverNew;
+        private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSenderdocControl;
+        private System.Windows.Forms.Label lblTitle152;
+        private ZalleDor.UI.Controls.Consignment.BasicEditTable tblStampsTable;
         private System.Windows.Forms.Label lblTitle154;
         private System.Windows.Forms.Label lblCaption155;
-        private System.Windows.Forms.TextBox tbCoverNew;
-        private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSenderdocControl;
-        private System.Windows.Forms.Label lblTitle158;
-        private ZalleDor.UI.Controls.Consignment.BasicEditTable tblStampsTable;
-        private System.Windows.Forms.Label lblTitle160;
-        private System.Windows.Forms.Label lblCaption161;
         private System.Windows.Forms.TextBox tbBranch;
-        private System.Windows.Forms.Label lblCaption163;
+        private System.Windows.Forms.Label lblCaption157;
         private System.Windows.Forms.TextBox tbNumberExportImport;
-        private System.Windows.Forms.Label lblCaption165;
+        private System.Windows.Forms.Label lblCaption159;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbLocom;
 
         protected override void Dispose(bool disposing)
@@ -212,148 +206,142 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.tbExciseEdrpou = new System.Windows.Forms.TextBox();
             this.lblCaption22 = new System.Windows.Forms.Label();
             this.tbExciseNumber = new System.Windows.Forms.TextBox();
-            this.lblCaption24 = new System.Windows.Forms.Label();
-            this.tbWagonBulkinessEdit = new System.Windows.Forms.TextBox();
+            this.btnWagonBulkinessEdit = new System.Windows.Forms.Button();
+            this.btnWagonToolsBulkinessEdit = new System.Windows.Forms.Button();
             this.lblCaption26 = new System.Windows.Forms.Label();
-            this.tbWagonToolsBulkinessEdit = new System.Windows.Forms.TextBox();
-            this.lblCaption28 = new System.Windows.Forms.Label();
             this.tbWagonToolsSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblCaption30 = new System.Windows.Forms.Label();
+            this.lblCaption28 = new System.Windows.Forms.Label();
             this.tbWagonSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblCaption32 = new System.Windows.Forms.Label();
+            this.lblCaption30 = new System.Windows.Forms.Label();
             this.tbWagonRefSectionNumber = new System.Windows.Forms.TextBox();
-            this.lblCaption34 = new System.Windows.Forms.Label();
+            this.lblCaption32 = new System.Windows.Forms.Label();
             this.tbWagonTankType = new System.Windows.Forms.TextBox();
-            this.lblCaption36 = new System.Windows.Forms.Label();
+            this.lblCaption34 = new System.Windows.Forms.Label();
             this.tbWagonToolsWeight = new System.Windows.Forms.TextBox();
-            this.lblTitle38 = new System.Windows.Forms.Label();
-            this.lblCaption39 = new System.Windows.Forms.Label();
+            this.lblTitle36 = new System.Windows.Forms.Label();
+            this.lblCaption37 = new System.Windows.Forms.Label();
             this.tbPlaceWeightBrutto = new System.Windows.Forms.TextBox();
-            this.lblCaption41 = new System.Windows.Forms.Label();
+            this.lblCaption39 = new System.Windows.Forms.Label();
             this.tbContainerCarriageNumber = new System.Windows.Forms.TextBox();
             this.tblContainers = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle44 = new System.Windows.Forms.Label();
-            this.lblCaption45 = new System.Windows.Forms.Label();
+            this.lblTitle42 = new System.Windows.Forms.Label();
+            this.lblCaption43 = new System.Windows.Forms.Label();
             this.tbSealStationName = new System.Windows.Forms.TextBox();
             this.btnSealStationBtn = new System.Windows.Forms.Button();
-            this.lblCaption48 = new System.Windows.Forms.Label();
+            this.lblCaption46 = new System.Windows.Forms.Label();
             this.tbSealStationEsr = new System.Windows.Forms.TextBox();
-            this.lblCaption50 = new System.Windows.Forms.Label();
+            this.lblCaption48 = new System.Windows.Forms.Label();
             this.cbSealOwner = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption52 = new System.Windows.Forms.Label();
+            this.lblCaption50 = new System.Windows.Forms.Label();
             this.cbSealOwnerInForm = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption54 = new System.Windows.Forms.Label();
+            this.lblCaption52 = new System.Windows.Forms.Label();
             this.tbSealStationRwsmgsCode = new System.Windows.Forms.TextBox();
-            this.lblCaption56 = new System.Windows.Forms.Label();
+            this.lblCaption54 = new System.Windows.Forms.Label();
             this.tbSealStationRwsmgsName = new System.Windows.Forms.TextBox();
             this.chkRepeatSeal = new System.Windows.Forms.CheckBox();
             this.tblSeals = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblCaption60 = new System.Windows.Forms.Label();
+            this.lblCaption58 = new System.Windows.Forms.Label();
             this.cbLoader = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblTitle62 = new System.Windows.Forms.Label();
-            this.lblCaption63 = new System.Windows.Forms.Label();
+            this.lblTitle60 = new System.Windows.Forms.Label();
+            this.lblCaption61 = new System.Windows.Forms.Label();
             this.cbTankState = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.pnlEmptyWagonPanel = new System.Windows.Forms.Panel();
-            this.lblCaption66 = new System.Windows.Forms.Label();
+            this.lblCaption64 = new System.Windows.Forms.Label();
             this.cbEmptyWagonGoes = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.tblSpecConds = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle69 = new System.Windows.Forms.Label();
-            this.lblCaption70 = new System.Windows.Forms.Label();
+            this.lblTitle67 = new System.Windows.Forms.Label();
+            this.lblCaption68 = new System.Windows.Forms.Label();
             this.tbCargoOon = new System.Windows.Forms.TextBox();
             this.btnFormInformBtn = new System.Windows.Forms.Button();
             this.btnDangerBtn = new System.Windows.Forms.Button();
-            this.lblCaption74 = new System.Windows.Forms.Label();
+            this.lblCaption72 = new System.Windows.Forms.Label();
             this.tbDangerName = new System.Windows.Forms.TextBox();
-            this.lblCaption76 = new System.Windows.Forms.Label();
+            this.lblCaption74 = new System.Windows.Forms.Label();
             this.tbDangerCode = new System.Windows.Forms.TextBox();
-            this.lblCaption78 = new System.Windows.Forms.Label();
+            this.lblCaption76 = new System.Windows.Forms.Label();
             this.tbDangerSubclass = new System.Windows.Forms.TextBox();
-            this.lblCaption80 = new System.Windows.Forms.Label();
+            this.lblCaption78 = new System.Windows.Forms.Label();
             this.tbDangerClass = new System.Windows.Forms.TextBox();
-            this.lblCaption82 = new System.Windows.Forms.Label();
+            this.lblCaption80 = new System.Windows.Forms.Label();
             this.tbDangerInform = new System.Windows.Forms.TextBox();
-            this.lblCaption84 = new System.Windows.Forms.Label();
+            this.lblCaption82 = new System.Windows.Forms.Label();
             this.tbDangerSigns = new System.Windows.Forms.TextBox();
-            this.lblCaption86 = new System.Windows.Forms.Label();
+            this.lblCaption84 = new System.Windows.Forms.Label();
             this.tbCargoInsurCont = new System.Windows.Forms.TextBox();
-            this.lblCaption88 = new System.Windows.Forms.Label();
+            this.lblCaption86 = new System.Windows.Forms.Label();
             this.tbCargoCrashCard = new System.Windows.Forms.TextBox();
-            this.lblCaption90 = new System.Windows.Forms.Label();
+            this.lblCaption88 = new System.Windows.Forms.Label();
             this.cbDangerPackingGroup = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.chkCargoCrashCardPr = new System.Windows.Forms.CheckBox();
-            this.lblCaption93 = new System.Windows.Forms.Label();
+            this.lblCaption91 = new System.Windows.Forms.Label();
             this.tbCargoInsurDanger = new System.Windows.Forms.TextBox();
-            this.lblCaption95 = new System.Windows.Forms.Label();
+            this.lblCaption93 = new System.Windows.Forms.Label();
             this.dtpCargoInsurDate = new System.Windows.Forms.DateTimePicker();
-            this.lblCaption97 = new System.Windows.Forms.Label();
+            this.lblCaption95 = new System.Windows.Forms.Label();
             this.cbCargoInsur = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.chkCimRid = new System.Windows.Forms.CheckBox();
-            this.lblTitle100 = new System.Windows.Forms.Label();
-            this.lblCaption101 = new System.Windows.Forms.Label();
+            this.lblTitle98 = new System.Windows.Forms.Label();
+            this.lblCaption99 = new System.Windows.Forms.Label();
             this.dtpWarrantDate = new System.Windows.Forms.DateTimePicker();
-            this.lblCaption103 = new System.Windows.Forms.Label();
+            this.lblCaption101 = new System.Windows.Forms.Label();
             this.tbWarrantNum = new System.Windows.Forms.TextBox();
-            this.lblCaption105 = new System.Windows.Forms.Label();
+            this.lblCaption103 = new System.Windows.Forms.Label();
             this.tbStatement = new System.Windows.Forms.TextBox();
-            this.lblCaption107 = new System.Windows.Forms.Label();
+            this.lblCaption105 = new System.Windows.Forms.Label();
             this.tbSenderMarks = new System.Windows.Forms.TextBox();
-            this.lblCaption109 = new System.Windows.Forms.Label();
+            this.lblCaption107 = new System.Windows.Forms.Label();
             this.tbRailwayOptionalNotes = new System.Windows.Forms.TextBox();
-            this.lblCaption111 = new System.Windows.Forms.Label();
+            this.lblCaption109 = new System.Windows.Forms.Label();
             this.tbCimNotesForReceiver = new System.Windows.Forms.TextBox();
-            this.lblTitle113 = new System.Windows.Forms.Label();
-            this.lblCaption114 = new System.Windows.Forms.Label();
+            this.lblTitle111 = new System.Windows.Forms.Label();
+            this.lblCaption112 = new System.Windows.Forms.Label();
             this.tbCargoSigns = new System.Windows.Forms.TextBox();
-            this.lblCaption116 = new System.Windows.Forms.Label();
+            this.lblCaption114 = new System.Windows.Forms.Label();
             this.tbCargoMarks = new System.Windows.Forms.TextBox();
-            this.lblCaption118 = new System.Windows.Forms.Label();
+            this.lblCaption116 = new System.Windows.Forms.Label();
             this.tbCargoNumbers = new System.Windows.Forms.TextBox();
-            this.lblCaption120 = new System.Windows.Forms.Label();
+            this.lblCaption118 = new System.Windows.Forms.Label();
             this.tbCargoInfo = new System.Windows.Forms.TextBox();
-            this.lblTitle122 = new System.Windows.Forms.Label();
-            this.lblCaption123 = new System.Windows.Forms.Label();
+            this.lblTitle120 = new System.Windows.Forms.Label();
+            this.lblCaption121 = new System.Windows.Forms.Label();
             this.cbMethod = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption125 = new System.Windows.Forms.Label();
+            this.lblCaption123 = new System.Windows.Forms.Label();
             this.tbWagonSendWeight = new System.Windows.Forms.TextBox();
-            this.lblCaption127 = new System.Windows.Forms.Label();
-            this.tbCargoBulkinessEdit = new System.Windows.Forms.TextBox();
-            this.lblCaption129 = new System.Windows.Forms.Label();
+            this.btnCargoBulkinessEdit = new System.Windows.Forms.Button();
+            this.lblCaption126 = new System.Windows.Forms.Label();
             this.tbPlaceWeightNetto = new System.Windows.Forms.TextBox();
-            this.lblCaption131 = new System.Windows.Forms.Label();
+            this.lblCaption128 = new System.Windows.Forms.Label();
             this.tbCargoSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblCaption133 = new System.Windows.Forms.Label();
-            this.tbFioCargoSelect = new System.Windows.Forms.TextBox();
-            this.lblCaption135 = new System.Windows.Forms.Label();
-            this.tbFioCargoAdd = new System.Windows.Forms.TextBox();
-            this.lblCaption137 = new System.Windows.Forms.Label();
+            this.btnFioCargoSelect = new System.Windows.Forms.Button();
+            this.btnFioCargoAdd = new System.Windows.Forms.Button();
+            this.lblCaption132 = new System.Windows.Forms.Label();
             this.tbResponsibleLoaderFio = new System.Windows.Forms.TextBox();
-            this.lblCaption139 = new System.Windows.Forms.Label();
+            this.lblCaption134 = new System.Windows.Forms.Label();
             this.tbResponsibleLoaderPosition = new System.Windows.Forms.TextBox();
-            this.lblCaption141 = new System.Windows.Forms.Label();
+            this.lblCaption136 = new System.Windows.Forms.Label();
             this.tbCargoMountChapter = new System.Windows.Forms.TextBox();
-            this.lblCaption143 = new System.Windows.Forms.Label();
+            this.lblCaption138 = new System.Windows.Forms.Label();
             this.tbCargoMountPara = new System.Windows.Forms.TextBox();
-            this.lblCaption145 = new System.Windows.Forms.Label();
+            this.lblCaption140 = new System.Windows.Forms.Label();
             this.tbZvvt = new System.Windows.Forms.TextBox();
-            this.lblCaption147 = new System.Windows.Forms.Label();
+            this.lblCaption142 = new System.Windows.Forms.Label();
             this.tbNoInTag = new System.Windows.Forms.TextBox();
-            this.lblTitle149 = new System.Windows.Forms.Label();
-            this.lblCaption150 = new System.Windows.Forms.Label();
+            this.lblTitle144 = new System.Windows.Forms.Label();
+            this.lblCaption145 = new System.Windows.Forms.Label();
             this.tbWagonPlaces = new System.Windows.Forms.TextBox();
-            this.lblCaption152 = new System.Windows.Forms.Label();
+            this.lblCaption147 = new System.Windows.Forms.Label();
             this.tbWagonPackets = new System.Windows.Forms.TextBox();
+            this.lblTitle149 = new System.Windows.Forms.Label();
+            this.btnCoverNew = new System.Windows.Forms.Button();
+            this.tblSenderdocControl = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
+            this.lblTitle152 = new System.Windows.Forms.Label();
+            this.tblStampsTable = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
             this.lblTitle154 = new System.Windows.Forms.Label();
             this.lblCaption155 = new System.Windows.Forms.Label();
-            this.tbCoverNew = new System.Windows.Forms.TextBox();
-            this.tblSenderdocControl = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle158 = new System.Windows.Forms.Label();
-            this.tblStampsTable = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle160 = new System.Windows.Forms.Label();
-            this.lblCaption161 = new System.Windows.Forms.Label();
             this.tbBranch = new System.Windows.Forms.TextBox();
-            this.lblCaption163 = new System.Windows.Forms.Label();
+            this.lblCaption157 = new System.Windows.Forms.Label();
             this.tbNumberExportImport = new System.Windows.Forms.TextBox();
-            this.lblCaption165 = new System.Windows.Forms.Label();
+            this.lblCaption159 = new System.Windows.Forms.Label();
             this.cbLocom = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.SuspendLayout();
             // 
@@ -571,7 +559,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.lblCaption20.Name = "lblCaption20";
             this.lblCaption20.Size = new System.Drawing.Size(195, 16);
             this.lblCaption20.TabIndex = 20;
-            this.lblCaption20.Text = "ЄДРПОУ платника, заполнявшего сопроводительний документ";
+            this.lblCaption20.Text = "ЄДРПОУ платника, що заповнив супровідний документ";
             this.lblCaption20.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption20);
             // 
@@ -591,7 +579,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.lblCaption22.Name = "lblCaption22";
             this.lblCaption22.Size = new System.Drawing.Size(195, 16);
             this.lblCaption22.TabIndex = 22;
-            this.lblCaption22.Text = "№ сопроводительного документа";
+            this.lblCaption22.Text = "№ супровідного документа";
             this.lblCaption22.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption22);
             // 
@@ -605,195 +593,177 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.tbExciseNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbExciseNumber);
             // 
-            // lblCaption24
+            // btnWagonBulkinessEdit
             // 
-            this.lblCaption24.Location = new System.Drawing.Point(5, 195);
-            this.lblCaption24.Name = "lblCaption24";
-            this.lblCaption24.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption24.TabIndex = 24;
-            this.lblCaption24.Text = "Вагон негабаритність редагування";
-            this.lblCaption24.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption24);
+            this.btnWagonBulkinessEdit.Location = new System.Drawing.Point(205, 192);
+            this.btnWagonBulkinessEdit.Name = "btnWagonBulkinessEdit";
+            this.btnWagonBulkinessEdit.Size = new System.Drawing.Size(220, 22);
+            this.btnWagonBulkinessEdit.TabIndex = 24;
+            this.btnWagonBulkinessEdit.Tag = "ID_WAGON_BULKINESS_EDIT";
+            this.btnWagonBulkinessEdit.Text = "Вагон негабаритність редагування";
+            this.btnWagonBulkinessEdit.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnWagonBulkinessEdit);
             // 
-            // tbWagonBulkinessEdit
+            // btnWagonToolsBulkinessEdit
             // 
-            this.tbWagonBulkinessEdit.Location = new System.Drawing.Point(205, 192);
-            this.tbWagonBulkinessEdit.Name = "tbWagonBulkinessEdit";
-            this.tbWagonBulkinessEdit.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonBulkinessEdit.TabIndex = 25;
-            this.tbWagonBulkinessEdit.Tag = "ID_WAGON_BULKINESS_EDIT";
-            this.tbWagonBulkinessEdit.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonBulkinessEdit);
+            this.btnWagonToolsBulkinessEdit.Location = new System.Drawing.Point(730, 192);
+            this.btnWagonToolsBulkinessEdit.Name = "btnWagonToolsBulkinessEdit";
+            this.btnWagonToolsBulkinessEdit.Size = new System.Drawing.Size(220, 22);
+            this.btnWagonToolsBulkinessEdit.TabIndex = 25;
+            this.btnWagonToolsBulkinessEdit.Tag = "ID_WAGON_TOOLS_BULKINESS_EDIT";
+            this.btnWagonToolsBulkinessEdit.Text = "Вагон обладнання негабаритність редагування";
+            this.btnWagonToolsBulkinessEdit.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnWagonToolsBulkinessEdit);
             // 
             // lblCaption26
             // 
-            this.lblCaption26.Location = new System.Drawing.Point(530, 195);
+            this.lblCaption26.Location = new System.Drawing.Point(5, 219);
             this.lblCaption26.Name = "lblCaption26";
             this.lblCaption26.Size = new System.Drawing.Size(195, 16);
             this.lblCaption26.TabIndex = 26;
-            this.lblCaption26.Text = "Вагон обладнання негабаритність редагування";
+            this.lblCaption26.Text = "Вагон обладнання розмір негабаритність";
             this.lblCaption26.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption26);
-            // 
-            // tbWagonToolsBulkinessEdit
-            // 
-            this.tbWagonToolsBulkinessEdit.Location = new System.Drawing.Point(730, 192);
-            this.tbWagonToolsBulkinessEdit.Name = "tbWagonToolsBulkinessEdit";
-            this.tbWagonToolsBulkinessEdit.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonToolsBulkinessEdit.TabIndex = 27;
-            this.tbWagonToolsBulkinessEdit.Tag = "ID_WAGON_TOOLS_BULKINESS_EDIT";
-            this.tbWagonToolsBulkinessEdit.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonToolsBulkinessEdit);
-            // 
-            // lblCaption28
-            // 
-            this.lblCaption28.Location = new System.Drawing.Point(5, 219);
-            this.lblCaption28.Name = "lblCaption28";
-            this.lblCaption28.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption28.TabIndex = 28;
-            this.lblCaption28.Text = "Вагон обладнання розмір негабаритність";
-            this.lblCaption28.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption28);
             // 
             // tbWagonToolsSizeOverage
             // 
             this.tbWagonToolsSizeOverage.Location = new System.Drawing.Point(205, 216);
             this.tbWagonToolsSizeOverage.Name = "tbWagonToolsSizeOverage";
             this.tbWagonToolsSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonToolsSizeOverage.TabIndex = 29;
+            this.tbWagonToolsSizeOverage.TabIndex = 27;
             this.tbWagonToolsSizeOverage.Tag = "ID_WAGON_TOOLS_SIZE_OVERAGE";
             this.tbWagonToolsSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonToolsSizeOverage);
             // 
-            // lblCaption30
+            // lblCaption28
             // 
-            this.lblCaption30.Location = new System.Drawing.Point(530, 219);
-            this.lblCaption30.Name = "lblCaption30";
-            this.lblCaption30.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption30.TabIndex = 30;
-            this.lblCaption30.Text = "Вагон розмір негабаритність";
-            this.lblCaption30.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption30);
+            this.lblCaption28.Location = new System.Drawing.Point(530, 219);
+            this.lblCaption28.Name = "lblCaption28";
+            this.lblCaption28.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption28.TabIndex = 28;
+            this.lblCaption28.Text = "Вагон розмір негабаритність";
+            this.lblCaption28.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption28);
             // 
             // tbWagonSizeOverage
             // 
             this.tbWagonSizeOverage.Location = new System.Drawing.Point(730, 216);
             this.tbWagonSizeOverage.Name = "tbWagonSizeOverage";
             this.tbWagonSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonSizeOverage.TabIndex = 31;
+            this.tbWagonSizeOverage.TabIndex = 29;
             this.tbWagonSizeOverage.Tag = "ID_WAGON_SIZE_OVERAGE";
             this.tbWagonSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonSizeOverage);
             // 
-            // lblCaption32
+            // lblCaption30
             // 
-            this.lblCaption32.Location = new System.Drawing.Point(5, 243);
-            this.lblCaption32.Name = "lblCaption32";
-            this.lblCaption32.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption32.TabIndex = 32;
-            this.lblCaption32.Text = "Вагон рефрижераторна секція номер";
-            this.lblCaption32.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption32);
+            this.lblCaption30.Location = new System.Drawing.Point(5, 243);
+            this.lblCaption30.Name = "lblCaption30";
+            this.lblCaption30.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption30.TabIndex = 30;
+            this.lblCaption30.Text = "Вагон рефрижераторна секція номер";
+            this.lblCaption30.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption30);
             // 
             // tbWagonRefSectionNumber
             // 
             this.tbWagonRefSectionNumber.Location = new System.Drawing.Point(205, 240);
             this.tbWagonRefSectionNumber.Name = "tbWagonRefSectionNumber";
             this.tbWagonRefSectionNumber.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonRefSectionNumber.TabIndex = 33;
+            this.tbWagonRefSectionNumber.TabIndex = 31;
             this.tbWagonRefSectionNumber.Tag = "ID_WAGON_REF_SECTION_NUMBER";
             this.tbWagonRefSectionNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonRefSectionNumber);
             // 
-            // lblCaption34
+            // lblCaption32
             // 
-            this.lblCaption34.Location = new System.Drawing.Point(530, 243);
-            this.lblCaption34.Name = "lblCaption34";
-            this.lblCaption34.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption34.TabIndex = 34;
-            this.lblCaption34.Text = "Вагон цистерна тип";
-            this.lblCaption34.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption34);
+            this.lblCaption32.Location = new System.Drawing.Point(530, 243);
+            this.lblCaption32.Name = "lblCaption32";
+            this.lblCaption32.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption32.TabIndex = 32;
+            this.lblCaption32.Text = "Вагон цистерна тип";
+            this.lblCaption32.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption32);
             // 
             // tbWagonTankType
             // 
             this.tbWagonTankType.Location = new System.Drawing.Point(730, 240);
             this.tbWagonTankType.Name = "tbWagonTankType";
             this.tbWagonTankType.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonTankType.TabIndex = 35;
+            this.tbWagonTankType.TabIndex = 33;
             this.tbWagonTankType.Tag = "ID_WAGON_TANK_TYPE";
             this.tbWagonTankType.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonTankType);
             // 
-            // lblCaption36
+            // lblCaption34
             // 
-            this.lblCaption36.Location = new System.Drawing.Point(5, 267);
-            this.lblCaption36.Name = "lblCaption36";
-            this.lblCaption36.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption36.TabIndex = 36;
-            this.lblCaption36.Text = "Вагон обладнання вага";
-            this.lblCaption36.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption36);
+            this.lblCaption34.Location = new System.Drawing.Point(5, 267);
+            this.lblCaption34.Name = "lblCaption34";
+            this.lblCaption34.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption34.TabIndex = 34;
+            this.lblCaption34.Text = "Вагон обладнання вага";
+            this.lblCaption34.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption34);
             // 
             // tbWagonToolsWeight
             // 
             this.tbWagonToolsWeight.Location = new System.Drawing.Point(205, 264);
             this.tbWagonToolsWeight.Name = "tbWagonToolsWeight";
             this.tbWagonToolsWeight.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonToolsWeight.TabIndex = 37;
+            this.tbWagonToolsWeight.TabIndex = 35;
             this.tbWagonToolsWeight.Tag = "ID_WAGON_TOOLS_WEIGHT";
             this.tbWagonToolsWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonToolsWeight);
             // 
-            // lblTitle38
+            // lblTitle36
             // 
-            this.lblTitle38.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle38.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle38.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle38.ForeColor = System.Drawing.Color.White;
-            this.lblTitle38.Location = new System.Drawing.Point(0, 294);
-            this.lblTitle38.Name = "lblTitle38";
-            this.lblTitle38.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle38.Text = "Контейнери";
-            this.lblTitle38.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle38);
+            this.lblTitle36.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle36.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle36.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle36.ForeColor = System.Drawing.Color.White;
+            this.lblTitle36.Location = new System.Drawing.Point(0, 294);
+            this.lblTitle36.Name = "lblTitle36";
+            this.lblTitle36.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle36.Text = "Контейнери";
+            this.lblTitle36.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle36);
             // 
-            // lblCaption39
+            // lblCaption37
             // 
-            this.lblCaption39.Location = new System.Drawing.Point(5, 321);
-            this.lblCaption39.Name = "lblCaption39";
-            this.lblCaption39.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption39.TabIndex = 38;
-            this.lblCaption39.Text = "Місце вага брутто";
-            this.lblCaption39.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption39);
+            this.lblCaption37.Location = new System.Drawing.Point(5, 321);
+            this.lblCaption37.Name = "lblCaption37";
+            this.lblCaption37.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption37.TabIndex = 36;
+            this.lblCaption37.Text = "Місце вага брутто";
+            this.lblCaption37.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption37);
             // 
             // tbPlaceWeightBrutto
             // 
             this.tbPlaceWeightBrutto.Location = new System.Drawing.Point(205, 318);
             this.tbPlaceWeightBrutto.Name = "tbPlaceWeightBrutto";
             this.tbPlaceWeightBrutto.Size = new System.Drawing.Size(310, 20);
-            this.tbPlaceWeightBrutto.TabIndex = 39;
+            this.tbPlaceWeightBrutto.TabIndex = 37;
             this.tbPlaceWeightBrutto.Tag = "ID_PLACE_WEIGHT_BRUTTO";
             this.tbPlaceWeightBrutto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbPlaceWeightBrutto);
             // 
-            // lblCaption41
+            // lblCaption39
             // 
-            this.lblCaption41.Location = new System.Drawing.Point(530, 321);
-            this.lblCaption41.Name = "lblCaption41";
-            this.lblCaption41.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption41.TabIndex = 40;
-            this.lblCaption41.Text = "Контролов на формі 1 - 4";
-            this.lblCaption41.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption41);
+            this.lblCaption39.Location = new System.Drawing.Point(530, 321);
+            this.lblCaption39.Name = "lblCaption39";
+            this.lblCaption39.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption39.TabIndex = 38;
+            this.lblCaption39.Text = "Контролов на формі 1 - 4";
+            this.lblCaption39.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption39);
             // 
             // tbContainerCarriageNumber
             // 
             this.tbContainerCarriageNumber.Location = new System.Drawing.Point(730, 318);
             this.tbContainerCarriageNumber.Name = "tbContainerCarriageNumber";
             this.tbContainerCarriageNumber.Size = new System.Drawing.Size(310, 20);
-            this.tbContainerCarriageNumber.TabIndex = 41;
+            this.tbContainerCarriageNumber.TabIndex = 39;
             this.tbContainerCarriageNumber.Tag = "ID_CONTAINER_CARRIAGE_NUMBER";
             this.tbContainerCarriageNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbContainerCarriageNumber);
@@ -803,40 +773,40 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.tblContainers.Location = new System.Drawing.Point(5, 342);
             this.tblContainers.Name = "tblContainers";
             this.tblContainers.Size = new System.Drawing.Size(1040, 110);
-            this.tblContainers.TabIndex = 42;
+            this.tblContainers.TabIndex = 40;
             this.tblContainers.Tag = "ID_CONTAINERS";
             this.tblContainers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblContainers);
             // 
-            // lblTitle44
+            // lblTitle42
             // 
-            this.lblTitle44.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle44.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle44.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle44.ForeColor = System.Drawing.Color.White;
-            this.lblTitle44.Location = new System.Drawing.Point(0, 464);
-            this.lblTitle44.Name = "lblTitle44";
-            this.lblTitle44.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle44.Text = "Запірно-пломбувальні пристрої";
-            this.lblTitle44.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle44);
+            this.lblTitle42.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle42.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle42.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle42.ForeColor = System.Drawing.Color.White;
+            this.lblTitle42.Location = new System.Drawing.Point(0, 464);
+            this.lblTitle42.Name = "lblTitle42";
+            this.lblTitle42.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle42.Text = "Запірно-пломбувальні пристрої";
+            this.lblTitle42.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle42);
             // 
-            // lblCaption45
+            // lblCaption43
             // 
-            this.lblCaption45.Location = new System.Drawing.Point(5, 491);
-            this.lblCaption45.Name = "lblCaption45";
-            this.lblCaption45.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption45.TabIndex = 43;
-            this.lblCaption45.Text = "Контрола імені станції інформації ЗПП";
-            this.lblCaption45.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption45);
+            this.lblCaption43.Location = new System.Drawing.Point(5, 491);
+            this.lblCaption43.Name = "lblCaption43";
+            this.lblCaption43.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption43.TabIndex = 41;
+            this.lblCaption43.Text = "Станція накладення ЗПП";
+            this.lblCaption43.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption43);
             // 
             // tbSealStationName
             // 
             this.tbSealStationName.Location = new System.Drawing.Point(205, 488);
             this.tbSealStationName.Name = "tbSealStationName";
             this.tbSealStationName.Size = new System.Drawing.Size(280, 20);
-            this.tbSealStationName.TabIndex = 44;
+            this.tbSealStationName.TabIndex = 42;
             this.tbSealStationName.Tag = "ID_SEAL_STATION_NAME";
             this.tbSealStationName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationName);
@@ -846,110 +816,110 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.btnSealStationBtn.Location = new System.Drawing.Point(488, 488);
             this.btnSealStationBtn.Name = "btnSealStationBtn";
             this.btnSealStationBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnSealStationBtn.TabIndex = 45;
+            this.btnSealStationBtn.TabIndex = 43;
             this.btnSealStationBtn.Tag = "ID_SEAL_STATION_BTN";
             this.btnSealStationBtn.Text = "...";
             this.btnSealStationBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnSealStationBtn);
             // 
-            // lblCaption48
+            // lblCaption46
             // 
-            this.lblCaption48.Location = new System.Drawing.Point(530, 491);
-            this.lblCaption48.Name = "lblCaption48";
-            this.lblCaption48.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption48.TabIndex = 46;
-            this.lblCaption48.Text = "Контрола ЄСР станція інформації ЗПП";
-            this.lblCaption48.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption48);
+            this.lblCaption46.Location = new System.Drawing.Point(530, 491);
+            this.lblCaption46.Name = "lblCaption46";
+            this.lblCaption46.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption46.TabIndex = 44;
+            this.lblCaption46.Text = "ЄСР станції накладення ЗПП";
+            this.lblCaption46.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption46);
             // 
             // tbSealStationEsr
             // 
             this.tbSealStationEsr.Location = new System.Drawing.Point(730, 488);
             this.tbSealStationEsr.Name = "tbSealStationEsr";
             this.tbSealStationEsr.Size = new System.Drawing.Size(310, 20);
-            this.tbSealStationEsr.TabIndex = 47;
+            this.tbSealStationEsr.TabIndex = 45;
             this.tbSealStationEsr.Tag = "ID_SEAL_STATION_ESR";
             this.tbSealStationEsr.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationEsr);
             // 
-            // lblCaption50
+            // lblCaption48
             // 
-            this.lblCaption50.Location = new System.Drawing.Point(5, 515);
-            this.lblCaption50.Name = "lblCaption50";
-            this.lblCaption50.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption50.TabIndex = 48;
-            this.lblCaption50.Text = "Власник ЗПП";
-            this.lblCaption50.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption50);
+            this.lblCaption48.Location = new System.Drawing.Point(5, 515);
+            this.lblCaption48.Name = "lblCaption48";
+            this.lblCaption48.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption48.TabIndex = 46;
+            this.lblCaption48.Text = "Власник ЗПП";
+            this.lblCaption48.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption48);
             // 
             // cbSealOwner
             // 
             this.cbSealOwner.Location = new System.Drawing.Point(205, 512);
             this.cbSealOwner.Name = "cbSealOwner";
             this.cbSealOwner.Size = new System.Drawing.Size(310, 20);
-            this.cbSealOwner.TabIndex = 49;
+            this.cbSealOwner.TabIndex = 47;
             this.cbSealOwner.Tag = "ID_SEAL_OWNER";
             this.cbSealOwner.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbSealOwner.FormattingEnabled = true;
             this.Controls.Add(this.cbSealOwner);
             // 
-            // lblCaption52
+            // lblCaption50
             // 
-            this.lblCaption52.Location = new System.Drawing.Point(530, 515);
-            this.lblCaption52.Name = "lblCaption52";
-            this.lblCaption52.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption52.TabIndex = 50;
-            this.lblCaption52.Text = "Ссилка на настоящую пломбу для форм загальний інформації";
-            this.lblCaption52.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption52);
+            this.lblCaption50.Location = new System.Drawing.Point(530, 515);
+            this.lblCaption50.Name = "lblCaption50";
+            this.lblCaption50.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption50.TabIndex = 48;
+            this.lblCaption50.Text = "Власник ЗПП у формі";
+            this.lblCaption50.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption50);
             // 
             // cbSealOwnerInForm
             // 
             this.cbSealOwnerInForm.Location = new System.Drawing.Point(730, 512);
             this.cbSealOwnerInForm.Name = "cbSealOwnerInForm";
             this.cbSealOwnerInForm.Size = new System.Drawing.Size(310, 20);
-            this.cbSealOwnerInForm.TabIndex = 51;
+            this.cbSealOwnerInForm.TabIndex = 49;
             this.cbSealOwnerInForm.Tag = "ID_SEAL_OWNER_IN_FORM";
             this.cbSealOwnerInForm.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbSealOwnerInForm.FormattingEnabled = true;
             this.Controls.Add(this.cbSealOwnerInForm);
             // 
-            // lblCaption54
+            // lblCaption52
             // 
-            this.lblCaption54.Location = new System.Drawing.Point(5, 539);
-            this.lblCaption54.Name = "lblCaption54";
-            this.lblCaption54.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption54.TabIndex = 52;
-            this.lblCaption54.Text = "Контрола код станції си СНД інформації ЗПП";
-            this.lblCaption54.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption54);
+            this.lblCaption52.Location = new System.Drawing.Point(5, 539);
+            this.lblCaption52.Name = "lblCaption52";
+            this.lblCaption52.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption52.TabIndex = 50;
+            this.lblCaption52.Text = "Код залізниці станції ЗПП";
+            this.lblCaption52.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption52);
             // 
             // tbSealStationRwsmgsCode
             // 
             this.tbSealStationRwsmgsCode.Location = new System.Drawing.Point(205, 536);
             this.tbSealStationRwsmgsCode.Name = "tbSealStationRwsmgsCode";
             this.tbSealStationRwsmgsCode.Size = new System.Drawing.Size(310, 20);
-            this.tbSealStationRwsmgsCode.TabIndex = 53;
+            this.tbSealStationRwsmgsCode.TabIndex = 51;
             this.tbSealStationRwsmgsCode.Tag = "ID_SEAL_STATION_RWSMGS_CODE";
             this.tbSealStationRwsmgsCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationRwsmgsCode);
             // 
-            // lblCaption56
+            // lblCaption54
             // 
-            this.lblCaption56.Location = new System.Drawing.Point(530, 539);
-            this.lblCaption56.Name = "lblCaption56";
-            this.lblCaption56.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption56.TabIndex = 54;
-            this.lblCaption56.Text = "Контрола найменування станції си СНД інформації ЗПП";
-            this.lblCaption56.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption56);
+            this.lblCaption54.Location = new System.Drawing.Point(530, 539);
+            this.lblCaption54.Name = "lblCaption54";
+            this.lblCaption54.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption54.TabIndex = 52;
+            this.lblCaption54.Text = "Залізниця станції ЗПП";
+            this.lblCaption54.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption54);
             // 
             // tbSealStationRwsmgsName
             // 
             this.tbSealStationRwsmgsName.Location = new System.Drawing.Point(730, 536);
             this.tbSealStationRwsmgsName.Name = "tbSealStationRwsmgsName";
             this.tbSealStationRwsmgsName.Size = new System.Drawing.Size(310, 20);
-            this.tbSealStationRwsmgsName.TabIndex = 55;
+            this.tbSealStationRwsmgsName.TabIndex = 53;
             this.tbSealStationRwsmgsName.Tag = "ID_SEAL_STATION_RWSMGS_NAME";
             this.tbSealStationRwsmgsName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationRwsmgsName);
@@ -959,9 +929,9 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.chkRepeatSeal.Location = new System.Drawing.Point(205, 560);
             this.chkRepeatSeal.Name = "chkRepeatSeal";
             this.chkRepeatSeal.Size = new System.Drawing.Size(310, 20);
-            this.chkRepeatSeal.TabIndex = 56;
+            this.chkRepeatSeal.TabIndex = 54;
             this.chkRepeatSeal.Tag = "ID_REPEAT_SEAL";
-            this.chkRepeatSeal.Text = "Контрола повторно наложенной пломби";
+            this.chkRepeatSeal.Text = "Повторно накладена пломба";
             this.chkRepeatSeal.UseVisualStyleBackColor = true;
             this.Controls.Add(this.chkRepeatSeal);
             // 
@@ -970,61 +940,61 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.tblSeals.Location = new System.Drawing.Point(5, 584);
             this.tblSeals.Name = "tblSeals";
             this.tblSeals.Size = new System.Drawing.Size(1040, 110);
-            this.tblSeals.TabIndex = 57;
+            this.tblSeals.TabIndex = 55;
             this.tblSeals.Tag = "ID_SEALS";
             this.tblSeals.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblSeals);
             // 
-            // lblCaption60
+            // lblCaption58
             // 
-            this.lblCaption60.Location = new System.Drawing.Point(5, 703);
-            this.lblCaption60.Name = "lblCaption60";
-            this.lblCaption60.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption60.TabIndex = 58;
-            this.lblCaption60.Text = "Навантажувач";
-            this.lblCaption60.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption60);
+            this.lblCaption58.Location = new System.Drawing.Point(5, 703);
+            this.lblCaption58.Name = "lblCaption58";
+            this.lblCaption58.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption58.TabIndex = 56;
+            this.lblCaption58.Text = "Ким завантажено";
+            this.lblCaption58.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption58);
             // 
             // cbLoader
             // 
             this.cbLoader.Location = new System.Drawing.Point(205, 700);
             this.cbLoader.Name = "cbLoader";
             this.cbLoader.Size = new System.Drawing.Size(310, 20);
-            this.cbLoader.TabIndex = 59;
+            this.cbLoader.TabIndex = 57;
             this.cbLoader.Tag = "ID_LOADER";
             this.cbLoader.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbLoader.FormattingEnabled = true;
             this.Controls.Add(this.cbLoader);
             // 
-            // lblTitle62
+            // lblTitle60
             // 
-            this.lblTitle62.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle62.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle62.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle62.ForeColor = System.Drawing.Color.White;
-            this.lblTitle62.Location = new System.Drawing.Point(0, 730);
-            this.lblTitle62.Name = "lblTitle62";
-            this.lblTitle62.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle62.Text = "Особливі умови та параметри вагонів";
-            this.lblTitle62.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle62);
+            this.lblTitle60.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle60.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle60.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle60.ForeColor = System.Drawing.Color.White;
+            this.lblTitle60.Location = new System.Drawing.Point(0, 730);
+            this.lblTitle60.Name = "lblTitle60";
+            this.lblTitle60.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle60.Text = "Особливі умови та параметри вагонів";
+            this.lblTitle60.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle60);
             // 
-            // lblCaption63
+            // lblCaption61
             // 
-            this.lblCaption63.Location = new System.Drawing.Point(5, 757);
-            this.lblCaption63.Name = "lblCaption63";
-            this.lblCaption63.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption63.TabIndex = 60;
-            this.lblCaption63.Text = "Стан цистерни";
-            this.lblCaption63.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption63);
+            this.lblCaption61.Location = new System.Drawing.Point(5, 757);
+            this.lblCaption61.Name = "lblCaption61";
+            this.lblCaption61.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption61.TabIndex = 58;
+            this.lblCaption61.Text = "Стан цистерни";
+            this.lblCaption61.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption61);
             // 
             // cbTankState
             // 
             this.cbTankState.Location = new System.Drawing.Point(205, 754);
             this.cbTankState.Name = "cbTankState";
             this.cbTankState.Size = new System.Drawing.Size(310, 20);
-            this.cbTankState.TabIndex = 61;
+            this.cbTankState.TabIndex = 59;
             this.cbTankState.Tag = "ID_TANK_STATE";
             this.cbTankState.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbTankState.FormattingEnabled = true;
@@ -1035,26 +1005,26 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.pnlEmptyWagonPanel.Location = new System.Drawing.Point(5, 778);
             this.pnlEmptyWagonPanel.Name = "pnlEmptyWagonPanel";
             this.pnlEmptyWagonPanel.Size = new System.Drawing.Size(1040, 10);
-            this.pnlEmptyWagonPanel.TabIndex = 62;
+            this.pnlEmptyWagonPanel.TabIndex = 60;
             this.pnlEmptyWagonPanel.Tag = "ID_EMPTY_WAGON_PANEL";
             this.Controls.Add(this.pnlEmptyWagonPanel);
             // 
-            // lblCaption66
+            // lblCaption64
             // 
-            this.lblCaption66.Location = new System.Drawing.Point(5, 5);
-            this.lblCaption66.Name = "lblCaption66";
-            this.lblCaption66.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption66.TabIndex = 63;
-            this.lblCaption66.Text = "Порожній вагон прямує";
-            this.lblCaption66.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption66);
+            this.lblCaption64.Location = new System.Drawing.Point(5, 5);
+            this.lblCaption64.Name = "lblCaption64";
+            this.lblCaption64.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption64.TabIndex = 61;
+            this.lblCaption64.Text = "Порожній вагон прямує";
+            this.lblCaption64.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption64);
             // 
             // cbEmptyWagonGoes
             // 
             this.cbEmptyWagonGoes.Location = new System.Drawing.Point(205, 2);
             this.cbEmptyWagonGoes.Name = "cbEmptyWagonGoes";
             this.cbEmptyWagonGoes.Size = new System.Drawing.Size(305, 20);
-            this.cbEmptyWagonGoes.TabIndex = 64;
+            this.cbEmptyWagonGoes.TabIndex = 62;
             this.cbEmptyWagonGoes.Tag = "ID_EMPTY_WAGON_GOES";
             this.cbEmptyWagonGoes.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbEmptyWagonGoes.FormattingEnabled = true;
@@ -1066,40 +1036,40 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.tblSpecConds.Location = new System.Drawing.Point(5, 810);
             this.tblSpecConds.Name = "tblSpecConds";
             this.tblSpecConds.Size = new System.Drawing.Size(1040, 110);
-            this.tblSpecConds.TabIndex = 65;
+            this.tblSpecConds.TabIndex = 63;
             this.tblSpecConds.Tag = "ID_SPEC_CONDS";
             this.tblSpecConds.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblSpecConds);
             // 
-            // lblTitle69
+            // lblTitle67
             // 
-            this.lblTitle69.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle69.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle69.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle69.ForeColor = System.Drawing.Color.White;
-            this.lblTitle69.Location = new System.Drawing.Point(0, 932);
-            this.lblTitle69.Name = "lblTitle69";
-            this.lblTitle69.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle69.Text = "Небезпечні вантажі та страхування";
-            this.lblTitle69.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle69);
+            this.lblTitle67.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle67.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle67.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle67.ForeColor = System.Drawing.Color.White;
+            this.lblTitle67.Location = new System.Drawing.Point(0, 932);
+            this.lblTitle67.Name = "lblTitle67";
+            this.lblTitle67.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle67.Text = "Небезпечні вантажі та страхування";
+            this.lblTitle67.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle67);
             // 
-            // lblCaption70
+            // lblCaption68
             // 
-            this.lblCaption70.Location = new System.Drawing.Point(5, 959);
-            this.lblCaption70.Name = "lblCaption70";
-            this.lblCaption70.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption70.TabIndex = 66;
-            this.lblCaption70.Text = "Вантаж ООН";
-            this.lblCaption70.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption70);
+            this.lblCaption68.Location = new System.Drawing.Point(5, 959);
+            this.lblCaption68.Name = "lblCaption68";
+            this.lblCaption68.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption68.TabIndex = 64;
+            this.lblCaption68.Text = "Вантаж ООН";
+            this.lblCaption68.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption68);
             // 
             // tbCargoOon
             // 
             this.tbCargoOon.Location = new System.Drawing.Point(205, 956);
             this.tbCargoOon.Name = "tbCargoOon";
             this.tbCargoOon.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoOon.TabIndex = 67;
+            this.tbCargoOon.TabIndex = 65;
             this.tbCargoOon.Tag = "ID_CARGO_OON_ID";
             this.tbCargoOon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoOon);
@@ -1108,10 +1078,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             // 
             this.btnFormInformBtn.Location = new System.Drawing.Point(730, 956);
             this.btnFormInformBtn.Name = "btnFormInformBtn";
-            this.btnFormInformBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnFormInformBtn.TabIndex = 68;
+            this.btnFormInformBtn.Size = new System.Drawing.Size(220, 22);
+            this.btnFormInformBtn.TabIndex = 66;
             this.btnFormInformBtn.Tag = "FORM_INFORM_BTN";
-            this.btnFormInformBtn.Text = "...";
+            this.btnFormInformBtn.Text = "Форма інформ.";
             this.btnFormInformBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnFormInformBtn);
             // 
@@ -1119,189 +1089,189 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             // 
             this.btnDangerBtn.Location = new System.Drawing.Point(205, 980);
             this.btnDangerBtn.Name = "btnDangerBtn";
-            this.btnDangerBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnDangerBtn.TabIndex = 69;
+            this.btnDangerBtn.Size = new System.Drawing.Size(220, 22);
+            this.btnDangerBtn.TabIndex = 67;
             this.btnDangerBtn.Tag = "ID_DANGER_BTN";
-            this.btnDangerBtn.Text = "...";
+            this.btnDangerBtn.Text = "Небезпека";
             this.btnDangerBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnDangerBtn);
             // 
-            // lblCaption74
+            // lblCaption72
             // 
-            this.lblCaption74.Location = new System.Drawing.Point(530, 983);
-            this.lblCaption74.Name = "lblCaption74";
-            this.lblCaption74.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption74.TabIndex = 70;
-            this.lblCaption74.Text = "Небезпека найменування";
-            this.lblCaption74.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption74);
+            this.lblCaption72.Location = new System.Drawing.Point(530, 983);
+            this.lblCaption72.Name = "lblCaption72";
+            this.lblCaption72.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption72.TabIndex = 68;
+            this.lblCaption72.Text = "Небезпека найменування";
+            this.lblCaption72.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption72);
             // 
             // tbDangerName
             // 
             this.tbDangerName.Location = new System.Drawing.Point(730, 980);
             this.tbDangerName.Name = "tbDangerName";
             this.tbDangerName.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerName.TabIndex = 71;
+            this.tbDangerName.TabIndex = 69;
             this.tbDangerName.Tag = "ID_DANGER_NAME";
             this.tbDangerName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbDangerName);
             // 
-            // lblCaption76
+            // lblCaption74
             // 
-            this.lblCaption76.Location = new System.Drawing.Point(5, 1007);
-            this.lblCaption76.Name = "lblCaption76";
-            this.lblCaption76.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption76.TabIndex = 72;
-            this.lblCaption76.Text = "Небезпека код";
-            this.lblCaption76.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption76);
+            this.lblCaption74.Location = new System.Drawing.Point(5, 1007);
+            this.lblCaption74.Name = "lblCaption74";
+            this.lblCaption74.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption74.TabIndex = 70;
+            this.lblCaption74.Text = "Небезпека код";
+            this.lblCaption74.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption74);
             // 
             // tbDangerCode
             // 
             this.tbDangerCode.Location = new System.Drawing.Point(205, 1004);
             this.tbDangerCode.Name = "tbDangerCode";
             this.tbDangerCode.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerCode.TabIndex = 73;
+            this.tbDangerCode.TabIndex = 71;
             this.tbDangerCode.Tag = "ID_DANGER_CODE";
             this.tbDangerCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbDangerCode);
             // 
-            // lblCaption78
+            // lblCaption76
             // 
-            this.lblCaption78.Location = new System.Drawing.Point(530, 1007);
-            this.lblCaption78.Name = "lblCaption78";
-            this.lblCaption78.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption78.TabIndex = 74;
-            this.lblCaption78.Text = "Небезпека підклас";
-            this.lblCaption78.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption78);
+            this.lblCaption76.Location = new System.Drawing.Point(530, 1007);
+            this.lblCaption76.Name = "lblCaption76";
+            this.lblCaption76.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption76.TabIndex = 72;
+            this.lblCaption76.Text = "Небезпека підклас";
+            this.lblCaption76.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption76);
             // 
             // tbDangerSubclass
             // 
             this.tbDangerSubclass.Location = new System.Drawing.Point(730, 1004);
             this.tbDangerSubclass.Name = "tbDangerSubclass";
             this.tbDangerSubclass.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerSubclass.TabIndex = 75;
+            this.tbDangerSubclass.TabIndex = 73;
             this.tbDangerSubclass.Tag = "ID_DANGER_SUBCLASS";
             this.tbDangerSubclass.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbDangerSubclass);
             // 
-            // lblCaption80
+            // lblCaption78
             // 
-            this.lblCaption80.Location = new System.Drawing.Point(5, 1031);
-            this.lblCaption80.Name = "lblCaption80";
-            this.lblCaption80.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption80.TabIndex = 76;
-            this.lblCaption80.Text = "Небезпека клас";
-            this.lblCaption80.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption80);
+            this.lblCaption78.Location = new System.Drawing.Point(5, 1031);
+            this.lblCaption78.Name = "lblCaption78";
+            this.lblCaption78.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption78.TabIndex = 74;
+            this.lblCaption78.Text = "Небезпека клас";
+            this.lblCaption78.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption78);
             // 
             // tbDangerClass
             // 
             this.tbDangerClass.Location = new System.Drawing.Point(205, 1028);
             this.tbDangerClass.Name = "tbDangerClass";
             this.tbDangerClass.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerClass.TabIndex = 77;
+            this.tbDangerClass.TabIndex = 75;
             this.tbDangerClass.Tag = "ID_DANGER_CLASS";
             this.tbDangerClass.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbDangerClass);
             // 
-            // lblCaption82
+            // lblCaption80
             // 
-            this.lblCaption82.Location = new System.Drawing.Point(530, 1031);
-            this.lblCaption82.Name = "lblCaption82";
-            this.lblCaption82.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption82.TabIndex = 78;
-            this.lblCaption82.Text = "Небезпека інформ.";
-            this.lblCaption82.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption82);
+            this.lblCaption80.Location = new System.Drawing.Point(530, 1031);
+            this.lblCaption80.Name = "lblCaption80";
+            this.lblCaption80.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption80.TabIndex = 76;
+            this.lblCaption80.Text = "Небезпека інформ.";
+            this.lblCaption80.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption80);
             // 
             // tbDangerInform
             // 
             this.tbDangerInform.Location = new System.Drawing.Point(730, 1028);
             this.tbDangerInform.Name = "tbDangerInform";
             this.tbDangerInform.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerInform.TabIndex = 79;
+            this.tbDangerInform.TabIndex = 77;
             this.tbDangerInform.Tag = "ID_DANGER_INFORM";
             this.tbDangerInform.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbDangerInform);
             // 
-            // lblCaption84
+            // lblCaption82
             // 
-            this.lblCaption84.Location = new System.Drawing.Point(5, 1055);
-            this.lblCaption84.Name = "lblCaption84";
-            this.lblCaption84.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption84.TabIndex = 80;
-            this.lblCaption84.Text = "Небезпека знаки";
-            this.lblCaption84.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption84);
+            this.lblCaption82.Location = new System.Drawing.Point(5, 1055);
+            this.lblCaption82.Name = "lblCaption82";
+            this.lblCaption82.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption82.TabIndex = 78;
+            this.lblCaption82.Text = "Небезпека знаки";
+            this.lblCaption82.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption82);
             // 
             // tbDangerSigns
             // 
             this.tbDangerSigns.Location = new System.Drawing.Point(205, 1052);
             this.tbDangerSigns.Name = "tbDangerSigns";
             this.tbDangerSigns.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerSigns.TabIndex = 81;
+            this.tbDangerSigns.TabIndex = 79;
             this.tbDangerSigns.Tag = "ID_DANGER_SIGNS";
             this.tbDangerSigns.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbDangerSigns);
             // 
-            // lblCaption86
+            // lblCaption84
             // 
-            this.lblCaption86.Location = new System.Drawing.Point(530, 1055);
-            this.lblCaption86.Name = "lblCaption86";
-            this.lblCaption86.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption86.TabIndex = 82;
-            this.lblCaption86.Text = "Вантаж страхування контейнер";
-            this.lblCaption86.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption86);
+            this.lblCaption84.Location = new System.Drawing.Point(530, 1055);
+            this.lblCaption84.Name = "lblCaption84";
+            this.lblCaption84.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption84.TabIndex = 80;
+            this.lblCaption84.Text = "Договір страхування";
+            this.lblCaption84.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption84);
             // 
             // tbCargoInsurCont
             // 
             this.tbCargoInsurCont.Location = new System.Drawing.Point(730, 1052);
             this.tbCargoInsurCont.Name = "tbCargoInsurCont";
             this.tbCargoInsurCont.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInsurCont.TabIndex = 83;
+            this.tbCargoInsurCont.TabIndex = 81;
             this.tbCargoInsurCont.Tag = "ID_CARGO_INSUR_CONT";
             this.tbCargoInsurCont.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoInsurCont);
             // 
-            // lblCaption88
+            // lblCaption86
             // 
-            this.lblCaption88.Location = new System.Drawing.Point(5, 1079);
-            this.lblCaption88.Name = "lblCaption88";
-            this.lblCaption88.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption88.TabIndex = 84;
-            this.lblCaption88.Text = "Вантаж аварія картка";
-            this.lblCaption88.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption88);
+            this.lblCaption86.Location = new System.Drawing.Point(5, 1079);
+            this.lblCaption86.Name = "lblCaption86";
+            this.lblCaption86.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption86.TabIndex = 82;
+            this.lblCaption86.Text = "Вантаж аварія картка";
+            this.lblCaption86.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption86);
             // 
             // tbCargoCrashCard
             // 
             this.tbCargoCrashCard.Location = new System.Drawing.Point(205, 1076);
             this.tbCargoCrashCard.Name = "tbCargoCrashCard";
             this.tbCargoCrashCard.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoCrashCard.TabIndex = 85;
+            this.tbCargoCrashCard.TabIndex = 83;
             this.tbCargoCrashCard.Tag = "ID_CARGO_CRASH_CARD";
             this.tbCargoCrashCard.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoCrashCard);
             // 
-            // lblCaption90
+            // lblCaption88
             // 
-            this.lblCaption90.Location = new System.Drawing.Point(530, 1079);
-            this.lblCaption90.Name = "lblCaption90";
-            this.lblCaption90.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption90.TabIndex = 86;
-            this.lblCaption90.Text = "Небезпека пакування група";
-            this.lblCaption90.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption90);
+            this.lblCaption88.Location = new System.Drawing.Point(530, 1079);
+            this.lblCaption88.Name = "lblCaption88";
+            this.lblCaption88.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption88.TabIndex = 84;
+            this.lblCaption88.Text = "Небезпека пакування група";
+            this.lblCaption88.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption88);
             // 
             // cbDangerPackingGroup
             // 
             this.cbDangerPackingGroup.Location = new System.Drawing.Point(730, 1076);
             this.cbDangerPackingGroup.Name = "cbDangerPackingGroup";
             this.cbDangerPackingGroup.Size = new System.Drawing.Size(310, 20);
-            this.cbDangerPackingGroup.TabIndex = 87;
+            this.cbDangerPackingGroup.TabIndex = 85;
             this.cbDangerPackingGroup.Tag = "ID_DANGER_PACKING_GROUP";
             this.cbDangerPackingGroup.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbDangerPackingGroup.FormattingEnabled = true;
@@ -1312,69 +1282,69 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.chkCargoCrashCardPr.Location = new System.Drawing.Point(205, 1100);
             this.chkCargoCrashCardPr.Name = "chkCargoCrashCardPr";
             this.chkCargoCrashCardPr.Size = new System.Drawing.Size(310, 20);
-            this.chkCargoCrashCardPr.TabIndex = 88;
+            this.chkCargoCrashCardPr.TabIndex = 86;
             this.chkCargoCrashCardPr.Tag = "ID_CARGO_CRASH_CARD_PR";
             this.chkCargoCrashCardPr.Text = "Вантаж аварія картка";
             this.chkCargoCrashCardPr.UseVisualStyleBackColor = true;
             this.Controls.Add(this.chkCargoCrashCardPr);
             // 
-            // lblCaption93
+            // lblCaption91
             // 
-            this.lblCaption93.Location = new System.Drawing.Point(530, 1103);
-            this.lblCaption93.Name = "lblCaption93";
-            this.lblCaption93.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption93.TabIndex = 89;
-            this.lblCaption93.Text = "Вантаж страхування небезпека";
-            this.lblCaption93.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption93);
+            this.lblCaption91.Location = new System.Drawing.Point(530, 1103);
+            this.lblCaption91.Name = "lblCaption91";
+            this.lblCaption91.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption91.TabIndex = 87;
+            this.lblCaption91.Text = "Страхування небезпечного вантажу";
+            this.lblCaption91.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption91);
             // 
             // tbCargoInsurDanger
             // 
             this.tbCargoInsurDanger.Location = new System.Drawing.Point(730, 1100);
             this.tbCargoInsurDanger.Name = "tbCargoInsurDanger";
             this.tbCargoInsurDanger.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInsurDanger.TabIndex = 90;
+            this.tbCargoInsurDanger.TabIndex = 88;
             this.tbCargoInsurDanger.Tag = "ID_CARGO_INSUR_DANGER";
             this.tbCargoInsurDanger.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoInsurDanger);
             // 
-            // lblCaption95
+            // lblCaption93
             // 
-            this.lblCaption95.Location = new System.Drawing.Point(5, 1127);
-            this.lblCaption95.Name = "lblCaption95";
-            this.lblCaption95.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption95.TabIndex = 91;
-            this.lblCaption95.Text = "Вантаж страхування дата";
-            this.lblCaption95.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption95);
+            this.lblCaption93.Location = new System.Drawing.Point(5, 1127);
+            this.lblCaption93.Name = "lblCaption93";
+            this.lblCaption93.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption93.TabIndex = 89;
+            this.lblCaption93.Text = "Вантаж страхування дата";
+            this.lblCaption93.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption93);
             // 
             // dtpCargoInsurDate
             // 
             this.dtpCargoInsurDate.Location = new System.Drawing.Point(205, 1124);
             this.dtpCargoInsurDate.Name = "dtpCargoInsurDate";
             this.dtpCargoInsurDate.Size = new System.Drawing.Size(310, 20);
-            this.dtpCargoInsurDate.TabIndex = 92;
+            this.dtpCargoInsurDate.TabIndex = 90;
             this.dtpCargoInsurDate.Tag = "ID_CARGO_INSUR_DATE";
             this.dtpCargoInsurDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpCargoInsurDate.ShowCheckBox = true;
             this.Controls.Add(this.dtpCargoInsurDate);
             // 
-            // lblCaption97
+            // lblCaption95
             // 
-            this.lblCaption97.Location = new System.Drawing.Point(530, 1127);
-            this.lblCaption97.Name = "lblCaption97";
-            this.lblCaption97.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption97.TabIndex = 93;
-            this.lblCaption97.Text = "Вантаж страхування";
-            this.lblCaption97.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption97);
+            this.lblCaption95.Location = new System.Drawing.Point(530, 1127);
+            this.lblCaption95.Name = "lblCaption95";
+            this.lblCaption95.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption95.TabIndex = 91;
+            this.lblCaption95.Text = "Вантаж страхування";
+            this.lblCaption95.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption95);
             // 
             // cbCargoInsur
             // 
             this.cbCargoInsur.Location = new System.Drawing.Point(730, 1124);
             this.cbCargoInsur.Name = "cbCargoInsur";
             this.cbCargoInsur.Size = new System.Drawing.Size(310, 20);
-            this.cbCargoInsur.TabIndex = 94;
+            this.cbCargoInsur.TabIndex = 92;
             this.cbCargoInsur.Tag = "ID_CARGO_INSUR";
             this.cbCargoInsur.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbCargoInsur.FormattingEnabled = true;
@@ -1385,512 +1355,538 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.chkCimRid.Location = new System.Drawing.Point(205, 1148);
             this.chkCimRid.Name = "chkCimRid";
             this.chkCimRid.Size = new System.Drawing.Size(310, 20);
-            this.chkCimRid.TabIndex = 95;
+            this.chkCimRid.TabIndex = 93;
             this.chkCimRid.Tag = "ID_CIM_RID";
             this.chkCimRid.Text = "ЦІМ RID";
             this.chkCimRid.UseVisualStyleBackColor = true;
             this.Controls.Add(this.chkCimRid);
             // 
-            // lblTitle100
+            // lblTitle98
             // 
-            this.lblTitle100.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle100.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle100.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle100.ForeColor = System.Drawing.Color.White;
-            this.lblTitle100.Location = new System.Drawing.Point(0, 1178);
-            this.lblTitle100.Name = "lblTitle100";
-            this.lblTitle100.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle100.Text = "Розширені відомості";
-            this.lblTitle100.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle100);
+            this.lblTitle98.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle98.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle98.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle98.ForeColor = System.Drawing.Color.White;
+            this.lblTitle98.Location = new System.Drawing.Point(0, 1178);
+            this.lblTitle98.Name = "lblTitle98";
+            this.lblTitle98.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle98.Text = "Розширені відомості";
+            this.lblTitle98.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle98);
             // 
-            // lblCaption101
+            // lblCaption99
             // 
-            this.lblCaption101.Location = new System.Drawing.Point(5, 1205);
-            this.lblCaption101.Name = "lblCaption101";
-            this.lblCaption101.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption101.TabIndex = 96;
-            this.lblCaption101.Text = "Доручення дата";
-            this.lblCaption101.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption101);
+            this.lblCaption99.Location = new System.Drawing.Point(5, 1205);
+            this.lblCaption99.Name = "lblCaption99";
+            this.lblCaption99.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption99.TabIndex = 94;
+            this.lblCaption99.Text = "Доручення дата";
+            this.lblCaption99.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption99);
             // 
             // dtpWarrantDate
             // 
             this.dtpWarrantDate.Location = new System.Drawing.Point(205, 1202);
             this.dtpWarrantDate.Name = "dtpWarrantDate";
             this.dtpWarrantDate.Size = new System.Drawing.Size(310, 20);
-            this.dtpWarrantDate.TabIndex = 97;
+            this.dtpWarrantDate.TabIndex = 95;
             this.dtpWarrantDate.Tag = "ID_WARRANT_DATE";
             this.dtpWarrantDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpWarrantDate.ShowCheckBox = true;
             this.Controls.Add(this.dtpWarrantDate);
             // 
-            // lblCaption103
+            // lblCaption101
             // 
-            this.lblCaption103.Location = new System.Drawing.Point(530, 1205);
-            this.lblCaption103.Name = "lblCaption103";
-            this.lblCaption103.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption103.TabIndex = 98;
-            this.lblCaption103.Text = "Доручення номер";
-            this.lblCaption103.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption103);
+            this.lblCaption101.Location = new System.Drawing.Point(530, 1205);
+            this.lblCaption101.Name = "lblCaption101";
+            this.lblCaption101.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption101.TabIndex = 96;
+            this.lblCaption101.Text = "Доручення номер";
+            this.lblCaption101.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption101);
             // 
             // tbWarrantNum
             // 
             this.tbWarrantNum.Location = new System.Drawing.Point(730, 1202);
             this.tbWarrantNum.Name = "tbWarrantNum";
             this.tbWarrantNum.Size = new System.Drawing.Size(310, 20);
-            this.tbWarrantNum.TabIndex = 99;
+            this.tbWarrantNum.TabIndex = 97;
             this.tbWarrantNum.Tag = "ID_WARRANT_NUM";
             this.tbWarrantNum.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWarrantNum);
             // 
-            // lblCaption105
+            // lblCaption103
             // 
-            this.lblCaption105.Location = new System.Drawing.Point(5, 1229);
-            this.lblCaption105.Name = "lblCaption105";
-            this.lblCaption105.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption105.TabIndex = 100;
-            this.lblCaption105.Text = "Заява";
-            this.lblCaption105.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption105);
+            this.lblCaption103.Location = new System.Drawing.Point(5, 1229);
+            this.lblCaption103.Name = "lblCaption103";
+            this.lblCaption103.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption103.TabIndex = 98;
+            this.lblCaption103.Text = "Заява";
+            this.lblCaption103.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption103);
             // 
             // tbStatement
             // 
             this.tbStatement.Location = new System.Drawing.Point(205, 1226);
             this.tbStatement.Name = "tbStatement";
             this.tbStatement.Size = new System.Drawing.Size(310, 20);
-            this.tbStatement.TabIndex = 101;
+            this.tbStatement.TabIndex = 99;
             this.tbStatement.Tag = "ID_STATEMENT";
             this.tbStatement.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbStatement);
             // 
-            // lblCaption107
+            // lblCaption105
             // 
-            this.lblCaption107.Location = new System.Drawing.Point(530, 1229);
-            this.lblCaption107.Name = "lblCaption107";
-            this.lblCaption107.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption107.TabIndex = 102;
-            this.lblCaption107.Text = "Відправник відмітки";
-            this.lblCaption107.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption107);
+            this.lblCaption105.Location = new System.Drawing.Point(530, 1229);
+            this.lblCaption105.Name = "lblCaption105";
+            this.lblCaption105.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption105.TabIndex = 100;
+            this.lblCaption105.Text = "Відправник відмітки";
+            this.lblCaption105.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption105);
             // 
             // tbSenderMarks
             // 
             this.tbSenderMarks.Location = new System.Drawing.Point(730, 1226);
             this.tbSenderMarks.Name = "tbSenderMarks";
             this.tbSenderMarks.Size = new System.Drawing.Size(310, 20);
-            this.tbSenderMarks.TabIndex = 103;
+            this.tbSenderMarks.TabIndex = 101;
             this.tbSenderMarks.Tag = "ID_SENDER_MARKS";
             this.tbSenderMarks.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSenderMarks);
             // 
-            // lblCaption109
+            // lblCaption107
             // 
-            this.lblCaption109.Location = new System.Drawing.Point(5, 1253);
-            this.lblCaption109.Name = "lblCaption109";
-            this.lblCaption109.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption109.TabIndex = 104;
-            this.lblCaption109.Text = "Залізниця додатковий примітки";
-            this.lblCaption109.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption109);
+            this.lblCaption107.Location = new System.Drawing.Point(5, 1253);
+            this.lblCaption107.Name = "lblCaption107";
+            this.lblCaption107.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption107.TabIndex = 102;
+            this.lblCaption107.Text = "Залізниця додатковий примітки";
+            this.lblCaption107.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption107);
             // 
             // tbRailwayOptionalNotes
             // 
             this.tbRailwayOptionalNotes.Location = new System.Drawing.Point(205, 1250);
             this.tbRailwayOptionalNotes.Name = "tbRailwayOptionalNotes";
             this.tbRailwayOptionalNotes.Size = new System.Drawing.Size(310, 20);
-            this.tbRailwayOptionalNotes.TabIndex = 105;
+            this.tbRailwayOptionalNotes.TabIndex = 103;
             this.tbRailwayOptionalNotes.Tag = "ID_RAILWAY_OPTIONAL_NOTES";
             this.tbRailwayOptionalNotes.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRailwayOptionalNotes);
             // 
-            // lblCaption111
+            // lblCaption109
             // 
-            this.lblCaption111.Location = new System.Drawing.Point(530, 1253);
-            this.lblCaption111.Name = "lblCaption111";
-            this.lblCaption111.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption111.TabIndex = 106;
-            this.lblCaption111.Text = "ЦІМ примітки для одержувач";
-            this.lblCaption111.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption111);
+            this.lblCaption109.Location = new System.Drawing.Point(530, 1253);
+            this.lblCaption109.Name = "lblCaption109";
+            this.lblCaption109.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption109.TabIndex = 104;
+            this.lblCaption109.Text = "ЦІМ примітки для одержувач";
+            this.lblCaption109.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption109);
             // 
             // tbCimNotesForReceiver
             // 
             this.tbCimNotesForReceiver.Location = new System.Drawing.Point(730, 1250);
             this.tbCimNotesForReceiver.Name = "tbCimNotesForReceiver";
             this.tbCimNotesForReceiver.Size = new System.Drawing.Size(310, 20);
-            this.tbCimNotesForReceiver.TabIndex = 107;
+            this.tbCimNotesForReceiver.TabIndex = 105;
             this.tbCimNotesForReceiver.Tag = "ID_CIM_NOTES_FOR_RECEIVER";
             this.tbCimNotesForReceiver.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimNotesForReceiver);
             // 
-            // lblTitle113
+            // lblTitle111
             // 
-            this.lblTitle113.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle113.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle113.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle113.ForeColor = System.Drawing.Color.White;
-            this.lblTitle113.Location = new System.Drawing.Point(0, 1280);
-            this.lblTitle113.Name = "lblTitle113";
-            this.lblTitle113.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle113.Text = "Знаки, марки та номери";
-            this.lblTitle113.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle113);
+            this.lblTitle111.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle111.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle111.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle111.ForeColor = System.Drawing.Color.White;
+            this.lblTitle111.Location = new System.Drawing.Point(0, 1280);
+            this.lblTitle111.Name = "lblTitle111";
+            this.lblTitle111.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle111.Text = "Знаки, марки та номери";
+            this.lblTitle111.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle111);
             // 
-            // lblCaption114
+            // lblCaption112
             // 
-            this.lblCaption114.Location = new System.Drawing.Point(5, 1307);
-            this.lblCaption114.Name = "lblCaption114";
-            this.lblCaption114.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption114.TabIndex = 108;
-            this.lblCaption114.Text = "Вантаж знаки";
-            this.lblCaption114.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption114);
+            this.lblCaption112.Location = new System.Drawing.Point(5, 1307);
+            this.lblCaption112.Name = "lblCaption112";
+            this.lblCaption112.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption112.TabIndex = 106;
+            this.lblCaption112.Text = "Знаки";
+            this.lblCaption112.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption112);
             // 
             // tbCargoSigns
             // 
             this.tbCargoSigns.Location = new System.Drawing.Point(205, 1304);
             this.tbCargoSigns.Name = "tbCargoSigns";
             this.tbCargoSigns.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoSigns.TabIndex = 109;
+            this.tbCargoSigns.TabIndex = 107;
             this.tbCargoSigns.Tag = "ID_CARGO_SIGNS";
             this.tbCargoSigns.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoSigns);
             // 
-            // lblCaption116
+            // lblCaption114
             // 
-            this.lblCaption116.Location = new System.Drawing.Point(530, 1307);
-            this.lblCaption116.Name = "lblCaption116";
-            this.lblCaption116.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption116.TabIndex = 110;
-            this.lblCaption116.Text = "Вантаж відмітки";
-            this.lblCaption116.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption116);
+            this.lblCaption114.Location = new System.Drawing.Point(530, 1307);
+            this.lblCaption114.Name = "lblCaption114";
+            this.lblCaption114.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption114.TabIndex = 108;
+            this.lblCaption114.Text = "Марки";
+            this.lblCaption114.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption114);
             // 
             // tbCargoMarks
             // 
             this.tbCargoMarks.Location = new System.Drawing.Point(730, 1304);
             this.tbCargoMarks.Name = "tbCargoMarks";
             this.tbCargoMarks.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMarks.TabIndex = 111;
+            this.tbCargoMarks.TabIndex = 109;
             this.tbCargoMarks.Tag = "ID_CARGO_MARKS";
             this.tbCargoMarks.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMarks);
             // 
-            // lblCaption118
+            // lblCaption116
             // 
-            this.lblCaption118.Location = new System.Drawing.Point(5, 1331);
-            this.lblCaption118.Name = "lblCaption118";
-            this.lblCaption118.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption118.TabIndex = 112;
-            this.lblCaption118.Text = "Вантаж номери";
-            this.lblCaption118.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption118);
+            this.lblCaption116.Location = new System.Drawing.Point(5, 1331);
+            this.lblCaption116.Name = "lblCaption116";
+            this.lblCaption116.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption116.TabIndex = 110;
+            this.lblCaption116.Text = "Номери";
+            this.lblCaption116.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption116);
             // 
             // tbCargoNumbers
             // 
             this.tbCargoNumbers.Location = new System.Drawing.Point(205, 1328);
             this.tbCargoNumbers.Name = "tbCargoNumbers";
             this.tbCargoNumbers.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoNumbers.TabIndex = 113;
+            this.tbCargoNumbers.TabIndex = 111;
             this.tbCargoNumbers.Tag = "ID_CARGO_NUMBERS";
             this.tbCargoNumbers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoNumbers);
             // 
-            // lblCaption120
+            // lblCaption118
             // 
-            this.lblCaption120.Location = new System.Drawing.Point(530, 1331);
-            this.lblCaption120.Name = "lblCaption120";
-            this.lblCaption120.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption120.TabIndex = 114;
-            this.lblCaption120.Text = "Вантаж відомості";
-            this.lblCaption120.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption120);
+            this.lblCaption118.Location = new System.Drawing.Point(530, 1331);
+            this.lblCaption118.Name = "lblCaption118";
+            this.lblCaption118.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption118.TabIndex = 112;
+            this.lblCaption118.Text = "Вантаж відомості";
+            this.lblCaption118.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption118);
             // 
             // tbCargoInfo
             // 
             this.tbCargoInfo.Location = new System.Drawing.Point(730, 1328);
             this.tbCargoInfo.Name = "tbCargoInfo";
             this.tbCargoInfo.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInfo.TabIndex = 115;
+            this.tbCargoInfo.TabIndex = 113;
             this.tbCargoInfo.Tag = "ID_CARGO_INFO";
             this.tbCargoInfo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoInfo);
             // 
-            // lblTitle122
+            // lblTitle120
             // 
-            this.lblTitle122.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle122.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle122.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle122.ForeColor = System.Drawing.Color.White;
-            this.lblTitle122.Location = new System.Drawing.Point(0, 1358);
-            this.lblTitle122.Name = "lblTitle122";
-            this.lblTitle122.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle122.Text = "Відомості про металобрухт";
-            this.lblTitle122.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle122);
+            this.lblTitle120.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle120.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle120.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle120.ForeColor = System.Drawing.Color.White;
+            this.lblTitle120.Location = new System.Drawing.Point(0, 1358);
+            this.lblTitle120.Name = "lblTitle120";
+            this.lblTitle120.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle120.Text = "Відомості про металобрухт";
+            this.lblTitle120.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle120);
             // 
-            // lblCaption123
+            // lblCaption121
             // 
-            this.lblCaption123.Location = new System.Drawing.Point(5, 1385);
-            this.lblCaption123.Name = "lblCaption123";
-            this.lblCaption123.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption123.TabIndex = 116;
-            this.lblCaption123.Text = "Method";
-            this.lblCaption123.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption123);
+            this.lblCaption121.Location = new System.Drawing.Point(5, 1385);
+            this.lblCaption121.Name = "lblCaption121";
+            this.lblCaption121.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption121.TabIndex = 114;
+            this.lblCaption121.Text = "Method";
+            this.lblCaption121.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption121);
             // 
             // cbMethod
             // 
             this.cbMethod.Location = new System.Drawing.Point(205, 1382);
             this.cbMethod.Name = "cbMethod";
             this.cbMethod.Size = new System.Drawing.Size(310, 20);
-            this.cbMethod.TabIndex = 117;
+            this.cbMethod.TabIndex = 115;
             this.cbMethod.Tag = "ID_METHOD";
             this.cbMethod.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbMethod.FormattingEnabled = true;
             this.Controls.Add(this.cbMethod);
             // 
-            // lblCaption125
+            // lblCaption123
             // 
-            this.lblCaption125.Location = new System.Drawing.Point(530, 1385);
-            this.lblCaption125.Name = "lblCaption125";
-            this.lblCaption125.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption125.TabIndex = 118;
-            this.lblCaption125.Text = "Вагон відправка вага";
-            this.lblCaption125.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption125);
+            this.lblCaption123.Location = new System.Drawing.Point(530, 1385);
+            this.lblCaption123.Name = "lblCaption123";
+            this.lblCaption123.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption123.TabIndex = 116;
+            this.lblCaption123.Text = "Вагон відправка вага";
+            this.lblCaption123.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption123);
             // 
             // tbWagonSendWeight
             // 
             this.tbWagonSendWeight.Location = new System.Drawing.Point(730, 1382);
             this.tbWagonSendWeight.Name = "tbWagonSendWeight";
             this.tbWagonSendWeight.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonSendWeight.TabIndex = 119;
+            this.tbWagonSendWeight.TabIndex = 117;
             this.tbWagonSendWeight.Tag = "ID_WAGON_SEND_WEIGHT";
             this.tbWagonSendWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonSendWeight);
             // 
-            // lblCaption127
+            // btnCargoBulkinessEdit
             // 
-            this.lblCaption127.Location = new System.Drawing.Point(5, 1409);
-            this.lblCaption127.Name = "lblCaption127";
-            this.lblCaption127.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption127.TabIndex = 120;
-            this.lblCaption127.Text = "Вантаж негабаритність редагування";
-            this.lblCaption127.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption127);
+            this.btnCargoBulkinessEdit.Location = new System.Drawing.Point(205, 1406);
+            this.btnCargoBulkinessEdit.Name = "btnCargoBulkinessEdit";
+            this.btnCargoBulkinessEdit.Size = new System.Drawing.Size(220, 22);
+            this.btnCargoBulkinessEdit.TabIndex = 118;
+            this.btnCargoBulkinessEdit.Tag = "ID_CARGO_BULKINESS_EDIT";
+            this.btnCargoBulkinessEdit.Text = "Вантаж негабаритність редагування";
+            this.btnCargoBulkinessEdit.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnCargoBulkinessEdit);
             // 
-            // tbCargoBulkinessEdit
+            // lblCaption126
             // 
-            this.tbCargoBulkinessEdit.Location = new System.Drawing.Point(205, 1406);
-            this.tbCargoBulkinessEdit.Name = "tbCargoBulkinessEdit";
-            this.tbCargoBulkinessEdit.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoBulkinessEdit.TabIndex = 121;
-            this.tbCargoBulkinessEdit.Tag = "ID_CARGO_BULKINESS_EDIT";
-            this.tbCargoBulkinessEdit.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoBulkinessEdit);
-            // 
-            // lblCaption129
-            // 
-            this.lblCaption129.Location = new System.Drawing.Point(530, 1409);
-            this.lblCaption129.Name = "lblCaption129";
-            this.lblCaption129.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption129.TabIndex = 122;
-            this.lblCaption129.Text = "Місце вага нетто";
-            this.lblCaption129.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption129);
+            this.lblCaption126.Location = new System.Drawing.Point(530, 1409);
+            this.lblCaption126.Name = "lblCaption126";
+            this.lblCaption126.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption126.TabIndex = 119;
+            this.lblCaption126.Text = "Місце вага нетто";
+            this.lblCaption126.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption126);
             // 
             // tbPlaceWeightNetto
             // 
             this.tbPlaceWeightNetto.Location = new System.Drawing.Point(730, 1406);
             this.tbPlaceWeightNetto.Name = "tbPlaceWeightNetto";
             this.tbPlaceWeightNetto.Size = new System.Drawing.Size(310, 20);
-            this.tbPlaceWeightNetto.TabIndex = 123;
+            this.tbPlaceWeightNetto.TabIndex = 120;
             this.tbPlaceWeightNetto.Tag = "ID_PLACE_WEIGHT_NETTO";
             this.tbPlaceWeightNetto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbPlaceWeightNetto);
             // 
-            // lblCaption131
+            // lblCaption128
             // 
-            this.lblCaption131.Location = new System.Drawing.Point(5, 1433);
-            this.lblCaption131.Name = "lblCaption131";
-            this.lblCaption131.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption131.TabIndex = 124;
-            this.lblCaption131.Text = "Негабаритність вантажу";
-            this.lblCaption131.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption131);
+            this.lblCaption128.Location = new System.Drawing.Point(5, 1433);
+            this.lblCaption128.Name = "lblCaption128";
+            this.lblCaption128.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption128.TabIndex = 121;
+            this.lblCaption128.Text = "Негабаритність вантажу";
+            this.lblCaption128.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption128);
             // 
             // tbCargoSizeOverage
             // 
             this.tbCargoSizeOverage.Location = new System.Drawing.Point(205, 1430);
             this.tbCargoSizeOverage.Name = "tbCargoSizeOverage";
             this.tbCargoSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoSizeOverage.TabIndex = 125;
+            this.tbCargoSizeOverage.TabIndex = 122;
             this.tbCargoSizeOverage.Tag = "ID_CARGO_SIZE_OVERAGE";
             this.tbCargoSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoSizeOverage);
             // 
-            // lblCaption133
+            // btnFioCargoSelect
             // 
-            this.lblCaption133.Location = new System.Drawing.Point(530, 1433);
-            this.lblCaption133.Name = "lblCaption133";
-            this.lblCaption133.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption133.TabIndex = 126;
-            this.lblCaption133.Text = "ПІБ вантаж вибрати";
-            this.lblCaption133.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption133);
+            this.btnFioCargoSelect.Location = new System.Drawing.Point(730, 1430);
+            this.btnFioCargoSelect.Name = "btnFioCargoSelect";
+            this.btnFioCargoSelect.Size = new System.Drawing.Size(220, 22);
+            this.btnFioCargoSelect.TabIndex = 123;
+            this.btnFioCargoSelect.Tag = "ID_FIO_CARGO_SELECT";
+            this.btnFioCargoSelect.Text = "ПІБ вантаж вибрати";
+            this.btnFioCargoSelect.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnFioCargoSelect);
             // 
-            // tbFioCargoSelect
+            // btnFioCargoAdd
             // 
-            this.tbFioCargoSelect.Location = new System.Drawing.Point(730, 1430);
-            this.tbFioCargoSelect.Name = "tbFioCargoSelect";
-            this.tbFioCargoSelect.Size = new System.Drawing.Size(310, 20);
-            this.tbFioCargoSelect.TabIndex = 127;
-            this.tbFioCargoSelect.Tag = "ID_FIO_CARGO_SELECT";
-            this.tbFioCargoSelect.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbFioCargoSelect);
+            this.btnFioCargoAdd.Location = new System.Drawing.Point(205, 1454);
+            this.btnFioCargoAdd.Name = "btnFioCargoAdd";
+            this.btnFioCargoAdd.Size = new System.Drawing.Size(220, 22);
+            this.btnFioCargoAdd.TabIndex = 124;
+            this.btnFioCargoAdd.Tag = "ID_FIO_CARGO_ADD";
+            this.btnFioCargoAdd.Text = "ПІБ вантаж додати";
+            this.btnFioCargoAdd.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnFioCargoAdd);
             // 
-            // lblCaption135
+            // lblCaption132
             // 
-            this.lblCaption135.Location = new System.Drawing.Point(5, 1457);
-            this.lblCaption135.Name = "lblCaption135";
-            this.lblCaption135.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption135.TabIndex = 128;
-            this.lblCaption135.Text = "ПІБ вантаж додати";
-            this.lblCaption135.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption135);
-            // 
-            // tbFioCargoAdd
-            // 
-            this.tbFioCargoAdd.Location = new System.Drawing.Point(205, 1454);
-            this.tbFioCargoAdd.Name = "tbFioCargoAdd";
-            this.tbFioCargoAdd.Size = new System.Drawing.Size(310, 20);
-            this.tbFioCargoAdd.TabIndex = 129;
-            this.tbFioCargoAdd.Tag = "ID_FIO_CARGO_ADD";
-            this.tbFioCargoAdd.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbFioCargoAdd);
-            // 
-            // lblCaption137
-            // 
-            this.lblCaption137.Location = new System.Drawing.Point(530, 1457);
-            this.lblCaption137.Name = "lblCaption137";
-            this.lblCaption137.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption137.TabIndex = 130;
-            this.lblCaption137.Text = "Відповідальний навантажувач ПІБ";
-            this.lblCaption137.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption137);
+            this.lblCaption132.Location = new System.Drawing.Point(530, 1457);
+            this.lblCaption132.Name = "lblCaption132";
+            this.lblCaption132.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption132.TabIndex = 125;
+            this.lblCaption132.Text = "Відповідальний навантажувач ПІБ";
+            this.lblCaption132.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption132);
             // 
             // tbResponsibleLoaderFio
             // 
             this.tbResponsibleLoaderFio.Location = new System.Drawing.Point(730, 1454);
             this.tbResponsibleLoaderFio.Name = "tbResponsibleLoaderFio";
             this.tbResponsibleLoaderFio.Size = new System.Drawing.Size(310, 20);
-            this.tbResponsibleLoaderFio.TabIndex = 131;
+            this.tbResponsibleLoaderFio.TabIndex = 126;
             this.tbResponsibleLoaderFio.Tag = "ID_RESPONSIBLE_LOADER_FIO";
             this.tbResponsibleLoaderFio.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbResponsibleLoaderFio);
             // 
-            // lblCaption139
+            // lblCaption134
             // 
-            this.lblCaption139.Location = new System.Drawing.Point(5, 1481);
-            this.lblCaption139.Name = "lblCaption139";
-            this.lblCaption139.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption139.TabIndex = 132;
-            this.lblCaption139.Text = "Відповідальний навантажувач посада";
-            this.lblCaption139.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption139);
+            this.lblCaption134.Location = new System.Drawing.Point(5, 1481);
+            this.lblCaption134.Name = "lblCaption134";
+            this.lblCaption134.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption134.TabIndex = 127;
+            this.lblCaption134.Text = "Відповідальний навантажувач посада";
+            this.lblCaption134.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption134);
             // 
             // tbResponsibleLoaderPosition
             // 
             this.tbResponsibleLoaderPosition.Location = new System.Drawing.Point(205, 1478);
             this.tbResponsibleLoaderPosition.Name = "tbResponsibleLoaderPosition";
             this.tbResponsibleLoaderPosition.Size = new System.Drawing.Size(310, 20);
-            this.tbResponsibleLoaderPosition.TabIndex = 133;
+            this.tbResponsibleLoaderPosition.TabIndex = 128;
             this.tbResponsibleLoaderPosition.Tag = "ID_RESPONSIBLE_LOADER_POSITION";
             this.tbResponsibleLoaderPosition.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbResponsibleLoaderPosition);
             // 
-            // lblCaption141
+            // lblCaption136
             // 
-            this.lblCaption141.Location = new System.Drawing.Point(530, 1481);
-            this.lblCaption141.Name = "lblCaption141";
-            this.lblCaption141.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption141.TabIndex = 134;
-            this.lblCaption141.Text = "Вантаж кріплення розділ";
-            this.lblCaption141.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption141);
+            this.lblCaption136.Location = new System.Drawing.Point(530, 1481);
+            this.lblCaption136.Name = "lblCaption136";
+            this.lblCaption136.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption136.TabIndex = 129;
+            this.lblCaption136.Text = "Розділ правил кріплення";
+            this.lblCaption136.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption136);
             // 
             // tbCargoMountChapter
             // 
             this.tbCargoMountChapter.Location = new System.Drawing.Point(730, 1478);
             this.tbCargoMountChapter.Name = "tbCargoMountChapter";
             this.tbCargoMountChapter.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMountChapter.TabIndex = 135;
+            this.tbCargoMountChapter.TabIndex = 130;
             this.tbCargoMountChapter.Tag = "ID_CARGO_MOUNT_CHAPTER";
             this.tbCargoMountChapter.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMountChapter);
             // 
-            // lblCaption143
+            // lblCaption138
             // 
-            this.lblCaption143.Location = new System.Drawing.Point(5, 1505);
-            this.lblCaption143.Name = "lblCaption143";
-            this.lblCaption143.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption143.TabIndex = 136;
-            this.lblCaption143.Text = "Вантаж кріплення пункт";
-            this.lblCaption143.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption143);
+            this.lblCaption138.Location = new System.Drawing.Point(5, 1505);
+            this.lblCaption138.Name = "lblCaption138";
+            this.lblCaption138.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption138.TabIndex = 131;
+            this.lblCaption138.Text = "Пункт правил кріплення";
+            this.lblCaption138.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption138);
             // 
             // tbCargoMountPara
             // 
             this.tbCargoMountPara.Location = new System.Drawing.Point(205, 1502);
             this.tbCargoMountPara.Name = "tbCargoMountPara";
             this.tbCargoMountPara.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMountPara.TabIndex = 137;
+            this.tbCargoMountPara.TabIndex = 132;
             this.tbCargoMountPara.Tag = "ID_CARGO_MOUNT_PARA";
             this.tbCargoMountPara.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMountPara);
             // 
-            // lblCaption145
+            // lblCaption140
             // 
-            this.lblCaption145.Location = new System.Drawing.Point(530, 1505);
-            this.lblCaption145.Name = "lblCaption145";
-            this.lblCaption145.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption145.TabIndex = 138;
-            this.lblCaption145.Text = "ЗВВТ";
-            this.lblCaption145.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption145);
+            this.lblCaption140.Location = new System.Drawing.Point(530, 1505);
+            this.lblCaption140.Name = "lblCaption140";
+            this.lblCaption140.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption140.TabIndex = 133;
+            this.lblCaption140.Text = "ЗВВТ";
+            this.lblCaption140.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption140);
             // 
             // tbZvvt
             // 
             this.tbZvvt.Location = new System.Drawing.Point(730, 1502);
             this.tbZvvt.Name = "tbZvvt";
             this.tbZvvt.Size = new System.Drawing.Size(310, 20);
-            this.tbZvvt.TabIndex = 139;
+            this.tbZvvt.TabIndex = 134;
             this.tbZvvt.Tag = "ID_ZVVT";
             this.tbZvvt.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbZvvt);
             // 
-            // lblCaption147
+            // lblCaption142
             // 
-            this.lblCaption147.Location = new System.Drawing.Point(5, 1529);
-            this.lblCaption147.Name = "lblCaption147";
-            this.lblCaption147.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption147.TabIndex = 140;
-            this.lblCaption147.Text = "No id in tag";
-            this.lblCaption147.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption147);
+            this.lblCaption142.Location = new System.Drawing.Point(5, 1529);
+            this.lblCaption142.Name = "lblCaption142";
+            this.lblCaption142.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption142.TabIndex = 135;
+            this.lblCaption142.Text = "No id in tag";
+            this.lblCaption142.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption142);
             // 
             // tbNoInTag
             // 
             this.tbNoInTag.Location = new System.Drawing.Point(205, 1526);
             this.tbNoInTag.Name = "tbNoInTag";
             this.tbNoInTag.Size = new System.Drawing.Size(310, 20);
-            this.tbNoInTag.TabIndex = 141;
+            this.tbNoInTag.TabIndex = 136;
             this.tbNoInTag.Tag = "No ID in Tag";
             this.tbNoInTag.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbNoInTag);
+            // 
+            // lblTitle144
+            // 
+            this.lblTitle144.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle144.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle144.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle144.ForeColor = System.Drawing.Color.White;
+            this.lblTitle144.Location = new System.Drawing.Point(0, 1556);
+            this.lblTitle144.Name = "lblTitle144";
+            this.lblTitle144.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle144.Text = "Відомості про вантаж";
+            this.lblTitle144.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle144);
+            // 
+            // lblCaption145
+            // 
+            this.lblCaption145.Location = new System.Drawing.Point(5, 1583);
+            this.lblCaption145.Name = "lblCaption145";
+            this.lblCaption145.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption145.TabIndex = 137;
+            this.lblCaption145.Text = "Вагон місця";
+            this.lblCaption145.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption145);
+            // 
+            // tbWagonPlaces
+            // 
+            this.tbWagonPlaces.Location = new System.Drawing.Point(205, 1580);
+            this.tbWagonPlaces.Name = "tbWagonPlaces";
+            this.tbWagonPlaces.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonPlaces.TabIndex = 138;
+            this.tbWagonPlaces.Tag = "ID_WAGON_PLACES";
+            this.tbWagonPlaces.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonPlaces);
+            // 
+            // lblCaption147
+            // 
+            this.lblCaption147.Location = new System.Drawing.Point(530, 1583);
+            this.lblCaption147.Name = "lblCaption147";
+            this.lblCaption147.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption147.TabIndex = 139;
+            this.lblCaption147.Text = "Вагон packets";
+            this.lblCaption147.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption147);
+            // 
+            // tbWagonPackets
+            // 
+            this.tbWagonPackets.Location = new System.Drawing.Point(730, 1580);
+            this.tbWagonPackets.Name = "tbWagonPackets";
+            this.tbWagonPackets.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonPackets.TabIndex = 140;
+            this.tbWagonPackets.Tag = "ID_WAGON_PACKETS";
+            this.tbWagonPackets.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonPackets);
             // 
             // lblTitle149
             // 
@@ -1898,52 +1894,56 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.lblTitle149.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.lblTitle149.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.lblTitle149.ForeColor = System.Drawing.Color.White;
-            this.lblTitle149.Location = new System.Drawing.Point(0, 1556);
+            this.lblTitle149.Location = new System.Drawing.Point(0, 1610);
             this.lblTitle149.Name = "lblTitle149";
             this.lblTitle149.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle149.Text = "Відомості про вантаж";
+            this.lblTitle149.Text = "Супровідні документи";
             this.lblTitle149.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.Controls.Add(this.lblTitle149);
             // 
-            // lblCaption150
+            // btnCoverNew
             // 
-            this.lblCaption150.Location = new System.Drawing.Point(5, 1583);
-            this.lblCaption150.Name = "lblCaption150";
-            this.lblCaption150.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption150.TabIndex = 142;
-            this.lblCaption150.Text = "Вагон місця";
-            this.lblCaption150.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption150);
+            this.btnCoverNew.Location = new System.Drawing.Point(205, 1634);
+            this.btnCoverNew.Name = "btnCoverNew";
+            this.btnCoverNew.Size = new System.Drawing.Size(220, 22);
+            this.btnCoverNew.TabIndex = 141;
+            this.btnCoverNew.Tag = "ID_COVER_NEW";
+            this.btnCoverNew.Text = "Супровідний документ новий";
+            this.btnCoverNew.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnCoverNew);
             // 
-            // tbWagonPlaces
+            // tblSenderdocControl
             // 
-            this.tbWagonPlaces.Location = new System.Drawing.Point(205, 1580);
-            this.tbWagonPlaces.Name = "tbWagonPlaces";
-            this.tbWagonPlaces.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonPlaces.TabIndex = 143;
-            this.tbWagonPlaces.Tag = "ID_WAGON_PLACES";
-            this.tbWagonPlaces.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonPlaces);
+            this.tblSenderdocControl.Location = new System.Drawing.Point(5, 1658);
+            this.tblSenderdocControl.Name = "tblSenderdocControl";
+            this.tblSenderdocControl.Size = new System.Drawing.Size(1040, 110);
+            this.tblSenderdocControl.TabIndex = 142;
+            this.tblSenderdocControl.Tag = "ID_SENDERDOC_CONTROL";
+            this.tblSenderdocControl.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tblSenderdocControl);
             // 
-            // lblCaption152
+            // lblTitle152
             // 
-            this.lblCaption152.Location = new System.Drawing.Point(530, 1583);
-            this.lblCaption152.Name = "lblCaption152";
-            this.lblCaption152.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption152.TabIndex = 144;
-            this.lblCaption152.Text = "Вагон packets";
-            this.lblCaption152.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption152);
+            this.lblTitle152.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle152.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle152.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle152.ForeColor = System.Drawing.Color.White;
+            this.lblTitle152.Location = new System.Drawing.Point(0, 1780);
+            this.lblTitle152.Name = "lblTitle152";
+            this.lblTitle152.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle152.Text = "Штемпелі";
+            this.lblTitle152.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle152);
             // 
-            // tbWagonPackets
+            // tblStampsTable
             // 
-            this.tbWagonPackets.Location = new System.Drawing.Point(730, 1580);
-            this.tbWagonPackets.Name = "tbWagonPackets";
-            this.tbWagonPackets.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonPackets.TabIndex = 145;
-            this.tbWagonPackets.Tag = "ID_WAGON_PACKETS";
-            this.tbWagonPackets.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonPackets);
+            this.tblStampsTable.Location = new System.Drawing.Point(5, 1804);
+            this.tblStampsTable.Name = "tblStampsTable";
+            this.tblStampsTable.Size = new System.Drawing.Size(1040, 110);
+            this.tblStampsTable.TabIndex = 143;
+            this.tblStampsTable.Tag = "ID_STAMPS_TABLE";
+            this.tblStampsTable.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tblStampsTable);
             // 
             // lblTitle154
             // 
@@ -1951,135 +1951,69 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.lblTitle154.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.lblTitle154.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.lblTitle154.ForeColor = System.Drawing.Color.White;
-            this.lblTitle154.Location = new System.Drawing.Point(0, 1610);
+            this.lblTitle154.Location = new System.Drawing.Point(0, 1926);
             this.lblTitle154.Name = "lblTitle154";
             this.lblTitle154.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle154.Text = "Супровідні документи";
+            this.lblTitle154.Text = "Відмітки відправника";
             this.lblTitle154.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.Controls.Add(this.lblTitle154);
             // 
             // lblCaption155
             // 
-            this.lblCaption155.Location = new System.Drawing.Point(5, 1637);
+            this.lblCaption155.Location = new System.Drawing.Point(5, 1953);
             this.lblCaption155.Name = "lblCaption155";
             this.lblCaption155.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption155.TabIndex = 146;
-            this.lblCaption155.Text = "Супровідний документ новий";
+            this.lblCaption155.TabIndex = 144;
+            this.lblCaption155.Text = "Філія";
             this.lblCaption155.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption155);
-            // 
-            // tbCoverNew
-            // 
-            this.tbCoverNew.Location = new System.Drawing.Point(205, 1634);
-            this.tbCoverNew.Name = "tbCoverNew";
-            this.tbCoverNew.Size = new System.Drawing.Size(310, 20);
-            this.tbCoverNew.TabIndex = 147;
-            this.tbCoverNew.Tag = "ID_COVER_NEW";
-            this.tbCoverNew.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCoverNew);
-            // 
-            // tblSenderdocControl
-            // 
-            this.tblSenderdocControl.Location = new System.Drawing.Point(5, 1658);
-            this.tblSenderdocControl.Name = "tblSenderdocControl";
-            this.tblSenderdocControl.Size = new System.Drawing.Size(1040, 110);
-            this.tblSenderdocControl.TabIndex = 148;
-            this.tblSenderdocControl.Tag = "ID_SENDERDOC_CONTROL";
-            this.tblSenderdocControl.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tblSenderdocControl);
-            // 
-            // lblTitle158
-            // 
-            this.lblTitle158.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle158.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle158.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle158.ForeColor = System.Drawing.Color.White;
-            this.lblTitle158.Location = new System.Drawing.Point(0, 1780);
-            this.lblTitle158.Name = "lblTitle158";
-            this.lblTitle158.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle158.Text = "Штемпелі";
-            this.lblTitle158.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle158);
-            // 
-            // tblStampsTable
-            // 
-            this.tblStampsTable.Location = new System.Drawing.Point(5, 1804);
-            this.tblStampsTable.Name = "tblStampsTable";
-            this.tblStampsTable.Size = new System.Drawing.Size(1040, 110);
-            this.tblStampsTable.TabIndex = 149;
-            this.tblStampsTable.Tag = "ID_STAMPS_TABLE";
-            this.tblStampsTable.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tblStampsTable);
-            // 
-            // lblTitle160
-            // 
-            this.lblTitle160.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle160.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle160.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle160.ForeColor = System.Drawing.Color.White;
-            this.lblTitle160.Location = new System.Drawing.Point(0, 1926);
-            this.lblTitle160.Name = "lblTitle160";
-            this.lblTitle160.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle160.Text = "Відмітки відправника";
-            this.lblTitle160.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle160);
-            // 
-            // lblCaption161
-            // 
-            this.lblCaption161.Location = new System.Drawing.Point(5, 1953);
-            this.lblCaption161.Name = "lblCaption161";
-            this.lblCaption161.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption161.TabIndex = 150;
-            this.lblCaption161.Text = "Філія";
-            this.lblCaption161.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption161);
             // 
             // tbBranch
             // 
             this.tbBranch.Location = new System.Drawing.Point(205, 1950);
             this.tbBranch.Name = "tbBranch";
             this.tbBranch.Size = new System.Drawing.Size(310, 20);
-            this.tbBranch.TabIndex = 151;
+            this.tbBranch.TabIndex = 145;
             this.tbBranch.Tag = "ID_BRANCH";
             this.tbBranch.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbBranch);
             // 
-            // lblCaption163
+            // lblCaption157
             // 
-            this.lblCaption163.Location = new System.Drawing.Point(530, 1953);
-            this.lblCaption163.Name = "lblCaption163";
-            this.lblCaption163.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption163.TabIndex = 152;
-            this.lblCaption163.Text = "№ договору експортера/імпортера";
-            this.lblCaption163.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption163);
+            this.lblCaption157.Location = new System.Drawing.Point(530, 1953);
+            this.lblCaption157.Name = "lblCaption157";
+            this.lblCaption157.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption157.TabIndex = 146;
+            this.lblCaption157.Text = "№ договору експортера/імпортера";
+            this.lblCaption157.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption157);
             // 
             // tbNumberExportImport
             // 
             this.tbNumberExportImport.Location = new System.Drawing.Point(730, 1950);
             this.tbNumberExportImport.Name = "tbNumberExportImport";
             this.tbNumberExportImport.Size = new System.Drawing.Size(310, 20);
-            this.tbNumberExportImport.TabIndex = 153;
+            this.tbNumberExportImport.TabIndex = 147;
             this.tbNumberExportImport.Tag = "ID_NUMBER_EXPORT_IMPORT";
             this.tbNumberExportImport.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbNumberExportImport);
             // 
-            // lblCaption165
+            // lblCaption159
             // 
-            this.lblCaption165.Location = new System.Drawing.Point(5, 1977);
-            this.lblCaption165.Name = "lblCaption165";
-            this.lblCaption165.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption165.TabIndex = 154;
-            this.lblCaption165.Text = "Локомотив";
-            this.lblCaption165.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption165);
+            this.lblCaption159.Location = new System.Drawing.Point(5, 1977);
+            this.lblCaption159.Name = "lblCaption159";
+            this.lblCaption159.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption159.TabIndex = 148;
+            this.lblCaption159.Text = "Локомотив";
+            this.lblCaption159.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption159);
             // 
             // cbLocom
             // 
             this.cbLocom.Location = new System.Drawing.Point(205, 1974);
             this.cbLocom.Name = "cbLocom";
             this.cbLocom.Size = new System.Drawing.Size(310, 20);
-            this.cbLocom.TabIndex = 155;
+            this.cbLocom.TabIndex = 149;
             this.cbLocom.Tag = "ID_LOCOM";
             this.cbLocom.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbLocom.FormattingEnabled = true;

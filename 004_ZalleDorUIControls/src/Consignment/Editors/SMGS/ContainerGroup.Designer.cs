@@ -27,112 +27,106 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
         private System.Windows.Forms.TextBox tbExciseEdrpou;
         private System.Windows.Forms.Label lblCaption22;
         private System.Windows.Forms.TextBox tbExciseNumber;
-        private System.Windows.Forms.Label lblCaption24;
-        private System.Windows.Forms.TextBox tbWagonBulkinessEdit;
+        private System.Windows.Forms.Button btnWagonBulkinessEdit;
+        private System.Windows.Forms.Button btnWagonToolsBulkinessEdit;
         private System.Windows.Forms.Label lblCaption26;
-        private System.Windows.Forms.TextBox tbWagonToolsBulkinessEdit;
-        private System.Windows.Forms.Label lblCaption28;
         private System.Windows.Forms.TextBox tbWagonToolsSizeOverage;
-        private System.Windows.Forms.Label lblCaption30;
+        private System.Windows.Forms.Label lblCaption28;
         private System.Windows.Forms.TextBox tbWagonSizeOverage;
-        private System.Windows.Forms.Label lblCaption32;
+        private System.Windows.Forms.Label lblCaption30;
         private System.Windows.Forms.TextBox tbWagonRefSectionNumber;
-        private System.Windows.Forms.Label lblCaption34;
+        private System.Windows.Forms.Label lblCaption32;
         private System.Windows.Forms.TextBox tbWagonTankType;
-        private System.Windows.Forms.Label lblCaption36;
+        private System.Windows.Forms.Label lblCaption34;
         private System.Windows.Forms.TextBox tbWagonToolsWeight;
-        private System.Windows.Forms.Label lblTitle38;
-        private System.Windows.Forms.Label lblCaption39;
+        private System.Windows.Forms.Label lblTitle36;
+        private System.Windows.Forms.Label lblCaption37;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbTankState;
         private System.Windows.Forms.Panel pnlEmptyWagonPanel;
-        private System.Windows.Forms.Label lblCaption42;
+        private System.Windows.Forms.Label lblCaption40;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbEmptyWagonGoes;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSpecConds;
-        private System.Windows.Forms.Label lblTitle45;
-        private System.Windows.Forms.Label lblCaption46;
+        private System.Windows.Forms.Label lblTitle43;
+        private System.Windows.Forms.Label lblCaption44;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbCargoDangCls;
-        private System.Windows.Forms.Label lblCaption48;
+        private System.Windows.Forms.Label lblCaption46;
         private System.Windows.Forms.TextBox tbCargoInsurCont;
-        private System.Windows.Forms.Label lblCaption50;
+        private System.Windows.Forms.Label lblCaption48;
         private System.Windows.Forms.TextBox tbCargoOon;
-        private System.Windows.Forms.Label lblCaption52;
+        private System.Windows.Forms.Label lblCaption50;
         private System.Windows.Forms.TextBox tbCargoCrashCard;
-        private System.Windows.Forms.Label lblCaption54;
+        private System.Windows.Forms.Label lblCaption52;
         private System.Windows.Forms.DateTimePicker dtpCargoInsurDate;
-        private System.Windows.Forms.Label lblCaption56;
+        private System.Windows.Forms.Label lblCaption54;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbCargoInsur;
-        private System.Windows.Forms.Label lblCaption58;
+        private System.Windows.Forms.Label lblCaption56;
         private System.Windows.Forms.TextBox tbCargoInsurName;
-        private System.Windows.Forms.Label lblCaption60;
+        private System.Windows.Forms.Label lblCaption58;
         private System.Windows.Forms.TextBox tbCargoInsurDanger;
         private System.Windows.Forms.CheckBox chkCimRid;
-        private System.Windows.Forms.Label lblTitle63;
-        private System.Windows.Forms.Label lblCaption64;
+        private System.Windows.Forms.Label lblTitle61;
+        private System.Windows.Forms.Label lblCaption62;
         private System.Windows.Forms.DateTimePicker dtpWarrantDate;
-        private System.Windows.Forms.Label lblCaption66;
+        private System.Windows.Forms.Label lblCaption64;
         private System.Windows.Forms.TextBox tbWarrantNum;
-        private System.Windows.Forms.Label lblCaption68;
+        private System.Windows.Forms.Label lblCaption66;
         private System.Windows.Forms.TextBox tbStatement;
-        private System.Windows.Forms.Label lblCaption70;
+        private System.Windows.Forms.Label lblCaption68;
         private System.Windows.Forms.TextBox tbSenderMarks;
-        private System.Windows.Forms.Label lblCaption72;
+        private System.Windows.Forms.Label lblCaption70;
         private System.Windows.Forms.TextBox tbRailwayOptionalNotes;
-        private System.Windows.Forms.Label lblCaption74;
+        private System.Windows.Forms.Label lblCaption72;
         private System.Windows.Forms.TextBox tbCimNotesForReceiver;
-        private System.Windows.Forms.Label lblTitle76;
-        private System.Windows.Forms.Label lblCaption77;
+        private System.Windows.Forms.Label lblTitle74;
+        private System.Windows.Forms.Label lblCaption75;
         private System.Windows.Forms.TextBox tbCargoSigns;
-        private System.Windows.Forms.Label lblCaption79;
+        private System.Windows.Forms.Label lblCaption77;
         private System.Windows.Forms.TextBox tbCargoMarks;
-        private System.Windows.Forms.Label lblCaption81;
+        private System.Windows.Forms.Label lblCaption79;
         private System.Windows.Forms.TextBox tbCargoNumbers;
-        private System.Windows.Forms.Label lblCaption83;
+        private System.Windows.Forms.Label lblCaption81;
         private System.Windows.Forms.TextBox tbCargoInfo;
-        private System.Windows.Forms.Label lblTitle85;
-        private System.Windows.Forms.Label lblCaption86;
+        private System.Windows.Forms.Label lblTitle83;
+        private System.Windows.Forms.Label lblCaption84;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbMethod;
-        private System.Windows.Forms.Label lblCaption88;
+        private System.Windows.Forms.Label lblCaption86;
         private System.Windows.Forms.TextBox tbWagonSendWeight;
-        private System.Windows.Forms.Label lblCaption90;
-        private System.Windows.Forms.TextBox tbCargoBulkinessEdit;
-        private System.Windows.Forms.Label lblCaption92;
+        private System.Windows.Forms.Button btnCargoBulkinessEdit;
+        private System.Windows.Forms.Label lblCaption89;
         private System.Windows.Forms.TextBox tbPlaceWeightNetto;
-        private System.Windows.Forms.Label lblCaption94;
+        private System.Windows.Forms.Label lblCaption91;
         private System.Windows.Forms.TextBox tbPlaceWeightBrutto;
-        private System.Windows.Forms.Label lblCaption96;
+        private System.Windows.Forms.Label lblCaption93;
         private System.Windows.Forms.TextBox tbCargoSizeOverage;
-        private System.Windows.Forms.Label lblCaption98;
-        private System.Windows.Forms.TextBox tbFioCargoSelect;
-        private System.Windows.Forms.Label lblCaption100;
-        private System.Windows.Forms.TextBox tbFioCargoAdd;
-        private System.Windows.Forms.Label lblCaption102;
+        private System.Windows.Forms.Button btnFioCargoSelect;
+        private System.Windows.Forms.Button btnFioCargoAdd;
+        private System.Windows.Forms.Label lblCaption97;
         private System.Windows.Forms.TextBox tbResponsibleLoaderFio;
-        private System.Windows.Forms.Label lblCaption104;
+        private System.Windows.Forms.Label lblCaption99;
         private System.Windows.Forms.TextBox tbResponsibleLoaderPosition;
-        private System.Windows.Forms.Label lblCaption106;
+        private System.Windows.Forms.Label lblCaption101;
         private System.Windows.Forms.TextBox tbCargoMountChapter;
-        private System.Windows.Forms.Label lblCaption108;
+        private System.Windows.Forms.Label lblCaption103;
         private System.Windows.Forms.TextBox tbCargoMountPara;
-        private System.Windows.Forms.Label lblCaption110;
+        private System.Windows.Forms.Label lblCaption105;
         private System.Windows.Forms.TextBox tbZvvt;
-        private System.Windows.Forms.Label lblCaption112;
+        private System.Windows.Forms.Label lblCaption107;
         private System.Windows.Forms.TextBox tbNoInTag;
-        private System.Windows.Forms.Label lblCaption114;
+        private System.Windows.Forms.Label lblCaption109;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbLoader;
-        private System.Windows.Forms.Label lblTitle116;
-        private System.Windows.Forms.Label lblCaption117;
-        private System.Windows.Forms.TextBox tbCoverNew;
+        private System.Windows.Forms.Label lblTitle111;
+        private System.Windows.Forms.Button btnCoverNew;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSenderdocControl;
-        private System.Windows.Forms.Label lblTitle120;
+        private System.Windows.Forms.Label lblTitle114;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblStampsTable;
-        private System.Windows.Forms.Label lblTitle122;
+        private System.Windows.Forms.Label lblTitle116;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblTransitPayers;
-        private System.Windows.Forms.Label lblTitle124;
-        private System.Windows.Forms.Label lblCaption125;
+        private System.Windows.Forms.Label lblTitle118;
+        private System.Windows.Forms.Label lblCaption119;
         private System.Windows.Forms.TextBox tbBranch;
-        private System.Windows.Forms.Label lblCaption127;
+        private System.Windows.Forms.Label lblCaption121;
         private System.Windows.Forms.TextBox tbNumberExportImport;
-        private System.Windows.Forms.Label lblCaption129;
+        private System.Windows.Forms.Label lblCaption123;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbLocom;
 
         protected override void Dispose(bool disposing)
@@ -176,112 +170,106 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.tbExciseEdrpou = new System.Windows.Forms.TextBox();
             this.lblCaption22 = new System.Windows.Forms.Label();
             this.tbExciseNumber = new System.Windows.Forms.TextBox();
-            this.lblCaption24 = new System.Windows.Forms.Label();
-            this.tbWagonBulkinessEdit = new System.Windows.Forms.TextBox();
+            this.btnWagonBulkinessEdit = new System.Windows.Forms.Button();
+            this.btnWagonToolsBulkinessEdit = new System.Windows.Forms.Button();
             this.lblCaption26 = new System.Windows.Forms.Label();
-            this.tbWagonToolsBulkinessEdit = new System.Windows.Forms.TextBox();
-            this.lblCaption28 = new System.Windows.Forms.Label();
             this.tbWagonToolsSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblCaption30 = new System.Windows.Forms.Label();
+            this.lblCaption28 = new System.Windows.Forms.Label();
             this.tbWagonSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblCaption32 = new System.Windows.Forms.Label();
+            this.lblCaption30 = new System.Windows.Forms.Label();
             this.tbWagonRefSectionNumber = new System.Windows.Forms.TextBox();
-            this.lblCaption34 = new System.Windows.Forms.Label();
+            this.lblCaption32 = new System.Windows.Forms.Label();
             this.tbWagonTankType = new System.Windows.Forms.TextBox();
-            this.lblCaption36 = new System.Windows.Forms.Label();
+            this.lblCaption34 = new System.Windows.Forms.Label();
             this.tbWagonToolsWeight = new System.Windows.Forms.TextBox();
-            this.lblTitle38 = new System.Windows.Forms.Label();
-            this.lblCaption39 = new System.Windows.Forms.Label();
+            this.lblTitle36 = new System.Windows.Forms.Label();
+            this.lblCaption37 = new System.Windows.Forms.Label();
             this.cbTankState = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.pnlEmptyWagonPanel = new System.Windows.Forms.Panel();
-            this.lblCaption42 = new System.Windows.Forms.Label();
+            this.lblCaption40 = new System.Windows.Forms.Label();
             this.cbEmptyWagonGoes = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.tblSpecConds = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle45 = new System.Windows.Forms.Label();
-            this.lblCaption46 = new System.Windows.Forms.Label();
+            this.lblTitle43 = new System.Windows.Forms.Label();
+            this.lblCaption44 = new System.Windows.Forms.Label();
             this.cbCargoDangCls = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption48 = new System.Windows.Forms.Label();
+            this.lblCaption46 = new System.Windows.Forms.Label();
             this.tbCargoInsurCont = new System.Windows.Forms.TextBox();
-            this.lblCaption50 = new System.Windows.Forms.Label();
+            this.lblCaption48 = new System.Windows.Forms.Label();
             this.tbCargoOon = new System.Windows.Forms.TextBox();
-            this.lblCaption52 = new System.Windows.Forms.Label();
+            this.lblCaption50 = new System.Windows.Forms.Label();
             this.tbCargoCrashCard = new System.Windows.Forms.TextBox();
-            this.lblCaption54 = new System.Windows.Forms.Label();
+            this.lblCaption52 = new System.Windows.Forms.Label();
             this.dtpCargoInsurDate = new System.Windows.Forms.DateTimePicker();
-            this.lblCaption56 = new System.Windows.Forms.Label();
+            this.lblCaption54 = new System.Windows.Forms.Label();
             this.cbCargoInsur = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption58 = new System.Windows.Forms.Label();
+            this.lblCaption56 = new System.Windows.Forms.Label();
             this.tbCargoInsurName = new System.Windows.Forms.TextBox();
-            this.lblCaption60 = new System.Windows.Forms.Label();
+            this.lblCaption58 = new System.Windows.Forms.Label();
             this.tbCargoInsurDanger = new System.Windows.Forms.TextBox();
             this.chkCimRid = new System.Windows.Forms.CheckBox();
-            this.lblTitle63 = new System.Windows.Forms.Label();
-            this.lblCaption64 = new System.Windows.Forms.Label();
+            this.lblTitle61 = new System.Windows.Forms.Label();
+            this.lblCaption62 = new System.Windows.Forms.Label();
             this.dtpWarrantDate = new System.Windows.Forms.DateTimePicker();
-            this.lblCaption66 = new System.Windows.Forms.Label();
+            this.lblCaption64 = new System.Windows.Forms.Label();
             this.tbWarrantNum = new System.Windows.Forms.TextBox();
-            this.lblCaption68 = new System.Windows.Forms.Label();
+            this.lblCaption66 = new System.Windows.Forms.Label();
             this.tbStatement = new System.Windows.Forms.TextBox();
-            this.lblCaption70 = new System.Windows.Forms.Label();
+            this.lblCaption68 = new System.Windows.Forms.Label();
             this.tbSenderMarks = new System.Windows.Forms.TextBox();
-            this.lblCaption72 = new System.Windows.Forms.Label();
+            this.lblCaption70 = new System.Windows.Forms.Label();
             this.tbRailwayOptionalNotes = new System.Windows.Forms.TextBox();
-            this.lblCaption74 = new System.Windows.Forms.Label();
+            this.lblCaption72 = new System.Windows.Forms.Label();
             this.tbCimNotesForReceiver = new System.Windows.Forms.TextBox();
-            this.lblTitle76 = new System.Windows.Forms.Label();
-            this.lblCaption77 = new System.Windows.Forms.Label();
+            this.lblTitle74 = new System.Windows.Forms.Label();
+            this.lblCaption75 = new System.Windows.Forms.Label();
             this.tbCargoSigns = new System.Windows.Forms.TextBox();
-            this.lblCaption79 = new System.Windows.Forms.Label();
+            this.lblCaption77 = new System.Windows.Forms.Label();
             this.tbCargoMarks = new System.Windows.Forms.TextBox();
-            this.lblCaption81 = new System.Windows.Forms.Label();
+            this.lblCaption79 = new System.Windows.Forms.Label();
             this.tbCargoNumbers = new System.Windows.Forms.TextBox();
-            this.lblCaption83 = new System.Windows.Forms.Label();
+            this.lblCaption81 = new System.Windows.Forms.Label();
             this.tbCargoInfo = new System.Windows.Forms.TextBox();
-            this.lblTitle85 = new System.Windows.Forms.Label();
-            this.lblCaption86 = new System.Windows.Forms.Label();
+            this.lblTitle83 = new System.Windows.Forms.Label();
+            this.lblCaption84 = new System.Windows.Forms.Label();
             this.cbMethod = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption88 = new System.Windows.Forms.Label();
+            this.lblCaption86 = new System.Windows.Forms.Label();
             this.tbWagonSendWeight = new System.Windows.Forms.TextBox();
-            this.lblCaption90 = new System.Windows.Forms.Label();
-            this.tbCargoBulkinessEdit = new System.Windows.Forms.TextBox();
-            this.lblCaption92 = new System.Windows.Forms.Label();
+            this.btnCargoBulkinessEdit = new System.Windows.Forms.Button();
+            this.lblCaption89 = new System.Windows.Forms.Label();
             this.tbPlaceWeightNetto = new System.Windows.Forms.TextBox();
-            this.lblCaption94 = new System.Windows.Forms.Label();
+            this.lblCaption91 = new System.Windows.Forms.Label();
             this.tbPlaceWeightBrutto = new System.Windows.Forms.TextBox();
-            this.lblCaption96 = new System.Windows.Forms.Label();
+            this.lblCaption93 = new System.Windows.Forms.Label();
             this.tbCargoSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblCaption98 = new System.Windows.Forms.Label();
-            this.tbFioCargoSelect = new System.Windows.Forms.TextBox();
-            this.lblCaption100 = new System.Windows.Forms.Label();
-            this.tbFioCargoAdd = new System.Windows.Forms.TextBox();
-            this.lblCaption102 = new System.Windows.Forms.Label();
+            this.btnFioCargoSelect = new System.Windows.Forms.Button();
+            this.btnFioCargoAdd = new System.Windows.Forms.Button();
+            this.lblCaption97 = new System.Windows.Forms.Label();
             this.tbResponsibleLoaderFio = new System.Windows.Forms.TextBox();
-            this.lblCaption104 = new System.Windows.Forms.Label();
+            this.lblCaption99 = new System.Windows.Forms.Label();
             this.tbResponsibleLoaderPosition = new System.Windows.Forms.TextBox();
-            this.lblCaption106 = new System.Windows.Forms.Label();
+            this.lblCaption101 = new System.Windows.Forms.Label();
             this.tbCargoMountChapter = new System.Windows.Forms.TextBox();
-            this.lblCaption108 = new System.Windows.Forms.Label();
+            this.lblCaption103 = new System.Windows.Forms.Label();
             this.tbCargoMountPara = new System.Windows.Forms.TextBox();
-            this.lblCaption110 = new System.Windows.Forms.Label();
+            this.lblCaption105 = new System.Windows.Forms.Label();
             this.tbZvvt = new System.Windows.Forms.TextBox();
-            this.lblCaption112 = new System.Windows.Forms.Label();
+            this.lblCaption107 = new System.Windows.Forms.Label();
             this.tbNoInTag = new System.Windows.Forms.TextBox();
-            this.lblCaption114 = new System.Windows.Forms.Label();
+            this.lblCaption109 = new System.Windows.Forms.Label();
             this.cbLoader = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblTitle116 = new System.Windows.Forms.Label();
-            this.lblCaption117 = new System.Windows.Forms.Label();
-            this.tbCoverNew = new System.Windows.Forms.TextBox();
+            this.lblTitle111 = new System.Windows.Forms.Label();
+            this.btnCoverNew = new System.Windows.Forms.Button();
             this.tblSenderdocControl = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle120 = new System.Windows.Forms.Label();
+            this.lblTitle114 = new System.Windows.Forms.Label();
             this.tblStampsTable = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle122 = new System.Windows.Forms.Label();
+            this.lblTitle116 = new System.Windows.Forms.Label();
             this.tblTransitPayers = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle124 = new System.Windows.Forms.Label();
-            this.lblCaption125 = new System.Windows.Forms.Label();
+            this.lblTitle118 = new System.Windows.Forms.Label();
+            this.lblCaption119 = new System.Windows.Forms.Label();
             this.tbBranch = new System.Windows.Forms.TextBox();
-            this.lblCaption127 = new System.Windows.Forms.Label();
+            this.lblCaption121 = new System.Windows.Forms.Label();
             this.tbNumberExportImport = new System.Windows.Forms.TextBox();
-            this.lblCaption129 = new System.Windows.Forms.Label();
+            this.lblCaption123 = new System.Windows.Forms.Label();
             this.cbLocom = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.SuspendLayout();
             // 
@@ -499,7 +487,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.lblCaption20.Name = "lblCaption20";
             this.lblCaption20.Size = new System.Drawing.Size(195, 16);
             this.lblCaption20.TabIndex = 20;
-            this.lblCaption20.Text = "ЄДРПОУ платника, заполнявшего сопроводительний документ";
+            this.lblCaption20.Text = "ЄДРПОУ платника, що заповнив супровідний документ";
             this.lblCaption20.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption20);
             // 
@@ -519,7 +507,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.lblCaption22.Name = "lblCaption22";
             this.lblCaption22.Size = new System.Drawing.Size(195, 16);
             this.lblCaption22.TabIndex = 22;
-            this.lblCaption22.Text = "№ сопроводительного документа";
+            this.lblCaption22.Text = "№ супровідного документа";
             this.lblCaption22.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption22);
             // 
@@ -533,175 +521,157 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.tbExciseNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbExciseNumber);
             // 
-            // lblCaption24
+            // btnWagonBulkinessEdit
             // 
-            this.lblCaption24.Location = new System.Drawing.Point(5, 195);
-            this.lblCaption24.Name = "lblCaption24";
-            this.lblCaption24.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption24.TabIndex = 24;
-            this.lblCaption24.Text = "Вагон негабаритність редагування";
-            this.lblCaption24.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption24);
+            this.btnWagonBulkinessEdit.Location = new System.Drawing.Point(205, 192);
+            this.btnWagonBulkinessEdit.Name = "btnWagonBulkinessEdit";
+            this.btnWagonBulkinessEdit.Size = new System.Drawing.Size(220, 22);
+            this.btnWagonBulkinessEdit.TabIndex = 24;
+            this.btnWagonBulkinessEdit.Tag = "ID_WAGON_BULKINESS_EDIT";
+            this.btnWagonBulkinessEdit.Text = "Вагон негабаритність редагування";
+            this.btnWagonBulkinessEdit.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnWagonBulkinessEdit);
             // 
-            // tbWagonBulkinessEdit
+            // btnWagonToolsBulkinessEdit
             // 
-            this.tbWagonBulkinessEdit.Location = new System.Drawing.Point(205, 192);
-            this.tbWagonBulkinessEdit.Name = "tbWagonBulkinessEdit";
-            this.tbWagonBulkinessEdit.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonBulkinessEdit.TabIndex = 25;
-            this.tbWagonBulkinessEdit.Tag = "ID_WAGON_BULKINESS_EDIT";
-            this.tbWagonBulkinessEdit.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonBulkinessEdit);
+            this.btnWagonToolsBulkinessEdit.Location = new System.Drawing.Point(730, 192);
+            this.btnWagonToolsBulkinessEdit.Name = "btnWagonToolsBulkinessEdit";
+            this.btnWagonToolsBulkinessEdit.Size = new System.Drawing.Size(220, 22);
+            this.btnWagonToolsBulkinessEdit.TabIndex = 25;
+            this.btnWagonToolsBulkinessEdit.Tag = "ID_WAGON_TOOLS_BULKINESS_EDIT";
+            this.btnWagonToolsBulkinessEdit.Text = "Вагон обладнання негабаритність редагування";
+            this.btnWagonToolsBulkinessEdit.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnWagonToolsBulkinessEdit);
             // 
             // lblCaption26
             // 
-            this.lblCaption26.Location = new System.Drawing.Point(530, 195);
+            this.lblCaption26.Location = new System.Drawing.Point(5, 219);
             this.lblCaption26.Name = "lblCaption26";
             this.lblCaption26.Size = new System.Drawing.Size(195, 16);
             this.lblCaption26.TabIndex = 26;
-            this.lblCaption26.Text = "Вагон обладнання негабаритність редагування";
+            this.lblCaption26.Text = "Вагон обладнання розмір негабаритність";
             this.lblCaption26.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption26);
-            // 
-            // tbWagonToolsBulkinessEdit
-            // 
-            this.tbWagonToolsBulkinessEdit.Location = new System.Drawing.Point(730, 192);
-            this.tbWagonToolsBulkinessEdit.Name = "tbWagonToolsBulkinessEdit";
-            this.tbWagonToolsBulkinessEdit.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonToolsBulkinessEdit.TabIndex = 27;
-            this.tbWagonToolsBulkinessEdit.Tag = "ID_WAGON_TOOLS_BULKINESS_EDIT";
-            this.tbWagonToolsBulkinessEdit.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonToolsBulkinessEdit);
-            // 
-            // lblCaption28
-            // 
-            this.lblCaption28.Location = new System.Drawing.Point(5, 219);
-            this.lblCaption28.Name = "lblCaption28";
-            this.lblCaption28.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption28.TabIndex = 28;
-            this.lblCaption28.Text = "Вагон обладнання розмір негабаритність";
-            this.lblCaption28.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption28);
             // 
             // tbWagonToolsSizeOverage
             // 
             this.tbWagonToolsSizeOverage.Location = new System.Drawing.Point(205, 216);
             this.tbWagonToolsSizeOverage.Name = "tbWagonToolsSizeOverage";
             this.tbWagonToolsSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonToolsSizeOverage.TabIndex = 29;
+            this.tbWagonToolsSizeOverage.TabIndex = 27;
             this.tbWagonToolsSizeOverage.Tag = "ID_WAGON_TOOLS_SIZE_OVERAGE";
             this.tbWagonToolsSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonToolsSizeOverage);
             // 
-            // lblCaption30
+            // lblCaption28
             // 
-            this.lblCaption30.Location = new System.Drawing.Point(530, 219);
-            this.lblCaption30.Name = "lblCaption30";
-            this.lblCaption30.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption30.TabIndex = 30;
-            this.lblCaption30.Text = "Вагон розмір негабаритність";
-            this.lblCaption30.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption30);
+            this.lblCaption28.Location = new System.Drawing.Point(530, 219);
+            this.lblCaption28.Name = "lblCaption28";
+            this.lblCaption28.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption28.TabIndex = 28;
+            this.lblCaption28.Text = "Вагон розмір негабаритність";
+            this.lblCaption28.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption28);
             // 
             // tbWagonSizeOverage
             // 
             this.tbWagonSizeOverage.Location = new System.Drawing.Point(730, 216);
             this.tbWagonSizeOverage.Name = "tbWagonSizeOverage";
             this.tbWagonSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonSizeOverage.TabIndex = 31;
+            this.tbWagonSizeOverage.TabIndex = 29;
             this.tbWagonSizeOverage.Tag = "ID_WAGON_SIZE_OVERAGE";
             this.tbWagonSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonSizeOverage);
             // 
-            // lblCaption32
+            // lblCaption30
             // 
-            this.lblCaption32.Location = new System.Drawing.Point(5, 243);
-            this.lblCaption32.Name = "lblCaption32";
-            this.lblCaption32.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption32.TabIndex = 32;
-            this.lblCaption32.Text = "Вагон рефрижераторна секція номер";
-            this.lblCaption32.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption32);
+            this.lblCaption30.Location = new System.Drawing.Point(5, 243);
+            this.lblCaption30.Name = "lblCaption30";
+            this.lblCaption30.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption30.TabIndex = 30;
+            this.lblCaption30.Text = "Вагон рефрижераторна секція номер";
+            this.lblCaption30.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption30);
             // 
             // tbWagonRefSectionNumber
             // 
             this.tbWagonRefSectionNumber.Location = new System.Drawing.Point(205, 240);
             this.tbWagonRefSectionNumber.Name = "tbWagonRefSectionNumber";
             this.tbWagonRefSectionNumber.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonRefSectionNumber.TabIndex = 33;
+            this.tbWagonRefSectionNumber.TabIndex = 31;
             this.tbWagonRefSectionNumber.Tag = "ID_WAGON_REF_SECTION_NUMBER";
             this.tbWagonRefSectionNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonRefSectionNumber);
             // 
-            // lblCaption34
+            // lblCaption32
             // 
-            this.lblCaption34.Location = new System.Drawing.Point(530, 243);
-            this.lblCaption34.Name = "lblCaption34";
-            this.lblCaption34.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption34.TabIndex = 34;
-            this.lblCaption34.Text = "Вагон цистерна тип";
-            this.lblCaption34.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption34);
+            this.lblCaption32.Location = new System.Drawing.Point(530, 243);
+            this.lblCaption32.Name = "lblCaption32";
+            this.lblCaption32.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption32.TabIndex = 32;
+            this.lblCaption32.Text = "Вагон цистерна тип";
+            this.lblCaption32.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption32);
             // 
             // tbWagonTankType
             // 
             this.tbWagonTankType.Location = new System.Drawing.Point(730, 240);
             this.tbWagonTankType.Name = "tbWagonTankType";
             this.tbWagonTankType.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonTankType.TabIndex = 35;
+            this.tbWagonTankType.TabIndex = 33;
             this.tbWagonTankType.Tag = "ID_WAGON_TANK_TYPE";
             this.tbWagonTankType.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonTankType);
             // 
-            // lblCaption36
+            // lblCaption34
             // 
-            this.lblCaption36.Location = new System.Drawing.Point(5, 267);
-            this.lblCaption36.Name = "lblCaption36";
-            this.lblCaption36.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption36.TabIndex = 36;
-            this.lblCaption36.Text = "Вагон обладнання вага";
-            this.lblCaption36.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption36);
+            this.lblCaption34.Location = new System.Drawing.Point(5, 267);
+            this.lblCaption34.Name = "lblCaption34";
+            this.lblCaption34.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption34.TabIndex = 34;
+            this.lblCaption34.Text = "Вагон обладнання вага";
+            this.lblCaption34.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption34);
             // 
             // tbWagonToolsWeight
             // 
             this.tbWagonToolsWeight.Location = new System.Drawing.Point(205, 264);
             this.tbWagonToolsWeight.Name = "tbWagonToolsWeight";
             this.tbWagonToolsWeight.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonToolsWeight.TabIndex = 37;
+            this.tbWagonToolsWeight.TabIndex = 35;
             this.tbWagonToolsWeight.Tag = "ID_WAGON_TOOLS_WEIGHT";
             this.tbWagonToolsWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonToolsWeight);
             // 
-            // lblTitle38
+            // lblTitle36
             // 
-            this.lblTitle38.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle38.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle38.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle38.ForeColor = System.Drawing.Color.White;
-            this.lblTitle38.Location = new System.Drawing.Point(0, 294);
-            this.lblTitle38.Name = "lblTitle38";
-            this.lblTitle38.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle38.Text = "Особливі умови та параметри вагонів";
-            this.lblTitle38.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle38);
+            this.lblTitle36.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle36.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle36.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle36.ForeColor = System.Drawing.Color.White;
+            this.lblTitle36.Location = new System.Drawing.Point(0, 294);
+            this.lblTitle36.Name = "lblTitle36";
+            this.lblTitle36.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle36.Text = "Особливі умови та параметри вагонів";
+            this.lblTitle36.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle36);
             // 
-            // lblCaption39
+            // lblCaption37
             // 
-            this.lblCaption39.Location = new System.Drawing.Point(5, 321);
-            this.lblCaption39.Name = "lblCaption39";
-            this.lblCaption39.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption39.TabIndex = 38;
-            this.lblCaption39.Text = "Стан цистерни";
-            this.lblCaption39.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption39);
+            this.lblCaption37.Location = new System.Drawing.Point(5, 321);
+            this.lblCaption37.Name = "lblCaption37";
+            this.lblCaption37.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption37.TabIndex = 36;
+            this.lblCaption37.Text = "Стан цистерни";
+            this.lblCaption37.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption37);
             // 
             // cbTankState
             // 
             this.cbTankState.Location = new System.Drawing.Point(205, 318);
             this.cbTankState.Name = "cbTankState";
             this.cbTankState.Size = new System.Drawing.Size(310, 20);
-            this.cbTankState.TabIndex = 39;
+            this.cbTankState.TabIndex = 37;
             this.cbTankState.Tag = "ID_TANK_STATE";
             this.cbTankState.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbTankState.FormattingEnabled = true;
@@ -712,26 +682,26 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.pnlEmptyWagonPanel.Location = new System.Drawing.Point(5, 342);
             this.pnlEmptyWagonPanel.Name = "pnlEmptyWagonPanel";
             this.pnlEmptyWagonPanel.Size = new System.Drawing.Size(1040, 10);
-            this.pnlEmptyWagonPanel.TabIndex = 40;
+            this.pnlEmptyWagonPanel.TabIndex = 38;
             this.pnlEmptyWagonPanel.Tag = "ID_EMPTY_WAGON_PANEL";
             this.Controls.Add(this.pnlEmptyWagonPanel);
             // 
-            // lblCaption42
+            // lblCaption40
             // 
-            this.lblCaption42.Location = new System.Drawing.Point(5, 5);
-            this.lblCaption42.Name = "lblCaption42";
-            this.lblCaption42.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption42.TabIndex = 41;
-            this.lblCaption42.Text = "Порожній вагон прямує";
-            this.lblCaption42.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption42);
+            this.lblCaption40.Location = new System.Drawing.Point(5, 5);
+            this.lblCaption40.Name = "lblCaption40";
+            this.lblCaption40.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption40.TabIndex = 39;
+            this.lblCaption40.Text = "Порожній вагон прямує";
+            this.lblCaption40.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption40);
             // 
             // cbEmptyWagonGoes
             // 
             this.cbEmptyWagonGoes.Location = new System.Drawing.Point(205, 2);
             this.cbEmptyWagonGoes.Name = "cbEmptyWagonGoes";
             this.cbEmptyWagonGoes.Size = new System.Drawing.Size(305, 20);
-            this.cbEmptyWagonGoes.TabIndex = 42;
+            this.cbEmptyWagonGoes.TabIndex = 40;
             this.cbEmptyWagonGoes.Tag = "ID_EMPTY_WAGON_GOES";
             this.cbEmptyWagonGoes.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbEmptyWagonGoes.FormattingEnabled = true;
@@ -743,183 +713,183 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.tblSpecConds.Location = new System.Drawing.Point(5, 374);
             this.tblSpecConds.Name = "tblSpecConds";
             this.tblSpecConds.Size = new System.Drawing.Size(1040, 110);
-            this.tblSpecConds.TabIndex = 43;
+            this.tblSpecConds.TabIndex = 41;
             this.tblSpecConds.Tag = "ID_SPEC_CONDS";
             this.tblSpecConds.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblSpecConds);
             // 
-            // lblTitle45
+            // lblTitle43
             // 
-            this.lblTitle45.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle45.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle45.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle45.ForeColor = System.Drawing.Color.White;
-            this.lblTitle45.Location = new System.Drawing.Point(0, 496);
-            this.lblTitle45.Name = "lblTitle45";
-            this.lblTitle45.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle45.Text = "Небезпечні вантажі та страхування";
-            this.lblTitle45.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle45);
+            this.lblTitle43.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle43.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle43.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle43.ForeColor = System.Drawing.Color.White;
+            this.lblTitle43.Location = new System.Drawing.Point(0, 496);
+            this.lblTitle43.Name = "lblTitle43";
+            this.lblTitle43.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle43.Text = "Небезпечні вантажі та страхування";
+            this.lblTitle43.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle43);
             // 
-            // lblCaption46
+            // lblCaption44
             // 
-            this.lblCaption46.Location = new System.Drawing.Point(5, 523);
-            this.lblCaption46.Name = "lblCaption46";
-            this.lblCaption46.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption46.TabIndex = 44;
-            this.lblCaption46.Text = "Вантаж dang cls";
-            this.lblCaption46.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption46);
+            this.lblCaption44.Location = new System.Drawing.Point(5, 523);
+            this.lblCaption44.Name = "lblCaption44";
+            this.lblCaption44.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption44.TabIndex = 42;
+            this.lblCaption44.Text = "Вантаж dang cls";
+            this.lblCaption44.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption44);
             // 
             // cbCargoDangCls
             // 
             this.cbCargoDangCls.Location = new System.Drawing.Point(205, 520);
             this.cbCargoDangCls.Name = "cbCargoDangCls";
             this.cbCargoDangCls.Size = new System.Drawing.Size(310, 20);
-            this.cbCargoDangCls.TabIndex = 45;
+            this.cbCargoDangCls.TabIndex = 43;
             this.cbCargoDangCls.Tag = "ID_CARGO_DANG_CLS";
             this.cbCargoDangCls.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbCargoDangCls.FormattingEnabled = true;
             this.Controls.Add(this.cbCargoDangCls);
             // 
-            // lblCaption48
+            // lblCaption46
             // 
-            this.lblCaption48.Location = new System.Drawing.Point(530, 523);
-            this.lblCaption48.Name = "lblCaption48";
-            this.lblCaption48.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption48.TabIndex = 46;
-            this.lblCaption48.Text = "Вантаж страхування контейнер";
-            this.lblCaption48.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption48);
+            this.lblCaption46.Location = new System.Drawing.Point(530, 523);
+            this.lblCaption46.Name = "lblCaption46";
+            this.lblCaption46.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption46.TabIndex = 44;
+            this.lblCaption46.Text = "Договір страхування";
+            this.lblCaption46.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption46);
             // 
             // tbCargoInsurCont
             // 
             this.tbCargoInsurCont.Location = new System.Drawing.Point(730, 520);
             this.tbCargoInsurCont.Name = "tbCargoInsurCont";
             this.tbCargoInsurCont.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInsurCont.TabIndex = 47;
+            this.tbCargoInsurCont.TabIndex = 45;
             this.tbCargoInsurCont.Tag = "ID_CARGO_INSUR_CONT";
             this.tbCargoInsurCont.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoInsurCont);
             // 
-            // lblCaption50
+            // lblCaption48
             // 
-            this.lblCaption50.Location = new System.Drawing.Point(5, 547);
-            this.lblCaption50.Name = "lblCaption50";
-            this.lblCaption50.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption50.TabIndex = 48;
-            this.lblCaption50.Text = "Вантаж ООН";
-            this.lblCaption50.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption50);
+            this.lblCaption48.Location = new System.Drawing.Point(5, 547);
+            this.lblCaption48.Name = "lblCaption48";
+            this.lblCaption48.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption48.TabIndex = 46;
+            this.lblCaption48.Text = "Вантаж ООН";
+            this.lblCaption48.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption48);
             // 
             // tbCargoOon
             // 
             this.tbCargoOon.Location = new System.Drawing.Point(205, 544);
             this.tbCargoOon.Name = "tbCargoOon";
             this.tbCargoOon.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoOon.TabIndex = 49;
+            this.tbCargoOon.TabIndex = 47;
             this.tbCargoOon.Tag = "ID_CARGO_OON_ID";
             this.tbCargoOon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoOon);
             // 
-            // lblCaption52
+            // lblCaption50
             // 
-            this.lblCaption52.Location = new System.Drawing.Point(530, 547);
-            this.lblCaption52.Name = "lblCaption52";
-            this.lblCaption52.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption52.TabIndex = 50;
-            this.lblCaption52.Text = "Вантаж аварія картка";
-            this.lblCaption52.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption52);
+            this.lblCaption50.Location = new System.Drawing.Point(530, 547);
+            this.lblCaption50.Name = "lblCaption50";
+            this.lblCaption50.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption50.TabIndex = 48;
+            this.lblCaption50.Text = "Вантаж аварія картка";
+            this.lblCaption50.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption50);
             // 
             // tbCargoCrashCard
             // 
             this.tbCargoCrashCard.Location = new System.Drawing.Point(730, 544);
             this.tbCargoCrashCard.Name = "tbCargoCrashCard";
             this.tbCargoCrashCard.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoCrashCard.TabIndex = 51;
+            this.tbCargoCrashCard.TabIndex = 49;
             this.tbCargoCrashCard.Tag = "ID_CARGO_CRASH_CARD";
             this.tbCargoCrashCard.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoCrashCard);
             // 
-            // lblCaption54
+            // lblCaption52
             // 
-            this.lblCaption54.Location = new System.Drawing.Point(5, 571);
-            this.lblCaption54.Name = "lblCaption54";
-            this.lblCaption54.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption54.TabIndex = 52;
-            this.lblCaption54.Text = "Вантаж страхування дата";
-            this.lblCaption54.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption54);
+            this.lblCaption52.Location = new System.Drawing.Point(5, 571);
+            this.lblCaption52.Name = "lblCaption52";
+            this.lblCaption52.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption52.TabIndex = 50;
+            this.lblCaption52.Text = "Вантаж страхування дата";
+            this.lblCaption52.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption52);
             // 
             // dtpCargoInsurDate
             // 
             this.dtpCargoInsurDate.Location = new System.Drawing.Point(205, 568);
             this.dtpCargoInsurDate.Name = "dtpCargoInsurDate";
             this.dtpCargoInsurDate.Size = new System.Drawing.Size(310, 20);
-            this.dtpCargoInsurDate.TabIndex = 53;
+            this.dtpCargoInsurDate.TabIndex = 51;
             this.dtpCargoInsurDate.Tag = "ID_CARGO_INSUR_DATE";
             this.dtpCargoInsurDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpCargoInsurDate.ShowCheckBox = true;
             this.Controls.Add(this.dtpCargoInsurDate);
             // 
-            // lblCaption56
+            // lblCaption54
             // 
-            this.lblCaption56.Location = new System.Drawing.Point(530, 571);
-            this.lblCaption56.Name = "lblCaption56";
-            this.lblCaption56.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption56.TabIndex = 54;
-            this.lblCaption56.Text = "Вантаж страхування";
-            this.lblCaption56.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption56);
+            this.lblCaption54.Location = new System.Drawing.Point(530, 571);
+            this.lblCaption54.Name = "lblCaption54";
+            this.lblCaption54.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption54.TabIndex = 52;
+            this.lblCaption54.Text = "Вантаж страхування";
+            this.lblCaption54.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption54);
             // 
             // cbCargoInsur
             // 
             this.cbCargoInsur.Location = new System.Drawing.Point(730, 568);
             this.cbCargoInsur.Name = "cbCargoInsur";
             this.cbCargoInsur.Size = new System.Drawing.Size(310, 20);
-            this.cbCargoInsur.TabIndex = 55;
+            this.cbCargoInsur.TabIndex = 53;
             this.cbCargoInsur.Tag = "ID_CARGO_INSUR";
             this.cbCargoInsur.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbCargoInsur.FormattingEnabled = true;
             this.Controls.Add(this.cbCargoInsur);
             // 
-            // lblCaption58
+            // lblCaption56
             // 
-            this.lblCaption58.Location = new System.Drawing.Point(5, 595);
-            this.lblCaption58.Name = "lblCaption58";
-            this.lblCaption58.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption58.TabIndex = 56;
-            this.lblCaption58.Text = "Вантаж страхування найменування";
-            this.lblCaption58.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption58);
+            this.lblCaption56.Location = new System.Drawing.Point(5, 595);
+            this.lblCaption56.Name = "lblCaption56";
+            this.lblCaption56.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption56.TabIndex = 54;
+            this.lblCaption56.Text = "Вантаж страхування найменування";
+            this.lblCaption56.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption56);
             // 
             // tbCargoInsurName
             // 
             this.tbCargoInsurName.Location = new System.Drawing.Point(205, 592);
             this.tbCargoInsurName.Name = "tbCargoInsurName";
             this.tbCargoInsurName.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInsurName.TabIndex = 57;
+            this.tbCargoInsurName.TabIndex = 55;
             this.tbCargoInsurName.Tag = "ID_CARGO_INSUR_NAME";
             this.tbCargoInsurName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoInsurName);
             // 
-            // lblCaption60
+            // lblCaption58
             // 
-            this.lblCaption60.Location = new System.Drawing.Point(530, 595);
-            this.lblCaption60.Name = "lblCaption60";
-            this.lblCaption60.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption60.TabIndex = 58;
-            this.lblCaption60.Text = "Вантаж страхування небезпека";
-            this.lblCaption60.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption60);
+            this.lblCaption58.Location = new System.Drawing.Point(530, 595);
+            this.lblCaption58.Name = "lblCaption58";
+            this.lblCaption58.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption58.TabIndex = 56;
+            this.lblCaption58.Text = "Страхування небезпечного вантажу";
+            this.lblCaption58.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption58);
             // 
             // tbCargoInsurDanger
             // 
             this.tbCargoInsurDanger.Location = new System.Drawing.Point(730, 592);
             this.tbCargoInsurDanger.Name = "tbCargoInsurDanger";
             this.tbCargoInsurDanger.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInsurDanger.TabIndex = 59;
+            this.tbCargoInsurDanger.TabIndex = 57;
             this.tbCargoInsurDanger.Tag = "ID_CARGO_INSUR_DANGER";
             this.tbCargoInsurDanger.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoInsurDanger);
@@ -929,553 +899,583 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.chkCimRid.Location = new System.Drawing.Point(205, 616);
             this.chkCimRid.Name = "chkCimRid";
             this.chkCimRid.Size = new System.Drawing.Size(310, 20);
-            this.chkCimRid.TabIndex = 60;
+            this.chkCimRid.TabIndex = 58;
             this.chkCimRid.Tag = "ID_CIM_RID";
             this.chkCimRid.Text = "ЦІМ RID";
             this.chkCimRid.UseVisualStyleBackColor = true;
             this.Controls.Add(this.chkCimRid);
             // 
-            // lblTitle63
+            // lblTitle61
             // 
-            this.lblTitle63.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle63.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle63.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle63.ForeColor = System.Drawing.Color.White;
-            this.lblTitle63.Location = new System.Drawing.Point(0, 646);
-            this.lblTitle63.Name = "lblTitle63";
-            this.lblTitle63.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle63.Text = "Розширені відомості";
-            this.lblTitle63.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle63);
+            this.lblTitle61.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle61.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle61.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle61.ForeColor = System.Drawing.Color.White;
+            this.lblTitle61.Location = new System.Drawing.Point(0, 646);
+            this.lblTitle61.Name = "lblTitle61";
+            this.lblTitle61.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle61.Text = "Розширені відомості";
+            this.lblTitle61.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle61);
             // 
-            // lblCaption64
+            // lblCaption62
             // 
-            this.lblCaption64.Location = new System.Drawing.Point(5, 673);
-            this.lblCaption64.Name = "lblCaption64";
-            this.lblCaption64.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption64.TabIndex = 61;
-            this.lblCaption64.Text = "Доручення дата";
-            this.lblCaption64.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption64);
+            this.lblCaption62.Location = new System.Drawing.Point(5, 673);
+            this.lblCaption62.Name = "lblCaption62";
+            this.lblCaption62.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption62.TabIndex = 59;
+            this.lblCaption62.Text = "Доручення дата";
+            this.lblCaption62.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption62);
             // 
             // dtpWarrantDate
             // 
             this.dtpWarrantDate.Location = new System.Drawing.Point(205, 670);
             this.dtpWarrantDate.Name = "dtpWarrantDate";
             this.dtpWarrantDate.Size = new System.Drawing.Size(310, 20);
-            this.dtpWarrantDate.TabIndex = 62;
+            this.dtpWarrantDate.TabIndex = 60;
             this.dtpWarrantDate.Tag = "ID_WARRANT_DATE";
             this.dtpWarrantDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpWarrantDate.ShowCheckBox = true;
             this.Controls.Add(this.dtpWarrantDate);
             // 
-            // lblCaption66
+            // lblCaption64
             // 
-            this.lblCaption66.Location = new System.Drawing.Point(530, 673);
-            this.lblCaption66.Name = "lblCaption66";
-            this.lblCaption66.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption66.TabIndex = 63;
-            this.lblCaption66.Text = "Доручення номер";
-            this.lblCaption66.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption66);
+            this.lblCaption64.Location = new System.Drawing.Point(530, 673);
+            this.lblCaption64.Name = "lblCaption64";
+            this.lblCaption64.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption64.TabIndex = 61;
+            this.lblCaption64.Text = "Доручення номер";
+            this.lblCaption64.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption64);
             // 
             // tbWarrantNum
             // 
             this.tbWarrantNum.Location = new System.Drawing.Point(730, 670);
             this.tbWarrantNum.Name = "tbWarrantNum";
             this.tbWarrantNum.Size = new System.Drawing.Size(310, 20);
-            this.tbWarrantNum.TabIndex = 64;
+            this.tbWarrantNum.TabIndex = 62;
             this.tbWarrantNum.Tag = "ID_WARRANT_NUM";
             this.tbWarrantNum.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWarrantNum);
             // 
-            // lblCaption68
+            // lblCaption66
             // 
-            this.lblCaption68.Location = new System.Drawing.Point(5, 697);
-            this.lblCaption68.Name = "lblCaption68";
-            this.lblCaption68.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption68.TabIndex = 65;
-            this.lblCaption68.Text = "Заява";
-            this.lblCaption68.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption68);
+            this.lblCaption66.Location = new System.Drawing.Point(5, 697);
+            this.lblCaption66.Name = "lblCaption66";
+            this.lblCaption66.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption66.TabIndex = 63;
+            this.lblCaption66.Text = "Заява";
+            this.lblCaption66.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption66);
             // 
             // tbStatement
             // 
             this.tbStatement.Location = new System.Drawing.Point(205, 694);
             this.tbStatement.Name = "tbStatement";
             this.tbStatement.Size = new System.Drawing.Size(310, 20);
-            this.tbStatement.TabIndex = 66;
+            this.tbStatement.TabIndex = 64;
             this.tbStatement.Tag = "ID_STATEMENT";
             this.tbStatement.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbStatement);
             // 
-            // lblCaption70
+            // lblCaption68
             // 
-            this.lblCaption70.Location = new System.Drawing.Point(530, 697);
-            this.lblCaption70.Name = "lblCaption70";
-            this.lblCaption70.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption70.TabIndex = 67;
-            this.lblCaption70.Text = "Відправник відмітки";
-            this.lblCaption70.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption70);
+            this.lblCaption68.Location = new System.Drawing.Point(530, 697);
+            this.lblCaption68.Name = "lblCaption68";
+            this.lblCaption68.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption68.TabIndex = 65;
+            this.lblCaption68.Text = "Відправник відмітки";
+            this.lblCaption68.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption68);
             // 
             // tbSenderMarks
             // 
             this.tbSenderMarks.Location = new System.Drawing.Point(730, 694);
             this.tbSenderMarks.Name = "tbSenderMarks";
             this.tbSenderMarks.Size = new System.Drawing.Size(310, 20);
-            this.tbSenderMarks.TabIndex = 68;
+            this.tbSenderMarks.TabIndex = 66;
             this.tbSenderMarks.Tag = "ID_SENDER_MARKS";
             this.tbSenderMarks.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSenderMarks);
             // 
-            // lblCaption72
+            // lblCaption70
             // 
-            this.lblCaption72.Location = new System.Drawing.Point(5, 721);
-            this.lblCaption72.Name = "lblCaption72";
-            this.lblCaption72.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption72.TabIndex = 69;
-            this.lblCaption72.Text = "Залізниця додатковий примітки";
-            this.lblCaption72.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption72);
+            this.lblCaption70.Location = new System.Drawing.Point(5, 721);
+            this.lblCaption70.Name = "lblCaption70";
+            this.lblCaption70.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption70.TabIndex = 67;
+            this.lblCaption70.Text = "Залізниця додатковий примітки";
+            this.lblCaption70.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption70);
             // 
             // tbRailwayOptionalNotes
             // 
             this.tbRailwayOptionalNotes.Location = new System.Drawing.Point(205, 718);
             this.tbRailwayOptionalNotes.Name = "tbRailwayOptionalNotes";
             this.tbRailwayOptionalNotes.Size = new System.Drawing.Size(310, 20);
-            this.tbRailwayOptionalNotes.TabIndex = 70;
+            this.tbRailwayOptionalNotes.TabIndex = 68;
             this.tbRailwayOptionalNotes.Tag = "ID_RAILWAY_OPTIONAL_NOTES";
             this.tbRailwayOptionalNotes.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRailwayOptionalNotes);
             // 
-            // lblCaption74
+            // lblCaption72
             // 
-            this.lblCaption74.Location = new System.Drawing.Point(530, 721);
-            this.lblCaption74.Name = "lblCaption74";
-            this.lblCaption74.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption74.TabIndex = 71;
-            this.lblCaption74.Text = "ЦІМ примітки для одержувач";
-            this.lblCaption74.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption74);
+            this.lblCaption72.Location = new System.Drawing.Point(530, 721);
+            this.lblCaption72.Name = "lblCaption72";
+            this.lblCaption72.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption72.TabIndex = 69;
+            this.lblCaption72.Text = "ЦІМ примітки для одержувач";
+            this.lblCaption72.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption72);
             // 
             // tbCimNotesForReceiver
             // 
             this.tbCimNotesForReceiver.Location = new System.Drawing.Point(730, 718);
             this.tbCimNotesForReceiver.Name = "tbCimNotesForReceiver";
             this.tbCimNotesForReceiver.Size = new System.Drawing.Size(310, 20);
-            this.tbCimNotesForReceiver.TabIndex = 72;
+            this.tbCimNotesForReceiver.TabIndex = 70;
             this.tbCimNotesForReceiver.Tag = "ID_CIM_NOTES_FOR_RECEIVER";
             this.tbCimNotesForReceiver.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimNotesForReceiver);
             // 
-            // lblTitle76
+            // lblTitle74
             // 
-            this.lblTitle76.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle76.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle76.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle76.ForeColor = System.Drawing.Color.White;
-            this.lblTitle76.Location = new System.Drawing.Point(0, 748);
-            this.lblTitle76.Name = "lblTitle76";
-            this.lblTitle76.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle76.Text = "Знаки, марки та номери";
-            this.lblTitle76.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle76);
+            this.lblTitle74.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle74.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle74.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle74.ForeColor = System.Drawing.Color.White;
+            this.lblTitle74.Location = new System.Drawing.Point(0, 748);
+            this.lblTitle74.Name = "lblTitle74";
+            this.lblTitle74.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle74.Text = "Знаки, марки та номери";
+            this.lblTitle74.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle74);
             // 
-            // lblCaption77
+            // lblCaption75
             // 
-            this.lblCaption77.Location = new System.Drawing.Point(5, 775);
-            this.lblCaption77.Name = "lblCaption77";
-            this.lblCaption77.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption77.TabIndex = 73;
-            this.lblCaption77.Text = "Вантаж знаки";
-            this.lblCaption77.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption77);
+            this.lblCaption75.Location = new System.Drawing.Point(5, 775);
+            this.lblCaption75.Name = "lblCaption75";
+            this.lblCaption75.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption75.TabIndex = 71;
+            this.lblCaption75.Text = "Знаки";
+            this.lblCaption75.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption75);
             // 
             // tbCargoSigns
             // 
             this.tbCargoSigns.Location = new System.Drawing.Point(205, 772);
             this.tbCargoSigns.Name = "tbCargoSigns";
             this.tbCargoSigns.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoSigns.TabIndex = 74;
+            this.tbCargoSigns.TabIndex = 72;
             this.tbCargoSigns.Tag = "ID_CARGO_SIGNS";
             this.tbCargoSigns.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoSigns);
             // 
-            // lblCaption79
+            // lblCaption77
             // 
-            this.lblCaption79.Location = new System.Drawing.Point(530, 775);
-            this.lblCaption79.Name = "lblCaption79";
-            this.lblCaption79.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption79.TabIndex = 75;
-            this.lblCaption79.Text = "Вантаж відмітки";
-            this.lblCaption79.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption79);
+            this.lblCaption77.Location = new System.Drawing.Point(530, 775);
+            this.lblCaption77.Name = "lblCaption77";
+            this.lblCaption77.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption77.TabIndex = 73;
+            this.lblCaption77.Text = "Марки";
+            this.lblCaption77.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption77);
             // 
             // tbCargoMarks
             // 
             this.tbCargoMarks.Location = new System.Drawing.Point(730, 772);
             this.tbCargoMarks.Name = "tbCargoMarks";
             this.tbCargoMarks.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMarks.TabIndex = 76;
+            this.tbCargoMarks.TabIndex = 74;
             this.tbCargoMarks.Tag = "ID_CARGO_MARKS";
             this.tbCargoMarks.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMarks);
             // 
-            // lblCaption81
+            // lblCaption79
             // 
-            this.lblCaption81.Location = new System.Drawing.Point(5, 799);
-            this.lblCaption81.Name = "lblCaption81";
-            this.lblCaption81.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption81.TabIndex = 77;
-            this.lblCaption81.Text = "Вантаж номери";
-            this.lblCaption81.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption81);
+            this.lblCaption79.Location = new System.Drawing.Point(5, 799);
+            this.lblCaption79.Name = "lblCaption79";
+            this.lblCaption79.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption79.TabIndex = 75;
+            this.lblCaption79.Text = "Номери";
+            this.lblCaption79.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption79);
             // 
             // tbCargoNumbers
             // 
             this.tbCargoNumbers.Location = new System.Drawing.Point(205, 796);
             this.tbCargoNumbers.Name = "tbCargoNumbers";
             this.tbCargoNumbers.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoNumbers.TabIndex = 78;
+            this.tbCargoNumbers.TabIndex = 76;
             this.tbCargoNumbers.Tag = "ID_CARGO_NUMBERS";
             this.tbCargoNumbers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoNumbers);
             // 
-            // lblCaption83
+            // lblCaption81
             // 
-            this.lblCaption83.Location = new System.Drawing.Point(530, 799);
-            this.lblCaption83.Name = "lblCaption83";
-            this.lblCaption83.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption83.TabIndex = 79;
-            this.lblCaption83.Text = "Вантаж відомості";
-            this.lblCaption83.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption83);
+            this.lblCaption81.Location = new System.Drawing.Point(530, 799);
+            this.lblCaption81.Name = "lblCaption81";
+            this.lblCaption81.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption81.TabIndex = 77;
+            this.lblCaption81.Text = "Вантаж відомості";
+            this.lblCaption81.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption81);
             // 
             // tbCargoInfo
             // 
             this.tbCargoInfo.Location = new System.Drawing.Point(730, 796);
             this.tbCargoInfo.Name = "tbCargoInfo";
             this.tbCargoInfo.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInfo.TabIndex = 80;
+            this.tbCargoInfo.TabIndex = 78;
             this.tbCargoInfo.Tag = "ID_CARGO_INFO";
             this.tbCargoInfo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoInfo);
             // 
-            // lblTitle85
+            // lblTitle83
             // 
-            this.lblTitle85.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle85.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle85.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle85.ForeColor = System.Drawing.Color.White;
-            this.lblTitle85.Location = new System.Drawing.Point(0, 826);
-            this.lblTitle85.Name = "lblTitle85";
-            this.lblTitle85.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle85.Text = "Відомості про металобрухт";
-            this.lblTitle85.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle85);
+            this.lblTitle83.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle83.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle83.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle83.ForeColor = System.Drawing.Color.White;
+            this.lblTitle83.Location = new System.Drawing.Point(0, 826);
+            this.lblTitle83.Name = "lblTitle83";
+            this.lblTitle83.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle83.Text = "Відомості про металобрухт";
+            this.lblTitle83.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle83);
             // 
-            // lblCaption86
+            // lblCaption84
             // 
-            this.lblCaption86.Location = new System.Drawing.Point(5, 853);
-            this.lblCaption86.Name = "lblCaption86";
-            this.lblCaption86.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption86.TabIndex = 81;
-            this.lblCaption86.Text = "Method";
-            this.lblCaption86.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption86);
+            this.lblCaption84.Location = new System.Drawing.Point(5, 853);
+            this.lblCaption84.Name = "lblCaption84";
+            this.lblCaption84.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption84.TabIndex = 79;
+            this.lblCaption84.Text = "Method";
+            this.lblCaption84.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption84);
             // 
             // cbMethod
             // 
             this.cbMethod.Location = new System.Drawing.Point(205, 850);
             this.cbMethod.Name = "cbMethod";
             this.cbMethod.Size = new System.Drawing.Size(310, 20);
-            this.cbMethod.TabIndex = 82;
+            this.cbMethod.TabIndex = 80;
             this.cbMethod.Tag = "ID_METHOD";
             this.cbMethod.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbMethod.FormattingEnabled = true;
             this.Controls.Add(this.cbMethod);
             // 
-            // lblCaption88
+            // lblCaption86
             // 
-            this.lblCaption88.Location = new System.Drawing.Point(530, 853);
-            this.lblCaption88.Name = "lblCaption88";
-            this.lblCaption88.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption88.TabIndex = 83;
-            this.lblCaption88.Text = "Вагон відправка вага";
-            this.lblCaption88.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption88);
+            this.lblCaption86.Location = new System.Drawing.Point(530, 853);
+            this.lblCaption86.Name = "lblCaption86";
+            this.lblCaption86.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption86.TabIndex = 81;
+            this.lblCaption86.Text = "Вагон відправка вага";
+            this.lblCaption86.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption86);
             // 
             // tbWagonSendWeight
             // 
             this.tbWagonSendWeight.Location = new System.Drawing.Point(730, 850);
             this.tbWagonSendWeight.Name = "tbWagonSendWeight";
             this.tbWagonSendWeight.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonSendWeight.TabIndex = 84;
+            this.tbWagonSendWeight.TabIndex = 82;
             this.tbWagonSendWeight.Tag = "ID_WAGON_SEND_WEIGHT";
             this.tbWagonSendWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonSendWeight);
             // 
-            // lblCaption90
+            // btnCargoBulkinessEdit
             // 
-            this.lblCaption90.Location = new System.Drawing.Point(5, 877);
-            this.lblCaption90.Name = "lblCaption90";
-            this.lblCaption90.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption90.TabIndex = 85;
-            this.lblCaption90.Text = "Вантаж негабаритність редагування";
-            this.lblCaption90.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption90);
+            this.btnCargoBulkinessEdit.Location = new System.Drawing.Point(205, 874);
+            this.btnCargoBulkinessEdit.Name = "btnCargoBulkinessEdit";
+            this.btnCargoBulkinessEdit.Size = new System.Drawing.Size(220, 22);
+            this.btnCargoBulkinessEdit.TabIndex = 83;
+            this.btnCargoBulkinessEdit.Tag = "ID_CARGO_BULKINESS_EDIT";
+            this.btnCargoBulkinessEdit.Text = "Вантаж негабаритність редагування";
+            this.btnCargoBulkinessEdit.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnCargoBulkinessEdit);
             // 
-            // tbCargoBulkinessEdit
+            // lblCaption89
             // 
-            this.tbCargoBulkinessEdit.Location = new System.Drawing.Point(205, 874);
-            this.tbCargoBulkinessEdit.Name = "tbCargoBulkinessEdit";
-            this.tbCargoBulkinessEdit.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoBulkinessEdit.TabIndex = 86;
-            this.tbCargoBulkinessEdit.Tag = "ID_CARGO_BULKINESS_EDIT";
-            this.tbCargoBulkinessEdit.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoBulkinessEdit);
-            // 
-            // lblCaption92
-            // 
-            this.lblCaption92.Location = new System.Drawing.Point(530, 877);
-            this.lblCaption92.Name = "lblCaption92";
-            this.lblCaption92.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption92.TabIndex = 87;
-            this.lblCaption92.Text = "Місце вага нетто";
-            this.lblCaption92.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption92);
+            this.lblCaption89.Location = new System.Drawing.Point(530, 877);
+            this.lblCaption89.Name = "lblCaption89";
+            this.lblCaption89.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption89.TabIndex = 84;
+            this.lblCaption89.Text = "Місце вага нетто";
+            this.lblCaption89.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption89);
             // 
             // tbPlaceWeightNetto
             // 
             this.tbPlaceWeightNetto.Location = new System.Drawing.Point(730, 874);
             this.tbPlaceWeightNetto.Name = "tbPlaceWeightNetto";
             this.tbPlaceWeightNetto.Size = new System.Drawing.Size(310, 20);
-            this.tbPlaceWeightNetto.TabIndex = 88;
+            this.tbPlaceWeightNetto.TabIndex = 85;
             this.tbPlaceWeightNetto.Tag = "ID_PLACE_WEIGHT_NETTO";
             this.tbPlaceWeightNetto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbPlaceWeightNetto);
             // 
-            // lblCaption94
+            // lblCaption91
             // 
-            this.lblCaption94.Location = new System.Drawing.Point(5, 901);
-            this.lblCaption94.Name = "lblCaption94";
-            this.lblCaption94.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption94.TabIndex = 89;
-            this.lblCaption94.Text = "Місце вага брутто";
-            this.lblCaption94.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption94);
+            this.lblCaption91.Location = new System.Drawing.Point(5, 901);
+            this.lblCaption91.Name = "lblCaption91";
+            this.lblCaption91.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption91.TabIndex = 86;
+            this.lblCaption91.Text = "Місце вага брутто";
+            this.lblCaption91.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption91);
             // 
             // tbPlaceWeightBrutto
             // 
             this.tbPlaceWeightBrutto.Location = new System.Drawing.Point(205, 898);
             this.tbPlaceWeightBrutto.Name = "tbPlaceWeightBrutto";
             this.tbPlaceWeightBrutto.Size = new System.Drawing.Size(310, 20);
-            this.tbPlaceWeightBrutto.TabIndex = 90;
+            this.tbPlaceWeightBrutto.TabIndex = 87;
             this.tbPlaceWeightBrutto.Tag = "ID_PLACE_WEIGHT_BRUTTO";
             this.tbPlaceWeightBrutto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbPlaceWeightBrutto);
             // 
-            // lblCaption96
+            // lblCaption93
             // 
-            this.lblCaption96.Location = new System.Drawing.Point(530, 901);
-            this.lblCaption96.Name = "lblCaption96";
-            this.lblCaption96.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption96.TabIndex = 91;
-            this.lblCaption96.Text = "Негабаритність вантажу";
-            this.lblCaption96.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption96);
+            this.lblCaption93.Location = new System.Drawing.Point(530, 901);
+            this.lblCaption93.Name = "lblCaption93";
+            this.lblCaption93.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption93.TabIndex = 88;
+            this.lblCaption93.Text = "Негабаритність вантажу";
+            this.lblCaption93.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption93);
             // 
             // tbCargoSizeOverage
             // 
             this.tbCargoSizeOverage.Location = new System.Drawing.Point(730, 898);
             this.tbCargoSizeOverage.Name = "tbCargoSizeOverage";
             this.tbCargoSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoSizeOverage.TabIndex = 92;
+            this.tbCargoSizeOverage.TabIndex = 89;
             this.tbCargoSizeOverage.Tag = "ID_CARGO_SIZE_OVERAGE";
             this.tbCargoSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoSizeOverage);
             // 
-            // lblCaption98
+            // btnFioCargoSelect
             // 
-            this.lblCaption98.Location = new System.Drawing.Point(5, 925);
-            this.lblCaption98.Name = "lblCaption98";
-            this.lblCaption98.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption98.TabIndex = 93;
-            this.lblCaption98.Text = "ПІБ вантаж вибрати";
-            this.lblCaption98.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption98);
+            this.btnFioCargoSelect.Location = new System.Drawing.Point(205, 922);
+            this.btnFioCargoSelect.Name = "btnFioCargoSelect";
+            this.btnFioCargoSelect.Size = new System.Drawing.Size(220, 22);
+            this.btnFioCargoSelect.TabIndex = 90;
+            this.btnFioCargoSelect.Tag = "ID_FIO_CARGO_SELECT";
+            this.btnFioCargoSelect.Text = "ПІБ вантаж вибрати";
+            this.btnFioCargoSelect.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnFioCargoSelect);
             // 
-            // tbFioCargoSelect
+            // btnFioCargoAdd
             // 
-            this.tbFioCargoSelect.Location = new System.Drawing.Point(205, 922);
-            this.tbFioCargoSelect.Name = "tbFioCargoSelect";
-            this.tbFioCargoSelect.Size = new System.Drawing.Size(310, 20);
-            this.tbFioCargoSelect.TabIndex = 94;
-            this.tbFioCargoSelect.Tag = "ID_FIO_CARGO_SELECT";
-            this.tbFioCargoSelect.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbFioCargoSelect);
+            this.btnFioCargoAdd.Location = new System.Drawing.Point(730, 922);
+            this.btnFioCargoAdd.Name = "btnFioCargoAdd";
+            this.btnFioCargoAdd.Size = new System.Drawing.Size(220, 22);
+            this.btnFioCargoAdd.TabIndex = 91;
+            this.btnFioCargoAdd.Tag = "ID_FIO_CARGO_ADD";
+            this.btnFioCargoAdd.Text = "ПІБ вантаж додати";
+            this.btnFioCargoAdd.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnFioCargoAdd);
             // 
-            // lblCaption100
+            // lblCaption97
             // 
-            this.lblCaption100.Location = new System.Drawing.Point(530, 925);
-            this.lblCaption100.Name = "lblCaption100";
-            this.lblCaption100.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption100.TabIndex = 95;
-            this.lblCaption100.Text = "ПІБ вантаж додати";
-            this.lblCaption100.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption100);
-            // 
-            // tbFioCargoAdd
-            // 
-            this.tbFioCargoAdd.Location = new System.Drawing.Point(730, 922);
-            this.tbFioCargoAdd.Name = "tbFioCargoAdd";
-            this.tbFioCargoAdd.Size = new System.Drawing.Size(310, 20);
-            this.tbFioCargoAdd.TabIndex = 96;
-            this.tbFioCargoAdd.Tag = "ID_FIO_CARGO_ADD";
-            this.tbFioCargoAdd.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbFioCargoAdd);
-            // 
-            // lblCaption102
-            // 
-            this.lblCaption102.Location = new System.Drawing.Point(5, 949);
-            this.lblCaption102.Name = "lblCaption102";
-            this.lblCaption102.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption102.TabIndex = 97;
-            this.lblCaption102.Text = "Відповідальний навантажувач ПІБ";
-            this.lblCaption102.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption102);
+            this.lblCaption97.Location = new System.Drawing.Point(5, 949);
+            this.lblCaption97.Name = "lblCaption97";
+            this.lblCaption97.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption97.TabIndex = 92;
+            this.lblCaption97.Text = "Відповідальний навантажувач ПІБ";
+            this.lblCaption97.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption97);
             // 
             // tbResponsibleLoaderFio
             // 
             this.tbResponsibleLoaderFio.Location = new System.Drawing.Point(205, 946);
             this.tbResponsibleLoaderFio.Name = "tbResponsibleLoaderFio";
             this.tbResponsibleLoaderFio.Size = new System.Drawing.Size(310, 20);
-            this.tbResponsibleLoaderFio.TabIndex = 98;
+            this.tbResponsibleLoaderFio.TabIndex = 93;
             this.tbResponsibleLoaderFio.Tag = "ID_RESPONSIBLE_LOADER_FIO";
             this.tbResponsibleLoaderFio.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbResponsibleLoaderFio);
             // 
-            // lblCaption104
+            // lblCaption99
             // 
-            this.lblCaption104.Location = new System.Drawing.Point(530, 949);
-            this.lblCaption104.Name = "lblCaption104";
-            this.lblCaption104.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption104.TabIndex = 99;
-            this.lblCaption104.Text = "Відповідальний навантажувач посада";
-            this.lblCaption104.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption104);
+            this.lblCaption99.Location = new System.Drawing.Point(530, 949);
+            this.lblCaption99.Name = "lblCaption99";
+            this.lblCaption99.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption99.TabIndex = 94;
+            this.lblCaption99.Text = "Відповідальний навантажувач посада";
+            this.lblCaption99.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption99);
             // 
             // tbResponsibleLoaderPosition
             // 
             this.tbResponsibleLoaderPosition.Location = new System.Drawing.Point(730, 946);
             this.tbResponsibleLoaderPosition.Name = "tbResponsibleLoaderPosition";
             this.tbResponsibleLoaderPosition.Size = new System.Drawing.Size(310, 20);
-            this.tbResponsibleLoaderPosition.TabIndex = 100;
+            this.tbResponsibleLoaderPosition.TabIndex = 95;
             this.tbResponsibleLoaderPosition.Tag = "ID_RESPONSIBLE_LOADER_POSITION";
             this.tbResponsibleLoaderPosition.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbResponsibleLoaderPosition);
             // 
-            // lblCaption106
+            // lblCaption101
             // 
-            this.lblCaption106.Location = new System.Drawing.Point(5, 973);
-            this.lblCaption106.Name = "lblCaption106";
-            this.lblCaption106.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption106.TabIndex = 101;
-            this.lblCaption106.Text = "Вантаж кріплення розділ";
-            this.lblCaption106.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption106);
+            this.lblCaption101.Location = new System.Drawing.Point(5, 973);
+            this.lblCaption101.Name = "lblCaption101";
+            this.lblCaption101.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption101.TabIndex = 96;
+            this.lblCaption101.Text = "Розділ правил кріплення";
+            this.lblCaption101.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption101);
             // 
             // tbCargoMountChapter
             // 
             this.tbCargoMountChapter.Location = new System.Drawing.Point(205, 970);
             this.tbCargoMountChapter.Name = "tbCargoMountChapter";
             this.tbCargoMountChapter.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMountChapter.TabIndex = 102;
+            this.tbCargoMountChapter.TabIndex = 97;
             this.tbCargoMountChapter.Tag = "ID_CARGO_MOUNT_CHAPTER";
             this.tbCargoMountChapter.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMountChapter);
             // 
-            // lblCaption108
+            // lblCaption103
             // 
-            this.lblCaption108.Location = new System.Drawing.Point(530, 973);
-            this.lblCaption108.Name = "lblCaption108";
-            this.lblCaption108.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption108.TabIndex = 103;
-            this.lblCaption108.Text = "Вантаж кріплення пункт";
-            this.lblCaption108.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption108);
+            this.lblCaption103.Location = new System.Drawing.Point(530, 973);
+            this.lblCaption103.Name = "lblCaption103";
+            this.lblCaption103.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption103.TabIndex = 98;
+            this.lblCaption103.Text = "Пункт правил кріплення";
+            this.lblCaption103.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption103);
             // 
             // tbCargoMountPara
             // 
             this.tbCargoMountPara.Location = new System.Drawing.Point(730, 970);
             this.tbCargoMountPara.Name = "tbCargoMountPara";
             this.tbCargoMountPara.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMountPara.TabIndex = 104;
+            this.tbCargoMountPara.TabIndex = 99;
             this.tbCargoMountPara.Tag = "ID_CARGO_MOUNT_PARA";
             this.tbCargoMountPara.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMountPara);
             // 
-            // lblCaption110
+            // lblCaption105
             // 
-            this.lblCaption110.Location = new System.Drawing.Point(5, 997);
-            this.lblCaption110.Name = "lblCaption110";
-            this.lblCaption110.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption110.TabIndex = 105;
-            this.lblCaption110.Text = "ЗВВТ";
-            this.lblCaption110.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption110);
+            this.lblCaption105.Location = new System.Drawing.Point(5, 997);
+            this.lblCaption105.Name = "lblCaption105";
+            this.lblCaption105.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption105.TabIndex = 100;
+            this.lblCaption105.Text = "ЗВВТ";
+            this.lblCaption105.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption105);
             // 
             // tbZvvt
             // 
             this.tbZvvt.Location = new System.Drawing.Point(205, 994);
             this.tbZvvt.Name = "tbZvvt";
             this.tbZvvt.Size = new System.Drawing.Size(310, 20);
-            this.tbZvvt.TabIndex = 106;
+            this.tbZvvt.TabIndex = 101;
             this.tbZvvt.Tag = "ID_ZVVT";
             this.tbZvvt.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbZvvt);
             // 
-            // lblCaption112
+            // lblCaption107
             // 
-            this.lblCaption112.Location = new System.Drawing.Point(530, 997);
-            this.lblCaption112.Name = "lblCaption112";
-            this.lblCaption112.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption112.TabIndex = 107;
-            this.lblCaption112.Text = "No id in tag";
-            this.lblCaption112.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption112);
+            this.lblCaption107.Location = new System.Drawing.Point(530, 997);
+            this.lblCaption107.Name = "lblCaption107";
+            this.lblCaption107.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption107.TabIndex = 102;
+            this.lblCaption107.Text = "No id in tag";
+            this.lblCaption107.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption107);
             // 
             // tbNoInTag
             // 
             this.tbNoInTag.Location = new System.Drawing.Point(730, 994);
             this.tbNoInTag.Name = "tbNoInTag";
             this.tbNoInTag.Size = new System.Drawing.Size(310, 20);
-            this.tbNoInTag.TabIndex = 108;
+            this.tbNoInTag.TabIndex = 103;
             this.tbNoInTag.Tag = "No ID in Tag";
             this.tbNoInTag.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbNoInTag);
             // 
-            // lblCaption114
+            // lblCaption109
             // 
-            this.lblCaption114.Location = new System.Drawing.Point(5, 1021);
-            this.lblCaption114.Name = "lblCaption114";
-            this.lblCaption114.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption114.TabIndex = 109;
-            this.lblCaption114.Text = "Навантажувач";
-            this.lblCaption114.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption114);
+            this.lblCaption109.Location = new System.Drawing.Point(5, 1021);
+            this.lblCaption109.Name = "lblCaption109";
+            this.lblCaption109.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption109.TabIndex = 104;
+            this.lblCaption109.Text = "Ким завантажено";
+            this.lblCaption109.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption109);
             // 
             // cbLoader
             // 
             this.cbLoader.Location = new System.Drawing.Point(205, 1018);
             this.cbLoader.Name = "cbLoader";
             this.cbLoader.Size = new System.Drawing.Size(310, 20);
-            this.cbLoader.TabIndex = 110;
+            this.cbLoader.TabIndex = 105;
             this.cbLoader.Tag = "ID_LOADER";
             this.cbLoader.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbLoader.FormattingEnabled = true;
             this.Controls.Add(this.cbLoader);
+            // 
+            // lblTitle111
+            // 
+            this.lblTitle111.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle111.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle111.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle111.ForeColor = System.Drawing.Color.White;
+            this.lblTitle111.Location = new System.Drawing.Point(0, 1048);
+            this.lblTitle111.Name = "lblTitle111";
+            this.lblTitle111.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle111.Text = "Супровідні документи";
+            this.lblTitle111.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle111);
+            // 
+            // btnCoverNew
+            // 
+            this.btnCoverNew.Location = new System.Drawing.Point(205, 1072);
+            this.btnCoverNew.Name = "btnCoverNew";
+            this.btnCoverNew.Size = new System.Drawing.Size(220, 22);
+            this.btnCoverNew.TabIndex = 106;
+            this.btnCoverNew.Tag = "ID_COVER_NEW";
+            this.btnCoverNew.Text = "Супровідний документ новий";
+            this.btnCoverNew.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnCoverNew);
+            // 
+            // tblSenderdocControl
+            // 
+            this.tblSenderdocControl.Location = new System.Drawing.Point(5, 1096);
+            this.tblSenderdocControl.Name = "tblSenderdocControl";
+            this.tblSenderdocControl.Size = new System.Drawing.Size(1040, 110);
+            this.tblSenderdocControl.TabIndex = 107;
+            this.tblSenderdocControl.Tag = "ID_SENDERDOC_CONTROL";
+            this.tblSenderdocControl.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tblSenderdocControl);
+            // 
+            // lblTitle114
+            // 
+            this.lblTitle114.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle114.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle114.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle114.ForeColor = System.Drawing.Color.White;
+            this.lblTitle114.Location = new System.Drawing.Point(0, 1218);
+            this.lblTitle114.Name = "lblTitle114";
+            this.lblTitle114.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle114.Text = "Штемпелі";
+            this.lblTitle114.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle114);
+            // 
+            // tblStampsTable
+            // 
+            this.tblStampsTable.Location = new System.Drawing.Point(5, 1242);
+            this.tblStampsTable.Name = "tblStampsTable";
+            this.tblStampsTable.Size = new System.Drawing.Size(1040, 110);
+            this.tblStampsTable.TabIndex = 108;
+            this.tblStampsTable.Tag = "ID_STAMPS_TABLE";
+            this.tblStampsTable.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tblStampsTable);
             // 
             // lblTitle116
             // 
@@ -1483,158 +1483,92 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.lblTitle116.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.lblTitle116.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.lblTitle116.ForeColor = System.Drawing.Color.White;
-            this.lblTitle116.Location = new System.Drawing.Point(0, 1048);
+            this.lblTitle116.Location = new System.Drawing.Point(0, 1364);
             this.lblTitle116.Name = "lblTitle116";
             this.lblTitle116.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle116.Text = "Супровідні документи";
+            this.lblTitle116.Text = "Платники за транзит";
             this.lblTitle116.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.Controls.Add(this.lblTitle116);
-            // 
-            // lblCaption117
-            // 
-            this.lblCaption117.Location = new System.Drawing.Point(5, 1075);
-            this.lblCaption117.Name = "lblCaption117";
-            this.lblCaption117.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption117.TabIndex = 111;
-            this.lblCaption117.Text = "Супровідний документ новий";
-            this.lblCaption117.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption117);
-            // 
-            // tbCoverNew
-            // 
-            this.tbCoverNew.Location = new System.Drawing.Point(205, 1072);
-            this.tbCoverNew.Name = "tbCoverNew";
-            this.tbCoverNew.Size = new System.Drawing.Size(310, 20);
-            this.tbCoverNew.TabIndex = 112;
-            this.tbCoverNew.Tag = "ID_COVER_NEW";
-            this.tbCoverNew.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCoverNew);
-            // 
-            // tblSenderdocControl
-            // 
-            this.tblSenderdocControl.Location = new System.Drawing.Point(5, 1096);
-            this.tblSenderdocControl.Name = "tblSenderdocControl";
-            this.tblSenderdocControl.Size = new System.Drawing.Size(1040, 110);
-            this.tblSenderdocControl.TabIndex = 113;
-            this.tblSenderdocControl.Tag = "ID_SENDERDOC_CONTROL";
-            this.tblSenderdocControl.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tblSenderdocControl);
-            // 
-            // lblTitle120
-            // 
-            this.lblTitle120.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle120.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle120.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle120.ForeColor = System.Drawing.Color.White;
-            this.lblTitle120.Location = new System.Drawing.Point(0, 1218);
-            this.lblTitle120.Name = "lblTitle120";
-            this.lblTitle120.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle120.Text = "Штемпелі";
-            this.lblTitle120.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle120);
-            // 
-            // tblStampsTable
-            // 
-            this.tblStampsTable.Location = new System.Drawing.Point(5, 1242);
-            this.tblStampsTable.Name = "tblStampsTable";
-            this.tblStampsTable.Size = new System.Drawing.Size(1040, 110);
-            this.tblStampsTable.TabIndex = 114;
-            this.tblStampsTable.Tag = "ID_STAMPS_TABLE";
-            this.tblStampsTable.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tblStampsTable);
-            // 
-            // lblTitle122
-            // 
-            this.lblTitle122.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle122.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle122.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle122.ForeColor = System.Drawing.Color.White;
-            this.lblTitle122.Location = new System.Drawing.Point(0, 1364);
-            this.lblTitle122.Name = "lblTitle122";
-            this.lblTitle122.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle122.Text = "Платники за транзит";
-            this.lblTitle122.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle122);
             // 
             // tblTransitPayers
             // 
             this.tblTransitPayers.Location = new System.Drawing.Point(5, 1388);
             this.tblTransitPayers.Name = "tblTransitPayers";
             this.tblTransitPayers.Size = new System.Drawing.Size(1040, 110);
-            this.tblTransitPayers.TabIndex = 115;
+            this.tblTransitPayers.TabIndex = 109;
             this.tblTransitPayers.Tag = "ID_TRANSIT_PAYERS";
             this.tblTransitPayers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblTransitPayers);
             // 
-            // lblTitle124
+            // lblTitle118
             // 
-            this.lblTitle124.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle124.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle124.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle124.ForeColor = System.Drawing.Color.White;
-            this.lblTitle124.Location = new System.Drawing.Point(0, 1510);
-            this.lblTitle124.Name = "lblTitle124";
-            this.lblTitle124.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle124.Text = "Відмітки відправника";
-            this.lblTitle124.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle124);
+            this.lblTitle118.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle118.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle118.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle118.ForeColor = System.Drawing.Color.White;
+            this.lblTitle118.Location = new System.Drawing.Point(0, 1510);
+            this.lblTitle118.Name = "lblTitle118";
+            this.lblTitle118.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle118.Text = "Відмітки відправника";
+            this.lblTitle118.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle118);
             // 
-            // lblCaption125
+            // lblCaption119
             // 
-            this.lblCaption125.Location = new System.Drawing.Point(5, 1537);
-            this.lblCaption125.Name = "lblCaption125";
-            this.lblCaption125.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption125.TabIndex = 116;
-            this.lblCaption125.Text = "Філія";
-            this.lblCaption125.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption125);
+            this.lblCaption119.Location = new System.Drawing.Point(5, 1537);
+            this.lblCaption119.Name = "lblCaption119";
+            this.lblCaption119.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption119.TabIndex = 110;
+            this.lblCaption119.Text = "Філія";
+            this.lblCaption119.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption119);
             // 
             // tbBranch
             // 
             this.tbBranch.Location = new System.Drawing.Point(205, 1534);
             this.tbBranch.Name = "tbBranch";
             this.tbBranch.Size = new System.Drawing.Size(310, 20);
-            this.tbBranch.TabIndex = 117;
+            this.tbBranch.TabIndex = 111;
             this.tbBranch.Tag = "ID_BRANCH";
             this.tbBranch.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbBranch);
             // 
-            // lblCaption127
+            // lblCaption121
             // 
-            this.lblCaption127.Location = new System.Drawing.Point(530, 1537);
-            this.lblCaption127.Name = "lblCaption127";
-            this.lblCaption127.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption127.TabIndex = 118;
-            this.lblCaption127.Text = "№ договору експортера/імпортера";
-            this.lblCaption127.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption127);
+            this.lblCaption121.Location = new System.Drawing.Point(530, 1537);
+            this.lblCaption121.Name = "lblCaption121";
+            this.lblCaption121.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption121.TabIndex = 112;
+            this.lblCaption121.Text = "№ договору експортера/імпортера";
+            this.lblCaption121.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption121);
             // 
             // tbNumberExportImport
             // 
             this.tbNumberExportImport.Location = new System.Drawing.Point(730, 1534);
             this.tbNumberExportImport.Name = "tbNumberExportImport";
             this.tbNumberExportImport.Size = new System.Drawing.Size(310, 20);
-            this.tbNumberExportImport.TabIndex = 119;
+            this.tbNumberExportImport.TabIndex = 113;
             this.tbNumberExportImport.Tag = "ID_NUMBER_EXPORT_IMPORT";
             this.tbNumberExportImport.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbNumberExportImport);
             // 
-            // lblCaption129
+            // lblCaption123
             // 
-            this.lblCaption129.Location = new System.Drawing.Point(5, 1561);
-            this.lblCaption129.Name = "lblCaption129";
-            this.lblCaption129.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption129.TabIndex = 120;
-            this.lblCaption129.Text = "Локомотив";
-            this.lblCaption129.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption129);
+            this.lblCaption123.Location = new System.Drawing.Point(5, 1561);
+            this.lblCaption123.Name = "lblCaption123";
+            this.lblCaption123.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption123.TabIndex = 114;
+            this.lblCaption123.Text = "Локомотив";
+            this.lblCaption123.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption123);
             // 
             // cbLocom
             // 
             this.cbLocom.Location = new System.Drawing.Point(205, 1558);
             this.cbLocom.Name = "cbLocom";
             this.cbLocom.Size = new System.Drawing.Size(310, 20);
-            this.cbLocom.TabIndex = 121;
+            this.cbLocom.TabIndex = 115;
             this.cbLocom.Tag = "ID_LOCOM";
             this.cbLocom.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbLocom.FormattingEnabled = true;

@@ -45,99 +45,93 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
         private System.Windows.Forms.TextBox tbWagonToolsWeight;
         private System.Windows.Forms.Label lblCaption40;
         private System.Windows.Forms.TextBox tbRollersWeight;
-        private System.Windows.Forms.Label lblCaption42;
-        private System.Windows.Forms.TextBox tbWagonBulkinessEdit;
+        private System.Windows.Forms.Button btnWagonBulkinessEdit;
+        private System.Windows.Forms.Button btnWagonToolsBulkinessEdit;
         private System.Windows.Forms.Label lblCaption44;
-        private System.Windows.Forms.TextBox tbWagonToolsBulkinessEdit;
-        private System.Windows.Forms.Label lblCaption46;
         private System.Windows.Forms.TextBox tbWagonToolsSizeOverage;
-        private System.Windows.Forms.Label lblCaption48;
+        private System.Windows.Forms.Label lblCaption46;
         private System.Windows.Forms.TextBox tbWagonSizeOverage;
-        private System.Windows.Forms.Label lblTitle50;
-        private System.Windows.Forms.Label lblCaption51;
+        private System.Windows.Forms.Label lblTitle48;
+        private System.Windows.Forms.Label lblCaption49;
         private System.Windows.Forms.TextBox tbSealStationName;
         private System.Windows.Forms.Button btnSealStationBtn;
-        private System.Windows.Forms.Label lblCaption54;
+        private System.Windows.Forms.Label lblCaption52;
         private System.Windows.Forms.TextBox tbSealStationEsr;
-        private System.Windows.Forms.Label lblCaption56;
+        private System.Windows.Forms.Label lblCaption54;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbSealOwner;
-        private System.Windows.Forms.Label lblCaption58;
+        private System.Windows.Forms.Label lblCaption56;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbSealOwnerInForm;
-        private System.Windows.Forms.Label lblCaption60;
+        private System.Windows.Forms.Label lblCaption58;
         private System.Windows.Forms.TextBox tbSealStationRwsmgsCode;
-        private System.Windows.Forms.Label lblCaption62;
+        private System.Windows.Forms.Label lblCaption60;
         private System.Windows.Forms.TextBox tbSealStationRwsmgsName;
         private System.Windows.Forms.CheckBox chkRepeatSeal;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSeals;
-        private System.Windows.Forms.Label lblCaption66;
+        private System.Windows.Forms.Label lblCaption64;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbLoader;
-        private System.Windows.Forms.Label lblTitle68;
-        private System.Windows.Forms.Label lblCaption69;
+        private System.Windows.Forms.Label lblTitle66;
+        private System.Windows.Forms.Label lblCaption67;
         private System.Windows.Forms.TextBox tbTotalCntPlaces;
-        private System.Windows.Forms.Label lblCaption71;
+        private System.Windows.Forms.Label lblCaption69;
         private System.Windows.Forms.TextBox tbTotalWeight;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSectionalSmgsCargos;
-        private System.Windows.Forms.Label lblTitle74;
-        private System.Windows.Forms.Label lblCaption75;
+        private System.Windows.Forms.Label lblTitle72;
+        private System.Windows.Forms.Label lblCaption73;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbMethod;
-        private System.Windows.Forms.Label lblCaption77;
-        private System.Windows.Forms.TextBox tbCargoBulkinessEdit;
-        private System.Windows.Forms.Label lblCaption79;
+        private System.Windows.Forms.Button btnCargoBulkinessEdit;
+        private System.Windows.Forms.Label lblCaption76;
         private System.Windows.Forms.TextBox tbPlaceWeightNetto;
-        private System.Windows.Forms.Label lblCaption81;
+        private System.Windows.Forms.Label lblCaption78;
         private System.Windows.Forms.TextBox tbCargoSizeOverage;
-        private System.Windows.Forms.Label lblCaption83;
-        private System.Windows.Forms.TextBox tbFioCargoSelect;
-        private System.Windows.Forms.Label lblCaption85;
-        private System.Windows.Forms.TextBox tbFioCargoAdd;
-        private System.Windows.Forms.Label lblCaption87;
+        private System.Windows.Forms.Button btnFioCargoSelect;
+        private System.Windows.Forms.Button btnFioCargoAdd;
+        private System.Windows.Forms.Label lblCaption82;
         private System.Windows.Forms.TextBox tbResponsibleLoaderFio;
-        private System.Windows.Forms.Label lblCaption89;
+        private System.Windows.Forms.Label lblCaption84;
         private System.Windows.Forms.TextBox tbResponsibleLoaderPosition;
-        private System.Windows.Forms.Label lblCaption91;
+        private System.Windows.Forms.Label lblCaption86;
         private System.Windows.Forms.TextBox tbCargoMountChapter;
-        private System.Windows.Forms.Label lblCaption93;
+        private System.Windows.Forms.Label lblCaption88;
         private System.Windows.Forms.TextBox tbCargoMountPara;
-        private System.Windows.Forms.Label lblCaption95;
+        private System.Windows.Forms.Label lblCaption90;
         private System.Windows.Forms.TextBox tbZvvt;
-        private System.Windows.Forms.Label lblCaption97;
+        private System.Windows.Forms.Label lblCaption92;
         private System.Windows.Forms.TextBox tbNoInTag;
-        private System.Windows.Forms.Label lblTitle99;
-        private System.Windows.Forms.Label lblCaption100;
+        private System.Windows.Forms.Label lblTitle94;
+        private System.Windows.Forms.Label lblCaption95;
         private System.Windows.Forms.DateTimePicker dtpWarrantDate;
-        private System.Windows.Forms.Label lblCaption102;
+        private System.Windows.Forms.Label lblCaption97;
         private System.Windows.Forms.TextBox tbWarrantNum;
-        private System.Windows.Forms.Label lblCaption104;
+        private System.Windows.Forms.Label lblCaption99;
         private System.Windows.Forms.TextBox tbStatement;
-        private System.Windows.Forms.Label lblCaption106;
+        private System.Windows.Forms.Label lblCaption101;
         private System.Windows.Forms.TextBox tbSenderMarks;
-        private System.Windows.Forms.Label lblCaption108;
+        private System.Windows.Forms.Label lblCaption103;
         private System.Windows.Forms.TextBox tbRailwayOptionalNotes;
-        private System.Windows.Forms.Label lblCaption110;
+        private System.Windows.Forms.Label lblCaption105;
         private System.Windows.Forms.TextBox tbCimNotesForReceiver;
-        private System.Windows.Forms.Label lblTitle112;
-        private System.Windows.Forms.Label lblCaption113;
+        private System.Windows.Forms.Label lblTitle107;
+        private System.Windows.Forms.Label lblCaption108;
         private System.Windows.Forms.TextBox tbCargoSigns;
-        private System.Windows.Forms.Label lblCaption115;
+        private System.Windows.Forms.Label lblCaption110;
         private System.Windows.Forms.TextBox tbCargoMarks;
-        private System.Windows.Forms.Label lblCaption117;
+        private System.Windows.Forms.Label lblCaption112;
         private System.Windows.Forms.TextBox tbCargoNumbers;
-        private System.Windows.Forms.Label lblCaption119;
+        private System.Windows.Forms.Label lblCaption114;
         private System.Windows.Forms.TextBox tbCargoInfo;
-        private System.Windows.Forms.Label lblTitle121;
-        private System.Windows.Forms.Label lblCaption122;
+        private System.Windows.Forms.Label lblTitle116;
+        private System.Windows.Forms.Label lblCaption117;
         private System.Windows.Forms.TextBox tbBranch;
-        private System.Windows.Forms.Label lblCaption124;
+        private System.Windows.Forms.Label lblCaption119;
         private System.Windows.Forms.TextBox tbNumberExportImport;
-        private System.Windows.Forms.Label lblCaption126;
+        private System.Windows.Forms.Label lblCaption121;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbLocom;
-        private System.Windows.Forms.Label lblTitle128;
-        private System.Windows.Forms.Label lblCaption129;
-        private System.Windows.Forms.TextBox tbCoverNew;
+        private System.Windows.Forms.Label lblTitle123;
+        private System.Windows.Forms.Button btnCoverNew;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSenderdocControl;
-        private System.Windows.Forms.Label lblTitle132;
+        private System.Windows.Forms.Label lblTitle126;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblStampsTable;
-        private System.Windows.Forms.Label lblTitle134;
+        private System.Windows.Forms.Label lblTitle128;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblTransitPayers;
 
         protected override void Dispose(bool disposing)
@@ -199,99 +193,93 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.tbWagonToolsWeight = new System.Windows.Forms.TextBox();
             this.lblCaption40 = new System.Windows.Forms.Label();
             this.tbRollersWeight = new System.Windows.Forms.TextBox();
-            this.lblCaption42 = new System.Windows.Forms.Label();
-            this.tbWagonBulkinessEdit = new System.Windows.Forms.TextBox();
+            this.btnWagonBulkinessEdit = new System.Windows.Forms.Button();
+            this.btnWagonToolsBulkinessEdit = new System.Windows.Forms.Button();
             this.lblCaption44 = new System.Windows.Forms.Label();
-            this.tbWagonToolsBulkinessEdit = new System.Windows.Forms.TextBox();
-            this.lblCaption46 = new System.Windows.Forms.Label();
             this.tbWagonToolsSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblCaption48 = new System.Windows.Forms.Label();
+            this.lblCaption46 = new System.Windows.Forms.Label();
             this.tbWagonSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblTitle50 = new System.Windows.Forms.Label();
-            this.lblCaption51 = new System.Windows.Forms.Label();
+            this.lblTitle48 = new System.Windows.Forms.Label();
+            this.lblCaption49 = new System.Windows.Forms.Label();
             this.tbSealStationName = new System.Windows.Forms.TextBox();
             this.btnSealStationBtn = new System.Windows.Forms.Button();
-            this.lblCaption54 = new System.Windows.Forms.Label();
+            this.lblCaption52 = new System.Windows.Forms.Label();
             this.tbSealStationEsr = new System.Windows.Forms.TextBox();
-            this.lblCaption56 = new System.Windows.Forms.Label();
+            this.lblCaption54 = new System.Windows.Forms.Label();
             this.cbSealOwner = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption58 = new System.Windows.Forms.Label();
+            this.lblCaption56 = new System.Windows.Forms.Label();
             this.cbSealOwnerInForm = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption60 = new System.Windows.Forms.Label();
+            this.lblCaption58 = new System.Windows.Forms.Label();
             this.tbSealStationRwsmgsCode = new System.Windows.Forms.TextBox();
-            this.lblCaption62 = new System.Windows.Forms.Label();
+            this.lblCaption60 = new System.Windows.Forms.Label();
             this.tbSealStationRwsmgsName = new System.Windows.Forms.TextBox();
             this.chkRepeatSeal = new System.Windows.Forms.CheckBox();
             this.tblSeals = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblCaption66 = new System.Windows.Forms.Label();
+            this.lblCaption64 = new System.Windows.Forms.Label();
             this.cbLoader = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblTitle68 = new System.Windows.Forms.Label();
-            this.lblCaption69 = new System.Windows.Forms.Label();
+            this.lblTitle66 = new System.Windows.Forms.Label();
+            this.lblCaption67 = new System.Windows.Forms.Label();
             this.tbTotalCntPlaces = new System.Windows.Forms.TextBox();
-            this.lblCaption71 = new System.Windows.Forms.Label();
+            this.lblCaption69 = new System.Windows.Forms.Label();
             this.tbTotalWeight = new System.Windows.Forms.TextBox();
             this.tblSectionalSmgsCargos = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle74 = new System.Windows.Forms.Label();
-            this.lblCaption75 = new System.Windows.Forms.Label();
+            this.lblTitle72 = new System.Windows.Forms.Label();
+            this.lblCaption73 = new System.Windows.Forms.Label();
             this.cbMethod = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption77 = new System.Windows.Forms.Label();
-            this.tbCargoBulkinessEdit = new System.Windows.Forms.TextBox();
-            this.lblCaption79 = new System.Windows.Forms.Label();
+            this.btnCargoBulkinessEdit = new System.Windows.Forms.Button();
+            this.lblCaption76 = new System.Windows.Forms.Label();
             this.tbPlaceWeightNetto = new System.Windows.Forms.TextBox();
-            this.lblCaption81 = new System.Windows.Forms.Label();
+            this.lblCaption78 = new System.Windows.Forms.Label();
             this.tbCargoSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblCaption83 = new System.Windows.Forms.Label();
-            this.tbFioCargoSelect = new System.Windows.Forms.TextBox();
-            this.lblCaption85 = new System.Windows.Forms.Label();
-            this.tbFioCargoAdd = new System.Windows.Forms.TextBox();
-            this.lblCaption87 = new System.Windows.Forms.Label();
+            this.btnFioCargoSelect = new System.Windows.Forms.Button();
+            this.btnFioCargoAdd = new System.Windows.Forms.Button();
+            this.lblCaption82 = new System.Windows.Forms.Label();
             this.tbResponsibleLoaderFio = new System.Windows.Forms.TextBox();
-            this.lblCaption89 = new System.Windows.Forms.Label();
+            this.lblCaption84 = new System.Windows.Forms.Label();
             this.tbResponsibleLoaderPosition = new System.Windows.Forms.TextBox();
-            this.lblCaption91 = new System.Windows.Forms.Label();
+            this.lblCaption86 = new System.Windows.Forms.Label();
             this.tbCargoMountChapter = new System.Windows.Forms.TextBox();
-            this.lblCaption93 = new System.Windows.Forms.Label();
+            this.lblCaption88 = new System.Windows.Forms.Label();
             this.tbCargoMountPara = new System.Windows.Forms.TextBox();
-            this.lblCaption95 = new System.Windows.Forms.Label();
+            this.lblCaption90 = new System.Windows.Forms.Label();
             this.tbZvvt = new System.Windows.Forms.TextBox();
-            this.lblCaption97 = new System.Windows.Forms.Label();
+            this.lblCaption92 = new System.Windows.Forms.Label();
             this.tbNoInTag = new System.Windows.Forms.TextBox();
-            this.lblTitle99 = new System.Windows.Forms.Label();
-            this.lblCaption100 = new System.Windows.Forms.Label();
+            this.lblTitle94 = new System.Windows.Forms.Label();
+            this.lblCaption95 = new System.Windows.Forms.Label();
             this.dtpWarrantDate = new System.Windows.Forms.DateTimePicker();
-            this.lblCaption102 = new System.Windows.Forms.Label();
+            this.lblCaption97 = new System.Windows.Forms.Label();
             this.tbWarrantNum = new System.Windows.Forms.TextBox();
-            this.lblCaption104 = new System.Windows.Forms.Label();
+            this.lblCaption99 = new System.Windows.Forms.Label();
             this.tbStatement = new System.Windows.Forms.TextBox();
-            this.lblCaption106 = new System.Windows.Forms.Label();
+            this.lblCaption101 = new System.Windows.Forms.Label();
             this.tbSenderMarks = new System.Windows.Forms.TextBox();
-            this.lblCaption108 = new System.Windows.Forms.Label();
+            this.lblCaption103 = new System.Windows.Forms.Label();
             this.tbRailwayOptionalNotes = new System.Windows.Forms.TextBox();
-            this.lblCaption110 = new System.Windows.Forms.Label();
+            this.lblCaption105 = new System.Windows.Forms.Label();
             this.tbCimNotesForReceiver = new System.Windows.Forms.TextBox();
-            this.lblTitle112 = new System.Windows.Forms.Label();
-            this.lblCaption113 = new System.Windows.Forms.Label();
+            this.lblTitle107 = new System.Windows.Forms.Label();
+            this.lblCaption108 = new System.Windows.Forms.Label();
             this.tbCargoSigns = new System.Windows.Forms.TextBox();
-            this.lblCaption115 = new System.Windows.Forms.Label();
+            this.lblCaption110 = new System.Windows.Forms.Label();
             this.tbCargoMarks = new System.Windows.Forms.TextBox();
-            this.lblCaption117 = new System.Windows.Forms.Label();
+            this.lblCaption112 = new System.Windows.Forms.Label();
             this.tbCargoNumbers = new System.Windows.Forms.TextBox();
-            this.lblCaption119 = new System.Windows.Forms.Label();
+            this.lblCaption114 = new System.Windows.Forms.Label();
             this.tbCargoInfo = new System.Windows.Forms.TextBox();
-            this.lblTitle121 = new System.Windows.Forms.Label();
-            this.lblCaption122 = new System.Windows.Forms.Label();
+            this.lblTitle116 = new System.Windows.Forms.Label();
+            this.lblCaption117 = new System.Windows.Forms.Label();
             this.tbBranch = new System.Windows.Forms.TextBox();
-            this.lblCaption124 = new System.Windows.Forms.Label();
+            this.lblCaption119 = new System.Windows.Forms.Label();
             this.tbNumberExportImport = new System.Windows.Forms.TextBox();
-            this.lblCaption126 = new System.Windows.Forms.Label();
+            this.lblCaption121 = new System.Windows.Forms.Label();
             this.cbLocom = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblTitle128 = new System.Windows.Forms.Label();
-            this.lblCaption129 = new System.Windows.Forms.Label();
-            this.tbCoverNew = new System.Windows.Forms.TextBox();
+            this.lblTitle123 = new System.Windows.Forms.Label();
+            this.btnCoverNew = new System.Windows.Forms.Button();
             this.tblSenderdocControl = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle132 = new System.Windows.Forms.Label();
+            this.lblTitle126 = new System.Windows.Forms.Label();
             this.tblStampsTable = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle134 = new System.Windows.Forms.Label();
+            this.lblTitle128 = new System.Windows.Forms.Label();
             this.tblTransitPayers = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
             this.SuspendLayout();
             // 
@@ -450,7 +438,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.lblCaption14.Name = "lblCaption14";
             this.lblCaption14.Size = new System.Drawing.Size(195, 16);
             this.lblCaption14.TabIndex = 13;
-            this.lblCaption14.Text = "№ сопроводительного документа";
+            this.lblCaption14.Text = "№ супровідного документа";
             this.lblCaption14.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption14);
             // 
@@ -470,7 +458,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.lblCaption16.Name = "lblCaption16";
             this.lblCaption16.Size = new System.Drawing.Size(195, 16);
             this.lblCaption16.TabIndex = 15;
-            this.lblCaption16.Text = "ЄДРПОУ платника, заполнявшего сопроводительний документ";
+            this.lblCaption16.Text = "ЄДРПОУ платника, що заповнив супровідний документ";
             this.lblCaption16.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption16);
             // 
@@ -490,7 +478,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.lblCaption18.Name = "lblCaption18";
             this.lblCaption18.Size = new System.Drawing.Size(195, 16);
             this.lblCaption18.TabIndex = 17;
-            this.lblCaption18.Text = "Дата сопроводительного документа";
+            this.lblCaption18.Text = "Дата супровідного документа";
             this.lblCaption18.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption18);
             // 
@@ -726,115 +714,97 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.tbRollersWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRollersWeight);
             // 
-            // lblCaption42
+            // btnWagonBulkinessEdit
             // 
-            this.lblCaption42.Location = new System.Drawing.Point(5, 421);
-            this.lblCaption42.Name = "lblCaption42";
-            this.lblCaption42.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption42.TabIndex = 41;
-            this.lblCaption42.Text = "Вагон негабаритність редагування";
-            this.lblCaption42.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption42);
+            this.btnWagonBulkinessEdit.Location = new System.Drawing.Point(205, 418);
+            this.btnWagonBulkinessEdit.Name = "btnWagonBulkinessEdit";
+            this.btnWagonBulkinessEdit.Size = new System.Drawing.Size(220, 22);
+            this.btnWagonBulkinessEdit.TabIndex = 41;
+            this.btnWagonBulkinessEdit.Tag = "ID_WAGON_BULKINESS_EDIT";
+            this.btnWagonBulkinessEdit.Text = "Вагон негабаритність редагування";
+            this.btnWagonBulkinessEdit.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnWagonBulkinessEdit);
             // 
-            // tbWagonBulkinessEdit
+            // btnWagonToolsBulkinessEdit
             // 
-            this.tbWagonBulkinessEdit.Location = new System.Drawing.Point(205, 418);
-            this.tbWagonBulkinessEdit.Name = "tbWagonBulkinessEdit";
-            this.tbWagonBulkinessEdit.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonBulkinessEdit.TabIndex = 42;
-            this.tbWagonBulkinessEdit.Tag = "ID_WAGON_BULKINESS_EDIT";
-            this.tbWagonBulkinessEdit.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonBulkinessEdit);
+            this.btnWagonToolsBulkinessEdit.Location = new System.Drawing.Point(730, 418);
+            this.btnWagonToolsBulkinessEdit.Name = "btnWagonToolsBulkinessEdit";
+            this.btnWagonToolsBulkinessEdit.Size = new System.Drawing.Size(220, 22);
+            this.btnWagonToolsBulkinessEdit.TabIndex = 42;
+            this.btnWagonToolsBulkinessEdit.Tag = "ID_WAGON_TOOLS_BULKINESS_EDIT";
+            this.btnWagonToolsBulkinessEdit.Text = "Вагон обладнання негабаритність редагування";
+            this.btnWagonToolsBulkinessEdit.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnWagonToolsBulkinessEdit);
             // 
             // lblCaption44
             // 
-            this.lblCaption44.Location = new System.Drawing.Point(530, 421);
+            this.lblCaption44.Location = new System.Drawing.Point(5, 445);
             this.lblCaption44.Name = "lblCaption44";
             this.lblCaption44.Size = new System.Drawing.Size(195, 16);
             this.lblCaption44.TabIndex = 43;
-            this.lblCaption44.Text = "Вагон обладнання негабаритність редагування";
+            this.lblCaption44.Text = "Вагон обладнання розмір негабаритність";
             this.lblCaption44.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption44);
-            // 
-            // tbWagonToolsBulkinessEdit
-            // 
-            this.tbWagonToolsBulkinessEdit.Location = new System.Drawing.Point(730, 418);
-            this.tbWagonToolsBulkinessEdit.Name = "tbWagonToolsBulkinessEdit";
-            this.tbWagonToolsBulkinessEdit.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonToolsBulkinessEdit.TabIndex = 44;
-            this.tbWagonToolsBulkinessEdit.Tag = "ID_WAGON_TOOLS_BULKINESS_EDIT";
-            this.tbWagonToolsBulkinessEdit.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonToolsBulkinessEdit);
-            // 
-            // lblCaption46
-            // 
-            this.lblCaption46.Location = new System.Drawing.Point(5, 445);
-            this.lblCaption46.Name = "lblCaption46";
-            this.lblCaption46.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption46.TabIndex = 45;
-            this.lblCaption46.Text = "Вагон обладнання розмір негабаритність";
-            this.lblCaption46.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption46);
             // 
             // tbWagonToolsSizeOverage
             // 
             this.tbWagonToolsSizeOverage.Location = new System.Drawing.Point(205, 442);
             this.tbWagonToolsSizeOverage.Name = "tbWagonToolsSizeOverage";
             this.tbWagonToolsSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonToolsSizeOverage.TabIndex = 46;
+            this.tbWagonToolsSizeOverage.TabIndex = 44;
             this.tbWagonToolsSizeOverage.Tag = "ID_WAGON_TOOLS_SIZE_OVERAGE";
             this.tbWagonToolsSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonToolsSizeOverage);
             // 
-            // lblCaption48
+            // lblCaption46
             // 
-            this.lblCaption48.Location = new System.Drawing.Point(530, 445);
-            this.lblCaption48.Name = "lblCaption48";
-            this.lblCaption48.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption48.TabIndex = 47;
-            this.lblCaption48.Text = "Вагон розмір негабаритність";
-            this.lblCaption48.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption48);
+            this.lblCaption46.Location = new System.Drawing.Point(530, 445);
+            this.lblCaption46.Name = "lblCaption46";
+            this.lblCaption46.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption46.TabIndex = 45;
+            this.lblCaption46.Text = "Вагон розмір негабаритність";
+            this.lblCaption46.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption46);
             // 
             // tbWagonSizeOverage
             // 
             this.tbWagonSizeOverage.Location = new System.Drawing.Point(730, 442);
             this.tbWagonSizeOverage.Name = "tbWagonSizeOverage";
             this.tbWagonSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonSizeOverage.TabIndex = 48;
+            this.tbWagonSizeOverage.TabIndex = 46;
             this.tbWagonSizeOverage.Tag = "ID_WAGON_SIZE_OVERAGE";
             this.tbWagonSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonSizeOverage);
             // 
-            // lblTitle50
+            // lblTitle48
             // 
-            this.lblTitle50.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle50.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle50.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle50.ForeColor = System.Drawing.Color.White;
-            this.lblTitle50.Location = new System.Drawing.Point(0, 472);
-            this.lblTitle50.Name = "lblTitle50";
-            this.lblTitle50.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle50.Text = "Запірно-пломбувальні пристрої";
-            this.lblTitle50.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle50);
+            this.lblTitle48.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle48.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle48.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle48.ForeColor = System.Drawing.Color.White;
+            this.lblTitle48.Location = new System.Drawing.Point(0, 472);
+            this.lblTitle48.Name = "lblTitle48";
+            this.lblTitle48.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle48.Text = "Запірно-пломбувальні пристрої";
+            this.lblTitle48.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle48);
             // 
-            // lblCaption51
+            // lblCaption49
             // 
-            this.lblCaption51.Location = new System.Drawing.Point(5, 499);
-            this.lblCaption51.Name = "lblCaption51";
-            this.lblCaption51.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption51.TabIndex = 49;
-            this.lblCaption51.Text = "Контрола імені станції інформації ЗПП";
-            this.lblCaption51.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption51);
+            this.lblCaption49.Location = new System.Drawing.Point(5, 499);
+            this.lblCaption49.Name = "lblCaption49";
+            this.lblCaption49.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption49.TabIndex = 47;
+            this.lblCaption49.Text = "Станція накладення ЗПП";
+            this.lblCaption49.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption49);
             // 
             // tbSealStationName
             // 
             this.tbSealStationName.Location = new System.Drawing.Point(205, 496);
             this.tbSealStationName.Name = "tbSealStationName";
             this.tbSealStationName.Size = new System.Drawing.Size(280, 20);
-            this.tbSealStationName.TabIndex = 50;
+            this.tbSealStationName.TabIndex = 48;
             this.tbSealStationName.Tag = "ID_SEAL_STATION_NAME";
             this.tbSealStationName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationName);
@@ -844,110 +814,110 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.btnSealStationBtn.Location = new System.Drawing.Point(488, 496);
             this.btnSealStationBtn.Name = "btnSealStationBtn";
             this.btnSealStationBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnSealStationBtn.TabIndex = 51;
+            this.btnSealStationBtn.TabIndex = 49;
             this.btnSealStationBtn.Tag = "ID_SEAL_STATION_BTN";
             this.btnSealStationBtn.Text = "...";
             this.btnSealStationBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnSealStationBtn);
             // 
-            // lblCaption54
+            // lblCaption52
             // 
-            this.lblCaption54.Location = new System.Drawing.Point(530, 499);
-            this.lblCaption54.Name = "lblCaption54";
-            this.lblCaption54.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption54.TabIndex = 52;
-            this.lblCaption54.Text = "Контрола ЄСР станція інформації ЗПП";
-            this.lblCaption54.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption54);
+            this.lblCaption52.Location = new System.Drawing.Point(530, 499);
+            this.lblCaption52.Name = "lblCaption52";
+            this.lblCaption52.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption52.TabIndex = 50;
+            this.lblCaption52.Text = "ЄСР станції накладення ЗПП";
+            this.lblCaption52.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption52);
             // 
             // tbSealStationEsr
             // 
             this.tbSealStationEsr.Location = new System.Drawing.Point(730, 496);
             this.tbSealStationEsr.Name = "tbSealStationEsr";
             this.tbSealStationEsr.Size = new System.Drawing.Size(310, 20);
-            this.tbSealStationEsr.TabIndex = 53;
+            this.tbSealStationEsr.TabIndex = 51;
             this.tbSealStationEsr.Tag = "ID_SEAL_STATION_ESR";
             this.tbSealStationEsr.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationEsr);
             // 
-            // lblCaption56
+            // lblCaption54
             // 
-            this.lblCaption56.Location = new System.Drawing.Point(5, 523);
-            this.lblCaption56.Name = "lblCaption56";
-            this.lblCaption56.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption56.TabIndex = 54;
-            this.lblCaption56.Text = "Власник ЗПП";
-            this.lblCaption56.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption56);
+            this.lblCaption54.Location = new System.Drawing.Point(5, 523);
+            this.lblCaption54.Name = "lblCaption54";
+            this.lblCaption54.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption54.TabIndex = 52;
+            this.lblCaption54.Text = "Власник ЗПП";
+            this.lblCaption54.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption54);
             // 
             // cbSealOwner
             // 
             this.cbSealOwner.Location = new System.Drawing.Point(205, 520);
             this.cbSealOwner.Name = "cbSealOwner";
             this.cbSealOwner.Size = new System.Drawing.Size(310, 20);
-            this.cbSealOwner.TabIndex = 55;
+            this.cbSealOwner.TabIndex = 53;
             this.cbSealOwner.Tag = "ID_SEAL_OWNER";
             this.cbSealOwner.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbSealOwner.FormattingEnabled = true;
             this.Controls.Add(this.cbSealOwner);
             // 
-            // lblCaption58
+            // lblCaption56
             // 
-            this.lblCaption58.Location = new System.Drawing.Point(530, 523);
-            this.lblCaption58.Name = "lblCaption58";
-            this.lblCaption58.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption58.TabIndex = 56;
-            this.lblCaption58.Text = "Ссилка на настоящую пломбу для форм загальний інформації";
-            this.lblCaption58.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption58);
+            this.lblCaption56.Location = new System.Drawing.Point(530, 523);
+            this.lblCaption56.Name = "lblCaption56";
+            this.lblCaption56.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption56.TabIndex = 54;
+            this.lblCaption56.Text = "Власник ЗПП у формі";
+            this.lblCaption56.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption56);
             // 
             // cbSealOwnerInForm
             // 
             this.cbSealOwnerInForm.Location = new System.Drawing.Point(730, 520);
             this.cbSealOwnerInForm.Name = "cbSealOwnerInForm";
             this.cbSealOwnerInForm.Size = new System.Drawing.Size(310, 20);
-            this.cbSealOwnerInForm.TabIndex = 57;
+            this.cbSealOwnerInForm.TabIndex = 55;
             this.cbSealOwnerInForm.Tag = "ID_SEAL_OWNER_IN_FORM";
             this.cbSealOwnerInForm.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbSealOwnerInForm.FormattingEnabled = true;
             this.Controls.Add(this.cbSealOwnerInForm);
             // 
-            // lblCaption60
+            // lblCaption58
             // 
-            this.lblCaption60.Location = new System.Drawing.Point(5, 547);
-            this.lblCaption60.Name = "lblCaption60";
-            this.lblCaption60.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption60.TabIndex = 58;
-            this.lblCaption60.Text = "Контрола код станції си СНД інформації ЗПП";
-            this.lblCaption60.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption60);
+            this.lblCaption58.Location = new System.Drawing.Point(5, 547);
+            this.lblCaption58.Name = "lblCaption58";
+            this.lblCaption58.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption58.TabIndex = 56;
+            this.lblCaption58.Text = "Код залізниці станції ЗПП";
+            this.lblCaption58.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption58);
             // 
             // tbSealStationRwsmgsCode
             // 
             this.tbSealStationRwsmgsCode.Location = new System.Drawing.Point(205, 544);
             this.tbSealStationRwsmgsCode.Name = "tbSealStationRwsmgsCode";
             this.tbSealStationRwsmgsCode.Size = new System.Drawing.Size(310, 20);
-            this.tbSealStationRwsmgsCode.TabIndex = 59;
+            this.tbSealStationRwsmgsCode.TabIndex = 57;
             this.tbSealStationRwsmgsCode.Tag = "ID_SEAL_STATION_RWSMGS_CODE";
             this.tbSealStationRwsmgsCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationRwsmgsCode);
             // 
-            // lblCaption62
+            // lblCaption60
             // 
-            this.lblCaption62.Location = new System.Drawing.Point(530, 547);
-            this.lblCaption62.Name = "lblCaption62";
-            this.lblCaption62.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption62.TabIndex = 60;
-            this.lblCaption62.Text = "Контрола найменування станції си СНД інформації ЗПП";
-            this.lblCaption62.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption62);
+            this.lblCaption60.Location = new System.Drawing.Point(530, 547);
+            this.lblCaption60.Name = "lblCaption60";
+            this.lblCaption60.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption60.TabIndex = 58;
+            this.lblCaption60.Text = "Залізниця станції ЗПП";
+            this.lblCaption60.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption60);
             // 
             // tbSealStationRwsmgsName
             // 
             this.tbSealStationRwsmgsName.Location = new System.Drawing.Point(730, 544);
             this.tbSealStationRwsmgsName.Name = "tbSealStationRwsmgsName";
             this.tbSealStationRwsmgsName.Size = new System.Drawing.Size(310, 20);
-            this.tbSealStationRwsmgsName.TabIndex = 61;
+            this.tbSealStationRwsmgsName.TabIndex = 59;
             this.tbSealStationRwsmgsName.Tag = "ID_SEAL_STATION_RWSMGS_NAME";
             this.tbSealStationRwsmgsName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationRwsmgsName);
@@ -957,9 +927,9 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.chkRepeatSeal.Location = new System.Drawing.Point(205, 568);
             this.chkRepeatSeal.Name = "chkRepeatSeal";
             this.chkRepeatSeal.Size = new System.Drawing.Size(310, 20);
-            this.chkRepeatSeal.TabIndex = 62;
+            this.chkRepeatSeal.TabIndex = 60;
             this.chkRepeatSeal.Tag = "ID_REPEAT_SEAL";
-            this.chkRepeatSeal.Text = "Контрола повторно наложенной пломби";
+            this.chkRepeatSeal.Text = "Повторно накладена пломба";
             this.chkRepeatSeal.UseVisualStyleBackColor = true;
             this.Controls.Add(this.chkRepeatSeal);
             // 
@@ -968,81 +938,81 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.tblSeals.Location = new System.Drawing.Point(5, 592);
             this.tblSeals.Name = "tblSeals";
             this.tblSeals.Size = new System.Drawing.Size(1040, 110);
-            this.tblSeals.TabIndex = 63;
+            this.tblSeals.TabIndex = 61;
             this.tblSeals.Tag = "ID_SEALS";
             this.tblSeals.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblSeals);
             // 
-            // lblCaption66
+            // lblCaption64
             // 
-            this.lblCaption66.Location = new System.Drawing.Point(5, 711);
-            this.lblCaption66.Name = "lblCaption66";
-            this.lblCaption66.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption66.TabIndex = 64;
-            this.lblCaption66.Text = "Навантажувач";
-            this.lblCaption66.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption66);
+            this.lblCaption64.Location = new System.Drawing.Point(5, 711);
+            this.lblCaption64.Name = "lblCaption64";
+            this.lblCaption64.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption64.TabIndex = 62;
+            this.lblCaption64.Text = "Ким завантажено";
+            this.lblCaption64.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption64);
             // 
             // cbLoader
             // 
             this.cbLoader.Location = new System.Drawing.Point(205, 708);
             this.cbLoader.Name = "cbLoader";
             this.cbLoader.Size = new System.Drawing.Size(310, 20);
-            this.cbLoader.TabIndex = 65;
+            this.cbLoader.TabIndex = 63;
             this.cbLoader.Tag = "ID_LOADER";
             this.cbLoader.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbLoader.FormattingEnabled = true;
             this.Controls.Add(this.cbLoader);
             // 
-            // lblTitle68
+            // lblTitle66
             // 
-            this.lblTitle68.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle68.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle68.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle68.ForeColor = System.Drawing.Color.White;
-            this.lblTitle68.Location = new System.Drawing.Point(0, 738);
-            this.lblTitle68.Name = "lblTitle68";
-            this.lblTitle68.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle68.Text = "Вантажі за секціями";
-            this.lblTitle68.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle68);
+            this.lblTitle66.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle66.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle66.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle66.ForeColor = System.Drawing.Color.White;
+            this.lblTitle66.Location = new System.Drawing.Point(0, 738);
+            this.lblTitle66.Name = "lblTitle66";
+            this.lblTitle66.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle66.Text = "Вантажі за секціями";
+            this.lblTitle66.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle66);
             // 
-            // lblCaption69
+            // lblCaption67
             // 
-            this.lblCaption69.Location = new System.Drawing.Point(5, 765);
-            this.lblCaption69.Name = "lblCaption69";
-            this.lblCaption69.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption69.TabIndex = 66;
-            this.lblCaption69.Text = "Разом cnt місця";
-            this.lblCaption69.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption69);
+            this.lblCaption67.Location = new System.Drawing.Point(5, 765);
+            this.lblCaption67.Name = "lblCaption67";
+            this.lblCaption67.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption67.TabIndex = 64;
+            this.lblCaption67.Text = "Разом cnt місця";
+            this.lblCaption67.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption67);
             // 
             // tbTotalCntPlaces
             // 
             this.tbTotalCntPlaces.Location = new System.Drawing.Point(205, 762);
             this.tbTotalCntPlaces.Name = "tbTotalCntPlaces";
             this.tbTotalCntPlaces.Size = new System.Drawing.Size(310, 20);
-            this.tbTotalCntPlaces.TabIndex = 67;
+            this.tbTotalCntPlaces.TabIndex = 65;
             this.tbTotalCntPlaces.Tag = "ID_TOTAL_CNT_PLACES";
             this.tbTotalCntPlaces.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbTotalCntPlaces);
             // 
-            // lblCaption71
+            // lblCaption69
             // 
-            this.lblCaption71.Location = new System.Drawing.Point(530, 765);
-            this.lblCaption71.Name = "lblCaption71";
-            this.lblCaption71.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption71.TabIndex = 68;
-            this.lblCaption71.Text = "Разом вага";
-            this.lblCaption71.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption71);
+            this.lblCaption69.Location = new System.Drawing.Point(530, 765);
+            this.lblCaption69.Name = "lblCaption69";
+            this.lblCaption69.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption69.TabIndex = 66;
+            this.lblCaption69.Text = "Разом вага";
+            this.lblCaption69.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption69);
             // 
             // tbTotalWeight
             // 
             this.tbTotalWeight.Location = new System.Drawing.Point(730, 762);
             this.tbTotalWeight.Name = "tbTotalWeight";
             this.tbTotalWeight.Size = new System.Drawing.Size(310, 20);
-            this.tbTotalWeight.TabIndex = 69;
+            this.tbTotalWeight.TabIndex = 67;
             this.tbTotalWeight.Tag = "ID_TOTAL_WEIGHT";
             this.tbTotalWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbTotalWeight);
@@ -1052,565 +1022,595 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.tblSectionalSmgsCargos.Location = new System.Drawing.Point(5, 786);
             this.tblSectionalSmgsCargos.Name = "tblSectionalSmgsCargos";
             this.tblSectionalSmgsCargos.Size = new System.Drawing.Size(1040, 110);
-            this.tblSectionalSmgsCargos.TabIndex = 70;
+            this.tblSectionalSmgsCargos.TabIndex = 68;
             this.tblSectionalSmgsCargos.Tag = "ID_SECTIONAL_SMGS_CARGOS";
             this.tblSectionalSmgsCargos.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblSectionalSmgsCargos);
             // 
-            // lblTitle74
+            // lblTitle72
             // 
-            this.lblTitle74.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle74.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle74.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle74.ForeColor = System.Drawing.Color.White;
-            this.lblTitle74.Location = new System.Drawing.Point(0, 908);
-            this.lblTitle74.Name = "lblTitle74";
-            this.lblTitle74.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle74.Text = "Відомості про металобрухт";
-            this.lblTitle74.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle74);
+            this.lblTitle72.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle72.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle72.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle72.ForeColor = System.Drawing.Color.White;
+            this.lblTitle72.Location = new System.Drawing.Point(0, 908);
+            this.lblTitle72.Name = "lblTitle72";
+            this.lblTitle72.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle72.Text = "Відомості про металобрухт";
+            this.lblTitle72.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle72);
             // 
-            // lblCaption75
+            // lblCaption73
             // 
-            this.lblCaption75.Location = new System.Drawing.Point(5, 935);
-            this.lblCaption75.Name = "lblCaption75";
-            this.lblCaption75.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption75.TabIndex = 71;
-            this.lblCaption75.Text = "Method";
-            this.lblCaption75.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption75);
+            this.lblCaption73.Location = new System.Drawing.Point(5, 935);
+            this.lblCaption73.Name = "lblCaption73";
+            this.lblCaption73.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption73.TabIndex = 69;
+            this.lblCaption73.Text = "Method";
+            this.lblCaption73.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption73);
             // 
             // cbMethod
             // 
             this.cbMethod.Location = new System.Drawing.Point(205, 932);
             this.cbMethod.Name = "cbMethod";
             this.cbMethod.Size = new System.Drawing.Size(310, 20);
-            this.cbMethod.TabIndex = 72;
+            this.cbMethod.TabIndex = 70;
             this.cbMethod.Tag = "ID_METHOD";
             this.cbMethod.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbMethod.FormattingEnabled = true;
             this.Controls.Add(this.cbMethod);
             // 
-            // lblCaption77
+            // btnCargoBulkinessEdit
             // 
-            this.lblCaption77.Location = new System.Drawing.Point(530, 935);
-            this.lblCaption77.Name = "lblCaption77";
-            this.lblCaption77.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption77.TabIndex = 73;
-            this.lblCaption77.Text = "Вантаж негабаритність редагування";
-            this.lblCaption77.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption77);
+            this.btnCargoBulkinessEdit.Location = new System.Drawing.Point(730, 932);
+            this.btnCargoBulkinessEdit.Name = "btnCargoBulkinessEdit";
+            this.btnCargoBulkinessEdit.Size = new System.Drawing.Size(220, 22);
+            this.btnCargoBulkinessEdit.TabIndex = 71;
+            this.btnCargoBulkinessEdit.Tag = "ID_CARGO_BULKINESS_EDIT";
+            this.btnCargoBulkinessEdit.Text = "Вантаж негабаритність редагування";
+            this.btnCargoBulkinessEdit.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnCargoBulkinessEdit);
             // 
-            // tbCargoBulkinessEdit
+            // lblCaption76
             // 
-            this.tbCargoBulkinessEdit.Location = new System.Drawing.Point(730, 932);
-            this.tbCargoBulkinessEdit.Name = "tbCargoBulkinessEdit";
-            this.tbCargoBulkinessEdit.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoBulkinessEdit.TabIndex = 74;
-            this.tbCargoBulkinessEdit.Tag = "ID_CARGO_BULKINESS_EDIT";
-            this.tbCargoBulkinessEdit.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoBulkinessEdit);
-            // 
-            // lblCaption79
-            // 
-            this.lblCaption79.Location = new System.Drawing.Point(5, 959);
-            this.lblCaption79.Name = "lblCaption79";
-            this.lblCaption79.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption79.TabIndex = 75;
-            this.lblCaption79.Text = "Місце вага нетто";
-            this.lblCaption79.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption79);
+            this.lblCaption76.Location = new System.Drawing.Point(5, 959);
+            this.lblCaption76.Name = "lblCaption76";
+            this.lblCaption76.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption76.TabIndex = 72;
+            this.lblCaption76.Text = "Місце вага нетто";
+            this.lblCaption76.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption76);
             // 
             // tbPlaceWeightNetto
             // 
             this.tbPlaceWeightNetto.Location = new System.Drawing.Point(205, 956);
             this.tbPlaceWeightNetto.Name = "tbPlaceWeightNetto";
             this.tbPlaceWeightNetto.Size = new System.Drawing.Size(310, 20);
-            this.tbPlaceWeightNetto.TabIndex = 76;
+            this.tbPlaceWeightNetto.TabIndex = 73;
             this.tbPlaceWeightNetto.Tag = "ID_PLACE_WEIGHT_NETTO";
             this.tbPlaceWeightNetto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbPlaceWeightNetto);
             // 
-            // lblCaption81
+            // lblCaption78
             // 
-            this.lblCaption81.Location = new System.Drawing.Point(530, 959);
-            this.lblCaption81.Name = "lblCaption81";
-            this.lblCaption81.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption81.TabIndex = 77;
-            this.lblCaption81.Text = "Негабаритність вантажу";
-            this.lblCaption81.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption81);
+            this.lblCaption78.Location = new System.Drawing.Point(530, 959);
+            this.lblCaption78.Name = "lblCaption78";
+            this.lblCaption78.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption78.TabIndex = 74;
+            this.lblCaption78.Text = "Негабаритність вантажу";
+            this.lblCaption78.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption78);
             // 
             // tbCargoSizeOverage
             // 
             this.tbCargoSizeOverage.Location = new System.Drawing.Point(730, 956);
             this.tbCargoSizeOverage.Name = "tbCargoSizeOverage";
             this.tbCargoSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoSizeOverage.TabIndex = 78;
+            this.tbCargoSizeOverage.TabIndex = 75;
             this.tbCargoSizeOverage.Tag = "ID_CARGO_SIZE_OVERAGE";
             this.tbCargoSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoSizeOverage);
             // 
-            // lblCaption83
+            // btnFioCargoSelect
             // 
-            this.lblCaption83.Location = new System.Drawing.Point(5, 983);
-            this.lblCaption83.Name = "lblCaption83";
-            this.lblCaption83.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption83.TabIndex = 79;
-            this.lblCaption83.Text = "ПІБ вантаж вибрати";
-            this.lblCaption83.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption83);
+            this.btnFioCargoSelect.Location = new System.Drawing.Point(205, 980);
+            this.btnFioCargoSelect.Name = "btnFioCargoSelect";
+            this.btnFioCargoSelect.Size = new System.Drawing.Size(220, 22);
+            this.btnFioCargoSelect.TabIndex = 76;
+            this.btnFioCargoSelect.Tag = "ID_FIO_CARGO_SELECT";
+            this.btnFioCargoSelect.Text = "ПІБ вантаж вибрати";
+            this.btnFioCargoSelect.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnFioCargoSelect);
             // 
-            // tbFioCargoSelect
+            // btnFioCargoAdd
             // 
-            this.tbFioCargoSelect.Location = new System.Drawing.Point(205, 980);
-            this.tbFioCargoSelect.Name = "tbFioCargoSelect";
-            this.tbFioCargoSelect.Size = new System.Drawing.Size(310, 20);
-            this.tbFioCargoSelect.TabIndex = 80;
-            this.tbFioCargoSelect.Tag = "ID_FIO_CARGO_SELECT";
-            this.tbFioCargoSelect.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbFioCargoSelect);
+            this.btnFioCargoAdd.Location = new System.Drawing.Point(730, 980);
+            this.btnFioCargoAdd.Name = "btnFioCargoAdd";
+            this.btnFioCargoAdd.Size = new System.Drawing.Size(220, 22);
+            this.btnFioCargoAdd.TabIndex = 77;
+            this.btnFioCargoAdd.Tag = "ID_FIO_CARGO_ADD";
+            this.btnFioCargoAdd.Text = "ПІБ вантаж додати";
+            this.btnFioCargoAdd.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnFioCargoAdd);
             // 
-            // lblCaption85
+            // lblCaption82
             // 
-            this.lblCaption85.Location = new System.Drawing.Point(530, 983);
-            this.lblCaption85.Name = "lblCaption85";
-            this.lblCaption85.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption85.TabIndex = 81;
-            this.lblCaption85.Text = "ПІБ вантаж додати";
-            this.lblCaption85.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption85);
-            // 
-            // tbFioCargoAdd
-            // 
-            this.tbFioCargoAdd.Location = new System.Drawing.Point(730, 980);
-            this.tbFioCargoAdd.Name = "tbFioCargoAdd";
-            this.tbFioCargoAdd.Size = new System.Drawing.Size(310, 20);
-            this.tbFioCargoAdd.TabIndex = 82;
-            this.tbFioCargoAdd.Tag = "ID_FIO_CARGO_ADD";
-            this.tbFioCargoAdd.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbFioCargoAdd);
-            // 
-            // lblCaption87
-            // 
-            this.lblCaption87.Location = new System.Drawing.Point(5, 1007);
-            this.lblCaption87.Name = "lblCaption87";
-            this.lblCaption87.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption87.TabIndex = 83;
-            this.lblCaption87.Text = "Відповідальний навантажувач ПІБ";
-            this.lblCaption87.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption87);
+            this.lblCaption82.Location = new System.Drawing.Point(5, 1007);
+            this.lblCaption82.Name = "lblCaption82";
+            this.lblCaption82.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption82.TabIndex = 78;
+            this.lblCaption82.Text = "Відповідальний навантажувач ПІБ";
+            this.lblCaption82.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption82);
             // 
             // tbResponsibleLoaderFio
             // 
             this.tbResponsibleLoaderFio.Location = new System.Drawing.Point(205, 1004);
             this.tbResponsibleLoaderFio.Name = "tbResponsibleLoaderFio";
             this.tbResponsibleLoaderFio.Size = new System.Drawing.Size(310, 20);
-            this.tbResponsibleLoaderFio.TabIndex = 84;
+            this.tbResponsibleLoaderFio.TabIndex = 79;
             this.tbResponsibleLoaderFio.Tag = "ID_RESPONSIBLE_LOADER_FIO";
             this.tbResponsibleLoaderFio.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbResponsibleLoaderFio);
             // 
-            // lblCaption89
+            // lblCaption84
             // 
-            this.lblCaption89.Location = new System.Drawing.Point(530, 1007);
-            this.lblCaption89.Name = "lblCaption89";
-            this.lblCaption89.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption89.TabIndex = 85;
-            this.lblCaption89.Text = "Відповідальний навантажувач посада";
-            this.lblCaption89.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption89);
+            this.lblCaption84.Location = new System.Drawing.Point(530, 1007);
+            this.lblCaption84.Name = "lblCaption84";
+            this.lblCaption84.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption84.TabIndex = 80;
+            this.lblCaption84.Text = "Відповідальний навантажувач посада";
+            this.lblCaption84.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption84);
             // 
             // tbResponsibleLoaderPosition
             // 
             this.tbResponsibleLoaderPosition.Location = new System.Drawing.Point(730, 1004);
             this.tbResponsibleLoaderPosition.Name = "tbResponsibleLoaderPosition";
             this.tbResponsibleLoaderPosition.Size = new System.Drawing.Size(310, 20);
-            this.tbResponsibleLoaderPosition.TabIndex = 86;
+            this.tbResponsibleLoaderPosition.TabIndex = 81;
             this.tbResponsibleLoaderPosition.Tag = "ID_RESPONSIBLE_LOADER_POSITION";
             this.tbResponsibleLoaderPosition.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbResponsibleLoaderPosition);
             // 
-            // lblCaption91
+            // lblCaption86
             // 
-            this.lblCaption91.Location = new System.Drawing.Point(5, 1031);
-            this.lblCaption91.Name = "lblCaption91";
-            this.lblCaption91.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption91.TabIndex = 87;
-            this.lblCaption91.Text = "Вантаж кріплення розділ";
-            this.lblCaption91.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption91);
+            this.lblCaption86.Location = new System.Drawing.Point(5, 1031);
+            this.lblCaption86.Name = "lblCaption86";
+            this.lblCaption86.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption86.TabIndex = 82;
+            this.lblCaption86.Text = "Розділ правил кріплення";
+            this.lblCaption86.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption86);
             // 
             // tbCargoMountChapter
             // 
             this.tbCargoMountChapter.Location = new System.Drawing.Point(205, 1028);
             this.tbCargoMountChapter.Name = "tbCargoMountChapter";
             this.tbCargoMountChapter.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMountChapter.TabIndex = 88;
+            this.tbCargoMountChapter.TabIndex = 83;
             this.tbCargoMountChapter.Tag = "ID_CARGO_MOUNT_CHAPTER";
             this.tbCargoMountChapter.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMountChapter);
             // 
-            // lblCaption93
+            // lblCaption88
             // 
-            this.lblCaption93.Location = new System.Drawing.Point(530, 1031);
-            this.lblCaption93.Name = "lblCaption93";
-            this.lblCaption93.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption93.TabIndex = 89;
-            this.lblCaption93.Text = "Вантаж кріплення пункт";
-            this.lblCaption93.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption93);
+            this.lblCaption88.Location = new System.Drawing.Point(530, 1031);
+            this.lblCaption88.Name = "lblCaption88";
+            this.lblCaption88.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption88.TabIndex = 84;
+            this.lblCaption88.Text = "Пункт правил кріплення";
+            this.lblCaption88.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption88);
             // 
             // tbCargoMountPara
             // 
             this.tbCargoMountPara.Location = new System.Drawing.Point(730, 1028);
             this.tbCargoMountPara.Name = "tbCargoMountPara";
             this.tbCargoMountPara.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMountPara.TabIndex = 90;
+            this.tbCargoMountPara.TabIndex = 85;
             this.tbCargoMountPara.Tag = "ID_CARGO_MOUNT_PARA";
             this.tbCargoMountPara.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMountPara);
             // 
-            // lblCaption95
+            // lblCaption90
             // 
-            this.lblCaption95.Location = new System.Drawing.Point(5, 1055);
-            this.lblCaption95.Name = "lblCaption95";
-            this.lblCaption95.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption95.TabIndex = 91;
-            this.lblCaption95.Text = "ЗВВТ";
-            this.lblCaption95.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption95);
+            this.lblCaption90.Location = new System.Drawing.Point(5, 1055);
+            this.lblCaption90.Name = "lblCaption90";
+            this.lblCaption90.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption90.TabIndex = 86;
+            this.lblCaption90.Text = "ЗВВТ";
+            this.lblCaption90.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption90);
             // 
             // tbZvvt
             // 
             this.tbZvvt.Location = new System.Drawing.Point(205, 1052);
             this.tbZvvt.Name = "tbZvvt";
             this.tbZvvt.Size = new System.Drawing.Size(310, 20);
-            this.tbZvvt.TabIndex = 92;
+            this.tbZvvt.TabIndex = 87;
             this.tbZvvt.Tag = "ID_ZVVT";
             this.tbZvvt.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbZvvt);
             // 
-            // lblCaption97
+            // lblCaption92
             // 
-            this.lblCaption97.Location = new System.Drawing.Point(530, 1055);
-            this.lblCaption97.Name = "lblCaption97";
-            this.lblCaption97.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption97.TabIndex = 93;
-            this.lblCaption97.Text = "No id in tag";
-            this.lblCaption97.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption97);
+            this.lblCaption92.Location = new System.Drawing.Point(530, 1055);
+            this.lblCaption92.Name = "lblCaption92";
+            this.lblCaption92.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption92.TabIndex = 88;
+            this.lblCaption92.Text = "No id in tag";
+            this.lblCaption92.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption92);
             // 
             // tbNoInTag
             // 
             this.tbNoInTag.Location = new System.Drawing.Point(730, 1052);
             this.tbNoInTag.Name = "tbNoInTag";
             this.tbNoInTag.Size = new System.Drawing.Size(310, 20);
-            this.tbNoInTag.TabIndex = 94;
+            this.tbNoInTag.TabIndex = 89;
             this.tbNoInTag.Tag = "No ID in Tag";
             this.tbNoInTag.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbNoInTag);
             // 
-            // lblTitle99
+            // lblTitle94
             // 
-            this.lblTitle99.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle99.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle99.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle99.ForeColor = System.Drawing.Color.White;
-            this.lblTitle99.Location = new System.Drawing.Point(0, 1082);
-            this.lblTitle99.Name = "lblTitle99";
-            this.lblTitle99.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle99.Text = "Розширені відомості";
-            this.lblTitle99.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle99);
+            this.lblTitle94.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle94.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle94.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle94.ForeColor = System.Drawing.Color.White;
+            this.lblTitle94.Location = new System.Drawing.Point(0, 1082);
+            this.lblTitle94.Name = "lblTitle94";
+            this.lblTitle94.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle94.Text = "Розширені відомості";
+            this.lblTitle94.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle94);
             // 
-            // lblCaption100
+            // lblCaption95
             // 
-            this.lblCaption100.Location = new System.Drawing.Point(5, 1109);
-            this.lblCaption100.Name = "lblCaption100";
-            this.lblCaption100.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption100.TabIndex = 95;
-            this.lblCaption100.Text = "Доручення дата";
-            this.lblCaption100.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption100);
+            this.lblCaption95.Location = new System.Drawing.Point(5, 1109);
+            this.lblCaption95.Name = "lblCaption95";
+            this.lblCaption95.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption95.TabIndex = 90;
+            this.lblCaption95.Text = "Доручення дата";
+            this.lblCaption95.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption95);
             // 
             // dtpWarrantDate
             // 
             this.dtpWarrantDate.Location = new System.Drawing.Point(205, 1106);
             this.dtpWarrantDate.Name = "dtpWarrantDate";
             this.dtpWarrantDate.Size = new System.Drawing.Size(310, 20);
-            this.dtpWarrantDate.TabIndex = 96;
+            this.dtpWarrantDate.TabIndex = 91;
             this.dtpWarrantDate.Tag = "ID_WARRANT_DATE";
             this.dtpWarrantDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpWarrantDate.ShowCheckBox = true;
             this.Controls.Add(this.dtpWarrantDate);
             // 
-            // lblCaption102
+            // lblCaption97
             // 
-            this.lblCaption102.Location = new System.Drawing.Point(530, 1109);
-            this.lblCaption102.Name = "lblCaption102";
-            this.lblCaption102.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption102.TabIndex = 97;
-            this.lblCaption102.Text = "Доручення номер";
-            this.lblCaption102.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption102);
+            this.lblCaption97.Location = new System.Drawing.Point(530, 1109);
+            this.lblCaption97.Name = "lblCaption97";
+            this.lblCaption97.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption97.TabIndex = 92;
+            this.lblCaption97.Text = "Доручення номер";
+            this.lblCaption97.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption97);
             // 
             // tbWarrantNum
             // 
             this.tbWarrantNum.Location = new System.Drawing.Point(730, 1106);
             this.tbWarrantNum.Name = "tbWarrantNum";
             this.tbWarrantNum.Size = new System.Drawing.Size(310, 20);
-            this.tbWarrantNum.TabIndex = 98;
+            this.tbWarrantNum.TabIndex = 93;
             this.tbWarrantNum.Tag = "ID_WARRANT_NUM";
             this.tbWarrantNum.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWarrantNum);
             // 
-            // lblCaption104
+            // lblCaption99
             // 
-            this.lblCaption104.Location = new System.Drawing.Point(5, 1133);
-            this.lblCaption104.Name = "lblCaption104";
-            this.lblCaption104.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption104.TabIndex = 99;
-            this.lblCaption104.Text = "Заява";
-            this.lblCaption104.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption104);
+            this.lblCaption99.Location = new System.Drawing.Point(5, 1133);
+            this.lblCaption99.Name = "lblCaption99";
+            this.lblCaption99.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption99.TabIndex = 94;
+            this.lblCaption99.Text = "Заява";
+            this.lblCaption99.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption99);
             // 
             // tbStatement
             // 
             this.tbStatement.Location = new System.Drawing.Point(205, 1130);
             this.tbStatement.Name = "tbStatement";
             this.tbStatement.Size = new System.Drawing.Size(310, 20);
-            this.tbStatement.TabIndex = 100;
+            this.tbStatement.TabIndex = 95;
             this.tbStatement.Tag = "ID_STATEMENT";
             this.tbStatement.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbStatement);
             // 
-            // lblCaption106
+            // lblCaption101
             // 
-            this.lblCaption106.Location = new System.Drawing.Point(530, 1133);
-            this.lblCaption106.Name = "lblCaption106";
-            this.lblCaption106.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption106.TabIndex = 101;
-            this.lblCaption106.Text = "Відправник відмітки";
-            this.lblCaption106.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption106);
+            this.lblCaption101.Location = new System.Drawing.Point(530, 1133);
+            this.lblCaption101.Name = "lblCaption101";
+            this.lblCaption101.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption101.TabIndex = 96;
+            this.lblCaption101.Text = "Відправник відмітки";
+            this.lblCaption101.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption101);
             // 
             // tbSenderMarks
             // 
             this.tbSenderMarks.Location = new System.Drawing.Point(730, 1130);
             this.tbSenderMarks.Name = "tbSenderMarks";
             this.tbSenderMarks.Size = new System.Drawing.Size(310, 20);
-            this.tbSenderMarks.TabIndex = 102;
+            this.tbSenderMarks.TabIndex = 97;
             this.tbSenderMarks.Tag = "ID_SENDER_MARKS";
             this.tbSenderMarks.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSenderMarks);
             // 
-            // lblCaption108
+            // lblCaption103
             // 
-            this.lblCaption108.Location = new System.Drawing.Point(5, 1157);
-            this.lblCaption108.Name = "lblCaption108";
-            this.lblCaption108.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption108.TabIndex = 103;
-            this.lblCaption108.Text = "Залізниця додатковий примітки";
-            this.lblCaption108.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption108);
+            this.lblCaption103.Location = new System.Drawing.Point(5, 1157);
+            this.lblCaption103.Name = "lblCaption103";
+            this.lblCaption103.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption103.TabIndex = 98;
+            this.lblCaption103.Text = "Залізниця додатковий примітки";
+            this.lblCaption103.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption103);
             // 
             // tbRailwayOptionalNotes
             // 
             this.tbRailwayOptionalNotes.Location = new System.Drawing.Point(205, 1154);
             this.tbRailwayOptionalNotes.Name = "tbRailwayOptionalNotes";
             this.tbRailwayOptionalNotes.Size = new System.Drawing.Size(310, 20);
-            this.tbRailwayOptionalNotes.TabIndex = 104;
+            this.tbRailwayOptionalNotes.TabIndex = 99;
             this.tbRailwayOptionalNotes.Tag = "ID_RAILWAY_OPTIONAL_NOTES";
             this.tbRailwayOptionalNotes.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRailwayOptionalNotes);
             // 
-            // lblCaption110
+            // lblCaption105
             // 
-            this.lblCaption110.Location = new System.Drawing.Point(530, 1157);
-            this.lblCaption110.Name = "lblCaption110";
-            this.lblCaption110.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption110.TabIndex = 105;
-            this.lblCaption110.Text = "ЦІМ примітки для одержувач";
-            this.lblCaption110.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption110);
+            this.lblCaption105.Location = new System.Drawing.Point(530, 1157);
+            this.lblCaption105.Name = "lblCaption105";
+            this.lblCaption105.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption105.TabIndex = 100;
+            this.lblCaption105.Text = "ЦІМ примітки для одержувач";
+            this.lblCaption105.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption105);
             // 
             // tbCimNotesForReceiver
             // 
             this.tbCimNotesForReceiver.Location = new System.Drawing.Point(730, 1154);
             this.tbCimNotesForReceiver.Name = "tbCimNotesForReceiver";
             this.tbCimNotesForReceiver.Size = new System.Drawing.Size(310, 20);
-            this.tbCimNotesForReceiver.TabIndex = 106;
+            this.tbCimNotesForReceiver.TabIndex = 101;
             this.tbCimNotesForReceiver.Tag = "ID_CIM_NOTES_FOR_RECEIVER";
             this.tbCimNotesForReceiver.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimNotesForReceiver);
             // 
-            // lblTitle112
+            // lblTitle107
             // 
-            this.lblTitle112.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle112.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle112.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle112.ForeColor = System.Drawing.Color.White;
-            this.lblTitle112.Location = new System.Drawing.Point(0, 1184);
-            this.lblTitle112.Name = "lblTitle112";
-            this.lblTitle112.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle112.Text = "Знаки, марки та номери";
-            this.lblTitle112.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle112);
+            this.lblTitle107.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle107.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle107.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle107.ForeColor = System.Drawing.Color.White;
+            this.lblTitle107.Location = new System.Drawing.Point(0, 1184);
+            this.lblTitle107.Name = "lblTitle107";
+            this.lblTitle107.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle107.Text = "Знаки, марки та номери";
+            this.lblTitle107.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle107);
             // 
-            // lblCaption113
+            // lblCaption108
             // 
-            this.lblCaption113.Location = new System.Drawing.Point(5, 1211);
-            this.lblCaption113.Name = "lblCaption113";
-            this.lblCaption113.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption113.TabIndex = 107;
-            this.lblCaption113.Text = "Вантаж знаки";
-            this.lblCaption113.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption113);
+            this.lblCaption108.Location = new System.Drawing.Point(5, 1211);
+            this.lblCaption108.Name = "lblCaption108";
+            this.lblCaption108.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption108.TabIndex = 102;
+            this.lblCaption108.Text = "Знаки";
+            this.lblCaption108.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption108);
             // 
             // tbCargoSigns
             // 
             this.tbCargoSigns.Location = new System.Drawing.Point(205, 1208);
             this.tbCargoSigns.Name = "tbCargoSigns";
             this.tbCargoSigns.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoSigns.TabIndex = 108;
+            this.tbCargoSigns.TabIndex = 103;
             this.tbCargoSigns.Tag = "ID_CARGO_SIGNS";
             this.tbCargoSigns.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoSigns);
             // 
-            // lblCaption115
+            // lblCaption110
             // 
-            this.lblCaption115.Location = new System.Drawing.Point(530, 1211);
-            this.lblCaption115.Name = "lblCaption115";
-            this.lblCaption115.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption115.TabIndex = 109;
-            this.lblCaption115.Text = "Вантаж відмітки";
-            this.lblCaption115.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption115);
+            this.lblCaption110.Location = new System.Drawing.Point(530, 1211);
+            this.lblCaption110.Name = "lblCaption110";
+            this.lblCaption110.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption110.TabIndex = 104;
+            this.lblCaption110.Text = "Марки";
+            this.lblCaption110.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption110);
             // 
             // tbCargoMarks
             // 
             this.tbCargoMarks.Location = new System.Drawing.Point(730, 1208);
             this.tbCargoMarks.Name = "tbCargoMarks";
             this.tbCargoMarks.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMarks.TabIndex = 110;
+            this.tbCargoMarks.TabIndex = 105;
             this.tbCargoMarks.Tag = "ID_CARGO_MARKS";
             this.tbCargoMarks.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMarks);
             // 
-            // lblCaption117
+            // lblCaption112
             // 
-            this.lblCaption117.Location = new System.Drawing.Point(5, 1235);
-            this.lblCaption117.Name = "lblCaption117";
-            this.lblCaption117.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption117.TabIndex = 111;
-            this.lblCaption117.Text = "Вантаж номери";
-            this.lblCaption117.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption117);
+            this.lblCaption112.Location = new System.Drawing.Point(5, 1235);
+            this.lblCaption112.Name = "lblCaption112";
+            this.lblCaption112.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption112.TabIndex = 106;
+            this.lblCaption112.Text = "Номери";
+            this.lblCaption112.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption112);
             // 
             // tbCargoNumbers
             // 
             this.tbCargoNumbers.Location = new System.Drawing.Point(205, 1232);
             this.tbCargoNumbers.Name = "tbCargoNumbers";
             this.tbCargoNumbers.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoNumbers.TabIndex = 112;
+            this.tbCargoNumbers.TabIndex = 107;
             this.tbCargoNumbers.Tag = "ID_CARGO_NUMBERS";
             this.tbCargoNumbers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoNumbers);
             // 
-            // lblCaption119
+            // lblCaption114
             // 
-            this.lblCaption119.Location = new System.Drawing.Point(530, 1235);
-            this.lblCaption119.Name = "lblCaption119";
-            this.lblCaption119.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption119.TabIndex = 113;
-            this.lblCaption119.Text = "Вантаж відомості";
-            this.lblCaption119.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption119);
+            this.lblCaption114.Location = new System.Drawing.Point(530, 1235);
+            this.lblCaption114.Name = "lblCaption114";
+            this.lblCaption114.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption114.TabIndex = 108;
+            this.lblCaption114.Text = "Вантаж відомості";
+            this.lblCaption114.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption114);
             // 
             // tbCargoInfo
             // 
             this.tbCargoInfo.Location = new System.Drawing.Point(730, 1232);
             this.tbCargoInfo.Name = "tbCargoInfo";
             this.tbCargoInfo.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInfo.TabIndex = 114;
+            this.tbCargoInfo.TabIndex = 109;
             this.tbCargoInfo.Tag = "ID_CARGO_INFO";
             this.tbCargoInfo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoInfo);
             // 
-            // lblTitle121
+            // lblTitle116
             // 
-            this.lblTitle121.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle121.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle121.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle121.ForeColor = System.Drawing.Color.White;
-            this.lblTitle121.Location = new System.Drawing.Point(0, 1262);
-            this.lblTitle121.Name = "lblTitle121";
-            this.lblTitle121.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle121.Text = "Відмітки відправника";
-            this.lblTitle121.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle121);
+            this.lblTitle116.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle116.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle116.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle116.ForeColor = System.Drawing.Color.White;
+            this.lblTitle116.Location = new System.Drawing.Point(0, 1262);
+            this.lblTitle116.Name = "lblTitle116";
+            this.lblTitle116.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle116.Text = "Відмітки відправника";
+            this.lblTitle116.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle116);
             // 
-            // lblCaption122
+            // lblCaption117
             // 
-            this.lblCaption122.Location = new System.Drawing.Point(5, 1289);
-            this.lblCaption122.Name = "lblCaption122";
-            this.lblCaption122.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption122.TabIndex = 115;
-            this.lblCaption122.Text = "Філія";
-            this.lblCaption122.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption122);
+            this.lblCaption117.Location = new System.Drawing.Point(5, 1289);
+            this.lblCaption117.Name = "lblCaption117";
+            this.lblCaption117.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption117.TabIndex = 110;
+            this.lblCaption117.Text = "Філія";
+            this.lblCaption117.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption117);
             // 
             // tbBranch
             // 
             this.tbBranch.Location = new System.Drawing.Point(205, 1286);
             this.tbBranch.Name = "tbBranch";
             this.tbBranch.Size = new System.Drawing.Size(310, 20);
-            this.tbBranch.TabIndex = 116;
+            this.tbBranch.TabIndex = 111;
             this.tbBranch.Tag = "ID_BRANCH";
             this.tbBranch.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbBranch);
             // 
-            // lblCaption124
+            // lblCaption119
             // 
-            this.lblCaption124.Location = new System.Drawing.Point(530, 1289);
-            this.lblCaption124.Name = "lblCaption124";
-            this.lblCaption124.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption124.TabIndex = 117;
-            this.lblCaption124.Text = "№ договору експортера/імпортера";
-            this.lblCaption124.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption124);
+            this.lblCaption119.Location = new System.Drawing.Point(530, 1289);
+            this.lblCaption119.Name = "lblCaption119";
+            this.lblCaption119.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption119.TabIndex = 112;
+            this.lblCaption119.Text = "№ договору експортера/імпортера";
+            this.lblCaption119.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption119);
             // 
             // tbNumberExportImport
             // 
             this.tbNumberExportImport.Location = new System.Drawing.Point(730, 1286);
             this.tbNumberExportImport.Name = "tbNumberExportImport";
             this.tbNumberExportImport.Size = new System.Drawing.Size(310, 20);
-            this.tbNumberExportImport.TabIndex = 118;
+            this.tbNumberExportImport.TabIndex = 113;
             this.tbNumberExportImport.Tag = "ID_NUMBER_EXPORT_IMPORT";
             this.tbNumberExportImport.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbNumberExportImport);
             // 
-            // lblCaption126
+            // lblCaption121
             // 
-            this.lblCaption126.Location = new System.Drawing.Point(5, 1313);
-            this.lblCaption126.Name = "lblCaption126";
-            this.lblCaption126.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption126.TabIndex = 119;
-            this.lblCaption126.Text = "Локомотив";
-            this.lblCaption126.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption126);
+            this.lblCaption121.Location = new System.Drawing.Point(5, 1313);
+            this.lblCaption121.Name = "lblCaption121";
+            this.lblCaption121.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption121.TabIndex = 114;
+            this.lblCaption121.Text = "Локомотив";
+            this.lblCaption121.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption121);
             // 
             // cbLocom
             // 
             this.cbLocom.Location = new System.Drawing.Point(205, 1310);
             this.cbLocom.Name = "cbLocom";
             this.cbLocom.Size = new System.Drawing.Size(310, 20);
-            this.cbLocom.TabIndex = 120;
+            this.cbLocom.TabIndex = 115;
             this.cbLocom.Tag = "ID_LOCOM";
             this.cbLocom.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbLocom.FormattingEnabled = true;
             this.Controls.Add(this.cbLocom);
+            // 
+            // lblTitle123
+            // 
+            this.lblTitle123.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle123.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle123.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle123.ForeColor = System.Drawing.Color.White;
+            this.lblTitle123.Location = new System.Drawing.Point(0, 1340);
+            this.lblTitle123.Name = "lblTitle123";
+            this.lblTitle123.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle123.Text = "Супровідні документи";
+            this.lblTitle123.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle123);
+            // 
+            // btnCoverNew
+            // 
+            this.btnCoverNew.Location = new System.Drawing.Point(205, 1364);
+            this.btnCoverNew.Name = "btnCoverNew";
+            this.btnCoverNew.Size = new System.Drawing.Size(220, 22);
+            this.btnCoverNew.TabIndex = 116;
+            this.btnCoverNew.Tag = "ID_COVER_NEW";
+            this.btnCoverNew.Text = "Супровідний документ новий";
+            this.btnCoverNew.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnCoverNew);
+            // 
+            // tblSenderdocControl
+            // 
+            this.tblSenderdocControl.Location = new System.Drawing.Point(5, 1388);
+            this.tblSenderdocControl.Name = "tblSenderdocControl";
+            this.tblSenderdocControl.Size = new System.Drawing.Size(1040, 110);
+            this.tblSenderdocControl.TabIndex = 117;
+            this.tblSenderdocControl.Tag = "ID_SENDERDOC_CONTROL";
+            this.tblSenderdocControl.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tblSenderdocControl);
+            // 
+            // lblTitle126
+            // 
+            this.lblTitle126.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle126.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle126.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle126.ForeColor = System.Drawing.Color.White;
+            this.lblTitle126.Location = new System.Drawing.Point(0, 1510);
+            this.lblTitle126.Name = "lblTitle126";
+            this.lblTitle126.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle126.Text = "Штемпелі";
+            this.lblTitle126.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle126);
+            // 
+            // tblStampsTable
+            // 
+            this.tblStampsTable.Location = new System.Drawing.Point(5, 1534);
+            this.tblStampsTable.Name = "tblStampsTable";
+            this.tblStampsTable.Size = new System.Drawing.Size(1040, 110);
+            this.tblStampsTable.TabIndex = 118;
+            this.tblStampsTable.Tag = "ID_STAMPS_TABLE";
+            this.tblStampsTable.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tblStampsTable);
             // 
             // lblTitle128
             // 
@@ -1618,85 +1618,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.lblTitle128.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.lblTitle128.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.lblTitle128.ForeColor = System.Drawing.Color.White;
-            this.lblTitle128.Location = new System.Drawing.Point(0, 1340);
+            this.lblTitle128.Location = new System.Drawing.Point(0, 1656);
             this.lblTitle128.Name = "lblTitle128";
             this.lblTitle128.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle128.Text = "Супровідні документи";
+            this.lblTitle128.Text = "Платники за транзит";
             this.lblTitle128.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.Controls.Add(this.lblTitle128);
-            // 
-            // lblCaption129
-            // 
-            this.lblCaption129.Location = new System.Drawing.Point(5, 1367);
-            this.lblCaption129.Name = "lblCaption129";
-            this.lblCaption129.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption129.TabIndex = 121;
-            this.lblCaption129.Text = "Супровідний документ новий";
-            this.lblCaption129.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption129);
-            // 
-            // tbCoverNew
-            // 
-            this.tbCoverNew.Location = new System.Drawing.Point(205, 1364);
-            this.tbCoverNew.Name = "tbCoverNew";
-            this.tbCoverNew.Size = new System.Drawing.Size(310, 20);
-            this.tbCoverNew.TabIndex = 122;
-            this.tbCoverNew.Tag = "ID_COVER_NEW";
-            this.tbCoverNew.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCoverNew);
-            // 
-            // tblSenderdocControl
-            // 
-            this.tblSenderdocControl.Location = new System.Drawing.Point(5, 1388);
-            this.tblSenderdocControl.Name = "tblSenderdocControl";
-            this.tblSenderdocControl.Size = new System.Drawing.Size(1040, 110);
-            this.tblSenderdocControl.TabIndex = 123;
-            this.tblSenderdocControl.Tag = "ID_SENDERDOC_CONTROL";
-            this.tblSenderdocControl.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tblSenderdocControl);
-            // 
-            // lblTitle132
-            // 
-            this.lblTitle132.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle132.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle132.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle132.ForeColor = System.Drawing.Color.White;
-            this.lblTitle132.Location = new System.Drawing.Point(0, 1510);
-            this.lblTitle132.Name = "lblTitle132";
-            this.lblTitle132.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle132.Text = "Штемпелі";
-            this.lblTitle132.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle132);
-            // 
-            // tblStampsTable
-            // 
-            this.tblStampsTable.Location = new System.Drawing.Point(5, 1534);
-            this.tblStampsTable.Name = "tblStampsTable";
-            this.tblStampsTable.Size = new System.Drawing.Size(1040, 110);
-            this.tblStampsTable.TabIndex = 124;
-            this.tblStampsTable.Tag = "ID_STAMPS_TABLE";
-            this.tblStampsTable.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tblStampsTable);
-            // 
-            // lblTitle134
-            // 
-            this.lblTitle134.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle134.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle134.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle134.ForeColor = System.Drawing.Color.White;
-            this.lblTitle134.Location = new System.Drawing.Point(0, 1656);
-            this.lblTitle134.Name = "lblTitle134";
-            this.lblTitle134.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle134.Text = "Платники за транзит";
-            this.lblTitle134.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle134);
             // 
             // tblTransitPayers
             // 
             this.tblTransitPayers.Location = new System.Drawing.Point(5, 1680);
             this.tblTransitPayers.Name = "tblTransitPayers";
             this.tblTransitPayers.Size = new System.Drawing.Size(1040, 110);
-            this.tblTransitPayers.TabIndex = 125;
+            this.tblTransitPayers.TabIndex = 119;
             this.tblTransitPayers.Tag = "ID_TRANSIT_PAYERS";
             this.tblTransitPayers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblTransitPayers);

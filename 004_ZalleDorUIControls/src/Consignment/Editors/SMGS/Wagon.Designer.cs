@@ -45,118 +45,112 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
         private System.Windows.Forms.TextBox tbWagonToolsWeight;
         private System.Windows.Forms.Label lblCaption40;
         private System.Windows.Forms.TextBox tbRollersWeight;
-        private System.Windows.Forms.Label lblCaption42;
-        private System.Windows.Forms.TextBox tbWagonBulkinessEdit;
+        private System.Windows.Forms.Button btnWagonBulkinessEdit;
+        private System.Windows.Forms.Button btnWagonToolsBulkinessEdit;
         private System.Windows.Forms.Label lblCaption44;
-        private System.Windows.Forms.TextBox tbWagonToolsBulkinessEdit;
-        private System.Windows.Forms.Label lblCaption46;
         private System.Windows.Forms.TextBox tbWagonToolsSizeOverage;
-        private System.Windows.Forms.Label lblCaption48;
+        private System.Windows.Forms.Label lblCaption46;
         private System.Windows.Forms.TextBox tbWagonSizeOverage;
-        private System.Windows.Forms.Label lblTitle50;
-        private System.Windows.Forms.Label lblCaption51;
+        private System.Windows.Forms.Label lblTitle48;
+        private System.Windows.Forms.Label lblCaption49;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbMethod;
-        private System.Windows.Forms.Label lblCaption53;
+        private System.Windows.Forms.Label lblCaption51;
         private System.Windows.Forms.TextBox tbTotalWeight;
-        private System.Windows.Forms.Label lblCaption55;
-        private System.Windows.Forms.TextBox tbCargoBulkinessEdit;
-        private System.Windows.Forms.Label lblCaption57;
+        private System.Windows.Forms.Button btnCargoBulkinessEdit;
+        private System.Windows.Forms.Label lblCaption54;
         private System.Windows.Forms.TextBox tbPlaceWeightNetto;
-        private System.Windows.Forms.Label lblCaption59;
+        private System.Windows.Forms.Label lblCaption56;
         private System.Windows.Forms.TextBox tbTotalCntPlaces;
-        private System.Windows.Forms.Label lblCaption61;
+        private System.Windows.Forms.Label lblCaption58;
         private System.Windows.Forms.TextBox tbCargoSizeOverage;
-        private System.Windows.Forms.Label lblCaption63;
-        private System.Windows.Forms.TextBox tbFioCargoSelect;
-        private System.Windows.Forms.Label lblCaption65;
-        private System.Windows.Forms.TextBox tbFioCargoAdd;
-        private System.Windows.Forms.Label lblCaption67;
+        private System.Windows.Forms.Button btnFioCargoSelect;
+        private System.Windows.Forms.Button btnFioCargoAdd;
+        private System.Windows.Forms.Label lblCaption62;
         private System.Windows.Forms.TextBox tbResponsibleLoaderFio;
-        private System.Windows.Forms.Label lblCaption69;
+        private System.Windows.Forms.Label lblCaption64;
         private System.Windows.Forms.TextBox tbResponsibleLoaderPosition;
-        private System.Windows.Forms.Label lblCaption71;
+        private System.Windows.Forms.Label lblCaption66;
         private System.Windows.Forms.TextBox tbCargoMountChapter;
-        private System.Windows.Forms.Label lblCaption73;
+        private System.Windows.Forms.Label lblCaption68;
         private System.Windows.Forms.TextBox tbCargoMountPara;
-        private System.Windows.Forms.Label lblCaption75;
+        private System.Windows.Forms.Label lblCaption70;
         private System.Windows.Forms.TextBox tbZvvt;
-        private System.Windows.Forms.Label lblCaption77;
+        private System.Windows.Forms.Label lblCaption72;
         private System.Windows.Forms.TextBox tbNoInTag;
-        private System.Windows.Forms.Label lblCaption79;
+        private System.Windows.Forms.Label lblCaption74;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbLoader;
+        private System.Windows.Forms.Label lblTitle76;
+        private System.Windows.Forms.Label lblCaption77;
+        private System.Windows.Forms.TextBox tbWagonPlaces;
+        private System.Windows.Forms.Label lblCaption79;
+        private System.Windows.Forms.TextBox tbWagonPackets;
         private System.Windows.Forms.Label lblTitle81;
         private System.Windows.Forms.Label lblCaption82;
-        private System.Windows.Forms.TextBox tbWagonPlaces;
-        private System.Windows.Forms.Label lblCaption84;
-        private System.Windows.Forms.TextBox tbWagonPackets;
-        private System.Windows.Forms.Label lblTitle86;
-        private System.Windows.Forms.Label lblCaption87;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbCargoDangCls;
-        private System.Windows.Forms.Label lblCaption89;
+        private System.Windows.Forms.Label lblCaption84;
         private System.Windows.Forms.TextBox tbCargoInsurCont;
-        private System.Windows.Forms.Label lblCaption91;
+        private System.Windows.Forms.Label lblCaption86;
         private System.Windows.Forms.TextBox tbCargoCrashCard;
-        private System.Windows.Forms.Label lblCaption93;
+        private System.Windows.Forms.Label lblCaption88;
         private System.Windows.Forms.DateTimePicker dtpCargoInsurDate;
-        private System.Windows.Forms.Label lblCaption95;
+        private System.Windows.Forms.Label lblCaption90;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbCargoInsur;
-        private System.Windows.Forms.Label lblCaption97;
+        private System.Windows.Forms.Label lblCaption92;
         private System.Windows.Forms.TextBox tbCargoInsurName;
-        private System.Windows.Forms.Label lblCaption99;
+        private System.Windows.Forms.Label lblCaption94;
         private System.Windows.Forms.TextBox tbCargoInsurDanger;
         private System.Windows.Forms.CheckBox chkCimRid;
-        private System.Windows.Forms.Label lblTitle102;
-        private System.Windows.Forms.Label lblCaption103;
+        private System.Windows.Forms.Label lblTitle97;
+        private System.Windows.Forms.Label lblCaption98;
         private System.Windows.Forms.DateTimePicker dtpWarrantDate;
-        private System.Windows.Forms.Label lblCaption105;
+        private System.Windows.Forms.Label lblCaption100;
         private System.Windows.Forms.TextBox tbWarrantNum;
-        private System.Windows.Forms.Label lblCaption107;
+        private System.Windows.Forms.Label lblCaption102;
         private System.Windows.Forms.TextBox tbStatement;
-        private System.Windows.Forms.Label lblCaption109;
+        private System.Windows.Forms.Label lblCaption104;
         private System.Windows.Forms.TextBox tbSenderMarks;
-        private System.Windows.Forms.Label lblCaption111;
+        private System.Windows.Forms.Label lblCaption106;
         private System.Windows.Forms.TextBox tbRailwayOptionalNotes;
-        private System.Windows.Forms.Label lblCaption113;
+        private System.Windows.Forms.Label lblCaption108;
         private System.Windows.Forms.TextBox tbCimNotesForReceiver;
-        private System.Windows.Forms.Label lblTitle115;
-        private System.Windows.Forms.Label lblCaption116;
+        private System.Windows.Forms.Label lblTitle110;
+        private System.Windows.Forms.Label lblCaption111;
         private System.Windows.Forms.TextBox tbCargoSigns;
-        private System.Windows.Forms.Label lblCaption118;
+        private System.Windows.Forms.Label lblCaption113;
         private System.Windows.Forms.TextBox tbCargoMarks;
-        private System.Windows.Forms.Label lblCaption120;
+        private System.Windows.Forms.Label lblCaption115;
         private System.Windows.Forms.TextBox tbCargoNumbers;
-        private System.Windows.Forms.Label lblCaption122;
+        private System.Windows.Forms.Label lblCaption117;
         private System.Windows.Forms.TextBox tbCargoInfo;
-        private System.Windows.Forms.Label lblTitle124;
-        private System.Windows.Forms.Label lblCaption125;
+        private System.Windows.Forms.Label lblTitle119;
+        private System.Windows.Forms.Label lblCaption120;
         private System.Windows.Forms.TextBox tbBranch;
-        private System.Windows.Forms.Label lblCaption127;
+        private System.Windows.Forms.Label lblCaption122;
         private System.Windows.Forms.TextBox tbNumberExportImport;
-        private System.Windows.Forms.Label lblCaption129;
+        private System.Windows.Forms.Label lblCaption124;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbLocom;
-        private System.Windows.Forms.Label lblTitle131;
-        private System.Windows.Forms.Label lblCaption132;
+        private System.Windows.Forms.Label lblTitle126;
+        private System.Windows.Forms.Label lblCaption127;
         private System.Windows.Forms.TextBox tbSealStationName;
         private System.Windows.Forms.Button btnSealStationBtn;
-        private System.Windows.Forms.Label lblCaption135;
+        private System.Windows.Forms.Label lblCaption130;
         private System.Windows.Forms.TextBox tbSealStationEsr;
-        private System.Windows.Forms.Label lblCaption137;
+        private System.Windows.Forms.Label lblCaption132;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbSealOwner;
-        private System.Windows.Forms.Label lblCaption139;
+        private System.Windows.Forms.Label lblCaption134;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbSealOwnerInForm;
-        private System.Windows.Forms.Label lblCaption141;
+        private System.Windows.Forms.Label lblCaption136;
         private System.Windows.Forms.TextBox tbSealStationRwsmgsCode;
-        private System.Windows.Forms.Label lblCaption143;
+        private System.Windows.Forms.Label lblCaption138;
         private System.Windows.Forms.TextBox tbSealStationRwsmgsName;
         private System.Windows.Forms.CheckBox chkRepeatSeal;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSeals;
-        private System.Windows.Forms.Label lblTitle147;
-        private System.Windows.Forms.Label lblCaption148;
-        private System.Windows.Forms.TextBox tbCoverNew;
+        private System.Windows.Forms.Label lblTitle142;
+        private System.Windows.Forms.Button btnCoverNew;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSenderdocControl;
-        private System.Windows.Forms.Label lblTitle151;
+        private System.Windows.Forms.Label lblTitle145;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblStampsTable;
-        private System.Windows.Forms.Label lblTitle153;
+        private System.Windows.Forms.Label lblTitle147;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblTransitPayers;
 
         protected override void Dispose(bool disposing)
@@ -218,118 +212,112 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.tbWagonToolsWeight = new System.Windows.Forms.TextBox();
             this.lblCaption40 = new System.Windows.Forms.Label();
             this.tbRollersWeight = new System.Windows.Forms.TextBox();
-            this.lblCaption42 = new System.Windows.Forms.Label();
-            this.tbWagonBulkinessEdit = new System.Windows.Forms.TextBox();
+            this.btnWagonBulkinessEdit = new System.Windows.Forms.Button();
+            this.btnWagonToolsBulkinessEdit = new System.Windows.Forms.Button();
             this.lblCaption44 = new System.Windows.Forms.Label();
-            this.tbWagonToolsBulkinessEdit = new System.Windows.Forms.TextBox();
-            this.lblCaption46 = new System.Windows.Forms.Label();
             this.tbWagonToolsSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblCaption48 = new System.Windows.Forms.Label();
+            this.lblCaption46 = new System.Windows.Forms.Label();
             this.tbWagonSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblTitle50 = new System.Windows.Forms.Label();
-            this.lblCaption51 = new System.Windows.Forms.Label();
+            this.lblTitle48 = new System.Windows.Forms.Label();
+            this.lblCaption49 = new System.Windows.Forms.Label();
             this.cbMethod = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption53 = new System.Windows.Forms.Label();
+            this.lblCaption51 = new System.Windows.Forms.Label();
             this.tbTotalWeight = new System.Windows.Forms.TextBox();
-            this.lblCaption55 = new System.Windows.Forms.Label();
-            this.tbCargoBulkinessEdit = new System.Windows.Forms.TextBox();
-            this.lblCaption57 = new System.Windows.Forms.Label();
+            this.btnCargoBulkinessEdit = new System.Windows.Forms.Button();
+            this.lblCaption54 = new System.Windows.Forms.Label();
             this.tbPlaceWeightNetto = new System.Windows.Forms.TextBox();
-            this.lblCaption59 = new System.Windows.Forms.Label();
+            this.lblCaption56 = new System.Windows.Forms.Label();
             this.tbTotalCntPlaces = new System.Windows.Forms.TextBox();
-            this.lblCaption61 = new System.Windows.Forms.Label();
+            this.lblCaption58 = new System.Windows.Forms.Label();
             this.tbCargoSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblCaption63 = new System.Windows.Forms.Label();
-            this.tbFioCargoSelect = new System.Windows.Forms.TextBox();
-            this.lblCaption65 = new System.Windows.Forms.Label();
-            this.tbFioCargoAdd = new System.Windows.Forms.TextBox();
-            this.lblCaption67 = new System.Windows.Forms.Label();
+            this.btnFioCargoSelect = new System.Windows.Forms.Button();
+            this.btnFioCargoAdd = new System.Windows.Forms.Button();
+            this.lblCaption62 = new System.Windows.Forms.Label();
             this.tbResponsibleLoaderFio = new System.Windows.Forms.TextBox();
-            this.lblCaption69 = new System.Windows.Forms.Label();
+            this.lblCaption64 = new System.Windows.Forms.Label();
             this.tbResponsibleLoaderPosition = new System.Windows.Forms.TextBox();
-            this.lblCaption71 = new System.Windows.Forms.Label();
+            this.lblCaption66 = new System.Windows.Forms.Label();
             this.tbCargoMountChapter = new System.Windows.Forms.TextBox();
-            this.lblCaption73 = new System.Windows.Forms.Label();
+            this.lblCaption68 = new System.Windows.Forms.Label();
             this.tbCargoMountPara = new System.Windows.Forms.TextBox();
-            this.lblCaption75 = new System.Windows.Forms.Label();
+            this.lblCaption70 = new System.Windows.Forms.Label();
             this.tbZvvt = new System.Windows.Forms.TextBox();
-            this.lblCaption77 = new System.Windows.Forms.Label();
+            this.lblCaption72 = new System.Windows.Forms.Label();
             this.tbNoInTag = new System.Windows.Forms.TextBox();
-            this.lblCaption79 = new System.Windows.Forms.Label();
+            this.lblCaption74 = new System.Windows.Forms.Label();
             this.cbLoader = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
+            this.lblTitle76 = new System.Windows.Forms.Label();
+            this.lblCaption77 = new System.Windows.Forms.Label();
+            this.tbWagonPlaces = new System.Windows.Forms.TextBox();
+            this.lblCaption79 = new System.Windows.Forms.Label();
+            this.tbWagonPackets = new System.Windows.Forms.TextBox();
             this.lblTitle81 = new System.Windows.Forms.Label();
             this.lblCaption82 = new System.Windows.Forms.Label();
-            this.tbWagonPlaces = new System.Windows.Forms.TextBox();
-            this.lblCaption84 = new System.Windows.Forms.Label();
-            this.tbWagonPackets = new System.Windows.Forms.TextBox();
-            this.lblTitle86 = new System.Windows.Forms.Label();
-            this.lblCaption87 = new System.Windows.Forms.Label();
             this.cbCargoDangCls = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption89 = new System.Windows.Forms.Label();
+            this.lblCaption84 = new System.Windows.Forms.Label();
             this.tbCargoInsurCont = new System.Windows.Forms.TextBox();
-            this.lblCaption91 = new System.Windows.Forms.Label();
+            this.lblCaption86 = new System.Windows.Forms.Label();
             this.tbCargoCrashCard = new System.Windows.Forms.TextBox();
-            this.lblCaption93 = new System.Windows.Forms.Label();
+            this.lblCaption88 = new System.Windows.Forms.Label();
             this.dtpCargoInsurDate = new System.Windows.Forms.DateTimePicker();
-            this.lblCaption95 = new System.Windows.Forms.Label();
+            this.lblCaption90 = new System.Windows.Forms.Label();
             this.cbCargoInsur = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption97 = new System.Windows.Forms.Label();
+            this.lblCaption92 = new System.Windows.Forms.Label();
             this.tbCargoInsurName = new System.Windows.Forms.TextBox();
-            this.lblCaption99 = new System.Windows.Forms.Label();
+            this.lblCaption94 = new System.Windows.Forms.Label();
             this.tbCargoInsurDanger = new System.Windows.Forms.TextBox();
             this.chkCimRid = new System.Windows.Forms.CheckBox();
-            this.lblTitle102 = new System.Windows.Forms.Label();
-            this.lblCaption103 = new System.Windows.Forms.Label();
+            this.lblTitle97 = new System.Windows.Forms.Label();
+            this.lblCaption98 = new System.Windows.Forms.Label();
             this.dtpWarrantDate = new System.Windows.Forms.DateTimePicker();
-            this.lblCaption105 = new System.Windows.Forms.Label();
+            this.lblCaption100 = new System.Windows.Forms.Label();
             this.tbWarrantNum = new System.Windows.Forms.TextBox();
-            this.lblCaption107 = new System.Windows.Forms.Label();
+            this.lblCaption102 = new System.Windows.Forms.Label();
             this.tbStatement = new System.Windows.Forms.TextBox();
-            this.lblCaption109 = new System.Windows.Forms.Label();
+            this.lblCaption104 = new System.Windows.Forms.Label();
             this.tbSenderMarks = new System.Windows.Forms.TextBox();
-            this.lblCaption111 = new System.Windows.Forms.Label();
+            this.lblCaption106 = new System.Windows.Forms.Label();
             this.tbRailwayOptionalNotes = new System.Windows.Forms.TextBox();
-            this.lblCaption113 = new System.Windows.Forms.Label();
+            this.lblCaption108 = new System.Windows.Forms.Label();
             this.tbCimNotesForReceiver = new System.Windows.Forms.TextBox();
-            this.lblTitle115 = new System.Windows.Forms.Label();
-            this.lblCaption116 = new System.Windows.Forms.Label();
+            this.lblTitle110 = new System.Windows.Forms.Label();
+            this.lblCaption111 = new System.Windows.Forms.Label();
             this.tbCargoSigns = new System.Windows.Forms.TextBox();
-            this.lblCaption118 = new System.Windows.Forms.Label();
+            this.lblCaption113 = new System.Windows.Forms.Label();
             this.tbCargoMarks = new System.Windows.Forms.TextBox();
-            this.lblCaption120 = new System.Windows.Forms.Label();
+            this.lblCaption115 = new System.Windows.Forms.Label();
             this.tbCargoNumbers = new System.Windows.Forms.TextBox();
-            this.lblCaption122 = new System.Windows.Forms.Label();
+            this.lblCaption117 = new System.Windows.Forms.Label();
             this.tbCargoInfo = new System.Windows.Forms.TextBox();
-            this.lblTitle124 = new System.Windows.Forms.Label();
-            this.lblCaption125 = new System.Windows.Forms.Label();
+            this.lblTitle119 = new System.Windows.Forms.Label();
+            this.lblCaption120 = new System.Windows.Forms.Label();
             this.tbBranch = new System.Windows.Forms.TextBox();
-            this.lblCaption127 = new System.Windows.Forms.Label();
+            this.lblCaption122 = new System.Windows.Forms.Label();
             this.tbNumberExportImport = new System.Windows.Forms.TextBox();
-            this.lblCaption129 = new System.Windows.Forms.Label();
+            this.lblCaption124 = new System.Windows.Forms.Label();
             this.cbLocom = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblTitle131 = new System.Windows.Forms.Label();
-            this.lblCaption132 = new System.Windows.Forms.Label();
+            this.lblTitle126 = new System.Windows.Forms.Label();
+            this.lblCaption127 = new System.Windows.Forms.Label();
             this.tbSealStationName = new System.Windows.Forms.TextBox();
             this.btnSealStationBtn = new System.Windows.Forms.Button();
-            this.lblCaption135 = new System.Windows.Forms.Label();
+            this.lblCaption130 = new System.Windows.Forms.Label();
             this.tbSealStationEsr = new System.Windows.Forms.TextBox();
-            this.lblCaption137 = new System.Windows.Forms.Label();
+            this.lblCaption132 = new System.Windows.Forms.Label();
             this.cbSealOwner = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption139 = new System.Windows.Forms.Label();
+            this.lblCaption134 = new System.Windows.Forms.Label();
             this.cbSealOwnerInForm = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption141 = new System.Windows.Forms.Label();
+            this.lblCaption136 = new System.Windows.Forms.Label();
             this.tbSealStationRwsmgsCode = new System.Windows.Forms.TextBox();
-            this.lblCaption143 = new System.Windows.Forms.Label();
+            this.lblCaption138 = new System.Windows.Forms.Label();
             this.tbSealStationRwsmgsName = new System.Windows.Forms.TextBox();
             this.chkRepeatSeal = new System.Windows.Forms.CheckBox();
             this.tblSeals = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle147 = new System.Windows.Forms.Label();
-            this.lblCaption148 = new System.Windows.Forms.Label();
-            this.tbCoverNew = new System.Windows.Forms.TextBox();
+            this.lblTitle142 = new System.Windows.Forms.Label();
+            this.btnCoverNew = new System.Windows.Forms.Button();
             this.tblSenderdocControl = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle151 = new System.Windows.Forms.Label();
+            this.lblTitle145 = new System.Windows.Forms.Label();
             this.tblStampsTable = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle153 = new System.Windows.Forms.Label();
+            this.lblTitle147 = new System.Windows.Forms.Label();
             this.tblTransitPayers = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
             this.SuspendLayout();
             // 
@@ -488,7 +476,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.lblCaption14.Name = "lblCaption14";
             this.lblCaption14.Size = new System.Drawing.Size(195, 16);
             this.lblCaption14.TabIndex = 13;
-            this.lblCaption14.Text = "№ сопроводительного документа";
+            this.lblCaption14.Text = "№ супровідного документа";
             this.lblCaption14.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption14);
             // 
@@ -508,7 +496,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.lblCaption16.Name = "lblCaption16";
             this.lblCaption16.Size = new System.Drawing.Size(195, 16);
             this.lblCaption16.TabIndex = 15;
-            this.lblCaption16.Text = "ЄДРПОУ платника, заполнявшего сопроводительний документ";
+            this.lblCaption16.Text = "ЄДРПОУ платника, що заповнив супровідний документ";
             this.lblCaption16.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption16);
             // 
@@ -528,7 +516,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.lblCaption18.Name = "lblCaption18";
             this.lblCaption18.Size = new System.Drawing.Size(195, 16);
             this.lblCaption18.TabIndex = 17;
-            this.lblCaption18.Text = "Дата сопроводительного документа";
+            this.lblCaption18.Text = "Дата супровідного документа";
             this.lblCaption18.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption18);
             // 
@@ -764,400 +752,408 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.tbRollersWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRollersWeight);
             // 
-            // lblCaption42
+            // btnWagonBulkinessEdit
             // 
-            this.lblCaption42.Location = new System.Drawing.Point(5, 421);
-            this.lblCaption42.Name = "lblCaption42";
-            this.lblCaption42.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption42.TabIndex = 41;
-            this.lblCaption42.Text = "Вагон негабаритність редагування";
-            this.lblCaption42.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption42);
+            this.btnWagonBulkinessEdit.Location = new System.Drawing.Point(205, 418);
+            this.btnWagonBulkinessEdit.Name = "btnWagonBulkinessEdit";
+            this.btnWagonBulkinessEdit.Size = new System.Drawing.Size(220, 22);
+            this.btnWagonBulkinessEdit.TabIndex = 41;
+            this.btnWagonBulkinessEdit.Tag = "ID_WAGON_BULKINESS_EDIT";
+            this.btnWagonBulkinessEdit.Text = "Вагон негабаритність редагування";
+            this.btnWagonBulkinessEdit.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnWagonBulkinessEdit);
             // 
-            // tbWagonBulkinessEdit
+            // btnWagonToolsBulkinessEdit
             // 
-            this.tbWagonBulkinessEdit.Location = new System.Drawing.Point(205, 418);
-            this.tbWagonBulkinessEdit.Name = "tbWagonBulkinessEdit";
-            this.tbWagonBulkinessEdit.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonBulkinessEdit.TabIndex = 42;
-            this.tbWagonBulkinessEdit.Tag = "ID_WAGON_BULKINESS_EDIT";
-            this.tbWagonBulkinessEdit.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonBulkinessEdit);
+            this.btnWagonToolsBulkinessEdit.Location = new System.Drawing.Point(730, 418);
+            this.btnWagonToolsBulkinessEdit.Name = "btnWagonToolsBulkinessEdit";
+            this.btnWagonToolsBulkinessEdit.Size = new System.Drawing.Size(220, 22);
+            this.btnWagonToolsBulkinessEdit.TabIndex = 42;
+            this.btnWagonToolsBulkinessEdit.Tag = "ID_WAGON_TOOLS_BULKINESS_EDIT";
+            this.btnWagonToolsBulkinessEdit.Text = "Вагон обладнання негабаритність редагування";
+            this.btnWagonToolsBulkinessEdit.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnWagonToolsBulkinessEdit);
             // 
             // lblCaption44
             // 
-            this.lblCaption44.Location = new System.Drawing.Point(530, 421);
+            this.lblCaption44.Location = new System.Drawing.Point(5, 445);
             this.lblCaption44.Name = "lblCaption44";
             this.lblCaption44.Size = new System.Drawing.Size(195, 16);
             this.lblCaption44.TabIndex = 43;
-            this.lblCaption44.Text = "Вагон обладнання негабаритність редагування";
+            this.lblCaption44.Text = "Вагон обладнання розмір негабаритність";
             this.lblCaption44.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption44);
-            // 
-            // tbWagonToolsBulkinessEdit
-            // 
-            this.tbWagonToolsBulkinessEdit.Location = new System.Drawing.Point(730, 418);
-            this.tbWagonToolsBulkinessEdit.Name = "tbWagonToolsBulkinessEdit";
-            this.tbWagonToolsBulkinessEdit.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonToolsBulkinessEdit.TabIndex = 44;
-            this.tbWagonToolsBulkinessEdit.Tag = "ID_WAGON_TOOLS_BULKINESS_EDIT";
-            this.tbWagonToolsBulkinessEdit.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonToolsBulkinessEdit);
-            // 
-            // lblCaption46
-            // 
-            this.lblCaption46.Location = new System.Drawing.Point(5, 445);
-            this.lblCaption46.Name = "lblCaption46";
-            this.lblCaption46.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption46.TabIndex = 45;
-            this.lblCaption46.Text = "Вагон обладнання розмір негабаритність";
-            this.lblCaption46.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption46);
             // 
             // tbWagonToolsSizeOverage
             // 
             this.tbWagonToolsSizeOverage.Location = new System.Drawing.Point(205, 442);
             this.tbWagonToolsSizeOverage.Name = "tbWagonToolsSizeOverage";
             this.tbWagonToolsSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonToolsSizeOverage.TabIndex = 46;
+            this.tbWagonToolsSizeOverage.TabIndex = 44;
             this.tbWagonToolsSizeOverage.Tag = "ID_WAGON_TOOLS_SIZE_OVERAGE";
             this.tbWagonToolsSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonToolsSizeOverage);
             // 
-            // lblCaption48
+            // lblCaption46
             // 
-            this.lblCaption48.Location = new System.Drawing.Point(530, 445);
-            this.lblCaption48.Name = "lblCaption48";
-            this.lblCaption48.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption48.TabIndex = 47;
-            this.lblCaption48.Text = "Вагон розмір негабаритність";
-            this.lblCaption48.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption48);
+            this.lblCaption46.Location = new System.Drawing.Point(530, 445);
+            this.lblCaption46.Name = "lblCaption46";
+            this.lblCaption46.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption46.TabIndex = 45;
+            this.lblCaption46.Text = "Вагон розмір негабаритність";
+            this.lblCaption46.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption46);
             // 
             // tbWagonSizeOverage
             // 
             this.tbWagonSizeOverage.Location = new System.Drawing.Point(730, 442);
             this.tbWagonSizeOverage.Name = "tbWagonSizeOverage";
             this.tbWagonSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonSizeOverage.TabIndex = 48;
+            this.tbWagonSizeOverage.TabIndex = 46;
             this.tbWagonSizeOverage.Tag = "ID_WAGON_SIZE_OVERAGE";
             this.tbWagonSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonSizeOverage);
             // 
-            // lblTitle50
+            // lblTitle48
             // 
-            this.lblTitle50.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle50.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle50.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle50.ForeColor = System.Drawing.Color.White;
-            this.lblTitle50.Location = new System.Drawing.Point(0, 472);
-            this.lblTitle50.Name = "lblTitle50";
-            this.lblTitle50.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle50.Text = "Відомості про металобрухт";
-            this.lblTitle50.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle50);
+            this.lblTitle48.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle48.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle48.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle48.ForeColor = System.Drawing.Color.White;
+            this.lblTitle48.Location = new System.Drawing.Point(0, 472);
+            this.lblTitle48.Name = "lblTitle48";
+            this.lblTitle48.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle48.Text = "Відомості про металобрухт";
+            this.lblTitle48.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle48);
             // 
-            // lblCaption51
+            // lblCaption49
             // 
-            this.lblCaption51.Location = new System.Drawing.Point(5, 499);
-            this.lblCaption51.Name = "lblCaption51";
-            this.lblCaption51.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption51.TabIndex = 49;
-            this.lblCaption51.Text = "Method";
-            this.lblCaption51.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption51);
+            this.lblCaption49.Location = new System.Drawing.Point(5, 499);
+            this.lblCaption49.Name = "lblCaption49";
+            this.lblCaption49.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption49.TabIndex = 47;
+            this.lblCaption49.Text = "Method";
+            this.lblCaption49.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption49);
             // 
             // cbMethod
             // 
             this.cbMethod.Location = new System.Drawing.Point(205, 496);
             this.cbMethod.Name = "cbMethod";
             this.cbMethod.Size = new System.Drawing.Size(310, 20);
-            this.cbMethod.TabIndex = 50;
+            this.cbMethod.TabIndex = 48;
             this.cbMethod.Tag = "ID_METHOD";
             this.cbMethod.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbMethod.FormattingEnabled = true;
             this.Controls.Add(this.cbMethod);
             // 
-            // lblCaption53
+            // lblCaption51
             // 
-            this.lblCaption53.Location = new System.Drawing.Point(530, 499);
-            this.lblCaption53.Name = "lblCaption53";
-            this.lblCaption53.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption53.TabIndex = 51;
-            this.lblCaption53.Text = "Разом вага";
-            this.lblCaption53.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption53);
+            this.lblCaption51.Location = new System.Drawing.Point(530, 499);
+            this.lblCaption51.Name = "lblCaption51";
+            this.lblCaption51.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption51.TabIndex = 49;
+            this.lblCaption51.Text = "Разом вага";
+            this.lblCaption51.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption51);
             // 
             // tbTotalWeight
             // 
             this.tbTotalWeight.Location = new System.Drawing.Point(730, 496);
             this.tbTotalWeight.Name = "tbTotalWeight";
             this.tbTotalWeight.Size = new System.Drawing.Size(310, 20);
-            this.tbTotalWeight.TabIndex = 52;
+            this.tbTotalWeight.TabIndex = 50;
             this.tbTotalWeight.Tag = "ID_TOTAL_WEIGHT";
             this.tbTotalWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbTotalWeight);
             // 
-            // lblCaption55
+            // btnCargoBulkinessEdit
             // 
-            this.lblCaption55.Location = new System.Drawing.Point(5, 523);
-            this.lblCaption55.Name = "lblCaption55";
-            this.lblCaption55.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption55.TabIndex = 53;
-            this.lblCaption55.Text = "Вантаж негабаритність редагування";
-            this.lblCaption55.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption55);
+            this.btnCargoBulkinessEdit.Location = new System.Drawing.Point(205, 520);
+            this.btnCargoBulkinessEdit.Name = "btnCargoBulkinessEdit";
+            this.btnCargoBulkinessEdit.Size = new System.Drawing.Size(220, 22);
+            this.btnCargoBulkinessEdit.TabIndex = 51;
+            this.btnCargoBulkinessEdit.Tag = "ID_CARGO_BULKINESS_EDIT";
+            this.btnCargoBulkinessEdit.Text = "Вантаж негабаритність редагування";
+            this.btnCargoBulkinessEdit.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnCargoBulkinessEdit);
             // 
-            // tbCargoBulkinessEdit
+            // lblCaption54
             // 
-            this.tbCargoBulkinessEdit.Location = new System.Drawing.Point(205, 520);
-            this.tbCargoBulkinessEdit.Name = "tbCargoBulkinessEdit";
-            this.tbCargoBulkinessEdit.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoBulkinessEdit.TabIndex = 54;
-            this.tbCargoBulkinessEdit.Tag = "ID_CARGO_BULKINESS_EDIT";
-            this.tbCargoBulkinessEdit.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoBulkinessEdit);
-            // 
-            // lblCaption57
-            // 
-            this.lblCaption57.Location = new System.Drawing.Point(530, 523);
-            this.lblCaption57.Name = "lblCaption57";
-            this.lblCaption57.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption57.TabIndex = 55;
-            this.lblCaption57.Text = "Місце вага нетто";
-            this.lblCaption57.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption57);
+            this.lblCaption54.Location = new System.Drawing.Point(530, 523);
+            this.lblCaption54.Name = "lblCaption54";
+            this.lblCaption54.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption54.TabIndex = 52;
+            this.lblCaption54.Text = "Місце вага нетто";
+            this.lblCaption54.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption54);
             // 
             // tbPlaceWeightNetto
             // 
             this.tbPlaceWeightNetto.Location = new System.Drawing.Point(730, 520);
             this.tbPlaceWeightNetto.Name = "tbPlaceWeightNetto";
             this.tbPlaceWeightNetto.Size = new System.Drawing.Size(310, 20);
-            this.tbPlaceWeightNetto.TabIndex = 56;
+            this.tbPlaceWeightNetto.TabIndex = 53;
             this.tbPlaceWeightNetto.Tag = "ID_PLACE_WEIGHT_NETTO";
             this.tbPlaceWeightNetto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbPlaceWeightNetto);
             // 
-            // lblCaption59
+            // lblCaption56
             // 
-            this.lblCaption59.Location = new System.Drawing.Point(5, 547);
-            this.lblCaption59.Name = "lblCaption59";
-            this.lblCaption59.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption59.TabIndex = 57;
-            this.lblCaption59.Text = "Разом cnt місця";
-            this.lblCaption59.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption59);
+            this.lblCaption56.Location = new System.Drawing.Point(5, 547);
+            this.lblCaption56.Name = "lblCaption56";
+            this.lblCaption56.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption56.TabIndex = 54;
+            this.lblCaption56.Text = "Разом cnt місця";
+            this.lblCaption56.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption56);
             // 
             // tbTotalCntPlaces
             // 
             this.tbTotalCntPlaces.Location = new System.Drawing.Point(205, 544);
             this.tbTotalCntPlaces.Name = "tbTotalCntPlaces";
             this.tbTotalCntPlaces.Size = new System.Drawing.Size(310, 20);
-            this.tbTotalCntPlaces.TabIndex = 58;
+            this.tbTotalCntPlaces.TabIndex = 55;
             this.tbTotalCntPlaces.Tag = "ID_TOTAL_CNT_PLACES";
             this.tbTotalCntPlaces.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbTotalCntPlaces);
             // 
-            // lblCaption61
+            // lblCaption58
             // 
-            this.lblCaption61.Location = new System.Drawing.Point(530, 547);
-            this.lblCaption61.Name = "lblCaption61";
-            this.lblCaption61.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption61.TabIndex = 59;
-            this.lblCaption61.Text = "Негабаритність вантажу";
-            this.lblCaption61.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption61);
+            this.lblCaption58.Location = new System.Drawing.Point(530, 547);
+            this.lblCaption58.Name = "lblCaption58";
+            this.lblCaption58.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption58.TabIndex = 56;
+            this.lblCaption58.Text = "Негабаритність вантажу";
+            this.lblCaption58.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption58);
             // 
             // tbCargoSizeOverage
             // 
             this.tbCargoSizeOverage.Location = new System.Drawing.Point(730, 544);
             this.tbCargoSizeOverage.Name = "tbCargoSizeOverage";
             this.tbCargoSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoSizeOverage.TabIndex = 60;
+            this.tbCargoSizeOverage.TabIndex = 57;
             this.tbCargoSizeOverage.Tag = "ID_CARGO_SIZE_OVERAGE";
             this.tbCargoSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoSizeOverage);
             // 
-            // lblCaption63
+            // btnFioCargoSelect
             // 
-            this.lblCaption63.Location = new System.Drawing.Point(5, 571);
-            this.lblCaption63.Name = "lblCaption63";
-            this.lblCaption63.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption63.TabIndex = 61;
-            this.lblCaption63.Text = "ПІБ вантаж вибрати";
-            this.lblCaption63.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption63);
+            this.btnFioCargoSelect.Location = new System.Drawing.Point(205, 568);
+            this.btnFioCargoSelect.Name = "btnFioCargoSelect";
+            this.btnFioCargoSelect.Size = new System.Drawing.Size(220, 22);
+            this.btnFioCargoSelect.TabIndex = 58;
+            this.btnFioCargoSelect.Tag = "ID_FIO_CARGO_SELECT";
+            this.btnFioCargoSelect.Text = "ПІБ вантаж вибрати";
+            this.btnFioCargoSelect.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnFioCargoSelect);
             // 
-            // tbFioCargoSelect
+            // btnFioCargoAdd
             // 
-            this.tbFioCargoSelect.Location = new System.Drawing.Point(205, 568);
-            this.tbFioCargoSelect.Name = "tbFioCargoSelect";
-            this.tbFioCargoSelect.Size = new System.Drawing.Size(310, 20);
-            this.tbFioCargoSelect.TabIndex = 62;
-            this.tbFioCargoSelect.Tag = "ID_FIO_CARGO_SELECT";
-            this.tbFioCargoSelect.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbFioCargoSelect);
+            this.btnFioCargoAdd.Location = new System.Drawing.Point(730, 568);
+            this.btnFioCargoAdd.Name = "btnFioCargoAdd";
+            this.btnFioCargoAdd.Size = new System.Drawing.Size(220, 22);
+            this.btnFioCargoAdd.TabIndex = 59;
+            this.btnFioCargoAdd.Tag = "ID_FIO_CARGO_ADD";
+            this.btnFioCargoAdd.Text = "ПІБ вантаж додати";
+            this.btnFioCargoAdd.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnFioCargoAdd);
             // 
-            // lblCaption65
+            // lblCaption62
             // 
-            this.lblCaption65.Location = new System.Drawing.Point(530, 571);
-            this.lblCaption65.Name = "lblCaption65";
-            this.lblCaption65.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption65.TabIndex = 63;
-            this.lblCaption65.Text = "ПІБ вантаж додати";
-            this.lblCaption65.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption65);
-            // 
-            // tbFioCargoAdd
-            // 
-            this.tbFioCargoAdd.Location = new System.Drawing.Point(730, 568);
-            this.tbFioCargoAdd.Name = "tbFioCargoAdd";
-            this.tbFioCargoAdd.Size = new System.Drawing.Size(310, 20);
-            this.tbFioCargoAdd.TabIndex = 64;
-            this.tbFioCargoAdd.Tag = "ID_FIO_CARGO_ADD";
-            this.tbFioCargoAdd.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbFioCargoAdd);
-            // 
-            // lblCaption67
-            // 
-            this.lblCaption67.Location = new System.Drawing.Point(5, 595);
-            this.lblCaption67.Name = "lblCaption67";
-            this.lblCaption67.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption67.TabIndex = 65;
-            this.lblCaption67.Text = "Відповідальний навантажувач ПІБ";
-            this.lblCaption67.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption67);
+            this.lblCaption62.Location = new System.Drawing.Point(5, 595);
+            this.lblCaption62.Name = "lblCaption62";
+            this.lblCaption62.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption62.TabIndex = 60;
+            this.lblCaption62.Text = "Відповідальний навантажувач ПІБ";
+            this.lblCaption62.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption62);
             // 
             // tbResponsibleLoaderFio
             // 
             this.tbResponsibleLoaderFio.Location = new System.Drawing.Point(205, 592);
             this.tbResponsibleLoaderFio.Name = "tbResponsibleLoaderFio";
             this.tbResponsibleLoaderFio.Size = new System.Drawing.Size(310, 20);
-            this.tbResponsibleLoaderFio.TabIndex = 66;
+            this.tbResponsibleLoaderFio.TabIndex = 61;
             this.tbResponsibleLoaderFio.Tag = "ID_RESPONSIBLE_LOADER_FIO";
             this.tbResponsibleLoaderFio.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbResponsibleLoaderFio);
             // 
-            // lblCaption69
+            // lblCaption64
             // 
-            this.lblCaption69.Location = new System.Drawing.Point(530, 595);
-            this.lblCaption69.Name = "lblCaption69";
-            this.lblCaption69.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption69.TabIndex = 67;
-            this.lblCaption69.Text = "Відповідальний навантажувач посада";
-            this.lblCaption69.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption69);
+            this.lblCaption64.Location = new System.Drawing.Point(530, 595);
+            this.lblCaption64.Name = "lblCaption64";
+            this.lblCaption64.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption64.TabIndex = 62;
+            this.lblCaption64.Text = "Відповідальний навантажувач посада";
+            this.lblCaption64.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption64);
             // 
             // tbResponsibleLoaderPosition
             // 
             this.tbResponsibleLoaderPosition.Location = new System.Drawing.Point(730, 592);
             this.tbResponsibleLoaderPosition.Name = "tbResponsibleLoaderPosition";
             this.tbResponsibleLoaderPosition.Size = new System.Drawing.Size(310, 20);
-            this.tbResponsibleLoaderPosition.TabIndex = 68;
+            this.tbResponsibleLoaderPosition.TabIndex = 63;
             this.tbResponsibleLoaderPosition.Tag = "ID_RESPONSIBLE_LOADER_POSITION";
             this.tbResponsibleLoaderPosition.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbResponsibleLoaderPosition);
             // 
-            // lblCaption71
+            // lblCaption66
             // 
-            this.lblCaption71.Location = new System.Drawing.Point(5, 619);
-            this.lblCaption71.Name = "lblCaption71";
-            this.lblCaption71.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption71.TabIndex = 69;
-            this.lblCaption71.Text = "Вантаж кріплення розділ";
-            this.lblCaption71.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption71);
+            this.lblCaption66.Location = new System.Drawing.Point(5, 619);
+            this.lblCaption66.Name = "lblCaption66";
+            this.lblCaption66.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption66.TabIndex = 64;
+            this.lblCaption66.Text = "Розділ правил кріплення";
+            this.lblCaption66.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption66);
             // 
             // tbCargoMountChapter
             // 
             this.tbCargoMountChapter.Location = new System.Drawing.Point(205, 616);
             this.tbCargoMountChapter.Name = "tbCargoMountChapter";
             this.tbCargoMountChapter.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMountChapter.TabIndex = 70;
+            this.tbCargoMountChapter.TabIndex = 65;
             this.tbCargoMountChapter.Tag = "ID_CARGO_MOUNT_CHAPTER";
             this.tbCargoMountChapter.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMountChapter);
             // 
-            // lblCaption73
+            // lblCaption68
             // 
-            this.lblCaption73.Location = new System.Drawing.Point(530, 619);
-            this.lblCaption73.Name = "lblCaption73";
-            this.lblCaption73.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption73.TabIndex = 71;
-            this.lblCaption73.Text = "Вантаж кріплення пункт";
-            this.lblCaption73.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption73);
+            this.lblCaption68.Location = new System.Drawing.Point(530, 619);
+            this.lblCaption68.Name = "lblCaption68";
+            this.lblCaption68.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption68.TabIndex = 66;
+            this.lblCaption68.Text = "Пункт правил кріплення";
+            this.lblCaption68.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption68);
             // 
             // tbCargoMountPara
             // 
             this.tbCargoMountPara.Location = new System.Drawing.Point(730, 616);
             this.tbCargoMountPara.Name = "tbCargoMountPara";
             this.tbCargoMountPara.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMountPara.TabIndex = 72;
+            this.tbCargoMountPara.TabIndex = 67;
             this.tbCargoMountPara.Tag = "ID_CARGO_MOUNT_PARA";
             this.tbCargoMountPara.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMountPara);
             // 
-            // lblCaption75
+            // lblCaption70
             // 
-            this.lblCaption75.Location = new System.Drawing.Point(5, 643);
-            this.lblCaption75.Name = "lblCaption75";
-            this.lblCaption75.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption75.TabIndex = 73;
-            this.lblCaption75.Text = "ЗВВТ";
-            this.lblCaption75.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption75);
+            this.lblCaption70.Location = new System.Drawing.Point(5, 643);
+            this.lblCaption70.Name = "lblCaption70";
+            this.lblCaption70.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption70.TabIndex = 68;
+            this.lblCaption70.Text = "ЗВВТ";
+            this.lblCaption70.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption70);
             // 
             // tbZvvt
             // 
             this.tbZvvt.Location = new System.Drawing.Point(205, 640);
             this.tbZvvt.Name = "tbZvvt";
             this.tbZvvt.Size = new System.Drawing.Size(310, 20);
-            this.tbZvvt.TabIndex = 74;
+            this.tbZvvt.TabIndex = 69;
             this.tbZvvt.Tag = "ID_ZVVT";
             this.tbZvvt.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbZvvt);
             // 
-            // lblCaption77
+            // lblCaption72
             // 
-            this.lblCaption77.Location = new System.Drawing.Point(530, 643);
-            this.lblCaption77.Name = "lblCaption77";
-            this.lblCaption77.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption77.TabIndex = 75;
-            this.lblCaption77.Text = "No id in tag";
-            this.lblCaption77.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption77);
+            this.lblCaption72.Location = new System.Drawing.Point(530, 643);
+            this.lblCaption72.Name = "lblCaption72";
+            this.lblCaption72.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption72.TabIndex = 70;
+            this.lblCaption72.Text = "No id in tag";
+            this.lblCaption72.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption72);
             // 
             // tbNoInTag
             // 
             this.tbNoInTag.Location = new System.Drawing.Point(730, 640);
             this.tbNoInTag.Name = "tbNoInTag";
             this.tbNoInTag.Size = new System.Drawing.Size(310, 20);
-            this.tbNoInTag.TabIndex = 76;
+            this.tbNoInTag.TabIndex = 71;
             this.tbNoInTag.Tag = "No ID in Tag";
             this.tbNoInTag.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbNoInTag);
             // 
-            // lblCaption79
+            // lblCaption74
             // 
-            this.lblCaption79.Location = new System.Drawing.Point(5, 667);
-            this.lblCaption79.Name = "lblCaption79";
-            this.lblCaption79.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption79.TabIndex = 77;
-            this.lblCaption79.Text = "Навантажувач";
-            this.lblCaption79.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption79);
+            this.lblCaption74.Location = new System.Drawing.Point(5, 667);
+            this.lblCaption74.Name = "lblCaption74";
+            this.lblCaption74.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption74.TabIndex = 72;
+            this.lblCaption74.Text = "Ким завантажено";
+            this.lblCaption74.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption74);
             // 
             // cbLoader
             // 
             this.cbLoader.Location = new System.Drawing.Point(205, 664);
             this.cbLoader.Name = "cbLoader";
             this.cbLoader.Size = new System.Drawing.Size(310, 20);
-            this.cbLoader.TabIndex = 78;
+            this.cbLoader.TabIndex = 73;
             this.cbLoader.Tag = "ID_LOADER";
             this.cbLoader.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbLoader.FormattingEnabled = true;
             this.Controls.Add(this.cbLoader);
+            // 
+            // lblTitle76
+            // 
+            this.lblTitle76.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle76.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle76.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle76.ForeColor = System.Drawing.Color.White;
+            this.lblTitle76.Location = new System.Drawing.Point(0, 694);
+            this.lblTitle76.Name = "lblTitle76";
+            this.lblTitle76.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle76.Text = "Відомості про вантаж";
+            this.lblTitle76.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle76);
+            // 
+            // lblCaption77
+            // 
+            this.lblCaption77.Location = new System.Drawing.Point(5, 721);
+            this.lblCaption77.Name = "lblCaption77";
+            this.lblCaption77.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption77.TabIndex = 74;
+            this.lblCaption77.Text = "Вагон місця";
+            this.lblCaption77.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption77);
+            // 
+            // tbWagonPlaces
+            // 
+            this.tbWagonPlaces.Location = new System.Drawing.Point(205, 718);
+            this.tbWagonPlaces.Name = "tbWagonPlaces";
+            this.tbWagonPlaces.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonPlaces.TabIndex = 75;
+            this.tbWagonPlaces.Tag = "ID_WAGON_PLACES";
+            this.tbWagonPlaces.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonPlaces);
+            // 
+            // lblCaption79
+            // 
+            this.lblCaption79.Location = new System.Drawing.Point(530, 721);
+            this.lblCaption79.Name = "lblCaption79";
+            this.lblCaption79.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption79.TabIndex = 76;
+            this.lblCaption79.Text = "Вагон packets";
+            this.lblCaption79.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption79);
+            // 
+            // tbWagonPackets
+            // 
+            this.tbWagonPackets.Location = new System.Drawing.Point(730, 718);
+            this.tbWagonPackets.Name = "tbWagonPackets";
+            this.tbWagonPackets.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonPackets.TabIndex = 77;
+            this.tbWagonPackets.Tag = "ID_WAGON_PACKETS";
+            this.tbWagonPackets.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonPackets);
             // 
             // lblTitle81
             // 
@@ -1165,205 +1161,152 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.lblTitle81.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.lblTitle81.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.lblTitle81.ForeColor = System.Drawing.Color.White;
-            this.lblTitle81.Location = new System.Drawing.Point(0, 694);
+            this.lblTitle81.Location = new System.Drawing.Point(0, 748);
             this.lblTitle81.Name = "lblTitle81";
             this.lblTitle81.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle81.Text = "Відомості про вантаж";
+            this.lblTitle81.Text = "Небезпечні вантажі та страхування";
             this.lblTitle81.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.Controls.Add(this.lblTitle81);
             // 
             // lblCaption82
             // 
-            this.lblCaption82.Location = new System.Drawing.Point(5, 721);
+            this.lblCaption82.Location = new System.Drawing.Point(5, 775);
             this.lblCaption82.Name = "lblCaption82";
             this.lblCaption82.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption82.TabIndex = 79;
-            this.lblCaption82.Text = "Вагон місця";
+            this.lblCaption82.TabIndex = 78;
+            this.lblCaption82.Text = "Вантаж dang cls";
             this.lblCaption82.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption82);
-            // 
-            // tbWagonPlaces
-            // 
-            this.tbWagonPlaces.Location = new System.Drawing.Point(205, 718);
-            this.tbWagonPlaces.Name = "tbWagonPlaces";
-            this.tbWagonPlaces.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonPlaces.TabIndex = 80;
-            this.tbWagonPlaces.Tag = "ID_WAGON_PLACES";
-            this.tbWagonPlaces.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonPlaces);
-            // 
-            // lblCaption84
-            // 
-            this.lblCaption84.Location = new System.Drawing.Point(530, 721);
-            this.lblCaption84.Name = "lblCaption84";
-            this.lblCaption84.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption84.TabIndex = 81;
-            this.lblCaption84.Text = "Вагон packets";
-            this.lblCaption84.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption84);
-            // 
-            // tbWagonPackets
-            // 
-            this.tbWagonPackets.Location = new System.Drawing.Point(730, 718);
-            this.tbWagonPackets.Name = "tbWagonPackets";
-            this.tbWagonPackets.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonPackets.TabIndex = 82;
-            this.tbWagonPackets.Tag = "ID_WAGON_PACKETS";
-            this.tbWagonPackets.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonPackets);
-            // 
-            // lblTitle86
-            // 
-            this.lblTitle86.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle86.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle86.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle86.ForeColor = System.Drawing.Color.White;
-            this.lblTitle86.Location = new System.Drawing.Point(0, 748);
-            this.lblTitle86.Name = "lblTitle86";
-            this.lblTitle86.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle86.Text = "Небезпечні вантажі та страхування";
-            this.lblTitle86.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle86);
-            // 
-            // lblCaption87
-            // 
-            this.lblCaption87.Location = new System.Drawing.Point(5, 775);
-            this.lblCaption87.Name = "lblCaption87";
-            this.lblCaption87.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption87.TabIndex = 83;
-            this.lblCaption87.Text = "Вантаж dang cls";
-            this.lblCaption87.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption87);
             // 
             // cbCargoDangCls
             // 
             this.cbCargoDangCls.Location = new System.Drawing.Point(205, 772);
             this.cbCargoDangCls.Name = "cbCargoDangCls";
             this.cbCargoDangCls.Size = new System.Drawing.Size(310, 20);
-            this.cbCargoDangCls.TabIndex = 84;
+            this.cbCargoDangCls.TabIndex = 79;
             this.cbCargoDangCls.Tag = "ID_CARGO_DANG_CLS";
             this.cbCargoDangCls.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbCargoDangCls.FormattingEnabled = true;
             this.Controls.Add(this.cbCargoDangCls);
             // 
-            // lblCaption89
+            // lblCaption84
             // 
-            this.lblCaption89.Location = new System.Drawing.Point(530, 775);
-            this.lblCaption89.Name = "lblCaption89";
-            this.lblCaption89.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption89.TabIndex = 85;
-            this.lblCaption89.Text = "Вантаж страхування контейнер";
-            this.lblCaption89.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption89);
+            this.lblCaption84.Location = new System.Drawing.Point(530, 775);
+            this.lblCaption84.Name = "lblCaption84";
+            this.lblCaption84.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption84.TabIndex = 80;
+            this.lblCaption84.Text = "Договір страхування";
+            this.lblCaption84.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption84);
             // 
             // tbCargoInsurCont
             // 
             this.tbCargoInsurCont.Location = new System.Drawing.Point(730, 772);
             this.tbCargoInsurCont.Name = "tbCargoInsurCont";
             this.tbCargoInsurCont.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInsurCont.TabIndex = 86;
+            this.tbCargoInsurCont.TabIndex = 81;
             this.tbCargoInsurCont.Tag = "ID_CARGO_INSUR_CONT";
             this.tbCargoInsurCont.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoInsurCont);
             // 
-            // lblCaption91
+            // lblCaption86
             // 
-            this.lblCaption91.Location = new System.Drawing.Point(5, 799);
-            this.lblCaption91.Name = "lblCaption91";
-            this.lblCaption91.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption91.TabIndex = 87;
-            this.lblCaption91.Text = "Вантаж аварія картка";
-            this.lblCaption91.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption91);
+            this.lblCaption86.Location = new System.Drawing.Point(5, 799);
+            this.lblCaption86.Name = "lblCaption86";
+            this.lblCaption86.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption86.TabIndex = 82;
+            this.lblCaption86.Text = "Вантаж аварія картка";
+            this.lblCaption86.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption86);
             // 
             // tbCargoCrashCard
             // 
             this.tbCargoCrashCard.Location = new System.Drawing.Point(205, 796);
             this.tbCargoCrashCard.Name = "tbCargoCrashCard";
             this.tbCargoCrashCard.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoCrashCard.TabIndex = 88;
+            this.tbCargoCrashCard.TabIndex = 83;
             this.tbCargoCrashCard.Tag = "ID_CARGO_CRASH_CARD";
             this.tbCargoCrashCard.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoCrashCard);
             // 
-            // lblCaption93
+            // lblCaption88
             // 
-            this.lblCaption93.Location = new System.Drawing.Point(530, 799);
-            this.lblCaption93.Name = "lblCaption93";
-            this.lblCaption93.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption93.TabIndex = 89;
-            this.lblCaption93.Text = "Вантаж страхування дата";
-            this.lblCaption93.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption93);
+            this.lblCaption88.Location = new System.Drawing.Point(530, 799);
+            this.lblCaption88.Name = "lblCaption88";
+            this.lblCaption88.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption88.TabIndex = 84;
+            this.lblCaption88.Text = "Вантаж страхування дата";
+            this.lblCaption88.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption88);
             // 
             // dtpCargoInsurDate
             // 
             this.dtpCargoInsurDate.Location = new System.Drawing.Point(730, 796);
             this.dtpCargoInsurDate.Name = "dtpCargoInsurDate";
             this.dtpCargoInsurDate.Size = new System.Drawing.Size(310, 20);
-            this.dtpCargoInsurDate.TabIndex = 90;
+            this.dtpCargoInsurDate.TabIndex = 85;
             this.dtpCargoInsurDate.Tag = "ID_CARGO_INSUR_DATE";
             this.dtpCargoInsurDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpCargoInsurDate.ShowCheckBox = true;
             this.Controls.Add(this.dtpCargoInsurDate);
             // 
-            // lblCaption95
+            // lblCaption90
             // 
-            this.lblCaption95.Location = new System.Drawing.Point(5, 823);
-            this.lblCaption95.Name = "lblCaption95";
-            this.lblCaption95.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption95.TabIndex = 91;
-            this.lblCaption95.Text = "Вантаж страхування";
-            this.lblCaption95.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption95);
+            this.lblCaption90.Location = new System.Drawing.Point(5, 823);
+            this.lblCaption90.Name = "lblCaption90";
+            this.lblCaption90.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption90.TabIndex = 86;
+            this.lblCaption90.Text = "Вантаж страхування";
+            this.lblCaption90.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption90);
             // 
             // cbCargoInsur
             // 
             this.cbCargoInsur.Location = new System.Drawing.Point(205, 820);
             this.cbCargoInsur.Name = "cbCargoInsur";
             this.cbCargoInsur.Size = new System.Drawing.Size(310, 20);
-            this.cbCargoInsur.TabIndex = 92;
+            this.cbCargoInsur.TabIndex = 87;
             this.cbCargoInsur.Tag = "ID_CARGO_INSUR";
             this.cbCargoInsur.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbCargoInsur.FormattingEnabled = true;
             this.Controls.Add(this.cbCargoInsur);
             // 
-            // lblCaption97
+            // lblCaption92
             // 
-            this.lblCaption97.Location = new System.Drawing.Point(530, 823);
-            this.lblCaption97.Name = "lblCaption97";
-            this.lblCaption97.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption97.TabIndex = 93;
-            this.lblCaption97.Text = "Вантаж страхування найменування";
-            this.lblCaption97.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption97);
+            this.lblCaption92.Location = new System.Drawing.Point(530, 823);
+            this.lblCaption92.Name = "lblCaption92";
+            this.lblCaption92.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption92.TabIndex = 88;
+            this.lblCaption92.Text = "Вантаж страхування найменування";
+            this.lblCaption92.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption92);
             // 
             // tbCargoInsurName
             // 
             this.tbCargoInsurName.Location = new System.Drawing.Point(730, 820);
             this.tbCargoInsurName.Name = "tbCargoInsurName";
             this.tbCargoInsurName.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInsurName.TabIndex = 94;
+            this.tbCargoInsurName.TabIndex = 89;
             this.tbCargoInsurName.Tag = "ID_CARGO_INSUR_NAME";
             this.tbCargoInsurName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoInsurName);
             // 
-            // lblCaption99
+            // lblCaption94
             // 
-            this.lblCaption99.Location = new System.Drawing.Point(5, 847);
-            this.lblCaption99.Name = "lblCaption99";
-            this.lblCaption99.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption99.TabIndex = 95;
-            this.lblCaption99.Text = "Вантаж страхування небезпека";
-            this.lblCaption99.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption99);
+            this.lblCaption94.Location = new System.Drawing.Point(5, 847);
+            this.lblCaption94.Name = "lblCaption94";
+            this.lblCaption94.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption94.TabIndex = 90;
+            this.lblCaption94.Text = "Страхування небезпечного вантажу";
+            this.lblCaption94.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption94);
             // 
             // tbCargoInsurDanger
             // 
             this.tbCargoInsurDanger.Location = new System.Drawing.Point(205, 844);
             this.tbCargoInsurDanger.Name = "tbCargoInsurDanger";
             this.tbCargoInsurDanger.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInsurDanger.TabIndex = 96;
+            this.tbCargoInsurDanger.TabIndex = 91;
             this.tbCargoInsurDanger.Tag = "ID_CARGO_INSUR_DANGER";
             this.tbCargoInsurDanger.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoInsurDanger);
@@ -1373,342 +1316,342 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.chkCimRid.Location = new System.Drawing.Point(730, 844);
             this.chkCimRid.Name = "chkCimRid";
             this.chkCimRid.Size = new System.Drawing.Size(310, 20);
-            this.chkCimRid.TabIndex = 97;
+            this.chkCimRid.TabIndex = 92;
             this.chkCimRid.Tag = "ID_CIM_RID";
             this.chkCimRid.Text = "ЦІМ RID";
             this.chkCimRid.UseVisualStyleBackColor = true;
             this.Controls.Add(this.chkCimRid);
             // 
-            // lblTitle102
+            // lblTitle97
             // 
-            this.lblTitle102.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle102.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle102.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle102.ForeColor = System.Drawing.Color.White;
-            this.lblTitle102.Location = new System.Drawing.Point(0, 874);
-            this.lblTitle102.Name = "lblTitle102";
-            this.lblTitle102.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle102.Text = "Розширені відомості";
-            this.lblTitle102.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle102);
+            this.lblTitle97.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle97.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle97.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle97.ForeColor = System.Drawing.Color.White;
+            this.lblTitle97.Location = new System.Drawing.Point(0, 874);
+            this.lblTitle97.Name = "lblTitle97";
+            this.lblTitle97.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle97.Text = "Розширені відомості";
+            this.lblTitle97.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle97);
             // 
-            // lblCaption103
+            // lblCaption98
             // 
-            this.lblCaption103.Location = new System.Drawing.Point(5, 901);
-            this.lblCaption103.Name = "lblCaption103";
-            this.lblCaption103.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption103.TabIndex = 98;
-            this.lblCaption103.Text = "Доручення дата";
-            this.lblCaption103.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption103);
+            this.lblCaption98.Location = new System.Drawing.Point(5, 901);
+            this.lblCaption98.Name = "lblCaption98";
+            this.lblCaption98.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption98.TabIndex = 93;
+            this.lblCaption98.Text = "Доручення дата";
+            this.lblCaption98.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption98);
             // 
             // dtpWarrantDate
             // 
             this.dtpWarrantDate.Location = new System.Drawing.Point(205, 898);
             this.dtpWarrantDate.Name = "dtpWarrantDate";
             this.dtpWarrantDate.Size = new System.Drawing.Size(310, 20);
-            this.dtpWarrantDate.TabIndex = 99;
+            this.dtpWarrantDate.TabIndex = 94;
             this.dtpWarrantDate.Tag = "ID_WARRANT_DATE";
             this.dtpWarrantDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpWarrantDate.ShowCheckBox = true;
             this.Controls.Add(this.dtpWarrantDate);
             // 
-            // lblCaption105
+            // lblCaption100
             // 
-            this.lblCaption105.Location = new System.Drawing.Point(530, 901);
-            this.lblCaption105.Name = "lblCaption105";
-            this.lblCaption105.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption105.TabIndex = 100;
-            this.lblCaption105.Text = "Доручення номер";
-            this.lblCaption105.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption105);
+            this.lblCaption100.Location = new System.Drawing.Point(530, 901);
+            this.lblCaption100.Name = "lblCaption100";
+            this.lblCaption100.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption100.TabIndex = 95;
+            this.lblCaption100.Text = "Доручення номер";
+            this.lblCaption100.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption100);
             // 
             // tbWarrantNum
             // 
             this.tbWarrantNum.Location = new System.Drawing.Point(730, 898);
             this.tbWarrantNum.Name = "tbWarrantNum";
             this.tbWarrantNum.Size = new System.Drawing.Size(310, 20);
-            this.tbWarrantNum.TabIndex = 101;
+            this.tbWarrantNum.TabIndex = 96;
             this.tbWarrantNum.Tag = "ID_WARRANT_NUM";
             this.tbWarrantNum.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWarrantNum);
             // 
-            // lblCaption107
+            // lblCaption102
             // 
-            this.lblCaption107.Location = new System.Drawing.Point(5, 925);
-            this.lblCaption107.Name = "lblCaption107";
-            this.lblCaption107.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption107.TabIndex = 102;
-            this.lblCaption107.Text = "Заява";
-            this.lblCaption107.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption107);
+            this.lblCaption102.Location = new System.Drawing.Point(5, 925);
+            this.lblCaption102.Name = "lblCaption102";
+            this.lblCaption102.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption102.TabIndex = 97;
+            this.lblCaption102.Text = "Заява";
+            this.lblCaption102.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption102);
             // 
             // tbStatement
             // 
             this.tbStatement.Location = new System.Drawing.Point(205, 922);
             this.tbStatement.Name = "tbStatement";
             this.tbStatement.Size = new System.Drawing.Size(310, 20);
-            this.tbStatement.TabIndex = 103;
+            this.tbStatement.TabIndex = 98;
             this.tbStatement.Tag = "ID_STATEMENT";
             this.tbStatement.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbStatement);
             // 
-            // lblCaption109
+            // lblCaption104
             // 
-            this.lblCaption109.Location = new System.Drawing.Point(530, 925);
-            this.lblCaption109.Name = "lblCaption109";
-            this.lblCaption109.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption109.TabIndex = 104;
-            this.lblCaption109.Text = "Відправник відмітки";
-            this.lblCaption109.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption109);
+            this.lblCaption104.Location = new System.Drawing.Point(530, 925);
+            this.lblCaption104.Name = "lblCaption104";
+            this.lblCaption104.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption104.TabIndex = 99;
+            this.lblCaption104.Text = "Відправник відмітки";
+            this.lblCaption104.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption104);
             // 
             // tbSenderMarks
             // 
             this.tbSenderMarks.Location = new System.Drawing.Point(730, 922);
             this.tbSenderMarks.Name = "tbSenderMarks";
             this.tbSenderMarks.Size = new System.Drawing.Size(310, 20);
-            this.tbSenderMarks.TabIndex = 105;
+            this.tbSenderMarks.TabIndex = 100;
             this.tbSenderMarks.Tag = "ID_SENDER_MARKS";
             this.tbSenderMarks.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSenderMarks);
             // 
-            // lblCaption111
+            // lblCaption106
             // 
-            this.lblCaption111.Location = new System.Drawing.Point(5, 949);
-            this.lblCaption111.Name = "lblCaption111";
-            this.lblCaption111.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption111.TabIndex = 106;
-            this.lblCaption111.Text = "Залізниця додатковий примітки";
-            this.lblCaption111.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption111);
+            this.lblCaption106.Location = new System.Drawing.Point(5, 949);
+            this.lblCaption106.Name = "lblCaption106";
+            this.lblCaption106.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption106.TabIndex = 101;
+            this.lblCaption106.Text = "Залізниця додатковий примітки";
+            this.lblCaption106.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption106);
             // 
             // tbRailwayOptionalNotes
             // 
             this.tbRailwayOptionalNotes.Location = new System.Drawing.Point(205, 946);
             this.tbRailwayOptionalNotes.Name = "tbRailwayOptionalNotes";
             this.tbRailwayOptionalNotes.Size = new System.Drawing.Size(310, 20);
-            this.tbRailwayOptionalNotes.TabIndex = 107;
+            this.tbRailwayOptionalNotes.TabIndex = 102;
             this.tbRailwayOptionalNotes.Tag = "ID_RAILWAY_OPTIONAL_NOTES";
             this.tbRailwayOptionalNotes.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRailwayOptionalNotes);
             // 
-            // lblCaption113
+            // lblCaption108
             // 
-            this.lblCaption113.Location = new System.Drawing.Point(530, 949);
-            this.lblCaption113.Name = "lblCaption113";
-            this.lblCaption113.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption113.TabIndex = 108;
-            this.lblCaption113.Text = "ЦІМ примітки для одержувач";
-            this.lblCaption113.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption113);
+            this.lblCaption108.Location = new System.Drawing.Point(530, 949);
+            this.lblCaption108.Name = "lblCaption108";
+            this.lblCaption108.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption108.TabIndex = 103;
+            this.lblCaption108.Text = "ЦІМ примітки для одержувач";
+            this.lblCaption108.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption108);
             // 
             // tbCimNotesForReceiver
             // 
             this.tbCimNotesForReceiver.Location = new System.Drawing.Point(730, 946);
             this.tbCimNotesForReceiver.Name = "tbCimNotesForReceiver";
             this.tbCimNotesForReceiver.Size = new System.Drawing.Size(310, 20);
-            this.tbCimNotesForReceiver.TabIndex = 109;
+            this.tbCimNotesForReceiver.TabIndex = 104;
             this.tbCimNotesForReceiver.Tag = "ID_CIM_NOTES_FOR_RECEIVER";
             this.tbCimNotesForReceiver.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimNotesForReceiver);
             // 
-            // lblTitle115
+            // lblTitle110
             // 
-            this.lblTitle115.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle115.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle115.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle115.ForeColor = System.Drawing.Color.White;
-            this.lblTitle115.Location = new System.Drawing.Point(0, 976);
-            this.lblTitle115.Name = "lblTitle115";
-            this.lblTitle115.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle115.Text = "Знаки, марки та номери";
-            this.lblTitle115.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle115);
+            this.lblTitle110.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle110.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle110.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle110.ForeColor = System.Drawing.Color.White;
+            this.lblTitle110.Location = new System.Drawing.Point(0, 976);
+            this.lblTitle110.Name = "lblTitle110";
+            this.lblTitle110.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle110.Text = "Знаки, марки та номери";
+            this.lblTitle110.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle110);
             // 
-            // lblCaption116
+            // lblCaption111
             // 
-            this.lblCaption116.Location = new System.Drawing.Point(5, 1003);
-            this.lblCaption116.Name = "lblCaption116";
-            this.lblCaption116.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption116.TabIndex = 110;
-            this.lblCaption116.Text = "Вантаж знаки";
-            this.lblCaption116.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption116);
+            this.lblCaption111.Location = new System.Drawing.Point(5, 1003);
+            this.lblCaption111.Name = "lblCaption111";
+            this.lblCaption111.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption111.TabIndex = 105;
+            this.lblCaption111.Text = "Знаки";
+            this.lblCaption111.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption111);
             // 
             // tbCargoSigns
             // 
             this.tbCargoSigns.Location = new System.Drawing.Point(205, 1000);
             this.tbCargoSigns.Name = "tbCargoSigns";
             this.tbCargoSigns.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoSigns.TabIndex = 111;
+            this.tbCargoSigns.TabIndex = 106;
             this.tbCargoSigns.Tag = "ID_CARGO_SIGNS";
             this.tbCargoSigns.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoSigns);
             // 
-            // lblCaption118
+            // lblCaption113
             // 
-            this.lblCaption118.Location = new System.Drawing.Point(530, 1003);
-            this.lblCaption118.Name = "lblCaption118";
-            this.lblCaption118.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption118.TabIndex = 112;
-            this.lblCaption118.Text = "Вантаж відмітки";
-            this.lblCaption118.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption118);
+            this.lblCaption113.Location = new System.Drawing.Point(530, 1003);
+            this.lblCaption113.Name = "lblCaption113";
+            this.lblCaption113.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption113.TabIndex = 107;
+            this.lblCaption113.Text = "Марки";
+            this.lblCaption113.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption113);
             // 
             // tbCargoMarks
             // 
             this.tbCargoMarks.Location = new System.Drawing.Point(730, 1000);
             this.tbCargoMarks.Name = "tbCargoMarks";
             this.tbCargoMarks.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMarks.TabIndex = 113;
+            this.tbCargoMarks.TabIndex = 108;
             this.tbCargoMarks.Tag = "ID_CARGO_MARKS";
             this.tbCargoMarks.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMarks);
             // 
-            // lblCaption120
+            // lblCaption115
             // 
-            this.lblCaption120.Location = new System.Drawing.Point(5, 1027);
-            this.lblCaption120.Name = "lblCaption120";
-            this.lblCaption120.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption120.TabIndex = 114;
-            this.lblCaption120.Text = "Вантаж номери";
-            this.lblCaption120.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption120);
+            this.lblCaption115.Location = new System.Drawing.Point(5, 1027);
+            this.lblCaption115.Name = "lblCaption115";
+            this.lblCaption115.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption115.TabIndex = 109;
+            this.lblCaption115.Text = "Номери";
+            this.lblCaption115.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption115);
             // 
             // tbCargoNumbers
             // 
             this.tbCargoNumbers.Location = new System.Drawing.Point(205, 1024);
             this.tbCargoNumbers.Name = "tbCargoNumbers";
             this.tbCargoNumbers.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoNumbers.TabIndex = 115;
+            this.tbCargoNumbers.TabIndex = 110;
             this.tbCargoNumbers.Tag = "ID_CARGO_NUMBERS";
             this.tbCargoNumbers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoNumbers);
             // 
-            // lblCaption122
+            // lblCaption117
             // 
-            this.lblCaption122.Location = new System.Drawing.Point(530, 1027);
-            this.lblCaption122.Name = "lblCaption122";
-            this.lblCaption122.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption122.TabIndex = 116;
-            this.lblCaption122.Text = "Вантаж відомості";
-            this.lblCaption122.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption122);
+            this.lblCaption117.Location = new System.Drawing.Point(530, 1027);
+            this.lblCaption117.Name = "lblCaption117";
+            this.lblCaption117.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption117.TabIndex = 111;
+            this.lblCaption117.Text = "Вантаж відомості";
+            this.lblCaption117.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption117);
             // 
             // tbCargoInfo
             // 
             this.tbCargoInfo.Location = new System.Drawing.Point(730, 1024);
             this.tbCargoInfo.Name = "tbCargoInfo";
             this.tbCargoInfo.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInfo.TabIndex = 117;
+            this.tbCargoInfo.TabIndex = 112;
             this.tbCargoInfo.Tag = "ID_CARGO_INFO";
             this.tbCargoInfo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoInfo);
             // 
-            // lblTitle124
+            // lblTitle119
             // 
-            this.lblTitle124.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle124.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle124.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle124.ForeColor = System.Drawing.Color.White;
-            this.lblTitle124.Location = new System.Drawing.Point(0, 1054);
-            this.lblTitle124.Name = "lblTitle124";
-            this.lblTitle124.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle124.Text = "Відмітки відправника";
-            this.lblTitle124.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle124);
+            this.lblTitle119.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle119.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle119.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle119.ForeColor = System.Drawing.Color.White;
+            this.lblTitle119.Location = new System.Drawing.Point(0, 1054);
+            this.lblTitle119.Name = "lblTitle119";
+            this.lblTitle119.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle119.Text = "Відмітки відправника";
+            this.lblTitle119.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle119);
             // 
-            // lblCaption125
+            // lblCaption120
             // 
-            this.lblCaption125.Location = new System.Drawing.Point(5, 1081);
-            this.lblCaption125.Name = "lblCaption125";
-            this.lblCaption125.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption125.TabIndex = 118;
-            this.lblCaption125.Text = "Філія";
-            this.lblCaption125.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption125);
+            this.lblCaption120.Location = new System.Drawing.Point(5, 1081);
+            this.lblCaption120.Name = "lblCaption120";
+            this.lblCaption120.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption120.TabIndex = 113;
+            this.lblCaption120.Text = "Філія";
+            this.lblCaption120.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption120);
             // 
             // tbBranch
             // 
             this.tbBranch.Location = new System.Drawing.Point(205, 1078);
             this.tbBranch.Name = "tbBranch";
             this.tbBranch.Size = new System.Drawing.Size(310, 20);
-            this.tbBranch.TabIndex = 119;
+            this.tbBranch.TabIndex = 114;
             this.tbBranch.Tag = "ID_BRANCH";
             this.tbBranch.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbBranch);
             // 
-            // lblCaption127
+            // lblCaption122
             // 
-            this.lblCaption127.Location = new System.Drawing.Point(530, 1081);
-            this.lblCaption127.Name = "lblCaption127";
-            this.lblCaption127.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption127.TabIndex = 120;
-            this.lblCaption127.Text = "№ договору експортера/імпортера";
-            this.lblCaption127.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption127);
+            this.lblCaption122.Location = new System.Drawing.Point(530, 1081);
+            this.lblCaption122.Name = "lblCaption122";
+            this.lblCaption122.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption122.TabIndex = 115;
+            this.lblCaption122.Text = "№ договору експортера/імпортера";
+            this.lblCaption122.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption122);
             // 
             // tbNumberExportImport
             // 
             this.tbNumberExportImport.Location = new System.Drawing.Point(730, 1078);
             this.tbNumberExportImport.Name = "tbNumberExportImport";
             this.tbNumberExportImport.Size = new System.Drawing.Size(310, 20);
-            this.tbNumberExportImport.TabIndex = 121;
+            this.tbNumberExportImport.TabIndex = 116;
             this.tbNumberExportImport.Tag = "ID_NUMBER_EXPORT_IMPORT";
             this.tbNumberExportImport.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbNumberExportImport);
             // 
-            // lblCaption129
+            // lblCaption124
             // 
-            this.lblCaption129.Location = new System.Drawing.Point(5, 1105);
-            this.lblCaption129.Name = "lblCaption129";
-            this.lblCaption129.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption129.TabIndex = 122;
-            this.lblCaption129.Text = "Локомотив";
-            this.lblCaption129.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption129);
+            this.lblCaption124.Location = new System.Drawing.Point(5, 1105);
+            this.lblCaption124.Name = "lblCaption124";
+            this.lblCaption124.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption124.TabIndex = 117;
+            this.lblCaption124.Text = "Локомотив";
+            this.lblCaption124.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption124);
             // 
             // cbLocom
             // 
             this.cbLocom.Location = new System.Drawing.Point(205, 1102);
             this.cbLocom.Name = "cbLocom";
             this.cbLocom.Size = new System.Drawing.Size(310, 20);
-            this.cbLocom.TabIndex = 123;
+            this.cbLocom.TabIndex = 118;
             this.cbLocom.Tag = "ID_LOCOM";
             this.cbLocom.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbLocom.FormattingEnabled = true;
             this.Controls.Add(this.cbLocom);
             // 
-            // lblTitle131
+            // lblTitle126
             // 
-            this.lblTitle131.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle131.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle131.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle131.ForeColor = System.Drawing.Color.White;
-            this.lblTitle131.Location = new System.Drawing.Point(0, 1132);
-            this.lblTitle131.Name = "lblTitle131";
-            this.lblTitle131.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle131.Text = "Запірно-пломбувальні пристрої";
-            this.lblTitle131.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle131);
+            this.lblTitle126.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle126.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle126.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle126.ForeColor = System.Drawing.Color.White;
+            this.lblTitle126.Location = new System.Drawing.Point(0, 1132);
+            this.lblTitle126.Name = "lblTitle126";
+            this.lblTitle126.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle126.Text = "Запірно-пломбувальні пристрої";
+            this.lblTitle126.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle126);
             // 
-            // lblCaption132
+            // lblCaption127
             // 
-            this.lblCaption132.Location = new System.Drawing.Point(5, 1159);
-            this.lblCaption132.Name = "lblCaption132";
-            this.lblCaption132.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption132.TabIndex = 124;
-            this.lblCaption132.Text = "Контрола імені станції інформації ЗПП";
-            this.lblCaption132.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption132);
+            this.lblCaption127.Location = new System.Drawing.Point(5, 1159);
+            this.lblCaption127.Name = "lblCaption127";
+            this.lblCaption127.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption127.TabIndex = 119;
+            this.lblCaption127.Text = "Станція накладення ЗПП";
+            this.lblCaption127.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption127);
             // 
             // tbSealStationName
             // 
             this.tbSealStationName.Location = new System.Drawing.Point(205, 1156);
             this.tbSealStationName.Name = "tbSealStationName";
             this.tbSealStationName.Size = new System.Drawing.Size(280, 20);
-            this.tbSealStationName.TabIndex = 125;
+            this.tbSealStationName.TabIndex = 120;
             this.tbSealStationName.Tag = "ID_SEAL_STATION_NAME";
             this.tbSealStationName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationName);
@@ -1718,110 +1661,110 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.btnSealStationBtn.Location = new System.Drawing.Point(488, 1156);
             this.btnSealStationBtn.Name = "btnSealStationBtn";
             this.btnSealStationBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnSealStationBtn.TabIndex = 126;
+            this.btnSealStationBtn.TabIndex = 121;
             this.btnSealStationBtn.Tag = "ID_SEAL_STATION_BTN";
             this.btnSealStationBtn.Text = "...";
             this.btnSealStationBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnSealStationBtn);
             // 
-            // lblCaption135
+            // lblCaption130
             // 
-            this.lblCaption135.Location = new System.Drawing.Point(530, 1159);
-            this.lblCaption135.Name = "lblCaption135";
-            this.lblCaption135.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption135.TabIndex = 127;
-            this.lblCaption135.Text = "Контрола ЄСР станція інформації ЗПП";
-            this.lblCaption135.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption135);
+            this.lblCaption130.Location = new System.Drawing.Point(530, 1159);
+            this.lblCaption130.Name = "lblCaption130";
+            this.lblCaption130.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption130.TabIndex = 122;
+            this.lblCaption130.Text = "ЄСР станції накладення ЗПП";
+            this.lblCaption130.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption130);
             // 
             // tbSealStationEsr
             // 
             this.tbSealStationEsr.Location = new System.Drawing.Point(730, 1156);
             this.tbSealStationEsr.Name = "tbSealStationEsr";
             this.tbSealStationEsr.Size = new System.Drawing.Size(310, 20);
-            this.tbSealStationEsr.TabIndex = 128;
+            this.tbSealStationEsr.TabIndex = 123;
             this.tbSealStationEsr.Tag = "ID_SEAL_STATION_ESR";
             this.tbSealStationEsr.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationEsr);
             // 
-            // lblCaption137
+            // lblCaption132
             // 
-            this.lblCaption137.Location = new System.Drawing.Point(5, 1183);
-            this.lblCaption137.Name = "lblCaption137";
-            this.lblCaption137.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption137.TabIndex = 129;
-            this.lblCaption137.Text = "Власник ЗПП";
-            this.lblCaption137.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption137);
+            this.lblCaption132.Location = new System.Drawing.Point(5, 1183);
+            this.lblCaption132.Name = "lblCaption132";
+            this.lblCaption132.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption132.TabIndex = 124;
+            this.lblCaption132.Text = "Власник ЗПП";
+            this.lblCaption132.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption132);
             // 
             // cbSealOwner
             // 
             this.cbSealOwner.Location = new System.Drawing.Point(205, 1180);
             this.cbSealOwner.Name = "cbSealOwner";
             this.cbSealOwner.Size = new System.Drawing.Size(310, 20);
-            this.cbSealOwner.TabIndex = 130;
+            this.cbSealOwner.TabIndex = 125;
             this.cbSealOwner.Tag = "ID_SEAL_OWNER";
             this.cbSealOwner.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbSealOwner.FormattingEnabled = true;
             this.Controls.Add(this.cbSealOwner);
             // 
-            // lblCaption139
+            // lblCaption134
             // 
-            this.lblCaption139.Location = new System.Drawing.Point(530, 1183);
-            this.lblCaption139.Name = "lblCaption139";
-            this.lblCaption139.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption139.TabIndex = 131;
-            this.lblCaption139.Text = "Ссилка на настоящую пломбу для форм загальний інформації";
-            this.lblCaption139.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption139);
+            this.lblCaption134.Location = new System.Drawing.Point(530, 1183);
+            this.lblCaption134.Name = "lblCaption134";
+            this.lblCaption134.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption134.TabIndex = 126;
+            this.lblCaption134.Text = "Власник ЗПП у формі";
+            this.lblCaption134.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption134);
             // 
             // cbSealOwnerInForm
             // 
             this.cbSealOwnerInForm.Location = new System.Drawing.Point(730, 1180);
             this.cbSealOwnerInForm.Name = "cbSealOwnerInForm";
             this.cbSealOwnerInForm.Size = new System.Drawing.Size(310, 20);
-            this.cbSealOwnerInForm.TabIndex = 132;
+            this.cbSealOwnerInForm.TabIndex = 127;
             this.cbSealOwnerInForm.Tag = "ID_SEAL_OWNER_IN_FORM";
             this.cbSealOwnerInForm.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbSealOwnerInForm.FormattingEnabled = true;
             this.Controls.Add(this.cbSealOwnerInForm);
             // 
-            // lblCaption141
+            // lblCaption136
             // 
-            this.lblCaption141.Location = new System.Drawing.Point(5, 1207);
-            this.lblCaption141.Name = "lblCaption141";
-            this.lblCaption141.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption141.TabIndex = 133;
-            this.lblCaption141.Text = "Контрола код станції си СНД інформації ЗПП";
-            this.lblCaption141.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption141);
+            this.lblCaption136.Location = new System.Drawing.Point(5, 1207);
+            this.lblCaption136.Name = "lblCaption136";
+            this.lblCaption136.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption136.TabIndex = 128;
+            this.lblCaption136.Text = "Код залізниці станції ЗПП";
+            this.lblCaption136.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption136);
             // 
             // tbSealStationRwsmgsCode
             // 
             this.tbSealStationRwsmgsCode.Location = new System.Drawing.Point(205, 1204);
             this.tbSealStationRwsmgsCode.Name = "tbSealStationRwsmgsCode";
             this.tbSealStationRwsmgsCode.Size = new System.Drawing.Size(310, 20);
-            this.tbSealStationRwsmgsCode.TabIndex = 134;
+            this.tbSealStationRwsmgsCode.TabIndex = 129;
             this.tbSealStationRwsmgsCode.Tag = "ID_SEAL_STATION_RWSMGS_CODE";
             this.tbSealStationRwsmgsCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationRwsmgsCode);
             // 
-            // lblCaption143
+            // lblCaption138
             // 
-            this.lblCaption143.Location = new System.Drawing.Point(530, 1207);
-            this.lblCaption143.Name = "lblCaption143";
-            this.lblCaption143.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption143.TabIndex = 135;
-            this.lblCaption143.Text = "Контрола найменування станції си СНД інформації ЗПП";
-            this.lblCaption143.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption143);
+            this.lblCaption138.Location = new System.Drawing.Point(530, 1207);
+            this.lblCaption138.Name = "lblCaption138";
+            this.lblCaption138.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption138.TabIndex = 130;
+            this.lblCaption138.Text = "Залізниця станції ЗПП";
+            this.lblCaption138.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption138);
             // 
             // tbSealStationRwsmgsName
             // 
             this.tbSealStationRwsmgsName.Location = new System.Drawing.Point(730, 1204);
             this.tbSealStationRwsmgsName.Name = "tbSealStationRwsmgsName";
             this.tbSealStationRwsmgsName.Size = new System.Drawing.Size(310, 20);
-            this.tbSealStationRwsmgsName.TabIndex = 136;
+            this.tbSealStationRwsmgsName.TabIndex = 131;
             this.tbSealStationRwsmgsName.Tag = "ID_SEAL_STATION_RWSMGS_NAME";
             this.tbSealStationRwsmgsName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationRwsmgsName);
@@ -1831,9 +1774,9 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.chkRepeatSeal.Location = new System.Drawing.Point(205, 1228);
             this.chkRepeatSeal.Name = "chkRepeatSeal";
             this.chkRepeatSeal.Size = new System.Drawing.Size(310, 20);
-            this.chkRepeatSeal.TabIndex = 137;
+            this.chkRepeatSeal.TabIndex = 132;
             this.chkRepeatSeal.Tag = "ID_REPEAT_SEAL";
-            this.chkRepeatSeal.Text = "Контрола повторно наложенной пломби";
+            this.chkRepeatSeal.Text = "Повторно накладена пломба";
             this.chkRepeatSeal.UseVisualStyleBackColor = true;
             this.Controls.Add(this.chkRepeatSeal);
             // 
@@ -1842,10 +1785,67 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.tblSeals.Location = new System.Drawing.Point(5, 1252);
             this.tblSeals.Name = "tblSeals";
             this.tblSeals.Size = new System.Drawing.Size(1040, 110);
-            this.tblSeals.TabIndex = 138;
+            this.tblSeals.TabIndex = 133;
             this.tblSeals.Tag = "ID_SEALS";
             this.tblSeals.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblSeals);
+            // 
+            // lblTitle142
+            // 
+            this.lblTitle142.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle142.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle142.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle142.ForeColor = System.Drawing.Color.White;
+            this.lblTitle142.Location = new System.Drawing.Point(0, 1374);
+            this.lblTitle142.Name = "lblTitle142";
+            this.lblTitle142.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle142.Text = "Супровідні документи";
+            this.lblTitle142.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle142);
+            // 
+            // btnCoverNew
+            // 
+            this.btnCoverNew.Location = new System.Drawing.Point(205, 1398);
+            this.btnCoverNew.Name = "btnCoverNew";
+            this.btnCoverNew.Size = new System.Drawing.Size(220, 22);
+            this.btnCoverNew.TabIndex = 134;
+            this.btnCoverNew.Tag = "ID_COVER_NEW";
+            this.btnCoverNew.Text = "Супровідний документ новий";
+            this.btnCoverNew.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnCoverNew);
+            // 
+            // tblSenderdocControl
+            // 
+            this.tblSenderdocControl.Location = new System.Drawing.Point(5, 1422);
+            this.tblSenderdocControl.Name = "tblSenderdocControl";
+            this.tblSenderdocControl.Size = new System.Drawing.Size(1040, 110);
+            this.tblSenderdocControl.TabIndex = 135;
+            this.tblSenderdocControl.Tag = "ID_SENDERDOC_CONTROL";
+            this.tblSenderdocControl.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tblSenderdocControl);
+            // 
+            // lblTitle145
+            // 
+            this.lblTitle145.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle145.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle145.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle145.ForeColor = System.Drawing.Color.White;
+            this.lblTitle145.Location = new System.Drawing.Point(0, 1544);
+            this.lblTitle145.Name = "lblTitle145";
+            this.lblTitle145.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle145.Text = "Штемпелі";
+            this.lblTitle145.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle145);
+            // 
+            // tblStampsTable
+            // 
+            this.tblStampsTable.Location = new System.Drawing.Point(5, 1568);
+            this.tblStampsTable.Name = "tblStampsTable";
+            this.tblStampsTable.Size = new System.Drawing.Size(1040, 110);
+            this.tblStampsTable.TabIndex = 136;
+            this.tblStampsTable.Tag = "ID_STAMPS_TABLE";
+            this.tblStampsTable.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tblStampsTable);
             // 
             // lblTitle147
             // 
@@ -1853,85 +1853,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.lblTitle147.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.lblTitle147.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.lblTitle147.ForeColor = System.Drawing.Color.White;
-            this.lblTitle147.Location = new System.Drawing.Point(0, 1374);
+            this.lblTitle147.Location = new System.Drawing.Point(0, 1690);
             this.lblTitle147.Name = "lblTitle147";
             this.lblTitle147.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle147.Text = "Супровідні документи";
+            this.lblTitle147.Text = "Платники за транзит";
             this.lblTitle147.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.Controls.Add(this.lblTitle147);
-            // 
-            // lblCaption148
-            // 
-            this.lblCaption148.Location = new System.Drawing.Point(5, 1401);
-            this.lblCaption148.Name = "lblCaption148";
-            this.lblCaption148.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption148.TabIndex = 139;
-            this.lblCaption148.Text = "Супровідний документ новий";
-            this.lblCaption148.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption148);
-            // 
-            // tbCoverNew
-            // 
-            this.tbCoverNew.Location = new System.Drawing.Point(205, 1398);
-            this.tbCoverNew.Name = "tbCoverNew";
-            this.tbCoverNew.Size = new System.Drawing.Size(310, 20);
-            this.tbCoverNew.TabIndex = 140;
-            this.tbCoverNew.Tag = "ID_COVER_NEW";
-            this.tbCoverNew.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCoverNew);
-            // 
-            // tblSenderdocControl
-            // 
-            this.tblSenderdocControl.Location = new System.Drawing.Point(5, 1422);
-            this.tblSenderdocControl.Name = "tblSenderdocControl";
-            this.tblSenderdocControl.Size = new System.Drawing.Size(1040, 110);
-            this.tblSenderdocControl.TabIndex = 141;
-            this.tblSenderdocControl.Tag = "ID_SENDERDOC_CONTROL";
-            this.tblSenderdocControl.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tblSenderdocControl);
-            // 
-            // lblTitle151
-            // 
-            this.lblTitle151.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle151.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle151.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle151.ForeColor = System.Drawing.Color.White;
-            this.lblTitle151.Location = new System.Drawing.Point(0, 1544);
-            this.lblTitle151.Name = "lblTitle151";
-            this.lblTitle151.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle151.Text = "Штемпелі";
-            this.lblTitle151.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle151);
-            // 
-            // tblStampsTable
-            // 
-            this.tblStampsTable.Location = new System.Drawing.Point(5, 1568);
-            this.tblStampsTable.Name = "tblStampsTable";
-            this.tblStampsTable.Size = new System.Drawing.Size(1040, 110);
-            this.tblStampsTable.TabIndex = 142;
-            this.tblStampsTable.Tag = "ID_STAMPS_TABLE";
-            this.tblStampsTable.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tblStampsTable);
-            // 
-            // lblTitle153
-            // 
-            this.lblTitle153.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle153.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle153.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle153.ForeColor = System.Drawing.Color.White;
-            this.lblTitle153.Location = new System.Drawing.Point(0, 1690);
-            this.lblTitle153.Name = "lblTitle153";
-            this.lblTitle153.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle153.Text = "Платники за транзит";
-            this.lblTitle153.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle153);
             // 
             // tblTransitPayers
             // 
             this.tblTransitPayers.Location = new System.Drawing.Point(5, 1714);
             this.tblTransitPayers.Name = "tblTransitPayers";
             this.tblTransitPayers.Size = new System.Drawing.Size(1040, 110);
-            this.tblTransitPayers.TabIndex = 143;
+            this.tblTransitPayers.TabIndex = 137;
             this.tblTransitPayers.Tag = "ID_TRANSIT_PAYERS";
             this.tblTransitPayers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblTransitPayers);

@@ -532,7 +532,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.Controls
             this.lblCaption32.Name = "lblCaption32";
             this.lblCaption32.Size = new System.Drawing.Size(195, 16);
             this.lblCaption32.TabIndex = 32;
-            this.lblCaption32.Text = "Officer посада";
+            this.lblCaption32.Text = "Посада відповідальної особи";
             this.lblCaption32.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption32);
             // 
@@ -714,7 +714,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.Controls
             this.lblCaption50.Name = "lblCaption50";
             this.lblCaption50.Size = new System.Drawing.Size(195, 16);
             this.lblCaption50.TabIndex = 50;
-            this.lblCaption50.Text = "Навантажувач";
+            this.lblCaption50.Text = "Ким завантажено";
             this.lblCaption50.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption50);
             // 
@@ -736,7 +736,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.Controls
             this.lblCaption52.Name = "lblCaption52";
             this.lblCaption52.Size = new System.Drawing.Size(195, 16);
             this.lblCaption52.TabIndex = 52;
-            this.lblCaption52.Text = "Вантаж кріплення розділ";
+            this.lblCaption52.Text = "Розділ правил кріплення";
             this.lblCaption52.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption52);
             // 
@@ -778,7 +778,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.Controls
             this.lblCaption56.Name = "lblCaption56";
             this.lblCaption56.Size = new System.Drawing.Size(195, 16);
             this.lblCaption56.TabIndex = 56;
-            this.lblCaption56.Text = "Вантаж кріплення пункт";
+            this.lblCaption56.Text = "Пункт правил кріплення";
             this.lblCaption56.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption56);
             // 

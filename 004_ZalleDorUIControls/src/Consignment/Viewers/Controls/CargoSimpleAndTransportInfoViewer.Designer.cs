@@ -130,7 +130,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.Controls
             this.lblCaption1.Name = "lblCaption1";
             this.lblCaption1.Size = new System.Drawing.Size(195, 16);
             this.lblCaption1.TabIndex = 1;
-            this.lblCaption1.Text = "Officer посада";
+            this.lblCaption1.Text = "Посада відповідальної особи";
             this.lblCaption1.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption1);
             // 
@@ -150,7 +150,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.Controls
             this.lblCaption3.Name = "lblCaption3";
             this.lblCaption3.Size = new System.Drawing.Size(195, 16);
             this.lblCaption3.TabIndex = 3;
-            this.lblCaption3.Text = "Навантажувач";
+            this.lblCaption3.Text = "Ким завантажено";
             this.lblCaption3.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption3);
             // 
@@ -172,7 +172,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.Controls
             this.lblCaption5.Name = "lblCaption5";
             this.lblCaption5.Size = new System.Drawing.Size(195, 16);
             this.lblCaption5.TabIndex = 5;
-            this.lblCaption5.Text = "Вантаж кріплення розділ";
+            this.lblCaption5.Text = "Розділ правил кріплення";
             this.lblCaption5.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption5);
             // 
@@ -234,7 +234,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.Controls
             this.lblCaption11.Name = "lblCaption11";
             this.lblCaption11.Size = new System.Drawing.Size(195, 16);
             this.lblCaption11.TabIndex = 11;
-            this.lblCaption11.Text = "Вантаж кріплення пункт";
+            this.lblCaption11.Text = "Пункт правил кріплення";
             this.lblCaption11.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption11);
             // 

@@ -224,7 +224,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.Controls
             this.lblCaption15.Name = "lblCaption15";
             this.lblCaption15.Size = new System.Drawing.Size(195, 16);
             this.lblCaption15.TabIndex = 15;
-            this.lblCaption15.Text = "Паспорт номер";
+            this.lblCaption15.Text = "Номер паспорта";
             this.lblCaption15.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption15);
             // 

@@ -52,41 +52,38 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbMethod;
         private System.Windows.Forms.Label lblCaption47;
         private System.Windows.Forms.TextBox tbWagonSendWeight;
-        private System.Windows.Forms.Label lblCaption49;
-        private System.Windows.Forms.TextBox tbCargoBulkinessEdit;
-        private System.Windows.Forms.Label lblCaption51;
+        private System.Windows.Forms.Button btnCargoBulkinessEdit;
+        private System.Windows.Forms.Label lblCaption50;
         private System.Windows.Forms.TextBox tbPlaceWeightNetto;
-        private System.Windows.Forms.Label lblCaption53;
+        private System.Windows.Forms.Label lblCaption52;
         private System.Windows.Forms.TextBox tbPlaceWeightBrutto;
-        private System.Windows.Forms.Label lblCaption55;
+        private System.Windows.Forms.Label lblCaption54;
         private System.Windows.Forms.TextBox tbCargoSizeOverage;
-        private System.Windows.Forms.Label lblCaption57;
-        private System.Windows.Forms.TextBox tbFioCargoSelect;
-        private System.Windows.Forms.Label lblCaption59;
-        private System.Windows.Forms.TextBox tbFioCargoAdd;
-        private System.Windows.Forms.Label lblCaption61;
+        private System.Windows.Forms.Button btnFioCargoSelect;
+        private System.Windows.Forms.Button btnFioCargoAdd;
+        private System.Windows.Forms.Label lblCaption58;
         private System.Windows.Forms.TextBox tbResponsibleLoaderFio;
-        private System.Windows.Forms.Label lblCaption63;
+        private System.Windows.Forms.Label lblCaption60;
         private System.Windows.Forms.TextBox tbResponsibleLoaderPosition;
-        private System.Windows.Forms.Label lblCaption65;
+        private System.Windows.Forms.Label lblCaption62;
         private System.Windows.Forms.TextBox tbCargoMountChapter;
-        private System.Windows.Forms.Label lblCaption67;
+        private System.Windows.Forms.Label lblCaption64;
         private System.Windows.Forms.TextBox tbCargoMountPara;
-        private System.Windows.Forms.Label lblCaption69;
+        private System.Windows.Forms.Label lblCaption66;
         private System.Windows.Forms.TextBox tbZvvt;
-        private System.Windows.Forms.Label lblCaption71;
+        private System.Windows.Forms.Label lblCaption68;
         private System.Windows.Forms.TextBox tbNoInTag;
-        private System.Windows.Forms.Label lblCaption73;
+        private System.Windows.Forms.Label lblCaption70;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbLoader;
-        private System.Windows.Forms.Label lblTitle75;
-        private System.Windows.Forms.Label lblCaption76;
+        private System.Windows.Forms.Label lblTitle72;
+        private System.Windows.Forms.Label lblCaption73;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbTypeRoute;
-        private System.Windows.Forms.Label lblCaption78;
+        private System.Windows.Forms.Label lblCaption75;
         private System.Windows.Forms.TextBox tbRouteNum;
-        private System.Windows.Forms.Label lblCaption80;
+        private System.Windows.Forms.Label lblCaption77;
         private System.Windows.Forms.TextBox tbStationBranchingCode;
         private System.Windows.Forms.Button btnStationBranchingBtn;
-        private System.Windows.Forms.Label lblCaption83;
+        private System.Windows.Forms.Label lblCaption80;
         private System.Windows.Forms.TextBox tbStationBranchingName;
 
         protected override void Dispose(bool disposing)
@@ -155,41 +152,38 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.cbMethod = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.lblCaption47 = new System.Windows.Forms.Label();
             this.tbWagonSendWeight = new System.Windows.Forms.TextBox();
-            this.lblCaption49 = new System.Windows.Forms.Label();
-            this.tbCargoBulkinessEdit = new System.Windows.Forms.TextBox();
-            this.lblCaption51 = new System.Windows.Forms.Label();
+            this.btnCargoBulkinessEdit = new System.Windows.Forms.Button();
+            this.lblCaption50 = new System.Windows.Forms.Label();
             this.tbPlaceWeightNetto = new System.Windows.Forms.TextBox();
-            this.lblCaption53 = new System.Windows.Forms.Label();
+            this.lblCaption52 = new System.Windows.Forms.Label();
             this.tbPlaceWeightBrutto = new System.Windows.Forms.TextBox();
-            this.lblCaption55 = new System.Windows.Forms.Label();
+            this.lblCaption54 = new System.Windows.Forms.Label();
             this.tbCargoSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblCaption57 = new System.Windows.Forms.Label();
-            this.tbFioCargoSelect = new System.Windows.Forms.TextBox();
-            this.lblCaption59 = new System.Windows.Forms.Label();
-            this.tbFioCargoAdd = new System.Windows.Forms.TextBox();
-            this.lblCaption61 = new System.Windows.Forms.Label();
+            this.btnFioCargoSelect = new System.Windows.Forms.Button();
+            this.btnFioCargoAdd = new System.Windows.Forms.Button();
+            this.lblCaption58 = new System.Windows.Forms.Label();
             this.tbResponsibleLoaderFio = new System.Windows.Forms.TextBox();
-            this.lblCaption63 = new System.Windows.Forms.Label();
+            this.lblCaption60 = new System.Windows.Forms.Label();
             this.tbResponsibleLoaderPosition = new System.Windows.Forms.TextBox();
-            this.lblCaption65 = new System.Windows.Forms.Label();
+            this.lblCaption62 = new System.Windows.Forms.Label();
             this.tbCargoMountChapter = new System.Windows.Forms.TextBox();
-            this.lblCaption67 = new System.Windows.Forms.Label();
+            this.lblCaption64 = new System.Windows.Forms.Label();
             this.tbCargoMountPara = new System.Windows.Forms.TextBox();
-            this.lblCaption69 = new System.Windows.Forms.Label();
+            this.lblCaption66 = new System.Windows.Forms.Label();
             this.tbZvvt = new System.Windows.Forms.TextBox();
-            this.lblCaption71 = new System.Windows.Forms.Label();
+            this.lblCaption68 = new System.Windows.Forms.Label();
             this.tbNoInTag = new System.Windows.Forms.TextBox();
-            this.lblCaption73 = new System.Windows.Forms.Label();
+            this.lblCaption70 = new System.Windows.Forms.Label();
             this.cbLoader = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblTitle75 = new System.Windows.Forms.Label();
-            this.lblCaption76 = new System.Windows.Forms.Label();
+            this.lblTitle72 = new System.Windows.Forms.Label();
+            this.lblCaption73 = new System.Windows.Forms.Label();
             this.cbTypeRoute = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption78 = new System.Windows.Forms.Label();
+            this.lblCaption75 = new System.Windows.Forms.Label();
             this.tbRouteNum = new System.Windows.Forms.TextBox();
-            this.lblCaption80 = new System.Windows.Forms.Label();
+            this.lblCaption77 = new System.Windows.Forms.Label();
             this.tbStationBranchingCode = new System.Windows.Forms.TextBox();
             this.btnStationBranchingBtn = new System.Windows.Forms.Button();
-            this.lblCaption83 = new System.Windows.Forms.Label();
+            this.lblCaption80 = new System.Windows.Forms.Label();
             this.tbStationBranchingName = new System.Windows.Forms.TextBox();
             this.SuspendLayout();
             // 
@@ -210,10 +204,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             // 
             this.btnFormInformBtn.Location = new System.Drawing.Point(205, 24);
             this.btnFormInformBtn.Name = "btnFormInformBtn";
-            this.btnFormInformBtn.Size = new System.Drawing.Size(26, 20);
+            this.btnFormInformBtn.Size = new System.Drawing.Size(220, 22);
             this.btnFormInformBtn.TabIndex = 1;
             this.btnFormInformBtn.Tag = "FORM_INFORM_BTN";
-            this.btnFormInformBtn.Text = "...";
+            this.btnFormInformBtn.Text = "Форма інформ.";
             this.btnFormInformBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnFormInformBtn);
             // 
@@ -221,10 +215,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             // 
             this.btnDangerBtn.Location = new System.Drawing.Point(730, 24);
             this.btnDangerBtn.Name = "btnDangerBtn";
-            this.btnDangerBtn.Size = new System.Drawing.Size(26, 20);
+            this.btnDangerBtn.Size = new System.Drawing.Size(220, 22);
             this.btnDangerBtn.TabIndex = 2;
             this.btnDangerBtn.Tag = "ID_DANGER_BTN";
-            this.btnDangerBtn.Text = "...";
+            this.btnDangerBtn.Text = "Небезпека";
             this.btnDangerBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnDangerBtn);
             // 
@@ -334,7 +328,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption13.Name = "lblCaption13";
             this.lblCaption13.Size = new System.Drawing.Size(195, 16);
             this.lblCaption13.TabIndex = 13;
-            this.lblCaption13.Text = "Вантаж страхування контейнер";
+            this.lblCaption13.Text = "Договір страхування";
             this.lblCaption13.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption13);
             // 
@@ -406,7 +400,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption20.Name = "lblCaption20";
             this.lblCaption20.Size = new System.Drawing.Size(195, 16);
             this.lblCaption20.TabIndex = 20;
-            this.lblCaption20.Text = "Вантаж страхування небезпека";
+            this.lblCaption20.Text = "Страхування небезпечного вантажу";
             this.lblCaption20.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption20);
             // 
@@ -492,7 +486,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption28.Name = "lblCaption28";
             this.lblCaption28.Size = new System.Drawing.Size(195, 16);
             this.lblCaption28.TabIndex = 27;
-            this.lblCaption28.Text = "Вантаж знаки";
+            this.lblCaption28.Text = "Знаки";
             this.lblCaption28.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption28);
             // 
@@ -512,7 +506,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption30.Name = "lblCaption30";
             this.lblCaption30.Size = new System.Drawing.Size(195, 16);
             this.lblCaption30.TabIndex = 29;
-            this.lblCaption30.Text = "Вантаж відмітки";
+            this.lblCaption30.Text = "Марки";
             this.lblCaption30.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption30);
             // 
@@ -532,7 +526,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption32.Name = "lblCaption32";
             this.lblCaption32.Size = new System.Drawing.Size(195, 16);
             this.lblCaption32.TabIndex = 31;
-            this.lblCaption32.Text = "Вантаж номери";
+            this.lblCaption32.Text = "Номери";
             this.lblCaption32.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption32);
             // 
@@ -710,337 +704,310 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.tbWagonSendWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonSendWeight);
             // 
-            // lblCaption49
+            // btnCargoBulkinessEdit
             // 
-            this.lblCaption49.Location = new System.Drawing.Point(5, 697);
-            this.lblCaption49.Name = "lblCaption49";
-            this.lblCaption49.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption49.TabIndex = 44;
-            this.lblCaption49.Text = "Вантаж негабаритність редагування";
-            this.lblCaption49.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption49);
+            this.btnCargoBulkinessEdit.Location = new System.Drawing.Point(205, 694);
+            this.btnCargoBulkinessEdit.Name = "btnCargoBulkinessEdit";
+            this.btnCargoBulkinessEdit.Size = new System.Drawing.Size(220, 22);
+            this.btnCargoBulkinessEdit.TabIndex = 44;
+            this.btnCargoBulkinessEdit.Tag = "ID_CARGO_BULKINESS_EDIT";
+            this.btnCargoBulkinessEdit.Text = "Вантаж негабаритність редагування";
+            this.btnCargoBulkinessEdit.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnCargoBulkinessEdit);
             // 
-            // tbCargoBulkinessEdit
+            // lblCaption50
             // 
-            this.tbCargoBulkinessEdit.Location = new System.Drawing.Point(205, 694);
-            this.tbCargoBulkinessEdit.Name = "tbCargoBulkinessEdit";
-            this.tbCargoBulkinessEdit.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoBulkinessEdit.TabIndex = 45;
-            this.tbCargoBulkinessEdit.Tag = "ID_CARGO_BULKINESS_EDIT";
-            this.tbCargoBulkinessEdit.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoBulkinessEdit);
-            // 
-            // lblCaption51
-            // 
-            this.lblCaption51.Location = new System.Drawing.Point(530, 697);
-            this.lblCaption51.Name = "lblCaption51";
-            this.lblCaption51.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption51.TabIndex = 46;
-            this.lblCaption51.Text = "Місце вага нетто";
-            this.lblCaption51.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption51);
+            this.lblCaption50.Location = new System.Drawing.Point(530, 697);
+            this.lblCaption50.Name = "lblCaption50";
+            this.lblCaption50.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption50.TabIndex = 45;
+            this.lblCaption50.Text = "Місце вага нетто";
+            this.lblCaption50.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption50);
             // 
             // tbPlaceWeightNetto
             // 
             this.tbPlaceWeightNetto.Location = new System.Drawing.Point(730, 694);
             this.tbPlaceWeightNetto.Name = "tbPlaceWeightNetto";
             this.tbPlaceWeightNetto.Size = new System.Drawing.Size(310, 20);
-            this.tbPlaceWeightNetto.TabIndex = 47;
+            this.tbPlaceWeightNetto.TabIndex = 46;
             this.tbPlaceWeightNetto.Tag = "ID_PLACE_WEIGHT_NETTO";
             this.tbPlaceWeightNetto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbPlaceWeightNetto);
             // 
-            // lblCaption53
+            // lblCaption52
             // 
-            this.lblCaption53.Location = new System.Drawing.Point(5, 721);
-            this.lblCaption53.Name = "lblCaption53";
-            this.lblCaption53.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption53.TabIndex = 48;
-            this.lblCaption53.Text = "Місце вага брутто";
-            this.lblCaption53.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption53);
+            this.lblCaption52.Location = new System.Drawing.Point(5, 721);
+            this.lblCaption52.Name = "lblCaption52";
+            this.lblCaption52.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption52.TabIndex = 47;
+            this.lblCaption52.Text = "Місце вага брутто";
+            this.lblCaption52.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption52);
             // 
             // tbPlaceWeightBrutto
             // 
             this.tbPlaceWeightBrutto.Location = new System.Drawing.Point(205, 718);
             this.tbPlaceWeightBrutto.Name = "tbPlaceWeightBrutto";
             this.tbPlaceWeightBrutto.Size = new System.Drawing.Size(310, 20);
-            this.tbPlaceWeightBrutto.TabIndex = 49;
+            this.tbPlaceWeightBrutto.TabIndex = 48;
             this.tbPlaceWeightBrutto.Tag = "ID_PLACE_WEIGHT_BRUTTO";
             this.tbPlaceWeightBrutto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbPlaceWeightBrutto);
             // 
-            // lblCaption55
+            // lblCaption54
             // 
-            this.lblCaption55.Location = new System.Drawing.Point(530, 721);
-            this.lblCaption55.Name = "lblCaption55";
-            this.lblCaption55.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption55.TabIndex = 50;
-            this.lblCaption55.Text = "Негабаритність вантажу";
-            this.lblCaption55.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption55);
+            this.lblCaption54.Location = new System.Drawing.Point(530, 721);
+            this.lblCaption54.Name = "lblCaption54";
+            this.lblCaption54.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption54.TabIndex = 49;
+            this.lblCaption54.Text = "Негабаритність вантажу";
+            this.lblCaption54.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption54);
             // 
             // tbCargoSizeOverage
             // 
             this.tbCargoSizeOverage.Location = new System.Drawing.Point(730, 718);
             this.tbCargoSizeOverage.Name = "tbCargoSizeOverage";
             this.tbCargoSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoSizeOverage.TabIndex = 51;
+            this.tbCargoSizeOverage.TabIndex = 50;
             this.tbCargoSizeOverage.Tag = "ID_CARGO_SIZE_OVERAGE";
             this.tbCargoSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoSizeOverage);
             // 
-            // lblCaption57
+            // btnFioCargoSelect
             // 
-            this.lblCaption57.Location = new System.Drawing.Point(5, 745);
-            this.lblCaption57.Name = "lblCaption57";
-            this.lblCaption57.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption57.TabIndex = 52;
-            this.lblCaption57.Text = "ПІБ вантаж вибрати";
-            this.lblCaption57.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption57);
+            this.btnFioCargoSelect.Location = new System.Drawing.Point(205, 742);
+            this.btnFioCargoSelect.Name = "btnFioCargoSelect";
+            this.btnFioCargoSelect.Size = new System.Drawing.Size(220, 22);
+            this.btnFioCargoSelect.TabIndex = 51;
+            this.btnFioCargoSelect.Tag = "ID_FIO_CARGO_SELECT";
+            this.btnFioCargoSelect.Text = "ПІБ вантаж вибрати";
+            this.btnFioCargoSelect.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnFioCargoSelect);
             // 
-            // tbFioCargoSelect
+            // btnFioCargoAdd
             // 
-            this.tbFioCargoSelect.Location = new System.Drawing.Point(205, 742);
-            this.tbFioCargoSelect.Name = "tbFioCargoSelect";
-            this.tbFioCargoSelect.Size = new System.Drawing.Size(310, 20);
-            this.tbFioCargoSelect.TabIndex = 53;
-            this.tbFioCargoSelect.Tag = "ID_FIO_CARGO_SELECT";
-            this.tbFioCargoSelect.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbFioCargoSelect);
+            this.btnFioCargoAdd.Location = new System.Drawing.Point(730, 742);
+            this.btnFioCargoAdd.Name = "btnFioCargoAdd";
+            this.btnFioCargoAdd.Size = new System.Drawing.Size(220, 22);
+            this.btnFioCargoAdd.TabIndex = 52;
+            this.btnFioCargoAdd.Tag = "ID_FIO_CARGO_ADD";
+            this.btnFioCargoAdd.Text = "ПІБ вантаж додати";
+            this.btnFioCargoAdd.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnFioCargoAdd);
             // 
-            // lblCaption59
+            // lblCaption58
             // 
-            this.lblCaption59.Location = new System.Drawing.Point(530, 745);
-            this.lblCaption59.Name = "lblCaption59";
-            this.lblCaption59.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption59.TabIndex = 54;
-            this.lblCaption59.Text = "ПІБ вантаж додати";
-            this.lblCaption59.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption59);
-            // 
-            // tbFioCargoAdd
-            // 
-            this.tbFioCargoAdd.Location = new System.Drawing.Point(730, 742);
-            this.tbFioCargoAdd.Name = "tbFioCargoAdd";
-            this.tbFioCargoAdd.Size = new System.Drawing.Size(310, 20);
-            this.tbFioCargoAdd.TabIndex = 55;
-            this.tbFioCargoAdd.Tag = "ID_FIO_CARGO_ADD";
-            this.tbFioCargoAdd.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbFioCargoAdd);
-            // 
-            // lblCaption61
-            // 
-            this.lblCaption61.Location = new System.Drawing.Point(5, 769);
-            this.lblCaption61.Name = "lblCaption61";
-            this.lblCaption61.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption61.TabIndex = 56;
-            this.lblCaption61.Text = "Відповідальний навантажувач ПІБ";
-            this.lblCaption61.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption61);
+            this.lblCaption58.Location = new System.Drawing.Point(5, 769);
+            this.lblCaption58.Name = "lblCaption58";
+            this.lblCaption58.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption58.TabIndex = 53;
+            this.lblCaption58.Text = "Відповідальний навантажувач ПІБ";
+            this.lblCaption58.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption58);
             // 
             // tbResponsibleLoaderFio
             // 
             this.tbResponsibleLoaderFio.Location = new System.Drawing.Point(205, 766);
             this.tbResponsibleLoaderFio.Name = "tbResponsibleLoaderFio";
             this.tbResponsibleLoaderFio.Size = new System.Drawing.Size(310, 20);
-            this.tbResponsibleLoaderFio.TabIndex = 57;
+            this.tbResponsibleLoaderFio.TabIndex = 54;
             this.tbResponsibleLoaderFio.Tag = "ID_RESPONSIBLE_LOADER_FIO";
             this.tbResponsibleLoaderFio.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbResponsibleLoaderFio);
             // 
-            // lblCaption63
+            // lblCaption60
             // 
-            this.lblCaption63.Location = new System.Drawing.Point(530, 769);
-            this.lblCaption63.Name = "lblCaption63";
-            this.lblCaption63.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption63.TabIndex = 58;
-            this.lblCaption63.Text = "Відповідальний навантажувач посада";
-            this.lblCaption63.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption63);
+            this.lblCaption60.Location = new System.Drawing.Point(530, 769);
+            this.lblCaption60.Name = "lblCaption60";
+            this.lblCaption60.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption60.TabIndex = 55;
+            this.lblCaption60.Text = "Відповідальний навантажувач посада";
+            this.lblCaption60.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption60);
             // 
             // tbResponsibleLoaderPosition
             // 
             this.tbResponsibleLoaderPosition.Location = new System.Drawing.Point(730, 766);
             this.tbResponsibleLoaderPosition.Name = "tbResponsibleLoaderPosition";
             this.tbResponsibleLoaderPosition.Size = new System.Drawing.Size(310, 20);
-            this.tbResponsibleLoaderPosition.TabIndex = 59;
+            this.tbResponsibleLoaderPosition.TabIndex = 56;
             this.tbResponsibleLoaderPosition.Tag = "ID_RESPONSIBLE_LOADER_POSITION";
             this.tbResponsibleLoaderPosition.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbResponsibleLoaderPosition);
             // 
-            // lblCaption65
+            // lblCaption62
             // 
-            this.lblCaption65.Location = new System.Drawing.Point(5, 793);
-            this.lblCaption65.Name = "lblCaption65";
-            this.lblCaption65.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption65.TabIndex = 60;
-            this.lblCaption65.Text = "Вантаж кріплення розділ";
-            this.lblCaption65.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption65);
+            this.lblCaption62.Location = new System.Drawing.Point(5, 793);
+            this.lblCaption62.Name = "lblCaption62";
+            this.lblCaption62.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption62.TabIndex = 57;
+            this.lblCaption62.Text = "Розділ правил кріплення";
+            this.lblCaption62.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption62);
             // 
             // tbCargoMountChapter
             // 
             this.tbCargoMountChapter.Location = new System.Drawing.Point(205, 790);
             this.tbCargoMountChapter.Name = "tbCargoMountChapter";
             this.tbCargoMountChapter.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMountChapter.TabIndex = 61;
+            this.tbCargoMountChapter.TabIndex = 58;
             this.tbCargoMountChapter.Tag = "ID_CARGO_MOUNT_CHAPTER";
             this.tbCargoMountChapter.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMountChapter);
             // 
-            // lblCaption67
+            // lblCaption64
             // 
-            this.lblCaption67.Location = new System.Drawing.Point(530, 793);
-            this.lblCaption67.Name = "lblCaption67";
-            this.lblCaption67.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption67.TabIndex = 62;
-            this.lblCaption67.Text = "Вантаж кріплення пункт";
-            this.lblCaption67.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption67);
+            this.lblCaption64.Location = new System.Drawing.Point(530, 793);
+            this.lblCaption64.Name = "lblCaption64";
+            this.lblCaption64.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption64.TabIndex = 59;
+            this.lblCaption64.Text = "Пункт правил кріплення";
+            this.lblCaption64.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption64);
             // 
             // tbCargoMountPara
             // 
             this.tbCargoMountPara.Location = new System.Drawing.Point(730, 790);
             this.tbCargoMountPara.Name = "tbCargoMountPara";
             this.tbCargoMountPara.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMountPara.TabIndex = 63;
+            this.tbCargoMountPara.TabIndex = 60;
             this.tbCargoMountPara.Tag = "ID_CARGO_MOUNT_PARA";
             this.tbCargoMountPara.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMountPara);
             // 
-            // lblCaption69
+            // lblCaption66
             // 
-            this.lblCaption69.Location = new System.Drawing.Point(5, 817);
-            this.lblCaption69.Name = "lblCaption69";
-            this.lblCaption69.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption69.TabIndex = 64;
-            this.lblCaption69.Text = "ЗВВТ";
-            this.lblCaption69.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption69);
+            this.lblCaption66.Location = new System.Drawing.Point(5, 817);
+            this.lblCaption66.Name = "lblCaption66";
+            this.lblCaption66.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption66.TabIndex = 61;
+            this.lblCaption66.Text = "ЗВВТ";
+            this.lblCaption66.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption66);
             // 
             // tbZvvt
             // 
             this.tbZvvt.Location = new System.Drawing.Point(205, 814);
             this.tbZvvt.Name = "tbZvvt";
             this.tbZvvt.Size = new System.Drawing.Size(310, 20);
-            this.tbZvvt.TabIndex = 65;
+            this.tbZvvt.TabIndex = 62;
             this.tbZvvt.Tag = "ID_ZVVT";
             this.tbZvvt.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbZvvt);
             // 
-            // lblCaption71
+            // lblCaption68
             // 
-            this.lblCaption71.Location = new System.Drawing.Point(530, 817);
-            this.lblCaption71.Name = "lblCaption71";
-            this.lblCaption71.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption71.TabIndex = 66;
-            this.lblCaption71.Text = "No id in tag";
-            this.lblCaption71.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption71);
+            this.lblCaption68.Location = new System.Drawing.Point(530, 817);
+            this.lblCaption68.Name = "lblCaption68";
+            this.lblCaption68.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption68.TabIndex = 63;
+            this.lblCaption68.Text = "No id in tag";
+            this.lblCaption68.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption68);
             // 
             // tbNoInTag
             // 
             this.tbNoInTag.Location = new System.Drawing.Point(730, 814);
             this.tbNoInTag.Name = "tbNoInTag";
             this.tbNoInTag.Size = new System.Drawing.Size(310, 20);
-            this.tbNoInTag.TabIndex = 67;
+            this.tbNoInTag.TabIndex = 64;
             this.tbNoInTag.Tag = "No ID in Tag";
             this.tbNoInTag.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbNoInTag);
             // 
-            // lblCaption73
+            // lblCaption70
             // 
-            this.lblCaption73.Location = new System.Drawing.Point(5, 841);
-            this.lblCaption73.Name = "lblCaption73";
-            this.lblCaption73.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption73.TabIndex = 68;
-            this.lblCaption73.Text = "Навантажувач";
-            this.lblCaption73.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption73);
+            this.lblCaption70.Location = new System.Drawing.Point(5, 841);
+            this.lblCaption70.Name = "lblCaption70";
+            this.lblCaption70.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption70.TabIndex = 65;
+            this.lblCaption70.Text = "Ким завантажено";
+            this.lblCaption70.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption70);
             // 
             // cbLoader
             // 
             this.cbLoader.Location = new System.Drawing.Point(205, 838);
             this.cbLoader.Name = "cbLoader";
             this.cbLoader.Size = new System.Drawing.Size(310, 20);
-            this.cbLoader.TabIndex = 69;
+            this.cbLoader.TabIndex = 66;
             this.cbLoader.Tag = "ID_LOADER";
             this.cbLoader.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbLoader.FormattingEnabled = true;
             this.Controls.Add(this.cbLoader);
             // 
-            // lblTitle75
+            // lblTitle72
             // 
-            this.lblTitle75.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle75.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle75.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle75.ForeColor = System.Drawing.Color.White;
-            this.lblTitle75.Location = new System.Drawing.Point(0, 868);
-            this.lblTitle75.Name = "lblTitle75";
-            this.lblTitle75.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle75.Text = "Маршрут";
-            this.lblTitle75.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle75);
+            this.lblTitle72.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle72.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle72.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle72.ForeColor = System.Drawing.Color.White;
+            this.lblTitle72.Location = new System.Drawing.Point(0, 868);
+            this.lblTitle72.Name = "lblTitle72";
+            this.lblTitle72.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle72.Text = "Маршрут";
+            this.lblTitle72.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle72);
             // 
-            // lblCaption76
+            // lblCaption73
             // 
-            this.lblCaption76.Location = new System.Drawing.Point(5, 895);
-            this.lblCaption76.Name = "lblCaption76";
-            this.lblCaption76.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption76.TabIndex = 70;
-            this.lblCaption76.Text = "Тип маршрут";
-            this.lblCaption76.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption76);
+            this.lblCaption73.Location = new System.Drawing.Point(5, 895);
+            this.lblCaption73.Name = "lblCaption73";
+            this.lblCaption73.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption73.TabIndex = 67;
+            this.lblCaption73.Text = "Тип маршрут";
+            this.lblCaption73.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption73);
             // 
             // cbTypeRoute
             // 
             this.cbTypeRoute.Location = new System.Drawing.Point(205, 892);
             this.cbTypeRoute.Name = "cbTypeRoute";
             this.cbTypeRoute.Size = new System.Drawing.Size(310, 20);
-            this.cbTypeRoute.TabIndex = 71;
+            this.cbTypeRoute.TabIndex = 68;
             this.cbTypeRoute.Tag = "ID_TYPE_ROUTE";
             this.cbTypeRoute.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbTypeRoute.FormattingEnabled = true;
             this.Controls.Add(this.cbTypeRoute);
             // 
-            // lblCaption78
+            // lblCaption75
             // 
-            this.lblCaption78.Location = new System.Drawing.Point(530, 895);
-            this.lblCaption78.Name = "lblCaption78";
-            this.lblCaption78.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption78.TabIndex = 72;
-            this.lblCaption78.Text = "Маршрут номер";
-            this.lblCaption78.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption78);
+            this.lblCaption75.Location = new System.Drawing.Point(530, 895);
+            this.lblCaption75.Name = "lblCaption75";
+            this.lblCaption75.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption75.TabIndex = 69;
+            this.lblCaption75.Text = "Маршрут номер";
+            this.lblCaption75.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption75);
             // 
             // tbRouteNum
             // 
             this.tbRouteNum.Location = new System.Drawing.Point(730, 892);
             this.tbRouteNum.Name = "tbRouteNum";
             this.tbRouteNum.Size = new System.Drawing.Size(310, 20);
-            this.tbRouteNum.TabIndex = 73;
+            this.tbRouteNum.TabIndex = 70;
             this.tbRouteNum.Tag = "ID_ROUTE_NUM";
             this.tbRouteNum.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRouteNum);
             // 
-            // lblCaption80
+            // lblCaption77
             // 
-            this.lblCaption80.Location = new System.Drawing.Point(5, 919);
-            this.lblCaption80.Name = "lblCaption80";
-            this.lblCaption80.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption80.TabIndex = 74;
-            this.lblCaption80.Text = "Станція відгалуження код";
-            this.lblCaption80.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption80);
+            this.lblCaption77.Location = new System.Drawing.Point(5, 919);
+            this.lblCaption77.Name = "lblCaption77";
+            this.lblCaption77.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption77.TabIndex = 71;
+            this.lblCaption77.Text = "Станція відгалуження код";
+            this.lblCaption77.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption77);
             // 
             // tbStationBranchingCode
             // 
             this.tbStationBranchingCode.Location = new System.Drawing.Point(205, 916);
             this.tbStationBranchingCode.Name = "tbStationBranchingCode";
             this.tbStationBranchingCode.Size = new System.Drawing.Size(280, 20);
-            this.tbStationBranchingCode.TabIndex = 75;
+            this.tbStationBranchingCode.TabIndex = 72;
             this.tbStationBranchingCode.Tag = "ID_STATION_BRANCHING_CODE";
             this.tbStationBranchingCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbStationBranchingCode);
@@ -1050,28 +1017,28 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.btnStationBranchingBtn.Location = new System.Drawing.Point(488, 916);
             this.btnStationBranchingBtn.Name = "btnStationBranchingBtn";
             this.btnStationBranchingBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnStationBranchingBtn.TabIndex = 76;
+            this.btnStationBranchingBtn.TabIndex = 73;
             this.btnStationBranchingBtn.Tag = "ID_STATION_BRANCHING_BTN";
             this.btnStationBranchingBtn.Text = "...";
             this.btnStationBranchingBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnStationBranchingBtn);
             // 
-            // lblCaption83
+            // lblCaption80
             // 
-            this.lblCaption83.Location = new System.Drawing.Point(530, 919);
-            this.lblCaption83.Name = "lblCaption83";
-            this.lblCaption83.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption83.TabIndex = 77;
-            this.lblCaption83.Text = "Станція відгалуження найменування";
-            this.lblCaption83.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption83);
+            this.lblCaption80.Location = new System.Drawing.Point(530, 919);
+            this.lblCaption80.Name = "lblCaption80";
+            this.lblCaption80.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption80.TabIndex = 74;
+            this.lblCaption80.Text = "Станція відгалуження найменування";
+            this.lblCaption80.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption80);
             // 
             // tbStationBranchingName
             // 
             this.tbStationBranchingName.Location = new System.Drawing.Point(730, 916);
             this.tbStationBranchingName.Name = "tbStationBranchingName";
             this.tbStationBranchingName.Size = new System.Drawing.Size(310, 20);
-            this.tbStationBranchingName.TabIndex = 78;
+            this.tbStationBranchingName.TabIndex = 75;
             this.tbStationBranchingName.Tag = "ID_STATION_BRANCHING_NAME";
             this.tbStationBranchingName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbStationBranchingName);

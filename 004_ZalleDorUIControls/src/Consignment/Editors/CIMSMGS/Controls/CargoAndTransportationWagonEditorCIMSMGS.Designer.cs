@@ -44,42 +44,39 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbMethod;
         private System.Windows.Forms.Label lblCaption39;
         private System.Windows.Forms.TextBox tbTotalWeight;
-        private System.Windows.Forms.Label lblCaption41;
-        private System.Windows.Forms.TextBox tbCargoBulkinessEdit;
-        private System.Windows.Forms.Label lblCaption43;
+        private System.Windows.Forms.Button btnCargoBulkinessEdit;
+        private System.Windows.Forms.Label lblCaption42;
         private System.Windows.Forms.TextBox tbPlaceWeightNetto;
-        private System.Windows.Forms.Label lblCaption45;
+        private System.Windows.Forms.Label lblCaption44;
         private System.Windows.Forms.TextBox tbTotalCntPlaces;
-        private System.Windows.Forms.Label lblCaption47;
+        private System.Windows.Forms.Label lblCaption46;
         private System.Windows.Forms.TextBox tbCargoSizeOverage;
-        private System.Windows.Forms.Label lblCaption49;
-        private System.Windows.Forms.TextBox tbFioCargoSelect;
-        private System.Windows.Forms.Label lblCaption51;
-        private System.Windows.Forms.TextBox tbFioCargoAdd;
-        private System.Windows.Forms.Label lblCaption53;
+        private System.Windows.Forms.Button btnFioCargoSelect;
+        private System.Windows.Forms.Button btnFioCargoAdd;
+        private System.Windows.Forms.Label lblCaption50;
         private System.Windows.Forms.TextBox tbResponsibleLoaderFio;
-        private System.Windows.Forms.Label lblCaption55;
+        private System.Windows.Forms.Label lblCaption52;
         private System.Windows.Forms.TextBox tbResponsibleLoaderPosition;
-        private System.Windows.Forms.Label lblCaption57;
+        private System.Windows.Forms.Label lblCaption54;
         private System.Windows.Forms.TextBox tbCargoMountChapter;
-        private System.Windows.Forms.Label lblCaption59;
+        private System.Windows.Forms.Label lblCaption56;
         private System.Windows.Forms.TextBox tbCargoMountPara;
-        private System.Windows.Forms.Label lblCaption61;
+        private System.Windows.Forms.Label lblCaption58;
         private System.Windows.Forms.TextBox tbZvvt;
-        private System.Windows.Forms.Label lblCaption63;
+        private System.Windows.Forms.Label lblCaption60;
         private System.Windows.Forms.TextBox tbNoInTag;
-        private System.Windows.Forms.Label lblTitle65;
-        private System.Windows.Forms.Label lblCaption66;
+        private System.Windows.Forms.Label lblTitle62;
+        private System.Windows.Forms.Label lblCaption63;
         private System.Windows.Forms.TextBox tbWagonPlaces;
-        private System.Windows.Forms.Label lblCaption68;
+        private System.Windows.Forms.Label lblCaption65;
         private System.Windows.Forms.TextBox tbWagonPackets;
-        private System.Windows.Forms.Label lblTitle70;
+        private System.Windows.Forms.Label lblTitle67;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblTransitPayers;
-        private System.Windows.Forms.Label lblTitle72;
-        private System.Windows.Forms.Label lblCaption73;
+        private System.Windows.Forms.Label lblTitle69;
+        private System.Windows.Forms.Label lblCaption70;
         private System.Windows.Forms.TextBox tbWagonSendWeightGer;
         private System.Windows.Forms.CheckBox chkIsExtraordinary;
-        private System.Windows.Forms.Label lblTitle76;
+        private System.Windows.Forms.Label lblTitle73;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblOtherCarrier;
 
         protected override void Dispose(bool disposing)
@@ -140,42 +137,39 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.cbMethod = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.lblCaption39 = new System.Windows.Forms.Label();
             this.tbTotalWeight = new System.Windows.Forms.TextBox();
-            this.lblCaption41 = new System.Windows.Forms.Label();
-            this.tbCargoBulkinessEdit = new System.Windows.Forms.TextBox();
-            this.lblCaption43 = new System.Windows.Forms.Label();
+            this.btnCargoBulkinessEdit = new System.Windows.Forms.Button();
+            this.lblCaption42 = new System.Windows.Forms.Label();
             this.tbPlaceWeightNetto = new System.Windows.Forms.TextBox();
-            this.lblCaption45 = new System.Windows.Forms.Label();
+            this.lblCaption44 = new System.Windows.Forms.Label();
             this.tbTotalCntPlaces = new System.Windows.Forms.TextBox();
-            this.lblCaption47 = new System.Windows.Forms.Label();
+            this.lblCaption46 = new System.Windows.Forms.Label();
             this.tbCargoSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblCaption49 = new System.Windows.Forms.Label();
-            this.tbFioCargoSelect = new System.Windows.Forms.TextBox();
-            this.lblCaption51 = new System.Windows.Forms.Label();
-            this.tbFioCargoAdd = new System.Windows.Forms.TextBox();
-            this.lblCaption53 = new System.Windows.Forms.Label();
+            this.btnFioCargoSelect = new System.Windows.Forms.Button();
+            this.btnFioCargoAdd = new System.Windows.Forms.Button();
+            this.lblCaption50 = new System.Windows.Forms.Label();
             this.tbResponsibleLoaderFio = new System.Windows.Forms.TextBox();
-            this.lblCaption55 = new System.Windows.Forms.Label();
+            this.lblCaption52 = new System.Windows.Forms.Label();
             this.tbResponsibleLoaderPosition = new System.Windows.Forms.TextBox();
-            this.lblCaption57 = new System.Windows.Forms.Label();
+            this.lblCaption54 = new System.Windows.Forms.Label();
             this.tbCargoMountChapter = new System.Windows.Forms.TextBox();
-            this.lblCaption59 = new System.Windows.Forms.Label();
+            this.lblCaption56 = new System.Windows.Forms.Label();
             this.tbCargoMountPara = new System.Windows.Forms.TextBox();
-            this.lblCaption61 = new System.Windows.Forms.Label();
+            this.lblCaption58 = new System.Windows.Forms.Label();
             this.tbZvvt = new System.Windows.Forms.TextBox();
-            this.lblCaption63 = new System.Windows.Forms.Label();
+            this.lblCaption60 = new System.Windows.Forms.Label();
             this.tbNoInTag = new System.Windows.Forms.TextBox();
-            this.lblTitle65 = new System.Windows.Forms.Label();
-            this.lblCaption66 = new System.Windows.Forms.Label();
+            this.lblTitle62 = new System.Windows.Forms.Label();
+            this.lblCaption63 = new System.Windows.Forms.Label();
             this.tbWagonPlaces = new System.Windows.Forms.TextBox();
-            this.lblCaption68 = new System.Windows.Forms.Label();
+            this.lblCaption65 = new System.Windows.Forms.Label();
             this.tbWagonPackets = new System.Windows.Forms.TextBox();
-            this.lblTitle70 = new System.Windows.Forms.Label();
+            this.lblTitle67 = new System.Windows.Forms.Label();
             this.tblTransitPayers = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle72 = new System.Windows.Forms.Label();
-            this.lblCaption73 = new System.Windows.Forms.Label();
+            this.lblTitle69 = new System.Windows.Forms.Label();
+            this.lblCaption70 = new System.Windows.Forms.Label();
             this.tbWagonSendWeightGer = new System.Windows.Forms.TextBox();
             this.chkIsExtraordinary = new System.Windows.Forms.CheckBox();
-            this.lblTitle76 = new System.Windows.Forms.Label();
+            this.lblTitle73 = new System.Windows.Forms.Label();
             this.tblOtherCarrier = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
             this.SuspendLayout();
             // 
@@ -196,10 +190,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             // 
             this.btnFormInformBtn.Location = new System.Drawing.Point(205, 24);
             this.btnFormInformBtn.Name = "btnFormInformBtn";
-            this.btnFormInformBtn.Size = new System.Drawing.Size(26, 20);
+            this.btnFormInformBtn.Size = new System.Drawing.Size(220, 22);
             this.btnFormInformBtn.TabIndex = 1;
             this.btnFormInformBtn.Tag = "FORM_INFORM_BTN";
-            this.btnFormInformBtn.Text = "...";
+            this.btnFormInformBtn.Text = "Форма інформ.";
             this.btnFormInformBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnFormInformBtn);
             // 
@@ -207,10 +201,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             // 
             this.btnDangerBtn.Location = new System.Drawing.Point(730, 24);
             this.btnDangerBtn.Name = "btnDangerBtn";
-            this.btnDangerBtn.Size = new System.Drawing.Size(26, 20);
+            this.btnDangerBtn.Size = new System.Drawing.Size(220, 22);
             this.btnDangerBtn.TabIndex = 2;
             this.btnDangerBtn.Tag = "ID_DANGER_BTN";
-            this.btnDangerBtn.Text = "...";
+            this.btnDangerBtn.Text = "Небезпека";
             this.btnDangerBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnDangerBtn);
             // 
@@ -320,7 +314,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption13.Name = "lblCaption13";
             this.lblCaption13.Size = new System.Drawing.Size(195, 16);
             this.lblCaption13.TabIndex = 13;
-            this.lblCaption13.Text = "Вантаж страхування контейнер";
+            this.lblCaption13.Text = "Договір страхування";
             this.lblCaption13.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption13);
             // 
@@ -392,7 +386,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption20.Name = "lblCaption20";
             this.lblCaption20.Size = new System.Drawing.Size(195, 16);
             this.lblCaption20.TabIndex = 20;
-            this.lblCaption20.Text = "Вантаж страхування небезпека";
+            this.lblCaption20.Text = "Страхування небезпечного вантажу";
             this.lblCaption20.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption20);
             // 
@@ -478,7 +472,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption28.Name = "lblCaption28";
             this.lblCaption28.Size = new System.Drawing.Size(195, 16);
             this.lblCaption28.TabIndex = 27;
-            this.lblCaption28.Text = "Вантаж знаки";
+            this.lblCaption28.Text = "Знаки";
             this.lblCaption28.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption28);
             // 
@@ -498,7 +492,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption30.Name = "lblCaption30";
             this.lblCaption30.Size = new System.Drawing.Size(195, 16);
             this.lblCaption30.TabIndex = 29;
-            this.lblCaption30.Text = "Вантаж відмітки";
+            this.lblCaption30.Text = "Марки";
             this.lblCaption30.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption30);
             // 
@@ -518,7 +512,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption32.Name = "lblCaption32";
             this.lblCaption32.Size = new System.Drawing.Size(195, 16);
             this.lblCaption32.TabIndex = 31;
-            this.lblCaption32.Text = "Вантаж номери";
+            this.lblCaption32.Text = "Номери";
             this.lblCaption32.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption32);
             // 
@@ -606,351 +600,324 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.tbTotalWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbTotalWeight);
             // 
-            // lblCaption41
+            // btnCargoBulkinessEdit
             // 
-            this.lblCaption41.Location = new System.Drawing.Point(5, 351);
-            this.lblCaption41.Name = "lblCaption41";
-            this.lblCaption41.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption41.TabIndex = 39;
-            this.lblCaption41.Text = "Вантаж негабаритність редагування";
-            this.lblCaption41.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption41);
+            this.btnCargoBulkinessEdit.Location = new System.Drawing.Point(205, 348);
+            this.btnCargoBulkinessEdit.Name = "btnCargoBulkinessEdit";
+            this.btnCargoBulkinessEdit.Size = new System.Drawing.Size(220, 22);
+            this.btnCargoBulkinessEdit.TabIndex = 39;
+            this.btnCargoBulkinessEdit.Tag = "ID_CARGO_BULKINESS_EDIT";
+            this.btnCargoBulkinessEdit.Text = "Вантаж негабаритність редагування";
+            this.btnCargoBulkinessEdit.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnCargoBulkinessEdit);
             // 
-            // tbCargoBulkinessEdit
+            // lblCaption42
             // 
-            this.tbCargoBulkinessEdit.Location = new System.Drawing.Point(205, 348);
-            this.tbCargoBulkinessEdit.Name = "tbCargoBulkinessEdit";
-            this.tbCargoBulkinessEdit.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoBulkinessEdit.TabIndex = 40;
-            this.tbCargoBulkinessEdit.Tag = "ID_CARGO_BULKINESS_EDIT";
-            this.tbCargoBulkinessEdit.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoBulkinessEdit);
-            // 
-            // lblCaption43
-            // 
-            this.lblCaption43.Location = new System.Drawing.Point(530, 351);
-            this.lblCaption43.Name = "lblCaption43";
-            this.lblCaption43.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption43.TabIndex = 41;
-            this.lblCaption43.Text = "Місце вага нетто";
-            this.lblCaption43.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption43);
+            this.lblCaption42.Location = new System.Drawing.Point(530, 351);
+            this.lblCaption42.Name = "lblCaption42";
+            this.lblCaption42.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption42.TabIndex = 40;
+            this.lblCaption42.Text = "Місце вага нетто";
+            this.lblCaption42.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption42);
             // 
             // tbPlaceWeightNetto
             // 
             this.tbPlaceWeightNetto.Location = new System.Drawing.Point(730, 348);
             this.tbPlaceWeightNetto.Name = "tbPlaceWeightNetto";
             this.tbPlaceWeightNetto.Size = new System.Drawing.Size(310, 20);
-            this.tbPlaceWeightNetto.TabIndex = 42;
+            this.tbPlaceWeightNetto.TabIndex = 41;
             this.tbPlaceWeightNetto.Tag = "ID_PLACE_WEIGHT_NETTO";
             this.tbPlaceWeightNetto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbPlaceWeightNetto);
             // 
-            // lblCaption45
+            // lblCaption44
             // 
-            this.lblCaption45.Location = new System.Drawing.Point(5, 375);
-            this.lblCaption45.Name = "lblCaption45";
-            this.lblCaption45.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption45.TabIndex = 43;
-            this.lblCaption45.Text = "Разом cnt місця";
-            this.lblCaption45.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption45);
+            this.lblCaption44.Location = new System.Drawing.Point(5, 375);
+            this.lblCaption44.Name = "lblCaption44";
+            this.lblCaption44.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption44.TabIndex = 42;
+            this.lblCaption44.Text = "Разом cnt місця";
+            this.lblCaption44.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption44);
             // 
             // tbTotalCntPlaces
             // 
             this.tbTotalCntPlaces.Location = new System.Drawing.Point(205, 372);
             this.tbTotalCntPlaces.Name = "tbTotalCntPlaces";
             this.tbTotalCntPlaces.Size = new System.Drawing.Size(310, 20);
-            this.tbTotalCntPlaces.TabIndex = 44;
+            this.tbTotalCntPlaces.TabIndex = 43;
             this.tbTotalCntPlaces.Tag = "ID_TOTAL_CNT_PLACES";
             this.tbTotalCntPlaces.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbTotalCntPlaces);
             // 
-            // lblCaption47
+            // lblCaption46
             // 
-            this.lblCaption47.Location = new System.Drawing.Point(530, 375);
-            this.lblCaption47.Name = "lblCaption47";
-            this.lblCaption47.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption47.TabIndex = 45;
-            this.lblCaption47.Text = "Негабаритність вантажу";
-            this.lblCaption47.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption47);
+            this.lblCaption46.Location = new System.Drawing.Point(530, 375);
+            this.lblCaption46.Name = "lblCaption46";
+            this.lblCaption46.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption46.TabIndex = 44;
+            this.lblCaption46.Text = "Негабаритність вантажу";
+            this.lblCaption46.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption46);
             // 
             // tbCargoSizeOverage
             // 
             this.tbCargoSizeOverage.Location = new System.Drawing.Point(730, 372);
             this.tbCargoSizeOverage.Name = "tbCargoSizeOverage";
             this.tbCargoSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoSizeOverage.TabIndex = 46;
+            this.tbCargoSizeOverage.TabIndex = 45;
             this.tbCargoSizeOverage.Tag = "ID_CARGO_SIZE_OVERAGE";
             this.tbCargoSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoSizeOverage);
             // 
-            // lblCaption49
+            // btnFioCargoSelect
             // 
-            this.lblCaption49.Location = new System.Drawing.Point(5, 399);
-            this.lblCaption49.Name = "lblCaption49";
-            this.lblCaption49.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption49.TabIndex = 47;
-            this.lblCaption49.Text = "ПІБ вантаж вибрати";
-            this.lblCaption49.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption49);
+            this.btnFioCargoSelect.Location = new System.Drawing.Point(205, 396);
+            this.btnFioCargoSelect.Name = "btnFioCargoSelect";
+            this.btnFioCargoSelect.Size = new System.Drawing.Size(220, 22);
+            this.btnFioCargoSelect.TabIndex = 46;
+            this.btnFioCargoSelect.Tag = "ID_FIO_CARGO_SELECT";
+            this.btnFioCargoSelect.Text = "ПІБ вантаж вибрати";
+            this.btnFioCargoSelect.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnFioCargoSelect);
             // 
-            // tbFioCargoSelect
+            // btnFioCargoAdd
             // 
-            this.tbFioCargoSelect.Location = new System.Drawing.Point(205, 396);
-            this.tbFioCargoSelect.Name = "tbFioCargoSelect";
-            this.tbFioCargoSelect.Size = new System.Drawing.Size(310, 20);
-            this.tbFioCargoSelect.TabIndex = 48;
-            this.tbFioCargoSelect.Tag = "ID_FIO_CARGO_SELECT";
-            this.tbFioCargoSelect.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbFioCargoSelect);
+            this.btnFioCargoAdd.Location = new System.Drawing.Point(730, 396);
+            this.btnFioCargoAdd.Name = "btnFioCargoAdd";
+            this.btnFioCargoAdd.Size = new System.Drawing.Size(220, 22);
+            this.btnFioCargoAdd.TabIndex = 47;
+            this.btnFioCargoAdd.Tag = "ID_FIO_CARGO_ADD";
+            this.btnFioCargoAdd.Text = "ПІБ вантаж додати";
+            this.btnFioCargoAdd.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnFioCargoAdd);
             // 
-            // lblCaption51
+            // lblCaption50
             // 
-            this.lblCaption51.Location = new System.Drawing.Point(530, 399);
-            this.lblCaption51.Name = "lblCaption51";
-            this.lblCaption51.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption51.TabIndex = 49;
-            this.lblCaption51.Text = "ПІБ вантаж додати";
-            this.lblCaption51.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption51);
-            // 
-            // tbFioCargoAdd
-            // 
-            this.tbFioCargoAdd.Location = new System.Drawing.Point(730, 396);
-            this.tbFioCargoAdd.Name = "tbFioCargoAdd";
-            this.tbFioCargoAdd.Size = new System.Drawing.Size(310, 20);
-            this.tbFioCargoAdd.TabIndex = 50;
-            this.tbFioCargoAdd.Tag = "ID_FIO_CARGO_ADD";
-            this.tbFioCargoAdd.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbFioCargoAdd);
-            // 
-            // lblCaption53
-            // 
-            this.lblCaption53.Location = new System.Drawing.Point(5, 423);
-            this.lblCaption53.Name = "lblCaption53";
-            this.lblCaption53.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption53.TabIndex = 51;
-            this.lblCaption53.Text = "Відповідальний навантажувач ПІБ";
-            this.lblCaption53.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption53);
+            this.lblCaption50.Location = new System.Drawing.Point(5, 423);
+            this.lblCaption50.Name = "lblCaption50";
+            this.lblCaption50.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption50.TabIndex = 48;
+            this.lblCaption50.Text = "Відповідальний навантажувач ПІБ";
+            this.lblCaption50.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption50);
             // 
             // tbResponsibleLoaderFio
             // 
             this.tbResponsibleLoaderFio.Location = new System.Drawing.Point(205, 420);
             this.tbResponsibleLoaderFio.Name = "tbResponsibleLoaderFio";
             this.tbResponsibleLoaderFio.Size = new System.Drawing.Size(310, 20);
-            this.tbResponsibleLoaderFio.TabIndex = 52;
+            this.tbResponsibleLoaderFio.TabIndex = 49;
             this.tbResponsibleLoaderFio.Tag = "ID_RESPONSIBLE_LOADER_FIO";
             this.tbResponsibleLoaderFio.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbResponsibleLoaderFio);
             // 
-            // lblCaption55
+            // lblCaption52
             // 
-            this.lblCaption55.Location = new System.Drawing.Point(530, 423);
-            this.lblCaption55.Name = "lblCaption55";
-            this.lblCaption55.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption55.TabIndex = 53;
-            this.lblCaption55.Text = "Відповідальний навантажувач посада";
-            this.lblCaption55.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption55);
+            this.lblCaption52.Location = new System.Drawing.Point(530, 423);
+            this.lblCaption52.Name = "lblCaption52";
+            this.lblCaption52.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption52.TabIndex = 50;
+            this.lblCaption52.Text = "Відповідальний навантажувач посада";
+            this.lblCaption52.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption52);
             // 
             // tbResponsibleLoaderPosition
             // 
             this.tbResponsibleLoaderPosition.Location = new System.Drawing.Point(730, 420);
             this.tbResponsibleLoaderPosition.Name = "tbResponsibleLoaderPosition";
             this.tbResponsibleLoaderPosition.Size = new System.Drawing.Size(310, 20);
-            this.tbResponsibleLoaderPosition.TabIndex = 54;
+            this.tbResponsibleLoaderPosition.TabIndex = 51;
             this.tbResponsibleLoaderPosition.Tag = "ID_RESPONSIBLE_LOADER_POSITION";
             this.tbResponsibleLoaderPosition.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbResponsibleLoaderPosition);
             // 
-            // lblCaption57
+            // lblCaption54
             // 
-            this.lblCaption57.Location = new System.Drawing.Point(5, 447);
-            this.lblCaption57.Name = "lblCaption57";
-            this.lblCaption57.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption57.TabIndex = 55;
-            this.lblCaption57.Text = "Вантаж кріплення розділ";
-            this.lblCaption57.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption57);
+            this.lblCaption54.Location = new System.Drawing.Point(5, 447);
+            this.lblCaption54.Name = "lblCaption54";
+            this.lblCaption54.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption54.TabIndex = 52;
+            this.lblCaption54.Text = "Розділ правил кріплення";
+            this.lblCaption54.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption54);
             // 
             // tbCargoMountChapter
             // 
             this.tbCargoMountChapter.Location = new System.Drawing.Point(205, 444);
             this.tbCargoMountChapter.Name = "tbCargoMountChapter";
             this.tbCargoMountChapter.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMountChapter.TabIndex = 56;
+            this.tbCargoMountChapter.TabIndex = 53;
             this.tbCargoMountChapter.Tag = "ID_CARGO_MOUNT_CHAPTER";
             this.tbCargoMountChapter.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMountChapter);
             // 
-            // lblCaption59
+            // lblCaption56
             // 
-            this.lblCaption59.Location = new System.Drawing.Point(530, 447);
-            this.lblCaption59.Name = "lblCaption59";
-            this.lblCaption59.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption59.TabIndex = 57;
-            this.lblCaption59.Text = "Вантаж кріплення пункт";
-            this.lblCaption59.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption59);
+            this.lblCaption56.Location = new System.Drawing.Point(530, 447);
+            this.lblCaption56.Name = "lblCaption56";
+            this.lblCaption56.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption56.TabIndex = 54;
+            this.lblCaption56.Text = "Пункт правил кріплення";
+            this.lblCaption56.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption56);
             // 
             // tbCargoMountPara
             // 
             this.tbCargoMountPara.Location = new System.Drawing.Point(730, 444);
             this.tbCargoMountPara.Name = "tbCargoMountPara";
             this.tbCargoMountPara.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMountPara.TabIndex = 58;
+            this.tbCargoMountPara.TabIndex = 55;
             this.tbCargoMountPara.Tag = "ID_CARGO_MOUNT_PARA";
             this.tbCargoMountPara.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMountPara);
             // 
-            // lblCaption61
+            // lblCaption58
             // 
-            this.lblCaption61.Location = new System.Drawing.Point(5, 471);
-            this.lblCaption61.Name = "lblCaption61";
-            this.lblCaption61.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption61.TabIndex = 59;
-            this.lblCaption61.Text = "ЗВВТ";
-            this.lblCaption61.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption61);
+            this.lblCaption58.Location = new System.Drawing.Point(5, 471);
+            this.lblCaption58.Name = "lblCaption58";
+            this.lblCaption58.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption58.TabIndex = 56;
+            this.lblCaption58.Text = "ЗВВТ";
+            this.lblCaption58.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption58);
             // 
             // tbZvvt
             // 
             this.tbZvvt.Location = new System.Drawing.Point(205, 468);
             this.tbZvvt.Name = "tbZvvt";
             this.tbZvvt.Size = new System.Drawing.Size(310, 20);
-            this.tbZvvt.TabIndex = 60;
+            this.tbZvvt.TabIndex = 57;
             this.tbZvvt.Tag = "ID_ZVVT";
             this.tbZvvt.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbZvvt);
             // 
-            // lblCaption63
+            // lblCaption60
             // 
-            this.lblCaption63.Location = new System.Drawing.Point(530, 471);
-            this.lblCaption63.Name = "lblCaption63";
-            this.lblCaption63.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption63.TabIndex = 61;
-            this.lblCaption63.Text = "No id in tag";
-            this.lblCaption63.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption63);
+            this.lblCaption60.Location = new System.Drawing.Point(530, 471);
+            this.lblCaption60.Name = "lblCaption60";
+            this.lblCaption60.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption60.TabIndex = 58;
+            this.lblCaption60.Text = "No id in tag";
+            this.lblCaption60.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption60);
             // 
             // tbNoInTag
             // 
             this.tbNoInTag.Location = new System.Drawing.Point(730, 468);
             this.tbNoInTag.Name = "tbNoInTag";
             this.tbNoInTag.Size = new System.Drawing.Size(310, 20);
-            this.tbNoInTag.TabIndex = 62;
+            this.tbNoInTag.TabIndex = 59;
             this.tbNoInTag.Tag = "No ID in Tag";
             this.tbNoInTag.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbNoInTag);
             // 
-            // lblTitle65
+            // lblTitle62
             // 
-            this.lblTitle65.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle65.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle65.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle65.ForeColor = System.Drawing.Color.White;
-            this.lblTitle65.Location = new System.Drawing.Point(0, 498);
-            this.lblTitle65.Name = "lblTitle65";
-            this.lblTitle65.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle65.Text = "Відомості про вантаж";
-            this.lblTitle65.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle65);
+            this.lblTitle62.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle62.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle62.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle62.ForeColor = System.Drawing.Color.White;
+            this.lblTitle62.Location = new System.Drawing.Point(0, 498);
+            this.lblTitle62.Name = "lblTitle62";
+            this.lblTitle62.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle62.Text = "Відомості про вантаж";
+            this.lblTitle62.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle62);
             // 
-            // lblCaption66
+            // lblCaption63
             // 
-            this.lblCaption66.Location = new System.Drawing.Point(5, 525);
-            this.lblCaption66.Name = "lblCaption66";
-            this.lblCaption66.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption66.TabIndex = 63;
-            this.lblCaption66.Text = "Вагон місця";
-            this.lblCaption66.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption66);
+            this.lblCaption63.Location = new System.Drawing.Point(5, 525);
+            this.lblCaption63.Name = "lblCaption63";
+            this.lblCaption63.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption63.TabIndex = 60;
+            this.lblCaption63.Text = "Вагон місця";
+            this.lblCaption63.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption63);
             // 
             // tbWagonPlaces
             // 
             this.tbWagonPlaces.Location = new System.Drawing.Point(205, 522);
             this.tbWagonPlaces.Name = "tbWagonPlaces";
             this.tbWagonPlaces.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonPlaces.TabIndex = 64;
+            this.tbWagonPlaces.TabIndex = 61;
             this.tbWagonPlaces.Tag = "ID_WAGON_PLACES";
             this.tbWagonPlaces.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonPlaces);
             // 
-            // lblCaption68
+            // lblCaption65
             // 
-            this.lblCaption68.Location = new System.Drawing.Point(530, 525);
-            this.lblCaption68.Name = "lblCaption68";
-            this.lblCaption68.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption68.TabIndex = 65;
-            this.lblCaption68.Text = "Вагон packets";
-            this.lblCaption68.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption68);
+            this.lblCaption65.Location = new System.Drawing.Point(530, 525);
+            this.lblCaption65.Name = "lblCaption65";
+            this.lblCaption65.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption65.TabIndex = 62;
+            this.lblCaption65.Text = "Вагон packets";
+            this.lblCaption65.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption65);
             // 
             // tbWagonPackets
             // 
             this.tbWagonPackets.Location = new System.Drawing.Point(730, 522);
             this.tbWagonPackets.Name = "tbWagonPackets";
             this.tbWagonPackets.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonPackets.TabIndex = 66;
+            this.tbWagonPackets.TabIndex = 63;
             this.tbWagonPackets.Tag = "ID_WAGON_PACKETS";
             this.tbWagonPackets.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonPackets);
             // 
-            // lblTitle70
+            // lblTitle67
             // 
-            this.lblTitle70.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle70.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle70.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle70.ForeColor = System.Drawing.Color.White;
-            this.lblTitle70.Location = new System.Drawing.Point(0, 552);
-            this.lblTitle70.Name = "lblTitle70";
-            this.lblTitle70.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle70.Text = "Платники за транзит";
-            this.lblTitle70.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle70);
+            this.lblTitle67.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle67.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle67.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle67.ForeColor = System.Drawing.Color.White;
+            this.lblTitle67.Location = new System.Drawing.Point(0, 552);
+            this.lblTitle67.Name = "lblTitle67";
+            this.lblTitle67.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle67.Text = "Платники за транзит";
+            this.lblTitle67.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle67);
             // 
             // tblTransitPayers
             // 
             this.tblTransitPayers.Location = new System.Drawing.Point(5, 576);
             this.tblTransitPayers.Name = "tblTransitPayers";
             this.tblTransitPayers.Size = new System.Drawing.Size(1040, 110);
-            this.tblTransitPayers.TabIndex = 67;
+            this.tblTransitPayers.TabIndex = 64;
             this.tblTransitPayers.Tag = "ID_TRANSIT_PAYERS";
             this.tblTransitPayers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblTransitPayers);
             // 
-            // lblTitle72
+            // lblTitle69
             // 
-            this.lblTitle72.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle72.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle72.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle72.ForeColor = System.Drawing.Color.White;
-            this.lblTitle72.Location = new System.Drawing.Point(0, 698);
-            this.lblTitle72.Name = "lblTitle72";
-            this.lblTitle72.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle72.Text = "Вантаж";
-            this.lblTitle72.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle72);
+            this.lblTitle69.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle69.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle69.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle69.ForeColor = System.Drawing.Color.White;
+            this.lblTitle69.Location = new System.Drawing.Point(0, 698);
+            this.lblTitle69.Name = "lblTitle69";
+            this.lblTitle69.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle69.Text = "Вантаж";
+            this.lblTitle69.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle69);
             // 
-            // lblCaption73
+            // lblCaption70
             // 
-            this.lblCaption73.Location = new System.Drawing.Point(5, 725);
-            this.lblCaption73.Name = "lblCaption73";
-            this.lblCaption73.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption73.TabIndex = 68;
-            this.lblCaption73.Text = "Вагон відправка вага нім.";
-            this.lblCaption73.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption73);
+            this.lblCaption70.Location = new System.Drawing.Point(5, 725);
+            this.lblCaption70.Name = "lblCaption70";
+            this.lblCaption70.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption70.TabIndex = 65;
+            this.lblCaption70.Text = "Вагон відправка вага нім.";
+            this.lblCaption70.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption70);
             // 
             // tbWagonSendWeightGer
             // 
             this.tbWagonSendWeightGer.Location = new System.Drawing.Point(205, 722);
             this.tbWagonSendWeightGer.Name = "tbWagonSendWeightGer";
             this.tbWagonSendWeightGer.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonSendWeightGer.TabIndex = 69;
+            this.tbWagonSendWeightGer.TabIndex = 66;
             this.tbWagonSendWeightGer.Tag = "ID_WAGON_SEND_WEIGHT_GER";
             this.tbWagonSendWeightGer.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonSendWeightGer);
@@ -960,31 +927,31 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.chkIsExtraordinary.Location = new System.Drawing.Point(730, 722);
             this.chkIsExtraordinary.Name = "chkIsExtraordinary";
             this.chkIsExtraordinary.Size = new System.Drawing.Size(310, 20);
-            this.chkIsExtraordinary.TabIndex = 70;
+            this.chkIsExtraordinary.TabIndex = 67;
             this.chkIsExtraordinary.Tag = "IS_EXTRAORDINARY";
             this.chkIsExtraordinary.Text = "Extraordinary";
             this.chkIsExtraordinary.UseVisualStyleBackColor = true;
             this.Controls.Add(this.chkIsExtraordinary);
             // 
-            // lblTitle76
+            // lblTitle73
             // 
-            this.lblTitle76.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle76.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle76.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle76.ForeColor = System.Drawing.Color.White;
-            this.lblTitle76.Location = new System.Drawing.Point(0, 752);
-            this.lblTitle76.Name = "lblTitle76";
-            this.lblTitle76.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle76.Text = "Перевізники";
-            this.lblTitle76.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle76);
+            this.lblTitle73.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle73.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle73.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle73.ForeColor = System.Drawing.Color.White;
+            this.lblTitle73.Location = new System.Drawing.Point(0, 752);
+            this.lblTitle73.Name = "lblTitle73";
+            this.lblTitle73.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle73.Text = "Перевізники";
+            this.lblTitle73.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle73);
             // 
             // tblOtherCarrier
             // 
             this.tblOtherCarrier.Location = new System.Drawing.Point(5, 776);
             this.tblOtherCarrier.Name = "tblOtherCarrier";
             this.tblOtherCarrier.Size = new System.Drawing.Size(1040, 110);
-            this.tblOtherCarrier.TabIndex = 71;
+            this.tblOtherCarrier.TabIndex = 68;
             this.tblOtherCarrier.Tag = "ID_OTHER_CARRIER";
             this.tblOtherCarrier.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblOtherCarrier);

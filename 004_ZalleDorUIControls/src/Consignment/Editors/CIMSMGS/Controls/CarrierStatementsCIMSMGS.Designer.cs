@@ -204,10 +204,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             // 
             this.btnContractingCarrierStationStartBtn.Location = new System.Drawing.Point(730, 286);
             this.btnContractingCarrierStationStartBtn.Name = "btnContractingCarrierStationStartBtn";
-            this.btnContractingCarrierStationStartBtn.Size = new System.Drawing.Size(26, 20);
+            this.btnContractingCarrierStationStartBtn.Size = new System.Drawing.Size(220, 22);
             this.btnContractingCarrierStationStartBtn.TabIndex = 6;
             this.btnContractingCarrierStationStartBtn.Tag = "ID_CONTRACTING_CARRIER_STATION_START_BTN";
-            this.btnContractingCarrierStationStartBtn.Text = "...";
+            this.btnContractingCarrierStationStartBtn.Text = "Договірний перевізник станція початок";
             this.btnContractingCarrierStationStartBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnContractingCarrierStationStartBtn);
             // 
@@ -215,10 +215,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             // 
             this.btnContractingCarrierStationEndBtn.Location = new System.Drawing.Point(205, 310);
             this.btnContractingCarrierStationEndBtn.Name = "btnContractingCarrierStationEndBtn";
-            this.btnContractingCarrierStationEndBtn.Size = new System.Drawing.Size(26, 20);
+            this.btnContractingCarrierStationEndBtn.Size = new System.Drawing.Size(220, 22);
             this.btnContractingCarrierStationEndBtn.TabIndex = 7;
             this.btnContractingCarrierStationEndBtn.Tag = "ID_CONTRACTING_CARRIER_STATION_END_BTN";
-            this.btnContractingCarrierStationEndBtn.Text = "...";
+            this.btnContractingCarrierStationEndBtn.Text = "Договірний перевізник станція кінець";
             this.btnContractingCarrierStationEndBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnContractingCarrierStationEndBtn);
             // 
@@ -266,10 +266,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             // 
             this.btnCcStartRailwaySmgsBtn.Location = new System.Drawing.Point(730, 334);
             this.btnCcStartRailwaySmgsBtn.Name = "btnCcStartRailwaySmgsBtn";
-            this.btnCcStartRailwaySmgsBtn.Size = new System.Drawing.Size(26, 20);
+            this.btnCcStartRailwaySmgsBtn.Size = new System.Drawing.Size(220, 22);
             this.btnCcStartRailwaySmgsBtn.TabIndex = 12;
             this.btnCcStartRailwaySmgsBtn.Tag = "ID_CC_START_RAILWAY_SMGS_BTN";
-            this.btnCcStartRailwaySmgsBtn.Text = "...";
+            this.btnCcStartRailwaySmgsBtn.Text = "Початок залізниця СМГС";
             this.btnCcStartRailwaySmgsBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnCcStartRailwaySmgsBtn);
             // 
@@ -277,10 +277,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             // 
             this.btnCcEndRailwaySmgsBtn.Location = new System.Drawing.Point(205, 358);
             this.btnCcEndRailwaySmgsBtn.Name = "btnCcEndRailwaySmgsBtn";
-            this.btnCcEndRailwaySmgsBtn.Size = new System.Drawing.Size(26, 20);
+            this.btnCcEndRailwaySmgsBtn.Size = new System.Drawing.Size(220, 22);
             this.btnCcEndRailwaySmgsBtn.TabIndex = 13;
             this.btnCcEndRailwaySmgsBtn.Tag = "ID_CC_END_RAILWAY_SMGS_BTN";
-            this.btnCcEndRailwaySmgsBtn.Text = "...";
+            this.btnCcEndRailwaySmgsBtn.Text = "Кінець залізниця СМГС";
             this.btnCcEndRailwaySmgsBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnCcEndRailwaySmgsBtn);
             // 

@@ -106,7 +106,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption1.Name = "lblCaption1";
             this.lblCaption1.Size = new System.Drawing.Size(195, 16);
             this.lblCaption1.TabIndex = 1;
-            this.lblCaption1.Text = "ЄДРПОУ платника, заполнявшего сопроводительний документ";
+            this.lblCaption1.Text = "ЄДРПОУ платника, що заповнив супровідний документ";
             this.lblCaption1.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption1);
             // 
@@ -126,7 +126,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption3.Name = "lblCaption3";
             this.lblCaption3.Size = new System.Drawing.Size(195, 16);
             this.lblCaption3.TabIndex = 3;
-            this.lblCaption3.Text = "№ сопроводительного документа";
+            this.lblCaption3.Text = "№ супровідного документа";
             this.lblCaption3.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption3);
             // 
@@ -249,7 +249,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption15.Name = "lblCaption15";
             this.lblCaption15.Size = new System.Drawing.Size(195, 16);
             this.lblCaption15.TabIndex = 14;
-            this.lblCaption15.Text = "Контрола імені станції інформації ЗПП";
+            this.lblCaption15.Text = "Станція накладення ЗПП";
             this.lblCaption15.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption15);
             // 
@@ -280,7 +280,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption18.Name = "lblCaption18";
             this.lblCaption18.Size = new System.Drawing.Size(195, 16);
             this.lblCaption18.TabIndex = 17;
-            this.lblCaption18.Text = "Контрола ЄСР станція інформації ЗПП";
+            this.lblCaption18.Text = "ЄСР станції накладення ЗПП";
             this.lblCaption18.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption18);
             // 
@@ -321,7 +321,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption22.Name = "lblCaption22";
             this.lblCaption22.Size = new System.Drawing.Size(195, 16);
             this.lblCaption22.TabIndex = 21;
-            this.lblCaption22.Text = "Ссилка на настоящую пломбу для форм загальний інформації";
+            this.lblCaption22.Text = "Власник ЗПП у формі";
             this.lblCaption22.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption22);
             // 
@@ -342,7 +342,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption24.Name = "lblCaption24";
             this.lblCaption24.Size = new System.Drawing.Size(195, 16);
             this.lblCaption24.TabIndex = 23;
-            this.lblCaption24.Text = "Контрола код станції си СНД інформації ЗПП";
+            this.lblCaption24.Text = "Код залізниці станції ЗПП";
             this.lblCaption24.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption24);
             // 
@@ -362,7 +362,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption26.Name = "lblCaption26";
             this.lblCaption26.Size = new System.Drawing.Size(195, 16);
             this.lblCaption26.TabIndex = 25;
-            this.lblCaption26.Text = "Контрола найменування станції си СНД інформації ЗПП";
+            this.lblCaption26.Text = "Залізниця станції ЗПП";
             this.lblCaption26.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption26);
             // 
@@ -383,7 +383,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.chkRepeatSeal.Size = new System.Drawing.Size(310, 20);
             this.chkRepeatSeal.TabIndex = 27;
             this.chkRepeatSeal.Tag = "ID_REPEAT_SEAL";
-            this.chkRepeatSeal.Text = "Контрола повторно наложенной пломби";
+            this.chkRepeatSeal.Text = "Повторно накладена пломба";
             this.chkRepeatSeal.UseVisualStyleBackColor = true;
             this.Controls.Add(this.chkRepeatSeal);
             // 
@@ -403,7 +403,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption30.Name = "lblCaption30";
             this.lblCaption30.Size = new System.Drawing.Size(195, 16);
             this.lblCaption30.TabIndex = 29;
-            this.lblCaption30.Text = "Навантажувач";
+            this.lblCaption30.Text = "Ким завантажено";
             this.lblCaption30.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption30);
             // 

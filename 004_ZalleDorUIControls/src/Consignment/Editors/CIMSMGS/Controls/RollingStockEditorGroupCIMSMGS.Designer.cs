@@ -31,25 +31,23 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
         private System.Windows.Forms.TextBox tbExciseEdrpou;
         private System.Windows.Forms.Label lblCaption26;
         private System.Windows.Forms.TextBox tbExciseNumber;
-        private System.Windows.Forms.Label lblCaption28;
-        private System.Windows.Forms.TextBox tbWagonBulkinessEdit;
+        private System.Windows.Forms.Button btnWagonBulkinessEdit;
+        private System.Windows.Forms.Button btnWagonToolsBulkinessEdit;
         private System.Windows.Forms.Label lblCaption30;
-        private System.Windows.Forms.TextBox tbWagonToolsBulkinessEdit;
-        private System.Windows.Forms.Label lblCaption32;
         private System.Windows.Forms.TextBox tbWagonConductorCount;
-        private System.Windows.Forms.Label lblCaption34;
+        private System.Windows.Forms.Label lblCaption32;
         private System.Windows.Forms.TextBox tbWagonToolsSizeOverage;
-        private System.Windows.Forms.Label lblCaption36;
+        private System.Windows.Forms.Label lblCaption34;
         private System.Windows.Forms.TextBox tbWagonSizeOverage;
-        private System.Windows.Forms.Label lblCaption38;
+        private System.Windows.Forms.Label lblCaption36;
         private System.Windows.Forms.TextBox tbWagonRefSectionNumber;
-        private System.Windows.Forms.Label lblCaption40;
+        private System.Windows.Forms.Label lblCaption38;
         private System.Windows.Forms.TextBox tbWagonTankType;
-        private System.Windows.Forms.Label lblCaption42;
+        private System.Windows.Forms.Label lblCaption40;
         private System.Windows.Forms.TextBox tbWagonToolsWeight;
-        private System.Windows.Forms.Label lblCaption44;
+        private System.Windows.Forms.Label lblCaption42;
         private System.Windows.Forms.TextBox tbDangerClass;
-        private System.Windows.Forms.Label lblCaption46;
+        private System.Windows.Forms.Label lblCaption44;
         private System.Windows.Forms.TextBox tbCargoOon;
 
         protected override void Dispose(bool disposing)
@@ -97,25 +95,23 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.tbExciseEdrpou = new System.Windows.Forms.TextBox();
             this.lblCaption26 = new System.Windows.Forms.Label();
             this.tbExciseNumber = new System.Windows.Forms.TextBox();
-            this.lblCaption28 = new System.Windows.Forms.Label();
-            this.tbWagonBulkinessEdit = new System.Windows.Forms.TextBox();
+            this.btnWagonBulkinessEdit = new System.Windows.Forms.Button();
+            this.btnWagonToolsBulkinessEdit = new System.Windows.Forms.Button();
             this.lblCaption30 = new System.Windows.Forms.Label();
-            this.tbWagonToolsBulkinessEdit = new System.Windows.Forms.TextBox();
-            this.lblCaption32 = new System.Windows.Forms.Label();
             this.tbWagonConductorCount = new System.Windows.Forms.TextBox();
-            this.lblCaption34 = new System.Windows.Forms.Label();
+            this.lblCaption32 = new System.Windows.Forms.Label();
             this.tbWagonToolsSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblCaption36 = new System.Windows.Forms.Label();
+            this.lblCaption34 = new System.Windows.Forms.Label();
             this.tbWagonSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblCaption38 = new System.Windows.Forms.Label();
+            this.lblCaption36 = new System.Windows.Forms.Label();
             this.tbWagonRefSectionNumber = new System.Windows.Forms.TextBox();
-            this.lblCaption40 = new System.Windows.Forms.Label();
+            this.lblCaption38 = new System.Windows.Forms.Label();
             this.tbWagonTankType = new System.Windows.Forms.TextBox();
-            this.lblCaption42 = new System.Windows.Forms.Label();
+            this.lblCaption40 = new System.Windows.Forms.Label();
             this.tbWagonToolsWeight = new System.Windows.Forms.TextBox();
-            this.lblCaption44 = new System.Windows.Forms.Label();
+            this.lblCaption42 = new System.Windows.Forms.Label();
             this.tbDangerClass = new System.Windows.Forms.TextBox();
-            this.lblCaption46 = new System.Windows.Forms.Label();
+            this.lblCaption44 = new System.Windows.Forms.Label();
             this.tbCargoOon = new System.Windows.Forms.TextBox();
             this.SuspendLayout();
             // 
@@ -136,10 +132,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             // 
             this.btnAddwagonsBtn.Location = new System.Drawing.Point(205, 24);
             this.btnAddwagonsBtn.Name = "btnAddwagonsBtn";
-            this.btnAddwagonsBtn.Size = new System.Drawing.Size(26, 20);
+            this.btnAddwagonsBtn.Size = new System.Drawing.Size(220, 22);
             this.btnAddwagonsBtn.TabIndex = 1;
             this.btnAddwagonsBtn.Tag = "ID_ADDWAGONS_BTN";
-            this.btnAddwagonsBtn.Text = "...";
+            this.btnAddwagonsBtn.Text = "Addwagons";
             this.btnAddwagonsBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnAddwagonsBtn);
             // 
@@ -375,7 +371,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption24.Name = "lblCaption24";
             this.lblCaption24.Size = new System.Drawing.Size(195, 16);
             this.lblCaption24.TabIndex = 24;
-            this.lblCaption24.Text = "ЄДРПОУ платника, заполнявшего сопроводительний документ";
+            this.lblCaption24.Text = "ЄДРПОУ платника, що заповнив супровідний документ";
             this.lblCaption24.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption24);
             // 
@@ -395,7 +391,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption26.Name = "lblCaption26";
             this.lblCaption26.Size = new System.Drawing.Size(195, 16);
             this.lblCaption26.TabIndex = 26;
-            this.lblCaption26.Text = "№ сопроводительного документа";
+            this.lblCaption26.Text = "№ супровідного документа";
             this.lblCaption26.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption26);
             // 
@@ -409,202 +405,184 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.tbExciseNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbExciseNumber);
             // 
-            // lblCaption28
+            // btnWagonBulkinessEdit
             // 
-            this.lblCaption28.Location = new System.Drawing.Point(5, 335);
-            this.lblCaption28.Name = "lblCaption28";
-            this.lblCaption28.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption28.TabIndex = 28;
-            this.lblCaption28.Text = "Вагон негабаритність редагування";
-            this.lblCaption28.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption28);
+            this.btnWagonBulkinessEdit.Location = new System.Drawing.Point(205, 332);
+            this.btnWagonBulkinessEdit.Name = "btnWagonBulkinessEdit";
+            this.btnWagonBulkinessEdit.Size = new System.Drawing.Size(220, 22);
+            this.btnWagonBulkinessEdit.TabIndex = 28;
+            this.btnWagonBulkinessEdit.Tag = "ID_WAGON_BULKINESS_EDIT";
+            this.btnWagonBulkinessEdit.Text = "Вагон негабаритність редагування";
+            this.btnWagonBulkinessEdit.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnWagonBulkinessEdit);
             // 
-            // tbWagonBulkinessEdit
+            // btnWagonToolsBulkinessEdit
             // 
-            this.tbWagonBulkinessEdit.Location = new System.Drawing.Point(205, 332);
-            this.tbWagonBulkinessEdit.Name = "tbWagonBulkinessEdit";
-            this.tbWagonBulkinessEdit.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonBulkinessEdit.TabIndex = 29;
-            this.tbWagonBulkinessEdit.Tag = "ID_WAGON_BULKINESS_EDIT";
-            this.tbWagonBulkinessEdit.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonBulkinessEdit);
+            this.btnWagonToolsBulkinessEdit.Location = new System.Drawing.Point(730, 332);
+            this.btnWagonToolsBulkinessEdit.Name = "btnWagonToolsBulkinessEdit";
+            this.btnWagonToolsBulkinessEdit.Size = new System.Drawing.Size(220, 22);
+            this.btnWagonToolsBulkinessEdit.TabIndex = 29;
+            this.btnWagonToolsBulkinessEdit.Tag = "ID_WAGON_TOOLS_BULKINESS_EDIT";
+            this.btnWagonToolsBulkinessEdit.Text = "Вагон обладнання негабаритність редагування";
+            this.btnWagonToolsBulkinessEdit.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnWagonToolsBulkinessEdit);
             // 
             // lblCaption30
             // 
-            this.lblCaption30.Location = new System.Drawing.Point(530, 335);
+            this.lblCaption30.Location = new System.Drawing.Point(5, 359);
             this.lblCaption30.Name = "lblCaption30";
             this.lblCaption30.Size = new System.Drawing.Size(195, 16);
             this.lblCaption30.TabIndex = 30;
-            this.lblCaption30.Text = "Вагон обладнання негабаритність редагування";
+            this.lblCaption30.Text = "Кількість провідників";
             this.lblCaption30.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption30);
-            // 
-            // tbWagonToolsBulkinessEdit
-            // 
-            this.tbWagonToolsBulkinessEdit.Location = new System.Drawing.Point(730, 332);
-            this.tbWagonToolsBulkinessEdit.Name = "tbWagonToolsBulkinessEdit";
-            this.tbWagonToolsBulkinessEdit.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonToolsBulkinessEdit.TabIndex = 31;
-            this.tbWagonToolsBulkinessEdit.Tag = "ID_WAGON_TOOLS_BULKINESS_EDIT";
-            this.tbWagonToolsBulkinessEdit.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonToolsBulkinessEdit);
-            // 
-            // lblCaption32
-            // 
-            this.lblCaption32.Location = new System.Drawing.Point(5, 359);
-            this.lblCaption32.Name = "lblCaption32";
-            this.lblCaption32.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption32.TabIndex = 32;
-            this.lblCaption32.Text = "Кількість провідників";
-            this.lblCaption32.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption32);
             // 
             // tbWagonConductorCount
             // 
             this.tbWagonConductorCount.Location = new System.Drawing.Point(205, 356);
             this.tbWagonConductorCount.Name = "tbWagonConductorCount";
             this.tbWagonConductorCount.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonConductorCount.TabIndex = 33;
+            this.tbWagonConductorCount.TabIndex = 31;
             this.tbWagonConductorCount.Tag = "ID_WAGON_CONDUCTOR_COUNT";
             this.tbWagonConductorCount.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonConductorCount);
             // 
-            // lblCaption34
+            // lblCaption32
             // 
-            this.lblCaption34.Location = new System.Drawing.Point(530, 359);
-            this.lblCaption34.Name = "lblCaption34";
-            this.lblCaption34.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption34.TabIndex = 34;
-            this.lblCaption34.Text = "Вагон обладнання розмір негабаритність";
-            this.lblCaption34.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption34);
+            this.lblCaption32.Location = new System.Drawing.Point(530, 359);
+            this.lblCaption32.Name = "lblCaption32";
+            this.lblCaption32.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption32.TabIndex = 32;
+            this.lblCaption32.Text = "Вагон обладнання розмір негабаритність";
+            this.lblCaption32.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption32);
             // 
             // tbWagonToolsSizeOverage
             // 
             this.tbWagonToolsSizeOverage.Location = new System.Drawing.Point(730, 356);
             this.tbWagonToolsSizeOverage.Name = "tbWagonToolsSizeOverage";
             this.tbWagonToolsSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonToolsSizeOverage.TabIndex = 35;
+            this.tbWagonToolsSizeOverage.TabIndex = 33;
             this.tbWagonToolsSizeOverage.Tag = "ID_WAGON_TOOLS_SIZE_OVERAGE";
             this.tbWagonToolsSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonToolsSizeOverage);
             // 
-            // lblCaption36
+            // lblCaption34
             // 
-            this.lblCaption36.Location = new System.Drawing.Point(5, 383);
-            this.lblCaption36.Name = "lblCaption36";
-            this.lblCaption36.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption36.TabIndex = 36;
-            this.lblCaption36.Text = "Вагон розмір негабаритність";
-            this.lblCaption36.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption36);
+            this.lblCaption34.Location = new System.Drawing.Point(5, 383);
+            this.lblCaption34.Name = "lblCaption34";
+            this.lblCaption34.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption34.TabIndex = 34;
+            this.lblCaption34.Text = "Вагон розмір негабаритність";
+            this.lblCaption34.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption34);
             // 
             // tbWagonSizeOverage
             // 
             this.tbWagonSizeOverage.Location = new System.Drawing.Point(205, 380);
             this.tbWagonSizeOverage.Name = "tbWagonSizeOverage";
             this.tbWagonSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonSizeOverage.TabIndex = 37;
+            this.tbWagonSizeOverage.TabIndex = 35;
             this.tbWagonSizeOverage.Tag = "ID_WAGON_SIZE_OVERAGE";
             this.tbWagonSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonSizeOverage);
             // 
-            // lblCaption38
+            // lblCaption36
             // 
-            this.lblCaption38.Location = new System.Drawing.Point(530, 383);
-            this.lblCaption38.Name = "lblCaption38";
-            this.lblCaption38.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption38.TabIndex = 38;
-            this.lblCaption38.Text = "Вагон рефрижераторна секція номер";
-            this.lblCaption38.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption38);
+            this.lblCaption36.Location = new System.Drawing.Point(530, 383);
+            this.lblCaption36.Name = "lblCaption36";
+            this.lblCaption36.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption36.TabIndex = 36;
+            this.lblCaption36.Text = "Вагон рефрижераторна секція номер";
+            this.lblCaption36.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption36);
             // 
             // tbWagonRefSectionNumber
             // 
             this.tbWagonRefSectionNumber.Location = new System.Drawing.Point(730, 380);
             this.tbWagonRefSectionNumber.Name = "tbWagonRefSectionNumber";
             this.tbWagonRefSectionNumber.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonRefSectionNumber.TabIndex = 39;
+            this.tbWagonRefSectionNumber.TabIndex = 37;
             this.tbWagonRefSectionNumber.Tag = "ID_WAGON_REF_SECTION_NUMBER";
             this.tbWagonRefSectionNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonRefSectionNumber);
             // 
-            // lblCaption40
+            // lblCaption38
             // 
-            this.lblCaption40.Location = new System.Drawing.Point(5, 407);
-            this.lblCaption40.Name = "lblCaption40";
-            this.lblCaption40.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption40.TabIndex = 40;
-            this.lblCaption40.Text = "Вагон цистерна тип";
-            this.lblCaption40.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption40);
+            this.lblCaption38.Location = new System.Drawing.Point(5, 407);
+            this.lblCaption38.Name = "lblCaption38";
+            this.lblCaption38.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption38.TabIndex = 38;
+            this.lblCaption38.Text = "Вагон цистерна тип";
+            this.lblCaption38.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption38);
             // 
             // tbWagonTankType
             // 
             this.tbWagonTankType.Location = new System.Drawing.Point(205, 404);
             this.tbWagonTankType.Name = "tbWagonTankType";
             this.tbWagonTankType.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonTankType.TabIndex = 41;
+            this.tbWagonTankType.TabIndex = 39;
             this.tbWagonTankType.Tag = "ID_WAGON_TANK_TYPE";
             this.tbWagonTankType.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonTankType);
             // 
-            // lblCaption42
+            // lblCaption40
             // 
-            this.lblCaption42.Location = new System.Drawing.Point(530, 407);
-            this.lblCaption42.Name = "lblCaption42";
-            this.lblCaption42.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption42.TabIndex = 42;
-            this.lblCaption42.Text = "Вагон обладнання вага";
-            this.lblCaption42.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption42);
+            this.lblCaption40.Location = new System.Drawing.Point(530, 407);
+            this.lblCaption40.Name = "lblCaption40";
+            this.lblCaption40.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption40.TabIndex = 40;
+            this.lblCaption40.Text = "Вагон обладнання вага";
+            this.lblCaption40.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption40);
             // 
             // tbWagonToolsWeight
             // 
             this.tbWagonToolsWeight.Location = new System.Drawing.Point(730, 404);
             this.tbWagonToolsWeight.Name = "tbWagonToolsWeight";
             this.tbWagonToolsWeight.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonToolsWeight.TabIndex = 43;
+            this.tbWagonToolsWeight.TabIndex = 41;
             this.tbWagonToolsWeight.Tag = "ID_WAGON_TOOLS_WEIGHT";
             this.tbWagonToolsWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonToolsWeight);
             // 
-            // lblCaption44
+            // lblCaption42
             // 
-            this.lblCaption44.Location = new System.Drawing.Point(5, 431);
-            this.lblCaption44.Name = "lblCaption44";
-            this.lblCaption44.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption44.TabIndex = 44;
-            this.lblCaption44.Text = "Небезпека клас";
-            this.lblCaption44.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption44);
+            this.lblCaption42.Location = new System.Drawing.Point(5, 431);
+            this.lblCaption42.Name = "lblCaption42";
+            this.lblCaption42.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption42.TabIndex = 42;
+            this.lblCaption42.Text = "Небезпека клас";
+            this.lblCaption42.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption42);
             // 
             // tbDangerClass
             // 
             this.tbDangerClass.Location = new System.Drawing.Point(205, 428);
             this.tbDangerClass.Name = "tbDangerClass";
             this.tbDangerClass.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerClass.TabIndex = 45;
+            this.tbDangerClass.TabIndex = 43;
             this.tbDangerClass.Tag = "ID_DANGER_CLASS";
             this.tbDangerClass.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbDangerClass);
             // 
-            // lblCaption46
+            // lblCaption44
             // 
-            this.lblCaption46.Location = new System.Drawing.Point(530, 431);
-            this.lblCaption46.Name = "lblCaption46";
-            this.lblCaption46.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption46.TabIndex = 46;
-            this.lblCaption46.Text = "Вантаж ООН";
-            this.lblCaption46.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption46);
+            this.lblCaption44.Location = new System.Drawing.Point(530, 431);
+            this.lblCaption44.Name = "lblCaption44";
+            this.lblCaption44.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption44.TabIndex = 44;
+            this.lblCaption44.Text = "Вантаж ООН";
+            this.lblCaption44.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption44);
             // 
             // tbCargoOon
             // 
             this.tbCargoOon.Location = new System.Drawing.Point(730, 428);
             this.tbCargoOon.Name = "tbCargoOon";
             this.tbCargoOon.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoOon.TabIndex = 47;
+            this.tbCargoOon.TabIndex = 45;
             this.tbCargoOon.Tag = "ID_CARGO_OON_ID";
             this.tbCargoOon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoOon);

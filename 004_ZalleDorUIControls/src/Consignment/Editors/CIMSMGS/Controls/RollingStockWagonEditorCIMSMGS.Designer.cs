@@ -40,31 +40,29 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
         private System.Windows.Forms.TextBox tbWagonToolsWeight;
         private System.Windows.Forms.Label lblCaption35;
         private System.Windows.Forms.TextBox tbRollersWeight;
-        private System.Windows.Forms.Label lblCaption37;
-        private System.Windows.Forms.TextBox tbWagonBulkinessEdit;
+        private System.Windows.Forms.Button btnWagonBulkinessEdit;
+        private System.Windows.Forms.Button btnWagonToolsBulkinessEdit;
         private System.Windows.Forms.Label lblCaption39;
-        private System.Windows.Forms.TextBox tbWagonToolsBulkinessEdit;
-        private System.Windows.Forms.Label lblCaption41;
         private System.Windows.Forms.TextBox tbWagonToolsSizeOverage;
-        private System.Windows.Forms.Label lblCaption43;
+        private System.Windows.Forms.Label lblCaption41;
         private System.Windows.Forms.TextBox tbWagonSizeOverage;
-        private System.Windows.Forms.Label lblTitle45;
-        private System.Windows.Forms.Label lblCaption46;
+        private System.Windows.Forms.Label lblTitle43;
+        private System.Windows.Forms.Label lblCaption44;
         private System.Windows.Forms.TextBox tbSealStationName;
         private System.Windows.Forms.Button btnSealStationBtn;
-        private System.Windows.Forms.Label lblCaption49;
+        private System.Windows.Forms.Label lblCaption47;
         private System.Windows.Forms.TextBox tbSealStationEsr;
-        private System.Windows.Forms.Label lblCaption51;
+        private System.Windows.Forms.Label lblCaption49;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbSealOwner;
-        private System.Windows.Forms.Label lblCaption53;
+        private System.Windows.Forms.Label lblCaption51;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbSealOwnerInForm;
-        private System.Windows.Forms.Label lblCaption55;
+        private System.Windows.Forms.Label lblCaption53;
         private System.Windows.Forms.TextBox tbSealStationRwsmgsCode;
-        private System.Windows.Forms.Label lblCaption57;
+        private System.Windows.Forms.Label lblCaption55;
         private System.Windows.Forms.TextBox tbSealStationRwsmgsName;
         private System.Windows.Forms.CheckBox chkRepeatSeal;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSeals;
-        private System.Windows.Forms.Label lblCaption61;
+        private System.Windows.Forms.Label lblCaption59;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbLoader;
 
         protected override void Dispose(bool disposing)
@@ -121,31 +119,29 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.tbWagonToolsWeight = new System.Windows.Forms.TextBox();
             this.lblCaption35 = new System.Windows.Forms.Label();
             this.tbRollersWeight = new System.Windows.Forms.TextBox();
-            this.lblCaption37 = new System.Windows.Forms.Label();
-            this.tbWagonBulkinessEdit = new System.Windows.Forms.TextBox();
+            this.btnWagonBulkinessEdit = new System.Windows.Forms.Button();
+            this.btnWagonToolsBulkinessEdit = new System.Windows.Forms.Button();
             this.lblCaption39 = new System.Windows.Forms.Label();
-            this.tbWagonToolsBulkinessEdit = new System.Windows.Forms.TextBox();
-            this.lblCaption41 = new System.Windows.Forms.Label();
             this.tbWagonToolsSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblCaption43 = new System.Windows.Forms.Label();
+            this.lblCaption41 = new System.Windows.Forms.Label();
             this.tbWagonSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblTitle45 = new System.Windows.Forms.Label();
-            this.lblCaption46 = new System.Windows.Forms.Label();
+            this.lblTitle43 = new System.Windows.Forms.Label();
+            this.lblCaption44 = new System.Windows.Forms.Label();
             this.tbSealStationName = new System.Windows.Forms.TextBox();
             this.btnSealStationBtn = new System.Windows.Forms.Button();
-            this.lblCaption49 = new System.Windows.Forms.Label();
+            this.lblCaption47 = new System.Windows.Forms.Label();
             this.tbSealStationEsr = new System.Windows.Forms.TextBox();
-            this.lblCaption51 = new System.Windows.Forms.Label();
+            this.lblCaption49 = new System.Windows.Forms.Label();
             this.cbSealOwner = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption53 = new System.Windows.Forms.Label();
+            this.lblCaption51 = new System.Windows.Forms.Label();
             this.cbSealOwnerInForm = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption55 = new System.Windows.Forms.Label();
+            this.lblCaption53 = new System.Windows.Forms.Label();
             this.tbSealStationRwsmgsCode = new System.Windows.Forms.TextBox();
-            this.lblCaption57 = new System.Windows.Forms.Label();
+            this.lblCaption55 = new System.Windows.Forms.Label();
             this.tbSealStationRwsmgsName = new System.Windows.Forms.TextBox();
             this.chkRepeatSeal = new System.Windows.Forms.CheckBox();
             this.tblSeals = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblCaption61 = new System.Windows.Forms.Label();
+            this.lblCaption59 = new System.Windows.Forms.Label();
             this.cbLoader = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.SuspendLayout();
             // 
@@ -208,7 +204,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption5.Name = "lblCaption5";
             this.lblCaption5.Size = new System.Drawing.Size(195, 16);
             this.lblCaption5.TabIndex = 5;
-            this.lblCaption5.Text = "№ сопроводительного документа";
+            this.lblCaption5.Text = "№ супровідного документа";
             this.lblCaption5.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption5);
             // 
@@ -249,7 +245,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption9.Name = "lblCaption9";
             this.lblCaption9.Size = new System.Drawing.Size(195, 16);
             this.lblCaption9.TabIndex = 9;
-            this.lblCaption9.Text = "ЄДРПОУ платника, заполнявшего сопроводительний документ";
+            this.lblCaption9.Text = "ЄДРПОУ платника, що заповнив супровідний документ";
             this.lblCaption9.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption9);
             // 
@@ -269,7 +265,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption11.Name = "lblCaption11";
             this.lblCaption11.Size = new System.Drawing.Size(195, 16);
             this.lblCaption11.TabIndex = 11;
-            this.lblCaption11.Text = "Дата сопроводительного документа";
+            this.lblCaption11.Text = "Дата супровідного документа";
             this.lblCaption11.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption11);
             // 
@@ -525,115 +521,97 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.tbRollersWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRollersWeight);
             // 
-            // lblCaption37
+            // btnWagonBulkinessEdit
             // 
-            this.lblCaption37.Location = new System.Drawing.Point(5, 243);
-            this.lblCaption37.Name = "lblCaption37";
-            this.lblCaption37.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption37.TabIndex = 37;
-            this.lblCaption37.Text = "Вагон негабаритність редагування";
-            this.lblCaption37.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption37);
+            this.btnWagonBulkinessEdit.Location = new System.Drawing.Point(205, 240);
+            this.btnWagonBulkinessEdit.Name = "btnWagonBulkinessEdit";
+            this.btnWagonBulkinessEdit.Size = new System.Drawing.Size(220, 22);
+            this.btnWagonBulkinessEdit.TabIndex = 37;
+            this.btnWagonBulkinessEdit.Tag = "ID_WAGON_BULKINESS_EDIT";
+            this.btnWagonBulkinessEdit.Text = "Вагон негабаритність редагування";
+            this.btnWagonBulkinessEdit.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnWagonBulkinessEdit);
             // 
-            // tbWagonBulkinessEdit
+            // btnWagonToolsBulkinessEdit
             // 
-            this.tbWagonBulkinessEdit.Location = new System.Drawing.Point(205, 240);
-            this.tbWagonBulkinessEdit.Name = "tbWagonBulkinessEdit";
-            this.tbWagonBulkinessEdit.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonBulkinessEdit.TabIndex = 38;
-            this.tbWagonBulkinessEdit.Tag = "ID_WAGON_BULKINESS_EDIT";
-            this.tbWagonBulkinessEdit.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonBulkinessEdit);
+            this.btnWagonToolsBulkinessEdit.Location = new System.Drawing.Point(730, 240);
+            this.btnWagonToolsBulkinessEdit.Name = "btnWagonToolsBulkinessEdit";
+            this.btnWagonToolsBulkinessEdit.Size = new System.Drawing.Size(220, 22);
+            this.btnWagonToolsBulkinessEdit.TabIndex = 38;
+            this.btnWagonToolsBulkinessEdit.Tag = "ID_WAGON_TOOLS_BULKINESS_EDIT";
+            this.btnWagonToolsBulkinessEdit.Text = "Вагон обладнання негабаритність редагування";
+            this.btnWagonToolsBulkinessEdit.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnWagonToolsBulkinessEdit);
             // 
             // lblCaption39
             // 
-            this.lblCaption39.Location = new System.Drawing.Point(530, 243);
+            this.lblCaption39.Location = new System.Drawing.Point(5, 267);
             this.lblCaption39.Name = "lblCaption39";
             this.lblCaption39.Size = new System.Drawing.Size(195, 16);
             this.lblCaption39.TabIndex = 39;
-            this.lblCaption39.Text = "Вагон обладнання негабаритність редагування";
+            this.lblCaption39.Text = "Вагон обладнання розмір негабаритність";
             this.lblCaption39.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption39);
-            // 
-            // tbWagonToolsBulkinessEdit
-            // 
-            this.tbWagonToolsBulkinessEdit.Location = new System.Drawing.Point(730, 240);
-            this.tbWagonToolsBulkinessEdit.Name = "tbWagonToolsBulkinessEdit";
-            this.tbWagonToolsBulkinessEdit.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonToolsBulkinessEdit.TabIndex = 40;
-            this.tbWagonToolsBulkinessEdit.Tag = "ID_WAGON_TOOLS_BULKINESS_EDIT";
-            this.tbWagonToolsBulkinessEdit.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonToolsBulkinessEdit);
-            // 
-            // lblCaption41
-            // 
-            this.lblCaption41.Location = new System.Drawing.Point(5, 267);
-            this.lblCaption41.Name = "lblCaption41";
-            this.lblCaption41.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption41.TabIndex = 41;
-            this.lblCaption41.Text = "Вагон обладнання розмір негабаритність";
-            this.lblCaption41.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption41);
             // 
             // tbWagonToolsSizeOverage
             // 
             this.tbWagonToolsSizeOverage.Location = new System.Drawing.Point(205, 264);
             this.tbWagonToolsSizeOverage.Name = "tbWagonToolsSizeOverage";
             this.tbWagonToolsSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonToolsSizeOverage.TabIndex = 42;
+            this.tbWagonToolsSizeOverage.TabIndex = 40;
             this.tbWagonToolsSizeOverage.Tag = "ID_WAGON_TOOLS_SIZE_OVERAGE";
             this.tbWagonToolsSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonToolsSizeOverage);
             // 
-            // lblCaption43
+            // lblCaption41
             // 
-            this.lblCaption43.Location = new System.Drawing.Point(530, 267);
-            this.lblCaption43.Name = "lblCaption43";
-            this.lblCaption43.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption43.TabIndex = 43;
-            this.lblCaption43.Text = "Вагон розмір негабаритність";
-            this.lblCaption43.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption43);
+            this.lblCaption41.Location = new System.Drawing.Point(530, 267);
+            this.lblCaption41.Name = "lblCaption41";
+            this.lblCaption41.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption41.TabIndex = 41;
+            this.lblCaption41.Text = "Вагон розмір негабаритність";
+            this.lblCaption41.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption41);
             // 
             // tbWagonSizeOverage
             // 
             this.tbWagonSizeOverage.Location = new System.Drawing.Point(730, 264);
             this.tbWagonSizeOverage.Name = "tbWagonSizeOverage";
             this.tbWagonSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonSizeOverage.TabIndex = 44;
+            this.tbWagonSizeOverage.TabIndex = 42;
             this.tbWagonSizeOverage.Tag = "ID_WAGON_SIZE_OVERAGE";
             this.tbWagonSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonSizeOverage);
             // 
-            // lblTitle45
+            // lblTitle43
             // 
-            this.lblTitle45.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle45.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle45.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle45.ForeColor = System.Drawing.Color.White;
-            this.lblTitle45.Location = new System.Drawing.Point(0, 294);
-            this.lblTitle45.Name = "lblTitle45";
-            this.lblTitle45.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle45.Text = "Запірно-пломбувальні пристрої";
-            this.lblTitle45.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle45);
+            this.lblTitle43.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle43.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle43.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle43.ForeColor = System.Drawing.Color.White;
+            this.lblTitle43.Location = new System.Drawing.Point(0, 294);
+            this.lblTitle43.Name = "lblTitle43";
+            this.lblTitle43.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle43.Text = "Запірно-пломбувальні пристрої";
+            this.lblTitle43.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle43);
             // 
-            // lblCaption46
+            // lblCaption44
             // 
-            this.lblCaption46.Location = new System.Drawing.Point(5, 321);
-            this.lblCaption46.Name = "lblCaption46";
-            this.lblCaption46.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption46.TabIndex = 45;
-            this.lblCaption46.Text = "Контрола імені станції інформації ЗПП";
-            this.lblCaption46.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption46);
+            this.lblCaption44.Location = new System.Drawing.Point(5, 321);
+            this.lblCaption44.Name = "lblCaption44";
+            this.lblCaption44.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption44.TabIndex = 43;
+            this.lblCaption44.Text = "Станція накладення ЗПП";
+            this.lblCaption44.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption44);
             // 
             // tbSealStationName
             // 
             this.tbSealStationName.Location = new System.Drawing.Point(205, 318);
             this.tbSealStationName.Name = "tbSealStationName";
             this.tbSealStationName.Size = new System.Drawing.Size(280, 20);
-            this.tbSealStationName.TabIndex = 46;
+            this.tbSealStationName.TabIndex = 44;
             this.tbSealStationName.Tag = "ID_SEAL_STATION_NAME";
             this.tbSealStationName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationName);
@@ -643,110 +621,110 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.btnSealStationBtn.Location = new System.Drawing.Point(488, 318);
             this.btnSealStationBtn.Name = "btnSealStationBtn";
             this.btnSealStationBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnSealStationBtn.TabIndex = 47;
+            this.btnSealStationBtn.TabIndex = 45;
             this.btnSealStationBtn.Tag = "ID_SEAL_STATION_BTN";
             this.btnSealStationBtn.Text = "...";
             this.btnSealStationBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnSealStationBtn);
             // 
-            // lblCaption49
+            // lblCaption47
             // 
-            this.lblCaption49.Location = new System.Drawing.Point(530, 321);
-            this.lblCaption49.Name = "lblCaption49";
-            this.lblCaption49.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption49.TabIndex = 48;
-            this.lblCaption49.Text = "Контрола ЄСР станція інформації ЗПП";
-            this.lblCaption49.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption49);
+            this.lblCaption47.Location = new System.Drawing.Point(530, 321);
+            this.lblCaption47.Name = "lblCaption47";
+            this.lblCaption47.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption47.TabIndex = 46;
+            this.lblCaption47.Text = "ЄСР станції накладення ЗПП";
+            this.lblCaption47.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption47);
             // 
             // tbSealStationEsr
             // 
             this.tbSealStationEsr.Location = new System.Drawing.Point(730, 318);
             this.tbSealStationEsr.Name = "tbSealStationEsr";
             this.tbSealStationEsr.Size = new System.Drawing.Size(310, 20);
-            this.tbSealStationEsr.TabIndex = 49;
+            this.tbSealStationEsr.TabIndex = 47;
             this.tbSealStationEsr.Tag = "ID_SEAL_STATION_ESR";
             this.tbSealStationEsr.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationEsr);
             // 
-            // lblCaption51
+            // lblCaption49
             // 
-            this.lblCaption51.Location = new System.Drawing.Point(5, 345);
-            this.lblCaption51.Name = "lblCaption51";
-            this.lblCaption51.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption51.TabIndex = 50;
-            this.lblCaption51.Text = "Власник ЗПП";
-            this.lblCaption51.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption51);
+            this.lblCaption49.Location = new System.Drawing.Point(5, 345);
+            this.lblCaption49.Name = "lblCaption49";
+            this.lblCaption49.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption49.TabIndex = 48;
+            this.lblCaption49.Text = "Власник ЗПП";
+            this.lblCaption49.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption49);
             // 
             // cbSealOwner
             // 
             this.cbSealOwner.Location = new System.Drawing.Point(205, 342);
             this.cbSealOwner.Name = "cbSealOwner";
             this.cbSealOwner.Size = new System.Drawing.Size(310, 20);
-            this.cbSealOwner.TabIndex = 51;
+            this.cbSealOwner.TabIndex = 49;
             this.cbSealOwner.Tag = "ID_SEAL_OWNER";
             this.cbSealOwner.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbSealOwner.FormattingEnabled = true;
             this.Controls.Add(this.cbSealOwner);
             // 
-            // lblCaption53
+            // lblCaption51
             // 
-            this.lblCaption53.Location = new System.Drawing.Point(530, 345);
-            this.lblCaption53.Name = "lblCaption53";
-            this.lblCaption53.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption53.TabIndex = 52;
-            this.lblCaption53.Text = "Ссилка на настоящую пломбу для форм загальний інформації";
-            this.lblCaption53.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption53);
+            this.lblCaption51.Location = new System.Drawing.Point(530, 345);
+            this.lblCaption51.Name = "lblCaption51";
+            this.lblCaption51.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption51.TabIndex = 50;
+            this.lblCaption51.Text = "Власник ЗПП у формі";
+            this.lblCaption51.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption51);
             // 
             // cbSealOwnerInForm
             // 
             this.cbSealOwnerInForm.Location = new System.Drawing.Point(730, 342);
             this.cbSealOwnerInForm.Name = "cbSealOwnerInForm";
             this.cbSealOwnerInForm.Size = new System.Drawing.Size(310, 20);
-            this.cbSealOwnerInForm.TabIndex = 53;
+            this.cbSealOwnerInForm.TabIndex = 51;
             this.cbSealOwnerInForm.Tag = "ID_SEAL_OWNER_IN_FORM";
             this.cbSealOwnerInForm.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbSealOwnerInForm.FormattingEnabled = true;
             this.Controls.Add(this.cbSealOwnerInForm);
             // 
-            // lblCaption55
+            // lblCaption53
             // 
-            this.lblCaption55.Location = new System.Drawing.Point(5, 369);
-            this.lblCaption55.Name = "lblCaption55";
-            this.lblCaption55.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption55.TabIndex = 54;
-            this.lblCaption55.Text = "Контрола код станції си СНД інформації ЗПП";
-            this.lblCaption55.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption55);
+            this.lblCaption53.Location = new System.Drawing.Point(5, 369);
+            this.lblCaption53.Name = "lblCaption53";
+            this.lblCaption53.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption53.TabIndex = 52;
+            this.lblCaption53.Text = "Код залізниці станції ЗПП";
+            this.lblCaption53.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption53);
             // 
             // tbSealStationRwsmgsCode
             // 
             this.tbSealStationRwsmgsCode.Location = new System.Drawing.Point(205, 366);
             this.tbSealStationRwsmgsCode.Name = "tbSealStationRwsmgsCode";
             this.tbSealStationRwsmgsCode.Size = new System.Drawing.Size(310, 20);
-            this.tbSealStationRwsmgsCode.TabIndex = 55;
+            this.tbSealStationRwsmgsCode.TabIndex = 53;
             this.tbSealStationRwsmgsCode.Tag = "ID_SEAL_STATION_RWSMGS_CODE";
             this.tbSealStationRwsmgsCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationRwsmgsCode);
             // 
-            // lblCaption57
+            // lblCaption55
             // 
-            this.lblCaption57.Location = new System.Drawing.Point(530, 369);
-            this.lblCaption57.Name = "lblCaption57";
-            this.lblCaption57.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption57.TabIndex = 56;
-            this.lblCaption57.Text = "Контрола найменування станції си СНД інформації ЗПП";
-            this.lblCaption57.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption57);
+            this.lblCaption55.Location = new System.Drawing.Point(530, 369);
+            this.lblCaption55.Name = "lblCaption55";
+            this.lblCaption55.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption55.TabIndex = 54;
+            this.lblCaption55.Text = "Залізниця станції ЗПП";
+            this.lblCaption55.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption55);
             // 
             // tbSealStationRwsmgsName
             // 
             this.tbSealStationRwsmgsName.Location = new System.Drawing.Point(730, 366);
             this.tbSealStationRwsmgsName.Name = "tbSealStationRwsmgsName";
             this.tbSealStationRwsmgsName.Size = new System.Drawing.Size(310, 20);
-            this.tbSealStationRwsmgsName.TabIndex = 57;
+            this.tbSealStationRwsmgsName.TabIndex = 55;
             this.tbSealStationRwsmgsName.Tag = "ID_SEAL_STATION_RWSMGS_NAME";
             this.tbSealStationRwsmgsName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationRwsmgsName);
@@ -756,9 +734,9 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.chkRepeatSeal.Location = new System.Drawing.Point(205, 390);
             this.chkRepeatSeal.Name = "chkRepeatSeal";
             this.chkRepeatSeal.Size = new System.Drawing.Size(310, 20);
-            this.chkRepeatSeal.TabIndex = 58;
+            this.chkRepeatSeal.TabIndex = 56;
             this.chkRepeatSeal.Tag = "ID_REPEAT_SEAL";
-            this.chkRepeatSeal.Text = "Контрола повторно наложенной пломби";
+            this.chkRepeatSeal.Text = "Повторно накладена пломба";
             this.chkRepeatSeal.UseVisualStyleBackColor = true;
             this.Controls.Add(this.chkRepeatSeal);
             // 
@@ -767,27 +745,27 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.tblSeals.Location = new System.Drawing.Point(5, 414);
             this.tblSeals.Name = "tblSeals";
             this.tblSeals.Size = new System.Drawing.Size(1040, 110);
-            this.tblSeals.TabIndex = 59;
+            this.tblSeals.TabIndex = 57;
             this.tblSeals.Tag = "ID_SEALS";
             this.tblSeals.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblSeals);
             // 
-            // lblCaption61
+            // lblCaption59
             // 
-            this.lblCaption61.Location = new System.Drawing.Point(5, 533);
-            this.lblCaption61.Name = "lblCaption61";
-            this.lblCaption61.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption61.TabIndex = 60;
-            this.lblCaption61.Text = "Навантажувач";
-            this.lblCaption61.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption61);
+            this.lblCaption59.Location = new System.Drawing.Point(5, 533);
+            this.lblCaption59.Name = "lblCaption59";
+            this.lblCaption59.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption59.TabIndex = 58;
+            this.lblCaption59.Text = "Ким завантажено";
+            this.lblCaption59.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption59);
             // 
             // cbLoader
             // 
             this.cbLoader.Location = new System.Drawing.Point(205, 530);
             this.cbLoader.Name = "cbLoader";
             this.cbLoader.Size = new System.Drawing.Size(310, 20);
-            this.cbLoader.TabIndex = 61;
+            this.cbLoader.TabIndex = 59;
             this.cbLoader.Tag = "ID_LOADER";
             this.cbLoader.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbLoader.FormattingEnabled = true;

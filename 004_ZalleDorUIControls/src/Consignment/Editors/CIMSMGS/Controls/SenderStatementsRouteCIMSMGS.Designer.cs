@@ -22,19 +22,18 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
         private System.Windows.Forms.Label lblCaption16;
         private System.Windows.Forms.TextBox tbCimNotesForReceiver;
         private System.Windows.Forms.Label lblTitle18;
-        private System.Windows.Forms.Label lblCaption19;
-        private System.Windows.Forms.TextBox tbCoverNew;
+        private System.Windows.Forms.Button btnCoverNew;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSenderdocControl;
-        private System.Windows.Forms.Label lblTitle22;
+        private System.Windows.Forms.Label lblTitle21;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblStampsTable;
-        private System.Windows.Forms.Label lblTitle24;
+        private System.Windows.Forms.Label lblTitle23;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSenderStatments;
-        private System.Windows.Forms.Label lblTitle26;
-        private System.Windows.Forms.Label lblCaption27;
+        private System.Windows.Forms.Label lblTitle25;
+        private System.Windows.Forms.Label lblCaption26;
         private System.Windows.Forms.TextBox tbBranch;
-        private System.Windows.Forms.Label lblCaption29;
+        private System.Windows.Forms.Label lblCaption28;
         private System.Windows.Forms.TextBox tbNumberExportImport;
-        private System.Windows.Forms.Label lblCaption31;
+        private System.Windows.Forms.Label lblCaption30;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbLocom;
 
         protected override void Dispose(bool disposing)
@@ -73,19 +72,18 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption16 = new System.Windows.Forms.Label();
             this.tbCimNotesForReceiver = new System.Windows.Forms.TextBox();
             this.lblTitle18 = new System.Windows.Forms.Label();
-            this.lblCaption19 = new System.Windows.Forms.Label();
-            this.tbCoverNew = new System.Windows.Forms.TextBox();
+            this.btnCoverNew = new System.Windows.Forms.Button();
             this.tblSenderdocControl = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle22 = new System.Windows.Forms.Label();
+            this.lblTitle21 = new System.Windows.Forms.Label();
             this.tblStampsTable = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle24 = new System.Windows.Forms.Label();
+            this.lblTitle23 = new System.Windows.Forms.Label();
             this.tblSenderStatments = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle26 = new System.Windows.Forms.Label();
-            this.lblCaption27 = new System.Windows.Forms.Label();
+            this.lblTitle25 = new System.Windows.Forms.Label();
+            this.lblCaption26 = new System.Windows.Forms.Label();
             this.tbBranch = new System.Windows.Forms.TextBox();
-            this.lblCaption29 = new System.Windows.Forms.Label();
+            this.lblCaption28 = new System.Windows.Forms.Label();
             this.tbNumberExportImport = new System.Windows.Forms.TextBox();
-            this.lblCaption31 = new System.Windows.Forms.Label();
+            this.lblCaption30 = new System.Windows.Forms.Label();
             this.cbLocom = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.SuspendLayout();
             // 
@@ -290,151 +288,142 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblTitle18.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.Controls.Add(this.lblTitle18);
             // 
-            // lblCaption19
+            // btnCoverNew
             // 
-            this.lblCaption19.Location = new System.Drawing.Point(5, 307);
-            this.lblCaption19.Name = "lblCaption19";
-            this.lblCaption19.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption19.TabIndex = 17;
-            this.lblCaption19.Text = "Супровідний документ новий";
-            this.lblCaption19.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption19);
-            // 
-            // tbCoverNew
-            // 
-            this.tbCoverNew.Location = new System.Drawing.Point(205, 304);
-            this.tbCoverNew.Name = "tbCoverNew";
-            this.tbCoverNew.Size = new System.Drawing.Size(310, 20);
-            this.tbCoverNew.TabIndex = 18;
-            this.tbCoverNew.Tag = "ID_COVER_NEW";
-            this.tbCoverNew.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCoverNew);
+            this.btnCoverNew.Location = new System.Drawing.Point(205, 304);
+            this.btnCoverNew.Name = "btnCoverNew";
+            this.btnCoverNew.Size = new System.Drawing.Size(220, 22);
+            this.btnCoverNew.TabIndex = 17;
+            this.btnCoverNew.Tag = "ID_COVER_NEW";
+            this.btnCoverNew.Text = "Супровідний документ новий";
+            this.btnCoverNew.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnCoverNew);
             // 
             // tblSenderdocControl
             // 
             this.tblSenderdocControl.Location = new System.Drawing.Point(5, 328);
             this.tblSenderdocControl.Name = "tblSenderdocControl";
             this.tblSenderdocControl.Size = new System.Drawing.Size(1040, 110);
-            this.tblSenderdocControl.TabIndex = 19;
+            this.tblSenderdocControl.TabIndex = 18;
             this.tblSenderdocControl.Tag = "ID_SENDERDOC_CONTROL";
             this.tblSenderdocControl.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblSenderdocControl);
             // 
-            // lblTitle22
+            // lblTitle21
             // 
-            this.lblTitle22.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle22.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle22.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle22.ForeColor = System.Drawing.Color.White;
-            this.lblTitle22.Location = new System.Drawing.Point(0, 450);
-            this.lblTitle22.Name = "lblTitle22";
-            this.lblTitle22.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle22.Text = "Штемпелі";
-            this.lblTitle22.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle22);
+            this.lblTitle21.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle21.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle21.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle21.ForeColor = System.Drawing.Color.White;
+            this.lblTitle21.Location = new System.Drawing.Point(0, 450);
+            this.lblTitle21.Name = "lblTitle21";
+            this.lblTitle21.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle21.Text = "Штемпелі";
+            this.lblTitle21.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle21);
             // 
             // tblStampsTable
             // 
             this.tblStampsTable.Location = new System.Drawing.Point(5, 474);
             this.tblStampsTable.Name = "tblStampsTable";
             this.tblStampsTable.Size = new System.Drawing.Size(1040, 110);
-            this.tblStampsTable.TabIndex = 20;
+            this.tblStampsTable.TabIndex = 19;
             this.tblStampsTable.Tag = "ID_STAMPS_TABLE";
             this.tblStampsTable.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblStampsTable);
             // 
-            // lblTitle24
+            // lblTitle23
             // 
-            this.lblTitle24.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle24.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle24.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle24.ForeColor = System.Drawing.Color.White;
-            this.lblTitle24.Location = new System.Drawing.Point(0, 596);
-            this.lblTitle24.Name = "lblTitle24";
-            this.lblTitle24.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle24.Text = "Заяви відправника";
-            this.lblTitle24.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle24);
+            this.lblTitle23.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle23.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle23.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle23.ForeColor = System.Drawing.Color.White;
+            this.lblTitle23.Location = new System.Drawing.Point(0, 596);
+            this.lblTitle23.Name = "lblTitle23";
+            this.lblTitle23.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle23.Text = "Заяви відправника";
+            this.lblTitle23.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle23);
             // 
             // tblSenderStatments
             // 
             this.tblSenderStatments.Location = new System.Drawing.Point(5, 620);
             this.tblSenderStatments.Name = "tblSenderStatments";
             this.tblSenderStatments.Size = new System.Drawing.Size(1040, 110);
-            this.tblSenderStatments.TabIndex = 21;
+            this.tblSenderStatments.TabIndex = 20;
             this.tblSenderStatments.Tag = "ID_SENDER_STATMENTS";
             this.tblSenderStatments.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblSenderStatments);
             // 
-            // lblTitle26
+            // lblTitle25
             // 
-            this.lblTitle26.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle26.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle26.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle26.ForeColor = System.Drawing.Color.White;
-            this.lblTitle26.Location = new System.Drawing.Point(0, 742);
-            this.lblTitle26.Name = "lblTitle26";
-            this.lblTitle26.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle26.Text = "Відмітки відправника";
-            this.lblTitle26.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle26);
+            this.lblTitle25.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle25.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle25.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle25.ForeColor = System.Drawing.Color.White;
+            this.lblTitle25.Location = new System.Drawing.Point(0, 742);
+            this.lblTitle25.Name = "lblTitle25";
+            this.lblTitle25.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle25.Text = "Відмітки відправника";
+            this.lblTitle25.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle25);
             // 
-            // lblCaption27
+            // lblCaption26
             // 
-            this.lblCaption27.Location = new System.Drawing.Point(5, 769);
-            this.lblCaption27.Name = "lblCaption27";
-            this.lblCaption27.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption27.TabIndex = 22;
-            this.lblCaption27.Text = "Філія";
-            this.lblCaption27.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption27);
+            this.lblCaption26.Location = new System.Drawing.Point(5, 769);
+            this.lblCaption26.Name = "lblCaption26";
+            this.lblCaption26.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption26.TabIndex = 21;
+            this.lblCaption26.Text = "Філія";
+            this.lblCaption26.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption26);
             // 
             // tbBranch
             // 
             this.tbBranch.Location = new System.Drawing.Point(205, 766);
             this.tbBranch.Name = "tbBranch";
             this.tbBranch.Size = new System.Drawing.Size(310, 20);
-            this.tbBranch.TabIndex = 23;
+            this.tbBranch.TabIndex = 22;
             this.tbBranch.Tag = "ID_BRANCH";
             this.tbBranch.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbBranch);
             // 
-            // lblCaption29
+            // lblCaption28
             // 
-            this.lblCaption29.Location = new System.Drawing.Point(530, 769);
-            this.lblCaption29.Name = "lblCaption29";
-            this.lblCaption29.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption29.TabIndex = 24;
-            this.lblCaption29.Text = "№ договору експортера/імпортера";
-            this.lblCaption29.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption29);
+            this.lblCaption28.Location = new System.Drawing.Point(530, 769);
+            this.lblCaption28.Name = "lblCaption28";
+            this.lblCaption28.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption28.TabIndex = 23;
+            this.lblCaption28.Text = "№ договору експортера/імпортера";
+            this.lblCaption28.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption28);
             // 
             // tbNumberExportImport
             // 
             this.tbNumberExportImport.Location = new System.Drawing.Point(730, 766);
             this.tbNumberExportImport.Name = "tbNumberExportImport";
             this.tbNumberExportImport.Size = new System.Drawing.Size(310, 20);
-            this.tbNumberExportImport.TabIndex = 25;
+            this.tbNumberExportImport.TabIndex = 24;
             this.tbNumberExportImport.Tag = "ID_NUMBER_EXPORT_IMPORT";
             this.tbNumberExportImport.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbNumberExportImport);
             // 
-            // lblCaption31
+            // lblCaption30
             // 
-            this.lblCaption31.Location = new System.Drawing.Point(5, 793);
-            this.lblCaption31.Name = "lblCaption31";
-            this.lblCaption31.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption31.TabIndex = 26;
-            this.lblCaption31.Text = "Локомотив";
-            this.lblCaption31.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption31);
+            this.lblCaption30.Location = new System.Drawing.Point(5, 793);
+            this.lblCaption30.Name = "lblCaption30";
+            this.lblCaption30.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption30.TabIndex = 25;
+            this.lblCaption30.Text = "Локомотив";
+            this.lblCaption30.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption30);
             // 
             // cbLocom
             // 
             this.cbLocom.Location = new System.Drawing.Point(205, 790);
             this.cbLocom.Name = "cbLocom";
             this.cbLocom.Size = new System.Drawing.Size(310, 20);
-            this.cbLocom.TabIndex = 27;
+            this.cbLocom.TabIndex = 26;
             this.cbLocom.Tag = "ID_LOCOM";
             this.cbLocom.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbLocom.FormattingEnabled = true;

@@ -12,36 +12,33 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
         private System.Windows.Forms.Label lblTitle6;
         private System.Windows.Forms.Label lblCaption7;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbMethod;
-        private System.Windows.Forms.Label lblCaption9;
-        private System.Windows.Forms.TextBox tbCargoBulkinessEdit;
-        private System.Windows.Forms.Label lblCaption11;
+        private System.Windows.Forms.Button btnCargoBulkinessEdit;
+        private System.Windows.Forms.Label lblCaption10;
         private System.Windows.Forms.TextBox tbPlaceWeightNetto;
-        private System.Windows.Forms.Label lblCaption13;
+        private System.Windows.Forms.Label lblCaption12;
         private System.Windows.Forms.TextBox tbCargoSizeOverage;
-        private System.Windows.Forms.Label lblCaption15;
-        private System.Windows.Forms.TextBox tbFioCargoSelect;
-        private System.Windows.Forms.Label lblCaption17;
-        private System.Windows.Forms.TextBox tbFioCargoAdd;
-        private System.Windows.Forms.Label lblCaption19;
+        private System.Windows.Forms.Button btnFioCargoSelect;
+        private System.Windows.Forms.Button btnFioCargoAdd;
+        private System.Windows.Forms.Label lblCaption16;
         private System.Windows.Forms.TextBox tbResponsibleLoaderFio;
-        private System.Windows.Forms.Label lblCaption21;
+        private System.Windows.Forms.Label lblCaption18;
         private System.Windows.Forms.TextBox tbResponsibleLoaderPosition;
-        private System.Windows.Forms.Label lblCaption23;
+        private System.Windows.Forms.Label lblCaption20;
         private System.Windows.Forms.TextBox tbCargoMountChapter;
-        private System.Windows.Forms.Label lblCaption25;
+        private System.Windows.Forms.Label lblCaption22;
         private System.Windows.Forms.TextBox tbCargoMountPara;
-        private System.Windows.Forms.Label lblCaption27;
+        private System.Windows.Forms.Label lblCaption24;
         private System.Windows.Forms.TextBox tbZvvt;
-        private System.Windows.Forms.Label lblCaption29;
+        private System.Windows.Forms.Label lblCaption26;
         private System.Windows.Forms.TextBox tbNoInTag;
-        private System.Windows.Forms.Label lblTitle31;
-        private System.Windows.Forms.Label lblCaption32;
+        private System.Windows.Forms.Label lblTitle28;
+        private System.Windows.Forms.Label lblCaption29;
         private System.Windows.Forms.TextBox tbCargoSigns;
-        private System.Windows.Forms.Label lblCaption34;
+        private System.Windows.Forms.Label lblCaption31;
         private System.Windows.Forms.TextBox tbCargoMarks;
-        private System.Windows.Forms.Label lblCaption36;
+        private System.Windows.Forms.Label lblCaption33;
         private System.Windows.Forms.TextBox tbCargoNumbers;
-        private System.Windows.Forms.Label lblCaption38;
+        private System.Windows.Forms.Label lblCaption35;
         private System.Windows.Forms.TextBox tbCargoInfo;
 
         protected override void Dispose(bool disposing)
@@ -70,36 +67,33 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.lblTitle6 = new System.Windows.Forms.Label();
             this.lblCaption7 = new System.Windows.Forms.Label();
             this.cbMethod = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption9 = new System.Windows.Forms.Label();
-            this.tbCargoBulkinessEdit = new System.Windows.Forms.TextBox();
-            this.lblCaption11 = new System.Windows.Forms.Label();
+            this.btnCargoBulkinessEdit = new System.Windows.Forms.Button();
+            this.lblCaption10 = new System.Windows.Forms.Label();
             this.tbPlaceWeightNetto = new System.Windows.Forms.TextBox();
-            this.lblCaption13 = new System.Windows.Forms.Label();
+            this.lblCaption12 = new System.Windows.Forms.Label();
             this.tbCargoSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblCaption15 = new System.Windows.Forms.Label();
-            this.tbFioCargoSelect = new System.Windows.Forms.TextBox();
-            this.lblCaption17 = new System.Windows.Forms.Label();
-            this.tbFioCargoAdd = new System.Windows.Forms.TextBox();
-            this.lblCaption19 = new System.Windows.Forms.Label();
+            this.btnFioCargoSelect = new System.Windows.Forms.Button();
+            this.btnFioCargoAdd = new System.Windows.Forms.Button();
+            this.lblCaption16 = new System.Windows.Forms.Label();
             this.tbResponsibleLoaderFio = new System.Windows.Forms.TextBox();
-            this.lblCaption21 = new System.Windows.Forms.Label();
+            this.lblCaption18 = new System.Windows.Forms.Label();
             this.tbResponsibleLoaderPosition = new System.Windows.Forms.TextBox();
-            this.lblCaption23 = new System.Windows.Forms.Label();
+            this.lblCaption20 = new System.Windows.Forms.Label();
             this.tbCargoMountChapter = new System.Windows.Forms.TextBox();
-            this.lblCaption25 = new System.Windows.Forms.Label();
+            this.lblCaption22 = new System.Windows.Forms.Label();
             this.tbCargoMountPara = new System.Windows.Forms.TextBox();
-            this.lblCaption27 = new System.Windows.Forms.Label();
+            this.lblCaption24 = new System.Windows.Forms.Label();
             this.tbZvvt = new System.Windows.Forms.TextBox();
-            this.lblCaption29 = new System.Windows.Forms.Label();
+            this.lblCaption26 = new System.Windows.Forms.Label();
             this.tbNoInTag = new System.Windows.Forms.TextBox();
-            this.lblTitle31 = new System.Windows.Forms.Label();
-            this.lblCaption32 = new System.Windows.Forms.Label();
+            this.lblTitle28 = new System.Windows.Forms.Label();
+            this.lblCaption29 = new System.Windows.Forms.Label();
             this.tbCargoSigns = new System.Windows.Forms.TextBox();
-            this.lblCaption34 = new System.Windows.Forms.Label();
+            this.lblCaption31 = new System.Windows.Forms.Label();
             this.tbCargoMarks = new System.Windows.Forms.TextBox();
-            this.lblCaption36 = new System.Windows.Forms.Label();
+            this.lblCaption33 = new System.Windows.Forms.Label();
             this.tbCargoNumbers = new System.Windows.Forms.TextBox();
-            this.lblCaption38 = new System.Windows.Forms.Label();
+            this.lblCaption35 = new System.Windows.Forms.Label();
             this.tbCargoInfo = new System.Windows.Forms.TextBox();
             this.SuspendLayout();
             // 
@@ -200,315 +194,288 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.cbMethod.FormattingEnabled = true;
             this.Controls.Add(this.cbMethod);
             // 
-            // lblCaption9
+            // btnCargoBulkinessEdit
             // 
-            this.lblCaption9.Location = new System.Drawing.Point(530, 197);
-            this.lblCaption9.Name = "lblCaption9";
-            this.lblCaption9.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption9.TabIndex = 8;
-            this.lblCaption9.Text = "Вантаж негабаритність редагування";
-            this.lblCaption9.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption9);
+            this.btnCargoBulkinessEdit.Location = new System.Drawing.Point(730, 194);
+            this.btnCargoBulkinessEdit.Name = "btnCargoBulkinessEdit";
+            this.btnCargoBulkinessEdit.Size = new System.Drawing.Size(220, 22);
+            this.btnCargoBulkinessEdit.TabIndex = 8;
+            this.btnCargoBulkinessEdit.Tag = "ID_CARGO_BULKINESS_EDIT";
+            this.btnCargoBulkinessEdit.Text = "Вантаж негабаритність редагування";
+            this.btnCargoBulkinessEdit.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnCargoBulkinessEdit);
             // 
-            // tbCargoBulkinessEdit
+            // lblCaption10
             // 
-            this.tbCargoBulkinessEdit.Location = new System.Drawing.Point(730, 194);
-            this.tbCargoBulkinessEdit.Name = "tbCargoBulkinessEdit";
-            this.tbCargoBulkinessEdit.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoBulkinessEdit.TabIndex = 9;
-            this.tbCargoBulkinessEdit.Tag = "ID_CARGO_BULKINESS_EDIT";
-            this.tbCargoBulkinessEdit.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoBulkinessEdit);
-            // 
-            // lblCaption11
-            // 
-            this.lblCaption11.Location = new System.Drawing.Point(5, 221);
-            this.lblCaption11.Name = "lblCaption11";
-            this.lblCaption11.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption11.TabIndex = 10;
-            this.lblCaption11.Text = "Місце вага нетто";
-            this.lblCaption11.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption11);
+            this.lblCaption10.Location = new System.Drawing.Point(5, 221);
+            this.lblCaption10.Name = "lblCaption10";
+            this.lblCaption10.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption10.TabIndex = 9;
+            this.lblCaption10.Text = "Місце вага нетто";
+            this.lblCaption10.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption10);
             // 
             // tbPlaceWeightNetto
             // 
             this.tbPlaceWeightNetto.Location = new System.Drawing.Point(205, 218);
             this.tbPlaceWeightNetto.Name = "tbPlaceWeightNetto";
             this.tbPlaceWeightNetto.Size = new System.Drawing.Size(310, 20);
-            this.tbPlaceWeightNetto.TabIndex = 11;
+            this.tbPlaceWeightNetto.TabIndex = 10;
             this.tbPlaceWeightNetto.Tag = "ID_PLACE_WEIGHT_NETTO";
             this.tbPlaceWeightNetto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbPlaceWeightNetto);
             // 
-            // lblCaption13
+            // lblCaption12
             // 
-            this.lblCaption13.Location = new System.Drawing.Point(530, 221);
-            this.lblCaption13.Name = "lblCaption13";
-            this.lblCaption13.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption13.TabIndex = 12;
-            this.lblCaption13.Text = "Негабаритність вантажу";
-            this.lblCaption13.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption13);
+            this.lblCaption12.Location = new System.Drawing.Point(530, 221);
+            this.lblCaption12.Name = "lblCaption12";
+            this.lblCaption12.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption12.TabIndex = 11;
+            this.lblCaption12.Text = "Негабаритність вантажу";
+            this.lblCaption12.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption12);
             // 
             // tbCargoSizeOverage
             // 
             this.tbCargoSizeOverage.Location = new System.Drawing.Point(730, 218);
             this.tbCargoSizeOverage.Name = "tbCargoSizeOverage";
             this.tbCargoSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoSizeOverage.TabIndex = 13;
+            this.tbCargoSizeOverage.TabIndex = 12;
             this.tbCargoSizeOverage.Tag = "ID_CARGO_SIZE_OVERAGE";
             this.tbCargoSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoSizeOverage);
             // 
-            // lblCaption15
+            // btnFioCargoSelect
             // 
-            this.lblCaption15.Location = new System.Drawing.Point(5, 245);
-            this.lblCaption15.Name = "lblCaption15";
-            this.lblCaption15.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption15.TabIndex = 14;
-            this.lblCaption15.Text = "ПІБ вантаж вибрати";
-            this.lblCaption15.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption15);
+            this.btnFioCargoSelect.Location = new System.Drawing.Point(205, 242);
+            this.btnFioCargoSelect.Name = "btnFioCargoSelect";
+            this.btnFioCargoSelect.Size = new System.Drawing.Size(220, 22);
+            this.btnFioCargoSelect.TabIndex = 13;
+            this.btnFioCargoSelect.Tag = "ID_FIO_CARGO_SELECT";
+            this.btnFioCargoSelect.Text = "ПІБ вантаж вибрати";
+            this.btnFioCargoSelect.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnFioCargoSelect);
             // 
-            // tbFioCargoSelect
+            // btnFioCargoAdd
             // 
-            this.tbFioCargoSelect.Location = new System.Drawing.Point(205, 242);
-            this.tbFioCargoSelect.Name = "tbFioCargoSelect";
-            this.tbFioCargoSelect.Size = new System.Drawing.Size(310, 20);
-            this.tbFioCargoSelect.TabIndex = 15;
-            this.tbFioCargoSelect.Tag = "ID_FIO_CARGO_SELECT";
-            this.tbFioCargoSelect.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbFioCargoSelect);
+            this.btnFioCargoAdd.Location = new System.Drawing.Point(730, 242);
+            this.btnFioCargoAdd.Name = "btnFioCargoAdd";
+            this.btnFioCargoAdd.Size = new System.Drawing.Size(220, 22);
+            this.btnFioCargoAdd.TabIndex = 14;
+            this.btnFioCargoAdd.Tag = "ID_FIO_CARGO_ADD";
+            this.btnFioCargoAdd.Text = "ПІБ вантаж додати";
+            this.btnFioCargoAdd.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnFioCargoAdd);
             // 
-            // lblCaption17
+            // lblCaption16
             // 
-            this.lblCaption17.Location = new System.Drawing.Point(530, 245);
-            this.lblCaption17.Name = "lblCaption17";
-            this.lblCaption17.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption17.TabIndex = 16;
-            this.lblCaption17.Text = "ПІБ вантаж додати";
-            this.lblCaption17.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption17);
-            // 
-            // tbFioCargoAdd
-            // 
-            this.tbFioCargoAdd.Location = new System.Drawing.Point(730, 242);
-            this.tbFioCargoAdd.Name = "tbFioCargoAdd";
-            this.tbFioCargoAdd.Size = new System.Drawing.Size(310, 20);
-            this.tbFioCargoAdd.TabIndex = 17;
-            this.tbFioCargoAdd.Tag = "ID_FIO_CARGO_ADD";
-            this.tbFioCargoAdd.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbFioCargoAdd);
-            // 
-            // lblCaption19
-            // 
-            this.lblCaption19.Location = new System.Drawing.Point(5, 269);
-            this.lblCaption19.Name = "lblCaption19";
-            this.lblCaption19.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption19.TabIndex = 18;
-            this.lblCaption19.Text = "Відповідальний навантажувач ПІБ";
-            this.lblCaption19.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption19);
+            this.lblCaption16.Location = new System.Drawing.Point(5, 269);
+            this.lblCaption16.Name = "lblCaption16";
+            this.lblCaption16.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption16.TabIndex = 15;
+            this.lblCaption16.Text = "Відповідальний навантажувач ПІБ";
+            this.lblCaption16.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption16);
             // 
             // tbResponsibleLoaderFio
             // 
             this.tbResponsibleLoaderFio.Location = new System.Drawing.Point(205, 266);
             this.tbResponsibleLoaderFio.Name = "tbResponsibleLoaderFio";
             this.tbResponsibleLoaderFio.Size = new System.Drawing.Size(310, 20);
-            this.tbResponsibleLoaderFio.TabIndex = 19;
+            this.tbResponsibleLoaderFio.TabIndex = 16;
             this.tbResponsibleLoaderFio.Tag = "ID_RESPONSIBLE_LOADER_FIO";
             this.tbResponsibleLoaderFio.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbResponsibleLoaderFio);
             // 
-            // lblCaption21
+            // lblCaption18
             // 
-            this.lblCaption21.Location = new System.Drawing.Point(530, 269);
-            this.lblCaption21.Name = "lblCaption21";
-            this.lblCaption21.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption21.TabIndex = 20;
-            this.lblCaption21.Text = "Відповідальний навантажувач посада";
-            this.lblCaption21.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption21);
+            this.lblCaption18.Location = new System.Drawing.Point(530, 269);
+            this.lblCaption18.Name = "lblCaption18";
+            this.lblCaption18.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption18.TabIndex = 17;
+            this.lblCaption18.Text = "Відповідальний навантажувач посада";
+            this.lblCaption18.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption18);
             // 
             // tbResponsibleLoaderPosition
             // 
             this.tbResponsibleLoaderPosition.Location = new System.Drawing.Point(730, 266);
             this.tbResponsibleLoaderPosition.Name = "tbResponsibleLoaderPosition";
             this.tbResponsibleLoaderPosition.Size = new System.Drawing.Size(310, 20);
-            this.tbResponsibleLoaderPosition.TabIndex = 21;
+            this.tbResponsibleLoaderPosition.TabIndex = 18;
             this.tbResponsibleLoaderPosition.Tag = "ID_RESPONSIBLE_LOADER_POSITION";
             this.tbResponsibleLoaderPosition.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbResponsibleLoaderPosition);
             // 
-            // lblCaption23
+            // lblCaption20
             // 
-            this.lblCaption23.Location = new System.Drawing.Point(5, 293);
-            this.lblCaption23.Name = "lblCaption23";
-            this.lblCaption23.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption23.TabIndex = 22;
-            this.lblCaption23.Text = "Вантаж кріплення розділ";
-            this.lblCaption23.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption23);
+            this.lblCaption20.Location = new System.Drawing.Point(5, 293);
+            this.lblCaption20.Name = "lblCaption20";
+            this.lblCaption20.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption20.TabIndex = 19;
+            this.lblCaption20.Text = "Розділ правил кріплення";
+            this.lblCaption20.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption20);
             // 
             // tbCargoMountChapter
             // 
             this.tbCargoMountChapter.Location = new System.Drawing.Point(205, 290);
             this.tbCargoMountChapter.Name = "tbCargoMountChapter";
             this.tbCargoMountChapter.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMountChapter.TabIndex = 23;
+            this.tbCargoMountChapter.TabIndex = 20;
             this.tbCargoMountChapter.Tag = "ID_CARGO_MOUNT_CHAPTER";
             this.tbCargoMountChapter.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMountChapter);
             // 
-            // lblCaption25
+            // lblCaption22
             // 
-            this.lblCaption25.Location = new System.Drawing.Point(530, 293);
-            this.lblCaption25.Name = "lblCaption25";
-            this.lblCaption25.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption25.TabIndex = 24;
-            this.lblCaption25.Text = "Вантаж кріплення пункт";
-            this.lblCaption25.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption25);
+            this.lblCaption22.Location = new System.Drawing.Point(530, 293);
+            this.lblCaption22.Name = "lblCaption22";
+            this.lblCaption22.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption22.TabIndex = 21;
+            this.lblCaption22.Text = "Пункт правил кріплення";
+            this.lblCaption22.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption22);
             // 
             // tbCargoMountPara
             // 
             this.tbCargoMountPara.Location = new System.Drawing.Point(730, 290);
             this.tbCargoMountPara.Name = "tbCargoMountPara";
             this.tbCargoMountPara.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMountPara.TabIndex = 25;
+            this.tbCargoMountPara.TabIndex = 22;
             this.tbCargoMountPara.Tag = "ID_CARGO_MOUNT_PARA";
             this.tbCargoMountPara.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMountPara);
             // 
-            // lblCaption27
+            // lblCaption24
             // 
-            this.lblCaption27.Location = new System.Drawing.Point(5, 317);
-            this.lblCaption27.Name = "lblCaption27";
-            this.lblCaption27.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption27.TabIndex = 26;
-            this.lblCaption27.Text = "ЗВВТ";
-            this.lblCaption27.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption27);
+            this.lblCaption24.Location = new System.Drawing.Point(5, 317);
+            this.lblCaption24.Name = "lblCaption24";
+            this.lblCaption24.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption24.TabIndex = 23;
+            this.lblCaption24.Text = "ЗВВТ";
+            this.lblCaption24.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption24);
             // 
             // tbZvvt
             // 
             this.tbZvvt.Location = new System.Drawing.Point(205, 314);
             this.tbZvvt.Name = "tbZvvt";
             this.tbZvvt.Size = new System.Drawing.Size(310, 20);
-            this.tbZvvt.TabIndex = 27;
+            this.tbZvvt.TabIndex = 24;
             this.tbZvvt.Tag = "ID_ZVVT";
             this.tbZvvt.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbZvvt);
             // 
-            // lblCaption29
+            // lblCaption26
             // 
-            this.lblCaption29.Location = new System.Drawing.Point(530, 317);
-            this.lblCaption29.Name = "lblCaption29";
-            this.lblCaption29.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption29.TabIndex = 28;
-            this.lblCaption29.Text = "No id in tag";
-            this.lblCaption29.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption29);
+            this.lblCaption26.Location = new System.Drawing.Point(530, 317);
+            this.lblCaption26.Name = "lblCaption26";
+            this.lblCaption26.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption26.TabIndex = 25;
+            this.lblCaption26.Text = "No id in tag";
+            this.lblCaption26.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption26);
             // 
             // tbNoInTag
             // 
             this.tbNoInTag.Location = new System.Drawing.Point(730, 314);
             this.tbNoInTag.Name = "tbNoInTag";
             this.tbNoInTag.Size = new System.Drawing.Size(310, 20);
-            this.tbNoInTag.TabIndex = 29;
+            this.tbNoInTag.TabIndex = 26;
             this.tbNoInTag.Tag = "No ID in Tag";
             this.tbNoInTag.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbNoInTag);
             // 
-            // lblTitle31
+            // lblTitle28
             // 
-            this.lblTitle31.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle31.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle31.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle31.ForeColor = System.Drawing.Color.White;
-            this.lblTitle31.Location = new System.Drawing.Point(0, 344);
-            this.lblTitle31.Name = "lblTitle31";
-            this.lblTitle31.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle31.Text = "Знаки, марки та номери";
-            this.lblTitle31.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle31);
+            this.lblTitle28.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle28.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle28.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle28.ForeColor = System.Drawing.Color.White;
+            this.lblTitle28.Location = new System.Drawing.Point(0, 344);
+            this.lblTitle28.Name = "lblTitle28";
+            this.lblTitle28.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle28.Text = "Знаки, марки та номери";
+            this.lblTitle28.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle28);
             // 
-            // lblCaption32
+            // lblCaption29
             // 
-            this.lblCaption32.Location = new System.Drawing.Point(5, 371);
-            this.lblCaption32.Name = "lblCaption32";
-            this.lblCaption32.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption32.TabIndex = 30;
-            this.lblCaption32.Text = "Вантаж знаки";
-            this.lblCaption32.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption32);
+            this.lblCaption29.Location = new System.Drawing.Point(5, 371);
+            this.lblCaption29.Name = "lblCaption29";
+            this.lblCaption29.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption29.TabIndex = 27;
+            this.lblCaption29.Text = "Знаки";
+            this.lblCaption29.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption29);
             // 
             // tbCargoSigns
             // 
             this.tbCargoSigns.Location = new System.Drawing.Point(205, 368);
             this.tbCargoSigns.Name = "tbCargoSigns";
             this.tbCargoSigns.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoSigns.TabIndex = 31;
+            this.tbCargoSigns.TabIndex = 28;
             this.tbCargoSigns.Tag = "ID_CARGO_SIGNS";
             this.tbCargoSigns.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoSigns);
             // 
-            // lblCaption34
+            // lblCaption31
             // 
-            this.lblCaption34.Location = new System.Drawing.Point(530, 371);
-            this.lblCaption34.Name = "lblCaption34";
-            this.lblCaption34.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption34.TabIndex = 32;
-            this.lblCaption34.Text = "Вантаж відмітки";
-            this.lblCaption34.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption34);
+            this.lblCaption31.Location = new System.Drawing.Point(530, 371);
+            this.lblCaption31.Name = "lblCaption31";
+            this.lblCaption31.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption31.TabIndex = 29;
+            this.lblCaption31.Text = "Марки";
+            this.lblCaption31.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption31);
             // 
             // tbCargoMarks
             // 
             this.tbCargoMarks.Location = new System.Drawing.Point(730, 368);
             this.tbCargoMarks.Name = "tbCargoMarks";
             this.tbCargoMarks.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMarks.TabIndex = 33;
+            this.tbCargoMarks.TabIndex = 30;
             this.tbCargoMarks.Tag = "ID_CARGO_MARKS";
             this.tbCargoMarks.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMarks);
             // 
-            // lblCaption36
+            // lblCaption33
             // 
-            this.lblCaption36.Location = new System.Drawing.Point(5, 395);
-            this.lblCaption36.Name = "lblCaption36";
-            this.lblCaption36.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption36.TabIndex = 34;
-            this.lblCaption36.Text = "Вантаж номери";
-            this.lblCaption36.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption36);
+            this.lblCaption33.Location = new System.Drawing.Point(5, 395);
+            this.lblCaption33.Name = "lblCaption33";
+            this.lblCaption33.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption33.TabIndex = 31;
+            this.lblCaption33.Text = "Номери";
+            this.lblCaption33.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption33);
             // 
             // tbCargoNumbers
             // 
             this.tbCargoNumbers.Location = new System.Drawing.Point(205, 392);
             this.tbCargoNumbers.Name = "tbCargoNumbers";
             this.tbCargoNumbers.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoNumbers.TabIndex = 35;
+            this.tbCargoNumbers.TabIndex = 32;
             this.tbCargoNumbers.Tag = "ID_CARGO_NUMBERS";
             this.tbCargoNumbers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoNumbers);
             // 
-            // lblCaption38
+            // lblCaption35
             // 
-            this.lblCaption38.Location = new System.Drawing.Point(530, 395);
-            this.lblCaption38.Name = "lblCaption38";
-            this.lblCaption38.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption38.TabIndex = 36;
-            this.lblCaption38.Text = "Вантаж відомості";
-            this.lblCaption38.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption38);
+            this.lblCaption35.Location = new System.Drawing.Point(530, 395);
+            this.lblCaption35.Name = "lblCaption35";
+            this.lblCaption35.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption35.TabIndex = 33;
+            this.lblCaption35.Text = "Вантаж відомості";
+            this.lblCaption35.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption35);
             // 
             // tbCargoInfo
             // 
             this.tbCargoInfo.Location = new System.Drawing.Point(730, 392);
             this.tbCargoInfo.Name = "tbCargoInfo";
             this.tbCargoInfo.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInfo.TabIndex = 37;
+            this.tbCargoInfo.TabIndex = 34;
             this.tbCargoInfo.Tag = "ID_CARGO_INFO";
             this.tbCargoInfo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoInfo);

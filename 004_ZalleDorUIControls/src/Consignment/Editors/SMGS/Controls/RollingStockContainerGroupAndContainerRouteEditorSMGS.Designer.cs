@@ -27,37 +27,35 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
         private System.Windows.Forms.TextBox tbExciseEdrpou;
         private System.Windows.Forms.Label lblCaption22;
         private System.Windows.Forms.TextBox tbExciseNumber;
-        private System.Windows.Forms.Label lblCaption24;
-        private System.Windows.Forms.TextBox tbWagonBulkinessEdit;
+        private System.Windows.Forms.Button btnWagonBulkinessEdit;
+        private System.Windows.Forms.Button btnWagonToolsBulkinessEdit;
         private System.Windows.Forms.Label lblCaption26;
-        private System.Windows.Forms.TextBox tbWagonToolsBulkinessEdit;
-        private System.Windows.Forms.Label lblCaption28;
         private System.Windows.Forms.TextBox tbWagonToolsSizeOverage;
-        private System.Windows.Forms.Label lblCaption30;
+        private System.Windows.Forms.Label lblCaption28;
         private System.Windows.Forms.TextBox tbWagonSizeOverage;
-        private System.Windows.Forms.Label lblCaption32;
+        private System.Windows.Forms.Label lblCaption30;
         private System.Windows.Forms.TextBox tbWagonRefSectionNumber;
-        private System.Windows.Forms.Label lblCaption34;
+        private System.Windows.Forms.Label lblCaption32;
         private System.Windows.Forms.TextBox tbWagonTankType;
-        private System.Windows.Forms.Label lblCaption36;
+        private System.Windows.Forms.Label lblCaption34;
         private System.Windows.Forms.TextBox tbWagonToolsWeight;
-        private System.Windows.Forms.Label lblTitle38;
-        private System.Windows.Forms.Label lblCaption39;
+        private System.Windows.Forms.Label lblTitle36;
+        private System.Windows.Forms.Label lblCaption37;
         private System.Windows.Forms.TextBox tbSealStationName;
         private System.Windows.Forms.Button btnSealStationBtn;
-        private System.Windows.Forms.Label lblCaption42;
+        private System.Windows.Forms.Label lblCaption40;
         private System.Windows.Forms.TextBox tbSealStationEsr;
-        private System.Windows.Forms.Label lblCaption44;
+        private System.Windows.Forms.Label lblCaption42;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbSealOwner;
-        private System.Windows.Forms.Label lblCaption46;
+        private System.Windows.Forms.Label lblCaption44;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbSealOwnerInForm;
-        private System.Windows.Forms.Label lblCaption48;
+        private System.Windows.Forms.Label lblCaption46;
         private System.Windows.Forms.TextBox tbSealStationRwsmgsCode;
-        private System.Windows.Forms.Label lblCaption50;
+        private System.Windows.Forms.Label lblCaption48;
         private System.Windows.Forms.TextBox tbSealStationRwsmgsName;
         private System.Windows.Forms.CheckBox chkRepeatSeal;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSeals;
-        private System.Windows.Forms.Label lblCaption54;
+        private System.Windows.Forms.Label lblCaption52;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbLoader;
 
         protected override void Dispose(bool disposing)
@@ -101,37 +99,35 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.tbExciseEdrpou = new System.Windows.Forms.TextBox();
             this.lblCaption22 = new System.Windows.Forms.Label();
             this.tbExciseNumber = new System.Windows.Forms.TextBox();
-            this.lblCaption24 = new System.Windows.Forms.Label();
-            this.tbWagonBulkinessEdit = new System.Windows.Forms.TextBox();
+            this.btnWagonBulkinessEdit = new System.Windows.Forms.Button();
+            this.btnWagonToolsBulkinessEdit = new System.Windows.Forms.Button();
             this.lblCaption26 = new System.Windows.Forms.Label();
-            this.tbWagonToolsBulkinessEdit = new System.Windows.Forms.TextBox();
-            this.lblCaption28 = new System.Windows.Forms.Label();
             this.tbWagonToolsSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblCaption30 = new System.Windows.Forms.Label();
+            this.lblCaption28 = new System.Windows.Forms.Label();
             this.tbWagonSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblCaption32 = new System.Windows.Forms.Label();
+            this.lblCaption30 = new System.Windows.Forms.Label();
             this.tbWagonRefSectionNumber = new System.Windows.Forms.TextBox();
-            this.lblCaption34 = new System.Windows.Forms.Label();
+            this.lblCaption32 = new System.Windows.Forms.Label();
             this.tbWagonTankType = new System.Windows.Forms.TextBox();
-            this.lblCaption36 = new System.Windows.Forms.Label();
+            this.lblCaption34 = new System.Windows.Forms.Label();
             this.tbWagonToolsWeight = new System.Windows.Forms.TextBox();
-            this.lblTitle38 = new System.Windows.Forms.Label();
-            this.lblCaption39 = new System.Windows.Forms.Label();
+            this.lblTitle36 = new System.Windows.Forms.Label();
+            this.lblCaption37 = new System.Windows.Forms.Label();
             this.tbSealStationName = new System.Windows.Forms.TextBox();
             this.btnSealStationBtn = new System.Windows.Forms.Button();
-            this.lblCaption42 = new System.Windows.Forms.Label();
+            this.lblCaption40 = new System.Windows.Forms.Label();
             this.tbSealStationEsr = new System.Windows.Forms.TextBox();
-            this.lblCaption44 = new System.Windows.Forms.Label();
+            this.lblCaption42 = new System.Windows.Forms.Label();
             this.cbSealOwner = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption46 = new System.Windows.Forms.Label();
+            this.lblCaption44 = new System.Windows.Forms.Label();
             this.cbSealOwnerInForm = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption48 = new System.Windows.Forms.Label();
+            this.lblCaption46 = new System.Windows.Forms.Label();
             this.tbSealStationRwsmgsCode = new System.Windows.Forms.TextBox();
-            this.lblCaption50 = new System.Windows.Forms.Label();
+            this.lblCaption48 = new System.Windows.Forms.Label();
             this.tbSealStationRwsmgsName = new System.Windows.Forms.TextBox();
             this.chkRepeatSeal = new System.Windows.Forms.CheckBox();
             this.tblSeals = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblCaption54 = new System.Windows.Forms.Label();
+            this.lblCaption52 = new System.Windows.Forms.Label();
             this.cbLoader = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.SuspendLayout();
             // 
@@ -349,7 +345,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.lblCaption20.Name = "lblCaption20";
             this.lblCaption20.Size = new System.Drawing.Size(195, 16);
             this.lblCaption20.TabIndex = 20;
-            this.lblCaption20.Text = "ЄДРПОУ платника, заполнявшего сопроводительний документ";
+            this.lblCaption20.Text = "ЄДРПОУ платника, що заповнив супровідний документ";
             this.lblCaption20.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption20);
             // 
@@ -369,7 +365,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.lblCaption22.Name = "lblCaption22";
             this.lblCaption22.Size = new System.Drawing.Size(195, 16);
             this.lblCaption22.TabIndex = 22;
-            this.lblCaption22.Text = "№ сопроводительного документа";
+            this.lblCaption22.Text = "№ супровідного документа";
             this.lblCaption22.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption22);
             // 
@@ -383,175 +379,157 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.tbExciseNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbExciseNumber);
             // 
-            // lblCaption24
+            // btnWagonBulkinessEdit
             // 
-            this.lblCaption24.Location = new System.Drawing.Point(5, 195);
-            this.lblCaption24.Name = "lblCaption24";
-            this.lblCaption24.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption24.TabIndex = 24;
-            this.lblCaption24.Text = "Вагон негабаритність редагування";
-            this.lblCaption24.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption24);
+            this.btnWagonBulkinessEdit.Location = new System.Drawing.Point(205, 192);
+            this.btnWagonBulkinessEdit.Name = "btnWagonBulkinessEdit";
+            this.btnWagonBulkinessEdit.Size = new System.Drawing.Size(220, 22);
+            this.btnWagonBulkinessEdit.TabIndex = 24;
+            this.btnWagonBulkinessEdit.Tag = "ID_WAGON_BULKINESS_EDIT";
+            this.btnWagonBulkinessEdit.Text = "Вагон негабаритність редагування";
+            this.btnWagonBulkinessEdit.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnWagonBulkinessEdit);
             // 
-            // tbWagonBulkinessEdit
+            // btnWagonToolsBulkinessEdit
             // 
-            this.tbWagonBulkinessEdit.Location = new System.Drawing.Point(205, 192);
-            this.tbWagonBulkinessEdit.Name = "tbWagonBulkinessEdit";
-            this.tbWagonBulkinessEdit.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonBulkinessEdit.TabIndex = 25;
-            this.tbWagonBulkinessEdit.Tag = "ID_WAGON_BULKINESS_EDIT";
-            this.tbWagonBulkinessEdit.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonBulkinessEdit);
+            this.btnWagonToolsBulkinessEdit.Location = new System.Drawing.Point(730, 192);
+            this.btnWagonToolsBulkinessEdit.Name = "btnWagonToolsBulkinessEdit";
+            this.btnWagonToolsBulkinessEdit.Size = new System.Drawing.Size(220, 22);
+            this.btnWagonToolsBulkinessEdit.TabIndex = 25;
+            this.btnWagonToolsBulkinessEdit.Tag = "ID_WAGON_TOOLS_BULKINESS_EDIT";
+            this.btnWagonToolsBulkinessEdit.Text = "Вагон обладнання негабаритність редагування";
+            this.btnWagonToolsBulkinessEdit.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnWagonToolsBulkinessEdit);
             // 
             // lblCaption26
             // 
-            this.lblCaption26.Location = new System.Drawing.Point(530, 195);
+            this.lblCaption26.Location = new System.Drawing.Point(5, 219);
             this.lblCaption26.Name = "lblCaption26";
             this.lblCaption26.Size = new System.Drawing.Size(195, 16);
             this.lblCaption26.TabIndex = 26;
-            this.lblCaption26.Text = "Вагон обладнання негабаритність редагування";
+            this.lblCaption26.Text = "Вагон обладнання розмір негабаритність";
             this.lblCaption26.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption26);
-            // 
-            // tbWagonToolsBulkinessEdit
-            // 
-            this.tbWagonToolsBulkinessEdit.Location = new System.Drawing.Point(730, 192);
-            this.tbWagonToolsBulkinessEdit.Name = "tbWagonToolsBulkinessEdit";
-            this.tbWagonToolsBulkinessEdit.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonToolsBulkinessEdit.TabIndex = 27;
-            this.tbWagonToolsBulkinessEdit.Tag = "ID_WAGON_TOOLS_BULKINESS_EDIT";
-            this.tbWagonToolsBulkinessEdit.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonToolsBulkinessEdit);
-            // 
-            // lblCaption28
-            // 
-            this.lblCaption28.Location = new System.Drawing.Point(5, 219);
-            this.lblCaption28.Name = "lblCaption28";
-            this.lblCaption28.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption28.TabIndex = 28;
-            this.lblCaption28.Text = "Вагон обладнання розмір негабаритність";
-            this.lblCaption28.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption28);
             // 
             // tbWagonToolsSizeOverage
             // 
             this.tbWagonToolsSizeOverage.Location = new System.Drawing.Point(205, 216);
             this.tbWagonToolsSizeOverage.Name = "tbWagonToolsSizeOverage";
             this.tbWagonToolsSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonToolsSizeOverage.TabIndex = 29;
+            this.tbWagonToolsSizeOverage.TabIndex = 27;
             this.tbWagonToolsSizeOverage.Tag = "ID_WAGON_TOOLS_SIZE_OVERAGE";
             this.tbWagonToolsSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonToolsSizeOverage);
             // 
-            // lblCaption30
+            // lblCaption28
             // 
-            this.lblCaption30.Location = new System.Drawing.Point(530, 219);
-            this.lblCaption30.Name = "lblCaption30";
-            this.lblCaption30.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption30.TabIndex = 30;
-            this.lblCaption30.Text = "Вагон розмір негабаритність";
-            this.lblCaption30.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption30);
+            this.lblCaption28.Location = new System.Drawing.Point(530, 219);
+            this.lblCaption28.Name = "lblCaption28";
+            this.lblCaption28.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption28.TabIndex = 28;
+            this.lblCaption28.Text = "Вагон розмір негабаритність";
+            this.lblCaption28.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption28);
             // 
             // tbWagonSizeOverage
             // 
             this.tbWagonSizeOverage.Location = new System.Drawing.Point(730, 216);
             this.tbWagonSizeOverage.Name = "tbWagonSizeOverage";
             this.tbWagonSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonSizeOverage.TabIndex = 31;
+            this.tbWagonSizeOverage.TabIndex = 29;
             this.tbWagonSizeOverage.Tag = "ID_WAGON_SIZE_OVERAGE";
             this.tbWagonSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonSizeOverage);
             // 
-            // lblCaption32
+            // lblCaption30
             // 
-            this.lblCaption32.Location = new System.Drawing.Point(5, 243);
-            this.lblCaption32.Name = "lblCaption32";
-            this.lblCaption32.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption32.TabIndex = 32;
-            this.lblCaption32.Text = "Вагон рефрижераторна секція номер";
-            this.lblCaption32.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption32);
+            this.lblCaption30.Location = new System.Drawing.Point(5, 243);
+            this.lblCaption30.Name = "lblCaption30";
+            this.lblCaption30.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption30.TabIndex = 30;
+            this.lblCaption30.Text = "Вагон рефрижераторна секція номер";
+            this.lblCaption30.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption30);
             // 
             // tbWagonRefSectionNumber
             // 
             this.tbWagonRefSectionNumber.Location = new System.Drawing.Point(205, 240);
             this.tbWagonRefSectionNumber.Name = "tbWagonRefSectionNumber";
             this.tbWagonRefSectionNumber.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonRefSectionNumber.TabIndex = 33;
+            this.tbWagonRefSectionNumber.TabIndex = 31;
             this.tbWagonRefSectionNumber.Tag = "ID_WAGON_REF_SECTION_NUMBER";
             this.tbWagonRefSectionNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonRefSectionNumber);
             // 
-            // lblCaption34
+            // lblCaption32
             // 
-            this.lblCaption34.Location = new System.Drawing.Point(530, 243);
-            this.lblCaption34.Name = "lblCaption34";
-            this.lblCaption34.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption34.TabIndex = 34;
-            this.lblCaption34.Text = "Вагон цистерна тип";
-            this.lblCaption34.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption34);
+            this.lblCaption32.Location = new System.Drawing.Point(530, 243);
+            this.lblCaption32.Name = "lblCaption32";
+            this.lblCaption32.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption32.TabIndex = 32;
+            this.lblCaption32.Text = "Вагон цистерна тип";
+            this.lblCaption32.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption32);
             // 
             // tbWagonTankType
             // 
             this.tbWagonTankType.Location = new System.Drawing.Point(730, 240);
             this.tbWagonTankType.Name = "tbWagonTankType";
             this.tbWagonTankType.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonTankType.TabIndex = 35;
+            this.tbWagonTankType.TabIndex = 33;
             this.tbWagonTankType.Tag = "ID_WAGON_TANK_TYPE";
             this.tbWagonTankType.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonTankType);
             // 
-            // lblCaption36
+            // lblCaption34
             // 
-            this.lblCaption36.Location = new System.Drawing.Point(5, 267);
-            this.lblCaption36.Name = "lblCaption36";
-            this.lblCaption36.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption36.TabIndex = 36;
-            this.lblCaption36.Text = "Вагон обладнання вага";
-            this.lblCaption36.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption36);
+            this.lblCaption34.Location = new System.Drawing.Point(5, 267);
+            this.lblCaption34.Name = "lblCaption34";
+            this.lblCaption34.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption34.TabIndex = 34;
+            this.lblCaption34.Text = "Вагон обладнання вага";
+            this.lblCaption34.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption34);
             // 
             // tbWagonToolsWeight
             // 
             this.tbWagonToolsWeight.Location = new System.Drawing.Point(205, 264);
             this.tbWagonToolsWeight.Name = "tbWagonToolsWeight";
             this.tbWagonToolsWeight.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonToolsWeight.TabIndex = 37;
+            this.tbWagonToolsWeight.TabIndex = 35;
             this.tbWagonToolsWeight.Tag = "ID_WAGON_TOOLS_WEIGHT";
             this.tbWagonToolsWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonToolsWeight);
             // 
-            // lblTitle38
+            // lblTitle36
             // 
-            this.lblTitle38.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle38.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle38.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle38.ForeColor = System.Drawing.Color.White;
-            this.lblTitle38.Location = new System.Drawing.Point(0, 294);
-            this.lblTitle38.Name = "lblTitle38";
-            this.lblTitle38.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle38.Text = "Запірно-пломбувальні пристрої";
-            this.lblTitle38.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle38);
+            this.lblTitle36.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle36.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle36.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle36.ForeColor = System.Drawing.Color.White;
+            this.lblTitle36.Location = new System.Drawing.Point(0, 294);
+            this.lblTitle36.Name = "lblTitle36";
+            this.lblTitle36.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle36.Text = "Запірно-пломбувальні пристрої";
+            this.lblTitle36.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle36);
             // 
-            // lblCaption39
+            // lblCaption37
             // 
-            this.lblCaption39.Location = new System.Drawing.Point(5, 321);
-            this.lblCaption39.Name = "lblCaption39";
-            this.lblCaption39.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption39.TabIndex = 38;
-            this.lblCaption39.Text = "Контрола імені станції інформації ЗПП";
-            this.lblCaption39.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption39);
+            this.lblCaption37.Location = new System.Drawing.Point(5, 321);
+            this.lblCaption37.Name = "lblCaption37";
+            this.lblCaption37.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption37.TabIndex = 36;
+            this.lblCaption37.Text = "Станція накладення ЗПП";
+            this.lblCaption37.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption37);
             // 
             // tbSealStationName
             // 
             this.tbSealStationName.Location = new System.Drawing.Point(205, 318);
             this.tbSealStationName.Name = "tbSealStationName";
             this.tbSealStationName.Size = new System.Drawing.Size(280, 20);
-            this.tbSealStationName.TabIndex = 39;
+            this.tbSealStationName.TabIndex = 37;
             this.tbSealStationName.Tag = "ID_SEAL_STATION_NAME";
             this.tbSealStationName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationName);
@@ -561,110 +539,110 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.btnSealStationBtn.Location = new System.Drawing.Point(488, 318);
             this.btnSealStationBtn.Name = "btnSealStationBtn";
             this.btnSealStationBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnSealStationBtn.TabIndex = 40;
+            this.btnSealStationBtn.TabIndex = 38;
             this.btnSealStationBtn.Tag = "ID_SEAL_STATION_BTN";
             this.btnSealStationBtn.Text = "...";
             this.btnSealStationBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnSealStationBtn);
             // 
-            // lblCaption42
+            // lblCaption40
             // 
-            this.lblCaption42.Location = new System.Drawing.Point(530, 321);
-            this.lblCaption42.Name = "lblCaption42";
-            this.lblCaption42.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption42.TabIndex = 41;
-            this.lblCaption42.Text = "Контрола ЄСР станція інформації ЗПП";
-            this.lblCaption42.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption42);
+            this.lblCaption40.Location = new System.Drawing.Point(530, 321);
+            this.lblCaption40.Name = "lblCaption40";
+            this.lblCaption40.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption40.TabIndex = 39;
+            this.lblCaption40.Text = "ЄСР станції накладення ЗПП";
+            this.lblCaption40.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption40);
             // 
             // tbSealStationEsr
             // 
             this.tbSealStationEsr.Location = new System.Drawing.Point(730, 318);
             this.tbSealStationEsr.Name = "tbSealStationEsr";
             this.tbSealStationEsr.Size = new System.Drawing.Size(310, 20);
-            this.tbSealStationEsr.TabIndex = 42;
+            this.tbSealStationEsr.TabIndex = 40;
             this.tbSealStationEsr.Tag = "ID_SEAL_STATION_ESR";
             this.tbSealStationEsr.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationEsr);
             // 
-            // lblCaption44
+            // lblCaption42
             // 
-            this.lblCaption44.Location = new System.Drawing.Point(5, 345);
-            this.lblCaption44.Name = "lblCaption44";
-            this.lblCaption44.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption44.TabIndex = 43;
-            this.lblCaption44.Text = "Власник ЗПП";
-            this.lblCaption44.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption44);
+            this.lblCaption42.Location = new System.Drawing.Point(5, 345);
+            this.lblCaption42.Name = "lblCaption42";
+            this.lblCaption42.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption42.TabIndex = 41;
+            this.lblCaption42.Text = "Власник ЗПП";
+            this.lblCaption42.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption42);
             // 
             // cbSealOwner
             // 
             this.cbSealOwner.Location = new System.Drawing.Point(205, 342);
             this.cbSealOwner.Name = "cbSealOwner";
             this.cbSealOwner.Size = new System.Drawing.Size(310, 20);
-            this.cbSealOwner.TabIndex = 44;
+            this.cbSealOwner.TabIndex = 42;
             this.cbSealOwner.Tag = "ID_SEAL_OWNER";
             this.cbSealOwner.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbSealOwner.FormattingEnabled = true;
             this.Controls.Add(this.cbSealOwner);
             // 
-            // lblCaption46
+            // lblCaption44
             // 
-            this.lblCaption46.Location = new System.Drawing.Point(530, 345);
-            this.lblCaption46.Name = "lblCaption46";
-            this.lblCaption46.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption46.TabIndex = 45;
-            this.lblCaption46.Text = "Ссилка на настоящую пломбу для форм загальний інформації";
-            this.lblCaption46.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption46);
+            this.lblCaption44.Location = new System.Drawing.Point(530, 345);
+            this.lblCaption44.Name = "lblCaption44";
+            this.lblCaption44.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption44.TabIndex = 43;
+            this.lblCaption44.Text = "Власник ЗПП у формі";
+            this.lblCaption44.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption44);
             // 
             // cbSealOwnerInForm
             // 
             this.cbSealOwnerInForm.Location = new System.Drawing.Point(730, 342);
             this.cbSealOwnerInForm.Name = "cbSealOwnerInForm";
             this.cbSealOwnerInForm.Size = new System.Drawing.Size(310, 20);
-            this.cbSealOwnerInForm.TabIndex = 46;
+            this.cbSealOwnerInForm.TabIndex = 44;
             this.cbSealOwnerInForm.Tag = "ID_SEAL_OWNER_IN_FORM";
             this.cbSealOwnerInForm.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbSealOwnerInForm.FormattingEnabled = true;
             this.Controls.Add(this.cbSealOwnerInForm);
             // 
-            // lblCaption48
+            // lblCaption46
             // 
-            this.lblCaption48.Location = new System.Drawing.Point(5, 369);
-            this.lblCaption48.Name = "lblCaption48";
-            this.lblCaption48.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption48.TabIndex = 47;
-            this.lblCaption48.Text = "Контрола код станції си СНД інформації ЗПП";
-            this.lblCaption48.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption48);
+            this.lblCaption46.Location = new System.Drawing.Point(5, 369);
+            this.lblCaption46.Name = "lblCaption46";
+            this.lblCaption46.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption46.TabIndex = 45;
+            this.lblCaption46.Text = "Код залізниці станції ЗПП";
+            this.lblCaption46.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption46);
             // 
             // tbSealStationRwsmgsCode
             // 
             this.tbSealStationRwsmgsCode.Location = new System.Drawing.Point(205, 366);
             this.tbSealStationRwsmgsCode.Name = "tbSealStationRwsmgsCode";
             this.tbSealStationRwsmgsCode.Size = new System.Drawing.Size(310, 20);
-            this.tbSealStationRwsmgsCode.TabIndex = 48;
+            this.tbSealStationRwsmgsCode.TabIndex = 46;
             this.tbSealStationRwsmgsCode.Tag = "ID_SEAL_STATION_RWSMGS_CODE";
             this.tbSealStationRwsmgsCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationRwsmgsCode);
             // 
-            // lblCaption50
+            // lblCaption48
             // 
-            this.lblCaption50.Location = new System.Drawing.Point(530, 369);
-            this.lblCaption50.Name = "lblCaption50";
-            this.lblCaption50.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption50.TabIndex = 49;
-            this.lblCaption50.Text = "Контрола найменування станції си СНД інформації ЗПП";
-            this.lblCaption50.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption50);
+            this.lblCaption48.Location = new System.Drawing.Point(530, 369);
+            this.lblCaption48.Name = "lblCaption48";
+            this.lblCaption48.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption48.TabIndex = 47;
+            this.lblCaption48.Text = "Залізниця станції ЗПП";
+            this.lblCaption48.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption48);
             // 
             // tbSealStationRwsmgsName
             // 
             this.tbSealStationRwsmgsName.Location = new System.Drawing.Point(730, 366);
             this.tbSealStationRwsmgsName.Name = "tbSealStationRwsmgsName";
             this.tbSealStationRwsmgsName.Size = new System.Drawing.Size(310, 20);
-            this.tbSealStationRwsmgsName.TabIndex = 50;
+            this.tbSealStationRwsmgsName.TabIndex = 48;
             this.tbSealStationRwsmgsName.Tag = "ID_SEAL_STATION_RWSMGS_NAME";
             this.tbSealStationRwsmgsName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationRwsmgsName);
@@ -674,9 +652,9 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.chkRepeatSeal.Location = new System.Drawing.Point(205, 390);
             this.chkRepeatSeal.Name = "chkRepeatSeal";
             this.chkRepeatSeal.Size = new System.Drawing.Size(310, 20);
-            this.chkRepeatSeal.TabIndex = 51;
+            this.chkRepeatSeal.TabIndex = 49;
             this.chkRepeatSeal.Tag = "ID_REPEAT_SEAL";
-            this.chkRepeatSeal.Text = "Контрола повторно наложенной пломби";
+            this.chkRepeatSeal.Text = "Повторно накладена пломба";
             this.chkRepeatSeal.UseVisualStyleBackColor = true;
             this.Controls.Add(this.chkRepeatSeal);
             // 
@@ -685,27 +663,27 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.tblSeals.Location = new System.Drawing.Point(5, 414);
             this.tblSeals.Name = "tblSeals";
             this.tblSeals.Size = new System.Drawing.Size(1040, 110);
-            this.tblSeals.TabIndex = 52;
+            this.tblSeals.TabIndex = 50;
             this.tblSeals.Tag = "ID_SEALS";
             this.tblSeals.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblSeals);
             // 
-            // lblCaption54
+            // lblCaption52
             // 
-            this.lblCaption54.Location = new System.Drawing.Point(5, 533);
-            this.lblCaption54.Name = "lblCaption54";
-            this.lblCaption54.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption54.TabIndex = 53;
-            this.lblCaption54.Text = "Навантажувач";
-            this.lblCaption54.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption54);
+            this.lblCaption52.Location = new System.Drawing.Point(5, 533);
+            this.lblCaption52.Name = "lblCaption52";
+            this.lblCaption52.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption52.TabIndex = 51;
+            this.lblCaption52.Text = "Ким завантажено";
+            this.lblCaption52.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption52);
             // 
             // cbLoader
             // 
             this.cbLoader.Location = new System.Drawing.Point(205, 530);
             this.cbLoader.Name = "cbLoader";
             this.cbLoader.Size = new System.Drawing.Size(310, 20);
-            this.cbLoader.TabIndex = 54;
+            this.cbLoader.TabIndex = 52;
             this.cbLoader.Tag = "ID_LOADER";
             this.cbLoader.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbLoader.FormattingEnabled = true;

@@ -36,27 +36,25 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
         private System.Windows.Forms.TextBox tbWagonToolsWeight;
         private System.Windows.Forms.Label lblCaption31;
         private System.Windows.Forms.TextBox tbRollersWeight;
-        private System.Windows.Forms.Label lblCaption33;
-        private System.Windows.Forms.TextBox tbWagonBulkinessEdit;
+        private System.Windows.Forms.Button btnWagonBulkinessEdit;
+        private System.Windows.Forms.Button btnWagonToolsBulkinessEdit;
         private System.Windows.Forms.Label lblCaption35;
-        private System.Windows.Forms.TextBox tbWagonToolsBulkinessEdit;
-        private System.Windows.Forms.Label lblCaption37;
         private System.Windows.Forms.TextBox tbWagonToolsSizeOverage;
-        private System.Windows.Forms.Label lblCaption39;
+        private System.Windows.Forms.Label lblCaption37;
         private System.Windows.Forms.TextBox tbWagonSizeOverage;
-        private System.Windows.Forms.Label lblTitle41;
-        private System.Windows.Forms.Label lblCaption42;
+        private System.Windows.Forms.Label lblTitle39;
+        private System.Windows.Forms.Label lblCaption40;
         private System.Windows.Forms.TextBox tbSealStationName;
         private System.Windows.Forms.Button btnSealStationBtn;
-        private System.Windows.Forms.Label lblCaption45;
+        private System.Windows.Forms.Label lblCaption43;
         private System.Windows.Forms.TextBox tbSealStationEsr;
-        private System.Windows.Forms.Label lblCaption47;
+        private System.Windows.Forms.Label lblCaption45;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbSealOwner;
-        private System.Windows.Forms.Label lblCaption49;
+        private System.Windows.Forms.Label lblCaption47;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbSealOwnerInForm;
-        private System.Windows.Forms.Label lblCaption51;
+        private System.Windows.Forms.Label lblCaption49;
         private System.Windows.Forms.TextBox tbSealStationRwsmgsCode;
-        private System.Windows.Forms.Label lblCaption53;
+        private System.Windows.Forms.Label lblCaption51;
         private System.Windows.Forms.TextBox tbSealStationRwsmgsName;
         private System.Windows.Forms.CheckBox chkRepeatSeal;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSeals;
@@ -111,27 +109,25 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.tbWagonToolsWeight = new System.Windows.Forms.TextBox();
             this.lblCaption31 = new System.Windows.Forms.Label();
             this.tbRollersWeight = new System.Windows.Forms.TextBox();
-            this.lblCaption33 = new System.Windows.Forms.Label();
-            this.tbWagonBulkinessEdit = new System.Windows.Forms.TextBox();
+            this.btnWagonBulkinessEdit = new System.Windows.Forms.Button();
+            this.btnWagonToolsBulkinessEdit = new System.Windows.Forms.Button();
             this.lblCaption35 = new System.Windows.Forms.Label();
-            this.tbWagonToolsBulkinessEdit = new System.Windows.Forms.TextBox();
-            this.lblCaption37 = new System.Windows.Forms.Label();
             this.tbWagonToolsSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblCaption39 = new System.Windows.Forms.Label();
+            this.lblCaption37 = new System.Windows.Forms.Label();
             this.tbWagonSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblTitle41 = new System.Windows.Forms.Label();
-            this.lblCaption42 = new System.Windows.Forms.Label();
+            this.lblTitle39 = new System.Windows.Forms.Label();
+            this.lblCaption40 = new System.Windows.Forms.Label();
             this.tbSealStationName = new System.Windows.Forms.TextBox();
             this.btnSealStationBtn = new System.Windows.Forms.Button();
-            this.lblCaption45 = new System.Windows.Forms.Label();
+            this.lblCaption43 = new System.Windows.Forms.Label();
             this.tbSealStationEsr = new System.Windows.Forms.TextBox();
-            this.lblCaption47 = new System.Windows.Forms.Label();
+            this.lblCaption45 = new System.Windows.Forms.Label();
             this.cbSealOwner = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption49 = new System.Windows.Forms.Label();
+            this.lblCaption47 = new System.Windows.Forms.Label();
             this.cbSealOwnerInForm = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption51 = new System.Windows.Forms.Label();
+            this.lblCaption49 = new System.Windows.Forms.Label();
             this.tbSealStationRwsmgsCode = new System.Windows.Forms.TextBox();
-            this.lblCaption53 = new System.Windows.Forms.Label();
+            this.lblCaption51 = new System.Windows.Forms.Label();
             this.tbSealStationRwsmgsName = new System.Windows.Forms.TextBox();
             this.chkRepeatSeal = new System.Windows.Forms.CheckBox();
             this.tblSeals = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
@@ -217,7 +213,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.lblCaption7.Name = "lblCaption7";
             this.lblCaption7.Size = new System.Drawing.Size(195, 16);
             this.lblCaption7.TabIndex = 7;
-            this.lblCaption7.Text = "№ сопроводительного документа";
+            this.lblCaption7.Text = "№ супровідного документа";
             this.lblCaption7.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption7);
             // 
@@ -237,7 +233,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.lblCaption9.Name = "lblCaption9";
             this.lblCaption9.Size = new System.Drawing.Size(195, 16);
             this.lblCaption9.TabIndex = 9;
-            this.lblCaption9.Text = "ЄДРПОУ платника, заполнявшего сопроводительний документ";
+            this.lblCaption9.Text = "ЄДРПОУ платника, що заповнив супровідний документ";
             this.lblCaption9.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption9);
             // 
@@ -257,7 +253,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.lblCaption11.Name = "lblCaption11";
             this.lblCaption11.Size = new System.Drawing.Size(195, 16);
             this.lblCaption11.TabIndex = 11;
-            this.lblCaption11.Text = "Дата сопроводительного документа";
+            this.lblCaption11.Text = "Дата супровідного документа";
             this.lblCaption11.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption11);
             // 
@@ -472,115 +468,97 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.tbRollersWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRollersWeight);
             // 
-            // lblCaption33
+            // btnWagonBulkinessEdit
             // 
-            this.lblCaption33.Location = new System.Drawing.Point(5, 219);
-            this.lblCaption33.Name = "lblCaption33";
-            this.lblCaption33.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption33.TabIndex = 33;
-            this.lblCaption33.Text = "Вагон негабаритність редагування";
-            this.lblCaption33.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption33);
+            this.btnWagonBulkinessEdit.Location = new System.Drawing.Point(205, 216);
+            this.btnWagonBulkinessEdit.Name = "btnWagonBulkinessEdit";
+            this.btnWagonBulkinessEdit.Size = new System.Drawing.Size(220, 22);
+            this.btnWagonBulkinessEdit.TabIndex = 33;
+            this.btnWagonBulkinessEdit.Tag = "ID_WAGON_BULKINESS_EDIT";
+            this.btnWagonBulkinessEdit.Text = "Вагон негабаритність редагування";
+            this.btnWagonBulkinessEdit.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnWagonBulkinessEdit);
             // 
-            // tbWagonBulkinessEdit
+            // btnWagonToolsBulkinessEdit
             // 
-            this.tbWagonBulkinessEdit.Location = new System.Drawing.Point(205, 216);
-            this.tbWagonBulkinessEdit.Name = "tbWagonBulkinessEdit";
-            this.tbWagonBulkinessEdit.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonBulkinessEdit.TabIndex = 34;
-            this.tbWagonBulkinessEdit.Tag = "ID_WAGON_BULKINESS_EDIT";
-            this.tbWagonBulkinessEdit.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonBulkinessEdit);
+            this.btnWagonToolsBulkinessEdit.Location = new System.Drawing.Point(730, 216);
+            this.btnWagonToolsBulkinessEdit.Name = "btnWagonToolsBulkinessEdit";
+            this.btnWagonToolsBulkinessEdit.Size = new System.Drawing.Size(220, 22);
+            this.btnWagonToolsBulkinessEdit.TabIndex = 34;
+            this.btnWagonToolsBulkinessEdit.Tag = "ID_WAGON_TOOLS_BULKINESS_EDIT";
+            this.btnWagonToolsBulkinessEdit.Text = "Вагон обладнання негабаритність редагування";
+            this.btnWagonToolsBulkinessEdit.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnWagonToolsBulkinessEdit);
             // 
             // lblCaption35
             // 
-            this.lblCaption35.Location = new System.Drawing.Point(530, 219);
+            this.lblCaption35.Location = new System.Drawing.Point(5, 243);
             this.lblCaption35.Name = "lblCaption35";
             this.lblCaption35.Size = new System.Drawing.Size(195, 16);
             this.lblCaption35.TabIndex = 35;
-            this.lblCaption35.Text = "Вагон обладнання негабаритність редагування";
+            this.lblCaption35.Text = "Вагон обладнання розмір негабаритність";
             this.lblCaption35.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption35);
-            // 
-            // tbWagonToolsBulkinessEdit
-            // 
-            this.tbWagonToolsBulkinessEdit.Location = new System.Drawing.Point(730, 216);
-            this.tbWagonToolsBulkinessEdit.Name = "tbWagonToolsBulkinessEdit";
-            this.tbWagonToolsBulkinessEdit.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonToolsBulkinessEdit.TabIndex = 36;
-            this.tbWagonToolsBulkinessEdit.Tag = "ID_WAGON_TOOLS_BULKINESS_EDIT";
-            this.tbWagonToolsBulkinessEdit.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonToolsBulkinessEdit);
-            // 
-            // lblCaption37
-            // 
-            this.lblCaption37.Location = new System.Drawing.Point(5, 243);
-            this.lblCaption37.Name = "lblCaption37";
-            this.lblCaption37.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption37.TabIndex = 37;
-            this.lblCaption37.Text = "Вагон обладнання розмір негабаритність";
-            this.lblCaption37.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption37);
             // 
             // tbWagonToolsSizeOverage
             // 
             this.tbWagonToolsSizeOverage.Location = new System.Drawing.Point(205, 240);
             this.tbWagonToolsSizeOverage.Name = "tbWagonToolsSizeOverage";
             this.tbWagonToolsSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonToolsSizeOverage.TabIndex = 38;
+            this.tbWagonToolsSizeOverage.TabIndex = 36;
             this.tbWagonToolsSizeOverage.Tag = "ID_WAGON_TOOLS_SIZE_OVERAGE";
             this.tbWagonToolsSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonToolsSizeOverage);
             // 
-            // lblCaption39
+            // lblCaption37
             // 
-            this.lblCaption39.Location = new System.Drawing.Point(530, 243);
-            this.lblCaption39.Name = "lblCaption39";
-            this.lblCaption39.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption39.TabIndex = 39;
-            this.lblCaption39.Text = "Вагон розмір негабаритність";
-            this.lblCaption39.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption39);
+            this.lblCaption37.Location = new System.Drawing.Point(530, 243);
+            this.lblCaption37.Name = "lblCaption37";
+            this.lblCaption37.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption37.TabIndex = 37;
+            this.lblCaption37.Text = "Вагон розмір негабаритність";
+            this.lblCaption37.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption37);
             // 
             // tbWagonSizeOverage
             // 
             this.tbWagonSizeOverage.Location = new System.Drawing.Point(730, 240);
             this.tbWagonSizeOverage.Name = "tbWagonSizeOverage";
             this.tbWagonSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonSizeOverage.TabIndex = 40;
+            this.tbWagonSizeOverage.TabIndex = 38;
             this.tbWagonSizeOverage.Tag = "ID_WAGON_SIZE_OVERAGE";
             this.tbWagonSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonSizeOverage);
             // 
-            // lblTitle41
+            // lblTitle39
             // 
-            this.lblTitle41.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle41.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle41.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle41.ForeColor = System.Drawing.Color.White;
-            this.lblTitle41.Location = new System.Drawing.Point(0, 270);
-            this.lblTitle41.Name = "lblTitle41";
-            this.lblTitle41.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle41.Text = "Запірно-пломбувальні пристрої";
-            this.lblTitle41.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle41);
+            this.lblTitle39.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle39.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle39.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle39.ForeColor = System.Drawing.Color.White;
+            this.lblTitle39.Location = new System.Drawing.Point(0, 270);
+            this.lblTitle39.Name = "lblTitle39";
+            this.lblTitle39.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle39.Text = "Запірно-пломбувальні пристрої";
+            this.lblTitle39.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle39);
             // 
-            // lblCaption42
+            // lblCaption40
             // 
-            this.lblCaption42.Location = new System.Drawing.Point(5, 297);
-            this.lblCaption42.Name = "lblCaption42";
-            this.lblCaption42.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption42.TabIndex = 41;
-            this.lblCaption42.Text = "Контрола імені станції інформації ЗПП";
-            this.lblCaption42.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption42);
+            this.lblCaption40.Location = new System.Drawing.Point(5, 297);
+            this.lblCaption40.Name = "lblCaption40";
+            this.lblCaption40.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption40.TabIndex = 39;
+            this.lblCaption40.Text = "Станція накладення ЗПП";
+            this.lblCaption40.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption40);
             // 
             // tbSealStationName
             // 
             this.tbSealStationName.Location = new System.Drawing.Point(205, 294);
             this.tbSealStationName.Name = "tbSealStationName";
             this.tbSealStationName.Size = new System.Drawing.Size(280, 20);
-            this.tbSealStationName.TabIndex = 42;
+            this.tbSealStationName.TabIndex = 40;
             this.tbSealStationName.Tag = "ID_SEAL_STATION_NAME";
             this.tbSealStationName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationName);
@@ -590,110 +568,110 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.btnSealStationBtn.Location = new System.Drawing.Point(488, 294);
             this.btnSealStationBtn.Name = "btnSealStationBtn";
             this.btnSealStationBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnSealStationBtn.TabIndex = 43;
+            this.btnSealStationBtn.TabIndex = 41;
             this.btnSealStationBtn.Tag = "ID_SEAL_STATION_BTN";
             this.btnSealStationBtn.Text = "...";
             this.btnSealStationBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnSealStationBtn);
             // 
-            // lblCaption45
+            // lblCaption43
             // 
-            this.lblCaption45.Location = new System.Drawing.Point(530, 297);
-            this.lblCaption45.Name = "lblCaption45";
-            this.lblCaption45.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption45.TabIndex = 44;
-            this.lblCaption45.Text = "Контрола ЄСР станція інформації ЗПП";
-            this.lblCaption45.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption45);
+            this.lblCaption43.Location = new System.Drawing.Point(530, 297);
+            this.lblCaption43.Name = "lblCaption43";
+            this.lblCaption43.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption43.TabIndex = 42;
+            this.lblCaption43.Text = "ЄСР станції накладення ЗПП";
+            this.lblCaption43.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption43);
             // 
             // tbSealStationEsr
             // 
             this.tbSealStationEsr.Location = new System.Drawing.Point(730, 294);
             this.tbSealStationEsr.Name = "tbSealStationEsr";
             this.tbSealStationEsr.Size = new System.Drawing.Size(310, 20);
-            this.tbSealStationEsr.TabIndex = 45;
+            this.tbSealStationEsr.TabIndex = 43;
             this.tbSealStationEsr.Tag = "ID_SEAL_STATION_ESR";
             this.tbSealStationEsr.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationEsr);
             // 
-            // lblCaption47
+            // lblCaption45
             // 
-            this.lblCaption47.Location = new System.Drawing.Point(5, 321);
-            this.lblCaption47.Name = "lblCaption47";
-            this.lblCaption47.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption47.TabIndex = 46;
-            this.lblCaption47.Text = "Власник ЗПП";
-            this.lblCaption47.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption47);
+            this.lblCaption45.Location = new System.Drawing.Point(5, 321);
+            this.lblCaption45.Name = "lblCaption45";
+            this.lblCaption45.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption45.TabIndex = 44;
+            this.lblCaption45.Text = "Власник ЗПП";
+            this.lblCaption45.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption45);
             // 
             // cbSealOwner
             // 
             this.cbSealOwner.Location = new System.Drawing.Point(205, 318);
             this.cbSealOwner.Name = "cbSealOwner";
             this.cbSealOwner.Size = new System.Drawing.Size(310, 20);
-            this.cbSealOwner.TabIndex = 47;
+            this.cbSealOwner.TabIndex = 45;
             this.cbSealOwner.Tag = "ID_SEAL_OWNER";
             this.cbSealOwner.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbSealOwner.FormattingEnabled = true;
             this.Controls.Add(this.cbSealOwner);
             // 
-            // lblCaption49
+            // lblCaption47
             // 
-            this.lblCaption49.Location = new System.Drawing.Point(530, 321);
-            this.lblCaption49.Name = "lblCaption49";
-            this.lblCaption49.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption49.TabIndex = 48;
-            this.lblCaption49.Text = "Ссилка на настоящую пломбу для форм загальний інформації";
-            this.lblCaption49.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption49);
+            this.lblCaption47.Location = new System.Drawing.Point(530, 321);
+            this.lblCaption47.Name = "lblCaption47";
+            this.lblCaption47.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption47.TabIndex = 46;
+            this.lblCaption47.Text = "Власник ЗПП у формі";
+            this.lblCaption47.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption47);
             // 
             // cbSealOwnerInForm
             // 
             this.cbSealOwnerInForm.Location = new System.Drawing.Point(730, 318);
             this.cbSealOwnerInForm.Name = "cbSealOwnerInForm";
             this.cbSealOwnerInForm.Size = new System.Drawing.Size(310, 20);
-            this.cbSealOwnerInForm.TabIndex = 49;
+            this.cbSealOwnerInForm.TabIndex = 47;
             this.cbSealOwnerInForm.Tag = "ID_SEAL_OWNER_IN_FORM";
             this.cbSealOwnerInForm.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbSealOwnerInForm.FormattingEnabled = true;
             this.Controls.Add(this.cbSealOwnerInForm);
             // 
-            // lblCaption51
+            // lblCaption49
             // 
-            this.lblCaption51.Location = new System.Drawing.Point(5, 345);
-            this.lblCaption51.Name = "lblCaption51";
-            this.lblCaption51.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption51.TabIndex = 50;
-            this.lblCaption51.Text = "Контрола код станції си СНД інформації ЗПП";
-            this.lblCaption51.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption51);
+            this.lblCaption49.Location = new System.Drawing.Point(5, 345);
+            this.lblCaption49.Name = "lblCaption49";
+            this.lblCaption49.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption49.TabIndex = 48;
+            this.lblCaption49.Text = "Код залізниці станції ЗПП";
+            this.lblCaption49.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption49);
             // 
             // tbSealStationRwsmgsCode
             // 
             this.tbSealStationRwsmgsCode.Location = new System.Drawing.Point(205, 342);
             this.tbSealStationRwsmgsCode.Name = "tbSealStationRwsmgsCode";
             this.tbSealStationRwsmgsCode.Size = new System.Drawing.Size(310, 20);
-            this.tbSealStationRwsmgsCode.TabIndex = 51;
+            this.tbSealStationRwsmgsCode.TabIndex = 49;
             this.tbSealStationRwsmgsCode.Tag = "ID_SEAL_STATION_RWSMGS_CODE";
             this.tbSealStationRwsmgsCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationRwsmgsCode);
             // 
-            // lblCaption53
+            // lblCaption51
             // 
-            this.lblCaption53.Location = new System.Drawing.Point(530, 345);
-            this.lblCaption53.Name = "lblCaption53";
-            this.lblCaption53.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption53.TabIndex = 52;
-            this.lblCaption53.Text = "Контрола найменування станції си СНД інформації ЗПП";
-            this.lblCaption53.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption53);
+            this.lblCaption51.Location = new System.Drawing.Point(530, 345);
+            this.lblCaption51.Name = "lblCaption51";
+            this.lblCaption51.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption51.TabIndex = 50;
+            this.lblCaption51.Text = "Залізниця станції ЗПП";
+            this.lblCaption51.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption51);
             // 
             // tbSealStationRwsmgsName
             // 
             this.tbSealStationRwsmgsName.Location = new System.Drawing.Point(730, 342);
             this.tbSealStationRwsmgsName.Name = "tbSealStationRwsmgsName";
             this.tbSealStationRwsmgsName.Size = new System.Drawing.Size(310, 20);
-            this.tbSealStationRwsmgsName.TabIndex = 53;
+            this.tbSealStationRwsmgsName.TabIndex = 51;
             this.tbSealStationRwsmgsName.Tag = "ID_SEAL_STATION_RWSMGS_NAME";
             this.tbSealStationRwsmgsName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationRwsmgsName);
@@ -703,9 +681,9 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.chkRepeatSeal.Location = new System.Drawing.Point(205, 366);
             this.chkRepeatSeal.Name = "chkRepeatSeal";
             this.chkRepeatSeal.Size = new System.Drawing.Size(310, 20);
-            this.chkRepeatSeal.TabIndex = 54;
+            this.chkRepeatSeal.TabIndex = 52;
             this.chkRepeatSeal.Tag = "ID_REPEAT_SEAL";
-            this.chkRepeatSeal.Text = "Контрола повторно наложенной пломби";
+            this.chkRepeatSeal.Text = "Повторно накладена пломба";
             this.chkRepeatSeal.UseVisualStyleBackColor = true;
             this.Controls.Add(this.chkRepeatSeal);
             // 
@@ -714,7 +692,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.tblSeals.Location = new System.Drawing.Point(5, 390);
             this.tblSeals.Name = "tblSeals";
             this.tblSeals.Size = new System.Drawing.Size(1040, 110);
-            this.tblSeals.TabIndex = 55;
+            this.tblSeals.TabIndex = 53;
             this.tblSeals.Tag = "ID_SEALS";
             this.tblSeals.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblSeals);

@@ -26,10 +26,9 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
         private System.Windows.Forms.Label lblCaption20;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbLocom;
         private System.Windows.Forms.Label lblTitle22;
-        private System.Windows.Forms.Label lblCaption23;
-        private System.Windows.Forms.TextBox tbCoverNew;
+        private System.Windows.Forms.Button btnCoverNew;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSenderdocControl;
-        private System.Windows.Forms.Label lblTitle26;
+        private System.Windows.Forms.Label lblTitle25;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblStampsTable;
 
         protected override void Dispose(bool disposing)
@@ -72,10 +71,9 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.lblCaption20 = new System.Windows.Forms.Label();
             this.cbLocom = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.lblTitle22 = new System.Windows.Forms.Label();
-            this.lblCaption23 = new System.Windows.Forms.Label();
-            this.tbCoverNew = new System.Windows.Forms.TextBox();
+            this.btnCoverNew = new System.Windows.Forms.Button();
             this.tblSenderdocControl = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle26 = new System.Windows.Forms.Label();
+            this.lblTitle25 = new System.Windows.Forms.Label();
             this.tblStampsTable = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
             this.SuspendLayout();
             // 
@@ -323,55 +321,46 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.lblTitle22.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.Controls.Add(this.lblTitle22);
             // 
-            // lblCaption23
+            // btnCoverNew
             // 
-            this.lblCaption23.Location = new System.Drawing.Point(5, 353);
-            this.lblCaption23.Name = "lblCaption23";
-            this.lblCaption23.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption23.TabIndex = 20;
-            this.lblCaption23.Text = "Супровідний документ новий";
-            this.lblCaption23.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption23);
-            // 
-            // tbCoverNew
-            // 
-            this.tbCoverNew.Location = new System.Drawing.Point(205, 350);
-            this.tbCoverNew.Name = "tbCoverNew";
-            this.tbCoverNew.Size = new System.Drawing.Size(310, 20);
-            this.tbCoverNew.TabIndex = 21;
-            this.tbCoverNew.Tag = "ID_COVER_NEW";
-            this.tbCoverNew.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCoverNew);
+            this.btnCoverNew.Location = new System.Drawing.Point(205, 350);
+            this.btnCoverNew.Name = "btnCoverNew";
+            this.btnCoverNew.Size = new System.Drawing.Size(220, 22);
+            this.btnCoverNew.TabIndex = 20;
+            this.btnCoverNew.Tag = "ID_COVER_NEW";
+            this.btnCoverNew.Text = "Супровідний документ новий";
+            this.btnCoverNew.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnCoverNew);
             // 
             // tblSenderdocControl
             // 
             this.tblSenderdocControl.Location = new System.Drawing.Point(5, 374);
             this.tblSenderdocControl.Name = "tblSenderdocControl";
             this.tblSenderdocControl.Size = new System.Drawing.Size(1040, 110);
-            this.tblSenderdocControl.TabIndex = 22;
+            this.tblSenderdocControl.TabIndex = 21;
             this.tblSenderdocControl.Tag = "ID_SENDERDOC_CONTROL";
             this.tblSenderdocControl.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblSenderdocControl);
             // 
-            // lblTitle26
+            // lblTitle25
             // 
-            this.lblTitle26.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle26.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle26.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle26.ForeColor = System.Drawing.Color.White;
-            this.lblTitle26.Location = new System.Drawing.Point(0, 496);
-            this.lblTitle26.Name = "lblTitle26";
-            this.lblTitle26.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle26.Text = "Штемпелі";
-            this.lblTitle26.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle26);
+            this.lblTitle25.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle25.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle25.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle25.ForeColor = System.Drawing.Color.White;
+            this.lblTitle25.Location = new System.Drawing.Point(0, 496);
+            this.lblTitle25.Name = "lblTitle25";
+            this.lblTitle25.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle25.Text = "Штемпелі";
+            this.lblTitle25.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle25);
             // 
             // tblStampsTable
             // 
             this.tblStampsTable.Location = new System.Drawing.Point(5, 520);
             this.tblStampsTable.Name = "tblStampsTable";
             this.tblStampsTable.Size = new System.Drawing.Size(1040, 110);
-            this.tblStampsTable.TabIndex = 23;
+            this.tblStampsTable.TabIndex = 22;
             this.tblStampsTable.Tag = "ID_STAMPS_TABLE";
             this.tblStampsTable.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblStampsTable);

@@ -33,10 +33,9 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
         private System.Windows.Forms.Label lblCaption27;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbLocom;
         private System.Windows.Forms.Label lblTitle29;
-        private System.Windows.Forms.Label lblCaption30;
-        private System.Windows.Forms.TextBox tbCoverNew;
+        private System.Windows.Forms.Button btnCoverNew;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSenderdocControl;
-        private System.Windows.Forms.Label lblTitle33;
+        private System.Windows.Forms.Label lblTitle32;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblStampsTable;
 
         protected override void Dispose(bool disposing)
@@ -86,10 +85,9 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.lblCaption27 = new System.Windows.Forms.Label();
             this.cbLocom = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.lblTitle29 = new System.Windows.Forms.Label();
-            this.lblCaption30 = new System.Windows.Forms.Label();
-            this.tbCoverNew = new System.Windows.Forms.TextBox();
+            this.btnCoverNew = new System.Windows.Forms.Button();
             this.tblSenderdocControl = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle33 = new System.Windows.Forms.Label();
+            this.lblTitle32 = new System.Windows.Forms.Label();
             this.tblStampsTable = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
             this.SuspendLayout();
             // 
@@ -410,55 +408,46 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.lblTitle29.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.Controls.Add(this.lblTitle29);
             // 
-            // lblCaption30
+            // btnCoverNew
             // 
-            this.lblCaption30.Location = new System.Drawing.Point(5, 409);
-            this.lblCaption30.Name = "lblCaption30";
-            this.lblCaption30.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption30.TabIndex = 27;
-            this.lblCaption30.Text = "Супровідний документ новий";
-            this.lblCaption30.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption30);
-            // 
-            // tbCoverNew
-            // 
-            this.tbCoverNew.Location = new System.Drawing.Point(205, 406);
-            this.tbCoverNew.Name = "tbCoverNew";
-            this.tbCoverNew.Size = new System.Drawing.Size(310, 20);
-            this.tbCoverNew.TabIndex = 28;
-            this.tbCoverNew.Tag = "ID_COVER_NEW";
-            this.tbCoverNew.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCoverNew);
+            this.btnCoverNew.Location = new System.Drawing.Point(205, 406);
+            this.btnCoverNew.Name = "btnCoverNew";
+            this.btnCoverNew.Size = new System.Drawing.Size(220, 22);
+            this.btnCoverNew.TabIndex = 27;
+            this.btnCoverNew.Tag = "ID_COVER_NEW";
+            this.btnCoverNew.Text = "Супровідний документ новий";
+            this.btnCoverNew.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnCoverNew);
             // 
             // tblSenderdocControl
             // 
             this.tblSenderdocControl.Location = new System.Drawing.Point(5, 430);
             this.tblSenderdocControl.Name = "tblSenderdocControl";
             this.tblSenderdocControl.Size = new System.Drawing.Size(1040, 110);
-            this.tblSenderdocControl.TabIndex = 29;
+            this.tblSenderdocControl.TabIndex = 28;
             this.tblSenderdocControl.Tag = "ID_SENDERDOC_CONTROL";
             this.tblSenderdocControl.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblSenderdocControl);
             // 
-            // lblTitle33
+            // lblTitle32
             // 
-            this.lblTitle33.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle33.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle33.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle33.ForeColor = System.Drawing.Color.White;
-            this.lblTitle33.Location = new System.Drawing.Point(0, 552);
-            this.lblTitle33.Name = "lblTitle33";
-            this.lblTitle33.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle33.Text = "Штемпелі";
-            this.lblTitle33.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle33);
+            this.lblTitle32.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle32.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle32.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle32.ForeColor = System.Drawing.Color.White;
+            this.lblTitle32.Location = new System.Drawing.Point(0, 552);
+            this.lblTitle32.Name = "lblTitle32";
+            this.lblTitle32.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle32.Text = "Штемпелі";
+            this.lblTitle32.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle32);
             // 
             // tblStampsTable
             // 
             this.tblStampsTable.Location = new System.Drawing.Point(5, 576);
             this.tblStampsTable.Name = "tblStampsTable";
             this.tblStampsTable.Size = new System.Drawing.Size(1040, 110);
-            this.tblStampsTable.TabIndex = 30;
+            this.tblStampsTable.TabIndex = 29;
             this.tblStampsTable.Tag = "ID_STAMPS_TABLE";
             this.tblStampsTable.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblStampsTable);

@@ -268,7 +268,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls
             this.lblCaption9.Name = "lblCaption9";
             this.lblCaption9.Size = new System.Drawing.Size(195, 16);
             this.lblCaption9.TabIndex = 9;
-            this.lblCaption9.Text = "Officer посада";
+            this.lblCaption9.Text = "Посада відповідальної особи";
             this.lblCaption9.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption9);
             // 
@@ -510,7 +510,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls
             this.lblCaption33.Name = "lblCaption33";
             this.lblCaption33.Size = new System.Drawing.Size(195, 16);
             this.lblCaption33.TabIndex = 33;
-            this.lblCaption33.Text = "Навантажувач";
+            this.lblCaption33.Text = "Ким завантажено";
             this.lblCaption33.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption33);
             // 
@@ -532,7 +532,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls
             this.lblCaption35.Name = "lblCaption35";
             this.lblCaption35.Size = new System.Drawing.Size(195, 16);
             this.lblCaption35.TabIndex = 35;
-            this.lblCaption35.Text = "Вантаж кріплення пункт";
+            this.lblCaption35.Text = "Пункт правил кріплення";
             this.lblCaption35.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption35);
             // 
@@ -574,7 +574,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls
             this.lblCaption39.Name = "lblCaption39";
             this.lblCaption39.Size = new System.Drawing.Size(195, 16);
             this.lblCaption39.TabIndex = 39;
-            this.lblCaption39.Text = "Вантаж кріплення розділ";
+            this.lblCaption39.Text = "Розділ правил кріплення";
             this.lblCaption39.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption39);
             // 

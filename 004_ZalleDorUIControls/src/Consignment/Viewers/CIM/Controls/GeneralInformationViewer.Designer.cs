@@ -119,6 +119,30 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls
         private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbSenderStationExchange;
         private ZalleDor.UI.Controls.Consignment.BasicViewTable tblSectionalCargos;
         private ZalleDor.UI.Controls.Consignment.BasicViewTable tblTransitPayers;
+        private System.Windows.Forms.Label lblCaption116;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbPassSeries;
+        private System.Windows.Forms.Label lblCaption118;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbPassNumber;
+        private System.Windows.Forms.Label lblCaption120;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbPassName;
+        private System.Windows.Forms.Label lblCaption122;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbPassRegistration;
+        private System.Windows.Forms.Label lblCaption124;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbBankName;
+        private System.Windows.Forms.Label lblCaption126;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbClientAddress;
+        private System.Windows.Forms.Label lblCaption128;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbBankAccount;
+        private System.Windows.Forms.Label lblCaption130;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbBankCityName;
+        private System.Windows.Forms.Label lblCaption132;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbBankFilialName;
+        private System.Windows.Forms.Label lblCaption134;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbBankEdrpouCode;
+        private System.Windows.Forms.Label lblCaption136;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbBankBusinessUnitNum;
+        private System.Windows.Forms.Label lblCaption138;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbBankMfo;
         private ZalleDor.UI.Controls.Consignment.BasicViewTable tblJoints;
 
         protected override void Dispose(bool disposing)
@@ -254,6 +278,30 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls
             this.tbSenderStationExchange = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
             this.tblSectionalCargos = new ZalleDor.UI.Controls.Consignment.BasicViewTable();
             this.tblTransitPayers = new ZalleDor.UI.Controls.Consignment.BasicViewTable();
+            this.lblCaption116 = new System.Windows.Forms.Label();
+            this.tbPassSeries = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption118 = new System.Windows.Forms.Label();
+            this.tbPassNumber = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption120 = new System.Windows.Forms.Label();
+            this.tbPassName = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption122 = new System.Windows.Forms.Label();
+            this.tbPassRegistration = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption124 = new System.Windows.Forms.Label();
+            this.tbBankName = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption126 = new System.Windows.Forms.Label();
+            this.tbClientAddress = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption128 = new System.Windows.Forms.Label();
+            this.tbBankAccount = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption130 = new System.Windows.Forms.Label();
+            this.tbBankCityName = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption132 = new System.Windows.Forms.Label();
+            this.tbBankFilialName = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption134 = new System.Windows.Forms.Label();
+            this.tbBankEdrpouCode = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption136 = new System.Windows.Forms.Label();
+            this.tbBankBusinessUnitNum = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption138 = new System.Windows.Forms.Label();
+            this.tbBankMfo = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
             this.tblJoints = new ZalleDor.UI.Controls.Consignment.BasicViewTable();
             this.SuspendLayout();
             // 
@@ -1114,10 +1162,10 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls
             // 
             this.btnRecipientPassBtn.Location = new System.Drawing.Point(205, 528);
             this.btnRecipientPassBtn.Name = "btnRecipientPassBtn";
-            this.btnRecipientPassBtn.Size = new System.Drawing.Size(26, 20);
+            this.btnRecipientPassBtn.Size = new System.Drawing.Size(52, 22);
             this.btnRecipientPassBtn.TabIndex = 85;
             this.btnRecipientPassBtn.Tag = "ID_RECIPIENT_PASS_BTN";
-            this.btnRecipientPassBtn.Text = "...";
+            this.btnRecipientPassBtn.Text = "Одержувач пропуск";
             this.btnRecipientPassBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnRecipientPassBtn);
             // 
@@ -1125,10 +1173,10 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls
             // 
             this.btnSenderBankBtn.Location = new System.Drawing.Point(467, 528);
             this.btnSenderBankBtn.Name = "btnSenderBankBtn";
-            this.btnSenderBankBtn.Size = new System.Drawing.Size(26, 20);
+            this.btnSenderBankBtn.Size = new System.Drawing.Size(52, 22);
             this.btnSenderBankBtn.TabIndex = 86;
             this.btnSenderBankBtn.Tag = "ID_SENDER_BANK_BTN";
-            this.btnSenderBankBtn.Text = "...";
+            this.btnSenderBankBtn.Text = "Відправник банк";
             this.btnSenderBankBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnSenderBankBtn);
             // 
@@ -1136,10 +1184,10 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls
             // 
             this.btnRecipientBankBtn.Location = new System.Drawing.Point(205, 552);
             this.btnRecipientBankBtn.Name = "btnRecipientBankBtn";
-            this.btnRecipientBankBtn.Size = new System.Drawing.Size(26, 20);
+            this.btnRecipientBankBtn.Size = new System.Drawing.Size(52, 22);
             this.btnRecipientBankBtn.TabIndex = 87;
             this.btnRecipientBankBtn.Tag = "ID_RECIPIENT_BANK_BTN";
-            this.btnRecipientBankBtn.Text = "...";
+            this.btnRecipientBankBtn.Text = "Одержувач банк";
             this.btnRecipientBankBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnRecipientBankBtn);
             // 
@@ -1158,10 +1206,10 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls
             // 
             this.btnTransportationInfoBtn.Location = new System.Drawing.Point(205, 576);
             this.btnTransportationInfoBtn.Name = "btnTransportationInfoBtn";
-            this.btnTransportationInfoBtn.Size = new System.Drawing.Size(26, 20);
+            this.btnTransportationInfoBtn.Size = new System.Drawing.Size(52, 22);
             this.btnTransportationInfoBtn.TabIndex = 89;
             this.btnTransportationInfoBtn.Tag = "ID_TRANSPORTATION_INFO_BTN";
-            this.btnTransportationInfoBtn.Text = "...";
+            this.btnTransportationInfoBtn.Text = "Transportation відомості";
             this.btnTransportationInfoBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnTransportationInfoBtn);
             // 
@@ -1426,12 +1474,252 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls
             this.tblTransitPayers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblTransitPayers);
             // 
+            // lblCaption116
+            // 
+            this.lblCaption116.Location = new System.Drawing.Point(5, 1095);
+            this.lblCaption116.Name = "lblCaption116";
+            this.lblCaption116.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption116.TabIndex = 116;
+            this.lblCaption116.Text = "Серія паспорта";
+            this.lblCaption116.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption116);
+            // 
+            // tbPassSeries
+            // 
+            this.tbPassSeries.Location = new System.Drawing.Point(205, 1092);
+            this.tbPassSeries.Name = "tbPassSeries";
+            this.tbPassSeries.Size = new System.Drawing.Size(47, 20);
+            this.tbPassSeries.TabIndex = 117;
+            this.tbPassSeries.Tag = "ID_PASS_SERIES";
+            this.tbPassSeries.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbPassSeries);
+            // 
+            // lblCaption118
+            // 
+            this.lblCaption118.Location = new System.Drawing.Point(267, 1095);
+            this.lblCaption118.Name = "lblCaption118";
+            this.lblCaption118.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption118.TabIndex = 118;
+            this.lblCaption118.Text = "Номер паспорта";
+            this.lblCaption118.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption118);
+            // 
+            // tbPassNumber
+            // 
+            this.tbPassNumber.Location = new System.Drawing.Point(467, 1092);
+            this.tbPassNumber.Name = "tbPassNumber";
+            this.tbPassNumber.Size = new System.Drawing.Size(47, 20);
+            this.tbPassNumber.TabIndex = 119;
+            this.tbPassNumber.Tag = "ID_PASS_NUMBER";
+            this.tbPassNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbPassNumber);
+            // 
+            // lblCaption120
+            // 
+            this.lblCaption120.Location = new System.Drawing.Point(5, 1119);
+            this.lblCaption120.Name = "lblCaption120";
+            this.lblCaption120.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption120.TabIndex = 120;
+            this.lblCaption120.Text = "Ким виданий";
+            this.lblCaption120.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption120);
+            // 
+            // tbPassName
+            // 
+            this.tbPassName.Location = new System.Drawing.Point(205, 1116);
+            this.tbPassName.Name = "tbPassName";
+            this.tbPassName.Size = new System.Drawing.Size(47, 20);
+            this.tbPassName.TabIndex = 121;
+            this.tbPassName.Tag = "ID_PASS_NAME";
+            this.tbPassName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbPassName);
+            // 
+            // lblCaption122
+            // 
+            this.lblCaption122.Location = new System.Drawing.Point(267, 1119);
+            this.lblCaption122.Name = "lblCaption122";
+            this.lblCaption122.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption122.TabIndex = 122;
+            this.lblCaption122.Text = "Місце реєстрації";
+            this.lblCaption122.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption122);
+            // 
+            // tbPassRegistration
+            // 
+            this.tbPassRegistration.Location = new System.Drawing.Point(467, 1116);
+            this.tbPassRegistration.Name = "tbPassRegistration";
+            this.tbPassRegistration.Size = new System.Drawing.Size(47, 20);
+            this.tbPassRegistration.TabIndex = 123;
+            this.tbPassRegistration.Tag = "ID_PASS_REGISTRATION";
+            this.tbPassRegistration.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbPassRegistration);
+            // 
+            // lblCaption124
+            // 
+            this.lblCaption124.Location = new System.Drawing.Point(5, 1143);
+            this.lblCaption124.Name = "lblCaption124";
+            this.lblCaption124.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption124.TabIndex = 124;
+            this.lblCaption124.Text = "Найменування банку";
+            this.lblCaption124.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption124);
+            // 
+            // tbBankName
+            // 
+            this.tbBankName.Location = new System.Drawing.Point(205, 1140);
+            this.tbBankName.Name = "tbBankName";
+            this.tbBankName.Size = new System.Drawing.Size(47, 20);
+            this.tbBankName.TabIndex = 125;
+            this.tbBankName.Tag = "ID_BANK_NAME";
+            this.tbBankName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbBankName);
+            // 
+            // lblCaption126
+            // 
+            this.lblCaption126.Location = new System.Drawing.Point(267, 1143);
+            this.lblCaption126.Name = "lblCaption126";
+            this.lblCaption126.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption126.TabIndex = 126;
+            this.lblCaption126.Text = "Адреса";
+            this.lblCaption126.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption126);
+            // 
+            // tbClientAddress
+            // 
+            this.tbClientAddress.Location = new System.Drawing.Point(467, 1140);
+            this.tbClientAddress.Name = "tbClientAddress";
+            this.tbClientAddress.Size = new System.Drawing.Size(47, 20);
+            this.tbClientAddress.TabIndex = 127;
+            this.tbClientAddress.Tag = "ID_CLIENT_ADDRESS";
+            this.tbClientAddress.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbClientAddress);
+            // 
+            // lblCaption128
+            // 
+            this.lblCaption128.Location = new System.Drawing.Point(5, 1167);
+            this.lblCaption128.Name = "lblCaption128";
+            this.lblCaption128.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption128.TabIndex = 128;
+            this.lblCaption128.Text = "Розрахунковий рахунок";
+            this.lblCaption128.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption128);
+            // 
+            // tbBankAccount
+            // 
+            this.tbBankAccount.Location = new System.Drawing.Point(205, 1164);
+            this.tbBankAccount.Name = "tbBankAccount";
+            this.tbBankAccount.Size = new System.Drawing.Size(47, 20);
+            this.tbBankAccount.TabIndex = 129;
+            this.tbBankAccount.Tag = "ID_BANK_ACCOUNT";
+            this.tbBankAccount.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbBankAccount);
+            // 
+            // lblCaption130
+            // 
+            this.lblCaption130.Location = new System.Drawing.Point(267, 1167);
+            this.lblCaption130.Name = "lblCaption130";
+            this.lblCaption130.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption130.TabIndex = 130;
+            this.lblCaption130.Text = "Місто банку";
+            this.lblCaption130.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption130);
+            // 
+            // tbBankCityName
+            // 
+            this.tbBankCityName.Location = new System.Drawing.Point(467, 1164);
+            this.tbBankCityName.Name = "tbBankCityName";
+            this.tbBankCityName.Size = new System.Drawing.Size(47, 20);
+            this.tbBankCityName.TabIndex = 131;
+            this.tbBankCityName.Tag = "ID_BANK_CITY_NAME";
+            this.tbBankCityName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbBankCityName);
+            // 
+            // lblCaption132
+            // 
+            this.lblCaption132.Location = new System.Drawing.Point(5, 1191);
+            this.lblCaption132.Name = "lblCaption132";
+            this.lblCaption132.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption132.TabIndex = 132;
+            this.lblCaption132.Text = "Філія банку";
+            this.lblCaption132.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption132);
+            // 
+            // tbBankFilialName
+            // 
+            this.tbBankFilialName.Location = new System.Drawing.Point(205, 1188);
+            this.tbBankFilialName.Name = "tbBankFilialName";
+            this.tbBankFilialName.Size = new System.Drawing.Size(47, 20);
+            this.tbBankFilialName.TabIndex = 133;
+            this.tbBankFilialName.Tag = "ID_BANK_FILIAL_NAME";
+            this.tbBankFilialName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbBankFilialName);
+            // 
+            // lblCaption134
+            // 
+            this.lblCaption134.Location = new System.Drawing.Point(267, 1191);
+            this.lblCaption134.Name = "lblCaption134";
+            this.lblCaption134.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption134.TabIndex = 134;
+            this.lblCaption134.Text = "Код ЄДРПОУ";
+            this.lblCaption134.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption134);
+            // 
+            // tbBankEdrpouCode
+            // 
+            this.tbBankEdrpouCode.Location = new System.Drawing.Point(467, 1188);
+            this.tbBankEdrpouCode.Name = "tbBankEdrpouCode";
+            this.tbBankEdrpouCode.Size = new System.Drawing.Size(47, 20);
+            this.tbBankEdrpouCode.TabIndex = 135;
+            this.tbBankEdrpouCode.Tag = "ID_BANK_EDRPOU_CODE";
+            this.tbBankEdrpouCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbBankEdrpouCode);
+            // 
+            // lblCaption136
+            // 
+            this.lblCaption136.Location = new System.Drawing.Point(5, 1215);
+            this.lblCaption136.Name = "lblCaption136";
+            this.lblCaption136.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption136.TabIndex = 136;
+            this.lblCaption136.Text = "Номер відокремленого підрозділу";
+            this.lblCaption136.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption136);
+            // 
+            // tbBankBusinessUnitNum
+            // 
+            this.tbBankBusinessUnitNum.Location = new System.Drawing.Point(205, 1212);
+            this.tbBankBusinessUnitNum.Name = "tbBankBusinessUnitNum";
+            this.tbBankBusinessUnitNum.Size = new System.Drawing.Size(47, 20);
+            this.tbBankBusinessUnitNum.TabIndex = 137;
+            this.tbBankBusinessUnitNum.Tag = "ID_BANK_BUSINESS_UNIT_NUM";
+            this.tbBankBusinessUnitNum.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbBankBusinessUnitNum);
+            // 
+            // lblCaption138
+            // 
+            this.lblCaption138.Location = new System.Drawing.Point(267, 1215);
+            this.lblCaption138.Name = "lblCaption138";
+            this.lblCaption138.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption138.TabIndex = 138;
+            this.lblCaption138.Text = "МФО";
+            this.lblCaption138.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption138);
+            // 
+            // tbBankMfo
+            // 
+            this.tbBankMfo.Location = new System.Drawing.Point(467, 1212);
+            this.tbBankMfo.Name = "tbBankMfo";
+            this.tbBankMfo.Size = new System.Drawing.Size(47, 20);
+            this.tbBankMfo.TabIndex = 139;
+            this.tbBankMfo.Tag = "ID_BANK_MFO";
+            this.tbBankMfo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbBankMfo);
+            // 
             // tblJoints
             // 
-            this.tblJoints.Location = new System.Drawing.Point(5, 1092);
+            this.tblJoints.Location = new System.Drawing.Point(5, 1236);
             this.tblJoints.Name = "tblJoints";
             this.tblJoints.Size = new System.Drawing.Size(515, 110);
-            this.tblJoints.TabIndex = 116;
+            this.tblJoints.TabIndex = 140;
             this.tblJoints.Tag = "ID_JOINTS";
             this.tblJoints.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblJoints);
@@ -1443,7 +1731,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(235)))), ((int)(((byte)(248)))));
             this.AutoScroll = true;
             this.Name = "GeneralInformationViewer";
-            this.Size = new System.Drawing.Size(525, 1214);
+            this.Size = new System.Drawing.Size(525, 1358);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -352,7 +352,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIMSMGS.Controls
             this.lblCaption19.Name = "lblCaption19";
             this.lblCaption19.Size = new System.Drawing.Size(195, 16);
             this.lblCaption19.TabIndex = 19;
-            this.lblCaption19.Text = "Officer посада";
+            this.lblCaption19.Text = "Посада відповідальної особи";
             this.lblCaption19.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption19);
             // 
@@ -534,7 +534,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIMSMGS.Controls
             this.lblCaption37.Name = "lblCaption37";
             this.lblCaption37.Size = new System.Drawing.Size(195, 16);
             this.lblCaption37.TabIndex = 37;
-            this.lblCaption37.Text = "Навантажувач";
+            this.lblCaption37.Text = "Ким завантажено";
             this.lblCaption37.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption37);
             // 
@@ -556,7 +556,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIMSMGS.Controls
             this.lblCaption39.Name = "lblCaption39";
             this.lblCaption39.Size = new System.Drawing.Size(195, 16);
             this.lblCaption39.TabIndex = 39;
-            this.lblCaption39.Text = "Вантаж кріплення розділ";
+            this.lblCaption39.Text = "Розділ правил кріплення";
             this.lblCaption39.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption39);
             // 
@@ -598,7 +598,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIMSMGS.Controls
             this.lblCaption43.Name = "lblCaption43";
             this.lblCaption43.Size = new System.Drawing.Size(195, 16);
             this.lblCaption43.TabIndex = 43;
-            this.lblCaption43.Text = "Вантаж кріплення пункт";
+            this.lblCaption43.Text = "Пункт правил кріплення";
             this.lblCaption43.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption43);
             // 

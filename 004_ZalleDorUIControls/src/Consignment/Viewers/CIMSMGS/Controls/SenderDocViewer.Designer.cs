@@ -128,10 +128,10 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIMSMGS.Controls
             // 
             this.btnBtnViewSendDoc.Location = new System.Drawing.Point(467, 48);
             this.btnBtnViewSendDoc.Name = "btnBtnViewSendDoc";
-            this.btnBtnViewSendDoc.Size = new System.Drawing.Size(26, 20);
+            this.btnBtnViewSendDoc.Size = new System.Drawing.Size(52, 22);
             this.btnBtnViewSendDoc.TabIndex = 7;
             this.btnBtnViewSendDoc.Tag = "ID_BTN_VIEW_SEND_DOC";
-            this.btnBtnViewSendDoc.Text = "...";
+            this.btnBtnViewSendDoc.Text = "Перегляд відправка документ";
             this.btnBtnViewSendDoc.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnBtnViewSendDoc);
             // 

@@ -796,7 +796,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.GU.Controls
             this.lblCaption54.Name = "lblCaption54";
             this.lblCaption54.Size = new System.Drawing.Size(195, 16);
             this.lblCaption54.TabIndex = 54;
-            this.lblCaption54.Text = "Officer посада";
+            this.lblCaption54.Text = "Посада відповідальної особи";
             this.lblCaption54.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption54);
             // 
@@ -978,7 +978,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.GU.Controls
             this.lblCaption72.Name = "lblCaption72";
             this.lblCaption72.Size = new System.Drawing.Size(195, 16);
             this.lblCaption72.TabIndex = 72;
-            this.lblCaption72.Text = "Навантажувач";
+            this.lblCaption72.Text = "Ким завантажено";
             this.lblCaption72.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption72);
             // 
@@ -1000,7 +1000,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.GU.Controls
             this.lblCaption74.Name = "lblCaption74";
             this.lblCaption74.Size = new System.Drawing.Size(195, 16);
             this.lblCaption74.TabIndex = 74;
-            this.lblCaption74.Text = "Вантаж кріплення розділ";
+            this.lblCaption74.Text = "Розділ правил кріплення";
             this.lblCaption74.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption74);
             // 
@@ -1042,7 +1042,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.GU.Controls
             this.lblCaption78.Name = "lblCaption78";
             this.lblCaption78.Size = new System.Drawing.Size(195, 16);
             this.lblCaption78.TabIndex = 78;
-            this.lblCaption78.Text = "Вантаж кріплення пункт";
+            this.lblCaption78.Text = "Пункт правил кріплення";
             this.lblCaption78.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption78);
             // 

@@ -276,7 +276,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls
             this.lblCaption15.Name = "lblCaption15";
             this.lblCaption15.Size = new System.Drawing.Size(195, 16);
             this.lblCaption15.TabIndex = 15;
-            this.lblCaption15.Text = "Officer посада";
+            this.lblCaption15.Text = "Посада відповідальної особи";
             this.lblCaption15.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption15);
             // 
@@ -458,7 +458,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls
             this.lblCaption33.Name = "lblCaption33";
             this.lblCaption33.Size = new System.Drawing.Size(195, 16);
             this.lblCaption33.TabIndex = 33;
-            this.lblCaption33.Text = "Навантажувач";
+            this.lblCaption33.Text = "Ким завантажено";
             this.lblCaption33.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption33);
             // 

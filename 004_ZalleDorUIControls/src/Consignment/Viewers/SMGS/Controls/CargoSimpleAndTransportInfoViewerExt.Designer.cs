@@ -298,7 +298,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls
             this.lblCaption15.Name = "lblCaption15";
             this.lblCaption15.Size = new System.Drawing.Size(195, 16);
             this.lblCaption15.TabIndex = 15;
-            this.lblCaption15.Text = "Officer посада";
+            this.lblCaption15.Text = "Посада відповідальної особи";
             this.lblCaption15.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption15);
             // 
@@ -480,7 +480,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls
             this.lblCaption33.Name = "lblCaption33";
             this.lblCaption33.Size = new System.Drawing.Size(195, 16);
             this.lblCaption33.TabIndex = 33;
-            this.lblCaption33.Text = "Навантажувач";
+            this.lblCaption33.Text = "Ким завантажено";
             this.lblCaption33.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption33);
             // 
@@ -502,7 +502,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls
             this.lblCaption35.Name = "lblCaption35";
             this.lblCaption35.Size = new System.Drawing.Size(195, 16);
             this.lblCaption35.TabIndex = 35;
-            this.lblCaption35.Text = "Вантаж кріплення розділ";
+            this.lblCaption35.Text = "Розділ правил кріплення";
             this.lblCaption35.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption35);
             // 
@@ -544,7 +544,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls
             this.lblCaption39.Name = "lblCaption39";
             this.lblCaption39.Size = new System.Drawing.Size(195, 16);
             this.lblCaption39.TabIndex = 39;
-            this.lblCaption39.Text = "Вантаж кріплення пункт";
+            this.lblCaption39.Text = "Пункт правил кріплення";
             this.lblCaption39.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption39);
             // 

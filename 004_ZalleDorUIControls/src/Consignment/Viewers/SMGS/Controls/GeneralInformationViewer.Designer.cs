@@ -119,30 +119,54 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls
         private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbSenderStationExchange;
         private ZalleDor.UI.Controls.Consignment.BasicViewTable tblSectionalCargos;
         private ZalleDor.UI.Controls.Consignment.BasicViewTable tblTransitPayers;
+        private System.Windows.Forms.Label lblCaption116;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbPassSeries;
+        private System.Windows.Forms.Label lblCaption118;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbPassNumber;
+        private System.Windows.Forms.Label lblCaption120;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbPassName;
+        private System.Windows.Forms.Label lblCaption122;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbPassRegistration;
+        private System.Windows.Forms.Label lblCaption124;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbBankName;
+        private System.Windows.Forms.Label lblCaption126;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbClientAddress;
+        private System.Windows.Forms.Label lblCaption128;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbBankAccount;
+        private System.Windows.Forms.Label lblCaption130;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbBankCityName;
+        private System.Windows.Forms.Label lblCaption132;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbBankFilialName;
+        private System.Windows.Forms.Label lblCaption134;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbBankEdrpouCode;
+        private System.Windows.Forms.Label lblCaption136;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbBankBusinessUnitNum;
+        private System.Windows.Forms.Label lblCaption138;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbBankMfo;
         private ZalleDor.UI.Controls.Consignment.BasicViewTable tblJoints;
-        private System.Windows.Forms.Label lblCaption117;
+        private System.Windows.Forms.Label lblCaption141;
         private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbContract;
-        private System.Windows.Forms.Label lblCaption119;
+        private System.Windows.Forms.Label lblCaption143;
         private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox dtpPlanDate;
-        private System.Windows.Forms.Label lblCaption121;
+        private System.Windows.Forms.Label lblCaption145;
         private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox cbSpeed;
-        private System.Windows.Forms.Label lblCaption123;
+        private System.Windows.Forms.Label lblCaption147;
         private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbCashierInfo;
-        private System.Windows.Forms.Label lblCaption125;
+        private System.Windows.Forms.Label lblCaption149;
         private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbPaymentFdu92Confirm;
-        private System.Windows.Forms.Label lblCaption127;
+        private System.Windows.Forms.Label lblCaption151;
         private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbNumber;
-        private System.Windows.Forms.Label lblCaption129;
+        private System.Windows.Forms.Label lblCaption153;
         private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbName;
-        private System.Windows.Forms.Label lblCaption131;
+        private System.Windows.Forms.Label lblCaption155;
         private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbCargoMountChapter;
-        private System.Windows.Forms.Label lblCaption133;
+        private System.Windows.Forms.Label lblCaption157;
         private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbCargoMountPara;
-        private System.Windows.Forms.Label lblCaption135;
+        private System.Windows.Forms.Label lblCaption159;
         private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbTotalCargoSendWeight4view;
-        private System.Windows.Forms.Label lblCaption137;
+        private System.Windows.Forms.Label lblCaption161;
         private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbCountryToName;
-        private System.Windows.Forms.Label lblCaption139;
+        private System.Windows.Forms.Label lblCaption163;
         private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbCountryFromName;
 
         protected override void Dispose(bool disposing)
@@ -278,30 +302,54 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls
             this.tbSenderStationExchange = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
             this.tblSectionalCargos = new ZalleDor.UI.Controls.Consignment.BasicViewTable();
             this.tblTransitPayers = new ZalleDor.UI.Controls.Consignment.BasicViewTable();
+            this.lblCaption116 = new System.Windows.Forms.Label();
+            this.tbPassSeries = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption118 = new System.Windows.Forms.Label();
+            this.tbPassNumber = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption120 = new System.Windows.Forms.Label();
+            this.tbPassName = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption122 = new System.Windows.Forms.Label();
+            this.tbPassRegistration = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption124 = new System.Windows.Forms.Label();
+            this.tbBankName = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption126 = new System.Windows.Forms.Label();
+            this.tbClientAddress = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption128 = new System.Windows.Forms.Label();
+            this.tbBankAccount = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption130 = new System.Windows.Forms.Label();
+            this.tbBankCityName = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption132 = new System.Windows.Forms.Label();
+            this.tbBankFilialName = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption134 = new System.Windows.Forms.Label();
+            this.tbBankEdrpouCode = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption136 = new System.Windows.Forms.Label();
+            this.tbBankBusinessUnitNum = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblCaption138 = new System.Windows.Forms.Label();
+            this.tbBankMfo = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
             this.tblJoints = new ZalleDor.UI.Controls.Consignment.BasicViewTable();
-            this.lblCaption117 = new System.Windows.Forms.Label();
+            this.lblCaption141 = new System.Windows.Forms.Label();
             this.tbContract = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
-            this.lblCaption119 = new System.Windows.Forms.Label();
+            this.lblCaption143 = new System.Windows.Forms.Label();
             this.dtpPlanDate = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
-            this.lblCaption121 = new System.Windows.Forms.Label();
+            this.lblCaption145 = new System.Windows.Forms.Label();
             this.cbSpeed = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
-            this.lblCaption123 = new System.Windows.Forms.Label();
+            this.lblCaption147 = new System.Windows.Forms.Label();
             this.tbCashierInfo = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
-            this.lblCaption125 = new System.Windows.Forms.Label();
+            this.lblCaption149 = new System.Windows.Forms.Label();
             this.tbPaymentFdu92Confirm = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
-            this.lblCaption127 = new System.Windows.Forms.Label();
+            this.lblCaption151 = new System.Windows.Forms.Label();
             this.tbNumber = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
-            this.lblCaption129 = new System.Windows.Forms.Label();
+            this.lblCaption153 = new System.Windows.Forms.Label();
             this.tbName = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
-            this.lblCaption131 = new System.Windows.Forms.Label();
+            this.lblCaption155 = new System.Windows.Forms.Label();
             this.tbCargoMountChapter = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
-            this.lblCaption133 = new System.Windows.Forms.Label();
+            this.lblCaption157 = new System.Windows.Forms.Label();
             this.tbCargoMountPara = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
-            this.lblCaption135 = new System.Windows.Forms.Label();
+            this.lblCaption159 = new System.Windows.Forms.Label();
             this.tbTotalCargoSendWeight4view = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
-            this.lblCaption137 = new System.Windows.Forms.Label();
+            this.lblCaption161 = new System.Windows.Forms.Label();
             this.tbCountryToName = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
-            this.lblCaption139 = new System.Windows.Forms.Label();
+            this.lblCaption163 = new System.Windows.Forms.Label();
             this.tbCountryFromName = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
             this.SuspendLayout();
             // 
@@ -1162,10 +1210,10 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls
             // 
             this.btnRecipientPassBtn.Location = new System.Drawing.Point(205, 528);
             this.btnRecipientPassBtn.Name = "btnRecipientPassBtn";
-            this.btnRecipientPassBtn.Size = new System.Drawing.Size(26, 20);
+            this.btnRecipientPassBtn.Size = new System.Drawing.Size(52, 22);
             this.btnRecipientPassBtn.TabIndex = 85;
             this.btnRecipientPassBtn.Tag = "ID_RECIPIENT_PASS_BTN";
-            this.btnRecipientPassBtn.Text = "...";
+            this.btnRecipientPassBtn.Text = "Одержувач пропуск";
             this.btnRecipientPassBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnRecipientPassBtn);
             // 
@@ -1173,10 +1221,10 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls
             // 
             this.btnSenderBankBtn.Location = new System.Drawing.Point(467, 528);
             this.btnSenderBankBtn.Name = "btnSenderBankBtn";
-            this.btnSenderBankBtn.Size = new System.Drawing.Size(26, 20);
+            this.btnSenderBankBtn.Size = new System.Drawing.Size(52, 22);
             this.btnSenderBankBtn.TabIndex = 86;
             this.btnSenderBankBtn.Tag = "ID_SENDER_BANK_BTN";
-            this.btnSenderBankBtn.Text = "...";
+            this.btnSenderBankBtn.Text = "Відправник банк";
             this.btnSenderBankBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnSenderBankBtn);
             // 
@@ -1184,10 +1232,10 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls
             // 
             this.btnRecipientBankBtn.Location = new System.Drawing.Point(205, 552);
             this.btnRecipientBankBtn.Name = "btnRecipientBankBtn";
-            this.btnRecipientBankBtn.Size = new System.Drawing.Size(26, 20);
+            this.btnRecipientBankBtn.Size = new System.Drawing.Size(52, 22);
             this.btnRecipientBankBtn.TabIndex = 87;
             this.btnRecipientBankBtn.Tag = "ID_RECIPIENT_BANK_BTN";
-            this.btnRecipientBankBtn.Text = "...";
+            this.btnRecipientBankBtn.Text = "Одержувач банк";
             this.btnRecipientBankBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnRecipientBankBtn);
             // 
@@ -1206,10 +1254,10 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls
             // 
             this.btnTransportationInfoBtn.Location = new System.Drawing.Point(205, 576);
             this.btnTransportationInfoBtn.Name = "btnTransportationInfoBtn";
-            this.btnTransportationInfoBtn.Size = new System.Drawing.Size(26, 20);
+            this.btnTransportationInfoBtn.Size = new System.Drawing.Size(52, 22);
             this.btnTransportationInfoBtn.TabIndex = 89;
             this.btnTransportationInfoBtn.Tag = "ID_TRANSPORTATION_INFO_BTN";
-            this.btnTransportationInfoBtn.Text = "...";
+            this.btnTransportationInfoBtn.Text = "Transportation відомості";
             this.btnTransportationInfoBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnTransportationInfoBtn);
             // 
@@ -1474,256 +1522,496 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls
             this.tblTransitPayers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblTransitPayers);
             // 
+            // lblCaption116
+            // 
+            this.lblCaption116.Location = new System.Drawing.Point(5, 1095);
+            this.lblCaption116.Name = "lblCaption116";
+            this.lblCaption116.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption116.TabIndex = 116;
+            this.lblCaption116.Text = "Серія паспорта";
+            this.lblCaption116.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption116);
+            // 
+            // tbPassSeries
+            // 
+            this.tbPassSeries.Location = new System.Drawing.Point(205, 1092);
+            this.tbPassSeries.Name = "tbPassSeries";
+            this.tbPassSeries.Size = new System.Drawing.Size(47, 20);
+            this.tbPassSeries.TabIndex = 117;
+            this.tbPassSeries.Tag = "ID_PASS_SERIES";
+            this.tbPassSeries.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbPassSeries);
+            // 
+            // lblCaption118
+            // 
+            this.lblCaption118.Location = new System.Drawing.Point(267, 1095);
+            this.lblCaption118.Name = "lblCaption118";
+            this.lblCaption118.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption118.TabIndex = 118;
+            this.lblCaption118.Text = "Номер паспорта";
+            this.lblCaption118.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption118);
+            // 
+            // tbPassNumber
+            // 
+            this.tbPassNumber.Location = new System.Drawing.Point(467, 1092);
+            this.tbPassNumber.Name = "tbPassNumber";
+            this.tbPassNumber.Size = new System.Drawing.Size(47, 20);
+            this.tbPassNumber.TabIndex = 119;
+            this.tbPassNumber.Tag = "ID_PASS_NUMBER";
+            this.tbPassNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbPassNumber);
+            // 
+            // lblCaption120
+            // 
+            this.lblCaption120.Location = new System.Drawing.Point(5, 1119);
+            this.lblCaption120.Name = "lblCaption120";
+            this.lblCaption120.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption120.TabIndex = 120;
+            this.lblCaption120.Text = "Ким виданий";
+            this.lblCaption120.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption120);
+            // 
+            // tbPassName
+            // 
+            this.tbPassName.Location = new System.Drawing.Point(205, 1116);
+            this.tbPassName.Name = "tbPassName";
+            this.tbPassName.Size = new System.Drawing.Size(47, 20);
+            this.tbPassName.TabIndex = 121;
+            this.tbPassName.Tag = "ID_PASS_NAME";
+            this.tbPassName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbPassName);
+            // 
+            // lblCaption122
+            // 
+            this.lblCaption122.Location = new System.Drawing.Point(267, 1119);
+            this.lblCaption122.Name = "lblCaption122";
+            this.lblCaption122.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption122.TabIndex = 122;
+            this.lblCaption122.Text = "Місце реєстрації";
+            this.lblCaption122.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption122);
+            // 
+            // tbPassRegistration
+            // 
+            this.tbPassRegistration.Location = new System.Drawing.Point(467, 1116);
+            this.tbPassRegistration.Name = "tbPassRegistration";
+            this.tbPassRegistration.Size = new System.Drawing.Size(47, 20);
+            this.tbPassRegistration.TabIndex = 123;
+            this.tbPassRegistration.Tag = "ID_PASS_REGISTRATION";
+            this.tbPassRegistration.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbPassRegistration);
+            // 
+            // lblCaption124
+            // 
+            this.lblCaption124.Location = new System.Drawing.Point(5, 1143);
+            this.lblCaption124.Name = "lblCaption124";
+            this.lblCaption124.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption124.TabIndex = 124;
+            this.lblCaption124.Text = "Найменування банку";
+            this.lblCaption124.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption124);
+            // 
+            // tbBankName
+            // 
+            this.tbBankName.Location = new System.Drawing.Point(205, 1140);
+            this.tbBankName.Name = "tbBankName";
+            this.tbBankName.Size = new System.Drawing.Size(47, 20);
+            this.tbBankName.TabIndex = 125;
+            this.tbBankName.Tag = "ID_BANK_NAME";
+            this.tbBankName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbBankName);
+            // 
+            // lblCaption126
+            // 
+            this.lblCaption126.Location = new System.Drawing.Point(267, 1143);
+            this.lblCaption126.Name = "lblCaption126";
+            this.lblCaption126.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption126.TabIndex = 126;
+            this.lblCaption126.Text = "Адреса";
+            this.lblCaption126.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption126);
+            // 
+            // tbClientAddress
+            // 
+            this.tbClientAddress.Location = new System.Drawing.Point(467, 1140);
+            this.tbClientAddress.Name = "tbClientAddress";
+            this.tbClientAddress.Size = new System.Drawing.Size(47, 20);
+            this.tbClientAddress.TabIndex = 127;
+            this.tbClientAddress.Tag = "ID_CLIENT_ADDRESS";
+            this.tbClientAddress.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbClientAddress);
+            // 
+            // lblCaption128
+            // 
+            this.lblCaption128.Location = new System.Drawing.Point(5, 1167);
+            this.lblCaption128.Name = "lblCaption128";
+            this.lblCaption128.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption128.TabIndex = 128;
+            this.lblCaption128.Text = "Розрахунковий рахунок";
+            this.lblCaption128.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption128);
+            // 
+            // tbBankAccount
+            // 
+            this.tbBankAccount.Location = new System.Drawing.Point(205, 1164);
+            this.tbBankAccount.Name = "tbBankAccount";
+            this.tbBankAccount.Size = new System.Drawing.Size(47, 20);
+            this.tbBankAccount.TabIndex = 129;
+            this.tbBankAccount.Tag = "ID_BANK_ACCOUNT";
+            this.tbBankAccount.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbBankAccount);
+            // 
+            // lblCaption130
+            // 
+            this.lblCaption130.Location = new System.Drawing.Point(267, 1167);
+            this.lblCaption130.Name = "lblCaption130";
+            this.lblCaption130.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption130.TabIndex = 130;
+            this.lblCaption130.Text = "Місто банку";
+            this.lblCaption130.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption130);
+            // 
+            // tbBankCityName
+            // 
+            this.tbBankCityName.Location = new System.Drawing.Point(467, 1164);
+            this.tbBankCityName.Name = "tbBankCityName";
+            this.tbBankCityName.Size = new System.Drawing.Size(47, 20);
+            this.tbBankCityName.TabIndex = 131;
+            this.tbBankCityName.Tag = "ID_BANK_CITY_NAME";
+            this.tbBankCityName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbBankCityName);
+            // 
+            // lblCaption132
+            // 
+            this.lblCaption132.Location = new System.Drawing.Point(5, 1191);
+            this.lblCaption132.Name = "lblCaption132";
+            this.lblCaption132.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption132.TabIndex = 132;
+            this.lblCaption132.Text = "Філія банку";
+            this.lblCaption132.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption132);
+            // 
+            // tbBankFilialName
+            // 
+            this.tbBankFilialName.Location = new System.Drawing.Point(205, 1188);
+            this.tbBankFilialName.Name = "tbBankFilialName";
+            this.tbBankFilialName.Size = new System.Drawing.Size(47, 20);
+            this.tbBankFilialName.TabIndex = 133;
+            this.tbBankFilialName.Tag = "ID_BANK_FILIAL_NAME";
+            this.tbBankFilialName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbBankFilialName);
+            // 
+            // lblCaption134
+            // 
+            this.lblCaption134.Location = new System.Drawing.Point(267, 1191);
+            this.lblCaption134.Name = "lblCaption134";
+            this.lblCaption134.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption134.TabIndex = 134;
+            this.lblCaption134.Text = "Код ЄДРПОУ";
+            this.lblCaption134.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption134);
+            // 
+            // tbBankEdrpouCode
+            // 
+            this.tbBankEdrpouCode.Location = new System.Drawing.Point(467, 1188);
+            this.tbBankEdrpouCode.Name = "tbBankEdrpouCode";
+            this.tbBankEdrpouCode.Size = new System.Drawing.Size(47, 20);
+            this.tbBankEdrpouCode.TabIndex = 135;
+            this.tbBankEdrpouCode.Tag = "ID_BANK_EDRPOU_CODE";
+            this.tbBankEdrpouCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbBankEdrpouCode);
+            // 
+            // lblCaption136
+            // 
+            this.lblCaption136.Location = new System.Drawing.Point(5, 1215);
+            this.lblCaption136.Name = "lblCaption136";
+            this.lblCaption136.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption136.TabIndex = 136;
+            this.lblCaption136.Text = "Номер відокремленого підрозділу";
+            this.lblCaption136.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption136);
+            // 
+            // tbBankBusinessUnitNum
+            // 
+            this.tbBankBusinessUnitNum.Location = new System.Drawing.Point(205, 1212);
+            this.tbBankBusinessUnitNum.Name = "tbBankBusinessUnitNum";
+            this.tbBankBusinessUnitNum.Size = new System.Drawing.Size(47, 20);
+            this.tbBankBusinessUnitNum.TabIndex = 137;
+            this.tbBankBusinessUnitNum.Tag = "ID_BANK_BUSINESS_UNIT_NUM";
+            this.tbBankBusinessUnitNum.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbBankBusinessUnitNum);
+            // 
+            // lblCaption138
+            // 
+            this.lblCaption138.Location = new System.Drawing.Point(267, 1215);
+            this.lblCaption138.Name = "lblCaption138";
+            this.lblCaption138.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption138.TabIndex = 138;
+            this.lblCaption138.Text = "МФО";
+            this.lblCaption138.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption138);
+            // 
+            // tbBankMfo
+            // 
+            this.tbBankMfo.Location = new System.Drawing.Point(467, 1212);
+            this.tbBankMfo.Name = "tbBankMfo";
+            this.tbBankMfo.Size = new System.Drawing.Size(47, 20);
+            this.tbBankMfo.TabIndex = 139;
+            this.tbBankMfo.Tag = "ID_BANK_MFO";
+            this.tbBankMfo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbBankMfo);
+            // 
             // tblJoints
             // 
-            this.tblJoints.Location = new System.Drawing.Point(5, 1092);
+            this.tblJoints.Location = new System.Drawing.Point(5, 1236);
             this.tblJoints.Name = "tblJoints";
             this.tblJoints.Size = new System.Drawing.Size(515, 110);
-            this.tblJoints.TabIndex = 116;
+            this.tblJoints.TabIndex = 140;
             this.tblJoints.Tag = "ID_JOINTS";
             this.tblJoints.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblJoints);
             // 
-            // lblCaption117
+            // lblCaption141
             // 
-            this.lblCaption117.Location = new System.Drawing.Point(5, 1211);
-            this.lblCaption117.Name = "lblCaption117";
-            this.lblCaption117.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption117.TabIndex = 117;
-            this.lblCaption117.Text = "Договір";
-            this.lblCaption117.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption117);
+            this.lblCaption141.Location = new System.Drawing.Point(5, 1355);
+            this.lblCaption141.Name = "lblCaption141";
+            this.lblCaption141.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption141.TabIndex = 141;
+            this.lblCaption141.Text = "Договір";
+            this.lblCaption141.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption141);
             // 
             // tbContract
             // 
-            this.tbContract.Location = new System.Drawing.Point(205, 1208);
+            this.tbContract.Location = new System.Drawing.Point(205, 1352);
             this.tbContract.Name = "tbContract";
             this.tbContract.Size = new System.Drawing.Size(47, 20);
-            this.tbContract.TabIndex = 118;
+            this.tbContract.TabIndex = 142;
             this.tbContract.Tag = "ID_CONTRACT";
             this.tbContract.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbContract);
             // 
-            // lblCaption119
+            // lblCaption143
             // 
-            this.lblCaption119.Location = new System.Drawing.Point(267, 1211);
-            this.lblCaption119.Name = "lblCaption119";
-            this.lblCaption119.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption119.TabIndex = 119;
-            this.lblCaption119.Text = "Дата створення планового завдання";
-            this.lblCaption119.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption119);
+            this.lblCaption143.Location = new System.Drawing.Point(267, 1355);
+            this.lblCaption143.Name = "lblCaption143";
+            this.lblCaption143.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption143.TabIndex = 143;
+            this.lblCaption143.Text = "Дата створення планового завдання";
+            this.lblCaption143.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption143);
             // 
             // dtpPlanDate
             // 
-            this.dtpPlanDate.Location = new System.Drawing.Point(467, 1208);
+            this.dtpPlanDate.Location = new System.Drawing.Point(467, 1352);
             this.dtpPlanDate.Name = "dtpPlanDate";
             this.dtpPlanDate.Size = new System.Drawing.Size(47, 20);
-            this.dtpPlanDate.TabIndex = 120;
+            this.dtpPlanDate.TabIndex = 144;
             this.dtpPlanDate.Tag = "ID_PLAN_DATE";
             this.dtpPlanDate.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.dtpPlanDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpPlanDate.ShowCheckBox = true;
             this.Controls.Add(this.dtpPlanDate);
             // 
-            // lblCaption121
+            // lblCaption145
             // 
-            this.lblCaption121.Location = new System.Drawing.Point(5, 1235);
-            this.lblCaption121.Name = "lblCaption121";
-            this.lblCaption121.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption121.TabIndex = 121;
-            this.lblCaption121.Text = "Швидкість";
-            this.lblCaption121.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption121);
+            this.lblCaption145.Location = new System.Drawing.Point(5, 1379);
+            this.lblCaption145.Name = "lblCaption145";
+            this.lblCaption145.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption145.TabIndex = 145;
+            this.lblCaption145.Text = "Швидкість";
+            this.lblCaption145.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption145);
             // 
             // cbSpeed
             // 
-            this.cbSpeed.Location = new System.Drawing.Point(205, 1232);
+            this.cbSpeed.Location = new System.Drawing.Point(205, 1376);
             this.cbSpeed.Name = "cbSpeed";
             this.cbSpeed.Size = new System.Drawing.Size(47, 20);
-            this.cbSpeed.TabIndex = 122;
+            this.cbSpeed.TabIndex = 146;
             this.cbSpeed.Tag = "ID_SPEED";
             this.cbSpeed.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.cbSpeed.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbSpeed.FormattingEnabled = true;
             this.Controls.Add(this.cbSpeed);
             // 
-            // lblCaption123
+            // lblCaption147
             // 
-            this.lblCaption123.Location = new System.Drawing.Point(267, 1235);
-            this.lblCaption123.Name = "lblCaption123";
-            this.lblCaption123.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption123.TabIndex = 123;
-            this.lblCaption123.Text = "Вантажовідпр.. (вантажовідпр..)";
-            this.lblCaption123.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption123);
+            this.lblCaption147.Location = new System.Drawing.Point(267, 1379);
+            this.lblCaption147.Name = "lblCaption147";
+            this.lblCaption147.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption147.TabIndex = 147;
+            this.lblCaption147.Text = "Вантажовідпр.. (вантажовідпр..)";
+            this.lblCaption147.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption147);
             // 
             // tbCashierInfo
             // 
-            this.tbCashierInfo.Location = new System.Drawing.Point(467, 1232);
+            this.tbCashierInfo.Location = new System.Drawing.Point(467, 1376);
             this.tbCashierInfo.Name = "tbCashierInfo";
             this.tbCashierInfo.Size = new System.Drawing.Size(47, 20);
-            this.tbCashierInfo.TabIndex = 124;
+            this.tbCashierInfo.TabIndex = 148;
             this.tbCashierInfo.Tag = "ID_CASHIER_INFO";
             this.tbCashierInfo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCashierInfo);
             // 
-            // lblCaption125
+            // lblCaption149
             // 
-            this.lblCaption125.Location = new System.Drawing.Point(5, 1259);
-            this.lblCaption125.Name = "lblCaption125";
-            this.lblCaption125.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption125.TabIndex = 125;
-            this.lblCaption125.Text = "Оплата fdu92 confirm";
-            this.lblCaption125.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption125);
+            this.lblCaption149.Location = new System.Drawing.Point(5, 1403);
+            this.lblCaption149.Name = "lblCaption149";
+            this.lblCaption149.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption149.TabIndex = 149;
+            this.lblCaption149.Text = "Оплата fdu92 confirm";
+            this.lblCaption149.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption149);
             // 
             // tbPaymentFdu92Confirm
             // 
-            this.tbPaymentFdu92Confirm.Location = new System.Drawing.Point(205, 1256);
+            this.tbPaymentFdu92Confirm.Location = new System.Drawing.Point(205, 1400);
             this.tbPaymentFdu92Confirm.Name = "tbPaymentFdu92Confirm";
             this.tbPaymentFdu92Confirm.Size = new System.Drawing.Size(47, 20);
-            this.tbPaymentFdu92Confirm.TabIndex = 126;
+            this.tbPaymentFdu92Confirm.TabIndex = 150;
             this.tbPaymentFdu92Confirm.Tag = "ID_PAYMENT_FDU92_CONFIRM";
             this.tbPaymentFdu92Confirm.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbPaymentFdu92Confirm);
             // 
-            // lblCaption127
+            // lblCaption151
             // 
-            this.lblCaption127.Location = new System.Drawing.Point(267, 1259);
-            this.lblCaption127.Name = "lblCaption127";
-            this.lblCaption127.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption127.TabIndex = 127;
-            this.lblCaption127.Text = "Номер";
-            this.lblCaption127.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption127);
+            this.lblCaption151.Location = new System.Drawing.Point(267, 1403);
+            this.lblCaption151.Name = "lblCaption151";
+            this.lblCaption151.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption151.TabIndex = 151;
+            this.lblCaption151.Text = "Номер";
+            this.lblCaption151.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption151);
             // 
             // tbNumber
             // 
-            this.tbNumber.Location = new System.Drawing.Point(467, 1256);
+            this.tbNumber.Location = new System.Drawing.Point(467, 1400);
             this.tbNumber.Name = "tbNumber";
             this.tbNumber.Size = new System.Drawing.Size(47, 20);
-            this.tbNumber.TabIndex = 128;
+            this.tbNumber.TabIndex = 152;
             this.tbNumber.Tag = "ID_NUMBER";
             this.tbNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbNumber);
             // 
-            // lblCaption129
+            // lblCaption153
             // 
-            this.lblCaption129.Location = new System.Drawing.Point(5, 1283);
-            this.lblCaption129.Name = "lblCaption129";
-            this.lblCaption129.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption129.TabIndex = 129;
-            this.lblCaption129.Text = "Найменування";
-            this.lblCaption129.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption129);
+            this.lblCaption153.Location = new System.Drawing.Point(5, 1427);
+            this.lblCaption153.Name = "lblCaption153";
+            this.lblCaption153.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption153.TabIndex = 153;
+            this.lblCaption153.Text = "Найменування";
+            this.lblCaption153.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption153);
             // 
             // tbName
             // 
-            this.tbName.Location = new System.Drawing.Point(205, 1280);
+            this.tbName.Location = new System.Drawing.Point(205, 1424);
             this.tbName.Name = "tbName";
             this.tbName.Size = new System.Drawing.Size(47, 20);
-            this.tbName.TabIndex = 130;
+            this.tbName.TabIndex = 154;
             this.tbName.Tag = "ID_NAME";
             this.tbName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbName);
             // 
-            // lblCaption131
+            // lblCaption155
             // 
-            this.lblCaption131.Location = new System.Drawing.Point(267, 1283);
-            this.lblCaption131.Name = "lblCaption131";
-            this.lblCaption131.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption131.TabIndex = 131;
-            this.lblCaption131.Text = "Вантаж кріплення розділ";
-            this.lblCaption131.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption131);
+            this.lblCaption155.Location = new System.Drawing.Point(267, 1427);
+            this.lblCaption155.Name = "lblCaption155";
+            this.lblCaption155.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption155.TabIndex = 155;
+            this.lblCaption155.Text = "Розділ правил кріплення";
+            this.lblCaption155.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption155);
             // 
             // tbCargoMountChapter
             // 
-            this.tbCargoMountChapter.Location = new System.Drawing.Point(467, 1280);
+            this.tbCargoMountChapter.Location = new System.Drawing.Point(467, 1424);
             this.tbCargoMountChapter.Name = "tbCargoMountChapter";
             this.tbCargoMountChapter.Size = new System.Drawing.Size(47, 20);
-            this.tbCargoMountChapter.TabIndex = 132;
+            this.tbCargoMountChapter.TabIndex = 156;
             this.tbCargoMountChapter.Tag = "ID_CARGO_MOUNT_CHAPTER";
             this.tbCargoMountChapter.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMountChapter);
             // 
-            // lblCaption133
+            // lblCaption157
             // 
-            this.lblCaption133.Location = new System.Drawing.Point(5, 1307);
-            this.lblCaption133.Name = "lblCaption133";
-            this.lblCaption133.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption133.TabIndex = 133;
-            this.lblCaption133.Text = "Вантаж кріплення пункт";
-            this.lblCaption133.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption133);
+            this.lblCaption157.Location = new System.Drawing.Point(5, 1451);
+            this.lblCaption157.Name = "lblCaption157";
+            this.lblCaption157.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption157.TabIndex = 157;
+            this.lblCaption157.Text = "Пункт правил кріплення";
+            this.lblCaption157.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption157);
             // 
             // tbCargoMountPara
             // 
-            this.tbCargoMountPara.Location = new System.Drawing.Point(205, 1304);
+            this.tbCargoMountPara.Location = new System.Drawing.Point(205, 1448);
             this.tbCargoMountPara.Name = "tbCargoMountPara";
             this.tbCargoMountPara.Size = new System.Drawing.Size(47, 20);
-            this.tbCargoMountPara.TabIndex = 134;
+            this.tbCargoMountPara.TabIndex = 158;
             this.tbCargoMountPara.Tag = "ID_CARGO_MOUNT_PARA";
             this.tbCargoMountPara.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMountPara);
             // 
-            // lblCaption135
+            // lblCaption159
             // 
-            this.lblCaption135.Location = new System.Drawing.Point(267, 1307);
-            this.lblCaption135.Name = "lblCaption135";
-            this.lblCaption135.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption135.TabIndex = 135;
-            this.lblCaption135.Text = "Разом вантаж відправка вага 4view";
-            this.lblCaption135.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption135);
+            this.lblCaption159.Location = new System.Drawing.Point(267, 1451);
+            this.lblCaption159.Name = "lblCaption159";
+            this.lblCaption159.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption159.TabIndex = 159;
+            this.lblCaption159.Text = "Разом вантаж відправка вага 4view";
+            this.lblCaption159.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption159);
             // 
             // tbTotalCargoSendWeight4view
             // 
-            this.tbTotalCargoSendWeight4view.Location = new System.Drawing.Point(467, 1304);
+            this.tbTotalCargoSendWeight4view.Location = new System.Drawing.Point(467, 1448);
             this.tbTotalCargoSendWeight4view.Name = "tbTotalCargoSendWeight4view";
             this.tbTotalCargoSendWeight4view.Size = new System.Drawing.Size(47, 20);
-            this.tbTotalCargoSendWeight4view.TabIndex = 136;
+            this.tbTotalCargoSendWeight4view.TabIndex = 160;
             this.tbTotalCargoSendWeight4view.Tag = "ID_TOTAL_CARGO_SEND_WEIGHT_4VIEW";
             this.tbTotalCargoSendWeight4view.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbTotalCargoSendWeight4view);
             // 
-            // lblCaption137
+            // lblCaption161
             // 
-            this.lblCaption137.Location = new System.Drawing.Point(5, 1331);
-            this.lblCaption137.Name = "lblCaption137";
-            this.lblCaption137.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption137.TabIndex = 137;
-            this.lblCaption137.Text = "Найменування країни призначення";
-            this.lblCaption137.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption137);
+            this.lblCaption161.Location = new System.Drawing.Point(5, 1475);
+            this.lblCaption161.Name = "lblCaption161";
+            this.lblCaption161.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption161.TabIndex = 161;
+            this.lblCaption161.Text = "Найменування країни призначення";
+            this.lblCaption161.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption161);
             // 
             // tbCountryToName
             // 
-            this.tbCountryToName.Location = new System.Drawing.Point(205, 1328);
+            this.tbCountryToName.Location = new System.Drawing.Point(205, 1472);
             this.tbCountryToName.Name = "tbCountryToName";
             this.tbCountryToName.Size = new System.Drawing.Size(47, 20);
-            this.tbCountryToName.TabIndex = 138;
+            this.tbCountryToName.TabIndex = 162;
             this.tbCountryToName.Tag = "ID_COUNTRY_TO_NAME";
             this.tbCountryToName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCountryToName);
             // 
-            // lblCaption139
+            // lblCaption163
             // 
-            this.lblCaption139.Location = new System.Drawing.Point(267, 1331);
-            this.lblCaption139.Name = "lblCaption139";
-            this.lblCaption139.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption139.TabIndex = 139;
-            this.lblCaption139.Text = "Найменування країни відправлення";
-            this.lblCaption139.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption139);
+            this.lblCaption163.Location = new System.Drawing.Point(267, 1475);
+            this.lblCaption163.Name = "lblCaption163";
+            this.lblCaption163.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption163.TabIndex = 163;
+            this.lblCaption163.Text = "Найменування країни відправлення";
+            this.lblCaption163.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption163);
             // 
             // tbCountryFromName
             // 
-            this.tbCountryFromName.Location = new System.Drawing.Point(467, 1328);
+            this.tbCountryFromName.Location = new System.Drawing.Point(467, 1472);
             this.tbCountryFromName.Name = "tbCountryFromName";
             this.tbCountryFromName.Size = new System.Drawing.Size(47, 20);
-            this.tbCountryFromName.TabIndex = 140;
+            this.tbCountryFromName.TabIndex = 164;
             this.tbCountryFromName.Tag = "ID_COUNTRY_FROM_NAME";
             this.tbCountryFromName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCountryFromName);
@@ -1735,7 +2023,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(235)))), ((int)(((byte)(248)))));
             this.AutoScroll = true;
             this.Name = "GeneralInformationViewer";
-            this.Size = new System.Drawing.Size(525, 1358);
+            this.Size = new System.Drawing.Size(525, 1502);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -2,12 +2,8 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
 
-using ZalleDor.Dom.Rbv.Chcg;
-using ZalleDor.Dom.Rbv.Chcg.ArgoAPI;
-using ZalleDor.UI.Controls.Consignment.Viewers.Util;
 using ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls;
 using ZalleDor.UI.Controls.Consignment.Viewers.Controls;
-using ZalleDor.UI.Controls.Consignment.Viewers.Controls.Chcg;
 
 namespace ZalleDor.UI.Controls.Consignment.Viewers.CIM
 {

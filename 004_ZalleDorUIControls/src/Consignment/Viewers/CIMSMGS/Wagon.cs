@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
-using ZalleDor.UI.Controls.Consignment.Interface;
 
 namespace ZalleDor.UI.Controls.Consignment.Viewers.CIMSMGS
 {

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using ZalleDor.Util;
-using ZalleDor.UI.Controller;
 using ZalleDor.UI.Interface;
 
 namespace ZalleDor.UI.Controls.Consignment.Viewers.Controls

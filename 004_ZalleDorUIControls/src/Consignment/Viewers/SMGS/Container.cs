@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using System.Drawing;
-using ZalleDor.UI.Dom.Consignment;
-using ZalleDor.Dom.Consignment;
 using ZalleDor.Util;
 using ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls;
 

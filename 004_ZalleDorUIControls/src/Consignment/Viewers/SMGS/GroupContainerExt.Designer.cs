@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using ZalleDor.Dom;
 using ZalleDor.UI.Controls.Consignment.Viewers.Controls;
 using ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls;
-using ZalleDor.UI.View;
 
 namespace ZalleDor.UI.Controls.Consignment.Viewers.SMGS;
 

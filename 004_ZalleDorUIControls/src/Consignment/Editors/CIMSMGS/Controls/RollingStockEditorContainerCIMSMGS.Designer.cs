@@ -5,35 +5,76 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.Label lblTitle0;
         private System.Windows.Forms.Label lblCaption1;
-        private System.Windows.Forms.TextBox tbExciseEdrpou;
+        private System.Windows.Forms.TextBox tbTotalWeight;
         private System.Windows.Forms.Label lblCaption3;
-        private System.Windows.Forms.TextBox tbExciseNumber;
+        private System.Windows.Forms.TextBox tbTotalCntPlaces;
         private System.Windows.Forms.Label lblCaption5;
-        private System.Windows.Forms.TextBox tbPlaceWeightBrutto;
-        private System.Windows.Forms.Label lblCaption7;
-        private System.Windows.Forms.TextBox tbContainerCarriageNumber;
-        private System.Windows.Forms.Label lblCaption9;
-        private System.Windows.Forms.TextBox tbWagonEtsngName;
+        private System.Windows.Forms.TextBox tbWagonConductorCount;
+        private System.Windows.Forms.Label lblWagonTankTypeLbl;
+        private System.Windows.Forms.Label lblWagonSizeOverageLbl;
+        private System.Windows.Forms.Label lblWagonToolsSizeOverageLbl;
+        private System.Windows.Forms.Label lblWagonRefSectionNumberLbl;
         private System.Windows.Forms.Label lblCaption11;
+        private System.Windows.Forms.TextBox tbWagonEtsngName;
+        private System.Windows.Forms.Label lblCaption13;
         private System.Windows.Forms.TextBox tbWagonGnvName;
+        private System.Windows.Forms.Label lblWagonToolsWeightLbl;
+        private System.Windows.Forms.Label lblCaption16;
+        private System.Windows.Forms.TextBox tbRollersWeight;
+        private System.Windows.Forms.Label lblCaption18;
+        private System.Windows.Forms.TextBox tbWagonDevicesCount;
+        private System.Windows.Forms.Label lblCaption20;
+        private System.Windows.Forms.TextBox tbExciseEdrpou;
+        private System.Windows.Forms.Label lblCaption22;
+        private System.Windows.Forms.TextBox tbExciseNumber;
+        private System.Windows.Forms.Button btnWagonBulkinessEdit;
+        private System.Windows.Forms.Button btnWagonToolsBulkinessEdit;
+        private System.Windows.Forms.Label lblCaption26;
+        private System.Windows.Forms.TextBox tbWagonToolsSizeOverage;
+        private System.Windows.Forms.Label lblCaption28;
+        private System.Windows.Forms.TextBox tbWagonSizeOverage;
+        private System.Windows.Forms.Label lblCaption30;
+        private System.Windows.Forms.TextBox tbWagonRefSectionNumber;
+        private System.Windows.Forms.Label lblCaption32;
+        private System.Windows.Forms.TextBox tbWagonTankType;
+        private System.Windows.Forms.Label lblCaption34;
+        private System.Windows.Forms.TextBox tbWagonToolsWeight;
+        private System.Windows.Forms.Label lblCaption36;
+        private System.Windows.Forms.TextBox tbTankResidualPressure;
+        private System.Windows.Forms.Label lblCaption38;
+        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbTankState;
+        private System.Windows.Forms.Label lblCaption40;
+        private System.Windows.Forms.DateTimePicker dtpExciseDate;
+        private System.Windows.Forms.Label lblCaption42;
+        private System.Windows.Forms.DateTimePicker dtpTankReleaseDate;
+        private System.Windows.Forms.Label lblCaption44;
+        private System.Windows.Forms.TextBox tbWagonSendWeight;
+        private System.Windows.Forms.Label lblCaption46;
+        private System.Windows.Forms.TextBox tbPlaceWeightBrutto;
+        private System.Windows.Forms.Label lblCaption48;
+        private System.Windows.Forms.TextBox tbDangerClass;
+        private System.Windows.Forms.Label lblCaption50;
+        private System.Windows.Forms.TextBox tbCargoOon;
+        private System.Windows.Forms.Label lblCaption52;
+        private System.Windows.Forms.TextBox tbContainerCarriageNumber;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblContainers;
-        private System.Windows.Forms.Label lblTitle14;
-        private System.Windows.Forms.Label lblCaption15;
+        private System.Windows.Forms.Label lblTitle55;
+        private System.Windows.Forms.Label lblCaption56;
         private System.Windows.Forms.TextBox tbSealStationName;
         private System.Windows.Forms.Button btnSealStationBtn;
-        private System.Windows.Forms.Label lblCaption18;
+        private System.Windows.Forms.Label lblCaption59;
         private System.Windows.Forms.TextBox tbSealStationEsr;
-        private System.Windows.Forms.Label lblCaption20;
+        private System.Windows.Forms.Label lblCaption61;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbSealOwner;
-        private System.Windows.Forms.Label lblCaption22;
+        private System.Windows.Forms.Label lblCaption63;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbSealOwnerInForm;
-        private System.Windows.Forms.Label lblCaption24;
+        private System.Windows.Forms.Label lblCaption65;
         private System.Windows.Forms.TextBox tbSealStationRwsmgsCode;
-        private System.Windows.Forms.Label lblCaption26;
+        private System.Windows.Forms.Label lblCaption67;
         private System.Windows.Forms.TextBox tbSealStationRwsmgsName;
         private System.Windows.Forms.CheckBox chkRepeatSeal;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSeals;
-        private System.Windows.Forms.Label lblCaption30;
+        private System.Windows.Forms.Label lblCaption71;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbLoader;
 
         protected override void Dispose(bool disposing)
@@ -55,35 +96,76 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
         {
             this.lblTitle0 = new System.Windows.Forms.Label();
             this.lblCaption1 = new System.Windows.Forms.Label();
-            this.tbExciseEdrpou = new System.Windows.Forms.TextBox();
+            this.tbTotalWeight = new System.Windows.Forms.TextBox();
             this.lblCaption3 = new System.Windows.Forms.Label();
-            this.tbExciseNumber = new System.Windows.Forms.TextBox();
+            this.tbTotalCntPlaces = new System.Windows.Forms.TextBox();
             this.lblCaption5 = new System.Windows.Forms.Label();
-            this.tbPlaceWeightBrutto = new System.Windows.Forms.TextBox();
-            this.lblCaption7 = new System.Windows.Forms.Label();
-            this.tbContainerCarriageNumber = new System.Windows.Forms.TextBox();
-            this.lblCaption9 = new System.Windows.Forms.Label();
-            this.tbWagonEtsngName = new System.Windows.Forms.TextBox();
+            this.tbWagonConductorCount = new System.Windows.Forms.TextBox();
+            this.lblWagonTankTypeLbl = new System.Windows.Forms.Label();
+            this.lblWagonSizeOverageLbl = new System.Windows.Forms.Label();
+            this.lblWagonToolsSizeOverageLbl = new System.Windows.Forms.Label();
+            this.lblWagonRefSectionNumberLbl = new System.Windows.Forms.Label();
             this.lblCaption11 = new System.Windows.Forms.Label();
+            this.tbWagonEtsngName = new System.Windows.Forms.TextBox();
+            this.lblCaption13 = new System.Windows.Forms.Label();
             this.tbWagonGnvName = new System.Windows.Forms.TextBox();
+            this.lblWagonToolsWeightLbl = new System.Windows.Forms.Label();
+            this.lblCaption16 = new System.Windows.Forms.Label();
+            this.tbRollersWeight = new System.Windows.Forms.TextBox();
+            this.lblCaption18 = new System.Windows.Forms.Label();
+            this.tbWagonDevicesCount = new System.Windows.Forms.TextBox();
+            this.lblCaption20 = new System.Windows.Forms.Label();
+            this.tbExciseEdrpou = new System.Windows.Forms.TextBox();
+            this.lblCaption22 = new System.Windows.Forms.Label();
+            this.tbExciseNumber = new System.Windows.Forms.TextBox();
+            this.btnWagonBulkinessEdit = new System.Windows.Forms.Button();
+            this.btnWagonToolsBulkinessEdit = new System.Windows.Forms.Button();
+            this.lblCaption26 = new System.Windows.Forms.Label();
+            this.tbWagonToolsSizeOverage = new System.Windows.Forms.TextBox();
+            this.lblCaption28 = new System.Windows.Forms.Label();
+            this.tbWagonSizeOverage = new System.Windows.Forms.TextBox();
+            this.lblCaption30 = new System.Windows.Forms.Label();
+            this.tbWagonRefSectionNumber = new System.Windows.Forms.TextBox();
+            this.lblCaption32 = new System.Windows.Forms.Label();
+            this.tbWagonTankType = new System.Windows.Forms.TextBox();
+            this.lblCaption34 = new System.Windows.Forms.Label();
+            this.tbWagonToolsWeight = new System.Windows.Forms.TextBox();
+            this.lblCaption36 = new System.Windows.Forms.Label();
+            this.tbTankResidualPressure = new System.Windows.Forms.TextBox();
+            this.lblCaption38 = new System.Windows.Forms.Label();
+            this.cbTankState = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
+            this.lblCaption40 = new System.Windows.Forms.Label();
+            this.dtpExciseDate = new System.Windows.Forms.DateTimePicker();
+            this.lblCaption42 = new System.Windows.Forms.Label();
+            this.dtpTankReleaseDate = new System.Windows.Forms.DateTimePicker();
+            this.lblCaption44 = new System.Windows.Forms.Label();
+            this.tbWagonSendWeight = new System.Windows.Forms.TextBox();
+            this.lblCaption46 = new System.Windows.Forms.Label();
+            this.tbPlaceWeightBrutto = new System.Windows.Forms.TextBox();
+            this.lblCaption48 = new System.Windows.Forms.Label();
+            this.tbDangerClass = new System.Windows.Forms.TextBox();
+            this.lblCaption50 = new System.Windows.Forms.Label();
+            this.tbCargoOon = new System.Windows.Forms.TextBox();
+            this.lblCaption52 = new System.Windows.Forms.Label();
+            this.tbContainerCarriageNumber = new System.Windows.Forms.TextBox();
             this.tblContainers = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle14 = new System.Windows.Forms.Label();
-            this.lblCaption15 = new System.Windows.Forms.Label();
+            this.lblTitle55 = new System.Windows.Forms.Label();
+            this.lblCaption56 = new System.Windows.Forms.Label();
             this.tbSealStationName = new System.Windows.Forms.TextBox();
             this.btnSealStationBtn = new System.Windows.Forms.Button();
-            this.lblCaption18 = new System.Windows.Forms.Label();
+            this.lblCaption59 = new System.Windows.Forms.Label();
             this.tbSealStationEsr = new System.Windows.Forms.TextBox();
-            this.lblCaption20 = new System.Windows.Forms.Label();
+            this.lblCaption61 = new System.Windows.Forms.Label();
             this.cbSealOwner = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption22 = new System.Windows.Forms.Label();
+            this.lblCaption63 = new System.Windows.Forms.Label();
             this.cbSealOwnerInForm = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption24 = new System.Windows.Forms.Label();
+            this.lblCaption65 = new System.Windows.Forms.Label();
             this.tbSealStationRwsmgsCode = new System.Windows.Forms.TextBox();
-            this.lblCaption26 = new System.Windows.Forms.Label();
+            this.lblCaption67 = new System.Windows.Forms.Label();
             this.tbSealStationRwsmgsName = new System.Windows.Forms.TextBox();
             this.chkRepeatSeal = new System.Windows.Forms.CheckBox();
             this.tblSeals = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblCaption30 = new System.Windows.Forms.Label();
+            this.lblCaption71 = new System.Windows.Forms.Label();
             this.cbLoader = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.SuspendLayout();
             // 
@@ -96,7 +178,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblTitle0.Location = new System.Drawing.Point(0, 0);
             this.lblTitle0.Name = "lblTitle0";
             this.lblTitle0.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle0.Text = "Контейнери";
+            this.lblTitle0.Text = "TableWagonContainerCimSmgs2019Controller";
             this.lblTitle0.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.Controls.Add(this.lblTitle0);
             // 
@@ -106,19 +188,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption1.Name = "lblCaption1";
             this.lblCaption1.Size = new System.Drawing.Size(195, 16);
             this.lblCaption1.TabIndex = 1;
-            this.lblCaption1.Text = "ЄДРПОУ платника, що заповнив супровідний документ";
+            this.lblCaption1.Text = "Разом вага";
             this.lblCaption1.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption1);
             // 
-            // tbExciseEdrpou
+            // tbTotalWeight
             // 
-            this.tbExciseEdrpou.Location = new System.Drawing.Point(205, 24);
-            this.tbExciseEdrpou.Name = "tbExciseEdrpou";
-            this.tbExciseEdrpou.Size = new System.Drawing.Size(310, 20);
-            this.tbExciseEdrpou.TabIndex = 2;
-            this.tbExciseEdrpou.Tag = "ID_EXCISE_EDRPOU";
-            this.tbExciseEdrpou.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbExciseEdrpou);
+            this.tbTotalWeight.Location = new System.Drawing.Point(205, 24);
+            this.tbTotalWeight.Name = "tbTotalWeight";
+            this.tbTotalWeight.Size = new System.Drawing.Size(310, 20);
+            this.tbTotalWeight.TabIndex = 2;
+            this.tbTotalWeight.Tag = "ID_TOTAL_WEIGHT";
+            this.tbTotalWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbTotalWeight);
             // 
             // lblCaption3
             // 
@@ -126,19 +208,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption3.Name = "lblCaption3";
             this.lblCaption3.Size = new System.Drawing.Size(195, 16);
             this.lblCaption3.TabIndex = 3;
-            this.lblCaption3.Text = "№ супровідного документа";
+            this.lblCaption3.Text = "Разом cnt місця";
             this.lblCaption3.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption3);
             // 
-            // tbExciseNumber
+            // tbTotalCntPlaces
             // 
-            this.tbExciseNumber.Location = new System.Drawing.Point(730, 24);
-            this.tbExciseNumber.Name = "tbExciseNumber";
-            this.tbExciseNumber.Size = new System.Drawing.Size(310, 20);
-            this.tbExciseNumber.TabIndex = 4;
-            this.tbExciseNumber.Tag = "ID_EXCISE_NUMBER";
-            this.tbExciseNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbExciseNumber);
+            this.tbTotalCntPlaces.Location = new System.Drawing.Point(730, 24);
+            this.tbTotalCntPlaces.Name = "tbTotalCntPlaces";
+            this.tbTotalCntPlaces.Size = new System.Drawing.Size(310, 20);
+            this.tbTotalCntPlaces.TabIndex = 4;
+            this.tbTotalCntPlaces.Tag = "ID_TOTAL_CNT_PLACES";
+            this.tbTotalCntPlaces.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbTotalCntPlaces);
             // 
             // lblCaption5
             // 
@@ -146,242 +228,662 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption5.Name = "lblCaption5";
             this.lblCaption5.Size = new System.Drawing.Size(195, 16);
             this.lblCaption5.TabIndex = 5;
-            this.lblCaption5.Text = "Місце вага брутто";
+            this.lblCaption5.Text = "Кількість провідників";
             this.lblCaption5.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption5);
             // 
-            // tbPlaceWeightBrutto
+            // tbWagonConductorCount
             // 
-            this.tbPlaceWeightBrutto.Location = new System.Drawing.Point(205, 48);
-            this.tbPlaceWeightBrutto.Name = "tbPlaceWeightBrutto";
-            this.tbPlaceWeightBrutto.Size = new System.Drawing.Size(310, 20);
-            this.tbPlaceWeightBrutto.TabIndex = 6;
-            this.tbPlaceWeightBrutto.Tag = "ID_PLACE_WEIGHT_BRUTTO";
-            this.tbPlaceWeightBrutto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbPlaceWeightBrutto);
+            this.tbWagonConductorCount.Location = new System.Drawing.Point(205, 48);
+            this.tbWagonConductorCount.Name = "tbWagonConductorCount";
+            this.tbWagonConductorCount.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonConductorCount.TabIndex = 6;
+            this.tbWagonConductorCount.Tag = "ID_WAGON_CONDUCTOR_COUNT";
+            this.tbWagonConductorCount.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonConductorCount);
             // 
-            // lblCaption7
+            // lblWagonTankTypeLbl
             // 
-            this.lblCaption7.Location = new System.Drawing.Point(530, 51);
-            this.lblCaption7.Name = "lblCaption7";
-            this.lblCaption7.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption7.TabIndex = 7;
-            this.lblCaption7.Text = "Контролов на формі 1 - 4";
-            this.lblCaption7.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption7);
+            this.lblWagonTankTypeLbl.Location = new System.Drawing.Point(530, 51);
+            this.lblWagonTankTypeLbl.Name = "lblWagonTankTypeLbl";
+            this.lblWagonTankTypeLbl.Size = new System.Drawing.Size(515, 16);
+            this.lblWagonTankTypeLbl.TabIndex = 7;
+            this.lblWagonTankTypeLbl.Tag = "ID_WAGON_TANK_TYPE_LBL";
+            this.lblWagonTankTypeLbl.Text = "Вагон цистерна тип";
+            this.lblWagonTankTypeLbl.AutoEllipsis = true;
+            this.Controls.Add(this.lblWagonTankTypeLbl);
             // 
-            // tbContainerCarriageNumber
+            // lblWagonSizeOverageLbl
             // 
-            this.tbContainerCarriageNumber.Location = new System.Drawing.Point(730, 48);
-            this.tbContainerCarriageNumber.Name = "tbContainerCarriageNumber";
-            this.tbContainerCarriageNumber.Size = new System.Drawing.Size(310, 20);
-            this.tbContainerCarriageNumber.TabIndex = 8;
-            this.tbContainerCarriageNumber.Tag = "ID_CONTAINER_CARRIAGE_NUMBER";
-            this.tbContainerCarriageNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbContainerCarriageNumber);
+            this.lblWagonSizeOverageLbl.Location = new System.Drawing.Point(5, 75);
+            this.lblWagonSizeOverageLbl.Name = "lblWagonSizeOverageLbl";
+            this.lblWagonSizeOverageLbl.Size = new System.Drawing.Size(515, 16);
+            this.lblWagonSizeOverageLbl.TabIndex = 8;
+            this.lblWagonSizeOverageLbl.Tag = "ID_WAGON_SIZE_OVERAGE_LBL";
+            this.lblWagonSizeOverageLbl.Text = "Вагон розмір негабаритність";
+            this.lblWagonSizeOverageLbl.AutoEllipsis = true;
+            this.Controls.Add(this.lblWagonSizeOverageLbl);
             // 
-            // lblCaption9
+            // lblWagonToolsSizeOverageLbl
             // 
-            this.lblCaption9.Location = new System.Drawing.Point(5, 75);
-            this.lblCaption9.Name = "lblCaption9";
-            this.lblCaption9.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption9.TabIndex = 9;
-            this.lblCaption9.Text = "Найменування ЄТСНВ вагона";
-            this.lblCaption9.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption9);
+            this.lblWagonToolsSizeOverageLbl.Location = new System.Drawing.Point(530, 75);
+            this.lblWagonToolsSizeOverageLbl.Name = "lblWagonToolsSizeOverageLbl";
+            this.lblWagonToolsSizeOverageLbl.Size = new System.Drawing.Size(515, 16);
+            this.lblWagonToolsSizeOverageLbl.TabIndex = 9;
+            this.lblWagonToolsSizeOverageLbl.Tag = "ID_WAGON_TOOLS_SIZE_OVERAGE_LBL";
+            this.lblWagonToolsSizeOverageLbl.Text = "Вагон обладнання розмір негабаритність";
+            this.lblWagonToolsSizeOverageLbl.AutoEllipsis = true;
+            this.Controls.Add(this.lblWagonToolsSizeOverageLbl);
+            // 
+            // lblWagonRefSectionNumberLbl
+            // 
+            this.lblWagonRefSectionNumberLbl.Location = new System.Drawing.Point(5, 99);
+            this.lblWagonRefSectionNumberLbl.Name = "lblWagonRefSectionNumberLbl";
+            this.lblWagonRefSectionNumberLbl.Size = new System.Drawing.Size(515, 16);
+            this.lblWagonRefSectionNumberLbl.TabIndex = 10;
+            this.lblWagonRefSectionNumberLbl.Tag = "ID_WAGON_REF_SECTION_NUMBER_LBL";
+            this.lblWagonRefSectionNumberLbl.Text = "Вагон рефрижераторна секція номер";
+            this.lblWagonRefSectionNumberLbl.AutoEllipsis = true;
+            this.Controls.Add(this.lblWagonRefSectionNumberLbl);
+            // 
+            // lblCaption11
+            // 
+            this.lblCaption11.Location = new System.Drawing.Point(530, 99);
+            this.lblCaption11.Name = "lblCaption11";
+            this.lblCaption11.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption11.TabIndex = 11;
+            this.lblCaption11.Text = "Найменування ЄТСНВ вагона";
+            this.lblCaption11.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption11);
             // 
             // tbWagonEtsngName
             // 
-            this.tbWagonEtsngName.Location = new System.Drawing.Point(205, 72);
+            this.tbWagonEtsngName.Location = new System.Drawing.Point(730, 96);
             this.tbWagonEtsngName.Name = "tbWagonEtsngName";
             this.tbWagonEtsngName.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonEtsngName.TabIndex = 10;
+            this.tbWagonEtsngName.TabIndex = 12;
             this.tbWagonEtsngName.Tag = "ID_WAGON_ETSNG_NAME";
             this.tbWagonEtsngName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonEtsngName);
             // 
-            // lblCaption11
+            // lblCaption13
             // 
-            this.lblCaption11.Location = new System.Drawing.Point(530, 75);
-            this.lblCaption11.Name = "lblCaption11";
-            this.lblCaption11.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption11.TabIndex = 11;
-            this.lblCaption11.Text = "Найменування ГНВ вагона";
-            this.lblCaption11.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption11);
+            this.lblCaption13.Location = new System.Drawing.Point(5, 123);
+            this.lblCaption13.Name = "lblCaption13";
+            this.lblCaption13.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption13.TabIndex = 13;
+            this.lblCaption13.Text = "Найменування ГНВ вагона";
+            this.lblCaption13.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption13);
             // 
             // tbWagonGnvName
             // 
-            this.tbWagonGnvName.Location = new System.Drawing.Point(730, 72);
+            this.tbWagonGnvName.Location = new System.Drawing.Point(205, 120);
             this.tbWagonGnvName.Name = "tbWagonGnvName";
             this.tbWagonGnvName.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonGnvName.TabIndex = 12;
+            this.tbWagonGnvName.TabIndex = 14;
             this.tbWagonGnvName.Tag = "ID_WAGON_GNV_NAME";
             this.tbWagonGnvName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonGnvName);
             // 
+            // lblWagonToolsWeightLbl
+            // 
+            this.lblWagonToolsWeightLbl.Location = new System.Drawing.Point(530, 123);
+            this.lblWagonToolsWeightLbl.Name = "lblWagonToolsWeightLbl";
+            this.lblWagonToolsWeightLbl.Size = new System.Drawing.Size(515, 16);
+            this.lblWagonToolsWeightLbl.TabIndex = 15;
+            this.lblWagonToolsWeightLbl.Tag = "ID_WAGON_TOOLS_WEIGHT_LBL";
+            this.lblWagonToolsWeightLbl.Text = "Вагон обладнання вага";
+            this.lblWagonToolsWeightLbl.AutoEllipsis = true;
+            this.Controls.Add(this.lblWagonToolsWeightLbl);
+            // 
+            // lblCaption16
+            // 
+            this.lblCaption16.Location = new System.Drawing.Point(5, 147);
+            this.lblCaption16.Name = "lblCaption16";
+            this.lblCaption16.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption16.TabIndex = 16;
+            this.lblCaption16.Text = "Ролики вага";
+            this.lblCaption16.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption16);
+            // 
+            // tbRollersWeight
+            // 
+            this.tbRollersWeight.Location = new System.Drawing.Point(205, 144);
+            this.tbRollersWeight.Name = "tbRollersWeight";
+            this.tbRollersWeight.Size = new System.Drawing.Size(310, 20);
+            this.tbRollersWeight.TabIndex = 17;
+            this.tbRollersWeight.Tag = "ID_ROLLERS_WEIGHT";
+            this.tbRollersWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbRollersWeight);
+            // 
+            // lblCaption18
+            // 
+            this.lblCaption18.Location = new System.Drawing.Point(530, 147);
+            this.lblCaption18.Name = "lblCaption18";
+            this.lblCaption18.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption18.TabIndex = 18;
+            this.lblCaption18.Text = "Вагон пристрої кількість";
+            this.lblCaption18.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption18);
+            // 
+            // tbWagonDevicesCount
+            // 
+            this.tbWagonDevicesCount.Location = new System.Drawing.Point(730, 144);
+            this.tbWagonDevicesCount.Name = "tbWagonDevicesCount";
+            this.tbWagonDevicesCount.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonDevicesCount.TabIndex = 19;
+            this.tbWagonDevicesCount.Tag = "ID_WAGON_DEVICES_COUNT";
+            this.tbWagonDevicesCount.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonDevicesCount);
+            // 
+            // lblCaption20
+            // 
+            this.lblCaption20.Location = new System.Drawing.Point(5, 171);
+            this.lblCaption20.Name = "lblCaption20";
+            this.lblCaption20.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption20.TabIndex = 20;
+            this.lblCaption20.Text = "ЄДРПОУ платника, що заповнив супровідний документ";
+            this.lblCaption20.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption20);
+            // 
+            // tbExciseEdrpou
+            // 
+            this.tbExciseEdrpou.Location = new System.Drawing.Point(205, 168);
+            this.tbExciseEdrpou.Name = "tbExciseEdrpou";
+            this.tbExciseEdrpou.Size = new System.Drawing.Size(310, 20);
+            this.tbExciseEdrpou.TabIndex = 21;
+            this.tbExciseEdrpou.Tag = "ID_EXCISE_EDRPOU";
+            this.tbExciseEdrpou.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbExciseEdrpou);
+            // 
+            // lblCaption22
+            // 
+            this.lblCaption22.Location = new System.Drawing.Point(530, 171);
+            this.lblCaption22.Name = "lblCaption22";
+            this.lblCaption22.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption22.TabIndex = 22;
+            this.lblCaption22.Text = "№ супровідного документа";
+            this.lblCaption22.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption22);
+            // 
+            // tbExciseNumber
+            // 
+            this.tbExciseNumber.Location = new System.Drawing.Point(730, 168);
+            this.tbExciseNumber.Name = "tbExciseNumber";
+            this.tbExciseNumber.Size = new System.Drawing.Size(310, 20);
+            this.tbExciseNumber.TabIndex = 23;
+            this.tbExciseNumber.Tag = "ID_EXCISE_NUMBER";
+            this.tbExciseNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbExciseNumber);
+            // 
+            // btnWagonBulkinessEdit
+            // 
+            this.btnWagonBulkinessEdit.Location = new System.Drawing.Point(205, 192);
+            this.btnWagonBulkinessEdit.Name = "btnWagonBulkinessEdit";
+            this.btnWagonBulkinessEdit.Size = new System.Drawing.Size(220, 22);
+            this.btnWagonBulkinessEdit.TabIndex = 24;
+            this.btnWagonBulkinessEdit.Tag = "ID_WAGON_BULKINESS_EDIT";
+            this.btnWagonBulkinessEdit.Text = "Вагон негабаритність редагування";
+            this.btnWagonBulkinessEdit.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnWagonBulkinessEdit);
+            // 
+            // btnWagonToolsBulkinessEdit
+            // 
+            this.btnWagonToolsBulkinessEdit.Location = new System.Drawing.Point(730, 192);
+            this.btnWagonToolsBulkinessEdit.Name = "btnWagonToolsBulkinessEdit";
+            this.btnWagonToolsBulkinessEdit.Size = new System.Drawing.Size(220, 22);
+            this.btnWagonToolsBulkinessEdit.TabIndex = 25;
+            this.btnWagonToolsBulkinessEdit.Tag = "ID_WAGON_TOOLS_BULKINESS_EDIT";
+            this.btnWagonToolsBulkinessEdit.Text = "Вагон обладнання негабаритність редагування";
+            this.btnWagonToolsBulkinessEdit.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnWagonToolsBulkinessEdit);
+            // 
+            // lblCaption26
+            // 
+            this.lblCaption26.Location = new System.Drawing.Point(5, 219);
+            this.lblCaption26.Name = "lblCaption26";
+            this.lblCaption26.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption26.TabIndex = 26;
+            this.lblCaption26.Text = "Вагон обладнання розмір негабаритність";
+            this.lblCaption26.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption26);
+            // 
+            // tbWagonToolsSizeOverage
+            // 
+            this.tbWagonToolsSizeOverage.Location = new System.Drawing.Point(205, 216);
+            this.tbWagonToolsSizeOverage.Name = "tbWagonToolsSizeOverage";
+            this.tbWagonToolsSizeOverage.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonToolsSizeOverage.TabIndex = 27;
+            this.tbWagonToolsSizeOverage.Tag = "ID_WAGON_TOOLS_SIZE_OVERAGE";
+            this.tbWagonToolsSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonToolsSizeOverage);
+            // 
+            // lblCaption28
+            // 
+            this.lblCaption28.Location = new System.Drawing.Point(530, 219);
+            this.lblCaption28.Name = "lblCaption28";
+            this.lblCaption28.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption28.TabIndex = 28;
+            this.lblCaption28.Text = "Вагон розмір негабаритність";
+            this.lblCaption28.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption28);
+            // 
+            // tbWagonSizeOverage
+            // 
+            this.tbWagonSizeOverage.Location = new System.Drawing.Point(730, 216);
+            this.tbWagonSizeOverage.Name = "tbWagonSizeOverage";
+            this.tbWagonSizeOverage.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonSizeOverage.TabIndex = 29;
+            this.tbWagonSizeOverage.Tag = "ID_WAGON_SIZE_OVERAGE";
+            this.tbWagonSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonSizeOverage);
+            // 
+            // lblCaption30
+            // 
+            this.lblCaption30.Location = new System.Drawing.Point(5, 243);
+            this.lblCaption30.Name = "lblCaption30";
+            this.lblCaption30.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption30.TabIndex = 30;
+            this.lblCaption30.Text = "Вагон рефрижераторна секція номер";
+            this.lblCaption30.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption30);
+            // 
+            // tbWagonRefSectionNumber
+            // 
+            this.tbWagonRefSectionNumber.Location = new System.Drawing.Point(205, 240);
+            this.tbWagonRefSectionNumber.Name = "tbWagonRefSectionNumber";
+            this.tbWagonRefSectionNumber.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonRefSectionNumber.TabIndex = 31;
+            this.tbWagonRefSectionNumber.Tag = "ID_WAGON_REF_SECTION_NUMBER";
+            this.tbWagonRefSectionNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonRefSectionNumber);
+            // 
+            // lblCaption32
+            // 
+            this.lblCaption32.Location = new System.Drawing.Point(530, 243);
+            this.lblCaption32.Name = "lblCaption32";
+            this.lblCaption32.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption32.TabIndex = 32;
+            this.lblCaption32.Text = "Вагон цистерна тип";
+            this.lblCaption32.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption32);
+            // 
+            // tbWagonTankType
+            // 
+            this.tbWagonTankType.Location = new System.Drawing.Point(730, 240);
+            this.tbWagonTankType.Name = "tbWagonTankType";
+            this.tbWagonTankType.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonTankType.TabIndex = 33;
+            this.tbWagonTankType.Tag = "ID_WAGON_TANK_TYPE";
+            this.tbWagonTankType.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonTankType);
+            // 
+            // lblCaption34
+            // 
+            this.lblCaption34.Location = new System.Drawing.Point(5, 267);
+            this.lblCaption34.Name = "lblCaption34";
+            this.lblCaption34.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption34.TabIndex = 34;
+            this.lblCaption34.Text = "Вагон обладнання вага";
+            this.lblCaption34.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption34);
+            // 
+            // tbWagonToolsWeight
+            // 
+            this.tbWagonToolsWeight.Location = new System.Drawing.Point(205, 264);
+            this.tbWagonToolsWeight.Name = "tbWagonToolsWeight";
+            this.tbWagonToolsWeight.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonToolsWeight.TabIndex = 35;
+            this.tbWagonToolsWeight.Tag = "ID_WAGON_TOOLS_WEIGHT";
+            this.tbWagonToolsWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonToolsWeight);
+            // 
+            // lblCaption36
+            // 
+            this.lblCaption36.Location = new System.Drawing.Point(530, 267);
+            this.lblCaption36.Name = "lblCaption36";
+            this.lblCaption36.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption36.TabIndex = 36;
+            this.lblCaption36.Text = "Залишковий тиск у котлу (МПа)";
+            this.lblCaption36.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption36);
+            // 
+            // tbTankResidualPressure
+            // 
+            this.tbTankResidualPressure.Location = new System.Drawing.Point(730, 264);
+            this.tbTankResidualPressure.Name = "tbTankResidualPressure";
+            this.tbTankResidualPressure.Size = new System.Drawing.Size(310, 20);
+            this.tbTankResidualPressure.TabIndex = 37;
+            this.tbTankResidualPressure.Tag = "ID_TANK_RESIDUAL_PRESSURE";
+            this.tbTankResidualPressure.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbTankResidualPressure);
+            // 
+            // lblCaption38
+            // 
+            this.lblCaption38.Location = new System.Drawing.Point(5, 291);
+            this.lblCaption38.Name = "lblCaption38";
+            this.lblCaption38.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption38.TabIndex = 38;
+            this.lblCaption38.Text = "Стан цистерни";
+            this.lblCaption38.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption38);
+            // 
+            // cbTankState
+            // 
+            this.cbTankState.Location = new System.Drawing.Point(205, 288);
+            this.cbTankState.Name = "cbTankState";
+            this.cbTankState.Size = new System.Drawing.Size(310, 20);
+            this.cbTankState.TabIndex = 39;
+            this.cbTankState.Tag = "ID_TANK_STATE";
+            this.cbTankState.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbTankState.FormattingEnabled = true;
+            this.Controls.Add(this.cbTankState);
+            // 
+            // lblCaption40
+            // 
+            this.lblCaption40.Location = new System.Drawing.Point(530, 291);
+            this.lblCaption40.Name = "lblCaption40";
+            this.lblCaption40.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption40.TabIndex = 40;
+            this.lblCaption40.Text = "Дата супровідного документа";
+            this.lblCaption40.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption40);
+            // 
+            // dtpExciseDate
+            // 
+            this.dtpExciseDate.Location = new System.Drawing.Point(730, 288);
+            this.dtpExciseDate.Name = "dtpExciseDate";
+            this.dtpExciseDate.Size = new System.Drawing.Size(310, 20);
+            this.dtpExciseDate.TabIndex = 41;
+            this.dtpExciseDate.Tag = "ID_EXCISE_DATE";
+            this.dtpExciseDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtpExciseDate.ShowCheckBox = true;
+            this.Controls.Add(this.dtpExciseDate);
+            // 
+            // lblCaption42
+            // 
+            this.lblCaption42.Location = new System.Drawing.Point(5, 315);
+            this.lblCaption42.Name = "lblCaption42";
+            this.lblCaption42.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption42.TabIndex = 42;
+            this.lblCaption42.Text = "Дата злиття цистерни";
+            this.lblCaption42.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption42);
+            // 
+            // dtpTankReleaseDate
+            // 
+            this.dtpTankReleaseDate.Location = new System.Drawing.Point(205, 312);
+            this.dtpTankReleaseDate.Name = "dtpTankReleaseDate";
+            this.dtpTankReleaseDate.Size = new System.Drawing.Size(310, 20);
+            this.dtpTankReleaseDate.TabIndex = 43;
+            this.dtpTankReleaseDate.Tag = "ID_TANK_RELEASE_DATE";
+            this.dtpTankReleaseDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtpTankReleaseDate.ShowCheckBox = true;
+            this.Controls.Add(this.dtpTankReleaseDate);
+            // 
+            // lblCaption44
+            // 
+            this.lblCaption44.Location = new System.Drawing.Point(530, 315);
+            this.lblCaption44.Name = "lblCaption44";
+            this.lblCaption44.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption44.TabIndex = 44;
+            this.lblCaption44.Text = "Вагон відправка вага";
+            this.lblCaption44.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption44);
+            // 
+            // tbWagonSendWeight
+            // 
+            this.tbWagonSendWeight.Location = new System.Drawing.Point(730, 312);
+            this.tbWagonSendWeight.Name = "tbWagonSendWeight";
+            this.tbWagonSendWeight.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonSendWeight.TabIndex = 45;
+            this.tbWagonSendWeight.Tag = "ID_WAGON_SEND_WEIGHT";
+            this.tbWagonSendWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonSendWeight);
+            // 
+            // lblCaption46
+            // 
+            this.lblCaption46.Location = new System.Drawing.Point(5, 339);
+            this.lblCaption46.Name = "lblCaption46";
+            this.lblCaption46.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption46.TabIndex = 46;
+            this.lblCaption46.Text = "Місце вага брутто";
+            this.lblCaption46.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption46);
+            // 
+            // tbPlaceWeightBrutto
+            // 
+            this.tbPlaceWeightBrutto.Location = new System.Drawing.Point(205, 336);
+            this.tbPlaceWeightBrutto.Name = "tbPlaceWeightBrutto";
+            this.tbPlaceWeightBrutto.Size = new System.Drawing.Size(310, 20);
+            this.tbPlaceWeightBrutto.TabIndex = 47;
+            this.tbPlaceWeightBrutto.Tag = "ID_PLACE_WEIGHT_BRUTTO";
+            this.tbPlaceWeightBrutto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbPlaceWeightBrutto);
+            // 
+            // lblCaption48
+            // 
+            this.lblCaption48.Location = new System.Drawing.Point(530, 339);
+            this.lblCaption48.Name = "lblCaption48";
+            this.lblCaption48.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption48.TabIndex = 48;
+            this.lblCaption48.Text = "Небезпека клас";
+            this.lblCaption48.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption48);
+            // 
+            // tbDangerClass
+            // 
+            this.tbDangerClass.Location = new System.Drawing.Point(730, 336);
+            this.tbDangerClass.Name = "tbDangerClass";
+            this.tbDangerClass.Size = new System.Drawing.Size(310, 20);
+            this.tbDangerClass.TabIndex = 49;
+            this.tbDangerClass.Tag = "ID_DANGER_CLASS";
+            this.tbDangerClass.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbDangerClass);
+            // 
+            // lblCaption50
+            // 
+            this.lblCaption50.Location = new System.Drawing.Point(5, 363);
+            this.lblCaption50.Name = "lblCaption50";
+            this.lblCaption50.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption50.TabIndex = 50;
+            this.lblCaption50.Text = "Вантаж ООН";
+            this.lblCaption50.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption50);
+            // 
+            // tbCargoOon
+            // 
+            this.tbCargoOon.Location = new System.Drawing.Point(205, 360);
+            this.tbCargoOon.Name = "tbCargoOon";
+            this.tbCargoOon.Size = new System.Drawing.Size(310, 20);
+            this.tbCargoOon.TabIndex = 51;
+            this.tbCargoOon.Tag = "ID_CARGO_OON_ID";
+            this.tbCargoOon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCargoOon);
+            // 
+            // lblCaption52
+            // 
+            this.lblCaption52.Location = new System.Drawing.Point(530, 363);
+            this.lblCaption52.Name = "lblCaption52";
+            this.lblCaption52.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption52.TabIndex = 52;
+            this.lblCaption52.Text = "Контролов на формі 1 - 4";
+            this.lblCaption52.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption52);
+            // 
+            // tbContainerCarriageNumber
+            // 
+            this.tbContainerCarriageNumber.Location = new System.Drawing.Point(730, 360);
+            this.tbContainerCarriageNumber.Name = "tbContainerCarriageNumber";
+            this.tbContainerCarriageNumber.Size = new System.Drawing.Size(310, 20);
+            this.tbContainerCarriageNumber.TabIndex = 53;
+            this.tbContainerCarriageNumber.Tag = "ID_CONTAINER_CARRIAGE_NUMBER";
+            this.tbContainerCarriageNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbContainerCarriageNumber);
+            // 
             // tblContainers
             // 
-            this.tblContainers.Location = new System.Drawing.Point(5, 96);
+            this.tblContainers.Location = new System.Drawing.Point(5, 384);
             this.tblContainers.Name = "tblContainers";
             this.tblContainers.Size = new System.Drawing.Size(1040, 110);
-            this.tblContainers.TabIndex = 13;
+            this.tblContainers.TabIndex = 54;
             this.tblContainers.Tag = "ID_CONTAINERS";
             this.tblContainers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblContainers);
             // 
-            // lblTitle14
+            // lblTitle55
             // 
-            this.lblTitle14.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle14.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle14.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle14.ForeColor = System.Drawing.Color.White;
-            this.lblTitle14.Location = new System.Drawing.Point(0, 218);
-            this.lblTitle14.Name = "lblTitle14";
-            this.lblTitle14.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle14.Text = "Запірно-пломбувальні пристрої";
-            this.lblTitle14.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle14);
+            this.lblTitle55.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle55.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle55.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle55.ForeColor = System.Drawing.Color.White;
+            this.lblTitle55.Location = new System.Drawing.Point(0, 506);
+            this.lblTitle55.Name = "lblTitle55";
+            this.lblTitle55.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle55.Text = "Запірно-пломбувальні пристрої";
+            this.lblTitle55.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle55);
             // 
-            // lblCaption15
+            // lblCaption56
             // 
-            this.lblCaption15.Location = new System.Drawing.Point(5, 245);
-            this.lblCaption15.Name = "lblCaption15";
-            this.lblCaption15.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption15.TabIndex = 14;
-            this.lblCaption15.Text = "Станція накладення ЗПП";
-            this.lblCaption15.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption15);
+            this.lblCaption56.Location = new System.Drawing.Point(5, 533);
+            this.lblCaption56.Name = "lblCaption56";
+            this.lblCaption56.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption56.TabIndex = 55;
+            this.lblCaption56.Text = "Станція накладення ЗПП";
+            this.lblCaption56.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption56);
             // 
             // tbSealStationName
             // 
-            this.tbSealStationName.Location = new System.Drawing.Point(205, 242);
+            this.tbSealStationName.Location = new System.Drawing.Point(205, 530);
             this.tbSealStationName.Name = "tbSealStationName";
             this.tbSealStationName.Size = new System.Drawing.Size(280, 20);
-            this.tbSealStationName.TabIndex = 15;
+            this.tbSealStationName.TabIndex = 56;
             this.tbSealStationName.Tag = "ID_SEAL_STATION_NAME";
             this.tbSealStationName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationName);
             // 
             // btnSealStationBtn
             // 
-            this.btnSealStationBtn.Location = new System.Drawing.Point(488, 242);
+            this.btnSealStationBtn.Location = new System.Drawing.Point(488, 530);
             this.btnSealStationBtn.Name = "btnSealStationBtn";
             this.btnSealStationBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnSealStationBtn.TabIndex = 16;
+            this.btnSealStationBtn.TabIndex = 57;
             this.btnSealStationBtn.Tag = "ID_SEAL_STATION_BTN";
             this.btnSealStationBtn.Text = "...";
             this.btnSealStationBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnSealStationBtn);
             // 
-            // lblCaption18
+            // lblCaption59
             // 
-            this.lblCaption18.Location = new System.Drawing.Point(530, 245);
-            this.lblCaption18.Name = "lblCaption18";
-            this.lblCaption18.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption18.TabIndex = 17;
-            this.lblCaption18.Text = "ЄСР станції накладення ЗПП";
-            this.lblCaption18.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption18);
+            this.lblCaption59.Location = new System.Drawing.Point(530, 533);
+            this.lblCaption59.Name = "lblCaption59";
+            this.lblCaption59.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption59.TabIndex = 58;
+            this.lblCaption59.Text = "ЄСР станції накладення ЗПП";
+            this.lblCaption59.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption59);
             // 
             // tbSealStationEsr
             // 
-            this.tbSealStationEsr.Location = new System.Drawing.Point(730, 242);
+            this.tbSealStationEsr.Location = new System.Drawing.Point(730, 530);
             this.tbSealStationEsr.Name = "tbSealStationEsr";
             this.tbSealStationEsr.Size = new System.Drawing.Size(310, 20);
-            this.tbSealStationEsr.TabIndex = 18;
+            this.tbSealStationEsr.TabIndex = 59;
             this.tbSealStationEsr.Tag = "ID_SEAL_STATION_ESR";
             this.tbSealStationEsr.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationEsr);
             // 
-            // lblCaption20
+            // lblCaption61
             // 
-            this.lblCaption20.Location = new System.Drawing.Point(5, 269);
-            this.lblCaption20.Name = "lblCaption20";
-            this.lblCaption20.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption20.TabIndex = 19;
-            this.lblCaption20.Text = "Власник ЗПП";
-            this.lblCaption20.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption20);
+            this.lblCaption61.Location = new System.Drawing.Point(5, 557);
+            this.lblCaption61.Name = "lblCaption61";
+            this.lblCaption61.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption61.TabIndex = 60;
+            this.lblCaption61.Text = "Власник ЗПП";
+            this.lblCaption61.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption61);
             // 
             // cbSealOwner
             // 
-            this.cbSealOwner.Location = new System.Drawing.Point(205, 266);
+            this.cbSealOwner.Location = new System.Drawing.Point(205, 554);
             this.cbSealOwner.Name = "cbSealOwner";
             this.cbSealOwner.Size = new System.Drawing.Size(310, 20);
-            this.cbSealOwner.TabIndex = 20;
+            this.cbSealOwner.TabIndex = 61;
             this.cbSealOwner.Tag = "ID_SEAL_OWNER";
             this.cbSealOwner.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbSealOwner.FormattingEnabled = true;
             this.Controls.Add(this.cbSealOwner);
             // 
-            // lblCaption22
+            // lblCaption63
             // 
-            this.lblCaption22.Location = new System.Drawing.Point(530, 269);
-            this.lblCaption22.Name = "lblCaption22";
-            this.lblCaption22.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption22.TabIndex = 21;
-            this.lblCaption22.Text = "Власник ЗПП у формі";
-            this.lblCaption22.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption22);
+            this.lblCaption63.Location = new System.Drawing.Point(530, 557);
+            this.lblCaption63.Name = "lblCaption63";
+            this.lblCaption63.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption63.TabIndex = 62;
+            this.lblCaption63.Text = "Власник ЗПП у формі";
+            this.lblCaption63.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption63);
             // 
             // cbSealOwnerInForm
             // 
-            this.cbSealOwnerInForm.Location = new System.Drawing.Point(730, 266);
+            this.cbSealOwnerInForm.Location = new System.Drawing.Point(730, 554);
             this.cbSealOwnerInForm.Name = "cbSealOwnerInForm";
             this.cbSealOwnerInForm.Size = new System.Drawing.Size(310, 20);
-            this.cbSealOwnerInForm.TabIndex = 22;
+            this.cbSealOwnerInForm.TabIndex = 63;
             this.cbSealOwnerInForm.Tag = "ID_SEAL_OWNER_IN_FORM";
             this.cbSealOwnerInForm.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbSealOwnerInForm.FormattingEnabled = true;
             this.Controls.Add(this.cbSealOwnerInForm);
             // 
-            // lblCaption24
+            // lblCaption65
             // 
-            this.lblCaption24.Location = new System.Drawing.Point(5, 293);
-            this.lblCaption24.Name = "lblCaption24";
-            this.lblCaption24.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption24.TabIndex = 23;
-            this.lblCaption24.Text = "Код залізниці станції ЗПП";
-            this.lblCaption24.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption24);
+            this.lblCaption65.Location = new System.Drawing.Point(5, 581);
+            this.lblCaption65.Name = "lblCaption65";
+            this.lblCaption65.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption65.TabIndex = 64;
+            this.lblCaption65.Text = "Код залізниці станції ЗПП";
+            this.lblCaption65.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption65);
             // 
             // tbSealStationRwsmgsCode
             // 
-            this.tbSealStationRwsmgsCode.Location = new System.Drawing.Point(205, 290);
+            this.tbSealStationRwsmgsCode.Location = new System.Drawing.Point(205, 578);
             this.tbSealStationRwsmgsCode.Name = "tbSealStationRwsmgsCode";
             this.tbSealStationRwsmgsCode.Size = new System.Drawing.Size(310, 20);
-            this.tbSealStationRwsmgsCode.TabIndex = 24;
+            this.tbSealStationRwsmgsCode.TabIndex = 65;
             this.tbSealStationRwsmgsCode.Tag = "ID_SEAL_STATION_RWSMGS_CODE";
             this.tbSealStationRwsmgsCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationRwsmgsCode);
             // 
-            // lblCaption26
+            // lblCaption67
             // 
-            this.lblCaption26.Location = new System.Drawing.Point(530, 293);
-            this.lblCaption26.Name = "lblCaption26";
-            this.lblCaption26.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption26.TabIndex = 25;
-            this.lblCaption26.Text = "Залізниця станції ЗПП";
-            this.lblCaption26.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption26);
+            this.lblCaption67.Location = new System.Drawing.Point(530, 581);
+            this.lblCaption67.Name = "lblCaption67";
+            this.lblCaption67.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption67.TabIndex = 66;
+            this.lblCaption67.Text = "Залізниця станції ЗПП";
+            this.lblCaption67.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption67);
             // 
             // tbSealStationRwsmgsName
             // 
-            this.tbSealStationRwsmgsName.Location = new System.Drawing.Point(730, 290);
+            this.tbSealStationRwsmgsName.Location = new System.Drawing.Point(730, 578);
             this.tbSealStationRwsmgsName.Name = "tbSealStationRwsmgsName";
             this.tbSealStationRwsmgsName.Size = new System.Drawing.Size(310, 20);
-            this.tbSealStationRwsmgsName.TabIndex = 26;
+            this.tbSealStationRwsmgsName.TabIndex = 67;
             this.tbSealStationRwsmgsName.Tag = "ID_SEAL_STATION_RWSMGS_NAME";
             this.tbSealStationRwsmgsName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationRwsmgsName);
             // 
             // chkRepeatSeal
             // 
-            this.chkRepeatSeal.Location = new System.Drawing.Point(205, 314);
+            this.chkRepeatSeal.Location = new System.Drawing.Point(205, 602);
             this.chkRepeatSeal.Name = "chkRepeatSeal";
             this.chkRepeatSeal.Size = new System.Drawing.Size(310, 20);
-            this.chkRepeatSeal.TabIndex = 27;
+            this.chkRepeatSeal.TabIndex = 68;
             this.chkRepeatSeal.Tag = "ID_REPEAT_SEAL";
             this.chkRepeatSeal.Text = "Повторно накладена пломба";
             this.chkRepeatSeal.UseVisualStyleBackColor = true;
@@ -389,30 +891,30 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             // 
             // tblSeals
             // 
-            this.tblSeals.Location = new System.Drawing.Point(5, 338);
+            this.tblSeals.Location = new System.Drawing.Point(5, 626);
             this.tblSeals.Name = "tblSeals";
             this.tblSeals.Size = new System.Drawing.Size(1040, 110);
-            this.tblSeals.TabIndex = 28;
+            this.tblSeals.TabIndex = 69;
             this.tblSeals.Tag = "ID_SEALS";
             this.tblSeals.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblSeals);
             // 
-            // lblCaption30
+            // lblCaption71
             // 
-            this.lblCaption30.Location = new System.Drawing.Point(5, 457);
-            this.lblCaption30.Name = "lblCaption30";
-            this.lblCaption30.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption30.TabIndex = 29;
-            this.lblCaption30.Text = "Ким завантажено";
-            this.lblCaption30.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption30);
+            this.lblCaption71.Location = new System.Drawing.Point(5, 745);
+            this.lblCaption71.Name = "lblCaption71";
+            this.lblCaption71.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption71.TabIndex = 70;
+            this.lblCaption71.Text = "Ким завантажено";
+            this.lblCaption71.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption71);
             // 
             // cbLoader
             // 
-            this.cbLoader.Location = new System.Drawing.Point(205, 454);
+            this.cbLoader.Location = new System.Drawing.Point(205, 742);
             this.cbLoader.Name = "cbLoader";
             this.cbLoader.Size = new System.Drawing.Size(310, 20);
-            this.cbLoader.TabIndex = 30;
+            this.cbLoader.TabIndex = 71;
             this.cbLoader.Tag = "ID_LOADER";
             this.cbLoader.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbLoader.FormattingEnabled = true;
@@ -425,7 +927,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(235)))), ((int)(((byte)(248)))));
             this.AutoScroll = true;
             this.Name = "RollingStockEditorContainerCIMSMGS";
-            this.Size = new System.Drawing.Size(1050, 484);
+            this.Size = new System.Drawing.Size(1050, 772);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

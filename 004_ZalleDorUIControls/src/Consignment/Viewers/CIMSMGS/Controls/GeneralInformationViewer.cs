@@ -1,5 +1,4 @@
 using ZalleDor.Dom;
-using ZalleDor.UI.Controls.Dictionary;
 using System.ComponentModel.DataAnnotations;
 using System.Windows.Forms;
 

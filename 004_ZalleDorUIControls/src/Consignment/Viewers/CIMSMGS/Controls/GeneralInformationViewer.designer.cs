@@ -1,4 +1,3 @@
-using ZalleDor.UI.Controls.Dictionary;
 using System.ComponentModel.DataAnnotations;
 using System.Drawing;
 using System.Windows.Forms;

@@ -1,11 +1,7 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using ZalleDor.Dom.Rbv.Chcg;
 using ZalleDor.UI.Controls.Consignment.Viewers.Controls;
-using ZalleDor.UI.Controls.Consignment.Viewers.Util;
-using ZalleDor.UI.Controls.Consignment.Viewers.Controls.Util;
-using ZalleDor.UI.Controls.Consignment.Viewers.Controls.Chcg;
 
 namespace ZalleDor.UI.Controls.Consignment.Viewers.CIMSMGS.Controls
 {

@@ -1,4 +1,3 @@
-using ZalleDor.Dom.Interface;
 using ZalleDor.UI.Controls.Consignment.Viewers.Controls;
 using ZalleDor.Util;
 using System.Windows.Forms;

@@ -1,5 +1,4 @@
 using ZalleDor.UI.Controls.Consignment.Viewers.Controls;
-using ZalleDor.Dom.Interface;
 using System.Windows.Forms;
 
 

@@ -2,14 +2,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
-using ZalleDor.UI.Controls.Cargo.Viewers.Controls;
-using ZalleDor.UI.Controls.Consignment.Dom;
-using ZalleDor.UI.Controls.Consignment.Util;
-using ZalleDor.UI.Controls.Utils;
 using ZalleDor.UI.Controls.Consignment.Viewers.Controls;
-using ZalleDor.UI.Controls.Consignment.Designer.Service;
-using ZalleDor.UI.Utils;
-using ZalleDor.UI.Misc;
 
 namespace ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls
 {

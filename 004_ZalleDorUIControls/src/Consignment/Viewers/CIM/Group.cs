@@ -11,7 +11,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIM
     /// <summary>
     /// Prohlizec, sestavy na jedne strane formulare pro group.
     /// </summary>
-    public class Group : ZalleDor.UI.Controls.Consignment.Viewers.CIM.ConsignmentViewerView
+    public class Group : ZalleDor.UI.Controls.Consignment.ConsignmentViewerView
     {
         /// <summary>
         /// The field order matches the argument order expected by the layout helper, which takes

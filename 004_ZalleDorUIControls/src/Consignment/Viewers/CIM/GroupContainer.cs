@@ -10,7 +10,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIM
     /// <summary>
     /// Prohlizec, sestavy na jedne strane formulare pro group.
     /// </summary>
-    public class GroupContainer : ZalleDor.UI.Controls.Consignment.Viewers.CIM.ConsignmentViewerView
+    public class GroupContainer : ZalleDor.UI.Controls.Consignment.ConsignmentViewerView
     {
         private ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls.GeneralInformationViewer generalInformationViewer1;
         private ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls.StationWorkViewer stationWorkViewer1;

@@ -8,31 +8,18 @@ using System.Runtime.Serialization.Json;
 using System.Security.Cryptography;
 using System.Xml.Serialization;
 using ZalleDor.Dom;
-using ZalleDor.Dom.Ext;
 using ZalleDor.Dom.Nsi;
-using ZalleDor.Dom.Viewmodel;
-using ZalleDor.Dom.Viewmodel.DocFlow;
-using ZalleDor.Dom.Viewmodel.Notification;
 using ZalleDor.Storage.Interface;
 using ZalleDor.Util;
 using ZalleDor.Util.Ext;
 using Monthplan.Data;
-using MonthPlan.Data.MonthPlanEDoc;
 using LordaLia.ExchangeOper12.Arm;
 using LordaLia.Pl.DGU.WebOffice.Dom;
-using LordaLia.PreInform.DocService.Interface.Nsi;
 using LordaLia.WebOffice.Dom;
-using LordaLia.WebOffice.Dom.Attachment;
-using LordaLia.WebOffice.Dom.ConsignmentNote;
-using LordaLia.WebOffice.Dom.Ext;
-using LordaLia.WebOffice.Dom.Invoice;
-using LordaLia.WebOffice.Dom.MonthPlan;
 using LordaLia.WebOffice.Dom.Nsi;
-using LordaLia.WebOffice.Dom.PiMesseng;
 
 using WebOffice.CoverDocsService.arm;
 
-using FactTypeEnum = LordaLia.WebOffice.Dom.PiMesseng.FactTypeEnum;
 
 namespace ZalleDor.Storage.SQLite
 {

@@ -12,14 +12,7 @@ using ZalleDor.ViewModel;
 using LordaLia.Asfpd.Utils;
 using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Dom.Core;
-using LordaLia.WebOffice.Dom.Reglament;
-using LordaLia.WebOffice.Dom.Reglament.V3;
-using LordaLia.WebOffice.Dom.Types;
-using ID = ZalleDor.Dom.ID;
 using ZalleDor.Dom.Armcore;
-using MonthPlan.Data;
-using SignInfo = ZalleDor.Dom.AssignmentList.SignInfo;
-using LordaLia.PreInform.DocService.Interface;
 
 namespace ZalleDor.Storage.SQLite
 {

@@ -5,7 +5,6 @@ using ZalleDor.Controller.Document.Edit;
 using ZalleDor.Controller.Document.Print;
 using ZalleDor.Controller.Nsi;
 using ZalleDor.Dom;
-using ZalleDor.Dom.Document;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.UI.Controls;
 using ZalleDor.UI.Controls.DataViews;
@@ -24,12 +23,7 @@ using LordaLia.CryptoDoc.Gu45;
 using LordaLia.CryptoDoc.Gu46;
 using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Dom.Amplify;
-using LordaLia.WebOffice.Dom.Container;
-using LordaLia.WebOffice.Dom.Container.Letter;
 using LordaLia.WebOffice.Dom.Core;
-using LordaLia.WebOffice.Dom.Linker;
-using LordaLia.WebOffice.Dom.PartialCoreUpdate;
-using LordaLia.WebOffice.Dom.PartialCoreUpdate.Container;
 
 #endregion Using directives
 

@@ -1,11 +1,8 @@
 using System;
 using System.Windows.Forms;
-using UDom = FenveTro.Interface.Dom;
 
 using ZalleDor.Controller.Auxillary;
 using ZalleDor.Dom;
-using ZalleDor.Dom.Ext;
-using ZalleDor.Dom.GlobalEx.OriginalDocuments;
 using ZalleDor.UI.Controls.DataViews;
 using ZalleDor.UI.Interface;
 using ZalleDor.ViewModel;

@@ -7,13 +7,8 @@ using System.Linq;
 using System.ServiceModel;
 using System.Text;
 
-using LordaLia.WebOffice.Dom.Consignment;
 using LordaLia.WebOffice.Dom.Core;
-using LordaLia.WebOffice.Dom.Core.Standard.DetachablePortion;
 using LordaLia.WebOffice.Dom.Nsi;
-using LordaLia.WebOffice.Dom.Service;
-using LordaLia.WebOffice.Dom.Service.Standard;
-using LordaLia.WebOffice.Dom.Station;
 using LordaLia.WebOffice.Hub.Interfaces;
 using LordaLia.WCFErrorHandlers;
 using LordaLia.Validation;
@@ -24,19 +19,11 @@ using ZalleDor.Util;
 using ZalleDor.Util.Ext;
 
 using ZalleDor.Dom;
-using ZalleDor.Dom.Consignment.Standard;
-using ZalleDor.Dom.Critical;
-using ZalleDor.Dom.Critical.Standard;
-using ZalleDor.Dom.Critical.Standard.DetachablePortion;
-using ZalleDor.Dom.CriticalCargoModule;
 using ZalleDor.Dom.Nsi;
-using ZalleDor.Dom.Nsi.Standard;
-using ZalleDor.Dom.Station;
 
 using ZalleDor.UI.Controls;
 using ZalleDor.UI;
 using ZalleDor.UI.Controls.DataViews;
-using ZalleDor.Dom.Persistence;
 using ZalleDor.UI.Forms;
 using System.Windows.Forms;
 using LordaLia.CryptoLib2;

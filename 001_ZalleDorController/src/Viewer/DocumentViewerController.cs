@@ -1,5 +1,4 @@
 using ZalleDor.Dom;
-using ZalleDor.Dom.Ext;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Document;
@@ -16,12 +15,6 @@ using LordaLia.WebOffice.Dom.Amplify;
 using LordaLia.WebOffice.Dom.Core;
 using LordaLia.WebOffice.Dom.Nsi;
 using ZalleDor.Controller.Doc.Consignment;
-using LordaLia.WebOffice.Dom.Enums;
-using ZalleDor.ViewModel.Enums.Wagon;
-using ZalleDor.ViewModel.Commands;
-using ZalleDor.ViewModel.ViewModels.Information.WagonsInfo;
-using ZalleDor.ViewModel.Interfaces;
-using ZalleDor.ViewModel.ViewModels.Information.WagonsInfoIntegration;
 using ZalleDor.Controller.Doc;
 using System.CodeDom;
 using System.Diagnostics;

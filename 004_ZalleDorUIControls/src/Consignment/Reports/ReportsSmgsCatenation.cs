@@ -5,22 +5,10 @@ using ZalleDor.UI.Interface.Editor;
 using ZalleDor.Util;
 using ZalleDor.Util.Ext;
 using ZalleDor.UI.Interface;
-using ZalleDor.UI.Klients.Consignment.Client;
-using ZalleDor.UI.Klients.Interop;
-using ZalleDor.UI.Klients.Consignment.Updaters;
-using ZalleDor.UI.Controls.Bases;
 using ZalleDor.UI.Controls;
-using ZalleDor.UI.Schema;
-using ZalleDor.UI.WinControls;
-using ZalleDor.UI.Klients.Catalog.Filters;
-using ZalleDor.Dom.Consignment;
-using ZalleDor.Dom.Catalog;
-using ZalleDor.UI.Controls.Bases.Client;
 using System.Windows.Forms;
 using System.ServiceModel;
-using LordaLia.WCFErrorHandlers;
 using ZalleDor.UI.Properties;
-using ZalleDor.Dom.Consignment.Jntf;
 
 namespace ZalleDor.UI.Controls.Consignment.Reports
 {

@@ -10,7 +10,6 @@ using UI_Controls = ZalleDor.UI.Controls.Consignment.Editors.ExtendedColumns;
 using System.Windows.Forms;
 using ZalleDor.UI.Controls.Consignment.Editors.ExtendedColumns;
 using ZalleDor.Storage.Interface.Nsi;
-using ZalleDor.Dom.Documents;
 using ZalleDor.ViewModel;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Settings;
@@ -20,9 +19,7 @@ using ZalleDor.Controller.Doc.Consignment.DataView;
 using ZalleDor.ViewModel.DataView;
 using ZalleDor.UI.Interface.Document;
 using ZalleDor.ViewModel.Editors.GU.Controls;
-using ZalleDor.ViewModel.Editors.GU.Windows;
 using System.Text.RegularExpressions;
-using ZalleDor.Dom.Nsi.Local;
 using System.ComponentModel;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors {

@@ -7,7 +7,6 @@ using System.Text;
 using LordaLia.WebOffice.Dom;
 using ZalleDor.ViewModel;
 using PropertyChanged;
-using System.ComponentModel;
 
 namespace ZalleDor.ViewModel.Editors.GU.Controls
 {

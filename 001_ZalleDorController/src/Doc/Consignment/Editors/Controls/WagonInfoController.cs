@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using ZalleDor.Controller.Auxillary;
 using ZalleDor.Dom;
-using ZalleDor.Dom.Enums;
 using ZalleDor.Dom.Nsi;
-using ZalleDor.Dom.Wraps;
 using ZalleDor.UI.Interface;
 using ZalleDor.Util;
 using ZalleDor.Util.Ext;
@@ -13,7 +11,6 @@ using ZalleDor.ViewModel;
 using ZalleDor.ViewModel.DataView;
 using ZalleDor.ViewModel.Editors.SMGS.Controls;
 using LordaLia.WebOffice.Dom.Nsi;
-using LordaLia.WebOffice.Dom.Language;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors.Controls
 {

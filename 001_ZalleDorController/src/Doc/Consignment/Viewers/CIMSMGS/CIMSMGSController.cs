@@ -2,9 +2,6 @@ using System.Collections.Generic;
 using ZalleDor.Dom;
 using ZalleDor.ViewModel;
 using ZalleDor.UI;
-using RF = ZalleDor.Dom.Armcore.DocumentFields;
-using TCH = ZalleDor.UI.TabControlHelper;
-using TCHE = ZalleDor.UI.TabControlHelperExt;
 
 namespace ZalleDor.Controller.Doc.Consignment.Viewers.CIMSMGS
 {

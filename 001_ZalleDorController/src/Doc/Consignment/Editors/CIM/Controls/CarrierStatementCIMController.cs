@@ -4,9 +4,7 @@ using System.Windows.Forms;
 
 using ZalleDor.Controller.Auxillary;
 using ZalleDor.Dom;
-using ZalleDor.Dom.CriteriaBase;
 using ZalleDor.Dom.Nsi;
-using ZalleDor.Dom.Validation;
 using ZalleDor.Util;
 using ZalleDor.Util.Ext;
 
@@ -14,7 +12,6 @@ using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Document;
 using ZalleDor.ViewModel;
 using ZalleDor.ViewModel.Editors.CIM;
-using ZalleDor.ViewModel.Editors.CIMSMGS;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors.CIM.Controls
 {

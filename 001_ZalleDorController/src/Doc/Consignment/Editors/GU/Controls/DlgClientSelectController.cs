@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using LordaLia.Validation;
 
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Settings;
@@ -10,7 +9,6 @@ using ZalleDor.Controller.Auxillary;
 using ZalleDor.Controller.Base;
 using ZalleDor.Controller.Doc.Consignment.DataView;
 using ZalleDor.Dom.Nsi;
-using ZalleDor.Dom.Nsi.Station;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors.GU.Controls
 {

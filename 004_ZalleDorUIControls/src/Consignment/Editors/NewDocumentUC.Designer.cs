@@ -241,38 +241,30 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
         private System.Windows.Forms.TextBox tbCargoCgNameGnv;
         private System.Windows.Forms.Label lblCaption236;
         private System.Windows.Forms.TextBox tbPacketedGoods;
-        private System.Windows.Forms.Label lblCaption238;
-        private System.Windows.Forms.TextBox tbWagonGnv;
-        private System.Windows.Forms.Button btnWagonGnvBtn;
-        private System.Windows.Forms.Label lblWagonGngLbl;
-        private System.Windows.Forms.Label lblWagonEtsngLbl;
-        private System.Windows.Forms.Label lblCaption243;
-        private System.Windows.Forms.TextBox tbWagonEtsng;
-        private System.Windows.Forms.Button btnWagonEtsngBtn;
         private System.Windows.Forms.Label lblScrapMetalOwnerLbl;
         private System.Windows.Forms.TextBox tbScrapMetalOwner;
         private System.Windows.Forms.Label lblScrapMetalLbl;
         private System.Windows.Forms.TextBox tbScrapMetalCode;
         private System.Windows.Forms.Button btnScrapMetalBtn;
-        private System.Windows.Forms.Label lblCaption251;
+        private System.Windows.Forms.Label lblCaption243;
         private System.Windows.Forms.TextBox tbScrapMetalName;
         private System.Windows.Forms.Label lblCargoGnvLbl;
         private System.Windows.Forms.Label lblGnvLbl;
         private System.Windows.Forms.Label lblNhmLbl;
         private System.Windows.Forms.Label lblPackingLbl;
-        private System.Windows.Forms.Label lblTitle257;
+        private System.Windows.Forms.Label lblTitle249;
         private System.Windows.Forms.Panel pnlEznPanel;
         private System.Windows.Forms.Label lblEznDateLbl;
         private System.Windows.Forms.DateTimePicker dtpEznDate;
         private System.Windows.Forms.Label lblEznNumberLbl;
         private System.Windows.Forms.Label lblEznLbl;
-        private System.Windows.Forms.Label lblCaption263;
+        private System.Windows.Forms.Label lblCaption255;
         private System.Windows.Forms.TextBox tbEznCode;
-        private System.Windows.Forms.Label lblCaption265;
+        private System.Windows.Forms.Label lblCaption257;
         private System.Windows.Forms.TextBox tbEznYear;
-        private System.Windows.Forms.Label lblCaption267;
+        private System.Windows.Forms.Label lblCaption259;
         private System.Windows.Forms.TextBox tbEznNumber;
-        private System.Windows.Forms.Label lblTitle269;
+        private System.Windows.Forms.Label lblTitle261;
         private System.Windows.Forms.Label lblPlaceRegistrationLbl;
         private System.Windows.Forms.TextBox tbPlaceRegistration;
         private System.Windows.Forms.Label lblPlaceRegistrationGerLbl;
@@ -282,7 +274,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
         private System.Windows.Forms.Label lblRedepartureLbl;
         private System.Windows.Forms.TextBox tbRedepartureCode;
         private System.Windows.Forms.Button btnRedepartureBtn;
-        private System.Windows.Forms.Label lblCaption279;
+        private System.Windows.Forms.Label lblCaption271;
         private System.Windows.Forms.TextBox tbRedepartureNameGer;
         private System.Windows.Forms.Label lblCustomsRegistrationLbl;
         private System.Windows.Forms.TextBox tbCustomsRegistrationCode;
@@ -294,13 +286,13 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
         private System.Windows.Forms.Button btnArrivalPlaceBtn;
         private System.Windows.Forms.Label lblArrivalPlaceGerLbl;
         private System.Windows.Forms.TextBox tbArrivalPlaceGer;
-        private System.Windows.Forms.Label lblCaption291;
+        private System.Windows.Forms.Label lblCaption283;
         private System.Windows.Forms.TextBox tbWagonDensity20deg;
         private System.Windows.Forms.Label lblWagonDensity20degLabel;
-        private System.Windows.Forms.Label lblCaption294;
+        private System.Windows.Forms.Label lblCaption286;
         private System.Windows.Forms.TextBox tbWagonWaterlevel;
         private System.Windows.Forms.Label lblWagonWaterlevelLabel;
-        private System.Windows.Forms.Label lblCaption297;
+        private System.Windows.Forms.Label lblCaption289;
         private System.Windows.Forms.TextBox tbWagonBalast;
         private System.Windows.Forms.Label lblWagonBalastLabel;
         private System.Windows.Forms.Label lblWagonLoadingHeightLbl;
@@ -309,7 +301,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
         private System.Windows.Forms.TextBox tbWagonTemperature;
         private System.Windows.Forms.Label lblWagonDensityLbl;
         private System.Windows.Forms.TextBox tbWagonDensity;
-        private System.Windows.Forms.Label lblCaption306;
+        private System.Windows.Forms.Label lblCaption298;
         private System.Windows.Forms.TextBox tbPlanNum;
         private System.Windows.Forms.Button btnLoadNumBtn;
         private System.Windows.Forms.Button btnDeleteLoadNumBtn;
@@ -317,13 +309,13 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
         private System.Windows.Forms.Button btnFioAdd;
         private System.Windows.Forms.Button btnReceiverAdd;
         private System.Windows.Forms.Button btnRecipientBtn;
-        private System.Windows.Forms.Label lblCaption314;
+        private System.Windows.Forms.Label lblCaption306;
         private System.Windows.Forms.TextBox tbRecipientCode;
         private System.Windows.Forms.CheckBox chkAutoFillCarrierGeneral;
         private System.Windows.Forms.Button btnInternalBtn;
         private System.Windows.Forms.Label lblInternalTrainLbl;
         private System.Windows.Forms.TextBox tbInternalTrain;
-        private System.Windows.Forms.Label lblCaption320;
+        private System.Windows.Forms.Label lblCaption312;
         private System.Windows.Forms.TextBox tbInternalPair;
         private System.Windows.Forms.Label lblPlaceDeliveryLbl;
         private System.Windows.Forms.TextBox tbPlaceDelivery;
@@ -332,7 +324,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
         private System.Windows.Forms.Button btnArrivalPlaceRwsmgsBtn;
         private System.Windows.Forms.Label lblRouteFollowLbl;
         private System.Windows.Forms.TextBox tbRouteFollow;
-        private System.Windows.Forms.Label lblCaption329;
+        private System.Windows.Forms.Label lblCaption321;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbLanguage;
         private System.Windows.Forms.Label lblTransitInLbl;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbTransitIn;
@@ -342,89 +334,89 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
         private System.Windows.Forms.TextBox tbAmountContInWagon;
         private System.Windows.Forms.Label lblAmountWagonLbl;
         private System.Windows.Forms.TextBox tbAmountWagon;
-        private System.Windows.Forms.Label lblCaption339;
+        private System.Windows.Forms.Label lblCaption331;
         private System.Windows.Forms.TextBox tbCashierInfo;
         private System.Windows.Forms.Label lblEndRecipientLbl;
         private System.Windows.Forms.TextBox tbEndRecipient;
         private System.Windows.Forms.Label lblEndRecipientAddressLbl;
         private System.Windows.Forms.TextBox tbEndRecipientAddress;
-        private System.Windows.Forms.Label lblCaption345;
+        private System.Windows.Forms.Label lblCaption337;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbSpeed;
-        private System.Windows.Forms.Label lblCaption347;
+        private System.Windows.Forms.Label lblCaption339;
         private System.Windows.Forms.TextBox tbRecipientEdrpou;
-        private System.Windows.Forms.Label lblCaption349;
+        private System.Windows.Forms.Label lblCaption341;
         private System.Windows.Forms.TextBox tbBranchNumber;
-        private System.Windows.Forms.Label lblCaption351;
+        private System.Windows.Forms.Label lblCaption343;
         private System.Windows.Forms.TextBox tbRecipientAddress;
-        private System.Windows.Forms.Label lblCaption353;
+        private System.Windows.Forms.Label lblCaption345;
         private System.Windows.Forms.TextBox tbRecipientEMail;
-        private System.Windows.Forms.Label lblCaption355;
+        private System.Windows.Forms.Label lblCaption347;
         private System.Windows.Forms.TextBox tbRecipientFax;
-        private System.Windows.Forms.Label lblCaption357;
+        private System.Windows.Forms.Label lblCaption349;
         private System.Windows.Forms.TextBox tbRecipientTel;
-        private System.Windows.Forms.Label lblCaption359;
+        private System.Windows.Forms.Label lblCaption351;
         private System.Windows.Forms.TextBox tbClientCode;
-        private System.Windows.Forms.Label lblCaption361;
+        private System.Windows.Forms.Label lblCaption353;
         private System.Windows.Forms.TextBox tbClientEdrpou;
-        private System.Windows.Forms.Label lblCaption363;
+        private System.Windows.Forms.Label lblCaption355;
         private System.Windows.Forms.TextBox tbClientBranchNumber;
         private System.Windows.Forms.Label lblRecipientGerLbl;
         private System.Windows.Forms.Label lblRedepartureGerLbl;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblWagons;
-        private System.Windows.Forms.Label lblCaption368;
+        private System.Windows.Forms.Label lblCaption360;
         private System.Windows.Forms.TextBox tbTableMain;
-        private System.Windows.Forms.Label lblCaption370;
+        private System.Windows.Forms.Label lblCaption362;
         private System.Windows.Forms.TextBox tbTableMain2;
-        private System.Windows.Forms.Label lblCaption372;
+        private System.Windows.Forms.Label lblCaption364;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbTableChild;
         private System.Windows.Forms.Panel pnlReloadPanel;
         private System.Windows.Forms.Label lblCarrierGeneralLbl;
-        private System.Windows.Forms.Label lblCaption376;
+        private System.Windows.Forms.Label lblCaption368;
         private System.Windows.Forms.TextBox tbCarrierGeneralViewer;
         private System.Windows.Forms.Label lblCimsmgsLbl;
-        private System.Windows.Forms.Label lblCaption379;
+        private System.Windows.Forms.Label lblCaption371;
         private System.Windows.Forms.TextBox tbRecipientNameGer;
-        private System.Windows.Forms.Label lblCaption381;
+        private System.Windows.Forms.Label lblCaption373;
         private System.Windows.Forms.TextBox tbRecipientAddressGer;
         private System.Windows.Forms.Label lblRecipientPdvLbl;
         private System.Windows.Forms.TextBox tbRecipientPdv;
-        private System.Windows.Forms.Label lblCaption385;
+        private System.Windows.Forms.Label lblCaption377;
         private System.Windows.Forms.TextBox tbTransplanNum;
         private System.Windows.Forms.Label lblTransplanLbl;
-        private System.Windows.Forms.Label lblCaption388;
+        private System.Windows.Forms.Label lblCaption380;
         private System.Windows.Forms.TextBox tbClientCimAddress;
         private System.Windows.Forms.Label lblEtngLbl;
-        private System.Windows.Forms.Label lblCaption391;
+        private System.Windows.Forms.Label lblCaption383;
         private System.Windows.Forms.TextBox tbClientAddress;
-        private System.Windows.Forms.Label lblCaption393;
+        private System.Windows.Forms.Label lblCaption385;
         private System.Windows.Forms.TextBox tbClientEmail;
-        private System.Windows.Forms.Label lblCaption395;
+        private System.Windows.Forms.Label lblCaption387;
         private System.Windows.Forms.TextBox tbClientFax;
-        private System.Windows.Forms.Label lblCaption397;
+        private System.Windows.Forms.Label lblCaption389;
         private System.Windows.Forms.TextBox tbClientTel;
-        private System.Windows.Forms.Label lblTitle399;
+        private System.Windows.Forms.Label lblTitle391;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblEorderTable;
-        private System.Windows.Forms.Label lblTitle401;
-        private System.Windows.Forms.Label lblCaption402;
+        private System.Windows.Forms.Label lblTitle393;
+        private System.Windows.Forms.Label lblCaption394;
         private System.Windows.Forms.TextBox tbContractualCarrierCode;
         private System.Windows.Forms.Button btnContractualCarrierBtn;
-        private System.Windows.Forms.Label lblCaption405;
+        private System.Windows.Forms.Label lblCaption397;
         private System.Windows.Forms.TextBox tbTransitPayerCode;
         private System.Windows.Forms.Button btnTransitPayerBtn;
         private System.Windows.Forms.Button btnTransitPayerBtnGeneral;
         private System.Windows.Forms.Button btnPortBtn;
-        private System.Windows.Forms.Label lblCaption410;
+        private System.Windows.Forms.Label lblCaption402;
         private System.Windows.Forms.TextBox tbContractualCarrierName;
-        private System.Windows.Forms.Label lblCaption412;
+        private System.Windows.Forms.Label lblCaption404;
         private System.Windows.Forms.TextBox tbTransitPayerName;
-        private System.Windows.Forms.Label lblCaption414;
+        private System.Windows.Forms.Label lblCaption406;
         private System.Windows.Forms.TextBox tbPortName;
-        private System.Windows.Forms.Label lblTitle416;
+        private System.Windows.Forms.Label lblTitle408;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblTransitPayersGeneral;
-        private System.Windows.Forms.Label lblTitle418;
+        private System.Windows.Forms.Label lblTitle410;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblNearBoardsStationCimsmgs;
         private System.Windows.Forms.CheckBox chkAutoCarrierCimSmgs;
-        private System.Windows.Forms.Label lblTitle421;
+        private System.Windows.Forms.Label lblTitle413;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblCarrierGeneral;
 
         protected override void Dispose(bool disposing)
@@ -682,38 +674,30 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.tbCargoCgNameGnv = new System.Windows.Forms.TextBox();
             this.lblCaption236 = new System.Windows.Forms.Label();
             this.tbPacketedGoods = new System.Windows.Forms.TextBox();
-            this.lblCaption238 = new System.Windows.Forms.Label();
-            this.tbWagonGnv = new System.Windows.Forms.TextBox();
-            this.btnWagonGnvBtn = new System.Windows.Forms.Button();
-            this.lblWagonGngLbl = new System.Windows.Forms.Label();
-            this.lblWagonEtsngLbl = new System.Windows.Forms.Label();
-            this.lblCaption243 = new System.Windows.Forms.Label();
-            this.tbWagonEtsng = new System.Windows.Forms.TextBox();
-            this.btnWagonEtsngBtn = new System.Windows.Forms.Button();
             this.lblScrapMetalOwnerLbl = new System.Windows.Forms.Label();
             this.tbScrapMetalOwner = new System.Windows.Forms.TextBox();
             this.lblScrapMetalLbl = new System.Windows.Forms.Label();
             this.tbScrapMetalCode = new System.Windows.Forms.TextBox();
             this.btnScrapMetalBtn = new System.Windows.Forms.Button();
-            this.lblCaption251 = new System.Windows.Forms.Label();
+            this.lblCaption243 = new System.Windows.Forms.Label();
             this.tbScrapMetalName = new System.Windows.Forms.TextBox();
             this.lblCargoGnvLbl = new System.Windows.Forms.Label();
             this.lblGnvLbl = new System.Windows.Forms.Label();
             this.lblNhmLbl = new System.Windows.Forms.Label();
             this.lblPackingLbl = new System.Windows.Forms.Label();
-            this.lblTitle257 = new System.Windows.Forms.Label();
+            this.lblTitle249 = new System.Windows.Forms.Label();
             this.pnlEznPanel = new System.Windows.Forms.Panel();
             this.lblEznDateLbl = new System.Windows.Forms.Label();
             this.dtpEznDate = new System.Windows.Forms.DateTimePicker();
             this.lblEznNumberLbl = new System.Windows.Forms.Label();
             this.lblEznLbl = new System.Windows.Forms.Label();
-            this.lblCaption263 = new System.Windows.Forms.Label();
+            this.lblCaption255 = new System.Windows.Forms.Label();
             this.tbEznCode = new System.Windows.Forms.TextBox();
-            this.lblCaption265 = new System.Windows.Forms.Label();
+            this.lblCaption257 = new System.Windows.Forms.Label();
             this.tbEznYear = new System.Windows.Forms.TextBox();
-            this.lblCaption267 = new System.Windows.Forms.Label();
+            this.lblCaption259 = new System.Windows.Forms.Label();
             this.tbEznNumber = new System.Windows.Forms.TextBox();
-            this.lblTitle269 = new System.Windows.Forms.Label();
+            this.lblTitle261 = new System.Windows.Forms.Label();
             this.lblPlaceRegistrationLbl = new System.Windows.Forms.Label();
             this.tbPlaceRegistration = new System.Windows.Forms.TextBox();
             this.lblPlaceRegistrationGerLbl = new System.Windows.Forms.Label();
@@ -723,7 +707,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblRedepartureLbl = new System.Windows.Forms.Label();
             this.tbRedepartureCode = new System.Windows.Forms.TextBox();
             this.btnRedepartureBtn = new System.Windows.Forms.Button();
-            this.lblCaption279 = new System.Windows.Forms.Label();
+            this.lblCaption271 = new System.Windows.Forms.Label();
             this.tbRedepartureNameGer = new System.Windows.Forms.TextBox();
             this.lblCustomsRegistrationLbl = new System.Windows.Forms.Label();
             this.tbCustomsRegistrationCode = new System.Windows.Forms.TextBox();
@@ -735,13 +719,13 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.btnArrivalPlaceBtn = new System.Windows.Forms.Button();
             this.lblArrivalPlaceGerLbl = new System.Windows.Forms.Label();
             this.tbArrivalPlaceGer = new System.Windows.Forms.TextBox();
-            this.lblCaption291 = new System.Windows.Forms.Label();
+            this.lblCaption283 = new System.Windows.Forms.Label();
             this.tbWagonDensity20deg = new System.Windows.Forms.TextBox();
             this.lblWagonDensity20degLabel = new System.Windows.Forms.Label();
-            this.lblCaption294 = new System.Windows.Forms.Label();
+            this.lblCaption286 = new System.Windows.Forms.Label();
             this.tbWagonWaterlevel = new System.Windows.Forms.TextBox();
             this.lblWagonWaterlevelLabel = new System.Windows.Forms.Label();
-            this.lblCaption297 = new System.Windows.Forms.Label();
+            this.lblCaption289 = new System.Windows.Forms.Label();
             this.tbWagonBalast = new System.Windows.Forms.TextBox();
             this.lblWagonBalastLabel = new System.Windows.Forms.Label();
             this.lblWagonLoadingHeightLbl = new System.Windows.Forms.Label();
@@ -750,7 +734,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.tbWagonTemperature = new System.Windows.Forms.TextBox();
             this.lblWagonDensityLbl = new System.Windows.Forms.Label();
             this.tbWagonDensity = new System.Windows.Forms.TextBox();
-            this.lblCaption306 = new System.Windows.Forms.Label();
+            this.lblCaption298 = new System.Windows.Forms.Label();
             this.tbPlanNum = new System.Windows.Forms.TextBox();
             this.btnLoadNumBtn = new System.Windows.Forms.Button();
             this.btnDeleteLoadNumBtn = new System.Windows.Forms.Button();
@@ -758,13 +742,13 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.btnFioAdd = new System.Windows.Forms.Button();
             this.btnReceiverAdd = new System.Windows.Forms.Button();
             this.btnRecipientBtn = new System.Windows.Forms.Button();
-            this.lblCaption314 = new System.Windows.Forms.Label();
+            this.lblCaption306 = new System.Windows.Forms.Label();
             this.tbRecipientCode = new System.Windows.Forms.TextBox();
             this.chkAutoFillCarrierGeneral = new System.Windows.Forms.CheckBox();
             this.btnInternalBtn = new System.Windows.Forms.Button();
             this.lblInternalTrainLbl = new System.Windows.Forms.Label();
             this.tbInternalTrain = new System.Windows.Forms.TextBox();
-            this.lblCaption320 = new System.Windows.Forms.Label();
+            this.lblCaption312 = new System.Windows.Forms.Label();
             this.tbInternalPair = new System.Windows.Forms.TextBox();
             this.lblPlaceDeliveryLbl = new System.Windows.Forms.Label();
             this.tbPlaceDelivery = new System.Windows.Forms.TextBox();
@@ -773,7 +757,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.btnArrivalPlaceRwsmgsBtn = new System.Windows.Forms.Button();
             this.lblRouteFollowLbl = new System.Windows.Forms.Label();
             this.tbRouteFollow = new System.Windows.Forms.TextBox();
-            this.lblCaption329 = new System.Windows.Forms.Label();
+            this.lblCaption321 = new System.Windows.Forms.Label();
             this.cbLanguage = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.lblTransitInLbl = new System.Windows.Forms.Label();
             this.cbTransitIn = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
@@ -783,89 +767,89 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.tbAmountContInWagon = new System.Windows.Forms.TextBox();
             this.lblAmountWagonLbl = new System.Windows.Forms.Label();
             this.tbAmountWagon = new System.Windows.Forms.TextBox();
-            this.lblCaption339 = new System.Windows.Forms.Label();
+            this.lblCaption331 = new System.Windows.Forms.Label();
             this.tbCashierInfo = new System.Windows.Forms.TextBox();
             this.lblEndRecipientLbl = new System.Windows.Forms.Label();
             this.tbEndRecipient = new System.Windows.Forms.TextBox();
             this.lblEndRecipientAddressLbl = new System.Windows.Forms.Label();
             this.tbEndRecipientAddress = new System.Windows.Forms.TextBox();
-            this.lblCaption345 = new System.Windows.Forms.Label();
+            this.lblCaption337 = new System.Windows.Forms.Label();
             this.cbSpeed = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption347 = new System.Windows.Forms.Label();
+            this.lblCaption339 = new System.Windows.Forms.Label();
             this.tbRecipientEdrpou = new System.Windows.Forms.TextBox();
-            this.lblCaption349 = new System.Windows.Forms.Label();
+            this.lblCaption341 = new System.Windows.Forms.Label();
             this.tbBranchNumber = new System.Windows.Forms.TextBox();
-            this.lblCaption351 = new System.Windows.Forms.Label();
+            this.lblCaption343 = new System.Windows.Forms.Label();
             this.tbRecipientAddress = new System.Windows.Forms.TextBox();
-            this.lblCaption353 = new System.Windows.Forms.Label();
+            this.lblCaption345 = new System.Windows.Forms.Label();
             this.tbRecipientEMail = new System.Windows.Forms.TextBox();
-            this.lblCaption355 = new System.Windows.Forms.Label();
+            this.lblCaption347 = new System.Windows.Forms.Label();
             this.tbRecipientFax = new System.Windows.Forms.TextBox();
-            this.lblCaption357 = new System.Windows.Forms.Label();
+            this.lblCaption349 = new System.Windows.Forms.Label();
             this.tbRecipientTel = new System.Windows.Forms.TextBox();
-            this.lblCaption359 = new System.Windows.Forms.Label();
+            this.lblCaption351 = new System.Windows.Forms.Label();
             this.tbClientCode = new System.Windows.Forms.TextBox();
-            this.lblCaption361 = new System.Windows.Forms.Label();
+            this.lblCaption353 = new System.Windows.Forms.Label();
             this.tbClientEdrpou = new System.Windows.Forms.TextBox();
-            this.lblCaption363 = new System.Windows.Forms.Label();
+            this.lblCaption355 = new System.Windows.Forms.Label();
             this.tbClientBranchNumber = new System.Windows.Forms.TextBox();
             this.lblRecipientGerLbl = new System.Windows.Forms.Label();
             this.lblRedepartureGerLbl = new System.Windows.Forms.Label();
             this.tblWagons = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblCaption368 = new System.Windows.Forms.Label();
+            this.lblCaption360 = new System.Windows.Forms.Label();
             this.tbTableMain = new System.Windows.Forms.TextBox();
-            this.lblCaption370 = new System.Windows.Forms.Label();
+            this.lblCaption362 = new System.Windows.Forms.Label();
             this.tbTableMain2 = new System.Windows.Forms.TextBox();
-            this.lblCaption372 = new System.Windows.Forms.Label();
+            this.lblCaption364 = new System.Windows.Forms.Label();
             this.cbTableChild = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.pnlReloadPanel = new System.Windows.Forms.Panel();
             this.lblCarrierGeneralLbl = new System.Windows.Forms.Label();
-            this.lblCaption376 = new System.Windows.Forms.Label();
+            this.lblCaption368 = new System.Windows.Forms.Label();
             this.tbCarrierGeneralViewer = new System.Windows.Forms.TextBox();
             this.lblCimsmgsLbl = new System.Windows.Forms.Label();
-            this.lblCaption379 = new System.Windows.Forms.Label();
+            this.lblCaption371 = new System.Windows.Forms.Label();
             this.tbRecipientNameGer = new System.Windows.Forms.TextBox();
-            this.lblCaption381 = new System.Windows.Forms.Label();
+            this.lblCaption373 = new System.Windows.Forms.Label();
             this.tbRecipientAddressGer = new System.Windows.Forms.TextBox();
             this.lblRecipientPdvLbl = new System.Windows.Forms.Label();
             this.tbRecipientPdv = new System.Windows.Forms.TextBox();
-            this.lblCaption385 = new System.Windows.Forms.Label();
+            this.lblCaption377 = new System.Windows.Forms.Label();
             this.tbTransplanNum = new System.Windows.Forms.TextBox();
             this.lblTransplanLbl = new System.Windows.Forms.Label();
-            this.lblCaption388 = new System.Windows.Forms.Label();
+            this.lblCaption380 = new System.Windows.Forms.Label();
             this.tbClientCimAddress = new System.Windows.Forms.TextBox();
             this.lblEtngLbl = new System.Windows.Forms.Label();
-            this.lblCaption391 = new System.Windows.Forms.Label();
+            this.lblCaption383 = new System.Windows.Forms.Label();
             this.tbClientAddress = new System.Windows.Forms.TextBox();
-            this.lblCaption393 = new System.Windows.Forms.Label();
+            this.lblCaption385 = new System.Windows.Forms.Label();
             this.tbClientEmail = new System.Windows.Forms.TextBox();
-            this.lblCaption395 = new System.Windows.Forms.Label();
+            this.lblCaption387 = new System.Windows.Forms.Label();
             this.tbClientFax = new System.Windows.Forms.TextBox();
-            this.lblCaption397 = new System.Windows.Forms.Label();
+            this.lblCaption389 = new System.Windows.Forms.Label();
             this.tbClientTel = new System.Windows.Forms.TextBox();
-            this.lblTitle399 = new System.Windows.Forms.Label();
+            this.lblTitle391 = new System.Windows.Forms.Label();
             this.tblEorderTable = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle401 = new System.Windows.Forms.Label();
-            this.lblCaption402 = new System.Windows.Forms.Label();
+            this.lblTitle393 = new System.Windows.Forms.Label();
+            this.lblCaption394 = new System.Windows.Forms.Label();
             this.tbContractualCarrierCode = new System.Windows.Forms.TextBox();
             this.btnContractualCarrierBtn = new System.Windows.Forms.Button();
-            this.lblCaption405 = new System.Windows.Forms.Label();
+            this.lblCaption397 = new System.Windows.Forms.Label();
             this.tbTransitPayerCode = new System.Windows.Forms.TextBox();
             this.btnTransitPayerBtn = new System.Windows.Forms.Button();
             this.btnTransitPayerBtnGeneral = new System.Windows.Forms.Button();
             this.btnPortBtn = new System.Windows.Forms.Button();
-            this.lblCaption410 = new System.Windows.Forms.Label();
+            this.lblCaption402 = new System.Windows.Forms.Label();
             this.tbContractualCarrierName = new System.Windows.Forms.TextBox();
-            this.lblCaption412 = new System.Windows.Forms.Label();
+            this.lblCaption404 = new System.Windows.Forms.Label();
             this.tbTransitPayerName = new System.Windows.Forms.TextBox();
-            this.lblCaption414 = new System.Windows.Forms.Label();
+            this.lblCaption406 = new System.Windows.Forms.Label();
             this.tbPortName = new System.Windows.Forms.TextBox();
-            this.lblTitle416 = new System.Windows.Forms.Label();
+            this.lblTitle408 = new System.Windows.Forms.Label();
             this.tblTransitPayersGeneral = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle418 = new System.Windows.Forms.Label();
+            this.lblTitle410 = new System.Windows.Forms.Label();
             this.tblNearBoardsStationCimsmgs = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
             this.chkAutoCarrierCimSmgs = new System.Windows.Forms.CheckBox();
-            this.lblTitle421 = new System.Windows.Forms.Label();
+            this.lblTitle413 = new System.Windows.Forms.Label();
             this.tblCarrierGeneral = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
             this.SuspendLayout();
             // 
@@ -3327,96 +3311,12 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.tbPacketedGoods.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbPacketedGoods);
             // 
-            // lblCaption238
-            // 
-            this.lblCaption238.Location = new System.Drawing.Point(5, 1783);
-            this.lblCaption238.Name = "lblCaption238";
-            this.lblCaption238.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption238.TabIndex = 236;
-            this.lblCaption238.Text = "Код ГНВ вагона";
-            this.lblCaption238.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption238);
-            // 
-            // tbWagonGnv
-            // 
-            this.tbWagonGnv.Location = new System.Drawing.Point(205, 1780);
-            this.tbWagonGnv.Name = "tbWagonGnv";
-            this.tbWagonGnv.Size = new System.Drawing.Size(280, 20);
-            this.tbWagonGnv.TabIndex = 237;
-            this.tbWagonGnv.Tag = "ID_WAGON_GNV";
-            this.tbWagonGnv.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonGnv);
-            // 
-            // btnWagonGnvBtn
-            // 
-            this.btnWagonGnvBtn.Location = new System.Drawing.Point(488, 1780);
-            this.btnWagonGnvBtn.Name = "btnWagonGnvBtn";
-            this.btnWagonGnvBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnWagonGnvBtn.TabIndex = 238;
-            this.btnWagonGnvBtn.Tag = "ID_WAGON_GNV_BTN";
-            this.btnWagonGnvBtn.Text = "...";
-            this.btnWagonGnvBtn.UseVisualStyleBackColor = true;
-            this.Controls.Add(this.btnWagonGnvBtn);
-            // 
-            // lblWagonGngLbl
-            // 
-            this.lblWagonGngLbl.Location = new System.Drawing.Point(530, 1783);
-            this.lblWagonGngLbl.Name = "lblWagonGngLbl";
-            this.lblWagonGngLbl.Size = new System.Drawing.Size(515, 16);
-            this.lblWagonGngLbl.TabIndex = 239;
-            this.lblWagonGngLbl.Tag = "ID_WAGON_GNG_LBL";
-            this.lblWagonGngLbl.Text = "ГНВ вагона";
-            this.lblWagonGngLbl.AutoEllipsis = true;
-            this.Controls.Add(this.lblWagonGngLbl);
-            // 
-            // lblWagonEtsngLbl
-            // 
-            this.lblWagonEtsngLbl.Location = new System.Drawing.Point(5, 1807);
-            this.lblWagonEtsngLbl.Name = "lblWagonEtsngLbl";
-            this.lblWagonEtsngLbl.Size = new System.Drawing.Size(515, 16);
-            this.lblWagonEtsngLbl.TabIndex = 240;
-            this.lblWagonEtsngLbl.Tag = "ID_WAGON_ETSNG_LBL";
-            this.lblWagonEtsngLbl.Text = "ЄТСНВ вагона";
-            this.lblWagonEtsngLbl.AutoEllipsis = true;
-            this.Controls.Add(this.lblWagonEtsngLbl);
-            // 
-            // lblCaption243
-            // 
-            this.lblCaption243.Location = new System.Drawing.Point(530, 1807);
-            this.lblCaption243.Name = "lblCaption243";
-            this.lblCaption243.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption243.TabIndex = 241;
-            this.lblCaption243.Text = "ЄТСНВ вагона";
-            this.lblCaption243.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption243);
-            // 
-            // tbWagonEtsng
-            // 
-            this.tbWagonEtsng.Location = new System.Drawing.Point(730, 1804);
-            this.tbWagonEtsng.Name = "tbWagonEtsng";
-            this.tbWagonEtsng.Size = new System.Drawing.Size(280, 20);
-            this.tbWagonEtsng.TabIndex = 242;
-            this.tbWagonEtsng.Tag = "ID_WAGON_ETSNG";
-            this.tbWagonEtsng.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonEtsng);
-            // 
-            // btnWagonEtsngBtn
-            // 
-            this.btnWagonEtsngBtn.Location = new System.Drawing.Point(1013, 1804);
-            this.btnWagonEtsngBtn.Name = "btnWagonEtsngBtn";
-            this.btnWagonEtsngBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnWagonEtsngBtn.TabIndex = 243;
-            this.btnWagonEtsngBtn.Tag = "ID_WAGON_ETSNG_BTN";
-            this.btnWagonEtsngBtn.Text = "...";
-            this.btnWagonEtsngBtn.UseVisualStyleBackColor = true;
-            this.Controls.Add(this.btnWagonEtsngBtn);
-            // 
             // lblScrapMetalOwnerLbl
             // 
-            this.lblScrapMetalOwnerLbl.Location = new System.Drawing.Point(5, 1831);
+            this.lblScrapMetalOwnerLbl.Location = new System.Drawing.Point(5, 1783);
             this.lblScrapMetalOwnerLbl.Name = "lblScrapMetalOwnerLbl";
             this.lblScrapMetalOwnerLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblScrapMetalOwnerLbl.TabIndex = 244;
+            this.lblScrapMetalOwnerLbl.TabIndex = 236;
             this.lblScrapMetalOwnerLbl.Tag = "ID_SCRAP_METAL_OWNER_LBL";
             this.lblScrapMetalOwnerLbl.Text = "Власник металобрухту";
             this.lblScrapMetalOwnerLbl.AutoEllipsis = true;
@@ -3424,20 +3324,20 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // tbScrapMetalOwner
             // 
-            this.tbScrapMetalOwner.Location = new System.Drawing.Point(205, 1828);
+            this.tbScrapMetalOwner.Location = new System.Drawing.Point(205, 1780);
             this.tbScrapMetalOwner.Name = "tbScrapMetalOwner";
             this.tbScrapMetalOwner.Size = new System.Drawing.Size(310, 20);
-            this.tbScrapMetalOwner.TabIndex = 245;
+            this.tbScrapMetalOwner.TabIndex = 237;
             this.tbScrapMetalOwner.Tag = "ID_SCRAP_METAL_OWNER";
             this.tbScrapMetalOwner.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbScrapMetalOwner);
             // 
             // lblScrapMetalLbl
             // 
-            this.lblScrapMetalLbl.Location = new System.Drawing.Point(530, 1831);
+            this.lblScrapMetalLbl.Location = new System.Drawing.Point(530, 1783);
             this.lblScrapMetalLbl.Name = "lblScrapMetalLbl";
             this.lblScrapMetalLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblScrapMetalLbl.TabIndex = 246;
+            this.lblScrapMetalLbl.TabIndex = 238;
             this.lblScrapMetalLbl.Tag = "ID_SCRAP_METAL_LBL";
             this.lblScrapMetalLbl.Text = "Код металобрухту";
             this.lblScrapMetalLbl.AutoEllipsis = true;
@@ -3445,51 +3345,51 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // tbScrapMetalCode
             // 
-            this.tbScrapMetalCode.Location = new System.Drawing.Point(730, 1828);
+            this.tbScrapMetalCode.Location = new System.Drawing.Point(730, 1780);
             this.tbScrapMetalCode.Name = "tbScrapMetalCode";
             this.tbScrapMetalCode.Size = new System.Drawing.Size(280, 20);
-            this.tbScrapMetalCode.TabIndex = 247;
+            this.tbScrapMetalCode.TabIndex = 239;
             this.tbScrapMetalCode.Tag = "ID_SCRAP_METAL_CODE";
             this.tbScrapMetalCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbScrapMetalCode);
             // 
             // btnScrapMetalBtn
             // 
-            this.btnScrapMetalBtn.Location = new System.Drawing.Point(1013, 1828);
+            this.btnScrapMetalBtn.Location = new System.Drawing.Point(1013, 1780);
             this.btnScrapMetalBtn.Name = "btnScrapMetalBtn";
             this.btnScrapMetalBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnScrapMetalBtn.TabIndex = 248;
+            this.btnScrapMetalBtn.TabIndex = 240;
             this.btnScrapMetalBtn.Tag = "ID_SCRAP_METAL_BTN";
             this.btnScrapMetalBtn.Text = "...";
             this.btnScrapMetalBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnScrapMetalBtn);
             // 
-            // lblCaption251
+            // lblCaption243
             // 
-            this.lblCaption251.Location = new System.Drawing.Point(5, 1855);
-            this.lblCaption251.Name = "lblCaption251";
-            this.lblCaption251.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption251.TabIndex = 249;
-            this.lblCaption251.Text = "Вид металобрухту";
-            this.lblCaption251.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption251);
+            this.lblCaption243.Location = new System.Drawing.Point(5, 1807);
+            this.lblCaption243.Name = "lblCaption243";
+            this.lblCaption243.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption243.TabIndex = 241;
+            this.lblCaption243.Text = "Вид металобрухту";
+            this.lblCaption243.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption243);
             // 
             // tbScrapMetalName
             // 
-            this.tbScrapMetalName.Location = new System.Drawing.Point(205, 1852);
+            this.tbScrapMetalName.Location = new System.Drawing.Point(205, 1804);
             this.tbScrapMetalName.Name = "tbScrapMetalName";
             this.tbScrapMetalName.Size = new System.Drawing.Size(310, 20);
-            this.tbScrapMetalName.TabIndex = 250;
+            this.tbScrapMetalName.TabIndex = 242;
             this.tbScrapMetalName.Tag = "ID_SCRAP_METAL_NAME";
             this.tbScrapMetalName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbScrapMetalName);
             // 
             // lblCargoGnvLbl
             // 
-            this.lblCargoGnvLbl.Location = new System.Drawing.Point(530, 1855);
+            this.lblCargoGnvLbl.Location = new System.Drawing.Point(530, 1807);
             this.lblCargoGnvLbl.Name = "lblCargoGnvLbl";
             this.lblCargoGnvLbl.Size = new System.Drawing.Size(515, 16);
-            this.lblCargoGnvLbl.TabIndex = 251;
+            this.lblCargoGnvLbl.TabIndex = 243;
             this.lblCargoGnvLbl.Tag = "ID_CARGO_GNV_LBL";
             this.lblCargoGnvLbl.Text = "Для виведення ГНВ вантажу";
             this.lblCargoGnvLbl.AutoEllipsis = true;
@@ -3497,10 +3397,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // lblGnvLbl
             // 
-            this.lblGnvLbl.Location = new System.Drawing.Point(5, 1879);
+            this.lblGnvLbl.Location = new System.Drawing.Point(5, 1831);
             this.lblGnvLbl.Name = "lblGnvLbl";
             this.lblGnvLbl.Size = new System.Drawing.Size(515, 16);
-            this.lblGnvLbl.TabIndex = 252;
+            this.lblGnvLbl.TabIndex = 244;
             this.lblGnvLbl.Tag = "ID_GNV_LBL";
             this.lblGnvLbl.Text = "Рядка ГНВ";
             this.lblGnvLbl.AutoEllipsis = true;
@@ -3508,10 +3408,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // lblNhmLbl
             // 
-            this.lblNhmLbl.Location = new System.Drawing.Point(530, 1879);
+            this.lblNhmLbl.Location = new System.Drawing.Point(530, 1831);
             this.lblNhmLbl.Name = "lblNhmLbl";
             this.lblNhmLbl.Size = new System.Drawing.Size(515, 16);
-            this.lblNhmLbl.TabIndex = 253;
+            this.lblNhmLbl.TabIndex = 245;
             this.lblNhmLbl.Tag = "ID_NHM_LBL";
             this.lblNhmLbl.Text = "Рядка НГМ";
             this.lblNhmLbl.AutoEllipsis = true;
@@ -3519,34 +3419,34 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // lblPackingLbl
             // 
-            this.lblPackingLbl.Location = new System.Drawing.Point(5, 1903);
+            this.lblPackingLbl.Location = new System.Drawing.Point(5, 1855);
             this.lblPackingLbl.Name = "lblPackingLbl";
             this.lblPackingLbl.Size = new System.Drawing.Size(515, 16);
-            this.lblPackingLbl.TabIndex = 254;
+            this.lblPackingLbl.TabIndex = 246;
             this.lblPackingLbl.Tag = "ID_PACKING_LBL";
             this.lblPackingLbl.Text = "Рядка упаковка";
             this.lblPackingLbl.AutoEllipsis = true;
             this.Controls.Add(this.lblPackingLbl);
             // 
-            // lblTitle257
+            // lblTitle249
             // 
-            this.lblTitle257.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle257.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle257.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle257.ForeColor = System.Drawing.Color.White;
-            this.lblTitle257.Location = new System.Drawing.Point(0, 1930);
-            this.lblTitle257.Name = "lblTitle257";
-            this.lblTitle257.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle257.Text = "Документ ЕЗН";
-            this.lblTitle257.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle257);
+            this.lblTitle249.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle249.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle249.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle249.ForeColor = System.Drawing.Color.White;
+            this.lblTitle249.Location = new System.Drawing.Point(0, 1882);
+            this.lblTitle249.Name = "lblTitle249";
+            this.lblTitle249.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle249.Text = "Документ ЕЗН";
+            this.lblTitle249.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle249);
             // 
             // pnlEznPanel
             // 
-            this.pnlEznPanel.Location = new System.Drawing.Point(5, 1954);
+            this.pnlEznPanel.Location = new System.Drawing.Point(5, 1906);
             this.pnlEznPanel.Name = "pnlEznPanel";
             this.pnlEznPanel.Size = new System.Drawing.Size(1040, 10);
-            this.pnlEznPanel.TabIndex = 255;
+            this.pnlEznPanel.TabIndex = 247;
             this.pnlEznPanel.Tag = "ID_EZN_PANEL";
             this.Controls.Add(this.pnlEznPanel);
             // 
@@ -3555,7 +3455,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblEznDateLbl.Location = new System.Drawing.Point(5, 5);
             this.lblEznDateLbl.Name = "lblEznDateLbl";
             this.lblEznDateLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblEznDateLbl.TabIndex = 256;
+            this.lblEznDateLbl.TabIndex = 248;
             this.lblEznDateLbl.Tag = "ID_EZN_DATE_LBL";
             this.lblEznDateLbl.Text = "Дата документа ЕЗН";
             this.lblEznDateLbl.AutoEllipsis = true;
@@ -3566,7 +3466,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.dtpEznDate.Location = new System.Drawing.Point(205, 2);
             this.dtpEznDate.Name = "dtpEznDate";
             this.dtpEznDate.Size = new System.Drawing.Size(305, 20);
-            this.dtpEznDate.TabIndex = 257;
+            this.dtpEznDate.TabIndex = 249;
             this.dtpEznDate.Tag = "ID_EZN_DATE";
             this.dtpEznDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpEznDate.ShowCheckBox = true;
@@ -3577,7 +3477,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblEznNumberLbl.Location = new System.Drawing.Point(525, 5);
             this.lblEznNumberLbl.Name = "lblEznNumberLbl";
             this.lblEznNumberLbl.Size = new System.Drawing.Size(510, 16);
-            this.lblEznNumberLbl.TabIndex = 258;
+            this.lblEznNumberLbl.TabIndex = 250;
             this.lblEznNumberLbl.Tag = "ID_EZN_NUMBER_LBL";
             this.lblEznNumberLbl.Text = "Номера документа ЕЗН";
             this.lblEznNumberLbl.AutoEllipsis = true;
@@ -3588,92 +3488,92 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblEznLbl.Location = new System.Drawing.Point(5, 29);
             this.lblEznLbl.Name = "lblEznLbl";
             this.lblEznLbl.Size = new System.Drawing.Size(510, 16);
-            this.lblEznLbl.TabIndex = 259;
+            this.lblEznLbl.TabIndex = 251;
             this.lblEznLbl.Tag = "ID_EZN_LBL";
             this.lblEznLbl.Text = "Документа ЕЗН";
             this.lblEznLbl.AutoEllipsis = true;
             this.Controls.Add(this.lblEznLbl);
             // 
-            // lblCaption263
+            // lblCaption255
             // 
-            this.lblCaption263.Location = new System.Drawing.Point(525, 29);
-            this.lblCaption263.Name = "lblCaption263";
-            this.lblCaption263.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption263.TabIndex = 260;
-            this.lblCaption263.Text = "Код документа ЕЗН";
-            this.lblCaption263.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption263);
+            this.lblCaption255.Location = new System.Drawing.Point(525, 29);
+            this.lblCaption255.Name = "lblCaption255";
+            this.lblCaption255.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption255.TabIndex = 252;
+            this.lblCaption255.Text = "Код документа ЕЗН";
+            this.lblCaption255.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption255);
             // 
             // tbEznCode
             // 
             this.tbEznCode.Location = new System.Drawing.Point(725, 26);
             this.tbEznCode.Name = "tbEznCode";
             this.tbEznCode.Size = new System.Drawing.Size(305, 20);
-            this.tbEznCode.TabIndex = 261;
+            this.tbEznCode.TabIndex = 253;
             this.tbEznCode.Tag = "ID_EZN_CODE";
             this.tbEznCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbEznCode);
             // 
-            // lblCaption265
+            // lblCaption257
             // 
-            this.lblCaption265.Location = new System.Drawing.Point(5, 53);
-            this.lblCaption265.Name = "lblCaption265";
-            this.lblCaption265.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption265.TabIndex = 262;
-            this.lblCaption265.Text = "Рік документа ЕЗН";
-            this.lblCaption265.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption265);
+            this.lblCaption257.Location = new System.Drawing.Point(5, 53);
+            this.lblCaption257.Name = "lblCaption257";
+            this.lblCaption257.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption257.TabIndex = 254;
+            this.lblCaption257.Text = "Рік документа ЕЗН";
+            this.lblCaption257.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption257);
             // 
             // tbEznYear
             // 
             this.tbEznYear.Location = new System.Drawing.Point(205, 50);
             this.tbEznYear.Name = "tbEznYear";
             this.tbEznYear.Size = new System.Drawing.Size(305, 20);
-            this.tbEznYear.TabIndex = 263;
+            this.tbEznYear.TabIndex = 255;
             this.tbEznYear.Tag = "ID_EZN_YEAR";
             this.tbEznYear.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbEznYear);
             // 
-            // lblCaption267
+            // lblCaption259
             // 
-            this.lblCaption267.Location = new System.Drawing.Point(525, 53);
-            this.lblCaption267.Name = "lblCaption267";
-            this.lblCaption267.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption267.TabIndex = 264;
-            this.lblCaption267.Text = "Номера документа ЕЗН";
-            this.lblCaption267.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption267);
+            this.lblCaption259.Location = new System.Drawing.Point(525, 53);
+            this.lblCaption259.Name = "lblCaption259";
+            this.lblCaption259.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption259.TabIndex = 256;
+            this.lblCaption259.Text = "Номера документа ЕЗН";
+            this.lblCaption259.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption259);
             // 
             // tbEznNumber
             // 
             this.tbEznNumber.Location = new System.Drawing.Point(725, 50);
             this.tbEznNumber.Name = "tbEznNumber";
             this.tbEznNumber.Size = new System.Drawing.Size(305, 20);
-            this.tbEznNumber.TabIndex = 265;
+            this.tbEznNumber.TabIndex = 257;
             this.tbEznNumber.Tag = "ID_EZN_NUMBER";
             this.tbEznNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbEznNumber);
             this.pnlEznPanel.Size = new System.Drawing.Size(1040, 76);
             // 
-            // lblTitle269
+            // lblTitle261
             // 
-            this.lblTitle269.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle269.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle269.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle269.ForeColor = System.Drawing.Color.White;
-            this.lblTitle269.Location = new System.Drawing.Point(0, 2040);
-            this.lblTitle269.Name = "lblTitle269";
-            this.lblTitle269.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle269.Text = "Інші відомості";
-            this.lblTitle269.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle269);
+            this.lblTitle261.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle261.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle261.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle261.ForeColor = System.Drawing.Color.White;
+            this.lblTitle261.Location = new System.Drawing.Point(0, 1992);
+            this.lblTitle261.Name = "lblTitle261";
+            this.lblTitle261.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle261.Text = "Інші відомості";
+            this.lblTitle261.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle261);
             // 
             // lblPlaceRegistrationLbl
             // 
-            this.lblPlaceRegistrationLbl.Location = new System.Drawing.Point(5, 2067);
+            this.lblPlaceRegistrationLbl.Location = new System.Drawing.Point(5, 2019);
             this.lblPlaceRegistrationLbl.Name = "lblPlaceRegistrationLbl";
             this.lblPlaceRegistrationLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblPlaceRegistrationLbl.TabIndex = 266;
+            this.lblPlaceRegistrationLbl.TabIndex = 258;
             this.lblPlaceRegistrationLbl.Tag = "ID_PLACE_REGISTRATION_LBL";
             this.lblPlaceRegistrationLbl.Text = "Місця реєстрації";
             this.lblPlaceRegistrationLbl.AutoEllipsis = true;
@@ -3681,20 +3581,20 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // tbPlaceRegistration
             // 
-            this.tbPlaceRegistration.Location = new System.Drawing.Point(205, 2064);
+            this.tbPlaceRegistration.Location = new System.Drawing.Point(205, 2016);
             this.tbPlaceRegistration.Name = "tbPlaceRegistration";
             this.tbPlaceRegistration.Size = new System.Drawing.Size(310, 20);
-            this.tbPlaceRegistration.TabIndex = 267;
+            this.tbPlaceRegistration.TabIndex = 259;
             this.tbPlaceRegistration.Tag = "ID_PLACE_REGISTRATION";
             this.tbPlaceRegistration.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbPlaceRegistration);
             // 
             // lblPlaceRegistrationGerLbl
             // 
-            this.lblPlaceRegistrationGerLbl.Location = new System.Drawing.Point(530, 2067);
+            this.lblPlaceRegistrationGerLbl.Location = new System.Drawing.Point(530, 2019);
             this.lblPlaceRegistrationGerLbl.Name = "lblPlaceRegistrationGerLbl";
             this.lblPlaceRegistrationGerLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblPlaceRegistrationGerLbl.TabIndex = 268;
+            this.lblPlaceRegistrationGerLbl.TabIndex = 260;
             this.lblPlaceRegistrationGerLbl.Tag = "ID_PLACE_REGISTRATION_GER_LBL";
             this.lblPlaceRegistrationGerLbl.Text = "Місця реєстрації за німецькою";
             this.lblPlaceRegistrationGerLbl.AutoEllipsis = true;
@@ -3702,20 +3602,20 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // tbPlaceRegistrationGer
             // 
-            this.tbPlaceRegistrationGer.Location = new System.Drawing.Point(730, 2064);
+            this.tbPlaceRegistrationGer.Location = new System.Drawing.Point(730, 2016);
             this.tbPlaceRegistrationGer.Name = "tbPlaceRegistrationGer";
             this.tbPlaceRegistrationGer.Size = new System.Drawing.Size(310, 20);
-            this.tbPlaceRegistrationGer.TabIndex = 269;
+            this.tbPlaceRegistrationGer.TabIndex = 261;
             this.tbPlaceRegistrationGer.Tag = "ID_PLACE_REGISTRATION_GER";
             this.tbPlaceRegistrationGer.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbPlaceRegistrationGer);
             // 
             // lblCalcReasonLbl
             // 
-            this.lblCalcReasonLbl.Location = new System.Drawing.Point(5, 2091);
+            this.lblCalcReasonLbl.Location = new System.Drawing.Point(5, 2043);
             this.lblCalcReasonLbl.Name = "lblCalcReasonLbl";
             this.lblCalcReasonLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblCalcReasonLbl.TabIndex = 270;
+            this.lblCalcReasonLbl.TabIndex = 262;
             this.lblCalcReasonLbl.Tag = "CALC_REASON_LBL";
             this.lblCalcReasonLbl.Text = "Перерахунок корр.. з - за";
             this.lblCalcReasonLbl.AutoEllipsis = true;
@@ -3723,20 +3623,20 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // tbCalcReason
             // 
-            this.tbCalcReason.Location = new System.Drawing.Point(205, 2088);
+            this.tbCalcReason.Location = new System.Drawing.Point(205, 2040);
             this.tbCalcReason.Name = "tbCalcReason";
             this.tbCalcReason.Size = new System.Drawing.Size(310, 20);
-            this.tbCalcReason.TabIndex = 271;
+            this.tbCalcReason.TabIndex = 263;
             this.tbCalcReason.Tag = "CALC_REASON";
             this.tbCalcReason.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCalcReason);
             // 
             // lblRedepartureLbl
             // 
-            this.lblRedepartureLbl.Location = new System.Drawing.Point(530, 2091);
+            this.lblRedepartureLbl.Location = new System.Drawing.Point(530, 2043);
             this.lblRedepartureLbl.Name = "lblRedepartureLbl";
             this.lblRedepartureLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblRedepartureLbl.TabIndex = 272;
+            this.lblRedepartureLbl.TabIndex = 264;
             this.lblRedepartureLbl.Tag = "ID_REDEPARTURE_LBL";
             this.lblRedepartureLbl.Text = "Код місця заявленої видачі порожніх вагонів після вивантаження";
             this.lblRedepartureLbl.AutoEllipsis = true;
@@ -3744,51 +3644,51 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // tbRedepartureCode
             // 
-            this.tbRedepartureCode.Location = new System.Drawing.Point(730, 2088);
+            this.tbRedepartureCode.Location = new System.Drawing.Point(730, 2040);
             this.tbRedepartureCode.Name = "tbRedepartureCode";
             this.tbRedepartureCode.Size = new System.Drawing.Size(280, 20);
-            this.tbRedepartureCode.TabIndex = 273;
+            this.tbRedepartureCode.TabIndex = 265;
             this.tbRedepartureCode.Tag = "ID_REDEPARTURE_CODE";
             this.tbRedepartureCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRedepartureCode);
             // 
             // btnRedepartureBtn
             // 
-            this.btnRedepartureBtn.Location = new System.Drawing.Point(1013, 2088);
+            this.btnRedepartureBtn.Location = new System.Drawing.Point(1013, 2040);
             this.btnRedepartureBtn.Name = "btnRedepartureBtn";
             this.btnRedepartureBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnRedepartureBtn.TabIndex = 274;
+            this.btnRedepartureBtn.TabIndex = 266;
             this.btnRedepartureBtn.Tag = "ID_REDEPARTURE_BTN";
             this.btnRedepartureBtn.Text = "...";
             this.btnRedepartureBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnRedepartureBtn);
             // 
-            // lblCaption279
+            // lblCaption271
             // 
-            this.lblCaption279.Location = new System.Drawing.Point(5, 2115);
-            this.lblCaption279.Name = "lblCaption279";
-            this.lblCaption279.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption279.TabIndex = 275;
-            this.lblCaption279.Text = "Місця заявленої видачі порожніх вагонів після вивантаження на нім";
-            this.lblCaption279.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption279);
+            this.lblCaption271.Location = new System.Drawing.Point(5, 2067);
+            this.lblCaption271.Name = "lblCaption271";
+            this.lblCaption271.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption271.TabIndex = 267;
+            this.lblCaption271.Text = "Місця заявленої видачі порожніх вагонів після вивантаження на нім";
+            this.lblCaption271.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption271);
             // 
             // tbRedepartureNameGer
             // 
-            this.tbRedepartureNameGer.Location = new System.Drawing.Point(205, 2112);
+            this.tbRedepartureNameGer.Location = new System.Drawing.Point(205, 2064);
             this.tbRedepartureNameGer.Name = "tbRedepartureNameGer";
             this.tbRedepartureNameGer.Size = new System.Drawing.Size(310, 20);
-            this.tbRedepartureNameGer.TabIndex = 276;
+            this.tbRedepartureNameGer.TabIndex = 268;
             this.tbRedepartureNameGer.Tag = "ID_REDEPARTURE_NAME_GER";
             this.tbRedepartureNameGer.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRedepartureNameGer);
             // 
             // lblCustomsRegistrationLbl
             // 
-            this.lblCustomsRegistrationLbl.Location = new System.Drawing.Point(530, 2115);
+            this.lblCustomsRegistrationLbl.Location = new System.Drawing.Point(530, 2067);
             this.lblCustomsRegistrationLbl.Name = "lblCustomsRegistrationLbl";
             this.lblCustomsRegistrationLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblCustomsRegistrationLbl.TabIndex = 277;
+            this.lblCustomsRegistrationLbl.TabIndex = 269;
             this.lblCustomsRegistrationLbl.Tag = "ID_CUSTOMS_REGISTRATION_LBL";
             this.lblCustomsRegistrationLbl.Text = "Місця митного оформлення при вивезенні";
             this.lblCustomsRegistrationLbl.AutoEllipsis = true;
@@ -3796,20 +3696,20 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // tbCustomsRegistrationCode
             // 
-            this.tbCustomsRegistrationCode.Location = new System.Drawing.Point(730, 2112);
+            this.tbCustomsRegistrationCode.Location = new System.Drawing.Point(730, 2064);
             this.tbCustomsRegistrationCode.Name = "tbCustomsRegistrationCode";
             this.tbCustomsRegistrationCode.Size = new System.Drawing.Size(280, 20);
-            this.tbCustomsRegistrationCode.TabIndex = 278;
+            this.tbCustomsRegistrationCode.TabIndex = 270;
             this.tbCustomsRegistrationCode.Tag = "ID_CUSTOMS_REGISTRATION_CODE";
             this.tbCustomsRegistrationCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCustomsRegistrationCode);
             // 
             // btnCustomsRegistrationBtn
             // 
-            this.btnCustomsRegistrationBtn.Location = new System.Drawing.Point(1013, 2112);
+            this.btnCustomsRegistrationBtn.Location = new System.Drawing.Point(1013, 2064);
             this.btnCustomsRegistrationBtn.Name = "btnCustomsRegistrationBtn";
             this.btnCustomsRegistrationBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnCustomsRegistrationBtn.TabIndex = 279;
+            this.btnCustomsRegistrationBtn.TabIndex = 271;
             this.btnCustomsRegistrationBtn.Tag = "ID_CUSTOMS_REGISTRATION_BTN";
             this.btnCustomsRegistrationBtn.Text = "...";
             this.btnCustomsRegistrationBtn.UseVisualStyleBackColor = true;
@@ -3817,10 +3717,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // lblCustomsRegistrationGerLbl
             // 
-            this.lblCustomsRegistrationGerLbl.Location = new System.Drawing.Point(5, 2139);
+            this.lblCustomsRegistrationGerLbl.Location = new System.Drawing.Point(5, 2091);
             this.lblCustomsRegistrationGerLbl.Name = "lblCustomsRegistrationGerLbl";
             this.lblCustomsRegistrationGerLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblCustomsRegistrationGerLbl.TabIndex = 280;
+            this.lblCustomsRegistrationGerLbl.TabIndex = 272;
             this.lblCustomsRegistrationGerLbl.Tag = "ID_CUSTOMS_REGISTRATION_GER_LBL";
             this.lblCustomsRegistrationGerLbl.Text = "Місця митного оформлення при вивезенні на нім";
             this.lblCustomsRegistrationGerLbl.AutoEllipsis = true;
@@ -3828,20 +3728,20 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // tbCustomsRegistrationGer
             // 
-            this.tbCustomsRegistrationGer.Location = new System.Drawing.Point(205, 2136);
+            this.tbCustomsRegistrationGer.Location = new System.Drawing.Point(205, 2088);
             this.tbCustomsRegistrationGer.Name = "tbCustomsRegistrationGer";
             this.tbCustomsRegistrationGer.Size = new System.Drawing.Size(310, 20);
-            this.tbCustomsRegistrationGer.TabIndex = 281;
+            this.tbCustomsRegistrationGer.TabIndex = 273;
             this.tbCustomsRegistrationGer.Tag = "ID_CUSTOMS_REGISTRATION_GER";
             this.tbCustomsRegistrationGer.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCustomsRegistrationGer);
             // 
             // lblArrivalPlaceLbl
             // 
-            this.lblArrivalPlaceLbl.Location = new System.Drawing.Point(530, 2139);
+            this.lblArrivalPlaceLbl.Location = new System.Drawing.Point(530, 2091);
             this.lblArrivalPlaceLbl.Name = "lblArrivalPlaceLbl";
             this.lblArrivalPlaceLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblArrivalPlaceLbl.TabIndex = 282;
+            this.lblArrivalPlaceLbl.TabIndex = 274;
             this.lblArrivalPlaceLbl.Tag = "ID_ARRIVAL_PLACE_LBL";
             this.lblArrivalPlaceLbl.Text = "Код вибору місця прибуття";
             this.lblArrivalPlaceLbl.AutoEllipsis = true;
@@ -3849,20 +3749,20 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // tbArrivalPlaceCode
             // 
-            this.tbArrivalPlaceCode.Location = new System.Drawing.Point(730, 2136);
+            this.tbArrivalPlaceCode.Location = new System.Drawing.Point(730, 2088);
             this.tbArrivalPlaceCode.Name = "tbArrivalPlaceCode";
             this.tbArrivalPlaceCode.Size = new System.Drawing.Size(280, 20);
-            this.tbArrivalPlaceCode.TabIndex = 283;
+            this.tbArrivalPlaceCode.TabIndex = 275;
             this.tbArrivalPlaceCode.Tag = "ID_ARRIVAL_PLACE_CODE";
             this.tbArrivalPlaceCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbArrivalPlaceCode);
             // 
             // btnArrivalPlaceBtn
             // 
-            this.btnArrivalPlaceBtn.Location = new System.Drawing.Point(1013, 2136);
+            this.btnArrivalPlaceBtn.Location = new System.Drawing.Point(1013, 2088);
             this.btnArrivalPlaceBtn.Name = "btnArrivalPlaceBtn";
             this.btnArrivalPlaceBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnArrivalPlaceBtn.TabIndex = 284;
+            this.btnArrivalPlaceBtn.TabIndex = 276;
             this.btnArrivalPlaceBtn.Tag = "ID_ARRIVAL_PLACE_BTN";
             this.btnArrivalPlaceBtn.Text = "...";
             this.btnArrivalPlaceBtn.UseVisualStyleBackColor = true;
@@ -3870,10 +3770,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // lblArrivalPlaceGerLbl
             // 
-            this.lblArrivalPlaceGerLbl.Location = new System.Drawing.Point(5, 2163);
+            this.lblArrivalPlaceGerLbl.Location = new System.Drawing.Point(5, 2115);
             this.lblArrivalPlaceGerLbl.Name = "lblArrivalPlaceGerLbl";
             this.lblArrivalPlaceGerLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblArrivalPlaceGerLbl.TabIndex = 285;
+            this.lblArrivalPlaceGerLbl.TabIndex = 277;
             this.lblArrivalPlaceGerLbl.Tag = "ID_ARRIVAL_PLACE_GER_LBL";
             this.lblArrivalPlaceGerLbl.Text = "Місця прибуття за німецькою";
             this.lblArrivalPlaceGerLbl.AutoEllipsis = true;
@@ -3881,102 +3781,102 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // tbArrivalPlaceGer
             // 
-            this.tbArrivalPlaceGer.Location = new System.Drawing.Point(205, 2160);
+            this.tbArrivalPlaceGer.Location = new System.Drawing.Point(205, 2112);
             this.tbArrivalPlaceGer.Name = "tbArrivalPlaceGer";
             this.tbArrivalPlaceGer.Size = new System.Drawing.Size(310, 20);
-            this.tbArrivalPlaceGer.TabIndex = 286;
+            this.tbArrivalPlaceGer.TabIndex = 278;
             this.tbArrivalPlaceGer.Tag = "ID_ARRIVAL_PLACE_GER";
             this.tbArrivalPlaceGer.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbArrivalPlaceGer);
             // 
-            // lblCaption291
+            // lblCaption283
             // 
-            this.lblCaption291.Location = new System.Drawing.Point(530, 2163);
-            this.lblCaption291.Name = "lblCaption291";
-            this.lblCaption291.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption291.TabIndex = 287;
-            this.lblCaption291.Text = "Вагон густина при 20°";
-            this.lblCaption291.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption291);
+            this.lblCaption283.Location = new System.Drawing.Point(530, 2115);
+            this.lblCaption283.Name = "lblCaption283";
+            this.lblCaption283.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption283.TabIndex = 279;
+            this.lblCaption283.Text = "Вагон густина при 20°";
+            this.lblCaption283.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption283);
             // 
             // tbWagonDensity20deg
             // 
-            this.tbWagonDensity20deg.Location = new System.Drawing.Point(730, 2160);
+            this.tbWagonDensity20deg.Location = new System.Drawing.Point(730, 2112);
             this.tbWagonDensity20deg.Name = "tbWagonDensity20deg";
             this.tbWagonDensity20deg.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonDensity20deg.TabIndex = 288;
+            this.tbWagonDensity20deg.TabIndex = 280;
             this.tbWagonDensity20deg.Tag = "ID_WAGON_DENSITY20DEG";
             this.tbWagonDensity20deg.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonDensity20deg);
             // 
             // lblWagonDensity20degLabel
             // 
-            this.lblWagonDensity20degLabel.Location = new System.Drawing.Point(5, 2187);
+            this.lblWagonDensity20degLabel.Location = new System.Drawing.Point(5, 2139);
             this.lblWagonDensity20degLabel.Name = "lblWagonDensity20degLabel";
             this.lblWagonDensity20degLabel.Size = new System.Drawing.Size(515, 16);
-            this.lblWagonDensity20degLabel.TabIndex = 289;
+            this.lblWagonDensity20degLabel.TabIndex = 281;
             this.lblWagonDensity20degLabel.Tag = "ID_WAGON_DENSITY20DEG_LABEL";
             this.lblWagonDensity20degLabel.Text = "Вагон густина при 20°";
             this.lblWagonDensity20degLabel.AutoEllipsis = true;
             this.Controls.Add(this.lblWagonDensity20degLabel);
             // 
-            // lblCaption294
+            // lblCaption286
             // 
-            this.lblCaption294.Location = new System.Drawing.Point(530, 2187);
-            this.lblCaption294.Name = "lblCaption294";
-            this.lblCaption294.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption294.TabIndex = 290;
-            this.lblCaption294.Text = "Вагон рівень води";
-            this.lblCaption294.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption294);
+            this.lblCaption286.Location = new System.Drawing.Point(530, 2139);
+            this.lblCaption286.Name = "lblCaption286";
+            this.lblCaption286.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption286.TabIndex = 282;
+            this.lblCaption286.Text = "Вагон рівень води";
+            this.lblCaption286.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption286);
             // 
             // tbWagonWaterlevel
             // 
-            this.tbWagonWaterlevel.Location = new System.Drawing.Point(730, 2184);
+            this.tbWagonWaterlevel.Location = new System.Drawing.Point(730, 2136);
             this.tbWagonWaterlevel.Name = "tbWagonWaterlevel";
             this.tbWagonWaterlevel.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonWaterlevel.TabIndex = 291;
+            this.tbWagonWaterlevel.TabIndex = 283;
             this.tbWagonWaterlevel.Tag = "ID_WAGON_WATERLEVEL";
             this.tbWagonWaterlevel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonWaterlevel);
             // 
             // lblWagonWaterlevelLabel
             // 
-            this.lblWagonWaterlevelLabel.Location = new System.Drawing.Point(5, 2211);
+            this.lblWagonWaterlevelLabel.Location = new System.Drawing.Point(5, 2163);
             this.lblWagonWaterlevelLabel.Name = "lblWagonWaterlevelLabel";
             this.lblWagonWaterlevelLabel.Size = new System.Drawing.Size(515, 16);
-            this.lblWagonWaterlevelLabel.TabIndex = 292;
+            this.lblWagonWaterlevelLabel.TabIndex = 284;
             this.lblWagonWaterlevelLabel.Tag = "ID_WAGON_WATERLEVEL_LABEL";
             this.lblWagonWaterlevelLabel.Text = "Вагон рівень води";
             this.lblWagonWaterlevelLabel.AutoEllipsis = true;
             this.Controls.Add(this.lblWagonWaterlevelLabel);
             // 
-            // lblCaption297
+            // lblCaption289
             // 
-            this.lblCaption297.Location = new System.Drawing.Point(530, 2211);
-            this.lblCaption297.Name = "lblCaption297";
-            this.lblCaption297.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption297.TabIndex = 293;
-            this.lblCaption297.Text = "Вагон баласт";
-            this.lblCaption297.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption297);
+            this.lblCaption289.Location = new System.Drawing.Point(530, 2163);
+            this.lblCaption289.Name = "lblCaption289";
+            this.lblCaption289.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption289.TabIndex = 285;
+            this.lblCaption289.Text = "Вагон баласт";
+            this.lblCaption289.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption289);
             // 
             // tbWagonBalast
             // 
-            this.tbWagonBalast.Location = new System.Drawing.Point(730, 2208);
+            this.tbWagonBalast.Location = new System.Drawing.Point(730, 2160);
             this.tbWagonBalast.Name = "tbWagonBalast";
             this.tbWagonBalast.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonBalast.TabIndex = 294;
+            this.tbWagonBalast.TabIndex = 286;
             this.tbWagonBalast.Tag = "ID_WAGON_BALAST";
             this.tbWagonBalast.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonBalast);
             // 
             // lblWagonBalastLabel
             // 
-            this.lblWagonBalastLabel.Location = new System.Drawing.Point(5, 2235);
+            this.lblWagonBalastLabel.Location = new System.Drawing.Point(5, 2187);
             this.lblWagonBalastLabel.Name = "lblWagonBalastLabel";
             this.lblWagonBalastLabel.Size = new System.Drawing.Size(515, 16);
-            this.lblWagonBalastLabel.TabIndex = 295;
+            this.lblWagonBalastLabel.TabIndex = 287;
             this.lblWagonBalastLabel.Tag = "ID_WAGON_BALAST_LABEL";
             this.lblWagonBalastLabel.Text = "Вагон баласт";
             this.lblWagonBalastLabel.AutoEllipsis = true;
@@ -3984,10 +3884,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // lblWagonLoadingHeightLbl
             // 
-            this.lblWagonLoadingHeightLbl.Location = new System.Drawing.Point(530, 2235);
+            this.lblWagonLoadingHeightLbl.Location = new System.Drawing.Point(530, 2187);
             this.lblWagonLoadingHeightLbl.Name = "lblWagonLoadingHeightLbl";
             this.lblWagonLoadingHeightLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblWagonLoadingHeightLbl.TabIndex = 296;
+            this.lblWagonLoadingHeightLbl.TabIndex = 288;
             this.lblWagonLoadingHeightLbl.Tag = "ID_WAGON_LOADING_HEIGHT_LBL";
             this.lblWagonLoadingHeightLbl.Text = "Вагон навантаження висота";
             this.lblWagonLoadingHeightLbl.AutoEllipsis = true;
@@ -3995,20 +3895,20 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // tbWagonLoadingHeight
             // 
-            this.tbWagonLoadingHeight.Location = new System.Drawing.Point(730, 2232);
+            this.tbWagonLoadingHeight.Location = new System.Drawing.Point(730, 2184);
             this.tbWagonLoadingHeight.Name = "tbWagonLoadingHeight";
             this.tbWagonLoadingHeight.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonLoadingHeight.TabIndex = 297;
+            this.tbWagonLoadingHeight.TabIndex = 289;
             this.tbWagonLoadingHeight.Tag = "ID_WAGON_LOADING_HEIGHT";
             this.tbWagonLoadingHeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonLoadingHeight);
             // 
             // lblWagonTemperatureLbl
             // 
-            this.lblWagonTemperatureLbl.Location = new System.Drawing.Point(5, 2259);
+            this.lblWagonTemperatureLbl.Location = new System.Drawing.Point(5, 2211);
             this.lblWagonTemperatureLbl.Name = "lblWagonTemperatureLbl";
             this.lblWagonTemperatureLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblWagonTemperatureLbl.TabIndex = 298;
+            this.lblWagonTemperatureLbl.TabIndex = 290;
             this.lblWagonTemperatureLbl.Tag = "ID_WAGON_TEMPERATURE_LBL";
             this.lblWagonTemperatureLbl.Text = "Вагон температура";
             this.lblWagonTemperatureLbl.AutoEllipsis = true;
@@ -4016,20 +3916,20 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // tbWagonTemperature
             // 
-            this.tbWagonTemperature.Location = new System.Drawing.Point(205, 2256);
+            this.tbWagonTemperature.Location = new System.Drawing.Point(205, 2208);
             this.tbWagonTemperature.Name = "tbWagonTemperature";
             this.tbWagonTemperature.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonTemperature.TabIndex = 299;
+            this.tbWagonTemperature.TabIndex = 291;
             this.tbWagonTemperature.Tag = "ID_WAGON_TEMPERATURE";
             this.tbWagonTemperature.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonTemperature);
             // 
             // lblWagonDensityLbl
             // 
-            this.lblWagonDensityLbl.Location = new System.Drawing.Point(530, 2259);
+            this.lblWagonDensityLbl.Location = new System.Drawing.Point(530, 2211);
             this.lblWagonDensityLbl.Name = "lblWagonDensityLbl";
             this.lblWagonDensityLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblWagonDensityLbl.TabIndex = 300;
+            this.lblWagonDensityLbl.TabIndex = 292;
             this.lblWagonDensityLbl.Tag = "ID_WAGON_DENSITY_LBL";
             this.lblWagonDensityLbl.Text = "Вагон густина";
             this.lblWagonDensityLbl.AutoEllipsis = true;
@@ -4037,40 +3937,40 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // tbWagonDensity
             // 
-            this.tbWagonDensity.Location = new System.Drawing.Point(730, 2256);
+            this.tbWagonDensity.Location = new System.Drawing.Point(730, 2208);
             this.tbWagonDensity.Name = "tbWagonDensity";
             this.tbWagonDensity.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonDensity.TabIndex = 301;
+            this.tbWagonDensity.TabIndex = 293;
             this.tbWagonDensity.Tag = "ID_WAGON_DENSITY";
             this.tbWagonDensity.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonDensity);
             // 
-            // lblCaption306
+            // lblCaption298
             // 
-            this.lblCaption306.Location = new System.Drawing.Point(5, 2283);
-            this.lblCaption306.Name = "lblCaption306";
-            this.lblCaption306.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption306.TabIndex = 302;
-            this.lblCaption306.Text = "Номер планового завдання";
-            this.lblCaption306.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption306);
+            this.lblCaption298.Location = new System.Drawing.Point(5, 2235);
+            this.lblCaption298.Name = "lblCaption298";
+            this.lblCaption298.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption298.TabIndex = 294;
+            this.lblCaption298.Text = "Номер планового завдання";
+            this.lblCaption298.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption298);
             // 
             // tbPlanNum
             // 
-            this.tbPlanNum.Location = new System.Drawing.Point(205, 2280);
+            this.tbPlanNum.Location = new System.Drawing.Point(205, 2232);
             this.tbPlanNum.Name = "tbPlanNum";
             this.tbPlanNum.Size = new System.Drawing.Size(310, 20);
-            this.tbPlanNum.TabIndex = 303;
+            this.tbPlanNum.TabIndex = 295;
             this.tbPlanNum.Tag = "ID_PLAN_NUM";
             this.tbPlanNum.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbPlanNum);
             // 
             // btnLoadNumBtn
             // 
-            this.btnLoadNumBtn.Location = new System.Drawing.Point(730, 2280);
+            this.btnLoadNumBtn.Location = new System.Drawing.Point(730, 2232);
             this.btnLoadNumBtn.Name = "btnLoadNumBtn";
             this.btnLoadNumBtn.Size = new System.Drawing.Size(220, 22);
-            this.btnLoadNumBtn.TabIndex = 304;
+            this.btnLoadNumBtn.TabIndex = 296;
             this.btnLoadNumBtn.Tag = "ID_LOAD_NUM_BTN";
             this.btnLoadNumBtn.Text = "Завантаження наряду при роботі з е - підписом";
             this.btnLoadNumBtn.UseVisualStyleBackColor = true;
@@ -4078,10 +3978,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // btnDeleteLoadNumBtn
             // 
-            this.btnDeleteLoadNumBtn.Location = new System.Drawing.Point(205, 2304);
+            this.btnDeleteLoadNumBtn.Location = new System.Drawing.Point(205, 2256);
             this.btnDeleteLoadNumBtn.Name = "btnDeleteLoadNumBtn";
             this.btnDeleteLoadNumBtn.Size = new System.Drawing.Size(220, 22);
-            this.btnDeleteLoadNumBtn.TabIndex = 305;
+            this.btnDeleteLoadNumBtn.TabIndex = 297;
             this.btnDeleteLoadNumBtn.Tag = "ID_DELETE_LOAD_NUM_BTN";
             this.btnDeleteLoadNumBtn.Text = "Очищення завантаження наряду при роботі з е - підписом";
             this.btnDeleteLoadNumBtn.UseVisualStyleBackColor = true;
@@ -4089,10 +3989,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // btnFioSelect
             // 
-            this.btnFioSelect.Location = new System.Drawing.Point(730, 2304);
+            this.btnFioSelect.Location = new System.Drawing.Point(730, 2256);
             this.btnFioSelect.Name = "btnFioSelect";
             this.btnFioSelect.Size = new System.Drawing.Size(220, 22);
-            this.btnFioSelect.TabIndex = 306;
+            this.btnFioSelect.TabIndex = 298;
             this.btnFioSelect.Tag = "ID_FIO_SELECT";
             this.btnFioSelect.Text = "ПІБ";
             this.btnFioSelect.UseVisualStyleBackColor = true;
@@ -4100,10 +4000,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // btnFioAdd
             // 
-            this.btnFioAdd.Location = new System.Drawing.Point(205, 2328);
+            this.btnFioAdd.Location = new System.Drawing.Point(205, 2280);
             this.btnFioAdd.Name = "btnFioAdd";
             this.btnFioAdd.Size = new System.Drawing.Size(220, 22);
-            this.btnFioAdd.TabIndex = 307;
+            this.btnFioAdd.TabIndex = 299;
             this.btnFioAdd.Tag = "ID_FIO_ADD";
             this.btnFioAdd.Text = "Додавання ПІБ";
             this.btnFioAdd.UseVisualStyleBackColor = true;
@@ -4111,10 +4011,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // btnReceiverAdd
             // 
-            this.btnReceiverAdd.Location = new System.Drawing.Point(730, 2328);
+            this.btnReceiverAdd.Location = new System.Drawing.Point(730, 2280);
             this.btnReceiverAdd.Name = "btnReceiverAdd";
             this.btnReceiverAdd.Size = new System.Drawing.Size(220, 22);
-            this.btnReceiverAdd.TabIndex = 308;
+            this.btnReceiverAdd.TabIndex = 300;
             this.btnReceiverAdd.Tag = "ID_RECEIVER_ADD";
             this.btnReceiverAdd.Text = "Додавання вантажоодержувача";
             this.btnReceiverAdd.UseVisualStyleBackColor = true;
@@ -4122,41 +4022,41 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // btnRecipientBtn
             // 
-            this.btnRecipientBtn.Location = new System.Drawing.Point(205, 2352);
+            this.btnRecipientBtn.Location = new System.Drawing.Point(205, 2304);
             this.btnRecipientBtn.Name = "btnRecipientBtn";
             this.btnRecipientBtn.Size = new System.Drawing.Size(220, 22);
-            this.btnRecipientBtn.TabIndex = 309;
+            this.btnRecipientBtn.TabIndex = 301;
             this.btnRecipientBtn.Tag = "ID_RECIPIENT_BTN";
             this.btnRecipientBtn.Text = "Реквізитів вантажоодержувача на екрані вантажоодержувача";
             this.btnRecipientBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnRecipientBtn);
             // 
-            // lblCaption314
+            // lblCaption306
             // 
-            this.lblCaption314.Location = new System.Drawing.Point(530, 2355);
-            this.lblCaption314.Name = "lblCaption314";
-            this.lblCaption314.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption314.TabIndex = 310;
-            this.lblCaption314.Text = "Код вантажоодержувача";
-            this.lblCaption314.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption314);
+            this.lblCaption306.Location = new System.Drawing.Point(530, 2307);
+            this.lblCaption306.Name = "lblCaption306";
+            this.lblCaption306.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption306.TabIndex = 302;
+            this.lblCaption306.Text = "Код вантажоодержувача";
+            this.lblCaption306.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption306);
             // 
             // tbRecipientCode
             // 
-            this.tbRecipientCode.Location = new System.Drawing.Point(730, 2352);
+            this.tbRecipientCode.Location = new System.Drawing.Point(730, 2304);
             this.tbRecipientCode.Name = "tbRecipientCode";
             this.tbRecipientCode.Size = new System.Drawing.Size(310, 20);
-            this.tbRecipientCode.TabIndex = 311;
+            this.tbRecipientCode.TabIndex = 303;
             this.tbRecipientCode.Tag = "ID_RECIPIENT_CODE";
             this.tbRecipientCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRecipientCode);
             // 
             // chkAutoFillCarrierGeneral
             // 
-            this.chkAutoFillCarrierGeneral.Location = new System.Drawing.Point(205, 2376);
+            this.chkAutoFillCarrierGeneral.Location = new System.Drawing.Point(205, 2328);
             this.chkAutoFillCarrierGeneral.Name = "chkAutoFillCarrierGeneral";
             this.chkAutoFillCarrierGeneral.Size = new System.Drawing.Size(310, 20);
-            this.chkAutoFillCarrierGeneral.TabIndex = 312;
+            this.chkAutoFillCarrierGeneral.TabIndex = 304;
             this.chkAutoFillCarrierGeneral.Tag = "ID_AUTO_FILL_CARRIER_GENERAL";
             this.chkAutoFillCarrierGeneral.Text = "Авто заповнення перевізник загальні";
             this.chkAutoFillCarrierGeneral.UseVisualStyleBackColor = true;
@@ -4164,10 +4064,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // btnInternalBtn
             // 
-            this.btnInternalBtn.Location = new System.Drawing.Point(730, 2376);
+            this.btnInternalBtn.Location = new System.Drawing.Point(730, 2328);
             this.btnInternalBtn.Name = "btnInternalBtn";
             this.btnInternalBtn.Size = new System.Drawing.Size(220, 22);
-            this.btnInternalBtn.TabIndex = 313;
+            this.btnInternalBtn.TabIndex = 305;
             this.btnInternalBtn.Tag = "ID_INTERNAL_BTN";
             this.btnInternalBtn.Text = "З списку номерів";
             this.btnInternalBtn.UseVisualStyleBackColor = true;
@@ -4175,10 +4075,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // lblInternalTrainLbl
             // 
-            this.lblInternalTrainLbl.Location = new System.Drawing.Point(5, 2403);
+            this.lblInternalTrainLbl.Location = new System.Drawing.Point(5, 2355);
             this.lblInternalTrainLbl.Name = "lblInternalTrainLbl";
             this.lblInternalTrainLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblInternalTrainLbl.TabIndex = 314;
+            this.lblInternalTrainLbl.TabIndex = 306;
             this.lblInternalTrainLbl.Tag = "ID_INTERNAL_TRAIN_LBL";
             this.lblInternalTrainLbl.Text = "Внутрішній поїзд з зв'язки";
             this.lblInternalTrainLbl.AutoEllipsis = true;
@@ -4186,40 +4086,40 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // tbInternalTrain
             // 
-            this.tbInternalTrain.Location = new System.Drawing.Point(205, 2400);
+            this.tbInternalTrain.Location = new System.Drawing.Point(205, 2352);
             this.tbInternalTrain.Name = "tbInternalTrain";
             this.tbInternalTrain.Size = new System.Drawing.Size(310, 20);
-            this.tbInternalTrain.TabIndex = 315;
+            this.tbInternalTrain.TabIndex = 307;
             this.tbInternalTrain.Tag = "ID_INTERNAL_TRAIN";
             this.tbInternalTrain.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbInternalTrain);
             // 
-            // lblCaption320
+            // lblCaption312
             // 
-            this.lblCaption320.Location = new System.Drawing.Point(530, 2403);
-            this.lblCaption320.Name = "lblCaption320";
-            this.lblCaption320.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption320.TabIndex = 316;
-            this.lblCaption320.Text = "Знака склеювання";
-            this.lblCaption320.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption320);
+            this.lblCaption312.Location = new System.Drawing.Point(530, 2355);
+            this.lblCaption312.Name = "lblCaption312";
+            this.lblCaption312.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption312.TabIndex = 308;
+            this.lblCaption312.Text = "Знака склеювання";
+            this.lblCaption312.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption312);
             // 
             // tbInternalPair
             // 
-            this.tbInternalPair.Location = new System.Drawing.Point(730, 2400);
+            this.tbInternalPair.Location = new System.Drawing.Point(730, 2352);
             this.tbInternalPair.Name = "tbInternalPair";
             this.tbInternalPair.Size = new System.Drawing.Size(310, 20);
-            this.tbInternalPair.TabIndex = 317;
+            this.tbInternalPair.TabIndex = 309;
             this.tbInternalPair.Tag = "ID_INTERNAL_PAIR";
             this.tbInternalPair.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbInternalPair);
             // 
             // lblPlaceDeliveryLbl
             // 
-            this.lblPlaceDeliveryLbl.Location = new System.Drawing.Point(5, 2427);
+            this.lblPlaceDeliveryLbl.Location = new System.Drawing.Point(5, 2379);
             this.lblPlaceDeliveryLbl.Name = "lblPlaceDeliveryLbl";
             this.lblPlaceDeliveryLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblPlaceDeliveryLbl.TabIndex = 318;
+            this.lblPlaceDeliveryLbl.TabIndex = 310;
             this.lblPlaceDeliveryLbl.Tag = "ID_PLACE_DELIVERY_LBL";
             this.lblPlaceDeliveryLbl.Text = "За місцю видачі вантажу";
             this.lblPlaceDeliveryLbl.AutoEllipsis = true;
@@ -4227,20 +4127,20 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // tbPlaceDelivery
             // 
-            this.tbPlaceDelivery.Location = new System.Drawing.Point(205, 2424);
+            this.tbPlaceDelivery.Location = new System.Drawing.Point(205, 2376);
             this.tbPlaceDelivery.Name = "tbPlaceDelivery";
             this.tbPlaceDelivery.Size = new System.Drawing.Size(310, 20);
-            this.tbPlaceDelivery.TabIndex = 319;
+            this.tbPlaceDelivery.TabIndex = 311;
             this.tbPlaceDelivery.Tag = "ID_PLACE_DELIVERY";
             this.tbPlaceDelivery.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbPlaceDelivery);
             // 
             // lblArrivalPlaceRwsmgsLbl
             // 
-            this.lblArrivalPlaceRwsmgsLbl.Location = new System.Drawing.Point(530, 2427);
+            this.lblArrivalPlaceRwsmgsLbl.Location = new System.Drawing.Point(530, 2379);
             this.lblArrivalPlaceRwsmgsLbl.Name = "lblArrivalPlaceRwsmgsLbl";
             this.lblArrivalPlaceRwsmgsLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblArrivalPlaceRwsmgsLbl.TabIndex = 320;
+            this.lblArrivalPlaceRwsmgsLbl.TabIndex = 312;
             this.lblArrivalPlaceRwsmgsLbl.Tag = "ID_ARRIVAL_PLACE_RWSMGS_LBL";
             this.lblArrivalPlaceRwsmgsLbl.Text = "Код вибору станції прибуття на з. д";
             this.lblArrivalPlaceRwsmgsLbl.AutoEllipsis = true;
@@ -4248,20 +4148,20 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // tbArrivalPlaceRwsmgsCode
             // 
-            this.tbArrivalPlaceRwsmgsCode.Location = new System.Drawing.Point(730, 2424);
+            this.tbArrivalPlaceRwsmgsCode.Location = new System.Drawing.Point(730, 2376);
             this.tbArrivalPlaceRwsmgsCode.Name = "tbArrivalPlaceRwsmgsCode";
             this.tbArrivalPlaceRwsmgsCode.Size = new System.Drawing.Size(280, 20);
-            this.tbArrivalPlaceRwsmgsCode.TabIndex = 321;
+            this.tbArrivalPlaceRwsmgsCode.TabIndex = 313;
             this.tbArrivalPlaceRwsmgsCode.Tag = "ID_ARRIVAL_PLACE_RWSMGS_CODE";
             this.tbArrivalPlaceRwsmgsCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbArrivalPlaceRwsmgsCode);
             // 
             // btnArrivalPlaceRwsmgsBtn
             // 
-            this.btnArrivalPlaceRwsmgsBtn.Location = new System.Drawing.Point(1013, 2424);
+            this.btnArrivalPlaceRwsmgsBtn.Location = new System.Drawing.Point(1013, 2376);
             this.btnArrivalPlaceRwsmgsBtn.Name = "btnArrivalPlaceRwsmgsBtn";
             this.btnArrivalPlaceRwsmgsBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnArrivalPlaceRwsmgsBtn.TabIndex = 322;
+            this.btnArrivalPlaceRwsmgsBtn.TabIndex = 314;
             this.btnArrivalPlaceRwsmgsBtn.Tag = "ID_ARRIVAL_PLACE_RWSMGS_BTN";
             this.btnArrivalPlaceRwsmgsBtn.Text = "...";
             this.btnArrivalPlaceRwsmgsBtn.UseVisualStyleBackColor = true;
@@ -4269,10 +4169,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // lblRouteFollowLbl
             // 
-            this.lblRouteFollowLbl.Location = new System.Drawing.Point(5, 2451);
+            this.lblRouteFollowLbl.Location = new System.Drawing.Point(5, 2403);
             this.lblRouteFollowLbl.Name = "lblRouteFollowLbl";
             this.lblRouteFollowLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblRouteFollowLbl.TabIndex = 323;
+            this.lblRouteFollowLbl.TabIndex = 315;
             this.lblRouteFollowLbl.Tag = "ID_ROUTE_FOLLOW_LBL";
             this.lblRouteFollowLbl.Text = "Маршруту прямування";
             this.lblRouteFollowLbl.AutoEllipsis = true;
@@ -4280,30 +4180,30 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // tbRouteFollow
             // 
-            this.tbRouteFollow.Location = new System.Drawing.Point(205, 2448);
+            this.tbRouteFollow.Location = new System.Drawing.Point(205, 2400);
             this.tbRouteFollow.Name = "tbRouteFollow";
             this.tbRouteFollow.Size = new System.Drawing.Size(310, 20);
-            this.tbRouteFollow.TabIndex = 324;
+            this.tbRouteFollow.TabIndex = 316;
             this.tbRouteFollow.Tag = "ID_ROUTE_FOLLOW";
             this.tbRouteFollow.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRouteFollow);
             // 
-            // lblCaption329
+            // lblCaption321
             // 
-            this.lblCaption329.Location = new System.Drawing.Point(530, 2451);
-            this.lblCaption329.Name = "lblCaption329";
-            this.lblCaption329.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption329.TabIndex = 325;
-            this.lblCaption329.Text = "Для поле мова";
-            this.lblCaption329.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption329);
+            this.lblCaption321.Location = new System.Drawing.Point(530, 2403);
+            this.lblCaption321.Name = "lblCaption321";
+            this.lblCaption321.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption321.TabIndex = 317;
+            this.lblCaption321.Text = "Для поле мова";
+            this.lblCaption321.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption321);
             // 
             // cbLanguage
             // 
-            this.cbLanguage.Location = new System.Drawing.Point(730, 2448);
+            this.cbLanguage.Location = new System.Drawing.Point(730, 2400);
             this.cbLanguage.Name = "cbLanguage";
             this.cbLanguage.Size = new System.Drawing.Size(310, 20);
-            this.cbLanguage.TabIndex = 326;
+            this.cbLanguage.TabIndex = 318;
             this.cbLanguage.Tag = "ID_LANGUAGE";
             this.cbLanguage.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbLanguage.FormattingEnabled = true;
@@ -4311,10 +4211,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // lblTransitInLbl
             // 
-            this.lblTransitInLbl.Location = new System.Drawing.Point(5, 2475);
+            this.lblTransitInLbl.Location = new System.Drawing.Point(5, 2427);
             this.lblTransitInLbl.Name = "lblTransitInLbl";
             this.lblTransitInLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblTransitInLbl.TabIndex = 327;
+            this.lblTransitInLbl.TabIndex = 319;
             this.lblTransitInLbl.Tag = "ID_TRANSIT_IN_LBL";
             this.lblTransitInLbl.Text = "Транзит";
             this.lblTransitInLbl.AutoEllipsis = true;
@@ -4322,10 +4222,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // cbTransitIn
             // 
-            this.cbTransitIn.Location = new System.Drawing.Point(205, 2472);
+            this.cbTransitIn.Location = new System.Drawing.Point(205, 2424);
             this.cbTransitIn.Name = "cbTransitIn";
             this.cbTransitIn.Size = new System.Drawing.Size(310, 20);
-            this.cbTransitIn.TabIndex = 328;
+            this.cbTransitIn.TabIndex = 320;
             this.cbTransitIn.Tag = "ID_TRANSIT_IN";
             this.cbTransitIn.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbTransitIn.FormattingEnabled = true;
@@ -4333,10 +4233,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // lblWagonsKindLbl
             // 
-            this.lblWagonsKindLbl.Location = new System.Drawing.Point(530, 2475);
+            this.lblWagonsKindLbl.Location = new System.Drawing.Point(530, 2427);
             this.lblWagonsKindLbl.Name = "lblWagonsKindLbl";
             this.lblWagonsKindLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblWagonsKindLbl.TabIndex = 329;
+            this.lblWagonsKindLbl.TabIndex = 321;
             this.lblWagonsKindLbl.Tag = "ID_WAGONS_KIND_LBL";
             this.lblWagonsKindLbl.Text = "Вид вагона";
             this.lblWagonsKindLbl.AutoEllipsis = true;
@@ -4344,10 +4244,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // cbWagonsKind
             // 
-            this.cbWagonsKind.Location = new System.Drawing.Point(730, 2472);
+            this.cbWagonsKind.Location = new System.Drawing.Point(730, 2424);
             this.cbWagonsKind.Name = "cbWagonsKind";
             this.cbWagonsKind.Size = new System.Drawing.Size(310, 20);
-            this.cbWagonsKind.TabIndex = 330;
+            this.cbWagonsKind.TabIndex = 322;
             this.cbWagonsKind.Tag = "ID_WAGONS_KIND";
             this.cbWagonsKind.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbWagonsKind.FormattingEnabled = true;
@@ -4355,10 +4255,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // lblAmountContInWagonLbl
             // 
-            this.lblAmountContInWagonLbl.Location = new System.Drawing.Point(5, 2499);
+            this.lblAmountContInWagonLbl.Location = new System.Drawing.Point(5, 2451);
             this.lblAmountContInWagonLbl.Name = "lblAmountContInWagonLbl";
             this.lblAmountContInWagonLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblAmountContInWagonLbl.TabIndex = 331;
+            this.lblAmountContInWagonLbl.TabIndex = 323;
             this.lblAmountContInWagonLbl.Tag = "ID_AMOUNT_CONT_IN_WAGON_LBL";
             this.lblAmountContInWagonLbl.Text = "Кількості контейнерів чи вагоні";
             this.lblAmountContInWagonLbl.AutoEllipsis = true;
@@ -4366,20 +4266,20 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // tbAmountContInWagon
             // 
-            this.tbAmountContInWagon.Location = new System.Drawing.Point(205, 2496);
+            this.tbAmountContInWagon.Location = new System.Drawing.Point(205, 2448);
             this.tbAmountContInWagon.Name = "tbAmountContInWagon";
             this.tbAmountContInWagon.Size = new System.Drawing.Size(310, 20);
-            this.tbAmountContInWagon.TabIndex = 332;
+            this.tbAmountContInWagon.TabIndex = 324;
             this.tbAmountContInWagon.Tag = "ID_AMOUNT_CONT_IN_WAGON";
             this.tbAmountContInWagon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbAmountContInWagon);
             // 
             // lblAmountWagonLbl
             // 
-            this.lblAmountWagonLbl.Location = new System.Drawing.Point(530, 2499);
+            this.lblAmountWagonLbl.Location = new System.Drawing.Point(530, 2451);
             this.lblAmountWagonLbl.Name = "lblAmountWagonLbl";
             this.lblAmountWagonLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblAmountWagonLbl.TabIndex = 333;
+            this.lblAmountWagonLbl.TabIndex = 325;
             this.lblAmountWagonLbl.Tag = "ID_AMOUNT_WAGON_LBL";
             this.lblAmountWagonLbl.Text = "Кількості вагонів";
             this.lblAmountWagonLbl.AutoEllipsis = true;
@@ -4387,40 +4287,40 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // tbAmountWagon
             // 
-            this.tbAmountWagon.Location = new System.Drawing.Point(730, 2496);
+            this.tbAmountWagon.Location = new System.Drawing.Point(730, 2448);
             this.tbAmountWagon.Name = "tbAmountWagon";
             this.tbAmountWagon.Size = new System.Drawing.Size(310, 20);
-            this.tbAmountWagon.TabIndex = 334;
+            this.tbAmountWagon.TabIndex = 326;
             this.tbAmountWagon.Tag = "ID_AMOUNT_WAGON";
             this.tbAmountWagon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbAmountWagon);
             // 
-            // lblCaption339
+            // lblCaption331
             // 
-            this.lblCaption339.Location = new System.Drawing.Point(5, 2523);
-            this.lblCaption339.Name = "lblCaption339";
-            this.lblCaption339.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption339.TabIndex = 335;
-            this.lblCaption339.Text = "Вантажовідпр.. (вантажовідпр..)";
-            this.lblCaption339.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption339);
+            this.lblCaption331.Location = new System.Drawing.Point(5, 2475);
+            this.lblCaption331.Name = "lblCaption331";
+            this.lblCaption331.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption331.TabIndex = 327;
+            this.lblCaption331.Text = "Вантажовідпр.. (вантажовідпр..)";
+            this.lblCaption331.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption331);
             // 
             // tbCashierInfo
             // 
-            this.tbCashierInfo.Location = new System.Drawing.Point(205, 2520);
+            this.tbCashierInfo.Location = new System.Drawing.Point(205, 2472);
             this.tbCashierInfo.Name = "tbCashierInfo";
             this.tbCashierInfo.Size = new System.Drawing.Size(310, 20);
-            this.tbCashierInfo.TabIndex = 336;
+            this.tbCashierInfo.TabIndex = 328;
             this.tbCashierInfo.Tag = "ID_CASHIER_INFO";
             this.tbCashierInfo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCashierInfo);
             // 
             // lblEndRecipientLbl
             // 
-            this.lblEndRecipientLbl.Location = new System.Drawing.Point(530, 2523);
+            this.lblEndRecipientLbl.Location = new System.Drawing.Point(530, 2475);
             this.lblEndRecipientLbl.Name = "lblEndRecipientLbl";
             this.lblEndRecipientLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblEndRecipientLbl.TabIndex = 337;
+            this.lblEndRecipientLbl.TabIndex = 329;
             this.lblEndRecipientLbl.Tag = "ID_END_RECIPIENT_LBL";
             this.lblEndRecipientLbl.Text = "Найменування одержувача вантажоодержувача";
             this.lblEndRecipientLbl.AutoEllipsis = true;
@@ -4428,20 +4328,20 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // tbEndRecipient
             // 
-            this.tbEndRecipient.Location = new System.Drawing.Point(730, 2520);
+            this.tbEndRecipient.Location = new System.Drawing.Point(730, 2472);
             this.tbEndRecipient.Name = "tbEndRecipient";
             this.tbEndRecipient.Size = new System.Drawing.Size(310, 20);
-            this.tbEndRecipient.TabIndex = 338;
+            this.tbEndRecipient.TabIndex = 330;
             this.tbEndRecipient.Tag = "ID_END_RECIPIENT";
             this.tbEndRecipient.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbEndRecipient);
             // 
             // lblEndRecipientAddressLbl
             // 
-            this.lblEndRecipientAddressLbl.Location = new System.Drawing.Point(5, 2547);
+            this.lblEndRecipientAddressLbl.Location = new System.Drawing.Point(5, 2499);
             this.lblEndRecipientAddressLbl.Name = "lblEndRecipientAddressLbl";
             this.lblEndRecipientAddressLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblEndRecipientAddressLbl.TabIndex = 339;
+            this.lblEndRecipientAddressLbl.TabIndex = 331;
             this.lblEndRecipientAddressLbl.Tag = "ID_END_RECIPIENT_ADDRESS_LBL";
             this.lblEndRecipientAddressLbl.Text = "Адреса одержувача вантажоодержувача";
             this.lblEndRecipientAddressLbl.AutoEllipsis = true;
@@ -4449,13 +4349,94 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // tbEndRecipientAddress
             // 
-            this.tbEndRecipientAddress.Location = new System.Drawing.Point(205, 2544);
+            this.tbEndRecipientAddress.Location = new System.Drawing.Point(205, 2496);
             this.tbEndRecipientAddress.Name = "tbEndRecipientAddress";
             this.tbEndRecipientAddress.Size = new System.Drawing.Size(310, 20);
-            this.tbEndRecipientAddress.TabIndex = 340;
+            this.tbEndRecipientAddress.TabIndex = 332;
             this.tbEndRecipientAddress.Tag = "ID_END_RECIPIENT_ADDRESS";
             this.tbEndRecipientAddress.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbEndRecipientAddress);
+            // 
+            // lblCaption337
+            // 
+            this.lblCaption337.Location = new System.Drawing.Point(530, 2499);
+            this.lblCaption337.Name = "lblCaption337";
+            this.lblCaption337.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption337.TabIndex = 333;
+            this.lblCaption337.Text = "Швидкість";
+            this.lblCaption337.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption337);
+            // 
+            // cbSpeed
+            // 
+            this.cbSpeed.Location = new System.Drawing.Point(730, 2496);
+            this.cbSpeed.Name = "cbSpeed";
+            this.cbSpeed.Size = new System.Drawing.Size(310, 20);
+            this.cbSpeed.TabIndex = 334;
+            this.cbSpeed.Tag = "ID_SPEED";
+            this.cbSpeed.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbSpeed.FormattingEnabled = true;
+            this.Controls.Add(this.cbSpeed);
+            // 
+            // lblCaption339
+            // 
+            this.lblCaption339.Location = new System.Drawing.Point(5, 2523);
+            this.lblCaption339.Name = "lblCaption339";
+            this.lblCaption339.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption339.TabIndex = 335;
+            this.lblCaption339.Text = "ЄДРПОУ вантажоодержувача";
+            this.lblCaption339.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption339);
+            // 
+            // tbRecipientEdrpou
+            // 
+            this.tbRecipientEdrpou.Location = new System.Drawing.Point(205, 2520);
+            this.tbRecipientEdrpou.Name = "tbRecipientEdrpou";
+            this.tbRecipientEdrpou.Size = new System.Drawing.Size(310, 20);
+            this.tbRecipientEdrpou.TabIndex = 336;
+            this.tbRecipientEdrpou.Tag = "ID_RECIPIENT_EDRPOU";
+            this.tbRecipientEdrpou.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbRecipientEdrpou);
+            // 
+            // lblCaption341
+            // 
+            this.lblCaption341.Location = new System.Drawing.Point(530, 2523);
+            this.lblCaption341.Name = "lblCaption341";
+            this.lblCaption341.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption341.TabIndex = 337;
+            this.lblCaption341.Text = "Код ТЧ вантажоодержувача";
+            this.lblCaption341.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption341);
+            // 
+            // tbBranchNumber
+            // 
+            this.tbBranchNumber.Location = new System.Drawing.Point(730, 2520);
+            this.tbBranchNumber.Name = "tbBranchNumber";
+            this.tbBranchNumber.Size = new System.Drawing.Size(310, 20);
+            this.tbBranchNumber.TabIndex = 338;
+            this.tbBranchNumber.Tag = "ID_BRANCH_NUMBER";
+            this.tbBranchNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbBranchNumber);
+            // 
+            // lblCaption343
+            // 
+            this.lblCaption343.Location = new System.Drawing.Point(5, 2547);
+            this.lblCaption343.Name = "lblCaption343";
+            this.lblCaption343.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption343.TabIndex = 339;
+            this.lblCaption343.Text = "Адреса вантажоодержувача продавця на російській мовою";
+            this.lblCaption343.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption343);
+            // 
+            // tbRecipientAddress
+            // 
+            this.tbRecipientAddress.Location = new System.Drawing.Point(205, 2544);
+            this.tbRecipientAddress.Name = "tbRecipientAddress";
+            this.tbRecipientAddress.Size = new System.Drawing.Size(310, 20);
+            this.tbRecipientAddress.TabIndex = 340;
+            this.tbRecipientAddress.Tag = "ID_RECIPIENT_ADDRESS";
+            this.tbRecipientAddress.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbRecipientAddress);
             // 
             // lblCaption345
             // 
@@ -4463,20 +4444,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblCaption345.Name = "lblCaption345";
             this.lblCaption345.Size = new System.Drawing.Size(195, 16);
             this.lblCaption345.TabIndex = 341;
-            this.lblCaption345.Text = "Швидкість";
+            this.lblCaption345.Text = "E - mail вантажоодержувача";
             this.lblCaption345.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption345);
             // 
-            // cbSpeed
+            // tbRecipientEMail
             // 
-            this.cbSpeed.Location = new System.Drawing.Point(730, 2544);
-            this.cbSpeed.Name = "cbSpeed";
-            this.cbSpeed.Size = new System.Drawing.Size(310, 20);
-            this.cbSpeed.TabIndex = 342;
-            this.cbSpeed.Tag = "ID_SPEED";
-            this.cbSpeed.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSpeed.FormattingEnabled = true;
-            this.Controls.Add(this.cbSpeed);
+            this.tbRecipientEMail.Location = new System.Drawing.Point(730, 2544);
+            this.tbRecipientEMail.Name = "tbRecipientEMail";
+            this.tbRecipientEMail.Size = new System.Drawing.Size(310, 20);
+            this.tbRecipientEMail.TabIndex = 342;
+            this.tbRecipientEMail.Tag = "ID_RECIPIENT_E_MAIL";
+            this.tbRecipientEMail.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbRecipientEMail);
             // 
             // lblCaption347
             // 
@@ -4484,19 +4464,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblCaption347.Name = "lblCaption347";
             this.lblCaption347.Size = new System.Drawing.Size(195, 16);
             this.lblCaption347.TabIndex = 343;
-            this.lblCaption347.Text = "ЄДРПОУ вантажоодержувача";
+            this.lblCaption347.Text = "Факсу вантажоодержувача";
             this.lblCaption347.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption347);
             // 
-            // tbRecipientEdrpou
+            // tbRecipientFax
             // 
-            this.tbRecipientEdrpou.Location = new System.Drawing.Point(205, 2568);
-            this.tbRecipientEdrpou.Name = "tbRecipientEdrpou";
-            this.tbRecipientEdrpou.Size = new System.Drawing.Size(310, 20);
-            this.tbRecipientEdrpou.TabIndex = 344;
-            this.tbRecipientEdrpou.Tag = "ID_RECIPIENT_EDRPOU";
-            this.tbRecipientEdrpou.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbRecipientEdrpou);
+            this.tbRecipientFax.Location = new System.Drawing.Point(205, 2568);
+            this.tbRecipientFax.Name = "tbRecipientFax";
+            this.tbRecipientFax.Size = new System.Drawing.Size(310, 20);
+            this.tbRecipientFax.TabIndex = 344;
+            this.tbRecipientFax.Tag = "ID_RECIPIENT_FAX";
+            this.tbRecipientFax.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbRecipientFax);
             // 
             // lblCaption349
             // 
@@ -4504,19 +4484,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblCaption349.Name = "lblCaption349";
             this.lblCaption349.Size = new System.Drawing.Size(195, 16);
             this.lblCaption349.TabIndex = 345;
-            this.lblCaption349.Text = "Код ТЧ вантажоодержувача";
+            this.lblCaption349.Text = "Телефону вантажоодержувача";
             this.lblCaption349.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption349);
             // 
-            // tbBranchNumber
+            // tbRecipientTel
             // 
-            this.tbBranchNumber.Location = new System.Drawing.Point(730, 2568);
-            this.tbBranchNumber.Name = "tbBranchNumber";
-            this.tbBranchNumber.Size = new System.Drawing.Size(310, 20);
-            this.tbBranchNumber.TabIndex = 346;
-            this.tbBranchNumber.Tag = "ID_BRANCH_NUMBER";
-            this.tbBranchNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbBranchNumber);
+            this.tbRecipientTel.Location = new System.Drawing.Point(730, 2568);
+            this.tbRecipientTel.Name = "tbRecipientTel";
+            this.tbRecipientTel.Size = new System.Drawing.Size(310, 20);
+            this.tbRecipientTel.TabIndex = 346;
+            this.tbRecipientTel.Tag = "ID_RECIPIENT_TEL";
+            this.tbRecipientTel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbRecipientTel);
             // 
             // lblCaption351
             // 
@@ -4524,19 +4504,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblCaption351.Name = "lblCaption351";
             this.lblCaption351.Size = new System.Drawing.Size(195, 16);
             this.lblCaption351.TabIndex = 347;
-            this.lblCaption351.Text = "Адреса вантажоодержувача продавця на російській мовою";
+            this.lblCaption351.Text = "Клієнт код";
             this.lblCaption351.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption351);
             // 
-            // tbRecipientAddress
+            // tbClientCode
             // 
-            this.tbRecipientAddress.Location = new System.Drawing.Point(205, 2592);
-            this.tbRecipientAddress.Name = "tbRecipientAddress";
-            this.tbRecipientAddress.Size = new System.Drawing.Size(310, 20);
-            this.tbRecipientAddress.TabIndex = 348;
-            this.tbRecipientAddress.Tag = "ID_RECIPIENT_ADDRESS";
-            this.tbRecipientAddress.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbRecipientAddress);
+            this.tbClientCode.Location = new System.Drawing.Point(205, 2592);
+            this.tbClientCode.Name = "tbClientCode";
+            this.tbClientCode.Size = new System.Drawing.Size(310, 20);
+            this.tbClientCode.TabIndex = 348;
+            this.tbClientCode.Tag = "ID_CLIENT_CODE";
+            this.tbClientCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbClientCode);
             // 
             // lblCaption353
             // 
@@ -4544,19 +4524,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblCaption353.Name = "lblCaption353";
             this.lblCaption353.Size = new System.Drawing.Size(195, 16);
             this.lblCaption353.TabIndex = 349;
-            this.lblCaption353.Text = "E - mail вантажоодержувача";
+            this.lblCaption353.Text = "Клієнт ЄДРПОУ";
             this.lblCaption353.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption353);
             // 
-            // tbRecipientEMail
+            // tbClientEdrpou
             // 
-            this.tbRecipientEMail.Location = new System.Drawing.Point(730, 2592);
-            this.tbRecipientEMail.Name = "tbRecipientEMail";
-            this.tbRecipientEMail.Size = new System.Drawing.Size(310, 20);
-            this.tbRecipientEMail.TabIndex = 350;
-            this.tbRecipientEMail.Tag = "ID_RECIPIENT_E_MAIL";
-            this.tbRecipientEMail.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbRecipientEMail);
+            this.tbClientEdrpou.Location = new System.Drawing.Point(730, 2592);
+            this.tbClientEdrpou.Name = "tbClientEdrpou";
+            this.tbClientEdrpou.Size = new System.Drawing.Size(310, 20);
+            this.tbClientEdrpou.TabIndex = 350;
+            this.tbClientEdrpou.Tag = "ID_CLIENT_EDRPOU";
+            this.tbClientEdrpou.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbClientEdrpou);
             // 
             // lblCaption355
             // 
@@ -4564,106 +4544,26 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblCaption355.Name = "lblCaption355";
             this.lblCaption355.Size = new System.Drawing.Size(195, 16);
             this.lblCaption355.TabIndex = 351;
-            this.lblCaption355.Text = "Факсу вантажоодержувача";
+            this.lblCaption355.Text = "Клієнт філія номер";
             this.lblCaption355.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption355);
             // 
-            // tbRecipientFax
-            // 
-            this.tbRecipientFax.Location = new System.Drawing.Point(205, 2616);
-            this.tbRecipientFax.Name = "tbRecipientFax";
-            this.tbRecipientFax.Size = new System.Drawing.Size(310, 20);
-            this.tbRecipientFax.TabIndex = 352;
-            this.tbRecipientFax.Tag = "ID_RECIPIENT_FAX";
-            this.tbRecipientFax.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbRecipientFax);
-            // 
-            // lblCaption357
-            // 
-            this.lblCaption357.Location = new System.Drawing.Point(530, 2619);
-            this.lblCaption357.Name = "lblCaption357";
-            this.lblCaption357.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption357.TabIndex = 353;
-            this.lblCaption357.Text = "Телефону вантажоодержувача";
-            this.lblCaption357.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption357);
-            // 
-            // tbRecipientTel
-            // 
-            this.tbRecipientTel.Location = new System.Drawing.Point(730, 2616);
-            this.tbRecipientTel.Name = "tbRecipientTel";
-            this.tbRecipientTel.Size = new System.Drawing.Size(310, 20);
-            this.tbRecipientTel.TabIndex = 354;
-            this.tbRecipientTel.Tag = "ID_RECIPIENT_TEL";
-            this.tbRecipientTel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbRecipientTel);
-            // 
-            // lblCaption359
-            // 
-            this.lblCaption359.Location = new System.Drawing.Point(5, 2643);
-            this.lblCaption359.Name = "lblCaption359";
-            this.lblCaption359.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption359.TabIndex = 355;
-            this.lblCaption359.Text = "Клієнт код";
-            this.lblCaption359.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption359);
-            // 
-            // tbClientCode
-            // 
-            this.tbClientCode.Location = new System.Drawing.Point(205, 2640);
-            this.tbClientCode.Name = "tbClientCode";
-            this.tbClientCode.Size = new System.Drawing.Size(310, 20);
-            this.tbClientCode.TabIndex = 356;
-            this.tbClientCode.Tag = "ID_CLIENT_CODE";
-            this.tbClientCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbClientCode);
-            // 
-            // lblCaption361
-            // 
-            this.lblCaption361.Location = new System.Drawing.Point(530, 2643);
-            this.lblCaption361.Name = "lblCaption361";
-            this.lblCaption361.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption361.TabIndex = 357;
-            this.lblCaption361.Text = "Клієнт ЄДРПОУ";
-            this.lblCaption361.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption361);
-            // 
-            // tbClientEdrpou
-            // 
-            this.tbClientEdrpou.Location = new System.Drawing.Point(730, 2640);
-            this.tbClientEdrpou.Name = "tbClientEdrpou";
-            this.tbClientEdrpou.Size = new System.Drawing.Size(310, 20);
-            this.tbClientEdrpou.TabIndex = 358;
-            this.tbClientEdrpou.Tag = "ID_CLIENT_EDRPOU";
-            this.tbClientEdrpou.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbClientEdrpou);
-            // 
-            // lblCaption363
-            // 
-            this.lblCaption363.Location = new System.Drawing.Point(5, 2667);
-            this.lblCaption363.Name = "lblCaption363";
-            this.lblCaption363.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption363.TabIndex = 359;
-            this.lblCaption363.Text = "Клієнт філія номер";
-            this.lblCaption363.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption363);
-            // 
             // tbClientBranchNumber
             // 
-            this.tbClientBranchNumber.Location = new System.Drawing.Point(205, 2664);
+            this.tbClientBranchNumber.Location = new System.Drawing.Point(205, 2616);
             this.tbClientBranchNumber.Name = "tbClientBranchNumber";
             this.tbClientBranchNumber.Size = new System.Drawing.Size(310, 20);
-            this.tbClientBranchNumber.TabIndex = 360;
+            this.tbClientBranchNumber.TabIndex = 352;
             this.tbClientBranchNumber.Tag = "ID_CLIENT_BRANCH_NUMBER";
             this.tbClientBranchNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbClientBranchNumber);
             // 
             // lblRecipientGerLbl
             // 
-            this.lblRecipientGerLbl.Location = new System.Drawing.Point(530, 2667);
+            this.lblRecipientGerLbl.Location = new System.Drawing.Point(530, 2619);
             this.lblRecipientGerLbl.Name = "lblRecipientGerLbl";
             this.lblRecipientGerLbl.Size = new System.Drawing.Size(515, 16);
-            this.lblRecipientGerLbl.TabIndex = 361;
+            this.lblRecipientGerLbl.TabIndex = 353;
             this.lblRecipientGerLbl.Tag = "ID_RECIPIENT_GER_LBL";
             this.lblRecipientGerLbl.Text = "Вантажоодержувача на німецькою мовою";
             this.lblRecipientGerLbl.AutoEllipsis = true;
@@ -4671,10 +4571,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // lblRedepartureGerLbl
             // 
-            this.lblRedepartureGerLbl.Location = new System.Drawing.Point(5, 2691);
+            this.lblRedepartureGerLbl.Location = new System.Drawing.Point(5, 2643);
             this.lblRedepartureGerLbl.Name = "lblRedepartureGerLbl";
             this.lblRedepartureGerLbl.Size = new System.Drawing.Size(515, 16);
-            this.lblRedepartureGerLbl.TabIndex = 362;
+            this.lblRedepartureGerLbl.TabIndex = 354;
             this.lblRedepartureGerLbl.Tag = "ID_REDEPARTURE_GER_LBL";
             this.lblRedepartureGerLbl.Text = "Місця заявленої видачі порожніх вагонів після вивантаження на нім";
             this.lblRedepartureGerLbl.AutoEllipsis = true;
@@ -4682,70 +4582,70 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // tblWagons
             // 
-            this.tblWagons.Location = new System.Drawing.Point(5, 2712);
+            this.tblWagons.Location = new System.Drawing.Point(5, 2664);
             this.tblWagons.Name = "tblWagons";
             this.tblWagons.Size = new System.Drawing.Size(1040, 110);
-            this.tblWagons.TabIndex = 363;
+            this.tblWagons.TabIndex = 355;
             this.tblWagons.Tag = "ID_WAGONS";
             this.tblWagons.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblWagons);
             // 
-            // lblCaption368
+            // lblCaption360
             // 
-            this.lblCaption368.Location = new System.Drawing.Point(5, 2831);
-            this.lblCaption368.Name = "lblCaption368";
-            this.lblCaption368.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption368.TabIndex = 364;
-            this.lblCaption368.Text = "Основний таблиця першого екрана";
-            this.lblCaption368.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption368);
+            this.lblCaption360.Location = new System.Drawing.Point(5, 2783);
+            this.lblCaption360.Name = "lblCaption360";
+            this.lblCaption360.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption360.TabIndex = 356;
+            this.lblCaption360.Text = "Основний таблиця першого екрана";
+            this.lblCaption360.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption360);
             // 
             // tbTableMain
             // 
-            this.tbTableMain.Location = new System.Drawing.Point(205, 2828);
+            this.tbTableMain.Location = new System.Drawing.Point(205, 2780);
             this.tbTableMain.Name = "tbTableMain";
             this.tbTableMain.Size = new System.Drawing.Size(310, 20);
-            this.tbTableMain.TabIndex = 365;
+            this.tbTableMain.TabIndex = 357;
             this.tbTableMain.Tag = "ID_TABLE_MAIN";
             this.tbTableMain.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbTableMain);
             // 
-            // lblCaption370
+            // lblCaption362
             // 
-            this.lblCaption370.Location = new System.Drawing.Point(530, 2831);
-            this.lblCaption370.Name = "lblCaption370";
-            this.lblCaption370.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption370.TabIndex = 366;
-            this.lblCaption370.Text = "Основний таблиця другого екрана";
-            this.lblCaption370.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption370);
+            this.lblCaption362.Location = new System.Drawing.Point(530, 2783);
+            this.lblCaption362.Name = "lblCaption362";
+            this.lblCaption362.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption362.TabIndex = 358;
+            this.lblCaption362.Text = "Основний таблиця другого екрана";
+            this.lblCaption362.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption362);
             // 
             // tbTableMain2
             // 
-            this.tbTableMain2.Location = new System.Drawing.Point(730, 2828);
+            this.tbTableMain2.Location = new System.Drawing.Point(730, 2780);
             this.tbTableMain2.Name = "tbTableMain2";
             this.tbTableMain2.Size = new System.Drawing.Size(310, 20);
-            this.tbTableMain2.TabIndex = 367;
+            this.tbTableMain2.TabIndex = 359;
             this.tbTableMain2.Tag = "ID_TABLE_MAIN2";
             this.tbTableMain2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbTableMain2);
             // 
-            // lblCaption372
+            // lblCaption364
             // 
-            this.lblCaption372.Location = new System.Drawing.Point(5, 2855);
-            this.lblCaption372.Name = "lblCaption372";
-            this.lblCaption372.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption372.TabIndex = 368;
-            this.lblCaption372.Text = "Дочірньої таблиця першого екрана";
-            this.lblCaption372.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption372);
+            this.lblCaption364.Location = new System.Drawing.Point(5, 2807);
+            this.lblCaption364.Name = "lblCaption364";
+            this.lblCaption364.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption364.TabIndex = 360;
+            this.lblCaption364.Text = "Дочірньої таблиця першого екрана";
+            this.lblCaption364.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption364);
             // 
             // cbTableChild
             // 
-            this.cbTableChild.Location = new System.Drawing.Point(205, 2852);
+            this.cbTableChild.Location = new System.Drawing.Point(205, 2804);
             this.cbTableChild.Name = "cbTableChild";
             this.cbTableChild.Size = new System.Drawing.Size(310, 20);
-            this.cbTableChild.TabIndex = 369;
+            this.cbTableChild.TabIndex = 361;
             this.cbTableChild.Tag = "ID_TABLE_CHILD";
             this.cbTableChild.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbTableChild.FormattingEnabled = true;
@@ -4753,102 +4653,102 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // pnlReloadPanel
             // 
-            this.pnlReloadPanel.Location = new System.Drawing.Point(5, 2876);
+            this.pnlReloadPanel.Location = new System.Drawing.Point(5, 2828);
             this.pnlReloadPanel.Name = "pnlReloadPanel";
             this.pnlReloadPanel.Size = new System.Drawing.Size(1040, 10);
-            this.pnlReloadPanel.TabIndex = 370;
+            this.pnlReloadPanel.TabIndex = 362;
             this.pnlReloadPanel.Tag = "ID_RELOAD_PANEL";
             this.Controls.Add(this.pnlReloadPanel);
             this.pnlReloadPanel.Size = new System.Drawing.Size(1040, 4);
             // 
             // lblCarrierGeneralLbl
             // 
-            this.lblCarrierGeneralLbl.Location = new System.Drawing.Point(5, 2887);
+            this.lblCarrierGeneralLbl.Location = new System.Drawing.Point(5, 2839);
             this.lblCarrierGeneralLbl.Name = "lblCarrierGeneralLbl";
             this.lblCarrierGeneralLbl.Size = new System.Drawing.Size(515, 16);
-            this.lblCarrierGeneralLbl.TabIndex = 371;
+            this.lblCarrierGeneralLbl.TabIndex = 363;
             this.lblCarrierGeneralLbl.Tag = "ID_CARRIER_GENERAL_LBL";
             this.lblCarrierGeneralLbl.Text = "Перевізник загальні";
             this.lblCarrierGeneralLbl.AutoEllipsis = true;
             this.Controls.Add(this.lblCarrierGeneralLbl);
             // 
-            // lblCaption376
+            // lblCaption368
             // 
-            this.lblCaption376.Location = new System.Drawing.Point(530, 2887);
-            this.lblCaption376.Name = "lblCaption376";
-            this.lblCaption376.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption376.TabIndex = 372;
-            this.lblCaption376.Text = "Перевізник загальні viewer";
-            this.lblCaption376.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption376);
+            this.lblCaption368.Location = new System.Drawing.Point(530, 2839);
+            this.lblCaption368.Name = "lblCaption368";
+            this.lblCaption368.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption368.TabIndex = 364;
+            this.lblCaption368.Text = "Перевізник загальні viewer";
+            this.lblCaption368.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption368);
             // 
             // tbCarrierGeneralViewer
             // 
-            this.tbCarrierGeneralViewer.Location = new System.Drawing.Point(730, 2884);
+            this.tbCarrierGeneralViewer.Location = new System.Drawing.Point(730, 2836);
             this.tbCarrierGeneralViewer.Name = "tbCarrierGeneralViewer";
             this.tbCarrierGeneralViewer.Size = new System.Drawing.Size(310, 20);
-            this.tbCarrierGeneralViewer.TabIndex = 373;
+            this.tbCarrierGeneralViewer.TabIndex = 365;
             this.tbCarrierGeneralViewer.Tag = "ID_CARRIER_GENERAL_VIEWER";
             this.tbCarrierGeneralViewer.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCarrierGeneralViewer);
             // 
             // lblCimsmgsLbl
             // 
-            this.lblCimsmgsLbl.Location = new System.Drawing.Point(5, 2911);
+            this.lblCimsmgsLbl.Location = new System.Drawing.Point(5, 2863);
             this.lblCimsmgsLbl.Name = "lblCimsmgsLbl";
             this.lblCimsmgsLbl.Size = new System.Drawing.Size(515, 16);
-            this.lblCimsmgsLbl.TabIndex = 374;
+            this.lblCimsmgsLbl.TabIndex = 366;
             this.lblCimsmgsLbl.Tag = "ID_CIMSMGS_LBL";
             this.lblCimsmgsLbl.Text = "Індикації найменування форми CUMsmgs";
             this.lblCimsmgsLbl.AutoEllipsis = true;
             this.Controls.Add(this.lblCimsmgsLbl);
             // 
-            // lblCaption379
+            // lblCaption371
             // 
-            this.lblCaption379.Location = new System.Drawing.Point(530, 2911);
-            this.lblCaption379.Name = "lblCaption379";
-            this.lblCaption379.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption379.TabIndex = 375;
-            this.lblCaption379.Text = "Найменування вантажоодержувача на німецькою мовою";
-            this.lblCaption379.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption379);
+            this.lblCaption371.Location = new System.Drawing.Point(530, 2863);
+            this.lblCaption371.Name = "lblCaption371";
+            this.lblCaption371.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption371.TabIndex = 367;
+            this.lblCaption371.Text = "Найменування вантажоодержувача на німецькою мовою";
+            this.lblCaption371.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption371);
             // 
             // tbRecipientNameGer
             // 
-            this.tbRecipientNameGer.Location = new System.Drawing.Point(730, 2908);
+            this.tbRecipientNameGer.Location = new System.Drawing.Point(730, 2860);
             this.tbRecipientNameGer.Name = "tbRecipientNameGer";
             this.tbRecipientNameGer.Size = new System.Drawing.Size(310, 20);
-            this.tbRecipientNameGer.TabIndex = 376;
+            this.tbRecipientNameGer.TabIndex = 368;
             this.tbRecipientNameGer.Tag = "ID_RECIPIENT_NAME_GER";
             this.tbRecipientNameGer.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRecipientNameGer);
             // 
-            // lblCaption381
+            // lblCaption373
             // 
-            this.lblCaption381.Location = new System.Drawing.Point(5, 2935);
-            this.lblCaption381.Name = "lblCaption381";
-            this.lblCaption381.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption381.TabIndex = 377;
-            this.lblCaption381.Text = "Адреса вантажоодержувача на німецькою мовою";
-            this.lblCaption381.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption381);
+            this.lblCaption373.Location = new System.Drawing.Point(5, 2887);
+            this.lblCaption373.Name = "lblCaption373";
+            this.lblCaption373.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption373.TabIndex = 369;
+            this.lblCaption373.Text = "Адреса вантажоодержувача на німецькою мовою";
+            this.lblCaption373.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption373);
             // 
             // tbRecipientAddressGer
             // 
-            this.tbRecipientAddressGer.Location = new System.Drawing.Point(205, 2932);
+            this.tbRecipientAddressGer.Location = new System.Drawing.Point(205, 2884);
             this.tbRecipientAddressGer.Name = "tbRecipientAddressGer";
             this.tbRecipientAddressGer.Size = new System.Drawing.Size(310, 20);
-            this.tbRecipientAddressGer.TabIndex = 378;
+            this.tbRecipientAddressGer.TabIndex = 370;
             this.tbRecipientAddressGer.Tag = "ID_RECIPIENT_ADDRESS_GER";
             this.tbRecipientAddressGer.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRecipientAddressGer);
             // 
             // lblRecipientPdvLbl
             // 
-            this.lblRecipientPdvLbl.Location = new System.Drawing.Point(530, 2935);
+            this.lblRecipientPdvLbl.Location = new System.Drawing.Point(530, 2887);
             this.lblRecipientPdvLbl.Name = "lblRecipientPdvLbl";
             this.lblRecipientPdvLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblRecipientPdvLbl.TabIndex = 379;
+            this.lblRecipientPdvLbl.TabIndex = 371;
             this.lblRecipientPdvLbl.Tag = "ID_RECIPIENT_PDV_LBL";
             this.lblRecipientPdvLbl.Text = "Платника";
             this.lblRecipientPdvLbl.AutoEllipsis = true;
@@ -4856,249 +4756,249 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // tbRecipientPdv
             // 
-            this.tbRecipientPdv.Location = new System.Drawing.Point(730, 2932);
+            this.tbRecipientPdv.Location = new System.Drawing.Point(730, 2884);
             this.tbRecipientPdv.Name = "tbRecipientPdv";
             this.tbRecipientPdv.Size = new System.Drawing.Size(310, 20);
-            this.tbRecipientPdv.TabIndex = 380;
+            this.tbRecipientPdv.TabIndex = 372;
             this.tbRecipientPdv.Tag = "ID_RECIPIENT_PDV";
             this.tbRecipientPdv.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRecipientPdv);
             // 
-            // lblCaption385
+            // lblCaption377
             // 
-            this.lblCaption385.Location = new System.Drawing.Point(5, 2959);
-            this.lblCaption385.Name = "lblCaption385";
-            this.lblCaption385.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption385.TabIndex = 381;
-            this.lblCaption385.Text = "Номера транспортний план кому пред'являються РС";
-            this.lblCaption385.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption385);
+            this.lblCaption377.Location = new System.Drawing.Point(5, 2911);
+            this.lblCaption377.Name = "lblCaption377";
+            this.lblCaption377.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption377.TabIndex = 373;
+            this.lblCaption377.Text = "Номера транспортний план кому пред'являються РС";
+            this.lblCaption377.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption377);
             // 
             // tbTransplanNum
             // 
-            this.tbTransplanNum.Location = new System.Drawing.Point(205, 2956);
+            this.tbTransplanNum.Location = new System.Drawing.Point(205, 2908);
             this.tbTransplanNum.Name = "tbTransplanNum";
             this.tbTransplanNum.Size = new System.Drawing.Size(310, 20);
-            this.tbTransplanNum.TabIndex = 382;
+            this.tbTransplanNum.TabIndex = 374;
             this.tbTransplanNum.Tag = "ID_TRANSPLAN_NUM";
             this.tbTransplanNum.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbTransplanNum);
             // 
             // lblTransplanLbl
             // 
-            this.lblTransplanLbl.Location = new System.Drawing.Point(530, 2959);
+            this.lblTransplanLbl.Location = new System.Drawing.Point(530, 2911);
             this.lblTransplanLbl.Name = "lblTransplanLbl";
             this.lblTransplanLbl.Size = new System.Drawing.Size(515, 16);
-            this.lblTransplanLbl.TabIndex = 383;
+            this.lblTransplanLbl.TabIndex = 375;
             this.lblTransplanLbl.Tag = "ID_TRANSPLAN_LBL";
             this.lblTransplanLbl.Text = "Транспортний план кому пред'являються РС";
             this.lblTransplanLbl.AutoEllipsis = true;
             this.Controls.Add(this.lblTransplanLbl);
             // 
-            // lblCaption388
+            // lblCaption380
             // 
-            this.lblCaption388.Location = new System.Drawing.Point(5, 2983);
-            this.lblCaption388.Name = "lblCaption388";
-            this.lblCaption388.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption388.TabIndex = 384;
-            this.lblCaption388.Text = "Адреса клієнта ЦІМ";
-            this.lblCaption388.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption388);
+            this.lblCaption380.Location = new System.Drawing.Point(5, 2935);
+            this.lblCaption380.Name = "lblCaption380";
+            this.lblCaption380.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption380.TabIndex = 376;
+            this.lblCaption380.Text = "Адреса клієнта ЦІМ";
+            this.lblCaption380.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption380);
             // 
             // tbClientCimAddress
             // 
-            this.tbClientCimAddress.Location = new System.Drawing.Point(205, 2980);
+            this.tbClientCimAddress.Location = new System.Drawing.Point(205, 2932);
             this.tbClientCimAddress.Name = "tbClientCimAddress";
             this.tbClientCimAddress.Size = new System.Drawing.Size(310, 20);
-            this.tbClientCimAddress.TabIndex = 385;
+            this.tbClientCimAddress.TabIndex = 377;
             this.tbClientCimAddress.Tag = "ID_CLIENT_CIM_ADDRESS";
             this.tbClientCimAddress.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbClientCimAddress);
             // 
             // lblEtngLbl
             // 
-            this.lblEtngLbl.Location = new System.Drawing.Point(530, 2983);
+            this.lblEtngLbl.Location = new System.Drawing.Point(530, 2935);
             this.lblEtngLbl.Name = "lblEtngLbl";
             this.lblEtngLbl.Size = new System.Drawing.Size(515, 16);
-            this.lblEtngLbl.TabIndex = 386;
+            this.lblEtngLbl.TabIndex = 378;
             this.lblEtngLbl.Tag = "ID_ETNG_LBL";
             this.lblEtngLbl.Text = "Рядка ЄТСНВ";
             this.lblEtngLbl.AutoEllipsis = true;
             this.Controls.Add(this.lblEtngLbl);
             // 
-            // lblCaption391
+            // lblCaption383
             // 
-            this.lblCaption391.Location = new System.Drawing.Point(5, 3007);
-            this.lblCaption391.Name = "lblCaption391";
-            this.lblCaption391.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption391.TabIndex = 387;
-            this.lblCaption391.Text = "Адреса";
-            this.lblCaption391.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption391);
+            this.lblCaption383.Location = new System.Drawing.Point(5, 2959);
+            this.lblCaption383.Name = "lblCaption383";
+            this.lblCaption383.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption383.TabIndex = 379;
+            this.lblCaption383.Text = "Адреса";
+            this.lblCaption383.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption383);
             // 
             // tbClientAddress
             // 
-            this.tbClientAddress.Location = new System.Drawing.Point(205, 3004);
+            this.tbClientAddress.Location = new System.Drawing.Point(205, 2956);
             this.tbClientAddress.Name = "tbClientAddress";
             this.tbClientAddress.Size = new System.Drawing.Size(310, 20);
-            this.tbClientAddress.TabIndex = 388;
+            this.tbClientAddress.TabIndex = 380;
             this.tbClientAddress.Tag = "ID_CLIENT_ADDRESS";
             this.tbClientAddress.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbClientAddress);
             // 
-            // lblCaption393
+            // lblCaption385
             // 
-            this.lblCaption393.Location = new System.Drawing.Point(530, 3007);
-            this.lblCaption393.Name = "lblCaption393";
-            this.lblCaption393.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption393.TabIndex = 389;
-            this.lblCaption393.Text = "Додаткові поле клієнтів";
-            this.lblCaption393.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption393);
+            this.lblCaption385.Location = new System.Drawing.Point(530, 2959);
+            this.lblCaption385.Name = "lblCaption385";
+            this.lblCaption385.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption385.TabIndex = 381;
+            this.lblCaption385.Text = "Додаткові поле клієнтів";
+            this.lblCaption385.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption385);
             // 
             // tbClientEmail
             // 
-            this.tbClientEmail.Location = new System.Drawing.Point(730, 3004);
+            this.tbClientEmail.Location = new System.Drawing.Point(730, 2956);
             this.tbClientEmail.Name = "tbClientEmail";
             this.tbClientEmail.Size = new System.Drawing.Size(310, 20);
-            this.tbClientEmail.TabIndex = 390;
+            this.tbClientEmail.TabIndex = 382;
             this.tbClientEmail.Tag = "ID_CLIENT_EMAIL";
             this.tbClientEmail.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbClientEmail);
             // 
-            // lblCaption395
+            // lblCaption387
             // 
-            this.lblCaption395.Location = new System.Drawing.Point(5, 3031);
-            this.lblCaption395.Name = "lblCaption395";
-            this.lblCaption395.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption395.TabIndex = 391;
-            this.lblCaption395.Text = "Клієнт факс";
-            this.lblCaption395.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption395);
+            this.lblCaption387.Location = new System.Drawing.Point(5, 2983);
+            this.lblCaption387.Name = "lblCaption387";
+            this.lblCaption387.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption387.TabIndex = 383;
+            this.lblCaption387.Text = "Клієнт факс";
+            this.lblCaption387.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption387);
             // 
             // tbClientFax
             // 
-            this.tbClientFax.Location = new System.Drawing.Point(205, 3028);
+            this.tbClientFax.Location = new System.Drawing.Point(205, 2980);
             this.tbClientFax.Name = "tbClientFax";
             this.tbClientFax.Size = new System.Drawing.Size(310, 20);
-            this.tbClientFax.TabIndex = 392;
+            this.tbClientFax.TabIndex = 384;
             this.tbClientFax.Tag = "ID_CLIENT_FAX";
             this.tbClientFax.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbClientFax);
             // 
-            // lblCaption397
+            // lblCaption389
             // 
-            this.lblCaption397.Location = new System.Drawing.Point(530, 3031);
-            this.lblCaption397.Name = "lblCaption397";
-            this.lblCaption397.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption397.TabIndex = 393;
-            this.lblCaption397.Text = "Клієнт телефон";
-            this.lblCaption397.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption397);
+            this.lblCaption389.Location = new System.Drawing.Point(530, 2983);
+            this.lblCaption389.Name = "lblCaption389";
+            this.lblCaption389.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption389.TabIndex = 385;
+            this.lblCaption389.Text = "Клієнт телефон";
+            this.lblCaption389.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption389);
             // 
             // tbClientTel
             // 
-            this.tbClientTel.Location = new System.Drawing.Point(730, 3028);
+            this.tbClientTel.Location = new System.Drawing.Point(730, 2980);
             this.tbClientTel.Name = "tbClientTel";
             this.tbClientTel.Size = new System.Drawing.Size(310, 20);
-            this.tbClientTel.TabIndex = 394;
+            this.tbClientTel.TabIndex = 386;
             this.tbClientTel.Tag = "ID_CLIENT_TEL";
             this.tbClientTel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbClientTel);
             // 
-            // lblTitle399
+            // lblTitle391
             // 
-            this.lblTitle399.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle399.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle399.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle399.ForeColor = System.Drawing.Color.White;
-            this.lblTitle399.Location = new System.Drawing.Point(0, 3058);
-            this.lblTitle399.Name = "lblTitle399";
-            this.lblTitle399.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle399.Text = "Номери завантажень е-замовлення";
-            this.lblTitle399.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle399);
+            this.lblTitle391.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle391.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle391.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle391.ForeColor = System.Drawing.Color.White;
+            this.lblTitle391.Location = new System.Drawing.Point(0, 3010);
+            this.lblTitle391.Name = "lblTitle391";
+            this.lblTitle391.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle391.Text = "Номери завантажень е-замовлення";
+            this.lblTitle391.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle391);
             // 
             // tblEorderTable
             // 
-            this.tblEorderTable.Location = new System.Drawing.Point(5, 3082);
+            this.tblEorderTable.Location = new System.Drawing.Point(5, 3034);
             this.tblEorderTable.Name = "tblEorderTable";
             this.tblEorderTable.Size = new System.Drawing.Size(1040, 110);
-            this.tblEorderTable.TabIndex = 395;
+            this.tblEorderTable.TabIndex = 387;
             this.tblEorderTable.Tag = "ID_EORDER_TABLE";
             this.tblEorderTable.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblEorderTable);
             // 
-            // lblTitle401
+            // lblTitle393
             // 
-            this.lblTitle401.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle401.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle401.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle401.ForeColor = System.Drawing.Color.White;
-            this.lblTitle401.Location = new System.Drawing.Point(0, 3204);
-            this.lblTitle401.Name = "lblTitle401";
-            this.lblTitle401.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle401.Text = "Платники за транзитними залізницями";
-            this.lblTitle401.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle401);
+            this.lblTitle393.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle393.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle393.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle393.ForeColor = System.Drawing.Color.White;
+            this.lblTitle393.Location = new System.Drawing.Point(0, 3156);
+            this.lblTitle393.Name = "lblTitle393";
+            this.lblTitle393.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle393.Text = "Платники за транзитними залізницями";
+            this.lblTitle393.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle393);
             // 
-            // lblCaption402
+            // lblCaption394
             // 
-            this.lblCaption402.Location = new System.Drawing.Point(5, 3231);
-            this.lblCaption402.Name = "lblCaption402";
-            this.lblCaption402.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption402.TabIndex = 396;
-            this.lblCaption402.Text = "Договірний перевізник код";
-            this.lblCaption402.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption402);
+            this.lblCaption394.Location = new System.Drawing.Point(5, 3183);
+            this.lblCaption394.Name = "lblCaption394";
+            this.lblCaption394.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption394.TabIndex = 388;
+            this.lblCaption394.Text = "Договірний перевізник код";
+            this.lblCaption394.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption394);
             // 
             // tbContractualCarrierCode
             // 
-            this.tbContractualCarrierCode.Location = new System.Drawing.Point(205, 3228);
+            this.tbContractualCarrierCode.Location = new System.Drawing.Point(205, 3180);
             this.tbContractualCarrierCode.Name = "tbContractualCarrierCode";
             this.tbContractualCarrierCode.Size = new System.Drawing.Size(280, 20);
-            this.tbContractualCarrierCode.TabIndex = 397;
+            this.tbContractualCarrierCode.TabIndex = 389;
             this.tbContractualCarrierCode.Tag = "ID_CONTRACTUAL_CARRIER_CODE";
             this.tbContractualCarrierCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbContractualCarrierCode);
             // 
             // btnContractualCarrierBtn
             // 
-            this.btnContractualCarrierBtn.Location = new System.Drawing.Point(488, 3228);
+            this.btnContractualCarrierBtn.Location = new System.Drawing.Point(488, 3180);
             this.btnContractualCarrierBtn.Name = "btnContractualCarrierBtn";
             this.btnContractualCarrierBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnContractualCarrierBtn.TabIndex = 398;
+            this.btnContractualCarrierBtn.TabIndex = 390;
             this.btnContractualCarrierBtn.Tag = "ID_CONTRACTUAL_CARRIER_BTN";
             this.btnContractualCarrierBtn.Text = "...";
             this.btnContractualCarrierBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnContractualCarrierBtn);
             // 
-            // lblCaption405
+            // lblCaption397
             // 
-            this.lblCaption405.Location = new System.Drawing.Point(530, 3231);
-            this.lblCaption405.Name = "lblCaption405";
-            this.lblCaption405.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption405.TabIndex = 399;
-            this.lblCaption405.Text = "Транзит платник код";
-            this.lblCaption405.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption405);
+            this.lblCaption397.Location = new System.Drawing.Point(530, 3183);
+            this.lblCaption397.Name = "lblCaption397";
+            this.lblCaption397.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption397.TabIndex = 391;
+            this.lblCaption397.Text = "Транзит платник код";
+            this.lblCaption397.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption397);
             // 
             // tbTransitPayerCode
             // 
-            this.tbTransitPayerCode.Location = new System.Drawing.Point(730, 3228);
+            this.tbTransitPayerCode.Location = new System.Drawing.Point(730, 3180);
             this.tbTransitPayerCode.Name = "tbTransitPayerCode";
             this.tbTransitPayerCode.Size = new System.Drawing.Size(280, 20);
-            this.tbTransitPayerCode.TabIndex = 400;
+            this.tbTransitPayerCode.TabIndex = 392;
             this.tbTransitPayerCode.Tag = "ID_TRANSIT_PAYER_CODE";
             this.tbTransitPayerCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbTransitPayerCode);
             // 
             // btnTransitPayerBtn
             // 
-            this.btnTransitPayerBtn.Location = new System.Drawing.Point(1013, 3228);
+            this.btnTransitPayerBtn.Location = new System.Drawing.Point(1013, 3180);
             this.btnTransitPayerBtn.Name = "btnTransitPayerBtn";
             this.btnTransitPayerBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnTransitPayerBtn.TabIndex = 401;
+            this.btnTransitPayerBtn.TabIndex = 393;
             this.btnTransitPayerBtn.Tag = "ID_TRANSIT_PAYER_BTN";
             this.btnTransitPayerBtn.Text = "...";
             this.btnTransitPayerBtn.UseVisualStyleBackColor = true;
@@ -5106,10 +5006,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // btnTransitPayerBtnGeneral
             // 
-            this.btnTransitPayerBtnGeneral.Location = new System.Drawing.Point(205, 3252);
+            this.btnTransitPayerBtnGeneral.Location = new System.Drawing.Point(205, 3204);
             this.btnTransitPayerBtnGeneral.Name = "btnTransitPayerBtnGeneral";
             this.btnTransitPayerBtnGeneral.Size = new System.Drawing.Size(220, 22);
-            this.btnTransitPayerBtnGeneral.TabIndex = 402;
+            this.btnTransitPayerBtnGeneral.TabIndex = 394;
             this.btnTransitPayerBtnGeneral.Tag = "ID_TRANSIT_PAYER_BTN_GENERAL";
             this.btnTransitPayerBtnGeneral.Text = "Транзит платник загальні";
             this.btnTransitPayerBtnGeneral.UseVisualStyleBackColor = true;
@@ -5117,151 +5017,151 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // btnPortBtn
             // 
-            this.btnPortBtn.Location = new System.Drawing.Point(730, 3252);
+            this.btnPortBtn.Location = new System.Drawing.Point(730, 3204);
             this.btnPortBtn.Name = "btnPortBtn";
             this.btnPortBtn.Size = new System.Drawing.Size(220, 22);
-            this.btnPortBtn.TabIndex = 403;
+            this.btnPortBtn.TabIndex = 395;
             this.btnPortBtn.Tag = "ID_PORT_BTN";
             this.btnPortBtn.Text = "Порт";
             this.btnPortBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnPortBtn);
             // 
-            // lblCaption410
+            // lblCaption402
             // 
-            this.lblCaption410.Location = new System.Drawing.Point(5, 3279);
-            this.lblCaption410.Name = "lblCaption410";
-            this.lblCaption410.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption410.TabIndex = 404;
-            this.lblCaption410.Text = "Договірний перевізник найменування";
-            this.lblCaption410.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption410);
+            this.lblCaption402.Location = new System.Drawing.Point(5, 3231);
+            this.lblCaption402.Name = "lblCaption402";
+            this.lblCaption402.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption402.TabIndex = 396;
+            this.lblCaption402.Text = "Договірний перевізник найменування";
+            this.lblCaption402.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption402);
             // 
             // tbContractualCarrierName
             // 
-            this.tbContractualCarrierName.Location = new System.Drawing.Point(205, 3276);
+            this.tbContractualCarrierName.Location = new System.Drawing.Point(205, 3228);
             this.tbContractualCarrierName.Name = "tbContractualCarrierName";
             this.tbContractualCarrierName.Size = new System.Drawing.Size(310, 20);
-            this.tbContractualCarrierName.TabIndex = 405;
+            this.tbContractualCarrierName.TabIndex = 397;
             this.tbContractualCarrierName.Tag = "ID_CONTRACTUAL_CARRIER_NAME";
             this.tbContractualCarrierName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbContractualCarrierName);
             // 
-            // lblCaption412
+            // lblCaption404
             // 
-            this.lblCaption412.Location = new System.Drawing.Point(530, 3279);
-            this.lblCaption412.Name = "lblCaption412";
-            this.lblCaption412.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption412.TabIndex = 406;
-            this.lblCaption412.Text = "Транзит платник найменування";
-            this.lblCaption412.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption412);
+            this.lblCaption404.Location = new System.Drawing.Point(530, 3231);
+            this.lblCaption404.Name = "lblCaption404";
+            this.lblCaption404.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption404.TabIndex = 398;
+            this.lblCaption404.Text = "Транзит платник найменування";
+            this.lblCaption404.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption404);
             // 
             // tbTransitPayerName
             // 
-            this.tbTransitPayerName.Location = new System.Drawing.Point(730, 3276);
+            this.tbTransitPayerName.Location = new System.Drawing.Point(730, 3228);
             this.tbTransitPayerName.Name = "tbTransitPayerName";
             this.tbTransitPayerName.Size = new System.Drawing.Size(310, 20);
-            this.tbTransitPayerName.TabIndex = 407;
+            this.tbTransitPayerName.TabIndex = 399;
             this.tbTransitPayerName.Tag = "ID_TRANSIT_PAYER_NAME";
             this.tbTransitPayerName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbTransitPayerName);
             // 
-            // lblCaption414
+            // lblCaption406
             // 
-            this.lblCaption414.Location = new System.Drawing.Point(5, 3303);
-            this.lblCaption414.Name = "lblCaption414";
-            this.lblCaption414.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption414.TabIndex = 408;
-            this.lblCaption414.Text = "Порт найменування";
-            this.lblCaption414.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption414);
+            this.lblCaption406.Location = new System.Drawing.Point(5, 3255);
+            this.lblCaption406.Name = "lblCaption406";
+            this.lblCaption406.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption406.TabIndex = 400;
+            this.lblCaption406.Text = "Порт найменування";
+            this.lblCaption406.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption406);
             // 
             // tbPortName
             // 
-            this.tbPortName.Location = new System.Drawing.Point(205, 3300);
+            this.tbPortName.Location = new System.Drawing.Point(205, 3252);
             this.tbPortName.Name = "tbPortName";
             this.tbPortName.Size = new System.Drawing.Size(310, 20);
-            this.tbPortName.TabIndex = 409;
+            this.tbPortName.TabIndex = 401;
             this.tbPortName.Tag = "ID_PORT_NAME";
             this.tbPortName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbPortName);
             // 
-            // lblTitle416
+            // lblTitle408
             // 
-            this.lblTitle416.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle416.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle416.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle416.ForeColor = System.Drawing.Color.White;
-            this.lblTitle416.Location = new System.Drawing.Point(0, 3330);
-            this.lblTitle416.Name = "lblTitle416";
-            this.lblTitle416.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle416.Text = "Платники за транзит";
-            this.lblTitle416.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle416);
+            this.lblTitle408.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle408.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle408.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle408.ForeColor = System.Drawing.Color.White;
+            this.lblTitle408.Location = new System.Drawing.Point(0, 3282);
+            this.lblTitle408.Name = "lblTitle408";
+            this.lblTitle408.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle408.Text = "Платники за транзит";
+            this.lblTitle408.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle408);
             // 
             // tblTransitPayersGeneral
             // 
-            this.tblTransitPayersGeneral.Location = new System.Drawing.Point(5, 3354);
+            this.tblTransitPayersGeneral.Location = new System.Drawing.Point(5, 3306);
             this.tblTransitPayersGeneral.Name = "tblTransitPayersGeneral";
             this.tblTransitPayersGeneral.Size = new System.Drawing.Size(1040, 110);
-            this.tblTransitPayersGeneral.TabIndex = 410;
+            this.tblTransitPayersGeneral.TabIndex = 402;
             this.tblTransitPayersGeneral.Tag = "ID_TRANSIT_PAYERS_GENERAL";
             this.tblTransitPayersGeneral.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblTransitPayersGeneral);
             // 
-            // lblTitle418
+            // lblTitle410
             // 
-            this.lblTitle418.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle418.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle418.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle418.ForeColor = System.Drawing.Color.White;
-            this.lblTitle418.Location = new System.Drawing.Point(0, 3476);
-            this.lblTitle418.Name = "lblTitle418";
-            this.lblTitle418.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle418.Text = "Прикордонні станції";
-            this.lblTitle418.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle418);
+            this.lblTitle410.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle410.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle410.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle410.ForeColor = System.Drawing.Color.White;
+            this.lblTitle410.Location = new System.Drawing.Point(0, 3428);
+            this.lblTitle410.Name = "lblTitle410";
+            this.lblTitle410.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle410.Text = "Прикордонні станції";
+            this.lblTitle410.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle410);
             // 
             // tblNearBoardsStationCimsmgs
             // 
-            this.tblNearBoardsStationCimsmgs.Location = new System.Drawing.Point(5, 3500);
+            this.tblNearBoardsStationCimsmgs.Location = new System.Drawing.Point(5, 3452);
             this.tblNearBoardsStationCimsmgs.Name = "tblNearBoardsStationCimsmgs";
             this.tblNearBoardsStationCimsmgs.Size = new System.Drawing.Size(1040, 110);
-            this.tblNearBoardsStationCimsmgs.TabIndex = 411;
+            this.tblNearBoardsStationCimsmgs.TabIndex = 403;
             this.tblNearBoardsStationCimsmgs.Tag = "ID_NEAR_BOARDS_STATION_CIMSMGS";
             this.tblNearBoardsStationCimsmgs.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblNearBoardsStationCimsmgs);
             // 
             // chkAutoCarrierCimSmgs
             // 
-            this.chkAutoCarrierCimSmgs.Location = new System.Drawing.Point(205, 3616);
+            this.chkAutoCarrierCimSmgs.Location = new System.Drawing.Point(205, 3568);
             this.chkAutoCarrierCimSmgs.Name = "chkAutoCarrierCimSmgs";
             this.chkAutoCarrierCimSmgs.Size = new System.Drawing.Size(310, 20);
-            this.chkAutoCarrierCimSmgs.TabIndex = 412;
+            this.chkAutoCarrierCimSmgs.TabIndex = 404;
             this.chkAutoCarrierCimSmgs.Tag = "ID_AUTO_CARRIER_CIM_SMGS";
             this.chkAutoCarrierCimSmgs.Text = "Программного заполнения";
             this.chkAutoCarrierCimSmgs.UseVisualStyleBackColor = true;
             this.Controls.Add(this.chkAutoCarrierCimSmgs);
             // 
-            // lblTitle421
+            // lblTitle413
             // 
-            this.lblTitle421.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle421.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle421.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle421.ForeColor = System.Drawing.Color.White;
-            this.lblTitle421.Location = new System.Drawing.Point(0, 3646);
-            this.lblTitle421.Name = "lblTitle421";
-            this.lblTitle421.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle421.Text = "Перевізники";
-            this.lblTitle421.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle421);
+            this.lblTitle413.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle413.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle413.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle413.ForeColor = System.Drawing.Color.White;
+            this.lblTitle413.Location = new System.Drawing.Point(0, 3598);
+            this.lblTitle413.Name = "lblTitle413";
+            this.lblTitle413.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle413.Text = "Перевізники";
+            this.lblTitle413.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle413);
             // 
             // tblCarrierGeneral
             // 
-            this.tblCarrierGeneral.Location = new System.Drawing.Point(5, 3670);
+            this.tblCarrierGeneral.Location = new System.Drawing.Point(5, 3622);
             this.tblCarrierGeneral.Name = "tblCarrierGeneral";
             this.tblCarrierGeneral.Size = new System.Drawing.Size(1040, 110);
-            this.tblCarrierGeneral.TabIndex = 413;
+            this.tblCarrierGeneral.TabIndex = 405;
             this.tblCarrierGeneral.Tag = "ID_CARRIER_GENERAL";
             this.tblCarrierGeneral.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblCarrierGeneral);
@@ -5273,7 +5173,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(235)))), ((int)(((byte)(248)))));
             this.AutoScroll = true;
             this.Name = "NewDocumentUC";
-            this.Size = new System.Drawing.Size(1050, 3792);
+            this.Size = new System.Drawing.Size(1050, 3744);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -5,203 +5,212 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.Label lblTitle0;
         private System.Windows.Forms.Label lblCaption1;
+        private System.Windows.Forms.TextBox tbWagonGnv;
+        private System.Windows.Forms.Button btnWagonGnvBtn;
+        private System.Windows.Forms.Label lblWagonGngLbl;
+        private System.Windows.Forms.Label lblWagonEtsngLbl;
+        private System.Windows.Forms.Label lblCaption6;
+        private System.Windows.Forms.TextBox tbWagonEtsng;
+        private System.Windows.Forms.Button btnWagonEtsngBtn;
+        private System.Windows.Forms.Label lblTitle9;
+        private System.Windows.Forms.Label lblCaption10;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbCargoDangCls;
-        private System.Windows.Forms.Label lblCaption3;
+        private System.Windows.Forms.Label lblCaption12;
         private System.Windows.Forms.TextBox tbCargoInsurCont;
-        private System.Windows.Forms.Label lblCaption5;
+        private System.Windows.Forms.Label lblCaption14;
         private System.Windows.Forms.TextBox tbCargoOon;
-        private System.Windows.Forms.Label lblCaption7;
+        private System.Windows.Forms.Label lblCaption16;
         private System.Windows.Forms.TextBox tbCargoCrashCard;
-        private System.Windows.Forms.Label lblCaption9;
+        private System.Windows.Forms.Label lblCaption18;
         private System.Windows.Forms.DateTimePicker dtpCargoInsurDate;
-        private System.Windows.Forms.Label lblCaption11;
+        private System.Windows.Forms.Label lblCaption20;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbCargoInsur;
-        private System.Windows.Forms.Label lblCaption13;
+        private System.Windows.Forms.Label lblCaption22;
         private System.Windows.Forms.TextBox tbCargoInsurName;
-        private System.Windows.Forms.Label lblCaption15;
+        private System.Windows.Forms.Label lblCaption24;
         private System.Windows.Forms.TextBox tbCargoInsurDanger;
         private System.Windows.Forms.CheckBox chkCimRid;
-        private System.Windows.Forms.Label lblTitle18;
-        private System.Windows.Forms.Label lblCaption19;
+        private System.Windows.Forms.Label lblTitle27;
+        private System.Windows.Forms.Label lblCaption28;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbMethod;
-        private System.Windows.Forms.Label lblCaption21;
+        private System.Windows.Forms.Label lblCaption30;
         private System.Windows.Forms.TextBox tbWagonSendWeight;
-        private System.Windows.Forms.Label lblCaption23;
+        private System.Windows.Forms.Label lblCaption32;
         private System.Windows.Forms.TextBox tbTotalWeight;
         private System.Windows.Forms.Button btnCargoBulkinessEdit;
-        private System.Windows.Forms.Label lblCaption26;
+        private System.Windows.Forms.Label lblCaption35;
         private System.Windows.Forms.TextBox tbPlaceWeightNetto;
-        private System.Windows.Forms.Label lblCaption28;
+        private System.Windows.Forms.Label lblCaption37;
         private System.Windows.Forms.TextBox tbPlaceWeightBrutto;
-        private System.Windows.Forms.Label lblCaption30;
+        private System.Windows.Forms.Label lblCaption39;
         private System.Windows.Forms.TextBox tbTotalCntPlaces;
-        private System.Windows.Forms.Label lblCaption32;
+        private System.Windows.Forms.Label lblCaption41;
         private System.Windows.Forms.TextBox tbCargoSizeOverage;
         private System.Windows.Forms.Button btnFioCargoSelect;
         private System.Windows.Forms.Button btnFioCargoAdd;
-        private System.Windows.Forms.Label lblCaption36;
+        private System.Windows.Forms.Label lblCaption45;
         private System.Windows.Forms.TextBox tbResponsibleLoaderFio;
-        private System.Windows.Forms.Label lblCaption38;
+        private System.Windows.Forms.Label lblCaption47;
         private System.Windows.Forms.TextBox tbResponsibleLoaderPosition;
-        private System.Windows.Forms.Label lblCaption40;
+        private System.Windows.Forms.Label lblCaption49;
         private System.Windows.Forms.TextBox tbCargoMountChapter;
-        private System.Windows.Forms.Label lblCaption42;
-        private System.Windows.Forms.TextBox tbCargoMountPara;
-        private System.Windows.Forms.Label lblCaption44;
-        private System.Windows.Forms.TextBox tbZvvt;
-        private System.Windows.Forms.Label lblCaption46;
-        private System.Windows.Forms.TextBox tbNoInTag;
-        private System.Windows.Forms.Label lblCaption48;
-        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbLoader;
-        private System.Windows.Forms.Label lblTitle50;
         private System.Windows.Forms.Label lblCaption51;
-        private System.Windows.Forms.TextBox tbWagonDevicesCount;
+        private System.Windows.Forms.TextBox tbCargoMountPara;
         private System.Windows.Forms.Label lblCaption53;
-        private System.Windows.Forms.TextBox tbWagonPlaces;
+        private System.Windows.Forms.TextBox tbZvvt;
         private System.Windows.Forms.Label lblCaption55;
+        private System.Windows.Forms.TextBox tbNoInTag;
+        private System.Windows.Forms.Label lblCaption57;
+        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbLoader;
+        private System.Windows.Forms.Label lblTitle59;
+        private System.Windows.Forms.Label lblCaption60;
+        private System.Windows.Forms.TextBox tbWagonDevicesCount;
+        private System.Windows.Forms.Label lblCaption62;
+        private System.Windows.Forms.TextBox tbWagonPlaces;
+        private System.Windows.Forms.Label lblCaption64;
         private System.Windows.Forms.TextBox tbWagonPackets;
-        private System.Windows.Forms.Label lblTitle57;
-        private System.Windows.Forms.Label lblCaption58;
+        private System.Windows.Forms.Label lblTitle66;
+        private System.Windows.Forms.Label lblCaption67;
         private System.Windows.Forms.TextBox tbWagonConductorCount;
         private System.Windows.Forms.Label lblWagonTankTypeLbl;
         private System.Windows.Forms.Label lblWagonSizeOverageLbl;
         private System.Windows.Forms.Label lblWagonToolsSizeOverageLbl;
         private System.Windows.Forms.Label lblWagonRefSectionNumberLbl;
-        private System.Windows.Forms.Label lblCaption64;
+        private System.Windows.Forms.Label lblCaption73;
         private System.Windows.Forms.TextBox tbWagonEtsngName;
-        private System.Windows.Forms.Label lblCaption66;
+        private System.Windows.Forms.Label lblCaption75;
         private System.Windows.Forms.TextBox tbWagonGnvName;
         private System.Windows.Forms.Label lblWagonToolsWeightLbl;
-        private System.Windows.Forms.Label lblCaption69;
+        private System.Windows.Forms.Label lblCaption78;
         private System.Windows.Forms.TextBox tbRollersWeight;
-        private System.Windows.Forms.Label lblCaption71;
+        private System.Windows.Forms.Label lblCaption80;
         private System.Windows.Forms.TextBox tbExciseEdrpou;
-        private System.Windows.Forms.Label lblCaption73;
+        private System.Windows.Forms.Label lblCaption82;
         private System.Windows.Forms.TextBox tbExciseNumber;
         private System.Windows.Forms.Button btnWagonBulkinessEdit;
         private System.Windows.Forms.Button btnWagonToolsBulkinessEdit;
-        private System.Windows.Forms.Label lblCaption77;
+        private System.Windows.Forms.Label lblCaption86;
         private System.Windows.Forms.TextBox tbWagonToolsSizeOverage;
-        private System.Windows.Forms.Label lblCaption79;
-        private System.Windows.Forms.TextBox tbWagonSizeOverage;
-        private System.Windows.Forms.Label lblCaption81;
-        private System.Windows.Forms.TextBox tbWagonRefSectionNumber;
-        private System.Windows.Forms.Label lblCaption83;
-        private System.Windows.Forms.TextBox tbWagonTankType;
-        private System.Windows.Forms.Label lblCaption85;
-        private System.Windows.Forms.TextBox tbWagonToolsWeight;
-        private System.Windows.Forms.Label lblTitle87;
         private System.Windows.Forms.Label lblCaption88;
-        private System.Windows.Forms.TextBox tbCargoSigns;
+        private System.Windows.Forms.TextBox tbWagonSizeOverage;
         private System.Windows.Forms.Label lblCaption90;
-        private System.Windows.Forms.TextBox tbCargoMarks;
+        private System.Windows.Forms.TextBox tbWagonRefSectionNumber;
         private System.Windows.Forms.Label lblCaption92;
-        private System.Windows.Forms.TextBox tbCargoNumbers;
+        private System.Windows.Forms.TextBox tbWagonTankType;
         private System.Windows.Forms.Label lblCaption94;
-        private System.Windows.Forms.TextBox tbCargoInfo;
+        private System.Windows.Forms.TextBox tbWagonToolsWeight;
         private System.Windows.Forms.Label lblTitle96;
+        private System.Windows.Forms.Label lblCaption97;
+        private System.Windows.Forms.TextBox tbCargoSigns;
+        private System.Windows.Forms.Label lblCaption99;
+        private System.Windows.Forms.TextBox tbCargoMarks;
+        private System.Windows.Forms.Label lblCaption101;
+        private System.Windows.Forms.TextBox tbCargoNumbers;
+        private System.Windows.Forms.Label lblCaption103;
+        private System.Windows.Forms.TextBox tbCargoInfo;
+        private System.Windows.Forms.Label lblTitle105;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblCommercialConditions;
-        private System.Windows.Forms.Label lblTitle98;
+        private System.Windows.Forms.Label lblTitle107;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblTransitPayers;
-        private System.Windows.Forms.Label lblTitle100;
+        private System.Windows.Forms.Label lblTitle109;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblBoardsStationCim;
-        private System.Windows.Forms.Label lblTitle102;
+        private System.Windows.Forms.Label lblTitle111;
         private System.Windows.Forms.Button btnCoverNew;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSenderdocControl;
-        private System.Windows.Forms.Label lblTitle105;
+        private System.Windows.Forms.Label lblTitle114;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblStampsTable;
-        private System.Windows.Forms.Label lblTitle107;
+        private System.Windows.Forms.Label lblTitle116;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSenderStatments;
-        private System.Windows.Forms.Label lblTitle109;
-        private ZalleDor.UI.Controls.Consignment.BasicEditTable tblCarrierStatments;
-        private System.Windows.Forms.Label lblTitle111;
-        private System.Windows.Forms.Label lblCaption112;
-        private System.Windows.Forms.TextBox tbBranch;
-        private System.Windows.Forms.Label lblCaption114;
-        private System.Windows.Forms.TextBox tbNumberExportImport;
-        private System.Windows.Forms.Label lblCaption116;
-        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbLocom;
         private System.Windows.Forms.Label lblTitle118;
-        private System.Windows.Forms.Label lblCaption119;
-        private System.Windows.Forms.DateTimePicker dtpWarrantDate;
+        private ZalleDor.UI.Controls.Consignment.BasicEditTable tblCarrierStatments;
+        private System.Windows.Forms.Label lblTitle120;
         private System.Windows.Forms.Label lblCaption121;
-        private System.Windows.Forms.TextBox tbWarrantNum;
+        private System.Windows.Forms.TextBox tbBranch;
         private System.Windows.Forms.Label lblCaption123;
-        private System.Windows.Forms.TextBox tbStatement;
+        private System.Windows.Forms.TextBox tbNumberExportImport;
         private System.Windows.Forms.Label lblCaption125;
-        private System.Windows.Forms.TextBox tbSenderMarks;
-        private System.Windows.Forms.Label lblCaption127;
-        private System.Windows.Forms.TextBox tbRailwayOptionalNotes;
-        private System.Windows.Forms.Label lblCaption129;
-        private System.Windows.Forms.TextBox tbCimNotesForReceiver;
-        private System.Windows.Forms.Label lblTitle131;
+        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbLocom;
+        private System.Windows.Forms.Label lblTitle127;
+        private System.Windows.Forms.Label lblCaption128;
+        private System.Windows.Forms.DateTimePicker dtpWarrantDate;
+        private System.Windows.Forms.Label lblCaption130;
+        private System.Windows.Forms.TextBox tbWarrantNum;
         private System.Windows.Forms.Label lblCaption132;
-        private System.Windows.Forms.TextBox tbCimCargoBillSum;
+        private System.Windows.Forms.TextBox tbStatement;
         private System.Windows.Forms.Label lblCaption134;
-        private System.Windows.Forms.TextBox tbCimCargoInterestSumValue;
+        private System.Windows.Forms.TextBox tbSenderMarks;
         private System.Windows.Forms.Label lblCaption136;
-        private System.Windows.Forms.TextBox tbCimCargoNumber;
+        private System.Windows.Forms.TextBox tbRailwayOptionalNotes;
         private System.Windows.Forms.Label lblCaption138;
+        private System.Windows.Forms.TextBox tbCimNotesForReceiver;
+        private System.Windows.Forms.Label lblTitle140;
+        private System.Windows.Forms.Label lblCaption141;
+        private System.Windows.Forms.TextBox tbCimCargoBillSum;
+        private System.Windows.Forms.Label lblCaption143;
+        private System.Windows.Forms.TextBox tbCimCargoInterestSumValue;
+        private System.Windows.Forms.Label lblCaption145;
+        private System.Windows.Forms.TextBox tbCimCargoNumber;
+        private System.Windows.Forms.Label lblCaption147;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbCimCargoBillSumCurrency;
-        private System.Windows.Forms.Label lblCaption140;
+        private System.Windows.Forms.Label lblCaption149;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbCimCargoInterestSumCurrency;
         private System.Windows.Forms.CheckBox chkAcceptsCuv;
-        private System.Windows.Forms.Label lblCaption143;
+        private System.Windows.Forms.Label lblCaption152;
         private System.Windows.Forms.DateTimePicker dtpCimCargoBillDate;
-        private System.Windows.Forms.Label lblTitle145;
+        private System.Windows.Forms.Label lblTitle154;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblOtherCarrier;
-        private System.Windows.Forms.Label lblTitle147;
-        private System.Windows.Forms.Label lblCaption148;
+        private System.Windows.Forms.Label lblTitle156;
+        private System.Windows.Forms.Label lblCaption157;
         private System.Windows.Forms.TextBox tbCimResponsiblePersonCode;
         private System.Windows.Forms.Button btnCimResponsiblePersonBtn;
         private System.Windows.Forms.Button btnContractingCarrierStationStartBtn;
         private System.Windows.Forms.Button btnContractingCarrierStationEndBtn;
-        private System.Windows.Forms.Label lblCaption153;
+        private System.Windows.Forms.Label lblCaption162;
         private System.Windows.Forms.TextBox tbContractingCarrierStationStartEsr;
-        private System.Windows.Forms.Label lblCaption155;
+        private System.Windows.Forms.Label lblCaption164;
         private System.Windows.Forms.TextBox tbContractingCarrierStationEndEsr;
         private System.Windows.Forms.Button btnCcStartRailwaySmgsBtn;
         private System.Windows.Forms.Button btnCcEndRailwaySmgsBtn;
-        private System.Windows.Forms.Label lblCaption159;
+        private System.Windows.Forms.Label lblCaption168;
         private System.Windows.Forms.TextBox tbCcStartRailwaySmgsCode;
-        private System.Windows.Forms.Label lblCaption161;
+        private System.Windows.Forms.Label lblCaption170;
         private System.Windows.Forms.TextBox tbCcEndRailwaySmgsCode;
-        private System.Windows.Forms.Label lblCaption163;
+        private System.Windows.Forms.Label lblCaption172;
         private System.Windows.Forms.TextBox tbContractingCarrierAddress;
-        private System.Windows.Forms.Label lblCaption165;
+        private System.Windows.Forms.Label lblCaption174;
         private System.Windows.Forms.TextBox tbContractingCarrierStationStartName;
-        private System.Windows.Forms.Label lblCaption167;
+        private System.Windows.Forms.Label lblCaption176;
         private System.Windows.Forms.TextBox tbContractingCarrierStationEndName;
-        private System.Windows.Forms.Label lblCaption169;
+        private System.Windows.Forms.Label lblCaption178;
         private System.Windows.Forms.TextBox tbCcStartRailwaySmgsName;
-        private System.Windows.Forms.Label lblCaption171;
+        private System.Windows.Forms.Label lblCaption180;
         private System.Windows.Forms.TextBox tbCcEndRailwaySmgsName;
-        private System.Windows.Forms.Label lblCaption173;
+        private System.Windows.Forms.Label lblCaption182;
         private System.Windows.Forms.TextBox tbOtherCarrierName;
-        private System.Windows.Forms.Label lblCaption175;
+        private System.Windows.Forms.Label lblCaption184;
         private System.Windows.Forms.TextBox tbCimResponsiblePersonName;
-        private System.Windows.Forms.Label lblCaption177;
+        private System.Windows.Forms.Label lblCaption186;
         private System.Windows.Forms.TextBox tbCimDepAgentCode1;
-        private System.Windows.Forms.Label lblCaption179;
+        private System.Windows.Forms.Label lblCaption188;
         private System.Windows.Forms.TextBox tbCimDepAgentCode2;
-        private System.Windows.Forms.Label lblCaption181;
+        private System.Windows.Forms.Label lblCaption190;
         private System.Windows.Forms.TextBox tbCimDepAgentCode3;
-        private System.Windows.Forms.Label lblCaption183;
+        private System.Windows.Forms.Label lblCaption192;
         private System.Windows.Forms.TextBox tbCimDepAgentCode4;
-        private System.Windows.Forms.Label lblCaption185;
+        private System.Windows.Forms.Label lblCaption194;
         private System.Windows.Forms.TextBox tbCimArrAgentCode1;
-        private System.Windows.Forms.Label lblCaption187;
+        private System.Windows.Forms.Label lblCaption196;
         private System.Windows.Forms.TextBox tbCimArrAgentCode2;
-        private System.Windows.Forms.Label lblCaption189;
+        private System.Windows.Forms.Label lblCaption198;
         private System.Windows.Forms.TextBox tbCimArrAgentCode3;
-        private System.Windows.Forms.Label lblCaption191;
+        private System.Windows.Forms.Label lblCaption200;
         private System.Windows.Forms.TextBox tbCimArrAgentCode4;
         private System.Windows.Forms.CheckBox chkCimNonexpertSystem;
-        private System.Windows.Forms.Label lblTitle194;
-        private System.Windows.Forms.Label lblCaption195;
+        private System.Windows.Forms.Label lblTitle203;
+        private System.Windows.Forms.Label lblCaption204;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbTankState;
         private System.Windows.Forms.Panel pnlEmptyWagonPanel;
-        private System.Windows.Forms.Label lblCaption198;
+        private System.Windows.Forms.Label lblCaption207;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbEmptyWagonGoes;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSpecConds;
 
@@ -224,203 +233,212 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
         {
             this.lblTitle0 = new System.Windows.Forms.Label();
             this.lblCaption1 = new System.Windows.Forms.Label();
+            this.tbWagonGnv = new System.Windows.Forms.TextBox();
+            this.btnWagonGnvBtn = new System.Windows.Forms.Button();
+            this.lblWagonGngLbl = new System.Windows.Forms.Label();
+            this.lblWagonEtsngLbl = new System.Windows.Forms.Label();
+            this.lblCaption6 = new System.Windows.Forms.Label();
+            this.tbWagonEtsng = new System.Windows.Forms.TextBox();
+            this.btnWagonEtsngBtn = new System.Windows.Forms.Button();
+            this.lblTitle9 = new System.Windows.Forms.Label();
+            this.lblCaption10 = new System.Windows.Forms.Label();
             this.cbCargoDangCls = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption3 = new System.Windows.Forms.Label();
+            this.lblCaption12 = new System.Windows.Forms.Label();
             this.tbCargoInsurCont = new System.Windows.Forms.TextBox();
-            this.lblCaption5 = new System.Windows.Forms.Label();
+            this.lblCaption14 = new System.Windows.Forms.Label();
             this.tbCargoOon = new System.Windows.Forms.TextBox();
-            this.lblCaption7 = new System.Windows.Forms.Label();
+            this.lblCaption16 = new System.Windows.Forms.Label();
             this.tbCargoCrashCard = new System.Windows.Forms.TextBox();
-            this.lblCaption9 = new System.Windows.Forms.Label();
+            this.lblCaption18 = new System.Windows.Forms.Label();
             this.dtpCargoInsurDate = new System.Windows.Forms.DateTimePicker();
-            this.lblCaption11 = new System.Windows.Forms.Label();
+            this.lblCaption20 = new System.Windows.Forms.Label();
             this.cbCargoInsur = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption13 = new System.Windows.Forms.Label();
+            this.lblCaption22 = new System.Windows.Forms.Label();
             this.tbCargoInsurName = new System.Windows.Forms.TextBox();
-            this.lblCaption15 = new System.Windows.Forms.Label();
+            this.lblCaption24 = new System.Windows.Forms.Label();
             this.tbCargoInsurDanger = new System.Windows.Forms.TextBox();
             this.chkCimRid = new System.Windows.Forms.CheckBox();
-            this.lblTitle18 = new System.Windows.Forms.Label();
-            this.lblCaption19 = new System.Windows.Forms.Label();
+            this.lblTitle27 = new System.Windows.Forms.Label();
+            this.lblCaption28 = new System.Windows.Forms.Label();
             this.cbMethod = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption21 = new System.Windows.Forms.Label();
+            this.lblCaption30 = new System.Windows.Forms.Label();
             this.tbWagonSendWeight = new System.Windows.Forms.TextBox();
-            this.lblCaption23 = new System.Windows.Forms.Label();
+            this.lblCaption32 = new System.Windows.Forms.Label();
             this.tbTotalWeight = new System.Windows.Forms.TextBox();
             this.btnCargoBulkinessEdit = new System.Windows.Forms.Button();
-            this.lblCaption26 = new System.Windows.Forms.Label();
+            this.lblCaption35 = new System.Windows.Forms.Label();
             this.tbPlaceWeightNetto = new System.Windows.Forms.TextBox();
-            this.lblCaption28 = new System.Windows.Forms.Label();
+            this.lblCaption37 = new System.Windows.Forms.Label();
             this.tbPlaceWeightBrutto = new System.Windows.Forms.TextBox();
-            this.lblCaption30 = new System.Windows.Forms.Label();
+            this.lblCaption39 = new System.Windows.Forms.Label();
             this.tbTotalCntPlaces = new System.Windows.Forms.TextBox();
-            this.lblCaption32 = new System.Windows.Forms.Label();
+            this.lblCaption41 = new System.Windows.Forms.Label();
             this.tbCargoSizeOverage = new System.Windows.Forms.TextBox();
             this.btnFioCargoSelect = new System.Windows.Forms.Button();
             this.btnFioCargoAdd = new System.Windows.Forms.Button();
-            this.lblCaption36 = new System.Windows.Forms.Label();
+            this.lblCaption45 = new System.Windows.Forms.Label();
             this.tbResponsibleLoaderFio = new System.Windows.Forms.TextBox();
-            this.lblCaption38 = new System.Windows.Forms.Label();
+            this.lblCaption47 = new System.Windows.Forms.Label();
             this.tbResponsibleLoaderPosition = new System.Windows.Forms.TextBox();
-            this.lblCaption40 = new System.Windows.Forms.Label();
+            this.lblCaption49 = new System.Windows.Forms.Label();
             this.tbCargoMountChapter = new System.Windows.Forms.TextBox();
-            this.lblCaption42 = new System.Windows.Forms.Label();
-            this.tbCargoMountPara = new System.Windows.Forms.TextBox();
-            this.lblCaption44 = new System.Windows.Forms.Label();
-            this.tbZvvt = new System.Windows.Forms.TextBox();
-            this.lblCaption46 = new System.Windows.Forms.Label();
-            this.tbNoInTag = new System.Windows.Forms.TextBox();
-            this.lblCaption48 = new System.Windows.Forms.Label();
-            this.cbLoader = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblTitle50 = new System.Windows.Forms.Label();
             this.lblCaption51 = new System.Windows.Forms.Label();
-            this.tbWagonDevicesCount = new System.Windows.Forms.TextBox();
+            this.tbCargoMountPara = new System.Windows.Forms.TextBox();
             this.lblCaption53 = new System.Windows.Forms.Label();
-            this.tbWagonPlaces = new System.Windows.Forms.TextBox();
+            this.tbZvvt = new System.Windows.Forms.TextBox();
             this.lblCaption55 = new System.Windows.Forms.Label();
+            this.tbNoInTag = new System.Windows.Forms.TextBox();
+            this.lblCaption57 = new System.Windows.Forms.Label();
+            this.cbLoader = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
+            this.lblTitle59 = new System.Windows.Forms.Label();
+            this.lblCaption60 = new System.Windows.Forms.Label();
+            this.tbWagonDevicesCount = new System.Windows.Forms.TextBox();
+            this.lblCaption62 = new System.Windows.Forms.Label();
+            this.tbWagonPlaces = new System.Windows.Forms.TextBox();
+            this.lblCaption64 = new System.Windows.Forms.Label();
             this.tbWagonPackets = new System.Windows.Forms.TextBox();
-            this.lblTitle57 = new System.Windows.Forms.Label();
-            this.lblCaption58 = new System.Windows.Forms.Label();
+            this.lblTitle66 = new System.Windows.Forms.Label();
+            this.lblCaption67 = new System.Windows.Forms.Label();
             this.tbWagonConductorCount = new System.Windows.Forms.TextBox();
             this.lblWagonTankTypeLbl = new System.Windows.Forms.Label();
             this.lblWagonSizeOverageLbl = new System.Windows.Forms.Label();
             this.lblWagonToolsSizeOverageLbl = new System.Windows.Forms.Label();
             this.lblWagonRefSectionNumberLbl = new System.Windows.Forms.Label();
-            this.lblCaption64 = new System.Windows.Forms.Label();
+            this.lblCaption73 = new System.Windows.Forms.Label();
             this.tbWagonEtsngName = new System.Windows.Forms.TextBox();
-            this.lblCaption66 = new System.Windows.Forms.Label();
+            this.lblCaption75 = new System.Windows.Forms.Label();
             this.tbWagonGnvName = new System.Windows.Forms.TextBox();
             this.lblWagonToolsWeightLbl = new System.Windows.Forms.Label();
-            this.lblCaption69 = new System.Windows.Forms.Label();
+            this.lblCaption78 = new System.Windows.Forms.Label();
             this.tbRollersWeight = new System.Windows.Forms.TextBox();
-            this.lblCaption71 = new System.Windows.Forms.Label();
+            this.lblCaption80 = new System.Windows.Forms.Label();
             this.tbExciseEdrpou = new System.Windows.Forms.TextBox();
-            this.lblCaption73 = new System.Windows.Forms.Label();
+            this.lblCaption82 = new System.Windows.Forms.Label();
             this.tbExciseNumber = new System.Windows.Forms.TextBox();
             this.btnWagonBulkinessEdit = new System.Windows.Forms.Button();
             this.btnWagonToolsBulkinessEdit = new System.Windows.Forms.Button();
-            this.lblCaption77 = new System.Windows.Forms.Label();
+            this.lblCaption86 = new System.Windows.Forms.Label();
             this.tbWagonToolsSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblCaption79 = new System.Windows.Forms.Label();
-            this.tbWagonSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblCaption81 = new System.Windows.Forms.Label();
-            this.tbWagonRefSectionNumber = new System.Windows.Forms.TextBox();
-            this.lblCaption83 = new System.Windows.Forms.Label();
-            this.tbWagonTankType = new System.Windows.Forms.TextBox();
-            this.lblCaption85 = new System.Windows.Forms.Label();
-            this.tbWagonToolsWeight = new System.Windows.Forms.TextBox();
-            this.lblTitle87 = new System.Windows.Forms.Label();
             this.lblCaption88 = new System.Windows.Forms.Label();
-            this.tbCargoSigns = new System.Windows.Forms.TextBox();
+            this.tbWagonSizeOverage = new System.Windows.Forms.TextBox();
             this.lblCaption90 = new System.Windows.Forms.Label();
-            this.tbCargoMarks = new System.Windows.Forms.TextBox();
+            this.tbWagonRefSectionNumber = new System.Windows.Forms.TextBox();
             this.lblCaption92 = new System.Windows.Forms.Label();
-            this.tbCargoNumbers = new System.Windows.Forms.TextBox();
+            this.tbWagonTankType = new System.Windows.Forms.TextBox();
             this.lblCaption94 = new System.Windows.Forms.Label();
-            this.tbCargoInfo = new System.Windows.Forms.TextBox();
+            this.tbWagonToolsWeight = new System.Windows.Forms.TextBox();
             this.lblTitle96 = new System.Windows.Forms.Label();
+            this.lblCaption97 = new System.Windows.Forms.Label();
+            this.tbCargoSigns = new System.Windows.Forms.TextBox();
+            this.lblCaption99 = new System.Windows.Forms.Label();
+            this.tbCargoMarks = new System.Windows.Forms.TextBox();
+            this.lblCaption101 = new System.Windows.Forms.Label();
+            this.tbCargoNumbers = new System.Windows.Forms.TextBox();
+            this.lblCaption103 = new System.Windows.Forms.Label();
+            this.tbCargoInfo = new System.Windows.Forms.TextBox();
+            this.lblTitle105 = new System.Windows.Forms.Label();
             this.tblCommercialConditions = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle98 = new System.Windows.Forms.Label();
+            this.lblTitle107 = new System.Windows.Forms.Label();
             this.tblTransitPayers = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle100 = new System.Windows.Forms.Label();
+            this.lblTitle109 = new System.Windows.Forms.Label();
             this.tblBoardsStationCim = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle102 = new System.Windows.Forms.Label();
+            this.lblTitle111 = new System.Windows.Forms.Label();
             this.btnCoverNew = new System.Windows.Forms.Button();
             this.tblSenderdocControl = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle105 = new System.Windows.Forms.Label();
+            this.lblTitle114 = new System.Windows.Forms.Label();
             this.tblStampsTable = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle107 = new System.Windows.Forms.Label();
+            this.lblTitle116 = new System.Windows.Forms.Label();
             this.tblSenderStatments = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle109 = new System.Windows.Forms.Label();
-            this.tblCarrierStatments = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle111 = new System.Windows.Forms.Label();
-            this.lblCaption112 = new System.Windows.Forms.Label();
-            this.tbBranch = new System.Windows.Forms.TextBox();
-            this.lblCaption114 = new System.Windows.Forms.Label();
-            this.tbNumberExportImport = new System.Windows.Forms.TextBox();
-            this.lblCaption116 = new System.Windows.Forms.Label();
-            this.cbLocom = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.lblTitle118 = new System.Windows.Forms.Label();
-            this.lblCaption119 = new System.Windows.Forms.Label();
-            this.dtpWarrantDate = new System.Windows.Forms.DateTimePicker();
+            this.tblCarrierStatments = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
+            this.lblTitle120 = new System.Windows.Forms.Label();
             this.lblCaption121 = new System.Windows.Forms.Label();
-            this.tbWarrantNum = new System.Windows.Forms.TextBox();
+            this.tbBranch = new System.Windows.Forms.TextBox();
             this.lblCaption123 = new System.Windows.Forms.Label();
-            this.tbStatement = new System.Windows.Forms.TextBox();
+            this.tbNumberExportImport = new System.Windows.Forms.TextBox();
             this.lblCaption125 = new System.Windows.Forms.Label();
-            this.tbSenderMarks = new System.Windows.Forms.TextBox();
-            this.lblCaption127 = new System.Windows.Forms.Label();
-            this.tbRailwayOptionalNotes = new System.Windows.Forms.TextBox();
-            this.lblCaption129 = new System.Windows.Forms.Label();
-            this.tbCimNotesForReceiver = new System.Windows.Forms.TextBox();
-            this.lblTitle131 = new System.Windows.Forms.Label();
+            this.cbLocom = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
+            this.lblTitle127 = new System.Windows.Forms.Label();
+            this.lblCaption128 = new System.Windows.Forms.Label();
+            this.dtpWarrantDate = new System.Windows.Forms.DateTimePicker();
+            this.lblCaption130 = new System.Windows.Forms.Label();
+            this.tbWarrantNum = new System.Windows.Forms.TextBox();
             this.lblCaption132 = new System.Windows.Forms.Label();
-            this.tbCimCargoBillSum = new System.Windows.Forms.TextBox();
+            this.tbStatement = new System.Windows.Forms.TextBox();
             this.lblCaption134 = new System.Windows.Forms.Label();
-            this.tbCimCargoInterestSumValue = new System.Windows.Forms.TextBox();
+            this.tbSenderMarks = new System.Windows.Forms.TextBox();
             this.lblCaption136 = new System.Windows.Forms.Label();
-            this.tbCimCargoNumber = new System.Windows.Forms.TextBox();
+            this.tbRailwayOptionalNotes = new System.Windows.Forms.TextBox();
             this.lblCaption138 = new System.Windows.Forms.Label();
+            this.tbCimNotesForReceiver = new System.Windows.Forms.TextBox();
+            this.lblTitle140 = new System.Windows.Forms.Label();
+            this.lblCaption141 = new System.Windows.Forms.Label();
+            this.tbCimCargoBillSum = new System.Windows.Forms.TextBox();
+            this.lblCaption143 = new System.Windows.Forms.Label();
+            this.tbCimCargoInterestSumValue = new System.Windows.Forms.TextBox();
+            this.lblCaption145 = new System.Windows.Forms.Label();
+            this.tbCimCargoNumber = new System.Windows.Forms.TextBox();
+            this.lblCaption147 = new System.Windows.Forms.Label();
             this.cbCimCargoBillSumCurrency = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption140 = new System.Windows.Forms.Label();
+            this.lblCaption149 = new System.Windows.Forms.Label();
             this.cbCimCargoInterestSumCurrency = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.chkAcceptsCuv = new System.Windows.Forms.CheckBox();
-            this.lblCaption143 = new System.Windows.Forms.Label();
+            this.lblCaption152 = new System.Windows.Forms.Label();
             this.dtpCimCargoBillDate = new System.Windows.Forms.DateTimePicker();
-            this.lblTitle145 = new System.Windows.Forms.Label();
+            this.lblTitle154 = new System.Windows.Forms.Label();
             this.tblOtherCarrier = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle147 = new System.Windows.Forms.Label();
-            this.lblCaption148 = new System.Windows.Forms.Label();
+            this.lblTitle156 = new System.Windows.Forms.Label();
+            this.lblCaption157 = new System.Windows.Forms.Label();
             this.tbCimResponsiblePersonCode = new System.Windows.Forms.TextBox();
             this.btnCimResponsiblePersonBtn = new System.Windows.Forms.Button();
             this.btnContractingCarrierStationStartBtn = new System.Windows.Forms.Button();
             this.btnContractingCarrierStationEndBtn = new System.Windows.Forms.Button();
-            this.lblCaption153 = new System.Windows.Forms.Label();
+            this.lblCaption162 = new System.Windows.Forms.Label();
             this.tbContractingCarrierStationStartEsr = new System.Windows.Forms.TextBox();
-            this.lblCaption155 = new System.Windows.Forms.Label();
+            this.lblCaption164 = new System.Windows.Forms.Label();
             this.tbContractingCarrierStationEndEsr = new System.Windows.Forms.TextBox();
             this.btnCcStartRailwaySmgsBtn = new System.Windows.Forms.Button();
             this.btnCcEndRailwaySmgsBtn = new System.Windows.Forms.Button();
-            this.lblCaption159 = new System.Windows.Forms.Label();
+            this.lblCaption168 = new System.Windows.Forms.Label();
             this.tbCcStartRailwaySmgsCode = new System.Windows.Forms.TextBox();
-            this.lblCaption161 = new System.Windows.Forms.Label();
+            this.lblCaption170 = new System.Windows.Forms.Label();
             this.tbCcEndRailwaySmgsCode = new System.Windows.Forms.TextBox();
-            this.lblCaption163 = new System.Windows.Forms.Label();
+            this.lblCaption172 = new System.Windows.Forms.Label();
             this.tbContractingCarrierAddress = new System.Windows.Forms.TextBox();
-            this.lblCaption165 = new System.Windows.Forms.Label();
+            this.lblCaption174 = new System.Windows.Forms.Label();
             this.tbContractingCarrierStationStartName = new System.Windows.Forms.TextBox();
-            this.lblCaption167 = new System.Windows.Forms.Label();
+            this.lblCaption176 = new System.Windows.Forms.Label();
             this.tbContractingCarrierStationEndName = new System.Windows.Forms.TextBox();
-            this.lblCaption169 = new System.Windows.Forms.Label();
+            this.lblCaption178 = new System.Windows.Forms.Label();
             this.tbCcStartRailwaySmgsName = new System.Windows.Forms.TextBox();
-            this.lblCaption171 = new System.Windows.Forms.Label();
+            this.lblCaption180 = new System.Windows.Forms.Label();
             this.tbCcEndRailwaySmgsName = new System.Windows.Forms.TextBox();
-            this.lblCaption173 = new System.Windows.Forms.Label();
+            this.lblCaption182 = new System.Windows.Forms.Label();
             this.tbOtherCarrierName = new System.Windows.Forms.TextBox();
-            this.lblCaption175 = new System.Windows.Forms.Label();
+            this.lblCaption184 = new System.Windows.Forms.Label();
             this.tbCimResponsiblePersonName = new System.Windows.Forms.TextBox();
-            this.lblCaption177 = new System.Windows.Forms.Label();
+            this.lblCaption186 = new System.Windows.Forms.Label();
             this.tbCimDepAgentCode1 = new System.Windows.Forms.TextBox();
-            this.lblCaption179 = new System.Windows.Forms.Label();
+            this.lblCaption188 = new System.Windows.Forms.Label();
             this.tbCimDepAgentCode2 = new System.Windows.Forms.TextBox();
-            this.lblCaption181 = new System.Windows.Forms.Label();
+            this.lblCaption190 = new System.Windows.Forms.Label();
             this.tbCimDepAgentCode3 = new System.Windows.Forms.TextBox();
-            this.lblCaption183 = new System.Windows.Forms.Label();
+            this.lblCaption192 = new System.Windows.Forms.Label();
             this.tbCimDepAgentCode4 = new System.Windows.Forms.TextBox();
-            this.lblCaption185 = new System.Windows.Forms.Label();
+            this.lblCaption194 = new System.Windows.Forms.Label();
             this.tbCimArrAgentCode1 = new System.Windows.Forms.TextBox();
-            this.lblCaption187 = new System.Windows.Forms.Label();
+            this.lblCaption196 = new System.Windows.Forms.Label();
             this.tbCimArrAgentCode2 = new System.Windows.Forms.TextBox();
-            this.lblCaption189 = new System.Windows.Forms.Label();
+            this.lblCaption198 = new System.Windows.Forms.Label();
             this.tbCimArrAgentCode3 = new System.Windows.Forms.TextBox();
-            this.lblCaption191 = new System.Windows.Forms.Label();
+            this.lblCaption200 = new System.Windows.Forms.Label();
             this.tbCimArrAgentCode4 = new System.Windows.Forms.TextBox();
             this.chkCimNonexpertSystem = new System.Windows.Forms.CheckBox();
-            this.lblTitle194 = new System.Windows.Forms.Label();
-            this.lblCaption195 = new System.Windows.Forms.Label();
+            this.lblTitle203 = new System.Windows.Forms.Label();
+            this.lblCaption204 = new System.Windows.Forms.Label();
             this.cbTankState = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.pnlEmptyWagonPanel = new System.Windows.Forms.Panel();
-            this.lblCaption198 = new System.Windows.Forms.Label();
+            this.lblCaption207 = new System.Windows.Forms.Label();
             this.cbEmptyWagonGoes = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.tblSpecConds = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
             this.SuspendLayout();
@@ -434,7 +452,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.lblTitle0.Location = new System.Drawing.Point(0, 0);
             this.lblTitle0.Name = "lblTitle0";
             this.lblTitle0.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle0.Text = "Небезпечні вантажі та страхування";
+            this.lblTitle0.Text = "Відомості з документа перевізника";
             this.lblTitle0.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.Controls.Add(this.lblTitle0);
             // 
@@ -444,345 +462,442 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.lblCaption1.Name = "lblCaption1";
             this.lblCaption1.Size = new System.Drawing.Size(195, 16);
             this.lblCaption1.TabIndex = 1;
-            this.lblCaption1.Text = "Вантаж dang cls";
+            this.lblCaption1.Text = "Код ГНВ вагона";
             this.lblCaption1.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption1);
             // 
+            // tbWagonGnv
+            // 
+            this.tbWagonGnv.Location = new System.Drawing.Point(205, 24);
+            this.tbWagonGnv.Name = "tbWagonGnv";
+            this.tbWagonGnv.Size = new System.Drawing.Size(280, 20);
+            this.tbWagonGnv.TabIndex = 2;
+            this.tbWagonGnv.Tag = "ID_WAGON_GNV";
+            this.tbWagonGnv.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonGnv);
+            // 
+            // btnWagonGnvBtn
+            // 
+            this.btnWagonGnvBtn.Location = new System.Drawing.Point(488, 24);
+            this.btnWagonGnvBtn.Name = "btnWagonGnvBtn";
+            this.btnWagonGnvBtn.Size = new System.Drawing.Size(26, 20);
+            this.btnWagonGnvBtn.TabIndex = 3;
+            this.btnWagonGnvBtn.Tag = "ID_WAGON_GNV_BTN";
+            this.btnWagonGnvBtn.Text = "...";
+            this.btnWagonGnvBtn.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnWagonGnvBtn);
+            // 
+            // lblWagonGngLbl
+            // 
+            this.lblWagonGngLbl.Location = new System.Drawing.Point(530, 27);
+            this.lblWagonGngLbl.Name = "lblWagonGngLbl";
+            this.lblWagonGngLbl.Size = new System.Drawing.Size(515, 16);
+            this.lblWagonGngLbl.TabIndex = 4;
+            this.lblWagonGngLbl.Tag = "ID_WAGON_GNG_LBL";
+            this.lblWagonGngLbl.Text = "ГНВ вагона";
+            this.lblWagonGngLbl.AutoEllipsis = true;
+            this.Controls.Add(this.lblWagonGngLbl);
+            // 
+            // lblWagonEtsngLbl
+            // 
+            this.lblWagonEtsngLbl.Location = new System.Drawing.Point(5, 51);
+            this.lblWagonEtsngLbl.Name = "lblWagonEtsngLbl";
+            this.lblWagonEtsngLbl.Size = new System.Drawing.Size(515, 16);
+            this.lblWagonEtsngLbl.TabIndex = 5;
+            this.lblWagonEtsngLbl.Tag = "ID_WAGON_ETSNG_LBL";
+            this.lblWagonEtsngLbl.Text = "ЄТСНВ вагона";
+            this.lblWagonEtsngLbl.AutoEllipsis = true;
+            this.Controls.Add(this.lblWagonEtsngLbl);
+            // 
+            // lblCaption6
+            // 
+            this.lblCaption6.Location = new System.Drawing.Point(530, 51);
+            this.lblCaption6.Name = "lblCaption6";
+            this.lblCaption6.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption6.TabIndex = 6;
+            this.lblCaption6.Text = "ЄТСНВ вагона";
+            this.lblCaption6.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption6);
+            // 
+            // tbWagonEtsng
+            // 
+            this.tbWagonEtsng.Location = new System.Drawing.Point(730, 48);
+            this.tbWagonEtsng.Name = "tbWagonEtsng";
+            this.tbWagonEtsng.Size = new System.Drawing.Size(280, 20);
+            this.tbWagonEtsng.TabIndex = 7;
+            this.tbWagonEtsng.Tag = "ID_WAGON_ETSNG";
+            this.tbWagonEtsng.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonEtsng);
+            // 
+            // btnWagonEtsngBtn
+            // 
+            this.btnWagonEtsngBtn.Location = new System.Drawing.Point(1013, 48);
+            this.btnWagonEtsngBtn.Name = "btnWagonEtsngBtn";
+            this.btnWagonEtsngBtn.Size = new System.Drawing.Size(26, 20);
+            this.btnWagonEtsngBtn.TabIndex = 8;
+            this.btnWagonEtsngBtn.Tag = "ID_WAGON_ETSNG_BTN";
+            this.btnWagonEtsngBtn.Text = "...";
+            this.btnWagonEtsngBtn.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnWagonEtsngBtn);
+            // 
+            // lblTitle9
+            // 
+            this.lblTitle9.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle9.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle9.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle9.ForeColor = System.Drawing.Color.White;
+            this.lblTitle9.Location = new System.Drawing.Point(0, 78);
+            this.lblTitle9.Name = "lblTitle9";
+            this.lblTitle9.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle9.Text = "Небезпечні вантажі та страхування";
+            this.lblTitle9.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle9);
+            // 
+            // lblCaption10
+            // 
+            this.lblCaption10.Location = new System.Drawing.Point(5, 105);
+            this.lblCaption10.Name = "lblCaption10";
+            this.lblCaption10.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption10.TabIndex = 9;
+            this.lblCaption10.Text = "Вантаж dang cls";
+            this.lblCaption10.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption10);
+            // 
             // cbCargoDangCls
             // 
-            this.cbCargoDangCls.Location = new System.Drawing.Point(205, 24);
+            this.cbCargoDangCls.Location = new System.Drawing.Point(205, 102);
             this.cbCargoDangCls.Name = "cbCargoDangCls";
             this.cbCargoDangCls.Size = new System.Drawing.Size(310, 20);
-            this.cbCargoDangCls.TabIndex = 2;
+            this.cbCargoDangCls.TabIndex = 10;
             this.cbCargoDangCls.Tag = "ID_CARGO_DANG_CLS";
             this.cbCargoDangCls.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbCargoDangCls.FormattingEnabled = true;
             this.Controls.Add(this.cbCargoDangCls);
             // 
-            // lblCaption3
+            // lblCaption12
             // 
-            this.lblCaption3.Location = new System.Drawing.Point(530, 27);
-            this.lblCaption3.Name = "lblCaption3";
-            this.lblCaption3.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption3.TabIndex = 3;
-            this.lblCaption3.Text = "Договір страхування";
-            this.lblCaption3.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption3);
+            this.lblCaption12.Location = new System.Drawing.Point(530, 105);
+            this.lblCaption12.Name = "lblCaption12";
+            this.lblCaption12.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption12.TabIndex = 11;
+            this.lblCaption12.Text = "Договір страхування";
+            this.lblCaption12.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption12);
             // 
             // tbCargoInsurCont
             // 
-            this.tbCargoInsurCont.Location = new System.Drawing.Point(730, 24);
+            this.tbCargoInsurCont.Location = new System.Drawing.Point(730, 102);
             this.tbCargoInsurCont.Name = "tbCargoInsurCont";
             this.tbCargoInsurCont.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInsurCont.TabIndex = 4;
+            this.tbCargoInsurCont.TabIndex = 12;
             this.tbCargoInsurCont.Tag = "ID_CARGO_INSUR_CONT";
             this.tbCargoInsurCont.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoInsurCont);
             // 
-            // lblCaption5
+            // lblCaption14
             // 
-            this.lblCaption5.Location = new System.Drawing.Point(5, 51);
-            this.lblCaption5.Name = "lblCaption5";
-            this.lblCaption5.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption5.TabIndex = 5;
-            this.lblCaption5.Text = "Вантаж ООН";
-            this.lblCaption5.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption5);
+            this.lblCaption14.Location = new System.Drawing.Point(5, 129);
+            this.lblCaption14.Name = "lblCaption14";
+            this.lblCaption14.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption14.TabIndex = 13;
+            this.lblCaption14.Text = "Вантаж ООН";
+            this.lblCaption14.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption14);
             // 
             // tbCargoOon
             // 
-            this.tbCargoOon.Location = new System.Drawing.Point(205, 48);
+            this.tbCargoOon.Location = new System.Drawing.Point(205, 126);
             this.tbCargoOon.Name = "tbCargoOon";
             this.tbCargoOon.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoOon.TabIndex = 6;
+            this.tbCargoOon.TabIndex = 14;
             this.tbCargoOon.Tag = "ID_CARGO_OON_ID";
             this.tbCargoOon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoOon);
             // 
-            // lblCaption7
+            // lblCaption16
             // 
-            this.lblCaption7.Location = new System.Drawing.Point(530, 51);
-            this.lblCaption7.Name = "lblCaption7";
-            this.lblCaption7.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption7.TabIndex = 7;
-            this.lblCaption7.Text = "Вантаж аварія картка";
-            this.lblCaption7.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption7);
+            this.lblCaption16.Location = new System.Drawing.Point(530, 129);
+            this.lblCaption16.Name = "lblCaption16";
+            this.lblCaption16.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption16.TabIndex = 15;
+            this.lblCaption16.Text = "Вантаж аварія картка";
+            this.lblCaption16.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption16);
             // 
             // tbCargoCrashCard
             // 
-            this.tbCargoCrashCard.Location = new System.Drawing.Point(730, 48);
+            this.tbCargoCrashCard.Location = new System.Drawing.Point(730, 126);
             this.tbCargoCrashCard.Name = "tbCargoCrashCard";
             this.tbCargoCrashCard.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoCrashCard.TabIndex = 8;
+            this.tbCargoCrashCard.TabIndex = 16;
             this.tbCargoCrashCard.Tag = "ID_CARGO_CRASH_CARD";
             this.tbCargoCrashCard.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoCrashCard);
             // 
-            // lblCaption9
+            // lblCaption18
             // 
-            this.lblCaption9.Location = new System.Drawing.Point(5, 75);
-            this.lblCaption9.Name = "lblCaption9";
-            this.lblCaption9.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption9.TabIndex = 9;
-            this.lblCaption9.Text = "Вантаж страхування дата";
-            this.lblCaption9.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption9);
+            this.lblCaption18.Location = new System.Drawing.Point(5, 153);
+            this.lblCaption18.Name = "lblCaption18";
+            this.lblCaption18.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption18.TabIndex = 17;
+            this.lblCaption18.Text = "Вантаж страхування дата";
+            this.lblCaption18.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption18);
             // 
             // dtpCargoInsurDate
             // 
-            this.dtpCargoInsurDate.Location = new System.Drawing.Point(205, 72);
+            this.dtpCargoInsurDate.Location = new System.Drawing.Point(205, 150);
             this.dtpCargoInsurDate.Name = "dtpCargoInsurDate";
             this.dtpCargoInsurDate.Size = new System.Drawing.Size(310, 20);
-            this.dtpCargoInsurDate.TabIndex = 10;
+            this.dtpCargoInsurDate.TabIndex = 18;
             this.dtpCargoInsurDate.Tag = "ID_CARGO_INSUR_DATE";
             this.dtpCargoInsurDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpCargoInsurDate.ShowCheckBox = true;
             this.Controls.Add(this.dtpCargoInsurDate);
             // 
-            // lblCaption11
+            // lblCaption20
             // 
-            this.lblCaption11.Location = new System.Drawing.Point(530, 75);
-            this.lblCaption11.Name = "lblCaption11";
-            this.lblCaption11.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption11.TabIndex = 11;
-            this.lblCaption11.Text = "Вантаж страхування";
-            this.lblCaption11.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption11);
+            this.lblCaption20.Location = new System.Drawing.Point(530, 153);
+            this.lblCaption20.Name = "lblCaption20";
+            this.lblCaption20.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption20.TabIndex = 19;
+            this.lblCaption20.Text = "Вантаж страхування";
+            this.lblCaption20.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption20);
             // 
             // cbCargoInsur
             // 
-            this.cbCargoInsur.Location = new System.Drawing.Point(730, 72);
+            this.cbCargoInsur.Location = new System.Drawing.Point(730, 150);
             this.cbCargoInsur.Name = "cbCargoInsur";
             this.cbCargoInsur.Size = new System.Drawing.Size(310, 20);
-            this.cbCargoInsur.TabIndex = 12;
+            this.cbCargoInsur.TabIndex = 20;
             this.cbCargoInsur.Tag = "ID_CARGO_INSUR";
             this.cbCargoInsur.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbCargoInsur.FormattingEnabled = true;
             this.Controls.Add(this.cbCargoInsur);
             // 
-            // lblCaption13
+            // lblCaption22
             // 
-            this.lblCaption13.Location = new System.Drawing.Point(5, 99);
-            this.lblCaption13.Name = "lblCaption13";
-            this.lblCaption13.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption13.TabIndex = 13;
-            this.lblCaption13.Text = "Вантаж страхування найменування";
-            this.lblCaption13.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption13);
+            this.lblCaption22.Location = new System.Drawing.Point(5, 177);
+            this.lblCaption22.Name = "lblCaption22";
+            this.lblCaption22.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption22.TabIndex = 21;
+            this.lblCaption22.Text = "Вантаж страхування найменування";
+            this.lblCaption22.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption22);
             // 
             // tbCargoInsurName
             // 
-            this.tbCargoInsurName.Location = new System.Drawing.Point(205, 96);
+            this.tbCargoInsurName.Location = new System.Drawing.Point(205, 174);
             this.tbCargoInsurName.Name = "tbCargoInsurName";
             this.tbCargoInsurName.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInsurName.TabIndex = 14;
+            this.tbCargoInsurName.TabIndex = 22;
             this.tbCargoInsurName.Tag = "ID_CARGO_INSUR_NAME";
             this.tbCargoInsurName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoInsurName);
             // 
-            // lblCaption15
+            // lblCaption24
             // 
-            this.lblCaption15.Location = new System.Drawing.Point(530, 99);
-            this.lblCaption15.Name = "lblCaption15";
-            this.lblCaption15.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption15.TabIndex = 15;
-            this.lblCaption15.Text = "Страхування небезпечного вантажу";
-            this.lblCaption15.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption15);
+            this.lblCaption24.Location = new System.Drawing.Point(530, 177);
+            this.lblCaption24.Name = "lblCaption24";
+            this.lblCaption24.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption24.TabIndex = 23;
+            this.lblCaption24.Text = "Страхування небезпечного вантажу";
+            this.lblCaption24.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption24);
             // 
             // tbCargoInsurDanger
             // 
-            this.tbCargoInsurDanger.Location = new System.Drawing.Point(730, 96);
+            this.tbCargoInsurDanger.Location = new System.Drawing.Point(730, 174);
             this.tbCargoInsurDanger.Name = "tbCargoInsurDanger";
             this.tbCargoInsurDanger.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInsurDanger.TabIndex = 16;
+            this.tbCargoInsurDanger.TabIndex = 24;
             this.tbCargoInsurDanger.Tag = "ID_CARGO_INSUR_DANGER";
             this.tbCargoInsurDanger.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoInsurDanger);
             // 
             // chkCimRid
             // 
-            this.chkCimRid.Location = new System.Drawing.Point(205, 120);
+            this.chkCimRid.Location = new System.Drawing.Point(205, 198);
             this.chkCimRid.Name = "chkCimRid";
             this.chkCimRid.Size = new System.Drawing.Size(310, 20);
-            this.chkCimRid.TabIndex = 17;
+            this.chkCimRid.TabIndex = 25;
             this.chkCimRid.Tag = "ID_CIM_RID";
             this.chkCimRid.Text = "ЦІМ RID";
             this.chkCimRid.UseVisualStyleBackColor = true;
             this.Controls.Add(this.chkCimRid);
             // 
-            // lblTitle18
+            // lblTitle27
             // 
-            this.lblTitle18.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle18.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle18.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle18.ForeColor = System.Drawing.Color.White;
-            this.lblTitle18.Location = new System.Drawing.Point(0, 150);
-            this.lblTitle18.Name = "lblTitle18";
-            this.lblTitle18.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle18.Text = "Відомості про металобрухт";
-            this.lblTitle18.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle18);
+            this.lblTitle27.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle27.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle27.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle27.ForeColor = System.Drawing.Color.White;
+            this.lblTitle27.Location = new System.Drawing.Point(0, 228);
+            this.lblTitle27.Name = "lblTitle27";
+            this.lblTitle27.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle27.Text = "Відомості про металобрухт";
+            this.lblTitle27.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle27);
             // 
-            // lblCaption19
+            // lblCaption28
             // 
-            this.lblCaption19.Location = new System.Drawing.Point(5, 177);
-            this.lblCaption19.Name = "lblCaption19";
-            this.lblCaption19.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption19.TabIndex = 18;
-            this.lblCaption19.Text = "Method";
-            this.lblCaption19.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption19);
+            this.lblCaption28.Location = new System.Drawing.Point(5, 255);
+            this.lblCaption28.Name = "lblCaption28";
+            this.lblCaption28.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption28.TabIndex = 26;
+            this.lblCaption28.Text = "Method";
+            this.lblCaption28.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption28);
             // 
             // cbMethod
             // 
-            this.cbMethod.Location = new System.Drawing.Point(205, 174);
+            this.cbMethod.Location = new System.Drawing.Point(205, 252);
             this.cbMethod.Name = "cbMethod";
             this.cbMethod.Size = new System.Drawing.Size(310, 20);
-            this.cbMethod.TabIndex = 19;
+            this.cbMethod.TabIndex = 27;
             this.cbMethod.Tag = "ID_METHOD";
             this.cbMethod.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbMethod.FormattingEnabled = true;
             this.Controls.Add(this.cbMethod);
             // 
-            // lblCaption21
+            // lblCaption30
             // 
-            this.lblCaption21.Location = new System.Drawing.Point(530, 177);
-            this.lblCaption21.Name = "lblCaption21";
-            this.lblCaption21.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption21.TabIndex = 20;
-            this.lblCaption21.Text = "Вагон відправка вага";
-            this.lblCaption21.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption21);
+            this.lblCaption30.Location = new System.Drawing.Point(530, 255);
+            this.lblCaption30.Name = "lblCaption30";
+            this.lblCaption30.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption30.TabIndex = 28;
+            this.lblCaption30.Text = "Вагон відправка вага";
+            this.lblCaption30.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption30);
             // 
             // tbWagonSendWeight
             // 
-            this.tbWagonSendWeight.Location = new System.Drawing.Point(730, 174);
+            this.tbWagonSendWeight.Location = new System.Drawing.Point(730, 252);
             this.tbWagonSendWeight.Name = "tbWagonSendWeight";
             this.tbWagonSendWeight.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonSendWeight.TabIndex = 21;
+            this.tbWagonSendWeight.TabIndex = 29;
             this.tbWagonSendWeight.Tag = "ID_WAGON_SEND_WEIGHT";
             this.tbWagonSendWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonSendWeight);
             // 
-            // lblCaption23
+            // lblCaption32
             // 
-            this.lblCaption23.Location = new System.Drawing.Point(5, 201);
-            this.lblCaption23.Name = "lblCaption23";
-            this.lblCaption23.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption23.TabIndex = 22;
-            this.lblCaption23.Text = "Разом вага";
-            this.lblCaption23.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption23);
+            this.lblCaption32.Location = new System.Drawing.Point(5, 279);
+            this.lblCaption32.Name = "lblCaption32";
+            this.lblCaption32.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption32.TabIndex = 30;
+            this.lblCaption32.Text = "Разом вага";
+            this.lblCaption32.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption32);
             // 
             // tbTotalWeight
             // 
-            this.tbTotalWeight.Location = new System.Drawing.Point(205, 198);
+            this.tbTotalWeight.Location = new System.Drawing.Point(205, 276);
             this.tbTotalWeight.Name = "tbTotalWeight";
             this.tbTotalWeight.Size = new System.Drawing.Size(310, 20);
-            this.tbTotalWeight.TabIndex = 23;
+            this.tbTotalWeight.TabIndex = 31;
             this.tbTotalWeight.Tag = "ID_TOTAL_WEIGHT";
             this.tbTotalWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbTotalWeight);
             // 
             // btnCargoBulkinessEdit
             // 
-            this.btnCargoBulkinessEdit.Location = new System.Drawing.Point(730, 198);
+            this.btnCargoBulkinessEdit.Location = new System.Drawing.Point(730, 276);
             this.btnCargoBulkinessEdit.Name = "btnCargoBulkinessEdit";
             this.btnCargoBulkinessEdit.Size = new System.Drawing.Size(220, 22);
-            this.btnCargoBulkinessEdit.TabIndex = 24;
+            this.btnCargoBulkinessEdit.TabIndex = 32;
             this.btnCargoBulkinessEdit.Tag = "ID_CARGO_BULKINESS_EDIT";
             this.btnCargoBulkinessEdit.Text = "Вантаж негабаритність редагування";
             this.btnCargoBulkinessEdit.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnCargoBulkinessEdit);
             // 
-            // lblCaption26
+            // lblCaption35
             // 
-            this.lblCaption26.Location = new System.Drawing.Point(5, 225);
-            this.lblCaption26.Name = "lblCaption26";
-            this.lblCaption26.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption26.TabIndex = 25;
-            this.lblCaption26.Text = "Місце вага нетто";
-            this.lblCaption26.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption26);
+            this.lblCaption35.Location = new System.Drawing.Point(5, 303);
+            this.lblCaption35.Name = "lblCaption35";
+            this.lblCaption35.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption35.TabIndex = 33;
+            this.lblCaption35.Text = "Місце вага нетто";
+            this.lblCaption35.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption35);
             // 
             // tbPlaceWeightNetto
             // 
-            this.tbPlaceWeightNetto.Location = new System.Drawing.Point(205, 222);
+            this.tbPlaceWeightNetto.Location = new System.Drawing.Point(205, 300);
             this.tbPlaceWeightNetto.Name = "tbPlaceWeightNetto";
             this.tbPlaceWeightNetto.Size = new System.Drawing.Size(310, 20);
-            this.tbPlaceWeightNetto.TabIndex = 26;
+            this.tbPlaceWeightNetto.TabIndex = 34;
             this.tbPlaceWeightNetto.Tag = "ID_PLACE_WEIGHT_NETTO";
             this.tbPlaceWeightNetto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbPlaceWeightNetto);
             // 
-            // lblCaption28
+            // lblCaption37
             // 
-            this.lblCaption28.Location = new System.Drawing.Point(530, 225);
-            this.lblCaption28.Name = "lblCaption28";
-            this.lblCaption28.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption28.TabIndex = 27;
-            this.lblCaption28.Text = "Місце вага брутто";
-            this.lblCaption28.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption28);
+            this.lblCaption37.Location = new System.Drawing.Point(530, 303);
+            this.lblCaption37.Name = "lblCaption37";
+            this.lblCaption37.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption37.TabIndex = 35;
+            this.lblCaption37.Text = "Місце вага брутто";
+            this.lblCaption37.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption37);
             // 
             // tbPlaceWeightBrutto
             // 
-            this.tbPlaceWeightBrutto.Location = new System.Drawing.Point(730, 222);
+            this.tbPlaceWeightBrutto.Location = new System.Drawing.Point(730, 300);
             this.tbPlaceWeightBrutto.Name = "tbPlaceWeightBrutto";
             this.tbPlaceWeightBrutto.Size = new System.Drawing.Size(310, 20);
-            this.tbPlaceWeightBrutto.TabIndex = 28;
+            this.tbPlaceWeightBrutto.TabIndex = 36;
             this.tbPlaceWeightBrutto.Tag = "ID_PLACE_WEIGHT_BRUTTO";
             this.tbPlaceWeightBrutto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbPlaceWeightBrutto);
             // 
-            // lblCaption30
+            // lblCaption39
             // 
-            this.lblCaption30.Location = new System.Drawing.Point(5, 249);
-            this.lblCaption30.Name = "lblCaption30";
-            this.lblCaption30.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption30.TabIndex = 29;
-            this.lblCaption30.Text = "Разом cnt місця";
-            this.lblCaption30.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption30);
+            this.lblCaption39.Location = new System.Drawing.Point(5, 327);
+            this.lblCaption39.Name = "lblCaption39";
+            this.lblCaption39.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption39.TabIndex = 37;
+            this.lblCaption39.Text = "Разом cnt місця";
+            this.lblCaption39.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption39);
             // 
             // tbTotalCntPlaces
             // 
-            this.tbTotalCntPlaces.Location = new System.Drawing.Point(205, 246);
+            this.tbTotalCntPlaces.Location = new System.Drawing.Point(205, 324);
             this.tbTotalCntPlaces.Name = "tbTotalCntPlaces";
             this.tbTotalCntPlaces.Size = new System.Drawing.Size(310, 20);
-            this.tbTotalCntPlaces.TabIndex = 30;
+            this.tbTotalCntPlaces.TabIndex = 38;
             this.tbTotalCntPlaces.Tag = "ID_TOTAL_CNT_PLACES";
             this.tbTotalCntPlaces.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbTotalCntPlaces);
             // 
-            // lblCaption32
+            // lblCaption41
             // 
-            this.lblCaption32.Location = new System.Drawing.Point(530, 249);
-            this.lblCaption32.Name = "lblCaption32";
-            this.lblCaption32.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption32.TabIndex = 31;
-            this.lblCaption32.Text = "Негабаритність вантажу";
-            this.lblCaption32.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption32);
+            this.lblCaption41.Location = new System.Drawing.Point(530, 327);
+            this.lblCaption41.Name = "lblCaption41";
+            this.lblCaption41.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption41.TabIndex = 39;
+            this.lblCaption41.Text = "Негабаритність вантажу";
+            this.lblCaption41.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption41);
             // 
             // tbCargoSizeOverage
             // 
-            this.tbCargoSizeOverage.Location = new System.Drawing.Point(730, 246);
+            this.tbCargoSizeOverage.Location = new System.Drawing.Point(730, 324);
             this.tbCargoSizeOverage.Name = "tbCargoSizeOverage";
             this.tbCargoSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoSizeOverage.TabIndex = 32;
+            this.tbCargoSizeOverage.TabIndex = 40;
             this.tbCargoSizeOverage.Tag = "ID_CARGO_SIZE_OVERAGE";
             this.tbCargoSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoSizeOverage);
             // 
             // btnFioCargoSelect
             // 
-            this.btnFioCargoSelect.Location = new System.Drawing.Point(205, 270);
+            this.btnFioCargoSelect.Location = new System.Drawing.Point(205, 348);
             this.btnFioCargoSelect.Name = "btnFioCargoSelect";
             this.btnFioCargoSelect.Size = new System.Drawing.Size(220, 22);
-            this.btnFioCargoSelect.TabIndex = 33;
+            this.btnFioCargoSelect.TabIndex = 41;
             this.btnFioCargoSelect.Tag = "ID_FIO_CARGO_SELECT";
             this.btnFioCargoSelect.Text = "ПІБ вантаж вибрати";
             this.btnFioCargoSelect.UseVisualStyleBackColor = true;
@@ -790,268 +905,268 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             // 
             // btnFioCargoAdd
             // 
-            this.btnFioCargoAdd.Location = new System.Drawing.Point(730, 270);
+            this.btnFioCargoAdd.Location = new System.Drawing.Point(730, 348);
             this.btnFioCargoAdd.Name = "btnFioCargoAdd";
             this.btnFioCargoAdd.Size = new System.Drawing.Size(220, 22);
-            this.btnFioCargoAdd.TabIndex = 34;
+            this.btnFioCargoAdd.TabIndex = 42;
             this.btnFioCargoAdd.Tag = "ID_FIO_CARGO_ADD";
             this.btnFioCargoAdd.Text = "ПІБ вантаж додати";
             this.btnFioCargoAdd.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnFioCargoAdd);
             // 
-            // lblCaption36
+            // lblCaption45
             // 
-            this.lblCaption36.Location = new System.Drawing.Point(5, 297);
-            this.lblCaption36.Name = "lblCaption36";
-            this.lblCaption36.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption36.TabIndex = 35;
-            this.lblCaption36.Text = "Відповідальний навантажувач ПІБ";
-            this.lblCaption36.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption36);
+            this.lblCaption45.Location = new System.Drawing.Point(5, 375);
+            this.lblCaption45.Name = "lblCaption45";
+            this.lblCaption45.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption45.TabIndex = 43;
+            this.lblCaption45.Text = "Відповідальний навантажувач ПІБ";
+            this.lblCaption45.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption45);
             // 
             // tbResponsibleLoaderFio
             // 
-            this.tbResponsibleLoaderFio.Location = new System.Drawing.Point(205, 294);
+            this.tbResponsibleLoaderFio.Location = new System.Drawing.Point(205, 372);
             this.tbResponsibleLoaderFio.Name = "tbResponsibleLoaderFio";
             this.tbResponsibleLoaderFio.Size = new System.Drawing.Size(310, 20);
-            this.tbResponsibleLoaderFio.TabIndex = 36;
+            this.tbResponsibleLoaderFio.TabIndex = 44;
             this.tbResponsibleLoaderFio.Tag = "ID_RESPONSIBLE_LOADER_FIO";
             this.tbResponsibleLoaderFio.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbResponsibleLoaderFio);
             // 
-            // lblCaption38
+            // lblCaption47
             // 
-            this.lblCaption38.Location = new System.Drawing.Point(530, 297);
-            this.lblCaption38.Name = "lblCaption38";
-            this.lblCaption38.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption38.TabIndex = 37;
-            this.lblCaption38.Text = "Відповідальний навантажувач посада";
-            this.lblCaption38.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption38);
+            this.lblCaption47.Location = new System.Drawing.Point(530, 375);
+            this.lblCaption47.Name = "lblCaption47";
+            this.lblCaption47.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption47.TabIndex = 45;
+            this.lblCaption47.Text = "Відповідальний навантажувач посада";
+            this.lblCaption47.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption47);
             // 
             // tbResponsibleLoaderPosition
             // 
-            this.tbResponsibleLoaderPosition.Location = new System.Drawing.Point(730, 294);
+            this.tbResponsibleLoaderPosition.Location = new System.Drawing.Point(730, 372);
             this.tbResponsibleLoaderPosition.Name = "tbResponsibleLoaderPosition";
             this.tbResponsibleLoaderPosition.Size = new System.Drawing.Size(310, 20);
-            this.tbResponsibleLoaderPosition.TabIndex = 38;
+            this.tbResponsibleLoaderPosition.TabIndex = 46;
             this.tbResponsibleLoaderPosition.Tag = "ID_RESPONSIBLE_LOADER_POSITION";
             this.tbResponsibleLoaderPosition.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbResponsibleLoaderPosition);
             // 
-            // lblCaption40
+            // lblCaption49
             // 
-            this.lblCaption40.Location = new System.Drawing.Point(5, 321);
-            this.lblCaption40.Name = "lblCaption40";
-            this.lblCaption40.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption40.TabIndex = 39;
-            this.lblCaption40.Text = "Розділ правил кріплення";
-            this.lblCaption40.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption40);
+            this.lblCaption49.Location = new System.Drawing.Point(5, 399);
+            this.lblCaption49.Name = "lblCaption49";
+            this.lblCaption49.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption49.TabIndex = 47;
+            this.lblCaption49.Text = "Розділ правил кріплення";
+            this.lblCaption49.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption49);
             // 
             // tbCargoMountChapter
             // 
-            this.tbCargoMountChapter.Location = new System.Drawing.Point(205, 318);
+            this.tbCargoMountChapter.Location = new System.Drawing.Point(205, 396);
             this.tbCargoMountChapter.Name = "tbCargoMountChapter";
             this.tbCargoMountChapter.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMountChapter.TabIndex = 40;
+            this.tbCargoMountChapter.TabIndex = 48;
             this.tbCargoMountChapter.Tag = "ID_CARGO_MOUNT_CHAPTER";
             this.tbCargoMountChapter.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMountChapter);
             // 
-            // lblCaption42
+            // lblCaption51
             // 
-            this.lblCaption42.Location = new System.Drawing.Point(530, 321);
-            this.lblCaption42.Name = "lblCaption42";
-            this.lblCaption42.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption42.TabIndex = 41;
-            this.lblCaption42.Text = "Пункт правил кріплення";
-            this.lblCaption42.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption42);
+            this.lblCaption51.Location = new System.Drawing.Point(530, 399);
+            this.lblCaption51.Name = "lblCaption51";
+            this.lblCaption51.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption51.TabIndex = 49;
+            this.lblCaption51.Text = "Пункт правил кріплення";
+            this.lblCaption51.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption51);
             // 
             // tbCargoMountPara
             // 
-            this.tbCargoMountPara.Location = new System.Drawing.Point(730, 318);
+            this.tbCargoMountPara.Location = new System.Drawing.Point(730, 396);
             this.tbCargoMountPara.Name = "tbCargoMountPara";
             this.tbCargoMountPara.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMountPara.TabIndex = 42;
+            this.tbCargoMountPara.TabIndex = 50;
             this.tbCargoMountPara.Tag = "ID_CARGO_MOUNT_PARA";
             this.tbCargoMountPara.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMountPara);
             // 
-            // lblCaption44
+            // lblCaption53
             // 
-            this.lblCaption44.Location = new System.Drawing.Point(5, 345);
-            this.lblCaption44.Name = "lblCaption44";
-            this.lblCaption44.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption44.TabIndex = 43;
-            this.lblCaption44.Text = "ЗВВТ";
-            this.lblCaption44.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption44);
+            this.lblCaption53.Location = new System.Drawing.Point(5, 423);
+            this.lblCaption53.Name = "lblCaption53";
+            this.lblCaption53.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption53.TabIndex = 51;
+            this.lblCaption53.Text = "ЗВВТ";
+            this.lblCaption53.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption53);
             // 
             // tbZvvt
             // 
-            this.tbZvvt.Location = new System.Drawing.Point(205, 342);
+            this.tbZvvt.Location = new System.Drawing.Point(205, 420);
             this.tbZvvt.Name = "tbZvvt";
             this.tbZvvt.Size = new System.Drawing.Size(310, 20);
-            this.tbZvvt.TabIndex = 44;
+            this.tbZvvt.TabIndex = 52;
             this.tbZvvt.Tag = "ID_ZVVT";
             this.tbZvvt.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbZvvt);
             // 
-            // lblCaption46
+            // lblCaption55
             // 
-            this.lblCaption46.Location = new System.Drawing.Point(530, 345);
-            this.lblCaption46.Name = "lblCaption46";
-            this.lblCaption46.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption46.TabIndex = 45;
-            this.lblCaption46.Text = "No id in tag";
-            this.lblCaption46.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption46);
+            this.lblCaption55.Location = new System.Drawing.Point(530, 423);
+            this.lblCaption55.Name = "lblCaption55";
+            this.lblCaption55.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption55.TabIndex = 53;
+            this.lblCaption55.Text = "No id in tag";
+            this.lblCaption55.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption55);
             // 
             // tbNoInTag
             // 
-            this.tbNoInTag.Location = new System.Drawing.Point(730, 342);
+            this.tbNoInTag.Location = new System.Drawing.Point(730, 420);
             this.tbNoInTag.Name = "tbNoInTag";
             this.tbNoInTag.Size = new System.Drawing.Size(310, 20);
-            this.tbNoInTag.TabIndex = 46;
+            this.tbNoInTag.TabIndex = 54;
             this.tbNoInTag.Tag = "No ID in Tag";
             this.tbNoInTag.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbNoInTag);
             // 
-            // lblCaption48
+            // lblCaption57
             // 
-            this.lblCaption48.Location = new System.Drawing.Point(5, 369);
-            this.lblCaption48.Name = "lblCaption48";
-            this.lblCaption48.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption48.TabIndex = 47;
-            this.lblCaption48.Text = "Ким завантажено";
-            this.lblCaption48.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption48);
+            this.lblCaption57.Location = new System.Drawing.Point(5, 447);
+            this.lblCaption57.Name = "lblCaption57";
+            this.lblCaption57.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption57.TabIndex = 55;
+            this.lblCaption57.Text = "Ким завантажено";
+            this.lblCaption57.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption57);
             // 
             // cbLoader
             // 
-            this.cbLoader.Location = new System.Drawing.Point(205, 366);
+            this.cbLoader.Location = new System.Drawing.Point(205, 444);
             this.cbLoader.Name = "cbLoader";
             this.cbLoader.Size = new System.Drawing.Size(310, 20);
-            this.cbLoader.TabIndex = 48;
+            this.cbLoader.TabIndex = 56;
             this.cbLoader.Tag = "ID_LOADER";
             this.cbLoader.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbLoader.FormattingEnabled = true;
             this.Controls.Add(this.cbLoader);
             // 
-            // lblTitle50
+            // lblTitle59
             // 
-            this.lblTitle50.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle50.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle50.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle50.ForeColor = System.Drawing.Color.White;
-            this.lblTitle50.Location = new System.Drawing.Point(0, 396);
-            this.lblTitle50.Name = "lblTitle50";
-            this.lblTitle50.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle50.Text = "Відомості про вантаж";
-            this.lblTitle50.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle50);
+            this.lblTitle59.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle59.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle59.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle59.ForeColor = System.Drawing.Color.White;
+            this.lblTitle59.Location = new System.Drawing.Point(0, 474);
+            this.lblTitle59.Name = "lblTitle59";
+            this.lblTitle59.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle59.Text = "Відомості про вантаж";
+            this.lblTitle59.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle59);
             // 
-            // lblCaption51
+            // lblCaption60
             // 
-            this.lblCaption51.Location = new System.Drawing.Point(5, 423);
-            this.lblCaption51.Name = "lblCaption51";
-            this.lblCaption51.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption51.TabIndex = 49;
-            this.lblCaption51.Text = "Вагон пристрої кількість";
-            this.lblCaption51.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption51);
+            this.lblCaption60.Location = new System.Drawing.Point(5, 501);
+            this.lblCaption60.Name = "lblCaption60";
+            this.lblCaption60.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption60.TabIndex = 57;
+            this.lblCaption60.Text = "Вагон пристрої кількість";
+            this.lblCaption60.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption60);
             // 
             // tbWagonDevicesCount
             // 
-            this.tbWagonDevicesCount.Location = new System.Drawing.Point(205, 420);
+            this.tbWagonDevicesCount.Location = new System.Drawing.Point(205, 498);
             this.tbWagonDevicesCount.Name = "tbWagonDevicesCount";
             this.tbWagonDevicesCount.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonDevicesCount.TabIndex = 50;
+            this.tbWagonDevicesCount.TabIndex = 58;
             this.tbWagonDevicesCount.Tag = "ID_WAGON_DEVICES_COUNT";
             this.tbWagonDevicesCount.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonDevicesCount);
             // 
-            // lblCaption53
+            // lblCaption62
             // 
-            this.lblCaption53.Location = new System.Drawing.Point(530, 423);
-            this.lblCaption53.Name = "lblCaption53";
-            this.lblCaption53.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption53.TabIndex = 51;
-            this.lblCaption53.Text = "Вагон місця";
-            this.lblCaption53.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption53);
+            this.lblCaption62.Location = new System.Drawing.Point(530, 501);
+            this.lblCaption62.Name = "lblCaption62";
+            this.lblCaption62.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption62.TabIndex = 59;
+            this.lblCaption62.Text = "Вагон місця";
+            this.lblCaption62.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption62);
             // 
             // tbWagonPlaces
             // 
-            this.tbWagonPlaces.Location = new System.Drawing.Point(730, 420);
+            this.tbWagonPlaces.Location = new System.Drawing.Point(730, 498);
             this.tbWagonPlaces.Name = "tbWagonPlaces";
             this.tbWagonPlaces.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonPlaces.TabIndex = 52;
+            this.tbWagonPlaces.TabIndex = 60;
             this.tbWagonPlaces.Tag = "ID_WAGON_PLACES";
             this.tbWagonPlaces.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonPlaces);
             // 
-            // lblCaption55
+            // lblCaption64
             // 
-            this.lblCaption55.Location = new System.Drawing.Point(5, 447);
-            this.lblCaption55.Name = "lblCaption55";
-            this.lblCaption55.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption55.TabIndex = 53;
-            this.lblCaption55.Text = "Вагон packets";
-            this.lblCaption55.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption55);
+            this.lblCaption64.Location = new System.Drawing.Point(5, 525);
+            this.lblCaption64.Name = "lblCaption64";
+            this.lblCaption64.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption64.TabIndex = 61;
+            this.lblCaption64.Text = "Вагон packets";
+            this.lblCaption64.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption64);
             // 
             // tbWagonPackets
             // 
-            this.tbWagonPackets.Location = new System.Drawing.Point(205, 444);
+            this.tbWagonPackets.Location = new System.Drawing.Point(205, 522);
             this.tbWagonPackets.Name = "tbWagonPackets";
             this.tbWagonPackets.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonPackets.TabIndex = 54;
+            this.tbWagonPackets.TabIndex = 62;
             this.tbWagonPackets.Tag = "ID_WAGON_PACKETS";
             this.tbWagonPackets.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonPackets);
             // 
-            // lblTitle57
+            // lblTitle66
             // 
-            this.lblTitle57.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle57.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle57.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle57.ForeColor = System.Drawing.Color.White;
-            this.lblTitle57.Location = new System.Drawing.Point(0, 474);
-            this.lblTitle57.Name = "lblTitle57";
-            this.lblTitle57.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle57.Text = "Вагони з контейнерами";
-            this.lblTitle57.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle57);
+            this.lblTitle66.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle66.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle66.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle66.ForeColor = System.Drawing.Color.White;
+            this.lblTitle66.Location = new System.Drawing.Point(0, 552);
+            this.lblTitle66.Name = "lblTitle66";
+            this.lblTitle66.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle66.Text = "Вагони з контейнерами";
+            this.lblTitle66.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle66);
             // 
-            // lblCaption58
+            // lblCaption67
             // 
-            this.lblCaption58.Location = new System.Drawing.Point(5, 501);
-            this.lblCaption58.Name = "lblCaption58";
-            this.lblCaption58.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption58.TabIndex = 55;
-            this.lblCaption58.Text = "Кількість провідників";
-            this.lblCaption58.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption58);
+            this.lblCaption67.Location = new System.Drawing.Point(5, 579);
+            this.lblCaption67.Name = "lblCaption67";
+            this.lblCaption67.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption67.TabIndex = 63;
+            this.lblCaption67.Text = "Кількість провідників";
+            this.lblCaption67.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption67);
             // 
             // tbWagonConductorCount
             // 
-            this.tbWagonConductorCount.Location = new System.Drawing.Point(205, 498);
+            this.tbWagonConductorCount.Location = new System.Drawing.Point(205, 576);
             this.tbWagonConductorCount.Name = "tbWagonConductorCount";
             this.tbWagonConductorCount.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonConductorCount.TabIndex = 56;
+            this.tbWagonConductorCount.TabIndex = 64;
             this.tbWagonConductorCount.Tag = "ID_WAGON_CONDUCTOR_COUNT";
             this.tbWagonConductorCount.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonConductorCount);
             // 
             // lblWagonTankTypeLbl
             // 
-            this.lblWagonTankTypeLbl.Location = new System.Drawing.Point(530, 501);
+            this.lblWagonTankTypeLbl.Location = new System.Drawing.Point(530, 579);
             this.lblWagonTankTypeLbl.Name = "lblWagonTankTypeLbl";
             this.lblWagonTankTypeLbl.Size = new System.Drawing.Size(515, 16);
-            this.lblWagonTankTypeLbl.TabIndex = 57;
+            this.lblWagonTankTypeLbl.TabIndex = 65;
             this.lblWagonTankTypeLbl.Tag = "ID_WAGON_TANK_TYPE_LBL";
             this.lblWagonTankTypeLbl.Text = "Вагон цистерна тип";
             this.lblWagonTankTypeLbl.AutoEllipsis = true;
@@ -1059,10 +1174,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             // 
             // lblWagonSizeOverageLbl
             // 
-            this.lblWagonSizeOverageLbl.Location = new System.Drawing.Point(5, 525);
+            this.lblWagonSizeOverageLbl.Location = new System.Drawing.Point(5, 603);
             this.lblWagonSizeOverageLbl.Name = "lblWagonSizeOverageLbl";
             this.lblWagonSizeOverageLbl.Size = new System.Drawing.Size(515, 16);
-            this.lblWagonSizeOverageLbl.TabIndex = 58;
+            this.lblWagonSizeOverageLbl.TabIndex = 66;
             this.lblWagonSizeOverageLbl.Tag = "ID_WAGON_SIZE_OVERAGE_LBL";
             this.lblWagonSizeOverageLbl.Text = "Вагон розмір негабаритність";
             this.lblWagonSizeOverageLbl.AutoEllipsis = true;
@@ -1070,10 +1185,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             // 
             // lblWagonToolsSizeOverageLbl
             // 
-            this.lblWagonToolsSizeOverageLbl.Location = new System.Drawing.Point(530, 525);
+            this.lblWagonToolsSizeOverageLbl.Location = new System.Drawing.Point(530, 603);
             this.lblWagonToolsSizeOverageLbl.Name = "lblWagonToolsSizeOverageLbl";
             this.lblWagonToolsSizeOverageLbl.Size = new System.Drawing.Size(515, 16);
-            this.lblWagonToolsSizeOverageLbl.TabIndex = 59;
+            this.lblWagonToolsSizeOverageLbl.TabIndex = 67;
             this.lblWagonToolsSizeOverageLbl.Tag = "ID_WAGON_TOOLS_SIZE_OVERAGE_LBL";
             this.lblWagonToolsSizeOverageLbl.Text = "Вагон обладнання розмір негабаритність";
             this.lblWagonToolsSizeOverageLbl.AutoEllipsis = true;
@@ -1081,132 +1196,132 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             // 
             // lblWagonRefSectionNumberLbl
             // 
-            this.lblWagonRefSectionNumberLbl.Location = new System.Drawing.Point(5, 549);
+            this.lblWagonRefSectionNumberLbl.Location = new System.Drawing.Point(5, 627);
             this.lblWagonRefSectionNumberLbl.Name = "lblWagonRefSectionNumberLbl";
             this.lblWagonRefSectionNumberLbl.Size = new System.Drawing.Size(515, 16);
-            this.lblWagonRefSectionNumberLbl.TabIndex = 60;
+            this.lblWagonRefSectionNumberLbl.TabIndex = 68;
             this.lblWagonRefSectionNumberLbl.Tag = "ID_WAGON_REF_SECTION_NUMBER_LBL";
             this.lblWagonRefSectionNumberLbl.Text = "Вагон рефрижераторна секція номер";
             this.lblWagonRefSectionNumberLbl.AutoEllipsis = true;
             this.Controls.Add(this.lblWagonRefSectionNumberLbl);
             // 
-            // lblCaption64
+            // lblCaption73
             // 
-            this.lblCaption64.Location = new System.Drawing.Point(530, 549);
-            this.lblCaption64.Name = "lblCaption64";
-            this.lblCaption64.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption64.TabIndex = 61;
-            this.lblCaption64.Text = "Найменування ЄТСНВ вагона";
-            this.lblCaption64.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption64);
+            this.lblCaption73.Location = new System.Drawing.Point(530, 627);
+            this.lblCaption73.Name = "lblCaption73";
+            this.lblCaption73.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption73.TabIndex = 69;
+            this.lblCaption73.Text = "Найменування ЄТСНВ вагона";
+            this.lblCaption73.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption73);
             // 
             // tbWagonEtsngName
             // 
-            this.tbWagonEtsngName.Location = new System.Drawing.Point(730, 546);
+            this.tbWagonEtsngName.Location = new System.Drawing.Point(730, 624);
             this.tbWagonEtsngName.Name = "tbWagonEtsngName";
             this.tbWagonEtsngName.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonEtsngName.TabIndex = 62;
+            this.tbWagonEtsngName.TabIndex = 70;
             this.tbWagonEtsngName.Tag = "ID_WAGON_ETSNG_NAME";
             this.tbWagonEtsngName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonEtsngName);
             // 
-            // lblCaption66
+            // lblCaption75
             // 
-            this.lblCaption66.Location = new System.Drawing.Point(5, 573);
-            this.lblCaption66.Name = "lblCaption66";
-            this.lblCaption66.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption66.TabIndex = 63;
-            this.lblCaption66.Text = "Найменування ГНВ вагона";
-            this.lblCaption66.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption66);
+            this.lblCaption75.Location = new System.Drawing.Point(5, 651);
+            this.lblCaption75.Name = "lblCaption75";
+            this.lblCaption75.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption75.TabIndex = 71;
+            this.lblCaption75.Text = "Найменування ГНВ вагона";
+            this.lblCaption75.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption75);
             // 
             // tbWagonGnvName
             // 
-            this.tbWagonGnvName.Location = new System.Drawing.Point(205, 570);
+            this.tbWagonGnvName.Location = new System.Drawing.Point(205, 648);
             this.tbWagonGnvName.Name = "tbWagonGnvName";
             this.tbWagonGnvName.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonGnvName.TabIndex = 64;
+            this.tbWagonGnvName.TabIndex = 72;
             this.tbWagonGnvName.Tag = "ID_WAGON_GNV_NAME";
             this.tbWagonGnvName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonGnvName);
             // 
             // lblWagonToolsWeightLbl
             // 
-            this.lblWagonToolsWeightLbl.Location = new System.Drawing.Point(530, 573);
+            this.lblWagonToolsWeightLbl.Location = new System.Drawing.Point(530, 651);
             this.lblWagonToolsWeightLbl.Name = "lblWagonToolsWeightLbl";
             this.lblWagonToolsWeightLbl.Size = new System.Drawing.Size(515, 16);
-            this.lblWagonToolsWeightLbl.TabIndex = 65;
+            this.lblWagonToolsWeightLbl.TabIndex = 73;
             this.lblWagonToolsWeightLbl.Tag = "ID_WAGON_TOOLS_WEIGHT_LBL";
             this.lblWagonToolsWeightLbl.Text = "Вагон обладнання вага";
             this.lblWagonToolsWeightLbl.AutoEllipsis = true;
             this.Controls.Add(this.lblWagonToolsWeightLbl);
             // 
-            // lblCaption69
+            // lblCaption78
             // 
-            this.lblCaption69.Location = new System.Drawing.Point(5, 597);
-            this.lblCaption69.Name = "lblCaption69";
-            this.lblCaption69.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption69.TabIndex = 66;
-            this.lblCaption69.Text = "Ролики вага";
-            this.lblCaption69.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption69);
+            this.lblCaption78.Location = new System.Drawing.Point(5, 675);
+            this.lblCaption78.Name = "lblCaption78";
+            this.lblCaption78.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption78.TabIndex = 74;
+            this.lblCaption78.Text = "Ролики вага";
+            this.lblCaption78.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption78);
             // 
             // tbRollersWeight
             // 
-            this.tbRollersWeight.Location = new System.Drawing.Point(205, 594);
+            this.tbRollersWeight.Location = new System.Drawing.Point(205, 672);
             this.tbRollersWeight.Name = "tbRollersWeight";
             this.tbRollersWeight.Size = new System.Drawing.Size(310, 20);
-            this.tbRollersWeight.TabIndex = 67;
+            this.tbRollersWeight.TabIndex = 75;
             this.tbRollersWeight.Tag = "ID_ROLLERS_WEIGHT";
             this.tbRollersWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRollersWeight);
             // 
-            // lblCaption71
+            // lblCaption80
             // 
-            this.lblCaption71.Location = new System.Drawing.Point(530, 597);
-            this.lblCaption71.Name = "lblCaption71";
-            this.lblCaption71.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption71.TabIndex = 68;
-            this.lblCaption71.Text = "ЄДРПОУ платника, що заповнив супровідний документ";
-            this.lblCaption71.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption71);
+            this.lblCaption80.Location = new System.Drawing.Point(530, 675);
+            this.lblCaption80.Name = "lblCaption80";
+            this.lblCaption80.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption80.TabIndex = 76;
+            this.lblCaption80.Text = "ЄДРПОУ платника, що заповнив супровідний документ";
+            this.lblCaption80.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption80);
             // 
             // tbExciseEdrpou
             // 
-            this.tbExciseEdrpou.Location = new System.Drawing.Point(730, 594);
+            this.tbExciseEdrpou.Location = new System.Drawing.Point(730, 672);
             this.tbExciseEdrpou.Name = "tbExciseEdrpou";
             this.tbExciseEdrpou.Size = new System.Drawing.Size(310, 20);
-            this.tbExciseEdrpou.TabIndex = 69;
+            this.tbExciseEdrpou.TabIndex = 77;
             this.tbExciseEdrpou.Tag = "ID_EXCISE_EDRPOU";
             this.tbExciseEdrpou.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbExciseEdrpou);
             // 
-            // lblCaption73
+            // lblCaption82
             // 
-            this.lblCaption73.Location = new System.Drawing.Point(5, 621);
-            this.lblCaption73.Name = "lblCaption73";
-            this.lblCaption73.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption73.TabIndex = 70;
-            this.lblCaption73.Text = "№ супровідного документа";
-            this.lblCaption73.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption73);
+            this.lblCaption82.Location = new System.Drawing.Point(5, 699);
+            this.lblCaption82.Name = "lblCaption82";
+            this.lblCaption82.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption82.TabIndex = 78;
+            this.lblCaption82.Text = "№ супровідного документа";
+            this.lblCaption82.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption82);
             // 
             // tbExciseNumber
             // 
-            this.tbExciseNumber.Location = new System.Drawing.Point(205, 618);
+            this.tbExciseNumber.Location = new System.Drawing.Point(205, 696);
             this.tbExciseNumber.Name = "tbExciseNumber";
             this.tbExciseNumber.Size = new System.Drawing.Size(310, 20);
-            this.tbExciseNumber.TabIndex = 71;
+            this.tbExciseNumber.TabIndex = 79;
             this.tbExciseNumber.Tag = "ID_EXCISE_NUMBER";
             this.tbExciseNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbExciseNumber);
             // 
             // btnWagonBulkinessEdit
             // 
-            this.btnWagonBulkinessEdit.Location = new System.Drawing.Point(730, 618);
+            this.btnWagonBulkinessEdit.Location = new System.Drawing.Point(730, 696);
             this.btnWagonBulkinessEdit.Name = "btnWagonBulkinessEdit";
             this.btnWagonBulkinessEdit.Size = new System.Drawing.Size(220, 22);
-            this.btnWagonBulkinessEdit.TabIndex = 72;
+            this.btnWagonBulkinessEdit.TabIndex = 80;
             this.btnWagonBulkinessEdit.Tag = "ID_WAGON_BULKINESS_EDIT";
             this.btnWagonBulkinessEdit.Text = "Вагон негабаритність редагування";
             this.btnWagonBulkinessEdit.UseVisualStyleBackColor = true;
@@ -1214,127 +1329,34 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             // 
             // btnWagonToolsBulkinessEdit
             // 
-            this.btnWagonToolsBulkinessEdit.Location = new System.Drawing.Point(205, 642);
+            this.btnWagonToolsBulkinessEdit.Location = new System.Drawing.Point(205, 720);
             this.btnWagonToolsBulkinessEdit.Name = "btnWagonToolsBulkinessEdit";
             this.btnWagonToolsBulkinessEdit.Size = new System.Drawing.Size(220, 22);
-            this.btnWagonToolsBulkinessEdit.TabIndex = 73;
+            this.btnWagonToolsBulkinessEdit.TabIndex = 81;
             this.btnWagonToolsBulkinessEdit.Tag = "ID_WAGON_TOOLS_BULKINESS_EDIT";
             this.btnWagonToolsBulkinessEdit.Text = "Вагон обладнання негабаритність редагування";
             this.btnWagonToolsBulkinessEdit.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnWagonToolsBulkinessEdit);
             // 
-            // lblCaption77
+            // lblCaption86
             // 
-            this.lblCaption77.Location = new System.Drawing.Point(530, 645);
-            this.lblCaption77.Name = "lblCaption77";
-            this.lblCaption77.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption77.TabIndex = 74;
-            this.lblCaption77.Text = "Вагон обладнання розмір негабаритність";
-            this.lblCaption77.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption77);
+            this.lblCaption86.Location = new System.Drawing.Point(530, 723);
+            this.lblCaption86.Name = "lblCaption86";
+            this.lblCaption86.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption86.TabIndex = 82;
+            this.lblCaption86.Text = "Вагон обладнання розмір негабаритність";
+            this.lblCaption86.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption86);
             // 
             // tbWagonToolsSizeOverage
             // 
-            this.tbWagonToolsSizeOverage.Location = new System.Drawing.Point(730, 642);
+            this.tbWagonToolsSizeOverage.Location = new System.Drawing.Point(730, 720);
             this.tbWagonToolsSizeOverage.Name = "tbWagonToolsSizeOverage";
             this.tbWagonToolsSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonToolsSizeOverage.TabIndex = 75;
+            this.tbWagonToolsSizeOverage.TabIndex = 83;
             this.tbWagonToolsSizeOverage.Tag = "ID_WAGON_TOOLS_SIZE_OVERAGE";
             this.tbWagonToolsSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonToolsSizeOverage);
-            // 
-            // lblCaption79
-            // 
-            this.lblCaption79.Location = new System.Drawing.Point(5, 669);
-            this.lblCaption79.Name = "lblCaption79";
-            this.lblCaption79.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption79.TabIndex = 76;
-            this.lblCaption79.Text = "Вагон розмір негабаритність";
-            this.lblCaption79.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption79);
-            // 
-            // tbWagonSizeOverage
-            // 
-            this.tbWagonSizeOverage.Location = new System.Drawing.Point(205, 666);
-            this.tbWagonSizeOverage.Name = "tbWagonSizeOverage";
-            this.tbWagonSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonSizeOverage.TabIndex = 77;
-            this.tbWagonSizeOverage.Tag = "ID_WAGON_SIZE_OVERAGE";
-            this.tbWagonSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonSizeOverage);
-            // 
-            // lblCaption81
-            // 
-            this.lblCaption81.Location = new System.Drawing.Point(530, 669);
-            this.lblCaption81.Name = "lblCaption81";
-            this.lblCaption81.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption81.TabIndex = 78;
-            this.lblCaption81.Text = "Вагон рефрижераторна секція номер";
-            this.lblCaption81.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption81);
-            // 
-            // tbWagonRefSectionNumber
-            // 
-            this.tbWagonRefSectionNumber.Location = new System.Drawing.Point(730, 666);
-            this.tbWagonRefSectionNumber.Name = "tbWagonRefSectionNumber";
-            this.tbWagonRefSectionNumber.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonRefSectionNumber.TabIndex = 79;
-            this.tbWagonRefSectionNumber.Tag = "ID_WAGON_REF_SECTION_NUMBER";
-            this.tbWagonRefSectionNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonRefSectionNumber);
-            // 
-            // lblCaption83
-            // 
-            this.lblCaption83.Location = new System.Drawing.Point(5, 693);
-            this.lblCaption83.Name = "lblCaption83";
-            this.lblCaption83.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption83.TabIndex = 80;
-            this.lblCaption83.Text = "Вагон цистерна тип";
-            this.lblCaption83.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption83);
-            // 
-            // tbWagonTankType
-            // 
-            this.tbWagonTankType.Location = new System.Drawing.Point(205, 690);
-            this.tbWagonTankType.Name = "tbWagonTankType";
-            this.tbWagonTankType.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonTankType.TabIndex = 81;
-            this.tbWagonTankType.Tag = "ID_WAGON_TANK_TYPE";
-            this.tbWagonTankType.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonTankType);
-            // 
-            // lblCaption85
-            // 
-            this.lblCaption85.Location = new System.Drawing.Point(530, 693);
-            this.lblCaption85.Name = "lblCaption85";
-            this.lblCaption85.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption85.TabIndex = 82;
-            this.lblCaption85.Text = "Вагон обладнання вага";
-            this.lblCaption85.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption85);
-            // 
-            // tbWagonToolsWeight
-            // 
-            this.tbWagonToolsWeight.Location = new System.Drawing.Point(730, 690);
-            this.tbWagonToolsWeight.Name = "tbWagonToolsWeight";
-            this.tbWagonToolsWeight.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonToolsWeight.TabIndex = 83;
-            this.tbWagonToolsWeight.Tag = "ID_WAGON_TOOLS_WEIGHT";
-            this.tbWagonToolsWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonToolsWeight);
-            // 
-            // lblTitle87
-            // 
-            this.lblTitle87.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle87.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle87.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle87.ForeColor = System.Drawing.Color.White;
-            this.lblTitle87.Location = new System.Drawing.Point(0, 720);
-            this.lblTitle87.Name = "lblTitle87";
-            this.lblTitle87.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle87.Text = "Знаки, марки та номери";
-            this.lblTitle87.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle87);
             // 
             // lblCaption88
             // 
@@ -1342,19 +1364,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.lblCaption88.Name = "lblCaption88";
             this.lblCaption88.Size = new System.Drawing.Size(195, 16);
             this.lblCaption88.TabIndex = 84;
-            this.lblCaption88.Text = "Знаки";
+            this.lblCaption88.Text = "Вагон розмір негабаритність";
             this.lblCaption88.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption88);
             // 
-            // tbCargoSigns
+            // tbWagonSizeOverage
             // 
-            this.tbCargoSigns.Location = new System.Drawing.Point(205, 744);
-            this.tbCargoSigns.Name = "tbCargoSigns";
-            this.tbCargoSigns.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoSigns.TabIndex = 85;
-            this.tbCargoSigns.Tag = "ID_CARGO_SIGNS";
-            this.tbCargoSigns.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoSigns);
+            this.tbWagonSizeOverage.Location = new System.Drawing.Point(205, 744);
+            this.tbWagonSizeOverage.Name = "tbWagonSizeOverage";
+            this.tbWagonSizeOverage.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonSizeOverage.TabIndex = 85;
+            this.tbWagonSizeOverage.Tag = "ID_WAGON_SIZE_OVERAGE";
+            this.tbWagonSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonSizeOverage);
             // 
             // lblCaption90
             // 
@@ -1362,19 +1384,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.lblCaption90.Name = "lblCaption90";
             this.lblCaption90.Size = new System.Drawing.Size(195, 16);
             this.lblCaption90.TabIndex = 86;
-            this.lblCaption90.Text = "Марки";
+            this.lblCaption90.Text = "Вагон рефрижераторна секція номер";
             this.lblCaption90.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption90);
             // 
-            // tbCargoMarks
+            // tbWagonRefSectionNumber
             // 
-            this.tbCargoMarks.Location = new System.Drawing.Point(730, 744);
-            this.tbCargoMarks.Name = "tbCargoMarks";
-            this.tbCargoMarks.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMarks.TabIndex = 87;
-            this.tbCargoMarks.Tag = "ID_CARGO_MARKS";
-            this.tbCargoMarks.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoMarks);
+            this.tbWagonRefSectionNumber.Location = new System.Drawing.Point(730, 744);
+            this.tbWagonRefSectionNumber.Name = "tbWagonRefSectionNumber";
+            this.tbWagonRefSectionNumber.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonRefSectionNumber.TabIndex = 87;
+            this.tbWagonRefSectionNumber.Tag = "ID_WAGON_REF_SECTION_NUMBER";
+            this.tbWagonRefSectionNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonRefSectionNumber);
             // 
             // lblCaption92
             // 
@@ -1382,19 +1404,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.lblCaption92.Name = "lblCaption92";
             this.lblCaption92.Size = new System.Drawing.Size(195, 16);
             this.lblCaption92.TabIndex = 88;
-            this.lblCaption92.Text = "Номери";
+            this.lblCaption92.Text = "Вагон цистерна тип";
             this.lblCaption92.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption92);
             // 
-            // tbCargoNumbers
+            // tbWagonTankType
             // 
-            this.tbCargoNumbers.Location = new System.Drawing.Point(205, 768);
-            this.tbCargoNumbers.Name = "tbCargoNumbers";
-            this.tbCargoNumbers.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoNumbers.TabIndex = 89;
-            this.tbCargoNumbers.Tag = "ID_CARGO_NUMBERS";
-            this.tbCargoNumbers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoNumbers);
+            this.tbWagonTankType.Location = new System.Drawing.Point(205, 768);
+            this.tbWagonTankType.Name = "tbWagonTankType";
+            this.tbWagonTankType.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonTankType.TabIndex = 89;
+            this.tbWagonTankType.Tag = "ID_WAGON_TANK_TYPE";
+            this.tbWagonTankType.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonTankType);
             // 
             // lblCaption94
             // 
@@ -1402,19 +1424,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.lblCaption94.Name = "lblCaption94";
             this.lblCaption94.Size = new System.Drawing.Size(195, 16);
             this.lblCaption94.TabIndex = 90;
-            this.lblCaption94.Text = "Вантаж відомості";
+            this.lblCaption94.Text = "Вагон обладнання вага";
             this.lblCaption94.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption94);
             // 
-            // tbCargoInfo
+            // tbWagonToolsWeight
             // 
-            this.tbCargoInfo.Location = new System.Drawing.Point(730, 768);
-            this.tbCargoInfo.Name = "tbCargoInfo";
-            this.tbCargoInfo.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInfo.TabIndex = 91;
-            this.tbCargoInfo.Tag = "ID_CARGO_INFO";
-            this.tbCargoInfo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoInfo);
+            this.tbWagonToolsWeight.Location = new System.Drawing.Point(730, 768);
+            this.tbWagonToolsWeight.Name = "tbWagonToolsWeight";
+            this.tbWagonToolsWeight.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonToolsWeight.TabIndex = 91;
+            this.tbWagonToolsWeight.Tag = "ID_WAGON_TOOLS_WEIGHT";
+            this.tbWagonToolsWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonToolsWeight);
             // 
             // lblTitle96
             // 
@@ -1425,99 +1447,89 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.lblTitle96.Location = new System.Drawing.Point(0, 798);
             this.lblTitle96.Name = "lblTitle96";
             this.lblTitle96.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle96.Text = "Комерційні умови";
+            this.lblTitle96.Text = "Знаки, марки та номери";
             this.lblTitle96.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.Controls.Add(this.lblTitle96);
             // 
-            // tblCommercialConditions
+            // lblCaption97
             // 
-            this.tblCommercialConditions.Location = new System.Drawing.Point(5, 822);
-            this.tblCommercialConditions.Name = "tblCommercialConditions";
-            this.tblCommercialConditions.Size = new System.Drawing.Size(1040, 110);
-            this.tblCommercialConditions.TabIndex = 92;
-            this.tblCommercialConditions.Tag = "ID_COMMERCIAL_CONDITIONS";
-            this.tblCommercialConditions.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tblCommercialConditions);
+            this.lblCaption97.Location = new System.Drawing.Point(5, 825);
+            this.lblCaption97.Name = "lblCaption97";
+            this.lblCaption97.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption97.TabIndex = 92;
+            this.lblCaption97.Text = "Знаки";
+            this.lblCaption97.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption97);
             // 
-            // lblTitle98
+            // tbCargoSigns
             // 
-            this.lblTitle98.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle98.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle98.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle98.ForeColor = System.Drawing.Color.White;
-            this.lblTitle98.Location = new System.Drawing.Point(0, 944);
-            this.lblTitle98.Name = "lblTitle98";
-            this.lblTitle98.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle98.Text = "Платники за транзит";
-            this.lblTitle98.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle98);
+            this.tbCargoSigns.Location = new System.Drawing.Point(205, 822);
+            this.tbCargoSigns.Name = "tbCargoSigns";
+            this.tbCargoSigns.Size = new System.Drawing.Size(310, 20);
+            this.tbCargoSigns.TabIndex = 93;
+            this.tbCargoSigns.Tag = "ID_CARGO_SIGNS";
+            this.tbCargoSigns.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCargoSigns);
             // 
-            // tblTransitPayers
+            // lblCaption99
             // 
-            this.tblTransitPayers.Location = new System.Drawing.Point(5, 968);
-            this.tblTransitPayers.Name = "tblTransitPayers";
-            this.tblTransitPayers.Size = new System.Drawing.Size(1040, 110);
-            this.tblTransitPayers.TabIndex = 93;
-            this.tblTransitPayers.Tag = "ID_TRANSIT_PAYERS";
-            this.tblTransitPayers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tblTransitPayers);
+            this.lblCaption99.Location = new System.Drawing.Point(530, 825);
+            this.lblCaption99.Name = "lblCaption99";
+            this.lblCaption99.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption99.TabIndex = 94;
+            this.lblCaption99.Text = "Марки";
+            this.lblCaption99.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption99);
             // 
-            // lblTitle100
+            // tbCargoMarks
             // 
-            this.lblTitle100.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle100.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle100.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle100.ForeColor = System.Drawing.Color.White;
-            this.lblTitle100.Location = new System.Drawing.Point(0, 1090);
-            this.lblTitle100.Name = "lblTitle100";
-            this.lblTitle100.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle100.Text = "Прикордонні станції";
-            this.lblTitle100.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle100);
+            this.tbCargoMarks.Location = new System.Drawing.Point(730, 822);
+            this.tbCargoMarks.Name = "tbCargoMarks";
+            this.tbCargoMarks.Size = new System.Drawing.Size(310, 20);
+            this.tbCargoMarks.TabIndex = 95;
+            this.tbCargoMarks.Tag = "ID_CARGO_MARKS";
+            this.tbCargoMarks.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCargoMarks);
             // 
-            // tblBoardsStationCim
+            // lblCaption101
             // 
-            this.tblBoardsStationCim.Location = new System.Drawing.Point(5, 1114);
-            this.tblBoardsStationCim.Name = "tblBoardsStationCim";
-            this.tblBoardsStationCim.Size = new System.Drawing.Size(1040, 110);
-            this.tblBoardsStationCim.TabIndex = 94;
-            this.tblBoardsStationCim.Tag = "ID_BOARDS_STATION_CIM";
-            this.tblBoardsStationCim.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tblBoardsStationCim);
+            this.lblCaption101.Location = new System.Drawing.Point(5, 849);
+            this.lblCaption101.Name = "lblCaption101";
+            this.lblCaption101.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption101.TabIndex = 96;
+            this.lblCaption101.Text = "Номери";
+            this.lblCaption101.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption101);
             // 
-            // lblTitle102
+            // tbCargoNumbers
             // 
-            this.lblTitle102.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle102.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle102.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle102.ForeColor = System.Drawing.Color.White;
-            this.lblTitle102.Location = new System.Drawing.Point(0, 1236);
-            this.lblTitle102.Name = "lblTitle102";
-            this.lblTitle102.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle102.Text = "Супровідні документи";
-            this.lblTitle102.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle102);
+            this.tbCargoNumbers.Location = new System.Drawing.Point(205, 846);
+            this.tbCargoNumbers.Name = "tbCargoNumbers";
+            this.tbCargoNumbers.Size = new System.Drawing.Size(310, 20);
+            this.tbCargoNumbers.TabIndex = 97;
+            this.tbCargoNumbers.Tag = "ID_CARGO_NUMBERS";
+            this.tbCargoNumbers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCargoNumbers);
             // 
-            // btnCoverNew
+            // lblCaption103
             // 
-            this.btnCoverNew.Location = new System.Drawing.Point(205, 1260);
-            this.btnCoverNew.Name = "btnCoverNew";
-            this.btnCoverNew.Size = new System.Drawing.Size(220, 22);
-            this.btnCoverNew.TabIndex = 95;
-            this.btnCoverNew.Tag = "ID_COVER_NEW";
-            this.btnCoverNew.Text = "Супровідний документ новий";
-            this.btnCoverNew.UseVisualStyleBackColor = true;
-            this.Controls.Add(this.btnCoverNew);
+            this.lblCaption103.Location = new System.Drawing.Point(530, 849);
+            this.lblCaption103.Name = "lblCaption103";
+            this.lblCaption103.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption103.TabIndex = 98;
+            this.lblCaption103.Text = "Вантаж відомості";
+            this.lblCaption103.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption103);
             // 
-            // tblSenderdocControl
+            // tbCargoInfo
             // 
-            this.tblSenderdocControl.Location = new System.Drawing.Point(5, 1284);
-            this.tblSenderdocControl.Name = "tblSenderdocControl";
-            this.tblSenderdocControl.Size = new System.Drawing.Size(1040, 110);
-            this.tblSenderdocControl.TabIndex = 96;
-            this.tblSenderdocControl.Tag = "ID_SENDERDOC_CONTROL";
-            this.tblSenderdocControl.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tblSenderdocControl);
+            this.tbCargoInfo.Location = new System.Drawing.Point(730, 846);
+            this.tbCargoInfo.Name = "tbCargoInfo";
+            this.tbCargoInfo.Size = new System.Drawing.Size(310, 20);
+            this.tbCargoInfo.TabIndex = 99;
+            this.tbCargoInfo.Tag = "ID_CARGO_INFO";
+            this.tbCargoInfo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCargoInfo);
             // 
             // lblTitle105
             // 
@@ -1525,22 +1537,22 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.lblTitle105.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.lblTitle105.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.lblTitle105.ForeColor = System.Drawing.Color.White;
-            this.lblTitle105.Location = new System.Drawing.Point(0, 1406);
+            this.lblTitle105.Location = new System.Drawing.Point(0, 876);
             this.lblTitle105.Name = "lblTitle105";
             this.lblTitle105.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle105.Text = "Штемпелі";
+            this.lblTitle105.Text = "Комерційні умови";
             this.lblTitle105.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.Controls.Add(this.lblTitle105);
             // 
-            // tblStampsTable
+            // tblCommercialConditions
             // 
-            this.tblStampsTable.Location = new System.Drawing.Point(5, 1430);
-            this.tblStampsTable.Name = "tblStampsTable";
-            this.tblStampsTable.Size = new System.Drawing.Size(1040, 110);
-            this.tblStampsTable.TabIndex = 97;
-            this.tblStampsTable.Tag = "ID_STAMPS_TABLE";
-            this.tblStampsTable.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tblStampsTable);
+            this.tblCommercialConditions.Location = new System.Drawing.Point(5, 900);
+            this.tblCommercialConditions.Name = "tblCommercialConditions";
+            this.tblCommercialConditions.Size = new System.Drawing.Size(1040, 110);
+            this.tblCommercialConditions.TabIndex = 100;
+            this.tblCommercialConditions.Tag = "ID_COMMERCIAL_CONDITIONS";
+            this.tblCommercialConditions.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tblCommercialConditions);
             // 
             // lblTitle107
             // 
@@ -1548,22 +1560,22 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.lblTitle107.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.lblTitle107.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.lblTitle107.ForeColor = System.Drawing.Color.White;
-            this.lblTitle107.Location = new System.Drawing.Point(0, 1552);
+            this.lblTitle107.Location = new System.Drawing.Point(0, 1022);
             this.lblTitle107.Name = "lblTitle107";
             this.lblTitle107.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle107.Text = "Заяви відправника";
+            this.lblTitle107.Text = "Платники за транзит";
             this.lblTitle107.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.Controls.Add(this.lblTitle107);
             // 
-            // tblSenderStatments
+            // tblTransitPayers
             // 
-            this.tblSenderStatments.Location = new System.Drawing.Point(5, 1576);
-            this.tblSenderStatments.Name = "tblSenderStatments";
-            this.tblSenderStatments.Size = new System.Drawing.Size(1040, 110);
-            this.tblSenderStatments.TabIndex = 98;
-            this.tblSenderStatments.Tag = "ID_SENDER_STATMENTS";
-            this.tblSenderStatments.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tblSenderStatments);
+            this.tblTransitPayers.Location = new System.Drawing.Point(5, 1046);
+            this.tblTransitPayers.Name = "tblTransitPayers";
+            this.tblTransitPayers.Size = new System.Drawing.Size(1040, 110);
+            this.tblTransitPayers.TabIndex = 101;
+            this.tblTransitPayers.Tag = "ID_TRANSIT_PAYERS";
+            this.tblTransitPayers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tblTransitPayers);
             // 
             // lblTitle109
             // 
@@ -1571,22 +1583,22 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.lblTitle109.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.lblTitle109.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.lblTitle109.ForeColor = System.Drawing.Color.White;
-            this.lblTitle109.Location = new System.Drawing.Point(0, 1698);
+            this.lblTitle109.Location = new System.Drawing.Point(0, 1168);
             this.lblTitle109.Name = "lblTitle109";
             this.lblTitle109.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle109.Text = "Заяви перевізника";
+            this.lblTitle109.Text = "Прикордонні станції";
             this.lblTitle109.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.Controls.Add(this.lblTitle109);
             // 
-            // tblCarrierStatments
+            // tblBoardsStationCim
             // 
-            this.tblCarrierStatments.Location = new System.Drawing.Point(5, 1722);
-            this.tblCarrierStatments.Name = "tblCarrierStatments";
-            this.tblCarrierStatments.Size = new System.Drawing.Size(1040, 110);
-            this.tblCarrierStatments.TabIndex = 99;
-            this.tblCarrierStatments.Tag = "ID_CARRIER_STATMENTS";
-            this.tblCarrierStatments.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tblCarrierStatments);
+            this.tblBoardsStationCim.Location = new System.Drawing.Point(5, 1192);
+            this.tblBoardsStationCim.Name = "tblBoardsStationCim";
+            this.tblBoardsStationCim.Size = new System.Drawing.Size(1040, 110);
+            this.tblBoardsStationCim.TabIndex = 102;
+            this.tblBoardsStationCim.Tag = "ID_BOARDS_STATION_CIM";
+            this.tblBoardsStationCim.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tblBoardsStationCim);
             // 
             // lblTitle111
             // 
@@ -1594,73 +1606,79 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.lblTitle111.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.lblTitle111.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.lblTitle111.ForeColor = System.Drawing.Color.White;
-            this.lblTitle111.Location = new System.Drawing.Point(0, 1844);
+            this.lblTitle111.Location = new System.Drawing.Point(0, 1314);
             this.lblTitle111.Name = "lblTitle111";
             this.lblTitle111.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle111.Text = "Відмітки відправника";
+            this.lblTitle111.Text = "Супровідні документи";
             this.lblTitle111.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.Controls.Add(this.lblTitle111);
             // 
-            // lblCaption112
+            // btnCoverNew
             // 
-            this.lblCaption112.Location = new System.Drawing.Point(5, 1871);
-            this.lblCaption112.Name = "lblCaption112";
-            this.lblCaption112.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption112.TabIndex = 100;
-            this.lblCaption112.Text = "Філія";
-            this.lblCaption112.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption112);
+            this.btnCoverNew.Location = new System.Drawing.Point(205, 1338);
+            this.btnCoverNew.Name = "btnCoverNew";
+            this.btnCoverNew.Size = new System.Drawing.Size(220, 22);
+            this.btnCoverNew.TabIndex = 103;
+            this.btnCoverNew.Tag = "ID_COVER_NEW";
+            this.btnCoverNew.Text = "Супровідний документ новий";
+            this.btnCoverNew.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnCoverNew);
             // 
-            // tbBranch
+            // tblSenderdocControl
             // 
-            this.tbBranch.Location = new System.Drawing.Point(205, 1868);
-            this.tbBranch.Name = "tbBranch";
-            this.tbBranch.Size = new System.Drawing.Size(310, 20);
-            this.tbBranch.TabIndex = 101;
-            this.tbBranch.Tag = "ID_BRANCH";
-            this.tbBranch.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbBranch);
+            this.tblSenderdocControl.Location = new System.Drawing.Point(5, 1362);
+            this.tblSenderdocControl.Name = "tblSenderdocControl";
+            this.tblSenderdocControl.Size = new System.Drawing.Size(1040, 110);
+            this.tblSenderdocControl.TabIndex = 104;
+            this.tblSenderdocControl.Tag = "ID_SENDERDOC_CONTROL";
+            this.tblSenderdocControl.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tblSenderdocControl);
             // 
-            // lblCaption114
+            // lblTitle114
             // 
-            this.lblCaption114.Location = new System.Drawing.Point(530, 1871);
-            this.lblCaption114.Name = "lblCaption114";
-            this.lblCaption114.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption114.TabIndex = 102;
-            this.lblCaption114.Text = "№ договору експортера/імпортера";
-            this.lblCaption114.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption114);
+            this.lblTitle114.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle114.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle114.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle114.ForeColor = System.Drawing.Color.White;
+            this.lblTitle114.Location = new System.Drawing.Point(0, 1484);
+            this.lblTitle114.Name = "lblTitle114";
+            this.lblTitle114.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle114.Text = "Штемпелі";
+            this.lblTitle114.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle114);
             // 
-            // tbNumberExportImport
+            // tblStampsTable
             // 
-            this.tbNumberExportImport.Location = new System.Drawing.Point(730, 1868);
-            this.tbNumberExportImport.Name = "tbNumberExportImport";
-            this.tbNumberExportImport.Size = new System.Drawing.Size(310, 20);
-            this.tbNumberExportImport.TabIndex = 103;
-            this.tbNumberExportImport.Tag = "ID_NUMBER_EXPORT_IMPORT";
-            this.tbNumberExportImport.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbNumberExportImport);
+            this.tblStampsTable.Location = new System.Drawing.Point(5, 1508);
+            this.tblStampsTable.Name = "tblStampsTable";
+            this.tblStampsTable.Size = new System.Drawing.Size(1040, 110);
+            this.tblStampsTable.TabIndex = 105;
+            this.tblStampsTable.Tag = "ID_STAMPS_TABLE";
+            this.tblStampsTable.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tblStampsTable);
             // 
-            // lblCaption116
+            // lblTitle116
             // 
-            this.lblCaption116.Location = new System.Drawing.Point(5, 1895);
-            this.lblCaption116.Name = "lblCaption116";
-            this.lblCaption116.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption116.TabIndex = 104;
-            this.lblCaption116.Text = "Локомотив";
-            this.lblCaption116.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption116);
+            this.lblTitle116.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle116.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle116.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle116.ForeColor = System.Drawing.Color.White;
+            this.lblTitle116.Location = new System.Drawing.Point(0, 1630);
+            this.lblTitle116.Name = "lblTitle116";
+            this.lblTitle116.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle116.Text = "Заяви відправника";
+            this.lblTitle116.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle116);
             // 
-            // cbLocom
+            // tblSenderStatments
             // 
-            this.cbLocom.Location = new System.Drawing.Point(205, 1892);
-            this.cbLocom.Name = "cbLocom";
-            this.cbLocom.Size = new System.Drawing.Size(310, 20);
-            this.cbLocom.TabIndex = 105;
-            this.cbLocom.Tag = "ID_LOCOM";
-            this.cbLocom.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbLocom.FormattingEnabled = true;
-            this.Controls.Add(this.cbLocom);
+            this.tblSenderStatments.Location = new System.Drawing.Point(5, 1654);
+            this.tblSenderStatments.Name = "tblSenderStatments";
+            this.tblSenderStatments.Size = new System.Drawing.Size(1040, 110);
+            this.tblSenderStatments.TabIndex = 106;
+            this.tblSenderStatments.Tag = "ID_SENDER_STATMENTS";
+            this.tblSenderStatments.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tblSenderStatments);
             // 
             // lblTitle118
             // 
@@ -1668,146 +1686,150 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.lblTitle118.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.lblTitle118.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.lblTitle118.ForeColor = System.Drawing.Color.White;
-            this.lblTitle118.Location = new System.Drawing.Point(0, 1922);
+            this.lblTitle118.Location = new System.Drawing.Point(0, 1776);
             this.lblTitle118.Name = "lblTitle118";
             this.lblTitle118.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle118.Text = "Розширені відомості";
+            this.lblTitle118.Text = "Заяви перевізника";
             this.lblTitle118.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.Controls.Add(this.lblTitle118);
             // 
-            // lblCaption119
+            // tblCarrierStatments
             // 
-            this.lblCaption119.Location = new System.Drawing.Point(5, 1949);
-            this.lblCaption119.Name = "lblCaption119";
-            this.lblCaption119.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption119.TabIndex = 106;
-            this.lblCaption119.Text = "Доручення дата";
-            this.lblCaption119.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption119);
+            this.tblCarrierStatments.Location = new System.Drawing.Point(5, 1800);
+            this.tblCarrierStatments.Name = "tblCarrierStatments";
+            this.tblCarrierStatments.Size = new System.Drawing.Size(1040, 110);
+            this.tblCarrierStatments.TabIndex = 107;
+            this.tblCarrierStatments.Tag = "ID_CARRIER_STATMENTS";
+            this.tblCarrierStatments.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tblCarrierStatments);
+            // 
+            // lblTitle120
+            // 
+            this.lblTitle120.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle120.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle120.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle120.ForeColor = System.Drawing.Color.White;
+            this.lblTitle120.Location = new System.Drawing.Point(0, 1922);
+            this.lblTitle120.Name = "lblTitle120";
+            this.lblTitle120.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle120.Text = "Відмітки відправника";
+            this.lblTitle120.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle120);
+            // 
+            // lblCaption121
+            // 
+            this.lblCaption121.Location = new System.Drawing.Point(5, 1949);
+            this.lblCaption121.Name = "lblCaption121";
+            this.lblCaption121.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption121.TabIndex = 108;
+            this.lblCaption121.Text = "Філія";
+            this.lblCaption121.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption121);
+            // 
+            // tbBranch
+            // 
+            this.tbBranch.Location = new System.Drawing.Point(205, 1946);
+            this.tbBranch.Name = "tbBranch";
+            this.tbBranch.Size = new System.Drawing.Size(310, 20);
+            this.tbBranch.TabIndex = 109;
+            this.tbBranch.Tag = "ID_BRANCH";
+            this.tbBranch.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbBranch);
+            // 
+            // lblCaption123
+            // 
+            this.lblCaption123.Location = new System.Drawing.Point(530, 1949);
+            this.lblCaption123.Name = "lblCaption123";
+            this.lblCaption123.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption123.TabIndex = 110;
+            this.lblCaption123.Text = "№ договору експортера/імпортера";
+            this.lblCaption123.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption123);
+            // 
+            // tbNumberExportImport
+            // 
+            this.tbNumberExportImport.Location = new System.Drawing.Point(730, 1946);
+            this.tbNumberExportImport.Name = "tbNumberExportImport";
+            this.tbNumberExportImport.Size = new System.Drawing.Size(310, 20);
+            this.tbNumberExportImport.TabIndex = 111;
+            this.tbNumberExportImport.Tag = "ID_NUMBER_EXPORT_IMPORT";
+            this.tbNumberExportImport.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbNumberExportImport);
+            // 
+            // lblCaption125
+            // 
+            this.lblCaption125.Location = new System.Drawing.Point(5, 1973);
+            this.lblCaption125.Name = "lblCaption125";
+            this.lblCaption125.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption125.TabIndex = 112;
+            this.lblCaption125.Text = "Локомотив";
+            this.lblCaption125.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption125);
+            // 
+            // cbLocom
+            // 
+            this.cbLocom.Location = new System.Drawing.Point(205, 1970);
+            this.cbLocom.Name = "cbLocom";
+            this.cbLocom.Size = new System.Drawing.Size(310, 20);
+            this.cbLocom.TabIndex = 113;
+            this.cbLocom.Tag = "ID_LOCOM";
+            this.cbLocom.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbLocom.FormattingEnabled = true;
+            this.Controls.Add(this.cbLocom);
+            // 
+            // lblTitle127
+            // 
+            this.lblTitle127.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle127.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle127.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle127.ForeColor = System.Drawing.Color.White;
+            this.lblTitle127.Location = new System.Drawing.Point(0, 2000);
+            this.lblTitle127.Name = "lblTitle127";
+            this.lblTitle127.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle127.Text = "Розширені відомості";
+            this.lblTitle127.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle127);
+            // 
+            // lblCaption128
+            // 
+            this.lblCaption128.Location = new System.Drawing.Point(5, 2027);
+            this.lblCaption128.Name = "lblCaption128";
+            this.lblCaption128.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption128.TabIndex = 114;
+            this.lblCaption128.Text = "Доручення дата";
+            this.lblCaption128.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption128);
             // 
             // dtpWarrantDate
             // 
-            this.dtpWarrantDate.Location = new System.Drawing.Point(205, 1946);
+            this.dtpWarrantDate.Location = new System.Drawing.Point(205, 2024);
             this.dtpWarrantDate.Name = "dtpWarrantDate";
             this.dtpWarrantDate.Size = new System.Drawing.Size(310, 20);
-            this.dtpWarrantDate.TabIndex = 107;
+            this.dtpWarrantDate.TabIndex = 115;
             this.dtpWarrantDate.Tag = "ID_WARRANT_DATE";
             this.dtpWarrantDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpWarrantDate.ShowCheckBox = true;
             this.Controls.Add(this.dtpWarrantDate);
             // 
-            // lblCaption121
+            // lblCaption130
             // 
-            this.lblCaption121.Location = new System.Drawing.Point(530, 1949);
-            this.lblCaption121.Name = "lblCaption121";
-            this.lblCaption121.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption121.TabIndex = 108;
-            this.lblCaption121.Text = "Доручення номер";
-            this.lblCaption121.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption121);
+            this.lblCaption130.Location = new System.Drawing.Point(530, 2027);
+            this.lblCaption130.Name = "lblCaption130";
+            this.lblCaption130.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption130.TabIndex = 116;
+            this.lblCaption130.Text = "Доручення номер";
+            this.lblCaption130.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption130);
             // 
             // tbWarrantNum
             // 
-            this.tbWarrantNum.Location = new System.Drawing.Point(730, 1946);
+            this.tbWarrantNum.Location = new System.Drawing.Point(730, 2024);
             this.tbWarrantNum.Name = "tbWarrantNum";
             this.tbWarrantNum.Size = new System.Drawing.Size(310, 20);
-            this.tbWarrantNum.TabIndex = 109;
+            this.tbWarrantNum.TabIndex = 117;
             this.tbWarrantNum.Tag = "ID_WARRANT_NUM";
             this.tbWarrantNum.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWarrantNum);
-            // 
-            // lblCaption123
-            // 
-            this.lblCaption123.Location = new System.Drawing.Point(5, 1973);
-            this.lblCaption123.Name = "lblCaption123";
-            this.lblCaption123.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption123.TabIndex = 110;
-            this.lblCaption123.Text = "Заява";
-            this.lblCaption123.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption123);
-            // 
-            // tbStatement
-            // 
-            this.tbStatement.Location = new System.Drawing.Point(205, 1970);
-            this.tbStatement.Name = "tbStatement";
-            this.tbStatement.Size = new System.Drawing.Size(310, 20);
-            this.tbStatement.TabIndex = 111;
-            this.tbStatement.Tag = "ID_STATEMENT";
-            this.tbStatement.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbStatement);
-            // 
-            // lblCaption125
-            // 
-            this.lblCaption125.Location = new System.Drawing.Point(530, 1973);
-            this.lblCaption125.Name = "lblCaption125";
-            this.lblCaption125.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption125.TabIndex = 112;
-            this.lblCaption125.Text = "Відправник відмітки";
-            this.lblCaption125.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption125);
-            // 
-            // tbSenderMarks
-            // 
-            this.tbSenderMarks.Location = new System.Drawing.Point(730, 1970);
-            this.tbSenderMarks.Name = "tbSenderMarks";
-            this.tbSenderMarks.Size = new System.Drawing.Size(310, 20);
-            this.tbSenderMarks.TabIndex = 113;
-            this.tbSenderMarks.Tag = "ID_SENDER_MARKS";
-            this.tbSenderMarks.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbSenderMarks);
-            // 
-            // lblCaption127
-            // 
-            this.lblCaption127.Location = new System.Drawing.Point(5, 1997);
-            this.lblCaption127.Name = "lblCaption127";
-            this.lblCaption127.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption127.TabIndex = 114;
-            this.lblCaption127.Text = "Залізниця додатковий примітки";
-            this.lblCaption127.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption127);
-            // 
-            // tbRailwayOptionalNotes
-            // 
-            this.tbRailwayOptionalNotes.Location = new System.Drawing.Point(205, 1994);
-            this.tbRailwayOptionalNotes.Name = "tbRailwayOptionalNotes";
-            this.tbRailwayOptionalNotes.Size = new System.Drawing.Size(310, 20);
-            this.tbRailwayOptionalNotes.TabIndex = 115;
-            this.tbRailwayOptionalNotes.Tag = "ID_RAILWAY_OPTIONAL_NOTES";
-            this.tbRailwayOptionalNotes.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbRailwayOptionalNotes);
-            // 
-            // lblCaption129
-            // 
-            this.lblCaption129.Location = new System.Drawing.Point(530, 1997);
-            this.lblCaption129.Name = "lblCaption129";
-            this.lblCaption129.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption129.TabIndex = 116;
-            this.lblCaption129.Text = "ЦІМ примітки для одержувач";
-            this.lblCaption129.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption129);
-            // 
-            // tbCimNotesForReceiver
-            // 
-            this.tbCimNotesForReceiver.Location = new System.Drawing.Point(730, 1994);
-            this.tbCimNotesForReceiver.Name = "tbCimNotesForReceiver";
-            this.tbCimNotesForReceiver.Size = new System.Drawing.Size(310, 20);
-            this.tbCimNotesForReceiver.TabIndex = 117;
-            this.tbCimNotesForReceiver.Tag = "ID_CIM_NOTES_FOR_RECEIVER";
-            this.tbCimNotesForReceiver.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCimNotesForReceiver);
-            // 
-            // lblTitle131
-            // 
-            this.lblTitle131.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle131.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle131.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle131.ForeColor = System.Drawing.Color.White;
-            this.lblTitle131.Location = new System.Drawing.Point(0, 2024);
-            this.lblTitle131.Name = "lblTitle131";
-            this.lblTitle131.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle131.Text = "Відомості ЦІМ";
-            this.lblTitle131.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle131);
             // 
             // lblCaption132
             // 
@@ -1815,19 +1837,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.lblCaption132.Name = "lblCaption132";
             this.lblCaption132.Size = new System.Drawing.Size(195, 16);
             this.lblCaption132.TabIndex = 118;
-            this.lblCaption132.Text = "Сума платника";
+            this.lblCaption132.Text = "Заява";
             this.lblCaption132.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption132);
             // 
-            // tbCimCargoBillSum
+            // tbStatement
             // 
-            this.tbCimCargoBillSum.Location = new System.Drawing.Point(205, 2048);
-            this.tbCimCargoBillSum.Name = "tbCimCargoBillSum";
-            this.tbCimCargoBillSum.Size = new System.Drawing.Size(310, 20);
-            this.tbCimCargoBillSum.TabIndex = 119;
-            this.tbCimCargoBillSum.Tag = "ID_CIM_CARGO_BILL_SUM";
-            this.tbCimCargoBillSum.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCimCargoBillSum);
+            this.tbStatement.Location = new System.Drawing.Point(205, 2048);
+            this.tbStatement.Name = "tbStatement";
+            this.tbStatement.Size = new System.Drawing.Size(310, 20);
+            this.tbStatement.TabIndex = 119;
+            this.tbStatement.Tag = "ID_STATEMENT";
+            this.tbStatement.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbStatement);
             // 
             // lblCaption134
             // 
@@ -1835,19 +1857,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.lblCaption134.Name = "lblCaption134";
             this.lblCaption134.Size = new System.Drawing.Size(195, 16);
             this.lblCaption134.TabIndex = 120;
-            this.lblCaption134.Text = "ЦІМ вантаж зацікавленість сума цінність";
+            this.lblCaption134.Text = "Відправник відмітки";
             this.lblCaption134.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption134);
             // 
-            // tbCimCargoInterestSumValue
+            // tbSenderMarks
             // 
-            this.tbCimCargoInterestSumValue.Location = new System.Drawing.Point(730, 2048);
-            this.tbCimCargoInterestSumValue.Name = "tbCimCargoInterestSumValue";
-            this.tbCimCargoInterestSumValue.Size = new System.Drawing.Size(310, 20);
-            this.tbCimCargoInterestSumValue.TabIndex = 121;
-            this.tbCimCargoInterestSumValue.Tag = "ID_CIM_CARGO_INTEREST_SUM_VALUE";
-            this.tbCimCargoInterestSumValue.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCimCargoInterestSumValue);
+            this.tbSenderMarks.Location = new System.Drawing.Point(730, 2048);
+            this.tbSenderMarks.Name = "tbSenderMarks";
+            this.tbSenderMarks.Size = new System.Drawing.Size(310, 20);
+            this.tbSenderMarks.TabIndex = 121;
+            this.tbSenderMarks.Tag = "ID_SENDER_MARKS";
+            this.tbSenderMarks.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbSenderMarks);
             // 
             // lblCaption136
             // 
@@ -1855,19 +1877,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.lblCaption136.Name = "lblCaption136";
             this.lblCaption136.Size = new System.Drawing.Size(195, 16);
             this.lblCaption136.TabIndex = 122;
-            this.lblCaption136.Text = "ЦІМ вантаж номер";
+            this.lblCaption136.Text = "Залізниця додатковий примітки";
             this.lblCaption136.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption136);
             // 
-            // tbCimCargoNumber
+            // tbRailwayOptionalNotes
             // 
-            this.tbCimCargoNumber.Location = new System.Drawing.Point(205, 2072);
-            this.tbCimCargoNumber.Name = "tbCimCargoNumber";
-            this.tbCimCargoNumber.Size = new System.Drawing.Size(310, 20);
-            this.tbCimCargoNumber.TabIndex = 123;
-            this.tbCimCargoNumber.Tag = "ID_CIM_CARGO_NUMBER";
-            this.tbCimCargoNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCimCargoNumber);
+            this.tbRailwayOptionalNotes.Location = new System.Drawing.Point(205, 2072);
+            this.tbRailwayOptionalNotes.Name = "tbRailwayOptionalNotes";
+            this.tbRailwayOptionalNotes.Size = new System.Drawing.Size(310, 20);
+            this.tbRailwayOptionalNotes.TabIndex = 123;
+            this.tbRailwayOptionalNotes.Tag = "ID_RAILWAY_OPTIONAL_NOTES";
+            this.tbRailwayOptionalNotes.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbRailwayOptionalNotes);
             // 
             // lblCaption138
             // 
@@ -1875,37 +1897,130 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.lblCaption138.Name = "lblCaption138";
             this.lblCaption138.Size = new System.Drawing.Size(195, 16);
             this.lblCaption138.TabIndex = 124;
-            this.lblCaption138.Text = "ЦІМ вантаж рахунок сума валюта";
+            this.lblCaption138.Text = "ЦІМ примітки для одержувач";
             this.lblCaption138.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption138);
             // 
+            // tbCimNotesForReceiver
+            // 
+            this.tbCimNotesForReceiver.Location = new System.Drawing.Point(730, 2072);
+            this.tbCimNotesForReceiver.Name = "tbCimNotesForReceiver";
+            this.tbCimNotesForReceiver.Size = new System.Drawing.Size(310, 20);
+            this.tbCimNotesForReceiver.TabIndex = 125;
+            this.tbCimNotesForReceiver.Tag = "ID_CIM_NOTES_FOR_RECEIVER";
+            this.tbCimNotesForReceiver.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCimNotesForReceiver);
+            // 
+            // lblTitle140
+            // 
+            this.lblTitle140.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle140.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle140.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle140.ForeColor = System.Drawing.Color.White;
+            this.lblTitle140.Location = new System.Drawing.Point(0, 2102);
+            this.lblTitle140.Name = "lblTitle140";
+            this.lblTitle140.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle140.Text = "Відомості ЦІМ";
+            this.lblTitle140.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle140);
+            // 
+            // lblCaption141
+            // 
+            this.lblCaption141.Location = new System.Drawing.Point(5, 2129);
+            this.lblCaption141.Name = "lblCaption141";
+            this.lblCaption141.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption141.TabIndex = 126;
+            this.lblCaption141.Text = "Сума платника";
+            this.lblCaption141.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption141);
+            // 
+            // tbCimCargoBillSum
+            // 
+            this.tbCimCargoBillSum.Location = new System.Drawing.Point(205, 2126);
+            this.tbCimCargoBillSum.Name = "tbCimCargoBillSum";
+            this.tbCimCargoBillSum.Size = new System.Drawing.Size(310, 20);
+            this.tbCimCargoBillSum.TabIndex = 127;
+            this.tbCimCargoBillSum.Tag = "ID_CIM_CARGO_BILL_SUM";
+            this.tbCimCargoBillSum.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCimCargoBillSum);
+            // 
+            // lblCaption143
+            // 
+            this.lblCaption143.Location = new System.Drawing.Point(530, 2129);
+            this.lblCaption143.Name = "lblCaption143";
+            this.lblCaption143.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption143.TabIndex = 128;
+            this.lblCaption143.Text = "ЦІМ вантаж зацікавленість сума цінність";
+            this.lblCaption143.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption143);
+            // 
+            // tbCimCargoInterestSumValue
+            // 
+            this.tbCimCargoInterestSumValue.Location = new System.Drawing.Point(730, 2126);
+            this.tbCimCargoInterestSumValue.Name = "tbCimCargoInterestSumValue";
+            this.tbCimCargoInterestSumValue.Size = new System.Drawing.Size(310, 20);
+            this.tbCimCargoInterestSumValue.TabIndex = 129;
+            this.tbCimCargoInterestSumValue.Tag = "ID_CIM_CARGO_INTEREST_SUM_VALUE";
+            this.tbCimCargoInterestSumValue.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCimCargoInterestSumValue);
+            // 
+            // lblCaption145
+            // 
+            this.lblCaption145.Location = new System.Drawing.Point(5, 2153);
+            this.lblCaption145.Name = "lblCaption145";
+            this.lblCaption145.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption145.TabIndex = 130;
+            this.lblCaption145.Text = "ЦІМ вантаж номер";
+            this.lblCaption145.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption145);
+            // 
+            // tbCimCargoNumber
+            // 
+            this.tbCimCargoNumber.Location = new System.Drawing.Point(205, 2150);
+            this.tbCimCargoNumber.Name = "tbCimCargoNumber";
+            this.tbCimCargoNumber.Size = new System.Drawing.Size(310, 20);
+            this.tbCimCargoNumber.TabIndex = 131;
+            this.tbCimCargoNumber.Tag = "ID_CIM_CARGO_NUMBER";
+            this.tbCimCargoNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCimCargoNumber);
+            // 
+            // lblCaption147
+            // 
+            this.lblCaption147.Location = new System.Drawing.Point(530, 2153);
+            this.lblCaption147.Name = "lblCaption147";
+            this.lblCaption147.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption147.TabIndex = 132;
+            this.lblCaption147.Text = "ЦІМ вантаж рахунок сума валюта";
+            this.lblCaption147.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption147);
+            // 
             // cbCimCargoBillSumCurrency
             // 
-            this.cbCimCargoBillSumCurrency.Location = new System.Drawing.Point(730, 2072);
+            this.cbCimCargoBillSumCurrency.Location = new System.Drawing.Point(730, 2150);
             this.cbCimCargoBillSumCurrency.Name = "cbCimCargoBillSumCurrency";
             this.cbCimCargoBillSumCurrency.Size = new System.Drawing.Size(310, 20);
-            this.cbCimCargoBillSumCurrency.TabIndex = 125;
+            this.cbCimCargoBillSumCurrency.TabIndex = 133;
             this.cbCimCargoBillSumCurrency.Tag = "ID_CIM_CARGO_BILL_SUM_CURRENCY";
             this.cbCimCargoBillSumCurrency.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbCimCargoBillSumCurrency.FormattingEnabled = true;
             this.Controls.Add(this.cbCimCargoBillSumCurrency);
             // 
-            // lblCaption140
+            // lblCaption149
             // 
-            this.lblCaption140.Location = new System.Drawing.Point(5, 2099);
-            this.lblCaption140.Name = "lblCaption140";
-            this.lblCaption140.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption140.TabIndex = 126;
-            this.lblCaption140.Text = "ЦІМ вантаж зацікавленість сума валюта";
-            this.lblCaption140.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption140);
+            this.lblCaption149.Location = new System.Drawing.Point(5, 2177);
+            this.lblCaption149.Name = "lblCaption149";
+            this.lblCaption149.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption149.TabIndex = 134;
+            this.lblCaption149.Text = "ЦІМ вантаж зацікавленість сума валюта";
+            this.lblCaption149.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption149);
             // 
             // cbCimCargoInterestSumCurrency
             // 
-            this.cbCimCargoInterestSumCurrency.Location = new System.Drawing.Point(205, 2096);
+            this.cbCimCargoInterestSumCurrency.Location = new System.Drawing.Point(205, 2174);
             this.cbCimCargoInterestSumCurrency.Name = "cbCimCargoInterestSumCurrency";
             this.cbCimCargoInterestSumCurrency.Size = new System.Drawing.Size(310, 20);
-            this.cbCimCargoInterestSumCurrency.TabIndex = 127;
+            this.cbCimCargoInterestSumCurrency.TabIndex = 135;
             this.cbCimCargoInterestSumCurrency.Tag = "ID_CIM_CARGO_INTEREST_SUM_CURRENCY";
             this.cbCimCargoInterestSumCurrency.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbCimCargoInterestSumCurrency.FormattingEnabled = true;
@@ -1913,98 +2028,98 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             // 
             // chkAcceptsCuv
             // 
-            this.chkAcceptsCuv.Location = new System.Drawing.Point(730, 2096);
+            this.chkAcceptsCuv.Location = new System.Drawing.Point(730, 2174);
             this.chkAcceptsCuv.Name = "chkAcceptsCuv";
             this.chkAcceptsCuv.Size = new System.Drawing.Size(310, 20);
-            this.chkAcceptsCuv.TabIndex = 128;
+            this.chkAcceptsCuv.TabIndex = 136;
             this.chkAcceptsCuv.Tag = "ID_ACCEPTS_CUV";
             this.chkAcceptsCuv.Text = "Accepts ЦУВ";
             this.chkAcceptsCuv.UseVisualStyleBackColor = true;
             this.Controls.Add(this.chkAcceptsCuv);
             // 
-            // lblCaption143
+            // lblCaption152
             // 
-            this.lblCaption143.Location = new System.Drawing.Point(5, 2123);
-            this.lblCaption143.Name = "lblCaption143";
-            this.lblCaption143.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption143.TabIndex = 129;
-            this.lblCaption143.Text = "Возвратная поставка";
-            this.lblCaption143.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption143);
+            this.lblCaption152.Location = new System.Drawing.Point(5, 2201);
+            this.lblCaption152.Name = "lblCaption152";
+            this.lblCaption152.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption152.TabIndex = 137;
+            this.lblCaption152.Text = "Возвратная поставка";
+            this.lblCaption152.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption152);
             // 
             // dtpCimCargoBillDate
             // 
-            this.dtpCimCargoBillDate.Location = new System.Drawing.Point(205, 2120);
+            this.dtpCimCargoBillDate.Location = new System.Drawing.Point(205, 2198);
             this.dtpCimCargoBillDate.Name = "dtpCimCargoBillDate";
             this.dtpCimCargoBillDate.Size = new System.Drawing.Size(310, 20);
-            this.dtpCimCargoBillDate.TabIndex = 130;
+            this.dtpCimCargoBillDate.TabIndex = 138;
             this.dtpCimCargoBillDate.Tag = "ID_CIM_CARGO_BILL_DATE";
             this.dtpCimCargoBillDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpCimCargoBillDate.ShowCheckBox = true;
             this.Controls.Add(this.dtpCimCargoBillDate);
             // 
-            // lblTitle145
+            // lblTitle154
             // 
-            this.lblTitle145.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle145.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle145.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle145.ForeColor = System.Drawing.Color.White;
-            this.lblTitle145.Location = new System.Drawing.Point(0, 2150);
-            this.lblTitle145.Name = "lblTitle145";
-            this.lblTitle145.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle145.Text = "Перевізники";
-            this.lblTitle145.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle145);
+            this.lblTitle154.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle154.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle154.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle154.ForeColor = System.Drawing.Color.White;
+            this.lblTitle154.Location = new System.Drawing.Point(0, 2228);
+            this.lblTitle154.Name = "lblTitle154";
+            this.lblTitle154.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle154.Text = "Перевізники";
+            this.lblTitle154.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle154);
             // 
             // tblOtherCarrier
             // 
-            this.tblOtherCarrier.Location = new System.Drawing.Point(5, 2174);
+            this.tblOtherCarrier.Location = new System.Drawing.Point(5, 2252);
             this.tblOtherCarrier.Name = "tblOtherCarrier";
             this.tblOtherCarrier.Size = new System.Drawing.Size(1040, 110);
-            this.tblOtherCarrier.TabIndex = 131;
+            this.tblOtherCarrier.TabIndex = 139;
             this.tblOtherCarrier.Tag = "ID_OTHER_CARRIER";
             this.tblOtherCarrier.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblOtherCarrier);
             // 
-            // lblTitle147
+            // lblTitle156
             // 
-            this.lblTitle147.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle147.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle147.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle147.ForeColor = System.Drawing.Color.White;
-            this.lblTitle147.Location = new System.Drawing.Point(0, 2296);
-            this.lblTitle147.Name = "lblTitle147";
-            this.lblTitle147.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle147.Text = "Заяви перевізника";
-            this.lblTitle147.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle147);
+            this.lblTitle156.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle156.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle156.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle156.ForeColor = System.Drawing.Color.White;
+            this.lblTitle156.Location = new System.Drawing.Point(0, 2374);
+            this.lblTitle156.Name = "lblTitle156";
+            this.lblTitle156.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle156.Text = "Заяви перевізника";
+            this.lblTitle156.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle156);
             // 
-            // lblCaption148
+            // lblCaption157
             // 
-            this.lblCaption148.Location = new System.Drawing.Point(5, 2323);
-            this.lblCaption148.Name = "lblCaption148";
-            this.lblCaption148.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption148.TabIndex = 132;
-            this.lblCaption148.Text = "ЦІМ відповідальний особа код";
-            this.lblCaption148.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption148);
+            this.lblCaption157.Location = new System.Drawing.Point(5, 2401);
+            this.lblCaption157.Name = "lblCaption157";
+            this.lblCaption157.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption157.TabIndex = 140;
+            this.lblCaption157.Text = "ЦІМ відповідальний особа код";
+            this.lblCaption157.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption157);
             // 
             // tbCimResponsiblePersonCode
             // 
-            this.tbCimResponsiblePersonCode.Location = new System.Drawing.Point(205, 2320);
+            this.tbCimResponsiblePersonCode.Location = new System.Drawing.Point(205, 2398);
             this.tbCimResponsiblePersonCode.Name = "tbCimResponsiblePersonCode";
             this.tbCimResponsiblePersonCode.Size = new System.Drawing.Size(280, 20);
-            this.tbCimResponsiblePersonCode.TabIndex = 133;
+            this.tbCimResponsiblePersonCode.TabIndex = 141;
             this.tbCimResponsiblePersonCode.Tag = "ID_CIM_RESPONSIBLE_PERSON_CODE";
             this.tbCimResponsiblePersonCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimResponsiblePersonCode);
             // 
             // btnCimResponsiblePersonBtn
             // 
-            this.btnCimResponsiblePersonBtn.Location = new System.Drawing.Point(488, 2320);
+            this.btnCimResponsiblePersonBtn.Location = new System.Drawing.Point(488, 2398);
             this.btnCimResponsiblePersonBtn.Name = "btnCimResponsiblePersonBtn";
             this.btnCimResponsiblePersonBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnCimResponsiblePersonBtn.TabIndex = 134;
+            this.btnCimResponsiblePersonBtn.TabIndex = 142;
             this.btnCimResponsiblePersonBtn.Tag = "ID_CIM_RESPONSIBLE_PERSON_BTN";
             this.btnCimResponsiblePersonBtn.Text = "...";
             this.btnCimResponsiblePersonBtn.UseVisualStyleBackColor = true;
@@ -2012,10 +2127,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             // 
             // btnContractingCarrierStationStartBtn
             // 
-            this.btnContractingCarrierStationStartBtn.Location = new System.Drawing.Point(730, 2320);
+            this.btnContractingCarrierStationStartBtn.Location = new System.Drawing.Point(730, 2398);
             this.btnContractingCarrierStationStartBtn.Name = "btnContractingCarrierStationStartBtn";
             this.btnContractingCarrierStationStartBtn.Size = new System.Drawing.Size(220, 22);
-            this.btnContractingCarrierStationStartBtn.TabIndex = 135;
+            this.btnContractingCarrierStationStartBtn.TabIndex = 143;
             this.btnContractingCarrierStationStartBtn.Tag = "ID_CONTRACTING_CARRIER_STATION_START_BTN";
             this.btnContractingCarrierStationStartBtn.Text = "Договірний перевізник станція початок";
             this.btnContractingCarrierStationStartBtn.UseVisualStyleBackColor = true;
@@ -2023,61 +2138,61 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             // 
             // btnContractingCarrierStationEndBtn
             // 
-            this.btnContractingCarrierStationEndBtn.Location = new System.Drawing.Point(205, 2344);
+            this.btnContractingCarrierStationEndBtn.Location = new System.Drawing.Point(205, 2422);
             this.btnContractingCarrierStationEndBtn.Name = "btnContractingCarrierStationEndBtn";
             this.btnContractingCarrierStationEndBtn.Size = new System.Drawing.Size(220, 22);
-            this.btnContractingCarrierStationEndBtn.TabIndex = 136;
+            this.btnContractingCarrierStationEndBtn.TabIndex = 144;
             this.btnContractingCarrierStationEndBtn.Tag = "ID_CONTRACTING_CARRIER_STATION_END_BTN";
             this.btnContractingCarrierStationEndBtn.Text = "Договірний перевізник станція кінець";
             this.btnContractingCarrierStationEndBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnContractingCarrierStationEndBtn);
             // 
-            // lblCaption153
+            // lblCaption162
             // 
-            this.lblCaption153.Location = new System.Drawing.Point(530, 2347);
-            this.lblCaption153.Name = "lblCaption153";
-            this.lblCaption153.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption153.TabIndex = 137;
-            this.lblCaption153.Text = "Договірний перевізник станція початок ЄСР";
-            this.lblCaption153.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption153);
+            this.lblCaption162.Location = new System.Drawing.Point(530, 2425);
+            this.lblCaption162.Name = "lblCaption162";
+            this.lblCaption162.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption162.TabIndex = 145;
+            this.lblCaption162.Text = "Договірний перевізник станція початок ЄСР";
+            this.lblCaption162.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption162);
             // 
             // tbContractingCarrierStationStartEsr
             // 
-            this.tbContractingCarrierStationStartEsr.Location = new System.Drawing.Point(730, 2344);
+            this.tbContractingCarrierStationStartEsr.Location = new System.Drawing.Point(730, 2422);
             this.tbContractingCarrierStationStartEsr.Name = "tbContractingCarrierStationStartEsr";
             this.tbContractingCarrierStationStartEsr.Size = new System.Drawing.Size(310, 20);
-            this.tbContractingCarrierStationStartEsr.TabIndex = 138;
+            this.tbContractingCarrierStationStartEsr.TabIndex = 146;
             this.tbContractingCarrierStationStartEsr.Tag = "ID_CONTRACTING_CARRIER_STATION_START_ESR";
             this.tbContractingCarrierStationStartEsr.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbContractingCarrierStationStartEsr);
             // 
-            // lblCaption155
+            // lblCaption164
             // 
-            this.lblCaption155.Location = new System.Drawing.Point(5, 2371);
-            this.lblCaption155.Name = "lblCaption155";
-            this.lblCaption155.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption155.TabIndex = 139;
-            this.lblCaption155.Text = "Договірний перевізник станція кінець ЄСР";
-            this.lblCaption155.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption155);
+            this.lblCaption164.Location = new System.Drawing.Point(5, 2449);
+            this.lblCaption164.Name = "lblCaption164";
+            this.lblCaption164.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption164.TabIndex = 147;
+            this.lblCaption164.Text = "Договірний перевізник станція кінець ЄСР";
+            this.lblCaption164.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption164);
             // 
             // tbContractingCarrierStationEndEsr
             // 
-            this.tbContractingCarrierStationEndEsr.Location = new System.Drawing.Point(205, 2368);
+            this.tbContractingCarrierStationEndEsr.Location = new System.Drawing.Point(205, 2446);
             this.tbContractingCarrierStationEndEsr.Name = "tbContractingCarrierStationEndEsr";
             this.tbContractingCarrierStationEndEsr.Size = new System.Drawing.Size(310, 20);
-            this.tbContractingCarrierStationEndEsr.TabIndex = 140;
+            this.tbContractingCarrierStationEndEsr.TabIndex = 148;
             this.tbContractingCarrierStationEndEsr.Tag = "ID_CONTRACTING_CARRIER_STATION_END_ESR";
             this.tbContractingCarrierStationEndEsr.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbContractingCarrierStationEndEsr);
             // 
             // btnCcStartRailwaySmgsBtn
             // 
-            this.btnCcStartRailwaySmgsBtn.Location = new System.Drawing.Point(730, 2368);
+            this.btnCcStartRailwaySmgsBtn.Location = new System.Drawing.Point(730, 2446);
             this.btnCcStartRailwaySmgsBtn.Name = "btnCcStartRailwaySmgsBtn";
             this.btnCcStartRailwaySmgsBtn.Size = new System.Drawing.Size(220, 22);
-            this.btnCcStartRailwaySmgsBtn.TabIndex = 141;
+            this.btnCcStartRailwaySmgsBtn.TabIndex = 149;
             this.btnCcStartRailwaySmgsBtn.Tag = "ID_CC_START_RAILWAY_SMGS_BTN";
             this.btnCcStartRailwaySmgsBtn.Text = "Початок залізниця СМГС";
             this.btnCcStartRailwaySmgsBtn.UseVisualStyleBackColor = true;
@@ -2085,395 +2200,395 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             // 
             // btnCcEndRailwaySmgsBtn
             // 
-            this.btnCcEndRailwaySmgsBtn.Location = new System.Drawing.Point(205, 2392);
+            this.btnCcEndRailwaySmgsBtn.Location = new System.Drawing.Point(205, 2470);
             this.btnCcEndRailwaySmgsBtn.Name = "btnCcEndRailwaySmgsBtn";
             this.btnCcEndRailwaySmgsBtn.Size = new System.Drawing.Size(220, 22);
-            this.btnCcEndRailwaySmgsBtn.TabIndex = 142;
+            this.btnCcEndRailwaySmgsBtn.TabIndex = 150;
             this.btnCcEndRailwaySmgsBtn.Tag = "ID_CC_END_RAILWAY_SMGS_BTN";
             this.btnCcEndRailwaySmgsBtn.Text = "Кінець залізниця СМГС";
             this.btnCcEndRailwaySmgsBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnCcEndRailwaySmgsBtn);
             // 
-            // lblCaption159
+            // lblCaption168
             // 
-            this.lblCaption159.Location = new System.Drawing.Point(530, 2395);
-            this.lblCaption159.Name = "lblCaption159";
-            this.lblCaption159.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption159.TabIndex = 143;
-            this.lblCaption159.Text = "Початок залізниця СМГС код";
-            this.lblCaption159.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption159);
+            this.lblCaption168.Location = new System.Drawing.Point(530, 2473);
+            this.lblCaption168.Name = "lblCaption168";
+            this.lblCaption168.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption168.TabIndex = 151;
+            this.lblCaption168.Text = "Початок залізниця СМГС код";
+            this.lblCaption168.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption168);
             // 
             // tbCcStartRailwaySmgsCode
             // 
-            this.tbCcStartRailwaySmgsCode.Location = new System.Drawing.Point(730, 2392);
+            this.tbCcStartRailwaySmgsCode.Location = new System.Drawing.Point(730, 2470);
             this.tbCcStartRailwaySmgsCode.Name = "tbCcStartRailwaySmgsCode";
             this.tbCcStartRailwaySmgsCode.Size = new System.Drawing.Size(310, 20);
-            this.tbCcStartRailwaySmgsCode.TabIndex = 144;
+            this.tbCcStartRailwaySmgsCode.TabIndex = 152;
             this.tbCcStartRailwaySmgsCode.Tag = "ID_CC_START_RAILWAY_SMGS_CODE";
             this.tbCcStartRailwaySmgsCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCcStartRailwaySmgsCode);
             // 
-            // lblCaption161
+            // lblCaption170
             // 
-            this.lblCaption161.Location = new System.Drawing.Point(5, 2419);
-            this.lblCaption161.Name = "lblCaption161";
-            this.lblCaption161.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption161.TabIndex = 145;
-            this.lblCaption161.Text = "Кінець залізниця СМГС код";
-            this.lblCaption161.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption161);
+            this.lblCaption170.Location = new System.Drawing.Point(5, 2497);
+            this.lblCaption170.Name = "lblCaption170";
+            this.lblCaption170.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption170.TabIndex = 153;
+            this.lblCaption170.Text = "Кінець залізниця СМГС код";
+            this.lblCaption170.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption170);
             // 
             // tbCcEndRailwaySmgsCode
             // 
-            this.tbCcEndRailwaySmgsCode.Location = new System.Drawing.Point(205, 2416);
+            this.tbCcEndRailwaySmgsCode.Location = new System.Drawing.Point(205, 2494);
             this.tbCcEndRailwaySmgsCode.Name = "tbCcEndRailwaySmgsCode";
             this.tbCcEndRailwaySmgsCode.Size = new System.Drawing.Size(310, 20);
-            this.tbCcEndRailwaySmgsCode.TabIndex = 146;
+            this.tbCcEndRailwaySmgsCode.TabIndex = 154;
             this.tbCcEndRailwaySmgsCode.Tag = "ID_CC_END_RAILWAY_SMGS_CODE";
             this.tbCcEndRailwaySmgsCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCcEndRailwaySmgsCode);
             // 
-            // lblCaption163
+            // lblCaption172
             // 
-            this.lblCaption163.Location = new System.Drawing.Point(530, 2419);
-            this.lblCaption163.Name = "lblCaption163";
-            this.lblCaption163.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption163.TabIndex = 147;
-            this.lblCaption163.Text = "Договірний перевізник адреса";
-            this.lblCaption163.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption163);
+            this.lblCaption172.Location = new System.Drawing.Point(530, 2497);
+            this.lblCaption172.Name = "lblCaption172";
+            this.lblCaption172.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption172.TabIndex = 155;
+            this.lblCaption172.Text = "Договірний перевізник адреса";
+            this.lblCaption172.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption172);
             // 
             // tbContractingCarrierAddress
             // 
-            this.tbContractingCarrierAddress.Location = new System.Drawing.Point(730, 2416);
+            this.tbContractingCarrierAddress.Location = new System.Drawing.Point(730, 2494);
             this.tbContractingCarrierAddress.Name = "tbContractingCarrierAddress";
             this.tbContractingCarrierAddress.Size = new System.Drawing.Size(310, 20);
-            this.tbContractingCarrierAddress.TabIndex = 148;
+            this.tbContractingCarrierAddress.TabIndex = 156;
             this.tbContractingCarrierAddress.Tag = "ID_CONTRACTING_CARRIER_ADDRESS";
             this.tbContractingCarrierAddress.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbContractingCarrierAddress);
             // 
-            // lblCaption165
+            // lblCaption174
             // 
-            this.lblCaption165.Location = new System.Drawing.Point(5, 2443);
-            this.lblCaption165.Name = "lblCaption165";
-            this.lblCaption165.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption165.TabIndex = 149;
-            this.lblCaption165.Text = "Договірний перевізник станція початок найменування";
-            this.lblCaption165.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption165);
+            this.lblCaption174.Location = new System.Drawing.Point(5, 2521);
+            this.lblCaption174.Name = "lblCaption174";
+            this.lblCaption174.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption174.TabIndex = 157;
+            this.lblCaption174.Text = "Договірний перевізник станція початок найменування";
+            this.lblCaption174.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption174);
             // 
             // tbContractingCarrierStationStartName
             // 
-            this.tbContractingCarrierStationStartName.Location = new System.Drawing.Point(205, 2440);
+            this.tbContractingCarrierStationStartName.Location = new System.Drawing.Point(205, 2518);
             this.tbContractingCarrierStationStartName.Name = "tbContractingCarrierStationStartName";
             this.tbContractingCarrierStationStartName.Size = new System.Drawing.Size(310, 20);
-            this.tbContractingCarrierStationStartName.TabIndex = 150;
+            this.tbContractingCarrierStationStartName.TabIndex = 158;
             this.tbContractingCarrierStationStartName.Tag = "ID_CONTRACTING_CARRIER_STATION_START_NAME";
             this.tbContractingCarrierStationStartName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbContractingCarrierStationStartName);
             // 
-            // lblCaption167
+            // lblCaption176
             // 
-            this.lblCaption167.Location = new System.Drawing.Point(530, 2443);
-            this.lblCaption167.Name = "lblCaption167";
-            this.lblCaption167.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption167.TabIndex = 151;
-            this.lblCaption167.Text = "Договірний перевізник станція кінець найменування";
-            this.lblCaption167.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption167);
+            this.lblCaption176.Location = new System.Drawing.Point(530, 2521);
+            this.lblCaption176.Name = "lblCaption176";
+            this.lblCaption176.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption176.TabIndex = 159;
+            this.lblCaption176.Text = "Договірний перевізник станція кінець найменування";
+            this.lblCaption176.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption176);
             // 
             // tbContractingCarrierStationEndName
             // 
-            this.tbContractingCarrierStationEndName.Location = new System.Drawing.Point(730, 2440);
+            this.tbContractingCarrierStationEndName.Location = new System.Drawing.Point(730, 2518);
             this.tbContractingCarrierStationEndName.Name = "tbContractingCarrierStationEndName";
             this.tbContractingCarrierStationEndName.Size = new System.Drawing.Size(310, 20);
-            this.tbContractingCarrierStationEndName.TabIndex = 152;
+            this.tbContractingCarrierStationEndName.TabIndex = 160;
             this.tbContractingCarrierStationEndName.Tag = "ID_CONTRACTING_CARRIER_STATION_END_NAME";
             this.tbContractingCarrierStationEndName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbContractingCarrierStationEndName);
             // 
-            // lblCaption169
+            // lblCaption178
             // 
-            this.lblCaption169.Location = new System.Drawing.Point(5, 2467);
-            this.lblCaption169.Name = "lblCaption169";
-            this.lblCaption169.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption169.TabIndex = 153;
-            this.lblCaption169.Text = "Початок залізниця СМГС найменування";
-            this.lblCaption169.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption169);
+            this.lblCaption178.Location = new System.Drawing.Point(5, 2545);
+            this.lblCaption178.Name = "lblCaption178";
+            this.lblCaption178.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption178.TabIndex = 161;
+            this.lblCaption178.Text = "Початок залізниця СМГС найменування";
+            this.lblCaption178.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption178);
             // 
             // tbCcStartRailwaySmgsName
             // 
-            this.tbCcStartRailwaySmgsName.Location = new System.Drawing.Point(205, 2464);
+            this.tbCcStartRailwaySmgsName.Location = new System.Drawing.Point(205, 2542);
             this.tbCcStartRailwaySmgsName.Name = "tbCcStartRailwaySmgsName";
             this.tbCcStartRailwaySmgsName.Size = new System.Drawing.Size(310, 20);
-            this.tbCcStartRailwaySmgsName.TabIndex = 154;
+            this.tbCcStartRailwaySmgsName.TabIndex = 162;
             this.tbCcStartRailwaySmgsName.Tag = "ID_CC_START_RAILWAY_SMGS_NAME";
             this.tbCcStartRailwaySmgsName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCcStartRailwaySmgsName);
             // 
-            // lblCaption171
+            // lblCaption180
             // 
-            this.lblCaption171.Location = new System.Drawing.Point(530, 2467);
-            this.lblCaption171.Name = "lblCaption171";
-            this.lblCaption171.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption171.TabIndex = 155;
-            this.lblCaption171.Text = "Кінець залізниця СМГС найменування";
-            this.lblCaption171.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption171);
+            this.lblCaption180.Location = new System.Drawing.Point(530, 2545);
+            this.lblCaption180.Name = "lblCaption180";
+            this.lblCaption180.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption180.TabIndex = 163;
+            this.lblCaption180.Text = "Кінець залізниця СМГС найменування";
+            this.lblCaption180.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption180);
             // 
             // tbCcEndRailwaySmgsName
             // 
-            this.tbCcEndRailwaySmgsName.Location = new System.Drawing.Point(730, 2464);
+            this.tbCcEndRailwaySmgsName.Location = new System.Drawing.Point(730, 2542);
             this.tbCcEndRailwaySmgsName.Name = "tbCcEndRailwaySmgsName";
             this.tbCcEndRailwaySmgsName.Size = new System.Drawing.Size(310, 20);
-            this.tbCcEndRailwaySmgsName.TabIndex = 156;
+            this.tbCcEndRailwaySmgsName.TabIndex = 164;
             this.tbCcEndRailwaySmgsName.Tag = "ID_CC_END_RAILWAY_SMGS_NAME";
             this.tbCcEndRailwaySmgsName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCcEndRailwaySmgsName);
             // 
-            // lblCaption173
+            // lblCaption182
             // 
-            this.lblCaption173.Location = new System.Drawing.Point(5, 2491);
-            this.lblCaption173.Name = "lblCaption173";
-            this.lblCaption173.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption173.TabIndex = 157;
-            this.lblCaption173.Text = "Інше перевізник найменування";
-            this.lblCaption173.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption173);
+            this.lblCaption182.Location = new System.Drawing.Point(5, 2569);
+            this.lblCaption182.Name = "lblCaption182";
+            this.lblCaption182.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption182.TabIndex = 165;
+            this.lblCaption182.Text = "Інше перевізник найменування";
+            this.lblCaption182.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption182);
             // 
             // tbOtherCarrierName
             // 
-            this.tbOtherCarrierName.Location = new System.Drawing.Point(205, 2488);
+            this.tbOtherCarrierName.Location = new System.Drawing.Point(205, 2566);
             this.tbOtherCarrierName.Name = "tbOtherCarrierName";
             this.tbOtherCarrierName.Size = new System.Drawing.Size(310, 20);
-            this.tbOtherCarrierName.TabIndex = 158;
+            this.tbOtherCarrierName.TabIndex = 166;
             this.tbOtherCarrierName.Tag = "ID_OTHER_CARRIER_NAME";
             this.tbOtherCarrierName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbOtherCarrierName);
             // 
-            // lblCaption175
+            // lblCaption184
             // 
-            this.lblCaption175.Location = new System.Drawing.Point(530, 2491);
-            this.lblCaption175.Name = "lblCaption175";
-            this.lblCaption175.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption175.TabIndex = 159;
-            this.lblCaption175.Text = "ЦІМ відповідальний особа найменування";
-            this.lblCaption175.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption175);
+            this.lblCaption184.Location = new System.Drawing.Point(530, 2569);
+            this.lblCaption184.Name = "lblCaption184";
+            this.lblCaption184.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption184.TabIndex = 167;
+            this.lblCaption184.Text = "ЦІМ відповідальний особа найменування";
+            this.lblCaption184.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption184);
             // 
             // tbCimResponsiblePersonName
             // 
-            this.tbCimResponsiblePersonName.Location = new System.Drawing.Point(730, 2488);
+            this.tbCimResponsiblePersonName.Location = new System.Drawing.Point(730, 2566);
             this.tbCimResponsiblePersonName.Name = "tbCimResponsiblePersonName";
             this.tbCimResponsiblePersonName.Size = new System.Drawing.Size(310, 20);
-            this.tbCimResponsiblePersonName.TabIndex = 160;
+            this.tbCimResponsiblePersonName.TabIndex = 168;
             this.tbCimResponsiblePersonName.Tag = "ID_CIM_RESPONSIBLE_PERSON_NAME";
             this.tbCimResponsiblePersonName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimResponsiblePersonName);
             // 
-            // lblCaption177
+            // lblCaption186
             // 
-            this.lblCaption177.Location = new System.Drawing.Point(5, 2515);
-            this.lblCaption177.Name = "lblCaption177";
-            this.lblCaption177.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption177.TabIndex = 161;
-            this.lblCaption177.Text = "ЦІМ відправлення представник код 1";
-            this.lblCaption177.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption177);
+            this.lblCaption186.Location = new System.Drawing.Point(5, 2593);
+            this.lblCaption186.Name = "lblCaption186";
+            this.lblCaption186.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption186.TabIndex = 169;
+            this.lblCaption186.Text = "ЦІМ відправлення представник код 1";
+            this.lblCaption186.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption186);
             // 
             // tbCimDepAgentCode1
             // 
-            this.tbCimDepAgentCode1.Location = new System.Drawing.Point(205, 2512);
+            this.tbCimDepAgentCode1.Location = new System.Drawing.Point(205, 2590);
             this.tbCimDepAgentCode1.Name = "tbCimDepAgentCode1";
             this.tbCimDepAgentCode1.Size = new System.Drawing.Size(310, 20);
-            this.tbCimDepAgentCode1.TabIndex = 162;
+            this.tbCimDepAgentCode1.TabIndex = 170;
             this.tbCimDepAgentCode1.Tag = "ID_CIM_DEP_AGENT_CODE_1";
             this.tbCimDepAgentCode1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimDepAgentCode1);
             // 
-            // lblCaption179
+            // lblCaption188
             // 
-            this.lblCaption179.Location = new System.Drawing.Point(530, 2515);
-            this.lblCaption179.Name = "lblCaption179";
-            this.lblCaption179.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption179.TabIndex = 163;
-            this.lblCaption179.Text = "ЦІМ відправлення представник код 2";
-            this.lblCaption179.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption179);
+            this.lblCaption188.Location = new System.Drawing.Point(530, 2593);
+            this.lblCaption188.Name = "lblCaption188";
+            this.lblCaption188.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption188.TabIndex = 171;
+            this.lblCaption188.Text = "ЦІМ відправлення представник код 2";
+            this.lblCaption188.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption188);
             // 
             // tbCimDepAgentCode2
             // 
-            this.tbCimDepAgentCode2.Location = new System.Drawing.Point(730, 2512);
+            this.tbCimDepAgentCode2.Location = new System.Drawing.Point(730, 2590);
             this.tbCimDepAgentCode2.Name = "tbCimDepAgentCode2";
             this.tbCimDepAgentCode2.Size = new System.Drawing.Size(310, 20);
-            this.tbCimDepAgentCode2.TabIndex = 164;
+            this.tbCimDepAgentCode2.TabIndex = 172;
             this.tbCimDepAgentCode2.Tag = "ID_CIM_DEP_AGENT_CODE_2";
             this.tbCimDepAgentCode2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimDepAgentCode2);
             // 
-            // lblCaption181
+            // lblCaption190
             // 
-            this.lblCaption181.Location = new System.Drawing.Point(5, 2539);
-            this.lblCaption181.Name = "lblCaption181";
-            this.lblCaption181.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption181.TabIndex = 165;
-            this.lblCaption181.Text = "ЦІМ відправлення представник код 3";
-            this.lblCaption181.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption181);
+            this.lblCaption190.Location = new System.Drawing.Point(5, 2617);
+            this.lblCaption190.Name = "lblCaption190";
+            this.lblCaption190.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption190.TabIndex = 173;
+            this.lblCaption190.Text = "ЦІМ відправлення представник код 3";
+            this.lblCaption190.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption190);
             // 
             // tbCimDepAgentCode3
             // 
-            this.tbCimDepAgentCode3.Location = new System.Drawing.Point(205, 2536);
+            this.tbCimDepAgentCode3.Location = new System.Drawing.Point(205, 2614);
             this.tbCimDepAgentCode3.Name = "tbCimDepAgentCode3";
             this.tbCimDepAgentCode3.Size = new System.Drawing.Size(310, 20);
-            this.tbCimDepAgentCode3.TabIndex = 166;
+            this.tbCimDepAgentCode3.TabIndex = 174;
             this.tbCimDepAgentCode3.Tag = "ID_CIM_DEP_AGENT_CODE_3";
             this.tbCimDepAgentCode3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimDepAgentCode3);
             // 
-            // lblCaption183
+            // lblCaption192
             // 
-            this.lblCaption183.Location = new System.Drawing.Point(530, 2539);
-            this.lblCaption183.Name = "lblCaption183";
-            this.lblCaption183.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption183.TabIndex = 167;
-            this.lblCaption183.Text = "ЦІМ відправлення представник код 4";
-            this.lblCaption183.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption183);
+            this.lblCaption192.Location = new System.Drawing.Point(530, 2617);
+            this.lblCaption192.Name = "lblCaption192";
+            this.lblCaption192.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption192.TabIndex = 175;
+            this.lblCaption192.Text = "ЦІМ відправлення представник код 4";
+            this.lblCaption192.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption192);
             // 
             // tbCimDepAgentCode4
             // 
-            this.tbCimDepAgentCode4.Location = new System.Drawing.Point(730, 2536);
+            this.tbCimDepAgentCode4.Location = new System.Drawing.Point(730, 2614);
             this.tbCimDepAgentCode4.Name = "tbCimDepAgentCode4";
             this.tbCimDepAgentCode4.Size = new System.Drawing.Size(310, 20);
-            this.tbCimDepAgentCode4.TabIndex = 168;
+            this.tbCimDepAgentCode4.TabIndex = 176;
             this.tbCimDepAgentCode4.Tag = "ID_CIM_DEP_AGENT_CODE_4";
             this.tbCimDepAgentCode4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimDepAgentCode4);
             // 
-            // lblCaption185
+            // lblCaption194
             // 
-            this.lblCaption185.Location = new System.Drawing.Point(5, 2563);
-            this.lblCaption185.Name = "lblCaption185";
-            this.lblCaption185.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption185.TabIndex = 169;
-            this.lblCaption185.Text = "ЦІМ прибуття представник код 1";
-            this.lblCaption185.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption185);
+            this.lblCaption194.Location = new System.Drawing.Point(5, 2641);
+            this.lblCaption194.Name = "lblCaption194";
+            this.lblCaption194.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption194.TabIndex = 177;
+            this.lblCaption194.Text = "ЦІМ прибуття представник код 1";
+            this.lblCaption194.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption194);
             // 
             // tbCimArrAgentCode1
             // 
-            this.tbCimArrAgentCode1.Location = new System.Drawing.Point(205, 2560);
+            this.tbCimArrAgentCode1.Location = new System.Drawing.Point(205, 2638);
             this.tbCimArrAgentCode1.Name = "tbCimArrAgentCode1";
             this.tbCimArrAgentCode1.Size = new System.Drawing.Size(310, 20);
-            this.tbCimArrAgentCode1.TabIndex = 170;
+            this.tbCimArrAgentCode1.TabIndex = 178;
             this.tbCimArrAgentCode1.Tag = "ID_CIM_ARR_AGENT_CODE_1";
             this.tbCimArrAgentCode1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimArrAgentCode1);
             // 
-            // lblCaption187
+            // lblCaption196
             // 
-            this.lblCaption187.Location = new System.Drawing.Point(530, 2563);
-            this.lblCaption187.Name = "lblCaption187";
-            this.lblCaption187.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption187.TabIndex = 171;
-            this.lblCaption187.Text = "ЦІМ прибуття представник код 2";
-            this.lblCaption187.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption187);
+            this.lblCaption196.Location = new System.Drawing.Point(530, 2641);
+            this.lblCaption196.Name = "lblCaption196";
+            this.lblCaption196.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption196.TabIndex = 179;
+            this.lblCaption196.Text = "ЦІМ прибуття представник код 2";
+            this.lblCaption196.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption196);
             // 
             // tbCimArrAgentCode2
             // 
-            this.tbCimArrAgentCode2.Location = new System.Drawing.Point(730, 2560);
+            this.tbCimArrAgentCode2.Location = new System.Drawing.Point(730, 2638);
             this.tbCimArrAgentCode2.Name = "tbCimArrAgentCode2";
             this.tbCimArrAgentCode2.Size = new System.Drawing.Size(310, 20);
-            this.tbCimArrAgentCode2.TabIndex = 172;
+            this.tbCimArrAgentCode2.TabIndex = 180;
             this.tbCimArrAgentCode2.Tag = "ID_CIM_ARR_AGENT_CODE_2";
             this.tbCimArrAgentCode2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimArrAgentCode2);
             // 
-            // lblCaption189
+            // lblCaption198
             // 
-            this.lblCaption189.Location = new System.Drawing.Point(5, 2587);
-            this.lblCaption189.Name = "lblCaption189";
-            this.lblCaption189.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption189.TabIndex = 173;
-            this.lblCaption189.Text = "ЦІМ прибуття представник код 3";
-            this.lblCaption189.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption189);
+            this.lblCaption198.Location = new System.Drawing.Point(5, 2665);
+            this.lblCaption198.Name = "lblCaption198";
+            this.lblCaption198.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption198.TabIndex = 181;
+            this.lblCaption198.Text = "ЦІМ прибуття представник код 3";
+            this.lblCaption198.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption198);
             // 
             // tbCimArrAgentCode3
             // 
-            this.tbCimArrAgentCode3.Location = new System.Drawing.Point(205, 2584);
+            this.tbCimArrAgentCode3.Location = new System.Drawing.Point(205, 2662);
             this.tbCimArrAgentCode3.Name = "tbCimArrAgentCode3";
             this.tbCimArrAgentCode3.Size = new System.Drawing.Size(310, 20);
-            this.tbCimArrAgentCode3.TabIndex = 174;
+            this.tbCimArrAgentCode3.TabIndex = 182;
             this.tbCimArrAgentCode3.Tag = "ID_CIM_ARR_AGENT_CODE_3";
             this.tbCimArrAgentCode3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimArrAgentCode3);
             // 
-            // lblCaption191
+            // lblCaption200
             // 
-            this.lblCaption191.Location = new System.Drawing.Point(530, 2587);
-            this.lblCaption191.Name = "lblCaption191";
-            this.lblCaption191.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption191.TabIndex = 175;
-            this.lblCaption191.Text = "ЦІМ прибуття представник код 4";
-            this.lblCaption191.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption191);
+            this.lblCaption200.Location = new System.Drawing.Point(530, 2665);
+            this.lblCaption200.Name = "lblCaption200";
+            this.lblCaption200.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption200.TabIndex = 183;
+            this.lblCaption200.Text = "ЦІМ прибуття представник код 4";
+            this.lblCaption200.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption200);
             // 
             // tbCimArrAgentCode4
             // 
-            this.tbCimArrAgentCode4.Location = new System.Drawing.Point(730, 2584);
+            this.tbCimArrAgentCode4.Location = new System.Drawing.Point(730, 2662);
             this.tbCimArrAgentCode4.Name = "tbCimArrAgentCode4";
             this.tbCimArrAgentCode4.Size = new System.Drawing.Size(310, 20);
-            this.tbCimArrAgentCode4.TabIndex = 176;
+            this.tbCimArrAgentCode4.TabIndex = 184;
             this.tbCimArrAgentCode4.Tag = "ID_CIM_ARR_AGENT_CODE_4";
             this.tbCimArrAgentCode4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimArrAgentCode4);
             // 
             // chkCimNonexpertSystem
             // 
-            this.chkCimNonexpertSystem.Location = new System.Drawing.Point(205, 2608);
+            this.chkCimNonexpertSystem.Location = new System.Drawing.Point(205, 2686);
             this.chkCimNonexpertSystem.Name = "chkCimNonexpertSystem";
             this.chkCimNonexpertSystem.Size = new System.Drawing.Size(310, 20);
-            this.chkCimNonexpertSystem.TabIndex = 177;
+            this.chkCimNonexpertSystem.TabIndex = 185;
             this.chkCimNonexpertSystem.Tag = "ID_CIM_NONEXPERT_SYSTEM";
             this.chkCimNonexpertSystem.Text = "ЦІМ система";
             this.chkCimNonexpertSystem.UseVisualStyleBackColor = true;
             this.Controls.Add(this.chkCimNonexpertSystem);
             // 
-            // lblTitle194
+            // lblTitle203
             // 
-            this.lblTitle194.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle194.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle194.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle194.ForeColor = System.Drawing.Color.White;
-            this.lblTitle194.Location = new System.Drawing.Point(0, 2638);
-            this.lblTitle194.Name = "lblTitle194";
-            this.lblTitle194.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle194.Text = "Особливі умови та параметри вагонів";
-            this.lblTitle194.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle194);
+            this.lblTitle203.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle203.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle203.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle203.ForeColor = System.Drawing.Color.White;
+            this.lblTitle203.Location = new System.Drawing.Point(0, 2716);
+            this.lblTitle203.Name = "lblTitle203";
+            this.lblTitle203.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle203.Text = "Особливі умови та параметри вагонів";
+            this.lblTitle203.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle203);
             // 
-            // lblCaption195
+            // lblCaption204
             // 
-            this.lblCaption195.Location = new System.Drawing.Point(5, 2665);
-            this.lblCaption195.Name = "lblCaption195";
-            this.lblCaption195.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption195.TabIndex = 178;
-            this.lblCaption195.Text = "Стан цистерни";
-            this.lblCaption195.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption195);
+            this.lblCaption204.Location = new System.Drawing.Point(5, 2743);
+            this.lblCaption204.Name = "lblCaption204";
+            this.lblCaption204.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption204.TabIndex = 186;
+            this.lblCaption204.Text = "Стан цистерни";
+            this.lblCaption204.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption204);
             // 
             // cbTankState
             // 
-            this.cbTankState.Location = new System.Drawing.Point(205, 2662);
+            this.cbTankState.Location = new System.Drawing.Point(205, 2740);
             this.cbTankState.Name = "cbTankState";
             this.cbTankState.Size = new System.Drawing.Size(310, 20);
-            this.cbTankState.TabIndex = 179;
+            this.cbTankState.TabIndex = 187;
             this.cbTankState.Tag = "ID_TANK_STATE";
             this.cbTankState.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbTankState.FormattingEnabled = true;
@@ -2481,29 +2596,29 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             // 
             // pnlEmptyWagonPanel
             // 
-            this.pnlEmptyWagonPanel.Location = new System.Drawing.Point(5, 2686);
+            this.pnlEmptyWagonPanel.Location = new System.Drawing.Point(5, 2764);
             this.pnlEmptyWagonPanel.Name = "pnlEmptyWagonPanel";
             this.pnlEmptyWagonPanel.Size = new System.Drawing.Size(1040, 10);
-            this.pnlEmptyWagonPanel.TabIndex = 180;
+            this.pnlEmptyWagonPanel.TabIndex = 188;
             this.pnlEmptyWagonPanel.Tag = "ID_EMPTY_WAGON_PANEL";
             this.Controls.Add(this.pnlEmptyWagonPanel);
             // 
-            // lblCaption198
+            // lblCaption207
             // 
-            this.lblCaption198.Location = new System.Drawing.Point(5, 5);
-            this.lblCaption198.Name = "lblCaption198";
-            this.lblCaption198.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption198.TabIndex = 181;
-            this.lblCaption198.Text = "Порожній вагон прямує";
-            this.lblCaption198.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption198);
+            this.lblCaption207.Location = new System.Drawing.Point(5, 5);
+            this.lblCaption207.Name = "lblCaption207";
+            this.lblCaption207.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption207.TabIndex = 189;
+            this.lblCaption207.Text = "Порожній вагон прямує";
+            this.lblCaption207.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption207);
             // 
             // cbEmptyWagonGoes
             // 
             this.cbEmptyWagonGoes.Location = new System.Drawing.Point(205, 2);
             this.cbEmptyWagonGoes.Name = "cbEmptyWagonGoes";
             this.cbEmptyWagonGoes.Size = new System.Drawing.Size(305, 20);
-            this.cbEmptyWagonGoes.TabIndex = 182;
+            this.cbEmptyWagonGoes.TabIndex = 190;
             this.cbEmptyWagonGoes.Tag = "ID_EMPTY_WAGON_GOES";
             this.cbEmptyWagonGoes.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbEmptyWagonGoes.FormattingEnabled = true;
@@ -2512,10 +2627,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             // 
             // tblSpecConds
             // 
-            this.tblSpecConds.Location = new System.Drawing.Point(5, 2718);
+            this.tblSpecConds.Location = new System.Drawing.Point(5, 2796);
             this.tblSpecConds.Name = "tblSpecConds";
             this.tblSpecConds.Size = new System.Drawing.Size(1040, 110);
-            this.tblSpecConds.TabIndex = 183;
+            this.tblSpecConds.TabIndex = 191;
             this.tblSpecConds.Tag = "ID_SPEC_CONDS";
             this.tblSpecConds.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblSpecConds);
@@ -2527,7 +2642,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(235)))), ((int)(((byte)(248)))));
             this.AutoScroll = true;
             this.Name = "GroupContainer";
-            this.Size = new System.Drawing.Size(1050, 2840);
+            this.Size = new System.Drawing.Size(1050, 2918);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -16,153 +16,162 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
         private System.Windows.Forms.Label lblWagonRefSectionNumberLbl;
         private System.Windows.Forms.Label lblCaption11;
         private System.Windows.Forms.TextBox tbWagonEtsngName;
-        private System.Windows.Forms.Label lblCaption13;
+        private System.Windows.Forms.Button btnWagonEtsngBtn;
+        private System.Windows.Forms.Label lblCaption14;
         private System.Windows.Forms.TextBox tbWagonGnvName;
+        private System.Windows.Forms.Button btnWagonGnvBtn;
         private System.Windows.Forms.Label lblWagonToolsWeightLbl;
-        private System.Windows.Forms.Label lblCaption16;
-        private System.Windows.Forms.TextBox tbRollersWeight;
         private System.Windows.Forms.Label lblCaption18;
-        private System.Windows.Forms.TextBox tbWagonDevicesCount;
+        private System.Windows.Forms.TextBox tbWagonEtsng;
         private System.Windows.Forms.Label lblCaption20;
-        private System.Windows.Forms.TextBox tbExciseEdrpou;
+        private System.Windows.Forms.TextBox tbWagonGnv;
         private System.Windows.Forms.Label lblCaption22;
+        private System.Windows.Forms.TextBox tbRollersWeight;
+        private System.Windows.Forms.Label lblCaption24;
+        private System.Windows.Forms.TextBox tbWagonDevicesCount;
+        private System.Windows.Forms.Label lblCaption26;
+        private System.Windows.Forms.TextBox tbExciseEdrpou;
+        private System.Windows.Forms.Label lblCaption28;
         private System.Windows.Forms.TextBox tbExciseNumber;
         private System.Windows.Forms.Button btnWagonBulkinessEdit;
         private System.Windows.Forms.Button btnWagonToolsBulkinessEdit;
-        private System.Windows.Forms.Label lblCaption26;
-        private System.Windows.Forms.TextBox tbWagonToolsSizeOverage;
-        private System.Windows.Forms.Label lblCaption28;
-        private System.Windows.Forms.TextBox tbWagonSizeOverage;
-        private System.Windows.Forms.Label lblCaption30;
-        private System.Windows.Forms.TextBox tbWagonRefSectionNumber;
         private System.Windows.Forms.Label lblCaption32;
-        private System.Windows.Forms.TextBox tbWagonTankType;
+        private System.Windows.Forms.TextBox tbWagonToolsSizeOverage;
         private System.Windows.Forms.Label lblCaption34;
+        private System.Windows.Forms.TextBox tbWagonSizeOverage;
+        private System.Windows.Forms.Label lblCaption36;
+        private System.Windows.Forms.TextBox tbWagonRefSectionNumber;
+        private System.Windows.Forms.Label lblCaption38;
+        private System.Windows.Forms.TextBox tbWagonTankType;
+        private System.Windows.Forms.Label lblCaption40;
         private System.Windows.Forms.TextBox tbWagonToolsWeight;
-        private System.Windows.Forms.Label lblTitle36;
-        private System.Windows.Forms.Label lblCaption37;
+        private System.Windows.Forms.Label lblTitle42;
+        private System.Windows.Forms.Label lblWagonGngLbl;
+        private System.Windows.Forms.Label lblWagonEtsngLbl;
+        private System.Windows.Forms.Label lblTitle45;
+        private System.Windows.Forms.Label lblCaption46;
         private System.Windows.Forms.TextBox tbPlaceWeightBrutto;
-        private System.Windows.Forms.Label lblCaption39;
+        private System.Windows.Forms.Label lblCaption48;
         private System.Windows.Forms.TextBox tbContainerCarriageNumber;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblContainers;
-        private System.Windows.Forms.Label lblTitle42;
-        private System.Windows.Forms.Label lblCaption43;
+        private System.Windows.Forms.Label lblTitle51;
+        private System.Windows.Forms.Label lblCaption52;
         private System.Windows.Forms.TextBox tbSealStationName;
         private System.Windows.Forms.Button btnSealStationBtn;
-        private System.Windows.Forms.Label lblCaption46;
+        private System.Windows.Forms.Label lblCaption55;
         private System.Windows.Forms.TextBox tbSealStationEsr;
-        private System.Windows.Forms.Label lblCaption48;
+        private System.Windows.Forms.Label lblCaption57;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbSealOwner;
-        private System.Windows.Forms.Label lblCaption50;
+        private System.Windows.Forms.Label lblCaption59;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbSealOwnerInForm;
-        private System.Windows.Forms.Label lblCaption52;
+        private System.Windows.Forms.Label lblCaption61;
         private System.Windows.Forms.TextBox tbSealStationRwsmgsCode;
-        private System.Windows.Forms.Label lblCaption54;
+        private System.Windows.Forms.Label lblCaption63;
         private System.Windows.Forms.TextBox tbSealStationRwsmgsName;
         private System.Windows.Forms.CheckBox chkRepeatSeal;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSeals;
-        private System.Windows.Forms.Label lblCaption58;
+        private System.Windows.Forms.Label lblCaption67;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbLoader;
-        private System.Windows.Forms.Label lblTitle60;
-        private System.Windows.Forms.Label lblCaption61;
+        private System.Windows.Forms.Label lblTitle69;
+        private System.Windows.Forms.Label lblCaption70;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbTankState;
         private System.Windows.Forms.Panel pnlEmptyWagonPanel;
-        private System.Windows.Forms.Label lblCaption64;
+        private System.Windows.Forms.Label lblCaption73;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbEmptyWagonGoes;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSpecConds;
-        private System.Windows.Forms.Label lblTitle67;
-        private System.Windows.Forms.Label lblCaption68;
+        private System.Windows.Forms.Label lblTitle76;
+        private System.Windows.Forms.Label lblCaption77;
         private System.Windows.Forms.TextBox tbCargoOon;
         private System.Windows.Forms.Button btnFormInformBtn;
         private System.Windows.Forms.Button btnDangerBtn;
-        private System.Windows.Forms.Label lblCaption72;
+        private System.Windows.Forms.Label lblCaption81;
         private System.Windows.Forms.TextBox tbDangerName;
-        private System.Windows.Forms.Label lblCaption74;
+        private System.Windows.Forms.Label lblCaption83;
         private System.Windows.Forms.TextBox tbDangerCode;
-        private System.Windows.Forms.Label lblCaption76;
+        private System.Windows.Forms.Label lblCaption85;
         private System.Windows.Forms.TextBox tbDangerSubclass;
-        private System.Windows.Forms.Label lblCaption78;
+        private System.Windows.Forms.Label lblCaption87;
         private System.Windows.Forms.TextBox tbDangerClass;
-        private System.Windows.Forms.Label lblCaption80;
+        private System.Windows.Forms.Label lblCaption89;
         private System.Windows.Forms.TextBox tbDangerInform;
-        private System.Windows.Forms.Label lblCaption82;
+        private System.Windows.Forms.Label lblCaption91;
         private System.Windows.Forms.TextBox tbDangerSigns;
-        private System.Windows.Forms.Label lblCaption84;
+        private System.Windows.Forms.Label lblCaption93;
         private System.Windows.Forms.TextBox tbCargoInsurCont;
-        private System.Windows.Forms.Label lblCaption86;
+        private System.Windows.Forms.Label lblCaption95;
         private System.Windows.Forms.TextBox tbCargoCrashCard;
-        private System.Windows.Forms.Label lblCaption88;
+        private System.Windows.Forms.Label lblCaption97;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbDangerPackingGroup;
         private System.Windows.Forms.CheckBox chkCargoCrashCardPr;
-        private System.Windows.Forms.Label lblCaption91;
+        private System.Windows.Forms.Label lblCaption100;
         private System.Windows.Forms.TextBox tbCargoInsurDanger;
-        private System.Windows.Forms.Label lblCaption93;
+        private System.Windows.Forms.Label lblCaption102;
         private System.Windows.Forms.DateTimePicker dtpCargoInsurDate;
-        private System.Windows.Forms.Label lblCaption95;
+        private System.Windows.Forms.Label lblCaption104;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbCargoInsur;
         private System.Windows.Forms.CheckBox chkCimRid;
-        private System.Windows.Forms.Label lblTitle98;
-        private System.Windows.Forms.Label lblCaption99;
+        private System.Windows.Forms.Label lblTitle107;
+        private System.Windows.Forms.Label lblCaption108;
         private System.Windows.Forms.DateTimePicker dtpWarrantDate;
-        private System.Windows.Forms.Label lblCaption101;
+        private System.Windows.Forms.Label lblCaption110;
         private System.Windows.Forms.TextBox tbWarrantNum;
-        private System.Windows.Forms.Label lblCaption103;
-        private System.Windows.Forms.TextBox tbStatement;
-        private System.Windows.Forms.Label lblCaption105;
-        private System.Windows.Forms.TextBox tbSenderMarks;
-        private System.Windows.Forms.Label lblCaption107;
-        private System.Windows.Forms.TextBox tbRailwayOptionalNotes;
-        private System.Windows.Forms.Label lblCaption109;
-        private System.Windows.Forms.TextBox tbCimNotesForReceiver;
-        private System.Windows.Forms.Label lblTitle111;
         private System.Windows.Forms.Label lblCaption112;
-        private System.Windows.Forms.TextBox tbCargoSigns;
+        private System.Windows.Forms.TextBox tbStatement;
         private System.Windows.Forms.Label lblCaption114;
-        private System.Windows.Forms.TextBox tbCargoMarks;
+        private System.Windows.Forms.TextBox tbSenderMarks;
         private System.Windows.Forms.Label lblCaption116;
-        private System.Windows.Forms.TextBox tbCargoNumbers;
+        private System.Windows.Forms.TextBox tbRailwayOptionalNotes;
         private System.Windows.Forms.Label lblCaption118;
-        private System.Windows.Forms.TextBox tbCargoInfo;
+        private System.Windows.Forms.TextBox tbCimNotesForReceiver;
         private System.Windows.Forms.Label lblTitle120;
         private System.Windows.Forms.Label lblCaption121;
-        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbMethod;
+        private System.Windows.Forms.TextBox tbCargoSigns;
         private System.Windows.Forms.Label lblCaption123;
+        private System.Windows.Forms.TextBox tbCargoMarks;
+        private System.Windows.Forms.Label lblCaption125;
+        private System.Windows.Forms.TextBox tbCargoNumbers;
+        private System.Windows.Forms.Label lblCaption127;
+        private System.Windows.Forms.TextBox tbCargoInfo;
+        private System.Windows.Forms.Label lblTitle129;
+        private System.Windows.Forms.Label lblCaption130;
+        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbMethod;
+        private System.Windows.Forms.Label lblCaption132;
         private System.Windows.Forms.TextBox tbWagonSendWeight;
         private System.Windows.Forms.Button btnCargoBulkinessEdit;
-        private System.Windows.Forms.Label lblCaption126;
+        private System.Windows.Forms.Label lblCaption135;
         private System.Windows.Forms.TextBox tbPlaceWeightNetto;
-        private System.Windows.Forms.Label lblCaption128;
+        private System.Windows.Forms.Label lblCaption137;
         private System.Windows.Forms.TextBox tbCargoSizeOverage;
         private System.Windows.Forms.Button btnFioCargoSelect;
         private System.Windows.Forms.Button btnFioCargoAdd;
-        private System.Windows.Forms.Label lblCaption132;
+        private System.Windows.Forms.Label lblCaption141;
         private System.Windows.Forms.TextBox tbResponsibleLoaderFio;
-        private System.Windows.Forms.Label lblCaption134;
+        private System.Windows.Forms.Label lblCaption143;
         private System.Windows.Forms.TextBox tbResponsibleLoaderPosition;
-        private System.Windows.Forms.Label lblCaption136;
-        private System.Windows.Forms.TextBox tbCargoMountChapter;
-        private System.Windows.Forms.Label lblCaption138;
-        private System.Windows.Forms.TextBox tbCargoMountPara;
-        private System.Windows.Forms.Label lblCaption140;
-        private System.Windows.Forms.TextBox tbZvvt;
-        private System.Windows.Forms.Label lblCaption142;
-        private System.Windows.Forms.TextBox tbNoInTag;
-        private System.Windows.Forms.Label lblTitle144;
         private System.Windows.Forms.Label lblCaption145;
-        private System.Windows.Forms.TextBox tbWagonPlaces;
+        private System.Windows.Forms.TextBox tbCargoMountChapter;
         private System.Windows.Forms.Label lblCaption147;
+        private System.Windows.Forms.TextBox tbCargoMountPara;
+        private System.Windows.Forms.Label lblCaption149;
+        private System.Windows.Forms.TextBox tbZvvt;
+        private System.Windows.Forms.Label lblCaption151;
+        private System.Windows.Forms.TextBox tbNoInTag;
+        private System.Windows.Forms.Label lblTitle153;
+        private System.Windows.Forms.Label lblCaption154;
+        private System.Windows.Forms.TextBox tbWagonPlaces;
+        private System.Windows.Forms.Label lblCaption156;
         private System.Windows.Forms.TextBox tbWagonPackets;
-        private System.Windows.Forms.Label lblTitle149;
+        private System.Windows.Forms.Label lblTitle158;
         private System.Windows.Forms.Button btnCoverNew;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSenderdocControl;
-        private System.Windows.Forms.Label lblTitle152;
+        private System.Windows.Forms.Label lblTitle161;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblStampsTable;
-        private System.Windows.Forms.Label lblTitle154;
-        private System.Windows.Forms.Label lblCaption155;
+        private System.Windows.Forms.Label lblTitle163;
+        private System.Windows.Forms.Label lblCaption164;
         private System.Windows.Forms.TextBox tbBranch;
-        private System.Windows.Forms.Label lblCaption157;
+        private System.Windows.Forms.Label lblCaption166;
         private System.Windows.Forms.TextBox tbNumberExportImport;
-        private System.Windows.Forms.Label lblCaption159;
+        private System.Windows.Forms.Label lblCaption168;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbLocom;
 
         protected override void Dispose(bool disposing)
@@ -195,153 +204,162 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.lblWagonRefSectionNumberLbl = new System.Windows.Forms.Label();
             this.lblCaption11 = new System.Windows.Forms.Label();
             this.tbWagonEtsngName = new System.Windows.Forms.TextBox();
-            this.lblCaption13 = new System.Windows.Forms.Label();
+            this.btnWagonEtsngBtn = new System.Windows.Forms.Button();
+            this.lblCaption14 = new System.Windows.Forms.Label();
             this.tbWagonGnvName = new System.Windows.Forms.TextBox();
+            this.btnWagonGnvBtn = new System.Windows.Forms.Button();
             this.lblWagonToolsWeightLbl = new System.Windows.Forms.Label();
-            this.lblCaption16 = new System.Windows.Forms.Label();
-            this.tbRollersWeight = new System.Windows.Forms.TextBox();
             this.lblCaption18 = new System.Windows.Forms.Label();
-            this.tbWagonDevicesCount = new System.Windows.Forms.TextBox();
+            this.tbWagonEtsng = new System.Windows.Forms.TextBox();
             this.lblCaption20 = new System.Windows.Forms.Label();
-            this.tbExciseEdrpou = new System.Windows.Forms.TextBox();
+            this.tbWagonGnv = new System.Windows.Forms.TextBox();
             this.lblCaption22 = new System.Windows.Forms.Label();
+            this.tbRollersWeight = new System.Windows.Forms.TextBox();
+            this.lblCaption24 = new System.Windows.Forms.Label();
+            this.tbWagonDevicesCount = new System.Windows.Forms.TextBox();
+            this.lblCaption26 = new System.Windows.Forms.Label();
+            this.tbExciseEdrpou = new System.Windows.Forms.TextBox();
+            this.lblCaption28 = new System.Windows.Forms.Label();
             this.tbExciseNumber = new System.Windows.Forms.TextBox();
             this.btnWagonBulkinessEdit = new System.Windows.Forms.Button();
             this.btnWagonToolsBulkinessEdit = new System.Windows.Forms.Button();
-            this.lblCaption26 = new System.Windows.Forms.Label();
-            this.tbWagonToolsSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblCaption28 = new System.Windows.Forms.Label();
-            this.tbWagonSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblCaption30 = new System.Windows.Forms.Label();
-            this.tbWagonRefSectionNumber = new System.Windows.Forms.TextBox();
             this.lblCaption32 = new System.Windows.Forms.Label();
-            this.tbWagonTankType = new System.Windows.Forms.TextBox();
+            this.tbWagonToolsSizeOverage = new System.Windows.Forms.TextBox();
             this.lblCaption34 = new System.Windows.Forms.Label();
+            this.tbWagonSizeOverage = new System.Windows.Forms.TextBox();
+            this.lblCaption36 = new System.Windows.Forms.Label();
+            this.tbWagonRefSectionNumber = new System.Windows.Forms.TextBox();
+            this.lblCaption38 = new System.Windows.Forms.Label();
+            this.tbWagonTankType = new System.Windows.Forms.TextBox();
+            this.lblCaption40 = new System.Windows.Forms.Label();
             this.tbWagonToolsWeight = new System.Windows.Forms.TextBox();
-            this.lblTitle36 = new System.Windows.Forms.Label();
-            this.lblCaption37 = new System.Windows.Forms.Label();
+            this.lblTitle42 = new System.Windows.Forms.Label();
+            this.lblWagonGngLbl = new System.Windows.Forms.Label();
+            this.lblWagonEtsngLbl = new System.Windows.Forms.Label();
+            this.lblTitle45 = new System.Windows.Forms.Label();
+            this.lblCaption46 = new System.Windows.Forms.Label();
             this.tbPlaceWeightBrutto = new System.Windows.Forms.TextBox();
-            this.lblCaption39 = new System.Windows.Forms.Label();
+            this.lblCaption48 = new System.Windows.Forms.Label();
             this.tbContainerCarriageNumber = new System.Windows.Forms.TextBox();
             this.tblContainers = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle42 = new System.Windows.Forms.Label();
-            this.lblCaption43 = new System.Windows.Forms.Label();
+            this.lblTitle51 = new System.Windows.Forms.Label();
+            this.lblCaption52 = new System.Windows.Forms.Label();
             this.tbSealStationName = new System.Windows.Forms.TextBox();
             this.btnSealStationBtn = new System.Windows.Forms.Button();
-            this.lblCaption46 = new System.Windows.Forms.Label();
+            this.lblCaption55 = new System.Windows.Forms.Label();
             this.tbSealStationEsr = new System.Windows.Forms.TextBox();
-            this.lblCaption48 = new System.Windows.Forms.Label();
+            this.lblCaption57 = new System.Windows.Forms.Label();
             this.cbSealOwner = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption50 = new System.Windows.Forms.Label();
+            this.lblCaption59 = new System.Windows.Forms.Label();
             this.cbSealOwnerInForm = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption52 = new System.Windows.Forms.Label();
+            this.lblCaption61 = new System.Windows.Forms.Label();
             this.tbSealStationRwsmgsCode = new System.Windows.Forms.TextBox();
-            this.lblCaption54 = new System.Windows.Forms.Label();
+            this.lblCaption63 = new System.Windows.Forms.Label();
             this.tbSealStationRwsmgsName = new System.Windows.Forms.TextBox();
             this.chkRepeatSeal = new System.Windows.Forms.CheckBox();
             this.tblSeals = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblCaption58 = new System.Windows.Forms.Label();
+            this.lblCaption67 = new System.Windows.Forms.Label();
             this.cbLoader = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblTitle60 = new System.Windows.Forms.Label();
-            this.lblCaption61 = new System.Windows.Forms.Label();
+            this.lblTitle69 = new System.Windows.Forms.Label();
+            this.lblCaption70 = new System.Windows.Forms.Label();
             this.cbTankState = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.pnlEmptyWagonPanel = new System.Windows.Forms.Panel();
-            this.lblCaption64 = new System.Windows.Forms.Label();
+            this.lblCaption73 = new System.Windows.Forms.Label();
             this.cbEmptyWagonGoes = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.tblSpecConds = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle67 = new System.Windows.Forms.Label();
-            this.lblCaption68 = new System.Windows.Forms.Label();
+            this.lblTitle76 = new System.Windows.Forms.Label();
+            this.lblCaption77 = new System.Windows.Forms.Label();
             this.tbCargoOon = new System.Windows.Forms.TextBox();
             this.btnFormInformBtn = new System.Windows.Forms.Button();
             this.btnDangerBtn = new System.Windows.Forms.Button();
-            this.lblCaption72 = new System.Windows.Forms.Label();
+            this.lblCaption81 = new System.Windows.Forms.Label();
             this.tbDangerName = new System.Windows.Forms.TextBox();
-            this.lblCaption74 = new System.Windows.Forms.Label();
+            this.lblCaption83 = new System.Windows.Forms.Label();
             this.tbDangerCode = new System.Windows.Forms.TextBox();
-            this.lblCaption76 = new System.Windows.Forms.Label();
+            this.lblCaption85 = new System.Windows.Forms.Label();
             this.tbDangerSubclass = new System.Windows.Forms.TextBox();
-            this.lblCaption78 = new System.Windows.Forms.Label();
+            this.lblCaption87 = new System.Windows.Forms.Label();
             this.tbDangerClass = new System.Windows.Forms.TextBox();
-            this.lblCaption80 = new System.Windows.Forms.Label();
+            this.lblCaption89 = new System.Windows.Forms.Label();
             this.tbDangerInform = new System.Windows.Forms.TextBox();
-            this.lblCaption82 = new System.Windows.Forms.Label();
+            this.lblCaption91 = new System.Windows.Forms.Label();
             this.tbDangerSigns = new System.Windows.Forms.TextBox();
-            this.lblCaption84 = new System.Windows.Forms.Label();
+            this.lblCaption93 = new System.Windows.Forms.Label();
             this.tbCargoInsurCont = new System.Windows.Forms.TextBox();
-            this.lblCaption86 = new System.Windows.Forms.Label();
+            this.lblCaption95 = new System.Windows.Forms.Label();
             this.tbCargoCrashCard = new System.Windows.Forms.TextBox();
-            this.lblCaption88 = new System.Windows.Forms.Label();
+            this.lblCaption97 = new System.Windows.Forms.Label();
             this.cbDangerPackingGroup = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.chkCargoCrashCardPr = new System.Windows.Forms.CheckBox();
-            this.lblCaption91 = new System.Windows.Forms.Label();
+            this.lblCaption100 = new System.Windows.Forms.Label();
             this.tbCargoInsurDanger = new System.Windows.Forms.TextBox();
-            this.lblCaption93 = new System.Windows.Forms.Label();
+            this.lblCaption102 = new System.Windows.Forms.Label();
             this.dtpCargoInsurDate = new System.Windows.Forms.DateTimePicker();
-            this.lblCaption95 = new System.Windows.Forms.Label();
+            this.lblCaption104 = new System.Windows.Forms.Label();
             this.cbCargoInsur = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.chkCimRid = new System.Windows.Forms.CheckBox();
-            this.lblTitle98 = new System.Windows.Forms.Label();
-            this.lblCaption99 = new System.Windows.Forms.Label();
+            this.lblTitle107 = new System.Windows.Forms.Label();
+            this.lblCaption108 = new System.Windows.Forms.Label();
             this.dtpWarrantDate = new System.Windows.Forms.DateTimePicker();
-            this.lblCaption101 = new System.Windows.Forms.Label();
+            this.lblCaption110 = new System.Windows.Forms.Label();
             this.tbWarrantNum = new System.Windows.Forms.TextBox();
-            this.lblCaption103 = new System.Windows.Forms.Label();
-            this.tbStatement = new System.Windows.Forms.TextBox();
-            this.lblCaption105 = new System.Windows.Forms.Label();
-            this.tbSenderMarks = new System.Windows.Forms.TextBox();
-            this.lblCaption107 = new System.Windows.Forms.Label();
-            this.tbRailwayOptionalNotes = new System.Windows.Forms.TextBox();
-            this.lblCaption109 = new System.Windows.Forms.Label();
-            this.tbCimNotesForReceiver = new System.Windows.Forms.TextBox();
-            this.lblTitle111 = new System.Windows.Forms.Label();
             this.lblCaption112 = new System.Windows.Forms.Label();
-            this.tbCargoSigns = new System.Windows.Forms.TextBox();
+            this.tbStatement = new System.Windows.Forms.TextBox();
             this.lblCaption114 = new System.Windows.Forms.Label();
-            this.tbCargoMarks = new System.Windows.Forms.TextBox();
+            this.tbSenderMarks = new System.Windows.Forms.TextBox();
             this.lblCaption116 = new System.Windows.Forms.Label();
-            this.tbCargoNumbers = new System.Windows.Forms.TextBox();
+            this.tbRailwayOptionalNotes = new System.Windows.Forms.TextBox();
             this.lblCaption118 = new System.Windows.Forms.Label();
-            this.tbCargoInfo = new System.Windows.Forms.TextBox();
+            this.tbCimNotesForReceiver = new System.Windows.Forms.TextBox();
             this.lblTitle120 = new System.Windows.Forms.Label();
             this.lblCaption121 = new System.Windows.Forms.Label();
-            this.cbMethod = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
+            this.tbCargoSigns = new System.Windows.Forms.TextBox();
             this.lblCaption123 = new System.Windows.Forms.Label();
+            this.tbCargoMarks = new System.Windows.Forms.TextBox();
+            this.lblCaption125 = new System.Windows.Forms.Label();
+            this.tbCargoNumbers = new System.Windows.Forms.TextBox();
+            this.lblCaption127 = new System.Windows.Forms.Label();
+            this.tbCargoInfo = new System.Windows.Forms.TextBox();
+            this.lblTitle129 = new System.Windows.Forms.Label();
+            this.lblCaption130 = new System.Windows.Forms.Label();
+            this.cbMethod = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
+            this.lblCaption132 = new System.Windows.Forms.Label();
             this.tbWagonSendWeight = new System.Windows.Forms.TextBox();
             this.btnCargoBulkinessEdit = new System.Windows.Forms.Button();
-            this.lblCaption126 = new System.Windows.Forms.Label();
+            this.lblCaption135 = new System.Windows.Forms.Label();
             this.tbPlaceWeightNetto = new System.Windows.Forms.TextBox();
-            this.lblCaption128 = new System.Windows.Forms.Label();
+            this.lblCaption137 = new System.Windows.Forms.Label();
             this.tbCargoSizeOverage = new System.Windows.Forms.TextBox();
             this.btnFioCargoSelect = new System.Windows.Forms.Button();
             this.btnFioCargoAdd = new System.Windows.Forms.Button();
-            this.lblCaption132 = new System.Windows.Forms.Label();
+            this.lblCaption141 = new System.Windows.Forms.Label();
             this.tbResponsibleLoaderFio = new System.Windows.Forms.TextBox();
-            this.lblCaption134 = new System.Windows.Forms.Label();
+            this.lblCaption143 = new System.Windows.Forms.Label();
             this.tbResponsibleLoaderPosition = new System.Windows.Forms.TextBox();
-            this.lblCaption136 = new System.Windows.Forms.Label();
-            this.tbCargoMountChapter = new System.Windows.Forms.TextBox();
-            this.lblCaption138 = new System.Windows.Forms.Label();
-            this.tbCargoMountPara = new System.Windows.Forms.TextBox();
-            this.lblCaption140 = new System.Windows.Forms.Label();
-            this.tbZvvt = new System.Windows.Forms.TextBox();
-            this.lblCaption142 = new System.Windows.Forms.Label();
-            this.tbNoInTag = new System.Windows.Forms.TextBox();
-            this.lblTitle144 = new System.Windows.Forms.Label();
             this.lblCaption145 = new System.Windows.Forms.Label();
-            this.tbWagonPlaces = new System.Windows.Forms.TextBox();
+            this.tbCargoMountChapter = new System.Windows.Forms.TextBox();
             this.lblCaption147 = new System.Windows.Forms.Label();
+            this.tbCargoMountPara = new System.Windows.Forms.TextBox();
+            this.lblCaption149 = new System.Windows.Forms.Label();
+            this.tbZvvt = new System.Windows.Forms.TextBox();
+            this.lblCaption151 = new System.Windows.Forms.Label();
+            this.tbNoInTag = new System.Windows.Forms.TextBox();
+            this.lblTitle153 = new System.Windows.Forms.Label();
+            this.lblCaption154 = new System.Windows.Forms.Label();
+            this.tbWagonPlaces = new System.Windows.Forms.TextBox();
+            this.lblCaption156 = new System.Windows.Forms.Label();
             this.tbWagonPackets = new System.Windows.Forms.TextBox();
-            this.lblTitle149 = new System.Windows.Forms.Label();
+            this.lblTitle158 = new System.Windows.Forms.Label();
             this.btnCoverNew = new System.Windows.Forms.Button();
             this.tblSenderdocControl = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle152 = new System.Windows.Forms.Label();
+            this.lblTitle161 = new System.Windows.Forms.Label();
             this.tblStampsTable = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle154 = new System.Windows.Forms.Label();
-            this.lblCaption155 = new System.Windows.Forms.Label();
+            this.lblTitle163 = new System.Windows.Forms.Label();
+            this.lblCaption164 = new System.Windows.Forms.Label();
             this.tbBranch = new System.Windows.Forms.TextBox();
-            this.lblCaption157 = new System.Windows.Forms.Label();
+            this.lblCaption166 = new System.Windows.Forms.Label();
             this.tbNumberExportImport = new System.Windows.Forms.TextBox();
-            this.lblCaption159 = new System.Windows.Forms.Label();
+            this.lblCaption168 = new System.Windows.Forms.Label();
             this.cbLocom = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.SuspendLayout();
             // 
@@ -476,129 +494,191 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             // 
             this.tbWagonEtsngName.Location = new System.Drawing.Point(730, 96);
             this.tbWagonEtsngName.Name = "tbWagonEtsngName";
-            this.tbWagonEtsngName.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonEtsngName.Size = new System.Drawing.Size(280, 20);
             this.tbWagonEtsngName.TabIndex = 12;
             this.tbWagonEtsngName.Tag = "ID_WAGON_ETSNG_NAME";
             this.tbWagonEtsngName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonEtsngName);
             // 
-            // lblCaption13
+            // btnWagonEtsngBtn
             // 
-            this.lblCaption13.Location = new System.Drawing.Point(5, 123);
-            this.lblCaption13.Name = "lblCaption13";
-            this.lblCaption13.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption13.TabIndex = 13;
-            this.lblCaption13.Text = "Найменування ГНВ вагона";
-            this.lblCaption13.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption13);
+            this.btnWagonEtsngBtn.Location = new System.Drawing.Point(1013, 96);
+            this.btnWagonEtsngBtn.Name = "btnWagonEtsngBtn";
+            this.btnWagonEtsngBtn.Size = new System.Drawing.Size(26, 20);
+            this.btnWagonEtsngBtn.TabIndex = 13;
+            this.btnWagonEtsngBtn.Tag = "ID_WAGON_ETSNG_BTN";
+            this.btnWagonEtsngBtn.Text = "...";
+            this.btnWagonEtsngBtn.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnWagonEtsngBtn);
+            // 
+            // lblCaption14
+            // 
+            this.lblCaption14.Location = new System.Drawing.Point(5, 123);
+            this.lblCaption14.Name = "lblCaption14";
+            this.lblCaption14.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption14.TabIndex = 14;
+            this.lblCaption14.Text = "Найменування ГНВ вагона";
+            this.lblCaption14.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption14);
             // 
             // tbWagonGnvName
             // 
             this.tbWagonGnvName.Location = new System.Drawing.Point(205, 120);
             this.tbWagonGnvName.Name = "tbWagonGnvName";
-            this.tbWagonGnvName.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonGnvName.TabIndex = 14;
+            this.tbWagonGnvName.Size = new System.Drawing.Size(280, 20);
+            this.tbWagonGnvName.TabIndex = 15;
             this.tbWagonGnvName.Tag = "ID_WAGON_GNV_NAME";
             this.tbWagonGnvName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonGnvName);
+            // 
+            // btnWagonGnvBtn
+            // 
+            this.btnWagonGnvBtn.Location = new System.Drawing.Point(488, 120);
+            this.btnWagonGnvBtn.Name = "btnWagonGnvBtn";
+            this.btnWagonGnvBtn.Size = new System.Drawing.Size(26, 20);
+            this.btnWagonGnvBtn.TabIndex = 16;
+            this.btnWagonGnvBtn.Tag = "ID_WAGON_GNV_BTN";
+            this.btnWagonGnvBtn.Text = "...";
+            this.btnWagonGnvBtn.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnWagonGnvBtn);
             // 
             // lblWagonToolsWeightLbl
             // 
             this.lblWagonToolsWeightLbl.Location = new System.Drawing.Point(530, 123);
             this.lblWagonToolsWeightLbl.Name = "lblWagonToolsWeightLbl";
             this.lblWagonToolsWeightLbl.Size = new System.Drawing.Size(515, 16);
-            this.lblWagonToolsWeightLbl.TabIndex = 15;
+            this.lblWagonToolsWeightLbl.TabIndex = 17;
             this.lblWagonToolsWeightLbl.Tag = "ID_WAGON_TOOLS_WEIGHT_LBL";
             this.lblWagonToolsWeightLbl.Text = "Вагон обладнання вага";
             this.lblWagonToolsWeightLbl.AutoEllipsis = true;
             this.Controls.Add(this.lblWagonToolsWeightLbl);
             // 
-            // lblCaption16
+            // lblCaption18
             // 
-            this.lblCaption16.Location = new System.Drawing.Point(5, 147);
-            this.lblCaption16.Name = "lblCaption16";
-            this.lblCaption16.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption16.TabIndex = 16;
-            this.lblCaption16.Text = "Ролики вага";
-            this.lblCaption16.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption16);
+            this.lblCaption18.Location = new System.Drawing.Point(5, 147);
+            this.lblCaption18.Name = "lblCaption18";
+            this.lblCaption18.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption18.TabIndex = 18;
+            this.lblCaption18.Text = "ЄТСНВ вагона";
+            this.lblCaption18.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption18);
+            // 
+            // tbWagonEtsng
+            // 
+            this.tbWagonEtsng.Location = new System.Drawing.Point(205, 144);
+            this.tbWagonEtsng.Name = "tbWagonEtsng";
+            this.tbWagonEtsng.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonEtsng.TabIndex = 19;
+            this.tbWagonEtsng.Tag = "ID_WAGON_ETSNG";
+            this.tbWagonEtsng.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonEtsng);
+            // 
+            // lblCaption20
+            // 
+            this.lblCaption20.Location = new System.Drawing.Point(530, 147);
+            this.lblCaption20.Name = "lblCaption20";
+            this.lblCaption20.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption20.TabIndex = 20;
+            this.lblCaption20.Text = "Код ГНВ вагона";
+            this.lblCaption20.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption20);
+            // 
+            // tbWagonGnv
+            // 
+            this.tbWagonGnv.Location = new System.Drawing.Point(730, 144);
+            this.tbWagonGnv.Name = "tbWagonGnv";
+            this.tbWagonGnv.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonGnv.TabIndex = 21;
+            this.tbWagonGnv.Tag = "ID_WAGON_GNV";
+            this.tbWagonGnv.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonGnv);
+            // 
+            // lblCaption22
+            // 
+            this.lblCaption22.Location = new System.Drawing.Point(5, 171);
+            this.lblCaption22.Name = "lblCaption22";
+            this.lblCaption22.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption22.TabIndex = 22;
+            this.lblCaption22.Text = "Ролики вага";
+            this.lblCaption22.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption22);
             // 
             // tbRollersWeight
             // 
-            this.tbRollersWeight.Location = new System.Drawing.Point(205, 144);
+            this.tbRollersWeight.Location = new System.Drawing.Point(205, 168);
             this.tbRollersWeight.Name = "tbRollersWeight";
             this.tbRollersWeight.Size = new System.Drawing.Size(310, 20);
-            this.tbRollersWeight.TabIndex = 17;
+            this.tbRollersWeight.TabIndex = 23;
             this.tbRollersWeight.Tag = "ID_ROLLERS_WEIGHT";
             this.tbRollersWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRollersWeight);
             // 
-            // lblCaption18
+            // lblCaption24
             // 
-            this.lblCaption18.Location = new System.Drawing.Point(530, 147);
-            this.lblCaption18.Name = "lblCaption18";
-            this.lblCaption18.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption18.TabIndex = 18;
-            this.lblCaption18.Text = "Вагон пристрої кількість";
-            this.lblCaption18.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption18);
+            this.lblCaption24.Location = new System.Drawing.Point(530, 171);
+            this.lblCaption24.Name = "lblCaption24";
+            this.lblCaption24.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption24.TabIndex = 24;
+            this.lblCaption24.Text = "Вагон пристрої кількість";
+            this.lblCaption24.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption24);
             // 
             // tbWagonDevicesCount
             // 
-            this.tbWagonDevicesCount.Location = new System.Drawing.Point(730, 144);
+            this.tbWagonDevicesCount.Location = new System.Drawing.Point(730, 168);
             this.tbWagonDevicesCount.Name = "tbWagonDevicesCount";
             this.tbWagonDevicesCount.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonDevicesCount.TabIndex = 19;
+            this.tbWagonDevicesCount.TabIndex = 25;
             this.tbWagonDevicesCount.Tag = "ID_WAGON_DEVICES_COUNT";
             this.tbWagonDevicesCount.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonDevicesCount);
             // 
-            // lblCaption20
+            // lblCaption26
             // 
-            this.lblCaption20.Location = new System.Drawing.Point(5, 171);
-            this.lblCaption20.Name = "lblCaption20";
-            this.lblCaption20.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption20.TabIndex = 20;
-            this.lblCaption20.Text = "ЄДРПОУ платника, що заповнив супровідний документ";
-            this.lblCaption20.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption20);
+            this.lblCaption26.Location = new System.Drawing.Point(5, 195);
+            this.lblCaption26.Name = "lblCaption26";
+            this.lblCaption26.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption26.TabIndex = 26;
+            this.lblCaption26.Text = "ЄДРПОУ платника, що заповнив супровідний документ";
+            this.lblCaption26.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption26);
             // 
             // tbExciseEdrpou
             // 
-            this.tbExciseEdrpou.Location = new System.Drawing.Point(205, 168);
+            this.tbExciseEdrpou.Location = new System.Drawing.Point(205, 192);
             this.tbExciseEdrpou.Name = "tbExciseEdrpou";
             this.tbExciseEdrpou.Size = new System.Drawing.Size(310, 20);
-            this.tbExciseEdrpou.TabIndex = 21;
+            this.tbExciseEdrpou.TabIndex = 27;
             this.tbExciseEdrpou.Tag = "ID_EXCISE_EDRPOU";
             this.tbExciseEdrpou.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbExciseEdrpou);
             // 
-            // lblCaption22
+            // lblCaption28
             // 
-            this.lblCaption22.Location = new System.Drawing.Point(530, 171);
-            this.lblCaption22.Name = "lblCaption22";
-            this.lblCaption22.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption22.TabIndex = 22;
-            this.lblCaption22.Text = "№ супровідного документа";
-            this.lblCaption22.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption22);
+            this.lblCaption28.Location = new System.Drawing.Point(530, 195);
+            this.lblCaption28.Name = "lblCaption28";
+            this.lblCaption28.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption28.TabIndex = 28;
+            this.lblCaption28.Text = "№ супровідного документа";
+            this.lblCaption28.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption28);
             // 
             // tbExciseNumber
             // 
-            this.tbExciseNumber.Location = new System.Drawing.Point(730, 168);
+            this.tbExciseNumber.Location = new System.Drawing.Point(730, 192);
             this.tbExciseNumber.Name = "tbExciseNumber";
             this.tbExciseNumber.Size = new System.Drawing.Size(310, 20);
-            this.tbExciseNumber.TabIndex = 23;
+            this.tbExciseNumber.TabIndex = 29;
             this.tbExciseNumber.Tag = "ID_EXCISE_NUMBER";
             this.tbExciseNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbExciseNumber);
             // 
             // btnWagonBulkinessEdit
             // 
-            this.btnWagonBulkinessEdit.Location = new System.Drawing.Point(205, 192);
+            this.btnWagonBulkinessEdit.Location = new System.Drawing.Point(205, 216);
             this.btnWagonBulkinessEdit.Name = "btnWagonBulkinessEdit";
             this.btnWagonBulkinessEdit.Size = new System.Drawing.Size(220, 22);
-            this.btnWagonBulkinessEdit.TabIndex = 24;
+            this.btnWagonBulkinessEdit.TabIndex = 30;
             this.btnWagonBulkinessEdit.Tag = "ID_WAGON_BULKINESS_EDIT";
             this.btnWagonBulkinessEdit.Text = "Вагон негабаритність редагування";
             this.btnWagonBulkinessEdit.UseVisualStyleBackColor = true;
@@ -606,177 +686,114 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             // 
             // btnWagonToolsBulkinessEdit
             // 
-            this.btnWagonToolsBulkinessEdit.Location = new System.Drawing.Point(730, 192);
+            this.btnWagonToolsBulkinessEdit.Location = new System.Drawing.Point(730, 216);
             this.btnWagonToolsBulkinessEdit.Name = "btnWagonToolsBulkinessEdit";
             this.btnWagonToolsBulkinessEdit.Size = new System.Drawing.Size(220, 22);
-            this.btnWagonToolsBulkinessEdit.TabIndex = 25;
+            this.btnWagonToolsBulkinessEdit.TabIndex = 31;
             this.btnWagonToolsBulkinessEdit.Tag = "ID_WAGON_TOOLS_BULKINESS_EDIT";
             this.btnWagonToolsBulkinessEdit.Text = "Вагон обладнання негабаритність редагування";
             this.btnWagonToolsBulkinessEdit.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnWagonToolsBulkinessEdit);
             // 
-            // lblCaption26
+            // lblCaption32
             // 
-            this.lblCaption26.Location = new System.Drawing.Point(5, 219);
-            this.lblCaption26.Name = "lblCaption26";
-            this.lblCaption26.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption26.TabIndex = 26;
-            this.lblCaption26.Text = "Вагон обладнання розмір негабаритність";
-            this.lblCaption26.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption26);
+            this.lblCaption32.Location = new System.Drawing.Point(5, 243);
+            this.lblCaption32.Name = "lblCaption32";
+            this.lblCaption32.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption32.TabIndex = 32;
+            this.lblCaption32.Text = "Вагон обладнання розмір негабаритність";
+            this.lblCaption32.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption32);
             // 
             // tbWagonToolsSizeOverage
             // 
-            this.tbWagonToolsSizeOverage.Location = new System.Drawing.Point(205, 216);
+            this.tbWagonToolsSizeOverage.Location = new System.Drawing.Point(205, 240);
             this.tbWagonToolsSizeOverage.Name = "tbWagonToolsSizeOverage";
             this.tbWagonToolsSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonToolsSizeOverage.TabIndex = 27;
+            this.tbWagonToolsSizeOverage.TabIndex = 33;
             this.tbWagonToolsSizeOverage.Tag = "ID_WAGON_TOOLS_SIZE_OVERAGE";
             this.tbWagonToolsSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonToolsSizeOverage);
             // 
-            // lblCaption28
+            // lblCaption34
             // 
-            this.lblCaption28.Location = new System.Drawing.Point(530, 219);
-            this.lblCaption28.Name = "lblCaption28";
-            this.lblCaption28.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption28.TabIndex = 28;
-            this.lblCaption28.Text = "Вагон розмір негабаритність";
-            this.lblCaption28.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption28);
+            this.lblCaption34.Location = new System.Drawing.Point(530, 243);
+            this.lblCaption34.Name = "lblCaption34";
+            this.lblCaption34.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption34.TabIndex = 34;
+            this.lblCaption34.Text = "Вагон розмір негабаритність";
+            this.lblCaption34.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption34);
             // 
             // tbWagonSizeOverage
             // 
-            this.tbWagonSizeOverage.Location = new System.Drawing.Point(730, 216);
+            this.tbWagonSizeOverage.Location = new System.Drawing.Point(730, 240);
             this.tbWagonSizeOverage.Name = "tbWagonSizeOverage";
             this.tbWagonSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonSizeOverage.TabIndex = 29;
+            this.tbWagonSizeOverage.TabIndex = 35;
             this.tbWagonSizeOverage.Tag = "ID_WAGON_SIZE_OVERAGE";
             this.tbWagonSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonSizeOverage);
             // 
-            // lblCaption30
+            // lblCaption36
             // 
-            this.lblCaption30.Location = new System.Drawing.Point(5, 243);
-            this.lblCaption30.Name = "lblCaption30";
-            this.lblCaption30.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption30.TabIndex = 30;
-            this.lblCaption30.Text = "Вагон рефрижераторна секція номер";
-            this.lblCaption30.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption30);
+            this.lblCaption36.Location = new System.Drawing.Point(5, 267);
+            this.lblCaption36.Name = "lblCaption36";
+            this.lblCaption36.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption36.TabIndex = 36;
+            this.lblCaption36.Text = "Вагон рефрижераторна секція номер";
+            this.lblCaption36.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption36);
             // 
             // tbWagonRefSectionNumber
             // 
-            this.tbWagonRefSectionNumber.Location = new System.Drawing.Point(205, 240);
+            this.tbWagonRefSectionNumber.Location = new System.Drawing.Point(205, 264);
             this.tbWagonRefSectionNumber.Name = "tbWagonRefSectionNumber";
             this.tbWagonRefSectionNumber.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonRefSectionNumber.TabIndex = 31;
+            this.tbWagonRefSectionNumber.TabIndex = 37;
             this.tbWagonRefSectionNumber.Tag = "ID_WAGON_REF_SECTION_NUMBER";
             this.tbWagonRefSectionNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonRefSectionNumber);
             // 
-            // lblCaption32
+            // lblCaption38
             // 
-            this.lblCaption32.Location = new System.Drawing.Point(530, 243);
-            this.lblCaption32.Name = "lblCaption32";
-            this.lblCaption32.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption32.TabIndex = 32;
-            this.lblCaption32.Text = "Вагон цистерна тип";
-            this.lblCaption32.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption32);
+            this.lblCaption38.Location = new System.Drawing.Point(530, 267);
+            this.lblCaption38.Name = "lblCaption38";
+            this.lblCaption38.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption38.TabIndex = 38;
+            this.lblCaption38.Text = "Вагон цистерна тип";
+            this.lblCaption38.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption38);
             // 
             // tbWagonTankType
             // 
-            this.tbWagonTankType.Location = new System.Drawing.Point(730, 240);
+            this.tbWagonTankType.Location = new System.Drawing.Point(730, 264);
             this.tbWagonTankType.Name = "tbWagonTankType";
             this.tbWagonTankType.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonTankType.TabIndex = 33;
+            this.tbWagonTankType.TabIndex = 39;
             this.tbWagonTankType.Tag = "ID_WAGON_TANK_TYPE";
             this.tbWagonTankType.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonTankType);
             // 
-            // lblCaption34
+            // lblCaption40
             // 
-            this.lblCaption34.Location = new System.Drawing.Point(5, 267);
-            this.lblCaption34.Name = "lblCaption34";
-            this.lblCaption34.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption34.TabIndex = 34;
-            this.lblCaption34.Text = "Вагон обладнання вага";
-            this.lblCaption34.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption34);
+            this.lblCaption40.Location = new System.Drawing.Point(5, 291);
+            this.lblCaption40.Name = "lblCaption40";
+            this.lblCaption40.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption40.TabIndex = 40;
+            this.lblCaption40.Text = "Вагон обладнання вага";
+            this.lblCaption40.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption40);
             // 
             // tbWagonToolsWeight
             // 
-            this.tbWagonToolsWeight.Location = new System.Drawing.Point(205, 264);
+            this.tbWagonToolsWeight.Location = new System.Drawing.Point(205, 288);
             this.tbWagonToolsWeight.Name = "tbWagonToolsWeight";
             this.tbWagonToolsWeight.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonToolsWeight.TabIndex = 35;
+            this.tbWagonToolsWeight.TabIndex = 41;
             this.tbWagonToolsWeight.Tag = "ID_WAGON_TOOLS_WEIGHT";
             this.tbWagonToolsWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonToolsWeight);
-            // 
-            // lblTitle36
-            // 
-            this.lblTitle36.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle36.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle36.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle36.ForeColor = System.Drawing.Color.White;
-            this.lblTitle36.Location = new System.Drawing.Point(0, 294);
-            this.lblTitle36.Name = "lblTitle36";
-            this.lblTitle36.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle36.Text = "Контейнери";
-            this.lblTitle36.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle36);
-            // 
-            // lblCaption37
-            // 
-            this.lblCaption37.Location = new System.Drawing.Point(5, 321);
-            this.lblCaption37.Name = "lblCaption37";
-            this.lblCaption37.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption37.TabIndex = 36;
-            this.lblCaption37.Text = "Місце вага брутто";
-            this.lblCaption37.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption37);
-            // 
-            // tbPlaceWeightBrutto
-            // 
-            this.tbPlaceWeightBrutto.Location = new System.Drawing.Point(205, 318);
-            this.tbPlaceWeightBrutto.Name = "tbPlaceWeightBrutto";
-            this.tbPlaceWeightBrutto.Size = new System.Drawing.Size(310, 20);
-            this.tbPlaceWeightBrutto.TabIndex = 37;
-            this.tbPlaceWeightBrutto.Tag = "ID_PLACE_WEIGHT_BRUTTO";
-            this.tbPlaceWeightBrutto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbPlaceWeightBrutto);
-            // 
-            // lblCaption39
-            // 
-            this.lblCaption39.Location = new System.Drawing.Point(530, 321);
-            this.lblCaption39.Name = "lblCaption39";
-            this.lblCaption39.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption39.TabIndex = 38;
-            this.lblCaption39.Text = "Контролов на формі 1 - 4";
-            this.lblCaption39.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption39);
-            // 
-            // tbContainerCarriageNumber
-            // 
-            this.tbContainerCarriageNumber.Location = new System.Drawing.Point(730, 318);
-            this.tbContainerCarriageNumber.Name = "tbContainerCarriageNumber";
-            this.tbContainerCarriageNumber.Size = new System.Drawing.Size(310, 20);
-            this.tbContainerCarriageNumber.TabIndex = 39;
-            this.tbContainerCarriageNumber.Tag = "ID_CONTAINER_CARRIAGE_NUMBER";
-            this.tbContainerCarriageNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbContainerCarriageNumber);
-            // 
-            // tblContainers
-            // 
-            this.tblContainers.Location = new System.Drawing.Point(5, 342);
-            this.tblContainers.Name = "tblContainers";
-            this.tblContainers.Size = new System.Drawing.Size(1040, 110);
-            this.tblContainers.TabIndex = 40;
-            this.tblContainers.Tag = "ID_CONTAINERS";
-            this.tblContainers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tblContainers);
             // 
             // lblTitle42
             // 
@@ -784,152 +801,250 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.lblTitle42.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.lblTitle42.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.lblTitle42.ForeColor = System.Drawing.Color.White;
-            this.lblTitle42.Location = new System.Drawing.Point(0, 464);
+            this.lblTitle42.Location = new System.Drawing.Point(0, 318);
             this.lblTitle42.Name = "lblTitle42";
             this.lblTitle42.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle42.Text = "Запірно-пломбувальні пристрої";
+            this.lblTitle42.Text = "Відомості з документа перевізника";
             this.lblTitle42.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.Controls.Add(this.lblTitle42);
             // 
-            // lblCaption43
+            // lblWagonGngLbl
             // 
-            this.lblCaption43.Location = new System.Drawing.Point(5, 491);
-            this.lblCaption43.Name = "lblCaption43";
-            this.lblCaption43.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption43.TabIndex = 41;
-            this.lblCaption43.Text = "Станція накладення ЗПП";
-            this.lblCaption43.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption43);
+            this.lblWagonGngLbl.Location = new System.Drawing.Point(5, 345);
+            this.lblWagonGngLbl.Name = "lblWagonGngLbl";
+            this.lblWagonGngLbl.Size = new System.Drawing.Size(515, 16);
+            this.lblWagonGngLbl.TabIndex = 42;
+            this.lblWagonGngLbl.Tag = "ID_WAGON_GNG_LBL";
+            this.lblWagonGngLbl.Text = "ГНВ вагона";
+            this.lblWagonGngLbl.AutoEllipsis = true;
+            this.Controls.Add(this.lblWagonGngLbl);
+            // 
+            // lblWagonEtsngLbl
+            // 
+            this.lblWagonEtsngLbl.Location = new System.Drawing.Point(530, 345);
+            this.lblWagonEtsngLbl.Name = "lblWagonEtsngLbl";
+            this.lblWagonEtsngLbl.Size = new System.Drawing.Size(515, 16);
+            this.lblWagonEtsngLbl.TabIndex = 43;
+            this.lblWagonEtsngLbl.Tag = "ID_WAGON_ETSNG_LBL";
+            this.lblWagonEtsngLbl.Text = "ЄТСНВ вагона";
+            this.lblWagonEtsngLbl.AutoEllipsis = true;
+            this.Controls.Add(this.lblWagonEtsngLbl);
+            // 
+            // lblTitle45
+            // 
+            this.lblTitle45.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle45.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle45.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle45.ForeColor = System.Drawing.Color.White;
+            this.lblTitle45.Location = new System.Drawing.Point(0, 372);
+            this.lblTitle45.Name = "lblTitle45";
+            this.lblTitle45.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle45.Text = "Контейнери";
+            this.lblTitle45.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle45);
+            // 
+            // lblCaption46
+            // 
+            this.lblCaption46.Location = new System.Drawing.Point(5, 399);
+            this.lblCaption46.Name = "lblCaption46";
+            this.lblCaption46.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption46.TabIndex = 44;
+            this.lblCaption46.Text = "Місце вага брутто";
+            this.lblCaption46.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption46);
+            // 
+            // tbPlaceWeightBrutto
+            // 
+            this.tbPlaceWeightBrutto.Location = new System.Drawing.Point(205, 396);
+            this.tbPlaceWeightBrutto.Name = "tbPlaceWeightBrutto";
+            this.tbPlaceWeightBrutto.Size = new System.Drawing.Size(310, 20);
+            this.tbPlaceWeightBrutto.TabIndex = 45;
+            this.tbPlaceWeightBrutto.Tag = "ID_PLACE_WEIGHT_BRUTTO";
+            this.tbPlaceWeightBrutto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbPlaceWeightBrutto);
+            // 
+            // lblCaption48
+            // 
+            this.lblCaption48.Location = new System.Drawing.Point(530, 399);
+            this.lblCaption48.Name = "lblCaption48";
+            this.lblCaption48.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption48.TabIndex = 46;
+            this.lblCaption48.Text = "Контролов на формі 1 - 4";
+            this.lblCaption48.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption48);
+            // 
+            // tbContainerCarriageNumber
+            // 
+            this.tbContainerCarriageNumber.Location = new System.Drawing.Point(730, 396);
+            this.tbContainerCarriageNumber.Name = "tbContainerCarriageNumber";
+            this.tbContainerCarriageNumber.Size = new System.Drawing.Size(310, 20);
+            this.tbContainerCarriageNumber.TabIndex = 47;
+            this.tbContainerCarriageNumber.Tag = "ID_CONTAINER_CARRIAGE_NUMBER";
+            this.tbContainerCarriageNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbContainerCarriageNumber);
+            // 
+            // tblContainers
+            // 
+            this.tblContainers.Location = new System.Drawing.Point(5, 420);
+            this.tblContainers.Name = "tblContainers";
+            this.tblContainers.Size = new System.Drawing.Size(1040, 110);
+            this.tblContainers.TabIndex = 48;
+            this.tblContainers.Tag = "ID_CONTAINERS";
+            this.tblContainers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tblContainers);
+            // 
+            // lblTitle51
+            // 
+            this.lblTitle51.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle51.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle51.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle51.ForeColor = System.Drawing.Color.White;
+            this.lblTitle51.Location = new System.Drawing.Point(0, 542);
+            this.lblTitle51.Name = "lblTitle51";
+            this.lblTitle51.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle51.Text = "Запірно-пломбувальні пристрої";
+            this.lblTitle51.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle51);
+            // 
+            // lblCaption52
+            // 
+            this.lblCaption52.Location = new System.Drawing.Point(5, 569);
+            this.lblCaption52.Name = "lblCaption52";
+            this.lblCaption52.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption52.TabIndex = 49;
+            this.lblCaption52.Text = "Станція накладення ЗПП";
+            this.lblCaption52.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption52);
             // 
             // tbSealStationName
             // 
-            this.tbSealStationName.Location = new System.Drawing.Point(205, 488);
+            this.tbSealStationName.Location = new System.Drawing.Point(205, 566);
             this.tbSealStationName.Name = "tbSealStationName";
             this.tbSealStationName.Size = new System.Drawing.Size(280, 20);
-            this.tbSealStationName.TabIndex = 42;
+            this.tbSealStationName.TabIndex = 50;
             this.tbSealStationName.Tag = "ID_SEAL_STATION_NAME";
             this.tbSealStationName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationName);
             // 
             // btnSealStationBtn
             // 
-            this.btnSealStationBtn.Location = new System.Drawing.Point(488, 488);
+            this.btnSealStationBtn.Location = new System.Drawing.Point(488, 566);
             this.btnSealStationBtn.Name = "btnSealStationBtn";
             this.btnSealStationBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnSealStationBtn.TabIndex = 43;
+            this.btnSealStationBtn.TabIndex = 51;
             this.btnSealStationBtn.Tag = "ID_SEAL_STATION_BTN";
             this.btnSealStationBtn.Text = "...";
             this.btnSealStationBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnSealStationBtn);
             // 
-            // lblCaption46
+            // lblCaption55
             // 
-            this.lblCaption46.Location = new System.Drawing.Point(530, 491);
-            this.lblCaption46.Name = "lblCaption46";
-            this.lblCaption46.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption46.TabIndex = 44;
-            this.lblCaption46.Text = "ЄСР станції накладення ЗПП";
-            this.lblCaption46.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption46);
+            this.lblCaption55.Location = new System.Drawing.Point(530, 569);
+            this.lblCaption55.Name = "lblCaption55";
+            this.lblCaption55.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption55.TabIndex = 52;
+            this.lblCaption55.Text = "ЄСР станції накладення ЗПП";
+            this.lblCaption55.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption55);
             // 
             // tbSealStationEsr
             // 
-            this.tbSealStationEsr.Location = new System.Drawing.Point(730, 488);
+            this.tbSealStationEsr.Location = new System.Drawing.Point(730, 566);
             this.tbSealStationEsr.Name = "tbSealStationEsr";
             this.tbSealStationEsr.Size = new System.Drawing.Size(310, 20);
-            this.tbSealStationEsr.TabIndex = 45;
+            this.tbSealStationEsr.TabIndex = 53;
             this.tbSealStationEsr.Tag = "ID_SEAL_STATION_ESR";
             this.tbSealStationEsr.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationEsr);
             // 
-            // lblCaption48
+            // lblCaption57
             // 
-            this.lblCaption48.Location = new System.Drawing.Point(5, 515);
-            this.lblCaption48.Name = "lblCaption48";
-            this.lblCaption48.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption48.TabIndex = 46;
-            this.lblCaption48.Text = "Власник ЗПП";
-            this.lblCaption48.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption48);
+            this.lblCaption57.Location = new System.Drawing.Point(5, 593);
+            this.lblCaption57.Name = "lblCaption57";
+            this.lblCaption57.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption57.TabIndex = 54;
+            this.lblCaption57.Text = "Власник ЗПП";
+            this.lblCaption57.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption57);
             // 
             // cbSealOwner
             // 
-            this.cbSealOwner.Location = new System.Drawing.Point(205, 512);
+            this.cbSealOwner.Location = new System.Drawing.Point(205, 590);
             this.cbSealOwner.Name = "cbSealOwner";
             this.cbSealOwner.Size = new System.Drawing.Size(310, 20);
-            this.cbSealOwner.TabIndex = 47;
+            this.cbSealOwner.TabIndex = 55;
             this.cbSealOwner.Tag = "ID_SEAL_OWNER";
             this.cbSealOwner.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbSealOwner.FormattingEnabled = true;
             this.Controls.Add(this.cbSealOwner);
             // 
-            // lblCaption50
+            // lblCaption59
             // 
-            this.lblCaption50.Location = new System.Drawing.Point(530, 515);
-            this.lblCaption50.Name = "lblCaption50";
-            this.lblCaption50.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption50.TabIndex = 48;
-            this.lblCaption50.Text = "Власник ЗПП у формі";
-            this.lblCaption50.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption50);
+            this.lblCaption59.Location = new System.Drawing.Point(530, 593);
+            this.lblCaption59.Name = "lblCaption59";
+            this.lblCaption59.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption59.TabIndex = 56;
+            this.lblCaption59.Text = "Власник ЗПП у формі";
+            this.lblCaption59.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption59);
             // 
             // cbSealOwnerInForm
             // 
-            this.cbSealOwnerInForm.Location = new System.Drawing.Point(730, 512);
+            this.cbSealOwnerInForm.Location = new System.Drawing.Point(730, 590);
             this.cbSealOwnerInForm.Name = "cbSealOwnerInForm";
             this.cbSealOwnerInForm.Size = new System.Drawing.Size(310, 20);
-            this.cbSealOwnerInForm.TabIndex = 49;
+            this.cbSealOwnerInForm.TabIndex = 57;
             this.cbSealOwnerInForm.Tag = "ID_SEAL_OWNER_IN_FORM";
             this.cbSealOwnerInForm.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbSealOwnerInForm.FormattingEnabled = true;
             this.Controls.Add(this.cbSealOwnerInForm);
             // 
-            // lblCaption52
+            // lblCaption61
             // 
-            this.lblCaption52.Location = new System.Drawing.Point(5, 539);
-            this.lblCaption52.Name = "lblCaption52";
-            this.lblCaption52.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption52.TabIndex = 50;
-            this.lblCaption52.Text = "Код залізниці станції ЗПП";
-            this.lblCaption52.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption52);
+            this.lblCaption61.Location = new System.Drawing.Point(5, 617);
+            this.lblCaption61.Name = "lblCaption61";
+            this.lblCaption61.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption61.TabIndex = 58;
+            this.lblCaption61.Text = "Код залізниці станції ЗПП";
+            this.lblCaption61.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption61);
             // 
             // tbSealStationRwsmgsCode
             // 
-            this.tbSealStationRwsmgsCode.Location = new System.Drawing.Point(205, 536);
+            this.tbSealStationRwsmgsCode.Location = new System.Drawing.Point(205, 614);
             this.tbSealStationRwsmgsCode.Name = "tbSealStationRwsmgsCode";
             this.tbSealStationRwsmgsCode.Size = new System.Drawing.Size(310, 20);
-            this.tbSealStationRwsmgsCode.TabIndex = 51;
+            this.tbSealStationRwsmgsCode.TabIndex = 59;
             this.tbSealStationRwsmgsCode.Tag = "ID_SEAL_STATION_RWSMGS_CODE";
             this.tbSealStationRwsmgsCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationRwsmgsCode);
             // 
-            // lblCaption54
+            // lblCaption63
             // 
-            this.lblCaption54.Location = new System.Drawing.Point(530, 539);
-            this.lblCaption54.Name = "lblCaption54";
-            this.lblCaption54.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption54.TabIndex = 52;
-            this.lblCaption54.Text = "Залізниця станції ЗПП";
-            this.lblCaption54.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption54);
+            this.lblCaption63.Location = new System.Drawing.Point(530, 617);
+            this.lblCaption63.Name = "lblCaption63";
+            this.lblCaption63.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption63.TabIndex = 60;
+            this.lblCaption63.Text = "Залізниця станції ЗПП";
+            this.lblCaption63.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption63);
             // 
             // tbSealStationRwsmgsName
             // 
-            this.tbSealStationRwsmgsName.Location = new System.Drawing.Point(730, 536);
+            this.tbSealStationRwsmgsName.Location = new System.Drawing.Point(730, 614);
             this.tbSealStationRwsmgsName.Name = "tbSealStationRwsmgsName";
             this.tbSealStationRwsmgsName.Size = new System.Drawing.Size(310, 20);
-            this.tbSealStationRwsmgsName.TabIndex = 53;
+            this.tbSealStationRwsmgsName.TabIndex = 61;
             this.tbSealStationRwsmgsName.Tag = "ID_SEAL_STATION_RWSMGS_NAME";
             this.tbSealStationRwsmgsName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationRwsmgsName);
             // 
             // chkRepeatSeal
             // 
-            this.chkRepeatSeal.Location = new System.Drawing.Point(205, 560);
+            this.chkRepeatSeal.Location = new System.Drawing.Point(205, 638);
             this.chkRepeatSeal.Name = "chkRepeatSeal";
             this.chkRepeatSeal.Size = new System.Drawing.Size(310, 20);
-            this.chkRepeatSeal.TabIndex = 54;
+            this.chkRepeatSeal.TabIndex = 62;
             this.chkRepeatSeal.Tag = "ID_REPEAT_SEAL";
             this.chkRepeatSeal.Text = "Повторно накладена пломба";
             this.chkRepeatSeal.UseVisualStyleBackColor = true;
@@ -937,64 +1052,64 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             // 
             // tblSeals
             // 
-            this.tblSeals.Location = new System.Drawing.Point(5, 584);
+            this.tblSeals.Location = new System.Drawing.Point(5, 662);
             this.tblSeals.Name = "tblSeals";
             this.tblSeals.Size = new System.Drawing.Size(1040, 110);
-            this.tblSeals.TabIndex = 55;
+            this.tblSeals.TabIndex = 63;
             this.tblSeals.Tag = "ID_SEALS";
             this.tblSeals.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblSeals);
             // 
-            // lblCaption58
+            // lblCaption67
             // 
-            this.lblCaption58.Location = new System.Drawing.Point(5, 703);
-            this.lblCaption58.Name = "lblCaption58";
-            this.lblCaption58.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption58.TabIndex = 56;
-            this.lblCaption58.Text = "Ким завантажено";
-            this.lblCaption58.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption58);
+            this.lblCaption67.Location = new System.Drawing.Point(5, 781);
+            this.lblCaption67.Name = "lblCaption67";
+            this.lblCaption67.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption67.TabIndex = 64;
+            this.lblCaption67.Text = "Ким завантажено";
+            this.lblCaption67.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption67);
             // 
             // cbLoader
             // 
-            this.cbLoader.Location = new System.Drawing.Point(205, 700);
+            this.cbLoader.Location = new System.Drawing.Point(205, 778);
             this.cbLoader.Name = "cbLoader";
             this.cbLoader.Size = new System.Drawing.Size(310, 20);
-            this.cbLoader.TabIndex = 57;
+            this.cbLoader.TabIndex = 65;
             this.cbLoader.Tag = "ID_LOADER";
             this.cbLoader.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbLoader.FormattingEnabled = true;
             this.Controls.Add(this.cbLoader);
             // 
-            // lblTitle60
+            // lblTitle69
             // 
-            this.lblTitle60.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle60.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle60.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle60.ForeColor = System.Drawing.Color.White;
-            this.lblTitle60.Location = new System.Drawing.Point(0, 730);
-            this.lblTitle60.Name = "lblTitle60";
-            this.lblTitle60.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle60.Text = "Особливі умови та параметри вагонів";
-            this.lblTitle60.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle60);
+            this.lblTitle69.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle69.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle69.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle69.ForeColor = System.Drawing.Color.White;
+            this.lblTitle69.Location = new System.Drawing.Point(0, 808);
+            this.lblTitle69.Name = "lblTitle69";
+            this.lblTitle69.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle69.Text = "Особливі умови та параметри вагонів";
+            this.lblTitle69.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle69);
             // 
-            // lblCaption61
+            // lblCaption70
             // 
-            this.lblCaption61.Location = new System.Drawing.Point(5, 757);
-            this.lblCaption61.Name = "lblCaption61";
-            this.lblCaption61.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption61.TabIndex = 58;
-            this.lblCaption61.Text = "Стан цистерни";
-            this.lblCaption61.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption61);
+            this.lblCaption70.Location = new System.Drawing.Point(5, 835);
+            this.lblCaption70.Name = "lblCaption70";
+            this.lblCaption70.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption70.TabIndex = 66;
+            this.lblCaption70.Text = "Стан цистерни";
+            this.lblCaption70.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption70);
             // 
             // cbTankState
             // 
-            this.cbTankState.Location = new System.Drawing.Point(205, 754);
+            this.cbTankState.Location = new System.Drawing.Point(205, 832);
             this.cbTankState.Name = "cbTankState";
             this.cbTankState.Size = new System.Drawing.Size(310, 20);
-            this.cbTankState.TabIndex = 59;
+            this.cbTankState.TabIndex = 67;
             this.cbTankState.Tag = "ID_TANK_STATE";
             this.cbTankState.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbTankState.FormattingEnabled = true;
@@ -1002,29 +1117,29 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             // 
             // pnlEmptyWagonPanel
             // 
-            this.pnlEmptyWagonPanel.Location = new System.Drawing.Point(5, 778);
+            this.pnlEmptyWagonPanel.Location = new System.Drawing.Point(5, 856);
             this.pnlEmptyWagonPanel.Name = "pnlEmptyWagonPanel";
             this.pnlEmptyWagonPanel.Size = new System.Drawing.Size(1040, 10);
-            this.pnlEmptyWagonPanel.TabIndex = 60;
+            this.pnlEmptyWagonPanel.TabIndex = 68;
             this.pnlEmptyWagonPanel.Tag = "ID_EMPTY_WAGON_PANEL";
             this.Controls.Add(this.pnlEmptyWagonPanel);
             // 
-            // lblCaption64
+            // lblCaption73
             // 
-            this.lblCaption64.Location = new System.Drawing.Point(5, 5);
-            this.lblCaption64.Name = "lblCaption64";
-            this.lblCaption64.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption64.TabIndex = 61;
-            this.lblCaption64.Text = "Порожній вагон прямує";
-            this.lblCaption64.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption64);
+            this.lblCaption73.Location = new System.Drawing.Point(5, 5);
+            this.lblCaption73.Name = "lblCaption73";
+            this.lblCaption73.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption73.TabIndex = 69;
+            this.lblCaption73.Text = "Порожній вагон прямує";
+            this.lblCaption73.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption73);
             // 
             // cbEmptyWagonGoes
             // 
             this.cbEmptyWagonGoes.Location = new System.Drawing.Point(205, 2);
             this.cbEmptyWagonGoes.Name = "cbEmptyWagonGoes";
             this.cbEmptyWagonGoes.Size = new System.Drawing.Size(305, 20);
-            this.cbEmptyWagonGoes.TabIndex = 62;
+            this.cbEmptyWagonGoes.TabIndex = 70;
             this.cbEmptyWagonGoes.Tag = "ID_EMPTY_WAGON_GOES";
             this.cbEmptyWagonGoes.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbEmptyWagonGoes.FormattingEnabled = true;
@@ -1033,53 +1148,53 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             // 
             // tblSpecConds
             // 
-            this.tblSpecConds.Location = new System.Drawing.Point(5, 810);
+            this.tblSpecConds.Location = new System.Drawing.Point(5, 888);
             this.tblSpecConds.Name = "tblSpecConds";
             this.tblSpecConds.Size = new System.Drawing.Size(1040, 110);
-            this.tblSpecConds.TabIndex = 63;
+            this.tblSpecConds.TabIndex = 71;
             this.tblSpecConds.Tag = "ID_SPEC_CONDS";
             this.tblSpecConds.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblSpecConds);
             // 
-            // lblTitle67
+            // lblTitle76
             // 
-            this.lblTitle67.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle67.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle67.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle67.ForeColor = System.Drawing.Color.White;
-            this.lblTitle67.Location = new System.Drawing.Point(0, 932);
-            this.lblTitle67.Name = "lblTitle67";
-            this.lblTitle67.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle67.Text = "Небезпечні вантажі та страхування";
-            this.lblTitle67.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle67);
+            this.lblTitle76.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle76.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle76.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle76.ForeColor = System.Drawing.Color.White;
+            this.lblTitle76.Location = new System.Drawing.Point(0, 1010);
+            this.lblTitle76.Name = "lblTitle76";
+            this.lblTitle76.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle76.Text = "Небезпечні вантажі та страхування";
+            this.lblTitle76.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle76);
             // 
-            // lblCaption68
+            // lblCaption77
             // 
-            this.lblCaption68.Location = new System.Drawing.Point(5, 959);
-            this.lblCaption68.Name = "lblCaption68";
-            this.lblCaption68.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption68.TabIndex = 64;
-            this.lblCaption68.Text = "Вантаж ООН";
-            this.lblCaption68.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption68);
+            this.lblCaption77.Location = new System.Drawing.Point(5, 1037);
+            this.lblCaption77.Name = "lblCaption77";
+            this.lblCaption77.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption77.TabIndex = 72;
+            this.lblCaption77.Text = "Вантаж ООН";
+            this.lblCaption77.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption77);
             // 
             // tbCargoOon
             // 
-            this.tbCargoOon.Location = new System.Drawing.Point(205, 956);
+            this.tbCargoOon.Location = new System.Drawing.Point(205, 1034);
             this.tbCargoOon.Name = "tbCargoOon";
             this.tbCargoOon.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoOon.TabIndex = 65;
+            this.tbCargoOon.TabIndex = 73;
             this.tbCargoOon.Tag = "ID_CARGO_OON_ID";
             this.tbCargoOon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoOon);
             // 
             // btnFormInformBtn
             // 
-            this.btnFormInformBtn.Location = new System.Drawing.Point(730, 956);
+            this.btnFormInformBtn.Location = new System.Drawing.Point(730, 1034);
             this.btnFormInformBtn.Name = "btnFormInformBtn";
             this.btnFormInformBtn.Size = new System.Drawing.Size(220, 22);
-            this.btnFormInformBtn.TabIndex = 66;
+            this.btnFormInformBtn.TabIndex = 74;
             this.btnFormInformBtn.Tag = "FORM_INFORM_BTN";
             this.btnFormInformBtn.Text = "Форма інформ.";
             this.btnFormInformBtn.UseVisualStyleBackColor = true;
@@ -1087,191 +1202,191 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             // 
             // btnDangerBtn
             // 
-            this.btnDangerBtn.Location = new System.Drawing.Point(205, 980);
+            this.btnDangerBtn.Location = new System.Drawing.Point(205, 1058);
             this.btnDangerBtn.Name = "btnDangerBtn";
             this.btnDangerBtn.Size = new System.Drawing.Size(220, 22);
-            this.btnDangerBtn.TabIndex = 67;
+            this.btnDangerBtn.TabIndex = 75;
             this.btnDangerBtn.Tag = "ID_DANGER_BTN";
             this.btnDangerBtn.Text = "Небезпека";
             this.btnDangerBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnDangerBtn);
             // 
-            // lblCaption72
+            // lblCaption81
             // 
-            this.lblCaption72.Location = new System.Drawing.Point(530, 983);
-            this.lblCaption72.Name = "lblCaption72";
-            this.lblCaption72.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption72.TabIndex = 68;
-            this.lblCaption72.Text = "Небезпека найменування";
-            this.lblCaption72.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption72);
+            this.lblCaption81.Location = new System.Drawing.Point(530, 1061);
+            this.lblCaption81.Name = "lblCaption81";
+            this.lblCaption81.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption81.TabIndex = 76;
+            this.lblCaption81.Text = "Небезпека найменування";
+            this.lblCaption81.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption81);
             // 
             // tbDangerName
             // 
-            this.tbDangerName.Location = new System.Drawing.Point(730, 980);
+            this.tbDangerName.Location = new System.Drawing.Point(730, 1058);
             this.tbDangerName.Name = "tbDangerName";
             this.tbDangerName.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerName.TabIndex = 69;
+            this.tbDangerName.TabIndex = 77;
             this.tbDangerName.Tag = "ID_DANGER_NAME";
             this.tbDangerName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbDangerName);
             // 
-            // lblCaption74
+            // lblCaption83
             // 
-            this.lblCaption74.Location = new System.Drawing.Point(5, 1007);
-            this.lblCaption74.Name = "lblCaption74";
-            this.lblCaption74.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption74.TabIndex = 70;
-            this.lblCaption74.Text = "Небезпека код";
-            this.lblCaption74.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption74);
+            this.lblCaption83.Location = new System.Drawing.Point(5, 1085);
+            this.lblCaption83.Name = "lblCaption83";
+            this.lblCaption83.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption83.TabIndex = 78;
+            this.lblCaption83.Text = "Небезпека код";
+            this.lblCaption83.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption83);
             // 
             // tbDangerCode
             // 
-            this.tbDangerCode.Location = new System.Drawing.Point(205, 1004);
+            this.tbDangerCode.Location = new System.Drawing.Point(205, 1082);
             this.tbDangerCode.Name = "tbDangerCode";
             this.tbDangerCode.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerCode.TabIndex = 71;
+            this.tbDangerCode.TabIndex = 79;
             this.tbDangerCode.Tag = "ID_DANGER_CODE";
             this.tbDangerCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbDangerCode);
             // 
-            // lblCaption76
+            // lblCaption85
             // 
-            this.lblCaption76.Location = new System.Drawing.Point(530, 1007);
-            this.lblCaption76.Name = "lblCaption76";
-            this.lblCaption76.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption76.TabIndex = 72;
-            this.lblCaption76.Text = "Небезпека підклас";
-            this.lblCaption76.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption76);
+            this.lblCaption85.Location = new System.Drawing.Point(530, 1085);
+            this.lblCaption85.Name = "lblCaption85";
+            this.lblCaption85.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption85.TabIndex = 80;
+            this.lblCaption85.Text = "Небезпека підклас";
+            this.lblCaption85.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption85);
             // 
             // tbDangerSubclass
             // 
-            this.tbDangerSubclass.Location = new System.Drawing.Point(730, 1004);
+            this.tbDangerSubclass.Location = new System.Drawing.Point(730, 1082);
             this.tbDangerSubclass.Name = "tbDangerSubclass";
             this.tbDangerSubclass.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerSubclass.TabIndex = 73;
+            this.tbDangerSubclass.TabIndex = 81;
             this.tbDangerSubclass.Tag = "ID_DANGER_SUBCLASS";
             this.tbDangerSubclass.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbDangerSubclass);
             // 
-            // lblCaption78
+            // lblCaption87
             // 
-            this.lblCaption78.Location = new System.Drawing.Point(5, 1031);
-            this.lblCaption78.Name = "lblCaption78";
-            this.lblCaption78.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption78.TabIndex = 74;
-            this.lblCaption78.Text = "Небезпека клас";
-            this.lblCaption78.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption78);
+            this.lblCaption87.Location = new System.Drawing.Point(5, 1109);
+            this.lblCaption87.Name = "lblCaption87";
+            this.lblCaption87.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption87.TabIndex = 82;
+            this.lblCaption87.Text = "Небезпека клас";
+            this.lblCaption87.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption87);
             // 
             // tbDangerClass
             // 
-            this.tbDangerClass.Location = new System.Drawing.Point(205, 1028);
+            this.tbDangerClass.Location = new System.Drawing.Point(205, 1106);
             this.tbDangerClass.Name = "tbDangerClass";
             this.tbDangerClass.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerClass.TabIndex = 75;
+            this.tbDangerClass.TabIndex = 83;
             this.tbDangerClass.Tag = "ID_DANGER_CLASS";
             this.tbDangerClass.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbDangerClass);
             // 
-            // lblCaption80
+            // lblCaption89
             // 
-            this.lblCaption80.Location = new System.Drawing.Point(530, 1031);
-            this.lblCaption80.Name = "lblCaption80";
-            this.lblCaption80.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption80.TabIndex = 76;
-            this.lblCaption80.Text = "Небезпека інформ.";
-            this.lblCaption80.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption80);
+            this.lblCaption89.Location = new System.Drawing.Point(530, 1109);
+            this.lblCaption89.Name = "lblCaption89";
+            this.lblCaption89.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption89.TabIndex = 84;
+            this.lblCaption89.Text = "Небезпека інформ.";
+            this.lblCaption89.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption89);
             // 
             // tbDangerInform
             // 
-            this.tbDangerInform.Location = new System.Drawing.Point(730, 1028);
+            this.tbDangerInform.Location = new System.Drawing.Point(730, 1106);
             this.tbDangerInform.Name = "tbDangerInform";
             this.tbDangerInform.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerInform.TabIndex = 77;
+            this.tbDangerInform.TabIndex = 85;
             this.tbDangerInform.Tag = "ID_DANGER_INFORM";
             this.tbDangerInform.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbDangerInform);
             // 
-            // lblCaption82
+            // lblCaption91
             // 
-            this.lblCaption82.Location = new System.Drawing.Point(5, 1055);
-            this.lblCaption82.Name = "lblCaption82";
-            this.lblCaption82.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption82.TabIndex = 78;
-            this.lblCaption82.Text = "Небезпека знаки";
-            this.lblCaption82.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption82);
+            this.lblCaption91.Location = new System.Drawing.Point(5, 1133);
+            this.lblCaption91.Name = "lblCaption91";
+            this.lblCaption91.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption91.TabIndex = 86;
+            this.lblCaption91.Text = "Небезпека знаки";
+            this.lblCaption91.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption91);
             // 
             // tbDangerSigns
             // 
-            this.tbDangerSigns.Location = new System.Drawing.Point(205, 1052);
+            this.tbDangerSigns.Location = new System.Drawing.Point(205, 1130);
             this.tbDangerSigns.Name = "tbDangerSigns";
             this.tbDangerSigns.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerSigns.TabIndex = 79;
+            this.tbDangerSigns.TabIndex = 87;
             this.tbDangerSigns.Tag = "ID_DANGER_SIGNS";
             this.tbDangerSigns.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbDangerSigns);
             // 
-            // lblCaption84
+            // lblCaption93
             // 
-            this.lblCaption84.Location = new System.Drawing.Point(530, 1055);
-            this.lblCaption84.Name = "lblCaption84";
-            this.lblCaption84.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption84.TabIndex = 80;
-            this.lblCaption84.Text = "Договір страхування";
-            this.lblCaption84.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption84);
+            this.lblCaption93.Location = new System.Drawing.Point(530, 1133);
+            this.lblCaption93.Name = "lblCaption93";
+            this.lblCaption93.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption93.TabIndex = 88;
+            this.lblCaption93.Text = "Договір страхування";
+            this.lblCaption93.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption93);
             // 
             // tbCargoInsurCont
             // 
-            this.tbCargoInsurCont.Location = new System.Drawing.Point(730, 1052);
+            this.tbCargoInsurCont.Location = new System.Drawing.Point(730, 1130);
             this.tbCargoInsurCont.Name = "tbCargoInsurCont";
             this.tbCargoInsurCont.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInsurCont.TabIndex = 81;
+            this.tbCargoInsurCont.TabIndex = 89;
             this.tbCargoInsurCont.Tag = "ID_CARGO_INSUR_CONT";
             this.tbCargoInsurCont.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoInsurCont);
             // 
-            // lblCaption86
+            // lblCaption95
             // 
-            this.lblCaption86.Location = new System.Drawing.Point(5, 1079);
-            this.lblCaption86.Name = "lblCaption86";
-            this.lblCaption86.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption86.TabIndex = 82;
-            this.lblCaption86.Text = "Вантаж аварія картка";
-            this.lblCaption86.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption86);
+            this.lblCaption95.Location = new System.Drawing.Point(5, 1157);
+            this.lblCaption95.Name = "lblCaption95";
+            this.lblCaption95.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption95.TabIndex = 90;
+            this.lblCaption95.Text = "Вантаж аварія картка";
+            this.lblCaption95.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption95);
             // 
             // tbCargoCrashCard
             // 
-            this.tbCargoCrashCard.Location = new System.Drawing.Point(205, 1076);
+            this.tbCargoCrashCard.Location = new System.Drawing.Point(205, 1154);
             this.tbCargoCrashCard.Name = "tbCargoCrashCard";
             this.tbCargoCrashCard.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoCrashCard.TabIndex = 83;
+            this.tbCargoCrashCard.TabIndex = 91;
             this.tbCargoCrashCard.Tag = "ID_CARGO_CRASH_CARD";
             this.tbCargoCrashCard.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoCrashCard);
             // 
-            // lblCaption88
+            // lblCaption97
             // 
-            this.lblCaption88.Location = new System.Drawing.Point(530, 1079);
-            this.lblCaption88.Name = "lblCaption88";
-            this.lblCaption88.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption88.TabIndex = 84;
-            this.lblCaption88.Text = "Небезпека пакування група";
-            this.lblCaption88.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption88);
+            this.lblCaption97.Location = new System.Drawing.Point(530, 1157);
+            this.lblCaption97.Name = "lblCaption97";
+            this.lblCaption97.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption97.TabIndex = 92;
+            this.lblCaption97.Text = "Небезпека пакування група";
+            this.lblCaption97.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption97);
             // 
             // cbDangerPackingGroup
             // 
-            this.cbDangerPackingGroup.Location = new System.Drawing.Point(730, 1076);
+            this.cbDangerPackingGroup.Location = new System.Drawing.Point(730, 1154);
             this.cbDangerPackingGroup.Name = "cbDangerPackingGroup";
             this.cbDangerPackingGroup.Size = new System.Drawing.Size(310, 20);
-            this.cbDangerPackingGroup.TabIndex = 85;
+            this.cbDangerPackingGroup.TabIndex = 93;
             this.cbDangerPackingGroup.Tag = "ID_DANGER_PACKING_GROUP";
             this.cbDangerPackingGroup.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbDangerPackingGroup.FormattingEnabled = true;
@@ -1279,72 +1394,72 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             // 
             // chkCargoCrashCardPr
             // 
-            this.chkCargoCrashCardPr.Location = new System.Drawing.Point(205, 1100);
+            this.chkCargoCrashCardPr.Location = new System.Drawing.Point(205, 1178);
             this.chkCargoCrashCardPr.Name = "chkCargoCrashCardPr";
             this.chkCargoCrashCardPr.Size = new System.Drawing.Size(310, 20);
-            this.chkCargoCrashCardPr.TabIndex = 86;
+            this.chkCargoCrashCardPr.TabIndex = 94;
             this.chkCargoCrashCardPr.Tag = "ID_CARGO_CRASH_CARD_PR";
             this.chkCargoCrashCardPr.Text = "Вантаж аварія картка";
             this.chkCargoCrashCardPr.UseVisualStyleBackColor = true;
             this.Controls.Add(this.chkCargoCrashCardPr);
             // 
-            // lblCaption91
+            // lblCaption100
             // 
-            this.lblCaption91.Location = new System.Drawing.Point(530, 1103);
-            this.lblCaption91.Name = "lblCaption91";
-            this.lblCaption91.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption91.TabIndex = 87;
-            this.lblCaption91.Text = "Страхування небезпечного вантажу";
-            this.lblCaption91.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption91);
+            this.lblCaption100.Location = new System.Drawing.Point(530, 1181);
+            this.lblCaption100.Name = "lblCaption100";
+            this.lblCaption100.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption100.TabIndex = 95;
+            this.lblCaption100.Text = "Страхування небезпечного вантажу";
+            this.lblCaption100.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption100);
             // 
             // tbCargoInsurDanger
             // 
-            this.tbCargoInsurDanger.Location = new System.Drawing.Point(730, 1100);
+            this.tbCargoInsurDanger.Location = new System.Drawing.Point(730, 1178);
             this.tbCargoInsurDanger.Name = "tbCargoInsurDanger";
             this.tbCargoInsurDanger.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInsurDanger.TabIndex = 88;
+            this.tbCargoInsurDanger.TabIndex = 96;
             this.tbCargoInsurDanger.Tag = "ID_CARGO_INSUR_DANGER";
             this.tbCargoInsurDanger.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoInsurDanger);
             // 
-            // lblCaption93
+            // lblCaption102
             // 
-            this.lblCaption93.Location = new System.Drawing.Point(5, 1127);
-            this.lblCaption93.Name = "lblCaption93";
-            this.lblCaption93.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption93.TabIndex = 89;
-            this.lblCaption93.Text = "Вантаж страхування дата";
-            this.lblCaption93.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption93);
+            this.lblCaption102.Location = new System.Drawing.Point(5, 1205);
+            this.lblCaption102.Name = "lblCaption102";
+            this.lblCaption102.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption102.TabIndex = 97;
+            this.lblCaption102.Text = "Вантаж страхування дата";
+            this.lblCaption102.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption102);
             // 
             // dtpCargoInsurDate
             // 
-            this.dtpCargoInsurDate.Location = new System.Drawing.Point(205, 1124);
+            this.dtpCargoInsurDate.Location = new System.Drawing.Point(205, 1202);
             this.dtpCargoInsurDate.Name = "dtpCargoInsurDate";
             this.dtpCargoInsurDate.Size = new System.Drawing.Size(310, 20);
-            this.dtpCargoInsurDate.TabIndex = 90;
+            this.dtpCargoInsurDate.TabIndex = 98;
             this.dtpCargoInsurDate.Tag = "ID_CARGO_INSUR_DATE";
             this.dtpCargoInsurDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpCargoInsurDate.ShowCheckBox = true;
             this.Controls.Add(this.dtpCargoInsurDate);
             // 
-            // lblCaption95
+            // lblCaption104
             // 
-            this.lblCaption95.Location = new System.Drawing.Point(530, 1127);
-            this.lblCaption95.Name = "lblCaption95";
-            this.lblCaption95.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption95.TabIndex = 91;
-            this.lblCaption95.Text = "Вантаж страхування";
-            this.lblCaption95.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption95);
+            this.lblCaption104.Location = new System.Drawing.Point(530, 1205);
+            this.lblCaption104.Name = "lblCaption104";
+            this.lblCaption104.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption104.TabIndex = 99;
+            this.lblCaption104.Text = "Вантаж страхування";
+            this.lblCaption104.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption104);
             // 
             // cbCargoInsur
             // 
-            this.cbCargoInsur.Location = new System.Drawing.Point(730, 1124);
+            this.cbCargoInsur.Location = new System.Drawing.Point(730, 1202);
             this.cbCargoInsur.Name = "cbCargoInsur";
             this.cbCargoInsur.Size = new System.Drawing.Size(310, 20);
-            this.cbCargoInsur.TabIndex = 92;
+            this.cbCargoInsur.TabIndex = 100;
             this.cbCargoInsur.Tag = "ID_CARGO_INSUR";
             this.cbCargoInsur.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbCargoInsur.FormattingEnabled = true;
@@ -1352,161 +1467,68 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             // 
             // chkCimRid
             // 
-            this.chkCimRid.Location = new System.Drawing.Point(205, 1148);
+            this.chkCimRid.Location = new System.Drawing.Point(205, 1226);
             this.chkCimRid.Name = "chkCimRid";
             this.chkCimRid.Size = new System.Drawing.Size(310, 20);
-            this.chkCimRid.TabIndex = 93;
+            this.chkCimRid.TabIndex = 101;
             this.chkCimRid.Tag = "ID_CIM_RID";
             this.chkCimRid.Text = "ЦІМ RID";
             this.chkCimRid.UseVisualStyleBackColor = true;
             this.Controls.Add(this.chkCimRid);
             // 
-            // lblTitle98
+            // lblTitle107
             // 
-            this.lblTitle98.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle98.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle98.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle98.ForeColor = System.Drawing.Color.White;
-            this.lblTitle98.Location = new System.Drawing.Point(0, 1178);
-            this.lblTitle98.Name = "lblTitle98";
-            this.lblTitle98.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle98.Text = "Розширені відомості";
-            this.lblTitle98.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle98);
+            this.lblTitle107.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle107.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle107.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle107.ForeColor = System.Drawing.Color.White;
+            this.lblTitle107.Location = new System.Drawing.Point(0, 1256);
+            this.lblTitle107.Name = "lblTitle107";
+            this.lblTitle107.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle107.Text = "Розширені відомості";
+            this.lblTitle107.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle107);
             // 
-            // lblCaption99
+            // lblCaption108
             // 
-            this.lblCaption99.Location = new System.Drawing.Point(5, 1205);
-            this.lblCaption99.Name = "lblCaption99";
-            this.lblCaption99.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption99.TabIndex = 94;
-            this.lblCaption99.Text = "Доручення дата";
-            this.lblCaption99.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption99);
+            this.lblCaption108.Location = new System.Drawing.Point(5, 1283);
+            this.lblCaption108.Name = "lblCaption108";
+            this.lblCaption108.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption108.TabIndex = 102;
+            this.lblCaption108.Text = "Доручення дата";
+            this.lblCaption108.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption108);
             // 
             // dtpWarrantDate
             // 
-            this.dtpWarrantDate.Location = new System.Drawing.Point(205, 1202);
+            this.dtpWarrantDate.Location = new System.Drawing.Point(205, 1280);
             this.dtpWarrantDate.Name = "dtpWarrantDate";
             this.dtpWarrantDate.Size = new System.Drawing.Size(310, 20);
-            this.dtpWarrantDate.TabIndex = 95;
+            this.dtpWarrantDate.TabIndex = 103;
             this.dtpWarrantDate.Tag = "ID_WARRANT_DATE";
             this.dtpWarrantDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpWarrantDate.ShowCheckBox = true;
             this.Controls.Add(this.dtpWarrantDate);
             // 
-            // lblCaption101
+            // lblCaption110
             // 
-            this.lblCaption101.Location = new System.Drawing.Point(530, 1205);
-            this.lblCaption101.Name = "lblCaption101";
-            this.lblCaption101.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption101.TabIndex = 96;
-            this.lblCaption101.Text = "Доручення номер";
-            this.lblCaption101.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption101);
+            this.lblCaption110.Location = new System.Drawing.Point(530, 1283);
+            this.lblCaption110.Name = "lblCaption110";
+            this.lblCaption110.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption110.TabIndex = 104;
+            this.lblCaption110.Text = "Доручення номер";
+            this.lblCaption110.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption110);
             // 
             // tbWarrantNum
             // 
-            this.tbWarrantNum.Location = new System.Drawing.Point(730, 1202);
+            this.tbWarrantNum.Location = new System.Drawing.Point(730, 1280);
             this.tbWarrantNum.Name = "tbWarrantNum";
             this.tbWarrantNum.Size = new System.Drawing.Size(310, 20);
-            this.tbWarrantNum.TabIndex = 97;
+            this.tbWarrantNum.TabIndex = 105;
             this.tbWarrantNum.Tag = "ID_WARRANT_NUM";
             this.tbWarrantNum.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWarrantNum);
-            // 
-            // lblCaption103
-            // 
-            this.lblCaption103.Location = new System.Drawing.Point(5, 1229);
-            this.lblCaption103.Name = "lblCaption103";
-            this.lblCaption103.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption103.TabIndex = 98;
-            this.lblCaption103.Text = "Заява";
-            this.lblCaption103.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption103);
-            // 
-            // tbStatement
-            // 
-            this.tbStatement.Location = new System.Drawing.Point(205, 1226);
-            this.tbStatement.Name = "tbStatement";
-            this.tbStatement.Size = new System.Drawing.Size(310, 20);
-            this.tbStatement.TabIndex = 99;
-            this.tbStatement.Tag = "ID_STATEMENT";
-            this.tbStatement.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbStatement);
-            // 
-            // lblCaption105
-            // 
-            this.lblCaption105.Location = new System.Drawing.Point(530, 1229);
-            this.lblCaption105.Name = "lblCaption105";
-            this.lblCaption105.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption105.TabIndex = 100;
-            this.lblCaption105.Text = "Відправник відмітки";
-            this.lblCaption105.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption105);
-            // 
-            // tbSenderMarks
-            // 
-            this.tbSenderMarks.Location = new System.Drawing.Point(730, 1226);
-            this.tbSenderMarks.Name = "tbSenderMarks";
-            this.tbSenderMarks.Size = new System.Drawing.Size(310, 20);
-            this.tbSenderMarks.TabIndex = 101;
-            this.tbSenderMarks.Tag = "ID_SENDER_MARKS";
-            this.tbSenderMarks.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbSenderMarks);
-            // 
-            // lblCaption107
-            // 
-            this.lblCaption107.Location = new System.Drawing.Point(5, 1253);
-            this.lblCaption107.Name = "lblCaption107";
-            this.lblCaption107.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption107.TabIndex = 102;
-            this.lblCaption107.Text = "Залізниця додатковий примітки";
-            this.lblCaption107.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption107);
-            // 
-            // tbRailwayOptionalNotes
-            // 
-            this.tbRailwayOptionalNotes.Location = new System.Drawing.Point(205, 1250);
-            this.tbRailwayOptionalNotes.Name = "tbRailwayOptionalNotes";
-            this.tbRailwayOptionalNotes.Size = new System.Drawing.Size(310, 20);
-            this.tbRailwayOptionalNotes.TabIndex = 103;
-            this.tbRailwayOptionalNotes.Tag = "ID_RAILWAY_OPTIONAL_NOTES";
-            this.tbRailwayOptionalNotes.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbRailwayOptionalNotes);
-            // 
-            // lblCaption109
-            // 
-            this.lblCaption109.Location = new System.Drawing.Point(530, 1253);
-            this.lblCaption109.Name = "lblCaption109";
-            this.lblCaption109.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption109.TabIndex = 104;
-            this.lblCaption109.Text = "ЦІМ примітки для одержувач";
-            this.lblCaption109.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption109);
-            // 
-            // tbCimNotesForReceiver
-            // 
-            this.tbCimNotesForReceiver.Location = new System.Drawing.Point(730, 1250);
-            this.tbCimNotesForReceiver.Name = "tbCimNotesForReceiver";
-            this.tbCimNotesForReceiver.Size = new System.Drawing.Size(310, 20);
-            this.tbCimNotesForReceiver.TabIndex = 105;
-            this.tbCimNotesForReceiver.Tag = "ID_CIM_NOTES_FOR_RECEIVER";
-            this.tbCimNotesForReceiver.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCimNotesForReceiver);
-            // 
-            // lblTitle111
-            // 
-            this.lblTitle111.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle111.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle111.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle111.ForeColor = System.Drawing.Color.White;
-            this.lblTitle111.Location = new System.Drawing.Point(0, 1280);
-            this.lblTitle111.Name = "lblTitle111";
-            this.lblTitle111.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle111.Text = "Знаки, марки та номери";
-            this.lblTitle111.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle111);
             // 
             // lblCaption112
             // 
@@ -1514,19 +1536,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.lblCaption112.Name = "lblCaption112";
             this.lblCaption112.Size = new System.Drawing.Size(195, 16);
             this.lblCaption112.TabIndex = 106;
-            this.lblCaption112.Text = "Знаки";
+            this.lblCaption112.Text = "Заява";
             this.lblCaption112.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption112);
             // 
-            // tbCargoSigns
+            // tbStatement
             // 
-            this.tbCargoSigns.Location = new System.Drawing.Point(205, 1304);
-            this.tbCargoSigns.Name = "tbCargoSigns";
-            this.tbCargoSigns.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoSigns.TabIndex = 107;
-            this.tbCargoSigns.Tag = "ID_CARGO_SIGNS";
-            this.tbCargoSigns.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoSigns);
+            this.tbStatement.Location = new System.Drawing.Point(205, 1304);
+            this.tbStatement.Name = "tbStatement";
+            this.tbStatement.Size = new System.Drawing.Size(310, 20);
+            this.tbStatement.TabIndex = 107;
+            this.tbStatement.Tag = "ID_STATEMENT";
+            this.tbStatement.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbStatement);
             // 
             // lblCaption114
             // 
@@ -1534,19 +1556,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.lblCaption114.Name = "lblCaption114";
             this.lblCaption114.Size = new System.Drawing.Size(195, 16);
             this.lblCaption114.TabIndex = 108;
-            this.lblCaption114.Text = "Марки";
+            this.lblCaption114.Text = "Відправник відмітки";
             this.lblCaption114.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption114);
             // 
-            // tbCargoMarks
+            // tbSenderMarks
             // 
-            this.tbCargoMarks.Location = new System.Drawing.Point(730, 1304);
-            this.tbCargoMarks.Name = "tbCargoMarks";
-            this.tbCargoMarks.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMarks.TabIndex = 109;
-            this.tbCargoMarks.Tag = "ID_CARGO_MARKS";
-            this.tbCargoMarks.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoMarks);
+            this.tbSenderMarks.Location = new System.Drawing.Point(730, 1304);
+            this.tbSenderMarks.Name = "tbSenderMarks";
+            this.tbSenderMarks.Size = new System.Drawing.Size(310, 20);
+            this.tbSenderMarks.TabIndex = 109;
+            this.tbSenderMarks.Tag = "ID_SENDER_MARKS";
+            this.tbSenderMarks.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbSenderMarks);
             // 
             // lblCaption116
             // 
@@ -1554,19 +1576,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.lblCaption116.Name = "lblCaption116";
             this.lblCaption116.Size = new System.Drawing.Size(195, 16);
             this.lblCaption116.TabIndex = 110;
-            this.lblCaption116.Text = "Номери";
+            this.lblCaption116.Text = "Залізниця додатковий примітки";
             this.lblCaption116.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption116);
             // 
-            // tbCargoNumbers
+            // tbRailwayOptionalNotes
             // 
-            this.tbCargoNumbers.Location = new System.Drawing.Point(205, 1328);
-            this.tbCargoNumbers.Name = "tbCargoNumbers";
-            this.tbCargoNumbers.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoNumbers.TabIndex = 111;
-            this.tbCargoNumbers.Tag = "ID_CARGO_NUMBERS";
-            this.tbCargoNumbers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoNumbers);
+            this.tbRailwayOptionalNotes.Location = new System.Drawing.Point(205, 1328);
+            this.tbRailwayOptionalNotes.Name = "tbRailwayOptionalNotes";
+            this.tbRailwayOptionalNotes.Size = new System.Drawing.Size(310, 20);
+            this.tbRailwayOptionalNotes.TabIndex = 111;
+            this.tbRailwayOptionalNotes.Tag = "ID_RAILWAY_OPTIONAL_NOTES";
+            this.tbRailwayOptionalNotes.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbRailwayOptionalNotes);
             // 
             // lblCaption118
             // 
@@ -1574,19 +1596,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.lblCaption118.Name = "lblCaption118";
             this.lblCaption118.Size = new System.Drawing.Size(195, 16);
             this.lblCaption118.TabIndex = 112;
-            this.lblCaption118.Text = "Вантаж відомості";
+            this.lblCaption118.Text = "ЦІМ примітки для одержувач";
             this.lblCaption118.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption118);
             // 
-            // tbCargoInfo
+            // tbCimNotesForReceiver
             // 
-            this.tbCargoInfo.Location = new System.Drawing.Point(730, 1328);
-            this.tbCargoInfo.Name = "tbCargoInfo";
-            this.tbCargoInfo.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInfo.TabIndex = 113;
-            this.tbCargoInfo.Tag = "ID_CARGO_INFO";
-            this.tbCargoInfo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoInfo);
+            this.tbCimNotesForReceiver.Location = new System.Drawing.Point(730, 1328);
+            this.tbCimNotesForReceiver.Name = "tbCimNotesForReceiver";
+            this.tbCimNotesForReceiver.Size = new System.Drawing.Size(310, 20);
+            this.tbCimNotesForReceiver.TabIndex = 113;
+            this.tbCimNotesForReceiver.Tag = "ID_CIM_NOTES_FOR_RECEIVER";
+            this.tbCimNotesForReceiver.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCimNotesForReceiver);
             // 
             // lblTitle120
             // 
@@ -1597,7 +1619,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.lblTitle120.Location = new System.Drawing.Point(0, 1358);
             this.lblTitle120.Name = "lblTitle120";
             this.lblTitle120.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle120.Text = "Відомості про металобрухт";
+            this.lblTitle120.Text = "Знаки, марки та номери";
             this.lblTitle120.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.Controls.Add(this.lblTitle120);
             // 
@@ -1607,20 +1629,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.lblCaption121.Name = "lblCaption121";
             this.lblCaption121.Size = new System.Drawing.Size(195, 16);
             this.lblCaption121.TabIndex = 114;
-            this.lblCaption121.Text = "Method";
+            this.lblCaption121.Text = "Знаки";
             this.lblCaption121.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption121);
             // 
-            // cbMethod
+            // tbCargoSigns
             // 
-            this.cbMethod.Location = new System.Drawing.Point(205, 1382);
-            this.cbMethod.Name = "cbMethod";
-            this.cbMethod.Size = new System.Drawing.Size(310, 20);
-            this.cbMethod.TabIndex = 115;
-            this.cbMethod.Tag = "ID_METHOD";
-            this.cbMethod.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbMethod.FormattingEnabled = true;
-            this.Controls.Add(this.cbMethod);
+            this.tbCargoSigns.Location = new System.Drawing.Point(205, 1382);
+            this.tbCargoSigns.Name = "tbCargoSigns";
+            this.tbCargoSigns.Size = new System.Drawing.Size(310, 20);
+            this.tbCargoSigns.TabIndex = 115;
+            this.tbCargoSigns.Tag = "ID_CARGO_SIGNS";
+            this.tbCargoSigns.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCargoSigns);
             // 
             // lblCaption123
             // 
@@ -1628,77 +1649,171 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.lblCaption123.Name = "lblCaption123";
             this.lblCaption123.Size = new System.Drawing.Size(195, 16);
             this.lblCaption123.TabIndex = 116;
-            this.lblCaption123.Text = "Вагон відправка вага";
+            this.lblCaption123.Text = "Марки";
             this.lblCaption123.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption123);
             // 
+            // tbCargoMarks
+            // 
+            this.tbCargoMarks.Location = new System.Drawing.Point(730, 1382);
+            this.tbCargoMarks.Name = "tbCargoMarks";
+            this.tbCargoMarks.Size = new System.Drawing.Size(310, 20);
+            this.tbCargoMarks.TabIndex = 117;
+            this.tbCargoMarks.Tag = "ID_CARGO_MARKS";
+            this.tbCargoMarks.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCargoMarks);
+            // 
+            // lblCaption125
+            // 
+            this.lblCaption125.Location = new System.Drawing.Point(5, 1409);
+            this.lblCaption125.Name = "lblCaption125";
+            this.lblCaption125.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption125.TabIndex = 118;
+            this.lblCaption125.Text = "Номери";
+            this.lblCaption125.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption125);
+            // 
+            // tbCargoNumbers
+            // 
+            this.tbCargoNumbers.Location = new System.Drawing.Point(205, 1406);
+            this.tbCargoNumbers.Name = "tbCargoNumbers";
+            this.tbCargoNumbers.Size = new System.Drawing.Size(310, 20);
+            this.tbCargoNumbers.TabIndex = 119;
+            this.tbCargoNumbers.Tag = "ID_CARGO_NUMBERS";
+            this.tbCargoNumbers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCargoNumbers);
+            // 
+            // lblCaption127
+            // 
+            this.lblCaption127.Location = new System.Drawing.Point(530, 1409);
+            this.lblCaption127.Name = "lblCaption127";
+            this.lblCaption127.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption127.TabIndex = 120;
+            this.lblCaption127.Text = "Вантаж відомості";
+            this.lblCaption127.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption127);
+            // 
+            // tbCargoInfo
+            // 
+            this.tbCargoInfo.Location = new System.Drawing.Point(730, 1406);
+            this.tbCargoInfo.Name = "tbCargoInfo";
+            this.tbCargoInfo.Size = new System.Drawing.Size(310, 20);
+            this.tbCargoInfo.TabIndex = 121;
+            this.tbCargoInfo.Tag = "ID_CARGO_INFO";
+            this.tbCargoInfo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCargoInfo);
+            // 
+            // lblTitle129
+            // 
+            this.lblTitle129.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle129.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle129.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle129.ForeColor = System.Drawing.Color.White;
+            this.lblTitle129.Location = new System.Drawing.Point(0, 1436);
+            this.lblTitle129.Name = "lblTitle129";
+            this.lblTitle129.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle129.Text = "Відомості про металобрухт";
+            this.lblTitle129.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle129);
+            // 
+            // lblCaption130
+            // 
+            this.lblCaption130.Location = new System.Drawing.Point(5, 1463);
+            this.lblCaption130.Name = "lblCaption130";
+            this.lblCaption130.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption130.TabIndex = 122;
+            this.lblCaption130.Text = "Method";
+            this.lblCaption130.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption130);
+            // 
+            // cbMethod
+            // 
+            this.cbMethod.Location = new System.Drawing.Point(205, 1460);
+            this.cbMethod.Name = "cbMethod";
+            this.cbMethod.Size = new System.Drawing.Size(310, 20);
+            this.cbMethod.TabIndex = 123;
+            this.cbMethod.Tag = "ID_METHOD";
+            this.cbMethod.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbMethod.FormattingEnabled = true;
+            this.Controls.Add(this.cbMethod);
+            // 
+            // lblCaption132
+            // 
+            this.lblCaption132.Location = new System.Drawing.Point(530, 1463);
+            this.lblCaption132.Name = "lblCaption132";
+            this.lblCaption132.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption132.TabIndex = 124;
+            this.lblCaption132.Text = "Вагон відправка вага";
+            this.lblCaption132.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption132);
+            // 
             // tbWagonSendWeight
             // 
-            this.tbWagonSendWeight.Location = new System.Drawing.Point(730, 1382);
+            this.tbWagonSendWeight.Location = new System.Drawing.Point(730, 1460);
             this.tbWagonSendWeight.Name = "tbWagonSendWeight";
             this.tbWagonSendWeight.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonSendWeight.TabIndex = 117;
+            this.tbWagonSendWeight.TabIndex = 125;
             this.tbWagonSendWeight.Tag = "ID_WAGON_SEND_WEIGHT";
             this.tbWagonSendWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonSendWeight);
             // 
             // btnCargoBulkinessEdit
             // 
-            this.btnCargoBulkinessEdit.Location = new System.Drawing.Point(205, 1406);
+            this.btnCargoBulkinessEdit.Location = new System.Drawing.Point(205, 1484);
             this.btnCargoBulkinessEdit.Name = "btnCargoBulkinessEdit";
             this.btnCargoBulkinessEdit.Size = new System.Drawing.Size(220, 22);
-            this.btnCargoBulkinessEdit.TabIndex = 118;
+            this.btnCargoBulkinessEdit.TabIndex = 126;
             this.btnCargoBulkinessEdit.Tag = "ID_CARGO_BULKINESS_EDIT";
             this.btnCargoBulkinessEdit.Text = "Вантаж негабаритність редагування";
             this.btnCargoBulkinessEdit.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnCargoBulkinessEdit);
             // 
-            // lblCaption126
+            // lblCaption135
             // 
-            this.lblCaption126.Location = new System.Drawing.Point(530, 1409);
-            this.lblCaption126.Name = "lblCaption126";
-            this.lblCaption126.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption126.TabIndex = 119;
-            this.lblCaption126.Text = "Місце вага нетто";
-            this.lblCaption126.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption126);
+            this.lblCaption135.Location = new System.Drawing.Point(530, 1487);
+            this.lblCaption135.Name = "lblCaption135";
+            this.lblCaption135.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption135.TabIndex = 127;
+            this.lblCaption135.Text = "Місце вага нетто";
+            this.lblCaption135.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption135);
             // 
             // tbPlaceWeightNetto
             // 
-            this.tbPlaceWeightNetto.Location = new System.Drawing.Point(730, 1406);
+            this.tbPlaceWeightNetto.Location = new System.Drawing.Point(730, 1484);
             this.tbPlaceWeightNetto.Name = "tbPlaceWeightNetto";
             this.tbPlaceWeightNetto.Size = new System.Drawing.Size(310, 20);
-            this.tbPlaceWeightNetto.TabIndex = 120;
+            this.tbPlaceWeightNetto.TabIndex = 128;
             this.tbPlaceWeightNetto.Tag = "ID_PLACE_WEIGHT_NETTO";
             this.tbPlaceWeightNetto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbPlaceWeightNetto);
             // 
-            // lblCaption128
+            // lblCaption137
             // 
-            this.lblCaption128.Location = new System.Drawing.Point(5, 1433);
-            this.lblCaption128.Name = "lblCaption128";
-            this.lblCaption128.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption128.TabIndex = 121;
-            this.lblCaption128.Text = "Негабаритність вантажу";
-            this.lblCaption128.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption128);
+            this.lblCaption137.Location = new System.Drawing.Point(5, 1511);
+            this.lblCaption137.Name = "lblCaption137";
+            this.lblCaption137.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption137.TabIndex = 129;
+            this.lblCaption137.Text = "Негабаритність вантажу";
+            this.lblCaption137.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption137);
             // 
             // tbCargoSizeOverage
             // 
-            this.tbCargoSizeOverage.Location = new System.Drawing.Point(205, 1430);
+            this.tbCargoSizeOverage.Location = new System.Drawing.Point(205, 1508);
             this.tbCargoSizeOverage.Name = "tbCargoSizeOverage";
             this.tbCargoSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoSizeOverage.TabIndex = 122;
+            this.tbCargoSizeOverage.TabIndex = 130;
             this.tbCargoSizeOverage.Tag = "ID_CARGO_SIZE_OVERAGE";
             this.tbCargoSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoSizeOverage);
             // 
             // btnFioCargoSelect
             // 
-            this.btnFioCargoSelect.Location = new System.Drawing.Point(730, 1430);
+            this.btnFioCargoSelect.Location = new System.Drawing.Point(730, 1508);
             this.btnFioCargoSelect.Name = "btnFioCargoSelect";
             this.btnFioCargoSelect.Size = new System.Drawing.Size(220, 22);
-            this.btnFioCargoSelect.TabIndex = 123;
+            this.btnFioCargoSelect.TabIndex = 131;
             this.btnFioCargoSelect.Tag = "ID_FIO_CARGO_SELECT";
             this.btnFioCargoSelect.Text = "ПІБ вантаж вибрати";
             this.btnFioCargoSelect.UseVisualStyleBackColor = true;
@@ -1706,207 +1821,207 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             // 
             // btnFioCargoAdd
             // 
-            this.btnFioCargoAdd.Location = new System.Drawing.Point(205, 1454);
+            this.btnFioCargoAdd.Location = new System.Drawing.Point(205, 1532);
             this.btnFioCargoAdd.Name = "btnFioCargoAdd";
             this.btnFioCargoAdd.Size = new System.Drawing.Size(220, 22);
-            this.btnFioCargoAdd.TabIndex = 124;
+            this.btnFioCargoAdd.TabIndex = 132;
             this.btnFioCargoAdd.Tag = "ID_FIO_CARGO_ADD";
             this.btnFioCargoAdd.Text = "ПІБ вантаж додати";
             this.btnFioCargoAdd.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnFioCargoAdd);
             // 
-            // lblCaption132
+            // lblCaption141
             // 
-            this.lblCaption132.Location = new System.Drawing.Point(530, 1457);
-            this.lblCaption132.Name = "lblCaption132";
-            this.lblCaption132.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption132.TabIndex = 125;
-            this.lblCaption132.Text = "Відповідальний навантажувач ПІБ";
-            this.lblCaption132.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption132);
+            this.lblCaption141.Location = new System.Drawing.Point(530, 1535);
+            this.lblCaption141.Name = "lblCaption141";
+            this.lblCaption141.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption141.TabIndex = 133;
+            this.lblCaption141.Text = "Відповідальний навантажувач ПІБ";
+            this.lblCaption141.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption141);
             // 
             // tbResponsibleLoaderFio
             // 
-            this.tbResponsibleLoaderFio.Location = new System.Drawing.Point(730, 1454);
+            this.tbResponsibleLoaderFio.Location = new System.Drawing.Point(730, 1532);
             this.tbResponsibleLoaderFio.Name = "tbResponsibleLoaderFio";
             this.tbResponsibleLoaderFio.Size = new System.Drawing.Size(310, 20);
-            this.tbResponsibleLoaderFio.TabIndex = 126;
+            this.tbResponsibleLoaderFio.TabIndex = 134;
             this.tbResponsibleLoaderFio.Tag = "ID_RESPONSIBLE_LOADER_FIO";
             this.tbResponsibleLoaderFio.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbResponsibleLoaderFio);
             // 
-            // lblCaption134
+            // lblCaption143
             // 
-            this.lblCaption134.Location = new System.Drawing.Point(5, 1481);
-            this.lblCaption134.Name = "lblCaption134";
-            this.lblCaption134.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption134.TabIndex = 127;
-            this.lblCaption134.Text = "Відповідальний навантажувач посада";
-            this.lblCaption134.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption134);
+            this.lblCaption143.Location = new System.Drawing.Point(5, 1559);
+            this.lblCaption143.Name = "lblCaption143";
+            this.lblCaption143.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption143.TabIndex = 135;
+            this.lblCaption143.Text = "Відповідальний навантажувач посада";
+            this.lblCaption143.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption143);
             // 
             // tbResponsibleLoaderPosition
             // 
-            this.tbResponsibleLoaderPosition.Location = new System.Drawing.Point(205, 1478);
+            this.tbResponsibleLoaderPosition.Location = new System.Drawing.Point(205, 1556);
             this.tbResponsibleLoaderPosition.Name = "tbResponsibleLoaderPosition";
             this.tbResponsibleLoaderPosition.Size = new System.Drawing.Size(310, 20);
-            this.tbResponsibleLoaderPosition.TabIndex = 128;
+            this.tbResponsibleLoaderPosition.TabIndex = 136;
             this.tbResponsibleLoaderPosition.Tag = "ID_RESPONSIBLE_LOADER_POSITION";
             this.tbResponsibleLoaderPosition.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbResponsibleLoaderPosition);
             // 
-            // lblCaption136
+            // lblCaption145
             // 
-            this.lblCaption136.Location = new System.Drawing.Point(530, 1481);
-            this.lblCaption136.Name = "lblCaption136";
-            this.lblCaption136.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption136.TabIndex = 129;
-            this.lblCaption136.Text = "Розділ правил кріплення";
-            this.lblCaption136.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption136);
+            this.lblCaption145.Location = new System.Drawing.Point(530, 1559);
+            this.lblCaption145.Name = "lblCaption145";
+            this.lblCaption145.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption145.TabIndex = 137;
+            this.lblCaption145.Text = "Розділ правил кріплення";
+            this.lblCaption145.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption145);
             // 
             // tbCargoMountChapter
             // 
-            this.tbCargoMountChapter.Location = new System.Drawing.Point(730, 1478);
+            this.tbCargoMountChapter.Location = new System.Drawing.Point(730, 1556);
             this.tbCargoMountChapter.Name = "tbCargoMountChapter";
             this.tbCargoMountChapter.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMountChapter.TabIndex = 130;
+            this.tbCargoMountChapter.TabIndex = 138;
             this.tbCargoMountChapter.Tag = "ID_CARGO_MOUNT_CHAPTER";
             this.tbCargoMountChapter.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMountChapter);
             // 
-            // lblCaption138
+            // lblCaption147
             // 
-            this.lblCaption138.Location = new System.Drawing.Point(5, 1505);
-            this.lblCaption138.Name = "lblCaption138";
-            this.lblCaption138.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption138.TabIndex = 131;
-            this.lblCaption138.Text = "Пункт правил кріплення";
-            this.lblCaption138.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption138);
+            this.lblCaption147.Location = new System.Drawing.Point(5, 1583);
+            this.lblCaption147.Name = "lblCaption147";
+            this.lblCaption147.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption147.TabIndex = 139;
+            this.lblCaption147.Text = "Пункт правил кріплення";
+            this.lblCaption147.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption147);
             // 
             // tbCargoMountPara
             // 
-            this.tbCargoMountPara.Location = new System.Drawing.Point(205, 1502);
+            this.tbCargoMountPara.Location = new System.Drawing.Point(205, 1580);
             this.tbCargoMountPara.Name = "tbCargoMountPara";
             this.tbCargoMountPara.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMountPara.TabIndex = 132;
+            this.tbCargoMountPara.TabIndex = 140;
             this.tbCargoMountPara.Tag = "ID_CARGO_MOUNT_PARA";
             this.tbCargoMountPara.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMountPara);
             // 
-            // lblCaption140
+            // lblCaption149
             // 
-            this.lblCaption140.Location = new System.Drawing.Point(530, 1505);
-            this.lblCaption140.Name = "lblCaption140";
-            this.lblCaption140.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption140.TabIndex = 133;
-            this.lblCaption140.Text = "ЗВВТ";
-            this.lblCaption140.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption140);
+            this.lblCaption149.Location = new System.Drawing.Point(530, 1583);
+            this.lblCaption149.Name = "lblCaption149";
+            this.lblCaption149.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption149.TabIndex = 141;
+            this.lblCaption149.Text = "ЗВВТ";
+            this.lblCaption149.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption149);
             // 
             // tbZvvt
             // 
-            this.tbZvvt.Location = new System.Drawing.Point(730, 1502);
+            this.tbZvvt.Location = new System.Drawing.Point(730, 1580);
             this.tbZvvt.Name = "tbZvvt";
             this.tbZvvt.Size = new System.Drawing.Size(310, 20);
-            this.tbZvvt.TabIndex = 134;
+            this.tbZvvt.TabIndex = 142;
             this.tbZvvt.Tag = "ID_ZVVT";
             this.tbZvvt.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbZvvt);
             // 
-            // lblCaption142
+            // lblCaption151
             // 
-            this.lblCaption142.Location = new System.Drawing.Point(5, 1529);
-            this.lblCaption142.Name = "lblCaption142";
-            this.lblCaption142.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption142.TabIndex = 135;
-            this.lblCaption142.Text = "No id in tag";
-            this.lblCaption142.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption142);
+            this.lblCaption151.Location = new System.Drawing.Point(5, 1607);
+            this.lblCaption151.Name = "lblCaption151";
+            this.lblCaption151.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption151.TabIndex = 143;
+            this.lblCaption151.Text = "No id in tag";
+            this.lblCaption151.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption151);
             // 
             // tbNoInTag
             // 
-            this.tbNoInTag.Location = new System.Drawing.Point(205, 1526);
+            this.tbNoInTag.Location = new System.Drawing.Point(205, 1604);
             this.tbNoInTag.Name = "tbNoInTag";
             this.tbNoInTag.Size = new System.Drawing.Size(310, 20);
-            this.tbNoInTag.TabIndex = 136;
+            this.tbNoInTag.TabIndex = 144;
             this.tbNoInTag.Tag = "No ID in Tag";
             this.tbNoInTag.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbNoInTag);
             // 
-            // lblTitle144
+            // lblTitle153
             // 
-            this.lblTitle144.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle144.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle144.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle144.ForeColor = System.Drawing.Color.White;
-            this.lblTitle144.Location = new System.Drawing.Point(0, 1556);
-            this.lblTitle144.Name = "lblTitle144";
-            this.lblTitle144.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle144.Text = "Відомості про вантаж";
-            this.lblTitle144.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle144);
+            this.lblTitle153.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle153.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle153.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle153.ForeColor = System.Drawing.Color.White;
+            this.lblTitle153.Location = new System.Drawing.Point(0, 1634);
+            this.lblTitle153.Name = "lblTitle153";
+            this.lblTitle153.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle153.Text = "Відомості про вантаж";
+            this.lblTitle153.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle153);
             // 
-            // lblCaption145
+            // lblCaption154
             // 
-            this.lblCaption145.Location = new System.Drawing.Point(5, 1583);
-            this.lblCaption145.Name = "lblCaption145";
-            this.lblCaption145.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption145.TabIndex = 137;
-            this.lblCaption145.Text = "Вагон місця";
-            this.lblCaption145.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption145);
+            this.lblCaption154.Location = new System.Drawing.Point(5, 1661);
+            this.lblCaption154.Name = "lblCaption154";
+            this.lblCaption154.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption154.TabIndex = 145;
+            this.lblCaption154.Text = "Вагон місця";
+            this.lblCaption154.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption154);
             // 
             // tbWagonPlaces
             // 
-            this.tbWagonPlaces.Location = new System.Drawing.Point(205, 1580);
+            this.tbWagonPlaces.Location = new System.Drawing.Point(205, 1658);
             this.tbWagonPlaces.Name = "tbWagonPlaces";
             this.tbWagonPlaces.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonPlaces.TabIndex = 138;
+            this.tbWagonPlaces.TabIndex = 146;
             this.tbWagonPlaces.Tag = "ID_WAGON_PLACES";
             this.tbWagonPlaces.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonPlaces);
             // 
-            // lblCaption147
+            // lblCaption156
             // 
-            this.lblCaption147.Location = new System.Drawing.Point(530, 1583);
-            this.lblCaption147.Name = "lblCaption147";
-            this.lblCaption147.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption147.TabIndex = 139;
-            this.lblCaption147.Text = "Вагон packets";
-            this.lblCaption147.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption147);
+            this.lblCaption156.Location = new System.Drawing.Point(530, 1661);
+            this.lblCaption156.Name = "lblCaption156";
+            this.lblCaption156.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption156.TabIndex = 147;
+            this.lblCaption156.Text = "Вагон packets";
+            this.lblCaption156.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption156);
             // 
             // tbWagonPackets
             // 
-            this.tbWagonPackets.Location = new System.Drawing.Point(730, 1580);
+            this.tbWagonPackets.Location = new System.Drawing.Point(730, 1658);
             this.tbWagonPackets.Name = "tbWagonPackets";
             this.tbWagonPackets.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonPackets.TabIndex = 140;
+            this.tbWagonPackets.TabIndex = 148;
             this.tbWagonPackets.Tag = "ID_WAGON_PACKETS";
             this.tbWagonPackets.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonPackets);
             // 
-            // lblTitle149
+            // lblTitle158
             // 
-            this.lblTitle149.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle149.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle149.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle149.ForeColor = System.Drawing.Color.White;
-            this.lblTitle149.Location = new System.Drawing.Point(0, 1610);
-            this.lblTitle149.Name = "lblTitle149";
-            this.lblTitle149.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle149.Text = "Супровідні документи";
-            this.lblTitle149.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle149);
+            this.lblTitle158.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle158.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle158.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle158.ForeColor = System.Drawing.Color.White;
+            this.lblTitle158.Location = new System.Drawing.Point(0, 1688);
+            this.lblTitle158.Name = "lblTitle158";
+            this.lblTitle158.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle158.Text = "Супровідні документи";
+            this.lblTitle158.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle158);
             // 
             // btnCoverNew
             // 
-            this.btnCoverNew.Location = new System.Drawing.Point(205, 1634);
+            this.btnCoverNew.Location = new System.Drawing.Point(205, 1712);
             this.btnCoverNew.Name = "btnCoverNew";
             this.btnCoverNew.Size = new System.Drawing.Size(220, 22);
-            this.btnCoverNew.TabIndex = 141;
+            this.btnCoverNew.TabIndex = 149;
             this.btnCoverNew.Tag = "ID_COVER_NEW";
             this.btnCoverNew.Text = "Супровідний документ новий";
             this.btnCoverNew.UseVisualStyleBackColor = true;
@@ -1914,106 +2029,106 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             // 
             // tblSenderdocControl
             // 
-            this.tblSenderdocControl.Location = new System.Drawing.Point(5, 1658);
+            this.tblSenderdocControl.Location = new System.Drawing.Point(5, 1736);
             this.tblSenderdocControl.Name = "tblSenderdocControl";
             this.tblSenderdocControl.Size = new System.Drawing.Size(1040, 110);
-            this.tblSenderdocControl.TabIndex = 142;
+            this.tblSenderdocControl.TabIndex = 150;
             this.tblSenderdocControl.Tag = "ID_SENDERDOC_CONTROL";
             this.tblSenderdocControl.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblSenderdocControl);
             // 
-            // lblTitle152
+            // lblTitle161
             // 
-            this.lblTitle152.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle152.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle152.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle152.ForeColor = System.Drawing.Color.White;
-            this.lblTitle152.Location = new System.Drawing.Point(0, 1780);
-            this.lblTitle152.Name = "lblTitle152";
-            this.lblTitle152.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle152.Text = "Штемпелі";
-            this.lblTitle152.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle152);
+            this.lblTitle161.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle161.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle161.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle161.ForeColor = System.Drawing.Color.White;
+            this.lblTitle161.Location = new System.Drawing.Point(0, 1858);
+            this.lblTitle161.Name = "lblTitle161";
+            this.lblTitle161.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle161.Text = "Штемпелі";
+            this.lblTitle161.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle161);
             // 
             // tblStampsTable
             // 
-            this.tblStampsTable.Location = new System.Drawing.Point(5, 1804);
+            this.tblStampsTable.Location = new System.Drawing.Point(5, 1882);
             this.tblStampsTable.Name = "tblStampsTable";
             this.tblStampsTable.Size = new System.Drawing.Size(1040, 110);
-            this.tblStampsTable.TabIndex = 143;
+            this.tblStampsTable.TabIndex = 151;
             this.tblStampsTable.Tag = "ID_STAMPS_TABLE";
             this.tblStampsTable.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblStampsTable);
             // 
-            // lblTitle154
+            // lblTitle163
             // 
-            this.lblTitle154.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle154.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle154.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle154.ForeColor = System.Drawing.Color.White;
-            this.lblTitle154.Location = new System.Drawing.Point(0, 1926);
-            this.lblTitle154.Name = "lblTitle154";
-            this.lblTitle154.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle154.Text = "Відмітки відправника";
-            this.lblTitle154.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle154);
+            this.lblTitle163.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle163.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle163.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle163.ForeColor = System.Drawing.Color.White;
+            this.lblTitle163.Location = new System.Drawing.Point(0, 2004);
+            this.lblTitle163.Name = "lblTitle163";
+            this.lblTitle163.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle163.Text = "Відмітки відправника";
+            this.lblTitle163.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle163);
             // 
-            // lblCaption155
+            // lblCaption164
             // 
-            this.lblCaption155.Location = new System.Drawing.Point(5, 1953);
-            this.lblCaption155.Name = "lblCaption155";
-            this.lblCaption155.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption155.TabIndex = 144;
-            this.lblCaption155.Text = "Філія";
-            this.lblCaption155.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption155);
+            this.lblCaption164.Location = new System.Drawing.Point(5, 2031);
+            this.lblCaption164.Name = "lblCaption164";
+            this.lblCaption164.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption164.TabIndex = 152;
+            this.lblCaption164.Text = "Філія";
+            this.lblCaption164.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption164);
             // 
             // tbBranch
             // 
-            this.tbBranch.Location = new System.Drawing.Point(205, 1950);
+            this.tbBranch.Location = new System.Drawing.Point(205, 2028);
             this.tbBranch.Name = "tbBranch";
             this.tbBranch.Size = new System.Drawing.Size(310, 20);
-            this.tbBranch.TabIndex = 145;
+            this.tbBranch.TabIndex = 153;
             this.tbBranch.Tag = "ID_BRANCH";
             this.tbBranch.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbBranch);
             // 
-            // lblCaption157
+            // lblCaption166
             // 
-            this.lblCaption157.Location = new System.Drawing.Point(530, 1953);
-            this.lblCaption157.Name = "lblCaption157";
-            this.lblCaption157.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption157.TabIndex = 146;
-            this.lblCaption157.Text = "№ договору експортера/імпортера";
-            this.lblCaption157.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption157);
+            this.lblCaption166.Location = new System.Drawing.Point(530, 2031);
+            this.lblCaption166.Name = "lblCaption166";
+            this.lblCaption166.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption166.TabIndex = 154;
+            this.lblCaption166.Text = "№ договору експортера/імпортера";
+            this.lblCaption166.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption166);
             // 
             // tbNumberExportImport
             // 
-            this.tbNumberExportImport.Location = new System.Drawing.Point(730, 1950);
+            this.tbNumberExportImport.Location = new System.Drawing.Point(730, 2028);
             this.tbNumberExportImport.Name = "tbNumberExportImport";
             this.tbNumberExportImport.Size = new System.Drawing.Size(310, 20);
-            this.tbNumberExportImport.TabIndex = 147;
+            this.tbNumberExportImport.TabIndex = 155;
             this.tbNumberExportImport.Tag = "ID_NUMBER_EXPORT_IMPORT";
             this.tbNumberExportImport.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbNumberExportImport);
             // 
-            // lblCaption159
+            // lblCaption168
             // 
-            this.lblCaption159.Location = new System.Drawing.Point(5, 1977);
-            this.lblCaption159.Name = "lblCaption159";
-            this.lblCaption159.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption159.TabIndex = 148;
-            this.lblCaption159.Text = "Локомотив";
-            this.lblCaption159.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption159);
+            this.lblCaption168.Location = new System.Drawing.Point(5, 2055);
+            this.lblCaption168.Name = "lblCaption168";
+            this.lblCaption168.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption168.TabIndex = 156;
+            this.lblCaption168.Text = "Локомотив";
+            this.lblCaption168.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption168);
             // 
             // cbLocom
             // 
-            this.cbLocom.Location = new System.Drawing.Point(205, 1974);
+            this.cbLocom.Location = new System.Drawing.Point(205, 2052);
             this.cbLocom.Name = "cbLocom";
             this.cbLocom.Size = new System.Drawing.Size(310, 20);
-            this.cbLocom.TabIndex = 149;
+            this.cbLocom.TabIndex = 157;
             this.cbLocom.Tag = "ID_LOCOM";
             this.cbLocom.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbLocom.FormattingEnabled = true;
@@ -2026,7 +2141,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(235)))), ((int)(((byte)(248)))));
             this.AutoScroll = true;
             this.Name = "ContainerExt";
-            this.Size = new System.Drawing.Size(1050, 2004);
+            this.Size = new System.Drawing.Size(1050, 2082);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

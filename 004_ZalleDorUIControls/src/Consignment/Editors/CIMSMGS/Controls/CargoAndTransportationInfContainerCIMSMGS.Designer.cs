@@ -4,75 +4,84 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
     {
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.Label lblTitle0;
+        private System.Windows.Forms.Label lblCaption1;
+        private System.Windows.Forms.TextBox tbWagonGnv;
+        private System.Windows.Forms.Button btnWagonGnvBtn;
+        private System.Windows.Forms.Label lblWagonGngLbl;
+        private System.Windows.Forms.Label lblWagonEtsngLbl;
+        private System.Windows.Forms.Label lblCaption6;
+        private System.Windows.Forms.TextBox tbWagonEtsng;
+        private System.Windows.Forms.Button btnWagonEtsngBtn;
+        private System.Windows.Forms.Label lblTitle9;
         private System.Windows.Forms.Button btnFormInformBtn;
         private System.Windows.Forms.Button btnDangerBtn;
-        private System.Windows.Forms.Label lblCaption3;
+        private System.Windows.Forms.Label lblCaption12;
         private System.Windows.Forms.TextBox tbDangerName;
-        private System.Windows.Forms.Label lblCaption5;
+        private System.Windows.Forms.Label lblCaption14;
         private System.Windows.Forms.TextBox tbDangerCode;
-        private System.Windows.Forms.Label lblCaption7;
+        private System.Windows.Forms.Label lblCaption16;
         private System.Windows.Forms.TextBox tbDangerSubclass;
-        private System.Windows.Forms.Label lblCaption9;
+        private System.Windows.Forms.Label lblCaption18;
         private System.Windows.Forms.TextBox tbDangerInform;
-        private System.Windows.Forms.Label lblCaption11;
+        private System.Windows.Forms.Label lblCaption20;
         private System.Windows.Forms.TextBox tbDangerSigns;
-        private System.Windows.Forms.Label lblCaption13;
+        private System.Windows.Forms.Label lblCaption22;
         private System.Windows.Forms.TextBox tbCargoInsurCont;
-        private System.Windows.Forms.Label lblCaption15;
+        private System.Windows.Forms.Label lblCaption24;
         private System.Windows.Forms.TextBox tbCargoCrashCard;
-        private System.Windows.Forms.Label lblCaption17;
+        private System.Windows.Forms.Label lblCaption26;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbDangerPackingGroup;
         private System.Windows.Forms.CheckBox chkCargoCrashCardPr;
-        private System.Windows.Forms.Label lblCaption20;
+        private System.Windows.Forms.Label lblCaption29;
         private System.Windows.Forms.TextBox tbCargoInsurDanger;
-        private System.Windows.Forms.Label lblCaption22;
+        private System.Windows.Forms.Label lblCaption31;
         private System.Windows.Forms.DateTimePicker dtpCargoInsurDate;
-        private System.Windows.Forms.Label lblCaption24;
+        private System.Windows.Forms.Label lblCaption33;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbCargoInsur;
         private System.Windows.Forms.CheckBox chkCimRid;
-        private System.Windows.Forms.Label lblTitle27;
-        private System.Windows.Forms.Label lblCaption28;
-        private System.Windows.Forms.TextBox tbCargoSigns;
-        private System.Windows.Forms.Label lblCaption30;
-        private System.Windows.Forms.TextBox tbCargoMarks;
-        private System.Windows.Forms.Label lblCaption32;
-        private System.Windows.Forms.TextBox tbCargoNumbers;
-        private System.Windows.Forms.Label lblCaption34;
-        private System.Windows.Forms.TextBox tbCargoInfo;
         private System.Windows.Forms.Label lblTitle36;
         private System.Windows.Forms.Label lblCaption37;
+        private System.Windows.Forms.TextBox tbCargoSigns;
+        private System.Windows.Forms.Label lblCaption39;
+        private System.Windows.Forms.TextBox tbCargoMarks;
+        private System.Windows.Forms.Label lblCaption41;
+        private System.Windows.Forms.TextBox tbCargoNumbers;
+        private System.Windows.Forms.Label lblCaption43;
+        private System.Windows.Forms.TextBox tbCargoInfo;
+        private System.Windows.Forms.Label lblTitle45;
+        private System.Windows.Forms.Label lblCaption46;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbMethod;
         private System.Windows.Forms.Button btnCargoBulkinessEdit;
-        private System.Windows.Forms.Label lblCaption40;
+        private System.Windows.Forms.Label lblCaption49;
         private System.Windows.Forms.TextBox tbPlaceWeightNetto;
-        private System.Windows.Forms.Label lblCaption42;
+        private System.Windows.Forms.Label lblCaption51;
         private System.Windows.Forms.TextBox tbCargoSizeOverage;
         private System.Windows.Forms.Button btnFioCargoSelect;
         private System.Windows.Forms.Button btnFioCargoAdd;
-        private System.Windows.Forms.Label lblCaption46;
+        private System.Windows.Forms.Label lblCaption55;
         private System.Windows.Forms.TextBox tbResponsibleLoaderFio;
-        private System.Windows.Forms.Label lblCaption48;
+        private System.Windows.Forms.Label lblCaption57;
         private System.Windows.Forms.TextBox tbResponsibleLoaderPosition;
-        private System.Windows.Forms.Label lblCaption50;
-        private System.Windows.Forms.TextBox tbCargoMountChapter;
-        private System.Windows.Forms.Label lblCaption52;
-        private System.Windows.Forms.TextBox tbCargoMountPara;
-        private System.Windows.Forms.Label lblCaption54;
-        private System.Windows.Forms.TextBox tbZvvt;
-        private System.Windows.Forms.Label lblCaption56;
-        private System.Windows.Forms.TextBox tbNoInTag;
-        private System.Windows.Forms.Label lblTitle58;
         private System.Windows.Forms.Label lblCaption59;
-        private System.Windows.Forms.TextBox tbWagonPlaces;
+        private System.Windows.Forms.TextBox tbCargoMountChapter;
         private System.Windows.Forms.Label lblCaption61;
+        private System.Windows.Forms.TextBox tbCargoMountPara;
+        private System.Windows.Forms.Label lblCaption63;
+        private System.Windows.Forms.TextBox tbZvvt;
+        private System.Windows.Forms.Label lblCaption65;
+        private System.Windows.Forms.TextBox tbNoInTag;
+        private System.Windows.Forms.Label lblTitle67;
+        private System.Windows.Forms.Label lblCaption68;
+        private System.Windows.Forms.TextBox tbWagonPlaces;
+        private System.Windows.Forms.Label lblCaption70;
         private System.Windows.Forms.TextBox tbWagonPackets;
-        private System.Windows.Forms.Label lblTitle63;
+        private System.Windows.Forms.Label lblTitle72;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblTransitPayers;
-        private System.Windows.Forms.Label lblTitle65;
-        private System.Windows.Forms.Label lblCaption66;
+        private System.Windows.Forms.Label lblTitle74;
+        private System.Windows.Forms.Label lblCaption75;
         private System.Windows.Forms.TextBox tbWagonSendWeightGer;
         private System.Windows.Forms.CheckBox chkIsExtraordinary;
-        private System.Windows.Forms.Label lblTitle69;
+        private System.Windows.Forms.Label lblTitle78;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblOtherCarrier;
 
         protected override void Dispose(bool disposing)
@@ -93,75 +102,84 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
         private void InitializeComponent()
         {
             this.lblTitle0 = new System.Windows.Forms.Label();
+            this.lblCaption1 = new System.Windows.Forms.Label();
+            this.tbWagonGnv = new System.Windows.Forms.TextBox();
+            this.btnWagonGnvBtn = new System.Windows.Forms.Button();
+            this.lblWagonGngLbl = new System.Windows.Forms.Label();
+            this.lblWagonEtsngLbl = new System.Windows.Forms.Label();
+            this.lblCaption6 = new System.Windows.Forms.Label();
+            this.tbWagonEtsng = new System.Windows.Forms.TextBox();
+            this.btnWagonEtsngBtn = new System.Windows.Forms.Button();
+            this.lblTitle9 = new System.Windows.Forms.Label();
             this.btnFormInformBtn = new System.Windows.Forms.Button();
             this.btnDangerBtn = new System.Windows.Forms.Button();
-            this.lblCaption3 = new System.Windows.Forms.Label();
+            this.lblCaption12 = new System.Windows.Forms.Label();
             this.tbDangerName = new System.Windows.Forms.TextBox();
-            this.lblCaption5 = new System.Windows.Forms.Label();
+            this.lblCaption14 = new System.Windows.Forms.Label();
             this.tbDangerCode = new System.Windows.Forms.TextBox();
-            this.lblCaption7 = new System.Windows.Forms.Label();
+            this.lblCaption16 = new System.Windows.Forms.Label();
             this.tbDangerSubclass = new System.Windows.Forms.TextBox();
-            this.lblCaption9 = new System.Windows.Forms.Label();
+            this.lblCaption18 = new System.Windows.Forms.Label();
             this.tbDangerInform = new System.Windows.Forms.TextBox();
-            this.lblCaption11 = new System.Windows.Forms.Label();
+            this.lblCaption20 = new System.Windows.Forms.Label();
             this.tbDangerSigns = new System.Windows.Forms.TextBox();
-            this.lblCaption13 = new System.Windows.Forms.Label();
+            this.lblCaption22 = new System.Windows.Forms.Label();
             this.tbCargoInsurCont = new System.Windows.Forms.TextBox();
-            this.lblCaption15 = new System.Windows.Forms.Label();
+            this.lblCaption24 = new System.Windows.Forms.Label();
             this.tbCargoCrashCard = new System.Windows.Forms.TextBox();
-            this.lblCaption17 = new System.Windows.Forms.Label();
+            this.lblCaption26 = new System.Windows.Forms.Label();
             this.cbDangerPackingGroup = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.chkCargoCrashCardPr = new System.Windows.Forms.CheckBox();
-            this.lblCaption20 = new System.Windows.Forms.Label();
+            this.lblCaption29 = new System.Windows.Forms.Label();
             this.tbCargoInsurDanger = new System.Windows.Forms.TextBox();
-            this.lblCaption22 = new System.Windows.Forms.Label();
+            this.lblCaption31 = new System.Windows.Forms.Label();
             this.dtpCargoInsurDate = new System.Windows.Forms.DateTimePicker();
-            this.lblCaption24 = new System.Windows.Forms.Label();
+            this.lblCaption33 = new System.Windows.Forms.Label();
             this.cbCargoInsur = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.chkCimRid = new System.Windows.Forms.CheckBox();
-            this.lblTitle27 = new System.Windows.Forms.Label();
-            this.lblCaption28 = new System.Windows.Forms.Label();
-            this.tbCargoSigns = new System.Windows.Forms.TextBox();
-            this.lblCaption30 = new System.Windows.Forms.Label();
-            this.tbCargoMarks = new System.Windows.Forms.TextBox();
-            this.lblCaption32 = new System.Windows.Forms.Label();
-            this.tbCargoNumbers = new System.Windows.Forms.TextBox();
-            this.lblCaption34 = new System.Windows.Forms.Label();
-            this.tbCargoInfo = new System.Windows.Forms.TextBox();
             this.lblTitle36 = new System.Windows.Forms.Label();
             this.lblCaption37 = new System.Windows.Forms.Label();
+            this.tbCargoSigns = new System.Windows.Forms.TextBox();
+            this.lblCaption39 = new System.Windows.Forms.Label();
+            this.tbCargoMarks = new System.Windows.Forms.TextBox();
+            this.lblCaption41 = new System.Windows.Forms.Label();
+            this.tbCargoNumbers = new System.Windows.Forms.TextBox();
+            this.lblCaption43 = new System.Windows.Forms.Label();
+            this.tbCargoInfo = new System.Windows.Forms.TextBox();
+            this.lblTitle45 = new System.Windows.Forms.Label();
+            this.lblCaption46 = new System.Windows.Forms.Label();
             this.cbMethod = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.btnCargoBulkinessEdit = new System.Windows.Forms.Button();
-            this.lblCaption40 = new System.Windows.Forms.Label();
+            this.lblCaption49 = new System.Windows.Forms.Label();
             this.tbPlaceWeightNetto = new System.Windows.Forms.TextBox();
-            this.lblCaption42 = new System.Windows.Forms.Label();
+            this.lblCaption51 = new System.Windows.Forms.Label();
             this.tbCargoSizeOverage = new System.Windows.Forms.TextBox();
             this.btnFioCargoSelect = new System.Windows.Forms.Button();
             this.btnFioCargoAdd = new System.Windows.Forms.Button();
-            this.lblCaption46 = new System.Windows.Forms.Label();
+            this.lblCaption55 = new System.Windows.Forms.Label();
             this.tbResponsibleLoaderFio = new System.Windows.Forms.TextBox();
-            this.lblCaption48 = new System.Windows.Forms.Label();
+            this.lblCaption57 = new System.Windows.Forms.Label();
             this.tbResponsibleLoaderPosition = new System.Windows.Forms.TextBox();
-            this.lblCaption50 = new System.Windows.Forms.Label();
-            this.tbCargoMountChapter = new System.Windows.Forms.TextBox();
-            this.lblCaption52 = new System.Windows.Forms.Label();
-            this.tbCargoMountPara = new System.Windows.Forms.TextBox();
-            this.lblCaption54 = new System.Windows.Forms.Label();
-            this.tbZvvt = new System.Windows.Forms.TextBox();
-            this.lblCaption56 = new System.Windows.Forms.Label();
-            this.tbNoInTag = new System.Windows.Forms.TextBox();
-            this.lblTitle58 = new System.Windows.Forms.Label();
             this.lblCaption59 = new System.Windows.Forms.Label();
-            this.tbWagonPlaces = new System.Windows.Forms.TextBox();
+            this.tbCargoMountChapter = new System.Windows.Forms.TextBox();
             this.lblCaption61 = new System.Windows.Forms.Label();
+            this.tbCargoMountPara = new System.Windows.Forms.TextBox();
+            this.lblCaption63 = new System.Windows.Forms.Label();
+            this.tbZvvt = new System.Windows.Forms.TextBox();
+            this.lblCaption65 = new System.Windows.Forms.Label();
+            this.tbNoInTag = new System.Windows.Forms.TextBox();
+            this.lblTitle67 = new System.Windows.Forms.Label();
+            this.lblCaption68 = new System.Windows.Forms.Label();
+            this.tbWagonPlaces = new System.Windows.Forms.TextBox();
+            this.lblCaption70 = new System.Windows.Forms.Label();
             this.tbWagonPackets = new System.Windows.Forms.TextBox();
-            this.lblTitle63 = new System.Windows.Forms.Label();
+            this.lblTitle72 = new System.Windows.Forms.Label();
             this.tblTransitPayers = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle65 = new System.Windows.Forms.Label();
-            this.lblCaption66 = new System.Windows.Forms.Label();
+            this.lblTitle74 = new System.Windows.Forms.Label();
+            this.lblCaption75 = new System.Windows.Forms.Label();
             this.tbWagonSendWeightGer = new System.Windows.Forms.TextBox();
             this.chkIsExtraordinary = new System.Windows.Forms.CheckBox();
-            this.lblTitle69 = new System.Windows.Forms.Label();
+            this.lblTitle78 = new System.Windows.Forms.Label();
             this.tblOtherCarrier = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
             this.SuspendLayout();
             // 
@@ -174,16 +192,113 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblTitle0.Location = new System.Drawing.Point(0, 0);
             this.lblTitle0.Name = "lblTitle0";
             this.lblTitle0.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle0.Text = "Небезпечні вантажі та страхування";
+            this.lblTitle0.Text = "Відомості з документа перевізника";
             this.lblTitle0.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.Controls.Add(this.lblTitle0);
             // 
+            // lblCaption1
+            // 
+            this.lblCaption1.Location = new System.Drawing.Point(5, 27);
+            this.lblCaption1.Name = "lblCaption1";
+            this.lblCaption1.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption1.TabIndex = 1;
+            this.lblCaption1.Text = "Код ГНВ вагона";
+            this.lblCaption1.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption1);
+            // 
+            // tbWagonGnv
+            // 
+            this.tbWagonGnv.Location = new System.Drawing.Point(205, 24);
+            this.tbWagonGnv.Name = "tbWagonGnv";
+            this.tbWagonGnv.Size = new System.Drawing.Size(280, 20);
+            this.tbWagonGnv.TabIndex = 2;
+            this.tbWagonGnv.Tag = "ID_WAGON_GNV";
+            this.tbWagonGnv.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonGnv);
+            // 
+            // btnWagonGnvBtn
+            // 
+            this.btnWagonGnvBtn.Location = new System.Drawing.Point(488, 24);
+            this.btnWagonGnvBtn.Name = "btnWagonGnvBtn";
+            this.btnWagonGnvBtn.Size = new System.Drawing.Size(26, 20);
+            this.btnWagonGnvBtn.TabIndex = 3;
+            this.btnWagonGnvBtn.Tag = "ID_WAGON_GNV_BTN";
+            this.btnWagonGnvBtn.Text = "...";
+            this.btnWagonGnvBtn.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnWagonGnvBtn);
+            // 
+            // lblWagonGngLbl
+            // 
+            this.lblWagonGngLbl.Location = new System.Drawing.Point(530, 27);
+            this.lblWagonGngLbl.Name = "lblWagonGngLbl";
+            this.lblWagonGngLbl.Size = new System.Drawing.Size(515, 16);
+            this.lblWagonGngLbl.TabIndex = 4;
+            this.lblWagonGngLbl.Tag = "ID_WAGON_GNG_LBL";
+            this.lblWagonGngLbl.Text = "ГНВ вагона";
+            this.lblWagonGngLbl.AutoEllipsis = true;
+            this.Controls.Add(this.lblWagonGngLbl);
+            // 
+            // lblWagonEtsngLbl
+            // 
+            this.lblWagonEtsngLbl.Location = new System.Drawing.Point(5, 51);
+            this.lblWagonEtsngLbl.Name = "lblWagonEtsngLbl";
+            this.lblWagonEtsngLbl.Size = new System.Drawing.Size(515, 16);
+            this.lblWagonEtsngLbl.TabIndex = 5;
+            this.lblWagonEtsngLbl.Tag = "ID_WAGON_ETSNG_LBL";
+            this.lblWagonEtsngLbl.Text = "ЄТСНВ вагона";
+            this.lblWagonEtsngLbl.AutoEllipsis = true;
+            this.Controls.Add(this.lblWagonEtsngLbl);
+            // 
+            // lblCaption6
+            // 
+            this.lblCaption6.Location = new System.Drawing.Point(530, 51);
+            this.lblCaption6.Name = "lblCaption6";
+            this.lblCaption6.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption6.TabIndex = 6;
+            this.lblCaption6.Text = "ЄТСНВ вагона";
+            this.lblCaption6.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption6);
+            // 
+            // tbWagonEtsng
+            // 
+            this.tbWagonEtsng.Location = new System.Drawing.Point(730, 48);
+            this.tbWagonEtsng.Name = "tbWagonEtsng";
+            this.tbWagonEtsng.Size = new System.Drawing.Size(280, 20);
+            this.tbWagonEtsng.TabIndex = 7;
+            this.tbWagonEtsng.Tag = "ID_WAGON_ETSNG";
+            this.tbWagonEtsng.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonEtsng);
+            // 
+            // btnWagonEtsngBtn
+            // 
+            this.btnWagonEtsngBtn.Location = new System.Drawing.Point(1013, 48);
+            this.btnWagonEtsngBtn.Name = "btnWagonEtsngBtn";
+            this.btnWagonEtsngBtn.Size = new System.Drawing.Size(26, 20);
+            this.btnWagonEtsngBtn.TabIndex = 8;
+            this.btnWagonEtsngBtn.Tag = "ID_WAGON_ETSNG_BTN";
+            this.btnWagonEtsngBtn.Text = "...";
+            this.btnWagonEtsngBtn.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnWagonEtsngBtn);
+            // 
+            // lblTitle9
+            // 
+            this.lblTitle9.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle9.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle9.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle9.ForeColor = System.Drawing.Color.White;
+            this.lblTitle9.Location = new System.Drawing.Point(0, 78);
+            this.lblTitle9.Name = "lblTitle9";
+            this.lblTitle9.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle9.Text = "Небезпечні вантажі та страхування";
+            this.lblTitle9.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle9);
+            // 
             // btnFormInformBtn
             // 
-            this.btnFormInformBtn.Location = new System.Drawing.Point(205, 24);
+            this.btnFormInformBtn.Location = new System.Drawing.Point(205, 102);
             this.btnFormInformBtn.Name = "btnFormInformBtn";
             this.btnFormInformBtn.Size = new System.Drawing.Size(220, 22);
-            this.btnFormInformBtn.TabIndex = 1;
+            this.btnFormInformBtn.TabIndex = 9;
             this.btnFormInformBtn.Tag = "FORM_INFORM_BTN";
             this.btnFormInformBtn.Text = "Форма інформ.";
             this.btnFormInformBtn.UseVisualStyleBackColor = true;
@@ -191,171 +306,171 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             // 
             // btnDangerBtn
             // 
-            this.btnDangerBtn.Location = new System.Drawing.Point(730, 24);
+            this.btnDangerBtn.Location = new System.Drawing.Point(730, 102);
             this.btnDangerBtn.Name = "btnDangerBtn";
             this.btnDangerBtn.Size = new System.Drawing.Size(220, 22);
-            this.btnDangerBtn.TabIndex = 2;
+            this.btnDangerBtn.TabIndex = 10;
             this.btnDangerBtn.Tag = "ID_DANGER_BTN";
             this.btnDangerBtn.Text = "Небезпека";
             this.btnDangerBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnDangerBtn);
             // 
-            // lblCaption3
+            // lblCaption12
             // 
-            this.lblCaption3.Location = new System.Drawing.Point(5, 51);
-            this.lblCaption3.Name = "lblCaption3";
-            this.lblCaption3.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption3.TabIndex = 3;
-            this.lblCaption3.Text = "Небезпека найменування";
-            this.lblCaption3.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption3);
+            this.lblCaption12.Location = new System.Drawing.Point(5, 129);
+            this.lblCaption12.Name = "lblCaption12";
+            this.lblCaption12.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption12.TabIndex = 11;
+            this.lblCaption12.Text = "Небезпека найменування";
+            this.lblCaption12.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption12);
             // 
             // tbDangerName
             // 
-            this.tbDangerName.Location = new System.Drawing.Point(205, 48);
+            this.tbDangerName.Location = new System.Drawing.Point(205, 126);
             this.tbDangerName.Name = "tbDangerName";
             this.tbDangerName.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerName.TabIndex = 4;
+            this.tbDangerName.TabIndex = 12;
             this.tbDangerName.Tag = "ID_DANGER_NAME";
             this.tbDangerName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbDangerName);
             // 
-            // lblCaption5
+            // lblCaption14
             // 
-            this.lblCaption5.Location = new System.Drawing.Point(530, 51);
-            this.lblCaption5.Name = "lblCaption5";
-            this.lblCaption5.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption5.TabIndex = 5;
-            this.lblCaption5.Text = "Небезпека код";
-            this.lblCaption5.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption5);
+            this.lblCaption14.Location = new System.Drawing.Point(530, 129);
+            this.lblCaption14.Name = "lblCaption14";
+            this.lblCaption14.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption14.TabIndex = 13;
+            this.lblCaption14.Text = "Небезпека код";
+            this.lblCaption14.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption14);
             // 
             // tbDangerCode
             // 
-            this.tbDangerCode.Location = new System.Drawing.Point(730, 48);
+            this.tbDangerCode.Location = new System.Drawing.Point(730, 126);
             this.tbDangerCode.Name = "tbDangerCode";
             this.tbDangerCode.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerCode.TabIndex = 6;
+            this.tbDangerCode.TabIndex = 14;
             this.tbDangerCode.Tag = "ID_DANGER_CODE";
             this.tbDangerCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbDangerCode);
             // 
-            // lblCaption7
+            // lblCaption16
             // 
-            this.lblCaption7.Location = new System.Drawing.Point(5, 75);
-            this.lblCaption7.Name = "lblCaption7";
-            this.lblCaption7.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption7.TabIndex = 7;
-            this.lblCaption7.Text = "Небезпека підклас";
-            this.lblCaption7.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption7);
+            this.lblCaption16.Location = new System.Drawing.Point(5, 153);
+            this.lblCaption16.Name = "lblCaption16";
+            this.lblCaption16.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption16.TabIndex = 15;
+            this.lblCaption16.Text = "Небезпека підклас";
+            this.lblCaption16.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption16);
             // 
             // tbDangerSubclass
             // 
-            this.tbDangerSubclass.Location = new System.Drawing.Point(205, 72);
+            this.tbDangerSubclass.Location = new System.Drawing.Point(205, 150);
             this.tbDangerSubclass.Name = "tbDangerSubclass";
             this.tbDangerSubclass.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerSubclass.TabIndex = 8;
+            this.tbDangerSubclass.TabIndex = 16;
             this.tbDangerSubclass.Tag = "ID_DANGER_SUBCLASS";
             this.tbDangerSubclass.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbDangerSubclass);
             // 
-            // lblCaption9
+            // lblCaption18
             // 
-            this.lblCaption9.Location = new System.Drawing.Point(530, 75);
-            this.lblCaption9.Name = "lblCaption9";
-            this.lblCaption9.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption9.TabIndex = 9;
-            this.lblCaption9.Text = "Небезпека інформ.";
-            this.lblCaption9.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption9);
+            this.lblCaption18.Location = new System.Drawing.Point(530, 153);
+            this.lblCaption18.Name = "lblCaption18";
+            this.lblCaption18.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption18.TabIndex = 17;
+            this.lblCaption18.Text = "Небезпека інформ.";
+            this.lblCaption18.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption18);
             // 
             // tbDangerInform
             // 
-            this.tbDangerInform.Location = new System.Drawing.Point(730, 72);
+            this.tbDangerInform.Location = new System.Drawing.Point(730, 150);
             this.tbDangerInform.Name = "tbDangerInform";
             this.tbDangerInform.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerInform.TabIndex = 10;
+            this.tbDangerInform.TabIndex = 18;
             this.tbDangerInform.Tag = "ID_DANGER_INFORM";
             this.tbDangerInform.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbDangerInform);
             // 
-            // lblCaption11
+            // lblCaption20
             // 
-            this.lblCaption11.Location = new System.Drawing.Point(5, 99);
-            this.lblCaption11.Name = "lblCaption11";
-            this.lblCaption11.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption11.TabIndex = 11;
-            this.lblCaption11.Text = "Небезпека знаки";
-            this.lblCaption11.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption11);
+            this.lblCaption20.Location = new System.Drawing.Point(5, 177);
+            this.lblCaption20.Name = "lblCaption20";
+            this.lblCaption20.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption20.TabIndex = 19;
+            this.lblCaption20.Text = "Небезпека знаки";
+            this.lblCaption20.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption20);
             // 
             // tbDangerSigns
             // 
-            this.tbDangerSigns.Location = new System.Drawing.Point(205, 96);
+            this.tbDangerSigns.Location = new System.Drawing.Point(205, 174);
             this.tbDangerSigns.Name = "tbDangerSigns";
             this.tbDangerSigns.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerSigns.TabIndex = 12;
+            this.tbDangerSigns.TabIndex = 20;
             this.tbDangerSigns.Tag = "ID_DANGER_SIGNS";
             this.tbDangerSigns.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbDangerSigns);
             // 
-            // lblCaption13
+            // lblCaption22
             // 
-            this.lblCaption13.Location = new System.Drawing.Point(530, 99);
-            this.lblCaption13.Name = "lblCaption13";
-            this.lblCaption13.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption13.TabIndex = 13;
-            this.lblCaption13.Text = "Договір страхування";
-            this.lblCaption13.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption13);
+            this.lblCaption22.Location = new System.Drawing.Point(530, 177);
+            this.lblCaption22.Name = "lblCaption22";
+            this.lblCaption22.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption22.TabIndex = 21;
+            this.lblCaption22.Text = "Договір страхування";
+            this.lblCaption22.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption22);
             // 
             // tbCargoInsurCont
             // 
-            this.tbCargoInsurCont.Location = new System.Drawing.Point(730, 96);
+            this.tbCargoInsurCont.Location = new System.Drawing.Point(730, 174);
             this.tbCargoInsurCont.Name = "tbCargoInsurCont";
             this.tbCargoInsurCont.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInsurCont.TabIndex = 14;
+            this.tbCargoInsurCont.TabIndex = 22;
             this.tbCargoInsurCont.Tag = "ID_CARGO_INSUR_CONT";
             this.tbCargoInsurCont.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoInsurCont);
             // 
-            // lblCaption15
+            // lblCaption24
             // 
-            this.lblCaption15.Location = new System.Drawing.Point(5, 123);
-            this.lblCaption15.Name = "lblCaption15";
-            this.lblCaption15.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption15.TabIndex = 15;
-            this.lblCaption15.Text = "Вантаж аварія картка";
-            this.lblCaption15.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption15);
+            this.lblCaption24.Location = new System.Drawing.Point(5, 201);
+            this.lblCaption24.Name = "lblCaption24";
+            this.lblCaption24.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption24.TabIndex = 23;
+            this.lblCaption24.Text = "Вантаж аварія картка";
+            this.lblCaption24.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption24);
             // 
             // tbCargoCrashCard
             // 
-            this.tbCargoCrashCard.Location = new System.Drawing.Point(205, 120);
+            this.tbCargoCrashCard.Location = new System.Drawing.Point(205, 198);
             this.tbCargoCrashCard.Name = "tbCargoCrashCard";
             this.tbCargoCrashCard.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoCrashCard.TabIndex = 16;
+            this.tbCargoCrashCard.TabIndex = 24;
             this.tbCargoCrashCard.Tag = "ID_CARGO_CRASH_CARD";
             this.tbCargoCrashCard.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoCrashCard);
             // 
-            // lblCaption17
+            // lblCaption26
             // 
-            this.lblCaption17.Location = new System.Drawing.Point(530, 123);
-            this.lblCaption17.Name = "lblCaption17";
-            this.lblCaption17.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption17.TabIndex = 17;
-            this.lblCaption17.Text = "Небезпека пакування група";
-            this.lblCaption17.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption17);
+            this.lblCaption26.Location = new System.Drawing.Point(530, 201);
+            this.lblCaption26.Name = "lblCaption26";
+            this.lblCaption26.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption26.TabIndex = 25;
+            this.lblCaption26.Text = "Небезпека пакування група";
+            this.lblCaption26.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption26);
             // 
             // cbDangerPackingGroup
             // 
-            this.cbDangerPackingGroup.Location = new System.Drawing.Point(730, 120);
+            this.cbDangerPackingGroup.Location = new System.Drawing.Point(730, 198);
             this.cbDangerPackingGroup.Name = "cbDangerPackingGroup";
             this.cbDangerPackingGroup.Size = new System.Drawing.Size(310, 20);
-            this.cbDangerPackingGroup.TabIndex = 18;
+            this.cbDangerPackingGroup.TabIndex = 26;
             this.cbDangerPackingGroup.Tag = "ID_DANGER_PACKING_GROUP";
             this.cbDangerPackingGroup.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbDangerPackingGroup.FormattingEnabled = true;
@@ -363,72 +478,72 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             // 
             // chkCargoCrashCardPr
             // 
-            this.chkCargoCrashCardPr.Location = new System.Drawing.Point(205, 144);
+            this.chkCargoCrashCardPr.Location = new System.Drawing.Point(205, 222);
             this.chkCargoCrashCardPr.Name = "chkCargoCrashCardPr";
             this.chkCargoCrashCardPr.Size = new System.Drawing.Size(310, 20);
-            this.chkCargoCrashCardPr.TabIndex = 19;
+            this.chkCargoCrashCardPr.TabIndex = 27;
             this.chkCargoCrashCardPr.Tag = "ID_CARGO_CRASH_CARD_PR";
             this.chkCargoCrashCardPr.Text = "Вантаж аварія картка";
             this.chkCargoCrashCardPr.UseVisualStyleBackColor = true;
             this.Controls.Add(this.chkCargoCrashCardPr);
             // 
-            // lblCaption20
+            // lblCaption29
             // 
-            this.lblCaption20.Location = new System.Drawing.Point(530, 147);
-            this.lblCaption20.Name = "lblCaption20";
-            this.lblCaption20.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption20.TabIndex = 20;
-            this.lblCaption20.Text = "Страхування небезпечного вантажу";
-            this.lblCaption20.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption20);
+            this.lblCaption29.Location = new System.Drawing.Point(530, 225);
+            this.lblCaption29.Name = "lblCaption29";
+            this.lblCaption29.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption29.TabIndex = 28;
+            this.lblCaption29.Text = "Страхування небезпечного вантажу";
+            this.lblCaption29.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption29);
             // 
             // tbCargoInsurDanger
             // 
-            this.tbCargoInsurDanger.Location = new System.Drawing.Point(730, 144);
+            this.tbCargoInsurDanger.Location = new System.Drawing.Point(730, 222);
             this.tbCargoInsurDanger.Name = "tbCargoInsurDanger";
             this.tbCargoInsurDanger.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInsurDanger.TabIndex = 21;
+            this.tbCargoInsurDanger.TabIndex = 29;
             this.tbCargoInsurDanger.Tag = "ID_CARGO_INSUR_DANGER";
             this.tbCargoInsurDanger.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoInsurDanger);
             // 
-            // lblCaption22
+            // lblCaption31
             // 
-            this.lblCaption22.Location = new System.Drawing.Point(5, 171);
-            this.lblCaption22.Name = "lblCaption22";
-            this.lblCaption22.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption22.TabIndex = 22;
-            this.lblCaption22.Text = "Вантаж страхування дата";
-            this.lblCaption22.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption22);
+            this.lblCaption31.Location = new System.Drawing.Point(5, 249);
+            this.lblCaption31.Name = "lblCaption31";
+            this.lblCaption31.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption31.TabIndex = 30;
+            this.lblCaption31.Text = "Вантаж страхування дата";
+            this.lblCaption31.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption31);
             // 
             // dtpCargoInsurDate
             // 
-            this.dtpCargoInsurDate.Location = new System.Drawing.Point(205, 168);
+            this.dtpCargoInsurDate.Location = new System.Drawing.Point(205, 246);
             this.dtpCargoInsurDate.Name = "dtpCargoInsurDate";
             this.dtpCargoInsurDate.Size = new System.Drawing.Size(310, 20);
-            this.dtpCargoInsurDate.TabIndex = 23;
+            this.dtpCargoInsurDate.TabIndex = 31;
             this.dtpCargoInsurDate.Tag = "ID_CARGO_INSUR_DATE";
             this.dtpCargoInsurDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpCargoInsurDate.ShowCheckBox = true;
             this.Controls.Add(this.dtpCargoInsurDate);
             // 
-            // lblCaption24
+            // lblCaption33
             // 
-            this.lblCaption24.Location = new System.Drawing.Point(530, 171);
-            this.lblCaption24.Name = "lblCaption24";
-            this.lblCaption24.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption24.TabIndex = 24;
-            this.lblCaption24.Text = "Вантаж страхування";
-            this.lblCaption24.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption24);
+            this.lblCaption33.Location = new System.Drawing.Point(530, 249);
+            this.lblCaption33.Name = "lblCaption33";
+            this.lblCaption33.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption33.TabIndex = 32;
+            this.lblCaption33.Text = "Вантаж страхування";
+            this.lblCaption33.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption33);
             // 
             // cbCargoInsur
             // 
-            this.cbCargoInsur.Location = new System.Drawing.Point(730, 168);
+            this.cbCargoInsur.Location = new System.Drawing.Point(730, 246);
             this.cbCargoInsur.Name = "cbCargoInsur";
             this.cbCargoInsur.Size = new System.Drawing.Size(310, 20);
-            this.cbCargoInsur.TabIndex = 25;
+            this.cbCargoInsur.TabIndex = 33;
             this.cbCargoInsur.Tag = "ID_CARGO_INSUR";
             this.cbCargoInsur.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbCargoInsur.FormattingEnabled = true;
@@ -436,107 +551,14 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             // 
             // chkCimRid
             // 
-            this.chkCimRid.Location = new System.Drawing.Point(205, 192);
+            this.chkCimRid.Location = new System.Drawing.Point(205, 270);
             this.chkCimRid.Name = "chkCimRid";
             this.chkCimRid.Size = new System.Drawing.Size(310, 20);
-            this.chkCimRid.TabIndex = 26;
+            this.chkCimRid.TabIndex = 34;
             this.chkCimRid.Tag = "ID_CIM_RID";
             this.chkCimRid.Text = "ЦІМ RID";
             this.chkCimRid.UseVisualStyleBackColor = true;
             this.Controls.Add(this.chkCimRid);
-            // 
-            // lblTitle27
-            // 
-            this.lblTitle27.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle27.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle27.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle27.ForeColor = System.Drawing.Color.White;
-            this.lblTitle27.Location = new System.Drawing.Point(0, 222);
-            this.lblTitle27.Name = "lblTitle27";
-            this.lblTitle27.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle27.Text = "Знаки, марки та номери";
-            this.lblTitle27.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle27);
-            // 
-            // lblCaption28
-            // 
-            this.lblCaption28.Location = new System.Drawing.Point(5, 249);
-            this.lblCaption28.Name = "lblCaption28";
-            this.lblCaption28.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption28.TabIndex = 27;
-            this.lblCaption28.Text = "Знаки";
-            this.lblCaption28.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption28);
-            // 
-            // tbCargoSigns
-            // 
-            this.tbCargoSigns.Location = new System.Drawing.Point(205, 246);
-            this.tbCargoSigns.Name = "tbCargoSigns";
-            this.tbCargoSigns.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoSigns.TabIndex = 28;
-            this.tbCargoSigns.Tag = "ID_CARGO_SIGNS";
-            this.tbCargoSigns.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoSigns);
-            // 
-            // lblCaption30
-            // 
-            this.lblCaption30.Location = new System.Drawing.Point(530, 249);
-            this.lblCaption30.Name = "lblCaption30";
-            this.lblCaption30.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption30.TabIndex = 29;
-            this.lblCaption30.Text = "Марки";
-            this.lblCaption30.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption30);
-            // 
-            // tbCargoMarks
-            // 
-            this.tbCargoMarks.Location = new System.Drawing.Point(730, 246);
-            this.tbCargoMarks.Name = "tbCargoMarks";
-            this.tbCargoMarks.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMarks.TabIndex = 30;
-            this.tbCargoMarks.Tag = "ID_CARGO_MARKS";
-            this.tbCargoMarks.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoMarks);
-            // 
-            // lblCaption32
-            // 
-            this.lblCaption32.Location = new System.Drawing.Point(5, 273);
-            this.lblCaption32.Name = "lblCaption32";
-            this.lblCaption32.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption32.TabIndex = 31;
-            this.lblCaption32.Text = "Номери";
-            this.lblCaption32.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption32);
-            // 
-            // tbCargoNumbers
-            // 
-            this.tbCargoNumbers.Location = new System.Drawing.Point(205, 270);
-            this.tbCargoNumbers.Name = "tbCargoNumbers";
-            this.tbCargoNumbers.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoNumbers.TabIndex = 32;
-            this.tbCargoNumbers.Tag = "ID_CARGO_NUMBERS";
-            this.tbCargoNumbers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoNumbers);
-            // 
-            // lblCaption34
-            // 
-            this.lblCaption34.Location = new System.Drawing.Point(530, 273);
-            this.lblCaption34.Name = "lblCaption34";
-            this.lblCaption34.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption34.TabIndex = 33;
-            this.lblCaption34.Text = "Вантаж відомості";
-            this.lblCaption34.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption34);
-            // 
-            // tbCargoInfo
-            // 
-            this.tbCargoInfo.Location = new System.Drawing.Point(730, 270);
-            this.tbCargoInfo.Name = "tbCargoInfo";
-            this.tbCargoInfo.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInfo.TabIndex = 34;
-            this.tbCargoInfo.Tag = "ID_CARGO_INFO";
-            this.tbCargoInfo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoInfo);
             // 
             // lblTitle36
             // 
@@ -547,7 +569,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblTitle36.Location = new System.Drawing.Point(0, 300);
             this.lblTitle36.Name = "lblTitle36";
             this.lblTitle36.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle36.Text = "Відомості про металобрухт";
+            this.lblTitle36.Text = "Знаки, марки та номери";
             this.lblTitle36.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.Controls.Add(this.lblTitle36);
             // 
@@ -557,16 +579,109 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption37.Name = "lblCaption37";
             this.lblCaption37.Size = new System.Drawing.Size(195, 16);
             this.lblCaption37.TabIndex = 35;
-            this.lblCaption37.Text = "Method";
+            this.lblCaption37.Text = "Знаки";
             this.lblCaption37.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption37);
             // 
+            // tbCargoSigns
+            // 
+            this.tbCargoSigns.Location = new System.Drawing.Point(205, 324);
+            this.tbCargoSigns.Name = "tbCargoSigns";
+            this.tbCargoSigns.Size = new System.Drawing.Size(310, 20);
+            this.tbCargoSigns.TabIndex = 36;
+            this.tbCargoSigns.Tag = "ID_CARGO_SIGNS";
+            this.tbCargoSigns.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCargoSigns);
+            // 
+            // lblCaption39
+            // 
+            this.lblCaption39.Location = new System.Drawing.Point(530, 327);
+            this.lblCaption39.Name = "lblCaption39";
+            this.lblCaption39.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption39.TabIndex = 37;
+            this.lblCaption39.Text = "Марки";
+            this.lblCaption39.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption39);
+            // 
+            // tbCargoMarks
+            // 
+            this.tbCargoMarks.Location = new System.Drawing.Point(730, 324);
+            this.tbCargoMarks.Name = "tbCargoMarks";
+            this.tbCargoMarks.Size = new System.Drawing.Size(310, 20);
+            this.tbCargoMarks.TabIndex = 38;
+            this.tbCargoMarks.Tag = "ID_CARGO_MARKS";
+            this.tbCargoMarks.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCargoMarks);
+            // 
+            // lblCaption41
+            // 
+            this.lblCaption41.Location = new System.Drawing.Point(5, 351);
+            this.lblCaption41.Name = "lblCaption41";
+            this.lblCaption41.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption41.TabIndex = 39;
+            this.lblCaption41.Text = "Номери";
+            this.lblCaption41.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption41);
+            // 
+            // tbCargoNumbers
+            // 
+            this.tbCargoNumbers.Location = new System.Drawing.Point(205, 348);
+            this.tbCargoNumbers.Name = "tbCargoNumbers";
+            this.tbCargoNumbers.Size = new System.Drawing.Size(310, 20);
+            this.tbCargoNumbers.TabIndex = 40;
+            this.tbCargoNumbers.Tag = "ID_CARGO_NUMBERS";
+            this.tbCargoNumbers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCargoNumbers);
+            // 
+            // lblCaption43
+            // 
+            this.lblCaption43.Location = new System.Drawing.Point(530, 351);
+            this.lblCaption43.Name = "lblCaption43";
+            this.lblCaption43.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption43.TabIndex = 41;
+            this.lblCaption43.Text = "Вантаж відомості";
+            this.lblCaption43.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption43);
+            // 
+            // tbCargoInfo
+            // 
+            this.tbCargoInfo.Location = new System.Drawing.Point(730, 348);
+            this.tbCargoInfo.Name = "tbCargoInfo";
+            this.tbCargoInfo.Size = new System.Drawing.Size(310, 20);
+            this.tbCargoInfo.TabIndex = 42;
+            this.tbCargoInfo.Tag = "ID_CARGO_INFO";
+            this.tbCargoInfo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCargoInfo);
+            // 
+            // lblTitle45
+            // 
+            this.lblTitle45.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle45.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle45.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle45.ForeColor = System.Drawing.Color.White;
+            this.lblTitle45.Location = new System.Drawing.Point(0, 378);
+            this.lblTitle45.Name = "lblTitle45";
+            this.lblTitle45.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle45.Text = "Відомості про металобрухт";
+            this.lblTitle45.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle45);
+            // 
+            // lblCaption46
+            // 
+            this.lblCaption46.Location = new System.Drawing.Point(5, 405);
+            this.lblCaption46.Name = "lblCaption46";
+            this.lblCaption46.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption46.TabIndex = 43;
+            this.lblCaption46.Text = "Method";
+            this.lblCaption46.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption46);
+            // 
             // cbMethod
             // 
-            this.cbMethod.Location = new System.Drawing.Point(205, 324);
+            this.cbMethod.Location = new System.Drawing.Point(205, 402);
             this.cbMethod.Name = "cbMethod";
             this.cbMethod.Size = new System.Drawing.Size(310, 20);
-            this.cbMethod.TabIndex = 36;
+            this.cbMethod.TabIndex = 44;
             this.cbMethod.Tag = "ID_METHOD";
             this.cbMethod.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbMethod.FormattingEnabled = true;
@@ -574,61 +689,61 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             // 
             // btnCargoBulkinessEdit
             // 
-            this.btnCargoBulkinessEdit.Location = new System.Drawing.Point(730, 324);
+            this.btnCargoBulkinessEdit.Location = new System.Drawing.Point(730, 402);
             this.btnCargoBulkinessEdit.Name = "btnCargoBulkinessEdit";
             this.btnCargoBulkinessEdit.Size = new System.Drawing.Size(220, 22);
-            this.btnCargoBulkinessEdit.TabIndex = 37;
+            this.btnCargoBulkinessEdit.TabIndex = 45;
             this.btnCargoBulkinessEdit.Tag = "ID_CARGO_BULKINESS_EDIT";
             this.btnCargoBulkinessEdit.Text = "Вантаж негабаритність редагування";
             this.btnCargoBulkinessEdit.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnCargoBulkinessEdit);
             // 
-            // lblCaption40
+            // lblCaption49
             // 
-            this.lblCaption40.Location = new System.Drawing.Point(5, 351);
-            this.lblCaption40.Name = "lblCaption40";
-            this.lblCaption40.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption40.TabIndex = 38;
-            this.lblCaption40.Text = "Місце вага нетто";
-            this.lblCaption40.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption40);
+            this.lblCaption49.Location = new System.Drawing.Point(5, 429);
+            this.lblCaption49.Name = "lblCaption49";
+            this.lblCaption49.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption49.TabIndex = 46;
+            this.lblCaption49.Text = "Місце вага нетто";
+            this.lblCaption49.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption49);
             // 
             // tbPlaceWeightNetto
             // 
-            this.tbPlaceWeightNetto.Location = new System.Drawing.Point(205, 348);
+            this.tbPlaceWeightNetto.Location = new System.Drawing.Point(205, 426);
             this.tbPlaceWeightNetto.Name = "tbPlaceWeightNetto";
             this.tbPlaceWeightNetto.Size = new System.Drawing.Size(310, 20);
-            this.tbPlaceWeightNetto.TabIndex = 39;
+            this.tbPlaceWeightNetto.TabIndex = 47;
             this.tbPlaceWeightNetto.Tag = "ID_PLACE_WEIGHT_NETTO";
             this.tbPlaceWeightNetto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbPlaceWeightNetto);
             // 
-            // lblCaption42
+            // lblCaption51
             // 
-            this.lblCaption42.Location = new System.Drawing.Point(530, 351);
-            this.lblCaption42.Name = "lblCaption42";
-            this.lblCaption42.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption42.TabIndex = 40;
-            this.lblCaption42.Text = "Негабаритність вантажу";
-            this.lblCaption42.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption42);
+            this.lblCaption51.Location = new System.Drawing.Point(530, 429);
+            this.lblCaption51.Name = "lblCaption51";
+            this.lblCaption51.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption51.TabIndex = 48;
+            this.lblCaption51.Text = "Негабаритність вантажу";
+            this.lblCaption51.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption51);
             // 
             // tbCargoSizeOverage
             // 
-            this.tbCargoSizeOverage.Location = new System.Drawing.Point(730, 348);
+            this.tbCargoSizeOverage.Location = new System.Drawing.Point(730, 426);
             this.tbCargoSizeOverage.Name = "tbCargoSizeOverage";
             this.tbCargoSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoSizeOverage.TabIndex = 41;
+            this.tbCargoSizeOverage.TabIndex = 49;
             this.tbCargoSizeOverage.Tag = "ID_CARGO_SIZE_OVERAGE";
             this.tbCargoSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoSizeOverage);
             // 
             // btnFioCargoSelect
             // 
-            this.btnFioCargoSelect.Location = new System.Drawing.Point(205, 372);
+            this.btnFioCargoSelect.Location = new System.Drawing.Point(205, 450);
             this.btnFioCargoSelect.Name = "btnFioCargoSelect";
             this.btnFioCargoSelect.Size = new System.Drawing.Size(220, 22);
-            this.btnFioCargoSelect.TabIndex = 42;
+            this.btnFioCargoSelect.TabIndex = 50;
             this.btnFioCargoSelect.Tag = "ID_FIO_CARGO_SELECT";
             this.btnFioCargoSelect.Text = "ПІБ вантаж вибрати";
             this.btnFioCargoSelect.UseVisualStyleBackColor = true;
@@ -636,147 +751,54 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             // 
             // btnFioCargoAdd
             // 
-            this.btnFioCargoAdd.Location = new System.Drawing.Point(730, 372);
+            this.btnFioCargoAdd.Location = new System.Drawing.Point(730, 450);
             this.btnFioCargoAdd.Name = "btnFioCargoAdd";
             this.btnFioCargoAdd.Size = new System.Drawing.Size(220, 22);
-            this.btnFioCargoAdd.TabIndex = 43;
+            this.btnFioCargoAdd.TabIndex = 51;
             this.btnFioCargoAdd.Tag = "ID_FIO_CARGO_ADD";
             this.btnFioCargoAdd.Text = "ПІБ вантаж додати";
             this.btnFioCargoAdd.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnFioCargoAdd);
             // 
-            // lblCaption46
+            // lblCaption55
             // 
-            this.lblCaption46.Location = new System.Drawing.Point(5, 399);
-            this.lblCaption46.Name = "lblCaption46";
-            this.lblCaption46.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption46.TabIndex = 44;
-            this.lblCaption46.Text = "Відповідальний навантажувач ПІБ";
-            this.lblCaption46.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption46);
+            this.lblCaption55.Location = new System.Drawing.Point(5, 477);
+            this.lblCaption55.Name = "lblCaption55";
+            this.lblCaption55.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption55.TabIndex = 52;
+            this.lblCaption55.Text = "Відповідальний навантажувач ПІБ";
+            this.lblCaption55.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption55);
             // 
             // tbResponsibleLoaderFio
             // 
-            this.tbResponsibleLoaderFio.Location = new System.Drawing.Point(205, 396);
+            this.tbResponsibleLoaderFio.Location = new System.Drawing.Point(205, 474);
             this.tbResponsibleLoaderFio.Name = "tbResponsibleLoaderFio";
             this.tbResponsibleLoaderFio.Size = new System.Drawing.Size(310, 20);
-            this.tbResponsibleLoaderFio.TabIndex = 45;
+            this.tbResponsibleLoaderFio.TabIndex = 53;
             this.tbResponsibleLoaderFio.Tag = "ID_RESPONSIBLE_LOADER_FIO";
             this.tbResponsibleLoaderFio.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbResponsibleLoaderFio);
             // 
-            // lblCaption48
+            // lblCaption57
             // 
-            this.lblCaption48.Location = new System.Drawing.Point(530, 399);
-            this.lblCaption48.Name = "lblCaption48";
-            this.lblCaption48.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption48.TabIndex = 46;
-            this.lblCaption48.Text = "Відповідальний навантажувач посада";
-            this.lblCaption48.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption48);
+            this.lblCaption57.Location = new System.Drawing.Point(530, 477);
+            this.lblCaption57.Name = "lblCaption57";
+            this.lblCaption57.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption57.TabIndex = 54;
+            this.lblCaption57.Text = "Відповідальний навантажувач посада";
+            this.lblCaption57.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption57);
             // 
             // tbResponsibleLoaderPosition
             // 
-            this.tbResponsibleLoaderPosition.Location = new System.Drawing.Point(730, 396);
+            this.tbResponsibleLoaderPosition.Location = new System.Drawing.Point(730, 474);
             this.tbResponsibleLoaderPosition.Name = "tbResponsibleLoaderPosition";
             this.tbResponsibleLoaderPosition.Size = new System.Drawing.Size(310, 20);
-            this.tbResponsibleLoaderPosition.TabIndex = 47;
+            this.tbResponsibleLoaderPosition.TabIndex = 55;
             this.tbResponsibleLoaderPosition.Tag = "ID_RESPONSIBLE_LOADER_POSITION";
             this.tbResponsibleLoaderPosition.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbResponsibleLoaderPosition);
-            // 
-            // lblCaption50
-            // 
-            this.lblCaption50.Location = new System.Drawing.Point(5, 423);
-            this.lblCaption50.Name = "lblCaption50";
-            this.lblCaption50.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption50.TabIndex = 48;
-            this.lblCaption50.Text = "Розділ правил кріплення";
-            this.lblCaption50.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption50);
-            // 
-            // tbCargoMountChapter
-            // 
-            this.tbCargoMountChapter.Location = new System.Drawing.Point(205, 420);
-            this.tbCargoMountChapter.Name = "tbCargoMountChapter";
-            this.tbCargoMountChapter.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMountChapter.TabIndex = 49;
-            this.tbCargoMountChapter.Tag = "ID_CARGO_MOUNT_CHAPTER";
-            this.tbCargoMountChapter.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoMountChapter);
-            // 
-            // lblCaption52
-            // 
-            this.lblCaption52.Location = new System.Drawing.Point(530, 423);
-            this.lblCaption52.Name = "lblCaption52";
-            this.lblCaption52.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption52.TabIndex = 50;
-            this.lblCaption52.Text = "Пункт правил кріплення";
-            this.lblCaption52.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption52);
-            // 
-            // tbCargoMountPara
-            // 
-            this.tbCargoMountPara.Location = new System.Drawing.Point(730, 420);
-            this.tbCargoMountPara.Name = "tbCargoMountPara";
-            this.tbCargoMountPara.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMountPara.TabIndex = 51;
-            this.tbCargoMountPara.Tag = "ID_CARGO_MOUNT_PARA";
-            this.tbCargoMountPara.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoMountPara);
-            // 
-            // lblCaption54
-            // 
-            this.lblCaption54.Location = new System.Drawing.Point(5, 447);
-            this.lblCaption54.Name = "lblCaption54";
-            this.lblCaption54.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption54.TabIndex = 52;
-            this.lblCaption54.Text = "ЗВВТ";
-            this.lblCaption54.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption54);
-            // 
-            // tbZvvt
-            // 
-            this.tbZvvt.Location = new System.Drawing.Point(205, 444);
-            this.tbZvvt.Name = "tbZvvt";
-            this.tbZvvt.Size = new System.Drawing.Size(310, 20);
-            this.tbZvvt.TabIndex = 53;
-            this.tbZvvt.Tag = "ID_ZVVT";
-            this.tbZvvt.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbZvvt);
-            // 
-            // lblCaption56
-            // 
-            this.lblCaption56.Location = new System.Drawing.Point(530, 447);
-            this.lblCaption56.Name = "lblCaption56";
-            this.lblCaption56.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption56.TabIndex = 54;
-            this.lblCaption56.Text = "No id in tag";
-            this.lblCaption56.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption56);
-            // 
-            // tbNoInTag
-            // 
-            this.tbNoInTag.Location = new System.Drawing.Point(730, 444);
-            this.tbNoInTag.Name = "tbNoInTag";
-            this.tbNoInTag.Size = new System.Drawing.Size(310, 20);
-            this.tbNoInTag.TabIndex = 55;
-            this.tbNoInTag.Tag = "No ID in Tag";
-            this.tbNoInTag.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbNoInTag);
-            // 
-            // lblTitle58
-            // 
-            this.lblTitle58.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle58.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle58.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle58.ForeColor = System.Drawing.Color.White;
-            this.lblTitle58.Location = new System.Drawing.Point(0, 474);
-            this.lblTitle58.Name = "lblTitle58";
-            this.lblTitle58.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle58.Text = "Відомості про вантаж";
-            this.lblTitle58.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle58);
             // 
             // lblCaption59
             // 
@@ -784,19 +806,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption59.Name = "lblCaption59";
             this.lblCaption59.Size = new System.Drawing.Size(195, 16);
             this.lblCaption59.TabIndex = 56;
-            this.lblCaption59.Text = "Вагон місця";
+            this.lblCaption59.Text = "Розділ правил кріплення";
             this.lblCaption59.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption59);
             // 
-            // tbWagonPlaces
+            // tbCargoMountChapter
             // 
-            this.tbWagonPlaces.Location = new System.Drawing.Point(205, 498);
-            this.tbWagonPlaces.Name = "tbWagonPlaces";
-            this.tbWagonPlaces.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonPlaces.TabIndex = 57;
-            this.tbWagonPlaces.Tag = "ID_WAGON_PLACES";
-            this.tbWagonPlaces.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonPlaces);
+            this.tbCargoMountChapter.Location = new System.Drawing.Point(205, 498);
+            this.tbCargoMountChapter.Name = "tbCargoMountChapter";
+            this.tbCargoMountChapter.Size = new System.Drawing.Size(310, 20);
+            this.tbCargoMountChapter.TabIndex = 57;
+            this.tbCargoMountChapter.Tag = "ID_CARGO_MOUNT_CHAPTER";
+            this.tbCargoMountChapter.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCargoMountChapter);
             // 
             // lblCaption61
             // 
@@ -804,106 +826,199 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption61.Name = "lblCaption61";
             this.lblCaption61.Size = new System.Drawing.Size(195, 16);
             this.lblCaption61.TabIndex = 58;
-            this.lblCaption61.Text = "Вагон packets";
+            this.lblCaption61.Text = "Пункт правил кріплення";
             this.lblCaption61.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption61);
             // 
+            // tbCargoMountPara
+            // 
+            this.tbCargoMountPara.Location = new System.Drawing.Point(730, 498);
+            this.tbCargoMountPara.Name = "tbCargoMountPara";
+            this.tbCargoMountPara.Size = new System.Drawing.Size(310, 20);
+            this.tbCargoMountPara.TabIndex = 59;
+            this.tbCargoMountPara.Tag = "ID_CARGO_MOUNT_PARA";
+            this.tbCargoMountPara.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCargoMountPara);
+            // 
+            // lblCaption63
+            // 
+            this.lblCaption63.Location = new System.Drawing.Point(5, 525);
+            this.lblCaption63.Name = "lblCaption63";
+            this.lblCaption63.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption63.TabIndex = 60;
+            this.lblCaption63.Text = "ЗВВТ";
+            this.lblCaption63.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption63);
+            // 
+            // tbZvvt
+            // 
+            this.tbZvvt.Location = new System.Drawing.Point(205, 522);
+            this.tbZvvt.Name = "tbZvvt";
+            this.tbZvvt.Size = new System.Drawing.Size(310, 20);
+            this.tbZvvt.TabIndex = 61;
+            this.tbZvvt.Tag = "ID_ZVVT";
+            this.tbZvvt.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbZvvt);
+            // 
+            // lblCaption65
+            // 
+            this.lblCaption65.Location = new System.Drawing.Point(530, 525);
+            this.lblCaption65.Name = "lblCaption65";
+            this.lblCaption65.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption65.TabIndex = 62;
+            this.lblCaption65.Text = "No id in tag";
+            this.lblCaption65.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption65);
+            // 
+            // tbNoInTag
+            // 
+            this.tbNoInTag.Location = new System.Drawing.Point(730, 522);
+            this.tbNoInTag.Name = "tbNoInTag";
+            this.tbNoInTag.Size = new System.Drawing.Size(310, 20);
+            this.tbNoInTag.TabIndex = 63;
+            this.tbNoInTag.Tag = "No ID in Tag";
+            this.tbNoInTag.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbNoInTag);
+            // 
+            // lblTitle67
+            // 
+            this.lblTitle67.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle67.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle67.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle67.ForeColor = System.Drawing.Color.White;
+            this.lblTitle67.Location = new System.Drawing.Point(0, 552);
+            this.lblTitle67.Name = "lblTitle67";
+            this.lblTitle67.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle67.Text = "Відомості про вантаж";
+            this.lblTitle67.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle67);
+            // 
+            // lblCaption68
+            // 
+            this.lblCaption68.Location = new System.Drawing.Point(5, 579);
+            this.lblCaption68.Name = "lblCaption68";
+            this.lblCaption68.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption68.TabIndex = 64;
+            this.lblCaption68.Text = "Вагон місця";
+            this.lblCaption68.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption68);
+            // 
+            // tbWagonPlaces
+            // 
+            this.tbWagonPlaces.Location = new System.Drawing.Point(205, 576);
+            this.tbWagonPlaces.Name = "tbWagonPlaces";
+            this.tbWagonPlaces.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonPlaces.TabIndex = 65;
+            this.tbWagonPlaces.Tag = "ID_WAGON_PLACES";
+            this.tbWagonPlaces.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonPlaces);
+            // 
+            // lblCaption70
+            // 
+            this.lblCaption70.Location = new System.Drawing.Point(530, 579);
+            this.lblCaption70.Name = "lblCaption70";
+            this.lblCaption70.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption70.TabIndex = 66;
+            this.lblCaption70.Text = "Вагон packets";
+            this.lblCaption70.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption70);
+            // 
             // tbWagonPackets
             // 
-            this.tbWagonPackets.Location = new System.Drawing.Point(730, 498);
+            this.tbWagonPackets.Location = new System.Drawing.Point(730, 576);
             this.tbWagonPackets.Name = "tbWagonPackets";
             this.tbWagonPackets.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonPackets.TabIndex = 59;
+            this.tbWagonPackets.TabIndex = 67;
             this.tbWagonPackets.Tag = "ID_WAGON_PACKETS";
             this.tbWagonPackets.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonPackets);
             // 
-            // lblTitle63
+            // lblTitle72
             // 
-            this.lblTitle63.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle63.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle63.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle63.ForeColor = System.Drawing.Color.White;
-            this.lblTitle63.Location = new System.Drawing.Point(0, 528);
-            this.lblTitle63.Name = "lblTitle63";
-            this.lblTitle63.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle63.Text = "Платники за транзит";
-            this.lblTitle63.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle63);
+            this.lblTitle72.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle72.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle72.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle72.ForeColor = System.Drawing.Color.White;
+            this.lblTitle72.Location = new System.Drawing.Point(0, 606);
+            this.lblTitle72.Name = "lblTitle72";
+            this.lblTitle72.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle72.Text = "Платники за транзит";
+            this.lblTitle72.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle72);
             // 
             // tblTransitPayers
             // 
-            this.tblTransitPayers.Location = new System.Drawing.Point(5, 552);
+            this.tblTransitPayers.Location = new System.Drawing.Point(5, 630);
             this.tblTransitPayers.Name = "tblTransitPayers";
             this.tblTransitPayers.Size = new System.Drawing.Size(1040, 110);
-            this.tblTransitPayers.TabIndex = 60;
+            this.tblTransitPayers.TabIndex = 68;
             this.tblTransitPayers.Tag = "ID_TRANSIT_PAYERS";
             this.tblTransitPayers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblTransitPayers);
             // 
-            // lblTitle65
+            // lblTitle74
             // 
-            this.lblTitle65.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle65.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle65.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle65.ForeColor = System.Drawing.Color.White;
-            this.lblTitle65.Location = new System.Drawing.Point(0, 674);
-            this.lblTitle65.Name = "lblTitle65";
-            this.lblTitle65.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle65.Text = "Вантаж";
-            this.lblTitle65.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle65);
+            this.lblTitle74.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle74.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle74.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle74.ForeColor = System.Drawing.Color.White;
+            this.lblTitle74.Location = new System.Drawing.Point(0, 752);
+            this.lblTitle74.Name = "lblTitle74";
+            this.lblTitle74.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle74.Text = "Вантаж";
+            this.lblTitle74.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle74);
             // 
-            // lblCaption66
+            // lblCaption75
             // 
-            this.lblCaption66.Location = new System.Drawing.Point(5, 701);
-            this.lblCaption66.Name = "lblCaption66";
-            this.lblCaption66.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption66.TabIndex = 61;
-            this.lblCaption66.Text = "Вагон відправка вага нім.";
-            this.lblCaption66.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption66);
+            this.lblCaption75.Location = new System.Drawing.Point(5, 779);
+            this.lblCaption75.Name = "lblCaption75";
+            this.lblCaption75.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption75.TabIndex = 69;
+            this.lblCaption75.Text = "Вагон відправка вага нім.";
+            this.lblCaption75.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption75);
             // 
             // tbWagonSendWeightGer
             // 
-            this.tbWagonSendWeightGer.Location = new System.Drawing.Point(205, 698);
+            this.tbWagonSendWeightGer.Location = new System.Drawing.Point(205, 776);
             this.tbWagonSendWeightGer.Name = "tbWagonSendWeightGer";
             this.tbWagonSendWeightGer.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonSendWeightGer.TabIndex = 62;
+            this.tbWagonSendWeightGer.TabIndex = 70;
             this.tbWagonSendWeightGer.Tag = "ID_WAGON_SEND_WEIGHT_GER";
             this.tbWagonSendWeightGer.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonSendWeightGer);
             // 
             // chkIsExtraordinary
             // 
-            this.chkIsExtraordinary.Location = new System.Drawing.Point(730, 698);
+            this.chkIsExtraordinary.Location = new System.Drawing.Point(730, 776);
             this.chkIsExtraordinary.Name = "chkIsExtraordinary";
             this.chkIsExtraordinary.Size = new System.Drawing.Size(310, 20);
-            this.chkIsExtraordinary.TabIndex = 63;
+            this.chkIsExtraordinary.TabIndex = 71;
             this.chkIsExtraordinary.Tag = "IS_EXTRAORDINARY";
             this.chkIsExtraordinary.Text = "Extraordinary";
             this.chkIsExtraordinary.UseVisualStyleBackColor = true;
             this.Controls.Add(this.chkIsExtraordinary);
             // 
-            // lblTitle69
+            // lblTitle78
             // 
-            this.lblTitle69.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle69.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle69.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle69.ForeColor = System.Drawing.Color.White;
-            this.lblTitle69.Location = new System.Drawing.Point(0, 728);
-            this.lblTitle69.Name = "lblTitle69";
-            this.lblTitle69.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle69.Text = "Перевізники";
-            this.lblTitle69.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle69);
+            this.lblTitle78.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle78.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle78.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle78.ForeColor = System.Drawing.Color.White;
+            this.lblTitle78.Location = new System.Drawing.Point(0, 806);
+            this.lblTitle78.Name = "lblTitle78";
+            this.lblTitle78.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle78.Text = "Перевізники";
+            this.lblTitle78.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle78);
             // 
             // tblOtherCarrier
             // 
-            this.tblOtherCarrier.Location = new System.Drawing.Point(5, 752);
+            this.tblOtherCarrier.Location = new System.Drawing.Point(5, 830);
             this.tblOtherCarrier.Name = "tblOtherCarrier";
             this.tblOtherCarrier.Size = new System.Drawing.Size(1040, 110);
-            this.tblOtherCarrier.TabIndex = 64;
+            this.tblOtherCarrier.TabIndex = 72;
             this.tblOtherCarrier.Tag = "ID_OTHER_CARRIER";
             this.tblOtherCarrier.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblOtherCarrier);
@@ -915,7 +1030,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(235)))), ((int)(((byte)(248)))));
             this.AutoScroll = true;
             this.Name = "CargoAndTransportationInfContainerCIMSMGS";
-            this.Size = new System.Drawing.Size(1050, 874);
+            this.Size = new System.Drawing.Size(1050, 952);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

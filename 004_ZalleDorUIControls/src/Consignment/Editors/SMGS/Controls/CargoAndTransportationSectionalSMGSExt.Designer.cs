@@ -10,35 +10,38 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
         private System.Windows.Forms.TextBox tbTotalWeight;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSectionalSmgsCargos;
         private System.Windows.Forms.Label lblTitle6;
-        private System.Windows.Forms.Label lblCaption7;
+        private System.Windows.Forms.Label lblWagonGngLbl;
+        private System.Windows.Forms.Label lblWagonEtsngLbl;
+        private System.Windows.Forms.Label lblTitle9;
+        private System.Windows.Forms.Label lblCaption10;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbMethod;
         private System.Windows.Forms.Button btnCargoBulkinessEdit;
-        private System.Windows.Forms.Label lblCaption10;
+        private System.Windows.Forms.Label lblCaption13;
         private System.Windows.Forms.TextBox tbPlaceWeightNetto;
-        private System.Windows.Forms.Label lblCaption12;
+        private System.Windows.Forms.Label lblCaption15;
         private System.Windows.Forms.TextBox tbCargoSizeOverage;
         private System.Windows.Forms.Button btnFioCargoSelect;
         private System.Windows.Forms.Button btnFioCargoAdd;
-        private System.Windows.Forms.Label lblCaption16;
+        private System.Windows.Forms.Label lblCaption19;
         private System.Windows.Forms.TextBox tbResponsibleLoaderFio;
-        private System.Windows.Forms.Label lblCaption18;
+        private System.Windows.Forms.Label lblCaption21;
         private System.Windows.Forms.TextBox tbResponsibleLoaderPosition;
-        private System.Windows.Forms.Label lblCaption20;
+        private System.Windows.Forms.Label lblCaption23;
         private System.Windows.Forms.TextBox tbCargoMountChapter;
-        private System.Windows.Forms.Label lblCaption22;
+        private System.Windows.Forms.Label lblCaption25;
         private System.Windows.Forms.TextBox tbCargoMountPara;
-        private System.Windows.Forms.Label lblCaption24;
+        private System.Windows.Forms.Label lblCaption27;
         private System.Windows.Forms.TextBox tbZvvt;
-        private System.Windows.Forms.Label lblCaption26;
-        private System.Windows.Forms.TextBox tbNoInTag;
-        private System.Windows.Forms.Label lblTitle28;
         private System.Windows.Forms.Label lblCaption29;
+        private System.Windows.Forms.TextBox tbNoInTag;
+        private System.Windows.Forms.Label lblTitle31;
+        private System.Windows.Forms.Label lblCaption32;
         private System.Windows.Forms.TextBox tbCargoSigns;
-        private System.Windows.Forms.Label lblCaption31;
+        private System.Windows.Forms.Label lblCaption34;
         private System.Windows.Forms.TextBox tbCargoMarks;
-        private System.Windows.Forms.Label lblCaption33;
+        private System.Windows.Forms.Label lblCaption36;
         private System.Windows.Forms.TextBox tbCargoNumbers;
-        private System.Windows.Forms.Label lblCaption35;
+        private System.Windows.Forms.Label lblCaption38;
         private System.Windows.Forms.TextBox tbCargoInfo;
 
         protected override void Dispose(bool disposing)
@@ -65,35 +68,38 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.tbTotalWeight = new System.Windows.Forms.TextBox();
             this.tblSectionalSmgsCargos = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
             this.lblTitle6 = new System.Windows.Forms.Label();
-            this.lblCaption7 = new System.Windows.Forms.Label();
+            this.lblWagonGngLbl = new System.Windows.Forms.Label();
+            this.lblWagonEtsngLbl = new System.Windows.Forms.Label();
+            this.lblTitle9 = new System.Windows.Forms.Label();
+            this.lblCaption10 = new System.Windows.Forms.Label();
             this.cbMethod = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.btnCargoBulkinessEdit = new System.Windows.Forms.Button();
-            this.lblCaption10 = new System.Windows.Forms.Label();
+            this.lblCaption13 = new System.Windows.Forms.Label();
             this.tbPlaceWeightNetto = new System.Windows.Forms.TextBox();
-            this.lblCaption12 = new System.Windows.Forms.Label();
+            this.lblCaption15 = new System.Windows.Forms.Label();
             this.tbCargoSizeOverage = new System.Windows.Forms.TextBox();
             this.btnFioCargoSelect = new System.Windows.Forms.Button();
             this.btnFioCargoAdd = new System.Windows.Forms.Button();
-            this.lblCaption16 = new System.Windows.Forms.Label();
+            this.lblCaption19 = new System.Windows.Forms.Label();
             this.tbResponsibleLoaderFio = new System.Windows.Forms.TextBox();
-            this.lblCaption18 = new System.Windows.Forms.Label();
+            this.lblCaption21 = new System.Windows.Forms.Label();
             this.tbResponsibleLoaderPosition = new System.Windows.Forms.TextBox();
-            this.lblCaption20 = new System.Windows.Forms.Label();
+            this.lblCaption23 = new System.Windows.Forms.Label();
             this.tbCargoMountChapter = new System.Windows.Forms.TextBox();
-            this.lblCaption22 = new System.Windows.Forms.Label();
+            this.lblCaption25 = new System.Windows.Forms.Label();
             this.tbCargoMountPara = new System.Windows.Forms.TextBox();
-            this.lblCaption24 = new System.Windows.Forms.Label();
+            this.lblCaption27 = new System.Windows.Forms.Label();
             this.tbZvvt = new System.Windows.Forms.TextBox();
-            this.lblCaption26 = new System.Windows.Forms.Label();
-            this.tbNoInTag = new System.Windows.Forms.TextBox();
-            this.lblTitle28 = new System.Windows.Forms.Label();
             this.lblCaption29 = new System.Windows.Forms.Label();
+            this.tbNoInTag = new System.Windows.Forms.TextBox();
+            this.lblTitle31 = new System.Windows.Forms.Label();
+            this.lblCaption32 = new System.Windows.Forms.Label();
             this.tbCargoSigns = new System.Windows.Forms.TextBox();
-            this.lblCaption31 = new System.Windows.Forms.Label();
+            this.lblCaption34 = new System.Windows.Forms.Label();
             this.tbCargoMarks = new System.Windows.Forms.TextBox();
-            this.lblCaption33 = new System.Windows.Forms.Label();
+            this.lblCaption36 = new System.Windows.Forms.Label();
             this.tbCargoNumbers = new System.Windows.Forms.TextBox();
-            this.lblCaption35 = new System.Windows.Forms.Label();
+            this.lblCaption38 = new System.Windows.Forms.Label();
             this.tbCargoInfo = new System.Windows.Forms.TextBox();
             this.SuspendLayout();
             // 
@@ -169,26 +175,61 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.lblTitle6.Location = new System.Drawing.Point(0, 170);
             this.lblTitle6.Name = "lblTitle6";
             this.lblTitle6.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle6.Text = "Відомості про металобрухт";
+            this.lblTitle6.Text = "Відомості з документа перевізника";
             this.lblTitle6.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.Controls.Add(this.lblTitle6);
             // 
-            // lblCaption7
+            // lblWagonGngLbl
             // 
-            this.lblCaption7.Location = new System.Drawing.Point(5, 197);
-            this.lblCaption7.Name = "lblCaption7";
-            this.lblCaption7.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption7.TabIndex = 6;
-            this.lblCaption7.Text = "Method";
-            this.lblCaption7.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption7);
+            this.lblWagonGngLbl.Location = new System.Drawing.Point(5, 197);
+            this.lblWagonGngLbl.Name = "lblWagonGngLbl";
+            this.lblWagonGngLbl.Size = new System.Drawing.Size(515, 16);
+            this.lblWagonGngLbl.TabIndex = 6;
+            this.lblWagonGngLbl.Tag = "ID_WAGON_GNG_LBL";
+            this.lblWagonGngLbl.Text = "ГНВ вагона";
+            this.lblWagonGngLbl.AutoEllipsis = true;
+            this.Controls.Add(this.lblWagonGngLbl);
+            // 
+            // lblWagonEtsngLbl
+            // 
+            this.lblWagonEtsngLbl.Location = new System.Drawing.Point(530, 197);
+            this.lblWagonEtsngLbl.Name = "lblWagonEtsngLbl";
+            this.lblWagonEtsngLbl.Size = new System.Drawing.Size(515, 16);
+            this.lblWagonEtsngLbl.TabIndex = 7;
+            this.lblWagonEtsngLbl.Tag = "ID_WAGON_ETSNG_LBL";
+            this.lblWagonEtsngLbl.Text = "ЄТСНВ вагона";
+            this.lblWagonEtsngLbl.AutoEllipsis = true;
+            this.Controls.Add(this.lblWagonEtsngLbl);
+            // 
+            // lblTitle9
+            // 
+            this.lblTitle9.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle9.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle9.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle9.ForeColor = System.Drawing.Color.White;
+            this.lblTitle9.Location = new System.Drawing.Point(0, 224);
+            this.lblTitle9.Name = "lblTitle9";
+            this.lblTitle9.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle9.Text = "Відомості про металобрухт";
+            this.lblTitle9.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle9);
+            // 
+            // lblCaption10
+            // 
+            this.lblCaption10.Location = new System.Drawing.Point(5, 251);
+            this.lblCaption10.Name = "lblCaption10";
+            this.lblCaption10.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption10.TabIndex = 8;
+            this.lblCaption10.Text = "Method";
+            this.lblCaption10.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption10);
             // 
             // cbMethod
             // 
-            this.cbMethod.Location = new System.Drawing.Point(205, 194);
+            this.cbMethod.Location = new System.Drawing.Point(205, 248);
             this.cbMethod.Name = "cbMethod";
             this.cbMethod.Size = new System.Drawing.Size(310, 20);
-            this.cbMethod.TabIndex = 7;
+            this.cbMethod.TabIndex = 9;
             this.cbMethod.Tag = "ID_METHOD";
             this.cbMethod.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbMethod.FormattingEnabled = true;
@@ -196,61 +237,61 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             // 
             // btnCargoBulkinessEdit
             // 
-            this.btnCargoBulkinessEdit.Location = new System.Drawing.Point(730, 194);
+            this.btnCargoBulkinessEdit.Location = new System.Drawing.Point(730, 248);
             this.btnCargoBulkinessEdit.Name = "btnCargoBulkinessEdit";
             this.btnCargoBulkinessEdit.Size = new System.Drawing.Size(220, 22);
-            this.btnCargoBulkinessEdit.TabIndex = 8;
+            this.btnCargoBulkinessEdit.TabIndex = 10;
             this.btnCargoBulkinessEdit.Tag = "ID_CARGO_BULKINESS_EDIT";
             this.btnCargoBulkinessEdit.Text = "Вантаж негабаритність редагування";
             this.btnCargoBulkinessEdit.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnCargoBulkinessEdit);
             // 
-            // lblCaption10
+            // lblCaption13
             // 
-            this.lblCaption10.Location = new System.Drawing.Point(5, 221);
-            this.lblCaption10.Name = "lblCaption10";
-            this.lblCaption10.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption10.TabIndex = 9;
-            this.lblCaption10.Text = "Місце вага нетто";
-            this.lblCaption10.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption10);
+            this.lblCaption13.Location = new System.Drawing.Point(5, 275);
+            this.lblCaption13.Name = "lblCaption13";
+            this.lblCaption13.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption13.TabIndex = 11;
+            this.lblCaption13.Text = "Місце вага нетто";
+            this.lblCaption13.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption13);
             // 
             // tbPlaceWeightNetto
             // 
-            this.tbPlaceWeightNetto.Location = new System.Drawing.Point(205, 218);
+            this.tbPlaceWeightNetto.Location = new System.Drawing.Point(205, 272);
             this.tbPlaceWeightNetto.Name = "tbPlaceWeightNetto";
             this.tbPlaceWeightNetto.Size = new System.Drawing.Size(310, 20);
-            this.tbPlaceWeightNetto.TabIndex = 10;
+            this.tbPlaceWeightNetto.TabIndex = 12;
             this.tbPlaceWeightNetto.Tag = "ID_PLACE_WEIGHT_NETTO";
             this.tbPlaceWeightNetto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbPlaceWeightNetto);
             // 
-            // lblCaption12
+            // lblCaption15
             // 
-            this.lblCaption12.Location = new System.Drawing.Point(530, 221);
-            this.lblCaption12.Name = "lblCaption12";
-            this.lblCaption12.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption12.TabIndex = 11;
-            this.lblCaption12.Text = "Негабаритність вантажу";
-            this.lblCaption12.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption12);
+            this.lblCaption15.Location = new System.Drawing.Point(530, 275);
+            this.lblCaption15.Name = "lblCaption15";
+            this.lblCaption15.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption15.TabIndex = 13;
+            this.lblCaption15.Text = "Негабаритність вантажу";
+            this.lblCaption15.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption15);
             // 
             // tbCargoSizeOverage
             // 
-            this.tbCargoSizeOverage.Location = new System.Drawing.Point(730, 218);
+            this.tbCargoSizeOverage.Location = new System.Drawing.Point(730, 272);
             this.tbCargoSizeOverage.Name = "tbCargoSizeOverage";
             this.tbCargoSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoSizeOverage.TabIndex = 12;
+            this.tbCargoSizeOverage.TabIndex = 14;
             this.tbCargoSizeOverage.Tag = "ID_CARGO_SIZE_OVERAGE";
             this.tbCargoSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoSizeOverage);
             // 
             // btnFioCargoSelect
             // 
-            this.btnFioCargoSelect.Location = new System.Drawing.Point(205, 242);
+            this.btnFioCargoSelect.Location = new System.Drawing.Point(205, 296);
             this.btnFioCargoSelect.Name = "btnFioCargoSelect";
             this.btnFioCargoSelect.Size = new System.Drawing.Size(220, 22);
-            this.btnFioCargoSelect.TabIndex = 13;
+            this.btnFioCargoSelect.TabIndex = 15;
             this.btnFioCargoSelect.Tag = "ID_FIO_CARGO_SELECT";
             this.btnFioCargoSelect.Text = "ПІБ вантаж вибрати";
             this.btnFioCargoSelect.UseVisualStyleBackColor = true;
@@ -258,224 +299,224 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             // 
             // btnFioCargoAdd
             // 
-            this.btnFioCargoAdd.Location = new System.Drawing.Point(730, 242);
+            this.btnFioCargoAdd.Location = new System.Drawing.Point(730, 296);
             this.btnFioCargoAdd.Name = "btnFioCargoAdd";
             this.btnFioCargoAdd.Size = new System.Drawing.Size(220, 22);
-            this.btnFioCargoAdd.TabIndex = 14;
+            this.btnFioCargoAdd.TabIndex = 16;
             this.btnFioCargoAdd.Tag = "ID_FIO_CARGO_ADD";
             this.btnFioCargoAdd.Text = "ПІБ вантаж додати";
             this.btnFioCargoAdd.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnFioCargoAdd);
             // 
-            // lblCaption16
+            // lblCaption19
             // 
-            this.lblCaption16.Location = new System.Drawing.Point(5, 269);
-            this.lblCaption16.Name = "lblCaption16";
-            this.lblCaption16.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption16.TabIndex = 15;
-            this.lblCaption16.Text = "Відповідальний навантажувач ПІБ";
-            this.lblCaption16.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption16);
+            this.lblCaption19.Location = new System.Drawing.Point(5, 323);
+            this.lblCaption19.Name = "lblCaption19";
+            this.lblCaption19.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption19.TabIndex = 17;
+            this.lblCaption19.Text = "Відповідальний навантажувач ПІБ";
+            this.lblCaption19.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption19);
             // 
             // tbResponsibleLoaderFio
             // 
-            this.tbResponsibleLoaderFio.Location = new System.Drawing.Point(205, 266);
+            this.tbResponsibleLoaderFio.Location = new System.Drawing.Point(205, 320);
             this.tbResponsibleLoaderFio.Name = "tbResponsibleLoaderFio";
             this.tbResponsibleLoaderFio.Size = new System.Drawing.Size(310, 20);
-            this.tbResponsibleLoaderFio.TabIndex = 16;
+            this.tbResponsibleLoaderFio.TabIndex = 18;
             this.tbResponsibleLoaderFio.Tag = "ID_RESPONSIBLE_LOADER_FIO";
             this.tbResponsibleLoaderFio.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbResponsibleLoaderFio);
             // 
-            // lblCaption18
+            // lblCaption21
             // 
-            this.lblCaption18.Location = new System.Drawing.Point(530, 269);
-            this.lblCaption18.Name = "lblCaption18";
-            this.lblCaption18.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption18.TabIndex = 17;
-            this.lblCaption18.Text = "Відповідальний навантажувач посада";
-            this.lblCaption18.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption18);
+            this.lblCaption21.Location = new System.Drawing.Point(530, 323);
+            this.lblCaption21.Name = "lblCaption21";
+            this.lblCaption21.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption21.TabIndex = 19;
+            this.lblCaption21.Text = "Відповідальний навантажувач посада";
+            this.lblCaption21.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption21);
             // 
             // tbResponsibleLoaderPosition
             // 
-            this.tbResponsibleLoaderPosition.Location = new System.Drawing.Point(730, 266);
+            this.tbResponsibleLoaderPosition.Location = new System.Drawing.Point(730, 320);
             this.tbResponsibleLoaderPosition.Name = "tbResponsibleLoaderPosition";
             this.tbResponsibleLoaderPosition.Size = new System.Drawing.Size(310, 20);
-            this.tbResponsibleLoaderPosition.TabIndex = 18;
+            this.tbResponsibleLoaderPosition.TabIndex = 20;
             this.tbResponsibleLoaderPosition.Tag = "ID_RESPONSIBLE_LOADER_POSITION";
             this.tbResponsibleLoaderPosition.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbResponsibleLoaderPosition);
             // 
-            // lblCaption20
+            // lblCaption23
             // 
-            this.lblCaption20.Location = new System.Drawing.Point(5, 293);
-            this.lblCaption20.Name = "lblCaption20";
-            this.lblCaption20.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption20.TabIndex = 19;
-            this.lblCaption20.Text = "Розділ правил кріплення";
-            this.lblCaption20.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption20);
+            this.lblCaption23.Location = new System.Drawing.Point(5, 347);
+            this.lblCaption23.Name = "lblCaption23";
+            this.lblCaption23.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption23.TabIndex = 21;
+            this.lblCaption23.Text = "Розділ правил кріплення";
+            this.lblCaption23.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption23);
             // 
             // tbCargoMountChapter
             // 
-            this.tbCargoMountChapter.Location = new System.Drawing.Point(205, 290);
+            this.tbCargoMountChapter.Location = new System.Drawing.Point(205, 344);
             this.tbCargoMountChapter.Name = "tbCargoMountChapter";
             this.tbCargoMountChapter.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMountChapter.TabIndex = 20;
+            this.tbCargoMountChapter.TabIndex = 22;
             this.tbCargoMountChapter.Tag = "ID_CARGO_MOUNT_CHAPTER";
             this.tbCargoMountChapter.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMountChapter);
             // 
-            // lblCaption22
+            // lblCaption25
             // 
-            this.lblCaption22.Location = new System.Drawing.Point(530, 293);
-            this.lblCaption22.Name = "lblCaption22";
-            this.lblCaption22.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption22.TabIndex = 21;
-            this.lblCaption22.Text = "Пункт правил кріплення";
-            this.lblCaption22.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption22);
+            this.lblCaption25.Location = new System.Drawing.Point(530, 347);
+            this.lblCaption25.Name = "lblCaption25";
+            this.lblCaption25.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption25.TabIndex = 23;
+            this.lblCaption25.Text = "Пункт правил кріплення";
+            this.lblCaption25.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption25);
             // 
             // tbCargoMountPara
             // 
-            this.tbCargoMountPara.Location = new System.Drawing.Point(730, 290);
+            this.tbCargoMountPara.Location = new System.Drawing.Point(730, 344);
             this.tbCargoMountPara.Name = "tbCargoMountPara";
             this.tbCargoMountPara.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMountPara.TabIndex = 22;
+            this.tbCargoMountPara.TabIndex = 24;
             this.tbCargoMountPara.Tag = "ID_CARGO_MOUNT_PARA";
             this.tbCargoMountPara.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMountPara);
             // 
-            // lblCaption24
+            // lblCaption27
             // 
-            this.lblCaption24.Location = new System.Drawing.Point(5, 317);
-            this.lblCaption24.Name = "lblCaption24";
-            this.lblCaption24.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption24.TabIndex = 23;
-            this.lblCaption24.Text = "ЗВВТ";
-            this.lblCaption24.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption24);
+            this.lblCaption27.Location = new System.Drawing.Point(5, 371);
+            this.lblCaption27.Name = "lblCaption27";
+            this.lblCaption27.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption27.TabIndex = 25;
+            this.lblCaption27.Text = "ЗВВТ";
+            this.lblCaption27.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption27);
             // 
             // tbZvvt
             // 
-            this.tbZvvt.Location = new System.Drawing.Point(205, 314);
+            this.tbZvvt.Location = new System.Drawing.Point(205, 368);
             this.tbZvvt.Name = "tbZvvt";
             this.tbZvvt.Size = new System.Drawing.Size(310, 20);
-            this.tbZvvt.TabIndex = 24;
+            this.tbZvvt.TabIndex = 26;
             this.tbZvvt.Tag = "ID_ZVVT";
             this.tbZvvt.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbZvvt);
             // 
-            // lblCaption26
+            // lblCaption29
             // 
-            this.lblCaption26.Location = new System.Drawing.Point(530, 317);
-            this.lblCaption26.Name = "lblCaption26";
-            this.lblCaption26.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption26.TabIndex = 25;
-            this.lblCaption26.Text = "No id in tag";
-            this.lblCaption26.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption26);
+            this.lblCaption29.Location = new System.Drawing.Point(530, 371);
+            this.lblCaption29.Name = "lblCaption29";
+            this.lblCaption29.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption29.TabIndex = 27;
+            this.lblCaption29.Text = "No id in tag";
+            this.lblCaption29.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption29);
             // 
             // tbNoInTag
             // 
-            this.tbNoInTag.Location = new System.Drawing.Point(730, 314);
+            this.tbNoInTag.Location = new System.Drawing.Point(730, 368);
             this.tbNoInTag.Name = "tbNoInTag";
             this.tbNoInTag.Size = new System.Drawing.Size(310, 20);
-            this.tbNoInTag.TabIndex = 26;
+            this.tbNoInTag.TabIndex = 28;
             this.tbNoInTag.Tag = "No ID in Tag";
             this.tbNoInTag.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbNoInTag);
             // 
-            // lblTitle28
+            // lblTitle31
             // 
-            this.lblTitle28.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle28.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle28.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle28.ForeColor = System.Drawing.Color.White;
-            this.lblTitle28.Location = new System.Drawing.Point(0, 344);
-            this.lblTitle28.Name = "lblTitle28";
-            this.lblTitle28.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle28.Text = "Знаки, марки та номери";
-            this.lblTitle28.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle28);
+            this.lblTitle31.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle31.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle31.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle31.ForeColor = System.Drawing.Color.White;
+            this.lblTitle31.Location = new System.Drawing.Point(0, 398);
+            this.lblTitle31.Name = "lblTitle31";
+            this.lblTitle31.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle31.Text = "Знаки, марки та номери";
+            this.lblTitle31.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle31);
             // 
-            // lblCaption29
+            // lblCaption32
             // 
-            this.lblCaption29.Location = new System.Drawing.Point(5, 371);
-            this.lblCaption29.Name = "lblCaption29";
-            this.lblCaption29.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption29.TabIndex = 27;
-            this.lblCaption29.Text = "Знаки";
-            this.lblCaption29.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption29);
+            this.lblCaption32.Location = new System.Drawing.Point(5, 425);
+            this.lblCaption32.Name = "lblCaption32";
+            this.lblCaption32.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption32.TabIndex = 29;
+            this.lblCaption32.Text = "Знаки";
+            this.lblCaption32.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption32);
             // 
             // tbCargoSigns
             // 
-            this.tbCargoSigns.Location = new System.Drawing.Point(205, 368);
+            this.tbCargoSigns.Location = new System.Drawing.Point(205, 422);
             this.tbCargoSigns.Name = "tbCargoSigns";
             this.tbCargoSigns.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoSigns.TabIndex = 28;
+            this.tbCargoSigns.TabIndex = 30;
             this.tbCargoSigns.Tag = "ID_CARGO_SIGNS";
             this.tbCargoSigns.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoSigns);
             // 
-            // lblCaption31
+            // lblCaption34
             // 
-            this.lblCaption31.Location = new System.Drawing.Point(530, 371);
-            this.lblCaption31.Name = "lblCaption31";
-            this.lblCaption31.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption31.TabIndex = 29;
-            this.lblCaption31.Text = "Марки";
-            this.lblCaption31.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption31);
+            this.lblCaption34.Location = new System.Drawing.Point(530, 425);
+            this.lblCaption34.Name = "lblCaption34";
+            this.lblCaption34.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption34.TabIndex = 31;
+            this.lblCaption34.Text = "Марки";
+            this.lblCaption34.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption34);
             // 
             // tbCargoMarks
             // 
-            this.tbCargoMarks.Location = new System.Drawing.Point(730, 368);
+            this.tbCargoMarks.Location = new System.Drawing.Point(730, 422);
             this.tbCargoMarks.Name = "tbCargoMarks";
             this.tbCargoMarks.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMarks.TabIndex = 30;
+            this.tbCargoMarks.TabIndex = 32;
             this.tbCargoMarks.Tag = "ID_CARGO_MARKS";
             this.tbCargoMarks.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMarks);
             // 
-            // lblCaption33
+            // lblCaption36
             // 
-            this.lblCaption33.Location = new System.Drawing.Point(5, 395);
-            this.lblCaption33.Name = "lblCaption33";
-            this.lblCaption33.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption33.TabIndex = 31;
-            this.lblCaption33.Text = "Номери";
-            this.lblCaption33.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption33);
+            this.lblCaption36.Location = new System.Drawing.Point(5, 449);
+            this.lblCaption36.Name = "lblCaption36";
+            this.lblCaption36.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption36.TabIndex = 33;
+            this.lblCaption36.Text = "Номери";
+            this.lblCaption36.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption36);
             // 
             // tbCargoNumbers
             // 
-            this.tbCargoNumbers.Location = new System.Drawing.Point(205, 392);
+            this.tbCargoNumbers.Location = new System.Drawing.Point(205, 446);
             this.tbCargoNumbers.Name = "tbCargoNumbers";
             this.tbCargoNumbers.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoNumbers.TabIndex = 32;
+            this.tbCargoNumbers.TabIndex = 34;
             this.tbCargoNumbers.Tag = "ID_CARGO_NUMBERS";
             this.tbCargoNumbers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoNumbers);
             // 
-            // lblCaption35
+            // lblCaption38
             // 
-            this.lblCaption35.Location = new System.Drawing.Point(530, 395);
-            this.lblCaption35.Name = "lblCaption35";
-            this.lblCaption35.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption35.TabIndex = 33;
-            this.lblCaption35.Text = "Вантаж відомості";
-            this.lblCaption35.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption35);
+            this.lblCaption38.Location = new System.Drawing.Point(530, 449);
+            this.lblCaption38.Name = "lblCaption38";
+            this.lblCaption38.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption38.TabIndex = 35;
+            this.lblCaption38.Text = "Вантаж відомості";
+            this.lblCaption38.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption38);
             // 
             // tbCargoInfo
             // 
-            this.tbCargoInfo.Location = new System.Drawing.Point(730, 392);
+            this.tbCargoInfo.Location = new System.Drawing.Point(730, 446);
             this.tbCargoInfo.Name = "tbCargoInfo";
             this.tbCargoInfo.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInfo.TabIndex = 34;
+            this.tbCargoInfo.TabIndex = 36;
             this.tbCargoInfo.Tag = "ID_CARGO_INFO";
             this.tbCargoInfo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoInfo);
@@ -487,7 +528,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(235)))), ((int)(((byte)(248)))));
             this.AutoScroll = true;
             this.Name = "CargoAndTransportationSectionalSMGSExt";
-            this.Size = new System.Drawing.Size(1050, 422);
+            this.Size = new System.Drawing.Size(1050, 476);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -4,73 +4,76 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
     {
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.Label lblTitle0;
-        private System.Windows.Forms.Label lblCaption1;
+        private System.Windows.Forms.Label lblWagonGngLbl;
+        private System.Windows.Forms.Label lblWagonEtsngLbl;
+        private System.Windows.Forms.Label lblTitle3;
+        private System.Windows.Forms.Label lblCaption4;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbMethod;
-        private System.Windows.Forms.Label lblCaption3;
+        private System.Windows.Forms.Label lblCaption6;
         private System.Windows.Forms.TextBox tbTotalWeight;
         private System.Windows.Forms.Button btnCargoBulkinessEdit;
-        private System.Windows.Forms.Label lblCaption6;
+        private System.Windows.Forms.Label lblCaption9;
         private System.Windows.Forms.TextBox tbPlaceWeightNetto;
-        private System.Windows.Forms.Label lblCaption8;
+        private System.Windows.Forms.Label lblCaption11;
         private System.Windows.Forms.TextBox tbTotalCntPlaces;
-        private System.Windows.Forms.Label lblCaption10;
+        private System.Windows.Forms.Label lblCaption13;
         private System.Windows.Forms.TextBox tbCargoSizeOverage;
         private System.Windows.Forms.Button btnFioCargoSelect;
         private System.Windows.Forms.Button btnFioCargoAdd;
-        private System.Windows.Forms.Label lblCaption14;
+        private System.Windows.Forms.Label lblCaption17;
         private System.Windows.Forms.TextBox tbResponsibleLoaderFio;
-        private System.Windows.Forms.Label lblCaption16;
+        private System.Windows.Forms.Label lblCaption19;
         private System.Windows.Forms.TextBox tbResponsibleLoaderPosition;
-        private System.Windows.Forms.Label lblCaption18;
+        private System.Windows.Forms.Label lblCaption21;
         private System.Windows.Forms.TextBox tbCargoMountChapter;
-        private System.Windows.Forms.Label lblCaption20;
+        private System.Windows.Forms.Label lblCaption23;
         private System.Windows.Forms.TextBox tbCargoMountPara;
-        private System.Windows.Forms.Label lblCaption22;
+        private System.Windows.Forms.Label lblCaption25;
         private System.Windows.Forms.TextBox tbZvvt;
-        private System.Windows.Forms.Label lblCaption24;
+        private System.Windows.Forms.Label lblCaption27;
         private System.Windows.Forms.TextBox tbNoInTag;
-        private System.Windows.Forms.Label lblCaption26;
-        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbLoader;
-        private System.Windows.Forms.Label lblTitle28;
         private System.Windows.Forms.Label lblCaption29;
+        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbLoader;
+        private System.Windows.Forms.Label lblTitle31;
+        private System.Windows.Forms.Label lblCaption32;
         private System.Windows.Forms.TextBox tbWagonPlaces;
-        private System.Windows.Forms.Label lblCaption31;
+        private System.Windows.Forms.Label lblCaption34;
         private System.Windows.Forms.TextBox tbWagonPackets;
-        private System.Windows.Forms.Label lblTitle33;
+        private System.Windows.Forms.Label lblTitle36;
         private System.Windows.Forms.Button btnFormInformBtn;
         private System.Windows.Forms.Button btnDangerBtn;
-        private System.Windows.Forms.Label lblCaption36;
+        private System.Windows.Forms.Label lblCaption39;
         private System.Windows.Forms.TextBox tbDangerName;
-        private System.Windows.Forms.Label lblCaption38;
+        private System.Windows.Forms.Label lblCaption41;
         private System.Windows.Forms.TextBox tbDangerCode;
-        private System.Windows.Forms.Label lblCaption40;
+        private System.Windows.Forms.Label lblCaption43;
         private System.Windows.Forms.TextBox tbDangerSubclass;
-        private System.Windows.Forms.Label lblCaption42;
+        private System.Windows.Forms.Label lblCaption45;
         private System.Windows.Forms.TextBox tbDangerInform;
-        private System.Windows.Forms.Label lblCaption44;
+        private System.Windows.Forms.Label lblCaption47;
         private System.Windows.Forms.TextBox tbDangerSigns;
-        private System.Windows.Forms.Label lblCaption46;
+        private System.Windows.Forms.Label lblCaption49;
         private System.Windows.Forms.TextBox tbCargoInsurCont;
-        private System.Windows.Forms.Label lblCaption48;
+        private System.Windows.Forms.Label lblCaption51;
         private System.Windows.Forms.TextBox tbCargoCrashCard;
-        private System.Windows.Forms.Label lblCaption50;
+        private System.Windows.Forms.Label lblCaption53;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbDangerPackingGroup;
         private System.Windows.Forms.CheckBox chkCargoCrashCardPr;
-        private System.Windows.Forms.Label lblCaption53;
+        private System.Windows.Forms.Label lblCaption56;
         private System.Windows.Forms.TextBox tbCargoInsurDanger;
-        private System.Windows.Forms.Label lblCaption55;
+        private System.Windows.Forms.Label lblCaption58;
         private System.Windows.Forms.DateTimePicker dtpCargoInsurDate;
-        private System.Windows.Forms.Label lblCaption57;
+        private System.Windows.Forms.Label lblCaption60;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbCargoInsur;
         private System.Windows.Forms.CheckBox chkCimRid;
-        private System.Windows.Forms.Label lblTitle60;
-        private System.Windows.Forms.Label lblCaption61;
+        private System.Windows.Forms.Label lblTitle63;
+        private System.Windows.Forms.Label lblCaption64;
         private System.Windows.Forms.TextBox tbCargoSigns;
-        private System.Windows.Forms.Label lblCaption63;
+        private System.Windows.Forms.Label lblCaption66;
         private System.Windows.Forms.TextBox tbCargoMarks;
-        private System.Windows.Forms.Label lblCaption65;
+        private System.Windows.Forms.Label lblCaption68;
         private System.Windows.Forms.TextBox tbCargoNumbers;
-        private System.Windows.Forms.Label lblCaption67;
+        private System.Windows.Forms.Label lblCaption70;
         private System.Windows.Forms.TextBox tbCargoInfo;
 
         protected override void Dispose(bool disposing)
@@ -91,73 +94,76 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
         private void InitializeComponent()
         {
             this.lblTitle0 = new System.Windows.Forms.Label();
-            this.lblCaption1 = new System.Windows.Forms.Label();
+            this.lblWagonGngLbl = new System.Windows.Forms.Label();
+            this.lblWagonEtsngLbl = new System.Windows.Forms.Label();
+            this.lblTitle3 = new System.Windows.Forms.Label();
+            this.lblCaption4 = new System.Windows.Forms.Label();
             this.cbMethod = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption3 = new System.Windows.Forms.Label();
+            this.lblCaption6 = new System.Windows.Forms.Label();
             this.tbTotalWeight = new System.Windows.Forms.TextBox();
             this.btnCargoBulkinessEdit = new System.Windows.Forms.Button();
-            this.lblCaption6 = new System.Windows.Forms.Label();
+            this.lblCaption9 = new System.Windows.Forms.Label();
             this.tbPlaceWeightNetto = new System.Windows.Forms.TextBox();
-            this.lblCaption8 = new System.Windows.Forms.Label();
+            this.lblCaption11 = new System.Windows.Forms.Label();
             this.tbTotalCntPlaces = new System.Windows.Forms.TextBox();
-            this.lblCaption10 = new System.Windows.Forms.Label();
+            this.lblCaption13 = new System.Windows.Forms.Label();
             this.tbCargoSizeOverage = new System.Windows.Forms.TextBox();
             this.btnFioCargoSelect = new System.Windows.Forms.Button();
             this.btnFioCargoAdd = new System.Windows.Forms.Button();
-            this.lblCaption14 = new System.Windows.Forms.Label();
+            this.lblCaption17 = new System.Windows.Forms.Label();
             this.tbResponsibleLoaderFio = new System.Windows.Forms.TextBox();
-            this.lblCaption16 = new System.Windows.Forms.Label();
+            this.lblCaption19 = new System.Windows.Forms.Label();
             this.tbResponsibleLoaderPosition = new System.Windows.Forms.TextBox();
-            this.lblCaption18 = new System.Windows.Forms.Label();
+            this.lblCaption21 = new System.Windows.Forms.Label();
             this.tbCargoMountChapter = new System.Windows.Forms.TextBox();
-            this.lblCaption20 = new System.Windows.Forms.Label();
+            this.lblCaption23 = new System.Windows.Forms.Label();
             this.tbCargoMountPara = new System.Windows.Forms.TextBox();
-            this.lblCaption22 = new System.Windows.Forms.Label();
+            this.lblCaption25 = new System.Windows.Forms.Label();
             this.tbZvvt = new System.Windows.Forms.TextBox();
-            this.lblCaption24 = new System.Windows.Forms.Label();
+            this.lblCaption27 = new System.Windows.Forms.Label();
             this.tbNoInTag = new System.Windows.Forms.TextBox();
-            this.lblCaption26 = new System.Windows.Forms.Label();
-            this.cbLoader = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblTitle28 = new System.Windows.Forms.Label();
             this.lblCaption29 = new System.Windows.Forms.Label();
+            this.cbLoader = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
+            this.lblTitle31 = new System.Windows.Forms.Label();
+            this.lblCaption32 = new System.Windows.Forms.Label();
             this.tbWagonPlaces = new System.Windows.Forms.TextBox();
-            this.lblCaption31 = new System.Windows.Forms.Label();
+            this.lblCaption34 = new System.Windows.Forms.Label();
             this.tbWagonPackets = new System.Windows.Forms.TextBox();
-            this.lblTitle33 = new System.Windows.Forms.Label();
+            this.lblTitle36 = new System.Windows.Forms.Label();
             this.btnFormInformBtn = new System.Windows.Forms.Button();
             this.btnDangerBtn = new System.Windows.Forms.Button();
-            this.lblCaption36 = new System.Windows.Forms.Label();
+            this.lblCaption39 = new System.Windows.Forms.Label();
             this.tbDangerName = new System.Windows.Forms.TextBox();
-            this.lblCaption38 = new System.Windows.Forms.Label();
+            this.lblCaption41 = new System.Windows.Forms.Label();
             this.tbDangerCode = new System.Windows.Forms.TextBox();
-            this.lblCaption40 = new System.Windows.Forms.Label();
+            this.lblCaption43 = new System.Windows.Forms.Label();
             this.tbDangerSubclass = new System.Windows.Forms.TextBox();
-            this.lblCaption42 = new System.Windows.Forms.Label();
+            this.lblCaption45 = new System.Windows.Forms.Label();
             this.tbDangerInform = new System.Windows.Forms.TextBox();
-            this.lblCaption44 = new System.Windows.Forms.Label();
+            this.lblCaption47 = new System.Windows.Forms.Label();
             this.tbDangerSigns = new System.Windows.Forms.TextBox();
-            this.lblCaption46 = new System.Windows.Forms.Label();
+            this.lblCaption49 = new System.Windows.Forms.Label();
             this.tbCargoInsurCont = new System.Windows.Forms.TextBox();
-            this.lblCaption48 = new System.Windows.Forms.Label();
+            this.lblCaption51 = new System.Windows.Forms.Label();
             this.tbCargoCrashCard = new System.Windows.Forms.TextBox();
-            this.lblCaption50 = new System.Windows.Forms.Label();
+            this.lblCaption53 = new System.Windows.Forms.Label();
             this.cbDangerPackingGroup = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.chkCargoCrashCardPr = new System.Windows.Forms.CheckBox();
-            this.lblCaption53 = new System.Windows.Forms.Label();
+            this.lblCaption56 = new System.Windows.Forms.Label();
             this.tbCargoInsurDanger = new System.Windows.Forms.TextBox();
-            this.lblCaption55 = new System.Windows.Forms.Label();
+            this.lblCaption58 = new System.Windows.Forms.Label();
             this.dtpCargoInsurDate = new System.Windows.Forms.DateTimePicker();
-            this.lblCaption57 = new System.Windows.Forms.Label();
+            this.lblCaption60 = new System.Windows.Forms.Label();
             this.cbCargoInsur = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.chkCimRid = new System.Windows.Forms.CheckBox();
-            this.lblTitle60 = new System.Windows.Forms.Label();
-            this.lblCaption61 = new System.Windows.Forms.Label();
+            this.lblTitle63 = new System.Windows.Forms.Label();
+            this.lblCaption64 = new System.Windows.Forms.Label();
             this.tbCargoSigns = new System.Windows.Forms.TextBox();
-            this.lblCaption63 = new System.Windows.Forms.Label();
+            this.lblCaption66 = new System.Windows.Forms.Label();
             this.tbCargoMarks = new System.Windows.Forms.TextBox();
-            this.lblCaption65 = new System.Windows.Forms.Label();
+            this.lblCaption68 = new System.Windows.Forms.Label();
             this.tbCargoNumbers = new System.Windows.Forms.TextBox();
-            this.lblCaption67 = new System.Windows.Forms.Label();
+            this.lblCaption70 = new System.Windows.Forms.Label();
             this.tbCargoInfo = new System.Windows.Forms.TextBox();
             this.SuspendLayout();
             // 
@@ -170,128 +176,163 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.lblTitle0.Location = new System.Drawing.Point(0, 0);
             this.lblTitle0.Name = "lblTitle0";
             this.lblTitle0.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle0.Text = "Відомості про металобрухт";
+            this.lblTitle0.Text = "Відомості з документа перевізника";
             this.lblTitle0.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.Controls.Add(this.lblTitle0);
             // 
-            // lblCaption1
+            // lblWagonGngLbl
             // 
-            this.lblCaption1.Location = new System.Drawing.Point(5, 27);
-            this.lblCaption1.Name = "lblCaption1";
-            this.lblCaption1.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption1.TabIndex = 1;
-            this.lblCaption1.Text = "Method";
-            this.lblCaption1.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption1);
+            this.lblWagonGngLbl.Location = new System.Drawing.Point(5, 27);
+            this.lblWagonGngLbl.Name = "lblWagonGngLbl";
+            this.lblWagonGngLbl.Size = new System.Drawing.Size(515, 16);
+            this.lblWagonGngLbl.TabIndex = 1;
+            this.lblWagonGngLbl.Tag = "ID_WAGON_GNG_LBL";
+            this.lblWagonGngLbl.Text = "ГНВ вагона";
+            this.lblWagonGngLbl.AutoEllipsis = true;
+            this.Controls.Add(this.lblWagonGngLbl);
+            // 
+            // lblWagonEtsngLbl
+            // 
+            this.lblWagonEtsngLbl.Location = new System.Drawing.Point(530, 27);
+            this.lblWagonEtsngLbl.Name = "lblWagonEtsngLbl";
+            this.lblWagonEtsngLbl.Size = new System.Drawing.Size(515, 16);
+            this.lblWagonEtsngLbl.TabIndex = 2;
+            this.lblWagonEtsngLbl.Tag = "ID_WAGON_ETSNG_LBL";
+            this.lblWagonEtsngLbl.Text = "ЄТСНВ вагона";
+            this.lblWagonEtsngLbl.AutoEllipsis = true;
+            this.Controls.Add(this.lblWagonEtsngLbl);
+            // 
+            // lblTitle3
+            // 
+            this.lblTitle3.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle3.ForeColor = System.Drawing.Color.White;
+            this.lblTitle3.Location = new System.Drawing.Point(0, 54);
+            this.lblTitle3.Name = "lblTitle3";
+            this.lblTitle3.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle3.Text = "Відомості про металобрухт";
+            this.lblTitle3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle3);
+            // 
+            // lblCaption4
+            // 
+            this.lblCaption4.Location = new System.Drawing.Point(5, 81);
+            this.lblCaption4.Name = "lblCaption4";
+            this.lblCaption4.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption4.TabIndex = 3;
+            this.lblCaption4.Text = "Method";
+            this.lblCaption4.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption4);
             // 
             // cbMethod
             // 
-            this.cbMethod.Location = new System.Drawing.Point(205, 24);
+            this.cbMethod.Location = new System.Drawing.Point(205, 78);
             this.cbMethod.Name = "cbMethod";
             this.cbMethod.Size = new System.Drawing.Size(310, 20);
-            this.cbMethod.TabIndex = 2;
+            this.cbMethod.TabIndex = 4;
             this.cbMethod.Tag = "ID_METHOD";
             this.cbMethod.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbMethod.FormattingEnabled = true;
             this.Controls.Add(this.cbMethod);
             // 
-            // lblCaption3
+            // lblCaption6
             // 
-            this.lblCaption3.Location = new System.Drawing.Point(530, 27);
-            this.lblCaption3.Name = "lblCaption3";
-            this.lblCaption3.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption3.TabIndex = 3;
-            this.lblCaption3.Text = "Разом вага";
-            this.lblCaption3.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption3);
+            this.lblCaption6.Location = new System.Drawing.Point(530, 81);
+            this.lblCaption6.Name = "lblCaption6";
+            this.lblCaption6.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption6.TabIndex = 5;
+            this.lblCaption6.Text = "Разом вага";
+            this.lblCaption6.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption6);
             // 
             // tbTotalWeight
             // 
-            this.tbTotalWeight.Location = new System.Drawing.Point(730, 24);
+            this.tbTotalWeight.Location = new System.Drawing.Point(730, 78);
             this.tbTotalWeight.Name = "tbTotalWeight";
             this.tbTotalWeight.Size = new System.Drawing.Size(310, 20);
-            this.tbTotalWeight.TabIndex = 4;
+            this.tbTotalWeight.TabIndex = 6;
             this.tbTotalWeight.Tag = "ID_TOTAL_WEIGHT";
             this.tbTotalWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbTotalWeight);
             // 
             // btnCargoBulkinessEdit
             // 
-            this.btnCargoBulkinessEdit.Location = new System.Drawing.Point(205, 48);
+            this.btnCargoBulkinessEdit.Location = new System.Drawing.Point(205, 102);
             this.btnCargoBulkinessEdit.Name = "btnCargoBulkinessEdit";
             this.btnCargoBulkinessEdit.Size = new System.Drawing.Size(220, 22);
-            this.btnCargoBulkinessEdit.TabIndex = 5;
+            this.btnCargoBulkinessEdit.TabIndex = 7;
             this.btnCargoBulkinessEdit.Tag = "ID_CARGO_BULKINESS_EDIT";
             this.btnCargoBulkinessEdit.Text = "Вантаж негабаритність редагування";
             this.btnCargoBulkinessEdit.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnCargoBulkinessEdit);
             // 
-            // lblCaption6
+            // lblCaption9
             // 
-            this.lblCaption6.Location = new System.Drawing.Point(530, 51);
-            this.lblCaption6.Name = "lblCaption6";
-            this.lblCaption6.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption6.TabIndex = 6;
-            this.lblCaption6.Text = "Місце вага нетто";
-            this.lblCaption6.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption6);
+            this.lblCaption9.Location = new System.Drawing.Point(530, 105);
+            this.lblCaption9.Name = "lblCaption9";
+            this.lblCaption9.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption9.TabIndex = 8;
+            this.lblCaption9.Text = "Місце вага нетто";
+            this.lblCaption9.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption9);
             // 
             // tbPlaceWeightNetto
             // 
-            this.tbPlaceWeightNetto.Location = new System.Drawing.Point(730, 48);
+            this.tbPlaceWeightNetto.Location = new System.Drawing.Point(730, 102);
             this.tbPlaceWeightNetto.Name = "tbPlaceWeightNetto";
             this.tbPlaceWeightNetto.Size = new System.Drawing.Size(310, 20);
-            this.tbPlaceWeightNetto.TabIndex = 7;
+            this.tbPlaceWeightNetto.TabIndex = 9;
             this.tbPlaceWeightNetto.Tag = "ID_PLACE_WEIGHT_NETTO";
             this.tbPlaceWeightNetto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbPlaceWeightNetto);
             // 
-            // lblCaption8
+            // lblCaption11
             // 
-            this.lblCaption8.Location = new System.Drawing.Point(5, 75);
-            this.lblCaption8.Name = "lblCaption8";
-            this.lblCaption8.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption8.TabIndex = 8;
-            this.lblCaption8.Text = "Разом cnt місця";
-            this.lblCaption8.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption8);
+            this.lblCaption11.Location = new System.Drawing.Point(5, 129);
+            this.lblCaption11.Name = "lblCaption11";
+            this.lblCaption11.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption11.TabIndex = 10;
+            this.lblCaption11.Text = "Разом cnt місця";
+            this.lblCaption11.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption11);
             // 
             // tbTotalCntPlaces
             // 
-            this.tbTotalCntPlaces.Location = new System.Drawing.Point(205, 72);
+            this.tbTotalCntPlaces.Location = new System.Drawing.Point(205, 126);
             this.tbTotalCntPlaces.Name = "tbTotalCntPlaces";
             this.tbTotalCntPlaces.Size = new System.Drawing.Size(310, 20);
-            this.tbTotalCntPlaces.TabIndex = 9;
+            this.tbTotalCntPlaces.TabIndex = 11;
             this.tbTotalCntPlaces.Tag = "ID_TOTAL_CNT_PLACES";
             this.tbTotalCntPlaces.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbTotalCntPlaces);
             // 
-            // lblCaption10
+            // lblCaption13
             // 
-            this.lblCaption10.Location = new System.Drawing.Point(530, 75);
-            this.lblCaption10.Name = "lblCaption10";
-            this.lblCaption10.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption10.TabIndex = 10;
-            this.lblCaption10.Text = "Негабаритність вантажу";
-            this.lblCaption10.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption10);
+            this.lblCaption13.Location = new System.Drawing.Point(530, 129);
+            this.lblCaption13.Name = "lblCaption13";
+            this.lblCaption13.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption13.TabIndex = 12;
+            this.lblCaption13.Text = "Негабаритність вантажу";
+            this.lblCaption13.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption13);
             // 
             // tbCargoSizeOverage
             // 
-            this.tbCargoSizeOverage.Location = new System.Drawing.Point(730, 72);
+            this.tbCargoSizeOverage.Location = new System.Drawing.Point(730, 126);
             this.tbCargoSizeOverage.Name = "tbCargoSizeOverage";
             this.tbCargoSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoSizeOverage.TabIndex = 11;
+            this.tbCargoSizeOverage.TabIndex = 13;
             this.tbCargoSizeOverage.Tag = "ID_CARGO_SIZE_OVERAGE";
             this.tbCargoSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoSizeOverage);
             // 
             // btnFioCargoSelect
             // 
-            this.btnFioCargoSelect.Location = new System.Drawing.Point(205, 96);
+            this.btnFioCargoSelect.Location = new System.Drawing.Point(205, 150);
             this.btnFioCargoSelect.Name = "btnFioCargoSelect";
             this.btnFioCargoSelect.Size = new System.Drawing.Size(220, 22);
-            this.btnFioCargoSelect.TabIndex = 12;
+            this.btnFioCargoSelect.TabIndex = 14;
             this.btnFioCargoSelect.Tag = "ID_FIO_CARGO_SELECT";
             this.btnFioCargoSelect.Text = "ПІБ вантаж вибрати";
             this.btnFioCargoSelect.UseVisualStyleBackColor = true;
@@ -299,168 +340,134 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             // 
             // btnFioCargoAdd
             // 
-            this.btnFioCargoAdd.Location = new System.Drawing.Point(730, 96);
+            this.btnFioCargoAdd.Location = new System.Drawing.Point(730, 150);
             this.btnFioCargoAdd.Name = "btnFioCargoAdd";
             this.btnFioCargoAdd.Size = new System.Drawing.Size(220, 22);
-            this.btnFioCargoAdd.TabIndex = 13;
+            this.btnFioCargoAdd.TabIndex = 15;
             this.btnFioCargoAdd.Tag = "ID_FIO_CARGO_ADD";
             this.btnFioCargoAdd.Text = "ПІБ вантаж додати";
             this.btnFioCargoAdd.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnFioCargoAdd);
             // 
-            // lblCaption14
+            // lblCaption17
             // 
-            this.lblCaption14.Location = new System.Drawing.Point(5, 123);
-            this.lblCaption14.Name = "lblCaption14";
-            this.lblCaption14.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption14.TabIndex = 14;
-            this.lblCaption14.Text = "Відповідальний навантажувач ПІБ";
-            this.lblCaption14.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption14);
+            this.lblCaption17.Location = new System.Drawing.Point(5, 177);
+            this.lblCaption17.Name = "lblCaption17";
+            this.lblCaption17.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption17.TabIndex = 16;
+            this.lblCaption17.Text = "Відповідальний навантажувач ПІБ";
+            this.lblCaption17.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption17);
             // 
             // tbResponsibleLoaderFio
             // 
-            this.tbResponsibleLoaderFio.Location = new System.Drawing.Point(205, 120);
+            this.tbResponsibleLoaderFio.Location = new System.Drawing.Point(205, 174);
             this.tbResponsibleLoaderFio.Name = "tbResponsibleLoaderFio";
             this.tbResponsibleLoaderFio.Size = new System.Drawing.Size(310, 20);
-            this.tbResponsibleLoaderFio.TabIndex = 15;
+            this.tbResponsibleLoaderFio.TabIndex = 17;
             this.tbResponsibleLoaderFio.Tag = "ID_RESPONSIBLE_LOADER_FIO";
             this.tbResponsibleLoaderFio.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbResponsibleLoaderFio);
             // 
-            // lblCaption16
+            // lblCaption19
             // 
-            this.lblCaption16.Location = new System.Drawing.Point(530, 123);
-            this.lblCaption16.Name = "lblCaption16";
-            this.lblCaption16.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption16.TabIndex = 16;
-            this.lblCaption16.Text = "Відповідальний навантажувач посада";
-            this.lblCaption16.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption16);
+            this.lblCaption19.Location = new System.Drawing.Point(530, 177);
+            this.lblCaption19.Name = "lblCaption19";
+            this.lblCaption19.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption19.TabIndex = 18;
+            this.lblCaption19.Text = "Відповідальний навантажувач посада";
+            this.lblCaption19.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption19);
             // 
             // tbResponsibleLoaderPosition
             // 
-            this.tbResponsibleLoaderPosition.Location = new System.Drawing.Point(730, 120);
+            this.tbResponsibleLoaderPosition.Location = new System.Drawing.Point(730, 174);
             this.tbResponsibleLoaderPosition.Name = "tbResponsibleLoaderPosition";
             this.tbResponsibleLoaderPosition.Size = new System.Drawing.Size(310, 20);
-            this.tbResponsibleLoaderPosition.TabIndex = 17;
+            this.tbResponsibleLoaderPosition.TabIndex = 19;
             this.tbResponsibleLoaderPosition.Tag = "ID_RESPONSIBLE_LOADER_POSITION";
             this.tbResponsibleLoaderPosition.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbResponsibleLoaderPosition);
             // 
-            // lblCaption18
+            // lblCaption21
             // 
-            this.lblCaption18.Location = new System.Drawing.Point(5, 147);
-            this.lblCaption18.Name = "lblCaption18";
-            this.lblCaption18.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption18.TabIndex = 18;
-            this.lblCaption18.Text = "Розділ правил кріплення";
-            this.lblCaption18.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption18);
+            this.lblCaption21.Location = new System.Drawing.Point(5, 201);
+            this.lblCaption21.Name = "lblCaption21";
+            this.lblCaption21.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption21.TabIndex = 20;
+            this.lblCaption21.Text = "Розділ правил кріплення";
+            this.lblCaption21.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption21);
             // 
             // tbCargoMountChapter
             // 
-            this.tbCargoMountChapter.Location = new System.Drawing.Point(205, 144);
+            this.tbCargoMountChapter.Location = new System.Drawing.Point(205, 198);
             this.tbCargoMountChapter.Name = "tbCargoMountChapter";
             this.tbCargoMountChapter.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMountChapter.TabIndex = 19;
+            this.tbCargoMountChapter.TabIndex = 21;
             this.tbCargoMountChapter.Tag = "ID_CARGO_MOUNT_CHAPTER";
             this.tbCargoMountChapter.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMountChapter);
             // 
-            // lblCaption20
+            // lblCaption23
             // 
-            this.lblCaption20.Location = new System.Drawing.Point(530, 147);
-            this.lblCaption20.Name = "lblCaption20";
-            this.lblCaption20.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption20.TabIndex = 20;
-            this.lblCaption20.Text = "Пункт правил кріплення";
-            this.lblCaption20.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption20);
+            this.lblCaption23.Location = new System.Drawing.Point(530, 201);
+            this.lblCaption23.Name = "lblCaption23";
+            this.lblCaption23.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption23.TabIndex = 22;
+            this.lblCaption23.Text = "Пункт правил кріплення";
+            this.lblCaption23.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption23);
             // 
             // tbCargoMountPara
             // 
-            this.tbCargoMountPara.Location = new System.Drawing.Point(730, 144);
+            this.tbCargoMountPara.Location = new System.Drawing.Point(730, 198);
             this.tbCargoMountPara.Name = "tbCargoMountPara";
             this.tbCargoMountPara.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMountPara.TabIndex = 21;
+            this.tbCargoMountPara.TabIndex = 23;
             this.tbCargoMountPara.Tag = "ID_CARGO_MOUNT_PARA";
             this.tbCargoMountPara.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMountPara);
             // 
-            // lblCaption22
+            // lblCaption25
             // 
-            this.lblCaption22.Location = new System.Drawing.Point(5, 171);
-            this.lblCaption22.Name = "lblCaption22";
-            this.lblCaption22.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption22.TabIndex = 22;
-            this.lblCaption22.Text = "ЗВВТ";
-            this.lblCaption22.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption22);
+            this.lblCaption25.Location = new System.Drawing.Point(5, 225);
+            this.lblCaption25.Name = "lblCaption25";
+            this.lblCaption25.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption25.TabIndex = 24;
+            this.lblCaption25.Text = "ЗВВТ";
+            this.lblCaption25.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption25);
             // 
             // tbZvvt
             // 
-            this.tbZvvt.Location = new System.Drawing.Point(205, 168);
+            this.tbZvvt.Location = new System.Drawing.Point(205, 222);
             this.tbZvvt.Name = "tbZvvt";
             this.tbZvvt.Size = new System.Drawing.Size(310, 20);
-            this.tbZvvt.TabIndex = 23;
+            this.tbZvvt.TabIndex = 25;
             this.tbZvvt.Tag = "ID_ZVVT";
             this.tbZvvt.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbZvvt);
             // 
-            // lblCaption24
+            // lblCaption27
             // 
-            this.lblCaption24.Location = new System.Drawing.Point(530, 171);
-            this.lblCaption24.Name = "lblCaption24";
-            this.lblCaption24.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption24.TabIndex = 24;
-            this.lblCaption24.Text = "No id in tag";
-            this.lblCaption24.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption24);
+            this.lblCaption27.Location = new System.Drawing.Point(530, 225);
+            this.lblCaption27.Name = "lblCaption27";
+            this.lblCaption27.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption27.TabIndex = 26;
+            this.lblCaption27.Text = "No id in tag";
+            this.lblCaption27.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption27);
             // 
             // tbNoInTag
             // 
-            this.tbNoInTag.Location = new System.Drawing.Point(730, 168);
+            this.tbNoInTag.Location = new System.Drawing.Point(730, 222);
             this.tbNoInTag.Name = "tbNoInTag";
             this.tbNoInTag.Size = new System.Drawing.Size(310, 20);
-            this.tbNoInTag.TabIndex = 25;
+            this.tbNoInTag.TabIndex = 27;
             this.tbNoInTag.Tag = "No ID in Tag";
             this.tbNoInTag.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbNoInTag);
-            // 
-            // lblCaption26
-            // 
-            this.lblCaption26.Location = new System.Drawing.Point(5, 195);
-            this.lblCaption26.Name = "lblCaption26";
-            this.lblCaption26.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption26.TabIndex = 26;
-            this.lblCaption26.Text = "Ким завантажено";
-            this.lblCaption26.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption26);
-            // 
-            // cbLoader
-            // 
-            this.cbLoader.Location = new System.Drawing.Point(205, 192);
-            this.cbLoader.Name = "cbLoader";
-            this.cbLoader.Size = new System.Drawing.Size(310, 20);
-            this.cbLoader.TabIndex = 27;
-            this.cbLoader.Tag = "ID_LOADER";
-            this.cbLoader.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbLoader.FormattingEnabled = true;
-            this.Controls.Add(this.cbLoader);
-            // 
-            // lblTitle28
-            // 
-            this.lblTitle28.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle28.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle28.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle28.ForeColor = System.Drawing.Color.White;
-            this.lblTitle28.Location = new System.Drawing.Point(0, 222);
-            this.lblTitle28.Name = "lblTitle28";
-            this.lblTitle28.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle28.Text = "Відомості про вантаж";
-            this.lblTitle28.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle28);
             // 
             // lblCaption29
             // 
@@ -468,59 +475,93 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.lblCaption29.Name = "lblCaption29";
             this.lblCaption29.Size = new System.Drawing.Size(195, 16);
             this.lblCaption29.TabIndex = 28;
-            this.lblCaption29.Text = "Вагон місця";
+            this.lblCaption29.Text = "Ким завантажено";
             this.lblCaption29.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption29);
             // 
+            // cbLoader
+            // 
+            this.cbLoader.Location = new System.Drawing.Point(205, 246);
+            this.cbLoader.Name = "cbLoader";
+            this.cbLoader.Size = new System.Drawing.Size(310, 20);
+            this.cbLoader.TabIndex = 29;
+            this.cbLoader.Tag = "ID_LOADER";
+            this.cbLoader.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbLoader.FormattingEnabled = true;
+            this.Controls.Add(this.cbLoader);
+            // 
+            // lblTitle31
+            // 
+            this.lblTitle31.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle31.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle31.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle31.ForeColor = System.Drawing.Color.White;
+            this.lblTitle31.Location = new System.Drawing.Point(0, 276);
+            this.lblTitle31.Name = "lblTitle31";
+            this.lblTitle31.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle31.Text = "Відомості про вантаж";
+            this.lblTitle31.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle31);
+            // 
+            // lblCaption32
+            // 
+            this.lblCaption32.Location = new System.Drawing.Point(5, 303);
+            this.lblCaption32.Name = "lblCaption32";
+            this.lblCaption32.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption32.TabIndex = 30;
+            this.lblCaption32.Text = "Вагон місця";
+            this.lblCaption32.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption32);
+            // 
             // tbWagonPlaces
             // 
-            this.tbWagonPlaces.Location = new System.Drawing.Point(205, 246);
+            this.tbWagonPlaces.Location = new System.Drawing.Point(205, 300);
             this.tbWagonPlaces.Name = "tbWagonPlaces";
             this.tbWagonPlaces.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonPlaces.TabIndex = 29;
+            this.tbWagonPlaces.TabIndex = 31;
             this.tbWagonPlaces.Tag = "ID_WAGON_PLACES";
             this.tbWagonPlaces.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonPlaces);
             // 
-            // lblCaption31
+            // lblCaption34
             // 
-            this.lblCaption31.Location = new System.Drawing.Point(530, 249);
-            this.lblCaption31.Name = "lblCaption31";
-            this.lblCaption31.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption31.TabIndex = 30;
-            this.lblCaption31.Text = "Вагон packets";
-            this.lblCaption31.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption31);
+            this.lblCaption34.Location = new System.Drawing.Point(530, 303);
+            this.lblCaption34.Name = "lblCaption34";
+            this.lblCaption34.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption34.TabIndex = 32;
+            this.lblCaption34.Text = "Вагон packets";
+            this.lblCaption34.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption34);
             // 
             // tbWagonPackets
             // 
-            this.tbWagonPackets.Location = new System.Drawing.Point(730, 246);
+            this.tbWagonPackets.Location = new System.Drawing.Point(730, 300);
             this.tbWagonPackets.Name = "tbWagonPackets";
             this.tbWagonPackets.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonPackets.TabIndex = 31;
+            this.tbWagonPackets.TabIndex = 33;
             this.tbWagonPackets.Tag = "ID_WAGON_PACKETS";
             this.tbWagonPackets.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonPackets);
             // 
-            // lblTitle33
+            // lblTitle36
             // 
-            this.lblTitle33.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle33.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle33.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle33.ForeColor = System.Drawing.Color.White;
-            this.lblTitle33.Location = new System.Drawing.Point(0, 276);
-            this.lblTitle33.Name = "lblTitle33";
-            this.lblTitle33.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle33.Text = "Небезпечні вантажі та страхування";
-            this.lblTitle33.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle33);
+            this.lblTitle36.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle36.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle36.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle36.ForeColor = System.Drawing.Color.White;
+            this.lblTitle36.Location = new System.Drawing.Point(0, 330);
+            this.lblTitle36.Name = "lblTitle36";
+            this.lblTitle36.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle36.Text = "Небезпечні вантажі та страхування";
+            this.lblTitle36.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle36);
             // 
             // btnFormInformBtn
             // 
-            this.btnFormInformBtn.Location = new System.Drawing.Point(205, 300);
+            this.btnFormInformBtn.Location = new System.Drawing.Point(205, 354);
             this.btnFormInformBtn.Name = "btnFormInformBtn";
             this.btnFormInformBtn.Size = new System.Drawing.Size(220, 22);
-            this.btnFormInformBtn.TabIndex = 32;
+            this.btnFormInformBtn.TabIndex = 34;
             this.btnFormInformBtn.Tag = "FORM_INFORM_BTN";
             this.btnFormInformBtn.Text = "Форма інформ.";
             this.btnFormInformBtn.UseVisualStyleBackColor = true;
@@ -528,171 +569,171 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             // 
             // btnDangerBtn
             // 
-            this.btnDangerBtn.Location = new System.Drawing.Point(730, 300);
+            this.btnDangerBtn.Location = new System.Drawing.Point(730, 354);
             this.btnDangerBtn.Name = "btnDangerBtn";
             this.btnDangerBtn.Size = new System.Drawing.Size(220, 22);
-            this.btnDangerBtn.TabIndex = 33;
+            this.btnDangerBtn.TabIndex = 35;
             this.btnDangerBtn.Tag = "ID_DANGER_BTN";
             this.btnDangerBtn.Text = "Небезпека";
             this.btnDangerBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnDangerBtn);
             // 
-            // lblCaption36
+            // lblCaption39
             // 
-            this.lblCaption36.Location = new System.Drawing.Point(5, 327);
-            this.lblCaption36.Name = "lblCaption36";
-            this.lblCaption36.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption36.TabIndex = 34;
-            this.lblCaption36.Text = "Небезпека найменування";
-            this.lblCaption36.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption36);
+            this.lblCaption39.Location = new System.Drawing.Point(5, 381);
+            this.lblCaption39.Name = "lblCaption39";
+            this.lblCaption39.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption39.TabIndex = 36;
+            this.lblCaption39.Text = "Небезпека найменування";
+            this.lblCaption39.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption39);
             // 
             // tbDangerName
             // 
-            this.tbDangerName.Location = new System.Drawing.Point(205, 324);
+            this.tbDangerName.Location = new System.Drawing.Point(205, 378);
             this.tbDangerName.Name = "tbDangerName";
             this.tbDangerName.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerName.TabIndex = 35;
+            this.tbDangerName.TabIndex = 37;
             this.tbDangerName.Tag = "ID_DANGER_NAME";
             this.tbDangerName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbDangerName);
             // 
-            // lblCaption38
+            // lblCaption41
             // 
-            this.lblCaption38.Location = new System.Drawing.Point(530, 327);
-            this.lblCaption38.Name = "lblCaption38";
-            this.lblCaption38.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption38.TabIndex = 36;
-            this.lblCaption38.Text = "Небезпека код";
-            this.lblCaption38.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption38);
+            this.lblCaption41.Location = new System.Drawing.Point(530, 381);
+            this.lblCaption41.Name = "lblCaption41";
+            this.lblCaption41.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption41.TabIndex = 38;
+            this.lblCaption41.Text = "Небезпека код";
+            this.lblCaption41.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption41);
             // 
             // tbDangerCode
             // 
-            this.tbDangerCode.Location = new System.Drawing.Point(730, 324);
+            this.tbDangerCode.Location = new System.Drawing.Point(730, 378);
             this.tbDangerCode.Name = "tbDangerCode";
             this.tbDangerCode.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerCode.TabIndex = 37;
+            this.tbDangerCode.TabIndex = 39;
             this.tbDangerCode.Tag = "ID_DANGER_CODE";
             this.tbDangerCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbDangerCode);
             // 
-            // lblCaption40
+            // lblCaption43
             // 
-            this.lblCaption40.Location = new System.Drawing.Point(5, 351);
-            this.lblCaption40.Name = "lblCaption40";
-            this.lblCaption40.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption40.TabIndex = 38;
-            this.lblCaption40.Text = "Небезпека підклас";
-            this.lblCaption40.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption40);
+            this.lblCaption43.Location = new System.Drawing.Point(5, 405);
+            this.lblCaption43.Name = "lblCaption43";
+            this.lblCaption43.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption43.TabIndex = 40;
+            this.lblCaption43.Text = "Небезпека підклас";
+            this.lblCaption43.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption43);
             // 
             // tbDangerSubclass
             // 
-            this.tbDangerSubclass.Location = new System.Drawing.Point(205, 348);
+            this.tbDangerSubclass.Location = new System.Drawing.Point(205, 402);
             this.tbDangerSubclass.Name = "tbDangerSubclass";
             this.tbDangerSubclass.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerSubclass.TabIndex = 39;
+            this.tbDangerSubclass.TabIndex = 41;
             this.tbDangerSubclass.Tag = "ID_DANGER_SUBCLASS";
             this.tbDangerSubclass.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbDangerSubclass);
             // 
-            // lblCaption42
+            // lblCaption45
             // 
-            this.lblCaption42.Location = new System.Drawing.Point(530, 351);
-            this.lblCaption42.Name = "lblCaption42";
-            this.lblCaption42.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption42.TabIndex = 40;
-            this.lblCaption42.Text = "Небезпека інформ.";
-            this.lblCaption42.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption42);
+            this.lblCaption45.Location = new System.Drawing.Point(530, 405);
+            this.lblCaption45.Name = "lblCaption45";
+            this.lblCaption45.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption45.TabIndex = 42;
+            this.lblCaption45.Text = "Небезпека інформ.";
+            this.lblCaption45.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption45);
             // 
             // tbDangerInform
             // 
-            this.tbDangerInform.Location = new System.Drawing.Point(730, 348);
+            this.tbDangerInform.Location = new System.Drawing.Point(730, 402);
             this.tbDangerInform.Name = "tbDangerInform";
             this.tbDangerInform.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerInform.TabIndex = 41;
+            this.tbDangerInform.TabIndex = 43;
             this.tbDangerInform.Tag = "ID_DANGER_INFORM";
             this.tbDangerInform.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbDangerInform);
             // 
-            // lblCaption44
+            // lblCaption47
             // 
-            this.lblCaption44.Location = new System.Drawing.Point(5, 375);
-            this.lblCaption44.Name = "lblCaption44";
-            this.lblCaption44.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption44.TabIndex = 42;
-            this.lblCaption44.Text = "Небезпека знаки";
-            this.lblCaption44.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption44);
+            this.lblCaption47.Location = new System.Drawing.Point(5, 429);
+            this.lblCaption47.Name = "lblCaption47";
+            this.lblCaption47.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption47.TabIndex = 44;
+            this.lblCaption47.Text = "Небезпека знаки";
+            this.lblCaption47.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption47);
             // 
             // tbDangerSigns
             // 
-            this.tbDangerSigns.Location = new System.Drawing.Point(205, 372);
+            this.tbDangerSigns.Location = new System.Drawing.Point(205, 426);
             this.tbDangerSigns.Name = "tbDangerSigns";
             this.tbDangerSigns.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerSigns.TabIndex = 43;
+            this.tbDangerSigns.TabIndex = 45;
             this.tbDangerSigns.Tag = "ID_DANGER_SIGNS";
             this.tbDangerSigns.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbDangerSigns);
             // 
-            // lblCaption46
+            // lblCaption49
             // 
-            this.lblCaption46.Location = new System.Drawing.Point(530, 375);
-            this.lblCaption46.Name = "lblCaption46";
-            this.lblCaption46.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption46.TabIndex = 44;
-            this.lblCaption46.Text = "Договір страхування";
-            this.lblCaption46.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption46);
+            this.lblCaption49.Location = new System.Drawing.Point(530, 429);
+            this.lblCaption49.Name = "lblCaption49";
+            this.lblCaption49.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption49.TabIndex = 46;
+            this.lblCaption49.Text = "Договір страхування";
+            this.lblCaption49.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption49);
             // 
             // tbCargoInsurCont
             // 
-            this.tbCargoInsurCont.Location = new System.Drawing.Point(730, 372);
+            this.tbCargoInsurCont.Location = new System.Drawing.Point(730, 426);
             this.tbCargoInsurCont.Name = "tbCargoInsurCont";
             this.tbCargoInsurCont.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInsurCont.TabIndex = 45;
+            this.tbCargoInsurCont.TabIndex = 47;
             this.tbCargoInsurCont.Tag = "ID_CARGO_INSUR_CONT";
             this.tbCargoInsurCont.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoInsurCont);
             // 
-            // lblCaption48
+            // lblCaption51
             // 
-            this.lblCaption48.Location = new System.Drawing.Point(5, 399);
-            this.lblCaption48.Name = "lblCaption48";
-            this.lblCaption48.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption48.TabIndex = 46;
-            this.lblCaption48.Text = "Вантаж аварія картка";
-            this.lblCaption48.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption48);
+            this.lblCaption51.Location = new System.Drawing.Point(5, 453);
+            this.lblCaption51.Name = "lblCaption51";
+            this.lblCaption51.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption51.TabIndex = 48;
+            this.lblCaption51.Text = "Вантаж аварія картка";
+            this.lblCaption51.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption51);
             // 
             // tbCargoCrashCard
             // 
-            this.tbCargoCrashCard.Location = new System.Drawing.Point(205, 396);
+            this.tbCargoCrashCard.Location = new System.Drawing.Point(205, 450);
             this.tbCargoCrashCard.Name = "tbCargoCrashCard";
             this.tbCargoCrashCard.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoCrashCard.TabIndex = 47;
+            this.tbCargoCrashCard.TabIndex = 49;
             this.tbCargoCrashCard.Tag = "ID_CARGO_CRASH_CARD";
             this.tbCargoCrashCard.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoCrashCard);
             // 
-            // lblCaption50
+            // lblCaption53
             // 
-            this.lblCaption50.Location = new System.Drawing.Point(530, 399);
-            this.lblCaption50.Name = "lblCaption50";
-            this.lblCaption50.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption50.TabIndex = 48;
-            this.lblCaption50.Text = "Небезпека пакування група";
-            this.lblCaption50.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption50);
+            this.lblCaption53.Location = new System.Drawing.Point(530, 453);
+            this.lblCaption53.Name = "lblCaption53";
+            this.lblCaption53.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption53.TabIndex = 50;
+            this.lblCaption53.Text = "Небезпека пакування група";
+            this.lblCaption53.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption53);
             // 
             // cbDangerPackingGroup
             // 
-            this.cbDangerPackingGroup.Location = new System.Drawing.Point(730, 396);
+            this.cbDangerPackingGroup.Location = new System.Drawing.Point(730, 450);
             this.cbDangerPackingGroup.Name = "cbDangerPackingGroup";
             this.cbDangerPackingGroup.Size = new System.Drawing.Size(310, 20);
-            this.cbDangerPackingGroup.TabIndex = 49;
+            this.cbDangerPackingGroup.TabIndex = 51;
             this.cbDangerPackingGroup.Tag = "ID_DANGER_PACKING_GROUP";
             this.cbDangerPackingGroup.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbDangerPackingGroup.FormattingEnabled = true;
@@ -700,72 +741,72 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             // 
             // chkCargoCrashCardPr
             // 
-            this.chkCargoCrashCardPr.Location = new System.Drawing.Point(205, 420);
+            this.chkCargoCrashCardPr.Location = new System.Drawing.Point(205, 474);
             this.chkCargoCrashCardPr.Name = "chkCargoCrashCardPr";
             this.chkCargoCrashCardPr.Size = new System.Drawing.Size(310, 20);
-            this.chkCargoCrashCardPr.TabIndex = 50;
+            this.chkCargoCrashCardPr.TabIndex = 52;
             this.chkCargoCrashCardPr.Tag = "ID_CARGO_CRASH_CARD_PR";
             this.chkCargoCrashCardPr.Text = "Вантаж аварія картка";
             this.chkCargoCrashCardPr.UseVisualStyleBackColor = true;
             this.Controls.Add(this.chkCargoCrashCardPr);
             // 
-            // lblCaption53
+            // lblCaption56
             // 
-            this.lblCaption53.Location = new System.Drawing.Point(530, 423);
-            this.lblCaption53.Name = "lblCaption53";
-            this.lblCaption53.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption53.TabIndex = 51;
-            this.lblCaption53.Text = "Страхування небезпечного вантажу";
-            this.lblCaption53.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption53);
+            this.lblCaption56.Location = new System.Drawing.Point(530, 477);
+            this.lblCaption56.Name = "lblCaption56";
+            this.lblCaption56.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption56.TabIndex = 53;
+            this.lblCaption56.Text = "Страхування небезпечного вантажу";
+            this.lblCaption56.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption56);
             // 
             // tbCargoInsurDanger
             // 
-            this.tbCargoInsurDanger.Location = new System.Drawing.Point(730, 420);
+            this.tbCargoInsurDanger.Location = new System.Drawing.Point(730, 474);
             this.tbCargoInsurDanger.Name = "tbCargoInsurDanger";
             this.tbCargoInsurDanger.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInsurDanger.TabIndex = 52;
+            this.tbCargoInsurDanger.TabIndex = 54;
             this.tbCargoInsurDanger.Tag = "ID_CARGO_INSUR_DANGER";
             this.tbCargoInsurDanger.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoInsurDanger);
             // 
-            // lblCaption55
+            // lblCaption58
             // 
-            this.lblCaption55.Location = new System.Drawing.Point(5, 447);
-            this.lblCaption55.Name = "lblCaption55";
-            this.lblCaption55.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption55.TabIndex = 53;
-            this.lblCaption55.Text = "Вантаж страхування дата";
-            this.lblCaption55.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption55);
+            this.lblCaption58.Location = new System.Drawing.Point(5, 501);
+            this.lblCaption58.Name = "lblCaption58";
+            this.lblCaption58.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption58.TabIndex = 55;
+            this.lblCaption58.Text = "Вантаж страхування дата";
+            this.lblCaption58.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption58);
             // 
             // dtpCargoInsurDate
             // 
-            this.dtpCargoInsurDate.Location = new System.Drawing.Point(205, 444);
+            this.dtpCargoInsurDate.Location = new System.Drawing.Point(205, 498);
             this.dtpCargoInsurDate.Name = "dtpCargoInsurDate";
             this.dtpCargoInsurDate.Size = new System.Drawing.Size(310, 20);
-            this.dtpCargoInsurDate.TabIndex = 54;
+            this.dtpCargoInsurDate.TabIndex = 56;
             this.dtpCargoInsurDate.Tag = "ID_CARGO_INSUR_DATE";
             this.dtpCargoInsurDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpCargoInsurDate.ShowCheckBox = true;
             this.Controls.Add(this.dtpCargoInsurDate);
             // 
-            // lblCaption57
+            // lblCaption60
             // 
-            this.lblCaption57.Location = new System.Drawing.Point(530, 447);
-            this.lblCaption57.Name = "lblCaption57";
-            this.lblCaption57.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption57.TabIndex = 55;
-            this.lblCaption57.Text = "Вантаж страхування";
-            this.lblCaption57.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption57);
+            this.lblCaption60.Location = new System.Drawing.Point(530, 501);
+            this.lblCaption60.Name = "lblCaption60";
+            this.lblCaption60.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption60.TabIndex = 57;
+            this.lblCaption60.Text = "Вантаж страхування";
+            this.lblCaption60.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption60);
             // 
             // cbCargoInsur
             // 
-            this.cbCargoInsur.Location = new System.Drawing.Point(730, 444);
+            this.cbCargoInsur.Location = new System.Drawing.Point(730, 498);
             this.cbCargoInsur.Name = "cbCargoInsur";
             this.cbCargoInsur.Size = new System.Drawing.Size(310, 20);
-            this.cbCargoInsur.TabIndex = 56;
+            this.cbCargoInsur.TabIndex = 58;
             this.cbCargoInsur.Tag = "ID_CARGO_INSUR";
             this.cbCargoInsur.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbCargoInsur.FormattingEnabled = true;
@@ -773,104 +814,104 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             // 
             // chkCimRid
             // 
-            this.chkCimRid.Location = new System.Drawing.Point(205, 468);
+            this.chkCimRid.Location = new System.Drawing.Point(205, 522);
             this.chkCimRid.Name = "chkCimRid";
             this.chkCimRid.Size = new System.Drawing.Size(310, 20);
-            this.chkCimRid.TabIndex = 57;
+            this.chkCimRid.TabIndex = 59;
             this.chkCimRid.Tag = "ID_CIM_RID";
             this.chkCimRid.Text = "ЦІМ RID";
             this.chkCimRid.UseVisualStyleBackColor = true;
             this.Controls.Add(this.chkCimRid);
             // 
-            // lblTitle60
+            // lblTitle63
             // 
-            this.lblTitle60.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle60.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle60.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle60.ForeColor = System.Drawing.Color.White;
-            this.lblTitle60.Location = new System.Drawing.Point(0, 498);
-            this.lblTitle60.Name = "lblTitle60";
-            this.lblTitle60.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle60.Text = "Знаки, марки та номери";
-            this.lblTitle60.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle60);
+            this.lblTitle63.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle63.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle63.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle63.ForeColor = System.Drawing.Color.White;
+            this.lblTitle63.Location = new System.Drawing.Point(0, 552);
+            this.lblTitle63.Name = "lblTitle63";
+            this.lblTitle63.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle63.Text = "Знаки, марки та номери";
+            this.lblTitle63.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle63);
             // 
-            // lblCaption61
+            // lblCaption64
             // 
-            this.lblCaption61.Location = new System.Drawing.Point(5, 525);
-            this.lblCaption61.Name = "lblCaption61";
-            this.lblCaption61.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption61.TabIndex = 58;
-            this.lblCaption61.Text = "Знаки";
-            this.lblCaption61.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption61);
+            this.lblCaption64.Location = new System.Drawing.Point(5, 579);
+            this.lblCaption64.Name = "lblCaption64";
+            this.lblCaption64.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption64.TabIndex = 60;
+            this.lblCaption64.Text = "Знаки";
+            this.lblCaption64.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption64);
             // 
             // tbCargoSigns
             // 
-            this.tbCargoSigns.Location = new System.Drawing.Point(205, 522);
+            this.tbCargoSigns.Location = new System.Drawing.Point(205, 576);
             this.tbCargoSigns.Name = "tbCargoSigns";
             this.tbCargoSigns.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoSigns.TabIndex = 59;
+            this.tbCargoSigns.TabIndex = 61;
             this.tbCargoSigns.Tag = "ID_CARGO_SIGNS";
             this.tbCargoSigns.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoSigns);
             // 
-            // lblCaption63
+            // lblCaption66
             // 
-            this.lblCaption63.Location = new System.Drawing.Point(530, 525);
-            this.lblCaption63.Name = "lblCaption63";
-            this.lblCaption63.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption63.TabIndex = 60;
-            this.lblCaption63.Text = "Марки";
-            this.lblCaption63.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption63);
+            this.lblCaption66.Location = new System.Drawing.Point(530, 579);
+            this.lblCaption66.Name = "lblCaption66";
+            this.lblCaption66.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption66.TabIndex = 62;
+            this.lblCaption66.Text = "Марки";
+            this.lblCaption66.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption66);
             // 
             // tbCargoMarks
             // 
-            this.tbCargoMarks.Location = new System.Drawing.Point(730, 522);
+            this.tbCargoMarks.Location = new System.Drawing.Point(730, 576);
             this.tbCargoMarks.Name = "tbCargoMarks";
             this.tbCargoMarks.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMarks.TabIndex = 61;
+            this.tbCargoMarks.TabIndex = 63;
             this.tbCargoMarks.Tag = "ID_CARGO_MARKS";
             this.tbCargoMarks.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMarks);
             // 
-            // lblCaption65
+            // lblCaption68
             // 
-            this.lblCaption65.Location = new System.Drawing.Point(5, 549);
-            this.lblCaption65.Name = "lblCaption65";
-            this.lblCaption65.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption65.TabIndex = 62;
-            this.lblCaption65.Text = "Номери";
-            this.lblCaption65.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption65);
+            this.lblCaption68.Location = new System.Drawing.Point(5, 603);
+            this.lblCaption68.Name = "lblCaption68";
+            this.lblCaption68.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption68.TabIndex = 64;
+            this.lblCaption68.Text = "Номери";
+            this.lblCaption68.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption68);
             // 
             // tbCargoNumbers
             // 
-            this.tbCargoNumbers.Location = new System.Drawing.Point(205, 546);
+            this.tbCargoNumbers.Location = new System.Drawing.Point(205, 600);
             this.tbCargoNumbers.Name = "tbCargoNumbers";
             this.tbCargoNumbers.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoNumbers.TabIndex = 63;
+            this.tbCargoNumbers.TabIndex = 65;
             this.tbCargoNumbers.Tag = "ID_CARGO_NUMBERS";
             this.tbCargoNumbers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoNumbers);
             // 
-            // lblCaption67
+            // lblCaption70
             // 
-            this.lblCaption67.Location = new System.Drawing.Point(530, 549);
-            this.lblCaption67.Name = "lblCaption67";
-            this.lblCaption67.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption67.TabIndex = 64;
-            this.lblCaption67.Text = "Вантаж відомості";
-            this.lblCaption67.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption67);
+            this.lblCaption70.Location = new System.Drawing.Point(530, 603);
+            this.lblCaption70.Name = "lblCaption70";
+            this.lblCaption70.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption70.TabIndex = 66;
+            this.lblCaption70.Text = "Вантаж відомості";
+            this.lblCaption70.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption70);
             // 
             // tbCargoInfo
             // 
-            this.tbCargoInfo.Location = new System.Drawing.Point(730, 546);
+            this.tbCargoInfo.Location = new System.Drawing.Point(730, 600);
             this.tbCargoInfo.Name = "tbCargoInfo";
             this.tbCargoInfo.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInfo.TabIndex = 65;
+            this.tbCargoInfo.TabIndex = 67;
             this.tbCargoInfo.Tag = "ID_CARGO_INFO";
             this.tbCargoInfo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoInfo);
@@ -882,7 +923,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(235)))), ((int)(((byte)(248)))));
             this.AutoScroll = true;
             this.Name = "CargoAndTransportationWagonEditorSMGSExt";
-            this.Size = new System.Drawing.Size(1050, 576);
+            this.Size = new System.Drawing.Size(1050, 630);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -297,11 +297,14 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
         private System.Windows.Forms.Label lblWagonBalastLabel;
         private System.Windows.Forms.Label lblWagonLoadingHeightLbl;
         private System.Windows.Forms.TextBox tbWagonLoadingHeight;
+        private System.Windows.Forms.Label lblWagonLoadingHeightLabel;
         private System.Windows.Forms.Label lblWagonTemperatureLbl;
         private System.Windows.Forms.TextBox tbWagonTemperature;
+        private System.Windows.Forms.Label lblWagonTemperatureLabel;
         private System.Windows.Forms.Label lblWagonDensityLbl;
         private System.Windows.Forms.TextBox tbWagonDensity;
-        private System.Windows.Forms.Label lblCaption298;
+        private System.Windows.Forms.Label lblWagonDensityLabel;
+        private System.Windows.Forms.Label lblCaption301;
         private System.Windows.Forms.TextBox tbPlanNum;
         private System.Windows.Forms.Button btnLoadNumBtn;
         private System.Windows.Forms.Button btnDeleteLoadNumBtn;
@@ -309,13 +312,13 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
         private System.Windows.Forms.Button btnFioAdd;
         private System.Windows.Forms.Button btnReceiverAdd;
         private System.Windows.Forms.Button btnRecipientBtn;
-        private System.Windows.Forms.Label lblCaption306;
+        private System.Windows.Forms.Label lblCaption309;
         private System.Windows.Forms.TextBox tbRecipientCode;
         private System.Windows.Forms.CheckBox chkAutoFillCarrierGeneral;
         private System.Windows.Forms.Button btnInternalBtn;
         private System.Windows.Forms.Label lblInternalTrainLbl;
         private System.Windows.Forms.TextBox tbInternalTrain;
-        private System.Windows.Forms.Label lblCaption312;
+        private System.Windows.Forms.Label lblCaption315;
         private System.Windows.Forms.TextBox tbInternalPair;
         private System.Windows.Forms.Label lblPlaceDeliveryLbl;
         private System.Windows.Forms.TextBox tbPlaceDelivery;
@@ -324,7 +327,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
         private System.Windows.Forms.Button btnArrivalPlaceRwsmgsBtn;
         private System.Windows.Forms.Label lblRouteFollowLbl;
         private System.Windows.Forms.TextBox tbRouteFollow;
-        private System.Windows.Forms.Label lblCaption321;
+        private System.Windows.Forms.Label lblCaption324;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbLanguage;
         private System.Windows.Forms.Label lblTransitInLbl;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbTransitIn;
@@ -334,89 +337,89 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
         private System.Windows.Forms.TextBox tbAmountContInWagon;
         private System.Windows.Forms.Label lblAmountWagonLbl;
         private System.Windows.Forms.TextBox tbAmountWagon;
-        private System.Windows.Forms.Label lblCaption331;
+        private System.Windows.Forms.Label lblCaption334;
         private System.Windows.Forms.TextBox tbCashierInfo;
         private System.Windows.Forms.Label lblEndRecipientLbl;
         private System.Windows.Forms.TextBox tbEndRecipient;
         private System.Windows.Forms.Label lblEndRecipientAddressLbl;
         private System.Windows.Forms.TextBox tbEndRecipientAddress;
-        private System.Windows.Forms.Label lblCaption337;
+        private System.Windows.Forms.Label lblCaption340;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbSpeed;
-        private System.Windows.Forms.Label lblCaption339;
+        private System.Windows.Forms.Label lblCaption342;
         private System.Windows.Forms.TextBox tbRecipientEdrpou;
-        private System.Windows.Forms.Label lblCaption341;
+        private System.Windows.Forms.Label lblCaption344;
         private System.Windows.Forms.TextBox tbBranchNumber;
-        private System.Windows.Forms.Label lblCaption343;
+        private System.Windows.Forms.Label lblCaption346;
         private System.Windows.Forms.TextBox tbRecipientAddress;
-        private System.Windows.Forms.Label lblCaption345;
+        private System.Windows.Forms.Label lblCaption348;
         private System.Windows.Forms.TextBox tbRecipientEMail;
-        private System.Windows.Forms.Label lblCaption347;
+        private System.Windows.Forms.Label lblCaption350;
         private System.Windows.Forms.TextBox tbRecipientFax;
-        private System.Windows.Forms.Label lblCaption349;
+        private System.Windows.Forms.Label lblCaption352;
         private System.Windows.Forms.TextBox tbRecipientTel;
-        private System.Windows.Forms.Label lblCaption351;
+        private System.Windows.Forms.Label lblCaption354;
         private System.Windows.Forms.TextBox tbClientCode;
-        private System.Windows.Forms.Label lblCaption353;
+        private System.Windows.Forms.Label lblCaption356;
         private System.Windows.Forms.TextBox tbClientEdrpou;
-        private System.Windows.Forms.Label lblCaption355;
+        private System.Windows.Forms.Label lblCaption358;
         private System.Windows.Forms.TextBox tbClientBranchNumber;
         private System.Windows.Forms.Label lblRecipientGerLbl;
         private System.Windows.Forms.Label lblRedepartureGerLbl;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblWagons;
-        private System.Windows.Forms.Label lblCaption360;
+        private System.Windows.Forms.Label lblCaption363;
         private System.Windows.Forms.TextBox tbTableMain;
-        private System.Windows.Forms.Label lblCaption362;
+        private System.Windows.Forms.Label lblCaption365;
         private System.Windows.Forms.TextBox tbTableMain2;
-        private System.Windows.Forms.Label lblCaption364;
+        private System.Windows.Forms.Label lblCaption367;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbTableChild;
         private System.Windows.Forms.Panel pnlReloadPanel;
         private System.Windows.Forms.Label lblCarrierGeneralLbl;
-        private System.Windows.Forms.Label lblCaption368;
+        private System.Windows.Forms.Label lblCaption371;
         private System.Windows.Forms.TextBox tbCarrierGeneralViewer;
         private System.Windows.Forms.Label lblCimsmgsLbl;
-        private System.Windows.Forms.Label lblCaption371;
+        private System.Windows.Forms.Label lblCaption374;
         private System.Windows.Forms.TextBox tbRecipientNameGer;
-        private System.Windows.Forms.Label lblCaption373;
+        private System.Windows.Forms.Label lblCaption376;
         private System.Windows.Forms.TextBox tbRecipientAddressGer;
         private System.Windows.Forms.Label lblRecipientPdvLbl;
         private System.Windows.Forms.TextBox tbRecipientPdv;
-        private System.Windows.Forms.Label lblCaption377;
+        private System.Windows.Forms.Label lblCaption380;
         private System.Windows.Forms.TextBox tbTransplanNum;
         private System.Windows.Forms.Label lblTransplanLbl;
-        private System.Windows.Forms.Label lblCaption380;
+        private System.Windows.Forms.Label lblCaption383;
         private System.Windows.Forms.TextBox tbClientCimAddress;
         private System.Windows.Forms.Label lblEtngLbl;
-        private System.Windows.Forms.Label lblCaption383;
+        private System.Windows.Forms.Label lblCaption386;
         private System.Windows.Forms.TextBox tbClientAddress;
-        private System.Windows.Forms.Label lblCaption385;
+        private System.Windows.Forms.Label lblCaption388;
         private System.Windows.Forms.TextBox tbClientEmail;
-        private System.Windows.Forms.Label lblCaption387;
+        private System.Windows.Forms.Label lblCaption390;
         private System.Windows.Forms.TextBox tbClientFax;
-        private System.Windows.Forms.Label lblCaption389;
+        private System.Windows.Forms.Label lblCaption392;
         private System.Windows.Forms.TextBox tbClientTel;
-        private System.Windows.Forms.Label lblTitle391;
+        private System.Windows.Forms.Label lblTitle394;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblEorderTable;
-        private System.Windows.Forms.Label lblTitle393;
-        private System.Windows.Forms.Label lblCaption394;
+        private System.Windows.Forms.Label lblTitle396;
+        private System.Windows.Forms.Label lblCaption397;
         private System.Windows.Forms.TextBox tbContractualCarrierCode;
         private System.Windows.Forms.Button btnContractualCarrierBtn;
-        private System.Windows.Forms.Label lblCaption397;
+        private System.Windows.Forms.Label lblCaption400;
         private System.Windows.Forms.TextBox tbTransitPayerCode;
         private System.Windows.Forms.Button btnTransitPayerBtn;
         private System.Windows.Forms.Button btnTransitPayerBtnGeneral;
         private System.Windows.Forms.Button btnPortBtn;
-        private System.Windows.Forms.Label lblCaption402;
+        private System.Windows.Forms.Label lblCaption405;
         private System.Windows.Forms.TextBox tbContractualCarrierName;
-        private System.Windows.Forms.Label lblCaption404;
+        private System.Windows.Forms.Label lblCaption407;
         private System.Windows.Forms.TextBox tbTransitPayerName;
-        private System.Windows.Forms.Label lblCaption406;
+        private System.Windows.Forms.Label lblCaption409;
         private System.Windows.Forms.TextBox tbPortName;
-        private System.Windows.Forms.Label lblTitle408;
+        private System.Windows.Forms.Label lblTitle411;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblTransitPayersGeneral;
-        private System.Windows.Forms.Label lblTitle410;
+        private System.Windows.Forms.Label lblTitle413;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblNearBoardsStationCimsmgs;
         private System.Windows.Forms.CheckBox chkAutoCarrierCimSmgs;
-        private System.Windows.Forms.Label lblTitle413;
+        private System.Windows.Forms.Label lblTitle416;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblCarrierGeneral;
 
         protected override void Dispose(bool disposing)
@@ -730,11 +733,14 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblWagonBalastLabel = new System.Windows.Forms.Label();
             this.lblWagonLoadingHeightLbl = new System.Windows.Forms.Label();
             this.tbWagonLoadingHeight = new System.Windows.Forms.TextBox();
+            this.lblWagonLoadingHeightLabel = new System.Windows.Forms.Label();
             this.lblWagonTemperatureLbl = new System.Windows.Forms.Label();
             this.tbWagonTemperature = new System.Windows.Forms.TextBox();
+            this.lblWagonTemperatureLabel = new System.Windows.Forms.Label();
             this.lblWagonDensityLbl = new System.Windows.Forms.Label();
             this.tbWagonDensity = new System.Windows.Forms.TextBox();
-            this.lblCaption298 = new System.Windows.Forms.Label();
+            this.lblWagonDensityLabel = new System.Windows.Forms.Label();
+            this.lblCaption301 = new System.Windows.Forms.Label();
             this.tbPlanNum = new System.Windows.Forms.TextBox();
             this.btnLoadNumBtn = new System.Windows.Forms.Button();
             this.btnDeleteLoadNumBtn = new System.Windows.Forms.Button();
@@ -742,13 +748,13 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.btnFioAdd = new System.Windows.Forms.Button();
             this.btnReceiverAdd = new System.Windows.Forms.Button();
             this.btnRecipientBtn = new System.Windows.Forms.Button();
-            this.lblCaption306 = new System.Windows.Forms.Label();
+            this.lblCaption309 = new System.Windows.Forms.Label();
             this.tbRecipientCode = new System.Windows.Forms.TextBox();
             this.chkAutoFillCarrierGeneral = new System.Windows.Forms.CheckBox();
             this.btnInternalBtn = new System.Windows.Forms.Button();
             this.lblInternalTrainLbl = new System.Windows.Forms.Label();
             this.tbInternalTrain = new System.Windows.Forms.TextBox();
-            this.lblCaption312 = new System.Windows.Forms.Label();
+            this.lblCaption315 = new System.Windows.Forms.Label();
             this.tbInternalPair = new System.Windows.Forms.TextBox();
             this.lblPlaceDeliveryLbl = new System.Windows.Forms.Label();
             this.tbPlaceDelivery = new System.Windows.Forms.TextBox();
@@ -757,7 +763,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.btnArrivalPlaceRwsmgsBtn = new System.Windows.Forms.Button();
             this.lblRouteFollowLbl = new System.Windows.Forms.Label();
             this.tbRouteFollow = new System.Windows.Forms.TextBox();
-            this.lblCaption321 = new System.Windows.Forms.Label();
+            this.lblCaption324 = new System.Windows.Forms.Label();
             this.cbLanguage = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.lblTransitInLbl = new System.Windows.Forms.Label();
             this.cbTransitIn = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
@@ -767,89 +773,89 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.tbAmountContInWagon = new System.Windows.Forms.TextBox();
             this.lblAmountWagonLbl = new System.Windows.Forms.Label();
             this.tbAmountWagon = new System.Windows.Forms.TextBox();
-            this.lblCaption331 = new System.Windows.Forms.Label();
+            this.lblCaption334 = new System.Windows.Forms.Label();
             this.tbCashierInfo = new System.Windows.Forms.TextBox();
             this.lblEndRecipientLbl = new System.Windows.Forms.Label();
             this.tbEndRecipient = new System.Windows.Forms.TextBox();
             this.lblEndRecipientAddressLbl = new System.Windows.Forms.Label();
             this.tbEndRecipientAddress = new System.Windows.Forms.TextBox();
-            this.lblCaption337 = new System.Windows.Forms.Label();
+            this.lblCaption340 = new System.Windows.Forms.Label();
             this.cbSpeed = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption339 = new System.Windows.Forms.Label();
+            this.lblCaption342 = new System.Windows.Forms.Label();
             this.tbRecipientEdrpou = new System.Windows.Forms.TextBox();
-            this.lblCaption341 = new System.Windows.Forms.Label();
+            this.lblCaption344 = new System.Windows.Forms.Label();
             this.tbBranchNumber = new System.Windows.Forms.TextBox();
-            this.lblCaption343 = new System.Windows.Forms.Label();
+            this.lblCaption346 = new System.Windows.Forms.Label();
             this.tbRecipientAddress = new System.Windows.Forms.TextBox();
-            this.lblCaption345 = new System.Windows.Forms.Label();
+            this.lblCaption348 = new System.Windows.Forms.Label();
             this.tbRecipientEMail = new System.Windows.Forms.TextBox();
-            this.lblCaption347 = new System.Windows.Forms.Label();
+            this.lblCaption350 = new System.Windows.Forms.Label();
             this.tbRecipientFax = new System.Windows.Forms.TextBox();
-            this.lblCaption349 = new System.Windows.Forms.Label();
+            this.lblCaption352 = new System.Windows.Forms.Label();
             this.tbRecipientTel = new System.Windows.Forms.TextBox();
-            this.lblCaption351 = new System.Windows.Forms.Label();
+            this.lblCaption354 = new System.Windows.Forms.Label();
             this.tbClientCode = new System.Windows.Forms.TextBox();
-            this.lblCaption353 = new System.Windows.Forms.Label();
+            this.lblCaption356 = new System.Windows.Forms.Label();
             this.tbClientEdrpou = new System.Windows.Forms.TextBox();
-            this.lblCaption355 = new System.Windows.Forms.Label();
+            this.lblCaption358 = new System.Windows.Forms.Label();
             this.tbClientBranchNumber = new System.Windows.Forms.TextBox();
             this.lblRecipientGerLbl = new System.Windows.Forms.Label();
             this.lblRedepartureGerLbl = new System.Windows.Forms.Label();
             this.tblWagons = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblCaption360 = new System.Windows.Forms.Label();
+            this.lblCaption363 = new System.Windows.Forms.Label();
             this.tbTableMain = new System.Windows.Forms.TextBox();
-            this.lblCaption362 = new System.Windows.Forms.Label();
+            this.lblCaption365 = new System.Windows.Forms.Label();
             this.tbTableMain2 = new System.Windows.Forms.TextBox();
-            this.lblCaption364 = new System.Windows.Forms.Label();
+            this.lblCaption367 = new System.Windows.Forms.Label();
             this.cbTableChild = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.pnlReloadPanel = new System.Windows.Forms.Panel();
             this.lblCarrierGeneralLbl = new System.Windows.Forms.Label();
-            this.lblCaption368 = new System.Windows.Forms.Label();
+            this.lblCaption371 = new System.Windows.Forms.Label();
             this.tbCarrierGeneralViewer = new System.Windows.Forms.TextBox();
             this.lblCimsmgsLbl = new System.Windows.Forms.Label();
-            this.lblCaption371 = new System.Windows.Forms.Label();
+            this.lblCaption374 = new System.Windows.Forms.Label();
             this.tbRecipientNameGer = new System.Windows.Forms.TextBox();
-            this.lblCaption373 = new System.Windows.Forms.Label();
+            this.lblCaption376 = new System.Windows.Forms.Label();
             this.tbRecipientAddressGer = new System.Windows.Forms.TextBox();
             this.lblRecipientPdvLbl = new System.Windows.Forms.Label();
             this.tbRecipientPdv = new System.Windows.Forms.TextBox();
-            this.lblCaption377 = new System.Windows.Forms.Label();
+            this.lblCaption380 = new System.Windows.Forms.Label();
             this.tbTransplanNum = new System.Windows.Forms.TextBox();
             this.lblTransplanLbl = new System.Windows.Forms.Label();
-            this.lblCaption380 = new System.Windows.Forms.Label();
+            this.lblCaption383 = new System.Windows.Forms.Label();
             this.tbClientCimAddress = new System.Windows.Forms.TextBox();
             this.lblEtngLbl = new System.Windows.Forms.Label();
-            this.lblCaption383 = new System.Windows.Forms.Label();
+            this.lblCaption386 = new System.Windows.Forms.Label();
             this.tbClientAddress = new System.Windows.Forms.TextBox();
-            this.lblCaption385 = new System.Windows.Forms.Label();
+            this.lblCaption388 = new System.Windows.Forms.Label();
             this.tbClientEmail = new System.Windows.Forms.TextBox();
-            this.lblCaption387 = new System.Windows.Forms.Label();
+            this.lblCaption390 = new System.Windows.Forms.Label();
             this.tbClientFax = new System.Windows.Forms.TextBox();
-            this.lblCaption389 = new System.Windows.Forms.Label();
+            this.lblCaption392 = new System.Windows.Forms.Label();
             this.tbClientTel = new System.Windows.Forms.TextBox();
-            this.lblTitle391 = new System.Windows.Forms.Label();
+            this.lblTitle394 = new System.Windows.Forms.Label();
             this.tblEorderTable = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle393 = new System.Windows.Forms.Label();
-            this.lblCaption394 = new System.Windows.Forms.Label();
+            this.lblTitle396 = new System.Windows.Forms.Label();
+            this.lblCaption397 = new System.Windows.Forms.Label();
             this.tbContractualCarrierCode = new System.Windows.Forms.TextBox();
             this.btnContractualCarrierBtn = new System.Windows.Forms.Button();
-            this.lblCaption397 = new System.Windows.Forms.Label();
+            this.lblCaption400 = new System.Windows.Forms.Label();
             this.tbTransitPayerCode = new System.Windows.Forms.TextBox();
             this.btnTransitPayerBtn = new System.Windows.Forms.Button();
             this.btnTransitPayerBtnGeneral = new System.Windows.Forms.Button();
             this.btnPortBtn = new System.Windows.Forms.Button();
-            this.lblCaption402 = new System.Windows.Forms.Label();
+            this.lblCaption405 = new System.Windows.Forms.Label();
             this.tbContractualCarrierName = new System.Windows.Forms.TextBox();
-            this.lblCaption404 = new System.Windows.Forms.Label();
+            this.lblCaption407 = new System.Windows.Forms.Label();
             this.tbTransitPayerName = new System.Windows.Forms.TextBox();
-            this.lblCaption406 = new System.Windows.Forms.Label();
+            this.lblCaption409 = new System.Windows.Forms.Label();
             this.tbPortName = new System.Windows.Forms.TextBox();
-            this.lblTitle408 = new System.Windows.Forms.Label();
+            this.lblTitle411 = new System.Windows.Forms.Label();
             this.tblTransitPayersGeneral = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle410 = new System.Windows.Forms.Label();
+            this.lblTitle413 = new System.Windows.Forms.Label();
             this.tblNearBoardsStationCimsmgs = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
             this.chkAutoCarrierCimSmgs = new System.Windows.Forms.CheckBox();
-            this.lblTitle413 = new System.Windows.Forms.Label();
+            this.lblTitle416 = new System.Windows.Forms.Label();
             this.tblCarrierGeneral = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
             this.SuspendLayout();
             // 
@@ -3903,12 +3909,23 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.tbWagonLoadingHeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonLoadingHeight);
             // 
+            // lblWagonLoadingHeightLabel
+            // 
+            this.lblWagonLoadingHeightLabel.Location = new System.Drawing.Point(5, 2211);
+            this.lblWagonLoadingHeightLabel.Name = "lblWagonLoadingHeightLabel";
+            this.lblWagonLoadingHeightLabel.Size = new System.Drawing.Size(515, 16);
+            this.lblWagonLoadingHeightLabel.TabIndex = 290;
+            this.lblWagonLoadingHeightLabel.Tag = "ID_WAGON_LOADING_HEIGHT_LABEL";
+            this.lblWagonLoadingHeightLabel.Text = "Вагон навантаження висота";
+            this.lblWagonLoadingHeightLabel.AutoEllipsis = true;
+            this.Controls.Add(this.lblWagonLoadingHeightLabel);
+            // 
             // lblWagonTemperatureLbl
             // 
-            this.lblWagonTemperatureLbl.Location = new System.Drawing.Point(5, 2211);
+            this.lblWagonTemperatureLbl.Location = new System.Drawing.Point(530, 2211);
             this.lblWagonTemperatureLbl.Name = "lblWagonTemperatureLbl";
             this.lblWagonTemperatureLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblWagonTemperatureLbl.TabIndex = 290;
+            this.lblWagonTemperatureLbl.TabIndex = 291;
             this.lblWagonTemperatureLbl.Tag = "ID_WAGON_TEMPERATURE_LBL";
             this.lblWagonTemperatureLbl.Text = "Вагон температура";
             this.lblWagonTemperatureLbl.AutoEllipsis = true;
@@ -3916,20 +3933,31 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // tbWagonTemperature
             // 
-            this.tbWagonTemperature.Location = new System.Drawing.Point(205, 2208);
+            this.tbWagonTemperature.Location = new System.Drawing.Point(730, 2208);
             this.tbWagonTemperature.Name = "tbWagonTemperature";
             this.tbWagonTemperature.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonTemperature.TabIndex = 291;
+            this.tbWagonTemperature.TabIndex = 292;
             this.tbWagonTemperature.Tag = "ID_WAGON_TEMPERATURE";
             this.tbWagonTemperature.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonTemperature);
             // 
+            // lblWagonTemperatureLabel
+            // 
+            this.lblWagonTemperatureLabel.Location = new System.Drawing.Point(5, 2235);
+            this.lblWagonTemperatureLabel.Name = "lblWagonTemperatureLabel";
+            this.lblWagonTemperatureLabel.Size = new System.Drawing.Size(515, 16);
+            this.lblWagonTemperatureLabel.TabIndex = 293;
+            this.lblWagonTemperatureLabel.Tag = "ID_WAGON_TEMPERATURE_LABEL";
+            this.lblWagonTemperatureLabel.Text = "Вагон температура";
+            this.lblWagonTemperatureLabel.AutoEllipsis = true;
+            this.Controls.Add(this.lblWagonTemperatureLabel);
+            // 
             // lblWagonDensityLbl
             // 
-            this.lblWagonDensityLbl.Location = new System.Drawing.Point(530, 2211);
+            this.lblWagonDensityLbl.Location = new System.Drawing.Point(530, 2235);
             this.lblWagonDensityLbl.Name = "lblWagonDensityLbl";
             this.lblWagonDensityLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblWagonDensityLbl.TabIndex = 292;
+            this.lblWagonDensityLbl.TabIndex = 294;
             this.lblWagonDensityLbl.Tag = "ID_WAGON_DENSITY_LBL";
             this.lblWagonDensityLbl.Text = "Вагон густина";
             this.lblWagonDensityLbl.AutoEllipsis = true;
@@ -3937,40 +3965,51 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // tbWagonDensity
             // 
-            this.tbWagonDensity.Location = new System.Drawing.Point(730, 2208);
+            this.tbWagonDensity.Location = new System.Drawing.Point(730, 2232);
             this.tbWagonDensity.Name = "tbWagonDensity";
             this.tbWagonDensity.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonDensity.TabIndex = 293;
+            this.tbWagonDensity.TabIndex = 295;
             this.tbWagonDensity.Tag = "ID_WAGON_DENSITY";
             this.tbWagonDensity.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonDensity);
             // 
-            // lblCaption298
+            // lblWagonDensityLabel
             // 
-            this.lblCaption298.Location = new System.Drawing.Point(5, 2235);
-            this.lblCaption298.Name = "lblCaption298";
-            this.lblCaption298.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption298.TabIndex = 294;
-            this.lblCaption298.Text = "Номер планового завдання";
-            this.lblCaption298.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption298);
+            this.lblWagonDensityLabel.Location = new System.Drawing.Point(5, 2259);
+            this.lblWagonDensityLabel.Name = "lblWagonDensityLabel";
+            this.lblWagonDensityLabel.Size = new System.Drawing.Size(515, 16);
+            this.lblWagonDensityLabel.TabIndex = 296;
+            this.lblWagonDensityLabel.Tag = "ID_WAGON_DENSITY_LABEL";
+            this.lblWagonDensityLabel.Text = "Вагон густина";
+            this.lblWagonDensityLabel.AutoEllipsis = true;
+            this.Controls.Add(this.lblWagonDensityLabel);
+            // 
+            // lblCaption301
+            // 
+            this.lblCaption301.Location = new System.Drawing.Point(530, 2259);
+            this.lblCaption301.Name = "lblCaption301";
+            this.lblCaption301.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption301.TabIndex = 297;
+            this.lblCaption301.Text = "Номер планового завдання";
+            this.lblCaption301.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption301);
             // 
             // tbPlanNum
             // 
-            this.tbPlanNum.Location = new System.Drawing.Point(205, 2232);
+            this.tbPlanNum.Location = new System.Drawing.Point(730, 2256);
             this.tbPlanNum.Name = "tbPlanNum";
             this.tbPlanNum.Size = new System.Drawing.Size(310, 20);
-            this.tbPlanNum.TabIndex = 295;
+            this.tbPlanNum.TabIndex = 298;
             this.tbPlanNum.Tag = "ID_PLAN_NUM";
             this.tbPlanNum.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbPlanNum);
             // 
             // btnLoadNumBtn
             // 
-            this.btnLoadNumBtn.Location = new System.Drawing.Point(730, 2232);
+            this.btnLoadNumBtn.Location = new System.Drawing.Point(205, 2280);
             this.btnLoadNumBtn.Name = "btnLoadNumBtn";
             this.btnLoadNumBtn.Size = new System.Drawing.Size(220, 22);
-            this.btnLoadNumBtn.TabIndex = 296;
+            this.btnLoadNumBtn.TabIndex = 299;
             this.btnLoadNumBtn.Tag = "ID_LOAD_NUM_BTN";
             this.btnLoadNumBtn.Text = "Завантаження наряду при роботі з е - підписом";
             this.btnLoadNumBtn.UseVisualStyleBackColor = true;
@@ -3978,10 +4017,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // btnDeleteLoadNumBtn
             // 
-            this.btnDeleteLoadNumBtn.Location = new System.Drawing.Point(205, 2256);
+            this.btnDeleteLoadNumBtn.Location = new System.Drawing.Point(730, 2280);
             this.btnDeleteLoadNumBtn.Name = "btnDeleteLoadNumBtn";
             this.btnDeleteLoadNumBtn.Size = new System.Drawing.Size(220, 22);
-            this.btnDeleteLoadNumBtn.TabIndex = 297;
+            this.btnDeleteLoadNumBtn.TabIndex = 300;
             this.btnDeleteLoadNumBtn.Tag = "ID_DELETE_LOAD_NUM_BTN";
             this.btnDeleteLoadNumBtn.Text = "Очищення завантаження наряду при роботі з е - підписом";
             this.btnDeleteLoadNumBtn.UseVisualStyleBackColor = true;
@@ -3989,10 +4028,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // btnFioSelect
             // 
-            this.btnFioSelect.Location = new System.Drawing.Point(730, 2256);
+            this.btnFioSelect.Location = new System.Drawing.Point(205, 2304);
             this.btnFioSelect.Name = "btnFioSelect";
             this.btnFioSelect.Size = new System.Drawing.Size(220, 22);
-            this.btnFioSelect.TabIndex = 298;
+            this.btnFioSelect.TabIndex = 301;
             this.btnFioSelect.Tag = "ID_FIO_SELECT";
             this.btnFioSelect.Text = "ПІБ";
             this.btnFioSelect.UseVisualStyleBackColor = true;
@@ -4000,10 +4039,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // btnFioAdd
             // 
-            this.btnFioAdd.Location = new System.Drawing.Point(205, 2280);
+            this.btnFioAdd.Location = new System.Drawing.Point(730, 2304);
             this.btnFioAdd.Name = "btnFioAdd";
             this.btnFioAdd.Size = new System.Drawing.Size(220, 22);
-            this.btnFioAdd.TabIndex = 299;
+            this.btnFioAdd.TabIndex = 302;
             this.btnFioAdd.Tag = "ID_FIO_ADD";
             this.btnFioAdd.Text = "Додавання ПІБ";
             this.btnFioAdd.UseVisualStyleBackColor = true;
@@ -4011,10 +4050,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // btnReceiverAdd
             // 
-            this.btnReceiverAdd.Location = new System.Drawing.Point(730, 2280);
+            this.btnReceiverAdd.Location = new System.Drawing.Point(205, 2328);
             this.btnReceiverAdd.Name = "btnReceiverAdd";
             this.btnReceiverAdd.Size = new System.Drawing.Size(220, 22);
-            this.btnReceiverAdd.TabIndex = 300;
+            this.btnReceiverAdd.TabIndex = 303;
             this.btnReceiverAdd.Tag = "ID_RECEIVER_ADD";
             this.btnReceiverAdd.Text = "Додавання вантажоодержувача";
             this.btnReceiverAdd.UseVisualStyleBackColor = true;
@@ -4022,41 +4061,41 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // btnRecipientBtn
             // 
-            this.btnRecipientBtn.Location = new System.Drawing.Point(205, 2304);
+            this.btnRecipientBtn.Location = new System.Drawing.Point(730, 2328);
             this.btnRecipientBtn.Name = "btnRecipientBtn";
             this.btnRecipientBtn.Size = new System.Drawing.Size(220, 22);
-            this.btnRecipientBtn.TabIndex = 301;
+            this.btnRecipientBtn.TabIndex = 304;
             this.btnRecipientBtn.Tag = "ID_RECIPIENT_BTN";
             this.btnRecipientBtn.Text = "Реквізитів вантажоодержувача на екрані вантажоодержувача";
             this.btnRecipientBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnRecipientBtn);
             // 
-            // lblCaption306
+            // lblCaption309
             // 
-            this.lblCaption306.Location = new System.Drawing.Point(530, 2307);
-            this.lblCaption306.Name = "lblCaption306";
-            this.lblCaption306.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption306.TabIndex = 302;
-            this.lblCaption306.Text = "Код вантажоодержувача";
-            this.lblCaption306.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption306);
+            this.lblCaption309.Location = new System.Drawing.Point(5, 2355);
+            this.lblCaption309.Name = "lblCaption309";
+            this.lblCaption309.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption309.TabIndex = 305;
+            this.lblCaption309.Text = "Код вантажоодержувача";
+            this.lblCaption309.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption309);
             // 
             // tbRecipientCode
             // 
-            this.tbRecipientCode.Location = new System.Drawing.Point(730, 2304);
+            this.tbRecipientCode.Location = new System.Drawing.Point(205, 2352);
             this.tbRecipientCode.Name = "tbRecipientCode";
             this.tbRecipientCode.Size = new System.Drawing.Size(310, 20);
-            this.tbRecipientCode.TabIndex = 303;
+            this.tbRecipientCode.TabIndex = 306;
             this.tbRecipientCode.Tag = "ID_RECIPIENT_CODE";
             this.tbRecipientCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRecipientCode);
             // 
             // chkAutoFillCarrierGeneral
             // 
-            this.chkAutoFillCarrierGeneral.Location = new System.Drawing.Point(205, 2328);
+            this.chkAutoFillCarrierGeneral.Location = new System.Drawing.Point(730, 2352);
             this.chkAutoFillCarrierGeneral.Name = "chkAutoFillCarrierGeneral";
             this.chkAutoFillCarrierGeneral.Size = new System.Drawing.Size(310, 20);
-            this.chkAutoFillCarrierGeneral.TabIndex = 304;
+            this.chkAutoFillCarrierGeneral.TabIndex = 307;
             this.chkAutoFillCarrierGeneral.Tag = "ID_AUTO_FILL_CARRIER_GENERAL";
             this.chkAutoFillCarrierGeneral.Text = "Авто заповнення перевізник загальні";
             this.chkAutoFillCarrierGeneral.UseVisualStyleBackColor = true;
@@ -4064,10 +4103,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // btnInternalBtn
             // 
-            this.btnInternalBtn.Location = new System.Drawing.Point(730, 2328);
+            this.btnInternalBtn.Location = new System.Drawing.Point(205, 2376);
             this.btnInternalBtn.Name = "btnInternalBtn";
             this.btnInternalBtn.Size = new System.Drawing.Size(220, 22);
-            this.btnInternalBtn.TabIndex = 305;
+            this.btnInternalBtn.TabIndex = 308;
             this.btnInternalBtn.Tag = "ID_INTERNAL_BTN";
             this.btnInternalBtn.Text = "З списку номерів";
             this.btnInternalBtn.UseVisualStyleBackColor = true;
@@ -4075,10 +4114,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // lblInternalTrainLbl
             // 
-            this.lblInternalTrainLbl.Location = new System.Drawing.Point(5, 2355);
+            this.lblInternalTrainLbl.Location = new System.Drawing.Point(530, 2379);
             this.lblInternalTrainLbl.Name = "lblInternalTrainLbl";
             this.lblInternalTrainLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblInternalTrainLbl.TabIndex = 306;
+            this.lblInternalTrainLbl.TabIndex = 309;
             this.lblInternalTrainLbl.Tag = "ID_INTERNAL_TRAIN_LBL";
             this.lblInternalTrainLbl.Text = "Внутрішній поїзд з зв'язки";
             this.lblInternalTrainLbl.AutoEllipsis = true;
@@ -4086,40 +4125,40 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // tbInternalTrain
             // 
-            this.tbInternalTrain.Location = new System.Drawing.Point(205, 2352);
+            this.tbInternalTrain.Location = new System.Drawing.Point(730, 2376);
             this.tbInternalTrain.Name = "tbInternalTrain";
             this.tbInternalTrain.Size = new System.Drawing.Size(310, 20);
-            this.tbInternalTrain.TabIndex = 307;
+            this.tbInternalTrain.TabIndex = 310;
             this.tbInternalTrain.Tag = "ID_INTERNAL_TRAIN";
             this.tbInternalTrain.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbInternalTrain);
             // 
-            // lblCaption312
+            // lblCaption315
             // 
-            this.lblCaption312.Location = new System.Drawing.Point(530, 2355);
-            this.lblCaption312.Name = "lblCaption312";
-            this.lblCaption312.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption312.TabIndex = 308;
-            this.lblCaption312.Text = "Знака склеювання";
-            this.lblCaption312.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption312);
+            this.lblCaption315.Location = new System.Drawing.Point(5, 2403);
+            this.lblCaption315.Name = "lblCaption315";
+            this.lblCaption315.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption315.TabIndex = 311;
+            this.lblCaption315.Text = "Знака склеювання";
+            this.lblCaption315.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption315);
             // 
             // tbInternalPair
             // 
-            this.tbInternalPair.Location = new System.Drawing.Point(730, 2352);
+            this.tbInternalPair.Location = new System.Drawing.Point(205, 2400);
             this.tbInternalPair.Name = "tbInternalPair";
             this.tbInternalPair.Size = new System.Drawing.Size(310, 20);
-            this.tbInternalPair.TabIndex = 309;
+            this.tbInternalPair.TabIndex = 312;
             this.tbInternalPair.Tag = "ID_INTERNAL_PAIR";
             this.tbInternalPair.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbInternalPair);
             // 
             // lblPlaceDeliveryLbl
             // 
-            this.lblPlaceDeliveryLbl.Location = new System.Drawing.Point(5, 2379);
+            this.lblPlaceDeliveryLbl.Location = new System.Drawing.Point(530, 2403);
             this.lblPlaceDeliveryLbl.Name = "lblPlaceDeliveryLbl";
             this.lblPlaceDeliveryLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblPlaceDeliveryLbl.TabIndex = 310;
+            this.lblPlaceDeliveryLbl.TabIndex = 313;
             this.lblPlaceDeliveryLbl.Tag = "ID_PLACE_DELIVERY_LBL";
             this.lblPlaceDeliveryLbl.Text = "За місцю видачі вантажу";
             this.lblPlaceDeliveryLbl.AutoEllipsis = true;
@@ -4127,20 +4166,20 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // tbPlaceDelivery
             // 
-            this.tbPlaceDelivery.Location = new System.Drawing.Point(205, 2376);
+            this.tbPlaceDelivery.Location = new System.Drawing.Point(730, 2400);
             this.tbPlaceDelivery.Name = "tbPlaceDelivery";
             this.tbPlaceDelivery.Size = new System.Drawing.Size(310, 20);
-            this.tbPlaceDelivery.TabIndex = 311;
+            this.tbPlaceDelivery.TabIndex = 314;
             this.tbPlaceDelivery.Tag = "ID_PLACE_DELIVERY";
             this.tbPlaceDelivery.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbPlaceDelivery);
             // 
             // lblArrivalPlaceRwsmgsLbl
             // 
-            this.lblArrivalPlaceRwsmgsLbl.Location = new System.Drawing.Point(530, 2379);
+            this.lblArrivalPlaceRwsmgsLbl.Location = new System.Drawing.Point(5, 2427);
             this.lblArrivalPlaceRwsmgsLbl.Name = "lblArrivalPlaceRwsmgsLbl";
             this.lblArrivalPlaceRwsmgsLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblArrivalPlaceRwsmgsLbl.TabIndex = 312;
+            this.lblArrivalPlaceRwsmgsLbl.TabIndex = 315;
             this.lblArrivalPlaceRwsmgsLbl.Tag = "ID_ARRIVAL_PLACE_RWSMGS_LBL";
             this.lblArrivalPlaceRwsmgsLbl.Text = "Код вибору станції прибуття на з. д";
             this.lblArrivalPlaceRwsmgsLbl.AutoEllipsis = true;
@@ -4148,20 +4187,20 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // tbArrivalPlaceRwsmgsCode
             // 
-            this.tbArrivalPlaceRwsmgsCode.Location = new System.Drawing.Point(730, 2376);
+            this.tbArrivalPlaceRwsmgsCode.Location = new System.Drawing.Point(205, 2424);
             this.tbArrivalPlaceRwsmgsCode.Name = "tbArrivalPlaceRwsmgsCode";
             this.tbArrivalPlaceRwsmgsCode.Size = new System.Drawing.Size(280, 20);
-            this.tbArrivalPlaceRwsmgsCode.TabIndex = 313;
+            this.tbArrivalPlaceRwsmgsCode.TabIndex = 316;
             this.tbArrivalPlaceRwsmgsCode.Tag = "ID_ARRIVAL_PLACE_RWSMGS_CODE";
             this.tbArrivalPlaceRwsmgsCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbArrivalPlaceRwsmgsCode);
             // 
             // btnArrivalPlaceRwsmgsBtn
             // 
-            this.btnArrivalPlaceRwsmgsBtn.Location = new System.Drawing.Point(1013, 2376);
+            this.btnArrivalPlaceRwsmgsBtn.Location = new System.Drawing.Point(488, 2424);
             this.btnArrivalPlaceRwsmgsBtn.Name = "btnArrivalPlaceRwsmgsBtn";
             this.btnArrivalPlaceRwsmgsBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnArrivalPlaceRwsmgsBtn.TabIndex = 314;
+            this.btnArrivalPlaceRwsmgsBtn.TabIndex = 317;
             this.btnArrivalPlaceRwsmgsBtn.Tag = "ID_ARRIVAL_PLACE_RWSMGS_BTN";
             this.btnArrivalPlaceRwsmgsBtn.Text = "...";
             this.btnArrivalPlaceRwsmgsBtn.UseVisualStyleBackColor = true;
@@ -4169,10 +4208,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // lblRouteFollowLbl
             // 
-            this.lblRouteFollowLbl.Location = new System.Drawing.Point(5, 2403);
+            this.lblRouteFollowLbl.Location = new System.Drawing.Point(530, 2427);
             this.lblRouteFollowLbl.Name = "lblRouteFollowLbl";
             this.lblRouteFollowLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblRouteFollowLbl.TabIndex = 315;
+            this.lblRouteFollowLbl.TabIndex = 318;
             this.lblRouteFollowLbl.Tag = "ID_ROUTE_FOLLOW_LBL";
             this.lblRouteFollowLbl.Text = "Маршруту прямування";
             this.lblRouteFollowLbl.AutoEllipsis = true;
@@ -4180,30 +4219,30 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // tbRouteFollow
             // 
-            this.tbRouteFollow.Location = new System.Drawing.Point(205, 2400);
+            this.tbRouteFollow.Location = new System.Drawing.Point(730, 2424);
             this.tbRouteFollow.Name = "tbRouteFollow";
             this.tbRouteFollow.Size = new System.Drawing.Size(310, 20);
-            this.tbRouteFollow.TabIndex = 316;
+            this.tbRouteFollow.TabIndex = 319;
             this.tbRouteFollow.Tag = "ID_ROUTE_FOLLOW";
             this.tbRouteFollow.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRouteFollow);
             // 
-            // lblCaption321
+            // lblCaption324
             // 
-            this.lblCaption321.Location = new System.Drawing.Point(530, 2403);
-            this.lblCaption321.Name = "lblCaption321";
-            this.lblCaption321.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption321.TabIndex = 317;
-            this.lblCaption321.Text = "Для поле мова";
-            this.lblCaption321.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption321);
+            this.lblCaption324.Location = new System.Drawing.Point(5, 2451);
+            this.lblCaption324.Name = "lblCaption324";
+            this.lblCaption324.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption324.TabIndex = 320;
+            this.lblCaption324.Text = "Для поле мова";
+            this.lblCaption324.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption324);
             // 
             // cbLanguage
             // 
-            this.cbLanguage.Location = new System.Drawing.Point(730, 2400);
+            this.cbLanguage.Location = new System.Drawing.Point(205, 2448);
             this.cbLanguage.Name = "cbLanguage";
             this.cbLanguage.Size = new System.Drawing.Size(310, 20);
-            this.cbLanguage.TabIndex = 318;
+            this.cbLanguage.TabIndex = 321;
             this.cbLanguage.Tag = "ID_LANGUAGE";
             this.cbLanguage.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbLanguage.FormattingEnabled = true;
@@ -4211,10 +4250,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // lblTransitInLbl
             // 
-            this.lblTransitInLbl.Location = new System.Drawing.Point(5, 2427);
+            this.lblTransitInLbl.Location = new System.Drawing.Point(530, 2451);
             this.lblTransitInLbl.Name = "lblTransitInLbl";
             this.lblTransitInLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblTransitInLbl.TabIndex = 319;
+            this.lblTransitInLbl.TabIndex = 322;
             this.lblTransitInLbl.Tag = "ID_TRANSIT_IN_LBL";
             this.lblTransitInLbl.Text = "Транзит";
             this.lblTransitInLbl.AutoEllipsis = true;
@@ -4222,10 +4261,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // cbTransitIn
             // 
-            this.cbTransitIn.Location = new System.Drawing.Point(205, 2424);
+            this.cbTransitIn.Location = new System.Drawing.Point(730, 2448);
             this.cbTransitIn.Name = "cbTransitIn";
             this.cbTransitIn.Size = new System.Drawing.Size(310, 20);
-            this.cbTransitIn.TabIndex = 320;
+            this.cbTransitIn.TabIndex = 323;
             this.cbTransitIn.Tag = "ID_TRANSIT_IN";
             this.cbTransitIn.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbTransitIn.FormattingEnabled = true;
@@ -4233,10 +4272,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // lblWagonsKindLbl
             // 
-            this.lblWagonsKindLbl.Location = new System.Drawing.Point(530, 2427);
+            this.lblWagonsKindLbl.Location = new System.Drawing.Point(5, 2475);
             this.lblWagonsKindLbl.Name = "lblWagonsKindLbl";
             this.lblWagonsKindLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblWagonsKindLbl.TabIndex = 321;
+            this.lblWagonsKindLbl.TabIndex = 324;
             this.lblWagonsKindLbl.Tag = "ID_WAGONS_KIND_LBL";
             this.lblWagonsKindLbl.Text = "Вид вагона";
             this.lblWagonsKindLbl.AutoEllipsis = true;
@@ -4244,10 +4283,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // cbWagonsKind
             // 
-            this.cbWagonsKind.Location = new System.Drawing.Point(730, 2424);
+            this.cbWagonsKind.Location = new System.Drawing.Point(205, 2472);
             this.cbWagonsKind.Name = "cbWagonsKind";
             this.cbWagonsKind.Size = new System.Drawing.Size(310, 20);
-            this.cbWagonsKind.TabIndex = 322;
+            this.cbWagonsKind.TabIndex = 325;
             this.cbWagonsKind.Tag = "ID_WAGONS_KIND";
             this.cbWagonsKind.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbWagonsKind.FormattingEnabled = true;
@@ -4255,10 +4294,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // lblAmountContInWagonLbl
             // 
-            this.lblAmountContInWagonLbl.Location = new System.Drawing.Point(5, 2451);
+            this.lblAmountContInWagonLbl.Location = new System.Drawing.Point(530, 2475);
             this.lblAmountContInWagonLbl.Name = "lblAmountContInWagonLbl";
             this.lblAmountContInWagonLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblAmountContInWagonLbl.TabIndex = 323;
+            this.lblAmountContInWagonLbl.TabIndex = 326;
             this.lblAmountContInWagonLbl.Tag = "ID_AMOUNT_CONT_IN_WAGON_LBL";
             this.lblAmountContInWagonLbl.Text = "Кількості контейнерів чи вагоні";
             this.lblAmountContInWagonLbl.AutoEllipsis = true;
@@ -4266,20 +4305,20 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // tbAmountContInWagon
             // 
-            this.tbAmountContInWagon.Location = new System.Drawing.Point(205, 2448);
+            this.tbAmountContInWagon.Location = new System.Drawing.Point(730, 2472);
             this.tbAmountContInWagon.Name = "tbAmountContInWagon";
             this.tbAmountContInWagon.Size = new System.Drawing.Size(310, 20);
-            this.tbAmountContInWagon.TabIndex = 324;
+            this.tbAmountContInWagon.TabIndex = 327;
             this.tbAmountContInWagon.Tag = "ID_AMOUNT_CONT_IN_WAGON";
             this.tbAmountContInWagon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbAmountContInWagon);
             // 
             // lblAmountWagonLbl
             // 
-            this.lblAmountWagonLbl.Location = new System.Drawing.Point(530, 2451);
+            this.lblAmountWagonLbl.Location = new System.Drawing.Point(5, 2499);
             this.lblAmountWagonLbl.Name = "lblAmountWagonLbl";
             this.lblAmountWagonLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblAmountWagonLbl.TabIndex = 325;
+            this.lblAmountWagonLbl.TabIndex = 328;
             this.lblAmountWagonLbl.Tag = "ID_AMOUNT_WAGON_LBL";
             this.lblAmountWagonLbl.Text = "Кількості вагонів";
             this.lblAmountWagonLbl.AutoEllipsis = true;
@@ -4287,40 +4326,40 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // tbAmountWagon
             // 
-            this.tbAmountWagon.Location = new System.Drawing.Point(730, 2448);
+            this.tbAmountWagon.Location = new System.Drawing.Point(205, 2496);
             this.tbAmountWagon.Name = "tbAmountWagon";
             this.tbAmountWagon.Size = new System.Drawing.Size(310, 20);
-            this.tbAmountWagon.TabIndex = 326;
+            this.tbAmountWagon.TabIndex = 329;
             this.tbAmountWagon.Tag = "ID_AMOUNT_WAGON";
             this.tbAmountWagon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbAmountWagon);
             // 
-            // lblCaption331
+            // lblCaption334
             // 
-            this.lblCaption331.Location = new System.Drawing.Point(5, 2475);
-            this.lblCaption331.Name = "lblCaption331";
-            this.lblCaption331.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption331.TabIndex = 327;
-            this.lblCaption331.Text = "Вантажовідпр.. (вантажовідпр..)";
-            this.lblCaption331.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption331);
+            this.lblCaption334.Location = new System.Drawing.Point(530, 2499);
+            this.lblCaption334.Name = "lblCaption334";
+            this.lblCaption334.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption334.TabIndex = 330;
+            this.lblCaption334.Text = "Вантажовідпр.. (вантажовідпр..)";
+            this.lblCaption334.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption334);
             // 
             // tbCashierInfo
             // 
-            this.tbCashierInfo.Location = new System.Drawing.Point(205, 2472);
+            this.tbCashierInfo.Location = new System.Drawing.Point(730, 2496);
             this.tbCashierInfo.Name = "tbCashierInfo";
             this.tbCashierInfo.Size = new System.Drawing.Size(310, 20);
-            this.tbCashierInfo.TabIndex = 328;
+            this.tbCashierInfo.TabIndex = 331;
             this.tbCashierInfo.Tag = "ID_CASHIER_INFO";
             this.tbCashierInfo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCashierInfo);
             // 
             // lblEndRecipientLbl
             // 
-            this.lblEndRecipientLbl.Location = new System.Drawing.Point(530, 2475);
+            this.lblEndRecipientLbl.Location = new System.Drawing.Point(5, 2523);
             this.lblEndRecipientLbl.Name = "lblEndRecipientLbl";
             this.lblEndRecipientLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblEndRecipientLbl.TabIndex = 329;
+            this.lblEndRecipientLbl.TabIndex = 332;
             this.lblEndRecipientLbl.Tag = "ID_END_RECIPIENT_LBL";
             this.lblEndRecipientLbl.Text = "Найменування одержувача вантажоодержувача";
             this.lblEndRecipientLbl.AutoEllipsis = true;
@@ -4328,20 +4367,20 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // tbEndRecipient
             // 
-            this.tbEndRecipient.Location = new System.Drawing.Point(730, 2472);
+            this.tbEndRecipient.Location = new System.Drawing.Point(205, 2520);
             this.tbEndRecipient.Name = "tbEndRecipient";
             this.tbEndRecipient.Size = new System.Drawing.Size(310, 20);
-            this.tbEndRecipient.TabIndex = 330;
+            this.tbEndRecipient.TabIndex = 333;
             this.tbEndRecipient.Tag = "ID_END_RECIPIENT";
             this.tbEndRecipient.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbEndRecipient);
             // 
             // lblEndRecipientAddressLbl
             // 
-            this.lblEndRecipientAddressLbl.Location = new System.Drawing.Point(5, 2499);
+            this.lblEndRecipientAddressLbl.Location = new System.Drawing.Point(530, 2523);
             this.lblEndRecipientAddressLbl.Name = "lblEndRecipientAddressLbl";
             this.lblEndRecipientAddressLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblEndRecipientAddressLbl.TabIndex = 331;
+            this.lblEndRecipientAddressLbl.TabIndex = 334;
             this.lblEndRecipientAddressLbl.Tag = "ID_END_RECIPIENT_ADDRESS_LBL";
             this.lblEndRecipientAddressLbl.Text = "Адреса одержувача вантажоодержувача";
             this.lblEndRecipientAddressLbl.AutoEllipsis = true;
@@ -4349,221 +4388,221 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // tbEndRecipientAddress
             // 
-            this.tbEndRecipientAddress.Location = new System.Drawing.Point(205, 2496);
+            this.tbEndRecipientAddress.Location = new System.Drawing.Point(730, 2520);
             this.tbEndRecipientAddress.Name = "tbEndRecipientAddress";
             this.tbEndRecipientAddress.Size = new System.Drawing.Size(310, 20);
-            this.tbEndRecipientAddress.TabIndex = 332;
+            this.tbEndRecipientAddress.TabIndex = 335;
             this.tbEndRecipientAddress.Tag = "ID_END_RECIPIENT_ADDRESS";
             this.tbEndRecipientAddress.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbEndRecipientAddress);
             // 
-            // lblCaption337
+            // lblCaption340
             // 
-            this.lblCaption337.Location = new System.Drawing.Point(530, 2499);
-            this.lblCaption337.Name = "lblCaption337";
-            this.lblCaption337.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption337.TabIndex = 333;
-            this.lblCaption337.Text = "Швидкість";
-            this.lblCaption337.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption337);
+            this.lblCaption340.Location = new System.Drawing.Point(5, 2547);
+            this.lblCaption340.Name = "lblCaption340";
+            this.lblCaption340.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption340.TabIndex = 336;
+            this.lblCaption340.Text = "Швидкість";
+            this.lblCaption340.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption340);
             // 
             // cbSpeed
             // 
-            this.cbSpeed.Location = new System.Drawing.Point(730, 2496);
+            this.cbSpeed.Location = new System.Drawing.Point(205, 2544);
             this.cbSpeed.Name = "cbSpeed";
             this.cbSpeed.Size = new System.Drawing.Size(310, 20);
-            this.cbSpeed.TabIndex = 334;
+            this.cbSpeed.TabIndex = 337;
             this.cbSpeed.Tag = "ID_SPEED";
             this.cbSpeed.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbSpeed.FormattingEnabled = true;
             this.Controls.Add(this.cbSpeed);
             // 
-            // lblCaption339
+            // lblCaption342
             // 
-            this.lblCaption339.Location = new System.Drawing.Point(5, 2523);
-            this.lblCaption339.Name = "lblCaption339";
-            this.lblCaption339.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption339.TabIndex = 335;
-            this.lblCaption339.Text = "ЄДРПОУ вантажоодержувача";
-            this.lblCaption339.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption339);
+            this.lblCaption342.Location = new System.Drawing.Point(530, 2547);
+            this.lblCaption342.Name = "lblCaption342";
+            this.lblCaption342.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption342.TabIndex = 338;
+            this.lblCaption342.Text = "ЄДРПОУ вантажоодержувача";
+            this.lblCaption342.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption342);
             // 
             // tbRecipientEdrpou
             // 
-            this.tbRecipientEdrpou.Location = new System.Drawing.Point(205, 2520);
+            this.tbRecipientEdrpou.Location = new System.Drawing.Point(730, 2544);
             this.tbRecipientEdrpou.Name = "tbRecipientEdrpou";
             this.tbRecipientEdrpou.Size = new System.Drawing.Size(310, 20);
-            this.tbRecipientEdrpou.TabIndex = 336;
+            this.tbRecipientEdrpou.TabIndex = 339;
             this.tbRecipientEdrpou.Tag = "ID_RECIPIENT_EDRPOU";
             this.tbRecipientEdrpou.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRecipientEdrpou);
             // 
-            // lblCaption341
+            // lblCaption344
             // 
-            this.lblCaption341.Location = new System.Drawing.Point(530, 2523);
-            this.lblCaption341.Name = "lblCaption341";
-            this.lblCaption341.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption341.TabIndex = 337;
-            this.lblCaption341.Text = "Код ТЧ вантажоодержувача";
-            this.lblCaption341.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption341);
+            this.lblCaption344.Location = new System.Drawing.Point(5, 2571);
+            this.lblCaption344.Name = "lblCaption344";
+            this.lblCaption344.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption344.TabIndex = 340;
+            this.lblCaption344.Text = "Код ТЧ вантажоодержувача";
+            this.lblCaption344.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption344);
             // 
             // tbBranchNumber
             // 
-            this.tbBranchNumber.Location = new System.Drawing.Point(730, 2520);
+            this.tbBranchNumber.Location = new System.Drawing.Point(205, 2568);
             this.tbBranchNumber.Name = "tbBranchNumber";
             this.tbBranchNumber.Size = new System.Drawing.Size(310, 20);
-            this.tbBranchNumber.TabIndex = 338;
+            this.tbBranchNumber.TabIndex = 341;
             this.tbBranchNumber.Tag = "ID_BRANCH_NUMBER";
             this.tbBranchNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbBranchNumber);
             // 
-            // lblCaption343
+            // lblCaption346
             // 
-            this.lblCaption343.Location = new System.Drawing.Point(5, 2547);
-            this.lblCaption343.Name = "lblCaption343";
-            this.lblCaption343.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption343.TabIndex = 339;
-            this.lblCaption343.Text = "Адреса вантажоодержувача продавця на російській мовою";
-            this.lblCaption343.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption343);
+            this.lblCaption346.Location = new System.Drawing.Point(530, 2571);
+            this.lblCaption346.Name = "lblCaption346";
+            this.lblCaption346.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption346.TabIndex = 342;
+            this.lblCaption346.Text = "Адреса вантажоодержувача продавця на російській мовою";
+            this.lblCaption346.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption346);
             // 
             // tbRecipientAddress
             // 
-            this.tbRecipientAddress.Location = new System.Drawing.Point(205, 2544);
+            this.tbRecipientAddress.Location = new System.Drawing.Point(730, 2568);
             this.tbRecipientAddress.Name = "tbRecipientAddress";
             this.tbRecipientAddress.Size = new System.Drawing.Size(310, 20);
-            this.tbRecipientAddress.TabIndex = 340;
+            this.tbRecipientAddress.TabIndex = 343;
             this.tbRecipientAddress.Tag = "ID_RECIPIENT_ADDRESS";
             this.tbRecipientAddress.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRecipientAddress);
             // 
-            // lblCaption345
+            // lblCaption348
             // 
-            this.lblCaption345.Location = new System.Drawing.Point(530, 2547);
-            this.lblCaption345.Name = "lblCaption345";
-            this.lblCaption345.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption345.TabIndex = 341;
-            this.lblCaption345.Text = "E - mail вантажоодержувача";
-            this.lblCaption345.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption345);
+            this.lblCaption348.Location = new System.Drawing.Point(5, 2595);
+            this.lblCaption348.Name = "lblCaption348";
+            this.lblCaption348.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption348.TabIndex = 344;
+            this.lblCaption348.Text = "E - mail вантажоодержувача";
+            this.lblCaption348.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption348);
             // 
             // tbRecipientEMail
             // 
-            this.tbRecipientEMail.Location = new System.Drawing.Point(730, 2544);
+            this.tbRecipientEMail.Location = new System.Drawing.Point(205, 2592);
             this.tbRecipientEMail.Name = "tbRecipientEMail";
             this.tbRecipientEMail.Size = new System.Drawing.Size(310, 20);
-            this.tbRecipientEMail.TabIndex = 342;
+            this.tbRecipientEMail.TabIndex = 345;
             this.tbRecipientEMail.Tag = "ID_RECIPIENT_E_MAIL";
             this.tbRecipientEMail.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRecipientEMail);
             // 
-            // lblCaption347
+            // lblCaption350
             // 
-            this.lblCaption347.Location = new System.Drawing.Point(5, 2571);
-            this.lblCaption347.Name = "lblCaption347";
-            this.lblCaption347.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption347.TabIndex = 343;
-            this.lblCaption347.Text = "Факсу вантажоодержувача";
-            this.lblCaption347.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption347);
+            this.lblCaption350.Location = new System.Drawing.Point(530, 2595);
+            this.lblCaption350.Name = "lblCaption350";
+            this.lblCaption350.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption350.TabIndex = 346;
+            this.lblCaption350.Text = "Факсу вантажоодержувача";
+            this.lblCaption350.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption350);
             // 
             // tbRecipientFax
             // 
-            this.tbRecipientFax.Location = new System.Drawing.Point(205, 2568);
+            this.tbRecipientFax.Location = new System.Drawing.Point(730, 2592);
             this.tbRecipientFax.Name = "tbRecipientFax";
             this.tbRecipientFax.Size = new System.Drawing.Size(310, 20);
-            this.tbRecipientFax.TabIndex = 344;
+            this.tbRecipientFax.TabIndex = 347;
             this.tbRecipientFax.Tag = "ID_RECIPIENT_FAX";
             this.tbRecipientFax.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRecipientFax);
             // 
-            // lblCaption349
+            // lblCaption352
             // 
-            this.lblCaption349.Location = new System.Drawing.Point(530, 2571);
-            this.lblCaption349.Name = "lblCaption349";
-            this.lblCaption349.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption349.TabIndex = 345;
-            this.lblCaption349.Text = "Телефону вантажоодержувача";
-            this.lblCaption349.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption349);
+            this.lblCaption352.Location = new System.Drawing.Point(5, 2619);
+            this.lblCaption352.Name = "lblCaption352";
+            this.lblCaption352.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption352.TabIndex = 348;
+            this.lblCaption352.Text = "Телефону вантажоодержувача";
+            this.lblCaption352.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption352);
             // 
             // tbRecipientTel
             // 
-            this.tbRecipientTel.Location = new System.Drawing.Point(730, 2568);
+            this.tbRecipientTel.Location = new System.Drawing.Point(205, 2616);
             this.tbRecipientTel.Name = "tbRecipientTel";
             this.tbRecipientTel.Size = new System.Drawing.Size(310, 20);
-            this.tbRecipientTel.TabIndex = 346;
+            this.tbRecipientTel.TabIndex = 349;
             this.tbRecipientTel.Tag = "ID_RECIPIENT_TEL";
             this.tbRecipientTel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRecipientTel);
             // 
-            // lblCaption351
+            // lblCaption354
             // 
-            this.lblCaption351.Location = new System.Drawing.Point(5, 2595);
-            this.lblCaption351.Name = "lblCaption351";
-            this.lblCaption351.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption351.TabIndex = 347;
-            this.lblCaption351.Text = "Клієнт код";
-            this.lblCaption351.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption351);
+            this.lblCaption354.Location = new System.Drawing.Point(530, 2619);
+            this.lblCaption354.Name = "lblCaption354";
+            this.lblCaption354.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption354.TabIndex = 350;
+            this.lblCaption354.Text = "Клієнт код";
+            this.lblCaption354.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption354);
             // 
             // tbClientCode
             // 
-            this.tbClientCode.Location = new System.Drawing.Point(205, 2592);
+            this.tbClientCode.Location = new System.Drawing.Point(730, 2616);
             this.tbClientCode.Name = "tbClientCode";
             this.tbClientCode.Size = new System.Drawing.Size(310, 20);
-            this.tbClientCode.TabIndex = 348;
+            this.tbClientCode.TabIndex = 351;
             this.tbClientCode.Tag = "ID_CLIENT_CODE";
             this.tbClientCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbClientCode);
             // 
-            // lblCaption353
+            // lblCaption356
             // 
-            this.lblCaption353.Location = new System.Drawing.Point(530, 2595);
-            this.lblCaption353.Name = "lblCaption353";
-            this.lblCaption353.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption353.TabIndex = 349;
-            this.lblCaption353.Text = "Клієнт ЄДРПОУ";
-            this.lblCaption353.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption353);
+            this.lblCaption356.Location = new System.Drawing.Point(5, 2643);
+            this.lblCaption356.Name = "lblCaption356";
+            this.lblCaption356.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption356.TabIndex = 352;
+            this.lblCaption356.Text = "Клієнт ЄДРПОУ";
+            this.lblCaption356.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption356);
             // 
             // tbClientEdrpou
             // 
-            this.tbClientEdrpou.Location = new System.Drawing.Point(730, 2592);
+            this.tbClientEdrpou.Location = new System.Drawing.Point(205, 2640);
             this.tbClientEdrpou.Name = "tbClientEdrpou";
             this.tbClientEdrpou.Size = new System.Drawing.Size(310, 20);
-            this.tbClientEdrpou.TabIndex = 350;
+            this.tbClientEdrpou.TabIndex = 353;
             this.tbClientEdrpou.Tag = "ID_CLIENT_EDRPOU";
             this.tbClientEdrpou.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbClientEdrpou);
             // 
-            // lblCaption355
+            // lblCaption358
             // 
-            this.lblCaption355.Location = new System.Drawing.Point(5, 2619);
-            this.lblCaption355.Name = "lblCaption355";
-            this.lblCaption355.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption355.TabIndex = 351;
-            this.lblCaption355.Text = "Клієнт філія номер";
-            this.lblCaption355.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption355);
+            this.lblCaption358.Location = new System.Drawing.Point(530, 2643);
+            this.lblCaption358.Name = "lblCaption358";
+            this.lblCaption358.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption358.TabIndex = 354;
+            this.lblCaption358.Text = "Клієнт філія номер";
+            this.lblCaption358.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption358);
             // 
             // tbClientBranchNumber
             // 
-            this.tbClientBranchNumber.Location = new System.Drawing.Point(205, 2616);
+            this.tbClientBranchNumber.Location = new System.Drawing.Point(730, 2640);
             this.tbClientBranchNumber.Name = "tbClientBranchNumber";
             this.tbClientBranchNumber.Size = new System.Drawing.Size(310, 20);
-            this.tbClientBranchNumber.TabIndex = 352;
+            this.tbClientBranchNumber.TabIndex = 355;
             this.tbClientBranchNumber.Tag = "ID_CLIENT_BRANCH_NUMBER";
             this.tbClientBranchNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbClientBranchNumber);
             // 
             // lblRecipientGerLbl
             // 
-            this.lblRecipientGerLbl.Location = new System.Drawing.Point(530, 2619);
+            this.lblRecipientGerLbl.Location = new System.Drawing.Point(5, 2667);
             this.lblRecipientGerLbl.Name = "lblRecipientGerLbl";
             this.lblRecipientGerLbl.Size = new System.Drawing.Size(515, 16);
-            this.lblRecipientGerLbl.TabIndex = 353;
+            this.lblRecipientGerLbl.TabIndex = 356;
             this.lblRecipientGerLbl.Tag = "ID_RECIPIENT_GER_LBL";
             this.lblRecipientGerLbl.Text = "Вантажоодержувача на німецькою мовою";
             this.lblRecipientGerLbl.AutoEllipsis = true;
@@ -4571,10 +4610,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // lblRedepartureGerLbl
             // 
-            this.lblRedepartureGerLbl.Location = new System.Drawing.Point(5, 2643);
+            this.lblRedepartureGerLbl.Location = new System.Drawing.Point(530, 2667);
             this.lblRedepartureGerLbl.Name = "lblRedepartureGerLbl";
             this.lblRedepartureGerLbl.Size = new System.Drawing.Size(515, 16);
-            this.lblRedepartureGerLbl.TabIndex = 354;
+            this.lblRedepartureGerLbl.TabIndex = 357;
             this.lblRedepartureGerLbl.Tag = "ID_REDEPARTURE_GER_LBL";
             this.lblRedepartureGerLbl.Text = "Місця заявленої видачі порожніх вагонів після вивантаження на нім";
             this.lblRedepartureGerLbl.AutoEllipsis = true;
@@ -4582,70 +4621,70 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // tblWagons
             // 
-            this.tblWagons.Location = new System.Drawing.Point(5, 2664);
+            this.tblWagons.Location = new System.Drawing.Point(5, 2688);
             this.tblWagons.Name = "tblWagons";
             this.tblWagons.Size = new System.Drawing.Size(1040, 110);
-            this.tblWagons.TabIndex = 355;
+            this.tblWagons.TabIndex = 358;
             this.tblWagons.Tag = "ID_WAGONS";
             this.tblWagons.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblWagons);
             // 
-            // lblCaption360
+            // lblCaption363
             // 
-            this.lblCaption360.Location = new System.Drawing.Point(5, 2783);
-            this.lblCaption360.Name = "lblCaption360";
-            this.lblCaption360.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption360.TabIndex = 356;
-            this.lblCaption360.Text = "Основний таблиця першого екрана";
-            this.lblCaption360.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption360);
+            this.lblCaption363.Location = new System.Drawing.Point(5, 2807);
+            this.lblCaption363.Name = "lblCaption363";
+            this.lblCaption363.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption363.TabIndex = 359;
+            this.lblCaption363.Text = "Основний таблиця першого екрана";
+            this.lblCaption363.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption363);
             // 
             // tbTableMain
             // 
-            this.tbTableMain.Location = new System.Drawing.Point(205, 2780);
+            this.tbTableMain.Location = new System.Drawing.Point(205, 2804);
             this.tbTableMain.Name = "tbTableMain";
             this.tbTableMain.Size = new System.Drawing.Size(310, 20);
-            this.tbTableMain.TabIndex = 357;
+            this.tbTableMain.TabIndex = 360;
             this.tbTableMain.Tag = "ID_TABLE_MAIN";
             this.tbTableMain.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbTableMain);
             // 
-            // lblCaption362
+            // lblCaption365
             // 
-            this.lblCaption362.Location = new System.Drawing.Point(530, 2783);
-            this.lblCaption362.Name = "lblCaption362";
-            this.lblCaption362.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption362.TabIndex = 358;
-            this.lblCaption362.Text = "Основний таблиця другого екрана";
-            this.lblCaption362.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption362);
+            this.lblCaption365.Location = new System.Drawing.Point(530, 2807);
+            this.lblCaption365.Name = "lblCaption365";
+            this.lblCaption365.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption365.TabIndex = 361;
+            this.lblCaption365.Text = "Основний таблиця другого екрана";
+            this.lblCaption365.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption365);
             // 
             // tbTableMain2
             // 
-            this.tbTableMain2.Location = new System.Drawing.Point(730, 2780);
+            this.tbTableMain2.Location = new System.Drawing.Point(730, 2804);
             this.tbTableMain2.Name = "tbTableMain2";
             this.tbTableMain2.Size = new System.Drawing.Size(310, 20);
-            this.tbTableMain2.TabIndex = 359;
+            this.tbTableMain2.TabIndex = 362;
             this.tbTableMain2.Tag = "ID_TABLE_MAIN2";
             this.tbTableMain2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbTableMain2);
             // 
-            // lblCaption364
+            // lblCaption367
             // 
-            this.lblCaption364.Location = new System.Drawing.Point(5, 2807);
-            this.lblCaption364.Name = "lblCaption364";
-            this.lblCaption364.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption364.TabIndex = 360;
-            this.lblCaption364.Text = "Дочірньої таблиця першого екрана";
-            this.lblCaption364.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption364);
+            this.lblCaption367.Location = new System.Drawing.Point(5, 2831);
+            this.lblCaption367.Name = "lblCaption367";
+            this.lblCaption367.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption367.TabIndex = 363;
+            this.lblCaption367.Text = "Дочірньої таблиця першого екрана";
+            this.lblCaption367.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption367);
             // 
             // cbTableChild
             // 
-            this.cbTableChild.Location = new System.Drawing.Point(205, 2804);
+            this.cbTableChild.Location = new System.Drawing.Point(205, 2828);
             this.cbTableChild.Name = "cbTableChild";
             this.cbTableChild.Size = new System.Drawing.Size(310, 20);
-            this.cbTableChild.TabIndex = 361;
+            this.cbTableChild.TabIndex = 364;
             this.cbTableChild.Tag = "ID_TABLE_CHILD";
             this.cbTableChild.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbTableChild.FormattingEnabled = true;
@@ -4653,55 +4692,24 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // pnlReloadPanel
             // 
-            this.pnlReloadPanel.Location = new System.Drawing.Point(5, 2828);
+            this.pnlReloadPanel.Location = new System.Drawing.Point(5, 2852);
             this.pnlReloadPanel.Name = "pnlReloadPanel";
             this.pnlReloadPanel.Size = new System.Drawing.Size(1040, 10);
-            this.pnlReloadPanel.TabIndex = 362;
+            this.pnlReloadPanel.TabIndex = 365;
             this.pnlReloadPanel.Tag = "ID_RELOAD_PANEL";
             this.Controls.Add(this.pnlReloadPanel);
             this.pnlReloadPanel.Size = new System.Drawing.Size(1040, 4);
             // 
             // lblCarrierGeneralLbl
             // 
-            this.lblCarrierGeneralLbl.Location = new System.Drawing.Point(5, 2839);
+            this.lblCarrierGeneralLbl.Location = new System.Drawing.Point(5, 2863);
             this.lblCarrierGeneralLbl.Name = "lblCarrierGeneralLbl";
             this.lblCarrierGeneralLbl.Size = new System.Drawing.Size(515, 16);
-            this.lblCarrierGeneralLbl.TabIndex = 363;
+            this.lblCarrierGeneralLbl.TabIndex = 366;
             this.lblCarrierGeneralLbl.Tag = "ID_CARRIER_GENERAL_LBL";
             this.lblCarrierGeneralLbl.Text = "Перевізник загальні";
             this.lblCarrierGeneralLbl.AutoEllipsis = true;
             this.Controls.Add(this.lblCarrierGeneralLbl);
-            // 
-            // lblCaption368
-            // 
-            this.lblCaption368.Location = new System.Drawing.Point(530, 2839);
-            this.lblCaption368.Name = "lblCaption368";
-            this.lblCaption368.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption368.TabIndex = 364;
-            this.lblCaption368.Text = "Перевізник загальні viewer";
-            this.lblCaption368.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption368);
-            // 
-            // tbCarrierGeneralViewer
-            // 
-            this.tbCarrierGeneralViewer.Location = new System.Drawing.Point(730, 2836);
-            this.tbCarrierGeneralViewer.Name = "tbCarrierGeneralViewer";
-            this.tbCarrierGeneralViewer.Size = new System.Drawing.Size(310, 20);
-            this.tbCarrierGeneralViewer.TabIndex = 365;
-            this.tbCarrierGeneralViewer.Tag = "ID_CARRIER_GENERAL_VIEWER";
-            this.tbCarrierGeneralViewer.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCarrierGeneralViewer);
-            // 
-            // lblCimsmgsLbl
-            // 
-            this.lblCimsmgsLbl.Location = new System.Drawing.Point(5, 2863);
-            this.lblCimsmgsLbl.Name = "lblCimsmgsLbl";
-            this.lblCimsmgsLbl.Size = new System.Drawing.Size(515, 16);
-            this.lblCimsmgsLbl.TabIndex = 366;
-            this.lblCimsmgsLbl.Tag = "ID_CIMSMGS_LBL";
-            this.lblCimsmgsLbl.Text = "Індикації найменування форми CUMsmgs";
-            this.lblCimsmgsLbl.AutoEllipsis = true;
-            this.Controls.Add(this.lblCimsmgsLbl);
             // 
             // lblCaption371
             // 
@@ -4709,46 +4717,77 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblCaption371.Name = "lblCaption371";
             this.lblCaption371.Size = new System.Drawing.Size(195, 16);
             this.lblCaption371.TabIndex = 367;
-            this.lblCaption371.Text = "Найменування вантажоодержувача на німецькою мовою";
+            this.lblCaption371.Text = "Перевізник загальні viewer";
             this.lblCaption371.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption371);
             // 
+            // tbCarrierGeneralViewer
+            // 
+            this.tbCarrierGeneralViewer.Location = new System.Drawing.Point(730, 2860);
+            this.tbCarrierGeneralViewer.Name = "tbCarrierGeneralViewer";
+            this.tbCarrierGeneralViewer.Size = new System.Drawing.Size(310, 20);
+            this.tbCarrierGeneralViewer.TabIndex = 368;
+            this.tbCarrierGeneralViewer.Tag = "ID_CARRIER_GENERAL_VIEWER";
+            this.tbCarrierGeneralViewer.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCarrierGeneralViewer);
+            // 
+            // lblCimsmgsLbl
+            // 
+            this.lblCimsmgsLbl.Location = new System.Drawing.Point(5, 2887);
+            this.lblCimsmgsLbl.Name = "lblCimsmgsLbl";
+            this.lblCimsmgsLbl.Size = new System.Drawing.Size(515, 16);
+            this.lblCimsmgsLbl.TabIndex = 369;
+            this.lblCimsmgsLbl.Tag = "ID_CIMSMGS_LBL";
+            this.lblCimsmgsLbl.Text = "Індикації найменування форми CUMsmgs";
+            this.lblCimsmgsLbl.AutoEllipsis = true;
+            this.Controls.Add(this.lblCimsmgsLbl);
+            // 
+            // lblCaption374
+            // 
+            this.lblCaption374.Location = new System.Drawing.Point(530, 2887);
+            this.lblCaption374.Name = "lblCaption374";
+            this.lblCaption374.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption374.TabIndex = 370;
+            this.lblCaption374.Text = "Найменування вантажоодержувача на німецькою мовою";
+            this.lblCaption374.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption374);
+            // 
             // tbRecipientNameGer
             // 
-            this.tbRecipientNameGer.Location = new System.Drawing.Point(730, 2860);
+            this.tbRecipientNameGer.Location = new System.Drawing.Point(730, 2884);
             this.tbRecipientNameGer.Name = "tbRecipientNameGer";
             this.tbRecipientNameGer.Size = new System.Drawing.Size(310, 20);
-            this.tbRecipientNameGer.TabIndex = 368;
+            this.tbRecipientNameGer.TabIndex = 371;
             this.tbRecipientNameGer.Tag = "ID_RECIPIENT_NAME_GER";
             this.tbRecipientNameGer.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRecipientNameGer);
             // 
-            // lblCaption373
+            // lblCaption376
             // 
-            this.lblCaption373.Location = new System.Drawing.Point(5, 2887);
-            this.lblCaption373.Name = "lblCaption373";
-            this.lblCaption373.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption373.TabIndex = 369;
-            this.lblCaption373.Text = "Адреса вантажоодержувача на німецькою мовою";
-            this.lblCaption373.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption373);
+            this.lblCaption376.Location = new System.Drawing.Point(5, 2911);
+            this.lblCaption376.Name = "lblCaption376";
+            this.lblCaption376.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption376.TabIndex = 372;
+            this.lblCaption376.Text = "Адреса вантажоодержувача на німецькою мовою";
+            this.lblCaption376.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption376);
             // 
             // tbRecipientAddressGer
             // 
-            this.tbRecipientAddressGer.Location = new System.Drawing.Point(205, 2884);
+            this.tbRecipientAddressGer.Location = new System.Drawing.Point(205, 2908);
             this.tbRecipientAddressGer.Name = "tbRecipientAddressGer";
             this.tbRecipientAddressGer.Size = new System.Drawing.Size(310, 20);
-            this.tbRecipientAddressGer.TabIndex = 370;
+            this.tbRecipientAddressGer.TabIndex = 373;
             this.tbRecipientAddressGer.Tag = "ID_RECIPIENT_ADDRESS_GER";
             this.tbRecipientAddressGer.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRecipientAddressGer);
             // 
             // lblRecipientPdvLbl
             // 
-            this.lblRecipientPdvLbl.Location = new System.Drawing.Point(530, 2887);
+            this.lblRecipientPdvLbl.Location = new System.Drawing.Point(530, 2911);
             this.lblRecipientPdvLbl.Name = "lblRecipientPdvLbl";
             this.lblRecipientPdvLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblRecipientPdvLbl.TabIndex = 371;
+            this.lblRecipientPdvLbl.TabIndex = 374;
             this.lblRecipientPdvLbl.Tag = "ID_RECIPIENT_PDV_LBL";
             this.lblRecipientPdvLbl.Text = "Платника";
             this.lblRecipientPdvLbl.AutoEllipsis = true;
@@ -4756,44 +4795,13 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // tbRecipientPdv
             // 
-            this.tbRecipientPdv.Location = new System.Drawing.Point(730, 2884);
+            this.tbRecipientPdv.Location = new System.Drawing.Point(730, 2908);
             this.tbRecipientPdv.Name = "tbRecipientPdv";
             this.tbRecipientPdv.Size = new System.Drawing.Size(310, 20);
-            this.tbRecipientPdv.TabIndex = 372;
+            this.tbRecipientPdv.TabIndex = 375;
             this.tbRecipientPdv.Tag = "ID_RECIPIENT_PDV";
             this.tbRecipientPdv.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRecipientPdv);
-            // 
-            // lblCaption377
-            // 
-            this.lblCaption377.Location = new System.Drawing.Point(5, 2911);
-            this.lblCaption377.Name = "lblCaption377";
-            this.lblCaption377.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption377.TabIndex = 373;
-            this.lblCaption377.Text = "Номера транспортний план кому пред'являються РС";
-            this.lblCaption377.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption377);
-            // 
-            // tbTransplanNum
-            // 
-            this.tbTransplanNum.Location = new System.Drawing.Point(205, 2908);
-            this.tbTransplanNum.Name = "tbTransplanNum";
-            this.tbTransplanNum.Size = new System.Drawing.Size(310, 20);
-            this.tbTransplanNum.TabIndex = 374;
-            this.tbTransplanNum.Tag = "ID_TRANSPLAN_NUM";
-            this.tbTransplanNum.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbTransplanNum);
-            // 
-            // lblTransplanLbl
-            // 
-            this.lblTransplanLbl.Location = new System.Drawing.Point(530, 2911);
-            this.lblTransplanLbl.Name = "lblTransplanLbl";
-            this.lblTransplanLbl.Size = new System.Drawing.Size(515, 16);
-            this.lblTransplanLbl.TabIndex = 375;
-            this.lblTransplanLbl.Tag = "ID_TRANSPLAN_LBL";
-            this.lblTransplanLbl.Text = "Транспортний план кому пред'являються РС";
-            this.lblTransplanLbl.AutoEllipsis = true;
-            this.Controls.Add(this.lblTransplanLbl);
             // 
             // lblCaption380
             // 
@@ -4801,30 +4809,30 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblCaption380.Name = "lblCaption380";
             this.lblCaption380.Size = new System.Drawing.Size(195, 16);
             this.lblCaption380.TabIndex = 376;
-            this.lblCaption380.Text = "Адреса клієнта ЦІМ";
+            this.lblCaption380.Text = "Номера транспортний план кому пред'являються РС";
             this.lblCaption380.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption380);
             // 
-            // tbClientCimAddress
+            // tbTransplanNum
             // 
-            this.tbClientCimAddress.Location = new System.Drawing.Point(205, 2932);
-            this.tbClientCimAddress.Name = "tbClientCimAddress";
-            this.tbClientCimAddress.Size = new System.Drawing.Size(310, 20);
-            this.tbClientCimAddress.TabIndex = 377;
-            this.tbClientCimAddress.Tag = "ID_CLIENT_CIM_ADDRESS";
-            this.tbClientCimAddress.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbClientCimAddress);
+            this.tbTransplanNum.Location = new System.Drawing.Point(205, 2932);
+            this.tbTransplanNum.Name = "tbTransplanNum";
+            this.tbTransplanNum.Size = new System.Drawing.Size(310, 20);
+            this.tbTransplanNum.TabIndex = 377;
+            this.tbTransplanNum.Tag = "ID_TRANSPLAN_NUM";
+            this.tbTransplanNum.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbTransplanNum);
             // 
-            // lblEtngLbl
+            // lblTransplanLbl
             // 
-            this.lblEtngLbl.Location = new System.Drawing.Point(530, 2935);
-            this.lblEtngLbl.Name = "lblEtngLbl";
-            this.lblEtngLbl.Size = new System.Drawing.Size(515, 16);
-            this.lblEtngLbl.TabIndex = 378;
-            this.lblEtngLbl.Tag = "ID_ETNG_LBL";
-            this.lblEtngLbl.Text = "Рядка ЄТСНВ";
-            this.lblEtngLbl.AutoEllipsis = true;
-            this.Controls.Add(this.lblEtngLbl);
+            this.lblTransplanLbl.Location = new System.Drawing.Point(530, 2935);
+            this.lblTransplanLbl.Name = "lblTransplanLbl";
+            this.lblTransplanLbl.Size = new System.Drawing.Size(515, 16);
+            this.lblTransplanLbl.TabIndex = 378;
+            this.lblTransplanLbl.Tag = "ID_TRANSPLAN_LBL";
+            this.lblTransplanLbl.Text = "Транспортний план кому пред'являються РС";
+            this.lblTransplanLbl.AutoEllipsis = true;
+            this.Controls.Add(this.lblTransplanLbl);
             // 
             // lblCaption383
             // 
@@ -4832,173 +4840,204 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblCaption383.Name = "lblCaption383";
             this.lblCaption383.Size = new System.Drawing.Size(195, 16);
             this.lblCaption383.TabIndex = 379;
-            this.lblCaption383.Text = "Адреса";
+            this.lblCaption383.Text = "Адреса клієнта ЦІМ";
             this.lblCaption383.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption383);
             // 
+            // tbClientCimAddress
+            // 
+            this.tbClientCimAddress.Location = new System.Drawing.Point(205, 2956);
+            this.tbClientCimAddress.Name = "tbClientCimAddress";
+            this.tbClientCimAddress.Size = new System.Drawing.Size(310, 20);
+            this.tbClientCimAddress.TabIndex = 380;
+            this.tbClientCimAddress.Tag = "ID_CLIENT_CIM_ADDRESS";
+            this.tbClientCimAddress.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbClientCimAddress);
+            // 
+            // lblEtngLbl
+            // 
+            this.lblEtngLbl.Location = new System.Drawing.Point(530, 2959);
+            this.lblEtngLbl.Name = "lblEtngLbl";
+            this.lblEtngLbl.Size = new System.Drawing.Size(515, 16);
+            this.lblEtngLbl.TabIndex = 381;
+            this.lblEtngLbl.Tag = "ID_ETNG_LBL";
+            this.lblEtngLbl.Text = "Рядка ЄТСНВ";
+            this.lblEtngLbl.AutoEllipsis = true;
+            this.Controls.Add(this.lblEtngLbl);
+            // 
+            // lblCaption386
+            // 
+            this.lblCaption386.Location = new System.Drawing.Point(5, 2983);
+            this.lblCaption386.Name = "lblCaption386";
+            this.lblCaption386.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption386.TabIndex = 382;
+            this.lblCaption386.Text = "Адреса";
+            this.lblCaption386.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption386);
+            // 
             // tbClientAddress
             // 
-            this.tbClientAddress.Location = new System.Drawing.Point(205, 2956);
+            this.tbClientAddress.Location = new System.Drawing.Point(205, 2980);
             this.tbClientAddress.Name = "tbClientAddress";
             this.tbClientAddress.Size = new System.Drawing.Size(310, 20);
-            this.tbClientAddress.TabIndex = 380;
+            this.tbClientAddress.TabIndex = 383;
             this.tbClientAddress.Tag = "ID_CLIENT_ADDRESS";
             this.tbClientAddress.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbClientAddress);
             // 
-            // lblCaption385
+            // lblCaption388
             // 
-            this.lblCaption385.Location = new System.Drawing.Point(530, 2959);
-            this.lblCaption385.Name = "lblCaption385";
-            this.lblCaption385.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption385.TabIndex = 381;
-            this.lblCaption385.Text = "Додаткові поле клієнтів";
-            this.lblCaption385.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption385);
+            this.lblCaption388.Location = new System.Drawing.Point(530, 2983);
+            this.lblCaption388.Name = "lblCaption388";
+            this.lblCaption388.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption388.TabIndex = 384;
+            this.lblCaption388.Text = "Додаткові поле клієнтів";
+            this.lblCaption388.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption388);
             // 
             // tbClientEmail
             // 
-            this.tbClientEmail.Location = new System.Drawing.Point(730, 2956);
+            this.tbClientEmail.Location = new System.Drawing.Point(730, 2980);
             this.tbClientEmail.Name = "tbClientEmail";
             this.tbClientEmail.Size = new System.Drawing.Size(310, 20);
-            this.tbClientEmail.TabIndex = 382;
+            this.tbClientEmail.TabIndex = 385;
             this.tbClientEmail.Tag = "ID_CLIENT_EMAIL";
             this.tbClientEmail.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbClientEmail);
             // 
-            // lblCaption387
+            // lblCaption390
             // 
-            this.lblCaption387.Location = new System.Drawing.Point(5, 2983);
-            this.lblCaption387.Name = "lblCaption387";
-            this.lblCaption387.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption387.TabIndex = 383;
-            this.lblCaption387.Text = "Клієнт факс";
-            this.lblCaption387.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption387);
+            this.lblCaption390.Location = new System.Drawing.Point(5, 3007);
+            this.lblCaption390.Name = "lblCaption390";
+            this.lblCaption390.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption390.TabIndex = 386;
+            this.lblCaption390.Text = "Клієнт факс";
+            this.lblCaption390.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption390);
             // 
             // tbClientFax
             // 
-            this.tbClientFax.Location = new System.Drawing.Point(205, 2980);
+            this.tbClientFax.Location = new System.Drawing.Point(205, 3004);
             this.tbClientFax.Name = "tbClientFax";
             this.tbClientFax.Size = new System.Drawing.Size(310, 20);
-            this.tbClientFax.TabIndex = 384;
+            this.tbClientFax.TabIndex = 387;
             this.tbClientFax.Tag = "ID_CLIENT_FAX";
             this.tbClientFax.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbClientFax);
             // 
-            // lblCaption389
+            // lblCaption392
             // 
-            this.lblCaption389.Location = new System.Drawing.Point(530, 2983);
-            this.lblCaption389.Name = "lblCaption389";
-            this.lblCaption389.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption389.TabIndex = 385;
-            this.lblCaption389.Text = "Клієнт телефон";
-            this.lblCaption389.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption389);
+            this.lblCaption392.Location = new System.Drawing.Point(530, 3007);
+            this.lblCaption392.Name = "lblCaption392";
+            this.lblCaption392.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption392.TabIndex = 388;
+            this.lblCaption392.Text = "Клієнт телефон";
+            this.lblCaption392.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption392);
             // 
             // tbClientTel
             // 
-            this.tbClientTel.Location = new System.Drawing.Point(730, 2980);
+            this.tbClientTel.Location = new System.Drawing.Point(730, 3004);
             this.tbClientTel.Name = "tbClientTel";
             this.tbClientTel.Size = new System.Drawing.Size(310, 20);
-            this.tbClientTel.TabIndex = 386;
+            this.tbClientTel.TabIndex = 389;
             this.tbClientTel.Tag = "ID_CLIENT_TEL";
             this.tbClientTel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbClientTel);
             // 
-            // lblTitle391
+            // lblTitle394
             // 
-            this.lblTitle391.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle391.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle391.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle391.ForeColor = System.Drawing.Color.White;
-            this.lblTitle391.Location = new System.Drawing.Point(0, 3010);
-            this.lblTitle391.Name = "lblTitle391";
-            this.lblTitle391.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle391.Text = "Номери завантажень е-замовлення";
-            this.lblTitle391.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle391);
+            this.lblTitle394.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle394.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle394.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle394.ForeColor = System.Drawing.Color.White;
+            this.lblTitle394.Location = new System.Drawing.Point(0, 3034);
+            this.lblTitle394.Name = "lblTitle394";
+            this.lblTitle394.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle394.Text = "Номери завантажень е-замовлення";
+            this.lblTitle394.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle394);
             // 
             // tblEorderTable
             // 
-            this.tblEorderTable.Location = new System.Drawing.Point(5, 3034);
+            this.tblEorderTable.Location = new System.Drawing.Point(5, 3058);
             this.tblEorderTable.Name = "tblEorderTable";
             this.tblEorderTable.Size = new System.Drawing.Size(1040, 110);
-            this.tblEorderTable.TabIndex = 387;
+            this.tblEorderTable.TabIndex = 390;
             this.tblEorderTable.Tag = "ID_EORDER_TABLE";
             this.tblEorderTable.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblEorderTable);
             // 
-            // lblTitle393
+            // lblTitle396
             // 
-            this.lblTitle393.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle393.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle393.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle393.ForeColor = System.Drawing.Color.White;
-            this.lblTitle393.Location = new System.Drawing.Point(0, 3156);
-            this.lblTitle393.Name = "lblTitle393";
-            this.lblTitle393.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle393.Text = "Платники за транзитними залізницями";
-            this.lblTitle393.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle393);
+            this.lblTitle396.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle396.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle396.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle396.ForeColor = System.Drawing.Color.White;
+            this.lblTitle396.Location = new System.Drawing.Point(0, 3180);
+            this.lblTitle396.Name = "lblTitle396";
+            this.lblTitle396.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle396.Text = "Платники за транзитними залізницями";
+            this.lblTitle396.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle396);
             // 
-            // lblCaption394
+            // lblCaption397
             // 
-            this.lblCaption394.Location = new System.Drawing.Point(5, 3183);
-            this.lblCaption394.Name = "lblCaption394";
-            this.lblCaption394.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption394.TabIndex = 388;
-            this.lblCaption394.Text = "Договірний перевізник код";
-            this.lblCaption394.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption394);
+            this.lblCaption397.Location = new System.Drawing.Point(5, 3207);
+            this.lblCaption397.Name = "lblCaption397";
+            this.lblCaption397.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption397.TabIndex = 391;
+            this.lblCaption397.Text = "Договірний перевізник код";
+            this.lblCaption397.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption397);
             // 
             // tbContractualCarrierCode
             // 
-            this.tbContractualCarrierCode.Location = new System.Drawing.Point(205, 3180);
+            this.tbContractualCarrierCode.Location = new System.Drawing.Point(205, 3204);
             this.tbContractualCarrierCode.Name = "tbContractualCarrierCode";
             this.tbContractualCarrierCode.Size = new System.Drawing.Size(280, 20);
-            this.tbContractualCarrierCode.TabIndex = 389;
+            this.tbContractualCarrierCode.TabIndex = 392;
             this.tbContractualCarrierCode.Tag = "ID_CONTRACTUAL_CARRIER_CODE";
             this.tbContractualCarrierCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbContractualCarrierCode);
             // 
             // btnContractualCarrierBtn
             // 
-            this.btnContractualCarrierBtn.Location = new System.Drawing.Point(488, 3180);
+            this.btnContractualCarrierBtn.Location = new System.Drawing.Point(488, 3204);
             this.btnContractualCarrierBtn.Name = "btnContractualCarrierBtn";
             this.btnContractualCarrierBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnContractualCarrierBtn.TabIndex = 390;
+            this.btnContractualCarrierBtn.TabIndex = 393;
             this.btnContractualCarrierBtn.Tag = "ID_CONTRACTUAL_CARRIER_BTN";
             this.btnContractualCarrierBtn.Text = "...";
             this.btnContractualCarrierBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnContractualCarrierBtn);
             // 
-            // lblCaption397
+            // lblCaption400
             // 
-            this.lblCaption397.Location = new System.Drawing.Point(530, 3183);
-            this.lblCaption397.Name = "lblCaption397";
-            this.lblCaption397.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption397.TabIndex = 391;
-            this.lblCaption397.Text = "Транзит платник код";
-            this.lblCaption397.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption397);
+            this.lblCaption400.Location = new System.Drawing.Point(530, 3207);
+            this.lblCaption400.Name = "lblCaption400";
+            this.lblCaption400.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption400.TabIndex = 394;
+            this.lblCaption400.Text = "Транзит платник код";
+            this.lblCaption400.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption400);
             // 
             // tbTransitPayerCode
             // 
-            this.tbTransitPayerCode.Location = new System.Drawing.Point(730, 3180);
+            this.tbTransitPayerCode.Location = new System.Drawing.Point(730, 3204);
             this.tbTransitPayerCode.Name = "tbTransitPayerCode";
             this.tbTransitPayerCode.Size = new System.Drawing.Size(280, 20);
-            this.tbTransitPayerCode.TabIndex = 392;
+            this.tbTransitPayerCode.TabIndex = 395;
             this.tbTransitPayerCode.Tag = "ID_TRANSIT_PAYER_CODE";
             this.tbTransitPayerCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbTransitPayerCode);
             // 
             // btnTransitPayerBtn
             // 
-            this.btnTransitPayerBtn.Location = new System.Drawing.Point(1013, 3180);
+            this.btnTransitPayerBtn.Location = new System.Drawing.Point(1013, 3204);
             this.btnTransitPayerBtn.Name = "btnTransitPayerBtn";
             this.btnTransitPayerBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnTransitPayerBtn.TabIndex = 393;
+            this.btnTransitPayerBtn.TabIndex = 396;
             this.btnTransitPayerBtn.Tag = "ID_TRANSIT_PAYER_BTN";
             this.btnTransitPayerBtn.Text = "...";
             this.btnTransitPayerBtn.UseVisualStyleBackColor = true;
@@ -5006,10 +5045,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // btnTransitPayerBtnGeneral
             // 
-            this.btnTransitPayerBtnGeneral.Location = new System.Drawing.Point(205, 3204);
+            this.btnTransitPayerBtnGeneral.Location = new System.Drawing.Point(205, 3228);
             this.btnTransitPayerBtnGeneral.Name = "btnTransitPayerBtnGeneral";
             this.btnTransitPayerBtnGeneral.Size = new System.Drawing.Size(220, 22);
-            this.btnTransitPayerBtnGeneral.TabIndex = 394;
+            this.btnTransitPayerBtnGeneral.TabIndex = 397;
             this.btnTransitPayerBtnGeneral.Tag = "ID_TRANSIT_PAYER_BTN_GENERAL";
             this.btnTransitPayerBtnGeneral.Text = "Транзит платник загальні";
             this.btnTransitPayerBtnGeneral.UseVisualStyleBackColor = true;
@@ -5017,131 +5056,97 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // 
             // btnPortBtn
             // 
-            this.btnPortBtn.Location = new System.Drawing.Point(730, 3204);
+            this.btnPortBtn.Location = new System.Drawing.Point(730, 3228);
             this.btnPortBtn.Name = "btnPortBtn";
             this.btnPortBtn.Size = new System.Drawing.Size(220, 22);
-            this.btnPortBtn.TabIndex = 395;
+            this.btnPortBtn.TabIndex = 398;
             this.btnPortBtn.Tag = "ID_PORT_BTN";
             this.btnPortBtn.Text = "Порт";
             this.btnPortBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnPortBtn);
             // 
-            // lblCaption402
+            // lblCaption405
             // 
-            this.lblCaption402.Location = new System.Drawing.Point(5, 3231);
-            this.lblCaption402.Name = "lblCaption402";
-            this.lblCaption402.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption402.TabIndex = 396;
-            this.lblCaption402.Text = "Договірний перевізник найменування";
-            this.lblCaption402.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption402);
+            this.lblCaption405.Location = new System.Drawing.Point(5, 3255);
+            this.lblCaption405.Name = "lblCaption405";
+            this.lblCaption405.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption405.TabIndex = 399;
+            this.lblCaption405.Text = "Договірний перевізник найменування";
+            this.lblCaption405.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption405);
             // 
             // tbContractualCarrierName
             // 
-            this.tbContractualCarrierName.Location = new System.Drawing.Point(205, 3228);
+            this.tbContractualCarrierName.Location = new System.Drawing.Point(205, 3252);
             this.tbContractualCarrierName.Name = "tbContractualCarrierName";
             this.tbContractualCarrierName.Size = new System.Drawing.Size(310, 20);
-            this.tbContractualCarrierName.TabIndex = 397;
+            this.tbContractualCarrierName.TabIndex = 400;
             this.tbContractualCarrierName.Tag = "ID_CONTRACTUAL_CARRIER_NAME";
             this.tbContractualCarrierName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbContractualCarrierName);
             // 
-            // lblCaption404
+            // lblCaption407
             // 
-            this.lblCaption404.Location = new System.Drawing.Point(530, 3231);
-            this.lblCaption404.Name = "lblCaption404";
-            this.lblCaption404.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption404.TabIndex = 398;
-            this.lblCaption404.Text = "Транзит платник найменування";
-            this.lblCaption404.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption404);
+            this.lblCaption407.Location = new System.Drawing.Point(530, 3255);
+            this.lblCaption407.Name = "lblCaption407";
+            this.lblCaption407.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption407.TabIndex = 401;
+            this.lblCaption407.Text = "Транзит платник найменування";
+            this.lblCaption407.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption407);
             // 
             // tbTransitPayerName
             // 
-            this.tbTransitPayerName.Location = new System.Drawing.Point(730, 3228);
+            this.tbTransitPayerName.Location = new System.Drawing.Point(730, 3252);
             this.tbTransitPayerName.Name = "tbTransitPayerName";
             this.tbTransitPayerName.Size = new System.Drawing.Size(310, 20);
-            this.tbTransitPayerName.TabIndex = 399;
+            this.tbTransitPayerName.TabIndex = 402;
             this.tbTransitPayerName.Tag = "ID_TRANSIT_PAYER_NAME";
             this.tbTransitPayerName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbTransitPayerName);
             // 
-            // lblCaption406
+            // lblCaption409
             // 
-            this.lblCaption406.Location = new System.Drawing.Point(5, 3255);
-            this.lblCaption406.Name = "lblCaption406";
-            this.lblCaption406.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption406.TabIndex = 400;
-            this.lblCaption406.Text = "Порт найменування";
-            this.lblCaption406.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption406);
+            this.lblCaption409.Location = new System.Drawing.Point(5, 3279);
+            this.lblCaption409.Name = "lblCaption409";
+            this.lblCaption409.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption409.TabIndex = 403;
+            this.lblCaption409.Text = "Порт найменування";
+            this.lblCaption409.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption409);
             // 
             // tbPortName
             // 
-            this.tbPortName.Location = new System.Drawing.Point(205, 3252);
+            this.tbPortName.Location = new System.Drawing.Point(205, 3276);
             this.tbPortName.Name = "tbPortName";
             this.tbPortName.Size = new System.Drawing.Size(310, 20);
-            this.tbPortName.TabIndex = 401;
+            this.tbPortName.TabIndex = 404;
             this.tbPortName.Tag = "ID_PORT_NAME";
             this.tbPortName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbPortName);
             // 
-            // lblTitle408
+            // lblTitle411
             // 
-            this.lblTitle408.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle408.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle408.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle408.ForeColor = System.Drawing.Color.White;
-            this.lblTitle408.Location = new System.Drawing.Point(0, 3282);
-            this.lblTitle408.Name = "lblTitle408";
-            this.lblTitle408.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle408.Text = "Платники за транзит";
-            this.lblTitle408.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle408);
+            this.lblTitle411.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle411.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle411.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle411.ForeColor = System.Drawing.Color.White;
+            this.lblTitle411.Location = new System.Drawing.Point(0, 3306);
+            this.lblTitle411.Name = "lblTitle411";
+            this.lblTitle411.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle411.Text = "Платники за транзит";
+            this.lblTitle411.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle411);
             // 
             // tblTransitPayersGeneral
             // 
-            this.tblTransitPayersGeneral.Location = new System.Drawing.Point(5, 3306);
+            this.tblTransitPayersGeneral.Location = new System.Drawing.Point(5, 3330);
             this.tblTransitPayersGeneral.Name = "tblTransitPayersGeneral";
             this.tblTransitPayersGeneral.Size = new System.Drawing.Size(1040, 110);
-            this.tblTransitPayersGeneral.TabIndex = 402;
+            this.tblTransitPayersGeneral.TabIndex = 405;
             this.tblTransitPayersGeneral.Tag = "ID_TRANSIT_PAYERS_GENERAL";
             this.tblTransitPayersGeneral.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblTransitPayersGeneral);
-            // 
-            // lblTitle410
-            // 
-            this.lblTitle410.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle410.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle410.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle410.ForeColor = System.Drawing.Color.White;
-            this.lblTitle410.Location = new System.Drawing.Point(0, 3428);
-            this.lblTitle410.Name = "lblTitle410";
-            this.lblTitle410.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle410.Text = "Прикордонні станції";
-            this.lblTitle410.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle410);
-            // 
-            // tblNearBoardsStationCimsmgs
-            // 
-            this.tblNearBoardsStationCimsmgs.Location = new System.Drawing.Point(5, 3452);
-            this.tblNearBoardsStationCimsmgs.Name = "tblNearBoardsStationCimsmgs";
-            this.tblNearBoardsStationCimsmgs.Size = new System.Drawing.Size(1040, 110);
-            this.tblNearBoardsStationCimsmgs.TabIndex = 403;
-            this.tblNearBoardsStationCimsmgs.Tag = "ID_NEAR_BOARDS_STATION_CIMSMGS";
-            this.tblNearBoardsStationCimsmgs.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tblNearBoardsStationCimsmgs);
-            // 
-            // chkAutoCarrierCimSmgs
-            // 
-            this.chkAutoCarrierCimSmgs.Location = new System.Drawing.Point(205, 3568);
-            this.chkAutoCarrierCimSmgs.Name = "chkAutoCarrierCimSmgs";
-            this.chkAutoCarrierCimSmgs.Size = new System.Drawing.Size(310, 20);
-            this.chkAutoCarrierCimSmgs.TabIndex = 404;
-            this.chkAutoCarrierCimSmgs.Tag = "ID_AUTO_CARRIER_CIM_SMGS";
-            this.chkAutoCarrierCimSmgs.Text = "Программного заполнения";
-            this.chkAutoCarrierCimSmgs.UseVisualStyleBackColor = true;
-            this.Controls.Add(this.chkAutoCarrierCimSmgs);
             // 
             // lblTitle413
             // 
@@ -5149,19 +5154,53 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblTitle413.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.lblTitle413.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.lblTitle413.ForeColor = System.Drawing.Color.White;
-            this.lblTitle413.Location = new System.Drawing.Point(0, 3598);
+            this.lblTitle413.Location = new System.Drawing.Point(0, 3452);
             this.lblTitle413.Name = "lblTitle413";
             this.lblTitle413.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle413.Text = "Перевізники";
+            this.lblTitle413.Text = "Прикордонні станції";
             this.lblTitle413.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.Controls.Add(this.lblTitle413);
             // 
+            // tblNearBoardsStationCimsmgs
+            // 
+            this.tblNearBoardsStationCimsmgs.Location = new System.Drawing.Point(5, 3476);
+            this.tblNearBoardsStationCimsmgs.Name = "tblNearBoardsStationCimsmgs";
+            this.tblNearBoardsStationCimsmgs.Size = new System.Drawing.Size(1040, 110);
+            this.tblNearBoardsStationCimsmgs.TabIndex = 406;
+            this.tblNearBoardsStationCimsmgs.Tag = "ID_NEAR_BOARDS_STATION_CIMSMGS";
+            this.tblNearBoardsStationCimsmgs.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tblNearBoardsStationCimsmgs);
+            // 
+            // chkAutoCarrierCimSmgs
+            // 
+            this.chkAutoCarrierCimSmgs.Location = new System.Drawing.Point(205, 3592);
+            this.chkAutoCarrierCimSmgs.Name = "chkAutoCarrierCimSmgs";
+            this.chkAutoCarrierCimSmgs.Size = new System.Drawing.Size(310, 20);
+            this.chkAutoCarrierCimSmgs.TabIndex = 407;
+            this.chkAutoCarrierCimSmgs.Tag = "ID_AUTO_CARRIER_CIM_SMGS";
+            this.chkAutoCarrierCimSmgs.Text = "Программного заполнения";
+            this.chkAutoCarrierCimSmgs.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.chkAutoCarrierCimSmgs);
+            // 
+            // lblTitle416
+            // 
+            this.lblTitle416.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle416.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle416.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle416.ForeColor = System.Drawing.Color.White;
+            this.lblTitle416.Location = new System.Drawing.Point(0, 3622);
+            this.lblTitle416.Name = "lblTitle416";
+            this.lblTitle416.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle416.Text = "Перевізники";
+            this.lblTitle416.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle416);
+            // 
             // tblCarrierGeneral
             // 
-            this.tblCarrierGeneral.Location = new System.Drawing.Point(5, 3622);
+            this.tblCarrierGeneral.Location = new System.Drawing.Point(5, 3646);
             this.tblCarrierGeneral.Name = "tblCarrierGeneral";
             this.tblCarrierGeneral.Size = new System.Drawing.Size(1040, 110);
-            this.tblCarrierGeneral.TabIndex = 405;
+            this.tblCarrierGeneral.TabIndex = 408;
             this.tblCarrierGeneral.Tag = "ID_CARRIER_GENERAL";
             this.tblCarrierGeneral.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblCarrierGeneral);
@@ -5173,7 +5212,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(235)))), ((int)(((byte)(248)))));
             this.AutoScroll = true;
             this.Name = "NewDocumentUC";
-            this.Size = new System.Drawing.Size(1050, 3744);
+            this.Size = new System.Drawing.Size(1050, 3768);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

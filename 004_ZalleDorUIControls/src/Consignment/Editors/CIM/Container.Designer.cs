@@ -33,205 +33,212 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
         private System.Windows.Forms.Label lblCaption27;
         private System.Windows.Forms.TextBox tbWagonDevicesCount;
         private System.Windows.Forms.Label lblCaption29;
-        private System.Windows.Forms.TextBox tbExciseEdrpou;
+        private System.Windows.Forms.TextBox tbWagonWaterlevelWagon;
         private System.Windows.Forms.Label lblCaption31;
+        private System.Windows.Forms.TextBox tbWagonDensity20degWagon;
+        private System.Windows.Forms.Label lblCaption33;
+        private System.Windows.Forms.TextBox tbWagonBalastWagon;
+        private System.Windows.Forms.Label lblCaption35;
+        private System.Windows.Forms.TextBox tbExciseEdrpou;
+        private System.Windows.Forms.Label lblCaption37;
         private System.Windows.Forms.TextBox tbExciseNumber;
         private System.Windows.Forms.Button btnWagonBulkinessEdit;
         private System.Windows.Forms.Button btnWagonToolsBulkinessEdit;
-        private System.Windows.Forms.Label lblCaption35;
-        private System.Windows.Forms.TextBox tbWagonToolsSizeOverage;
-        private System.Windows.Forms.Label lblCaption37;
-        private System.Windows.Forms.TextBox tbWagonSizeOverage;
-        private System.Windows.Forms.Label lblCaption39;
-        private System.Windows.Forms.TextBox tbWagonRefSectionNumber;
         private System.Windows.Forms.Label lblCaption41;
-        private System.Windows.Forms.TextBox tbWagonTankType;
+        private System.Windows.Forms.TextBox tbWagonToolsSizeOverage;
         private System.Windows.Forms.Label lblCaption43;
+        private System.Windows.Forms.TextBox tbWagonSizeOverage;
+        private System.Windows.Forms.Label lblCaption45;
+        private System.Windows.Forms.TextBox tbWagonRefSectionNumber;
+        private System.Windows.Forms.Label lblCaption47;
+        private System.Windows.Forms.TextBox tbWagonTankType;
+        private System.Windows.Forms.Label lblCaption49;
         private System.Windows.Forms.TextBox tbWagonToolsWeight;
-        private System.Windows.Forms.Label lblTitle45;
-        private System.Windows.Forms.Label lblCaption46;
-        private System.Windows.Forms.TextBox tbPlaceWeightBrutto;
-        private System.Windows.Forms.Label lblCaption48;
-        private System.Windows.Forms.TextBox tbContainerCarriageNumber;
-        private ZalleDor.UI.Controls.Consignment.BasicEditTable tblContainers;
         private System.Windows.Forms.Label lblTitle51;
         private System.Windows.Forms.Label lblCaption52;
+        private System.Windows.Forms.TextBox tbPlaceWeightBrutto;
+        private System.Windows.Forms.Label lblCaption54;
+        private System.Windows.Forms.TextBox tbContainerCarriageNumber;
+        private ZalleDor.UI.Controls.Consignment.BasicEditTable tblContainers;
+        private System.Windows.Forms.Label lblTitle57;
+        private System.Windows.Forms.Label lblCaption58;
         private System.Windows.Forms.TextBox tbSealStationName;
         private System.Windows.Forms.Button btnSealStationBtn;
-        private System.Windows.Forms.Label lblCaption55;
-        private System.Windows.Forms.TextBox tbSealStationEsr;
-        private System.Windows.Forms.Label lblCaption57;
-        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbSealOwner;
-        private System.Windows.Forms.Label lblCaption59;
-        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbSealOwnerInForm;
         private System.Windows.Forms.Label lblCaption61;
-        private System.Windows.Forms.TextBox tbSealStationRwsmgsCode;
+        private System.Windows.Forms.TextBox tbSealStationEsr;
         private System.Windows.Forms.Label lblCaption63;
+        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbSealOwner;
+        private System.Windows.Forms.Label lblCaption65;
+        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbSealOwnerInForm;
+        private System.Windows.Forms.Label lblCaption67;
+        private System.Windows.Forms.TextBox tbSealStationRwsmgsCode;
+        private System.Windows.Forms.Label lblCaption69;
         private System.Windows.Forms.TextBox tbSealStationRwsmgsName;
         private System.Windows.Forms.CheckBox chkRepeatSeal;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSeals;
-        private System.Windows.Forms.Label lblCaption67;
+        private System.Windows.Forms.Label lblCaption73;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbLoader;
-        private System.Windows.Forms.Label lblTitle69;
-        private System.Windows.Forms.Label lblCaption70;
+        private System.Windows.Forms.Label lblTitle75;
+        private System.Windows.Forms.TableLayoutPanel tlpTableWithFields;
+        private System.Windows.Forms.Label lblCaption77;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbTankState;
         private System.Windows.Forms.Panel pnlEmptyWagonPanel;
-        private System.Windows.Forms.Label lblCaption73;
+        private System.Windows.Forms.Label lblCaption80;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbEmptyWagonGoes;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSpecConds;
-        private System.Windows.Forms.Label lblTitle76;
-        private System.Windows.Forms.Label lblCaption77;
+        private System.Windows.Forms.Label lblTitle83;
+        private System.Windows.Forms.Label lblCaption84;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbCargoDangCls;
-        private System.Windows.Forms.Label lblCaption79;
+        private System.Windows.Forms.Label lblCaption86;
         private System.Windows.Forms.TextBox tbCargoInsurCont;
-        private System.Windows.Forms.Label lblCaption81;
+        private System.Windows.Forms.Label lblCaption88;
         private System.Windows.Forms.TextBox tbCargoOon;
-        private System.Windows.Forms.Label lblCaption83;
+        private System.Windows.Forms.Label lblCaption90;
         private System.Windows.Forms.TextBox tbCargoCrashCard;
-        private System.Windows.Forms.Label lblCaption85;
+        private System.Windows.Forms.Label lblCaption92;
         private System.Windows.Forms.DateTimePicker dtpCargoInsurDate;
-        private System.Windows.Forms.Label lblCaption87;
+        private System.Windows.Forms.Label lblCaption94;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbCargoInsur;
-        private System.Windows.Forms.Label lblCaption89;
+        private System.Windows.Forms.Label lblCaption96;
         private System.Windows.Forms.TextBox tbCargoInsurName;
-        private System.Windows.Forms.Label lblCaption91;
+        private System.Windows.Forms.Label lblCaption98;
         private System.Windows.Forms.TextBox tbCargoInsurDanger;
         private System.Windows.Forms.CheckBox chkCimRid;
-        private System.Windows.Forms.Label lblTitle94;
-        private System.Windows.Forms.Label lblCaption95;
+        private System.Windows.Forms.Label lblTitle101;
+        private System.Windows.Forms.Label lblCaption102;
         private System.Windows.Forms.DateTimePicker dtpWarrantDate;
-        private System.Windows.Forms.Label lblCaption97;
+        private System.Windows.Forms.Label lblCaption104;
         private System.Windows.Forms.TextBox tbWarrantNum;
-        private System.Windows.Forms.Label lblCaption99;
+        private System.Windows.Forms.Label lblCaption106;
         private System.Windows.Forms.TextBox tbStatement;
-        private System.Windows.Forms.Label lblCaption101;
-        private System.Windows.Forms.TextBox tbSenderMarks;
-        private System.Windows.Forms.Label lblCaption103;
-        private System.Windows.Forms.TextBox tbRailwayOptionalNotes;
-        private System.Windows.Forms.Label lblCaption105;
-        private System.Windows.Forms.TextBox tbCimNotesForReceiver;
-        private System.Windows.Forms.Label lblTitle107;
         private System.Windows.Forms.Label lblCaption108;
-        private System.Windows.Forms.TextBox tbCargoSigns;
+        private System.Windows.Forms.TextBox tbSenderMarks;
         private System.Windows.Forms.Label lblCaption110;
-        private System.Windows.Forms.TextBox tbCargoMarks;
+        private System.Windows.Forms.TextBox tbRailwayOptionalNotes;
         private System.Windows.Forms.Label lblCaption112;
-        private System.Windows.Forms.TextBox tbCargoNumbers;
-        private System.Windows.Forms.Label lblCaption114;
-        private System.Windows.Forms.TextBox tbCargoInfo;
-        private System.Windows.Forms.Label lblTitle116;
+        private System.Windows.Forms.TextBox tbCimNotesForReceiver;
+        private System.Windows.Forms.Label lblTitle114;
+        private System.Windows.Forms.Label lblCaption115;
+        private System.Windows.Forms.TextBox tbCargoSigns;
         private System.Windows.Forms.Label lblCaption117;
-        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbMethod;
+        private System.Windows.Forms.TextBox tbCargoMarks;
         private System.Windows.Forms.Label lblCaption119;
+        private System.Windows.Forms.TextBox tbCargoNumbers;
+        private System.Windows.Forms.Label lblCaption121;
+        private System.Windows.Forms.TextBox tbCargoInfo;
+        private System.Windows.Forms.Label lblTitle123;
+        private System.Windows.Forms.Label lblCaption124;
+        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbMethod;
+        private System.Windows.Forms.Label lblCaption126;
         private System.Windows.Forms.TextBox tbWagonSendWeight;
         private System.Windows.Forms.Button btnCargoBulkinessEdit;
-        private System.Windows.Forms.Label lblCaption122;
+        private System.Windows.Forms.Label lblCaption129;
         private System.Windows.Forms.TextBox tbPlaceWeightNetto;
-        private System.Windows.Forms.Label lblCaption124;
+        private System.Windows.Forms.Label lblCaption131;
         private System.Windows.Forms.TextBox tbCargoSizeOverage;
         private System.Windows.Forms.Button btnFioCargoSelect;
         private System.Windows.Forms.Button btnFioCargoAdd;
-        private System.Windows.Forms.Label lblCaption128;
+        private System.Windows.Forms.Label lblCaption135;
         private System.Windows.Forms.TextBox tbResponsibleLoaderFio;
-        private System.Windows.Forms.Label lblCaption130;
+        private System.Windows.Forms.Label lblCaption137;
         private System.Windows.Forms.TextBox tbResponsibleLoaderPosition;
-        private System.Windows.Forms.Label lblCaption132;
+        private System.Windows.Forms.Label lblCaption139;
         private System.Windows.Forms.TextBox tbCargoMountChapter;
-        private System.Windows.Forms.Label lblCaption134;
-        private System.Windows.Forms.TextBox tbCargoMountPara;
-        private System.Windows.Forms.Label lblCaption136;
-        private System.Windows.Forms.TextBox tbZvvt;
-        private System.Windows.Forms.Label lblCaption138;
-        private System.Windows.Forms.TextBox tbNoInTag;
-        private System.Windows.Forms.Label lblTitle140;
         private System.Windows.Forms.Label lblCaption141;
-        private System.Windows.Forms.TextBox tbWagonPlaces;
+        private System.Windows.Forms.TextBox tbCargoMountPara;
         private System.Windows.Forms.Label lblCaption143;
+        private System.Windows.Forms.TextBox tbZvvt;
+        private System.Windows.Forms.Label lblCaption145;
+        private System.Windows.Forms.TextBox tbNoInTag;
+        private System.Windows.Forms.Label lblTitle147;
+        private System.Windows.Forms.Label lblCaption148;
+        private System.Windows.Forms.TextBox tbWagonPlaces;
+        private System.Windows.Forms.Label lblCaption150;
         private System.Windows.Forms.TextBox tbWagonPackets;
-        private System.Windows.Forms.Label lblTitle145;
+        private System.Windows.Forms.Label lblTitle152;
         private System.Windows.Forms.Button btnCoverNew;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSenderdocControl;
-        private System.Windows.Forms.Label lblTitle148;
+        private System.Windows.Forms.Label lblTitle155;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblStampsTable;
-        private System.Windows.Forms.Label lblTitle150;
+        private System.Windows.Forms.Label lblTitle157;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblTransitPayers;
-        private System.Windows.Forms.Label lblTitle152;
+        private System.Windows.Forms.Label lblTitle159;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSenderStatments;
-        private System.Windows.Forms.Label lblTitle154;
+        private System.Windows.Forms.Label lblTitle161;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblBoardsStationCim;
-        private System.Windows.Forms.Label lblTitle156;
+        private System.Windows.Forms.Label lblTitle163;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblCommercialConditions;
-        private System.Windows.Forms.Label lblTitle158;
+        private System.Windows.Forms.Label lblTitle165;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblCarrierStatments;
-        private System.Windows.Forms.Label lblTitle160;
-        private System.Windows.Forms.Label lblCaption161;
-        private System.Windows.Forms.TextBox tbBranch;
-        private System.Windows.Forms.Label lblCaption163;
-        private System.Windows.Forms.TextBox tbNumberExportImport;
-        private System.Windows.Forms.Label lblCaption165;
-        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbLocom;
         private System.Windows.Forms.Label lblTitle167;
-        private ZalleDor.UI.Controls.Consignment.BasicEditTable tblOtherCarrier;
-        private System.Windows.Forms.Label lblTitle169;
+        private System.Windows.Forms.Label lblCaption168;
+        private System.Windows.Forms.TextBox tbBranch;
         private System.Windows.Forms.Label lblCaption170;
+        private System.Windows.Forms.TextBox tbNumberExportImport;
+        private System.Windows.Forms.Label lblCaption172;
+        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbLocom;
+        private System.Windows.Forms.Label lblTitle174;
+        private ZalleDor.UI.Controls.Consignment.BasicEditTable tblOtherCarrier;
+        private System.Windows.Forms.Label lblTitle176;
+        private System.Windows.Forms.Label lblCaption177;
         private System.Windows.Forms.TextBox tbCimResponsiblePersonCode;
         private System.Windows.Forms.Button btnCimResponsiblePersonBtn;
         private System.Windows.Forms.Button btnContractingCarrierStationStartBtn;
         private System.Windows.Forms.Button btnContractingCarrierStationEndBtn;
-        private System.Windows.Forms.Label lblCaption175;
+        private System.Windows.Forms.Label lblCaption182;
         private System.Windows.Forms.TextBox tbContractingCarrierStationStartEsr;
-        private System.Windows.Forms.Label lblCaption177;
+        private System.Windows.Forms.Label lblCaption184;
         private System.Windows.Forms.TextBox tbContractingCarrierStationEndEsr;
         private System.Windows.Forms.Button btnCcStartRailwaySmgsBtn;
         private System.Windows.Forms.Button btnCcEndRailwaySmgsBtn;
-        private System.Windows.Forms.Label lblCaption181;
+        private System.Windows.Forms.Label lblCaption188;
         private System.Windows.Forms.TextBox tbCcStartRailwaySmgsCode;
-        private System.Windows.Forms.Label lblCaption183;
+        private System.Windows.Forms.Label lblCaption190;
         private System.Windows.Forms.TextBox tbCcEndRailwaySmgsCode;
-        private System.Windows.Forms.Label lblCaption185;
+        private System.Windows.Forms.Label lblCaption192;
         private System.Windows.Forms.TextBox tbContractingCarrierAddress;
-        private System.Windows.Forms.Label lblCaption187;
+        private System.Windows.Forms.Label lblCaption194;
         private System.Windows.Forms.TextBox tbContractingCarrierStationStartName;
-        private System.Windows.Forms.Label lblCaption189;
+        private System.Windows.Forms.Label lblCaption196;
         private System.Windows.Forms.TextBox tbContractingCarrierStationEndName;
-        private System.Windows.Forms.Label lblCaption191;
+        private System.Windows.Forms.Label lblCaption198;
         private System.Windows.Forms.TextBox tbCcStartRailwaySmgsName;
-        private System.Windows.Forms.Label lblCaption193;
+        private System.Windows.Forms.Label lblCaption200;
         private System.Windows.Forms.TextBox tbCcEndRailwaySmgsName;
-        private System.Windows.Forms.Label lblCaption195;
+        private System.Windows.Forms.Label lblCaption202;
         private System.Windows.Forms.TextBox tbOtherCarrierName;
-        private System.Windows.Forms.Label lblCaption197;
+        private System.Windows.Forms.Label lblCaption204;
         private System.Windows.Forms.TextBox tbCimResponsiblePersonName;
-        private System.Windows.Forms.Label lblCaption199;
+        private System.Windows.Forms.Label lblCaption206;
         private System.Windows.Forms.TextBox tbCimDepAgentCode1;
-        private System.Windows.Forms.Label lblCaption201;
+        private System.Windows.Forms.Label lblCaption208;
         private System.Windows.Forms.TextBox tbCimDepAgentCode2;
-        private System.Windows.Forms.Label lblCaption203;
+        private System.Windows.Forms.Label lblCaption210;
         private System.Windows.Forms.TextBox tbCimDepAgentCode3;
-        private System.Windows.Forms.Label lblCaption205;
+        private System.Windows.Forms.Label lblCaption212;
         private System.Windows.Forms.TextBox tbCimDepAgentCode4;
-        private System.Windows.Forms.Label lblCaption207;
+        private System.Windows.Forms.Label lblCaption214;
         private System.Windows.Forms.TextBox tbCimArrAgentCode1;
-        private System.Windows.Forms.Label lblCaption209;
+        private System.Windows.Forms.Label lblCaption216;
         private System.Windows.Forms.TextBox tbCimArrAgentCode2;
-        private System.Windows.Forms.Label lblCaption211;
+        private System.Windows.Forms.Label lblCaption218;
         private System.Windows.Forms.TextBox tbCimArrAgentCode3;
-        private System.Windows.Forms.Label lblCaption213;
+        private System.Windows.Forms.Label lblCaption220;
         private System.Windows.Forms.TextBox tbCimArrAgentCode4;
         private System.Windows.Forms.CheckBox chkCimNonexpertSystem;
-        private System.Windows.Forms.Label lblTitle216;
-        private System.Windows.Forms.Label lblCaption217;
+        private System.Windows.Forms.Label lblTitle223;
+        private System.Windows.Forms.Label lblCaption224;
         private System.Windows.Forms.TextBox tbCimCargoBillSum;
-        private System.Windows.Forms.Label lblCaption219;
+        private System.Windows.Forms.Label lblCaption226;
         private System.Windows.Forms.TextBox tbCimCargoInterestSumValue;
-        private System.Windows.Forms.Label lblCaption221;
+        private System.Windows.Forms.Label lblCaption228;
         private System.Windows.Forms.TextBox tbCimCargoNumber;
-        private System.Windows.Forms.Label lblCaption223;
+        private System.Windows.Forms.Label lblCaption230;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbCimCargoBillSumCurrency;
-        private System.Windows.Forms.Label lblCaption225;
+        private System.Windows.Forms.Label lblCaption232;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbCimCargoInterestSumCurrency;
         private System.Windows.Forms.CheckBox chkAcceptsCuv;
-        private System.Windows.Forms.Label lblCaption228;
+        private System.Windows.Forms.Label lblCaption235;
         private System.Windows.Forms.DateTimePicker dtpCimCargoBillDate;
 
         protected override void Dispose(bool disposing)
@@ -281,205 +288,212 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.lblCaption27 = new System.Windows.Forms.Label();
             this.tbWagonDevicesCount = new System.Windows.Forms.TextBox();
             this.lblCaption29 = new System.Windows.Forms.Label();
-            this.tbExciseEdrpou = new System.Windows.Forms.TextBox();
+            this.tbWagonWaterlevelWagon = new System.Windows.Forms.TextBox();
             this.lblCaption31 = new System.Windows.Forms.Label();
+            this.tbWagonDensity20degWagon = new System.Windows.Forms.TextBox();
+            this.lblCaption33 = new System.Windows.Forms.Label();
+            this.tbWagonBalastWagon = new System.Windows.Forms.TextBox();
+            this.lblCaption35 = new System.Windows.Forms.Label();
+            this.tbExciseEdrpou = new System.Windows.Forms.TextBox();
+            this.lblCaption37 = new System.Windows.Forms.Label();
             this.tbExciseNumber = new System.Windows.Forms.TextBox();
             this.btnWagonBulkinessEdit = new System.Windows.Forms.Button();
             this.btnWagonToolsBulkinessEdit = new System.Windows.Forms.Button();
-            this.lblCaption35 = new System.Windows.Forms.Label();
-            this.tbWagonToolsSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblCaption37 = new System.Windows.Forms.Label();
-            this.tbWagonSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblCaption39 = new System.Windows.Forms.Label();
-            this.tbWagonRefSectionNumber = new System.Windows.Forms.TextBox();
             this.lblCaption41 = new System.Windows.Forms.Label();
-            this.tbWagonTankType = new System.Windows.Forms.TextBox();
+            this.tbWagonToolsSizeOverage = new System.Windows.Forms.TextBox();
             this.lblCaption43 = new System.Windows.Forms.Label();
+            this.tbWagonSizeOverage = new System.Windows.Forms.TextBox();
+            this.lblCaption45 = new System.Windows.Forms.Label();
+            this.tbWagonRefSectionNumber = new System.Windows.Forms.TextBox();
+            this.lblCaption47 = new System.Windows.Forms.Label();
+            this.tbWagonTankType = new System.Windows.Forms.TextBox();
+            this.lblCaption49 = new System.Windows.Forms.Label();
             this.tbWagonToolsWeight = new System.Windows.Forms.TextBox();
-            this.lblTitle45 = new System.Windows.Forms.Label();
-            this.lblCaption46 = new System.Windows.Forms.Label();
-            this.tbPlaceWeightBrutto = new System.Windows.Forms.TextBox();
-            this.lblCaption48 = new System.Windows.Forms.Label();
-            this.tbContainerCarriageNumber = new System.Windows.Forms.TextBox();
-            this.tblContainers = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
             this.lblTitle51 = new System.Windows.Forms.Label();
             this.lblCaption52 = new System.Windows.Forms.Label();
+            this.tbPlaceWeightBrutto = new System.Windows.Forms.TextBox();
+            this.lblCaption54 = new System.Windows.Forms.Label();
+            this.tbContainerCarriageNumber = new System.Windows.Forms.TextBox();
+            this.tblContainers = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
+            this.lblTitle57 = new System.Windows.Forms.Label();
+            this.lblCaption58 = new System.Windows.Forms.Label();
             this.tbSealStationName = new System.Windows.Forms.TextBox();
             this.btnSealStationBtn = new System.Windows.Forms.Button();
-            this.lblCaption55 = new System.Windows.Forms.Label();
-            this.tbSealStationEsr = new System.Windows.Forms.TextBox();
-            this.lblCaption57 = new System.Windows.Forms.Label();
-            this.cbSealOwner = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption59 = new System.Windows.Forms.Label();
-            this.cbSealOwnerInForm = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.lblCaption61 = new System.Windows.Forms.Label();
-            this.tbSealStationRwsmgsCode = new System.Windows.Forms.TextBox();
+            this.tbSealStationEsr = new System.Windows.Forms.TextBox();
             this.lblCaption63 = new System.Windows.Forms.Label();
+            this.cbSealOwner = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
+            this.lblCaption65 = new System.Windows.Forms.Label();
+            this.cbSealOwnerInForm = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
+            this.lblCaption67 = new System.Windows.Forms.Label();
+            this.tbSealStationRwsmgsCode = new System.Windows.Forms.TextBox();
+            this.lblCaption69 = new System.Windows.Forms.Label();
             this.tbSealStationRwsmgsName = new System.Windows.Forms.TextBox();
             this.chkRepeatSeal = new System.Windows.Forms.CheckBox();
             this.tblSeals = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblCaption67 = new System.Windows.Forms.Label();
+            this.lblCaption73 = new System.Windows.Forms.Label();
             this.cbLoader = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblTitle69 = new System.Windows.Forms.Label();
-            this.lblCaption70 = new System.Windows.Forms.Label();
+            this.lblTitle75 = new System.Windows.Forms.Label();
+            this.tlpTableWithFields = new System.Windows.Forms.TableLayoutPanel();
+            this.lblCaption77 = new System.Windows.Forms.Label();
             this.cbTankState = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.pnlEmptyWagonPanel = new System.Windows.Forms.Panel();
-            this.lblCaption73 = new System.Windows.Forms.Label();
+            this.lblCaption80 = new System.Windows.Forms.Label();
             this.cbEmptyWagonGoes = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.tblSpecConds = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle76 = new System.Windows.Forms.Label();
-            this.lblCaption77 = new System.Windows.Forms.Label();
+            this.lblTitle83 = new System.Windows.Forms.Label();
+            this.lblCaption84 = new System.Windows.Forms.Label();
             this.cbCargoDangCls = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption79 = new System.Windows.Forms.Label();
+            this.lblCaption86 = new System.Windows.Forms.Label();
             this.tbCargoInsurCont = new System.Windows.Forms.TextBox();
-            this.lblCaption81 = new System.Windows.Forms.Label();
+            this.lblCaption88 = new System.Windows.Forms.Label();
             this.tbCargoOon = new System.Windows.Forms.TextBox();
-            this.lblCaption83 = new System.Windows.Forms.Label();
+            this.lblCaption90 = new System.Windows.Forms.Label();
             this.tbCargoCrashCard = new System.Windows.Forms.TextBox();
-            this.lblCaption85 = new System.Windows.Forms.Label();
+            this.lblCaption92 = new System.Windows.Forms.Label();
             this.dtpCargoInsurDate = new System.Windows.Forms.DateTimePicker();
-            this.lblCaption87 = new System.Windows.Forms.Label();
+            this.lblCaption94 = new System.Windows.Forms.Label();
             this.cbCargoInsur = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption89 = new System.Windows.Forms.Label();
+            this.lblCaption96 = new System.Windows.Forms.Label();
             this.tbCargoInsurName = new System.Windows.Forms.TextBox();
-            this.lblCaption91 = new System.Windows.Forms.Label();
+            this.lblCaption98 = new System.Windows.Forms.Label();
             this.tbCargoInsurDanger = new System.Windows.Forms.TextBox();
             this.chkCimRid = new System.Windows.Forms.CheckBox();
-            this.lblTitle94 = new System.Windows.Forms.Label();
-            this.lblCaption95 = new System.Windows.Forms.Label();
+            this.lblTitle101 = new System.Windows.Forms.Label();
+            this.lblCaption102 = new System.Windows.Forms.Label();
             this.dtpWarrantDate = new System.Windows.Forms.DateTimePicker();
-            this.lblCaption97 = new System.Windows.Forms.Label();
+            this.lblCaption104 = new System.Windows.Forms.Label();
             this.tbWarrantNum = new System.Windows.Forms.TextBox();
-            this.lblCaption99 = new System.Windows.Forms.Label();
+            this.lblCaption106 = new System.Windows.Forms.Label();
             this.tbStatement = new System.Windows.Forms.TextBox();
-            this.lblCaption101 = new System.Windows.Forms.Label();
-            this.tbSenderMarks = new System.Windows.Forms.TextBox();
-            this.lblCaption103 = new System.Windows.Forms.Label();
-            this.tbRailwayOptionalNotes = new System.Windows.Forms.TextBox();
-            this.lblCaption105 = new System.Windows.Forms.Label();
-            this.tbCimNotesForReceiver = new System.Windows.Forms.TextBox();
-            this.lblTitle107 = new System.Windows.Forms.Label();
             this.lblCaption108 = new System.Windows.Forms.Label();
-            this.tbCargoSigns = new System.Windows.Forms.TextBox();
+            this.tbSenderMarks = new System.Windows.Forms.TextBox();
             this.lblCaption110 = new System.Windows.Forms.Label();
-            this.tbCargoMarks = new System.Windows.Forms.TextBox();
+            this.tbRailwayOptionalNotes = new System.Windows.Forms.TextBox();
             this.lblCaption112 = new System.Windows.Forms.Label();
-            this.tbCargoNumbers = new System.Windows.Forms.TextBox();
-            this.lblCaption114 = new System.Windows.Forms.Label();
-            this.tbCargoInfo = new System.Windows.Forms.TextBox();
-            this.lblTitle116 = new System.Windows.Forms.Label();
+            this.tbCimNotesForReceiver = new System.Windows.Forms.TextBox();
+            this.lblTitle114 = new System.Windows.Forms.Label();
+            this.lblCaption115 = new System.Windows.Forms.Label();
+            this.tbCargoSigns = new System.Windows.Forms.TextBox();
             this.lblCaption117 = new System.Windows.Forms.Label();
-            this.cbMethod = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
+            this.tbCargoMarks = new System.Windows.Forms.TextBox();
             this.lblCaption119 = new System.Windows.Forms.Label();
+            this.tbCargoNumbers = new System.Windows.Forms.TextBox();
+            this.lblCaption121 = new System.Windows.Forms.Label();
+            this.tbCargoInfo = new System.Windows.Forms.TextBox();
+            this.lblTitle123 = new System.Windows.Forms.Label();
+            this.lblCaption124 = new System.Windows.Forms.Label();
+            this.cbMethod = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
+            this.lblCaption126 = new System.Windows.Forms.Label();
             this.tbWagonSendWeight = new System.Windows.Forms.TextBox();
             this.btnCargoBulkinessEdit = new System.Windows.Forms.Button();
-            this.lblCaption122 = new System.Windows.Forms.Label();
+            this.lblCaption129 = new System.Windows.Forms.Label();
             this.tbPlaceWeightNetto = new System.Windows.Forms.TextBox();
-            this.lblCaption124 = new System.Windows.Forms.Label();
+            this.lblCaption131 = new System.Windows.Forms.Label();
             this.tbCargoSizeOverage = new System.Windows.Forms.TextBox();
             this.btnFioCargoSelect = new System.Windows.Forms.Button();
             this.btnFioCargoAdd = new System.Windows.Forms.Button();
-            this.lblCaption128 = new System.Windows.Forms.Label();
+            this.lblCaption135 = new System.Windows.Forms.Label();
             this.tbResponsibleLoaderFio = new System.Windows.Forms.TextBox();
-            this.lblCaption130 = new System.Windows.Forms.Label();
+            this.lblCaption137 = new System.Windows.Forms.Label();
             this.tbResponsibleLoaderPosition = new System.Windows.Forms.TextBox();
-            this.lblCaption132 = new System.Windows.Forms.Label();
+            this.lblCaption139 = new System.Windows.Forms.Label();
             this.tbCargoMountChapter = new System.Windows.Forms.TextBox();
-            this.lblCaption134 = new System.Windows.Forms.Label();
-            this.tbCargoMountPara = new System.Windows.Forms.TextBox();
-            this.lblCaption136 = new System.Windows.Forms.Label();
-            this.tbZvvt = new System.Windows.Forms.TextBox();
-            this.lblCaption138 = new System.Windows.Forms.Label();
-            this.tbNoInTag = new System.Windows.Forms.TextBox();
-            this.lblTitle140 = new System.Windows.Forms.Label();
             this.lblCaption141 = new System.Windows.Forms.Label();
-            this.tbWagonPlaces = new System.Windows.Forms.TextBox();
+            this.tbCargoMountPara = new System.Windows.Forms.TextBox();
             this.lblCaption143 = new System.Windows.Forms.Label();
+            this.tbZvvt = new System.Windows.Forms.TextBox();
+            this.lblCaption145 = new System.Windows.Forms.Label();
+            this.tbNoInTag = new System.Windows.Forms.TextBox();
+            this.lblTitle147 = new System.Windows.Forms.Label();
+            this.lblCaption148 = new System.Windows.Forms.Label();
+            this.tbWagonPlaces = new System.Windows.Forms.TextBox();
+            this.lblCaption150 = new System.Windows.Forms.Label();
             this.tbWagonPackets = new System.Windows.Forms.TextBox();
-            this.lblTitle145 = new System.Windows.Forms.Label();
+            this.lblTitle152 = new System.Windows.Forms.Label();
             this.btnCoverNew = new System.Windows.Forms.Button();
             this.tblSenderdocControl = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle148 = new System.Windows.Forms.Label();
+            this.lblTitle155 = new System.Windows.Forms.Label();
             this.tblStampsTable = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle150 = new System.Windows.Forms.Label();
+            this.lblTitle157 = new System.Windows.Forms.Label();
             this.tblTransitPayers = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle152 = new System.Windows.Forms.Label();
+            this.lblTitle159 = new System.Windows.Forms.Label();
             this.tblSenderStatments = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle154 = new System.Windows.Forms.Label();
+            this.lblTitle161 = new System.Windows.Forms.Label();
             this.tblBoardsStationCim = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle156 = new System.Windows.Forms.Label();
+            this.lblTitle163 = new System.Windows.Forms.Label();
             this.tblCommercialConditions = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle158 = new System.Windows.Forms.Label();
+            this.lblTitle165 = new System.Windows.Forms.Label();
             this.tblCarrierStatments = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle160 = new System.Windows.Forms.Label();
-            this.lblCaption161 = new System.Windows.Forms.Label();
-            this.tbBranch = new System.Windows.Forms.TextBox();
-            this.lblCaption163 = new System.Windows.Forms.Label();
-            this.tbNumberExportImport = new System.Windows.Forms.TextBox();
-            this.lblCaption165 = new System.Windows.Forms.Label();
-            this.cbLocom = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.lblTitle167 = new System.Windows.Forms.Label();
-            this.tblOtherCarrier = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle169 = new System.Windows.Forms.Label();
+            this.lblCaption168 = new System.Windows.Forms.Label();
+            this.tbBranch = new System.Windows.Forms.TextBox();
             this.lblCaption170 = new System.Windows.Forms.Label();
+            this.tbNumberExportImport = new System.Windows.Forms.TextBox();
+            this.lblCaption172 = new System.Windows.Forms.Label();
+            this.cbLocom = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
+            this.lblTitle174 = new System.Windows.Forms.Label();
+            this.tblOtherCarrier = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
+            this.lblTitle176 = new System.Windows.Forms.Label();
+            this.lblCaption177 = new System.Windows.Forms.Label();
             this.tbCimResponsiblePersonCode = new System.Windows.Forms.TextBox();
             this.btnCimResponsiblePersonBtn = new System.Windows.Forms.Button();
             this.btnContractingCarrierStationStartBtn = new System.Windows.Forms.Button();
             this.btnContractingCarrierStationEndBtn = new System.Windows.Forms.Button();
-            this.lblCaption175 = new System.Windows.Forms.Label();
+            this.lblCaption182 = new System.Windows.Forms.Label();
             this.tbContractingCarrierStationStartEsr = new System.Windows.Forms.TextBox();
-            this.lblCaption177 = new System.Windows.Forms.Label();
+            this.lblCaption184 = new System.Windows.Forms.Label();
             this.tbContractingCarrierStationEndEsr = new System.Windows.Forms.TextBox();
             this.btnCcStartRailwaySmgsBtn = new System.Windows.Forms.Button();
             this.btnCcEndRailwaySmgsBtn = new System.Windows.Forms.Button();
-            this.lblCaption181 = new System.Windows.Forms.Label();
+            this.lblCaption188 = new System.Windows.Forms.Label();
             this.tbCcStartRailwaySmgsCode = new System.Windows.Forms.TextBox();
-            this.lblCaption183 = new System.Windows.Forms.Label();
+            this.lblCaption190 = new System.Windows.Forms.Label();
             this.tbCcEndRailwaySmgsCode = new System.Windows.Forms.TextBox();
-            this.lblCaption185 = new System.Windows.Forms.Label();
+            this.lblCaption192 = new System.Windows.Forms.Label();
             this.tbContractingCarrierAddress = new System.Windows.Forms.TextBox();
-            this.lblCaption187 = new System.Windows.Forms.Label();
+            this.lblCaption194 = new System.Windows.Forms.Label();
             this.tbContractingCarrierStationStartName = new System.Windows.Forms.TextBox();
-            this.lblCaption189 = new System.Windows.Forms.Label();
+            this.lblCaption196 = new System.Windows.Forms.Label();
             this.tbContractingCarrierStationEndName = new System.Windows.Forms.TextBox();
-            this.lblCaption191 = new System.Windows.Forms.Label();
+            this.lblCaption198 = new System.Windows.Forms.Label();
             this.tbCcStartRailwaySmgsName = new System.Windows.Forms.TextBox();
-            this.lblCaption193 = new System.Windows.Forms.Label();
+            this.lblCaption200 = new System.Windows.Forms.Label();
             this.tbCcEndRailwaySmgsName = new System.Windows.Forms.TextBox();
-            this.lblCaption195 = new System.Windows.Forms.Label();
+            this.lblCaption202 = new System.Windows.Forms.Label();
             this.tbOtherCarrierName = new System.Windows.Forms.TextBox();
-            this.lblCaption197 = new System.Windows.Forms.Label();
+            this.lblCaption204 = new System.Windows.Forms.Label();
             this.tbCimResponsiblePersonName = new System.Windows.Forms.TextBox();
-            this.lblCaption199 = new System.Windows.Forms.Label();
+            this.lblCaption206 = new System.Windows.Forms.Label();
             this.tbCimDepAgentCode1 = new System.Windows.Forms.TextBox();
-            this.lblCaption201 = new System.Windows.Forms.Label();
+            this.lblCaption208 = new System.Windows.Forms.Label();
             this.tbCimDepAgentCode2 = new System.Windows.Forms.TextBox();
-            this.lblCaption203 = new System.Windows.Forms.Label();
+            this.lblCaption210 = new System.Windows.Forms.Label();
             this.tbCimDepAgentCode3 = new System.Windows.Forms.TextBox();
-            this.lblCaption205 = new System.Windows.Forms.Label();
+            this.lblCaption212 = new System.Windows.Forms.Label();
             this.tbCimDepAgentCode4 = new System.Windows.Forms.TextBox();
-            this.lblCaption207 = new System.Windows.Forms.Label();
+            this.lblCaption214 = new System.Windows.Forms.Label();
             this.tbCimArrAgentCode1 = new System.Windows.Forms.TextBox();
-            this.lblCaption209 = new System.Windows.Forms.Label();
+            this.lblCaption216 = new System.Windows.Forms.Label();
             this.tbCimArrAgentCode2 = new System.Windows.Forms.TextBox();
-            this.lblCaption211 = new System.Windows.Forms.Label();
+            this.lblCaption218 = new System.Windows.Forms.Label();
             this.tbCimArrAgentCode3 = new System.Windows.Forms.TextBox();
-            this.lblCaption213 = new System.Windows.Forms.Label();
+            this.lblCaption220 = new System.Windows.Forms.Label();
             this.tbCimArrAgentCode4 = new System.Windows.Forms.TextBox();
             this.chkCimNonexpertSystem = new System.Windows.Forms.CheckBox();
-            this.lblTitle216 = new System.Windows.Forms.Label();
-            this.lblCaption217 = new System.Windows.Forms.Label();
+            this.lblTitle223 = new System.Windows.Forms.Label();
+            this.lblCaption224 = new System.Windows.Forms.Label();
             this.tbCimCargoBillSum = new System.Windows.Forms.TextBox();
-            this.lblCaption219 = new System.Windows.Forms.Label();
+            this.lblCaption226 = new System.Windows.Forms.Label();
             this.tbCimCargoInterestSumValue = new System.Windows.Forms.TextBox();
-            this.lblCaption221 = new System.Windows.Forms.Label();
+            this.lblCaption228 = new System.Windows.Forms.Label();
             this.tbCimCargoNumber = new System.Windows.Forms.TextBox();
-            this.lblCaption223 = new System.Windows.Forms.Label();
+            this.lblCaption230 = new System.Windows.Forms.Label();
             this.cbCimCargoBillSumCurrency = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption225 = new System.Windows.Forms.Label();
+            this.lblCaption232 = new System.Windows.Forms.Label();
             this.cbCimCargoInterestSumCurrency = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.chkAcceptsCuv = new System.Windows.Forms.CheckBox();
-            this.lblCaption228 = new System.Windows.Forms.Label();
+            this.lblCaption235 = new System.Windows.Forms.Label();
             this.dtpCimCargoBillDate = new System.Windows.Forms.DateTimePicker();
             this.SuspendLayout();
             // 
@@ -794,19 +808,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.lblCaption29.Name = "lblCaption29";
             this.lblCaption29.Size = new System.Drawing.Size(195, 16);
             this.lblCaption29.TabIndex = 28;
-            this.lblCaption29.Text = "ЄДРПОУ платника, що заповнив супровідний документ";
+            this.lblCaption29.Text = "Идентификатори контролов форми Параметри заполнения вагона і";
             this.lblCaption29.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption29);
             // 
-            // tbExciseEdrpou
+            // tbWagonWaterlevelWagon
             // 
-            this.tbExciseEdrpou.Location = new System.Drawing.Point(205, 246);
-            this.tbExciseEdrpou.Name = "tbExciseEdrpou";
-            this.tbExciseEdrpou.Size = new System.Drawing.Size(310, 20);
-            this.tbExciseEdrpou.TabIndex = 29;
-            this.tbExciseEdrpou.Tag = "ID_EXCISE_EDRPOU";
-            this.tbExciseEdrpou.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbExciseEdrpou);
+            this.tbWagonWaterlevelWagon.Location = new System.Drawing.Point(205, 246);
+            this.tbWagonWaterlevelWagon.Name = "tbWagonWaterlevelWagon";
+            this.tbWagonWaterlevelWagon.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonWaterlevelWagon.TabIndex = 29;
+            this.tbWagonWaterlevelWagon.Tag = "ID_WAGON_WATERLEVEL_WAGON";
+            this.tbWagonWaterlevelWagon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonWaterlevelWagon);
             // 
             // lblCaption31
             // 
@@ -814,26 +828,86 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.lblCaption31.Name = "lblCaption31";
             this.lblCaption31.Size = new System.Drawing.Size(195, 16);
             this.lblCaption31.TabIndex = 30;
-            this.lblCaption31.Text = "№ супровідного документа";
+            this.lblCaption31.Text = "Вагон густина при 20° вагон";
             this.lblCaption31.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption31);
             // 
+            // tbWagonDensity20degWagon
+            // 
+            this.tbWagonDensity20degWagon.Location = new System.Drawing.Point(730, 246);
+            this.tbWagonDensity20degWagon.Name = "tbWagonDensity20degWagon";
+            this.tbWagonDensity20degWagon.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonDensity20degWagon.TabIndex = 31;
+            this.tbWagonDensity20degWagon.Tag = "ID_WAGON_DENSITY20DEG_WAGON";
+            this.tbWagonDensity20degWagon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonDensity20degWagon);
+            // 
+            // lblCaption33
+            // 
+            this.lblCaption33.Location = new System.Drawing.Point(5, 273);
+            this.lblCaption33.Name = "lblCaption33";
+            this.lblCaption33.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption33.TabIndex = 32;
+            this.lblCaption33.Text = "Вагон баласт вагон";
+            this.lblCaption33.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption33);
+            // 
+            // tbWagonBalastWagon
+            // 
+            this.tbWagonBalastWagon.Location = new System.Drawing.Point(205, 270);
+            this.tbWagonBalastWagon.Name = "tbWagonBalastWagon";
+            this.tbWagonBalastWagon.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonBalastWagon.TabIndex = 33;
+            this.tbWagonBalastWagon.Tag = "ID_WAGON_BALAST_WAGON";
+            this.tbWagonBalastWagon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonBalastWagon);
+            // 
+            // lblCaption35
+            // 
+            this.lblCaption35.Location = new System.Drawing.Point(530, 273);
+            this.lblCaption35.Name = "lblCaption35";
+            this.lblCaption35.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption35.TabIndex = 34;
+            this.lblCaption35.Text = "ЄДРПОУ платника, що заповнив супровідний документ";
+            this.lblCaption35.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption35);
+            // 
+            // tbExciseEdrpou
+            // 
+            this.tbExciseEdrpou.Location = new System.Drawing.Point(730, 270);
+            this.tbExciseEdrpou.Name = "tbExciseEdrpou";
+            this.tbExciseEdrpou.Size = new System.Drawing.Size(310, 20);
+            this.tbExciseEdrpou.TabIndex = 35;
+            this.tbExciseEdrpou.Tag = "ID_EXCISE_EDRPOU";
+            this.tbExciseEdrpou.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbExciseEdrpou);
+            // 
+            // lblCaption37
+            // 
+            this.lblCaption37.Location = new System.Drawing.Point(5, 297);
+            this.lblCaption37.Name = "lblCaption37";
+            this.lblCaption37.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption37.TabIndex = 36;
+            this.lblCaption37.Text = "№ супровідного документа";
+            this.lblCaption37.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption37);
+            // 
             // tbExciseNumber
             // 
-            this.tbExciseNumber.Location = new System.Drawing.Point(730, 246);
+            this.tbExciseNumber.Location = new System.Drawing.Point(205, 294);
             this.tbExciseNumber.Name = "tbExciseNumber";
             this.tbExciseNumber.Size = new System.Drawing.Size(310, 20);
-            this.tbExciseNumber.TabIndex = 31;
+            this.tbExciseNumber.TabIndex = 37;
             this.tbExciseNumber.Tag = "ID_EXCISE_NUMBER";
             this.tbExciseNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbExciseNumber);
             // 
             // btnWagonBulkinessEdit
             // 
-            this.btnWagonBulkinessEdit.Location = new System.Drawing.Point(205, 270);
+            this.btnWagonBulkinessEdit.Location = new System.Drawing.Point(730, 294);
             this.btnWagonBulkinessEdit.Name = "btnWagonBulkinessEdit";
             this.btnWagonBulkinessEdit.Size = new System.Drawing.Size(220, 22);
-            this.btnWagonBulkinessEdit.TabIndex = 32;
+            this.btnWagonBulkinessEdit.TabIndex = 38;
             this.btnWagonBulkinessEdit.Tag = "ID_WAGON_BULKINESS_EDIT";
             this.btnWagonBulkinessEdit.Text = "Вагон негабаритність редагування";
             this.btnWagonBulkinessEdit.UseVisualStyleBackColor = true;
@@ -841,74 +915,14 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             // 
             // btnWagonToolsBulkinessEdit
             // 
-            this.btnWagonToolsBulkinessEdit.Location = new System.Drawing.Point(730, 270);
+            this.btnWagonToolsBulkinessEdit.Location = new System.Drawing.Point(205, 318);
             this.btnWagonToolsBulkinessEdit.Name = "btnWagonToolsBulkinessEdit";
             this.btnWagonToolsBulkinessEdit.Size = new System.Drawing.Size(220, 22);
-            this.btnWagonToolsBulkinessEdit.TabIndex = 33;
+            this.btnWagonToolsBulkinessEdit.TabIndex = 39;
             this.btnWagonToolsBulkinessEdit.Tag = "ID_WAGON_TOOLS_BULKINESS_EDIT";
             this.btnWagonToolsBulkinessEdit.Text = "Вагон обладнання негабаритність редагування";
             this.btnWagonToolsBulkinessEdit.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnWagonToolsBulkinessEdit);
-            // 
-            // lblCaption35
-            // 
-            this.lblCaption35.Location = new System.Drawing.Point(5, 297);
-            this.lblCaption35.Name = "lblCaption35";
-            this.lblCaption35.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption35.TabIndex = 34;
-            this.lblCaption35.Text = "Вагон обладнання розмір негабаритність";
-            this.lblCaption35.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption35);
-            // 
-            // tbWagonToolsSizeOverage
-            // 
-            this.tbWagonToolsSizeOverage.Location = new System.Drawing.Point(205, 294);
-            this.tbWagonToolsSizeOverage.Name = "tbWagonToolsSizeOverage";
-            this.tbWagonToolsSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonToolsSizeOverage.TabIndex = 35;
-            this.tbWagonToolsSizeOverage.Tag = "ID_WAGON_TOOLS_SIZE_OVERAGE";
-            this.tbWagonToolsSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonToolsSizeOverage);
-            // 
-            // lblCaption37
-            // 
-            this.lblCaption37.Location = new System.Drawing.Point(530, 297);
-            this.lblCaption37.Name = "lblCaption37";
-            this.lblCaption37.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption37.TabIndex = 36;
-            this.lblCaption37.Text = "Вагон розмір негабаритність";
-            this.lblCaption37.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption37);
-            // 
-            // tbWagonSizeOverage
-            // 
-            this.tbWagonSizeOverage.Location = new System.Drawing.Point(730, 294);
-            this.tbWagonSizeOverage.Name = "tbWagonSizeOverage";
-            this.tbWagonSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonSizeOverage.TabIndex = 37;
-            this.tbWagonSizeOverage.Tag = "ID_WAGON_SIZE_OVERAGE";
-            this.tbWagonSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonSizeOverage);
-            // 
-            // lblCaption39
-            // 
-            this.lblCaption39.Location = new System.Drawing.Point(5, 321);
-            this.lblCaption39.Name = "lblCaption39";
-            this.lblCaption39.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption39.TabIndex = 38;
-            this.lblCaption39.Text = "Вагон рефрижераторна секція номер";
-            this.lblCaption39.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption39);
-            // 
-            // tbWagonRefSectionNumber
-            // 
-            this.tbWagonRefSectionNumber.Location = new System.Drawing.Point(205, 318);
-            this.tbWagonRefSectionNumber.Name = "tbWagonRefSectionNumber";
-            this.tbWagonRefSectionNumber.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonRefSectionNumber.TabIndex = 39;
-            this.tbWagonRefSectionNumber.Tag = "ID_WAGON_REF_SECTION_NUMBER";
-            this.tbWagonRefSectionNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonRefSectionNumber);
             // 
             // lblCaption41
             // 
@@ -916,19 +930,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.lblCaption41.Name = "lblCaption41";
             this.lblCaption41.Size = new System.Drawing.Size(195, 16);
             this.lblCaption41.TabIndex = 40;
-            this.lblCaption41.Text = "Вагон цистерна тип";
+            this.lblCaption41.Text = "Вагон обладнання розмір негабаритність";
             this.lblCaption41.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption41);
             // 
-            // tbWagonTankType
+            // tbWagonToolsSizeOverage
             // 
-            this.tbWagonTankType.Location = new System.Drawing.Point(730, 318);
-            this.tbWagonTankType.Name = "tbWagonTankType";
-            this.tbWagonTankType.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonTankType.TabIndex = 41;
-            this.tbWagonTankType.Tag = "ID_WAGON_TANK_TYPE";
-            this.tbWagonTankType.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonTankType);
+            this.tbWagonToolsSizeOverage.Location = new System.Drawing.Point(730, 318);
+            this.tbWagonToolsSizeOverage.Name = "tbWagonToolsSizeOverage";
+            this.tbWagonToolsSizeOverage.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonToolsSizeOverage.TabIndex = 41;
+            this.tbWagonToolsSizeOverage.Tag = "ID_WAGON_TOOLS_SIZE_OVERAGE";
+            this.tbWagonToolsSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonToolsSizeOverage);
             // 
             // lblCaption43
             // 
@@ -936,82 +950,79 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.lblCaption43.Name = "lblCaption43";
             this.lblCaption43.Size = new System.Drawing.Size(195, 16);
             this.lblCaption43.TabIndex = 42;
-            this.lblCaption43.Text = "Вагон обладнання вага";
+            this.lblCaption43.Text = "Вагон розмір негабаритність";
             this.lblCaption43.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption43);
             // 
+            // tbWagonSizeOverage
+            // 
+            this.tbWagonSizeOverage.Location = new System.Drawing.Point(205, 342);
+            this.tbWagonSizeOverage.Name = "tbWagonSizeOverage";
+            this.tbWagonSizeOverage.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonSizeOverage.TabIndex = 43;
+            this.tbWagonSizeOverage.Tag = "ID_WAGON_SIZE_OVERAGE";
+            this.tbWagonSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonSizeOverage);
+            // 
+            // lblCaption45
+            // 
+            this.lblCaption45.Location = new System.Drawing.Point(530, 345);
+            this.lblCaption45.Name = "lblCaption45";
+            this.lblCaption45.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption45.TabIndex = 44;
+            this.lblCaption45.Text = "Вагон рефрижераторна секція номер";
+            this.lblCaption45.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption45);
+            // 
+            // tbWagonRefSectionNumber
+            // 
+            this.tbWagonRefSectionNumber.Location = new System.Drawing.Point(730, 342);
+            this.tbWagonRefSectionNumber.Name = "tbWagonRefSectionNumber";
+            this.tbWagonRefSectionNumber.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonRefSectionNumber.TabIndex = 45;
+            this.tbWagonRefSectionNumber.Tag = "ID_WAGON_REF_SECTION_NUMBER";
+            this.tbWagonRefSectionNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonRefSectionNumber);
+            // 
+            // lblCaption47
+            // 
+            this.lblCaption47.Location = new System.Drawing.Point(5, 369);
+            this.lblCaption47.Name = "lblCaption47";
+            this.lblCaption47.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption47.TabIndex = 46;
+            this.lblCaption47.Text = "Вагон цистерна тип";
+            this.lblCaption47.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption47);
+            // 
+            // tbWagonTankType
+            // 
+            this.tbWagonTankType.Location = new System.Drawing.Point(205, 366);
+            this.tbWagonTankType.Name = "tbWagonTankType";
+            this.tbWagonTankType.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonTankType.TabIndex = 47;
+            this.tbWagonTankType.Tag = "ID_WAGON_TANK_TYPE";
+            this.tbWagonTankType.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonTankType);
+            // 
+            // lblCaption49
+            // 
+            this.lblCaption49.Location = new System.Drawing.Point(530, 369);
+            this.lblCaption49.Name = "lblCaption49";
+            this.lblCaption49.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption49.TabIndex = 48;
+            this.lblCaption49.Text = "Вагон обладнання вага";
+            this.lblCaption49.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption49);
+            // 
             // tbWagonToolsWeight
             // 
-            this.tbWagonToolsWeight.Location = new System.Drawing.Point(205, 342);
+            this.tbWagonToolsWeight.Location = new System.Drawing.Point(730, 366);
             this.tbWagonToolsWeight.Name = "tbWagonToolsWeight";
             this.tbWagonToolsWeight.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonToolsWeight.TabIndex = 43;
+            this.tbWagonToolsWeight.TabIndex = 49;
             this.tbWagonToolsWeight.Tag = "ID_WAGON_TOOLS_WEIGHT";
             this.tbWagonToolsWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonToolsWeight);
-            // 
-            // lblTitle45
-            // 
-            this.lblTitle45.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle45.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle45.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle45.ForeColor = System.Drawing.Color.White;
-            this.lblTitle45.Location = new System.Drawing.Point(0, 372);
-            this.lblTitle45.Name = "lblTitle45";
-            this.lblTitle45.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle45.Text = "Контейнери";
-            this.lblTitle45.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle45);
-            // 
-            // lblCaption46
-            // 
-            this.lblCaption46.Location = new System.Drawing.Point(5, 399);
-            this.lblCaption46.Name = "lblCaption46";
-            this.lblCaption46.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption46.TabIndex = 44;
-            this.lblCaption46.Text = "Місце вага брутто";
-            this.lblCaption46.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption46);
-            // 
-            // tbPlaceWeightBrutto
-            // 
-            this.tbPlaceWeightBrutto.Location = new System.Drawing.Point(205, 396);
-            this.tbPlaceWeightBrutto.Name = "tbPlaceWeightBrutto";
-            this.tbPlaceWeightBrutto.Size = new System.Drawing.Size(310, 20);
-            this.tbPlaceWeightBrutto.TabIndex = 45;
-            this.tbPlaceWeightBrutto.Tag = "ID_PLACE_WEIGHT_BRUTTO";
-            this.tbPlaceWeightBrutto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbPlaceWeightBrutto);
-            // 
-            // lblCaption48
-            // 
-            this.lblCaption48.Location = new System.Drawing.Point(530, 399);
-            this.lblCaption48.Name = "lblCaption48";
-            this.lblCaption48.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption48.TabIndex = 46;
-            this.lblCaption48.Text = "Контролов на формі 1 - 4";
-            this.lblCaption48.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption48);
-            // 
-            // tbContainerCarriageNumber
-            // 
-            this.tbContainerCarriageNumber.Location = new System.Drawing.Point(730, 396);
-            this.tbContainerCarriageNumber.Name = "tbContainerCarriageNumber";
-            this.tbContainerCarriageNumber.Size = new System.Drawing.Size(310, 20);
-            this.tbContainerCarriageNumber.TabIndex = 47;
-            this.tbContainerCarriageNumber.Tag = "ID_CONTAINER_CARRIAGE_NUMBER";
-            this.tbContainerCarriageNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbContainerCarriageNumber);
-            // 
-            // tblContainers
-            // 
-            this.tblContainers.Location = new System.Drawing.Point(5, 420);
-            this.tblContainers.Name = "tblContainers";
-            this.tblContainers.Size = new System.Drawing.Size(1040, 110);
-            this.tblContainers.TabIndex = 48;
-            this.tblContainers.Tag = "ID_CONTAINERS";
-            this.tblContainers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tblContainers);
             // 
             // lblTitle51
             // 
@@ -1019,152 +1030,215 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.lblTitle51.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.lblTitle51.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.lblTitle51.ForeColor = System.Drawing.Color.White;
-            this.lblTitle51.Location = new System.Drawing.Point(0, 542);
+            this.lblTitle51.Location = new System.Drawing.Point(0, 396);
             this.lblTitle51.Name = "lblTitle51";
             this.lblTitle51.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle51.Text = "Запірно-пломбувальні пристрої";
+            this.lblTitle51.Text = "Контейнери";
             this.lblTitle51.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.Controls.Add(this.lblTitle51);
             // 
             // lblCaption52
             // 
-            this.lblCaption52.Location = new System.Drawing.Point(5, 569);
+            this.lblCaption52.Location = new System.Drawing.Point(5, 423);
             this.lblCaption52.Name = "lblCaption52";
             this.lblCaption52.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption52.TabIndex = 49;
-            this.lblCaption52.Text = "Станція накладення ЗПП";
+            this.lblCaption52.TabIndex = 50;
+            this.lblCaption52.Text = "Місце вага брутто";
             this.lblCaption52.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption52);
             // 
+            // tbPlaceWeightBrutto
+            // 
+            this.tbPlaceWeightBrutto.Location = new System.Drawing.Point(205, 420);
+            this.tbPlaceWeightBrutto.Name = "tbPlaceWeightBrutto";
+            this.tbPlaceWeightBrutto.Size = new System.Drawing.Size(310, 20);
+            this.tbPlaceWeightBrutto.TabIndex = 51;
+            this.tbPlaceWeightBrutto.Tag = "ID_PLACE_WEIGHT_BRUTTO";
+            this.tbPlaceWeightBrutto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbPlaceWeightBrutto);
+            // 
+            // lblCaption54
+            // 
+            this.lblCaption54.Location = new System.Drawing.Point(530, 423);
+            this.lblCaption54.Name = "lblCaption54";
+            this.lblCaption54.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption54.TabIndex = 52;
+            this.lblCaption54.Text = "Контролов на формі 1 - 4";
+            this.lblCaption54.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption54);
+            // 
+            // tbContainerCarriageNumber
+            // 
+            this.tbContainerCarriageNumber.Location = new System.Drawing.Point(730, 420);
+            this.tbContainerCarriageNumber.Name = "tbContainerCarriageNumber";
+            this.tbContainerCarriageNumber.Size = new System.Drawing.Size(310, 20);
+            this.tbContainerCarriageNumber.TabIndex = 53;
+            this.tbContainerCarriageNumber.Tag = "ID_CONTAINER_CARRIAGE_NUMBER";
+            this.tbContainerCarriageNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbContainerCarriageNumber);
+            // 
+            // tblContainers
+            // 
+            this.tblContainers.Location = new System.Drawing.Point(5, 444);
+            this.tblContainers.Name = "tblContainers";
+            this.tblContainers.Size = new System.Drawing.Size(1040, 110);
+            this.tblContainers.TabIndex = 54;
+            this.tblContainers.Tag = "ID_CONTAINERS";
+            this.tblContainers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tblContainers);
+            // 
+            // lblTitle57
+            // 
+            this.lblTitle57.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle57.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle57.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle57.ForeColor = System.Drawing.Color.White;
+            this.lblTitle57.Location = new System.Drawing.Point(0, 566);
+            this.lblTitle57.Name = "lblTitle57";
+            this.lblTitle57.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle57.Text = "Запірно-пломбувальні пристрої";
+            this.lblTitle57.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle57);
+            // 
+            // lblCaption58
+            // 
+            this.lblCaption58.Location = new System.Drawing.Point(5, 593);
+            this.lblCaption58.Name = "lblCaption58";
+            this.lblCaption58.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption58.TabIndex = 55;
+            this.lblCaption58.Text = "Станція накладення ЗПП";
+            this.lblCaption58.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption58);
+            // 
             // tbSealStationName
             // 
-            this.tbSealStationName.Location = new System.Drawing.Point(205, 566);
+            this.tbSealStationName.Location = new System.Drawing.Point(205, 590);
             this.tbSealStationName.Name = "tbSealStationName";
             this.tbSealStationName.Size = new System.Drawing.Size(280, 20);
-            this.tbSealStationName.TabIndex = 50;
+            this.tbSealStationName.TabIndex = 56;
             this.tbSealStationName.Tag = "ID_SEAL_STATION_NAME";
             this.tbSealStationName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationName);
             // 
             // btnSealStationBtn
             // 
-            this.btnSealStationBtn.Location = new System.Drawing.Point(488, 566);
+            this.btnSealStationBtn.Location = new System.Drawing.Point(488, 590);
             this.btnSealStationBtn.Name = "btnSealStationBtn";
             this.btnSealStationBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnSealStationBtn.TabIndex = 51;
+            this.btnSealStationBtn.TabIndex = 57;
             this.btnSealStationBtn.Tag = "ID_SEAL_STATION_BTN";
             this.btnSealStationBtn.Text = "...";
             this.btnSealStationBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnSealStationBtn);
             // 
-            // lblCaption55
+            // lblCaption61
             // 
-            this.lblCaption55.Location = new System.Drawing.Point(530, 569);
-            this.lblCaption55.Name = "lblCaption55";
-            this.lblCaption55.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption55.TabIndex = 52;
-            this.lblCaption55.Text = "ЄСР станції накладення ЗПП";
-            this.lblCaption55.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption55);
+            this.lblCaption61.Location = new System.Drawing.Point(530, 593);
+            this.lblCaption61.Name = "lblCaption61";
+            this.lblCaption61.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption61.TabIndex = 58;
+            this.lblCaption61.Text = "ЄСР станції накладення ЗПП";
+            this.lblCaption61.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption61);
             // 
             // tbSealStationEsr
             // 
-            this.tbSealStationEsr.Location = new System.Drawing.Point(730, 566);
+            this.tbSealStationEsr.Location = new System.Drawing.Point(730, 590);
             this.tbSealStationEsr.Name = "tbSealStationEsr";
             this.tbSealStationEsr.Size = new System.Drawing.Size(310, 20);
-            this.tbSealStationEsr.TabIndex = 53;
+            this.tbSealStationEsr.TabIndex = 59;
             this.tbSealStationEsr.Tag = "ID_SEAL_STATION_ESR";
             this.tbSealStationEsr.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationEsr);
             // 
-            // lblCaption57
+            // lblCaption63
             // 
-            this.lblCaption57.Location = new System.Drawing.Point(5, 593);
-            this.lblCaption57.Name = "lblCaption57";
-            this.lblCaption57.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption57.TabIndex = 54;
-            this.lblCaption57.Text = "Власник ЗПП";
-            this.lblCaption57.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption57);
+            this.lblCaption63.Location = new System.Drawing.Point(5, 617);
+            this.lblCaption63.Name = "lblCaption63";
+            this.lblCaption63.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption63.TabIndex = 60;
+            this.lblCaption63.Text = "Власник ЗПП";
+            this.lblCaption63.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption63);
             // 
             // cbSealOwner
             // 
-            this.cbSealOwner.Location = new System.Drawing.Point(205, 590);
+            this.cbSealOwner.Location = new System.Drawing.Point(205, 614);
             this.cbSealOwner.Name = "cbSealOwner";
             this.cbSealOwner.Size = new System.Drawing.Size(310, 20);
-            this.cbSealOwner.TabIndex = 55;
+            this.cbSealOwner.TabIndex = 61;
             this.cbSealOwner.Tag = "ID_SEAL_OWNER";
             this.cbSealOwner.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbSealOwner.FormattingEnabled = true;
             this.Controls.Add(this.cbSealOwner);
             // 
-            // lblCaption59
+            // lblCaption65
             // 
-            this.lblCaption59.Location = new System.Drawing.Point(530, 593);
-            this.lblCaption59.Name = "lblCaption59";
-            this.lblCaption59.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption59.TabIndex = 56;
-            this.lblCaption59.Text = "Власник ЗПП у формі";
-            this.lblCaption59.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption59);
+            this.lblCaption65.Location = new System.Drawing.Point(530, 617);
+            this.lblCaption65.Name = "lblCaption65";
+            this.lblCaption65.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption65.TabIndex = 62;
+            this.lblCaption65.Text = "Власник ЗПП у формі";
+            this.lblCaption65.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption65);
             // 
             // cbSealOwnerInForm
             // 
-            this.cbSealOwnerInForm.Location = new System.Drawing.Point(730, 590);
+            this.cbSealOwnerInForm.Location = new System.Drawing.Point(730, 614);
             this.cbSealOwnerInForm.Name = "cbSealOwnerInForm";
             this.cbSealOwnerInForm.Size = new System.Drawing.Size(310, 20);
-            this.cbSealOwnerInForm.TabIndex = 57;
+            this.cbSealOwnerInForm.TabIndex = 63;
             this.cbSealOwnerInForm.Tag = "ID_SEAL_OWNER_IN_FORM";
             this.cbSealOwnerInForm.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbSealOwnerInForm.FormattingEnabled = true;
             this.Controls.Add(this.cbSealOwnerInForm);
             // 
-            // lblCaption61
+            // lblCaption67
             // 
-            this.lblCaption61.Location = new System.Drawing.Point(5, 617);
-            this.lblCaption61.Name = "lblCaption61";
-            this.lblCaption61.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption61.TabIndex = 58;
-            this.lblCaption61.Text = "Код залізниці станції ЗПП";
-            this.lblCaption61.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption61);
+            this.lblCaption67.Location = new System.Drawing.Point(5, 641);
+            this.lblCaption67.Name = "lblCaption67";
+            this.lblCaption67.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption67.TabIndex = 64;
+            this.lblCaption67.Text = "Код залізниці станції ЗПП";
+            this.lblCaption67.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption67);
             // 
             // tbSealStationRwsmgsCode
             // 
-            this.tbSealStationRwsmgsCode.Location = new System.Drawing.Point(205, 614);
+            this.tbSealStationRwsmgsCode.Location = new System.Drawing.Point(205, 638);
             this.tbSealStationRwsmgsCode.Name = "tbSealStationRwsmgsCode";
             this.tbSealStationRwsmgsCode.Size = new System.Drawing.Size(310, 20);
-            this.tbSealStationRwsmgsCode.TabIndex = 59;
+            this.tbSealStationRwsmgsCode.TabIndex = 65;
             this.tbSealStationRwsmgsCode.Tag = "ID_SEAL_STATION_RWSMGS_CODE";
             this.tbSealStationRwsmgsCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationRwsmgsCode);
             // 
-            // lblCaption63
+            // lblCaption69
             // 
-            this.lblCaption63.Location = new System.Drawing.Point(530, 617);
-            this.lblCaption63.Name = "lblCaption63";
-            this.lblCaption63.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption63.TabIndex = 60;
-            this.lblCaption63.Text = "Залізниця станції ЗПП";
-            this.lblCaption63.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption63);
+            this.lblCaption69.Location = new System.Drawing.Point(530, 641);
+            this.lblCaption69.Name = "lblCaption69";
+            this.lblCaption69.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption69.TabIndex = 66;
+            this.lblCaption69.Text = "Залізниця станції ЗПП";
+            this.lblCaption69.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption69);
             // 
             // tbSealStationRwsmgsName
             // 
-            this.tbSealStationRwsmgsName.Location = new System.Drawing.Point(730, 614);
+            this.tbSealStationRwsmgsName.Location = new System.Drawing.Point(730, 638);
             this.tbSealStationRwsmgsName.Name = "tbSealStationRwsmgsName";
             this.tbSealStationRwsmgsName.Size = new System.Drawing.Size(310, 20);
-            this.tbSealStationRwsmgsName.TabIndex = 61;
+            this.tbSealStationRwsmgsName.TabIndex = 67;
             this.tbSealStationRwsmgsName.Tag = "ID_SEAL_STATION_RWSMGS_NAME";
             this.tbSealStationRwsmgsName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationRwsmgsName);
             // 
             // chkRepeatSeal
             // 
-            this.chkRepeatSeal.Location = new System.Drawing.Point(205, 638);
+            this.chkRepeatSeal.Location = new System.Drawing.Point(205, 662);
             this.chkRepeatSeal.Name = "chkRepeatSeal";
             this.chkRepeatSeal.Size = new System.Drawing.Size(310, 20);
-            this.chkRepeatSeal.TabIndex = 62;
+            this.chkRepeatSeal.TabIndex = 68;
             this.chkRepeatSeal.Tag = "ID_REPEAT_SEAL";
             this.chkRepeatSeal.Text = "Повторно накладена пломба";
             this.chkRepeatSeal.UseVisualStyleBackColor = true;
@@ -1172,64 +1246,75 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             // 
             // tblSeals
             // 
-            this.tblSeals.Location = new System.Drawing.Point(5, 662);
+            this.tblSeals.Location = new System.Drawing.Point(5, 686);
             this.tblSeals.Name = "tblSeals";
             this.tblSeals.Size = new System.Drawing.Size(1040, 110);
-            this.tblSeals.TabIndex = 63;
+            this.tblSeals.TabIndex = 69;
             this.tblSeals.Tag = "ID_SEALS";
             this.tblSeals.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblSeals);
             // 
-            // lblCaption67
+            // lblCaption73
             // 
-            this.lblCaption67.Location = new System.Drawing.Point(5, 781);
-            this.lblCaption67.Name = "lblCaption67";
-            this.lblCaption67.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption67.TabIndex = 64;
-            this.lblCaption67.Text = "Ким завантажено";
-            this.lblCaption67.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption67);
+            this.lblCaption73.Location = new System.Drawing.Point(5, 805);
+            this.lblCaption73.Name = "lblCaption73";
+            this.lblCaption73.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption73.TabIndex = 70;
+            this.lblCaption73.Text = "Ким завантажено";
+            this.lblCaption73.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption73);
             // 
             // cbLoader
             // 
-            this.cbLoader.Location = new System.Drawing.Point(205, 778);
+            this.cbLoader.Location = new System.Drawing.Point(205, 802);
             this.cbLoader.Name = "cbLoader";
             this.cbLoader.Size = new System.Drawing.Size(310, 20);
-            this.cbLoader.TabIndex = 65;
+            this.cbLoader.TabIndex = 71;
             this.cbLoader.Tag = "ID_LOADER";
             this.cbLoader.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbLoader.FormattingEnabled = true;
             this.Controls.Add(this.cbLoader);
             // 
-            // lblTitle69
+            // lblTitle75
             // 
-            this.lblTitle69.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle69.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle69.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle69.ForeColor = System.Drawing.Color.White;
-            this.lblTitle69.Location = new System.Drawing.Point(0, 808);
-            this.lblTitle69.Name = "lblTitle69";
-            this.lblTitle69.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle69.Text = "Особливі умови та параметри вагонів";
-            this.lblTitle69.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle69);
+            this.lblTitle75.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle75.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle75.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle75.ForeColor = System.Drawing.Color.White;
+            this.lblTitle75.Location = new System.Drawing.Point(0, 832);
+            this.lblTitle75.Name = "lblTitle75";
+            this.lblTitle75.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle75.Text = "Особливі умови та параметри вагонів";
+            this.lblTitle75.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle75);
             // 
-            // lblCaption70
+            // tlpTableWithFields
             // 
-            this.lblCaption70.Location = new System.Drawing.Point(5, 835);
-            this.lblCaption70.Name = "lblCaption70";
-            this.lblCaption70.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption70.TabIndex = 66;
-            this.lblCaption70.Text = "Стан цистерни";
-            this.lblCaption70.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption70);
+            this.tlpTableWithFields.Location = new System.Drawing.Point(5, 856);
+            this.tlpTableWithFields.Name = "tlpTableWithFields";
+            this.tlpTableWithFields.Size = new System.Drawing.Size(1040, 144);
+            this.tlpTableWithFields.TabIndex = 72;
+            this.tlpTableWithFields.Tag = "ID_TABLE_WITH_FIELDS";
+            this.tlpTableWithFields.ColumnCount = 5;
+            this.tlpTableWithFields.RowCount = 6;
+            this.Controls.Add(this.tlpTableWithFields);
+            // 
+            // lblCaption77
+            // 
+            this.lblCaption77.Location = new System.Drawing.Point(5, 1007);
+            this.lblCaption77.Name = "lblCaption77";
+            this.lblCaption77.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption77.TabIndex = 73;
+            this.lblCaption77.Text = "Стан цистерни";
+            this.lblCaption77.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption77);
             // 
             // cbTankState
             // 
-            this.cbTankState.Location = new System.Drawing.Point(205, 832);
+            this.cbTankState.Location = new System.Drawing.Point(205, 1004);
             this.cbTankState.Name = "cbTankState";
             this.cbTankState.Size = new System.Drawing.Size(310, 20);
-            this.cbTankState.TabIndex = 67;
+            this.cbTankState.TabIndex = 74;
             this.cbTankState.Tag = "ID_TANK_STATE";
             this.cbTankState.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbTankState.FormattingEnabled = true;
@@ -1237,29 +1322,29 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             // 
             // pnlEmptyWagonPanel
             // 
-            this.pnlEmptyWagonPanel.Location = new System.Drawing.Point(5, 856);
+            this.pnlEmptyWagonPanel.Location = new System.Drawing.Point(5, 1028);
             this.pnlEmptyWagonPanel.Name = "pnlEmptyWagonPanel";
             this.pnlEmptyWagonPanel.Size = new System.Drawing.Size(1040, 10);
-            this.pnlEmptyWagonPanel.TabIndex = 68;
+            this.pnlEmptyWagonPanel.TabIndex = 75;
             this.pnlEmptyWagonPanel.Tag = "ID_EMPTY_WAGON_PANEL";
             this.Controls.Add(this.pnlEmptyWagonPanel);
             // 
-            // lblCaption73
+            // lblCaption80
             // 
-            this.lblCaption73.Location = new System.Drawing.Point(5, 5);
-            this.lblCaption73.Name = "lblCaption73";
-            this.lblCaption73.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption73.TabIndex = 69;
-            this.lblCaption73.Text = "Порожній вагон прямує";
-            this.lblCaption73.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption73);
+            this.lblCaption80.Location = new System.Drawing.Point(5, 5);
+            this.lblCaption80.Name = "lblCaption80";
+            this.lblCaption80.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption80.TabIndex = 76;
+            this.lblCaption80.Text = "Порожній вагон прямує";
+            this.lblCaption80.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption80);
             // 
             // cbEmptyWagonGoes
             // 
             this.cbEmptyWagonGoes.Location = new System.Drawing.Point(205, 2);
             this.cbEmptyWagonGoes.Name = "cbEmptyWagonGoes";
             this.cbEmptyWagonGoes.Size = new System.Drawing.Size(305, 20);
-            this.cbEmptyWagonGoes.TabIndex = 70;
+            this.cbEmptyWagonGoes.TabIndex = 77;
             this.cbEmptyWagonGoes.Tag = "ID_EMPTY_WAGON_GOES";
             this.cbEmptyWagonGoes.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbEmptyWagonGoes.FormattingEnabled = true;
@@ -1268,539 +1353,539 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             // 
             // tblSpecConds
             // 
-            this.tblSpecConds.Location = new System.Drawing.Point(5, 888);
+            this.tblSpecConds.Location = new System.Drawing.Point(5, 1060);
             this.tblSpecConds.Name = "tblSpecConds";
             this.tblSpecConds.Size = new System.Drawing.Size(1040, 110);
-            this.tblSpecConds.TabIndex = 71;
+            this.tblSpecConds.TabIndex = 78;
             this.tblSpecConds.Tag = "ID_SPEC_CONDS";
             this.tblSpecConds.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblSpecConds);
             // 
-            // lblTitle76
+            // lblTitle83
             // 
-            this.lblTitle76.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle76.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle76.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle76.ForeColor = System.Drawing.Color.White;
-            this.lblTitle76.Location = new System.Drawing.Point(0, 1010);
-            this.lblTitle76.Name = "lblTitle76";
-            this.lblTitle76.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle76.Text = "Небезпечні вантажі та страхування";
-            this.lblTitle76.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle76);
+            this.lblTitle83.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle83.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle83.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle83.ForeColor = System.Drawing.Color.White;
+            this.lblTitle83.Location = new System.Drawing.Point(0, 1182);
+            this.lblTitle83.Name = "lblTitle83";
+            this.lblTitle83.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle83.Text = "Небезпечні вантажі та страхування";
+            this.lblTitle83.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle83);
             // 
-            // lblCaption77
+            // lblCaption84
             // 
-            this.lblCaption77.Location = new System.Drawing.Point(5, 1037);
-            this.lblCaption77.Name = "lblCaption77";
-            this.lblCaption77.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption77.TabIndex = 72;
-            this.lblCaption77.Text = "Вантаж dang cls";
-            this.lblCaption77.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption77);
+            this.lblCaption84.Location = new System.Drawing.Point(5, 1209);
+            this.lblCaption84.Name = "lblCaption84";
+            this.lblCaption84.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption84.TabIndex = 79;
+            this.lblCaption84.Text = "Вантаж dang cls";
+            this.lblCaption84.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption84);
             // 
             // cbCargoDangCls
             // 
-            this.cbCargoDangCls.Location = new System.Drawing.Point(205, 1034);
+            this.cbCargoDangCls.Location = new System.Drawing.Point(205, 1206);
             this.cbCargoDangCls.Name = "cbCargoDangCls";
             this.cbCargoDangCls.Size = new System.Drawing.Size(310, 20);
-            this.cbCargoDangCls.TabIndex = 73;
+            this.cbCargoDangCls.TabIndex = 80;
             this.cbCargoDangCls.Tag = "ID_CARGO_DANG_CLS";
             this.cbCargoDangCls.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbCargoDangCls.FormattingEnabled = true;
             this.Controls.Add(this.cbCargoDangCls);
             // 
-            // lblCaption79
+            // lblCaption86
             // 
-            this.lblCaption79.Location = new System.Drawing.Point(530, 1037);
-            this.lblCaption79.Name = "lblCaption79";
-            this.lblCaption79.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption79.TabIndex = 74;
-            this.lblCaption79.Text = "Договір страхування";
-            this.lblCaption79.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption79);
+            this.lblCaption86.Location = new System.Drawing.Point(530, 1209);
+            this.lblCaption86.Name = "lblCaption86";
+            this.lblCaption86.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption86.TabIndex = 81;
+            this.lblCaption86.Text = "Договір страхування";
+            this.lblCaption86.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption86);
             // 
             // tbCargoInsurCont
             // 
-            this.tbCargoInsurCont.Location = new System.Drawing.Point(730, 1034);
+            this.tbCargoInsurCont.Location = new System.Drawing.Point(730, 1206);
             this.tbCargoInsurCont.Name = "tbCargoInsurCont";
             this.tbCargoInsurCont.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInsurCont.TabIndex = 75;
+            this.tbCargoInsurCont.TabIndex = 82;
             this.tbCargoInsurCont.Tag = "ID_CARGO_INSUR_CONT";
             this.tbCargoInsurCont.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoInsurCont);
             // 
-            // lblCaption81
+            // lblCaption88
             // 
-            this.lblCaption81.Location = new System.Drawing.Point(5, 1061);
-            this.lblCaption81.Name = "lblCaption81";
-            this.lblCaption81.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption81.TabIndex = 76;
-            this.lblCaption81.Text = "Вантаж ООН";
-            this.lblCaption81.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption81);
+            this.lblCaption88.Location = new System.Drawing.Point(5, 1233);
+            this.lblCaption88.Name = "lblCaption88";
+            this.lblCaption88.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption88.TabIndex = 83;
+            this.lblCaption88.Text = "Вантаж ООН";
+            this.lblCaption88.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption88);
             // 
             // tbCargoOon
             // 
-            this.tbCargoOon.Location = new System.Drawing.Point(205, 1058);
+            this.tbCargoOon.Location = new System.Drawing.Point(205, 1230);
             this.tbCargoOon.Name = "tbCargoOon";
             this.tbCargoOon.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoOon.TabIndex = 77;
+            this.tbCargoOon.TabIndex = 84;
             this.tbCargoOon.Tag = "ID_CARGO_OON_ID";
             this.tbCargoOon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoOon);
             // 
-            // lblCaption83
+            // lblCaption90
             // 
-            this.lblCaption83.Location = new System.Drawing.Point(530, 1061);
-            this.lblCaption83.Name = "lblCaption83";
-            this.lblCaption83.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption83.TabIndex = 78;
-            this.lblCaption83.Text = "Вантаж аварія картка";
-            this.lblCaption83.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption83);
+            this.lblCaption90.Location = new System.Drawing.Point(530, 1233);
+            this.lblCaption90.Name = "lblCaption90";
+            this.lblCaption90.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption90.TabIndex = 85;
+            this.lblCaption90.Text = "Вантаж аварія картка";
+            this.lblCaption90.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption90);
             // 
             // tbCargoCrashCard
             // 
-            this.tbCargoCrashCard.Location = new System.Drawing.Point(730, 1058);
+            this.tbCargoCrashCard.Location = new System.Drawing.Point(730, 1230);
             this.tbCargoCrashCard.Name = "tbCargoCrashCard";
             this.tbCargoCrashCard.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoCrashCard.TabIndex = 79;
+            this.tbCargoCrashCard.TabIndex = 86;
             this.tbCargoCrashCard.Tag = "ID_CARGO_CRASH_CARD";
             this.tbCargoCrashCard.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoCrashCard);
             // 
-            // lblCaption85
+            // lblCaption92
             // 
-            this.lblCaption85.Location = new System.Drawing.Point(5, 1085);
-            this.lblCaption85.Name = "lblCaption85";
-            this.lblCaption85.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption85.TabIndex = 80;
-            this.lblCaption85.Text = "Вантаж страхування дата";
-            this.lblCaption85.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption85);
+            this.lblCaption92.Location = new System.Drawing.Point(5, 1257);
+            this.lblCaption92.Name = "lblCaption92";
+            this.lblCaption92.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption92.TabIndex = 87;
+            this.lblCaption92.Text = "Вантаж страхування дата";
+            this.lblCaption92.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption92);
             // 
             // dtpCargoInsurDate
             // 
-            this.dtpCargoInsurDate.Location = new System.Drawing.Point(205, 1082);
+            this.dtpCargoInsurDate.Location = new System.Drawing.Point(205, 1254);
             this.dtpCargoInsurDate.Name = "dtpCargoInsurDate";
             this.dtpCargoInsurDate.Size = new System.Drawing.Size(310, 20);
-            this.dtpCargoInsurDate.TabIndex = 81;
+            this.dtpCargoInsurDate.TabIndex = 88;
             this.dtpCargoInsurDate.Tag = "ID_CARGO_INSUR_DATE";
             this.dtpCargoInsurDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpCargoInsurDate.ShowCheckBox = true;
             this.Controls.Add(this.dtpCargoInsurDate);
             // 
-            // lblCaption87
+            // lblCaption94
             // 
-            this.lblCaption87.Location = new System.Drawing.Point(530, 1085);
-            this.lblCaption87.Name = "lblCaption87";
-            this.lblCaption87.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption87.TabIndex = 82;
-            this.lblCaption87.Text = "Вантаж страхування";
-            this.lblCaption87.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption87);
+            this.lblCaption94.Location = new System.Drawing.Point(530, 1257);
+            this.lblCaption94.Name = "lblCaption94";
+            this.lblCaption94.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption94.TabIndex = 89;
+            this.lblCaption94.Text = "Вантаж страхування";
+            this.lblCaption94.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption94);
             // 
             // cbCargoInsur
             // 
-            this.cbCargoInsur.Location = new System.Drawing.Point(730, 1082);
+            this.cbCargoInsur.Location = new System.Drawing.Point(730, 1254);
             this.cbCargoInsur.Name = "cbCargoInsur";
             this.cbCargoInsur.Size = new System.Drawing.Size(310, 20);
-            this.cbCargoInsur.TabIndex = 83;
+            this.cbCargoInsur.TabIndex = 90;
             this.cbCargoInsur.Tag = "ID_CARGO_INSUR";
             this.cbCargoInsur.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbCargoInsur.FormattingEnabled = true;
             this.Controls.Add(this.cbCargoInsur);
             // 
-            // lblCaption89
+            // lblCaption96
             // 
-            this.lblCaption89.Location = new System.Drawing.Point(5, 1109);
-            this.lblCaption89.Name = "lblCaption89";
-            this.lblCaption89.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption89.TabIndex = 84;
-            this.lblCaption89.Text = "Вантаж страхування найменування";
-            this.lblCaption89.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption89);
+            this.lblCaption96.Location = new System.Drawing.Point(5, 1281);
+            this.lblCaption96.Name = "lblCaption96";
+            this.lblCaption96.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption96.TabIndex = 91;
+            this.lblCaption96.Text = "Вантаж страхування найменування";
+            this.lblCaption96.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption96);
             // 
             // tbCargoInsurName
             // 
-            this.tbCargoInsurName.Location = new System.Drawing.Point(205, 1106);
+            this.tbCargoInsurName.Location = new System.Drawing.Point(205, 1278);
             this.tbCargoInsurName.Name = "tbCargoInsurName";
             this.tbCargoInsurName.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInsurName.TabIndex = 85;
+            this.tbCargoInsurName.TabIndex = 92;
             this.tbCargoInsurName.Tag = "ID_CARGO_INSUR_NAME";
             this.tbCargoInsurName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoInsurName);
             // 
-            // lblCaption91
+            // lblCaption98
             // 
-            this.lblCaption91.Location = new System.Drawing.Point(530, 1109);
-            this.lblCaption91.Name = "lblCaption91";
-            this.lblCaption91.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption91.TabIndex = 86;
-            this.lblCaption91.Text = "Страхування небезпечного вантажу";
-            this.lblCaption91.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption91);
+            this.lblCaption98.Location = new System.Drawing.Point(530, 1281);
+            this.lblCaption98.Name = "lblCaption98";
+            this.lblCaption98.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption98.TabIndex = 93;
+            this.lblCaption98.Text = "Страхування небезпечного вантажу";
+            this.lblCaption98.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption98);
             // 
             // tbCargoInsurDanger
             // 
-            this.tbCargoInsurDanger.Location = new System.Drawing.Point(730, 1106);
+            this.tbCargoInsurDanger.Location = new System.Drawing.Point(730, 1278);
             this.tbCargoInsurDanger.Name = "tbCargoInsurDanger";
             this.tbCargoInsurDanger.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInsurDanger.TabIndex = 87;
+            this.tbCargoInsurDanger.TabIndex = 94;
             this.tbCargoInsurDanger.Tag = "ID_CARGO_INSUR_DANGER";
             this.tbCargoInsurDanger.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoInsurDanger);
             // 
             // chkCimRid
             // 
-            this.chkCimRid.Location = new System.Drawing.Point(205, 1130);
+            this.chkCimRid.Location = new System.Drawing.Point(205, 1302);
             this.chkCimRid.Name = "chkCimRid";
             this.chkCimRid.Size = new System.Drawing.Size(310, 20);
-            this.chkCimRid.TabIndex = 88;
+            this.chkCimRid.TabIndex = 95;
             this.chkCimRid.Tag = "ID_CIM_RID";
             this.chkCimRid.Text = "ЦІМ RID";
             this.chkCimRid.UseVisualStyleBackColor = true;
             this.Controls.Add(this.chkCimRid);
             // 
-            // lblTitle94
+            // lblTitle101
             // 
-            this.lblTitle94.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle94.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle94.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle94.ForeColor = System.Drawing.Color.White;
-            this.lblTitle94.Location = new System.Drawing.Point(0, 1160);
-            this.lblTitle94.Name = "lblTitle94";
-            this.lblTitle94.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle94.Text = "Розширені відомості";
-            this.lblTitle94.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle94);
+            this.lblTitle101.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle101.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle101.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle101.ForeColor = System.Drawing.Color.White;
+            this.lblTitle101.Location = new System.Drawing.Point(0, 1332);
+            this.lblTitle101.Name = "lblTitle101";
+            this.lblTitle101.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle101.Text = "Розширені відомості";
+            this.lblTitle101.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle101);
             // 
-            // lblCaption95
+            // lblCaption102
             // 
-            this.lblCaption95.Location = new System.Drawing.Point(5, 1187);
-            this.lblCaption95.Name = "lblCaption95";
-            this.lblCaption95.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption95.TabIndex = 89;
-            this.lblCaption95.Text = "Доручення дата";
-            this.lblCaption95.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption95);
+            this.lblCaption102.Location = new System.Drawing.Point(5, 1359);
+            this.lblCaption102.Name = "lblCaption102";
+            this.lblCaption102.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption102.TabIndex = 96;
+            this.lblCaption102.Text = "Доручення дата";
+            this.lblCaption102.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption102);
             // 
             // dtpWarrantDate
             // 
-            this.dtpWarrantDate.Location = new System.Drawing.Point(205, 1184);
+            this.dtpWarrantDate.Location = new System.Drawing.Point(205, 1356);
             this.dtpWarrantDate.Name = "dtpWarrantDate";
             this.dtpWarrantDate.Size = new System.Drawing.Size(310, 20);
-            this.dtpWarrantDate.TabIndex = 90;
+            this.dtpWarrantDate.TabIndex = 97;
             this.dtpWarrantDate.Tag = "ID_WARRANT_DATE";
             this.dtpWarrantDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpWarrantDate.ShowCheckBox = true;
             this.Controls.Add(this.dtpWarrantDate);
             // 
-            // lblCaption97
+            // lblCaption104
             // 
-            this.lblCaption97.Location = new System.Drawing.Point(530, 1187);
-            this.lblCaption97.Name = "lblCaption97";
-            this.lblCaption97.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption97.TabIndex = 91;
-            this.lblCaption97.Text = "Доручення номер";
-            this.lblCaption97.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption97);
+            this.lblCaption104.Location = new System.Drawing.Point(530, 1359);
+            this.lblCaption104.Name = "lblCaption104";
+            this.lblCaption104.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption104.TabIndex = 98;
+            this.lblCaption104.Text = "Доручення номер";
+            this.lblCaption104.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption104);
             // 
             // tbWarrantNum
             // 
-            this.tbWarrantNum.Location = new System.Drawing.Point(730, 1184);
+            this.tbWarrantNum.Location = new System.Drawing.Point(730, 1356);
             this.tbWarrantNum.Name = "tbWarrantNum";
             this.tbWarrantNum.Size = new System.Drawing.Size(310, 20);
-            this.tbWarrantNum.TabIndex = 92;
+            this.tbWarrantNum.TabIndex = 99;
             this.tbWarrantNum.Tag = "ID_WARRANT_NUM";
             this.tbWarrantNum.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWarrantNum);
             // 
-            // lblCaption99
+            // lblCaption106
             // 
-            this.lblCaption99.Location = new System.Drawing.Point(5, 1211);
-            this.lblCaption99.Name = "lblCaption99";
-            this.lblCaption99.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption99.TabIndex = 93;
-            this.lblCaption99.Text = "Заява";
-            this.lblCaption99.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption99);
+            this.lblCaption106.Location = new System.Drawing.Point(5, 1383);
+            this.lblCaption106.Name = "lblCaption106";
+            this.lblCaption106.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption106.TabIndex = 100;
+            this.lblCaption106.Text = "Заява";
+            this.lblCaption106.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption106);
             // 
             // tbStatement
             // 
-            this.tbStatement.Location = new System.Drawing.Point(205, 1208);
+            this.tbStatement.Location = new System.Drawing.Point(205, 1380);
             this.tbStatement.Name = "tbStatement";
             this.tbStatement.Size = new System.Drawing.Size(310, 20);
-            this.tbStatement.TabIndex = 94;
+            this.tbStatement.TabIndex = 101;
             this.tbStatement.Tag = "ID_STATEMENT";
             this.tbStatement.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbStatement);
             // 
-            // lblCaption101
+            // lblCaption108
             // 
-            this.lblCaption101.Location = new System.Drawing.Point(530, 1211);
-            this.lblCaption101.Name = "lblCaption101";
-            this.lblCaption101.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption101.TabIndex = 95;
-            this.lblCaption101.Text = "Відправник відмітки";
-            this.lblCaption101.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption101);
+            this.lblCaption108.Location = new System.Drawing.Point(530, 1383);
+            this.lblCaption108.Name = "lblCaption108";
+            this.lblCaption108.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption108.TabIndex = 102;
+            this.lblCaption108.Text = "Відправник відмітки";
+            this.lblCaption108.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption108);
             // 
             // tbSenderMarks
             // 
-            this.tbSenderMarks.Location = new System.Drawing.Point(730, 1208);
+            this.tbSenderMarks.Location = new System.Drawing.Point(730, 1380);
             this.tbSenderMarks.Name = "tbSenderMarks";
             this.tbSenderMarks.Size = new System.Drawing.Size(310, 20);
-            this.tbSenderMarks.TabIndex = 96;
+            this.tbSenderMarks.TabIndex = 103;
             this.tbSenderMarks.Tag = "ID_SENDER_MARKS";
             this.tbSenderMarks.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSenderMarks);
             // 
-            // lblCaption103
+            // lblCaption110
             // 
-            this.lblCaption103.Location = new System.Drawing.Point(5, 1235);
-            this.lblCaption103.Name = "lblCaption103";
-            this.lblCaption103.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption103.TabIndex = 97;
-            this.lblCaption103.Text = "Залізниця додатковий примітки";
-            this.lblCaption103.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption103);
+            this.lblCaption110.Location = new System.Drawing.Point(5, 1407);
+            this.lblCaption110.Name = "lblCaption110";
+            this.lblCaption110.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption110.TabIndex = 104;
+            this.lblCaption110.Text = "Залізниця додатковий примітки";
+            this.lblCaption110.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption110);
             // 
             // tbRailwayOptionalNotes
             // 
-            this.tbRailwayOptionalNotes.Location = new System.Drawing.Point(205, 1232);
+            this.tbRailwayOptionalNotes.Location = new System.Drawing.Point(205, 1404);
             this.tbRailwayOptionalNotes.Name = "tbRailwayOptionalNotes";
             this.tbRailwayOptionalNotes.Size = new System.Drawing.Size(310, 20);
-            this.tbRailwayOptionalNotes.TabIndex = 98;
+            this.tbRailwayOptionalNotes.TabIndex = 105;
             this.tbRailwayOptionalNotes.Tag = "ID_RAILWAY_OPTIONAL_NOTES";
             this.tbRailwayOptionalNotes.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRailwayOptionalNotes);
             // 
-            // lblCaption105
+            // lblCaption112
             // 
-            this.lblCaption105.Location = new System.Drawing.Point(530, 1235);
-            this.lblCaption105.Name = "lblCaption105";
-            this.lblCaption105.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption105.TabIndex = 99;
-            this.lblCaption105.Text = "ЦІМ примітки для одержувач";
-            this.lblCaption105.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption105);
+            this.lblCaption112.Location = new System.Drawing.Point(530, 1407);
+            this.lblCaption112.Name = "lblCaption112";
+            this.lblCaption112.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption112.TabIndex = 106;
+            this.lblCaption112.Text = "ЦІМ примітки для одержувач";
+            this.lblCaption112.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption112);
             // 
             // tbCimNotesForReceiver
             // 
-            this.tbCimNotesForReceiver.Location = new System.Drawing.Point(730, 1232);
+            this.tbCimNotesForReceiver.Location = new System.Drawing.Point(730, 1404);
             this.tbCimNotesForReceiver.Name = "tbCimNotesForReceiver";
             this.tbCimNotesForReceiver.Size = new System.Drawing.Size(310, 20);
-            this.tbCimNotesForReceiver.TabIndex = 100;
+            this.tbCimNotesForReceiver.TabIndex = 107;
             this.tbCimNotesForReceiver.Tag = "ID_CIM_NOTES_FOR_RECEIVER";
             this.tbCimNotesForReceiver.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimNotesForReceiver);
             // 
-            // lblTitle107
+            // lblTitle114
             // 
-            this.lblTitle107.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle107.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle107.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle107.ForeColor = System.Drawing.Color.White;
-            this.lblTitle107.Location = new System.Drawing.Point(0, 1262);
-            this.lblTitle107.Name = "lblTitle107";
-            this.lblTitle107.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle107.Text = "Знаки, марки та номери";
-            this.lblTitle107.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle107);
+            this.lblTitle114.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle114.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle114.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle114.ForeColor = System.Drawing.Color.White;
+            this.lblTitle114.Location = new System.Drawing.Point(0, 1434);
+            this.lblTitle114.Name = "lblTitle114";
+            this.lblTitle114.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle114.Text = "Знаки, марки та номери";
+            this.lblTitle114.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle114);
             // 
-            // lblCaption108
+            // lblCaption115
             // 
-            this.lblCaption108.Location = new System.Drawing.Point(5, 1289);
-            this.lblCaption108.Name = "lblCaption108";
-            this.lblCaption108.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption108.TabIndex = 101;
-            this.lblCaption108.Text = "Знаки";
-            this.lblCaption108.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption108);
+            this.lblCaption115.Location = new System.Drawing.Point(5, 1461);
+            this.lblCaption115.Name = "lblCaption115";
+            this.lblCaption115.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption115.TabIndex = 108;
+            this.lblCaption115.Text = "Знаки";
+            this.lblCaption115.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption115);
             // 
             // tbCargoSigns
             // 
-            this.tbCargoSigns.Location = new System.Drawing.Point(205, 1286);
+            this.tbCargoSigns.Location = new System.Drawing.Point(205, 1458);
             this.tbCargoSigns.Name = "tbCargoSigns";
             this.tbCargoSigns.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoSigns.TabIndex = 102;
+            this.tbCargoSigns.TabIndex = 109;
             this.tbCargoSigns.Tag = "ID_CARGO_SIGNS";
             this.tbCargoSigns.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoSigns);
             // 
-            // lblCaption110
+            // lblCaption117
             // 
-            this.lblCaption110.Location = new System.Drawing.Point(530, 1289);
-            this.lblCaption110.Name = "lblCaption110";
-            this.lblCaption110.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption110.TabIndex = 103;
-            this.lblCaption110.Text = "Марки";
-            this.lblCaption110.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption110);
+            this.lblCaption117.Location = new System.Drawing.Point(530, 1461);
+            this.lblCaption117.Name = "lblCaption117";
+            this.lblCaption117.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption117.TabIndex = 110;
+            this.lblCaption117.Text = "Марки";
+            this.lblCaption117.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption117);
             // 
             // tbCargoMarks
             // 
-            this.tbCargoMarks.Location = new System.Drawing.Point(730, 1286);
+            this.tbCargoMarks.Location = new System.Drawing.Point(730, 1458);
             this.tbCargoMarks.Name = "tbCargoMarks";
             this.tbCargoMarks.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMarks.TabIndex = 104;
+            this.tbCargoMarks.TabIndex = 111;
             this.tbCargoMarks.Tag = "ID_CARGO_MARKS";
             this.tbCargoMarks.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMarks);
             // 
-            // lblCaption112
+            // lblCaption119
             // 
-            this.lblCaption112.Location = new System.Drawing.Point(5, 1313);
-            this.lblCaption112.Name = "lblCaption112";
-            this.lblCaption112.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption112.TabIndex = 105;
-            this.lblCaption112.Text = "Номери";
-            this.lblCaption112.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption112);
+            this.lblCaption119.Location = new System.Drawing.Point(5, 1485);
+            this.lblCaption119.Name = "lblCaption119";
+            this.lblCaption119.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption119.TabIndex = 112;
+            this.lblCaption119.Text = "Номери";
+            this.lblCaption119.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption119);
             // 
             // tbCargoNumbers
             // 
-            this.tbCargoNumbers.Location = new System.Drawing.Point(205, 1310);
+            this.tbCargoNumbers.Location = new System.Drawing.Point(205, 1482);
             this.tbCargoNumbers.Name = "tbCargoNumbers";
             this.tbCargoNumbers.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoNumbers.TabIndex = 106;
+            this.tbCargoNumbers.TabIndex = 113;
             this.tbCargoNumbers.Tag = "ID_CARGO_NUMBERS";
             this.tbCargoNumbers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoNumbers);
             // 
-            // lblCaption114
+            // lblCaption121
             // 
-            this.lblCaption114.Location = new System.Drawing.Point(530, 1313);
-            this.lblCaption114.Name = "lblCaption114";
-            this.lblCaption114.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption114.TabIndex = 107;
-            this.lblCaption114.Text = "Вантаж відомості";
-            this.lblCaption114.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption114);
+            this.lblCaption121.Location = new System.Drawing.Point(530, 1485);
+            this.lblCaption121.Name = "lblCaption121";
+            this.lblCaption121.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption121.TabIndex = 114;
+            this.lblCaption121.Text = "Вантаж відомості";
+            this.lblCaption121.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption121);
             // 
             // tbCargoInfo
             // 
-            this.tbCargoInfo.Location = new System.Drawing.Point(730, 1310);
+            this.tbCargoInfo.Location = new System.Drawing.Point(730, 1482);
             this.tbCargoInfo.Name = "tbCargoInfo";
             this.tbCargoInfo.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInfo.TabIndex = 108;
+            this.tbCargoInfo.TabIndex = 115;
             this.tbCargoInfo.Tag = "ID_CARGO_INFO";
             this.tbCargoInfo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoInfo);
             // 
-            // lblTitle116
+            // lblTitle123
             // 
-            this.lblTitle116.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle116.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle116.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle116.ForeColor = System.Drawing.Color.White;
-            this.lblTitle116.Location = new System.Drawing.Point(0, 1340);
-            this.lblTitle116.Name = "lblTitle116";
-            this.lblTitle116.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle116.Text = "Відомості про металобрухт";
-            this.lblTitle116.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle116);
+            this.lblTitle123.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle123.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle123.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle123.ForeColor = System.Drawing.Color.White;
+            this.lblTitle123.Location = new System.Drawing.Point(0, 1512);
+            this.lblTitle123.Name = "lblTitle123";
+            this.lblTitle123.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle123.Text = "Відомості про металобрухт";
+            this.lblTitle123.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle123);
             // 
-            // lblCaption117
+            // lblCaption124
             // 
-            this.lblCaption117.Location = new System.Drawing.Point(5, 1367);
-            this.lblCaption117.Name = "lblCaption117";
-            this.lblCaption117.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption117.TabIndex = 109;
-            this.lblCaption117.Text = "Method";
-            this.lblCaption117.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption117);
+            this.lblCaption124.Location = new System.Drawing.Point(5, 1539);
+            this.lblCaption124.Name = "lblCaption124";
+            this.lblCaption124.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption124.TabIndex = 116;
+            this.lblCaption124.Text = "Method";
+            this.lblCaption124.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption124);
             // 
             // cbMethod
             // 
-            this.cbMethod.Location = new System.Drawing.Point(205, 1364);
+            this.cbMethod.Location = new System.Drawing.Point(205, 1536);
             this.cbMethod.Name = "cbMethod";
             this.cbMethod.Size = new System.Drawing.Size(310, 20);
-            this.cbMethod.TabIndex = 110;
+            this.cbMethod.TabIndex = 117;
             this.cbMethod.Tag = "ID_METHOD";
             this.cbMethod.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbMethod.FormattingEnabled = true;
             this.Controls.Add(this.cbMethod);
             // 
-            // lblCaption119
+            // lblCaption126
             // 
-            this.lblCaption119.Location = new System.Drawing.Point(530, 1367);
-            this.lblCaption119.Name = "lblCaption119";
-            this.lblCaption119.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption119.TabIndex = 111;
-            this.lblCaption119.Text = "Вагон відправка вага";
-            this.lblCaption119.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption119);
+            this.lblCaption126.Location = new System.Drawing.Point(530, 1539);
+            this.lblCaption126.Name = "lblCaption126";
+            this.lblCaption126.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption126.TabIndex = 118;
+            this.lblCaption126.Text = "Вагон відправка вага";
+            this.lblCaption126.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption126);
             // 
             // tbWagonSendWeight
             // 
-            this.tbWagonSendWeight.Location = new System.Drawing.Point(730, 1364);
+            this.tbWagonSendWeight.Location = new System.Drawing.Point(730, 1536);
             this.tbWagonSendWeight.Name = "tbWagonSendWeight";
             this.tbWagonSendWeight.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonSendWeight.TabIndex = 112;
+            this.tbWagonSendWeight.TabIndex = 119;
             this.tbWagonSendWeight.Tag = "ID_WAGON_SEND_WEIGHT";
             this.tbWagonSendWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonSendWeight);
             // 
             // btnCargoBulkinessEdit
             // 
-            this.btnCargoBulkinessEdit.Location = new System.Drawing.Point(205, 1388);
+            this.btnCargoBulkinessEdit.Location = new System.Drawing.Point(205, 1560);
             this.btnCargoBulkinessEdit.Name = "btnCargoBulkinessEdit";
             this.btnCargoBulkinessEdit.Size = new System.Drawing.Size(220, 22);
-            this.btnCargoBulkinessEdit.TabIndex = 113;
+            this.btnCargoBulkinessEdit.TabIndex = 120;
             this.btnCargoBulkinessEdit.Tag = "ID_CARGO_BULKINESS_EDIT";
             this.btnCargoBulkinessEdit.Text = "Вантаж негабаритність редагування";
             this.btnCargoBulkinessEdit.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnCargoBulkinessEdit);
             // 
-            // lblCaption122
+            // lblCaption129
             // 
-            this.lblCaption122.Location = new System.Drawing.Point(530, 1391);
-            this.lblCaption122.Name = "lblCaption122";
-            this.lblCaption122.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption122.TabIndex = 114;
-            this.lblCaption122.Text = "Місце вага нетто";
-            this.lblCaption122.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption122);
+            this.lblCaption129.Location = new System.Drawing.Point(530, 1563);
+            this.lblCaption129.Name = "lblCaption129";
+            this.lblCaption129.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption129.TabIndex = 121;
+            this.lblCaption129.Text = "Місце вага нетто";
+            this.lblCaption129.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption129);
             // 
             // tbPlaceWeightNetto
             // 
-            this.tbPlaceWeightNetto.Location = new System.Drawing.Point(730, 1388);
+            this.tbPlaceWeightNetto.Location = new System.Drawing.Point(730, 1560);
             this.tbPlaceWeightNetto.Name = "tbPlaceWeightNetto";
             this.tbPlaceWeightNetto.Size = new System.Drawing.Size(310, 20);
-            this.tbPlaceWeightNetto.TabIndex = 115;
+            this.tbPlaceWeightNetto.TabIndex = 122;
             this.tbPlaceWeightNetto.Tag = "ID_PLACE_WEIGHT_NETTO";
             this.tbPlaceWeightNetto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbPlaceWeightNetto);
             // 
-            // lblCaption124
+            // lblCaption131
             // 
-            this.lblCaption124.Location = new System.Drawing.Point(5, 1415);
-            this.lblCaption124.Name = "lblCaption124";
-            this.lblCaption124.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption124.TabIndex = 116;
-            this.lblCaption124.Text = "Негабаритність вантажу";
-            this.lblCaption124.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption124);
+            this.lblCaption131.Location = new System.Drawing.Point(5, 1587);
+            this.lblCaption131.Name = "lblCaption131";
+            this.lblCaption131.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption131.TabIndex = 123;
+            this.lblCaption131.Text = "Негабаритність вантажу";
+            this.lblCaption131.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption131);
             // 
             // tbCargoSizeOverage
             // 
-            this.tbCargoSizeOverage.Location = new System.Drawing.Point(205, 1412);
+            this.tbCargoSizeOverage.Location = new System.Drawing.Point(205, 1584);
             this.tbCargoSizeOverage.Name = "tbCargoSizeOverage";
             this.tbCargoSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoSizeOverage.TabIndex = 117;
+            this.tbCargoSizeOverage.TabIndex = 124;
             this.tbCargoSizeOverage.Tag = "ID_CARGO_SIZE_OVERAGE";
             this.tbCargoSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoSizeOverage);
             // 
             // btnFioCargoSelect
             // 
-            this.btnFioCargoSelect.Location = new System.Drawing.Point(730, 1412);
+            this.btnFioCargoSelect.Location = new System.Drawing.Point(730, 1584);
             this.btnFioCargoSelect.Name = "btnFioCargoSelect";
             this.btnFioCargoSelect.Size = new System.Drawing.Size(220, 22);
-            this.btnFioCargoSelect.TabIndex = 118;
+            this.btnFioCargoSelect.TabIndex = 125;
             this.btnFioCargoSelect.Tag = "ID_FIO_CARGO_SELECT";
             this.btnFioCargoSelect.Text = "ПІБ вантаж вибрати";
             this.btnFioCargoSelect.UseVisualStyleBackColor = true;
@@ -1808,267 +1893,187 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             // 
             // btnFioCargoAdd
             // 
-            this.btnFioCargoAdd.Location = new System.Drawing.Point(205, 1436);
+            this.btnFioCargoAdd.Location = new System.Drawing.Point(205, 1608);
             this.btnFioCargoAdd.Name = "btnFioCargoAdd";
             this.btnFioCargoAdd.Size = new System.Drawing.Size(220, 22);
-            this.btnFioCargoAdd.TabIndex = 119;
+            this.btnFioCargoAdd.TabIndex = 126;
             this.btnFioCargoAdd.Tag = "ID_FIO_CARGO_ADD";
             this.btnFioCargoAdd.Text = "ПІБ вантаж додати";
             this.btnFioCargoAdd.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnFioCargoAdd);
             // 
-            // lblCaption128
+            // lblCaption135
             // 
-            this.lblCaption128.Location = new System.Drawing.Point(530, 1439);
-            this.lblCaption128.Name = "lblCaption128";
-            this.lblCaption128.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption128.TabIndex = 120;
-            this.lblCaption128.Text = "Відповідальний навантажувач ПІБ";
-            this.lblCaption128.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption128);
+            this.lblCaption135.Location = new System.Drawing.Point(530, 1611);
+            this.lblCaption135.Name = "lblCaption135";
+            this.lblCaption135.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption135.TabIndex = 127;
+            this.lblCaption135.Text = "Відповідальний навантажувач ПІБ";
+            this.lblCaption135.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption135);
             // 
             // tbResponsibleLoaderFio
             // 
-            this.tbResponsibleLoaderFio.Location = new System.Drawing.Point(730, 1436);
+            this.tbResponsibleLoaderFio.Location = new System.Drawing.Point(730, 1608);
             this.tbResponsibleLoaderFio.Name = "tbResponsibleLoaderFio";
             this.tbResponsibleLoaderFio.Size = new System.Drawing.Size(310, 20);
-            this.tbResponsibleLoaderFio.TabIndex = 121;
+            this.tbResponsibleLoaderFio.TabIndex = 128;
             this.tbResponsibleLoaderFio.Tag = "ID_RESPONSIBLE_LOADER_FIO";
             this.tbResponsibleLoaderFio.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbResponsibleLoaderFio);
             // 
-            // lblCaption130
+            // lblCaption137
             // 
-            this.lblCaption130.Location = new System.Drawing.Point(5, 1463);
-            this.lblCaption130.Name = "lblCaption130";
-            this.lblCaption130.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption130.TabIndex = 122;
-            this.lblCaption130.Text = "Відповідальний навантажувач посада";
-            this.lblCaption130.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption130);
+            this.lblCaption137.Location = new System.Drawing.Point(5, 1635);
+            this.lblCaption137.Name = "lblCaption137";
+            this.lblCaption137.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption137.TabIndex = 129;
+            this.lblCaption137.Text = "Відповідальний навантажувач посада";
+            this.lblCaption137.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption137);
             // 
             // tbResponsibleLoaderPosition
             // 
-            this.tbResponsibleLoaderPosition.Location = new System.Drawing.Point(205, 1460);
+            this.tbResponsibleLoaderPosition.Location = new System.Drawing.Point(205, 1632);
             this.tbResponsibleLoaderPosition.Name = "tbResponsibleLoaderPosition";
             this.tbResponsibleLoaderPosition.Size = new System.Drawing.Size(310, 20);
-            this.tbResponsibleLoaderPosition.TabIndex = 123;
+            this.tbResponsibleLoaderPosition.TabIndex = 130;
             this.tbResponsibleLoaderPosition.Tag = "ID_RESPONSIBLE_LOADER_POSITION";
             this.tbResponsibleLoaderPosition.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbResponsibleLoaderPosition);
             // 
-            // lblCaption132
+            // lblCaption139
             // 
-            this.lblCaption132.Location = new System.Drawing.Point(530, 1463);
-            this.lblCaption132.Name = "lblCaption132";
-            this.lblCaption132.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption132.TabIndex = 124;
-            this.lblCaption132.Text = "Розділ правил кріплення";
-            this.lblCaption132.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption132);
+            this.lblCaption139.Location = new System.Drawing.Point(530, 1635);
+            this.lblCaption139.Name = "lblCaption139";
+            this.lblCaption139.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption139.TabIndex = 131;
+            this.lblCaption139.Text = "Розділ правил кріплення";
+            this.lblCaption139.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption139);
             // 
             // tbCargoMountChapter
             // 
-            this.tbCargoMountChapter.Location = new System.Drawing.Point(730, 1460);
+            this.tbCargoMountChapter.Location = new System.Drawing.Point(730, 1632);
             this.tbCargoMountChapter.Name = "tbCargoMountChapter";
             this.tbCargoMountChapter.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMountChapter.TabIndex = 125;
+            this.tbCargoMountChapter.TabIndex = 132;
             this.tbCargoMountChapter.Tag = "ID_CARGO_MOUNT_CHAPTER";
             this.tbCargoMountChapter.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMountChapter);
             // 
-            // lblCaption134
+            // lblCaption141
             // 
-            this.lblCaption134.Location = new System.Drawing.Point(5, 1487);
-            this.lblCaption134.Name = "lblCaption134";
-            this.lblCaption134.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption134.TabIndex = 126;
-            this.lblCaption134.Text = "Пункт правил кріплення";
-            this.lblCaption134.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption134);
+            this.lblCaption141.Location = new System.Drawing.Point(5, 1659);
+            this.lblCaption141.Name = "lblCaption141";
+            this.lblCaption141.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption141.TabIndex = 133;
+            this.lblCaption141.Text = "Пункт правил кріплення";
+            this.lblCaption141.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption141);
             // 
             // tbCargoMountPara
             // 
-            this.tbCargoMountPara.Location = new System.Drawing.Point(205, 1484);
+            this.tbCargoMountPara.Location = new System.Drawing.Point(205, 1656);
             this.tbCargoMountPara.Name = "tbCargoMountPara";
             this.tbCargoMountPara.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMountPara.TabIndex = 127;
+            this.tbCargoMountPara.TabIndex = 134;
             this.tbCargoMountPara.Tag = "ID_CARGO_MOUNT_PARA";
             this.tbCargoMountPara.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMountPara);
             // 
-            // lblCaption136
+            // lblCaption143
             // 
-            this.lblCaption136.Location = new System.Drawing.Point(530, 1487);
-            this.lblCaption136.Name = "lblCaption136";
-            this.lblCaption136.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption136.TabIndex = 128;
-            this.lblCaption136.Text = "ЗВВТ";
-            this.lblCaption136.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption136);
+            this.lblCaption143.Location = new System.Drawing.Point(530, 1659);
+            this.lblCaption143.Name = "lblCaption143";
+            this.lblCaption143.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption143.TabIndex = 135;
+            this.lblCaption143.Text = "ЗВВТ";
+            this.lblCaption143.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption143);
             // 
             // tbZvvt
             // 
-            this.tbZvvt.Location = new System.Drawing.Point(730, 1484);
+            this.tbZvvt.Location = new System.Drawing.Point(730, 1656);
             this.tbZvvt.Name = "tbZvvt";
             this.tbZvvt.Size = new System.Drawing.Size(310, 20);
-            this.tbZvvt.TabIndex = 129;
+            this.tbZvvt.TabIndex = 136;
             this.tbZvvt.Tag = "ID_ZVVT";
             this.tbZvvt.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbZvvt);
             // 
-            // lblCaption138
+            // lblCaption145
             // 
-            this.lblCaption138.Location = new System.Drawing.Point(5, 1511);
-            this.lblCaption138.Name = "lblCaption138";
-            this.lblCaption138.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption138.TabIndex = 130;
-            this.lblCaption138.Text = "No id in tag";
-            this.lblCaption138.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption138);
+            this.lblCaption145.Location = new System.Drawing.Point(5, 1683);
+            this.lblCaption145.Name = "lblCaption145";
+            this.lblCaption145.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption145.TabIndex = 137;
+            this.lblCaption145.Text = "No id in tag";
+            this.lblCaption145.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption145);
             // 
             // tbNoInTag
             // 
-            this.tbNoInTag.Location = new System.Drawing.Point(205, 1508);
+            this.tbNoInTag.Location = new System.Drawing.Point(205, 1680);
             this.tbNoInTag.Name = "tbNoInTag";
             this.tbNoInTag.Size = new System.Drawing.Size(310, 20);
-            this.tbNoInTag.TabIndex = 131;
+            this.tbNoInTag.TabIndex = 138;
             this.tbNoInTag.Tag = "No ID in Tag";
             this.tbNoInTag.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbNoInTag);
             // 
-            // lblTitle140
+            // lblTitle147
             // 
-            this.lblTitle140.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle140.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle140.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle140.ForeColor = System.Drawing.Color.White;
-            this.lblTitle140.Location = new System.Drawing.Point(0, 1538);
-            this.lblTitle140.Name = "lblTitle140";
-            this.lblTitle140.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle140.Text = "Відомості про вантаж";
-            this.lblTitle140.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle140);
+            this.lblTitle147.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle147.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle147.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle147.ForeColor = System.Drawing.Color.White;
+            this.lblTitle147.Location = new System.Drawing.Point(0, 1710);
+            this.lblTitle147.Name = "lblTitle147";
+            this.lblTitle147.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle147.Text = "Відомості про вантаж";
+            this.lblTitle147.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle147);
             // 
-            // lblCaption141
+            // lblCaption148
             // 
-            this.lblCaption141.Location = new System.Drawing.Point(5, 1565);
-            this.lblCaption141.Name = "lblCaption141";
-            this.lblCaption141.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption141.TabIndex = 132;
-            this.lblCaption141.Text = "Вагон місця";
-            this.lblCaption141.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption141);
+            this.lblCaption148.Location = new System.Drawing.Point(5, 1737);
+            this.lblCaption148.Name = "lblCaption148";
+            this.lblCaption148.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption148.TabIndex = 139;
+            this.lblCaption148.Text = "Вагон місця";
+            this.lblCaption148.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption148);
             // 
             // tbWagonPlaces
             // 
-            this.tbWagonPlaces.Location = new System.Drawing.Point(205, 1562);
+            this.tbWagonPlaces.Location = new System.Drawing.Point(205, 1734);
             this.tbWagonPlaces.Name = "tbWagonPlaces";
             this.tbWagonPlaces.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonPlaces.TabIndex = 133;
+            this.tbWagonPlaces.TabIndex = 140;
             this.tbWagonPlaces.Tag = "ID_WAGON_PLACES";
             this.tbWagonPlaces.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonPlaces);
             // 
-            // lblCaption143
+            // lblCaption150
             // 
-            this.lblCaption143.Location = new System.Drawing.Point(530, 1565);
-            this.lblCaption143.Name = "lblCaption143";
-            this.lblCaption143.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption143.TabIndex = 134;
-            this.lblCaption143.Text = "Вагон packets";
-            this.lblCaption143.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption143);
+            this.lblCaption150.Location = new System.Drawing.Point(530, 1737);
+            this.lblCaption150.Name = "lblCaption150";
+            this.lblCaption150.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption150.TabIndex = 141;
+            this.lblCaption150.Text = "Вагон packets";
+            this.lblCaption150.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption150);
             // 
             // tbWagonPackets
             // 
-            this.tbWagonPackets.Location = new System.Drawing.Point(730, 1562);
+            this.tbWagonPackets.Location = new System.Drawing.Point(730, 1734);
             this.tbWagonPackets.Name = "tbWagonPackets";
             this.tbWagonPackets.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonPackets.TabIndex = 135;
+            this.tbWagonPackets.TabIndex = 142;
             this.tbWagonPackets.Tag = "ID_WAGON_PACKETS";
             this.tbWagonPackets.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonPackets);
-            // 
-            // lblTitle145
-            // 
-            this.lblTitle145.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle145.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle145.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle145.ForeColor = System.Drawing.Color.White;
-            this.lblTitle145.Location = new System.Drawing.Point(0, 1592);
-            this.lblTitle145.Name = "lblTitle145";
-            this.lblTitle145.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle145.Text = "Супровідні документи";
-            this.lblTitle145.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle145);
-            // 
-            // btnCoverNew
-            // 
-            this.btnCoverNew.Location = new System.Drawing.Point(205, 1616);
-            this.btnCoverNew.Name = "btnCoverNew";
-            this.btnCoverNew.Size = new System.Drawing.Size(220, 22);
-            this.btnCoverNew.TabIndex = 136;
-            this.btnCoverNew.Tag = "ID_COVER_NEW";
-            this.btnCoverNew.Text = "Супровідний документ новий";
-            this.btnCoverNew.UseVisualStyleBackColor = true;
-            this.Controls.Add(this.btnCoverNew);
-            // 
-            // tblSenderdocControl
-            // 
-            this.tblSenderdocControl.Location = new System.Drawing.Point(5, 1640);
-            this.tblSenderdocControl.Name = "tblSenderdocControl";
-            this.tblSenderdocControl.Size = new System.Drawing.Size(1040, 110);
-            this.tblSenderdocControl.TabIndex = 137;
-            this.tblSenderdocControl.Tag = "ID_SENDERDOC_CONTROL";
-            this.tblSenderdocControl.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tblSenderdocControl);
-            // 
-            // lblTitle148
-            // 
-            this.lblTitle148.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle148.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle148.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle148.ForeColor = System.Drawing.Color.White;
-            this.lblTitle148.Location = new System.Drawing.Point(0, 1762);
-            this.lblTitle148.Name = "lblTitle148";
-            this.lblTitle148.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle148.Text = "Штемпелі";
-            this.lblTitle148.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle148);
-            // 
-            // tblStampsTable
-            // 
-            this.tblStampsTable.Location = new System.Drawing.Point(5, 1786);
-            this.tblStampsTable.Name = "tblStampsTable";
-            this.tblStampsTable.Size = new System.Drawing.Size(1040, 110);
-            this.tblStampsTable.TabIndex = 138;
-            this.tblStampsTable.Tag = "ID_STAMPS_TABLE";
-            this.tblStampsTable.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tblStampsTable);
-            // 
-            // lblTitle150
-            // 
-            this.lblTitle150.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle150.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle150.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle150.ForeColor = System.Drawing.Color.White;
-            this.lblTitle150.Location = new System.Drawing.Point(0, 1908);
-            this.lblTitle150.Name = "lblTitle150";
-            this.lblTitle150.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle150.Text = "Платники за транзит";
-            this.lblTitle150.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle150);
-            // 
-            // tblTransitPayers
-            // 
-            this.tblTransitPayers.Location = new System.Drawing.Point(5, 1932);
-            this.tblTransitPayers.Name = "tblTransitPayers";
-            this.tblTransitPayers.Size = new System.Drawing.Size(1040, 110);
-            this.tblTransitPayers.TabIndex = 139;
-            this.tblTransitPayers.Tag = "ID_TRANSIT_PAYERS";
-            this.tblTransitPayers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tblTransitPayers);
             // 
             // lblTitle152
             // 
@@ -2076,165 +2081,171 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.lblTitle152.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.lblTitle152.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.lblTitle152.ForeColor = System.Drawing.Color.White;
-            this.lblTitle152.Location = new System.Drawing.Point(0, 2054);
+            this.lblTitle152.Location = new System.Drawing.Point(0, 1764);
             this.lblTitle152.Name = "lblTitle152";
             this.lblTitle152.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle152.Text = "Заяви відправника";
+            this.lblTitle152.Text = "Супровідні документи";
             this.lblTitle152.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.Controls.Add(this.lblTitle152);
             // 
+            // btnCoverNew
+            // 
+            this.btnCoverNew.Location = new System.Drawing.Point(205, 1788);
+            this.btnCoverNew.Name = "btnCoverNew";
+            this.btnCoverNew.Size = new System.Drawing.Size(220, 22);
+            this.btnCoverNew.TabIndex = 143;
+            this.btnCoverNew.Tag = "ID_COVER_NEW";
+            this.btnCoverNew.Text = "Супровідний документ новий";
+            this.btnCoverNew.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnCoverNew);
+            // 
+            // tblSenderdocControl
+            // 
+            this.tblSenderdocControl.Location = new System.Drawing.Point(5, 1812);
+            this.tblSenderdocControl.Name = "tblSenderdocControl";
+            this.tblSenderdocControl.Size = new System.Drawing.Size(1040, 110);
+            this.tblSenderdocControl.TabIndex = 144;
+            this.tblSenderdocControl.Tag = "ID_SENDERDOC_CONTROL";
+            this.tblSenderdocControl.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tblSenderdocControl);
+            // 
+            // lblTitle155
+            // 
+            this.lblTitle155.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle155.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle155.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle155.ForeColor = System.Drawing.Color.White;
+            this.lblTitle155.Location = new System.Drawing.Point(0, 1934);
+            this.lblTitle155.Name = "lblTitle155";
+            this.lblTitle155.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle155.Text = "Штемпелі";
+            this.lblTitle155.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle155);
+            // 
+            // tblStampsTable
+            // 
+            this.tblStampsTable.Location = new System.Drawing.Point(5, 1958);
+            this.tblStampsTable.Name = "tblStampsTable";
+            this.tblStampsTable.Size = new System.Drawing.Size(1040, 110);
+            this.tblStampsTable.TabIndex = 145;
+            this.tblStampsTable.Tag = "ID_STAMPS_TABLE";
+            this.tblStampsTable.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tblStampsTable);
+            // 
+            // lblTitle157
+            // 
+            this.lblTitle157.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle157.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle157.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle157.ForeColor = System.Drawing.Color.White;
+            this.lblTitle157.Location = new System.Drawing.Point(0, 2080);
+            this.lblTitle157.Name = "lblTitle157";
+            this.lblTitle157.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle157.Text = "Платники за транзит";
+            this.lblTitle157.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle157);
+            // 
+            // tblTransitPayers
+            // 
+            this.tblTransitPayers.Location = new System.Drawing.Point(5, 2104);
+            this.tblTransitPayers.Name = "tblTransitPayers";
+            this.tblTransitPayers.Size = new System.Drawing.Size(1040, 110);
+            this.tblTransitPayers.TabIndex = 146;
+            this.tblTransitPayers.Tag = "ID_TRANSIT_PAYERS";
+            this.tblTransitPayers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tblTransitPayers);
+            // 
+            // lblTitle159
+            // 
+            this.lblTitle159.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle159.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle159.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle159.ForeColor = System.Drawing.Color.White;
+            this.lblTitle159.Location = new System.Drawing.Point(0, 2226);
+            this.lblTitle159.Name = "lblTitle159";
+            this.lblTitle159.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle159.Text = "Заяви відправника";
+            this.lblTitle159.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle159);
+            // 
             // tblSenderStatments
             // 
-            this.tblSenderStatments.Location = new System.Drawing.Point(5, 2078);
+            this.tblSenderStatments.Location = new System.Drawing.Point(5, 2250);
             this.tblSenderStatments.Name = "tblSenderStatments";
             this.tblSenderStatments.Size = new System.Drawing.Size(1040, 110);
-            this.tblSenderStatments.TabIndex = 140;
+            this.tblSenderStatments.TabIndex = 147;
             this.tblSenderStatments.Tag = "ID_SENDER_STATMENTS";
             this.tblSenderStatments.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblSenderStatments);
             // 
-            // lblTitle154
+            // lblTitle161
             // 
-            this.lblTitle154.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle154.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle154.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle154.ForeColor = System.Drawing.Color.White;
-            this.lblTitle154.Location = new System.Drawing.Point(0, 2200);
-            this.lblTitle154.Name = "lblTitle154";
-            this.lblTitle154.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle154.Text = "Прикордонні станції";
-            this.lblTitle154.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle154);
+            this.lblTitle161.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle161.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle161.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle161.ForeColor = System.Drawing.Color.White;
+            this.lblTitle161.Location = new System.Drawing.Point(0, 2372);
+            this.lblTitle161.Name = "lblTitle161";
+            this.lblTitle161.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle161.Text = "Прикордонні станції";
+            this.lblTitle161.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle161);
             // 
             // tblBoardsStationCim
             // 
-            this.tblBoardsStationCim.Location = new System.Drawing.Point(5, 2224);
+            this.tblBoardsStationCim.Location = new System.Drawing.Point(5, 2396);
             this.tblBoardsStationCim.Name = "tblBoardsStationCim";
             this.tblBoardsStationCim.Size = new System.Drawing.Size(1040, 110);
-            this.tblBoardsStationCim.TabIndex = 141;
+            this.tblBoardsStationCim.TabIndex = 148;
             this.tblBoardsStationCim.Tag = "ID_BOARDS_STATION_CIM";
             this.tblBoardsStationCim.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblBoardsStationCim);
             // 
-            // lblTitle156
+            // lblTitle163
             // 
-            this.lblTitle156.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle156.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle156.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle156.ForeColor = System.Drawing.Color.White;
-            this.lblTitle156.Location = new System.Drawing.Point(0, 2346);
-            this.lblTitle156.Name = "lblTitle156";
-            this.lblTitle156.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle156.Text = "Комерційні умови";
-            this.lblTitle156.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle156);
+            this.lblTitle163.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle163.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle163.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle163.ForeColor = System.Drawing.Color.White;
+            this.lblTitle163.Location = new System.Drawing.Point(0, 2518);
+            this.lblTitle163.Name = "lblTitle163";
+            this.lblTitle163.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle163.Text = "Комерційні умови";
+            this.lblTitle163.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle163);
             // 
             // tblCommercialConditions
             // 
-            this.tblCommercialConditions.Location = new System.Drawing.Point(5, 2370);
+            this.tblCommercialConditions.Location = new System.Drawing.Point(5, 2542);
             this.tblCommercialConditions.Name = "tblCommercialConditions";
             this.tblCommercialConditions.Size = new System.Drawing.Size(1040, 110);
-            this.tblCommercialConditions.TabIndex = 142;
+            this.tblCommercialConditions.TabIndex = 149;
             this.tblCommercialConditions.Tag = "ID_COMMERCIAL_CONDITIONS";
             this.tblCommercialConditions.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblCommercialConditions);
             // 
-            // lblTitle158
+            // lblTitle165
             // 
-            this.lblTitle158.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle158.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle158.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle158.ForeColor = System.Drawing.Color.White;
-            this.lblTitle158.Location = new System.Drawing.Point(0, 2492);
-            this.lblTitle158.Name = "lblTitle158";
-            this.lblTitle158.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle158.Text = "Заяви перевізника";
-            this.lblTitle158.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle158);
+            this.lblTitle165.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle165.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle165.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle165.ForeColor = System.Drawing.Color.White;
+            this.lblTitle165.Location = new System.Drawing.Point(0, 2664);
+            this.lblTitle165.Name = "lblTitle165";
+            this.lblTitle165.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle165.Text = "Заяви перевізника";
+            this.lblTitle165.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle165);
             // 
             // tblCarrierStatments
             // 
-            this.tblCarrierStatments.Location = new System.Drawing.Point(5, 2516);
+            this.tblCarrierStatments.Location = new System.Drawing.Point(5, 2688);
             this.tblCarrierStatments.Name = "tblCarrierStatments";
             this.tblCarrierStatments.Size = new System.Drawing.Size(1040, 110);
-            this.tblCarrierStatments.TabIndex = 143;
+            this.tblCarrierStatments.TabIndex = 150;
             this.tblCarrierStatments.Tag = "ID_CARRIER_STATMENTS";
             this.tblCarrierStatments.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblCarrierStatments);
-            // 
-            // lblTitle160
-            // 
-            this.lblTitle160.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle160.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle160.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle160.ForeColor = System.Drawing.Color.White;
-            this.lblTitle160.Location = new System.Drawing.Point(0, 2638);
-            this.lblTitle160.Name = "lblTitle160";
-            this.lblTitle160.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle160.Text = "Відмітки відправника";
-            this.lblTitle160.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle160);
-            // 
-            // lblCaption161
-            // 
-            this.lblCaption161.Location = new System.Drawing.Point(5, 2665);
-            this.lblCaption161.Name = "lblCaption161";
-            this.lblCaption161.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption161.TabIndex = 144;
-            this.lblCaption161.Text = "Філія";
-            this.lblCaption161.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption161);
-            // 
-            // tbBranch
-            // 
-            this.tbBranch.Location = new System.Drawing.Point(205, 2662);
-            this.tbBranch.Name = "tbBranch";
-            this.tbBranch.Size = new System.Drawing.Size(310, 20);
-            this.tbBranch.TabIndex = 145;
-            this.tbBranch.Tag = "ID_BRANCH";
-            this.tbBranch.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbBranch);
-            // 
-            // lblCaption163
-            // 
-            this.lblCaption163.Location = new System.Drawing.Point(530, 2665);
-            this.lblCaption163.Name = "lblCaption163";
-            this.lblCaption163.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption163.TabIndex = 146;
-            this.lblCaption163.Text = "№ договору експортера/імпортера";
-            this.lblCaption163.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption163);
-            // 
-            // tbNumberExportImport
-            // 
-            this.tbNumberExportImport.Location = new System.Drawing.Point(730, 2662);
-            this.tbNumberExportImport.Name = "tbNumberExportImport";
-            this.tbNumberExportImport.Size = new System.Drawing.Size(310, 20);
-            this.tbNumberExportImport.TabIndex = 147;
-            this.tbNumberExportImport.Tag = "ID_NUMBER_EXPORT_IMPORT";
-            this.tbNumberExportImport.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbNumberExportImport);
-            // 
-            // lblCaption165
-            // 
-            this.lblCaption165.Location = new System.Drawing.Point(5, 2689);
-            this.lblCaption165.Name = "lblCaption165";
-            this.lblCaption165.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption165.TabIndex = 148;
-            this.lblCaption165.Text = "Локомотив";
-            this.lblCaption165.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption165);
-            // 
-            // cbLocom
-            // 
-            this.cbLocom.Location = new System.Drawing.Point(205, 2686);
-            this.cbLocom.Name = "cbLocom";
-            this.cbLocom.Size = new System.Drawing.Size(310, 20);
-            this.cbLocom.TabIndex = 149;
-            this.cbLocom.Tag = "ID_LOCOM";
-            this.cbLocom.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbLocom.FormattingEnabled = true;
-            this.Controls.Add(this.cbLocom);
             // 
             // lblTitle167
             // 
@@ -2242,62 +2253,136 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.lblTitle167.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.lblTitle167.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.lblTitle167.ForeColor = System.Drawing.Color.White;
-            this.lblTitle167.Location = new System.Drawing.Point(0, 2716);
+            this.lblTitle167.Location = new System.Drawing.Point(0, 2810);
             this.lblTitle167.Name = "lblTitle167";
             this.lblTitle167.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle167.Text = "Перевізники";
+            this.lblTitle167.Text = "Відмітки відправника";
             this.lblTitle167.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.Controls.Add(this.lblTitle167);
             // 
+            // lblCaption168
+            // 
+            this.lblCaption168.Location = new System.Drawing.Point(5, 2837);
+            this.lblCaption168.Name = "lblCaption168";
+            this.lblCaption168.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption168.TabIndex = 151;
+            this.lblCaption168.Text = "Філія";
+            this.lblCaption168.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption168);
+            // 
+            // tbBranch
+            // 
+            this.tbBranch.Location = new System.Drawing.Point(205, 2834);
+            this.tbBranch.Name = "tbBranch";
+            this.tbBranch.Size = new System.Drawing.Size(310, 20);
+            this.tbBranch.TabIndex = 152;
+            this.tbBranch.Tag = "ID_BRANCH";
+            this.tbBranch.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbBranch);
+            // 
+            // lblCaption170
+            // 
+            this.lblCaption170.Location = new System.Drawing.Point(530, 2837);
+            this.lblCaption170.Name = "lblCaption170";
+            this.lblCaption170.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption170.TabIndex = 153;
+            this.lblCaption170.Text = "№ договору експортера/імпортера";
+            this.lblCaption170.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption170);
+            // 
+            // tbNumberExportImport
+            // 
+            this.tbNumberExportImport.Location = new System.Drawing.Point(730, 2834);
+            this.tbNumberExportImport.Name = "tbNumberExportImport";
+            this.tbNumberExportImport.Size = new System.Drawing.Size(310, 20);
+            this.tbNumberExportImport.TabIndex = 154;
+            this.tbNumberExportImport.Tag = "ID_NUMBER_EXPORT_IMPORT";
+            this.tbNumberExportImport.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbNumberExportImport);
+            // 
+            // lblCaption172
+            // 
+            this.lblCaption172.Location = new System.Drawing.Point(5, 2861);
+            this.lblCaption172.Name = "lblCaption172";
+            this.lblCaption172.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption172.TabIndex = 155;
+            this.lblCaption172.Text = "Локомотив";
+            this.lblCaption172.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption172);
+            // 
+            // cbLocom
+            // 
+            this.cbLocom.Location = new System.Drawing.Point(205, 2858);
+            this.cbLocom.Name = "cbLocom";
+            this.cbLocom.Size = new System.Drawing.Size(310, 20);
+            this.cbLocom.TabIndex = 156;
+            this.cbLocom.Tag = "ID_LOCOM";
+            this.cbLocom.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbLocom.FormattingEnabled = true;
+            this.Controls.Add(this.cbLocom);
+            // 
+            // lblTitle174
+            // 
+            this.lblTitle174.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle174.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle174.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle174.ForeColor = System.Drawing.Color.White;
+            this.lblTitle174.Location = new System.Drawing.Point(0, 2888);
+            this.lblTitle174.Name = "lblTitle174";
+            this.lblTitle174.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle174.Text = "Перевізники";
+            this.lblTitle174.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle174);
+            // 
             // tblOtherCarrier
             // 
-            this.tblOtherCarrier.Location = new System.Drawing.Point(5, 2740);
+            this.tblOtherCarrier.Location = new System.Drawing.Point(5, 2912);
             this.tblOtherCarrier.Name = "tblOtherCarrier";
             this.tblOtherCarrier.Size = new System.Drawing.Size(1040, 110);
-            this.tblOtherCarrier.TabIndex = 150;
+            this.tblOtherCarrier.TabIndex = 157;
             this.tblOtherCarrier.Tag = "ID_OTHER_CARRIER";
             this.tblOtherCarrier.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblOtherCarrier);
             // 
-            // lblTitle169
+            // lblTitle176
             // 
-            this.lblTitle169.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle169.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle169.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle169.ForeColor = System.Drawing.Color.White;
-            this.lblTitle169.Location = new System.Drawing.Point(0, 2862);
-            this.lblTitle169.Name = "lblTitle169";
-            this.lblTitle169.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle169.Text = "Заяви перевізника";
-            this.lblTitle169.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle169);
+            this.lblTitle176.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle176.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle176.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle176.ForeColor = System.Drawing.Color.White;
+            this.lblTitle176.Location = new System.Drawing.Point(0, 3034);
+            this.lblTitle176.Name = "lblTitle176";
+            this.lblTitle176.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle176.Text = "Заяви перевізника";
+            this.lblTitle176.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle176);
             // 
-            // lblCaption170
+            // lblCaption177
             // 
-            this.lblCaption170.Location = new System.Drawing.Point(5, 2889);
-            this.lblCaption170.Name = "lblCaption170";
-            this.lblCaption170.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption170.TabIndex = 151;
-            this.lblCaption170.Text = "ЦІМ відповідальний особа код";
-            this.lblCaption170.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption170);
+            this.lblCaption177.Location = new System.Drawing.Point(5, 3061);
+            this.lblCaption177.Name = "lblCaption177";
+            this.lblCaption177.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption177.TabIndex = 158;
+            this.lblCaption177.Text = "ЦІМ відповідальний особа код";
+            this.lblCaption177.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption177);
             // 
             // tbCimResponsiblePersonCode
             // 
-            this.tbCimResponsiblePersonCode.Location = new System.Drawing.Point(205, 2886);
+            this.tbCimResponsiblePersonCode.Location = new System.Drawing.Point(205, 3058);
             this.tbCimResponsiblePersonCode.Name = "tbCimResponsiblePersonCode";
             this.tbCimResponsiblePersonCode.Size = new System.Drawing.Size(280, 20);
-            this.tbCimResponsiblePersonCode.TabIndex = 152;
+            this.tbCimResponsiblePersonCode.TabIndex = 159;
             this.tbCimResponsiblePersonCode.Tag = "ID_CIM_RESPONSIBLE_PERSON_CODE";
             this.tbCimResponsiblePersonCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimResponsiblePersonCode);
             // 
             // btnCimResponsiblePersonBtn
             // 
-            this.btnCimResponsiblePersonBtn.Location = new System.Drawing.Point(488, 2886);
+            this.btnCimResponsiblePersonBtn.Location = new System.Drawing.Point(488, 3058);
             this.btnCimResponsiblePersonBtn.Name = "btnCimResponsiblePersonBtn";
             this.btnCimResponsiblePersonBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnCimResponsiblePersonBtn.TabIndex = 153;
+            this.btnCimResponsiblePersonBtn.TabIndex = 160;
             this.btnCimResponsiblePersonBtn.Tag = "ID_CIM_RESPONSIBLE_PERSON_BTN";
             this.btnCimResponsiblePersonBtn.Text = "...";
             this.btnCimResponsiblePersonBtn.UseVisualStyleBackColor = true;
@@ -2305,10 +2390,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             // 
             // btnContractingCarrierStationStartBtn
             // 
-            this.btnContractingCarrierStationStartBtn.Location = new System.Drawing.Point(730, 2886);
+            this.btnContractingCarrierStationStartBtn.Location = new System.Drawing.Point(730, 3058);
             this.btnContractingCarrierStationStartBtn.Name = "btnContractingCarrierStationStartBtn";
             this.btnContractingCarrierStationStartBtn.Size = new System.Drawing.Size(220, 22);
-            this.btnContractingCarrierStationStartBtn.TabIndex = 154;
+            this.btnContractingCarrierStationStartBtn.TabIndex = 161;
             this.btnContractingCarrierStationStartBtn.Tag = "ID_CONTRACTING_CARRIER_STATION_START_BTN";
             this.btnContractingCarrierStationStartBtn.Text = "Договірний перевізник станція початок";
             this.btnContractingCarrierStationStartBtn.UseVisualStyleBackColor = true;
@@ -2316,61 +2401,61 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             // 
             // btnContractingCarrierStationEndBtn
             // 
-            this.btnContractingCarrierStationEndBtn.Location = new System.Drawing.Point(205, 2910);
+            this.btnContractingCarrierStationEndBtn.Location = new System.Drawing.Point(205, 3082);
             this.btnContractingCarrierStationEndBtn.Name = "btnContractingCarrierStationEndBtn";
             this.btnContractingCarrierStationEndBtn.Size = new System.Drawing.Size(220, 22);
-            this.btnContractingCarrierStationEndBtn.TabIndex = 155;
+            this.btnContractingCarrierStationEndBtn.TabIndex = 162;
             this.btnContractingCarrierStationEndBtn.Tag = "ID_CONTRACTING_CARRIER_STATION_END_BTN";
             this.btnContractingCarrierStationEndBtn.Text = "Договірний перевізник станція кінець";
             this.btnContractingCarrierStationEndBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnContractingCarrierStationEndBtn);
             // 
-            // lblCaption175
+            // lblCaption182
             // 
-            this.lblCaption175.Location = new System.Drawing.Point(530, 2913);
-            this.lblCaption175.Name = "lblCaption175";
-            this.lblCaption175.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption175.TabIndex = 156;
-            this.lblCaption175.Text = "Договірний перевізник станція початок ЄСР";
-            this.lblCaption175.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption175);
+            this.lblCaption182.Location = new System.Drawing.Point(530, 3085);
+            this.lblCaption182.Name = "lblCaption182";
+            this.lblCaption182.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption182.TabIndex = 163;
+            this.lblCaption182.Text = "Договірний перевізник станція початок ЄСР";
+            this.lblCaption182.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption182);
             // 
             // tbContractingCarrierStationStartEsr
             // 
-            this.tbContractingCarrierStationStartEsr.Location = new System.Drawing.Point(730, 2910);
+            this.tbContractingCarrierStationStartEsr.Location = new System.Drawing.Point(730, 3082);
             this.tbContractingCarrierStationStartEsr.Name = "tbContractingCarrierStationStartEsr";
             this.tbContractingCarrierStationStartEsr.Size = new System.Drawing.Size(310, 20);
-            this.tbContractingCarrierStationStartEsr.TabIndex = 157;
+            this.tbContractingCarrierStationStartEsr.TabIndex = 164;
             this.tbContractingCarrierStationStartEsr.Tag = "ID_CONTRACTING_CARRIER_STATION_START_ESR";
             this.tbContractingCarrierStationStartEsr.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbContractingCarrierStationStartEsr);
             // 
-            // lblCaption177
+            // lblCaption184
             // 
-            this.lblCaption177.Location = new System.Drawing.Point(5, 2937);
-            this.lblCaption177.Name = "lblCaption177";
-            this.lblCaption177.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption177.TabIndex = 158;
-            this.lblCaption177.Text = "Договірний перевізник станція кінець ЄСР";
-            this.lblCaption177.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption177);
+            this.lblCaption184.Location = new System.Drawing.Point(5, 3109);
+            this.lblCaption184.Name = "lblCaption184";
+            this.lblCaption184.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption184.TabIndex = 165;
+            this.lblCaption184.Text = "Договірний перевізник станція кінець ЄСР";
+            this.lblCaption184.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption184);
             // 
             // tbContractingCarrierStationEndEsr
             // 
-            this.tbContractingCarrierStationEndEsr.Location = new System.Drawing.Point(205, 2934);
+            this.tbContractingCarrierStationEndEsr.Location = new System.Drawing.Point(205, 3106);
             this.tbContractingCarrierStationEndEsr.Name = "tbContractingCarrierStationEndEsr";
             this.tbContractingCarrierStationEndEsr.Size = new System.Drawing.Size(310, 20);
-            this.tbContractingCarrierStationEndEsr.TabIndex = 159;
+            this.tbContractingCarrierStationEndEsr.TabIndex = 166;
             this.tbContractingCarrierStationEndEsr.Tag = "ID_CONTRACTING_CARRIER_STATION_END_ESR";
             this.tbContractingCarrierStationEndEsr.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbContractingCarrierStationEndEsr);
             // 
             // btnCcStartRailwaySmgsBtn
             // 
-            this.btnCcStartRailwaySmgsBtn.Location = new System.Drawing.Point(730, 2934);
+            this.btnCcStartRailwaySmgsBtn.Location = new System.Drawing.Point(730, 3106);
             this.btnCcStartRailwaySmgsBtn.Name = "btnCcStartRailwaySmgsBtn";
             this.btnCcStartRailwaySmgsBtn.Size = new System.Drawing.Size(220, 22);
-            this.btnCcStartRailwaySmgsBtn.TabIndex = 160;
+            this.btnCcStartRailwaySmgsBtn.TabIndex = 167;
             this.btnCcStartRailwaySmgsBtn.Tag = "ID_CC_START_RAILWAY_SMGS_BTN";
             this.btnCcStartRailwaySmgsBtn.Text = "Початок залізниця СМГС";
             this.btnCcStartRailwaySmgsBtn.UseVisualStyleBackColor = true;
@@ -2378,476 +2463,476 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             // 
             // btnCcEndRailwaySmgsBtn
             // 
-            this.btnCcEndRailwaySmgsBtn.Location = new System.Drawing.Point(205, 2958);
+            this.btnCcEndRailwaySmgsBtn.Location = new System.Drawing.Point(205, 3130);
             this.btnCcEndRailwaySmgsBtn.Name = "btnCcEndRailwaySmgsBtn";
             this.btnCcEndRailwaySmgsBtn.Size = new System.Drawing.Size(220, 22);
-            this.btnCcEndRailwaySmgsBtn.TabIndex = 161;
+            this.btnCcEndRailwaySmgsBtn.TabIndex = 168;
             this.btnCcEndRailwaySmgsBtn.Tag = "ID_CC_END_RAILWAY_SMGS_BTN";
             this.btnCcEndRailwaySmgsBtn.Text = "Кінець залізниця СМГС";
             this.btnCcEndRailwaySmgsBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnCcEndRailwaySmgsBtn);
             // 
-            // lblCaption181
+            // lblCaption188
             // 
-            this.lblCaption181.Location = new System.Drawing.Point(530, 2961);
-            this.lblCaption181.Name = "lblCaption181";
-            this.lblCaption181.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption181.TabIndex = 162;
-            this.lblCaption181.Text = "Початок залізниця СМГС код";
-            this.lblCaption181.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption181);
+            this.lblCaption188.Location = new System.Drawing.Point(530, 3133);
+            this.lblCaption188.Name = "lblCaption188";
+            this.lblCaption188.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption188.TabIndex = 169;
+            this.lblCaption188.Text = "Початок залізниця СМГС код";
+            this.lblCaption188.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption188);
             // 
             // tbCcStartRailwaySmgsCode
             // 
-            this.tbCcStartRailwaySmgsCode.Location = new System.Drawing.Point(730, 2958);
+            this.tbCcStartRailwaySmgsCode.Location = new System.Drawing.Point(730, 3130);
             this.tbCcStartRailwaySmgsCode.Name = "tbCcStartRailwaySmgsCode";
             this.tbCcStartRailwaySmgsCode.Size = new System.Drawing.Size(310, 20);
-            this.tbCcStartRailwaySmgsCode.TabIndex = 163;
+            this.tbCcStartRailwaySmgsCode.TabIndex = 170;
             this.tbCcStartRailwaySmgsCode.Tag = "ID_CC_START_RAILWAY_SMGS_CODE";
             this.tbCcStartRailwaySmgsCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCcStartRailwaySmgsCode);
             // 
-            // lblCaption183
+            // lblCaption190
             // 
-            this.lblCaption183.Location = new System.Drawing.Point(5, 2985);
-            this.lblCaption183.Name = "lblCaption183";
-            this.lblCaption183.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption183.TabIndex = 164;
-            this.lblCaption183.Text = "Кінець залізниця СМГС код";
-            this.lblCaption183.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption183);
+            this.lblCaption190.Location = new System.Drawing.Point(5, 3157);
+            this.lblCaption190.Name = "lblCaption190";
+            this.lblCaption190.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption190.TabIndex = 171;
+            this.lblCaption190.Text = "Кінець залізниця СМГС код";
+            this.lblCaption190.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption190);
             // 
             // tbCcEndRailwaySmgsCode
             // 
-            this.tbCcEndRailwaySmgsCode.Location = new System.Drawing.Point(205, 2982);
+            this.tbCcEndRailwaySmgsCode.Location = new System.Drawing.Point(205, 3154);
             this.tbCcEndRailwaySmgsCode.Name = "tbCcEndRailwaySmgsCode";
             this.tbCcEndRailwaySmgsCode.Size = new System.Drawing.Size(310, 20);
-            this.tbCcEndRailwaySmgsCode.TabIndex = 165;
+            this.tbCcEndRailwaySmgsCode.TabIndex = 172;
             this.tbCcEndRailwaySmgsCode.Tag = "ID_CC_END_RAILWAY_SMGS_CODE";
             this.tbCcEndRailwaySmgsCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCcEndRailwaySmgsCode);
             // 
-            // lblCaption185
+            // lblCaption192
             // 
-            this.lblCaption185.Location = new System.Drawing.Point(530, 2985);
-            this.lblCaption185.Name = "lblCaption185";
-            this.lblCaption185.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption185.TabIndex = 166;
-            this.lblCaption185.Text = "Договірний перевізник адреса";
-            this.lblCaption185.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption185);
+            this.lblCaption192.Location = new System.Drawing.Point(530, 3157);
+            this.lblCaption192.Name = "lblCaption192";
+            this.lblCaption192.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption192.TabIndex = 173;
+            this.lblCaption192.Text = "Договірний перевізник адреса";
+            this.lblCaption192.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption192);
             // 
             // tbContractingCarrierAddress
             // 
-            this.tbContractingCarrierAddress.Location = new System.Drawing.Point(730, 2982);
+            this.tbContractingCarrierAddress.Location = new System.Drawing.Point(730, 3154);
             this.tbContractingCarrierAddress.Name = "tbContractingCarrierAddress";
             this.tbContractingCarrierAddress.Size = new System.Drawing.Size(310, 20);
-            this.tbContractingCarrierAddress.TabIndex = 167;
+            this.tbContractingCarrierAddress.TabIndex = 174;
             this.tbContractingCarrierAddress.Tag = "ID_CONTRACTING_CARRIER_ADDRESS";
             this.tbContractingCarrierAddress.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbContractingCarrierAddress);
             // 
-            // lblCaption187
+            // lblCaption194
             // 
-            this.lblCaption187.Location = new System.Drawing.Point(5, 3009);
-            this.lblCaption187.Name = "lblCaption187";
-            this.lblCaption187.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption187.TabIndex = 168;
-            this.lblCaption187.Text = "Договірний перевізник станція початок найменування";
-            this.lblCaption187.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption187);
+            this.lblCaption194.Location = new System.Drawing.Point(5, 3181);
+            this.lblCaption194.Name = "lblCaption194";
+            this.lblCaption194.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption194.TabIndex = 175;
+            this.lblCaption194.Text = "Договірний перевізник станція початок найменування";
+            this.lblCaption194.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption194);
             // 
             // tbContractingCarrierStationStartName
             // 
-            this.tbContractingCarrierStationStartName.Location = new System.Drawing.Point(205, 3006);
+            this.tbContractingCarrierStationStartName.Location = new System.Drawing.Point(205, 3178);
             this.tbContractingCarrierStationStartName.Name = "tbContractingCarrierStationStartName";
             this.tbContractingCarrierStationStartName.Size = new System.Drawing.Size(310, 20);
-            this.tbContractingCarrierStationStartName.TabIndex = 169;
+            this.tbContractingCarrierStationStartName.TabIndex = 176;
             this.tbContractingCarrierStationStartName.Tag = "ID_CONTRACTING_CARRIER_STATION_START_NAME";
             this.tbContractingCarrierStationStartName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbContractingCarrierStationStartName);
             // 
-            // lblCaption189
+            // lblCaption196
             // 
-            this.lblCaption189.Location = new System.Drawing.Point(530, 3009);
-            this.lblCaption189.Name = "lblCaption189";
-            this.lblCaption189.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption189.TabIndex = 170;
-            this.lblCaption189.Text = "Договірний перевізник станція кінець найменування";
-            this.lblCaption189.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption189);
+            this.lblCaption196.Location = new System.Drawing.Point(530, 3181);
+            this.lblCaption196.Name = "lblCaption196";
+            this.lblCaption196.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption196.TabIndex = 177;
+            this.lblCaption196.Text = "Договірний перевізник станція кінець найменування";
+            this.lblCaption196.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption196);
             // 
             // tbContractingCarrierStationEndName
             // 
-            this.tbContractingCarrierStationEndName.Location = new System.Drawing.Point(730, 3006);
+            this.tbContractingCarrierStationEndName.Location = new System.Drawing.Point(730, 3178);
             this.tbContractingCarrierStationEndName.Name = "tbContractingCarrierStationEndName";
             this.tbContractingCarrierStationEndName.Size = new System.Drawing.Size(310, 20);
-            this.tbContractingCarrierStationEndName.TabIndex = 171;
+            this.tbContractingCarrierStationEndName.TabIndex = 178;
             this.tbContractingCarrierStationEndName.Tag = "ID_CONTRACTING_CARRIER_STATION_END_NAME";
             this.tbContractingCarrierStationEndName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbContractingCarrierStationEndName);
             // 
-            // lblCaption191
+            // lblCaption198
             // 
-            this.lblCaption191.Location = new System.Drawing.Point(5, 3033);
-            this.lblCaption191.Name = "lblCaption191";
-            this.lblCaption191.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption191.TabIndex = 172;
-            this.lblCaption191.Text = "Початок залізниця СМГС найменування";
-            this.lblCaption191.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption191);
+            this.lblCaption198.Location = new System.Drawing.Point(5, 3205);
+            this.lblCaption198.Name = "lblCaption198";
+            this.lblCaption198.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption198.TabIndex = 179;
+            this.lblCaption198.Text = "Початок залізниця СМГС найменування";
+            this.lblCaption198.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption198);
             // 
             // tbCcStartRailwaySmgsName
             // 
-            this.tbCcStartRailwaySmgsName.Location = new System.Drawing.Point(205, 3030);
+            this.tbCcStartRailwaySmgsName.Location = new System.Drawing.Point(205, 3202);
             this.tbCcStartRailwaySmgsName.Name = "tbCcStartRailwaySmgsName";
             this.tbCcStartRailwaySmgsName.Size = new System.Drawing.Size(310, 20);
-            this.tbCcStartRailwaySmgsName.TabIndex = 173;
+            this.tbCcStartRailwaySmgsName.TabIndex = 180;
             this.tbCcStartRailwaySmgsName.Tag = "ID_CC_START_RAILWAY_SMGS_NAME";
             this.tbCcStartRailwaySmgsName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCcStartRailwaySmgsName);
             // 
-            // lblCaption193
+            // lblCaption200
             // 
-            this.lblCaption193.Location = new System.Drawing.Point(530, 3033);
-            this.lblCaption193.Name = "lblCaption193";
-            this.lblCaption193.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption193.TabIndex = 174;
-            this.lblCaption193.Text = "Кінець залізниця СМГС найменування";
-            this.lblCaption193.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption193);
+            this.lblCaption200.Location = new System.Drawing.Point(530, 3205);
+            this.lblCaption200.Name = "lblCaption200";
+            this.lblCaption200.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption200.TabIndex = 181;
+            this.lblCaption200.Text = "Кінець залізниця СМГС найменування";
+            this.lblCaption200.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption200);
             // 
             // tbCcEndRailwaySmgsName
             // 
-            this.tbCcEndRailwaySmgsName.Location = new System.Drawing.Point(730, 3030);
+            this.tbCcEndRailwaySmgsName.Location = new System.Drawing.Point(730, 3202);
             this.tbCcEndRailwaySmgsName.Name = "tbCcEndRailwaySmgsName";
             this.tbCcEndRailwaySmgsName.Size = new System.Drawing.Size(310, 20);
-            this.tbCcEndRailwaySmgsName.TabIndex = 175;
+            this.tbCcEndRailwaySmgsName.TabIndex = 182;
             this.tbCcEndRailwaySmgsName.Tag = "ID_CC_END_RAILWAY_SMGS_NAME";
             this.tbCcEndRailwaySmgsName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCcEndRailwaySmgsName);
             // 
-            // lblCaption195
+            // lblCaption202
             // 
-            this.lblCaption195.Location = new System.Drawing.Point(5, 3057);
-            this.lblCaption195.Name = "lblCaption195";
-            this.lblCaption195.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption195.TabIndex = 176;
-            this.lblCaption195.Text = "Інше перевізник найменування";
-            this.lblCaption195.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption195);
+            this.lblCaption202.Location = new System.Drawing.Point(5, 3229);
+            this.lblCaption202.Name = "lblCaption202";
+            this.lblCaption202.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption202.TabIndex = 183;
+            this.lblCaption202.Text = "Інше перевізник найменування";
+            this.lblCaption202.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption202);
             // 
             // tbOtherCarrierName
             // 
-            this.tbOtherCarrierName.Location = new System.Drawing.Point(205, 3054);
+            this.tbOtherCarrierName.Location = new System.Drawing.Point(205, 3226);
             this.tbOtherCarrierName.Name = "tbOtherCarrierName";
             this.tbOtherCarrierName.Size = new System.Drawing.Size(310, 20);
-            this.tbOtherCarrierName.TabIndex = 177;
+            this.tbOtherCarrierName.TabIndex = 184;
             this.tbOtherCarrierName.Tag = "ID_OTHER_CARRIER_NAME";
             this.tbOtherCarrierName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbOtherCarrierName);
             // 
-            // lblCaption197
+            // lblCaption204
             // 
-            this.lblCaption197.Location = new System.Drawing.Point(530, 3057);
-            this.lblCaption197.Name = "lblCaption197";
-            this.lblCaption197.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption197.TabIndex = 178;
-            this.lblCaption197.Text = "ЦІМ відповідальний особа найменування";
-            this.lblCaption197.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption197);
+            this.lblCaption204.Location = new System.Drawing.Point(530, 3229);
+            this.lblCaption204.Name = "lblCaption204";
+            this.lblCaption204.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption204.TabIndex = 185;
+            this.lblCaption204.Text = "ЦІМ відповідальний особа найменування";
+            this.lblCaption204.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption204);
             // 
             // tbCimResponsiblePersonName
             // 
-            this.tbCimResponsiblePersonName.Location = new System.Drawing.Point(730, 3054);
+            this.tbCimResponsiblePersonName.Location = new System.Drawing.Point(730, 3226);
             this.tbCimResponsiblePersonName.Name = "tbCimResponsiblePersonName";
             this.tbCimResponsiblePersonName.Size = new System.Drawing.Size(310, 20);
-            this.tbCimResponsiblePersonName.TabIndex = 179;
+            this.tbCimResponsiblePersonName.TabIndex = 186;
             this.tbCimResponsiblePersonName.Tag = "ID_CIM_RESPONSIBLE_PERSON_NAME";
             this.tbCimResponsiblePersonName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimResponsiblePersonName);
             // 
-            // lblCaption199
+            // lblCaption206
             // 
-            this.lblCaption199.Location = new System.Drawing.Point(5, 3081);
-            this.lblCaption199.Name = "lblCaption199";
-            this.lblCaption199.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption199.TabIndex = 180;
-            this.lblCaption199.Text = "ЦІМ відправлення представник код 1";
-            this.lblCaption199.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption199);
+            this.lblCaption206.Location = new System.Drawing.Point(5, 3253);
+            this.lblCaption206.Name = "lblCaption206";
+            this.lblCaption206.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption206.TabIndex = 187;
+            this.lblCaption206.Text = "ЦІМ відправлення представник код 1";
+            this.lblCaption206.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption206);
             // 
             // tbCimDepAgentCode1
             // 
-            this.tbCimDepAgentCode1.Location = new System.Drawing.Point(205, 3078);
+            this.tbCimDepAgentCode1.Location = new System.Drawing.Point(205, 3250);
             this.tbCimDepAgentCode1.Name = "tbCimDepAgentCode1";
             this.tbCimDepAgentCode1.Size = new System.Drawing.Size(310, 20);
-            this.tbCimDepAgentCode1.TabIndex = 181;
+            this.tbCimDepAgentCode1.TabIndex = 188;
             this.tbCimDepAgentCode1.Tag = "ID_CIM_DEP_AGENT_CODE_1";
             this.tbCimDepAgentCode1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimDepAgentCode1);
             // 
-            // lblCaption201
+            // lblCaption208
             // 
-            this.lblCaption201.Location = new System.Drawing.Point(530, 3081);
-            this.lblCaption201.Name = "lblCaption201";
-            this.lblCaption201.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption201.TabIndex = 182;
-            this.lblCaption201.Text = "ЦІМ відправлення представник код 2";
-            this.lblCaption201.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption201);
+            this.lblCaption208.Location = new System.Drawing.Point(530, 3253);
+            this.lblCaption208.Name = "lblCaption208";
+            this.lblCaption208.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption208.TabIndex = 189;
+            this.lblCaption208.Text = "ЦІМ відправлення представник код 2";
+            this.lblCaption208.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption208);
             // 
             // tbCimDepAgentCode2
             // 
-            this.tbCimDepAgentCode2.Location = new System.Drawing.Point(730, 3078);
+            this.tbCimDepAgentCode2.Location = new System.Drawing.Point(730, 3250);
             this.tbCimDepAgentCode2.Name = "tbCimDepAgentCode2";
             this.tbCimDepAgentCode2.Size = new System.Drawing.Size(310, 20);
-            this.tbCimDepAgentCode2.TabIndex = 183;
+            this.tbCimDepAgentCode2.TabIndex = 190;
             this.tbCimDepAgentCode2.Tag = "ID_CIM_DEP_AGENT_CODE_2";
             this.tbCimDepAgentCode2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimDepAgentCode2);
             // 
-            // lblCaption203
+            // lblCaption210
             // 
-            this.lblCaption203.Location = new System.Drawing.Point(5, 3105);
-            this.lblCaption203.Name = "lblCaption203";
-            this.lblCaption203.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption203.TabIndex = 184;
-            this.lblCaption203.Text = "ЦІМ відправлення представник код 3";
-            this.lblCaption203.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption203);
+            this.lblCaption210.Location = new System.Drawing.Point(5, 3277);
+            this.lblCaption210.Name = "lblCaption210";
+            this.lblCaption210.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption210.TabIndex = 191;
+            this.lblCaption210.Text = "ЦІМ відправлення представник код 3";
+            this.lblCaption210.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption210);
             // 
             // tbCimDepAgentCode3
             // 
-            this.tbCimDepAgentCode3.Location = new System.Drawing.Point(205, 3102);
+            this.tbCimDepAgentCode3.Location = new System.Drawing.Point(205, 3274);
             this.tbCimDepAgentCode3.Name = "tbCimDepAgentCode3";
             this.tbCimDepAgentCode3.Size = new System.Drawing.Size(310, 20);
-            this.tbCimDepAgentCode3.TabIndex = 185;
+            this.tbCimDepAgentCode3.TabIndex = 192;
             this.tbCimDepAgentCode3.Tag = "ID_CIM_DEP_AGENT_CODE_3";
             this.tbCimDepAgentCode3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimDepAgentCode3);
             // 
-            // lblCaption205
+            // lblCaption212
             // 
-            this.lblCaption205.Location = new System.Drawing.Point(530, 3105);
-            this.lblCaption205.Name = "lblCaption205";
-            this.lblCaption205.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption205.TabIndex = 186;
-            this.lblCaption205.Text = "ЦІМ відправлення представник код 4";
-            this.lblCaption205.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption205);
+            this.lblCaption212.Location = new System.Drawing.Point(530, 3277);
+            this.lblCaption212.Name = "lblCaption212";
+            this.lblCaption212.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption212.TabIndex = 193;
+            this.lblCaption212.Text = "ЦІМ відправлення представник код 4";
+            this.lblCaption212.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption212);
             // 
             // tbCimDepAgentCode4
             // 
-            this.tbCimDepAgentCode4.Location = new System.Drawing.Point(730, 3102);
+            this.tbCimDepAgentCode4.Location = new System.Drawing.Point(730, 3274);
             this.tbCimDepAgentCode4.Name = "tbCimDepAgentCode4";
             this.tbCimDepAgentCode4.Size = new System.Drawing.Size(310, 20);
-            this.tbCimDepAgentCode4.TabIndex = 187;
+            this.tbCimDepAgentCode4.TabIndex = 194;
             this.tbCimDepAgentCode4.Tag = "ID_CIM_DEP_AGENT_CODE_4";
             this.tbCimDepAgentCode4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimDepAgentCode4);
             // 
-            // lblCaption207
+            // lblCaption214
             // 
-            this.lblCaption207.Location = new System.Drawing.Point(5, 3129);
-            this.lblCaption207.Name = "lblCaption207";
-            this.lblCaption207.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption207.TabIndex = 188;
-            this.lblCaption207.Text = "ЦІМ прибуття представник код 1";
-            this.lblCaption207.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption207);
+            this.lblCaption214.Location = new System.Drawing.Point(5, 3301);
+            this.lblCaption214.Name = "lblCaption214";
+            this.lblCaption214.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption214.TabIndex = 195;
+            this.lblCaption214.Text = "ЦІМ прибуття представник код 1";
+            this.lblCaption214.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption214);
             // 
             // tbCimArrAgentCode1
             // 
-            this.tbCimArrAgentCode1.Location = new System.Drawing.Point(205, 3126);
+            this.tbCimArrAgentCode1.Location = new System.Drawing.Point(205, 3298);
             this.tbCimArrAgentCode1.Name = "tbCimArrAgentCode1";
             this.tbCimArrAgentCode1.Size = new System.Drawing.Size(310, 20);
-            this.tbCimArrAgentCode1.TabIndex = 189;
+            this.tbCimArrAgentCode1.TabIndex = 196;
             this.tbCimArrAgentCode1.Tag = "ID_CIM_ARR_AGENT_CODE_1";
             this.tbCimArrAgentCode1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimArrAgentCode1);
             // 
-            // lblCaption209
+            // lblCaption216
             // 
-            this.lblCaption209.Location = new System.Drawing.Point(530, 3129);
-            this.lblCaption209.Name = "lblCaption209";
-            this.lblCaption209.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption209.TabIndex = 190;
-            this.lblCaption209.Text = "ЦІМ прибуття представник код 2";
-            this.lblCaption209.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption209);
+            this.lblCaption216.Location = new System.Drawing.Point(530, 3301);
+            this.lblCaption216.Name = "lblCaption216";
+            this.lblCaption216.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption216.TabIndex = 197;
+            this.lblCaption216.Text = "ЦІМ прибуття представник код 2";
+            this.lblCaption216.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption216);
             // 
             // tbCimArrAgentCode2
             // 
-            this.tbCimArrAgentCode2.Location = new System.Drawing.Point(730, 3126);
+            this.tbCimArrAgentCode2.Location = new System.Drawing.Point(730, 3298);
             this.tbCimArrAgentCode2.Name = "tbCimArrAgentCode2";
             this.tbCimArrAgentCode2.Size = new System.Drawing.Size(310, 20);
-            this.tbCimArrAgentCode2.TabIndex = 191;
+            this.tbCimArrAgentCode2.TabIndex = 198;
             this.tbCimArrAgentCode2.Tag = "ID_CIM_ARR_AGENT_CODE_2";
             this.tbCimArrAgentCode2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimArrAgentCode2);
             // 
-            // lblCaption211
+            // lblCaption218
             // 
-            this.lblCaption211.Location = new System.Drawing.Point(5, 3153);
-            this.lblCaption211.Name = "lblCaption211";
-            this.lblCaption211.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption211.TabIndex = 192;
-            this.lblCaption211.Text = "ЦІМ прибуття представник код 3";
-            this.lblCaption211.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption211);
+            this.lblCaption218.Location = new System.Drawing.Point(5, 3325);
+            this.lblCaption218.Name = "lblCaption218";
+            this.lblCaption218.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption218.TabIndex = 199;
+            this.lblCaption218.Text = "ЦІМ прибуття представник код 3";
+            this.lblCaption218.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption218);
             // 
             // tbCimArrAgentCode3
             // 
-            this.tbCimArrAgentCode3.Location = new System.Drawing.Point(205, 3150);
+            this.tbCimArrAgentCode3.Location = new System.Drawing.Point(205, 3322);
             this.tbCimArrAgentCode3.Name = "tbCimArrAgentCode3";
             this.tbCimArrAgentCode3.Size = new System.Drawing.Size(310, 20);
-            this.tbCimArrAgentCode3.TabIndex = 193;
+            this.tbCimArrAgentCode3.TabIndex = 200;
             this.tbCimArrAgentCode3.Tag = "ID_CIM_ARR_AGENT_CODE_3";
             this.tbCimArrAgentCode3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimArrAgentCode3);
             // 
-            // lblCaption213
+            // lblCaption220
             // 
-            this.lblCaption213.Location = new System.Drawing.Point(530, 3153);
-            this.lblCaption213.Name = "lblCaption213";
-            this.lblCaption213.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption213.TabIndex = 194;
-            this.lblCaption213.Text = "ЦІМ прибуття представник код 4";
-            this.lblCaption213.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption213);
+            this.lblCaption220.Location = new System.Drawing.Point(530, 3325);
+            this.lblCaption220.Name = "lblCaption220";
+            this.lblCaption220.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption220.TabIndex = 201;
+            this.lblCaption220.Text = "ЦІМ прибуття представник код 4";
+            this.lblCaption220.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption220);
             // 
             // tbCimArrAgentCode4
             // 
-            this.tbCimArrAgentCode4.Location = new System.Drawing.Point(730, 3150);
+            this.tbCimArrAgentCode4.Location = new System.Drawing.Point(730, 3322);
             this.tbCimArrAgentCode4.Name = "tbCimArrAgentCode4";
             this.tbCimArrAgentCode4.Size = new System.Drawing.Size(310, 20);
-            this.tbCimArrAgentCode4.TabIndex = 195;
+            this.tbCimArrAgentCode4.TabIndex = 202;
             this.tbCimArrAgentCode4.Tag = "ID_CIM_ARR_AGENT_CODE_4";
             this.tbCimArrAgentCode4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimArrAgentCode4);
             // 
             // chkCimNonexpertSystem
             // 
-            this.chkCimNonexpertSystem.Location = new System.Drawing.Point(205, 3174);
+            this.chkCimNonexpertSystem.Location = new System.Drawing.Point(205, 3346);
             this.chkCimNonexpertSystem.Name = "chkCimNonexpertSystem";
             this.chkCimNonexpertSystem.Size = new System.Drawing.Size(310, 20);
-            this.chkCimNonexpertSystem.TabIndex = 196;
+            this.chkCimNonexpertSystem.TabIndex = 203;
             this.chkCimNonexpertSystem.Tag = "ID_CIM_NONEXPERT_SYSTEM";
             this.chkCimNonexpertSystem.Text = "ЦІМ система";
             this.chkCimNonexpertSystem.UseVisualStyleBackColor = true;
             this.Controls.Add(this.chkCimNonexpertSystem);
             // 
-            // lblTitle216
+            // lblTitle223
             // 
-            this.lblTitle216.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle216.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle216.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle216.ForeColor = System.Drawing.Color.White;
-            this.lblTitle216.Location = new System.Drawing.Point(0, 3204);
-            this.lblTitle216.Name = "lblTitle216";
-            this.lblTitle216.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle216.Text = "Відомості ЦІМ";
-            this.lblTitle216.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle216);
+            this.lblTitle223.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle223.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle223.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle223.ForeColor = System.Drawing.Color.White;
+            this.lblTitle223.Location = new System.Drawing.Point(0, 3376);
+            this.lblTitle223.Name = "lblTitle223";
+            this.lblTitle223.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle223.Text = "Відомості ЦІМ";
+            this.lblTitle223.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle223);
             // 
-            // lblCaption217
+            // lblCaption224
             // 
-            this.lblCaption217.Location = new System.Drawing.Point(5, 3231);
-            this.lblCaption217.Name = "lblCaption217";
-            this.lblCaption217.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption217.TabIndex = 197;
-            this.lblCaption217.Text = "Сума платника";
-            this.lblCaption217.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption217);
+            this.lblCaption224.Location = new System.Drawing.Point(5, 3403);
+            this.lblCaption224.Name = "lblCaption224";
+            this.lblCaption224.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption224.TabIndex = 204;
+            this.lblCaption224.Text = "Сума платника";
+            this.lblCaption224.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption224);
             // 
             // tbCimCargoBillSum
             // 
-            this.tbCimCargoBillSum.Location = new System.Drawing.Point(205, 3228);
+            this.tbCimCargoBillSum.Location = new System.Drawing.Point(205, 3400);
             this.tbCimCargoBillSum.Name = "tbCimCargoBillSum";
             this.tbCimCargoBillSum.Size = new System.Drawing.Size(310, 20);
-            this.tbCimCargoBillSum.TabIndex = 198;
+            this.tbCimCargoBillSum.TabIndex = 205;
             this.tbCimCargoBillSum.Tag = "ID_CIM_CARGO_BILL_SUM";
             this.tbCimCargoBillSum.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimCargoBillSum);
             // 
-            // lblCaption219
+            // lblCaption226
             // 
-            this.lblCaption219.Location = new System.Drawing.Point(530, 3231);
-            this.lblCaption219.Name = "lblCaption219";
-            this.lblCaption219.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption219.TabIndex = 199;
-            this.lblCaption219.Text = "ЦІМ вантаж зацікавленість сума цінність";
-            this.lblCaption219.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption219);
+            this.lblCaption226.Location = new System.Drawing.Point(530, 3403);
+            this.lblCaption226.Name = "lblCaption226";
+            this.lblCaption226.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption226.TabIndex = 206;
+            this.lblCaption226.Text = "ЦІМ вантаж зацікавленість сума цінність";
+            this.lblCaption226.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption226);
             // 
             // tbCimCargoInterestSumValue
             // 
-            this.tbCimCargoInterestSumValue.Location = new System.Drawing.Point(730, 3228);
+            this.tbCimCargoInterestSumValue.Location = new System.Drawing.Point(730, 3400);
             this.tbCimCargoInterestSumValue.Name = "tbCimCargoInterestSumValue";
             this.tbCimCargoInterestSumValue.Size = new System.Drawing.Size(310, 20);
-            this.tbCimCargoInterestSumValue.TabIndex = 200;
+            this.tbCimCargoInterestSumValue.TabIndex = 207;
             this.tbCimCargoInterestSumValue.Tag = "ID_CIM_CARGO_INTEREST_SUM_VALUE";
             this.tbCimCargoInterestSumValue.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimCargoInterestSumValue);
             // 
-            // lblCaption221
+            // lblCaption228
             // 
-            this.lblCaption221.Location = new System.Drawing.Point(5, 3255);
-            this.lblCaption221.Name = "lblCaption221";
-            this.lblCaption221.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption221.TabIndex = 201;
-            this.lblCaption221.Text = "ЦІМ вантаж номер";
-            this.lblCaption221.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption221);
+            this.lblCaption228.Location = new System.Drawing.Point(5, 3427);
+            this.lblCaption228.Name = "lblCaption228";
+            this.lblCaption228.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption228.TabIndex = 208;
+            this.lblCaption228.Text = "ЦІМ вантаж номер";
+            this.lblCaption228.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption228);
             // 
             // tbCimCargoNumber
             // 
-            this.tbCimCargoNumber.Location = new System.Drawing.Point(205, 3252);
+            this.tbCimCargoNumber.Location = new System.Drawing.Point(205, 3424);
             this.tbCimCargoNumber.Name = "tbCimCargoNumber";
             this.tbCimCargoNumber.Size = new System.Drawing.Size(310, 20);
-            this.tbCimCargoNumber.TabIndex = 202;
+            this.tbCimCargoNumber.TabIndex = 209;
             this.tbCimCargoNumber.Tag = "ID_CIM_CARGO_NUMBER";
             this.tbCimCargoNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimCargoNumber);
             // 
-            // lblCaption223
+            // lblCaption230
             // 
-            this.lblCaption223.Location = new System.Drawing.Point(530, 3255);
-            this.lblCaption223.Name = "lblCaption223";
-            this.lblCaption223.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption223.TabIndex = 203;
-            this.lblCaption223.Text = "ЦІМ вантаж рахунок сума валюта";
-            this.lblCaption223.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption223);
+            this.lblCaption230.Location = new System.Drawing.Point(530, 3427);
+            this.lblCaption230.Name = "lblCaption230";
+            this.lblCaption230.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption230.TabIndex = 210;
+            this.lblCaption230.Text = "ЦІМ вантаж рахунок сума валюта";
+            this.lblCaption230.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption230);
             // 
             // cbCimCargoBillSumCurrency
             // 
-            this.cbCimCargoBillSumCurrency.Location = new System.Drawing.Point(730, 3252);
+            this.cbCimCargoBillSumCurrency.Location = new System.Drawing.Point(730, 3424);
             this.cbCimCargoBillSumCurrency.Name = "cbCimCargoBillSumCurrency";
             this.cbCimCargoBillSumCurrency.Size = new System.Drawing.Size(310, 20);
-            this.cbCimCargoBillSumCurrency.TabIndex = 204;
+            this.cbCimCargoBillSumCurrency.TabIndex = 211;
             this.cbCimCargoBillSumCurrency.Tag = "ID_CIM_CARGO_BILL_SUM_CURRENCY";
             this.cbCimCargoBillSumCurrency.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbCimCargoBillSumCurrency.FormattingEnabled = true;
             this.Controls.Add(this.cbCimCargoBillSumCurrency);
             // 
-            // lblCaption225
+            // lblCaption232
             // 
-            this.lblCaption225.Location = new System.Drawing.Point(5, 3279);
-            this.lblCaption225.Name = "lblCaption225";
-            this.lblCaption225.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption225.TabIndex = 205;
-            this.lblCaption225.Text = "ЦІМ вантаж зацікавленість сума валюта";
-            this.lblCaption225.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption225);
+            this.lblCaption232.Location = new System.Drawing.Point(5, 3451);
+            this.lblCaption232.Name = "lblCaption232";
+            this.lblCaption232.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption232.TabIndex = 212;
+            this.lblCaption232.Text = "ЦІМ вантаж зацікавленість сума валюта";
+            this.lblCaption232.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption232);
             // 
             // cbCimCargoInterestSumCurrency
             // 
-            this.cbCimCargoInterestSumCurrency.Location = new System.Drawing.Point(205, 3276);
+            this.cbCimCargoInterestSumCurrency.Location = new System.Drawing.Point(205, 3448);
             this.cbCimCargoInterestSumCurrency.Name = "cbCimCargoInterestSumCurrency";
             this.cbCimCargoInterestSumCurrency.Size = new System.Drawing.Size(310, 20);
-            this.cbCimCargoInterestSumCurrency.TabIndex = 206;
+            this.cbCimCargoInterestSumCurrency.TabIndex = 213;
             this.cbCimCargoInterestSumCurrency.Tag = "ID_CIM_CARGO_INTEREST_SUM_CURRENCY";
             this.cbCimCargoInterestSumCurrency.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbCimCargoInterestSumCurrency.FormattingEnabled = true;
@@ -2855,31 +2940,31 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             // 
             // chkAcceptsCuv
             // 
-            this.chkAcceptsCuv.Location = new System.Drawing.Point(730, 3276);
+            this.chkAcceptsCuv.Location = new System.Drawing.Point(730, 3448);
             this.chkAcceptsCuv.Name = "chkAcceptsCuv";
             this.chkAcceptsCuv.Size = new System.Drawing.Size(310, 20);
-            this.chkAcceptsCuv.TabIndex = 207;
+            this.chkAcceptsCuv.TabIndex = 214;
             this.chkAcceptsCuv.Tag = "ID_ACCEPTS_CUV";
             this.chkAcceptsCuv.Text = "Accepts ЦУВ";
             this.chkAcceptsCuv.UseVisualStyleBackColor = true;
             this.Controls.Add(this.chkAcceptsCuv);
             // 
-            // lblCaption228
+            // lblCaption235
             // 
-            this.lblCaption228.Location = new System.Drawing.Point(5, 3303);
-            this.lblCaption228.Name = "lblCaption228";
-            this.lblCaption228.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption228.TabIndex = 208;
-            this.lblCaption228.Text = "Возвратная поставка";
-            this.lblCaption228.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption228);
+            this.lblCaption235.Location = new System.Drawing.Point(5, 3475);
+            this.lblCaption235.Name = "lblCaption235";
+            this.lblCaption235.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption235.TabIndex = 215;
+            this.lblCaption235.Text = "Возвратная поставка";
+            this.lblCaption235.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption235);
             // 
             // dtpCimCargoBillDate
             // 
-            this.dtpCimCargoBillDate.Location = new System.Drawing.Point(205, 3300);
+            this.dtpCimCargoBillDate.Location = new System.Drawing.Point(205, 3472);
             this.dtpCimCargoBillDate.Name = "dtpCimCargoBillDate";
             this.dtpCimCargoBillDate.Size = new System.Drawing.Size(310, 20);
-            this.dtpCimCargoBillDate.TabIndex = 209;
+            this.dtpCimCargoBillDate.TabIndex = 216;
             this.dtpCimCargoBillDate.Tag = "ID_CIM_CARGO_BILL_DATE";
             this.dtpCimCargoBillDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpCimCargoBillDate.ShowCheckBox = true;
@@ -2892,7 +2977,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(235)))), ((int)(((byte)(248)))));
             this.AutoScroll = true;
             this.Name = "Container";
-            this.Size = new System.Drawing.Size(1050, 3330);
+            this.Size = new System.Drawing.Size(1050, 3502);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -150,72 +150,79 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
         private System.Windows.Forms.Label lblCaption144;
         private System.Windows.Forms.TextBox tbWagonDevicesCount;
         private System.Windows.Forms.Label lblCaption146;
-        private System.Windows.Forms.TextBox tbExciseEdrpou;
+        private System.Windows.Forms.TextBox tbWagonWaterlevelWagon;
         private System.Windows.Forms.Label lblCaption148;
+        private System.Windows.Forms.TextBox tbWagonDensity20degWagon;
+        private System.Windows.Forms.Label lblCaption150;
+        private System.Windows.Forms.TextBox tbWagonBalastWagon;
+        private System.Windows.Forms.Label lblCaption152;
+        private System.Windows.Forms.TextBox tbExciseEdrpou;
+        private System.Windows.Forms.Label lblCaption154;
         private System.Windows.Forms.TextBox tbExciseNumber;
         private System.Windows.Forms.Button btnWagonBulkinessEdit;
         private System.Windows.Forms.Button btnWagonToolsBulkinessEdit;
-        private System.Windows.Forms.Label lblCaption152;
-        private System.Windows.Forms.TextBox tbWagonConductorCount;
-        private System.Windows.Forms.Label lblCaption154;
-        private System.Windows.Forms.TextBox tbWagonToolsSizeOverage;
-        private System.Windows.Forms.Label lblCaption156;
-        private System.Windows.Forms.TextBox tbWagonSizeOverage;
         private System.Windows.Forms.Label lblCaption158;
-        private System.Windows.Forms.TextBox tbWagonRefSectionNumber;
+        private System.Windows.Forms.TextBox tbWagonConductorCount;
         private System.Windows.Forms.Label lblCaption160;
-        private System.Windows.Forms.TextBox tbWagonTankType;
+        private System.Windows.Forms.TextBox tbWagonToolsSizeOverage;
         private System.Windows.Forms.Label lblCaption162;
+        private System.Windows.Forms.TextBox tbWagonSizeOverage;
+        private System.Windows.Forms.Label lblCaption164;
+        private System.Windows.Forms.TextBox tbWagonRefSectionNumber;
+        private System.Windows.Forms.Label lblCaption166;
+        private System.Windows.Forms.TextBox tbWagonTankType;
+        private System.Windows.Forms.Label lblCaption168;
         private System.Windows.Forms.TextBox tbWagonToolsWeight;
-        private System.Windows.Forms.Label lblTitle164;
-        private System.Windows.Forms.Label lblCaption165;
+        private System.Windows.Forms.Label lblTitle170;
+        private System.Windows.Forms.Label lblCaption171;
         private System.Windows.Forms.TextBox tbWagonSendWeightGer;
         private System.Windows.Forms.CheckBox chkIsExtraordinary;
-        private System.Windows.Forms.Label lblTitle168;
-        private System.Windows.Forms.Label lblCaption169;
+        private System.Windows.Forms.Label lblTitle174;
+        private System.Windows.Forms.Label lblCaption175;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbMethod;
-        private System.Windows.Forms.Label lblCaption171;
+        private System.Windows.Forms.Label lblCaption177;
         private System.Windows.Forms.TextBox tbWagonSendWeight;
         private System.Windows.Forms.Button btnCargoBulkinessEdit;
-        private System.Windows.Forms.Label lblCaption174;
+        private System.Windows.Forms.Label lblCaption180;
         private System.Windows.Forms.TextBox tbPlaceWeightNetto;
-        private System.Windows.Forms.Label lblCaption176;
+        private System.Windows.Forms.Label lblCaption182;
         private System.Windows.Forms.TextBox tbPlaceWeightBrutto;
-        private System.Windows.Forms.Label lblCaption178;
+        private System.Windows.Forms.Label lblCaption184;
         private System.Windows.Forms.TextBox tbCargoSizeOverage;
         private System.Windows.Forms.Button btnFioCargoSelect;
         private System.Windows.Forms.Button btnFioCargoAdd;
-        private System.Windows.Forms.Label lblCaption182;
-        private System.Windows.Forms.TextBox tbResponsibleLoaderFio;
-        private System.Windows.Forms.Label lblCaption184;
-        private System.Windows.Forms.TextBox tbResponsibleLoaderPosition;
-        private System.Windows.Forms.Label lblCaption186;
-        private System.Windows.Forms.TextBox tbCargoMountChapter;
         private System.Windows.Forms.Label lblCaption188;
-        private System.Windows.Forms.TextBox tbCargoMountPara;
+        private System.Windows.Forms.TextBox tbResponsibleLoaderFio;
         private System.Windows.Forms.Label lblCaption190;
-        private System.Windows.Forms.TextBox tbZvvt;
+        private System.Windows.Forms.TextBox tbResponsibleLoaderPosition;
         private System.Windows.Forms.Label lblCaption192;
-        private System.Windows.Forms.TextBox tbNoInTag;
+        private System.Windows.Forms.TextBox tbCargoMountChapter;
         private System.Windows.Forms.Label lblCaption194;
+        private System.Windows.Forms.TextBox tbCargoMountPara;
+        private System.Windows.Forms.Label lblCaption196;
+        private System.Windows.Forms.TextBox tbZvvt;
+        private System.Windows.Forms.Label lblCaption198;
+        private System.Windows.Forms.TextBox tbNoInTag;
+        private System.Windows.Forms.Label lblCaption200;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbLoader;
-        private System.Windows.Forms.Label lblTitle196;
-        private System.Windows.Forms.Label lblCaption197;
-        private System.Windows.Forms.TextBox tbCimCargoBillSum;
-        private System.Windows.Forms.Label lblCaption199;
-        private System.Windows.Forms.TextBox tbCimCargoInterestSumValue;
-        private System.Windows.Forms.Label lblCaption201;
-        private System.Windows.Forms.TextBox tbCimCargoNumber;
+        private System.Windows.Forms.Label lblTitle202;
         private System.Windows.Forms.Label lblCaption203;
-        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbCimCargoBillSumCurrency;
+        private System.Windows.Forms.TextBox tbCimCargoBillSum;
         private System.Windows.Forms.Label lblCaption205;
+        private System.Windows.Forms.TextBox tbCimCargoInterestSumValue;
+        private System.Windows.Forms.Label lblCaption207;
+        private System.Windows.Forms.TextBox tbCimCargoNumber;
+        private System.Windows.Forms.Label lblCaption209;
+        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbCimCargoBillSumCurrency;
+        private System.Windows.Forms.Label lblCaption211;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbCimCargoInterestSumCurrency;
         private System.Windows.Forms.CheckBox chkAcceptsCuv;
-        private System.Windows.Forms.Label lblCaption208;
+        private System.Windows.Forms.Label lblCaption214;
         private System.Windows.Forms.DateTimePicker dtpCimCargoBillDate;
-        private System.Windows.Forms.Label lblTitle210;
+        private System.Windows.Forms.Label lblTitle216;
+        private System.Windows.Forms.TableLayoutPanel tlpTableWithFields;
         private System.Windows.Forms.Panel pnlEmptyWagonPanel;
-        private System.Windows.Forms.Label lblCaption212;
+        private System.Windows.Forms.Label lblCaption219;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbEmptyWagonGoes;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSpecConds;
 
@@ -383,72 +390,79 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.lblCaption144 = new System.Windows.Forms.Label();
             this.tbWagonDevicesCount = new System.Windows.Forms.TextBox();
             this.lblCaption146 = new System.Windows.Forms.Label();
-            this.tbExciseEdrpou = new System.Windows.Forms.TextBox();
+            this.tbWagonWaterlevelWagon = new System.Windows.Forms.TextBox();
             this.lblCaption148 = new System.Windows.Forms.Label();
+            this.tbWagonDensity20degWagon = new System.Windows.Forms.TextBox();
+            this.lblCaption150 = new System.Windows.Forms.Label();
+            this.tbWagonBalastWagon = new System.Windows.Forms.TextBox();
+            this.lblCaption152 = new System.Windows.Forms.Label();
+            this.tbExciseEdrpou = new System.Windows.Forms.TextBox();
+            this.lblCaption154 = new System.Windows.Forms.Label();
             this.tbExciseNumber = new System.Windows.Forms.TextBox();
             this.btnWagonBulkinessEdit = new System.Windows.Forms.Button();
             this.btnWagonToolsBulkinessEdit = new System.Windows.Forms.Button();
-            this.lblCaption152 = new System.Windows.Forms.Label();
-            this.tbWagonConductorCount = new System.Windows.Forms.TextBox();
-            this.lblCaption154 = new System.Windows.Forms.Label();
-            this.tbWagonToolsSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblCaption156 = new System.Windows.Forms.Label();
-            this.tbWagonSizeOverage = new System.Windows.Forms.TextBox();
             this.lblCaption158 = new System.Windows.Forms.Label();
-            this.tbWagonRefSectionNumber = new System.Windows.Forms.TextBox();
+            this.tbWagonConductorCount = new System.Windows.Forms.TextBox();
             this.lblCaption160 = new System.Windows.Forms.Label();
-            this.tbWagonTankType = new System.Windows.Forms.TextBox();
+            this.tbWagonToolsSizeOverage = new System.Windows.Forms.TextBox();
             this.lblCaption162 = new System.Windows.Forms.Label();
+            this.tbWagonSizeOverage = new System.Windows.Forms.TextBox();
+            this.lblCaption164 = new System.Windows.Forms.Label();
+            this.tbWagonRefSectionNumber = new System.Windows.Forms.TextBox();
+            this.lblCaption166 = new System.Windows.Forms.Label();
+            this.tbWagonTankType = new System.Windows.Forms.TextBox();
+            this.lblCaption168 = new System.Windows.Forms.Label();
             this.tbWagonToolsWeight = new System.Windows.Forms.TextBox();
-            this.lblTitle164 = new System.Windows.Forms.Label();
-            this.lblCaption165 = new System.Windows.Forms.Label();
+            this.lblTitle170 = new System.Windows.Forms.Label();
+            this.lblCaption171 = new System.Windows.Forms.Label();
             this.tbWagonSendWeightGer = new System.Windows.Forms.TextBox();
             this.chkIsExtraordinary = new System.Windows.Forms.CheckBox();
-            this.lblTitle168 = new System.Windows.Forms.Label();
-            this.lblCaption169 = new System.Windows.Forms.Label();
+            this.lblTitle174 = new System.Windows.Forms.Label();
+            this.lblCaption175 = new System.Windows.Forms.Label();
             this.cbMethod = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption171 = new System.Windows.Forms.Label();
+            this.lblCaption177 = new System.Windows.Forms.Label();
             this.tbWagonSendWeight = new System.Windows.Forms.TextBox();
             this.btnCargoBulkinessEdit = new System.Windows.Forms.Button();
-            this.lblCaption174 = new System.Windows.Forms.Label();
+            this.lblCaption180 = new System.Windows.Forms.Label();
             this.tbPlaceWeightNetto = new System.Windows.Forms.TextBox();
-            this.lblCaption176 = new System.Windows.Forms.Label();
+            this.lblCaption182 = new System.Windows.Forms.Label();
             this.tbPlaceWeightBrutto = new System.Windows.Forms.TextBox();
-            this.lblCaption178 = new System.Windows.Forms.Label();
+            this.lblCaption184 = new System.Windows.Forms.Label();
             this.tbCargoSizeOverage = new System.Windows.Forms.TextBox();
             this.btnFioCargoSelect = new System.Windows.Forms.Button();
             this.btnFioCargoAdd = new System.Windows.Forms.Button();
-            this.lblCaption182 = new System.Windows.Forms.Label();
-            this.tbResponsibleLoaderFio = new System.Windows.Forms.TextBox();
-            this.lblCaption184 = new System.Windows.Forms.Label();
-            this.tbResponsibleLoaderPosition = new System.Windows.Forms.TextBox();
-            this.lblCaption186 = new System.Windows.Forms.Label();
-            this.tbCargoMountChapter = new System.Windows.Forms.TextBox();
             this.lblCaption188 = new System.Windows.Forms.Label();
-            this.tbCargoMountPara = new System.Windows.Forms.TextBox();
+            this.tbResponsibleLoaderFio = new System.Windows.Forms.TextBox();
             this.lblCaption190 = new System.Windows.Forms.Label();
-            this.tbZvvt = new System.Windows.Forms.TextBox();
+            this.tbResponsibleLoaderPosition = new System.Windows.Forms.TextBox();
             this.lblCaption192 = new System.Windows.Forms.Label();
-            this.tbNoInTag = new System.Windows.Forms.TextBox();
+            this.tbCargoMountChapter = new System.Windows.Forms.TextBox();
             this.lblCaption194 = new System.Windows.Forms.Label();
+            this.tbCargoMountPara = new System.Windows.Forms.TextBox();
+            this.lblCaption196 = new System.Windows.Forms.Label();
+            this.tbZvvt = new System.Windows.Forms.TextBox();
+            this.lblCaption198 = new System.Windows.Forms.Label();
+            this.tbNoInTag = new System.Windows.Forms.TextBox();
+            this.lblCaption200 = new System.Windows.Forms.Label();
             this.cbLoader = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblTitle196 = new System.Windows.Forms.Label();
-            this.lblCaption197 = new System.Windows.Forms.Label();
-            this.tbCimCargoBillSum = new System.Windows.Forms.TextBox();
-            this.lblCaption199 = new System.Windows.Forms.Label();
-            this.tbCimCargoInterestSumValue = new System.Windows.Forms.TextBox();
-            this.lblCaption201 = new System.Windows.Forms.Label();
-            this.tbCimCargoNumber = new System.Windows.Forms.TextBox();
+            this.lblTitle202 = new System.Windows.Forms.Label();
             this.lblCaption203 = new System.Windows.Forms.Label();
-            this.cbCimCargoBillSumCurrency = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
+            this.tbCimCargoBillSum = new System.Windows.Forms.TextBox();
             this.lblCaption205 = new System.Windows.Forms.Label();
+            this.tbCimCargoInterestSumValue = new System.Windows.Forms.TextBox();
+            this.lblCaption207 = new System.Windows.Forms.Label();
+            this.tbCimCargoNumber = new System.Windows.Forms.TextBox();
+            this.lblCaption209 = new System.Windows.Forms.Label();
+            this.cbCimCargoBillSumCurrency = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
+            this.lblCaption211 = new System.Windows.Forms.Label();
             this.cbCimCargoInterestSumCurrency = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.chkAcceptsCuv = new System.Windows.Forms.CheckBox();
-            this.lblCaption208 = new System.Windows.Forms.Label();
+            this.lblCaption214 = new System.Windows.Forms.Label();
             this.dtpCimCargoBillDate = new System.Windows.Forms.DateTimePicker();
-            this.lblTitle210 = new System.Windows.Forms.Label();
+            this.lblTitle216 = new System.Windows.Forms.Label();
+            this.tlpTableWithFields = new System.Windows.Forms.TableLayoutPanel();
             this.pnlEmptyWagonPanel = new System.Windows.Forms.Panel();
-            this.lblCaption212 = new System.Windows.Forms.Label();
+            this.lblCaption219 = new System.Windows.Forms.Label();
             this.cbEmptyWagonGoes = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.tblSpecConds = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
             this.SuspendLayout();
@@ -1988,19 +2002,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.lblCaption146.Name = "lblCaption146";
             this.lblCaption146.Size = new System.Drawing.Size(195, 16);
             this.lblCaption146.TabIndex = 132;
-            this.lblCaption146.Text = "ЄДРПОУ платника, що заповнив супровідний документ";
+            this.lblCaption146.Text = "Идентификатори контролов форми Параметри заполнения вагона і";
             this.lblCaption146.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption146);
             // 
-            // tbExciseEdrpou
+            // tbWagonWaterlevelWagon
             // 
-            this.tbExciseEdrpou.Location = new System.Drawing.Point(205, 2352);
-            this.tbExciseEdrpou.Name = "tbExciseEdrpou";
-            this.tbExciseEdrpou.Size = new System.Drawing.Size(310, 20);
-            this.tbExciseEdrpou.TabIndex = 133;
-            this.tbExciseEdrpou.Tag = "ID_EXCISE_EDRPOU";
-            this.tbExciseEdrpou.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbExciseEdrpou);
+            this.tbWagonWaterlevelWagon.Location = new System.Drawing.Point(205, 2352);
+            this.tbWagonWaterlevelWagon.Name = "tbWagonWaterlevelWagon";
+            this.tbWagonWaterlevelWagon.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonWaterlevelWagon.TabIndex = 133;
+            this.tbWagonWaterlevelWagon.Tag = "ID_WAGON_WATERLEVEL_WAGON";
+            this.tbWagonWaterlevelWagon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonWaterlevelWagon);
             // 
             // lblCaption148
             // 
@@ -2008,26 +2022,86 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.lblCaption148.Name = "lblCaption148";
             this.lblCaption148.Size = new System.Drawing.Size(195, 16);
             this.lblCaption148.TabIndex = 134;
-            this.lblCaption148.Text = "№ супровідного документа";
+            this.lblCaption148.Text = "Вагон густина при 20° вагон";
             this.lblCaption148.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption148);
             // 
+            // tbWagonDensity20degWagon
+            // 
+            this.tbWagonDensity20degWagon.Location = new System.Drawing.Point(730, 2352);
+            this.tbWagonDensity20degWagon.Name = "tbWagonDensity20degWagon";
+            this.tbWagonDensity20degWagon.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonDensity20degWagon.TabIndex = 135;
+            this.tbWagonDensity20degWagon.Tag = "ID_WAGON_DENSITY20DEG_WAGON";
+            this.tbWagonDensity20degWagon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonDensity20degWagon);
+            // 
+            // lblCaption150
+            // 
+            this.lblCaption150.Location = new System.Drawing.Point(5, 2379);
+            this.lblCaption150.Name = "lblCaption150";
+            this.lblCaption150.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption150.TabIndex = 136;
+            this.lblCaption150.Text = "Вагон баласт вагон";
+            this.lblCaption150.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption150);
+            // 
+            // tbWagonBalastWagon
+            // 
+            this.tbWagonBalastWagon.Location = new System.Drawing.Point(205, 2376);
+            this.tbWagonBalastWagon.Name = "tbWagonBalastWagon";
+            this.tbWagonBalastWagon.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonBalastWagon.TabIndex = 137;
+            this.tbWagonBalastWagon.Tag = "ID_WAGON_BALAST_WAGON";
+            this.tbWagonBalastWagon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonBalastWagon);
+            // 
+            // lblCaption152
+            // 
+            this.lblCaption152.Location = new System.Drawing.Point(530, 2379);
+            this.lblCaption152.Name = "lblCaption152";
+            this.lblCaption152.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption152.TabIndex = 138;
+            this.lblCaption152.Text = "ЄДРПОУ платника, що заповнив супровідний документ";
+            this.lblCaption152.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption152);
+            // 
+            // tbExciseEdrpou
+            // 
+            this.tbExciseEdrpou.Location = new System.Drawing.Point(730, 2376);
+            this.tbExciseEdrpou.Name = "tbExciseEdrpou";
+            this.tbExciseEdrpou.Size = new System.Drawing.Size(310, 20);
+            this.tbExciseEdrpou.TabIndex = 139;
+            this.tbExciseEdrpou.Tag = "ID_EXCISE_EDRPOU";
+            this.tbExciseEdrpou.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbExciseEdrpou);
+            // 
+            // lblCaption154
+            // 
+            this.lblCaption154.Location = new System.Drawing.Point(5, 2403);
+            this.lblCaption154.Name = "lblCaption154";
+            this.lblCaption154.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption154.TabIndex = 140;
+            this.lblCaption154.Text = "№ супровідного документа";
+            this.lblCaption154.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption154);
+            // 
             // tbExciseNumber
             // 
-            this.tbExciseNumber.Location = new System.Drawing.Point(730, 2352);
+            this.tbExciseNumber.Location = new System.Drawing.Point(205, 2400);
             this.tbExciseNumber.Name = "tbExciseNumber";
             this.tbExciseNumber.Size = new System.Drawing.Size(310, 20);
-            this.tbExciseNumber.TabIndex = 135;
+            this.tbExciseNumber.TabIndex = 141;
             this.tbExciseNumber.Tag = "ID_EXCISE_NUMBER";
             this.tbExciseNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbExciseNumber);
             // 
             // btnWagonBulkinessEdit
             // 
-            this.btnWagonBulkinessEdit.Location = new System.Drawing.Point(205, 2376);
+            this.btnWagonBulkinessEdit.Location = new System.Drawing.Point(730, 2400);
             this.btnWagonBulkinessEdit.Name = "btnWagonBulkinessEdit";
             this.btnWagonBulkinessEdit.Size = new System.Drawing.Size(220, 22);
-            this.btnWagonBulkinessEdit.TabIndex = 136;
+            this.btnWagonBulkinessEdit.TabIndex = 142;
             this.btnWagonBulkinessEdit.Tag = "ID_WAGON_BULKINESS_EDIT";
             this.btnWagonBulkinessEdit.Text = "Вагон негабаритність редагування";
             this.btnWagonBulkinessEdit.UseVisualStyleBackColor = true;
@@ -2035,74 +2109,14 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             // 
             // btnWagonToolsBulkinessEdit
             // 
-            this.btnWagonToolsBulkinessEdit.Location = new System.Drawing.Point(730, 2376);
+            this.btnWagonToolsBulkinessEdit.Location = new System.Drawing.Point(205, 2424);
             this.btnWagonToolsBulkinessEdit.Name = "btnWagonToolsBulkinessEdit";
             this.btnWagonToolsBulkinessEdit.Size = new System.Drawing.Size(220, 22);
-            this.btnWagonToolsBulkinessEdit.TabIndex = 137;
+            this.btnWagonToolsBulkinessEdit.TabIndex = 143;
             this.btnWagonToolsBulkinessEdit.Tag = "ID_WAGON_TOOLS_BULKINESS_EDIT";
             this.btnWagonToolsBulkinessEdit.Text = "Вагон обладнання негабаритність редагування";
             this.btnWagonToolsBulkinessEdit.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnWagonToolsBulkinessEdit);
-            // 
-            // lblCaption152
-            // 
-            this.lblCaption152.Location = new System.Drawing.Point(5, 2403);
-            this.lblCaption152.Name = "lblCaption152";
-            this.lblCaption152.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption152.TabIndex = 138;
-            this.lblCaption152.Text = "Кількість провідників";
-            this.lblCaption152.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption152);
-            // 
-            // tbWagonConductorCount
-            // 
-            this.tbWagonConductorCount.Location = new System.Drawing.Point(205, 2400);
-            this.tbWagonConductorCount.Name = "tbWagonConductorCount";
-            this.tbWagonConductorCount.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonConductorCount.TabIndex = 139;
-            this.tbWagonConductorCount.Tag = "ID_WAGON_CONDUCTOR_COUNT";
-            this.tbWagonConductorCount.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonConductorCount);
-            // 
-            // lblCaption154
-            // 
-            this.lblCaption154.Location = new System.Drawing.Point(530, 2403);
-            this.lblCaption154.Name = "lblCaption154";
-            this.lblCaption154.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption154.TabIndex = 140;
-            this.lblCaption154.Text = "Вагон обладнання розмір негабаритність";
-            this.lblCaption154.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption154);
-            // 
-            // tbWagonToolsSizeOverage
-            // 
-            this.tbWagonToolsSizeOverage.Location = new System.Drawing.Point(730, 2400);
-            this.tbWagonToolsSizeOverage.Name = "tbWagonToolsSizeOverage";
-            this.tbWagonToolsSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonToolsSizeOverage.TabIndex = 141;
-            this.tbWagonToolsSizeOverage.Tag = "ID_WAGON_TOOLS_SIZE_OVERAGE";
-            this.tbWagonToolsSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonToolsSizeOverage);
-            // 
-            // lblCaption156
-            // 
-            this.lblCaption156.Location = new System.Drawing.Point(5, 2427);
-            this.lblCaption156.Name = "lblCaption156";
-            this.lblCaption156.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption156.TabIndex = 142;
-            this.lblCaption156.Text = "Вагон розмір негабаритність";
-            this.lblCaption156.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption156);
-            // 
-            // tbWagonSizeOverage
-            // 
-            this.tbWagonSizeOverage.Location = new System.Drawing.Point(205, 2424);
-            this.tbWagonSizeOverage.Name = "tbWagonSizeOverage";
-            this.tbWagonSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonSizeOverage.TabIndex = 143;
-            this.tbWagonSizeOverage.Tag = "ID_WAGON_SIZE_OVERAGE";
-            this.tbWagonSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonSizeOverage);
             // 
             // lblCaption158
             // 
@@ -2110,19 +2124,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.lblCaption158.Name = "lblCaption158";
             this.lblCaption158.Size = new System.Drawing.Size(195, 16);
             this.lblCaption158.TabIndex = 144;
-            this.lblCaption158.Text = "Вагон рефрижераторна секція номер";
+            this.lblCaption158.Text = "Кількість провідників";
             this.lblCaption158.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption158);
             // 
-            // tbWagonRefSectionNumber
+            // tbWagonConductorCount
             // 
-            this.tbWagonRefSectionNumber.Location = new System.Drawing.Point(730, 2424);
-            this.tbWagonRefSectionNumber.Name = "tbWagonRefSectionNumber";
-            this.tbWagonRefSectionNumber.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonRefSectionNumber.TabIndex = 145;
-            this.tbWagonRefSectionNumber.Tag = "ID_WAGON_REF_SECTION_NUMBER";
-            this.tbWagonRefSectionNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonRefSectionNumber);
+            this.tbWagonConductorCount.Location = new System.Drawing.Point(730, 2424);
+            this.tbWagonConductorCount.Name = "tbWagonConductorCount";
+            this.tbWagonConductorCount.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonConductorCount.TabIndex = 145;
+            this.tbWagonConductorCount.Tag = "ID_WAGON_CONDUCTOR_COUNT";
+            this.tbWagonConductorCount.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonConductorCount);
             // 
             // lblCaption160
             // 
@@ -2130,19 +2144,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.lblCaption160.Name = "lblCaption160";
             this.lblCaption160.Size = new System.Drawing.Size(195, 16);
             this.lblCaption160.TabIndex = 146;
-            this.lblCaption160.Text = "Вагон цистерна тип";
+            this.lblCaption160.Text = "Вагон обладнання розмір негабаритність";
             this.lblCaption160.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption160);
             // 
-            // tbWagonTankType
+            // tbWagonToolsSizeOverage
             // 
-            this.tbWagonTankType.Location = new System.Drawing.Point(205, 2448);
-            this.tbWagonTankType.Name = "tbWagonTankType";
-            this.tbWagonTankType.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonTankType.TabIndex = 147;
-            this.tbWagonTankType.Tag = "ID_WAGON_TANK_TYPE";
-            this.tbWagonTankType.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonTankType);
+            this.tbWagonToolsSizeOverage.Location = new System.Drawing.Point(205, 2448);
+            this.tbWagonToolsSizeOverage.Name = "tbWagonToolsSizeOverage";
+            this.tbWagonToolsSizeOverage.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonToolsSizeOverage.TabIndex = 147;
+            this.tbWagonToolsSizeOverage.Tag = "ID_WAGON_TOOLS_SIZE_OVERAGE";
+            this.tbWagonToolsSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonToolsSizeOverage);
             // 
             // lblCaption162
             // 
@@ -2150,210 +2164,208 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.lblCaption162.Name = "lblCaption162";
             this.lblCaption162.Size = new System.Drawing.Size(195, 16);
             this.lblCaption162.TabIndex = 148;
-            this.lblCaption162.Text = "Вагон обладнання вага";
+            this.lblCaption162.Text = "Вагон розмір негабаритність";
             this.lblCaption162.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption162);
             // 
+            // tbWagonSizeOverage
+            // 
+            this.tbWagonSizeOverage.Location = new System.Drawing.Point(730, 2448);
+            this.tbWagonSizeOverage.Name = "tbWagonSizeOverage";
+            this.tbWagonSizeOverage.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonSizeOverage.TabIndex = 149;
+            this.tbWagonSizeOverage.Tag = "ID_WAGON_SIZE_OVERAGE";
+            this.tbWagonSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonSizeOverage);
+            // 
+            // lblCaption164
+            // 
+            this.lblCaption164.Location = new System.Drawing.Point(5, 2475);
+            this.lblCaption164.Name = "lblCaption164";
+            this.lblCaption164.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption164.TabIndex = 150;
+            this.lblCaption164.Text = "Вагон рефрижераторна секція номер";
+            this.lblCaption164.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption164);
+            // 
+            // tbWagonRefSectionNumber
+            // 
+            this.tbWagonRefSectionNumber.Location = new System.Drawing.Point(205, 2472);
+            this.tbWagonRefSectionNumber.Name = "tbWagonRefSectionNumber";
+            this.tbWagonRefSectionNumber.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonRefSectionNumber.TabIndex = 151;
+            this.tbWagonRefSectionNumber.Tag = "ID_WAGON_REF_SECTION_NUMBER";
+            this.tbWagonRefSectionNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonRefSectionNumber);
+            // 
+            // lblCaption166
+            // 
+            this.lblCaption166.Location = new System.Drawing.Point(530, 2475);
+            this.lblCaption166.Name = "lblCaption166";
+            this.lblCaption166.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption166.TabIndex = 152;
+            this.lblCaption166.Text = "Вагон цистерна тип";
+            this.lblCaption166.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption166);
+            // 
+            // tbWagonTankType
+            // 
+            this.tbWagonTankType.Location = new System.Drawing.Point(730, 2472);
+            this.tbWagonTankType.Name = "tbWagonTankType";
+            this.tbWagonTankType.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonTankType.TabIndex = 153;
+            this.tbWagonTankType.Tag = "ID_WAGON_TANK_TYPE";
+            this.tbWagonTankType.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonTankType);
+            // 
+            // lblCaption168
+            // 
+            this.lblCaption168.Location = new System.Drawing.Point(5, 2499);
+            this.lblCaption168.Name = "lblCaption168";
+            this.lblCaption168.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption168.TabIndex = 154;
+            this.lblCaption168.Text = "Вагон обладнання вага";
+            this.lblCaption168.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption168);
+            // 
             // tbWagonToolsWeight
             // 
-            this.tbWagonToolsWeight.Location = new System.Drawing.Point(730, 2448);
+            this.tbWagonToolsWeight.Location = new System.Drawing.Point(205, 2496);
             this.tbWagonToolsWeight.Name = "tbWagonToolsWeight";
             this.tbWagonToolsWeight.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonToolsWeight.TabIndex = 149;
+            this.tbWagonToolsWeight.TabIndex = 155;
             this.tbWagonToolsWeight.Tag = "ID_WAGON_TOOLS_WEIGHT";
             this.tbWagonToolsWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonToolsWeight);
             // 
-            // lblTitle164
+            // lblTitle170
             // 
-            this.lblTitle164.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle164.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle164.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle164.ForeColor = System.Drawing.Color.White;
-            this.lblTitle164.Location = new System.Drawing.Point(0, 2478);
-            this.lblTitle164.Name = "lblTitle164";
-            this.lblTitle164.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle164.Text = "Вантаж";
-            this.lblTitle164.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle164);
+            this.lblTitle170.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle170.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle170.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle170.ForeColor = System.Drawing.Color.White;
+            this.lblTitle170.Location = new System.Drawing.Point(0, 2526);
+            this.lblTitle170.Name = "lblTitle170";
+            this.lblTitle170.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle170.Text = "Вантаж";
+            this.lblTitle170.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle170);
             // 
-            // lblCaption165
+            // lblCaption171
             // 
-            this.lblCaption165.Location = new System.Drawing.Point(5, 2505);
-            this.lblCaption165.Name = "lblCaption165";
-            this.lblCaption165.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption165.TabIndex = 150;
-            this.lblCaption165.Text = "Вагон відправка вага нім.";
-            this.lblCaption165.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption165);
+            this.lblCaption171.Location = new System.Drawing.Point(5, 2553);
+            this.lblCaption171.Name = "lblCaption171";
+            this.lblCaption171.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption171.TabIndex = 156;
+            this.lblCaption171.Text = "Вагон відправка вага нім.";
+            this.lblCaption171.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption171);
             // 
             // tbWagonSendWeightGer
             // 
-            this.tbWagonSendWeightGer.Location = new System.Drawing.Point(205, 2502);
+            this.tbWagonSendWeightGer.Location = new System.Drawing.Point(205, 2550);
             this.tbWagonSendWeightGer.Name = "tbWagonSendWeightGer";
             this.tbWagonSendWeightGer.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonSendWeightGer.TabIndex = 151;
+            this.tbWagonSendWeightGer.TabIndex = 157;
             this.tbWagonSendWeightGer.Tag = "ID_WAGON_SEND_WEIGHT_GER";
             this.tbWagonSendWeightGer.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonSendWeightGer);
             // 
             // chkIsExtraordinary
             // 
-            this.chkIsExtraordinary.Location = new System.Drawing.Point(730, 2502);
+            this.chkIsExtraordinary.Location = new System.Drawing.Point(730, 2550);
             this.chkIsExtraordinary.Name = "chkIsExtraordinary";
             this.chkIsExtraordinary.Size = new System.Drawing.Size(310, 20);
-            this.chkIsExtraordinary.TabIndex = 152;
+            this.chkIsExtraordinary.TabIndex = 158;
             this.chkIsExtraordinary.Tag = "IS_EXTRAORDINARY";
             this.chkIsExtraordinary.Text = "Extraordinary";
             this.chkIsExtraordinary.UseVisualStyleBackColor = true;
             this.Controls.Add(this.chkIsExtraordinary);
             // 
-            // lblTitle168
+            // lblTitle174
             // 
-            this.lblTitle168.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle168.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle168.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle168.ForeColor = System.Drawing.Color.White;
-            this.lblTitle168.Location = new System.Drawing.Point(0, 2532);
-            this.lblTitle168.Name = "lblTitle168";
-            this.lblTitle168.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle168.Text = "Відомості про металобрухт";
-            this.lblTitle168.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle168);
+            this.lblTitle174.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle174.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle174.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle174.ForeColor = System.Drawing.Color.White;
+            this.lblTitle174.Location = new System.Drawing.Point(0, 2580);
+            this.lblTitle174.Name = "lblTitle174";
+            this.lblTitle174.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle174.Text = "Відомості про металобрухт";
+            this.lblTitle174.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle174);
             // 
-            // lblCaption169
+            // lblCaption175
             // 
-            this.lblCaption169.Location = new System.Drawing.Point(5, 2559);
-            this.lblCaption169.Name = "lblCaption169";
-            this.lblCaption169.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption169.TabIndex = 153;
-            this.lblCaption169.Text = "Method";
-            this.lblCaption169.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption169);
+            this.lblCaption175.Location = new System.Drawing.Point(5, 2607);
+            this.lblCaption175.Name = "lblCaption175";
+            this.lblCaption175.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption175.TabIndex = 159;
+            this.lblCaption175.Text = "Method";
+            this.lblCaption175.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption175);
             // 
             // cbMethod
             // 
-            this.cbMethod.Location = new System.Drawing.Point(205, 2556);
+            this.cbMethod.Location = new System.Drawing.Point(205, 2604);
             this.cbMethod.Name = "cbMethod";
             this.cbMethod.Size = new System.Drawing.Size(310, 20);
-            this.cbMethod.TabIndex = 154;
+            this.cbMethod.TabIndex = 160;
             this.cbMethod.Tag = "ID_METHOD";
             this.cbMethod.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbMethod.FormattingEnabled = true;
             this.Controls.Add(this.cbMethod);
             // 
-            // lblCaption171
+            // lblCaption177
             // 
-            this.lblCaption171.Location = new System.Drawing.Point(530, 2559);
-            this.lblCaption171.Name = "lblCaption171";
-            this.lblCaption171.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption171.TabIndex = 155;
-            this.lblCaption171.Text = "Вагон відправка вага";
-            this.lblCaption171.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption171);
+            this.lblCaption177.Location = new System.Drawing.Point(530, 2607);
+            this.lblCaption177.Name = "lblCaption177";
+            this.lblCaption177.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption177.TabIndex = 161;
+            this.lblCaption177.Text = "Вагон відправка вага";
+            this.lblCaption177.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption177);
             // 
             // tbWagonSendWeight
             // 
-            this.tbWagonSendWeight.Location = new System.Drawing.Point(730, 2556);
+            this.tbWagonSendWeight.Location = new System.Drawing.Point(730, 2604);
             this.tbWagonSendWeight.Name = "tbWagonSendWeight";
             this.tbWagonSendWeight.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonSendWeight.TabIndex = 156;
+            this.tbWagonSendWeight.TabIndex = 162;
             this.tbWagonSendWeight.Tag = "ID_WAGON_SEND_WEIGHT";
             this.tbWagonSendWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonSendWeight);
             // 
             // btnCargoBulkinessEdit
             // 
-            this.btnCargoBulkinessEdit.Location = new System.Drawing.Point(205, 2580);
+            this.btnCargoBulkinessEdit.Location = new System.Drawing.Point(205, 2628);
             this.btnCargoBulkinessEdit.Name = "btnCargoBulkinessEdit";
             this.btnCargoBulkinessEdit.Size = new System.Drawing.Size(220, 22);
-            this.btnCargoBulkinessEdit.TabIndex = 157;
+            this.btnCargoBulkinessEdit.TabIndex = 163;
             this.btnCargoBulkinessEdit.Tag = "ID_CARGO_BULKINESS_EDIT";
             this.btnCargoBulkinessEdit.Text = "Вантаж негабаритність редагування";
             this.btnCargoBulkinessEdit.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnCargoBulkinessEdit);
             // 
-            // lblCaption174
+            // lblCaption180
             // 
-            this.lblCaption174.Location = new System.Drawing.Point(530, 2583);
-            this.lblCaption174.Name = "lblCaption174";
-            this.lblCaption174.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption174.TabIndex = 158;
-            this.lblCaption174.Text = "Місце вага нетто";
-            this.lblCaption174.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption174);
+            this.lblCaption180.Location = new System.Drawing.Point(530, 2631);
+            this.lblCaption180.Name = "lblCaption180";
+            this.lblCaption180.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption180.TabIndex = 164;
+            this.lblCaption180.Text = "Місце вага нетто";
+            this.lblCaption180.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption180);
             // 
             // tbPlaceWeightNetto
             // 
-            this.tbPlaceWeightNetto.Location = new System.Drawing.Point(730, 2580);
+            this.tbPlaceWeightNetto.Location = new System.Drawing.Point(730, 2628);
             this.tbPlaceWeightNetto.Name = "tbPlaceWeightNetto";
             this.tbPlaceWeightNetto.Size = new System.Drawing.Size(310, 20);
-            this.tbPlaceWeightNetto.TabIndex = 159;
+            this.tbPlaceWeightNetto.TabIndex = 165;
             this.tbPlaceWeightNetto.Tag = "ID_PLACE_WEIGHT_NETTO";
             this.tbPlaceWeightNetto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbPlaceWeightNetto);
-            // 
-            // lblCaption176
-            // 
-            this.lblCaption176.Location = new System.Drawing.Point(5, 2607);
-            this.lblCaption176.Name = "lblCaption176";
-            this.lblCaption176.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption176.TabIndex = 160;
-            this.lblCaption176.Text = "Місце вага брутто";
-            this.lblCaption176.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption176);
-            // 
-            // tbPlaceWeightBrutto
-            // 
-            this.tbPlaceWeightBrutto.Location = new System.Drawing.Point(205, 2604);
-            this.tbPlaceWeightBrutto.Name = "tbPlaceWeightBrutto";
-            this.tbPlaceWeightBrutto.Size = new System.Drawing.Size(310, 20);
-            this.tbPlaceWeightBrutto.TabIndex = 161;
-            this.tbPlaceWeightBrutto.Tag = "ID_PLACE_WEIGHT_BRUTTO";
-            this.tbPlaceWeightBrutto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbPlaceWeightBrutto);
-            // 
-            // lblCaption178
-            // 
-            this.lblCaption178.Location = new System.Drawing.Point(530, 2607);
-            this.lblCaption178.Name = "lblCaption178";
-            this.lblCaption178.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption178.TabIndex = 162;
-            this.lblCaption178.Text = "Негабаритність вантажу";
-            this.lblCaption178.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption178);
-            // 
-            // tbCargoSizeOverage
-            // 
-            this.tbCargoSizeOverage.Location = new System.Drawing.Point(730, 2604);
-            this.tbCargoSizeOverage.Name = "tbCargoSizeOverage";
-            this.tbCargoSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoSizeOverage.TabIndex = 163;
-            this.tbCargoSizeOverage.Tag = "ID_CARGO_SIZE_OVERAGE";
-            this.tbCargoSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoSizeOverage);
-            // 
-            // btnFioCargoSelect
-            // 
-            this.btnFioCargoSelect.Location = new System.Drawing.Point(205, 2628);
-            this.btnFioCargoSelect.Name = "btnFioCargoSelect";
-            this.btnFioCargoSelect.Size = new System.Drawing.Size(220, 22);
-            this.btnFioCargoSelect.TabIndex = 164;
-            this.btnFioCargoSelect.Tag = "ID_FIO_CARGO_SELECT";
-            this.btnFioCargoSelect.Text = "ПІБ вантаж вибрати";
-            this.btnFioCargoSelect.UseVisualStyleBackColor = true;
-            this.Controls.Add(this.btnFioCargoSelect);
-            // 
-            // btnFioCargoAdd
-            // 
-            this.btnFioCargoAdd.Location = new System.Drawing.Point(730, 2628);
-            this.btnFioCargoAdd.Name = "btnFioCargoAdd";
-            this.btnFioCargoAdd.Size = new System.Drawing.Size(220, 22);
-            this.btnFioCargoAdd.TabIndex = 165;
-            this.btnFioCargoAdd.Tag = "ID_FIO_CARGO_ADD";
-            this.btnFioCargoAdd.Text = "ПІБ вантаж додати";
-            this.btnFioCargoAdd.UseVisualStyleBackColor = true;
-            this.Controls.Add(this.btnFioCargoAdd);
             // 
             // lblCaption182
             // 
@@ -2361,19 +2373,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.lblCaption182.Name = "lblCaption182";
             this.lblCaption182.Size = new System.Drawing.Size(195, 16);
             this.lblCaption182.TabIndex = 166;
-            this.lblCaption182.Text = "Відповідальний навантажувач ПІБ";
+            this.lblCaption182.Text = "Місце вага брутто";
             this.lblCaption182.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption182);
             // 
-            // tbResponsibleLoaderFio
+            // tbPlaceWeightBrutto
             // 
-            this.tbResponsibleLoaderFio.Location = new System.Drawing.Point(205, 2652);
-            this.tbResponsibleLoaderFio.Name = "tbResponsibleLoaderFio";
-            this.tbResponsibleLoaderFio.Size = new System.Drawing.Size(310, 20);
-            this.tbResponsibleLoaderFio.TabIndex = 167;
-            this.tbResponsibleLoaderFio.Tag = "ID_RESPONSIBLE_LOADER_FIO";
-            this.tbResponsibleLoaderFio.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbResponsibleLoaderFio);
+            this.tbPlaceWeightBrutto.Location = new System.Drawing.Point(205, 2652);
+            this.tbPlaceWeightBrutto.Name = "tbPlaceWeightBrutto";
+            this.tbPlaceWeightBrutto.Size = new System.Drawing.Size(310, 20);
+            this.tbPlaceWeightBrutto.TabIndex = 167;
+            this.tbPlaceWeightBrutto.Tag = "ID_PLACE_WEIGHT_BRUTTO";
+            this.tbPlaceWeightBrutto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbPlaceWeightBrutto);
             // 
             // lblCaption184
             // 
@@ -2381,231 +2393,293 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.lblCaption184.Name = "lblCaption184";
             this.lblCaption184.Size = new System.Drawing.Size(195, 16);
             this.lblCaption184.TabIndex = 168;
-            this.lblCaption184.Text = "Відповідальний навантажувач посада";
+            this.lblCaption184.Text = "Негабаритність вантажу";
             this.lblCaption184.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption184);
             // 
+            // tbCargoSizeOverage
+            // 
+            this.tbCargoSizeOverage.Location = new System.Drawing.Point(730, 2652);
+            this.tbCargoSizeOverage.Name = "tbCargoSizeOverage";
+            this.tbCargoSizeOverage.Size = new System.Drawing.Size(310, 20);
+            this.tbCargoSizeOverage.TabIndex = 169;
+            this.tbCargoSizeOverage.Tag = "ID_CARGO_SIZE_OVERAGE";
+            this.tbCargoSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCargoSizeOverage);
+            // 
+            // btnFioCargoSelect
+            // 
+            this.btnFioCargoSelect.Location = new System.Drawing.Point(205, 2676);
+            this.btnFioCargoSelect.Name = "btnFioCargoSelect";
+            this.btnFioCargoSelect.Size = new System.Drawing.Size(220, 22);
+            this.btnFioCargoSelect.TabIndex = 170;
+            this.btnFioCargoSelect.Tag = "ID_FIO_CARGO_SELECT";
+            this.btnFioCargoSelect.Text = "ПІБ вантаж вибрати";
+            this.btnFioCargoSelect.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnFioCargoSelect);
+            // 
+            // btnFioCargoAdd
+            // 
+            this.btnFioCargoAdd.Location = new System.Drawing.Point(730, 2676);
+            this.btnFioCargoAdd.Name = "btnFioCargoAdd";
+            this.btnFioCargoAdd.Size = new System.Drawing.Size(220, 22);
+            this.btnFioCargoAdd.TabIndex = 171;
+            this.btnFioCargoAdd.Tag = "ID_FIO_CARGO_ADD";
+            this.btnFioCargoAdd.Text = "ПІБ вантаж додати";
+            this.btnFioCargoAdd.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnFioCargoAdd);
+            // 
+            // lblCaption188
+            // 
+            this.lblCaption188.Location = new System.Drawing.Point(5, 2703);
+            this.lblCaption188.Name = "lblCaption188";
+            this.lblCaption188.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption188.TabIndex = 172;
+            this.lblCaption188.Text = "Відповідальний навантажувач ПІБ";
+            this.lblCaption188.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption188);
+            // 
+            // tbResponsibleLoaderFio
+            // 
+            this.tbResponsibleLoaderFio.Location = new System.Drawing.Point(205, 2700);
+            this.tbResponsibleLoaderFio.Name = "tbResponsibleLoaderFio";
+            this.tbResponsibleLoaderFio.Size = new System.Drawing.Size(310, 20);
+            this.tbResponsibleLoaderFio.TabIndex = 173;
+            this.tbResponsibleLoaderFio.Tag = "ID_RESPONSIBLE_LOADER_FIO";
+            this.tbResponsibleLoaderFio.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbResponsibleLoaderFio);
+            // 
+            // lblCaption190
+            // 
+            this.lblCaption190.Location = new System.Drawing.Point(530, 2703);
+            this.lblCaption190.Name = "lblCaption190";
+            this.lblCaption190.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption190.TabIndex = 174;
+            this.lblCaption190.Text = "Відповідальний навантажувач посада";
+            this.lblCaption190.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption190);
+            // 
             // tbResponsibleLoaderPosition
             // 
-            this.tbResponsibleLoaderPosition.Location = new System.Drawing.Point(730, 2652);
+            this.tbResponsibleLoaderPosition.Location = new System.Drawing.Point(730, 2700);
             this.tbResponsibleLoaderPosition.Name = "tbResponsibleLoaderPosition";
             this.tbResponsibleLoaderPosition.Size = new System.Drawing.Size(310, 20);
-            this.tbResponsibleLoaderPosition.TabIndex = 169;
+            this.tbResponsibleLoaderPosition.TabIndex = 175;
             this.tbResponsibleLoaderPosition.Tag = "ID_RESPONSIBLE_LOADER_POSITION";
             this.tbResponsibleLoaderPosition.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbResponsibleLoaderPosition);
             // 
-            // lblCaption186
+            // lblCaption192
             // 
-            this.lblCaption186.Location = new System.Drawing.Point(5, 2679);
-            this.lblCaption186.Name = "lblCaption186";
-            this.lblCaption186.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption186.TabIndex = 170;
-            this.lblCaption186.Text = "Розділ правил кріплення";
-            this.lblCaption186.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption186);
+            this.lblCaption192.Location = new System.Drawing.Point(5, 2727);
+            this.lblCaption192.Name = "lblCaption192";
+            this.lblCaption192.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption192.TabIndex = 176;
+            this.lblCaption192.Text = "Розділ правил кріплення";
+            this.lblCaption192.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption192);
             // 
             // tbCargoMountChapter
             // 
-            this.tbCargoMountChapter.Location = new System.Drawing.Point(205, 2676);
+            this.tbCargoMountChapter.Location = new System.Drawing.Point(205, 2724);
             this.tbCargoMountChapter.Name = "tbCargoMountChapter";
             this.tbCargoMountChapter.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMountChapter.TabIndex = 171;
+            this.tbCargoMountChapter.TabIndex = 177;
             this.tbCargoMountChapter.Tag = "ID_CARGO_MOUNT_CHAPTER";
             this.tbCargoMountChapter.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMountChapter);
             // 
-            // lblCaption188
+            // lblCaption194
             // 
-            this.lblCaption188.Location = new System.Drawing.Point(530, 2679);
-            this.lblCaption188.Name = "lblCaption188";
-            this.lblCaption188.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption188.TabIndex = 172;
-            this.lblCaption188.Text = "Пункт правил кріплення";
-            this.lblCaption188.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption188);
+            this.lblCaption194.Location = new System.Drawing.Point(530, 2727);
+            this.lblCaption194.Name = "lblCaption194";
+            this.lblCaption194.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption194.TabIndex = 178;
+            this.lblCaption194.Text = "Пункт правил кріплення";
+            this.lblCaption194.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption194);
             // 
             // tbCargoMountPara
             // 
-            this.tbCargoMountPara.Location = new System.Drawing.Point(730, 2676);
+            this.tbCargoMountPara.Location = new System.Drawing.Point(730, 2724);
             this.tbCargoMountPara.Name = "tbCargoMountPara";
             this.tbCargoMountPara.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMountPara.TabIndex = 173;
+            this.tbCargoMountPara.TabIndex = 179;
             this.tbCargoMountPara.Tag = "ID_CARGO_MOUNT_PARA";
             this.tbCargoMountPara.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMountPara);
             // 
-            // lblCaption190
+            // lblCaption196
             // 
-            this.lblCaption190.Location = new System.Drawing.Point(5, 2703);
-            this.lblCaption190.Name = "lblCaption190";
-            this.lblCaption190.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption190.TabIndex = 174;
-            this.lblCaption190.Text = "ЗВВТ";
-            this.lblCaption190.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption190);
+            this.lblCaption196.Location = new System.Drawing.Point(5, 2751);
+            this.lblCaption196.Name = "lblCaption196";
+            this.lblCaption196.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption196.TabIndex = 180;
+            this.lblCaption196.Text = "ЗВВТ";
+            this.lblCaption196.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption196);
             // 
             // tbZvvt
             // 
-            this.tbZvvt.Location = new System.Drawing.Point(205, 2700);
+            this.tbZvvt.Location = new System.Drawing.Point(205, 2748);
             this.tbZvvt.Name = "tbZvvt";
             this.tbZvvt.Size = new System.Drawing.Size(310, 20);
-            this.tbZvvt.TabIndex = 175;
+            this.tbZvvt.TabIndex = 181;
             this.tbZvvt.Tag = "ID_ZVVT";
             this.tbZvvt.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbZvvt);
             // 
-            // lblCaption192
+            // lblCaption198
             // 
-            this.lblCaption192.Location = new System.Drawing.Point(530, 2703);
-            this.lblCaption192.Name = "lblCaption192";
-            this.lblCaption192.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption192.TabIndex = 176;
-            this.lblCaption192.Text = "No id in tag";
-            this.lblCaption192.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption192);
+            this.lblCaption198.Location = new System.Drawing.Point(530, 2751);
+            this.lblCaption198.Name = "lblCaption198";
+            this.lblCaption198.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption198.TabIndex = 182;
+            this.lblCaption198.Text = "No id in tag";
+            this.lblCaption198.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption198);
             // 
             // tbNoInTag
             // 
-            this.tbNoInTag.Location = new System.Drawing.Point(730, 2700);
+            this.tbNoInTag.Location = new System.Drawing.Point(730, 2748);
             this.tbNoInTag.Name = "tbNoInTag";
             this.tbNoInTag.Size = new System.Drawing.Size(310, 20);
-            this.tbNoInTag.TabIndex = 177;
+            this.tbNoInTag.TabIndex = 183;
             this.tbNoInTag.Tag = "No ID in Tag";
             this.tbNoInTag.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbNoInTag);
             // 
-            // lblCaption194
+            // lblCaption200
             // 
-            this.lblCaption194.Location = new System.Drawing.Point(5, 2727);
-            this.lblCaption194.Name = "lblCaption194";
-            this.lblCaption194.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption194.TabIndex = 178;
-            this.lblCaption194.Text = "Ким завантажено";
-            this.lblCaption194.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption194);
+            this.lblCaption200.Location = new System.Drawing.Point(5, 2775);
+            this.lblCaption200.Name = "lblCaption200";
+            this.lblCaption200.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption200.TabIndex = 184;
+            this.lblCaption200.Text = "Ким завантажено";
+            this.lblCaption200.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption200);
             // 
             // cbLoader
             // 
-            this.cbLoader.Location = new System.Drawing.Point(205, 2724);
+            this.cbLoader.Location = new System.Drawing.Point(205, 2772);
             this.cbLoader.Name = "cbLoader";
             this.cbLoader.Size = new System.Drawing.Size(310, 20);
-            this.cbLoader.TabIndex = 179;
+            this.cbLoader.TabIndex = 185;
             this.cbLoader.Tag = "ID_LOADER";
             this.cbLoader.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbLoader.FormattingEnabled = true;
             this.Controls.Add(this.cbLoader);
             // 
-            // lblTitle196
+            // lblTitle202
             // 
-            this.lblTitle196.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle196.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle196.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle196.ForeColor = System.Drawing.Color.White;
-            this.lblTitle196.Location = new System.Drawing.Point(0, 2754);
-            this.lblTitle196.Name = "lblTitle196";
-            this.lblTitle196.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle196.Text = "Відомості ЦІМ";
-            this.lblTitle196.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle196);
+            this.lblTitle202.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle202.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle202.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle202.ForeColor = System.Drawing.Color.White;
+            this.lblTitle202.Location = new System.Drawing.Point(0, 2802);
+            this.lblTitle202.Name = "lblTitle202";
+            this.lblTitle202.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle202.Text = "Відомості ЦІМ";
+            this.lblTitle202.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle202);
             // 
-            // lblCaption197
+            // lblCaption203
             // 
-            this.lblCaption197.Location = new System.Drawing.Point(5, 2781);
-            this.lblCaption197.Name = "lblCaption197";
-            this.lblCaption197.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption197.TabIndex = 180;
-            this.lblCaption197.Text = "Сума платника";
-            this.lblCaption197.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption197);
+            this.lblCaption203.Location = new System.Drawing.Point(5, 2829);
+            this.lblCaption203.Name = "lblCaption203";
+            this.lblCaption203.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption203.TabIndex = 186;
+            this.lblCaption203.Text = "Сума платника";
+            this.lblCaption203.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption203);
             // 
             // tbCimCargoBillSum
             // 
-            this.tbCimCargoBillSum.Location = new System.Drawing.Point(205, 2778);
+            this.tbCimCargoBillSum.Location = new System.Drawing.Point(205, 2826);
             this.tbCimCargoBillSum.Name = "tbCimCargoBillSum";
             this.tbCimCargoBillSum.Size = new System.Drawing.Size(310, 20);
-            this.tbCimCargoBillSum.TabIndex = 181;
+            this.tbCimCargoBillSum.TabIndex = 187;
             this.tbCimCargoBillSum.Tag = "ID_CIM_CARGO_BILL_SUM";
             this.tbCimCargoBillSum.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimCargoBillSum);
             // 
-            // lblCaption199
+            // lblCaption205
             // 
-            this.lblCaption199.Location = new System.Drawing.Point(530, 2781);
-            this.lblCaption199.Name = "lblCaption199";
-            this.lblCaption199.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption199.TabIndex = 182;
-            this.lblCaption199.Text = "ЦІМ вантаж зацікавленість сума цінність";
-            this.lblCaption199.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption199);
+            this.lblCaption205.Location = new System.Drawing.Point(530, 2829);
+            this.lblCaption205.Name = "lblCaption205";
+            this.lblCaption205.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption205.TabIndex = 188;
+            this.lblCaption205.Text = "ЦІМ вантаж зацікавленість сума цінність";
+            this.lblCaption205.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption205);
             // 
             // tbCimCargoInterestSumValue
             // 
-            this.tbCimCargoInterestSumValue.Location = new System.Drawing.Point(730, 2778);
+            this.tbCimCargoInterestSumValue.Location = new System.Drawing.Point(730, 2826);
             this.tbCimCargoInterestSumValue.Name = "tbCimCargoInterestSumValue";
             this.tbCimCargoInterestSumValue.Size = new System.Drawing.Size(310, 20);
-            this.tbCimCargoInterestSumValue.TabIndex = 183;
+            this.tbCimCargoInterestSumValue.TabIndex = 189;
             this.tbCimCargoInterestSumValue.Tag = "ID_CIM_CARGO_INTEREST_SUM_VALUE";
             this.tbCimCargoInterestSumValue.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimCargoInterestSumValue);
             // 
-            // lblCaption201
+            // lblCaption207
             // 
-            this.lblCaption201.Location = new System.Drawing.Point(5, 2805);
-            this.lblCaption201.Name = "lblCaption201";
-            this.lblCaption201.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption201.TabIndex = 184;
-            this.lblCaption201.Text = "ЦІМ вантаж номер";
-            this.lblCaption201.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption201);
+            this.lblCaption207.Location = new System.Drawing.Point(5, 2853);
+            this.lblCaption207.Name = "lblCaption207";
+            this.lblCaption207.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption207.TabIndex = 190;
+            this.lblCaption207.Text = "ЦІМ вантаж номер";
+            this.lblCaption207.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption207);
             // 
             // tbCimCargoNumber
             // 
-            this.tbCimCargoNumber.Location = new System.Drawing.Point(205, 2802);
+            this.tbCimCargoNumber.Location = new System.Drawing.Point(205, 2850);
             this.tbCimCargoNumber.Name = "tbCimCargoNumber";
             this.tbCimCargoNumber.Size = new System.Drawing.Size(310, 20);
-            this.tbCimCargoNumber.TabIndex = 185;
+            this.tbCimCargoNumber.TabIndex = 191;
             this.tbCimCargoNumber.Tag = "ID_CIM_CARGO_NUMBER";
             this.tbCimCargoNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimCargoNumber);
             // 
-            // lblCaption203
+            // lblCaption209
             // 
-            this.lblCaption203.Location = new System.Drawing.Point(530, 2805);
-            this.lblCaption203.Name = "lblCaption203";
-            this.lblCaption203.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption203.TabIndex = 186;
-            this.lblCaption203.Text = "ЦІМ вантаж рахунок сума валюта";
-            this.lblCaption203.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption203);
+            this.lblCaption209.Location = new System.Drawing.Point(530, 2853);
+            this.lblCaption209.Name = "lblCaption209";
+            this.lblCaption209.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption209.TabIndex = 192;
+            this.lblCaption209.Text = "ЦІМ вантаж рахунок сума валюта";
+            this.lblCaption209.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption209);
             // 
             // cbCimCargoBillSumCurrency
             // 
-            this.cbCimCargoBillSumCurrency.Location = new System.Drawing.Point(730, 2802);
+            this.cbCimCargoBillSumCurrency.Location = new System.Drawing.Point(730, 2850);
             this.cbCimCargoBillSumCurrency.Name = "cbCimCargoBillSumCurrency";
             this.cbCimCargoBillSumCurrency.Size = new System.Drawing.Size(310, 20);
-            this.cbCimCargoBillSumCurrency.TabIndex = 187;
+            this.cbCimCargoBillSumCurrency.TabIndex = 193;
             this.cbCimCargoBillSumCurrency.Tag = "ID_CIM_CARGO_BILL_SUM_CURRENCY";
             this.cbCimCargoBillSumCurrency.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbCimCargoBillSumCurrency.FormattingEnabled = true;
             this.Controls.Add(this.cbCimCargoBillSumCurrency);
             // 
-            // lblCaption205
+            // lblCaption211
             // 
-            this.lblCaption205.Location = new System.Drawing.Point(5, 2829);
-            this.lblCaption205.Name = "lblCaption205";
-            this.lblCaption205.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption205.TabIndex = 188;
-            this.lblCaption205.Text = "ЦІМ вантаж зацікавленість сума валюта";
-            this.lblCaption205.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption205);
+            this.lblCaption211.Location = new System.Drawing.Point(5, 2877);
+            this.lblCaption211.Name = "lblCaption211";
+            this.lblCaption211.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption211.TabIndex = 194;
+            this.lblCaption211.Text = "ЦІМ вантаж зацікавленість сума валюта";
+            this.lblCaption211.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption211);
             // 
             // cbCimCargoInterestSumCurrency
             // 
-            this.cbCimCargoInterestSumCurrency.Location = new System.Drawing.Point(205, 2826);
+            this.cbCimCargoInterestSumCurrency.Location = new System.Drawing.Point(205, 2874);
             this.cbCimCargoInterestSumCurrency.Name = "cbCimCargoInterestSumCurrency";
             this.cbCimCargoInterestSumCurrency.Size = new System.Drawing.Size(310, 20);
-            this.cbCimCargoInterestSumCurrency.TabIndex = 189;
+            this.cbCimCargoInterestSumCurrency.TabIndex = 195;
             this.cbCimCargoInterestSumCurrency.Tag = "ID_CIM_CARGO_INTEREST_SUM_CURRENCY";
             this.cbCimCargoInterestSumCurrency.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbCimCargoInterestSumCurrency.FormattingEnabled = true;
@@ -2613,74 +2687,85 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             // 
             // chkAcceptsCuv
             // 
-            this.chkAcceptsCuv.Location = new System.Drawing.Point(730, 2826);
+            this.chkAcceptsCuv.Location = new System.Drawing.Point(730, 2874);
             this.chkAcceptsCuv.Name = "chkAcceptsCuv";
             this.chkAcceptsCuv.Size = new System.Drawing.Size(310, 20);
-            this.chkAcceptsCuv.TabIndex = 190;
+            this.chkAcceptsCuv.TabIndex = 196;
             this.chkAcceptsCuv.Tag = "ID_ACCEPTS_CUV";
             this.chkAcceptsCuv.Text = "Accepts ЦУВ";
             this.chkAcceptsCuv.UseVisualStyleBackColor = true;
             this.Controls.Add(this.chkAcceptsCuv);
             // 
-            // lblCaption208
+            // lblCaption214
             // 
-            this.lblCaption208.Location = new System.Drawing.Point(5, 2853);
-            this.lblCaption208.Name = "lblCaption208";
-            this.lblCaption208.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption208.TabIndex = 191;
-            this.lblCaption208.Text = "Возвратная поставка";
-            this.lblCaption208.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption208);
+            this.lblCaption214.Location = new System.Drawing.Point(5, 2901);
+            this.lblCaption214.Name = "lblCaption214";
+            this.lblCaption214.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption214.TabIndex = 197;
+            this.lblCaption214.Text = "Возвратная поставка";
+            this.lblCaption214.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption214);
             // 
             // dtpCimCargoBillDate
             // 
-            this.dtpCimCargoBillDate.Location = new System.Drawing.Point(205, 2850);
+            this.dtpCimCargoBillDate.Location = new System.Drawing.Point(205, 2898);
             this.dtpCimCargoBillDate.Name = "dtpCimCargoBillDate";
             this.dtpCimCargoBillDate.Size = new System.Drawing.Size(310, 20);
-            this.dtpCimCargoBillDate.TabIndex = 192;
+            this.dtpCimCargoBillDate.TabIndex = 198;
             this.dtpCimCargoBillDate.Tag = "ID_CIM_CARGO_BILL_DATE";
             this.dtpCimCargoBillDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpCimCargoBillDate.ShowCheckBox = true;
             this.Controls.Add(this.dtpCimCargoBillDate);
             // 
-            // lblTitle210
+            // lblTitle216
             // 
-            this.lblTitle210.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle210.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle210.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle210.ForeColor = System.Drawing.Color.White;
-            this.lblTitle210.Location = new System.Drawing.Point(0, 2880);
-            this.lblTitle210.Name = "lblTitle210";
-            this.lblTitle210.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle210.Text = "Особливі умови та параметри вагонів";
-            this.lblTitle210.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle210);
+            this.lblTitle216.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle216.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle216.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle216.ForeColor = System.Drawing.Color.White;
+            this.lblTitle216.Location = new System.Drawing.Point(0, 2928);
+            this.lblTitle216.Name = "lblTitle216";
+            this.lblTitle216.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle216.Text = "Особливі умови та параметри вагонів";
+            this.lblTitle216.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle216);
+            // 
+            // tlpTableWithFields
+            // 
+            this.tlpTableWithFields.Location = new System.Drawing.Point(5, 2952);
+            this.tlpTableWithFields.Name = "tlpTableWithFields";
+            this.tlpTableWithFields.Size = new System.Drawing.Size(1040, 144);
+            this.tlpTableWithFields.TabIndex = 199;
+            this.tlpTableWithFields.Tag = "ID_TABLE_WITH_FIELDS";
+            this.tlpTableWithFields.ColumnCount = 5;
+            this.tlpTableWithFields.RowCount = 6;
+            this.Controls.Add(this.tlpTableWithFields);
             // 
             // pnlEmptyWagonPanel
             // 
-            this.pnlEmptyWagonPanel.Location = new System.Drawing.Point(5, 2904);
+            this.pnlEmptyWagonPanel.Location = new System.Drawing.Point(5, 3100);
             this.pnlEmptyWagonPanel.Name = "pnlEmptyWagonPanel";
             this.pnlEmptyWagonPanel.Size = new System.Drawing.Size(1040, 10);
-            this.pnlEmptyWagonPanel.TabIndex = 193;
+            this.pnlEmptyWagonPanel.TabIndex = 200;
             this.pnlEmptyWagonPanel.Tag = "ID_EMPTY_WAGON_PANEL";
             this.Controls.Add(this.pnlEmptyWagonPanel);
             // 
-            // lblCaption212
+            // lblCaption219
             // 
-            this.lblCaption212.Location = new System.Drawing.Point(5, 5);
-            this.lblCaption212.Name = "lblCaption212";
-            this.lblCaption212.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption212.TabIndex = 194;
-            this.lblCaption212.Text = "Порожній вагон прямує";
-            this.lblCaption212.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption212);
+            this.lblCaption219.Location = new System.Drawing.Point(5, 5);
+            this.lblCaption219.Name = "lblCaption219";
+            this.lblCaption219.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption219.TabIndex = 201;
+            this.lblCaption219.Text = "Порожній вагон прямує";
+            this.lblCaption219.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption219);
             // 
             // cbEmptyWagonGoes
             // 
             this.cbEmptyWagonGoes.Location = new System.Drawing.Point(205, 2);
             this.cbEmptyWagonGoes.Name = "cbEmptyWagonGoes";
             this.cbEmptyWagonGoes.Size = new System.Drawing.Size(305, 20);
-            this.cbEmptyWagonGoes.TabIndex = 195;
+            this.cbEmptyWagonGoes.TabIndex = 202;
             this.cbEmptyWagonGoes.Tag = "ID_EMPTY_WAGON_GOES";
             this.cbEmptyWagonGoes.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbEmptyWagonGoes.FormattingEnabled = true;
@@ -2689,10 +2774,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             // 
             // tblSpecConds
             // 
-            this.tblSpecConds.Location = new System.Drawing.Point(5, 2936);
+            this.tblSpecConds.Location = new System.Drawing.Point(5, 3132);
             this.tblSpecConds.Name = "tblSpecConds";
             this.tblSpecConds.Size = new System.Drawing.Size(1040, 110);
-            this.tblSpecConds.TabIndex = 196;
+            this.tblSpecConds.TabIndex = 203;
             this.tblSpecConds.Tag = "ID_SPEC_CONDS";
             this.tblSpecConds.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblSpecConds);
@@ -2704,7 +2789,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(235)))), ((int)(((byte)(248)))));
             this.AutoScroll = true;
             this.Name = "Group";
-            this.Size = new System.Drawing.Size(1050, 3058);
+            this.Size = new System.Drawing.Size(1050, 3254);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -84,133 +84,140 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
         private System.Windows.Forms.Label lblCaption78;
         private System.Windows.Forms.TextBox tbRollersWeight;
         private System.Windows.Forms.Label lblCaption80;
-        private System.Windows.Forms.TextBox tbExciseEdrpou;
+        private System.Windows.Forms.TextBox tbWagonWaterlevelWagon;
         private System.Windows.Forms.Label lblCaption82;
+        private System.Windows.Forms.TextBox tbWagonDensity20degWagon;
+        private System.Windows.Forms.Label lblCaption84;
+        private System.Windows.Forms.TextBox tbWagonBalastWagon;
+        private System.Windows.Forms.Label lblCaption86;
+        private System.Windows.Forms.TextBox tbExciseEdrpou;
+        private System.Windows.Forms.Label lblCaption88;
         private System.Windows.Forms.TextBox tbExciseNumber;
         private System.Windows.Forms.Button btnWagonBulkinessEdit;
         private System.Windows.Forms.Button btnWagonToolsBulkinessEdit;
-        private System.Windows.Forms.Label lblCaption86;
-        private System.Windows.Forms.TextBox tbWagonToolsSizeOverage;
-        private System.Windows.Forms.Label lblCaption88;
-        private System.Windows.Forms.TextBox tbWagonSizeOverage;
-        private System.Windows.Forms.Label lblCaption90;
-        private System.Windows.Forms.TextBox tbWagonRefSectionNumber;
         private System.Windows.Forms.Label lblCaption92;
-        private System.Windows.Forms.TextBox tbWagonTankType;
+        private System.Windows.Forms.TextBox tbWagonToolsSizeOverage;
         private System.Windows.Forms.Label lblCaption94;
+        private System.Windows.Forms.TextBox tbWagonSizeOverage;
+        private System.Windows.Forms.Label lblCaption96;
+        private System.Windows.Forms.TextBox tbWagonRefSectionNumber;
+        private System.Windows.Forms.Label lblCaption98;
+        private System.Windows.Forms.TextBox tbWagonTankType;
+        private System.Windows.Forms.Label lblCaption100;
         private System.Windows.Forms.TextBox tbWagonToolsWeight;
-        private System.Windows.Forms.Label lblTitle96;
-        private System.Windows.Forms.Label lblCaption97;
-        private System.Windows.Forms.TextBox tbCargoSigns;
-        private System.Windows.Forms.Label lblCaption99;
-        private System.Windows.Forms.TextBox tbCargoMarks;
-        private System.Windows.Forms.Label lblCaption101;
-        private System.Windows.Forms.TextBox tbCargoNumbers;
+        private System.Windows.Forms.Label lblTitle102;
         private System.Windows.Forms.Label lblCaption103;
+        private System.Windows.Forms.TextBox tbCargoSigns;
+        private System.Windows.Forms.Label lblCaption105;
+        private System.Windows.Forms.TextBox tbCargoMarks;
+        private System.Windows.Forms.Label lblCaption107;
+        private System.Windows.Forms.TextBox tbCargoNumbers;
+        private System.Windows.Forms.Label lblCaption109;
         private System.Windows.Forms.TextBox tbCargoInfo;
-        private System.Windows.Forms.Label lblTitle105;
-        private ZalleDor.UI.Controls.Consignment.BasicEditTable tblCommercialConditions;
-        private System.Windows.Forms.Label lblTitle107;
-        private ZalleDor.UI.Controls.Consignment.BasicEditTable tblTransitPayers;
-        private System.Windows.Forms.Label lblTitle109;
-        private ZalleDor.UI.Controls.Consignment.BasicEditTable tblBoardsStationCim;
         private System.Windows.Forms.Label lblTitle111;
+        private ZalleDor.UI.Controls.Consignment.BasicEditTable tblCommercialConditions;
+        private System.Windows.Forms.Label lblTitle113;
+        private ZalleDor.UI.Controls.Consignment.BasicEditTable tblTransitPayers;
+        private System.Windows.Forms.Label lblTitle115;
+        private ZalleDor.UI.Controls.Consignment.BasicEditTable tblBoardsStationCim;
+        private System.Windows.Forms.Label lblTitle117;
         private System.Windows.Forms.Button btnCoverNew;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSenderdocControl;
-        private System.Windows.Forms.Label lblTitle114;
-        private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSenderStatments;
-        private System.Windows.Forms.Label lblTitle116;
-        private ZalleDor.UI.Controls.Consignment.BasicEditTable tblStampsTable;
-        private System.Windows.Forms.Label lblTitle118;
-        private ZalleDor.UI.Controls.Consignment.BasicEditTable tblCarrierStatments;
         private System.Windows.Forms.Label lblTitle120;
-        private System.Windows.Forms.Label lblCaption121;
+        private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSenderStatments;
+        private System.Windows.Forms.Label lblTitle122;
+        private ZalleDor.UI.Controls.Consignment.BasicEditTable tblStampsTable;
+        private System.Windows.Forms.Label lblTitle124;
+        private ZalleDor.UI.Controls.Consignment.BasicEditTable tblCarrierStatments;
+        private System.Windows.Forms.Label lblTitle126;
+        private System.Windows.Forms.Label lblCaption127;
         private System.Windows.Forms.TextBox tbBranch;
-        private System.Windows.Forms.Label lblCaption123;
+        private System.Windows.Forms.Label lblCaption129;
         private System.Windows.Forms.TextBox tbNumberExportImport;
-        private System.Windows.Forms.Label lblCaption125;
+        private System.Windows.Forms.Label lblCaption131;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbLocom;
-        private System.Windows.Forms.Label lblTitle127;
-        private System.Windows.Forms.Label lblCaption128;
-        private System.Windows.Forms.DateTimePicker dtpWarrantDate;
-        private System.Windows.Forms.Label lblCaption130;
-        private System.Windows.Forms.TextBox tbWarrantNum;
-        private System.Windows.Forms.Label lblCaption132;
-        private System.Windows.Forms.TextBox tbStatement;
+        private System.Windows.Forms.Label lblTitle133;
         private System.Windows.Forms.Label lblCaption134;
-        private System.Windows.Forms.TextBox tbSenderMarks;
+        private System.Windows.Forms.DateTimePicker dtpWarrantDate;
         private System.Windows.Forms.Label lblCaption136;
-        private System.Windows.Forms.TextBox tbRailwayOptionalNotes;
+        private System.Windows.Forms.TextBox tbWarrantNum;
         private System.Windows.Forms.Label lblCaption138;
+        private System.Windows.Forms.TextBox tbStatement;
+        private System.Windows.Forms.Label lblCaption140;
+        private System.Windows.Forms.TextBox tbSenderMarks;
+        private System.Windows.Forms.Label lblCaption142;
+        private System.Windows.Forms.TextBox tbRailwayOptionalNotes;
+        private System.Windows.Forms.Label lblCaption144;
         private System.Windows.Forms.TextBox tbCimNotesForReceiver;
-        private System.Windows.Forms.Label lblTitle140;
-        private System.Windows.Forms.Label lblCaption141;
-        private System.Windows.Forms.TextBox tbCimCargoBillSum;
-        private System.Windows.Forms.Label lblCaption143;
-        private System.Windows.Forms.TextBox tbCimCargoInterestSumValue;
-        private System.Windows.Forms.Label lblCaption145;
-        private System.Windows.Forms.TextBox tbCimCargoNumber;
+        private System.Windows.Forms.Label lblTitle146;
         private System.Windows.Forms.Label lblCaption147;
-        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbCimCargoBillSumCurrency;
+        private System.Windows.Forms.TextBox tbCimCargoBillSum;
         private System.Windows.Forms.Label lblCaption149;
+        private System.Windows.Forms.TextBox tbCimCargoInterestSumValue;
+        private System.Windows.Forms.Label lblCaption151;
+        private System.Windows.Forms.TextBox tbCimCargoNumber;
+        private System.Windows.Forms.Label lblCaption153;
+        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbCimCargoBillSumCurrency;
+        private System.Windows.Forms.Label lblCaption155;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbCimCargoInterestSumCurrency;
         private System.Windows.Forms.CheckBox chkAcceptsCuv;
-        private System.Windows.Forms.Label lblCaption152;
+        private System.Windows.Forms.Label lblCaption158;
         private System.Windows.Forms.DateTimePicker dtpCimCargoBillDate;
-        private System.Windows.Forms.Label lblTitle154;
+        private System.Windows.Forms.Label lblTitle160;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblOtherCarrier;
-        private System.Windows.Forms.Label lblTitle156;
-        private System.Windows.Forms.Label lblCaption157;
+        private System.Windows.Forms.Label lblTitle162;
+        private System.Windows.Forms.Label lblCaption163;
         private System.Windows.Forms.TextBox tbCimResponsiblePersonCode;
         private System.Windows.Forms.Button btnCimResponsiblePersonBtn;
         private System.Windows.Forms.Button btnContractingCarrierStationStartBtn;
         private System.Windows.Forms.Button btnContractingCarrierStationEndBtn;
-        private System.Windows.Forms.Label lblCaption162;
+        private System.Windows.Forms.Label lblCaption168;
         private System.Windows.Forms.TextBox tbContractingCarrierStationStartEsr;
-        private System.Windows.Forms.Label lblCaption164;
+        private System.Windows.Forms.Label lblCaption170;
         private System.Windows.Forms.TextBox tbContractingCarrierStationEndEsr;
         private System.Windows.Forms.Button btnCcStartRailwaySmgsBtn;
         private System.Windows.Forms.Button btnCcEndRailwaySmgsBtn;
-        private System.Windows.Forms.Label lblCaption168;
-        private System.Windows.Forms.TextBox tbCcStartRailwaySmgsCode;
-        private System.Windows.Forms.Label lblCaption170;
-        private System.Windows.Forms.TextBox tbCcEndRailwaySmgsCode;
-        private System.Windows.Forms.Label lblCaption172;
-        private System.Windows.Forms.TextBox tbContractingCarrierAddress;
         private System.Windows.Forms.Label lblCaption174;
-        private System.Windows.Forms.TextBox tbContractingCarrierStationStartName;
+        private System.Windows.Forms.TextBox tbCcStartRailwaySmgsCode;
         private System.Windows.Forms.Label lblCaption176;
-        private System.Windows.Forms.TextBox tbContractingCarrierStationEndName;
+        private System.Windows.Forms.TextBox tbCcEndRailwaySmgsCode;
         private System.Windows.Forms.Label lblCaption178;
-        private System.Windows.Forms.TextBox tbCcStartRailwaySmgsName;
+        private System.Windows.Forms.TextBox tbContractingCarrierAddress;
         private System.Windows.Forms.Label lblCaption180;
-        private System.Windows.Forms.TextBox tbCcEndRailwaySmgsName;
+        private System.Windows.Forms.TextBox tbContractingCarrierStationStartName;
         private System.Windows.Forms.Label lblCaption182;
-        private System.Windows.Forms.TextBox tbOtherCarrierName;
+        private System.Windows.Forms.TextBox tbContractingCarrierStationEndName;
         private System.Windows.Forms.Label lblCaption184;
-        private System.Windows.Forms.TextBox tbCimResponsiblePersonName;
+        private System.Windows.Forms.TextBox tbCcStartRailwaySmgsName;
         private System.Windows.Forms.Label lblCaption186;
-        private System.Windows.Forms.TextBox tbCimDepAgentCode1;
+        private System.Windows.Forms.TextBox tbCcEndRailwaySmgsName;
         private System.Windows.Forms.Label lblCaption188;
-        private System.Windows.Forms.TextBox tbCimDepAgentCode2;
+        private System.Windows.Forms.TextBox tbOtherCarrierName;
         private System.Windows.Forms.Label lblCaption190;
-        private System.Windows.Forms.TextBox tbCimDepAgentCode3;
+        private System.Windows.Forms.TextBox tbCimResponsiblePersonName;
         private System.Windows.Forms.Label lblCaption192;
-        private System.Windows.Forms.TextBox tbCimDepAgentCode4;
+        private System.Windows.Forms.TextBox tbCimDepAgentCode1;
         private System.Windows.Forms.Label lblCaption194;
-        private System.Windows.Forms.TextBox tbCimArrAgentCode1;
+        private System.Windows.Forms.TextBox tbCimDepAgentCode2;
         private System.Windows.Forms.Label lblCaption196;
-        private System.Windows.Forms.TextBox tbCimArrAgentCode2;
+        private System.Windows.Forms.TextBox tbCimDepAgentCode3;
         private System.Windows.Forms.Label lblCaption198;
-        private System.Windows.Forms.TextBox tbCimArrAgentCode3;
+        private System.Windows.Forms.TextBox tbCimDepAgentCode4;
         private System.Windows.Forms.Label lblCaption200;
+        private System.Windows.Forms.TextBox tbCimArrAgentCode1;
+        private System.Windows.Forms.Label lblCaption202;
+        private System.Windows.Forms.TextBox tbCimArrAgentCode2;
+        private System.Windows.Forms.Label lblCaption204;
+        private System.Windows.Forms.TextBox tbCimArrAgentCode3;
+        private System.Windows.Forms.Label lblCaption206;
         private System.Windows.Forms.TextBox tbCimArrAgentCode4;
         private System.Windows.Forms.CheckBox chkCimNonexpertSystem;
-        private System.Windows.Forms.Label lblTitle203;
-        private System.Windows.Forms.Label lblCaption204;
+        private System.Windows.Forms.Label lblTitle209;
+        private System.Windows.Forms.TableLayoutPanel tlpTableWithFields;
+        private System.Windows.Forms.Label lblCaption211;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbTankState;
         private System.Windows.Forms.Panel pnlEmptyWagonPanel;
-        private System.Windows.Forms.Label lblCaption207;
+        private System.Windows.Forms.Label lblCaption214;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbEmptyWagonGoes;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSpecConds;
 
@@ -312,133 +319,140 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.lblCaption78 = new System.Windows.Forms.Label();
             this.tbRollersWeight = new System.Windows.Forms.TextBox();
             this.lblCaption80 = new System.Windows.Forms.Label();
-            this.tbExciseEdrpou = new System.Windows.Forms.TextBox();
+            this.tbWagonWaterlevelWagon = new System.Windows.Forms.TextBox();
             this.lblCaption82 = new System.Windows.Forms.Label();
+            this.tbWagonDensity20degWagon = new System.Windows.Forms.TextBox();
+            this.lblCaption84 = new System.Windows.Forms.Label();
+            this.tbWagonBalastWagon = new System.Windows.Forms.TextBox();
+            this.lblCaption86 = new System.Windows.Forms.Label();
+            this.tbExciseEdrpou = new System.Windows.Forms.TextBox();
+            this.lblCaption88 = new System.Windows.Forms.Label();
             this.tbExciseNumber = new System.Windows.Forms.TextBox();
             this.btnWagonBulkinessEdit = new System.Windows.Forms.Button();
             this.btnWagonToolsBulkinessEdit = new System.Windows.Forms.Button();
-            this.lblCaption86 = new System.Windows.Forms.Label();
-            this.tbWagonToolsSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblCaption88 = new System.Windows.Forms.Label();
-            this.tbWagonSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblCaption90 = new System.Windows.Forms.Label();
-            this.tbWagonRefSectionNumber = new System.Windows.Forms.TextBox();
             this.lblCaption92 = new System.Windows.Forms.Label();
-            this.tbWagonTankType = new System.Windows.Forms.TextBox();
+            this.tbWagonToolsSizeOverage = new System.Windows.Forms.TextBox();
             this.lblCaption94 = new System.Windows.Forms.Label();
+            this.tbWagonSizeOverage = new System.Windows.Forms.TextBox();
+            this.lblCaption96 = new System.Windows.Forms.Label();
+            this.tbWagonRefSectionNumber = new System.Windows.Forms.TextBox();
+            this.lblCaption98 = new System.Windows.Forms.Label();
+            this.tbWagonTankType = new System.Windows.Forms.TextBox();
+            this.lblCaption100 = new System.Windows.Forms.Label();
             this.tbWagonToolsWeight = new System.Windows.Forms.TextBox();
-            this.lblTitle96 = new System.Windows.Forms.Label();
-            this.lblCaption97 = new System.Windows.Forms.Label();
-            this.tbCargoSigns = new System.Windows.Forms.TextBox();
-            this.lblCaption99 = new System.Windows.Forms.Label();
-            this.tbCargoMarks = new System.Windows.Forms.TextBox();
-            this.lblCaption101 = new System.Windows.Forms.Label();
-            this.tbCargoNumbers = new System.Windows.Forms.TextBox();
+            this.lblTitle102 = new System.Windows.Forms.Label();
             this.lblCaption103 = new System.Windows.Forms.Label();
+            this.tbCargoSigns = new System.Windows.Forms.TextBox();
+            this.lblCaption105 = new System.Windows.Forms.Label();
+            this.tbCargoMarks = new System.Windows.Forms.TextBox();
+            this.lblCaption107 = new System.Windows.Forms.Label();
+            this.tbCargoNumbers = new System.Windows.Forms.TextBox();
+            this.lblCaption109 = new System.Windows.Forms.Label();
             this.tbCargoInfo = new System.Windows.Forms.TextBox();
-            this.lblTitle105 = new System.Windows.Forms.Label();
-            this.tblCommercialConditions = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle107 = new System.Windows.Forms.Label();
-            this.tblTransitPayers = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle109 = new System.Windows.Forms.Label();
-            this.tblBoardsStationCim = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
             this.lblTitle111 = new System.Windows.Forms.Label();
+            this.tblCommercialConditions = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
+            this.lblTitle113 = new System.Windows.Forms.Label();
+            this.tblTransitPayers = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
+            this.lblTitle115 = new System.Windows.Forms.Label();
+            this.tblBoardsStationCim = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
+            this.lblTitle117 = new System.Windows.Forms.Label();
             this.btnCoverNew = new System.Windows.Forms.Button();
             this.tblSenderdocControl = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle114 = new System.Windows.Forms.Label();
-            this.tblSenderStatments = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle116 = new System.Windows.Forms.Label();
-            this.tblStampsTable = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle118 = new System.Windows.Forms.Label();
-            this.tblCarrierStatments = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
             this.lblTitle120 = new System.Windows.Forms.Label();
-            this.lblCaption121 = new System.Windows.Forms.Label();
+            this.tblSenderStatments = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
+            this.lblTitle122 = new System.Windows.Forms.Label();
+            this.tblStampsTable = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
+            this.lblTitle124 = new System.Windows.Forms.Label();
+            this.tblCarrierStatments = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
+            this.lblTitle126 = new System.Windows.Forms.Label();
+            this.lblCaption127 = new System.Windows.Forms.Label();
             this.tbBranch = new System.Windows.Forms.TextBox();
-            this.lblCaption123 = new System.Windows.Forms.Label();
+            this.lblCaption129 = new System.Windows.Forms.Label();
             this.tbNumberExportImport = new System.Windows.Forms.TextBox();
-            this.lblCaption125 = new System.Windows.Forms.Label();
+            this.lblCaption131 = new System.Windows.Forms.Label();
             this.cbLocom = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblTitle127 = new System.Windows.Forms.Label();
-            this.lblCaption128 = new System.Windows.Forms.Label();
-            this.dtpWarrantDate = new System.Windows.Forms.DateTimePicker();
-            this.lblCaption130 = new System.Windows.Forms.Label();
-            this.tbWarrantNum = new System.Windows.Forms.TextBox();
-            this.lblCaption132 = new System.Windows.Forms.Label();
-            this.tbStatement = new System.Windows.Forms.TextBox();
+            this.lblTitle133 = new System.Windows.Forms.Label();
             this.lblCaption134 = new System.Windows.Forms.Label();
-            this.tbSenderMarks = new System.Windows.Forms.TextBox();
+            this.dtpWarrantDate = new System.Windows.Forms.DateTimePicker();
             this.lblCaption136 = new System.Windows.Forms.Label();
-            this.tbRailwayOptionalNotes = new System.Windows.Forms.TextBox();
+            this.tbWarrantNum = new System.Windows.Forms.TextBox();
             this.lblCaption138 = new System.Windows.Forms.Label();
+            this.tbStatement = new System.Windows.Forms.TextBox();
+            this.lblCaption140 = new System.Windows.Forms.Label();
+            this.tbSenderMarks = new System.Windows.Forms.TextBox();
+            this.lblCaption142 = new System.Windows.Forms.Label();
+            this.tbRailwayOptionalNotes = new System.Windows.Forms.TextBox();
+            this.lblCaption144 = new System.Windows.Forms.Label();
             this.tbCimNotesForReceiver = new System.Windows.Forms.TextBox();
-            this.lblTitle140 = new System.Windows.Forms.Label();
-            this.lblCaption141 = new System.Windows.Forms.Label();
-            this.tbCimCargoBillSum = new System.Windows.Forms.TextBox();
-            this.lblCaption143 = new System.Windows.Forms.Label();
-            this.tbCimCargoInterestSumValue = new System.Windows.Forms.TextBox();
-            this.lblCaption145 = new System.Windows.Forms.Label();
-            this.tbCimCargoNumber = new System.Windows.Forms.TextBox();
+            this.lblTitle146 = new System.Windows.Forms.Label();
             this.lblCaption147 = new System.Windows.Forms.Label();
-            this.cbCimCargoBillSumCurrency = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
+            this.tbCimCargoBillSum = new System.Windows.Forms.TextBox();
             this.lblCaption149 = new System.Windows.Forms.Label();
+            this.tbCimCargoInterestSumValue = new System.Windows.Forms.TextBox();
+            this.lblCaption151 = new System.Windows.Forms.Label();
+            this.tbCimCargoNumber = new System.Windows.Forms.TextBox();
+            this.lblCaption153 = new System.Windows.Forms.Label();
+            this.cbCimCargoBillSumCurrency = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
+            this.lblCaption155 = new System.Windows.Forms.Label();
             this.cbCimCargoInterestSumCurrency = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.chkAcceptsCuv = new System.Windows.Forms.CheckBox();
-            this.lblCaption152 = new System.Windows.Forms.Label();
+            this.lblCaption158 = new System.Windows.Forms.Label();
             this.dtpCimCargoBillDate = new System.Windows.Forms.DateTimePicker();
-            this.lblTitle154 = new System.Windows.Forms.Label();
+            this.lblTitle160 = new System.Windows.Forms.Label();
             this.tblOtherCarrier = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle156 = new System.Windows.Forms.Label();
-            this.lblCaption157 = new System.Windows.Forms.Label();
+            this.lblTitle162 = new System.Windows.Forms.Label();
+            this.lblCaption163 = new System.Windows.Forms.Label();
             this.tbCimResponsiblePersonCode = new System.Windows.Forms.TextBox();
             this.btnCimResponsiblePersonBtn = new System.Windows.Forms.Button();
             this.btnContractingCarrierStationStartBtn = new System.Windows.Forms.Button();
             this.btnContractingCarrierStationEndBtn = new System.Windows.Forms.Button();
-            this.lblCaption162 = new System.Windows.Forms.Label();
+            this.lblCaption168 = new System.Windows.Forms.Label();
             this.tbContractingCarrierStationStartEsr = new System.Windows.Forms.TextBox();
-            this.lblCaption164 = new System.Windows.Forms.Label();
+            this.lblCaption170 = new System.Windows.Forms.Label();
             this.tbContractingCarrierStationEndEsr = new System.Windows.Forms.TextBox();
             this.btnCcStartRailwaySmgsBtn = new System.Windows.Forms.Button();
             this.btnCcEndRailwaySmgsBtn = new System.Windows.Forms.Button();
-            this.lblCaption168 = new System.Windows.Forms.Label();
-            this.tbCcStartRailwaySmgsCode = new System.Windows.Forms.TextBox();
-            this.lblCaption170 = new System.Windows.Forms.Label();
-            this.tbCcEndRailwaySmgsCode = new System.Windows.Forms.TextBox();
-            this.lblCaption172 = new System.Windows.Forms.Label();
-            this.tbContractingCarrierAddress = new System.Windows.Forms.TextBox();
             this.lblCaption174 = new System.Windows.Forms.Label();
-            this.tbContractingCarrierStationStartName = new System.Windows.Forms.TextBox();
+            this.tbCcStartRailwaySmgsCode = new System.Windows.Forms.TextBox();
             this.lblCaption176 = new System.Windows.Forms.Label();
-            this.tbContractingCarrierStationEndName = new System.Windows.Forms.TextBox();
+            this.tbCcEndRailwaySmgsCode = new System.Windows.Forms.TextBox();
             this.lblCaption178 = new System.Windows.Forms.Label();
-            this.tbCcStartRailwaySmgsName = new System.Windows.Forms.TextBox();
+            this.tbContractingCarrierAddress = new System.Windows.Forms.TextBox();
             this.lblCaption180 = new System.Windows.Forms.Label();
-            this.tbCcEndRailwaySmgsName = new System.Windows.Forms.TextBox();
+            this.tbContractingCarrierStationStartName = new System.Windows.Forms.TextBox();
             this.lblCaption182 = new System.Windows.Forms.Label();
-            this.tbOtherCarrierName = new System.Windows.Forms.TextBox();
+            this.tbContractingCarrierStationEndName = new System.Windows.Forms.TextBox();
             this.lblCaption184 = new System.Windows.Forms.Label();
-            this.tbCimResponsiblePersonName = new System.Windows.Forms.TextBox();
+            this.tbCcStartRailwaySmgsName = new System.Windows.Forms.TextBox();
             this.lblCaption186 = new System.Windows.Forms.Label();
-            this.tbCimDepAgentCode1 = new System.Windows.Forms.TextBox();
+            this.tbCcEndRailwaySmgsName = new System.Windows.Forms.TextBox();
             this.lblCaption188 = new System.Windows.Forms.Label();
-            this.tbCimDepAgentCode2 = new System.Windows.Forms.TextBox();
+            this.tbOtherCarrierName = new System.Windows.Forms.TextBox();
             this.lblCaption190 = new System.Windows.Forms.Label();
-            this.tbCimDepAgentCode3 = new System.Windows.Forms.TextBox();
+            this.tbCimResponsiblePersonName = new System.Windows.Forms.TextBox();
             this.lblCaption192 = new System.Windows.Forms.Label();
-            this.tbCimDepAgentCode4 = new System.Windows.Forms.TextBox();
+            this.tbCimDepAgentCode1 = new System.Windows.Forms.TextBox();
             this.lblCaption194 = new System.Windows.Forms.Label();
-            this.tbCimArrAgentCode1 = new System.Windows.Forms.TextBox();
+            this.tbCimDepAgentCode2 = new System.Windows.Forms.TextBox();
             this.lblCaption196 = new System.Windows.Forms.Label();
-            this.tbCimArrAgentCode2 = new System.Windows.Forms.TextBox();
+            this.tbCimDepAgentCode3 = new System.Windows.Forms.TextBox();
             this.lblCaption198 = new System.Windows.Forms.Label();
-            this.tbCimArrAgentCode3 = new System.Windows.Forms.TextBox();
+            this.tbCimDepAgentCode4 = new System.Windows.Forms.TextBox();
             this.lblCaption200 = new System.Windows.Forms.Label();
+            this.tbCimArrAgentCode1 = new System.Windows.Forms.TextBox();
+            this.lblCaption202 = new System.Windows.Forms.Label();
+            this.tbCimArrAgentCode2 = new System.Windows.Forms.TextBox();
+            this.lblCaption204 = new System.Windows.Forms.Label();
+            this.tbCimArrAgentCode3 = new System.Windows.Forms.TextBox();
+            this.lblCaption206 = new System.Windows.Forms.Label();
             this.tbCimArrAgentCode4 = new System.Windows.Forms.TextBox();
             this.chkCimNonexpertSystem = new System.Windows.Forms.CheckBox();
-            this.lblTitle203 = new System.Windows.Forms.Label();
-            this.lblCaption204 = new System.Windows.Forms.Label();
+            this.lblTitle209 = new System.Windows.Forms.Label();
+            this.tlpTableWithFields = new System.Windows.Forms.TableLayoutPanel();
+            this.lblCaption211 = new System.Windows.Forms.Label();
             this.cbTankState = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.pnlEmptyWagonPanel = new System.Windows.Forms.Panel();
-            this.lblCaption207 = new System.Windows.Forms.Label();
+            this.lblCaption214 = new System.Windows.Forms.Label();
             this.cbEmptyWagonGoes = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.tblSpecConds = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
             this.SuspendLayout();
@@ -1282,19 +1296,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.lblCaption80.Name = "lblCaption80";
             this.lblCaption80.Size = new System.Drawing.Size(195, 16);
             this.lblCaption80.TabIndex = 76;
-            this.lblCaption80.Text = "ЄДРПОУ платника, що заповнив супровідний документ";
+            this.lblCaption80.Text = "Идентификатори контролов форми Параметри заполнения вагона і";
             this.lblCaption80.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption80);
             // 
-            // tbExciseEdrpou
+            // tbWagonWaterlevelWagon
             // 
-            this.tbExciseEdrpou.Location = new System.Drawing.Point(730, 672);
-            this.tbExciseEdrpou.Name = "tbExciseEdrpou";
-            this.tbExciseEdrpou.Size = new System.Drawing.Size(310, 20);
-            this.tbExciseEdrpou.TabIndex = 77;
-            this.tbExciseEdrpou.Tag = "ID_EXCISE_EDRPOU";
-            this.tbExciseEdrpou.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbExciseEdrpou);
+            this.tbWagonWaterlevelWagon.Location = new System.Drawing.Point(730, 672);
+            this.tbWagonWaterlevelWagon.Name = "tbWagonWaterlevelWagon";
+            this.tbWagonWaterlevelWagon.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonWaterlevelWagon.TabIndex = 77;
+            this.tbWagonWaterlevelWagon.Tag = "ID_WAGON_WATERLEVEL_WAGON";
+            this.tbWagonWaterlevelWagon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonWaterlevelWagon);
             // 
             // lblCaption82
             // 
@@ -1302,26 +1316,86 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.lblCaption82.Name = "lblCaption82";
             this.lblCaption82.Size = new System.Drawing.Size(195, 16);
             this.lblCaption82.TabIndex = 78;
-            this.lblCaption82.Text = "№ супровідного документа";
+            this.lblCaption82.Text = "Вагон густина при 20° вагон";
             this.lblCaption82.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption82);
             // 
+            // tbWagonDensity20degWagon
+            // 
+            this.tbWagonDensity20degWagon.Location = new System.Drawing.Point(205, 696);
+            this.tbWagonDensity20degWagon.Name = "tbWagonDensity20degWagon";
+            this.tbWagonDensity20degWagon.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonDensity20degWagon.TabIndex = 79;
+            this.tbWagonDensity20degWagon.Tag = "ID_WAGON_DENSITY20DEG_WAGON";
+            this.tbWagonDensity20degWagon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonDensity20degWagon);
+            // 
+            // lblCaption84
+            // 
+            this.lblCaption84.Location = new System.Drawing.Point(530, 699);
+            this.lblCaption84.Name = "lblCaption84";
+            this.lblCaption84.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption84.TabIndex = 80;
+            this.lblCaption84.Text = "Вагон баласт вагон";
+            this.lblCaption84.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption84);
+            // 
+            // tbWagonBalastWagon
+            // 
+            this.tbWagonBalastWagon.Location = new System.Drawing.Point(730, 696);
+            this.tbWagonBalastWagon.Name = "tbWagonBalastWagon";
+            this.tbWagonBalastWagon.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonBalastWagon.TabIndex = 81;
+            this.tbWagonBalastWagon.Tag = "ID_WAGON_BALAST_WAGON";
+            this.tbWagonBalastWagon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonBalastWagon);
+            // 
+            // lblCaption86
+            // 
+            this.lblCaption86.Location = new System.Drawing.Point(5, 723);
+            this.lblCaption86.Name = "lblCaption86";
+            this.lblCaption86.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption86.TabIndex = 82;
+            this.lblCaption86.Text = "ЄДРПОУ платника, що заповнив супровідний документ";
+            this.lblCaption86.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption86);
+            // 
+            // tbExciseEdrpou
+            // 
+            this.tbExciseEdrpou.Location = new System.Drawing.Point(205, 720);
+            this.tbExciseEdrpou.Name = "tbExciseEdrpou";
+            this.tbExciseEdrpou.Size = new System.Drawing.Size(310, 20);
+            this.tbExciseEdrpou.TabIndex = 83;
+            this.tbExciseEdrpou.Tag = "ID_EXCISE_EDRPOU";
+            this.tbExciseEdrpou.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbExciseEdrpou);
+            // 
+            // lblCaption88
+            // 
+            this.lblCaption88.Location = new System.Drawing.Point(530, 723);
+            this.lblCaption88.Name = "lblCaption88";
+            this.lblCaption88.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption88.TabIndex = 84;
+            this.lblCaption88.Text = "№ супровідного документа";
+            this.lblCaption88.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption88);
+            // 
             // tbExciseNumber
             // 
-            this.tbExciseNumber.Location = new System.Drawing.Point(205, 696);
+            this.tbExciseNumber.Location = new System.Drawing.Point(730, 720);
             this.tbExciseNumber.Name = "tbExciseNumber";
             this.tbExciseNumber.Size = new System.Drawing.Size(310, 20);
-            this.tbExciseNumber.TabIndex = 79;
+            this.tbExciseNumber.TabIndex = 85;
             this.tbExciseNumber.Tag = "ID_EXCISE_NUMBER";
             this.tbExciseNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbExciseNumber);
             // 
             // btnWagonBulkinessEdit
             // 
-            this.btnWagonBulkinessEdit.Location = new System.Drawing.Point(730, 696);
+            this.btnWagonBulkinessEdit.Location = new System.Drawing.Point(205, 744);
             this.btnWagonBulkinessEdit.Name = "btnWagonBulkinessEdit";
             this.btnWagonBulkinessEdit.Size = new System.Drawing.Size(220, 22);
-            this.btnWagonBulkinessEdit.TabIndex = 80;
+            this.btnWagonBulkinessEdit.TabIndex = 86;
             this.btnWagonBulkinessEdit.Tag = "ID_WAGON_BULKINESS_EDIT";
             this.btnWagonBulkinessEdit.Text = "Вагон негабаритність редагування";
             this.btnWagonBulkinessEdit.UseVisualStyleBackColor = true;
@@ -1329,74 +1403,14 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             // 
             // btnWagonToolsBulkinessEdit
             // 
-            this.btnWagonToolsBulkinessEdit.Location = new System.Drawing.Point(205, 720);
+            this.btnWagonToolsBulkinessEdit.Location = new System.Drawing.Point(730, 744);
             this.btnWagonToolsBulkinessEdit.Name = "btnWagonToolsBulkinessEdit";
             this.btnWagonToolsBulkinessEdit.Size = new System.Drawing.Size(220, 22);
-            this.btnWagonToolsBulkinessEdit.TabIndex = 81;
+            this.btnWagonToolsBulkinessEdit.TabIndex = 87;
             this.btnWagonToolsBulkinessEdit.Tag = "ID_WAGON_TOOLS_BULKINESS_EDIT";
             this.btnWagonToolsBulkinessEdit.Text = "Вагон обладнання негабаритність редагування";
             this.btnWagonToolsBulkinessEdit.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnWagonToolsBulkinessEdit);
-            // 
-            // lblCaption86
-            // 
-            this.lblCaption86.Location = new System.Drawing.Point(530, 723);
-            this.lblCaption86.Name = "lblCaption86";
-            this.lblCaption86.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption86.TabIndex = 82;
-            this.lblCaption86.Text = "Вагон обладнання розмір негабаритність";
-            this.lblCaption86.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption86);
-            // 
-            // tbWagonToolsSizeOverage
-            // 
-            this.tbWagonToolsSizeOverage.Location = new System.Drawing.Point(730, 720);
-            this.tbWagonToolsSizeOverage.Name = "tbWagonToolsSizeOverage";
-            this.tbWagonToolsSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonToolsSizeOverage.TabIndex = 83;
-            this.tbWagonToolsSizeOverage.Tag = "ID_WAGON_TOOLS_SIZE_OVERAGE";
-            this.tbWagonToolsSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonToolsSizeOverage);
-            // 
-            // lblCaption88
-            // 
-            this.lblCaption88.Location = new System.Drawing.Point(5, 747);
-            this.lblCaption88.Name = "lblCaption88";
-            this.lblCaption88.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption88.TabIndex = 84;
-            this.lblCaption88.Text = "Вагон розмір негабаритність";
-            this.lblCaption88.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption88);
-            // 
-            // tbWagonSizeOverage
-            // 
-            this.tbWagonSizeOverage.Location = new System.Drawing.Point(205, 744);
-            this.tbWagonSizeOverage.Name = "tbWagonSizeOverage";
-            this.tbWagonSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonSizeOverage.TabIndex = 85;
-            this.tbWagonSizeOverage.Tag = "ID_WAGON_SIZE_OVERAGE";
-            this.tbWagonSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonSizeOverage);
-            // 
-            // lblCaption90
-            // 
-            this.lblCaption90.Location = new System.Drawing.Point(530, 747);
-            this.lblCaption90.Name = "lblCaption90";
-            this.lblCaption90.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption90.TabIndex = 86;
-            this.lblCaption90.Text = "Вагон рефрижераторна секція номер";
-            this.lblCaption90.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption90);
-            // 
-            // tbWagonRefSectionNumber
-            // 
-            this.tbWagonRefSectionNumber.Location = new System.Drawing.Point(730, 744);
-            this.tbWagonRefSectionNumber.Name = "tbWagonRefSectionNumber";
-            this.tbWagonRefSectionNumber.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonRefSectionNumber.TabIndex = 87;
-            this.tbWagonRefSectionNumber.Tag = "ID_WAGON_REF_SECTION_NUMBER";
-            this.tbWagonRefSectionNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonRefSectionNumber);
             // 
             // lblCaption92
             // 
@@ -1404,19 +1418,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.lblCaption92.Name = "lblCaption92";
             this.lblCaption92.Size = new System.Drawing.Size(195, 16);
             this.lblCaption92.TabIndex = 88;
-            this.lblCaption92.Text = "Вагон цистерна тип";
+            this.lblCaption92.Text = "Вагон обладнання розмір негабаритність";
             this.lblCaption92.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption92);
             // 
-            // tbWagonTankType
+            // tbWagonToolsSizeOverage
             // 
-            this.tbWagonTankType.Location = new System.Drawing.Point(205, 768);
-            this.tbWagonTankType.Name = "tbWagonTankType";
-            this.tbWagonTankType.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonTankType.TabIndex = 89;
-            this.tbWagonTankType.Tag = "ID_WAGON_TANK_TYPE";
-            this.tbWagonTankType.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonTankType);
+            this.tbWagonToolsSizeOverage.Location = new System.Drawing.Point(205, 768);
+            this.tbWagonToolsSizeOverage.Name = "tbWagonToolsSizeOverage";
+            this.tbWagonToolsSizeOverage.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonToolsSizeOverage.TabIndex = 89;
+            this.tbWagonToolsSizeOverage.Tag = "ID_WAGON_TOOLS_SIZE_OVERAGE";
+            this.tbWagonToolsSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonToolsSizeOverage);
             // 
             // lblCaption94
             // 
@@ -1424,181 +1438,172 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.lblCaption94.Name = "lblCaption94";
             this.lblCaption94.Size = new System.Drawing.Size(195, 16);
             this.lblCaption94.TabIndex = 90;
-            this.lblCaption94.Text = "Вагон обладнання вага";
+            this.lblCaption94.Text = "Вагон розмір негабаритність";
             this.lblCaption94.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption94);
             // 
+            // tbWagonSizeOverage
+            // 
+            this.tbWagonSizeOverage.Location = new System.Drawing.Point(730, 768);
+            this.tbWagonSizeOverage.Name = "tbWagonSizeOverage";
+            this.tbWagonSizeOverage.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonSizeOverage.TabIndex = 91;
+            this.tbWagonSizeOverage.Tag = "ID_WAGON_SIZE_OVERAGE";
+            this.tbWagonSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonSizeOverage);
+            // 
+            // lblCaption96
+            // 
+            this.lblCaption96.Location = new System.Drawing.Point(5, 795);
+            this.lblCaption96.Name = "lblCaption96";
+            this.lblCaption96.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption96.TabIndex = 92;
+            this.lblCaption96.Text = "Вагон рефрижераторна секція номер";
+            this.lblCaption96.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption96);
+            // 
+            // tbWagonRefSectionNumber
+            // 
+            this.tbWagonRefSectionNumber.Location = new System.Drawing.Point(205, 792);
+            this.tbWagonRefSectionNumber.Name = "tbWagonRefSectionNumber";
+            this.tbWagonRefSectionNumber.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonRefSectionNumber.TabIndex = 93;
+            this.tbWagonRefSectionNumber.Tag = "ID_WAGON_REF_SECTION_NUMBER";
+            this.tbWagonRefSectionNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonRefSectionNumber);
+            // 
+            // lblCaption98
+            // 
+            this.lblCaption98.Location = new System.Drawing.Point(530, 795);
+            this.lblCaption98.Name = "lblCaption98";
+            this.lblCaption98.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption98.TabIndex = 94;
+            this.lblCaption98.Text = "Вагон цистерна тип";
+            this.lblCaption98.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption98);
+            // 
+            // tbWagonTankType
+            // 
+            this.tbWagonTankType.Location = new System.Drawing.Point(730, 792);
+            this.tbWagonTankType.Name = "tbWagonTankType";
+            this.tbWagonTankType.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonTankType.TabIndex = 95;
+            this.tbWagonTankType.Tag = "ID_WAGON_TANK_TYPE";
+            this.tbWagonTankType.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonTankType);
+            // 
+            // lblCaption100
+            // 
+            this.lblCaption100.Location = new System.Drawing.Point(5, 819);
+            this.lblCaption100.Name = "lblCaption100";
+            this.lblCaption100.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption100.TabIndex = 96;
+            this.lblCaption100.Text = "Вагон обладнання вага";
+            this.lblCaption100.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption100);
+            // 
             // tbWagonToolsWeight
             // 
-            this.tbWagonToolsWeight.Location = new System.Drawing.Point(730, 768);
+            this.tbWagonToolsWeight.Location = new System.Drawing.Point(205, 816);
             this.tbWagonToolsWeight.Name = "tbWagonToolsWeight";
             this.tbWagonToolsWeight.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonToolsWeight.TabIndex = 91;
+            this.tbWagonToolsWeight.TabIndex = 97;
             this.tbWagonToolsWeight.Tag = "ID_WAGON_TOOLS_WEIGHT";
             this.tbWagonToolsWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonToolsWeight);
             // 
-            // lblTitle96
+            // lblTitle102
             // 
-            this.lblTitle96.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle96.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle96.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle96.ForeColor = System.Drawing.Color.White;
-            this.lblTitle96.Location = new System.Drawing.Point(0, 798);
-            this.lblTitle96.Name = "lblTitle96";
-            this.lblTitle96.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle96.Text = "Знаки, марки та номери";
-            this.lblTitle96.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle96);
+            this.lblTitle102.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle102.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle102.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle102.ForeColor = System.Drawing.Color.White;
+            this.lblTitle102.Location = new System.Drawing.Point(0, 846);
+            this.lblTitle102.Name = "lblTitle102";
+            this.lblTitle102.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle102.Text = "Знаки, марки та номери";
+            this.lblTitle102.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle102);
             // 
-            // lblCaption97
+            // lblCaption103
             // 
-            this.lblCaption97.Location = new System.Drawing.Point(5, 825);
-            this.lblCaption97.Name = "lblCaption97";
-            this.lblCaption97.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption97.TabIndex = 92;
-            this.lblCaption97.Text = "Знаки";
-            this.lblCaption97.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption97);
+            this.lblCaption103.Location = new System.Drawing.Point(5, 873);
+            this.lblCaption103.Name = "lblCaption103";
+            this.lblCaption103.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption103.TabIndex = 98;
+            this.lblCaption103.Text = "Знаки";
+            this.lblCaption103.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption103);
             // 
             // tbCargoSigns
             // 
-            this.tbCargoSigns.Location = new System.Drawing.Point(205, 822);
+            this.tbCargoSigns.Location = new System.Drawing.Point(205, 870);
             this.tbCargoSigns.Name = "tbCargoSigns";
             this.tbCargoSigns.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoSigns.TabIndex = 93;
+            this.tbCargoSigns.TabIndex = 99;
             this.tbCargoSigns.Tag = "ID_CARGO_SIGNS";
             this.tbCargoSigns.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoSigns);
             // 
-            // lblCaption99
+            // lblCaption105
             // 
-            this.lblCaption99.Location = new System.Drawing.Point(530, 825);
-            this.lblCaption99.Name = "lblCaption99";
-            this.lblCaption99.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption99.TabIndex = 94;
-            this.lblCaption99.Text = "Марки";
-            this.lblCaption99.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption99);
+            this.lblCaption105.Location = new System.Drawing.Point(530, 873);
+            this.lblCaption105.Name = "lblCaption105";
+            this.lblCaption105.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption105.TabIndex = 100;
+            this.lblCaption105.Text = "Марки";
+            this.lblCaption105.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption105);
             // 
             // tbCargoMarks
             // 
-            this.tbCargoMarks.Location = new System.Drawing.Point(730, 822);
+            this.tbCargoMarks.Location = new System.Drawing.Point(730, 870);
             this.tbCargoMarks.Name = "tbCargoMarks";
             this.tbCargoMarks.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMarks.TabIndex = 95;
+            this.tbCargoMarks.TabIndex = 101;
             this.tbCargoMarks.Tag = "ID_CARGO_MARKS";
             this.tbCargoMarks.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMarks);
             // 
-            // lblCaption101
+            // lblCaption107
             // 
-            this.lblCaption101.Location = new System.Drawing.Point(5, 849);
-            this.lblCaption101.Name = "lblCaption101";
-            this.lblCaption101.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption101.TabIndex = 96;
-            this.lblCaption101.Text = "Номери";
-            this.lblCaption101.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption101);
+            this.lblCaption107.Location = new System.Drawing.Point(5, 897);
+            this.lblCaption107.Name = "lblCaption107";
+            this.lblCaption107.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption107.TabIndex = 102;
+            this.lblCaption107.Text = "Номери";
+            this.lblCaption107.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption107);
             // 
             // tbCargoNumbers
             // 
-            this.tbCargoNumbers.Location = new System.Drawing.Point(205, 846);
+            this.tbCargoNumbers.Location = new System.Drawing.Point(205, 894);
             this.tbCargoNumbers.Name = "tbCargoNumbers";
             this.tbCargoNumbers.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoNumbers.TabIndex = 97;
+            this.tbCargoNumbers.TabIndex = 103;
             this.tbCargoNumbers.Tag = "ID_CARGO_NUMBERS";
             this.tbCargoNumbers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoNumbers);
             // 
-            // lblCaption103
+            // lblCaption109
             // 
-            this.lblCaption103.Location = new System.Drawing.Point(530, 849);
-            this.lblCaption103.Name = "lblCaption103";
-            this.lblCaption103.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption103.TabIndex = 98;
-            this.lblCaption103.Text = "Вантаж відомості";
-            this.lblCaption103.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption103);
+            this.lblCaption109.Location = new System.Drawing.Point(530, 897);
+            this.lblCaption109.Name = "lblCaption109";
+            this.lblCaption109.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption109.TabIndex = 104;
+            this.lblCaption109.Text = "Вантаж відомості";
+            this.lblCaption109.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption109);
             // 
             // tbCargoInfo
             // 
-            this.tbCargoInfo.Location = new System.Drawing.Point(730, 846);
+            this.tbCargoInfo.Location = new System.Drawing.Point(730, 894);
             this.tbCargoInfo.Name = "tbCargoInfo";
             this.tbCargoInfo.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInfo.TabIndex = 99;
+            this.tbCargoInfo.TabIndex = 105;
             this.tbCargoInfo.Tag = "ID_CARGO_INFO";
             this.tbCargoInfo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoInfo);
-            // 
-            // lblTitle105
-            // 
-            this.lblTitle105.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle105.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle105.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle105.ForeColor = System.Drawing.Color.White;
-            this.lblTitle105.Location = new System.Drawing.Point(0, 876);
-            this.lblTitle105.Name = "lblTitle105";
-            this.lblTitle105.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle105.Text = "Комерційні умови";
-            this.lblTitle105.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle105);
-            // 
-            // tblCommercialConditions
-            // 
-            this.tblCommercialConditions.Location = new System.Drawing.Point(5, 900);
-            this.tblCommercialConditions.Name = "tblCommercialConditions";
-            this.tblCommercialConditions.Size = new System.Drawing.Size(1040, 110);
-            this.tblCommercialConditions.TabIndex = 100;
-            this.tblCommercialConditions.Tag = "ID_COMMERCIAL_CONDITIONS";
-            this.tblCommercialConditions.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tblCommercialConditions);
-            // 
-            // lblTitle107
-            // 
-            this.lblTitle107.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle107.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle107.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle107.ForeColor = System.Drawing.Color.White;
-            this.lblTitle107.Location = new System.Drawing.Point(0, 1022);
-            this.lblTitle107.Name = "lblTitle107";
-            this.lblTitle107.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle107.Text = "Платники за транзит";
-            this.lblTitle107.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle107);
-            // 
-            // tblTransitPayers
-            // 
-            this.tblTransitPayers.Location = new System.Drawing.Point(5, 1046);
-            this.tblTransitPayers.Name = "tblTransitPayers";
-            this.tblTransitPayers.Size = new System.Drawing.Size(1040, 110);
-            this.tblTransitPayers.TabIndex = 101;
-            this.tblTransitPayers.Tag = "ID_TRANSIT_PAYERS";
-            this.tblTransitPayers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tblTransitPayers);
-            // 
-            // lblTitle109
-            // 
-            this.lblTitle109.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle109.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle109.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle109.ForeColor = System.Drawing.Color.White;
-            this.lblTitle109.Location = new System.Drawing.Point(0, 1168);
-            this.lblTitle109.Name = "lblTitle109";
-            this.lblTitle109.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle109.Text = "Прикордонні станції";
-            this.lblTitle109.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle109);
-            // 
-            // tblBoardsStationCim
-            // 
-            this.tblBoardsStationCim.Location = new System.Drawing.Point(5, 1192);
-            this.tblBoardsStationCim.Name = "tblBoardsStationCim";
-            this.tblBoardsStationCim.Size = new System.Drawing.Size(1040, 110);
-            this.tblBoardsStationCim.TabIndex = 102;
-            this.tblBoardsStationCim.Tag = "ID_BOARDS_STATION_CIM";
-            this.tblBoardsStationCim.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tblBoardsStationCim);
             // 
             // lblTitle111
             // 
@@ -1606,19 +1611,88 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.lblTitle111.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.lblTitle111.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.lblTitle111.ForeColor = System.Drawing.Color.White;
-            this.lblTitle111.Location = new System.Drawing.Point(0, 1314);
+            this.lblTitle111.Location = new System.Drawing.Point(0, 924);
             this.lblTitle111.Name = "lblTitle111";
             this.lblTitle111.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle111.Text = "Супровідні документи";
+            this.lblTitle111.Text = "Комерційні умови";
             this.lblTitle111.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.Controls.Add(this.lblTitle111);
             // 
+            // tblCommercialConditions
+            // 
+            this.tblCommercialConditions.Location = new System.Drawing.Point(5, 948);
+            this.tblCommercialConditions.Name = "tblCommercialConditions";
+            this.tblCommercialConditions.Size = new System.Drawing.Size(1040, 110);
+            this.tblCommercialConditions.TabIndex = 106;
+            this.tblCommercialConditions.Tag = "ID_COMMERCIAL_CONDITIONS";
+            this.tblCommercialConditions.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tblCommercialConditions);
+            // 
+            // lblTitle113
+            // 
+            this.lblTitle113.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle113.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle113.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle113.ForeColor = System.Drawing.Color.White;
+            this.lblTitle113.Location = new System.Drawing.Point(0, 1070);
+            this.lblTitle113.Name = "lblTitle113";
+            this.lblTitle113.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle113.Text = "Платники за транзит";
+            this.lblTitle113.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle113);
+            // 
+            // tblTransitPayers
+            // 
+            this.tblTransitPayers.Location = new System.Drawing.Point(5, 1094);
+            this.tblTransitPayers.Name = "tblTransitPayers";
+            this.tblTransitPayers.Size = new System.Drawing.Size(1040, 110);
+            this.tblTransitPayers.TabIndex = 107;
+            this.tblTransitPayers.Tag = "ID_TRANSIT_PAYERS";
+            this.tblTransitPayers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tblTransitPayers);
+            // 
+            // lblTitle115
+            // 
+            this.lblTitle115.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle115.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle115.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle115.ForeColor = System.Drawing.Color.White;
+            this.lblTitle115.Location = new System.Drawing.Point(0, 1216);
+            this.lblTitle115.Name = "lblTitle115";
+            this.lblTitle115.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle115.Text = "Прикордонні станції";
+            this.lblTitle115.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle115);
+            // 
+            // tblBoardsStationCim
+            // 
+            this.tblBoardsStationCim.Location = new System.Drawing.Point(5, 1240);
+            this.tblBoardsStationCim.Name = "tblBoardsStationCim";
+            this.tblBoardsStationCim.Size = new System.Drawing.Size(1040, 110);
+            this.tblBoardsStationCim.TabIndex = 108;
+            this.tblBoardsStationCim.Tag = "ID_BOARDS_STATION_CIM";
+            this.tblBoardsStationCim.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tblBoardsStationCim);
+            // 
+            // lblTitle117
+            // 
+            this.lblTitle117.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle117.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle117.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle117.ForeColor = System.Drawing.Color.White;
+            this.lblTitle117.Location = new System.Drawing.Point(0, 1362);
+            this.lblTitle117.Name = "lblTitle117";
+            this.lblTitle117.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle117.Text = "Супровідні документи";
+            this.lblTitle117.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle117);
+            // 
             // btnCoverNew
             // 
-            this.btnCoverNew.Location = new System.Drawing.Point(205, 1338);
+            this.btnCoverNew.Location = new System.Drawing.Point(205, 1386);
             this.btnCoverNew.Name = "btnCoverNew";
             this.btnCoverNew.Size = new System.Drawing.Size(220, 22);
-            this.btnCoverNew.TabIndex = 103;
+            this.btnCoverNew.TabIndex = 109;
             this.btnCoverNew.Tag = "ID_COVER_NEW";
             this.btnCoverNew.Text = "Супровідний документ новий";
             this.btnCoverNew.UseVisualStyleBackColor = true;
@@ -1626,82 +1700,13 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             // 
             // tblSenderdocControl
             // 
-            this.tblSenderdocControl.Location = new System.Drawing.Point(5, 1362);
+            this.tblSenderdocControl.Location = new System.Drawing.Point(5, 1410);
             this.tblSenderdocControl.Name = "tblSenderdocControl";
             this.tblSenderdocControl.Size = new System.Drawing.Size(1040, 110);
-            this.tblSenderdocControl.TabIndex = 104;
+            this.tblSenderdocControl.TabIndex = 110;
             this.tblSenderdocControl.Tag = "ID_SENDERDOC_CONTROL";
             this.tblSenderdocControl.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblSenderdocControl);
-            // 
-            // lblTitle114
-            // 
-            this.lblTitle114.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle114.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle114.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle114.ForeColor = System.Drawing.Color.White;
-            this.lblTitle114.Location = new System.Drawing.Point(0, 1484);
-            this.lblTitle114.Name = "lblTitle114";
-            this.lblTitle114.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle114.Text = "Заяви відправника";
-            this.lblTitle114.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle114);
-            // 
-            // tblSenderStatments
-            // 
-            this.tblSenderStatments.Location = new System.Drawing.Point(5, 1508);
-            this.tblSenderStatments.Name = "tblSenderStatments";
-            this.tblSenderStatments.Size = new System.Drawing.Size(1040, 110);
-            this.tblSenderStatments.TabIndex = 105;
-            this.tblSenderStatments.Tag = "ID_SENDER_STATMENTS";
-            this.tblSenderStatments.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tblSenderStatments);
-            // 
-            // lblTitle116
-            // 
-            this.lblTitle116.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle116.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle116.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle116.ForeColor = System.Drawing.Color.White;
-            this.lblTitle116.Location = new System.Drawing.Point(0, 1630);
-            this.lblTitle116.Name = "lblTitle116";
-            this.lblTitle116.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle116.Text = "Штемпелі";
-            this.lblTitle116.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle116);
-            // 
-            // tblStampsTable
-            // 
-            this.tblStampsTable.Location = new System.Drawing.Point(5, 1654);
-            this.tblStampsTable.Name = "tblStampsTable";
-            this.tblStampsTable.Size = new System.Drawing.Size(1040, 110);
-            this.tblStampsTable.TabIndex = 106;
-            this.tblStampsTable.Tag = "ID_STAMPS_TABLE";
-            this.tblStampsTable.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tblStampsTable);
-            // 
-            // lblTitle118
-            // 
-            this.lblTitle118.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle118.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle118.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle118.ForeColor = System.Drawing.Color.White;
-            this.lblTitle118.Location = new System.Drawing.Point(0, 1776);
-            this.lblTitle118.Name = "lblTitle118";
-            this.lblTitle118.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle118.Text = "Заяви перевізника";
-            this.lblTitle118.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle118);
-            // 
-            // tblCarrierStatments
-            // 
-            this.tblCarrierStatments.Location = new System.Drawing.Point(5, 1800);
-            this.tblCarrierStatments.Name = "tblCarrierStatments";
-            this.tblCarrierStatments.Size = new System.Drawing.Size(1040, 110);
-            this.tblCarrierStatments.TabIndex = 107;
-            this.tblCarrierStatments.Tag = "ID_CARRIER_STATMENTS";
-            this.tblCarrierStatments.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tblCarrierStatments);
             // 
             // lblTitle120
             // 
@@ -1709,318 +1714,387 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.lblTitle120.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.lblTitle120.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.lblTitle120.ForeColor = System.Drawing.Color.White;
-            this.lblTitle120.Location = new System.Drawing.Point(0, 1922);
+            this.lblTitle120.Location = new System.Drawing.Point(0, 1532);
             this.lblTitle120.Name = "lblTitle120";
             this.lblTitle120.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle120.Text = "Відмітки відправника";
+            this.lblTitle120.Text = "Заяви відправника";
             this.lblTitle120.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.Controls.Add(this.lblTitle120);
             // 
-            // lblCaption121
+            // tblSenderStatments
             // 
-            this.lblCaption121.Location = new System.Drawing.Point(5, 1949);
-            this.lblCaption121.Name = "lblCaption121";
-            this.lblCaption121.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption121.TabIndex = 108;
-            this.lblCaption121.Text = "Філія";
-            this.lblCaption121.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption121);
+            this.tblSenderStatments.Location = new System.Drawing.Point(5, 1556);
+            this.tblSenderStatments.Name = "tblSenderStatments";
+            this.tblSenderStatments.Size = new System.Drawing.Size(1040, 110);
+            this.tblSenderStatments.TabIndex = 111;
+            this.tblSenderStatments.Tag = "ID_SENDER_STATMENTS";
+            this.tblSenderStatments.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tblSenderStatments);
+            // 
+            // lblTitle122
+            // 
+            this.lblTitle122.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle122.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle122.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle122.ForeColor = System.Drawing.Color.White;
+            this.lblTitle122.Location = new System.Drawing.Point(0, 1678);
+            this.lblTitle122.Name = "lblTitle122";
+            this.lblTitle122.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle122.Text = "Штемпелі";
+            this.lblTitle122.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle122);
+            // 
+            // tblStampsTable
+            // 
+            this.tblStampsTable.Location = new System.Drawing.Point(5, 1702);
+            this.tblStampsTable.Name = "tblStampsTable";
+            this.tblStampsTable.Size = new System.Drawing.Size(1040, 110);
+            this.tblStampsTable.TabIndex = 112;
+            this.tblStampsTable.Tag = "ID_STAMPS_TABLE";
+            this.tblStampsTable.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tblStampsTable);
+            // 
+            // lblTitle124
+            // 
+            this.lblTitle124.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle124.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle124.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle124.ForeColor = System.Drawing.Color.White;
+            this.lblTitle124.Location = new System.Drawing.Point(0, 1824);
+            this.lblTitle124.Name = "lblTitle124";
+            this.lblTitle124.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle124.Text = "Заяви перевізника";
+            this.lblTitle124.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle124);
+            // 
+            // tblCarrierStatments
+            // 
+            this.tblCarrierStatments.Location = new System.Drawing.Point(5, 1848);
+            this.tblCarrierStatments.Name = "tblCarrierStatments";
+            this.tblCarrierStatments.Size = new System.Drawing.Size(1040, 110);
+            this.tblCarrierStatments.TabIndex = 113;
+            this.tblCarrierStatments.Tag = "ID_CARRIER_STATMENTS";
+            this.tblCarrierStatments.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tblCarrierStatments);
+            // 
+            // lblTitle126
+            // 
+            this.lblTitle126.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle126.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle126.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle126.ForeColor = System.Drawing.Color.White;
+            this.lblTitle126.Location = new System.Drawing.Point(0, 1970);
+            this.lblTitle126.Name = "lblTitle126";
+            this.lblTitle126.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle126.Text = "Відмітки відправника";
+            this.lblTitle126.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle126);
+            // 
+            // lblCaption127
+            // 
+            this.lblCaption127.Location = new System.Drawing.Point(5, 1997);
+            this.lblCaption127.Name = "lblCaption127";
+            this.lblCaption127.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption127.TabIndex = 114;
+            this.lblCaption127.Text = "Філія";
+            this.lblCaption127.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption127);
             // 
             // tbBranch
             // 
-            this.tbBranch.Location = new System.Drawing.Point(205, 1946);
+            this.tbBranch.Location = new System.Drawing.Point(205, 1994);
             this.tbBranch.Name = "tbBranch";
             this.tbBranch.Size = new System.Drawing.Size(310, 20);
-            this.tbBranch.TabIndex = 109;
+            this.tbBranch.TabIndex = 115;
             this.tbBranch.Tag = "ID_BRANCH";
             this.tbBranch.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbBranch);
             // 
-            // lblCaption123
+            // lblCaption129
             // 
-            this.lblCaption123.Location = new System.Drawing.Point(530, 1949);
-            this.lblCaption123.Name = "lblCaption123";
-            this.lblCaption123.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption123.TabIndex = 110;
-            this.lblCaption123.Text = "№ договору експортера/імпортера";
-            this.lblCaption123.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption123);
+            this.lblCaption129.Location = new System.Drawing.Point(530, 1997);
+            this.lblCaption129.Name = "lblCaption129";
+            this.lblCaption129.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption129.TabIndex = 116;
+            this.lblCaption129.Text = "№ договору експортера/імпортера";
+            this.lblCaption129.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption129);
             // 
             // tbNumberExportImport
             // 
-            this.tbNumberExportImport.Location = new System.Drawing.Point(730, 1946);
+            this.tbNumberExportImport.Location = new System.Drawing.Point(730, 1994);
             this.tbNumberExportImport.Name = "tbNumberExportImport";
             this.tbNumberExportImport.Size = new System.Drawing.Size(310, 20);
-            this.tbNumberExportImport.TabIndex = 111;
+            this.tbNumberExportImport.TabIndex = 117;
             this.tbNumberExportImport.Tag = "ID_NUMBER_EXPORT_IMPORT";
             this.tbNumberExportImport.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbNumberExportImport);
             // 
-            // lblCaption125
+            // lblCaption131
             // 
-            this.lblCaption125.Location = new System.Drawing.Point(5, 1973);
-            this.lblCaption125.Name = "lblCaption125";
-            this.lblCaption125.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption125.TabIndex = 112;
-            this.lblCaption125.Text = "Локомотив";
-            this.lblCaption125.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption125);
+            this.lblCaption131.Location = new System.Drawing.Point(5, 2021);
+            this.lblCaption131.Name = "lblCaption131";
+            this.lblCaption131.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption131.TabIndex = 118;
+            this.lblCaption131.Text = "Локомотив";
+            this.lblCaption131.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption131);
             // 
             // cbLocom
             // 
-            this.cbLocom.Location = new System.Drawing.Point(205, 1970);
+            this.cbLocom.Location = new System.Drawing.Point(205, 2018);
             this.cbLocom.Name = "cbLocom";
             this.cbLocom.Size = new System.Drawing.Size(310, 20);
-            this.cbLocom.TabIndex = 113;
+            this.cbLocom.TabIndex = 119;
             this.cbLocom.Tag = "ID_LOCOM";
             this.cbLocom.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbLocom.FormattingEnabled = true;
             this.Controls.Add(this.cbLocom);
             // 
-            // lblTitle127
+            // lblTitle133
             // 
-            this.lblTitle127.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle127.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle127.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle127.ForeColor = System.Drawing.Color.White;
-            this.lblTitle127.Location = new System.Drawing.Point(0, 2000);
-            this.lblTitle127.Name = "lblTitle127";
-            this.lblTitle127.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle127.Text = "Розширені відомості";
-            this.lblTitle127.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle127);
+            this.lblTitle133.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle133.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle133.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle133.ForeColor = System.Drawing.Color.White;
+            this.lblTitle133.Location = new System.Drawing.Point(0, 2048);
+            this.lblTitle133.Name = "lblTitle133";
+            this.lblTitle133.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle133.Text = "Розширені відомості";
+            this.lblTitle133.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle133);
             // 
-            // lblCaption128
+            // lblCaption134
             // 
-            this.lblCaption128.Location = new System.Drawing.Point(5, 2027);
-            this.lblCaption128.Name = "lblCaption128";
-            this.lblCaption128.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption128.TabIndex = 114;
-            this.lblCaption128.Text = "Доручення дата";
-            this.lblCaption128.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption128);
+            this.lblCaption134.Location = new System.Drawing.Point(5, 2075);
+            this.lblCaption134.Name = "lblCaption134";
+            this.lblCaption134.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption134.TabIndex = 120;
+            this.lblCaption134.Text = "Доручення дата";
+            this.lblCaption134.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption134);
             // 
             // dtpWarrantDate
             // 
-            this.dtpWarrantDate.Location = new System.Drawing.Point(205, 2024);
+            this.dtpWarrantDate.Location = new System.Drawing.Point(205, 2072);
             this.dtpWarrantDate.Name = "dtpWarrantDate";
             this.dtpWarrantDate.Size = new System.Drawing.Size(310, 20);
-            this.dtpWarrantDate.TabIndex = 115;
+            this.dtpWarrantDate.TabIndex = 121;
             this.dtpWarrantDate.Tag = "ID_WARRANT_DATE";
             this.dtpWarrantDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpWarrantDate.ShowCheckBox = true;
             this.Controls.Add(this.dtpWarrantDate);
             // 
-            // lblCaption130
+            // lblCaption136
             // 
-            this.lblCaption130.Location = new System.Drawing.Point(530, 2027);
-            this.lblCaption130.Name = "lblCaption130";
-            this.lblCaption130.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption130.TabIndex = 116;
-            this.lblCaption130.Text = "Доручення номер";
-            this.lblCaption130.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption130);
+            this.lblCaption136.Location = new System.Drawing.Point(530, 2075);
+            this.lblCaption136.Name = "lblCaption136";
+            this.lblCaption136.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption136.TabIndex = 122;
+            this.lblCaption136.Text = "Доручення номер";
+            this.lblCaption136.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption136);
             // 
             // tbWarrantNum
             // 
-            this.tbWarrantNum.Location = new System.Drawing.Point(730, 2024);
+            this.tbWarrantNum.Location = new System.Drawing.Point(730, 2072);
             this.tbWarrantNum.Name = "tbWarrantNum";
             this.tbWarrantNum.Size = new System.Drawing.Size(310, 20);
-            this.tbWarrantNum.TabIndex = 117;
+            this.tbWarrantNum.TabIndex = 123;
             this.tbWarrantNum.Tag = "ID_WARRANT_NUM";
             this.tbWarrantNum.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWarrantNum);
             // 
-            // lblCaption132
+            // lblCaption138
             // 
-            this.lblCaption132.Location = new System.Drawing.Point(5, 2051);
-            this.lblCaption132.Name = "lblCaption132";
-            this.lblCaption132.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption132.TabIndex = 118;
-            this.lblCaption132.Text = "Заява";
-            this.lblCaption132.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption132);
+            this.lblCaption138.Location = new System.Drawing.Point(5, 2099);
+            this.lblCaption138.Name = "lblCaption138";
+            this.lblCaption138.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption138.TabIndex = 124;
+            this.lblCaption138.Text = "Заява";
+            this.lblCaption138.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption138);
             // 
             // tbStatement
             // 
-            this.tbStatement.Location = new System.Drawing.Point(205, 2048);
+            this.tbStatement.Location = new System.Drawing.Point(205, 2096);
             this.tbStatement.Name = "tbStatement";
             this.tbStatement.Size = new System.Drawing.Size(310, 20);
-            this.tbStatement.TabIndex = 119;
+            this.tbStatement.TabIndex = 125;
             this.tbStatement.Tag = "ID_STATEMENT";
             this.tbStatement.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbStatement);
             // 
-            // lblCaption134
+            // lblCaption140
             // 
-            this.lblCaption134.Location = new System.Drawing.Point(530, 2051);
-            this.lblCaption134.Name = "lblCaption134";
-            this.lblCaption134.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption134.TabIndex = 120;
-            this.lblCaption134.Text = "Відправник відмітки";
-            this.lblCaption134.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption134);
+            this.lblCaption140.Location = new System.Drawing.Point(530, 2099);
+            this.lblCaption140.Name = "lblCaption140";
+            this.lblCaption140.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption140.TabIndex = 126;
+            this.lblCaption140.Text = "Відправник відмітки";
+            this.lblCaption140.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption140);
             // 
             // tbSenderMarks
             // 
-            this.tbSenderMarks.Location = new System.Drawing.Point(730, 2048);
+            this.tbSenderMarks.Location = new System.Drawing.Point(730, 2096);
             this.tbSenderMarks.Name = "tbSenderMarks";
             this.tbSenderMarks.Size = new System.Drawing.Size(310, 20);
-            this.tbSenderMarks.TabIndex = 121;
+            this.tbSenderMarks.TabIndex = 127;
             this.tbSenderMarks.Tag = "ID_SENDER_MARKS";
             this.tbSenderMarks.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSenderMarks);
             // 
-            // lblCaption136
+            // lblCaption142
             // 
-            this.lblCaption136.Location = new System.Drawing.Point(5, 2075);
-            this.lblCaption136.Name = "lblCaption136";
-            this.lblCaption136.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption136.TabIndex = 122;
-            this.lblCaption136.Text = "Залізниця додатковий примітки";
-            this.lblCaption136.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption136);
+            this.lblCaption142.Location = new System.Drawing.Point(5, 2123);
+            this.lblCaption142.Name = "lblCaption142";
+            this.lblCaption142.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption142.TabIndex = 128;
+            this.lblCaption142.Text = "Залізниця додатковий примітки";
+            this.lblCaption142.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption142);
             // 
             // tbRailwayOptionalNotes
             // 
-            this.tbRailwayOptionalNotes.Location = new System.Drawing.Point(205, 2072);
+            this.tbRailwayOptionalNotes.Location = new System.Drawing.Point(205, 2120);
             this.tbRailwayOptionalNotes.Name = "tbRailwayOptionalNotes";
             this.tbRailwayOptionalNotes.Size = new System.Drawing.Size(310, 20);
-            this.tbRailwayOptionalNotes.TabIndex = 123;
+            this.tbRailwayOptionalNotes.TabIndex = 129;
             this.tbRailwayOptionalNotes.Tag = "ID_RAILWAY_OPTIONAL_NOTES";
             this.tbRailwayOptionalNotes.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRailwayOptionalNotes);
             // 
-            // lblCaption138
+            // lblCaption144
             // 
-            this.lblCaption138.Location = new System.Drawing.Point(530, 2075);
-            this.lblCaption138.Name = "lblCaption138";
-            this.lblCaption138.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption138.TabIndex = 124;
-            this.lblCaption138.Text = "ЦІМ примітки для одержувач";
-            this.lblCaption138.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption138);
+            this.lblCaption144.Location = new System.Drawing.Point(530, 2123);
+            this.lblCaption144.Name = "lblCaption144";
+            this.lblCaption144.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption144.TabIndex = 130;
+            this.lblCaption144.Text = "ЦІМ примітки для одержувач";
+            this.lblCaption144.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption144);
             // 
             // tbCimNotesForReceiver
             // 
-            this.tbCimNotesForReceiver.Location = new System.Drawing.Point(730, 2072);
+            this.tbCimNotesForReceiver.Location = new System.Drawing.Point(730, 2120);
             this.tbCimNotesForReceiver.Name = "tbCimNotesForReceiver";
             this.tbCimNotesForReceiver.Size = new System.Drawing.Size(310, 20);
-            this.tbCimNotesForReceiver.TabIndex = 125;
+            this.tbCimNotesForReceiver.TabIndex = 131;
             this.tbCimNotesForReceiver.Tag = "ID_CIM_NOTES_FOR_RECEIVER";
             this.tbCimNotesForReceiver.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimNotesForReceiver);
             // 
-            // lblTitle140
+            // lblTitle146
             // 
-            this.lblTitle140.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle140.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle140.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle140.ForeColor = System.Drawing.Color.White;
-            this.lblTitle140.Location = new System.Drawing.Point(0, 2102);
-            this.lblTitle140.Name = "lblTitle140";
-            this.lblTitle140.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle140.Text = "Відомості ЦІМ";
-            this.lblTitle140.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle140);
+            this.lblTitle146.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle146.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle146.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle146.ForeColor = System.Drawing.Color.White;
+            this.lblTitle146.Location = new System.Drawing.Point(0, 2150);
+            this.lblTitle146.Name = "lblTitle146";
+            this.lblTitle146.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle146.Text = "Відомості ЦІМ";
+            this.lblTitle146.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle146);
             // 
-            // lblCaption141
+            // lblCaption147
             // 
-            this.lblCaption141.Location = new System.Drawing.Point(5, 2129);
-            this.lblCaption141.Name = "lblCaption141";
-            this.lblCaption141.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption141.TabIndex = 126;
-            this.lblCaption141.Text = "Сума платника";
-            this.lblCaption141.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption141);
+            this.lblCaption147.Location = new System.Drawing.Point(5, 2177);
+            this.lblCaption147.Name = "lblCaption147";
+            this.lblCaption147.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption147.TabIndex = 132;
+            this.lblCaption147.Text = "Сума платника";
+            this.lblCaption147.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption147);
             // 
             // tbCimCargoBillSum
             // 
-            this.tbCimCargoBillSum.Location = new System.Drawing.Point(205, 2126);
+            this.tbCimCargoBillSum.Location = new System.Drawing.Point(205, 2174);
             this.tbCimCargoBillSum.Name = "tbCimCargoBillSum";
             this.tbCimCargoBillSum.Size = new System.Drawing.Size(310, 20);
-            this.tbCimCargoBillSum.TabIndex = 127;
+            this.tbCimCargoBillSum.TabIndex = 133;
             this.tbCimCargoBillSum.Tag = "ID_CIM_CARGO_BILL_SUM";
             this.tbCimCargoBillSum.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimCargoBillSum);
             // 
-            // lblCaption143
+            // lblCaption149
             // 
-            this.lblCaption143.Location = new System.Drawing.Point(530, 2129);
-            this.lblCaption143.Name = "lblCaption143";
-            this.lblCaption143.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption143.TabIndex = 128;
-            this.lblCaption143.Text = "ЦІМ вантаж зацікавленість сума цінність";
-            this.lblCaption143.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption143);
+            this.lblCaption149.Location = new System.Drawing.Point(530, 2177);
+            this.lblCaption149.Name = "lblCaption149";
+            this.lblCaption149.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption149.TabIndex = 134;
+            this.lblCaption149.Text = "ЦІМ вантаж зацікавленість сума цінність";
+            this.lblCaption149.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption149);
             // 
             // tbCimCargoInterestSumValue
             // 
-            this.tbCimCargoInterestSumValue.Location = new System.Drawing.Point(730, 2126);
+            this.tbCimCargoInterestSumValue.Location = new System.Drawing.Point(730, 2174);
             this.tbCimCargoInterestSumValue.Name = "tbCimCargoInterestSumValue";
             this.tbCimCargoInterestSumValue.Size = new System.Drawing.Size(310, 20);
-            this.tbCimCargoInterestSumValue.TabIndex = 129;
+            this.tbCimCargoInterestSumValue.TabIndex = 135;
             this.tbCimCargoInterestSumValue.Tag = "ID_CIM_CARGO_INTEREST_SUM_VALUE";
             this.tbCimCargoInterestSumValue.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimCargoInterestSumValue);
             // 
-            // lblCaption145
+            // lblCaption151
             // 
-            this.lblCaption145.Location = new System.Drawing.Point(5, 2153);
-            this.lblCaption145.Name = "lblCaption145";
-            this.lblCaption145.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption145.TabIndex = 130;
-            this.lblCaption145.Text = "ЦІМ вантаж номер";
-            this.lblCaption145.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption145);
+            this.lblCaption151.Location = new System.Drawing.Point(5, 2201);
+            this.lblCaption151.Name = "lblCaption151";
+            this.lblCaption151.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption151.TabIndex = 136;
+            this.lblCaption151.Text = "ЦІМ вантаж номер";
+            this.lblCaption151.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption151);
             // 
             // tbCimCargoNumber
             // 
-            this.tbCimCargoNumber.Location = new System.Drawing.Point(205, 2150);
+            this.tbCimCargoNumber.Location = new System.Drawing.Point(205, 2198);
             this.tbCimCargoNumber.Name = "tbCimCargoNumber";
             this.tbCimCargoNumber.Size = new System.Drawing.Size(310, 20);
-            this.tbCimCargoNumber.TabIndex = 131;
+            this.tbCimCargoNumber.TabIndex = 137;
             this.tbCimCargoNumber.Tag = "ID_CIM_CARGO_NUMBER";
             this.tbCimCargoNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimCargoNumber);
             // 
-            // lblCaption147
+            // lblCaption153
             // 
-            this.lblCaption147.Location = new System.Drawing.Point(530, 2153);
-            this.lblCaption147.Name = "lblCaption147";
-            this.lblCaption147.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption147.TabIndex = 132;
-            this.lblCaption147.Text = "ЦІМ вантаж рахунок сума валюта";
-            this.lblCaption147.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption147);
+            this.lblCaption153.Location = new System.Drawing.Point(530, 2201);
+            this.lblCaption153.Name = "lblCaption153";
+            this.lblCaption153.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption153.TabIndex = 138;
+            this.lblCaption153.Text = "ЦІМ вантаж рахунок сума валюта";
+            this.lblCaption153.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption153);
             // 
             // cbCimCargoBillSumCurrency
             // 
-            this.cbCimCargoBillSumCurrency.Location = new System.Drawing.Point(730, 2150);
+            this.cbCimCargoBillSumCurrency.Location = new System.Drawing.Point(730, 2198);
             this.cbCimCargoBillSumCurrency.Name = "cbCimCargoBillSumCurrency";
             this.cbCimCargoBillSumCurrency.Size = new System.Drawing.Size(310, 20);
-            this.cbCimCargoBillSumCurrency.TabIndex = 133;
+            this.cbCimCargoBillSumCurrency.TabIndex = 139;
             this.cbCimCargoBillSumCurrency.Tag = "ID_CIM_CARGO_BILL_SUM_CURRENCY";
             this.cbCimCargoBillSumCurrency.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbCimCargoBillSumCurrency.FormattingEnabled = true;
             this.Controls.Add(this.cbCimCargoBillSumCurrency);
             // 
-            // lblCaption149
+            // lblCaption155
             // 
-            this.lblCaption149.Location = new System.Drawing.Point(5, 2177);
-            this.lblCaption149.Name = "lblCaption149";
-            this.lblCaption149.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption149.TabIndex = 134;
-            this.lblCaption149.Text = "ЦІМ вантаж зацікавленість сума валюта";
-            this.lblCaption149.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption149);
+            this.lblCaption155.Location = new System.Drawing.Point(5, 2225);
+            this.lblCaption155.Name = "lblCaption155";
+            this.lblCaption155.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption155.TabIndex = 140;
+            this.lblCaption155.Text = "ЦІМ вантаж зацікавленість сума валюта";
+            this.lblCaption155.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption155);
             // 
             // cbCimCargoInterestSumCurrency
             // 
-            this.cbCimCargoInterestSumCurrency.Location = new System.Drawing.Point(205, 2174);
+            this.cbCimCargoInterestSumCurrency.Location = new System.Drawing.Point(205, 2222);
             this.cbCimCargoInterestSumCurrency.Name = "cbCimCargoInterestSumCurrency";
             this.cbCimCargoInterestSumCurrency.Size = new System.Drawing.Size(310, 20);
-            this.cbCimCargoInterestSumCurrency.TabIndex = 135;
+            this.cbCimCargoInterestSumCurrency.TabIndex = 141;
             this.cbCimCargoInterestSumCurrency.Tag = "ID_CIM_CARGO_INTEREST_SUM_CURRENCY";
             this.cbCimCargoInterestSumCurrency.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbCimCargoInterestSumCurrency.FormattingEnabled = true;
@@ -2028,98 +2102,98 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             // 
             // chkAcceptsCuv
             // 
-            this.chkAcceptsCuv.Location = new System.Drawing.Point(730, 2174);
+            this.chkAcceptsCuv.Location = new System.Drawing.Point(730, 2222);
             this.chkAcceptsCuv.Name = "chkAcceptsCuv";
             this.chkAcceptsCuv.Size = new System.Drawing.Size(310, 20);
-            this.chkAcceptsCuv.TabIndex = 136;
+            this.chkAcceptsCuv.TabIndex = 142;
             this.chkAcceptsCuv.Tag = "ID_ACCEPTS_CUV";
             this.chkAcceptsCuv.Text = "Accepts ЦУВ";
             this.chkAcceptsCuv.UseVisualStyleBackColor = true;
             this.Controls.Add(this.chkAcceptsCuv);
             // 
-            // lblCaption152
+            // lblCaption158
             // 
-            this.lblCaption152.Location = new System.Drawing.Point(5, 2201);
-            this.lblCaption152.Name = "lblCaption152";
-            this.lblCaption152.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption152.TabIndex = 137;
-            this.lblCaption152.Text = "Возвратная поставка";
-            this.lblCaption152.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption152);
+            this.lblCaption158.Location = new System.Drawing.Point(5, 2249);
+            this.lblCaption158.Name = "lblCaption158";
+            this.lblCaption158.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption158.TabIndex = 143;
+            this.lblCaption158.Text = "Возвратная поставка";
+            this.lblCaption158.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption158);
             // 
             // dtpCimCargoBillDate
             // 
-            this.dtpCimCargoBillDate.Location = new System.Drawing.Point(205, 2198);
+            this.dtpCimCargoBillDate.Location = new System.Drawing.Point(205, 2246);
             this.dtpCimCargoBillDate.Name = "dtpCimCargoBillDate";
             this.dtpCimCargoBillDate.Size = new System.Drawing.Size(310, 20);
-            this.dtpCimCargoBillDate.TabIndex = 138;
+            this.dtpCimCargoBillDate.TabIndex = 144;
             this.dtpCimCargoBillDate.Tag = "ID_CIM_CARGO_BILL_DATE";
             this.dtpCimCargoBillDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpCimCargoBillDate.ShowCheckBox = true;
             this.Controls.Add(this.dtpCimCargoBillDate);
             // 
-            // lblTitle154
+            // lblTitle160
             // 
-            this.lblTitle154.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle154.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle154.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle154.ForeColor = System.Drawing.Color.White;
-            this.lblTitle154.Location = new System.Drawing.Point(0, 2228);
-            this.lblTitle154.Name = "lblTitle154";
-            this.lblTitle154.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle154.Text = "Перевізники";
-            this.lblTitle154.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle154);
+            this.lblTitle160.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle160.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle160.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle160.ForeColor = System.Drawing.Color.White;
+            this.lblTitle160.Location = new System.Drawing.Point(0, 2276);
+            this.lblTitle160.Name = "lblTitle160";
+            this.lblTitle160.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle160.Text = "Перевізники";
+            this.lblTitle160.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle160);
             // 
             // tblOtherCarrier
             // 
-            this.tblOtherCarrier.Location = new System.Drawing.Point(5, 2252);
+            this.tblOtherCarrier.Location = new System.Drawing.Point(5, 2300);
             this.tblOtherCarrier.Name = "tblOtherCarrier";
             this.tblOtherCarrier.Size = new System.Drawing.Size(1040, 110);
-            this.tblOtherCarrier.TabIndex = 139;
+            this.tblOtherCarrier.TabIndex = 145;
             this.tblOtherCarrier.Tag = "ID_OTHER_CARRIER";
             this.tblOtherCarrier.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblOtherCarrier);
             // 
-            // lblTitle156
+            // lblTitle162
             // 
-            this.lblTitle156.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle156.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle156.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle156.ForeColor = System.Drawing.Color.White;
-            this.lblTitle156.Location = new System.Drawing.Point(0, 2374);
-            this.lblTitle156.Name = "lblTitle156";
-            this.lblTitle156.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle156.Text = "Заяви перевізника";
-            this.lblTitle156.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle156);
+            this.lblTitle162.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle162.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle162.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle162.ForeColor = System.Drawing.Color.White;
+            this.lblTitle162.Location = new System.Drawing.Point(0, 2422);
+            this.lblTitle162.Name = "lblTitle162";
+            this.lblTitle162.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle162.Text = "Заяви перевізника";
+            this.lblTitle162.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle162);
             // 
-            // lblCaption157
+            // lblCaption163
             // 
-            this.lblCaption157.Location = new System.Drawing.Point(5, 2401);
-            this.lblCaption157.Name = "lblCaption157";
-            this.lblCaption157.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption157.TabIndex = 140;
-            this.lblCaption157.Text = "ЦІМ відповідальний особа код";
-            this.lblCaption157.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption157);
+            this.lblCaption163.Location = new System.Drawing.Point(5, 2449);
+            this.lblCaption163.Name = "lblCaption163";
+            this.lblCaption163.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption163.TabIndex = 146;
+            this.lblCaption163.Text = "ЦІМ відповідальний особа код";
+            this.lblCaption163.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption163);
             // 
             // tbCimResponsiblePersonCode
             // 
-            this.tbCimResponsiblePersonCode.Location = new System.Drawing.Point(205, 2398);
+            this.tbCimResponsiblePersonCode.Location = new System.Drawing.Point(205, 2446);
             this.tbCimResponsiblePersonCode.Name = "tbCimResponsiblePersonCode";
             this.tbCimResponsiblePersonCode.Size = new System.Drawing.Size(280, 20);
-            this.tbCimResponsiblePersonCode.TabIndex = 141;
+            this.tbCimResponsiblePersonCode.TabIndex = 147;
             this.tbCimResponsiblePersonCode.Tag = "ID_CIM_RESPONSIBLE_PERSON_CODE";
             this.tbCimResponsiblePersonCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimResponsiblePersonCode);
             // 
             // btnCimResponsiblePersonBtn
             // 
-            this.btnCimResponsiblePersonBtn.Location = new System.Drawing.Point(488, 2398);
+            this.btnCimResponsiblePersonBtn.Location = new System.Drawing.Point(488, 2446);
             this.btnCimResponsiblePersonBtn.Name = "btnCimResponsiblePersonBtn";
             this.btnCimResponsiblePersonBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnCimResponsiblePersonBtn.TabIndex = 142;
+            this.btnCimResponsiblePersonBtn.TabIndex = 148;
             this.btnCimResponsiblePersonBtn.Tag = "ID_CIM_RESPONSIBLE_PERSON_BTN";
             this.btnCimResponsiblePersonBtn.Text = "...";
             this.btnCimResponsiblePersonBtn.UseVisualStyleBackColor = true;
@@ -2127,10 +2201,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             // 
             // btnContractingCarrierStationStartBtn
             // 
-            this.btnContractingCarrierStationStartBtn.Location = new System.Drawing.Point(730, 2398);
+            this.btnContractingCarrierStationStartBtn.Location = new System.Drawing.Point(730, 2446);
             this.btnContractingCarrierStationStartBtn.Name = "btnContractingCarrierStationStartBtn";
             this.btnContractingCarrierStationStartBtn.Size = new System.Drawing.Size(220, 22);
-            this.btnContractingCarrierStationStartBtn.TabIndex = 143;
+            this.btnContractingCarrierStationStartBtn.TabIndex = 149;
             this.btnContractingCarrierStationStartBtn.Tag = "ID_CONTRACTING_CARRIER_STATION_START_BTN";
             this.btnContractingCarrierStationStartBtn.Text = "Договірний перевізник станція початок";
             this.btnContractingCarrierStationStartBtn.UseVisualStyleBackColor = true;
@@ -2138,76 +2212,14 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             // 
             // btnContractingCarrierStationEndBtn
             // 
-            this.btnContractingCarrierStationEndBtn.Location = new System.Drawing.Point(205, 2422);
+            this.btnContractingCarrierStationEndBtn.Location = new System.Drawing.Point(205, 2470);
             this.btnContractingCarrierStationEndBtn.Name = "btnContractingCarrierStationEndBtn";
             this.btnContractingCarrierStationEndBtn.Size = new System.Drawing.Size(220, 22);
-            this.btnContractingCarrierStationEndBtn.TabIndex = 144;
+            this.btnContractingCarrierStationEndBtn.TabIndex = 150;
             this.btnContractingCarrierStationEndBtn.Tag = "ID_CONTRACTING_CARRIER_STATION_END_BTN";
             this.btnContractingCarrierStationEndBtn.Text = "Договірний перевізник станція кінець";
             this.btnContractingCarrierStationEndBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnContractingCarrierStationEndBtn);
-            // 
-            // lblCaption162
-            // 
-            this.lblCaption162.Location = new System.Drawing.Point(530, 2425);
-            this.lblCaption162.Name = "lblCaption162";
-            this.lblCaption162.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption162.TabIndex = 145;
-            this.lblCaption162.Text = "Договірний перевізник станція початок ЄСР";
-            this.lblCaption162.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption162);
-            // 
-            // tbContractingCarrierStationStartEsr
-            // 
-            this.tbContractingCarrierStationStartEsr.Location = new System.Drawing.Point(730, 2422);
-            this.tbContractingCarrierStationStartEsr.Name = "tbContractingCarrierStationStartEsr";
-            this.tbContractingCarrierStationStartEsr.Size = new System.Drawing.Size(310, 20);
-            this.tbContractingCarrierStationStartEsr.TabIndex = 146;
-            this.tbContractingCarrierStationStartEsr.Tag = "ID_CONTRACTING_CARRIER_STATION_START_ESR";
-            this.tbContractingCarrierStationStartEsr.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbContractingCarrierStationStartEsr);
-            // 
-            // lblCaption164
-            // 
-            this.lblCaption164.Location = new System.Drawing.Point(5, 2449);
-            this.lblCaption164.Name = "lblCaption164";
-            this.lblCaption164.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption164.TabIndex = 147;
-            this.lblCaption164.Text = "Договірний перевізник станція кінець ЄСР";
-            this.lblCaption164.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption164);
-            // 
-            // tbContractingCarrierStationEndEsr
-            // 
-            this.tbContractingCarrierStationEndEsr.Location = new System.Drawing.Point(205, 2446);
-            this.tbContractingCarrierStationEndEsr.Name = "tbContractingCarrierStationEndEsr";
-            this.tbContractingCarrierStationEndEsr.Size = new System.Drawing.Size(310, 20);
-            this.tbContractingCarrierStationEndEsr.TabIndex = 148;
-            this.tbContractingCarrierStationEndEsr.Tag = "ID_CONTRACTING_CARRIER_STATION_END_ESR";
-            this.tbContractingCarrierStationEndEsr.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbContractingCarrierStationEndEsr);
-            // 
-            // btnCcStartRailwaySmgsBtn
-            // 
-            this.btnCcStartRailwaySmgsBtn.Location = new System.Drawing.Point(730, 2446);
-            this.btnCcStartRailwaySmgsBtn.Name = "btnCcStartRailwaySmgsBtn";
-            this.btnCcStartRailwaySmgsBtn.Size = new System.Drawing.Size(220, 22);
-            this.btnCcStartRailwaySmgsBtn.TabIndex = 149;
-            this.btnCcStartRailwaySmgsBtn.Tag = "ID_CC_START_RAILWAY_SMGS_BTN";
-            this.btnCcStartRailwaySmgsBtn.Text = "Початок залізниця СМГС";
-            this.btnCcStartRailwaySmgsBtn.UseVisualStyleBackColor = true;
-            this.Controls.Add(this.btnCcStartRailwaySmgsBtn);
-            // 
-            // btnCcEndRailwaySmgsBtn
-            // 
-            this.btnCcEndRailwaySmgsBtn.Location = new System.Drawing.Point(205, 2470);
-            this.btnCcEndRailwaySmgsBtn.Name = "btnCcEndRailwaySmgsBtn";
-            this.btnCcEndRailwaySmgsBtn.Size = new System.Drawing.Size(220, 22);
-            this.btnCcEndRailwaySmgsBtn.TabIndex = 150;
-            this.btnCcEndRailwaySmgsBtn.Tag = "ID_CC_END_RAILWAY_SMGS_BTN";
-            this.btnCcEndRailwaySmgsBtn.Text = "Кінець залізниця СМГС";
-            this.btnCcEndRailwaySmgsBtn.UseVisualStyleBackColor = true;
-            this.Controls.Add(this.btnCcEndRailwaySmgsBtn);
             // 
             // lblCaption168
             // 
@@ -2215,19 +2227,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.lblCaption168.Name = "lblCaption168";
             this.lblCaption168.Size = new System.Drawing.Size(195, 16);
             this.lblCaption168.TabIndex = 151;
-            this.lblCaption168.Text = "Початок залізниця СМГС код";
+            this.lblCaption168.Text = "Договірний перевізник станція початок ЄСР";
             this.lblCaption168.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption168);
             // 
-            // tbCcStartRailwaySmgsCode
+            // tbContractingCarrierStationStartEsr
             // 
-            this.tbCcStartRailwaySmgsCode.Location = new System.Drawing.Point(730, 2470);
-            this.tbCcStartRailwaySmgsCode.Name = "tbCcStartRailwaySmgsCode";
-            this.tbCcStartRailwaySmgsCode.Size = new System.Drawing.Size(310, 20);
-            this.tbCcStartRailwaySmgsCode.TabIndex = 152;
-            this.tbCcStartRailwaySmgsCode.Tag = "ID_CC_START_RAILWAY_SMGS_CODE";
-            this.tbCcStartRailwaySmgsCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCcStartRailwaySmgsCode);
+            this.tbContractingCarrierStationStartEsr.Location = new System.Drawing.Point(730, 2470);
+            this.tbContractingCarrierStationStartEsr.Name = "tbContractingCarrierStationStartEsr";
+            this.tbContractingCarrierStationStartEsr.Size = new System.Drawing.Size(310, 20);
+            this.tbContractingCarrierStationStartEsr.TabIndex = 152;
+            this.tbContractingCarrierStationStartEsr.Tag = "ID_CONTRACTING_CARRIER_STATION_START_ESR";
+            this.tbContractingCarrierStationStartEsr.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbContractingCarrierStationStartEsr);
             // 
             // lblCaption170
             // 
@@ -2235,360 +2247,433 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.lblCaption170.Name = "lblCaption170";
             this.lblCaption170.Size = new System.Drawing.Size(195, 16);
             this.lblCaption170.TabIndex = 153;
-            this.lblCaption170.Text = "Кінець залізниця СМГС код";
+            this.lblCaption170.Text = "Договірний перевізник станція кінець ЄСР";
             this.lblCaption170.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption170);
             // 
+            // tbContractingCarrierStationEndEsr
+            // 
+            this.tbContractingCarrierStationEndEsr.Location = new System.Drawing.Point(205, 2494);
+            this.tbContractingCarrierStationEndEsr.Name = "tbContractingCarrierStationEndEsr";
+            this.tbContractingCarrierStationEndEsr.Size = new System.Drawing.Size(310, 20);
+            this.tbContractingCarrierStationEndEsr.TabIndex = 154;
+            this.tbContractingCarrierStationEndEsr.Tag = "ID_CONTRACTING_CARRIER_STATION_END_ESR";
+            this.tbContractingCarrierStationEndEsr.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbContractingCarrierStationEndEsr);
+            // 
+            // btnCcStartRailwaySmgsBtn
+            // 
+            this.btnCcStartRailwaySmgsBtn.Location = new System.Drawing.Point(730, 2494);
+            this.btnCcStartRailwaySmgsBtn.Name = "btnCcStartRailwaySmgsBtn";
+            this.btnCcStartRailwaySmgsBtn.Size = new System.Drawing.Size(220, 22);
+            this.btnCcStartRailwaySmgsBtn.TabIndex = 155;
+            this.btnCcStartRailwaySmgsBtn.Tag = "ID_CC_START_RAILWAY_SMGS_BTN";
+            this.btnCcStartRailwaySmgsBtn.Text = "Початок залізниця СМГС";
+            this.btnCcStartRailwaySmgsBtn.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnCcStartRailwaySmgsBtn);
+            // 
+            // btnCcEndRailwaySmgsBtn
+            // 
+            this.btnCcEndRailwaySmgsBtn.Location = new System.Drawing.Point(205, 2518);
+            this.btnCcEndRailwaySmgsBtn.Name = "btnCcEndRailwaySmgsBtn";
+            this.btnCcEndRailwaySmgsBtn.Size = new System.Drawing.Size(220, 22);
+            this.btnCcEndRailwaySmgsBtn.TabIndex = 156;
+            this.btnCcEndRailwaySmgsBtn.Tag = "ID_CC_END_RAILWAY_SMGS_BTN";
+            this.btnCcEndRailwaySmgsBtn.Text = "Кінець залізниця СМГС";
+            this.btnCcEndRailwaySmgsBtn.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnCcEndRailwaySmgsBtn);
+            // 
+            // lblCaption174
+            // 
+            this.lblCaption174.Location = new System.Drawing.Point(530, 2521);
+            this.lblCaption174.Name = "lblCaption174";
+            this.lblCaption174.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption174.TabIndex = 157;
+            this.lblCaption174.Text = "Початок залізниця СМГС код";
+            this.lblCaption174.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption174);
+            // 
+            // tbCcStartRailwaySmgsCode
+            // 
+            this.tbCcStartRailwaySmgsCode.Location = new System.Drawing.Point(730, 2518);
+            this.tbCcStartRailwaySmgsCode.Name = "tbCcStartRailwaySmgsCode";
+            this.tbCcStartRailwaySmgsCode.Size = new System.Drawing.Size(310, 20);
+            this.tbCcStartRailwaySmgsCode.TabIndex = 158;
+            this.tbCcStartRailwaySmgsCode.Tag = "ID_CC_START_RAILWAY_SMGS_CODE";
+            this.tbCcStartRailwaySmgsCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCcStartRailwaySmgsCode);
+            // 
+            // lblCaption176
+            // 
+            this.lblCaption176.Location = new System.Drawing.Point(5, 2545);
+            this.lblCaption176.Name = "lblCaption176";
+            this.lblCaption176.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption176.TabIndex = 159;
+            this.lblCaption176.Text = "Кінець залізниця СМГС код";
+            this.lblCaption176.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption176);
+            // 
             // tbCcEndRailwaySmgsCode
             // 
-            this.tbCcEndRailwaySmgsCode.Location = new System.Drawing.Point(205, 2494);
+            this.tbCcEndRailwaySmgsCode.Location = new System.Drawing.Point(205, 2542);
             this.tbCcEndRailwaySmgsCode.Name = "tbCcEndRailwaySmgsCode";
             this.tbCcEndRailwaySmgsCode.Size = new System.Drawing.Size(310, 20);
-            this.tbCcEndRailwaySmgsCode.TabIndex = 154;
+            this.tbCcEndRailwaySmgsCode.TabIndex = 160;
             this.tbCcEndRailwaySmgsCode.Tag = "ID_CC_END_RAILWAY_SMGS_CODE";
             this.tbCcEndRailwaySmgsCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCcEndRailwaySmgsCode);
             // 
-            // lblCaption172
+            // lblCaption178
             // 
-            this.lblCaption172.Location = new System.Drawing.Point(530, 2497);
-            this.lblCaption172.Name = "lblCaption172";
-            this.lblCaption172.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption172.TabIndex = 155;
-            this.lblCaption172.Text = "Договірний перевізник адреса";
-            this.lblCaption172.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption172);
+            this.lblCaption178.Location = new System.Drawing.Point(530, 2545);
+            this.lblCaption178.Name = "lblCaption178";
+            this.lblCaption178.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption178.TabIndex = 161;
+            this.lblCaption178.Text = "Договірний перевізник адреса";
+            this.lblCaption178.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption178);
             // 
             // tbContractingCarrierAddress
             // 
-            this.tbContractingCarrierAddress.Location = new System.Drawing.Point(730, 2494);
+            this.tbContractingCarrierAddress.Location = new System.Drawing.Point(730, 2542);
             this.tbContractingCarrierAddress.Name = "tbContractingCarrierAddress";
             this.tbContractingCarrierAddress.Size = new System.Drawing.Size(310, 20);
-            this.tbContractingCarrierAddress.TabIndex = 156;
+            this.tbContractingCarrierAddress.TabIndex = 162;
             this.tbContractingCarrierAddress.Tag = "ID_CONTRACTING_CARRIER_ADDRESS";
             this.tbContractingCarrierAddress.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbContractingCarrierAddress);
             // 
-            // lblCaption174
+            // lblCaption180
             // 
-            this.lblCaption174.Location = new System.Drawing.Point(5, 2521);
-            this.lblCaption174.Name = "lblCaption174";
-            this.lblCaption174.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption174.TabIndex = 157;
-            this.lblCaption174.Text = "Договірний перевізник станція початок найменування";
-            this.lblCaption174.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption174);
+            this.lblCaption180.Location = new System.Drawing.Point(5, 2569);
+            this.lblCaption180.Name = "lblCaption180";
+            this.lblCaption180.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption180.TabIndex = 163;
+            this.lblCaption180.Text = "Договірний перевізник станція початок найменування";
+            this.lblCaption180.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption180);
             // 
             // tbContractingCarrierStationStartName
             // 
-            this.tbContractingCarrierStationStartName.Location = new System.Drawing.Point(205, 2518);
+            this.tbContractingCarrierStationStartName.Location = new System.Drawing.Point(205, 2566);
             this.tbContractingCarrierStationStartName.Name = "tbContractingCarrierStationStartName";
             this.tbContractingCarrierStationStartName.Size = new System.Drawing.Size(310, 20);
-            this.tbContractingCarrierStationStartName.TabIndex = 158;
+            this.tbContractingCarrierStationStartName.TabIndex = 164;
             this.tbContractingCarrierStationStartName.Tag = "ID_CONTRACTING_CARRIER_STATION_START_NAME";
             this.tbContractingCarrierStationStartName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbContractingCarrierStationStartName);
             // 
-            // lblCaption176
+            // lblCaption182
             // 
-            this.lblCaption176.Location = new System.Drawing.Point(530, 2521);
-            this.lblCaption176.Name = "lblCaption176";
-            this.lblCaption176.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption176.TabIndex = 159;
-            this.lblCaption176.Text = "Договірний перевізник станція кінець найменування";
-            this.lblCaption176.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption176);
+            this.lblCaption182.Location = new System.Drawing.Point(530, 2569);
+            this.lblCaption182.Name = "lblCaption182";
+            this.lblCaption182.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption182.TabIndex = 165;
+            this.lblCaption182.Text = "Договірний перевізник станція кінець найменування";
+            this.lblCaption182.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption182);
             // 
             // tbContractingCarrierStationEndName
             // 
-            this.tbContractingCarrierStationEndName.Location = new System.Drawing.Point(730, 2518);
+            this.tbContractingCarrierStationEndName.Location = new System.Drawing.Point(730, 2566);
             this.tbContractingCarrierStationEndName.Name = "tbContractingCarrierStationEndName";
             this.tbContractingCarrierStationEndName.Size = new System.Drawing.Size(310, 20);
-            this.tbContractingCarrierStationEndName.TabIndex = 160;
+            this.tbContractingCarrierStationEndName.TabIndex = 166;
             this.tbContractingCarrierStationEndName.Tag = "ID_CONTRACTING_CARRIER_STATION_END_NAME";
             this.tbContractingCarrierStationEndName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbContractingCarrierStationEndName);
             // 
-            // lblCaption178
+            // lblCaption184
             // 
-            this.lblCaption178.Location = new System.Drawing.Point(5, 2545);
-            this.lblCaption178.Name = "lblCaption178";
-            this.lblCaption178.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption178.TabIndex = 161;
-            this.lblCaption178.Text = "Початок залізниця СМГС найменування";
-            this.lblCaption178.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption178);
+            this.lblCaption184.Location = new System.Drawing.Point(5, 2593);
+            this.lblCaption184.Name = "lblCaption184";
+            this.lblCaption184.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption184.TabIndex = 167;
+            this.lblCaption184.Text = "Початок залізниця СМГС найменування";
+            this.lblCaption184.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption184);
             // 
             // tbCcStartRailwaySmgsName
             // 
-            this.tbCcStartRailwaySmgsName.Location = new System.Drawing.Point(205, 2542);
+            this.tbCcStartRailwaySmgsName.Location = new System.Drawing.Point(205, 2590);
             this.tbCcStartRailwaySmgsName.Name = "tbCcStartRailwaySmgsName";
             this.tbCcStartRailwaySmgsName.Size = new System.Drawing.Size(310, 20);
-            this.tbCcStartRailwaySmgsName.TabIndex = 162;
+            this.tbCcStartRailwaySmgsName.TabIndex = 168;
             this.tbCcStartRailwaySmgsName.Tag = "ID_CC_START_RAILWAY_SMGS_NAME";
             this.tbCcStartRailwaySmgsName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCcStartRailwaySmgsName);
             // 
-            // lblCaption180
+            // lblCaption186
             // 
-            this.lblCaption180.Location = new System.Drawing.Point(530, 2545);
-            this.lblCaption180.Name = "lblCaption180";
-            this.lblCaption180.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption180.TabIndex = 163;
-            this.lblCaption180.Text = "Кінець залізниця СМГС найменування";
-            this.lblCaption180.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption180);
+            this.lblCaption186.Location = new System.Drawing.Point(530, 2593);
+            this.lblCaption186.Name = "lblCaption186";
+            this.lblCaption186.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption186.TabIndex = 169;
+            this.lblCaption186.Text = "Кінець залізниця СМГС найменування";
+            this.lblCaption186.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption186);
             // 
             // tbCcEndRailwaySmgsName
             // 
-            this.tbCcEndRailwaySmgsName.Location = new System.Drawing.Point(730, 2542);
+            this.tbCcEndRailwaySmgsName.Location = new System.Drawing.Point(730, 2590);
             this.tbCcEndRailwaySmgsName.Name = "tbCcEndRailwaySmgsName";
             this.tbCcEndRailwaySmgsName.Size = new System.Drawing.Size(310, 20);
-            this.tbCcEndRailwaySmgsName.TabIndex = 164;
+            this.tbCcEndRailwaySmgsName.TabIndex = 170;
             this.tbCcEndRailwaySmgsName.Tag = "ID_CC_END_RAILWAY_SMGS_NAME";
             this.tbCcEndRailwaySmgsName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCcEndRailwaySmgsName);
             // 
-            // lblCaption182
+            // lblCaption188
             // 
-            this.lblCaption182.Location = new System.Drawing.Point(5, 2569);
-            this.lblCaption182.Name = "lblCaption182";
-            this.lblCaption182.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption182.TabIndex = 165;
-            this.lblCaption182.Text = "Інше перевізник найменування";
-            this.lblCaption182.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption182);
+            this.lblCaption188.Location = new System.Drawing.Point(5, 2617);
+            this.lblCaption188.Name = "lblCaption188";
+            this.lblCaption188.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption188.TabIndex = 171;
+            this.lblCaption188.Text = "Інше перевізник найменування";
+            this.lblCaption188.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption188);
             // 
             // tbOtherCarrierName
             // 
-            this.tbOtherCarrierName.Location = new System.Drawing.Point(205, 2566);
+            this.tbOtherCarrierName.Location = new System.Drawing.Point(205, 2614);
             this.tbOtherCarrierName.Name = "tbOtherCarrierName";
             this.tbOtherCarrierName.Size = new System.Drawing.Size(310, 20);
-            this.tbOtherCarrierName.TabIndex = 166;
+            this.tbOtherCarrierName.TabIndex = 172;
             this.tbOtherCarrierName.Tag = "ID_OTHER_CARRIER_NAME";
             this.tbOtherCarrierName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbOtherCarrierName);
             // 
-            // lblCaption184
+            // lblCaption190
             // 
-            this.lblCaption184.Location = new System.Drawing.Point(530, 2569);
-            this.lblCaption184.Name = "lblCaption184";
-            this.lblCaption184.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption184.TabIndex = 167;
-            this.lblCaption184.Text = "ЦІМ відповідальний особа найменування";
-            this.lblCaption184.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption184);
+            this.lblCaption190.Location = new System.Drawing.Point(530, 2617);
+            this.lblCaption190.Name = "lblCaption190";
+            this.lblCaption190.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption190.TabIndex = 173;
+            this.lblCaption190.Text = "ЦІМ відповідальний особа найменування";
+            this.lblCaption190.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption190);
             // 
             // tbCimResponsiblePersonName
             // 
-            this.tbCimResponsiblePersonName.Location = new System.Drawing.Point(730, 2566);
+            this.tbCimResponsiblePersonName.Location = new System.Drawing.Point(730, 2614);
             this.tbCimResponsiblePersonName.Name = "tbCimResponsiblePersonName";
             this.tbCimResponsiblePersonName.Size = new System.Drawing.Size(310, 20);
-            this.tbCimResponsiblePersonName.TabIndex = 168;
+            this.tbCimResponsiblePersonName.TabIndex = 174;
             this.tbCimResponsiblePersonName.Tag = "ID_CIM_RESPONSIBLE_PERSON_NAME";
             this.tbCimResponsiblePersonName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimResponsiblePersonName);
             // 
-            // lblCaption186
+            // lblCaption192
             // 
-            this.lblCaption186.Location = new System.Drawing.Point(5, 2593);
-            this.lblCaption186.Name = "lblCaption186";
-            this.lblCaption186.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption186.TabIndex = 169;
-            this.lblCaption186.Text = "ЦІМ відправлення представник код 1";
-            this.lblCaption186.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption186);
+            this.lblCaption192.Location = new System.Drawing.Point(5, 2641);
+            this.lblCaption192.Name = "lblCaption192";
+            this.lblCaption192.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption192.TabIndex = 175;
+            this.lblCaption192.Text = "ЦІМ відправлення представник код 1";
+            this.lblCaption192.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption192);
             // 
             // tbCimDepAgentCode1
             // 
-            this.tbCimDepAgentCode1.Location = new System.Drawing.Point(205, 2590);
+            this.tbCimDepAgentCode1.Location = new System.Drawing.Point(205, 2638);
             this.tbCimDepAgentCode1.Name = "tbCimDepAgentCode1";
             this.tbCimDepAgentCode1.Size = new System.Drawing.Size(310, 20);
-            this.tbCimDepAgentCode1.TabIndex = 170;
+            this.tbCimDepAgentCode1.TabIndex = 176;
             this.tbCimDepAgentCode1.Tag = "ID_CIM_DEP_AGENT_CODE_1";
             this.tbCimDepAgentCode1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimDepAgentCode1);
             // 
-            // lblCaption188
+            // lblCaption194
             // 
-            this.lblCaption188.Location = new System.Drawing.Point(530, 2593);
-            this.lblCaption188.Name = "lblCaption188";
-            this.lblCaption188.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption188.TabIndex = 171;
-            this.lblCaption188.Text = "ЦІМ відправлення представник код 2";
-            this.lblCaption188.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption188);
+            this.lblCaption194.Location = new System.Drawing.Point(530, 2641);
+            this.lblCaption194.Name = "lblCaption194";
+            this.lblCaption194.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption194.TabIndex = 177;
+            this.lblCaption194.Text = "ЦІМ відправлення представник код 2";
+            this.lblCaption194.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption194);
             // 
             // tbCimDepAgentCode2
             // 
-            this.tbCimDepAgentCode2.Location = new System.Drawing.Point(730, 2590);
+            this.tbCimDepAgentCode2.Location = new System.Drawing.Point(730, 2638);
             this.tbCimDepAgentCode2.Name = "tbCimDepAgentCode2";
             this.tbCimDepAgentCode2.Size = new System.Drawing.Size(310, 20);
-            this.tbCimDepAgentCode2.TabIndex = 172;
+            this.tbCimDepAgentCode2.TabIndex = 178;
             this.tbCimDepAgentCode2.Tag = "ID_CIM_DEP_AGENT_CODE_2";
             this.tbCimDepAgentCode2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimDepAgentCode2);
             // 
-            // lblCaption190
+            // lblCaption196
             // 
-            this.lblCaption190.Location = new System.Drawing.Point(5, 2617);
-            this.lblCaption190.Name = "lblCaption190";
-            this.lblCaption190.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption190.TabIndex = 173;
-            this.lblCaption190.Text = "ЦІМ відправлення представник код 3";
-            this.lblCaption190.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption190);
+            this.lblCaption196.Location = new System.Drawing.Point(5, 2665);
+            this.lblCaption196.Name = "lblCaption196";
+            this.lblCaption196.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption196.TabIndex = 179;
+            this.lblCaption196.Text = "ЦІМ відправлення представник код 3";
+            this.lblCaption196.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption196);
             // 
             // tbCimDepAgentCode3
             // 
-            this.tbCimDepAgentCode3.Location = new System.Drawing.Point(205, 2614);
+            this.tbCimDepAgentCode3.Location = new System.Drawing.Point(205, 2662);
             this.tbCimDepAgentCode3.Name = "tbCimDepAgentCode3";
             this.tbCimDepAgentCode3.Size = new System.Drawing.Size(310, 20);
-            this.tbCimDepAgentCode3.TabIndex = 174;
+            this.tbCimDepAgentCode3.TabIndex = 180;
             this.tbCimDepAgentCode3.Tag = "ID_CIM_DEP_AGENT_CODE_3";
             this.tbCimDepAgentCode3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimDepAgentCode3);
             // 
-            // lblCaption192
+            // lblCaption198
             // 
-            this.lblCaption192.Location = new System.Drawing.Point(530, 2617);
-            this.lblCaption192.Name = "lblCaption192";
-            this.lblCaption192.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption192.TabIndex = 175;
-            this.lblCaption192.Text = "ЦІМ відправлення представник код 4";
-            this.lblCaption192.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption192);
+            this.lblCaption198.Location = new System.Drawing.Point(530, 2665);
+            this.lblCaption198.Name = "lblCaption198";
+            this.lblCaption198.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption198.TabIndex = 181;
+            this.lblCaption198.Text = "ЦІМ відправлення представник код 4";
+            this.lblCaption198.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption198);
             // 
             // tbCimDepAgentCode4
             // 
-            this.tbCimDepAgentCode4.Location = new System.Drawing.Point(730, 2614);
+            this.tbCimDepAgentCode4.Location = new System.Drawing.Point(730, 2662);
             this.tbCimDepAgentCode4.Name = "tbCimDepAgentCode4";
             this.tbCimDepAgentCode4.Size = new System.Drawing.Size(310, 20);
-            this.tbCimDepAgentCode4.TabIndex = 176;
+            this.tbCimDepAgentCode4.TabIndex = 182;
             this.tbCimDepAgentCode4.Tag = "ID_CIM_DEP_AGENT_CODE_4";
             this.tbCimDepAgentCode4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimDepAgentCode4);
             // 
-            // lblCaption194
+            // lblCaption200
             // 
-            this.lblCaption194.Location = new System.Drawing.Point(5, 2641);
-            this.lblCaption194.Name = "lblCaption194";
-            this.lblCaption194.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption194.TabIndex = 177;
-            this.lblCaption194.Text = "ЦІМ прибуття представник код 1";
-            this.lblCaption194.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption194);
+            this.lblCaption200.Location = new System.Drawing.Point(5, 2689);
+            this.lblCaption200.Name = "lblCaption200";
+            this.lblCaption200.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption200.TabIndex = 183;
+            this.lblCaption200.Text = "ЦІМ прибуття представник код 1";
+            this.lblCaption200.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption200);
             // 
             // tbCimArrAgentCode1
             // 
-            this.tbCimArrAgentCode1.Location = new System.Drawing.Point(205, 2638);
+            this.tbCimArrAgentCode1.Location = new System.Drawing.Point(205, 2686);
             this.tbCimArrAgentCode1.Name = "tbCimArrAgentCode1";
             this.tbCimArrAgentCode1.Size = new System.Drawing.Size(310, 20);
-            this.tbCimArrAgentCode1.TabIndex = 178;
+            this.tbCimArrAgentCode1.TabIndex = 184;
             this.tbCimArrAgentCode1.Tag = "ID_CIM_ARR_AGENT_CODE_1";
             this.tbCimArrAgentCode1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimArrAgentCode1);
             // 
-            // lblCaption196
+            // lblCaption202
             // 
-            this.lblCaption196.Location = new System.Drawing.Point(530, 2641);
-            this.lblCaption196.Name = "lblCaption196";
-            this.lblCaption196.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption196.TabIndex = 179;
-            this.lblCaption196.Text = "ЦІМ прибуття представник код 2";
-            this.lblCaption196.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption196);
+            this.lblCaption202.Location = new System.Drawing.Point(530, 2689);
+            this.lblCaption202.Name = "lblCaption202";
+            this.lblCaption202.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption202.TabIndex = 185;
+            this.lblCaption202.Text = "ЦІМ прибуття представник код 2";
+            this.lblCaption202.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption202);
             // 
             // tbCimArrAgentCode2
             // 
-            this.tbCimArrAgentCode2.Location = new System.Drawing.Point(730, 2638);
+            this.tbCimArrAgentCode2.Location = new System.Drawing.Point(730, 2686);
             this.tbCimArrAgentCode2.Name = "tbCimArrAgentCode2";
             this.tbCimArrAgentCode2.Size = new System.Drawing.Size(310, 20);
-            this.tbCimArrAgentCode2.TabIndex = 180;
+            this.tbCimArrAgentCode2.TabIndex = 186;
             this.tbCimArrAgentCode2.Tag = "ID_CIM_ARR_AGENT_CODE_2";
             this.tbCimArrAgentCode2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimArrAgentCode2);
             // 
-            // lblCaption198
+            // lblCaption204
             // 
-            this.lblCaption198.Location = new System.Drawing.Point(5, 2665);
-            this.lblCaption198.Name = "lblCaption198";
-            this.lblCaption198.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption198.TabIndex = 181;
-            this.lblCaption198.Text = "ЦІМ прибуття представник код 3";
-            this.lblCaption198.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption198);
+            this.lblCaption204.Location = new System.Drawing.Point(5, 2713);
+            this.lblCaption204.Name = "lblCaption204";
+            this.lblCaption204.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption204.TabIndex = 187;
+            this.lblCaption204.Text = "ЦІМ прибуття представник код 3";
+            this.lblCaption204.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption204);
             // 
             // tbCimArrAgentCode3
             // 
-            this.tbCimArrAgentCode3.Location = new System.Drawing.Point(205, 2662);
+            this.tbCimArrAgentCode3.Location = new System.Drawing.Point(205, 2710);
             this.tbCimArrAgentCode3.Name = "tbCimArrAgentCode3";
             this.tbCimArrAgentCode3.Size = new System.Drawing.Size(310, 20);
-            this.tbCimArrAgentCode3.TabIndex = 182;
+            this.tbCimArrAgentCode3.TabIndex = 188;
             this.tbCimArrAgentCode3.Tag = "ID_CIM_ARR_AGENT_CODE_3";
             this.tbCimArrAgentCode3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimArrAgentCode3);
             // 
-            // lblCaption200
+            // lblCaption206
             // 
-            this.lblCaption200.Location = new System.Drawing.Point(530, 2665);
-            this.lblCaption200.Name = "lblCaption200";
-            this.lblCaption200.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption200.TabIndex = 183;
-            this.lblCaption200.Text = "ЦІМ прибуття представник код 4";
-            this.lblCaption200.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption200);
+            this.lblCaption206.Location = new System.Drawing.Point(530, 2713);
+            this.lblCaption206.Name = "lblCaption206";
+            this.lblCaption206.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption206.TabIndex = 189;
+            this.lblCaption206.Text = "ЦІМ прибуття представник код 4";
+            this.lblCaption206.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption206);
             // 
             // tbCimArrAgentCode4
             // 
-            this.tbCimArrAgentCode4.Location = new System.Drawing.Point(730, 2662);
+            this.tbCimArrAgentCode4.Location = new System.Drawing.Point(730, 2710);
             this.tbCimArrAgentCode4.Name = "tbCimArrAgentCode4";
             this.tbCimArrAgentCode4.Size = new System.Drawing.Size(310, 20);
-            this.tbCimArrAgentCode4.TabIndex = 184;
+            this.tbCimArrAgentCode4.TabIndex = 190;
             this.tbCimArrAgentCode4.Tag = "ID_CIM_ARR_AGENT_CODE_4";
             this.tbCimArrAgentCode4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimArrAgentCode4);
             // 
             // chkCimNonexpertSystem
             // 
-            this.chkCimNonexpertSystem.Location = new System.Drawing.Point(205, 2686);
+            this.chkCimNonexpertSystem.Location = new System.Drawing.Point(205, 2734);
             this.chkCimNonexpertSystem.Name = "chkCimNonexpertSystem";
             this.chkCimNonexpertSystem.Size = new System.Drawing.Size(310, 20);
-            this.chkCimNonexpertSystem.TabIndex = 185;
+            this.chkCimNonexpertSystem.TabIndex = 191;
             this.chkCimNonexpertSystem.Tag = "ID_CIM_NONEXPERT_SYSTEM";
             this.chkCimNonexpertSystem.Text = "ЦІМ система";
             this.chkCimNonexpertSystem.UseVisualStyleBackColor = true;
             this.Controls.Add(this.chkCimNonexpertSystem);
             // 
-            // lblTitle203
+            // lblTitle209
             // 
-            this.lblTitle203.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle203.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle203.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle203.ForeColor = System.Drawing.Color.White;
-            this.lblTitle203.Location = new System.Drawing.Point(0, 2716);
-            this.lblTitle203.Name = "lblTitle203";
-            this.lblTitle203.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle203.Text = "Особливі умови та параметри вагонів";
-            this.lblTitle203.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle203);
+            this.lblTitle209.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle209.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle209.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle209.ForeColor = System.Drawing.Color.White;
+            this.lblTitle209.Location = new System.Drawing.Point(0, 2764);
+            this.lblTitle209.Name = "lblTitle209";
+            this.lblTitle209.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle209.Text = "Особливі умови та параметри вагонів";
+            this.lblTitle209.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle209);
             // 
-            // lblCaption204
+            // tlpTableWithFields
             // 
-            this.lblCaption204.Location = new System.Drawing.Point(5, 2743);
-            this.lblCaption204.Name = "lblCaption204";
-            this.lblCaption204.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption204.TabIndex = 186;
-            this.lblCaption204.Text = "Стан цистерни";
-            this.lblCaption204.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption204);
+            this.tlpTableWithFields.Location = new System.Drawing.Point(5, 2788);
+            this.tlpTableWithFields.Name = "tlpTableWithFields";
+            this.tlpTableWithFields.Size = new System.Drawing.Size(1040, 144);
+            this.tlpTableWithFields.TabIndex = 192;
+            this.tlpTableWithFields.Tag = "ID_TABLE_WITH_FIELDS";
+            this.tlpTableWithFields.ColumnCount = 5;
+            this.tlpTableWithFields.RowCount = 6;
+            this.Controls.Add(this.tlpTableWithFields);
+            // 
+            // lblCaption211
+            // 
+            this.lblCaption211.Location = new System.Drawing.Point(5, 2939);
+            this.lblCaption211.Name = "lblCaption211";
+            this.lblCaption211.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption211.TabIndex = 193;
+            this.lblCaption211.Text = "Стан цистерни";
+            this.lblCaption211.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption211);
             // 
             // cbTankState
             // 
-            this.cbTankState.Location = new System.Drawing.Point(205, 2740);
+            this.cbTankState.Location = new System.Drawing.Point(205, 2936);
             this.cbTankState.Name = "cbTankState";
             this.cbTankState.Size = new System.Drawing.Size(310, 20);
-            this.cbTankState.TabIndex = 187;
+            this.cbTankState.TabIndex = 194;
             this.cbTankState.Tag = "ID_TANK_STATE";
             this.cbTankState.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbTankState.FormattingEnabled = true;
@@ -2596,29 +2681,29 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             // 
             // pnlEmptyWagonPanel
             // 
-            this.pnlEmptyWagonPanel.Location = new System.Drawing.Point(5, 2764);
+            this.pnlEmptyWagonPanel.Location = new System.Drawing.Point(5, 2960);
             this.pnlEmptyWagonPanel.Name = "pnlEmptyWagonPanel";
             this.pnlEmptyWagonPanel.Size = new System.Drawing.Size(1040, 10);
-            this.pnlEmptyWagonPanel.TabIndex = 188;
+            this.pnlEmptyWagonPanel.TabIndex = 195;
             this.pnlEmptyWagonPanel.Tag = "ID_EMPTY_WAGON_PANEL";
             this.Controls.Add(this.pnlEmptyWagonPanel);
             // 
-            // lblCaption207
+            // lblCaption214
             // 
-            this.lblCaption207.Location = new System.Drawing.Point(5, 5);
-            this.lblCaption207.Name = "lblCaption207";
-            this.lblCaption207.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption207.TabIndex = 189;
-            this.lblCaption207.Text = "Порожній вагон прямує";
-            this.lblCaption207.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption207);
+            this.lblCaption214.Location = new System.Drawing.Point(5, 5);
+            this.lblCaption214.Name = "lblCaption214";
+            this.lblCaption214.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption214.TabIndex = 196;
+            this.lblCaption214.Text = "Порожній вагон прямує";
+            this.lblCaption214.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption214);
             // 
             // cbEmptyWagonGoes
             // 
             this.cbEmptyWagonGoes.Location = new System.Drawing.Point(205, 2);
             this.cbEmptyWagonGoes.Name = "cbEmptyWagonGoes";
             this.cbEmptyWagonGoes.Size = new System.Drawing.Size(305, 20);
-            this.cbEmptyWagonGoes.TabIndex = 190;
+            this.cbEmptyWagonGoes.TabIndex = 197;
             this.cbEmptyWagonGoes.Tag = "ID_EMPTY_WAGON_GOES";
             this.cbEmptyWagonGoes.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbEmptyWagonGoes.FormattingEnabled = true;
@@ -2627,10 +2712,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             // 
             // tblSpecConds
             // 
-            this.tblSpecConds.Location = new System.Drawing.Point(5, 2796);
+            this.tblSpecConds.Location = new System.Drawing.Point(5, 2992);
             this.tblSpecConds.Name = "tblSpecConds";
             this.tblSpecConds.Size = new System.Drawing.Size(1040, 110);
-            this.tblSpecConds.TabIndex = 191;
+            this.tblSpecConds.TabIndex = 198;
             this.tblSpecConds.Tag = "ID_SPEC_CONDS";
             this.tblSpecConds.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblSpecConds);
@@ -2642,7 +2727,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIM
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(235)))), ((int)(((byte)(248)))));
             this.AutoScroll = true;
             this.Name = "RouteContainer";
-            this.Size = new System.Drawing.Size(1050, 2918);
+            this.Size = new System.Drawing.Size(1050, 3114);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -45,102 +45,103 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
         private System.Windows.Forms.Label lblCaption39;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbLoader;
         private System.Windows.Forms.Label lblTitle41;
-        private System.Windows.Forms.Label lblWagonRefSectionNumberLbl;
+        private System.Windows.Forms.TableLayoutPanel tlpTableWithFields;
         private System.Windows.Forms.TextBox tbWagonRefSectionNumber;
-        private System.Windows.Forms.Label lblCaption44;
+        private System.Windows.Forms.Label lblWagonRefSectionNumberLbl;
+        private System.Windows.Forms.Label lblCaption45;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbTankState;
         private System.Windows.Forms.Panel pnlEmptyWagonPanel;
-        private System.Windows.Forms.Label lblCaption47;
+        private System.Windows.Forms.Label lblCaption48;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbEmptyWagonGoes;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSpecConds;
-        private System.Windows.Forms.Label lblTitle50;
-        private System.Windows.Forms.Label lblCaption51;
+        private System.Windows.Forms.Label lblTitle51;
+        private System.Windows.Forms.Label lblCaption52;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbCargoDangCls;
-        private System.Windows.Forms.Label lblCaption53;
+        private System.Windows.Forms.Label lblCaption54;
         private System.Windows.Forms.TextBox tbCargoInsurCont;
-        private System.Windows.Forms.Label lblCaption55;
+        private System.Windows.Forms.Label lblCaption56;
         private System.Windows.Forms.TextBox tbCargoOon;
-        private System.Windows.Forms.Label lblCaption57;
+        private System.Windows.Forms.Label lblCaption58;
         private System.Windows.Forms.TextBox tbCargoCrashCard;
-        private System.Windows.Forms.Label lblCaption59;
+        private System.Windows.Forms.Label lblCaption60;
         private System.Windows.Forms.DateTimePicker dtpCargoInsurDate;
-        private System.Windows.Forms.Label lblCaption61;
+        private System.Windows.Forms.Label lblCaption62;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbCargoInsur;
-        private System.Windows.Forms.Label lblCaption63;
+        private System.Windows.Forms.Label lblCaption64;
         private System.Windows.Forms.TextBox tbCargoInsurName;
-        private System.Windows.Forms.Label lblCaption65;
+        private System.Windows.Forms.Label lblCaption66;
         private System.Windows.Forms.TextBox tbCargoInsurDanger;
         private System.Windows.Forms.CheckBox chkCimRid;
-        private System.Windows.Forms.Label lblTitle68;
-        private System.Windows.Forms.Label lblCaption69;
+        private System.Windows.Forms.Label lblTitle69;
+        private System.Windows.Forms.Label lblCaption70;
         private System.Windows.Forms.DateTimePicker dtpWarrantDate;
-        private System.Windows.Forms.Label lblCaption71;
+        private System.Windows.Forms.Label lblCaption72;
         private System.Windows.Forms.TextBox tbWarrantNum;
-        private System.Windows.Forms.Label lblCaption73;
+        private System.Windows.Forms.Label lblCaption74;
         private System.Windows.Forms.TextBox tbStatement;
-        private System.Windows.Forms.Label lblCaption75;
+        private System.Windows.Forms.Label lblCaption76;
         private System.Windows.Forms.TextBox tbSenderMarks;
-        private System.Windows.Forms.Label lblCaption77;
+        private System.Windows.Forms.Label lblCaption78;
         private System.Windows.Forms.TextBox tbRailwayOptionalNotes;
-        private System.Windows.Forms.Label lblCaption79;
+        private System.Windows.Forms.Label lblCaption80;
         private System.Windows.Forms.TextBox tbCimNotesForReceiver;
-        private System.Windows.Forms.Label lblTitle81;
-        private System.Windows.Forms.Label lblCaption82;
+        private System.Windows.Forms.Label lblTitle82;
+        private System.Windows.Forms.Label lblCaption83;
         private System.Windows.Forms.TextBox tbCargoSigns;
-        private System.Windows.Forms.Label lblCaption84;
+        private System.Windows.Forms.Label lblCaption85;
         private System.Windows.Forms.TextBox tbCargoMarks;
-        private System.Windows.Forms.Label lblCaption86;
+        private System.Windows.Forms.Label lblCaption87;
         private System.Windows.Forms.TextBox tbCargoNumbers;
-        private System.Windows.Forms.Label lblCaption88;
+        private System.Windows.Forms.Label lblCaption89;
         private System.Windows.Forms.TextBox tbCargoInfo;
-        private System.Windows.Forms.Label lblTitle90;
-        private System.Windows.Forms.Label lblCaption91;
+        private System.Windows.Forms.Label lblTitle91;
+        private System.Windows.Forms.Label lblCaption92;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbMethod;
-        private System.Windows.Forms.Label lblCaption93;
+        private System.Windows.Forms.Label lblCaption94;
         private System.Windows.Forms.TextBox tbWagonSendWeight;
-        private System.Windows.Forms.Label lblCaption95;
+        private System.Windows.Forms.Label lblCaption96;
         private System.Windows.Forms.TextBox tbTotalWeight;
         private System.Windows.Forms.Button btnCargoBulkinessEdit;
-        private System.Windows.Forms.Label lblCaption98;
+        private System.Windows.Forms.Label lblCaption99;
         private System.Windows.Forms.TextBox tbPlaceWeightNetto;
-        private System.Windows.Forms.Label lblCaption100;
+        private System.Windows.Forms.Label lblCaption101;
         private System.Windows.Forms.TextBox tbTotalCntPlaces;
-        private System.Windows.Forms.Label lblCaption102;
+        private System.Windows.Forms.Label lblCaption103;
         private System.Windows.Forms.TextBox tbCargoSizeOverage;
         private System.Windows.Forms.Button btnFioCargoSelect;
         private System.Windows.Forms.Button btnFioCargoAdd;
-        private System.Windows.Forms.Label lblCaption106;
+        private System.Windows.Forms.Label lblCaption107;
         private System.Windows.Forms.TextBox tbResponsibleLoaderFio;
-        private System.Windows.Forms.Label lblCaption108;
+        private System.Windows.Forms.Label lblCaption109;
         private System.Windows.Forms.TextBox tbResponsibleLoaderPosition;
-        private System.Windows.Forms.Label lblCaption110;
+        private System.Windows.Forms.Label lblCaption111;
         private System.Windows.Forms.TextBox tbCargoMountChapter;
-        private System.Windows.Forms.Label lblCaption112;
+        private System.Windows.Forms.Label lblCaption113;
         private System.Windows.Forms.TextBox tbCargoMountPara;
-        private System.Windows.Forms.Label lblCaption114;
+        private System.Windows.Forms.Label lblCaption115;
         private System.Windows.Forms.TextBox tbZvvt;
-        private System.Windows.Forms.Label lblCaption116;
+        private System.Windows.Forms.Label lblCaption117;
         private System.Windows.Forms.TextBox tbNoInTag;
-        private System.Windows.Forms.Label lblTitle118;
-        private System.Windows.Forms.Label lblCaption119;
+        private System.Windows.Forms.Label lblTitle119;
+        private System.Windows.Forms.Label lblCaption120;
         private System.Windows.Forms.TextBox tbWagonDevicesCount;
-        private System.Windows.Forms.Label lblCaption121;
+        private System.Windows.Forms.Label lblCaption122;
         private System.Windows.Forms.TextBox tbWagonPlaces;
-        private System.Windows.Forms.Label lblCaption123;
+        private System.Windows.Forms.Label lblCaption124;
         private System.Windows.Forms.TextBox tbWagonPackets;
-        private System.Windows.Forms.Label lblTitle125;
+        private System.Windows.Forms.Label lblTitle126;
         private System.Windows.Forms.Button btnCoverNew;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSenderdocControl;
-        private System.Windows.Forms.Label lblTitle128;
+        private System.Windows.Forms.Label lblTitle129;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblStampsTable;
-        private System.Windows.Forms.Label lblTitle130;
+        private System.Windows.Forms.Label lblTitle131;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblTransitPayers;
-        private System.Windows.Forms.Label lblTitle132;
-        private System.Windows.Forms.Label lblCaption133;
+        private System.Windows.Forms.Label lblTitle133;
+        private System.Windows.Forms.Label lblCaption134;
         private System.Windows.Forms.TextBox tbBranch;
-        private System.Windows.Forms.Label lblCaption135;
+        private System.Windows.Forms.Label lblCaption136;
         private System.Windows.Forms.TextBox tbNumberExportImport;
-        private System.Windows.Forms.Label lblCaption137;
+        private System.Windows.Forms.Label lblCaption138;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbLocom;
 
         protected override void Dispose(bool disposing)
@@ -202,102 +203,103 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.lblCaption39 = new System.Windows.Forms.Label();
             this.cbLoader = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.lblTitle41 = new System.Windows.Forms.Label();
-            this.lblWagonRefSectionNumberLbl = new System.Windows.Forms.Label();
+            this.tlpTableWithFields = new System.Windows.Forms.TableLayoutPanel();
             this.tbWagonRefSectionNumber = new System.Windows.Forms.TextBox();
-            this.lblCaption44 = new System.Windows.Forms.Label();
+            this.lblWagonRefSectionNumberLbl = new System.Windows.Forms.Label();
+            this.lblCaption45 = new System.Windows.Forms.Label();
             this.cbTankState = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.pnlEmptyWagonPanel = new System.Windows.Forms.Panel();
-            this.lblCaption47 = new System.Windows.Forms.Label();
+            this.lblCaption48 = new System.Windows.Forms.Label();
             this.cbEmptyWagonGoes = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.tblSpecConds = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle50 = new System.Windows.Forms.Label();
-            this.lblCaption51 = new System.Windows.Forms.Label();
+            this.lblTitle51 = new System.Windows.Forms.Label();
+            this.lblCaption52 = new System.Windows.Forms.Label();
             this.cbCargoDangCls = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption53 = new System.Windows.Forms.Label();
+            this.lblCaption54 = new System.Windows.Forms.Label();
             this.tbCargoInsurCont = new System.Windows.Forms.TextBox();
-            this.lblCaption55 = new System.Windows.Forms.Label();
+            this.lblCaption56 = new System.Windows.Forms.Label();
             this.tbCargoOon = new System.Windows.Forms.TextBox();
-            this.lblCaption57 = new System.Windows.Forms.Label();
+            this.lblCaption58 = new System.Windows.Forms.Label();
             this.tbCargoCrashCard = new System.Windows.Forms.TextBox();
-            this.lblCaption59 = new System.Windows.Forms.Label();
+            this.lblCaption60 = new System.Windows.Forms.Label();
             this.dtpCargoInsurDate = new System.Windows.Forms.DateTimePicker();
-            this.lblCaption61 = new System.Windows.Forms.Label();
+            this.lblCaption62 = new System.Windows.Forms.Label();
             this.cbCargoInsur = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption63 = new System.Windows.Forms.Label();
+            this.lblCaption64 = new System.Windows.Forms.Label();
             this.tbCargoInsurName = new System.Windows.Forms.TextBox();
-            this.lblCaption65 = new System.Windows.Forms.Label();
+            this.lblCaption66 = new System.Windows.Forms.Label();
             this.tbCargoInsurDanger = new System.Windows.Forms.TextBox();
             this.chkCimRid = new System.Windows.Forms.CheckBox();
-            this.lblTitle68 = new System.Windows.Forms.Label();
-            this.lblCaption69 = new System.Windows.Forms.Label();
+            this.lblTitle69 = new System.Windows.Forms.Label();
+            this.lblCaption70 = new System.Windows.Forms.Label();
             this.dtpWarrantDate = new System.Windows.Forms.DateTimePicker();
-            this.lblCaption71 = new System.Windows.Forms.Label();
+            this.lblCaption72 = new System.Windows.Forms.Label();
             this.tbWarrantNum = new System.Windows.Forms.TextBox();
-            this.lblCaption73 = new System.Windows.Forms.Label();
+            this.lblCaption74 = new System.Windows.Forms.Label();
             this.tbStatement = new System.Windows.Forms.TextBox();
-            this.lblCaption75 = new System.Windows.Forms.Label();
+            this.lblCaption76 = new System.Windows.Forms.Label();
             this.tbSenderMarks = new System.Windows.Forms.TextBox();
-            this.lblCaption77 = new System.Windows.Forms.Label();
+            this.lblCaption78 = new System.Windows.Forms.Label();
             this.tbRailwayOptionalNotes = new System.Windows.Forms.TextBox();
-            this.lblCaption79 = new System.Windows.Forms.Label();
+            this.lblCaption80 = new System.Windows.Forms.Label();
             this.tbCimNotesForReceiver = new System.Windows.Forms.TextBox();
-            this.lblTitle81 = new System.Windows.Forms.Label();
-            this.lblCaption82 = new System.Windows.Forms.Label();
+            this.lblTitle82 = new System.Windows.Forms.Label();
+            this.lblCaption83 = new System.Windows.Forms.Label();
             this.tbCargoSigns = new System.Windows.Forms.TextBox();
-            this.lblCaption84 = new System.Windows.Forms.Label();
+            this.lblCaption85 = new System.Windows.Forms.Label();
             this.tbCargoMarks = new System.Windows.Forms.TextBox();
-            this.lblCaption86 = new System.Windows.Forms.Label();
+            this.lblCaption87 = new System.Windows.Forms.Label();
             this.tbCargoNumbers = new System.Windows.Forms.TextBox();
-            this.lblCaption88 = new System.Windows.Forms.Label();
+            this.lblCaption89 = new System.Windows.Forms.Label();
             this.tbCargoInfo = new System.Windows.Forms.TextBox();
-            this.lblTitle90 = new System.Windows.Forms.Label();
-            this.lblCaption91 = new System.Windows.Forms.Label();
+            this.lblTitle91 = new System.Windows.Forms.Label();
+            this.lblCaption92 = new System.Windows.Forms.Label();
             this.cbMethod = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption93 = new System.Windows.Forms.Label();
+            this.lblCaption94 = new System.Windows.Forms.Label();
             this.tbWagonSendWeight = new System.Windows.Forms.TextBox();
-            this.lblCaption95 = new System.Windows.Forms.Label();
+            this.lblCaption96 = new System.Windows.Forms.Label();
             this.tbTotalWeight = new System.Windows.Forms.TextBox();
             this.btnCargoBulkinessEdit = new System.Windows.Forms.Button();
-            this.lblCaption98 = new System.Windows.Forms.Label();
+            this.lblCaption99 = new System.Windows.Forms.Label();
             this.tbPlaceWeightNetto = new System.Windows.Forms.TextBox();
-            this.lblCaption100 = new System.Windows.Forms.Label();
+            this.lblCaption101 = new System.Windows.Forms.Label();
             this.tbTotalCntPlaces = new System.Windows.Forms.TextBox();
-            this.lblCaption102 = new System.Windows.Forms.Label();
+            this.lblCaption103 = new System.Windows.Forms.Label();
             this.tbCargoSizeOverage = new System.Windows.Forms.TextBox();
             this.btnFioCargoSelect = new System.Windows.Forms.Button();
             this.btnFioCargoAdd = new System.Windows.Forms.Button();
-            this.lblCaption106 = new System.Windows.Forms.Label();
+            this.lblCaption107 = new System.Windows.Forms.Label();
             this.tbResponsibleLoaderFio = new System.Windows.Forms.TextBox();
-            this.lblCaption108 = new System.Windows.Forms.Label();
+            this.lblCaption109 = new System.Windows.Forms.Label();
             this.tbResponsibleLoaderPosition = new System.Windows.Forms.TextBox();
-            this.lblCaption110 = new System.Windows.Forms.Label();
+            this.lblCaption111 = new System.Windows.Forms.Label();
             this.tbCargoMountChapter = new System.Windows.Forms.TextBox();
-            this.lblCaption112 = new System.Windows.Forms.Label();
+            this.lblCaption113 = new System.Windows.Forms.Label();
             this.tbCargoMountPara = new System.Windows.Forms.TextBox();
-            this.lblCaption114 = new System.Windows.Forms.Label();
+            this.lblCaption115 = new System.Windows.Forms.Label();
             this.tbZvvt = new System.Windows.Forms.TextBox();
-            this.lblCaption116 = new System.Windows.Forms.Label();
+            this.lblCaption117 = new System.Windows.Forms.Label();
             this.tbNoInTag = new System.Windows.Forms.TextBox();
-            this.lblTitle118 = new System.Windows.Forms.Label();
-            this.lblCaption119 = new System.Windows.Forms.Label();
+            this.lblTitle119 = new System.Windows.Forms.Label();
+            this.lblCaption120 = new System.Windows.Forms.Label();
             this.tbWagonDevicesCount = new System.Windows.Forms.TextBox();
-            this.lblCaption121 = new System.Windows.Forms.Label();
+            this.lblCaption122 = new System.Windows.Forms.Label();
             this.tbWagonPlaces = new System.Windows.Forms.TextBox();
-            this.lblCaption123 = new System.Windows.Forms.Label();
+            this.lblCaption124 = new System.Windows.Forms.Label();
             this.tbWagonPackets = new System.Windows.Forms.TextBox();
-            this.lblTitle125 = new System.Windows.Forms.Label();
+            this.lblTitle126 = new System.Windows.Forms.Label();
             this.btnCoverNew = new System.Windows.Forms.Button();
             this.tblSenderdocControl = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle128 = new System.Windows.Forms.Label();
+            this.lblTitle129 = new System.Windows.Forms.Label();
             this.tblStampsTable = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle130 = new System.Windows.Forms.Label();
+            this.lblTitle131 = new System.Windows.Forms.Label();
             this.tblTransitPayers = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle132 = new System.Windows.Forms.Label();
-            this.lblCaption133 = new System.Windows.Forms.Label();
+            this.lblTitle133 = new System.Windows.Forms.Label();
+            this.lblCaption134 = new System.Windows.Forms.Label();
             this.tbBranch = new System.Windows.Forms.TextBox();
-            this.lblCaption135 = new System.Windows.Forms.Label();
+            this.lblCaption136 = new System.Windows.Forms.Label();
             this.tbNumberExportImport = new System.Windows.Forms.TextBox();
-            this.lblCaption137 = new System.Windows.Forms.Label();
+            this.lblCaption138 = new System.Windows.Forms.Label();
             this.cbLocom = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.SuspendLayout();
             // 
@@ -742,43 +744,56 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.lblTitle41.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.Controls.Add(this.lblTitle41);
             // 
-            // lblWagonRefSectionNumberLbl
+            // tlpTableWithFields
             // 
-            this.lblWagonRefSectionNumberLbl.Location = new System.Drawing.Point(5, 589);
-            this.lblWagonRefSectionNumberLbl.Name = "lblWagonRefSectionNumberLbl";
-            this.lblWagonRefSectionNumberLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblWagonRefSectionNumberLbl.TabIndex = 39;
-            this.lblWagonRefSectionNumberLbl.Tag = "ID_WAGON_REF_SECTION_NUMBER_LBL";
-            this.lblWagonRefSectionNumberLbl.Text = "Вагон рефрижераторна секція номер";
-            this.lblWagonRefSectionNumberLbl.AutoEllipsis = true;
-            this.Controls.Add(this.lblWagonRefSectionNumberLbl);
+            this.tlpTableWithFields.Location = new System.Drawing.Point(5, 586);
+            this.tlpTableWithFields.Name = "tlpTableWithFields";
+            this.tlpTableWithFields.Size = new System.Drawing.Size(1040, 144);
+            this.tlpTableWithFields.TabIndex = 39;
+            this.tlpTableWithFields.Tag = "ID_TABLE_WITH_FIELDS";
+            this.tlpTableWithFields.ColumnCount = 5;
+            this.tlpTableWithFields.RowCount = 6;
+            this.Controls.Add(this.tlpTableWithFields);
             // 
             // tbWagonRefSectionNumber
             // 
-            this.tbWagonRefSectionNumber.Location = new System.Drawing.Point(205, 586);
+            this.tbWagonRefSectionNumber.Location = new System.Drawing.Point(0, 0);
             this.tbWagonRefSectionNumber.Name = "tbWagonRefSectionNumber";
-            this.tbWagonRefSectionNumber.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonRefSectionNumber.Size = new System.Drawing.Size(150, 20);
             this.tbWagonRefSectionNumber.TabIndex = 40;
             this.tbWagonRefSectionNumber.Tag = "ID_WAGON_REF_SECTION_NUMBER";
             this.tbWagonRefSectionNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonRefSectionNumber);
+            this.tlpTableWithFields.Controls.Add(this.tbWagonRefSectionNumber);
+            this.tlpTableWithFields.SetCellPosition(this.tbWagonRefSectionNumber, new System.Windows.Forms.TableLayoutPanelCellPosition(4, 1));
             // 
-            // lblCaption44
+            // lblWagonRefSectionNumberLbl
             // 
-            this.lblCaption44.Location = new System.Drawing.Point(530, 589);
-            this.lblCaption44.Name = "lblCaption44";
-            this.lblCaption44.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption44.TabIndex = 41;
-            this.lblCaption44.Text = "Стан цистерни";
-            this.lblCaption44.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption44);
+            this.lblWagonRefSectionNumberLbl.Location = new System.Drawing.Point(0, 0);
+            this.lblWagonRefSectionNumberLbl.Name = "lblWagonRefSectionNumberLbl";
+            this.lblWagonRefSectionNumberLbl.Size = new System.Drawing.Size(150, 20);
+            this.lblWagonRefSectionNumberLbl.TabIndex = 41;
+            this.lblWagonRefSectionNumberLbl.Tag = "ID_WAGON_REF_SECTION_NUMBER_LBL";
+            this.lblWagonRefSectionNumberLbl.Text = "Вагон рефрижераторна секція номер";
+            this.lblWagonRefSectionNumberLbl.AutoEllipsis = true;
+            this.tlpTableWithFields.Controls.Add(this.lblWagonRefSectionNumberLbl);
+            this.tlpTableWithFields.SetCellPosition(this.lblWagonRefSectionNumberLbl, new System.Windows.Forms.TableLayoutPanelCellPosition(3, 1));
+            // 
+            // lblCaption45
+            // 
+            this.lblCaption45.Location = new System.Drawing.Point(5, 737);
+            this.lblCaption45.Name = "lblCaption45";
+            this.lblCaption45.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption45.TabIndex = 42;
+            this.lblCaption45.Text = "Стан цистерни";
+            this.lblCaption45.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption45);
             // 
             // cbTankState
             // 
-            this.cbTankState.Location = new System.Drawing.Point(730, 586);
+            this.cbTankState.Location = new System.Drawing.Point(205, 734);
             this.cbTankState.Name = "cbTankState";
             this.cbTankState.Size = new System.Drawing.Size(310, 20);
-            this.cbTankState.TabIndex = 42;
+            this.cbTankState.TabIndex = 43;
             this.cbTankState.Tag = "ID_TANK_STATE";
             this.cbTankState.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbTankState.FormattingEnabled = true;
@@ -786,29 +801,29 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             // 
             // pnlEmptyWagonPanel
             // 
-            this.pnlEmptyWagonPanel.Location = new System.Drawing.Point(5, 610);
+            this.pnlEmptyWagonPanel.Location = new System.Drawing.Point(5, 758);
             this.pnlEmptyWagonPanel.Name = "pnlEmptyWagonPanel";
             this.pnlEmptyWagonPanel.Size = new System.Drawing.Size(1040, 10);
-            this.pnlEmptyWagonPanel.TabIndex = 43;
+            this.pnlEmptyWagonPanel.TabIndex = 44;
             this.pnlEmptyWagonPanel.Tag = "ID_EMPTY_WAGON_PANEL";
             this.Controls.Add(this.pnlEmptyWagonPanel);
             // 
-            // lblCaption47
+            // lblCaption48
             // 
-            this.lblCaption47.Location = new System.Drawing.Point(5, 5);
-            this.lblCaption47.Name = "lblCaption47";
-            this.lblCaption47.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption47.TabIndex = 44;
-            this.lblCaption47.Text = "Порожній вагон прямує";
-            this.lblCaption47.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption47);
+            this.lblCaption48.Location = new System.Drawing.Point(5, 5);
+            this.lblCaption48.Name = "lblCaption48";
+            this.lblCaption48.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption48.TabIndex = 45;
+            this.lblCaption48.Text = "Порожній вагон прямує";
+            this.lblCaption48.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption48);
             // 
             // cbEmptyWagonGoes
             // 
             this.cbEmptyWagonGoes.Location = new System.Drawing.Point(205, 2);
             this.cbEmptyWagonGoes.Name = "cbEmptyWagonGoes";
             this.cbEmptyWagonGoes.Size = new System.Drawing.Size(305, 20);
-            this.cbEmptyWagonGoes.TabIndex = 45;
+            this.cbEmptyWagonGoes.TabIndex = 46;
             this.cbEmptyWagonGoes.Tag = "ID_EMPTY_WAGON_GOES";
             this.cbEmptyWagonGoes.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbEmptyWagonGoes.FormattingEnabled = true;
@@ -817,579 +832,579 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             // 
             // tblSpecConds
             // 
-            this.tblSpecConds.Location = new System.Drawing.Point(5, 642);
+            this.tblSpecConds.Location = new System.Drawing.Point(5, 790);
             this.tblSpecConds.Name = "tblSpecConds";
             this.tblSpecConds.Size = new System.Drawing.Size(1040, 110);
-            this.tblSpecConds.TabIndex = 46;
+            this.tblSpecConds.TabIndex = 47;
             this.tblSpecConds.Tag = "ID_SPEC_CONDS";
             this.tblSpecConds.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblSpecConds);
             // 
-            // lblTitle50
+            // lblTitle51
             // 
-            this.lblTitle50.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle50.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle50.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle50.ForeColor = System.Drawing.Color.White;
-            this.lblTitle50.Location = new System.Drawing.Point(0, 764);
-            this.lblTitle50.Name = "lblTitle50";
-            this.lblTitle50.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle50.Text = "Небезпечні вантажі та страхування";
-            this.lblTitle50.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle50);
+            this.lblTitle51.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle51.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle51.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle51.ForeColor = System.Drawing.Color.White;
+            this.lblTitle51.Location = new System.Drawing.Point(0, 912);
+            this.lblTitle51.Name = "lblTitle51";
+            this.lblTitle51.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle51.Text = "Небезпечні вантажі та страхування";
+            this.lblTitle51.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle51);
             // 
-            // lblCaption51
+            // lblCaption52
             // 
-            this.lblCaption51.Location = new System.Drawing.Point(5, 791);
-            this.lblCaption51.Name = "lblCaption51";
-            this.lblCaption51.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption51.TabIndex = 47;
-            this.lblCaption51.Text = "Вантаж dang cls";
-            this.lblCaption51.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption51);
+            this.lblCaption52.Location = new System.Drawing.Point(5, 939);
+            this.lblCaption52.Name = "lblCaption52";
+            this.lblCaption52.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption52.TabIndex = 48;
+            this.lblCaption52.Text = "Вантаж dang cls";
+            this.lblCaption52.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption52);
             // 
             // cbCargoDangCls
             // 
-            this.cbCargoDangCls.Location = new System.Drawing.Point(205, 788);
+            this.cbCargoDangCls.Location = new System.Drawing.Point(205, 936);
             this.cbCargoDangCls.Name = "cbCargoDangCls";
             this.cbCargoDangCls.Size = new System.Drawing.Size(310, 20);
-            this.cbCargoDangCls.TabIndex = 48;
+            this.cbCargoDangCls.TabIndex = 49;
             this.cbCargoDangCls.Tag = "ID_CARGO_DANG_CLS";
             this.cbCargoDangCls.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbCargoDangCls.FormattingEnabled = true;
             this.Controls.Add(this.cbCargoDangCls);
             // 
-            // lblCaption53
+            // lblCaption54
             // 
-            this.lblCaption53.Location = new System.Drawing.Point(530, 791);
-            this.lblCaption53.Name = "lblCaption53";
-            this.lblCaption53.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption53.TabIndex = 49;
-            this.lblCaption53.Text = "Договір страхування";
-            this.lblCaption53.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption53);
+            this.lblCaption54.Location = new System.Drawing.Point(530, 939);
+            this.lblCaption54.Name = "lblCaption54";
+            this.lblCaption54.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption54.TabIndex = 50;
+            this.lblCaption54.Text = "Договір страхування";
+            this.lblCaption54.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption54);
             // 
             // tbCargoInsurCont
             // 
-            this.tbCargoInsurCont.Location = new System.Drawing.Point(730, 788);
+            this.tbCargoInsurCont.Location = new System.Drawing.Point(730, 936);
             this.tbCargoInsurCont.Name = "tbCargoInsurCont";
             this.tbCargoInsurCont.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInsurCont.TabIndex = 50;
+            this.tbCargoInsurCont.TabIndex = 51;
             this.tbCargoInsurCont.Tag = "ID_CARGO_INSUR_CONT";
             this.tbCargoInsurCont.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoInsurCont);
             // 
-            // lblCaption55
+            // lblCaption56
             // 
-            this.lblCaption55.Location = new System.Drawing.Point(5, 815);
-            this.lblCaption55.Name = "lblCaption55";
-            this.lblCaption55.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption55.TabIndex = 51;
-            this.lblCaption55.Text = "Вантаж ООН";
-            this.lblCaption55.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption55);
+            this.lblCaption56.Location = new System.Drawing.Point(5, 963);
+            this.lblCaption56.Name = "lblCaption56";
+            this.lblCaption56.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption56.TabIndex = 52;
+            this.lblCaption56.Text = "Вантаж ООН";
+            this.lblCaption56.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption56);
             // 
             // tbCargoOon
             // 
-            this.tbCargoOon.Location = new System.Drawing.Point(205, 812);
+            this.tbCargoOon.Location = new System.Drawing.Point(205, 960);
             this.tbCargoOon.Name = "tbCargoOon";
             this.tbCargoOon.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoOon.TabIndex = 52;
+            this.tbCargoOon.TabIndex = 53;
             this.tbCargoOon.Tag = "ID_CARGO_OON_ID";
             this.tbCargoOon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoOon);
             // 
-            // lblCaption57
+            // lblCaption58
             // 
-            this.lblCaption57.Location = new System.Drawing.Point(530, 815);
-            this.lblCaption57.Name = "lblCaption57";
-            this.lblCaption57.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption57.TabIndex = 53;
-            this.lblCaption57.Text = "Вантаж аварія картка";
-            this.lblCaption57.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption57);
+            this.lblCaption58.Location = new System.Drawing.Point(530, 963);
+            this.lblCaption58.Name = "lblCaption58";
+            this.lblCaption58.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption58.TabIndex = 54;
+            this.lblCaption58.Text = "Вантаж аварія картка";
+            this.lblCaption58.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption58);
             // 
             // tbCargoCrashCard
             // 
-            this.tbCargoCrashCard.Location = new System.Drawing.Point(730, 812);
+            this.tbCargoCrashCard.Location = new System.Drawing.Point(730, 960);
             this.tbCargoCrashCard.Name = "tbCargoCrashCard";
             this.tbCargoCrashCard.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoCrashCard.TabIndex = 54;
+            this.tbCargoCrashCard.TabIndex = 55;
             this.tbCargoCrashCard.Tag = "ID_CARGO_CRASH_CARD";
             this.tbCargoCrashCard.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoCrashCard);
             // 
-            // lblCaption59
+            // lblCaption60
             // 
-            this.lblCaption59.Location = new System.Drawing.Point(5, 839);
-            this.lblCaption59.Name = "lblCaption59";
-            this.lblCaption59.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption59.TabIndex = 55;
-            this.lblCaption59.Text = "Вантаж страхування дата";
-            this.lblCaption59.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption59);
+            this.lblCaption60.Location = new System.Drawing.Point(5, 987);
+            this.lblCaption60.Name = "lblCaption60";
+            this.lblCaption60.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption60.TabIndex = 56;
+            this.lblCaption60.Text = "Вантаж страхування дата";
+            this.lblCaption60.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption60);
             // 
             // dtpCargoInsurDate
             // 
-            this.dtpCargoInsurDate.Location = new System.Drawing.Point(205, 836);
+            this.dtpCargoInsurDate.Location = new System.Drawing.Point(205, 984);
             this.dtpCargoInsurDate.Name = "dtpCargoInsurDate";
             this.dtpCargoInsurDate.Size = new System.Drawing.Size(310, 20);
-            this.dtpCargoInsurDate.TabIndex = 56;
+            this.dtpCargoInsurDate.TabIndex = 57;
             this.dtpCargoInsurDate.Tag = "ID_CARGO_INSUR_DATE";
             this.dtpCargoInsurDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpCargoInsurDate.ShowCheckBox = true;
             this.Controls.Add(this.dtpCargoInsurDate);
             // 
-            // lblCaption61
+            // lblCaption62
             // 
-            this.lblCaption61.Location = new System.Drawing.Point(530, 839);
-            this.lblCaption61.Name = "lblCaption61";
-            this.lblCaption61.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption61.TabIndex = 57;
-            this.lblCaption61.Text = "Вантаж страхування";
-            this.lblCaption61.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption61);
+            this.lblCaption62.Location = new System.Drawing.Point(530, 987);
+            this.lblCaption62.Name = "lblCaption62";
+            this.lblCaption62.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption62.TabIndex = 58;
+            this.lblCaption62.Text = "Вантаж страхування";
+            this.lblCaption62.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption62);
             // 
             // cbCargoInsur
             // 
-            this.cbCargoInsur.Location = new System.Drawing.Point(730, 836);
+            this.cbCargoInsur.Location = new System.Drawing.Point(730, 984);
             this.cbCargoInsur.Name = "cbCargoInsur";
             this.cbCargoInsur.Size = new System.Drawing.Size(310, 20);
-            this.cbCargoInsur.TabIndex = 58;
+            this.cbCargoInsur.TabIndex = 59;
             this.cbCargoInsur.Tag = "ID_CARGO_INSUR";
             this.cbCargoInsur.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbCargoInsur.FormattingEnabled = true;
             this.Controls.Add(this.cbCargoInsur);
             // 
-            // lblCaption63
+            // lblCaption64
             // 
-            this.lblCaption63.Location = new System.Drawing.Point(5, 863);
-            this.lblCaption63.Name = "lblCaption63";
-            this.lblCaption63.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption63.TabIndex = 59;
-            this.lblCaption63.Text = "Вантаж страхування найменування";
-            this.lblCaption63.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption63);
+            this.lblCaption64.Location = new System.Drawing.Point(5, 1011);
+            this.lblCaption64.Name = "lblCaption64";
+            this.lblCaption64.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption64.TabIndex = 60;
+            this.lblCaption64.Text = "Вантаж страхування найменування";
+            this.lblCaption64.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption64);
             // 
             // tbCargoInsurName
             // 
-            this.tbCargoInsurName.Location = new System.Drawing.Point(205, 860);
+            this.tbCargoInsurName.Location = new System.Drawing.Point(205, 1008);
             this.tbCargoInsurName.Name = "tbCargoInsurName";
             this.tbCargoInsurName.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInsurName.TabIndex = 60;
+            this.tbCargoInsurName.TabIndex = 61;
             this.tbCargoInsurName.Tag = "ID_CARGO_INSUR_NAME";
             this.tbCargoInsurName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoInsurName);
             // 
-            // lblCaption65
+            // lblCaption66
             // 
-            this.lblCaption65.Location = new System.Drawing.Point(530, 863);
-            this.lblCaption65.Name = "lblCaption65";
-            this.lblCaption65.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption65.TabIndex = 61;
-            this.lblCaption65.Text = "Страхування небезпечного вантажу";
-            this.lblCaption65.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption65);
+            this.lblCaption66.Location = new System.Drawing.Point(530, 1011);
+            this.lblCaption66.Name = "lblCaption66";
+            this.lblCaption66.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption66.TabIndex = 62;
+            this.lblCaption66.Text = "Страхування небезпечного вантажу";
+            this.lblCaption66.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption66);
             // 
             // tbCargoInsurDanger
             // 
-            this.tbCargoInsurDanger.Location = new System.Drawing.Point(730, 860);
+            this.tbCargoInsurDanger.Location = new System.Drawing.Point(730, 1008);
             this.tbCargoInsurDanger.Name = "tbCargoInsurDanger";
             this.tbCargoInsurDanger.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInsurDanger.TabIndex = 62;
+            this.tbCargoInsurDanger.TabIndex = 63;
             this.tbCargoInsurDanger.Tag = "ID_CARGO_INSUR_DANGER";
             this.tbCargoInsurDanger.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoInsurDanger);
             // 
             // chkCimRid
             // 
-            this.chkCimRid.Location = new System.Drawing.Point(205, 884);
+            this.chkCimRid.Location = new System.Drawing.Point(205, 1032);
             this.chkCimRid.Name = "chkCimRid";
             this.chkCimRid.Size = new System.Drawing.Size(310, 20);
-            this.chkCimRid.TabIndex = 63;
+            this.chkCimRid.TabIndex = 64;
             this.chkCimRid.Tag = "ID_CIM_RID";
             this.chkCimRid.Text = "ЦІМ RID";
             this.chkCimRid.UseVisualStyleBackColor = true;
             this.Controls.Add(this.chkCimRid);
             // 
-            // lblTitle68
+            // lblTitle69
             // 
-            this.lblTitle68.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle68.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle68.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle68.ForeColor = System.Drawing.Color.White;
-            this.lblTitle68.Location = new System.Drawing.Point(0, 914);
-            this.lblTitle68.Name = "lblTitle68";
-            this.lblTitle68.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle68.Text = "Розширені відомості";
-            this.lblTitle68.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle68);
+            this.lblTitle69.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle69.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle69.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle69.ForeColor = System.Drawing.Color.White;
+            this.lblTitle69.Location = new System.Drawing.Point(0, 1062);
+            this.lblTitle69.Name = "lblTitle69";
+            this.lblTitle69.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle69.Text = "Розширені відомості";
+            this.lblTitle69.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle69);
             // 
-            // lblCaption69
+            // lblCaption70
             // 
-            this.lblCaption69.Location = new System.Drawing.Point(5, 941);
-            this.lblCaption69.Name = "lblCaption69";
-            this.lblCaption69.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption69.TabIndex = 64;
-            this.lblCaption69.Text = "Доручення дата";
-            this.lblCaption69.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption69);
+            this.lblCaption70.Location = new System.Drawing.Point(5, 1089);
+            this.lblCaption70.Name = "lblCaption70";
+            this.lblCaption70.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption70.TabIndex = 65;
+            this.lblCaption70.Text = "Доручення дата";
+            this.lblCaption70.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption70);
             // 
             // dtpWarrantDate
             // 
-            this.dtpWarrantDate.Location = new System.Drawing.Point(205, 938);
+            this.dtpWarrantDate.Location = new System.Drawing.Point(205, 1086);
             this.dtpWarrantDate.Name = "dtpWarrantDate";
             this.dtpWarrantDate.Size = new System.Drawing.Size(310, 20);
-            this.dtpWarrantDate.TabIndex = 65;
+            this.dtpWarrantDate.TabIndex = 66;
             this.dtpWarrantDate.Tag = "ID_WARRANT_DATE";
             this.dtpWarrantDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpWarrantDate.ShowCheckBox = true;
             this.Controls.Add(this.dtpWarrantDate);
             // 
-            // lblCaption71
+            // lblCaption72
             // 
-            this.lblCaption71.Location = new System.Drawing.Point(530, 941);
-            this.lblCaption71.Name = "lblCaption71";
-            this.lblCaption71.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption71.TabIndex = 66;
-            this.lblCaption71.Text = "Доручення номер";
-            this.lblCaption71.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption71);
+            this.lblCaption72.Location = new System.Drawing.Point(530, 1089);
+            this.lblCaption72.Name = "lblCaption72";
+            this.lblCaption72.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption72.TabIndex = 67;
+            this.lblCaption72.Text = "Доручення номер";
+            this.lblCaption72.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption72);
             // 
             // tbWarrantNum
             // 
-            this.tbWarrantNum.Location = new System.Drawing.Point(730, 938);
+            this.tbWarrantNum.Location = new System.Drawing.Point(730, 1086);
             this.tbWarrantNum.Name = "tbWarrantNum";
             this.tbWarrantNum.Size = new System.Drawing.Size(310, 20);
-            this.tbWarrantNum.TabIndex = 67;
+            this.tbWarrantNum.TabIndex = 68;
             this.tbWarrantNum.Tag = "ID_WARRANT_NUM";
             this.tbWarrantNum.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWarrantNum);
             // 
-            // lblCaption73
+            // lblCaption74
             // 
-            this.lblCaption73.Location = new System.Drawing.Point(5, 965);
-            this.lblCaption73.Name = "lblCaption73";
-            this.lblCaption73.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption73.TabIndex = 68;
-            this.lblCaption73.Text = "Заява";
-            this.lblCaption73.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption73);
+            this.lblCaption74.Location = new System.Drawing.Point(5, 1113);
+            this.lblCaption74.Name = "lblCaption74";
+            this.lblCaption74.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption74.TabIndex = 69;
+            this.lblCaption74.Text = "Заява";
+            this.lblCaption74.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption74);
             // 
             // tbStatement
             // 
-            this.tbStatement.Location = new System.Drawing.Point(205, 962);
+            this.tbStatement.Location = new System.Drawing.Point(205, 1110);
             this.tbStatement.Name = "tbStatement";
             this.tbStatement.Size = new System.Drawing.Size(310, 20);
-            this.tbStatement.TabIndex = 69;
+            this.tbStatement.TabIndex = 70;
             this.tbStatement.Tag = "ID_STATEMENT";
             this.tbStatement.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbStatement);
             // 
-            // lblCaption75
+            // lblCaption76
             // 
-            this.lblCaption75.Location = new System.Drawing.Point(530, 965);
-            this.lblCaption75.Name = "lblCaption75";
-            this.lblCaption75.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption75.TabIndex = 70;
-            this.lblCaption75.Text = "Відправник відмітки";
-            this.lblCaption75.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption75);
+            this.lblCaption76.Location = new System.Drawing.Point(530, 1113);
+            this.lblCaption76.Name = "lblCaption76";
+            this.lblCaption76.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption76.TabIndex = 71;
+            this.lblCaption76.Text = "Відправник відмітки";
+            this.lblCaption76.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption76);
             // 
             // tbSenderMarks
             // 
-            this.tbSenderMarks.Location = new System.Drawing.Point(730, 962);
+            this.tbSenderMarks.Location = new System.Drawing.Point(730, 1110);
             this.tbSenderMarks.Name = "tbSenderMarks";
             this.tbSenderMarks.Size = new System.Drawing.Size(310, 20);
-            this.tbSenderMarks.TabIndex = 71;
+            this.tbSenderMarks.TabIndex = 72;
             this.tbSenderMarks.Tag = "ID_SENDER_MARKS";
             this.tbSenderMarks.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSenderMarks);
             // 
-            // lblCaption77
+            // lblCaption78
             // 
-            this.lblCaption77.Location = new System.Drawing.Point(5, 989);
-            this.lblCaption77.Name = "lblCaption77";
-            this.lblCaption77.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption77.TabIndex = 72;
-            this.lblCaption77.Text = "Залізниця додатковий примітки";
-            this.lblCaption77.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption77);
+            this.lblCaption78.Location = new System.Drawing.Point(5, 1137);
+            this.lblCaption78.Name = "lblCaption78";
+            this.lblCaption78.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption78.TabIndex = 73;
+            this.lblCaption78.Text = "Залізниця додатковий примітки";
+            this.lblCaption78.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption78);
             // 
             // tbRailwayOptionalNotes
             // 
-            this.tbRailwayOptionalNotes.Location = new System.Drawing.Point(205, 986);
+            this.tbRailwayOptionalNotes.Location = new System.Drawing.Point(205, 1134);
             this.tbRailwayOptionalNotes.Name = "tbRailwayOptionalNotes";
             this.tbRailwayOptionalNotes.Size = new System.Drawing.Size(310, 20);
-            this.tbRailwayOptionalNotes.TabIndex = 73;
+            this.tbRailwayOptionalNotes.TabIndex = 74;
             this.tbRailwayOptionalNotes.Tag = "ID_RAILWAY_OPTIONAL_NOTES";
             this.tbRailwayOptionalNotes.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRailwayOptionalNotes);
             // 
-            // lblCaption79
+            // lblCaption80
             // 
-            this.lblCaption79.Location = new System.Drawing.Point(530, 989);
-            this.lblCaption79.Name = "lblCaption79";
-            this.lblCaption79.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption79.TabIndex = 74;
-            this.lblCaption79.Text = "ЦІМ примітки для одержувач";
-            this.lblCaption79.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption79);
+            this.lblCaption80.Location = new System.Drawing.Point(530, 1137);
+            this.lblCaption80.Name = "lblCaption80";
+            this.lblCaption80.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption80.TabIndex = 75;
+            this.lblCaption80.Text = "ЦІМ примітки для одержувач";
+            this.lblCaption80.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption80);
             // 
             // tbCimNotesForReceiver
             // 
-            this.tbCimNotesForReceiver.Location = new System.Drawing.Point(730, 986);
+            this.tbCimNotesForReceiver.Location = new System.Drawing.Point(730, 1134);
             this.tbCimNotesForReceiver.Name = "tbCimNotesForReceiver";
             this.tbCimNotesForReceiver.Size = new System.Drawing.Size(310, 20);
-            this.tbCimNotesForReceiver.TabIndex = 75;
+            this.tbCimNotesForReceiver.TabIndex = 76;
             this.tbCimNotesForReceiver.Tag = "ID_CIM_NOTES_FOR_RECEIVER";
             this.tbCimNotesForReceiver.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimNotesForReceiver);
             // 
-            // lblTitle81
+            // lblTitle82
             // 
-            this.lblTitle81.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle81.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle81.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle81.ForeColor = System.Drawing.Color.White;
-            this.lblTitle81.Location = new System.Drawing.Point(0, 1016);
-            this.lblTitle81.Name = "lblTitle81";
-            this.lblTitle81.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle81.Text = "Знаки, марки та номери";
-            this.lblTitle81.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle81);
+            this.lblTitle82.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle82.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle82.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle82.ForeColor = System.Drawing.Color.White;
+            this.lblTitle82.Location = new System.Drawing.Point(0, 1164);
+            this.lblTitle82.Name = "lblTitle82";
+            this.lblTitle82.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle82.Text = "Знаки, марки та номери";
+            this.lblTitle82.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle82);
             // 
-            // lblCaption82
+            // lblCaption83
             // 
-            this.lblCaption82.Location = new System.Drawing.Point(5, 1043);
-            this.lblCaption82.Name = "lblCaption82";
-            this.lblCaption82.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption82.TabIndex = 76;
-            this.lblCaption82.Text = "Знаки";
-            this.lblCaption82.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption82);
+            this.lblCaption83.Location = new System.Drawing.Point(5, 1191);
+            this.lblCaption83.Name = "lblCaption83";
+            this.lblCaption83.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption83.TabIndex = 77;
+            this.lblCaption83.Text = "Знаки";
+            this.lblCaption83.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption83);
             // 
             // tbCargoSigns
             // 
-            this.tbCargoSigns.Location = new System.Drawing.Point(205, 1040);
+            this.tbCargoSigns.Location = new System.Drawing.Point(205, 1188);
             this.tbCargoSigns.Name = "tbCargoSigns";
             this.tbCargoSigns.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoSigns.TabIndex = 77;
+            this.tbCargoSigns.TabIndex = 78;
             this.tbCargoSigns.Tag = "ID_CARGO_SIGNS";
             this.tbCargoSigns.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoSigns);
             // 
-            // lblCaption84
+            // lblCaption85
             // 
-            this.lblCaption84.Location = new System.Drawing.Point(530, 1043);
-            this.lblCaption84.Name = "lblCaption84";
-            this.lblCaption84.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption84.TabIndex = 78;
-            this.lblCaption84.Text = "Марки";
-            this.lblCaption84.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption84);
+            this.lblCaption85.Location = new System.Drawing.Point(530, 1191);
+            this.lblCaption85.Name = "lblCaption85";
+            this.lblCaption85.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption85.TabIndex = 79;
+            this.lblCaption85.Text = "Марки";
+            this.lblCaption85.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption85);
             // 
             // tbCargoMarks
             // 
-            this.tbCargoMarks.Location = new System.Drawing.Point(730, 1040);
+            this.tbCargoMarks.Location = new System.Drawing.Point(730, 1188);
             this.tbCargoMarks.Name = "tbCargoMarks";
             this.tbCargoMarks.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMarks.TabIndex = 79;
+            this.tbCargoMarks.TabIndex = 80;
             this.tbCargoMarks.Tag = "ID_CARGO_MARKS";
             this.tbCargoMarks.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMarks);
             // 
-            // lblCaption86
+            // lblCaption87
             // 
-            this.lblCaption86.Location = new System.Drawing.Point(5, 1067);
-            this.lblCaption86.Name = "lblCaption86";
-            this.lblCaption86.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption86.TabIndex = 80;
-            this.lblCaption86.Text = "Номери";
-            this.lblCaption86.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption86);
+            this.lblCaption87.Location = new System.Drawing.Point(5, 1215);
+            this.lblCaption87.Name = "lblCaption87";
+            this.lblCaption87.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption87.TabIndex = 81;
+            this.lblCaption87.Text = "Номери";
+            this.lblCaption87.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption87);
             // 
             // tbCargoNumbers
             // 
-            this.tbCargoNumbers.Location = new System.Drawing.Point(205, 1064);
+            this.tbCargoNumbers.Location = new System.Drawing.Point(205, 1212);
             this.tbCargoNumbers.Name = "tbCargoNumbers";
             this.tbCargoNumbers.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoNumbers.TabIndex = 81;
+            this.tbCargoNumbers.TabIndex = 82;
             this.tbCargoNumbers.Tag = "ID_CARGO_NUMBERS";
             this.tbCargoNumbers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoNumbers);
             // 
-            // lblCaption88
+            // lblCaption89
             // 
-            this.lblCaption88.Location = new System.Drawing.Point(530, 1067);
-            this.lblCaption88.Name = "lblCaption88";
-            this.lblCaption88.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption88.TabIndex = 82;
-            this.lblCaption88.Text = "Вантаж відомості";
-            this.lblCaption88.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption88);
+            this.lblCaption89.Location = new System.Drawing.Point(530, 1215);
+            this.lblCaption89.Name = "lblCaption89";
+            this.lblCaption89.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption89.TabIndex = 83;
+            this.lblCaption89.Text = "Вантаж відомості";
+            this.lblCaption89.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption89);
             // 
             // tbCargoInfo
             // 
-            this.tbCargoInfo.Location = new System.Drawing.Point(730, 1064);
+            this.tbCargoInfo.Location = new System.Drawing.Point(730, 1212);
             this.tbCargoInfo.Name = "tbCargoInfo";
             this.tbCargoInfo.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInfo.TabIndex = 83;
+            this.tbCargoInfo.TabIndex = 84;
             this.tbCargoInfo.Tag = "ID_CARGO_INFO";
             this.tbCargoInfo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoInfo);
             // 
-            // lblTitle90
+            // lblTitle91
             // 
-            this.lblTitle90.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle90.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle90.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle90.ForeColor = System.Drawing.Color.White;
-            this.lblTitle90.Location = new System.Drawing.Point(0, 1094);
-            this.lblTitle90.Name = "lblTitle90";
-            this.lblTitle90.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle90.Text = "Відомості про металобрухт";
-            this.lblTitle90.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle90);
+            this.lblTitle91.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle91.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle91.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle91.ForeColor = System.Drawing.Color.White;
+            this.lblTitle91.Location = new System.Drawing.Point(0, 1242);
+            this.lblTitle91.Name = "lblTitle91";
+            this.lblTitle91.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle91.Text = "Відомості про металобрухт";
+            this.lblTitle91.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle91);
             // 
-            // lblCaption91
+            // lblCaption92
             // 
-            this.lblCaption91.Location = new System.Drawing.Point(5, 1121);
-            this.lblCaption91.Name = "lblCaption91";
-            this.lblCaption91.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption91.TabIndex = 84;
-            this.lblCaption91.Text = "Method";
-            this.lblCaption91.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption91);
+            this.lblCaption92.Location = new System.Drawing.Point(5, 1269);
+            this.lblCaption92.Name = "lblCaption92";
+            this.lblCaption92.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption92.TabIndex = 85;
+            this.lblCaption92.Text = "Method";
+            this.lblCaption92.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption92);
             // 
             // cbMethod
             // 
-            this.cbMethod.Location = new System.Drawing.Point(205, 1118);
+            this.cbMethod.Location = new System.Drawing.Point(205, 1266);
             this.cbMethod.Name = "cbMethod";
             this.cbMethod.Size = new System.Drawing.Size(310, 20);
-            this.cbMethod.TabIndex = 85;
+            this.cbMethod.TabIndex = 86;
             this.cbMethod.Tag = "ID_METHOD";
             this.cbMethod.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbMethod.FormattingEnabled = true;
             this.Controls.Add(this.cbMethod);
             // 
-            // lblCaption93
+            // lblCaption94
             // 
-            this.lblCaption93.Location = new System.Drawing.Point(530, 1121);
-            this.lblCaption93.Name = "lblCaption93";
-            this.lblCaption93.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption93.TabIndex = 86;
-            this.lblCaption93.Text = "Вагон відправка вага";
-            this.lblCaption93.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption93);
+            this.lblCaption94.Location = new System.Drawing.Point(530, 1269);
+            this.lblCaption94.Name = "lblCaption94";
+            this.lblCaption94.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption94.TabIndex = 87;
+            this.lblCaption94.Text = "Вагон відправка вага";
+            this.lblCaption94.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption94);
             // 
             // tbWagonSendWeight
             // 
-            this.tbWagonSendWeight.Location = new System.Drawing.Point(730, 1118);
+            this.tbWagonSendWeight.Location = new System.Drawing.Point(730, 1266);
             this.tbWagonSendWeight.Name = "tbWagonSendWeight";
             this.tbWagonSendWeight.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonSendWeight.TabIndex = 87;
+            this.tbWagonSendWeight.TabIndex = 88;
             this.tbWagonSendWeight.Tag = "ID_WAGON_SEND_WEIGHT";
             this.tbWagonSendWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonSendWeight);
             // 
-            // lblCaption95
+            // lblCaption96
             // 
-            this.lblCaption95.Location = new System.Drawing.Point(5, 1145);
-            this.lblCaption95.Name = "lblCaption95";
-            this.lblCaption95.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption95.TabIndex = 88;
-            this.lblCaption95.Text = "Разом вага";
-            this.lblCaption95.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption95);
+            this.lblCaption96.Location = new System.Drawing.Point(5, 1293);
+            this.lblCaption96.Name = "lblCaption96";
+            this.lblCaption96.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption96.TabIndex = 89;
+            this.lblCaption96.Text = "Разом вага";
+            this.lblCaption96.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption96);
             // 
             // tbTotalWeight
             // 
-            this.tbTotalWeight.Location = new System.Drawing.Point(205, 1142);
+            this.tbTotalWeight.Location = new System.Drawing.Point(205, 1290);
             this.tbTotalWeight.Name = "tbTotalWeight";
             this.tbTotalWeight.Size = new System.Drawing.Size(310, 20);
-            this.tbTotalWeight.TabIndex = 89;
+            this.tbTotalWeight.TabIndex = 90;
             this.tbTotalWeight.Tag = "ID_TOTAL_WEIGHT";
             this.tbTotalWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbTotalWeight);
             // 
             // btnCargoBulkinessEdit
             // 
-            this.btnCargoBulkinessEdit.Location = new System.Drawing.Point(730, 1142);
+            this.btnCargoBulkinessEdit.Location = new System.Drawing.Point(730, 1290);
             this.btnCargoBulkinessEdit.Name = "btnCargoBulkinessEdit";
             this.btnCargoBulkinessEdit.Size = new System.Drawing.Size(220, 22);
-            this.btnCargoBulkinessEdit.TabIndex = 90;
+            this.btnCargoBulkinessEdit.TabIndex = 91;
             this.btnCargoBulkinessEdit.Tag = "ID_CARGO_BULKINESS_EDIT";
             this.btnCargoBulkinessEdit.Text = "Вантаж негабаритність редагування";
             this.btnCargoBulkinessEdit.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnCargoBulkinessEdit);
             // 
-            // lblCaption98
+            // lblCaption99
             // 
-            this.lblCaption98.Location = new System.Drawing.Point(5, 1169);
-            this.lblCaption98.Name = "lblCaption98";
-            this.lblCaption98.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption98.TabIndex = 91;
-            this.lblCaption98.Text = "Місце вага нетто";
-            this.lblCaption98.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption98);
+            this.lblCaption99.Location = new System.Drawing.Point(5, 1317);
+            this.lblCaption99.Name = "lblCaption99";
+            this.lblCaption99.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption99.TabIndex = 92;
+            this.lblCaption99.Text = "Місце вага нетто";
+            this.lblCaption99.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption99);
             // 
             // tbPlaceWeightNetto
             // 
-            this.tbPlaceWeightNetto.Location = new System.Drawing.Point(205, 1166);
+            this.tbPlaceWeightNetto.Location = new System.Drawing.Point(205, 1314);
             this.tbPlaceWeightNetto.Name = "tbPlaceWeightNetto";
             this.tbPlaceWeightNetto.Size = new System.Drawing.Size(310, 20);
-            this.tbPlaceWeightNetto.TabIndex = 92;
+            this.tbPlaceWeightNetto.TabIndex = 93;
             this.tbPlaceWeightNetto.Tag = "ID_PLACE_WEIGHT_NETTO";
             this.tbPlaceWeightNetto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbPlaceWeightNetto);
             // 
-            // lblCaption100
+            // lblCaption101
             // 
-            this.lblCaption100.Location = new System.Drawing.Point(530, 1169);
-            this.lblCaption100.Name = "lblCaption100";
-            this.lblCaption100.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption100.TabIndex = 93;
-            this.lblCaption100.Text = "Разом cnt місця";
-            this.lblCaption100.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption100);
+            this.lblCaption101.Location = new System.Drawing.Point(530, 1317);
+            this.lblCaption101.Name = "lblCaption101";
+            this.lblCaption101.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption101.TabIndex = 94;
+            this.lblCaption101.Text = "Разом cnt місця";
+            this.lblCaption101.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption101);
             // 
             // tbTotalCntPlaces
             // 
-            this.tbTotalCntPlaces.Location = new System.Drawing.Point(730, 1166);
+            this.tbTotalCntPlaces.Location = new System.Drawing.Point(730, 1314);
             this.tbTotalCntPlaces.Name = "tbTotalCntPlaces";
             this.tbTotalCntPlaces.Size = new System.Drawing.Size(310, 20);
-            this.tbTotalCntPlaces.TabIndex = 94;
+            this.tbTotalCntPlaces.TabIndex = 95;
             this.tbTotalCntPlaces.Tag = "ID_TOTAL_CNT_PLACES";
             this.tbTotalCntPlaces.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbTotalCntPlaces);
             // 
-            // lblCaption102
+            // lblCaption103
             // 
-            this.lblCaption102.Location = new System.Drawing.Point(5, 1193);
-            this.lblCaption102.Name = "lblCaption102";
-            this.lblCaption102.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption102.TabIndex = 95;
-            this.lblCaption102.Text = "Негабаритність вантажу";
-            this.lblCaption102.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption102);
+            this.lblCaption103.Location = new System.Drawing.Point(5, 1341);
+            this.lblCaption103.Name = "lblCaption103";
+            this.lblCaption103.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption103.TabIndex = 96;
+            this.lblCaption103.Text = "Негабаритність вантажу";
+            this.lblCaption103.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption103);
             // 
             // tbCargoSizeOverage
             // 
-            this.tbCargoSizeOverage.Location = new System.Drawing.Point(205, 1190);
+            this.tbCargoSizeOverage.Location = new System.Drawing.Point(205, 1338);
             this.tbCargoSizeOverage.Name = "tbCargoSizeOverage";
             this.tbCargoSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoSizeOverage.TabIndex = 96;
+            this.tbCargoSizeOverage.TabIndex = 97;
             this.tbCargoSizeOverage.Tag = "ID_CARGO_SIZE_OVERAGE";
             this.tbCargoSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoSizeOverage);
             // 
             // btnFioCargoSelect
             // 
-            this.btnFioCargoSelect.Location = new System.Drawing.Point(730, 1190);
+            this.btnFioCargoSelect.Location = new System.Drawing.Point(730, 1338);
             this.btnFioCargoSelect.Name = "btnFioCargoSelect";
             this.btnFioCargoSelect.Size = new System.Drawing.Size(220, 22);
-            this.btnFioCargoSelect.TabIndex = 97;
+            this.btnFioCargoSelect.TabIndex = 98;
             this.btnFioCargoSelect.Tag = "ID_FIO_CARGO_SELECT";
             this.btnFioCargoSelect.Text = "ПІБ вантаж вибрати";
             this.btnFioCargoSelect.UseVisualStyleBackColor = true;
@@ -1397,227 +1412,227 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             // 
             // btnFioCargoAdd
             // 
-            this.btnFioCargoAdd.Location = new System.Drawing.Point(205, 1214);
+            this.btnFioCargoAdd.Location = new System.Drawing.Point(205, 1362);
             this.btnFioCargoAdd.Name = "btnFioCargoAdd";
             this.btnFioCargoAdd.Size = new System.Drawing.Size(220, 22);
-            this.btnFioCargoAdd.TabIndex = 98;
+            this.btnFioCargoAdd.TabIndex = 99;
             this.btnFioCargoAdd.Tag = "ID_FIO_CARGO_ADD";
             this.btnFioCargoAdd.Text = "ПІБ вантаж додати";
             this.btnFioCargoAdd.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnFioCargoAdd);
             // 
-            // lblCaption106
+            // lblCaption107
             // 
-            this.lblCaption106.Location = new System.Drawing.Point(530, 1217);
-            this.lblCaption106.Name = "lblCaption106";
-            this.lblCaption106.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption106.TabIndex = 99;
-            this.lblCaption106.Text = "Відповідальний навантажувач ПІБ";
-            this.lblCaption106.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption106);
+            this.lblCaption107.Location = new System.Drawing.Point(530, 1365);
+            this.lblCaption107.Name = "lblCaption107";
+            this.lblCaption107.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption107.TabIndex = 100;
+            this.lblCaption107.Text = "Відповідальний навантажувач ПІБ";
+            this.lblCaption107.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption107);
             // 
             // tbResponsibleLoaderFio
             // 
-            this.tbResponsibleLoaderFio.Location = new System.Drawing.Point(730, 1214);
+            this.tbResponsibleLoaderFio.Location = new System.Drawing.Point(730, 1362);
             this.tbResponsibleLoaderFio.Name = "tbResponsibleLoaderFio";
             this.tbResponsibleLoaderFio.Size = new System.Drawing.Size(310, 20);
-            this.tbResponsibleLoaderFio.TabIndex = 100;
+            this.tbResponsibleLoaderFio.TabIndex = 101;
             this.tbResponsibleLoaderFio.Tag = "ID_RESPONSIBLE_LOADER_FIO";
             this.tbResponsibleLoaderFio.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbResponsibleLoaderFio);
             // 
-            // lblCaption108
+            // lblCaption109
             // 
-            this.lblCaption108.Location = new System.Drawing.Point(5, 1241);
-            this.lblCaption108.Name = "lblCaption108";
-            this.lblCaption108.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption108.TabIndex = 101;
-            this.lblCaption108.Text = "Відповідальний навантажувач посада";
-            this.lblCaption108.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption108);
+            this.lblCaption109.Location = new System.Drawing.Point(5, 1389);
+            this.lblCaption109.Name = "lblCaption109";
+            this.lblCaption109.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption109.TabIndex = 102;
+            this.lblCaption109.Text = "Відповідальний навантажувач посада";
+            this.lblCaption109.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption109);
             // 
             // tbResponsibleLoaderPosition
             // 
-            this.tbResponsibleLoaderPosition.Location = new System.Drawing.Point(205, 1238);
+            this.tbResponsibleLoaderPosition.Location = new System.Drawing.Point(205, 1386);
             this.tbResponsibleLoaderPosition.Name = "tbResponsibleLoaderPosition";
             this.tbResponsibleLoaderPosition.Size = new System.Drawing.Size(310, 20);
-            this.tbResponsibleLoaderPosition.TabIndex = 102;
+            this.tbResponsibleLoaderPosition.TabIndex = 103;
             this.tbResponsibleLoaderPosition.Tag = "ID_RESPONSIBLE_LOADER_POSITION";
             this.tbResponsibleLoaderPosition.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbResponsibleLoaderPosition);
             // 
-            // lblCaption110
+            // lblCaption111
             // 
-            this.lblCaption110.Location = new System.Drawing.Point(530, 1241);
-            this.lblCaption110.Name = "lblCaption110";
-            this.lblCaption110.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption110.TabIndex = 103;
-            this.lblCaption110.Text = "Розділ правил кріплення";
-            this.lblCaption110.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption110);
+            this.lblCaption111.Location = new System.Drawing.Point(530, 1389);
+            this.lblCaption111.Name = "lblCaption111";
+            this.lblCaption111.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption111.TabIndex = 104;
+            this.lblCaption111.Text = "Розділ правил кріплення";
+            this.lblCaption111.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption111);
             // 
             // tbCargoMountChapter
             // 
-            this.tbCargoMountChapter.Location = new System.Drawing.Point(730, 1238);
+            this.tbCargoMountChapter.Location = new System.Drawing.Point(730, 1386);
             this.tbCargoMountChapter.Name = "tbCargoMountChapter";
             this.tbCargoMountChapter.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMountChapter.TabIndex = 104;
+            this.tbCargoMountChapter.TabIndex = 105;
             this.tbCargoMountChapter.Tag = "ID_CARGO_MOUNT_CHAPTER";
             this.tbCargoMountChapter.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMountChapter);
             // 
-            // lblCaption112
+            // lblCaption113
             // 
-            this.lblCaption112.Location = new System.Drawing.Point(5, 1265);
-            this.lblCaption112.Name = "lblCaption112";
-            this.lblCaption112.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption112.TabIndex = 105;
-            this.lblCaption112.Text = "Пункт правил кріплення";
-            this.lblCaption112.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption112);
+            this.lblCaption113.Location = new System.Drawing.Point(5, 1413);
+            this.lblCaption113.Name = "lblCaption113";
+            this.lblCaption113.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption113.TabIndex = 106;
+            this.lblCaption113.Text = "Пункт правил кріплення";
+            this.lblCaption113.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption113);
             // 
             // tbCargoMountPara
             // 
-            this.tbCargoMountPara.Location = new System.Drawing.Point(205, 1262);
+            this.tbCargoMountPara.Location = new System.Drawing.Point(205, 1410);
             this.tbCargoMountPara.Name = "tbCargoMountPara";
             this.tbCargoMountPara.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMountPara.TabIndex = 106;
+            this.tbCargoMountPara.TabIndex = 107;
             this.tbCargoMountPara.Tag = "ID_CARGO_MOUNT_PARA";
             this.tbCargoMountPara.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMountPara);
             // 
-            // lblCaption114
+            // lblCaption115
             // 
-            this.lblCaption114.Location = new System.Drawing.Point(530, 1265);
-            this.lblCaption114.Name = "lblCaption114";
-            this.lblCaption114.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption114.TabIndex = 107;
-            this.lblCaption114.Text = "ЗВВТ";
-            this.lblCaption114.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption114);
+            this.lblCaption115.Location = new System.Drawing.Point(530, 1413);
+            this.lblCaption115.Name = "lblCaption115";
+            this.lblCaption115.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption115.TabIndex = 108;
+            this.lblCaption115.Text = "ЗВВТ";
+            this.lblCaption115.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption115);
             // 
             // tbZvvt
             // 
-            this.tbZvvt.Location = new System.Drawing.Point(730, 1262);
+            this.tbZvvt.Location = new System.Drawing.Point(730, 1410);
             this.tbZvvt.Name = "tbZvvt";
             this.tbZvvt.Size = new System.Drawing.Size(310, 20);
-            this.tbZvvt.TabIndex = 108;
+            this.tbZvvt.TabIndex = 109;
             this.tbZvvt.Tag = "ID_ZVVT";
             this.tbZvvt.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbZvvt);
             // 
-            // lblCaption116
+            // lblCaption117
             // 
-            this.lblCaption116.Location = new System.Drawing.Point(5, 1289);
-            this.lblCaption116.Name = "lblCaption116";
-            this.lblCaption116.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption116.TabIndex = 109;
-            this.lblCaption116.Text = "No id in tag";
-            this.lblCaption116.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption116);
+            this.lblCaption117.Location = new System.Drawing.Point(5, 1437);
+            this.lblCaption117.Name = "lblCaption117";
+            this.lblCaption117.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption117.TabIndex = 110;
+            this.lblCaption117.Text = "No id in tag";
+            this.lblCaption117.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption117);
             // 
             // tbNoInTag
             // 
-            this.tbNoInTag.Location = new System.Drawing.Point(205, 1286);
+            this.tbNoInTag.Location = new System.Drawing.Point(205, 1434);
             this.tbNoInTag.Name = "tbNoInTag";
             this.tbNoInTag.Size = new System.Drawing.Size(310, 20);
-            this.tbNoInTag.TabIndex = 110;
+            this.tbNoInTag.TabIndex = 111;
             this.tbNoInTag.Tag = "No ID in Tag";
             this.tbNoInTag.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbNoInTag);
             // 
-            // lblTitle118
+            // lblTitle119
             // 
-            this.lblTitle118.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle118.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle118.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle118.ForeColor = System.Drawing.Color.White;
-            this.lblTitle118.Location = new System.Drawing.Point(0, 1316);
-            this.lblTitle118.Name = "lblTitle118";
-            this.lblTitle118.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle118.Text = "Відомості про вантаж";
-            this.lblTitle118.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle118);
+            this.lblTitle119.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle119.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle119.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle119.ForeColor = System.Drawing.Color.White;
+            this.lblTitle119.Location = new System.Drawing.Point(0, 1464);
+            this.lblTitle119.Name = "lblTitle119";
+            this.lblTitle119.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle119.Text = "Відомості про вантаж";
+            this.lblTitle119.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle119);
             // 
-            // lblCaption119
+            // lblCaption120
             // 
-            this.lblCaption119.Location = new System.Drawing.Point(5, 1343);
-            this.lblCaption119.Name = "lblCaption119";
-            this.lblCaption119.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption119.TabIndex = 111;
-            this.lblCaption119.Text = "Вагон пристрої кількість";
-            this.lblCaption119.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption119);
+            this.lblCaption120.Location = new System.Drawing.Point(5, 1491);
+            this.lblCaption120.Name = "lblCaption120";
+            this.lblCaption120.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption120.TabIndex = 112;
+            this.lblCaption120.Text = "Вагон пристрої кількість";
+            this.lblCaption120.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption120);
             // 
             // tbWagonDevicesCount
             // 
-            this.tbWagonDevicesCount.Location = new System.Drawing.Point(205, 1340);
+            this.tbWagonDevicesCount.Location = new System.Drawing.Point(205, 1488);
             this.tbWagonDevicesCount.Name = "tbWagonDevicesCount";
             this.tbWagonDevicesCount.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonDevicesCount.TabIndex = 112;
+            this.tbWagonDevicesCount.TabIndex = 113;
             this.tbWagonDevicesCount.Tag = "ID_WAGON_DEVICES_COUNT";
             this.tbWagonDevicesCount.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonDevicesCount);
             // 
-            // lblCaption121
+            // lblCaption122
             // 
-            this.lblCaption121.Location = new System.Drawing.Point(530, 1343);
-            this.lblCaption121.Name = "lblCaption121";
-            this.lblCaption121.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption121.TabIndex = 113;
-            this.lblCaption121.Text = "Вагон місця";
-            this.lblCaption121.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption121);
+            this.lblCaption122.Location = new System.Drawing.Point(530, 1491);
+            this.lblCaption122.Name = "lblCaption122";
+            this.lblCaption122.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption122.TabIndex = 114;
+            this.lblCaption122.Text = "Вагон місця";
+            this.lblCaption122.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption122);
             // 
             // tbWagonPlaces
             // 
-            this.tbWagonPlaces.Location = new System.Drawing.Point(730, 1340);
+            this.tbWagonPlaces.Location = new System.Drawing.Point(730, 1488);
             this.tbWagonPlaces.Name = "tbWagonPlaces";
             this.tbWagonPlaces.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonPlaces.TabIndex = 114;
+            this.tbWagonPlaces.TabIndex = 115;
             this.tbWagonPlaces.Tag = "ID_WAGON_PLACES";
             this.tbWagonPlaces.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonPlaces);
             // 
-            // lblCaption123
+            // lblCaption124
             // 
-            this.lblCaption123.Location = new System.Drawing.Point(5, 1367);
-            this.lblCaption123.Name = "lblCaption123";
-            this.lblCaption123.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption123.TabIndex = 115;
-            this.lblCaption123.Text = "Вагон packets";
-            this.lblCaption123.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption123);
+            this.lblCaption124.Location = new System.Drawing.Point(5, 1515);
+            this.lblCaption124.Name = "lblCaption124";
+            this.lblCaption124.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption124.TabIndex = 116;
+            this.lblCaption124.Text = "Вагон packets";
+            this.lblCaption124.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption124);
             // 
             // tbWagonPackets
             // 
-            this.tbWagonPackets.Location = new System.Drawing.Point(205, 1364);
+            this.tbWagonPackets.Location = new System.Drawing.Point(205, 1512);
             this.tbWagonPackets.Name = "tbWagonPackets";
             this.tbWagonPackets.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonPackets.TabIndex = 116;
+            this.tbWagonPackets.TabIndex = 117;
             this.tbWagonPackets.Tag = "ID_WAGON_PACKETS";
             this.tbWagonPackets.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonPackets);
             // 
-            // lblTitle125
+            // lblTitle126
             // 
-            this.lblTitle125.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle125.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle125.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle125.ForeColor = System.Drawing.Color.White;
-            this.lblTitle125.Location = new System.Drawing.Point(0, 1394);
-            this.lblTitle125.Name = "lblTitle125";
-            this.lblTitle125.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle125.Text = "Супровідні документи";
-            this.lblTitle125.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle125);
+            this.lblTitle126.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle126.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle126.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle126.ForeColor = System.Drawing.Color.White;
+            this.lblTitle126.Location = new System.Drawing.Point(0, 1542);
+            this.lblTitle126.Name = "lblTitle126";
+            this.lblTitle126.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle126.Text = "Супровідні документи";
+            this.lblTitle126.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle126);
             // 
             // btnCoverNew
             // 
-            this.btnCoverNew.Location = new System.Drawing.Point(205, 1418);
+            this.btnCoverNew.Location = new System.Drawing.Point(205, 1566);
             this.btnCoverNew.Name = "btnCoverNew";
             this.btnCoverNew.Size = new System.Drawing.Size(220, 22);
-            this.btnCoverNew.TabIndex = 117;
+            this.btnCoverNew.TabIndex = 118;
             this.btnCoverNew.Tag = "ID_COVER_NEW";
             this.btnCoverNew.Text = "Супровідний документ новий";
             this.btnCoverNew.UseVisualStyleBackColor = true;
@@ -1625,129 +1640,129 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             // 
             // tblSenderdocControl
             // 
-            this.tblSenderdocControl.Location = new System.Drawing.Point(5, 1442);
+            this.tblSenderdocControl.Location = new System.Drawing.Point(5, 1590);
             this.tblSenderdocControl.Name = "tblSenderdocControl";
             this.tblSenderdocControl.Size = new System.Drawing.Size(1040, 110);
-            this.tblSenderdocControl.TabIndex = 118;
+            this.tblSenderdocControl.TabIndex = 119;
             this.tblSenderdocControl.Tag = "ID_SENDERDOC_CONTROL";
             this.tblSenderdocControl.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblSenderdocControl);
             // 
-            // lblTitle128
+            // lblTitle129
             // 
-            this.lblTitle128.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle128.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle128.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle128.ForeColor = System.Drawing.Color.White;
-            this.lblTitle128.Location = new System.Drawing.Point(0, 1564);
-            this.lblTitle128.Name = "lblTitle128";
-            this.lblTitle128.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle128.Text = "Штемпелі";
-            this.lblTitle128.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle128);
+            this.lblTitle129.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle129.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle129.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle129.ForeColor = System.Drawing.Color.White;
+            this.lblTitle129.Location = new System.Drawing.Point(0, 1712);
+            this.lblTitle129.Name = "lblTitle129";
+            this.lblTitle129.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle129.Text = "Штемпелі";
+            this.lblTitle129.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle129);
             // 
             // tblStampsTable
             // 
-            this.tblStampsTable.Location = new System.Drawing.Point(5, 1588);
+            this.tblStampsTable.Location = new System.Drawing.Point(5, 1736);
             this.tblStampsTable.Name = "tblStampsTable";
             this.tblStampsTable.Size = new System.Drawing.Size(1040, 110);
-            this.tblStampsTable.TabIndex = 119;
+            this.tblStampsTable.TabIndex = 120;
             this.tblStampsTable.Tag = "ID_STAMPS_TABLE";
             this.tblStampsTable.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblStampsTable);
             // 
-            // lblTitle130
+            // lblTitle131
             // 
-            this.lblTitle130.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle130.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle130.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle130.ForeColor = System.Drawing.Color.White;
-            this.lblTitle130.Location = new System.Drawing.Point(0, 1710);
-            this.lblTitle130.Name = "lblTitle130";
-            this.lblTitle130.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle130.Text = "Платники за транзит";
-            this.lblTitle130.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle130);
+            this.lblTitle131.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle131.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle131.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle131.ForeColor = System.Drawing.Color.White;
+            this.lblTitle131.Location = new System.Drawing.Point(0, 1858);
+            this.lblTitle131.Name = "lblTitle131";
+            this.lblTitle131.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle131.Text = "Платники за транзит";
+            this.lblTitle131.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle131);
             // 
             // tblTransitPayers
             // 
-            this.tblTransitPayers.Location = new System.Drawing.Point(5, 1734);
+            this.tblTransitPayers.Location = new System.Drawing.Point(5, 1882);
             this.tblTransitPayers.Name = "tblTransitPayers";
             this.tblTransitPayers.Size = new System.Drawing.Size(1040, 110);
-            this.tblTransitPayers.TabIndex = 120;
+            this.tblTransitPayers.TabIndex = 121;
             this.tblTransitPayers.Tag = "ID_TRANSIT_PAYERS";
             this.tblTransitPayers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblTransitPayers);
             // 
-            // lblTitle132
+            // lblTitle133
             // 
-            this.lblTitle132.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle132.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle132.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle132.ForeColor = System.Drawing.Color.White;
-            this.lblTitle132.Location = new System.Drawing.Point(0, 1856);
-            this.lblTitle132.Name = "lblTitle132";
-            this.lblTitle132.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle132.Text = "Відмітки відправника";
-            this.lblTitle132.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle132);
+            this.lblTitle133.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle133.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle133.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle133.ForeColor = System.Drawing.Color.White;
+            this.lblTitle133.Location = new System.Drawing.Point(0, 2004);
+            this.lblTitle133.Name = "lblTitle133";
+            this.lblTitle133.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle133.Text = "Відмітки відправника";
+            this.lblTitle133.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle133);
             // 
-            // lblCaption133
+            // lblCaption134
             // 
-            this.lblCaption133.Location = new System.Drawing.Point(5, 1883);
-            this.lblCaption133.Name = "lblCaption133";
-            this.lblCaption133.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption133.TabIndex = 121;
-            this.lblCaption133.Text = "Філія";
-            this.lblCaption133.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption133);
+            this.lblCaption134.Location = new System.Drawing.Point(5, 2031);
+            this.lblCaption134.Name = "lblCaption134";
+            this.lblCaption134.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption134.TabIndex = 122;
+            this.lblCaption134.Text = "Філія";
+            this.lblCaption134.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption134);
             // 
             // tbBranch
             // 
-            this.tbBranch.Location = new System.Drawing.Point(205, 1880);
+            this.tbBranch.Location = new System.Drawing.Point(205, 2028);
             this.tbBranch.Name = "tbBranch";
             this.tbBranch.Size = new System.Drawing.Size(310, 20);
-            this.tbBranch.TabIndex = 122;
+            this.tbBranch.TabIndex = 123;
             this.tbBranch.Tag = "ID_BRANCH";
             this.tbBranch.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbBranch);
             // 
-            // lblCaption135
+            // lblCaption136
             // 
-            this.lblCaption135.Location = new System.Drawing.Point(530, 1883);
-            this.lblCaption135.Name = "lblCaption135";
-            this.lblCaption135.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption135.TabIndex = 123;
-            this.lblCaption135.Text = "№ договору експортера/імпортера";
-            this.lblCaption135.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption135);
+            this.lblCaption136.Location = new System.Drawing.Point(530, 2031);
+            this.lblCaption136.Name = "lblCaption136";
+            this.lblCaption136.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption136.TabIndex = 124;
+            this.lblCaption136.Text = "№ договору експортера/імпортера";
+            this.lblCaption136.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption136);
             // 
             // tbNumberExportImport
             // 
-            this.tbNumberExportImport.Location = new System.Drawing.Point(730, 1880);
+            this.tbNumberExportImport.Location = new System.Drawing.Point(730, 2028);
             this.tbNumberExportImport.Name = "tbNumberExportImport";
             this.tbNumberExportImport.Size = new System.Drawing.Size(310, 20);
-            this.tbNumberExportImport.TabIndex = 124;
+            this.tbNumberExportImport.TabIndex = 125;
             this.tbNumberExportImport.Tag = "ID_NUMBER_EXPORT_IMPORT";
             this.tbNumberExportImport.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbNumberExportImport);
             // 
-            // lblCaption137
+            // lblCaption138
             // 
-            this.lblCaption137.Location = new System.Drawing.Point(5, 1907);
-            this.lblCaption137.Name = "lblCaption137";
-            this.lblCaption137.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption137.TabIndex = 125;
-            this.lblCaption137.Text = "Локомотив";
-            this.lblCaption137.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption137);
+            this.lblCaption138.Location = new System.Drawing.Point(5, 2055);
+            this.lblCaption138.Name = "lblCaption138";
+            this.lblCaption138.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption138.TabIndex = 126;
+            this.lblCaption138.Text = "Локомотив";
+            this.lblCaption138.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption138);
             // 
             // cbLocom
             // 
-            this.cbLocom.Location = new System.Drawing.Point(205, 1904);
+            this.cbLocom.Location = new System.Drawing.Point(205, 2052);
             this.cbLocom.Name = "cbLocom";
             this.cbLocom.Size = new System.Drawing.Size(310, 20);
-            this.cbLocom.TabIndex = 126;
+            this.cbLocom.TabIndex = 127;
             this.cbLocom.Tag = "ID_LOCOM";
             this.cbLocom.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbLocom.FormattingEnabled = true;
@@ -1760,7 +1775,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(235)))), ((int)(((byte)(248)))));
             this.AutoScroll = true;
             this.Name = "Container";
-            this.Size = new System.Drawing.Size(1050, 1934);
+            this.Size = new System.Drawing.Size(1050, 2082);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

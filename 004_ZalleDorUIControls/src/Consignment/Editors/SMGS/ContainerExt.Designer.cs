@@ -30,148 +30,152 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
         private System.Windows.Forms.Label lblCaption24;
         private System.Windows.Forms.TextBox tbWagonDevicesCount;
         private System.Windows.Forms.Label lblCaption26;
-        private System.Windows.Forms.TextBox tbExciseEdrpou;
+        private System.Windows.Forms.TextBox tbWagonWaterlevelWagon;
         private System.Windows.Forms.Label lblCaption28;
+        private System.Windows.Forms.TextBox tbWagonDensity20degWagon;
+        private System.Windows.Forms.Label lblCaption30;
+        private System.Windows.Forms.TextBox tbWagonBalastWagon;
+        private System.Windows.Forms.Label lblCaption32;
+        private System.Windows.Forms.TextBox tbExciseEdrpou;
+        private System.Windows.Forms.Label lblCaption34;
         private System.Windows.Forms.TextBox tbExciseNumber;
         private System.Windows.Forms.Button btnWagonBulkinessEdit;
         private System.Windows.Forms.Button btnWagonToolsBulkinessEdit;
-        private System.Windows.Forms.Label lblCaption32;
-        private System.Windows.Forms.TextBox tbWagonToolsSizeOverage;
-        private System.Windows.Forms.Label lblCaption34;
-        private System.Windows.Forms.TextBox tbWagonSizeOverage;
-        private System.Windows.Forms.Label lblCaption36;
-        private System.Windows.Forms.TextBox tbWagonRefSectionNumber;
         private System.Windows.Forms.Label lblCaption38;
-        private System.Windows.Forms.TextBox tbWagonTankType;
+        private System.Windows.Forms.TextBox tbWagonToolsSizeOverage;
         private System.Windows.Forms.Label lblCaption40;
+        private System.Windows.Forms.TextBox tbWagonSizeOverage;
+        private System.Windows.Forms.Label lblCaption42;
+        private System.Windows.Forms.TextBox tbWagonRefSectionNumber;
+        private System.Windows.Forms.Label lblCaption44;
+        private System.Windows.Forms.TextBox tbWagonTankType;
+        private System.Windows.Forms.Label lblCaption46;
         private System.Windows.Forms.TextBox tbWagonToolsWeight;
-        private System.Windows.Forms.Label lblTitle42;
+        private System.Windows.Forms.Label lblTitle48;
         private System.Windows.Forms.Label lblWagonGngLbl;
         private System.Windows.Forms.Label lblWagonEtsngLbl;
-        private System.Windows.Forms.Label lblTitle45;
-        private System.Windows.Forms.Label lblCaption46;
-        private System.Windows.Forms.TextBox tbPlaceWeightBrutto;
-        private System.Windows.Forms.Label lblCaption48;
-        private System.Windows.Forms.TextBox tbContainerCarriageNumber;
-        private ZalleDor.UI.Controls.Consignment.BasicEditTable tblContainers;
         private System.Windows.Forms.Label lblTitle51;
         private System.Windows.Forms.Label lblCaption52;
+        private System.Windows.Forms.TextBox tbPlaceWeightBrutto;
+        private System.Windows.Forms.Label lblCaption54;
+        private System.Windows.Forms.TextBox tbContainerCarriageNumber;
+        private ZalleDor.UI.Controls.Consignment.BasicEditTable tblContainers;
+        private System.Windows.Forms.Label lblTitle57;
+        private System.Windows.Forms.Label lblCaption58;
         private System.Windows.Forms.TextBox tbSealStationName;
         private System.Windows.Forms.Button btnSealStationBtn;
-        private System.Windows.Forms.Label lblCaption55;
-        private System.Windows.Forms.TextBox tbSealStationEsr;
-        private System.Windows.Forms.Label lblCaption57;
-        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbSealOwner;
-        private System.Windows.Forms.Label lblCaption59;
-        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbSealOwnerInForm;
         private System.Windows.Forms.Label lblCaption61;
-        private System.Windows.Forms.TextBox tbSealStationRwsmgsCode;
+        private System.Windows.Forms.TextBox tbSealStationEsr;
         private System.Windows.Forms.Label lblCaption63;
+        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbSealOwner;
+        private System.Windows.Forms.Label lblCaption65;
+        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbSealOwnerInForm;
+        private System.Windows.Forms.Label lblCaption67;
+        private System.Windows.Forms.TextBox tbSealStationRwsmgsCode;
+        private System.Windows.Forms.Label lblCaption69;
         private System.Windows.Forms.TextBox tbSealStationRwsmgsName;
         private System.Windows.Forms.CheckBox chkRepeatSeal;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSeals;
-        private System.Windows.Forms.Label lblCaption67;
+        private System.Windows.Forms.Label lblCaption73;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbLoader;
-        private System.Windows.Forms.Label lblTitle69;
-        private System.Windows.Forms.Label lblCaption70;
+        private System.Windows.Forms.Label lblTitle75;
+        private System.Windows.Forms.TableLayoutPanel tlpTableWithFields;
+        private System.Windows.Forms.Label lblCaption77;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbTankState;
         private System.Windows.Forms.Panel pnlEmptyWagonPanel;
-        private System.Windows.Forms.Label lblCaption73;
+        private System.Windows.Forms.Label lblCaption80;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbEmptyWagonGoes;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSpecConds;
-        private System.Windows.Forms.Label lblTitle76;
-        private System.Windows.Forms.Label lblCaption77;
-        private System.Windows.Forms.TextBox tbCargoOon;
-        private System.Windows.Forms.Button btnFormInformBtn;
-        private System.Windows.Forms.Button btnDangerBtn;
-        private System.Windows.Forms.Label lblCaption81;
-        private System.Windows.Forms.TextBox tbDangerName;
-        private System.Windows.Forms.Label lblCaption83;
-        private System.Windows.Forms.TextBox tbDangerCode;
-        private System.Windows.Forms.Label lblCaption85;
-        private System.Windows.Forms.TextBox tbDangerSubclass;
-        private System.Windows.Forms.Label lblCaption87;
+        private System.Windows.Forms.Label lblTitle83;
+        private System.Windows.Forms.Label lblCaption84;
         private System.Windows.Forms.TextBox tbDangerClass;
-        private System.Windows.Forms.Label lblCaption89;
-        private System.Windows.Forms.TextBox tbDangerInform;
-        private System.Windows.Forms.Label lblCaption91;
-        private System.Windows.Forms.TextBox tbDangerSigns;
-        private System.Windows.Forms.Label lblCaption93;
-        private System.Windows.Forms.TextBox tbCargoInsurCont;
-        private System.Windows.Forms.Label lblCaption95;
+        private System.Windows.Forms.Label lblCaption86;
+        private System.Windows.Forms.TextBox tbDangerName;
+        private System.Windows.Forms.Label lblCaption88;
+        private System.Windows.Forms.TextBox tbDangerCode;
+        private System.Windows.Forms.Label lblCaption90;
         private System.Windows.Forms.TextBox tbCargoCrashCard;
+        private System.Windows.Forms.Label lblCaption92;
+        private System.Windows.Forms.TextBox tbDangerSigns;
+        private System.Windows.Forms.Label lblCaption94;
+        private System.Windows.Forms.TextBox tbDangerInform;
+        private System.Windows.Forms.CheckBox chkCargoCrashCardPr;
         private System.Windows.Forms.Label lblCaption97;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbDangerPackingGroup;
-        private System.Windows.Forms.CheckBox chkCargoCrashCardPr;
+        private System.Windows.Forms.Button btnFormInformBtn;
         private System.Windows.Forms.Label lblCaption100;
-        private System.Windows.Forms.TextBox tbCargoInsurDanger;
+        private System.Windows.Forms.TextBox tbCargoOon;
         private System.Windows.Forms.Label lblCaption102;
-        private System.Windows.Forms.DateTimePicker dtpCargoInsurDate;
+        private System.Windows.Forms.TextBox tbDangerSubclass;
         private System.Windows.Forms.Label lblCaption104;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbCargoInsur;
-        private System.Windows.Forms.CheckBox chkCimRid;
-        private System.Windows.Forms.Label lblTitle107;
+        private System.Windows.Forms.Label lblCaption106;
+        private System.Windows.Forms.TextBox tbCargoInsurCont;
         private System.Windows.Forms.Label lblCaption108;
-        private System.Windows.Forms.DateTimePicker dtpWarrantDate;
-        private System.Windows.Forms.Label lblCaption110;
-        private System.Windows.Forms.TextBox tbWarrantNum;
+        private System.Windows.Forms.DateTimePicker dtpCargoInsurDate;
+        private System.Windows.Forms.CheckBox chkCimRid;
+        private System.Windows.Forms.Label lblTitle111;
         private System.Windows.Forms.Label lblCaption112;
-        private System.Windows.Forms.TextBox tbStatement;
+        private System.Windows.Forms.DateTimePicker dtpWarrantDate;
         private System.Windows.Forms.Label lblCaption114;
-        private System.Windows.Forms.TextBox tbSenderMarks;
+        private System.Windows.Forms.TextBox tbWarrantNum;
         private System.Windows.Forms.Label lblCaption116;
-        private System.Windows.Forms.TextBox tbRailwayOptionalNotes;
+        private System.Windows.Forms.TextBox tbStatement;
         private System.Windows.Forms.Label lblCaption118;
+        private System.Windows.Forms.TextBox tbSenderMarks;
+        private System.Windows.Forms.Label lblCaption120;
+        private System.Windows.Forms.TextBox tbRailwayOptionalNotes;
+        private System.Windows.Forms.Label lblCaption122;
         private System.Windows.Forms.TextBox tbCimNotesForReceiver;
-        private System.Windows.Forms.Label lblTitle120;
-        private System.Windows.Forms.Label lblCaption121;
-        private System.Windows.Forms.TextBox tbCargoSigns;
-        private System.Windows.Forms.Label lblCaption123;
-        private System.Windows.Forms.TextBox tbCargoMarks;
+        private System.Windows.Forms.Label lblTitle124;
         private System.Windows.Forms.Label lblCaption125;
-        private System.Windows.Forms.TextBox tbCargoNumbers;
+        private System.Windows.Forms.TextBox tbCargoSigns;
         private System.Windows.Forms.Label lblCaption127;
+        private System.Windows.Forms.TextBox tbCargoMarks;
+        private System.Windows.Forms.Label lblCaption129;
+        private System.Windows.Forms.TextBox tbCargoNumbers;
+        private System.Windows.Forms.Label lblCaption131;
         private System.Windows.Forms.TextBox tbCargoInfo;
-        private System.Windows.Forms.Label lblTitle129;
-        private System.Windows.Forms.Label lblCaption130;
+        private System.Windows.Forms.Label lblTitle133;
+        private System.Windows.Forms.Label lblCaption134;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbMethod;
-        private System.Windows.Forms.Label lblCaption132;
+        private System.Windows.Forms.Label lblCaption136;
         private System.Windows.Forms.TextBox tbWagonSendWeight;
         private System.Windows.Forms.Button btnCargoBulkinessEdit;
-        private System.Windows.Forms.Label lblCaption135;
+        private System.Windows.Forms.Label lblCaption139;
         private System.Windows.Forms.TextBox tbPlaceWeightNetto;
-        private System.Windows.Forms.Label lblCaption137;
+        private System.Windows.Forms.Label lblCaption141;
         private System.Windows.Forms.TextBox tbCargoSizeOverage;
         private System.Windows.Forms.Button btnFioCargoSelect;
         private System.Windows.Forms.Button btnFioCargoAdd;
-        private System.Windows.Forms.Label lblCaption141;
-        private System.Windows.Forms.TextBox tbResponsibleLoaderFio;
-        private System.Windows.Forms.Label lblCaption143;
-        private System.Windows.Forms.TextBox tbResponsibleLoaderPosition;
         private System.Windows.Forms.Label lblCaption145;
-        private System.Windows.Forms.TextBox tbCargoMountChapter;
+        private System.Windows.Forms.TextBox tbResponsibleLoaderFio;
         private System.Windows.Forms.Label lblCaption147;
-        private System.Windows.Forms.TextBox tbCargoMountPara;
+        private System.Windows.Forms.TextBox tbResponsibleLoaderPosition;
         private System.Windows.Forms.Label lblCaption149;
-        private System.Windows.Forms.TextBox tbZvvt;
+        private System.Windows.Forms.TextBox tbCargoMountChapter;
         private System.Windows.Forms.Label lblCaption151;
+        private System.Windows.Forms.TextBox tbCargoMountPara;
+        private System.Windows.Forms.Label lblCaption153;
+        private System.Windows.Forms.TextBox tbZvvt;
+        private System.Windows.Forms.Label lblCaption155;
         private System.Windows.Forms.TextBox tbNoInTag;
-        private System.Windows.Forms.Label lblTitle153;
-        private System.Windows.Forms.Label lblCaption154;
+        private System.Windows.Forms.Label lblTitle157;
+        private System.Windows.Forms.Label lblCaption158;
         private System.Windows.Forms.TextBox tbWagonPlaces;
-        private System.Windows.Forms.Label lblCaption156;
+        private System.Windows.Forms.Label lblCaption160;
         private System.Windows.Forms.TextBox tbWagonPackets;
-        private System.Windows.Forms.Label lblTitle158;
+        private System.Windows.Forms.Label lblTitle162;
         private System.Windows.Forms.Button btnCoverNew;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSenderdocControl;
-        private System.Windows.Forms.Label lblTitle161;
+        private System.Windows.Forms.Label lblTitle165;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblStampsTable;
-        private System.Windows.Forms.Label lblTitle163;
-        private System.Windows.Forms.Label lblCaption164;
-        private System.Windows.Forms.TextBox tbBranch;
-        private System.Windows.Forms.Label lblCaption166;
-        private System.Windows.Forms.TextBox tbNumberExportImport;
+        private System.Windows.Forms.Label lblTitle167;
         private System.Windows.Forms.Label lblCaption168;
+        private System.Windows.Forms.TextBox tbBranch;
+        private System.Windows.Forms.Label lblCaption170;
+        private System.Windows.Forms.TextBox tbNumberExportImport;
+        private System.Windows.Forms.Label lblCaption172;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbLocom;
 
         protected override void Dispose(bool disposing)
@@ -218,148 +222,152 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.lblCaption24 = new System.Windows.Forms.Label();
             this.tbWagonDevicesCount = new System.Windows.Forms.TextBox();
             this.lblCaption26 = new System.Windows.Forms.Label();
-            this.tbExciseEdrpou = new System.Windows.Forms.TextBox();
+            this.tbWagonWaterlevelWagon = new System.Windows.Forms.TextBox();
             this.lblCaption28 = new System.Windows.Forms.Label();
+            this.tbWagonDensity20degWagon = new System.Windows.Forms.TextBox();
+            this.lblCaption30 = new System.Windows.Forms.Label();
+            this.tbWagonBalastWagon = new System.Windows.Forms.TextBox();
+            this.lblCaption32 = new System.Windows.Forms.Label();
+            this.tbExciseEdrpou = new System.Windows.Forms.TextBox();
+            this.lblCaption34 = new System.Windows.Forms.Label();
             this.tbExciseNumber = new System.Windows.Forms.TextBox();
             this.btnWagonBulkinessEdit = new System.Windows.Forms.Button();
             this.btnWagonToolsBulkinessEdit = new System.Windows.Forms.Button();
-            this.lblCaption32 = new System.Windows.Forms.Label();
-            this.tbWagonToolsSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblCaption34 = new System.Windows.Forms.Label();
-            this.tbWagonSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblCaption36 = new System.Windows.Forms.Label();
-            this.tbWagonRefSectionNumber = new System.Windows.Forms.TextBox();
             this.lblCaption38 = new System.Windows.Forms.Label();
-            this.tbWagonTankType = new System.Windows.Forms.TextBox();
+            this.tbWagonToolsSizeOverage = new System.Windows.Forms.TextBox();
             this.lblCaption40 = new System.Windows.Forms.Label();
+            this.tbWagonSizeOverage = new System.Windows.Forms.TextBox();
+            this.lblCaption42 = new System.Windows.Forms.Label();
+            this.tbWagonRefSectionNumber = new System.Windows.Forms.TextBox();
+            this.lblCaption44 = new System.Windows.Forms.Label();
+            this.tbWagonTankType = new System.Windows.Forms.TextBox();
+            this.lblCaption46 = new System.Windows.Forms.Label();
             this.tbWagonToolsWeight = new System.Windows.Forms.TextBox();
-            this.lblTitle42 = new System.Windows.Forms.Label();
+            this.lblTitle48 = new System.Windows.Forms.Label();
             this.lblWagonGngLbl = new System.Windows.Forms.Label();
             this.lblWagonEtsngLbl = new System.Windows.Forms.Label();
-            this.lblTitle45 = new System.Windows.Forms.Label();
-            this.lblCaption46 = new System.Windows.Forms.Label();
-            this.tbPlaceWeightBrutto = new System.Windows.Forms.TextBox();
-            this.lblCaption48 = new System.Windows.Forms.Label();
-            this.tbContainerCarriageNumber = new System.Windows.Forms.TextBox();
-            this.tblContainers = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
             this.lblTitle51 = new System.Windows.Forms.Label();
             this.lblCaption52 = new System.Windows.Forms.Label();
+            this.tbPlaceWeightBrutto = new System.Windows.Forms.TextBox();
+            this.lblCaption54 = new System.Windows.Forms.Label();
+            this.tbContainerCarriageNumber = new System.Windows.Forms.TextBox();
+            this.tblContainers = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
+            this.lblTitle57 = new System.Windows.Forms.Label();
+            this.lblCaption58 = new System.Windows.Forms.Label();
             this.tbSealStationName = new System.Windows.Forms.TextBox();
             this.btnSealStationBtn = new System.Windows.Forms.Button();
-            this.lblCaption55 = new System.Windows.Forms.Label();
-            this.tbSealStationEsr = new System.Windows.Forms.TextBox();
-            this.lblCaption57 = new System.Windows.Forms.Label();
-            this.cbSealOwner = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption59 = new System.Windows.Forms.Label();
-            this.cbSealOwnerInForm = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.lblCaption61 = new System.Windows.Forms.Label();
-            this.tbSealStationRwsmgsCode = new System.Windows.Forms.TextBox();
+            this.tbSealStationEsr = new System.Windows.Forms.TextBox();
             this.lblCaption63 = new System.Windows.Forms.Label();
+            this.cbSealOwner = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
+            this.lblCaption65 = new System.Windows.Forms.Label();
+            this.cbSealOwnerInForm = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
+            this.lblCaption67 = new System.Windows.Forms.Label();
+            this.tbSealStationRwsmgsCode = new System.Windows.Forms.TextBox();
+            this.lblCaption69 = new System.Windows.Forms.Label();
             this.tbSealStationRwsmgsName = new System.Windows.Forms.TextBox();
             this.chkRepeatSeal = new System.Windows.Forms.CheckBox();
             this.tblSeals = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblCaption67 = new System.Windows.Forms.Label();
+            this.lblCaption73 = new System.Windows.Forms.Label();
             this.cbLoader = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblTitle69 = new System.Windows.Forms.Label();
-            this.lblCaption70 = new System.Windows.Forms.Label();
+            this.lblTitle75 = new System.Windows.Forms.Label();
+            this.tlpTableWithFields = new System.Windows.Forms.TableLayoutPanel();
+            this.lblCaption77 = new System.Windows.Forms.Label();
             this.cbTankState = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.pnlEmptyWagonPanel = new System.Windows.Forms.Panel();
-            this.lblCaption73 = new System.Windows.Forms.Label();
+            this.lblCaption80 = new System.Windows.Forms.Label();
             this.cbEmptyWagonGoes = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.tblSpecConds = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle76 = new System.Windows.Forms.Label();
-            this.lblCaption77 = new System.Windows.Forms.Label();
-            this.tbCargoOon = new System.Windows.Forms.TextBox();
-            this.btnFormInformBtn = new System.Windows.Forms.Button();
-            this.btnDangerBtn = new System.Windows.Forms.Button();
-            this.lblCaption81 = new System.Windows.Forms.Label();
-            this.tbDangerName = new System.Windows.Forms.TextBox();
-            this.lblCaption83 = new System.Windows.Forms.Label();
-            this.tbDangerCode = new System.Windows.Forms.TextBox();
-            this.lblCaption85 = new System.Windows.Forms.Label();
-            this.tbDangerSubclass = new System.Windows.Forms.TextBox();
-            this.lblCaption87 = new System.Windows.Forms.Label();
+            this.lblTitle83 = new System.Windows.Forms.Label();
+            this.lblCaption84 = new System.Windows.Forms.Label();
             this.tbDangerClass = new System.Windows.Forms.TextBox();
-            this.lblCaption89 = new System.Windows.Forms.Label();
-            this.tbDangerInform = new System.Windows.Forms.TextBox();
-            this.lblCaption91 = new System.Windows.Forms.Label();
-            this.tbDangerSigns = new System.Windows.Forms.TextBox();
-            this.lblCaption93 = new System.Windows.Forms.Label();
-            this.tbCargoInsurCont = new System.Windows.Forms.TextBox();
-            this.lblCaption95 = new System.Windows.Forms.Label();
+            this.lblCaption86 = new System.Windows.Forms.Label();
+            this.tbDangerName = new System.Windows.Forms.TextBox();
+            this.lblCaption88 = new System.Windows.Forms.Label();
+            this.tbDangerCode = new System.Windows.Forms.TextBox();
+            this.lblCaption90 = new System.Windows.Forms.Label();
             this.tbCargoCrashCard = new System.Windows.Forms.TextBox();
+            this.lblCaption92 = new System.Windows.Forms.Label();
+            this.tbDangerSigns = new System.Windows.Forms.TextBox();
+            this.lblCaption94 = new System.Windows.Forms.Label();
+            this.tbDangerInform = new System.Windows.Forms.TextBox();
+            this.chkCargoCrashCardPr = new System.Windows.Forms.CheckBox();
             this.lblCaption97 = new System.Windows.Forms.Label();
             this.cbDangerPackingGroup = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.chkCargoCrashCardPr = new System.Windows.Forms.CheckBox();
+            this.btnFormInformBtn = new System.Windows.Forms.Button();
             this.lblCaption100 = new System.Windows.Forms.Label();
-            this.tbCargoInsurDanger = new System.Windows.Forms.TextBox();
+            this.tbCargoOon = new System.Windows.Forms.TextBox();
             this.lblCaption102 = new System.Windows.Forms.Label();
-            this.dtpCargoInsurDate = new System.Windows.Forms.DateTimePicker();
+            this.tbDangerSubclass = new System.Windows.Forms.TextBox();
             this.lblCaption104 = new System.Windows.Forms.Label();
             this.cbCargoInsur = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.chkCimRid = new System.Windows.Forms.CheckBox();
-            this.lblTitle107 = new System.Windows.Forms.Label();
+            this.lblCaption106 = new System.Windows.Forms.Label();
+            this.tbCargoInsurCont = new System.Windows.Forms.TextBox();
             this.lblCaption108 = new System.Windows.Forms.Label();
-            this.dtpWarrantDate = new System.Windows.Forms.DateTimePicker();
-            this.lblCaption110 = new System.Windows.Forms.Label();
-            this.tbWarrantNum = new System.Windows.Forms.TextBox();
+            this.dtpCargoInsurDate = new System.Windows.Forms.DateTimePicker();
+            this.chkCimRid = new System.Windows.Forms.CheckBox();
+            this.lblTitle111 = new System.Windows.Forms.Label();
             this.lblCaption112 = new System.Windows.Forms.Label();
-            this.tbStatement = new System.Windows.Forms.TextBox();
+            this.dtpWarrantDate = new System.Windows.Forms.DateTimePicker();
             this.lblCaption114 = new System.Windows.Forms.Label();
-            this.tbSenderMarks = new System.Windows.Forms.TextBox();
+            this.tbWarrantNum = new System.Windows.Forms.TextBox();
             this.lblCaption116 = new System.Windows.Forms.Label();
-            this.tbRailwayOptionalNotes = new System.Windows.Forms.TextBox();
+            this.tbStatement = new System.Windows.Forms.TextBox();
             this.lblCaption118 = new System.Windows.Forms.Label();
+            this.tbSenderMarks = new System.Windows.Forms.TextBox();
+            this.lblCaption120 = new System.Windows.Forms.Label();
+            this.tbRailwayOptionalNotes = new System.Windows.Forms.TextBox();
+            this.lblCaption122 = new System.Windows.Forms.Label();
             this.tbCimNotesForReceiver = new System.Windows.Forms.TextBox();
-            this.lblTitle120 = new System.Windows.Forms.Label();
-            this.lblCaption121 = new System.Windows.Forms.Label();
-            this.tbCargoSigns = new System.Windows.Forms.TextBox();
-            this.lblCaption123 = new System.Windows.Forms.Label();
-            this.tbCargoMarks = new System.Windows.Forms.TextBox();
+            this.lblTitle124 = new System.Windows.Forms.Label();
             this.lblCaption125 = new System.Windows.Forms.Label();
-            this.tbCargoNumbers = new System.Windows.Forms.TextBox();
+            this.tbCargoSigns = new System.Windows.Forms.TextBox();
             this.lblCaption127 = new System.Windows.Forms.Label();
+            this.tbCargoMarks = new System.Windows.Forms.TextBox();
+            this.lblCaption129 = new System.Windows.Forms.Label();
+            this.tbCargoNumbers = new System.Windows.Forms.TextBox();
+            this.lblCaption131 = new System.Windows.Forms.Label();
             this.tbCargoInfo = new System.Windows.Forms.TextBox();
-            this.lblTitle129 = new System.Windows.Forms.Label();
-            this.lblCaption130 = new System.Windows.Forms.Label();
+            this.lblTitle133 = new System.Windows.Forms.Label();
+            this.lblCaption134 = new System.Windows.Forms.Label();
             this.cbMethod = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption132 = new System.Windows.Forms.Label();
+            this.lblCaption136 = new System.Windows.Forms.Label();
             this.tbWagonSendWeight = new System.Windows.Forms.TextBox();
             this.btnCargoBulkinessEdit = new System.Windows.Forms.Button();
-            this.lblCaption135 = new System.Windows.Forms.Label();
+            this.lblCaption139 = new System.Windows.Forms.Label();
             this.tbPlaceWeightNetto = new System.Windows.Forms.TextBox();
-            this.lblCaption137 = new System.Windows.Forms.Label();
+            this.lblCaption141 = new System.Windows.Forms.Label();
             this.tbCargoSizeOverage = new System.Windows.Forms.TextBox();
             this.btnFioCargoSelect = new System.Windows.Forms.Button();
             this.btnFioCargoAdd = new System.Windows.Forms.Button();
-            this.lblCaption141 = new System.Windows.Forms.Label();
-            this.tbResponsibleLoaderFio = new System.Windows.Forms.TextBox();
-            this.lblCaption143 = new System.Windows.Forms.Label();
-            this.tbResponsibleLoaderPosition = new System.Windows.Forms.TextBox();
             this.lblCaption145 = new System.Windows.Forms.Label();
-            this.tbCargoMountChapter = new System.Windows.Forms.TextBox();
+            this.tbResponsibleLoaderFio = new System.Windows.Forms.TextBox();
             this.lblCaption147 = new System.Windows.Forms.Label();
-            this.tbCargoMountPara = new System.Windows.Forms.TextBox();
+            this.tbResponsibleLoaderPosition = new System.Windows.Forms.TextBox();
             this.lblCaption149 = new System.Windows.Forms.Label();
-            this.tbZvvt = new System.Windows.Forms.TextBox();
+            this.tbCargoMountChapter = new System.Windows.Forms.TextBox();
             this.lblCaption151 = new System.Windows.Forms.Label();
+            this.tbCargoMountPara = new System.Windows.Forms.TextBox();
+            this.lblCaption153 = new System.Windows.Forms.Label();
+            this.tbZvvt = new System.Windows.Forms.TextBox();
+            this.lblCaption155 = new System.Windows.Forms.Label();
             this.tbNoInTag = new System.Windows.Forms.TextBox();
-            this.lblTitle153 = new System.Windows.Forms.Label();
-            this.lblCaption154 = new System.Windows.Forms.Label();
+            this.lblTitle157 = new System.Windows.Forms.Label();
+            this.lblCaption158 = new System.Windows.Forms.Label();
             this.tbWagonPlaces = new System.Windows.Forms.TextBox();
-            this.lblCaption156 = new System.Windows.Forms.Label();
+            this.lblCaption160 = new System.Windows.Forms.Label();
             this.tbWagonPackets = new System.Windows.Forms.TextBox();
-            this.lblTitle158 = new System.Windows.Forms.Label();
+            this.lblTitle162 = new System.Windows.Forms.Label();
             this.btnCoverNew = new System.Windows.Forms.Button();
             this.tblSenderdocControl = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle161 = new System.Windows.Forms.Label();
+            this.lblTitle165 = new System.Windows.Forms.Label();
             this.tblStampsTable = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle163 = new System.Windows.Forms.Label();
-            this.lblCaption164 = new System.Windows.Forms.Label();
-            this.tbBranch = new System.Windows.Forms.TextBox();
-            this.lblCaption166 = new System.Windows.Forms.Label();
-            this.tbNumberExportImport = new System.Windows.Forms.TextBox();
+            this.lblTitle167 = new System.Windows.Forms.Label();
             this.lblCaption168 = new System.Windows.Forms.Label();
+            this.tbBranch = new System.Windows.Forms.TextBox();
+            this.lblCaption170 = new System.Windows.Forms.Label();
+            this.tbNumberExportImport = new System.Windows.Forms.TextBox();
+            this.lblCaption172 = new System.Windows.Forms.Label();
             this.cbLocom = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.SuspendLayout();
             // 
@@ -639,19 +647,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.lblCaption26.Name = "lblCaption26";
             this.lblCaption26.Size = new System.Drawing.Size(195, 16);
             this.lblCaption26.TabIndex = 26;
-            this.lblCaption26.Text = "ЄДРПОУ платника, що заповнив супровідний документ";
+            this.lblCaption26.Text = "Идентификатори контролов форми Параметри заполнения вагона і";
             this.lblCaption26.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption26);
             // 
-            // tbExciseEdrpou
+            // tbWagonWaterlevelWagon
             // 
-            this.tbExciseEdrpou.Location = new System.Drawing.Point(205, 192);
-            this.tbExciseEdrpou.Name = "tbExciseEdrpou";
-            this.tbExciseEdrpou.Size = new System.Drawing.Size(310, 20);
-            this.tbExciseEdrpou.TabIndex = 27;
-            this.tbExciseEdrpou.Tag = "ID_EXCISE_EDRPOU";
-            this.tbExciseEdrpou.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbExciseEdrpou);
+            this.tbWagonWaterlevelWagon.Location = new System.Drawing.Point(205, 192);
+            this.tbWagonWaterlevelWagon.Name = "tbWagonWaterlevelWagon";
+            this.tbWagonWaterlevelWagon.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonWaterlevelWagon.TabIndex = 27;
+            this.tbWagonWaterlevelWagon.Tag = "ID_WAGON_WATERLEVEL_WAGON";
+            this.tbWagonWaterlevelWagon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonWaterlevelWagon);
             // 
             // lblCaption28
             // 
@@ -659,26 +667,86 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.lblCaption28.Name = "lblCaption28";
             this.lblCaption28.Size = new System.Drawing.Size(195, 16);
             this.lblCaption28.TabIndex = 28;
-            this.lblCaption28.Text = "№ супровідного документа";
+            this.lblCaption28.Text = "Вагон густина при 20° вагон";
             this.lblCaption28.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption28);
             // 
+            // tbWagonDensity20degWagon
+            // 
+            this.tbWagonDensity20degWagon.Location = new System.Drawing.Point(730, 192);
+            this.tbWagonDensity20degWagon.Name = "tbWagonDensity20degWagon";
+            this.tbWagonDensity20degWagon.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonDensity20degWagon.TabIndex = 29;
+            this.tbWagonDensity20degWagon.Tag = "ID_WAGON_DENSITY20DEG_WAGON";
+            this.tbWagonDensity20degWagon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonDensity20degWagon);
+            // 
+            // lblCaption30
+            // 
+            this.lblCaption30.Location = new System.Drawing.Point(5, 219);
+            this.lblCaption30.Name = "lblCaption30";
+            this.lblCaption30.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption30.TabIndex = 30;
+            this.lblCaption30.Text = "Вагон баласт вагон";
+            this.lblCaption30.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption30);
+            // 
+            // tbWagonBalastWagon
+            // 
+            this.tbWagonBalastWagon.Location = new System.Drawing.Point(205, 216);
+            this.tbWagonBalastWagon.Name = "tbWagonBalastWagon";
+            this.tbWagonBalastWagon.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonBalastWagon.TabIndex = 31;
+            this.tbWagonBalastWagon.Tag = "ID_WAGON_BALAST_WAGON";
+            this.tbWagonBalastWagon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonBalastWagon);
+            // 
+            // lblCaption32
+            // 
+            this.lblCaption32.Location = new System.Drawing.Point(530, 219);
+            this.lblCaption32.Name = "lblCaption32";
+            this.lblCaption32.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption32.TabIndex = 32;
+            this.lblCaption32.Text = "ЄДРПОУ платника, що заповнив супровідний документ";
+            this.lblCaption32.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption32);
+            // 
+            // tbExciseEdrpou
+            // 
+            this.tbExciseEdrpou.Location = new System.Drawing.Point(730, 216);
+            this.tbExciseEdrpou.Name = "tbExciseEdrpou";
+            this.tbExciseEdrpou.Size = new System.Drawing.Size(310, 20);
+            this.tbExciseEdrpou.TabIndex = 33;
+            this.tbExciseEdrpou.Tag = "ID_EXCISE_EDRPOU";
+            this.tbExciseEdrpou.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbExciseEdrpou);
+            // 
+            // lblCaption34
+            // 
+            this.lblCaption34.Location = new System.Drawing.Point(5, 243);
+            this.lblCaption34.Name = "lblCaption34";
+            this.lblCaption34.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption34.TabIndex = 34;
+            this.lblCaption34.Text = "№ супровідного документа";
+            this.lblCaption34.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption34);
+            // 
             // tbExciseNumber
             // 
-            this.tbExciseNumber.Location = new System.Drawing.Point(730, 192);
+            this.tbExciseNumber.Location = new System.Drawing.Point(205, 240);
             this.tbExciseNumber.Name = "tbExciseNumber";
             this.tbExciseNumber.Size = new System.Drawing.Size(310, 20);
-            this.tbExciseNumber.TabIndex = 29;
+            this.tbExciseNumber.TabIndex = 35;
             this.tbExciseNumber.Tag = "ID_EXCISE_NUMBER";
             this.tbExciseNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbExciseNumber);
             // 
             // btnWagonBulkinessEdit
             // 
-            this.btnWagonBulkinessEdit.Location = new System.Drawing.Point(205, 216);
+            this.btnWagonBulkinessEdit.Location = new System.Drawing.Point(730, 240);
             this.btnWagonBulkinessEdit.Name = "btnWagonBulkinessEdit";
             this.btnWagonBulkinessEdit.Size = new System.Drawing.Size(220, 22);
-            this.btnWagonBulkinessEdit.TabIndex = 30;
+            this.btnWagonBulkinessEdit.TabIndex = 36;
             this.btnWagonBulkinessEdit.Tag = "ID_WAGON_BULKINESS_EDIT";
             this.btnWagonBulkinessEdit.Text = "Вагон негабаритність редагування";
             this.btnWagonBulkinessEdit.UseVisualStyleBackColor = true;
@@ -686,74 +754,14 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             // 
             // btnWagonToolsBulkinessEdit
             // 
-            this.btnWagonToolsBulkinessEdit.Location = new System.Drawing.Point(730, 216);
+            this.btnWagonToolsBulkinessEdit.Location = new System.Drawing.Point(205, 264);
             this.btnWagonToolsBulkinessEdit.Name = "btnWagonToolsBulkinessEdit";
             this.btnWagonToolsBulkinessEdit.Size = new System.Drawing.Size(220, 22);
-            this.btnWagonToolsBulkinessEdit.TabIndex = 31;
+            this.btnWagonToolsBulkinessEdit.TabIndex = 37;
             this.btnWagonToolsBulkinessEdit.Tag = "ID_WAGON_TOOLS_BULKINESS_EDIT";
             this.btnWagonToolsBulkinessEdit.Text = "Вагон обладнання негабаритність редагування";
             this.btnWagonToolsBulkinessEdit.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnWagonToolsBulkinessEdit);
-            // 
-            // lblCaption32
-            // 
-            this.lblCaption32.Location = new System.Drawing.Point(5, 243);
-            this.lblCaption32.Name = "lblCaption32";
-            this.lblCaption32.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption32.TabIndex = 32;
-            this.lblCaption32.Text = "Вагон обладнання розмір негабаритність";
-            this.lblCaption32.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption32);
-            // 
-            // tbWagonToolsSizeOverage
-            // 
-            this.tbWagonToolsSizeOverage.Location = new System.Drawing.Point(205, 240);
-            this.tbWagonToolsSizeOverage.Name = "tbWagonToolsSizeOverage";
-            this.tbWagonToolsSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonToolsSizeOverage.TabIndex = 33;
-            this.tbWagonToolsSizeOverage.Tag = "ID_WAGON_TOOLS_SIZE_OVERAGE";
-            this.tbWagonToolsSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonToolsSizeOverage);
-            // 
-            // lblCaption34
-            // 
-            this.lblCaption34.Location = new System.Drawing.Point(530, 243);
-            this.lblCaption34.Name = "lblCaption34";
-            this.lblCaption34.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption34.TabIndex = 34;
-            this.lblCaption34.Text = "Вагон розмір негабаритність";
-            this.lblCaption34.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption34);
-            // 
-            // tbWagonSizeOverage
-            // 
-            this.tbWagonSizeOverage.Location = new System.Drawing.Point(730, 240);
-            this.tbWagonSizeOverage.Name = "tbWagonSizeOverage";
-            this.tbWagonSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonSizeOverage.TabIndex = 35;
-            this.tbWagonSizeOverage.Tag = "ID_WAGON_SIZE_OVERAGE";
-            this.tbWagonSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonSizeOverage);
-            // 
-            // lblCaption36
-            // 
-            this.lblCaption36.Location = new System.Drawing.Point(5, 267);
-            this.lblCaption36.Name = "lblCaption36";
-            this.lblCaption36.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption36.TabIndex = 36;
-            this.lblCaption36.Text = "Вагон рефрижераторна секція номер";
-            this.lblCaption36.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption36);
-            // 
-            // tbWagonRefSectionNumber
-            // 
-            this.tbWagonRefSectionNumber.Location = new System.Drawing.Point(205, 264);
-            this.tbWagonRefSectionNumber.Name = "tbWagonRefSectionNumber";
-            this.tbWagonRefSectionNumber.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonRefSectionNumber.TabIndex = 37;
-            this.tbWagonRefSectionNumber.Tag = "ID_WAGON_REF_SECTION_NUMBER";
-            this.tbWagonRefSectionNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonRefSectionNumber);
             // 
             // lblCaption38
             // 
@@ -761,19 +769,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.lblCaption38.Name = "lblCaption38";
             this.lblCaption38.Size = new System.Drawing.Size(195, 16);
             this.lblCaption38.TabIndex = 38;
-            this.lblCaption38.Text = "Вагон цистерна тип";
+            this.lblCaption38.Text = "Вагон обладнання розмір негабаритність";
             this.lblCaption38.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption38);
             // 
-            // tbWagonTankType
+            // tbWagonToolsSizeOverage
             // 
-            this.tbWagonTankType.Location = new System.Drawing.Point(730, 264);
-            this.tbWagonTankType.Name = "tbWagonTankType";
-            this.tbWagonTankType.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonTankType.TabIndex = 39;
-            this.tbWagonTankType.Tag = "ID_WAGON_TANK_TYPE";
-            this.tbWagonTankType.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonTankType);
+            this.tbWagonToolsSizeOverage.Location = new System.Drawing.Point(730, 264);
+            this.tbWagonToolsSizeOverage.Name = "tbWagonToolsSizeOverage";
+            this.tbWagonToolsSizeOverage.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonToolsSizeOverage.TabIndex = 39;
+            this.tbWagonToolsSizeOverage.Tag = "ID_WAGON_TOOLS_SIZE_OVERAGE";
+            this.tbWagonToolsSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonToolsSizeOverage);
             // 
             // lblCaption40
             // 
@@ -781,39 +789,99 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.lblCaption40.Name = "lblCaption40";
             this.lblCaption40.Size = new System.Drawing.Size(195, 16);
             this.lblCaption40.TabIndex = 40;
-            this.lblCaption40.Text = "Вагон обладнання вага";
+            this.lblCaption40.Text = "Вагон розмір негабаритність";
             this.lblCaption40.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption40);
             // 
+            // tbWagonSizeOverage
+            // 
+            this.tbWagonSizeOverage.Location = new System.Drawing.Point(205, 288);
+            this.tbWagonSizeOverage.Name = "tbWagonSizeOverage";
+            this.tbWagonSizeOverage.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonSizeOverage.TabIndex = 41;
+            this.tbWagonSizeOverage.Tag = "ID_WAGON_SIZE_OVERAGE";
+            this.tbWagonSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonSizeOverage);
+            // 
+            // lblCaption42
+            // 
+            this.lblCaption42.Location = new System.Drawing.Point(530, 291);
+            this.lblCaption42.Name = "lblCaption42";
+            this.lblCaption42.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption42.TabIndex = 42;
+            this.lblCaption42.Text = "Вагон рефрижераторна секція номер";
+            this.lblCaption42.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption42);
+            // 
+            // tbWagonRefSectionNumber
+            // 
+            this.tbWagonRefSectionNumber.Location = new System.Drawing.Point(730, 288);
+            this.tbWagonRefSectionNumber.Name = "tbWagonRefSectionNumber";
+            this.tbWagonRefSectionNumber.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonRefSectionNumber.TabIndex = 43;
+            this.tbWagonRefSectionNumber.Tag = "ID_WAGON_REF_SECTION_NUMBER";
+            this.tbWagonRefSectionNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonRefSectionNumber);
+            // 
+            // lblCaption44
+            // 
+            this.lblCaption44.Location = new System.Drawing.Point(5, 315);
+            this.lblCaption44.Name = "lblCaption44";
+            this.lblCaption44.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption44.TabIndex = 44;
+            this.lblCaption44.Text = "Вагон цистерна тип";
+            this.lblCaption44.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption44);
+            // 
+            // tbWagonTankType
+            // 
+            this.tbWagonTankType.Location = new System.Drawing.Point(205, 312);
+            this.tbWagonTankType.Name = "tbWagonTankType";
+            this.tbWagonTankType.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonTankType.TabIndex = 45;
+            this.tbWagonTankType.Tag = "ID_WAGON_TANK_TYPE";
+            this.tbWagonTankType.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonTankType);
+            // 
+            // lblCaption46
+            // 
+            this.lblCaption46.Location = new System.Drawing.Point(530, 315);
+            this.lblCaption46.Name = "lblCaption46";
+            this.lblCaption46.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption46.TabIndex = 46;
+            this.lblCaption46.Text = "Вагон обладнання вага";
+            this.lblCaption46.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption46);
+            // 
             // tbWagonToolsWeight
             // 
-            this.tbWagonToolsWeight.Location = new System.Drawing.Point(205, 288);
+            this.tbWagonToolsWeight.Location = new System.Drawing.Point(730, 312);
             this.tbWagonToolsWeight.Name = "tbWagonToolsWeight";
             this.tbWagonToolsWeight.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonToolsWeight.TabIndex = 41;
+            this.tbWagonToolsWeight.TabIndex = 47;
             this.tbWagonToolsWeight.Tag = "ID_WAGON_TOOLS_WEIGHT";
             this.tbWagonToolsWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonToolsWeight);
             // 
-            // lblTitle42
+            // lblTitle48
             // 
-            this.lblTitle42.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle42.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle42.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle42.ForeColor = System.Drawing.Color.White;
-            this.lblTitle42.Location = new System.Drawing.Point(0, 318);
-            this.lblTitle42.Name = "lblTitle42";
-            this.lblTitle42.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle42.Text = "Відомості з документа перевізника";
-            this.lblTitle42.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle42);
+            this.lblTitle48.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle48.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle48.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle48.ForeColor = System.Drawing.Color.White;
+            this.lblTitle48.Location = new System.Drawing.Point(0, 342);
+            this.lblTitle48.Name = "lblTitle48";
+            this.lblTitle48.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle48.Text = "Відомості з документа перевізника";
+            this.lblTitle48.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle48);
             // 
             // lblWagonGngLbl
             // 
-            this.lblWagonGngLbl.Location = new System.Drawing.Point(5, 345);
+            this.lblWagonGngLbl.Location = new System.Drawing.Point(5, 369);
             this.lblWagonGngLbl.Name = "lblWagonGngLbl";
             this.lblWagonGngLbl.Size = new System.Drawing.Size(515, 16);
-            this.lblWagonGngLbl.TabIndex = 42;
+            this.lblWagonGngLbl.TabIndex = 48;
             this.lblWagonGngLbl.Tag = "ID_WAGON_GNG_LBL";
             this.lblWagonGngLbl.Text = "ГНВ вагона";
             this.lblWagonGngLbl.AutoEllipsis = true;
@@ -821,77 +889,14 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             // 
             // lblWagonEtsngLbl
             // 
-            this.lblWagonEtsngLbl.Location = new System.Drawing.Point(530, 345);
+            this.lblWagonEtsngLbl.Location = new System.Drawing.Point(530, 369);
             this.lblWagonEtsngLbl.Name = "lblWagonEtsngLbl";
             this.lblWagonEtsngLbl.Size = new System.Drawing.Size(515, 16);
-            this.lblWagonEtsngLbl.TabIndex = 43;
+            this.lblWagonEtsngLbl.TabIndex = 49;
             this.lblWagonEtsngLbl.Tag = "ID_WAGON_ETSNG_LBL";
             this.lblWagonEtsngLbl.Text = "ЄТСНВ вагона";
             this.lblWagonEtsngLbl.AutoEllipsis = true;
             this.Controls.Add(this.lblWagonEtsngLbl);
-            // 
-            // lblTitle45
-            // 
-            this.lblTitle45.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle45.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle45.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle45.ForeColor = System.Drawing.Color.White;
-            this.lblTitle45.Location = new System.Drawing.Point(0, 372);
-            this.lblTitle45.Name = "lblTitle45";
-            this.lblTitle45.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle45.Text = "Контейнери";
-            this.lblTitle45.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle45);
-            // 
-            // lblCaption46
-            // 
-            this.lblCaption46.Location = new System.Drawing.Point(5, 399);
-            this.lblCaption46.Name = "lblCaption46";
-            this.lblCaption46.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption46.TabIndex = 44;
-            this.lblCaption46.Text = "Місце вага брутто";
-            this.lblCaption46.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption46);
-            // 
-            // tbPlaceWeightBrutto
-            // 
-            this.tbPlaceWeightBrutto.Location = new System.Drawing.Point(205, 396);
-            this.tbPlaceWeightBrutto.Name = "tbPlaceWeightBrutto";
-            this.tbPlaceWeightBrutto.Size = new System.Drawing.Size(310, 20);
-            this.tbPlaceWeightBrutto.TabIndex = 45;
-            this.tbPlaceWeightBrutto.Tag = "ID_PLACE_WEIGHT_BRUTTO";
-            this.tbPlaceWeightBrutto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbPlaceWeightBrutto);
-            // 
-            // lblCaption48
-            // 
-            this.lblCaption48.Location = new System.Drawing.Point(530, 399);
-            this.lblCaption48.Name = "lblCaption48";
-            this.lblCaption48.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption48.TabIndex = 46;
-            this.lblCaption48.Text = "Контролов на формі 1 - 4";
-            this.lblCaption48.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption48);
-            // 
-            // tbContainerCarriageNumber
-            // 
-            this.tbContainerCarriageNumber.Location = new System.Drawing.Point(730, 396);
-            this.tbContainerCarriageNumber.Name = "tbContainerCarriageNumber";
-            this.tbContainerCarriageNumber.Size = new System.Drawing.Size(310, 20);
-            this.tbContainerCarriageNumber.TabIndex = 47;
-            this.tbContainerCarriageNumber.Tag = "ID_CONTAINER_CARRIAGE_NUMBER";
-            this.tbContainerCarriageNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbContainerCarriageNumber);
-            // 
-            // tblContainers
-            // 
-            this.tblContainers.Location = new System.Drawing.Point(5, 420);
-            this.tblContainers.Name = "tblContainers";
-            this.tblContainers.Size = new System.Drawing.Size(1040, 110);
-            this.tblContainers.TabIndex = 48;
-            this.tblContainers.Tag = "ID_CONTAINERS";
-            this.tblContainers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tblContainers);
             // 
             // lblTitle51
             // 
@@ -899,152 +904,215 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.lblTitle51.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.lblTitle51.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.lblTitle51.ForeColor = System.Drawing.Color.White;
-            this.lblTitle51.Location = new System.Drawing.Point(0, 542);
+            this.lblTitle51.Location = new System.Drawing.Point(0, 396);
             this.lblTitle51.Name = "lblTitle51";
             this.lblTitle51.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle51.Text = "Запірно-пломбувальні пристрої";
+            this.lblTitle51.Text = "Контейнери";
             this.lblTitle51.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.Controls.Add(this.lblTitle51);
             // 
             // lblCaption52
             // 
-            this.lblCaption52.Location = new System.Drawing.Point(5, 569);
+            this.lblCaption52.Location = new System.Drawing.Point(5, 423);
             this.lblCaption52.Name = "lblCaption52";
             this.lblCaption52.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption52.TabIndex = 49;
-            this.lblCaption52.Text = "Станція накладення ЗПП";
+            this.lblCaption52.TabIndex = 50;
+            this.lblCaption52.Text = "Місце вага брутто";
             this.lblCaption52.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption52);
             // 
+            // tbPlaceWeightBrutto
+            // 
+            this.tbPlaceWeightBrutto.Location = new System.Drawing.Point(205, 420);
+            this.tbPlaceWeightBrutto.Name = "tbPlaceWeightBrutto";
+            this.tbPlaceWeightBrutto.Size = new System.Drawing.Size(310, 20);
+            this.tbPlaceWeightBrutto.TabIndex = 51;
+            this.tbPlaceWeightBrutto.Tag = "ID_PLACE_WEIGHT_BRUTTO";
+            this.tbPlaceWeightBrutto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbPlaceWeightBrutto);
+            // 
+            // lblCaption54
+            // 
+            this.lblCaption54.Location = new System.Drawing.Point(530, 423);
+            this.lblCaption54.Name = "lblCaption54";
+            this.lblCaption54.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption54.TabIndex = 52;
+            this.lblCaption54.Text = "Контролов на формі 1 - 4";
+            this.lblCaption54.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption54);
+            // 
+            // tbContainerCarriageNumber
+            // 
+            this.tbContainerCarriageNumber.Location = new System.Drawing.Point(730, 420);
+            this.tbContainerCarriageNumber.Name = "tbContainerCarriageNumber";
+            this.tbContainerCarriageNumber.Size = new System.Drawing.Size(310, 20);
+            this.tbContainerCarriageNumber.TabIndex = 53;
+            this.tbContainerCarriageNumber.Tag = "ID_CONTAINER_CARRIAGE_NUMBER";
+            this.tbContainerCarriageNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbContainerCarriageNumber);
+            // 
+            // tblContainers
+            // 
+            this.tblContainers.Location = new System.Drawing.Point(5, 444);
+            this.tblContainers.Name = "tblContainers";
+            this.tblContainers.Size = new System.Drawing.Size(1040, 110);
+            this.tblContainers.TabIndex = 54;
+            this.tblContainers.Tag = "ID_CONTAINERS";
+            this.tblContainers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tblContainers);
+            // 
+            // lblTitle57
+            // 
+            this.lblTitle57.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle57.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle57.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle57.ForeColor = System.Drawing.Color.White;
+            this.lblTitle57.Location = new System.Drawing.Point(0, 566);
+            this.lblTitle57.Name = "lblTitle57";
+            this.lblTitle57.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle57.Text = "Запірно-пломбувальні пристрої";
+            this.lblTitle57.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle57);
+            // 
+            // lblCaption58
+            // 
+            this.lblCaption58.Location = new System.Drawing.Point(5, 593);
+            this.lblCaption58.Name = "lblCaption58";
+            this.lblCaption58.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption58.TabIndex = 55;
+            this.lblCaption58.Text = "Станція накладення ЗПП";
+            this.lblCaption58.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption58);
+            // 
             // tbSealStationName
             // 
-            this.tbSealStationName.Location = new System.Drawing.Point(205, 566);
+            this.tbSealStationName.Location = new System.Drawing.Point(205, 590);
             this.tbSealStationName.Name = "tbSealStationName";
             this.tbSealStationName.Size = new System.Drawing.Size(280, 20);
-            this.tbSealStationName.TabIndex = 50;
+            this.tbSealStationName.TabIndex = 56;
             this.tbSealStationName.Tag = "ID_SEAL_STATION_NAME";
             this.tbSealStationName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationName);
             // 
             // btnSealStationBtn
             // 
-            this.btnSealStationBtn.Location = new System.Drawing.Point(488, 566);
+            this.btnSealStationBtn.Location = new System.Drawing.Point(488, 590);
             this.btnSealStationBtn.Name = "btnSealStationBtn";
             this.btnSealStationBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnSealStationBtn.TabIndex = 51;
+            this.btnSealStationBtn.TabIndex = 57;
             this.btnSealStationBtn.Tag = "ID_SEAL_STATION_BTN";
             this.btnSealStationBtn.Text = "...";
             this.btnSealStationBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnSealStationBtn);
             // 
-            // lblCaption55
+            // lblCaption61
             // 
-            this.lblCaption55.Location = new System.Drawing.Point(530, 569);
-            this.lblCaption55.Name = "lblCaption55";
-            this.lblCaption55.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption55.TabIndex = 52;
-            this.lblCaption55.Text = "ЄСР станції накладення ЗПП";
-            this.lblCaption55.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption55);
+            this.lblCaption61.Location = new System.Drawing.Point(530, 593);
+            this.lblCaption61.Name = "lblCaption61";
+            this.lblCaption61.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption61.TabIndex = 58;
+            this.lblCaption61.Text = "ЄСР станції накладення ЗПП";
+            this.lblCaption61.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption61);
             // 
             // tbSealStationEsr
             // 
-            this.tbSealStationEsr.Location = new System.Drawing.Point(730, 566);
+            this.tbSealStationEsr.Location = new System.Drawing.Point(730, 590);
             this.tbSealStationEsr.Name = "tbSealStationEsr";
             this.tbSealStationEsr.Size = new System.Drawing.Size(310, 20);
-            this.tbSealStationEsr.TabIndex = 53;
+            this.tbSealStationEsr.TabIndex = 59;
             this.tbSealStationEsr.Tag = "ID_SEAL_STATION_ESR";
             this.tbSealStationEsr.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationEsr);
             // 
-            // lblCaption57
+            // lblCaption63
             // 
-            this.lblCaption57.Location = new System.Drawing.Point(5, 593);
-            this.lblCaption57.Name = "lblCaption57";
-            this.lblCaption57.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption57.TabIndex = 54;
-            this.lblCaption57.Text = "Власник ЗПП";
-            this.lblCaption57.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption57);
+            this.lblCaption63.Location = new System.Drawing.Point(5, 617);
+            this.lblCaption63.Name = "lblCaption63";
+            this.lblCaption63.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption63.TabIndex = 60;
+            this.lblCaption63.Text = "Власник ЗПП";
+            this.lblCaption63.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption63);
             // 
             // cbSealOwner
             // 
-            this.cbSealOwner.Location = new System.Drawing.Point(205, 590);
+            this.cbSealOwner.Location = new System.Drawing.Point(205, 614);
             this.cbSealOwner.Name = "cbSealOwner";
             this.cbSealOwner.Size = new System.Drawing.Size(310, 20);
-            this.cbSealOwner.TabIndex = 55;
+            this.cbSealOwner.TabIndex = 61;
             this.cbSealOwner.Tag = "ID_SEAL_OWNER";
             this.cbSealOwner.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbSealOwner.FormattingEnabled = true;
             this.Controls.Add(this.cbSealOwner);
             // 
-            // lblCaption59
+            // lblCaption65
             // 
-            this.lblCaption59.Location = new System.Drawing.Point(530, 593);
-            this.lblCaption59.Name = "lblCaption59";
-            this.lblCaption59.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption59.TabIndex = 56;
-            this.lblCaption59.Text = "Власник ЗПП у формі";
-            this.lblCaption59.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption59);
+            this.lblCaption65.Location = new System.Drawing.Point(530, 617);
+            this.lblCaption65.Name = "lblCaption65";
+            this.lblCaption65.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption65.TabIndex = 62;
+            this.lblCaption65.Text = "Власник ЗПП у формі";
+            this.lblCaption65.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption65);
             // 
             // cbSealOwnerInForm
             // 
-            this.cbSealOwnerInForm.Location = new System.Drawing.Point(730, 590);
+            this.cbSealOwnerInForm.Location = new System.Drawing.Point(730, 614);
             this.cbSealOwnerInForm.Name = "cbSealOwnerInForm";
             this.cbSealOwnerInForm.Size = new System.Drawing.Size(310, 20);
-            this.cbSealOwnerInForm.TabIndex = 57;
+            this.cbSealOwnerInForm.TabIndex = 63;
             this.cbSealOwnerInForm.Tag = "ID_SEAL_OWNER_IN_FORM";
             this.cbSealOwnerInForm.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbSealOwnerInForm.FormattingEnabled = true;
             this.Controls.Add(this.cbSealOwnerInForm);
             // 
-            // lblCaption61
+            // lblCaption67
             // 
-            this.lblCaption61.Location = new System.Drawing.Point(5, 617);
-            this.lblCaption61.Name = "lblCaption61";
-            this.lblCaption61.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption61.TabIndex = 58;
-            this.lblCaption61.Text = "Код залізниці станції ЗПП";
-            this.lblCaption61.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption61);
+            this.lblCaption67.Location = new System.Drawing.Point(5, 641);
+            this.lblCaption67.Name = "lblCaption67";
+            this.lblCaption67.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption67.TabIndex = 64;
+            this.lblCaption67.Text = "Код залізниці станції ЗПП";
+            this.lblCaption67.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption67);
             // 
             // tbSealStationRwsmgsCode
             // 
-            this.tbSealStationRwsmgsCode.Location = new System.Drawing.Point(205, 614);
+            this.tbSealStationRwsmgsCode.Location = new System.Drawing.Point(205, 638);
             this.tbSealStationRwsmgsCode.Name = "tbSealStationRwsmgsCode";
             this.tbSealStationRwsmgsCode.Size = new System.Drawing.Size(310, 20);
-            this.tbSealStationRwsmgsCode.TabIndex = 59;
+            this.tbSealStationRwsmgsCode.TabIndex = 65;
             this.tbSealStationRwsmgsCode.Tag = "ID_SEAL_STATION_RWSMGS_CODE";
             this.tbSealStationRwsmgsCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationRwsmgsCode);
             // 
-            // lblCaption63
+            // lblCaption69
             // 
-            this.lblCaption63.Location = new System.Drawing.Point(530, 617);
-            this.lblCaption63.Name = "lblCaption63";
-            this.lblCaption63.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption63.TabIndex = 60;
-            this.lblCaption63.Text = "Залізниця станції ЗПП";
-            this.lblCaption63.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption63);
+            this.lblCaption69.Location = new System.Drawing.Point(530, 641);
+            this.lblCaption69.Name = "lblCaption69";
+            this.lblCaption69.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption69.TabIndex = 66;
+            this.lblCaption69.Text = "Залізниця станції ЗПП";
+            this.lblCaption69.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption69);
             // 
             // tbSealStationRwsmgsName
             // 
-            this.tbSealStationRwsmgsName.Location = new System.Drawing.Point(730, 614);
+            this.tbSealStationRwsmgsName.Location = new System.Drawing.Point(730, 638);
             this.tbSealStationRwsmgsName.Name = "tbSealStationRwsmgsName";
             this.tbSealStationRwsmgsName.Size = new System.Drawing.Size(310, 20);
-            this.tbSealStationRwsmgsName.TabIndex = 61;
+            this.tbSealStationRwsmgsName.TabIndex = 67;
             this.tbSealStationRwsmgsName.Tag = "ID_SEAL_STATION_RWSMGS_NAME";
             this.tbSealStationRwsmgsName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationRwsmgsName);
             // 
             // chkRepeatSeal
             // 
-            this.chkRepeatSeal.Location = new System.Drawing.Point(205, 638);
+            this.chkRepeatSeal.Location = new System.Drawing.Point(205, 662);
             this.chkRepeatSeal.Name = "chkRepeatSeal";
             this.chkRepeatSeal.Size = new System.Drawing.Size(310, 20);
-            this.chkRepeatSeal.TabIndex = 62;
+            this.chkRepeatSeal.TabIndex = 68;
             this.chkRepeatSeal.Tag = "ID_REPEAT_SEAL";
             this.chkRepeatSeal.Text = "Повторно накладена пломба";
             this.chkRepeatSeal.UseVisualStyleBackColor = true;
@@ -1052,64 +1120,75 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             // 
             // tblSeals
             // 
-            this.tblSeals.Location = new System.Drawing.Point(5, 662);
+            this.tblSeals.Location = new System.Drawing.Point(5, 686);
             this.tblSeals.Name = "tblSeals";
             this.tblSeals.Size = new System.Drawing.Size(1040, 110);
-            this.tblSeals.TabIndex = 63;
+            this.tblSeals.TabIndex = 69;
             this.tblSeals.Tag = "ID_SEALS";
             this.tblSeals.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblSeals);
             // 
-            // lblCaption67
+            // lblCaption73
             // 
-            this.lblCaption67.Location = new System.Drawing.Point(5, 781);
-            this.lblCaption67.Name = "lblCaption67";
-            this.lblCaption67.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption67.TabIndex = 64;
-            this.lblCaption67.Text = "Ким завантажено";
-            this.lblCaption67.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption67);
+            this.lblCaption73.Location = new System.Drawing.Point(5, 805);
+            this.lblCaption73.Name = "lblCaption73";
+            this.lblCaption73.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption73.TabIndex = 70;
+            this.lblCaption73.Text = "Ким завантажено";
+            this.lblCaption73.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption73);
             // 
             // cbLoader
             // 
-            this.cbLoader.Location = new System.Drawing.Point(205, 778);
+            this.cbLoader.Location = new System.Drawing.Point(205, 802);
             this.cbLoader.Name = "cbLoader";
             this.cbLoader.Size = new System.Drawing.Size(310, 20);
-            this.cbLoader.TabIndex = 65;
+            this.cbLoader.TabIndex = 71;
             this.cbLoader.Tag = "ID_LOADER";
             this.cbLoader.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbLoader.FormattingEnabled = true;
             this.Controls.Add(this.cbLoader);
             // 
-            // lblTitle69
+            // lblTitle75
             // 
-            this.lblTitle69.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle69.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle69.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle69.ForeColor = System.Drawing.Color.White;
-            this.lblTitle69.Location = new System.Drawing.Point(0, 808);
-            this.lblTitle69.Name = "lblTitle69";
-            this.lblTitle69.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle69.Text = "Особливі умови та параметри вагонів";
-            this.lblTitle69.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle69);
+            this.lblTitle75.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle75.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle75.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle75.ForeColor = System.Drawing.Color.White;
+            this.lblTitle75.Location = new System.Drawing.Point(0, 832);
+            this.lblTitle75.Name = "lblTitle75";
+            this.lblTitle75.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle75.Text = "Особливі умови та параметри вагонів";
+            this.lblTitle75.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle75);
             // 
-            // lblCaption70
+            // tlpTableWithFields
             // 
-            this.lblCaption70.Location = new System.Drawing.Point(5, 835);
-            this.lblCaption70.Name = "lblCaption70";
-            this.lblCaption70.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption70.TabIndex = 66;
-            this.lblCaption70.Text = "Стан цистерни";
-            this.lblCaption70.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption70);
+            this.tlpTableWithFields.Location = new System.Drawing.Point(5, 856);
+            this.tlpTableWithFields.Name = "tlpTableWithFields";
+            this.tlpTableWithFields.Size = new System.Drawing.Size(1040, 144);
+            this.tlpTableWithFields.TabIndex = 72;
+            this.tlpTableWithFields.Tag = "ID_TABLE_WITH_FIELDS";
+            this.tlpTableWithFields.ColumnCount = 5;
+            this.tlpTableWithFields.RowCount = 6;
+            this.Controls.Add(this.tlpTableWithFields);
+            // 
+            // lblCaption77
+            // 
+            this.lblCaption77.Location = new System.Drawing.Point(5, 1007);
+            this.lblCaption77.Name = "lblCaption77";
+            this.lblCaption77.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption77.TabIndex = 73;
+            this.lblCaption77.Text = "Стан цистерни";
+            this.lblCaption77.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption77);
             // 
             // cbTankState
             // 
-            this.cbTankState.Location = new System.Drawing.Point(205, 832);
+            this.cbTankState.Location = new System.Drawing.Point(205, 1004);
             this.cbTankState.Name = "cbTankState";
             this.cbTankState.Size = new System.Drawing.Size(310, 20);
-            this.cbTankState.TabIndex = 67;
+            this.cbTankState.TabIndex = 74;
             this.cbTankState.Tag = "ID_TANK_STATE";
             this.cbTankState.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbTankState.FormattingEnabled = true;
@@ -1117,29 +1196,29 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             // 
             // pnlEmptyWagonPanel
             // 
-            this.pnlEmptyWagonPanel.Location = new System.Drawing.Point(5, 856);
+            this.pnlEmptyWagonPanel.Location = new System.Drawing.Point(5, 1028);
             this.pnlEmptyWagonPanel.Name = "pnlEmptyWagonPanel";
             this.pnlEmptyWagonPanel.Size = new System.Drawing.Size(1040, 10);
-            this.pnlEmptyWagonPanel.TabIndex = 68;
+            this.pnlEmptyWagonPanel.TabIndex = 75;
             this.pnlEmptyWagonPanel.Tag = "ID_EMPTY_WAGON_PANEL";
             this.Controls.Add(this.pnlEmptyWagonPanel);
             // 
-            // lblCaption73
+            // lblCaption80
             // 
-            this.lblCaption73.Location = new System.Drawing.Point(5, 5);
-            this.lblCaption73.Name = "lblCaption73";
-            this.lblCaption73.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption73.TabIndex = 69;
-            this.lblCaption73.Text = "Порожній вагон прямує";
-            this.lblCaption73.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption73);
+            this.lblCaption80.Location = new System.Drawing.Point(5, 5);
+            this.lblCaption80.Name = "lblCaption80";
+            this.lblCaption80.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption80.TabIndex = 76;
+            this.lblCaption80.Text = "Порожній вагон прямує";
+            this.lblCaption80.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption80);
             // 
             // cbEmptyWagonGoes
             // 
             this.cbEmptyWagonGoes.Location = new System.Drawing.Point(205, 2);
             this.cbEmptyWagonGoes.Name = "cbEmptyWagonGoes";
             this.cbEmptyWagonGoes.Size = new System.Drawing.Size(305, 20);
-            this.cbEmptyWagonGoes.TabIndex = 70;
+            this.cbEmptyWagonGoes.TabIndex = 77;
             this.cbEmptyWagonGoes.Tag = "ID_EMPTY_WAGON_GOES";
             this.cbEmptyWagonGoes.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbEmptyWagonGoes.FormattingEnabled = true;
@@ -1148,232 +1227,161 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             // 
             // tblSpecConds
             // 
-            this.tblSpecConds.Location = new System.Drawing.Point(5, 888);
+            this.tblSpecConds.Location = new System.Drawing.Point(5, 1060);
             this.tblSpecConds.Name = "tblSpecConds";
             this.tblSpecConds.Size = new System.Drawing.Size(1040, 110);
-            this.tblSpecConds.TabIndex = 71;
+            this.tblSpecConds.TabIndex = 78;
             this.tblSpecConds.Tag = "ID_SPEC_CONDS";
             this.tblSpecConds.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblSpecConds);
             // 
-            // lblTitle76
+            // lblTitle83
             // 
-            this.lblTitle76.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle76.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle76.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle76.ForeColor = System.Drawing.Color.White;
-            this.lblTitle76.Location = new System.Drawing.Point(0, 1010);
-            this.lblTitle76.Name = "lblTitle76";
-            this.lblTitle76.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle76.Text = "Небезпечні вантажі та страхування";
-            this.lblTitle76.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle76);
+            this.lblTitle83.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle83.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle83.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle83.ForeColor = System.Drawing.Color.White;
+            this.lblTitle83.Location = new System.Drawing.Point(0, 1182);
+            this.lblTitle83.Name = "lblTitle83";
+            this.lblTitle83.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle83.Text = "Небезпечні вантажі та страхування";
+            this.lblTitle83.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle83);
             // 
-            // lblCaption77
+            // lblCaption84
             // 
-            this.lblCaption77.Location = new System.Drawing.Point(5, 1037);
-            this.lblCaption77.Name = "lblCaption77";
-            this.lblCaption77.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption77.TabIndex = 72;
-            this.lblCaption77.Text = "Вантаж ООН";
-            this.lblCaption77.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption77);
-            // 
-            // tbCargoOon
-            // 
-            this.tbCargoOon.Location = new System.Drawing.Point(205, 1034);
-            this.tbCargoOon.Name = "tbCargoOon";
-            this.tbCargoOon.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoOon.TabIndex = 73;
-            this.tbCargoOon.Tag = "ID_CARGO_OON_ID";
-            this.tbCargoOon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoOon);
-            // 
-            // btnFormInformBtn
-            // 
-            this.btnFormInformBtn.Location = new System.Drawing.Point(730, 1034);
-            this.btnFormInformBtn.Name = "btnFormInformBtn";
-            this.btnFormInformBtn.Size = new System.Drawing.Size(220, 22);
-            this.btnFormInformBtn.TabIndex = 74;
-            this.btnFormInformBtn.Tag = "FORM_INFORM_BTN";
-            this.btnFormInformBtn.Text = "Форма інформ.";
-            this.btnFormInformBtn.UseVisualStyleBackColor = true;
-            this.Controls.Add(this.btnFormInformBtn);
-            // 
-            // btnDangerBtn
-            // 
-            this.btnDangerBtn.Location = new System.Drawing.Point(205, 1058);
-            this.btnDangerBtn.Name = "btnDangerBtn";
-            this.btnDangerBtn.Size = new System.Drawing.Size(220, 22);
-            this.btnDangerBtn.TabIndex = 75;
-            this.btnDangerBtn.Tag = "ID_DANGER_BTN";
-            this.btnDangerBtn.Text = "Небезпека";
-            this.btnDangerBtn.UseVisualStyleBackColor = true;
-            this.Controls.Add(this.btnDangerBtn);
-            // 
-            // lblCaption81
-            // 
-            this.lblCaption81.Location = new System.Drawing.Point(530, 1061);
-            this.lblCaption81.Name = "lblCaption81";
-            this.lblCaption81.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption81.TabIndex = 76;
-            this.lblCaption81.Text = "Небезпека найменування";
-            this.lblCaption81.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption81);
-            // 
-            // tbDangerName
-            // 
-            this.tbDangerName.Location = new System.Drawing.Point(730, 1058);
-            this.tbDangerName.Name = "tbDangerName";
-            this.tbDangerName.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerName.TabIndex = 77;
-            this.tbDangerName.Tag = "ID_DANGER_NAME";
-            this.tbDangerName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbDangerName);
-            // 
-            // lblCaption83
-            // 
-            this.lblCaption83.Location = new System.Drawing.Point(5, 1085);
-            this.lblCaption83.Name = "lblCaption83";
-            this.lblCaption83.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption83.TabIndex = 78;
-            this.lblCaption83.Text = "Небезпека код";
-            this.lblCaption83.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption83);
-            // 
-            // tbDangerCode
-            // 
-            this.tbDangerCode.Location = new System.Drawing.Point(205, 1082);
-            this.tbDangerCode.Name = "tbDangerCode";
-            this.tbDangerCode.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerCode.TabIndex = 79;
-            this.tbDangerCode.Tag = "ID_DANGER_CODE";
-            this.tbDangerCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbDangerCode);
-            // 
-            // lblCaption85
-            // 
-            this.lblCaption85.Location = new System.Drawing.Point(530, 1085);
-            this.lblCaption85.Name = "lblCaption85";
-            this.lblCaption85.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption85.TabIndex = 80;
-            this.lblCaption85.Text = "Небезпека підклас";
-            this.lblCaption85.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption85);
-            // 
-            // tbDangerSubclass
-            // 
-            this.tbDangerSubclass.Location = new System.Drawing.Point(730, 1082);
-            this.tbDangerSubclass.Name = "tbDangerSubclass";
-            this.tbDangerSubclass.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerSubclass.TabIndex = 81;
-            this.tbDangerSubclass.Tag = "ID_DANGER_SUBCLASS";
-            this.tbDangerSubclass.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbDangerSubclass);
-            // 
-            // lblCaption87
-            // 
-            this.lblCaption87.Location = new System.Drawing.Point(5, 1109);
-            this.lblCaption87.Name = "lblCaption87";
-            this.lblCaption87.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption87.TabIndex = 82;
-            this.lblCaption87.Text = "Небезпека клас";
-            this.lblCaption87.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption87);
+            this.lblCaption84.Location = new System.Drawing.Point(5, 1209);
+            this.lblCaption84.Name = "lblCaption84";
+            this.lblCaption84.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption84.TabIndex = 79;
+            this.lblCaption84.Text = "Небезпека клас";
+            this.lblCaption84.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption84);
             // 
             // tbDangerClass
             // 
-            this.tbDangerClass.Location = new System.Drawing.Point(205, 1106);
+            this.tbDangerClass.Location = new System.Drawing.Point(205, 1206);
             this.tbDangerClass.Name = "tbDangerClass";
             this.tbDangerClass.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerClass.TabIndex = 83;
+            this.tbDangerClass.TabIndex = 80;
             this.tbDangerClass.Tag = "ID_DANGER_CLASS";
             this.tbDangerClass.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbDangerClass);
             // 
-            // lblCaption89
+            // lblCaption86
             // 
-            this.lblCaption89.Location = new System.Drawing.Point(530, 1109);
-            this.lblCaption89.Name = "lblCaption89";
-            this.lblCaption89.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption89.TabIndex = 84;
-            this.lblCaption89.Text = "Небезпека інформ.";
-            this.lblCaption89.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption89);
+            this.lblCaption86.Location = new System.Drawing.Point(530, 1209);
+            this.lblCaption86.Name = "lblCaption86";
+            this.lblCaption86.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption86.TabIndex = 81;
+            this.lblCaption86.Text = "Небезпека найменування";
+            this.lblCaption86.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption86);
             // 
-            // tbDangerInform
+            // tbDangerName
             // 
-            this.tbDangerInform.Location = new System.Drawing.Point(730, 1106);
-            this.tbDangerInform.Name = "tbDangerInform";
-            this.tbDangerInform.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerInform.TabIndex = 85;
-            this.tbDangerInform.Tag = "ID_DANGER_INFORM";
-            this.tbDangerInform.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbDangerInform);
+            this.tbDangerName.Location = new System.Drawing.Point(730, 1206);
+            this.tbDangerName.Name = "tbDangerName";
+            this.tbDangerName.Size = new System.Drawing.Size(310, 20);
+            this.tbDangerName.TabIndex = 82;
+            this.tbDangerName.Tag = "ID_DANGER_NAME";
+            this.tbDangerName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbDangerName);
             // 
-            // lblCaption91
+            // lblCaption88
             // 
-            this.lblCaption91.Location = new System.Drawing.Point(5, 1133);
-            this.lblCaption91.Name = "lblCaption91";
-            this.lblCaption91.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption91.TabIndex = 86;
-            this.lblCaption91.Text = "Небезпека знаки";
-            this.lblCaption91.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption91);
+            this.lblCaption88.Location = new System.Drawing.Point(5, 1233);
+            this.lblCaption88.Name = "lblCaption88";
+            this.lblCaption88.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption88.TabIndex = 83;
+            this.lblCaption88.Text = "Небезпека код";
+            this.lblCaption88.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption88);
             // 
-            // tbDangerSigns
+            // tbDangerCode
             // 
-            this.tbDangerSigns.Location = new System.Drawing.Point(205, 1130);
-            this.tbDangerSigns.Name = "tbDangerSigns";
-            this.tbDangerSigns.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerSigns.TabIndex = 87;
-            this.tbDangerSigns.Tag = "ID_DANGER_SIGNS";
-            this.tbDangerSigns.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbDangerSigns);
+            this.tbDangerCode.Location = new System.Drawing.Point(205, 1230);
+            this.tbDangerCode.Name = "tbDangerCode";
+            this.tbDangerCode.Size = new System.Drawing.Size(310, 20);
+            this.tbDangerCode.TabIndex = 84;
+            this.tbDangerCode.Tag = "ID_DANGER_CODE";
+            this.tbDangerCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbDangerCode);
             // 
-            // lblCaption93
+            // lblCaption90
             // 
-            this.lblCaption93.Location = new System.Drawing.Point(530, 1133);
-            this.lblCaption93.Name = "lblCaption93";
-            this.lblCaption93.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption93.TabIndex = 88;
-            this.lblCaption93.Text = "Договір страхування";
-            this.lblCaption93.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption93);
-            // 
-            // tbCargoInsurCont
-            // 
-            this.tbCargoInsurCont.Location = new System.Drawing.Point(730, 1130);
-            this.tbCargoInsurCont.Name = "tbCargoInsurCont";
-            this.tbCargoInsurCont.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInsurCont.TabIndex = 89;
-            this.tbCargoInsurCont.Tag = "ID_CARGO_INSUR_CONT";
-            this.tbCargoInsurCont.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoInsurCont);
-            // 
-            // lblCaption95
-            // 
-            this.lblCaption95.Location = new System.Drawing.Point(5, 1157);
-            this.lblCaption95.Name = "lblCaption95";
-            this.lblCaption95.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption95.TabIndex = 90;
-            this.lblCaption95.Text = "Вантаж аварія картка";
-            this.lblCaption95.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption95);
+            this.lblCaption90.Location = new System.Drawing.Point(530, 1233);
+            this.lblCaption90.Name = "lblCaption90";
+            this.lblCaption90.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption90.TabIndex = 85;
+            this.lblCaption90.Text = "Вантаж аварія картка";
+            this.lblCaption90.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption90);
             // 
             // tbCargoCrashCard
             // 
-            this.tbCargoCrashCard.Location = new System.Drawing.Point(205, 1154);
+            this.tbCargoCrashCard.Location = new System.Drawing.Point(730, 1230);
             this.tbCargoCrashCard.Name = "tbCargoCrashCard";
             this.tbCargoCrashCard.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoCrashCard.TabIndex = 91;
+            this.tbCargoCrashCard.TabIndex = 86;
             this.tbCargoCrashCard.Tag = "ID_CARGO_CRASH_CARD";
             this.tbCargoCrashCard.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoCrashCard);
             // 
+            // lblCaption92
+            // 
+            this.lblCaption92.Location = new System.Drawing.Point(5, 1257);
+            this.lblCaption92.Name = "lblCaption92";
+            this.lblCaption92.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption92.TabIndex = 87;
+            this.lblCaption92.Text = "Небезпека знаки";
+            this.lblCaption92.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption92);
+            // 
+            // tbDangerSigns
+            // 
+            this.tbDangerSigns.Location = new System.Drawing.Point(205, 1254);
+            this.tbDangerSigns.Name = "tbDangerSigns";
+            this.tbDangerSigns.Size = new System.Drawing.Size(310, 20);
+            this.tbDangerSigns.TabIndex = 88;
+            this.tbDangerSigns.Tag = "ID_DANGER_SIGNS";
+            this.tbDangerSigns.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbDangerSigns);
+            // 
+            // lblCaption94
+            // 
+            this.lblCaption94.Location = new System.Drawing.Point(530, 1257);
+            this.lblCaption94.Name = "lblCaption94";
+            this.lblCaption94.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption94.TabIndex = 89;
+            this.lblCaption94.Text = "Небезпека інформ.";
+            this.lblCaption94.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption94);
+            // 
+            // tbDangerInform
+            // 
+            this.tbDangerInform.Location = new System.Drawing.Point(730, 1254);
+            this.tbDangerInform.Name = "tbDangerInform";
+            this.tbDangerInform.Size = new System.Drawing.Size(310, 20);
+            this.tbDangerInform.TabIndex = 90;
+            this.tbDangerInform.Tag = "ID_DANGER_INFORM";
+            this.tbDangerInform.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbDangerInform);
+            // 
+            // chkCargoCrashCardPr
+            // 
+            this.chkCargoCrashCardPr.Location = new System.Drawing.Point(205, 1278);
+            this.chkCargoCrashCardPr.Name = "chkCargoCrashCardPr";
+            this.chkCargoCrashCardPr.Size = new System.Drawing.Size(310, 20);
+            this.chkCargoCrashCardPr.TabIndex = 91;
+            this.chkCargoCrashCardPr.Tag = "ID_CARGO_CRASH_CARD_PR";
+            this.chkCargoCrashCardPr.Text = "Вантаж аварія картка";
+            this.chkCargoCrashCardPr.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.chkCargoCrashCardPr);
+            // 
             // lblCaption97
             // 
-            this.lblCaption97.Location = new System.Drawing.Point(530, 1157);
+            this.lblCaption97.Location = new System.Drawing.Point(530, 1281);
             this.lblCaption97.Name = "lblCaption97";
             this.lblCaption97.Size = new System.Drawing.Size(195, 16);
             this.lblCaption97.TabIndex = 92;
@@ -1383,7 +1391,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             // 
             // cbDangerPackingGroup
             // 
-            this.cbDangerPackingGroup.Location = new System.Drawing.Point(730, 1154);
+            this.cbDangerPackingGroup.Location = new System.Drawing.Point(730, 1278);
             this.cbDangerPackingGroup.Name = "cbDangerPackingGroup";
             this.cbDangerPackingGroup.Size = new System.Drawing.Size(310, 20);
             this.cbDangerPackingGroup.TabIndex = 93;
@@ -1392,61 +1400,60 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.cbDangerPackingGroup.FormattingEnabled = true;
             this.Controls.Add(this.cbDangerPackingGroup);
             // 
-            // chkCargoCrashCardPr
+            // btnFormInformBtn
             // 
-            this.chkCargoCrashCardPr.Location = new System.Drawing.Point(205, 1178);
-            this.chkCargoCrashCardPr.Name = "chkCargoCrashCardPr";
-            this.chkCargoCrashCardPr.Size = new System.Drawing.Size(310, 20);
-            this.chkCargoCrashCardPr.TabIndex = 94;
-            this.chkCargoCrashCardPr.Tag = "ID_CARGO_CRASH_CARD_PR";
-            this.chkCargoCrashCardPr.Text = "Вантаж аварія картка";
-            this.chkCargoCrashCardPr.UseVisualStyleBackColor = true;
-            this.Controls.Add(this.chkCargoCrashCardPr);
+            this.btnFormInformBtn.Location = new System.Drawing.Point(205, 1302);
+            this.btnFormInformBtn.Name = "btnFormInformBtn";
+            this.btnFormInformBtn.Size = new System.Drawing.Size(220, 22);
+            this.btnFormInformBtn.TabIndex = 94;
+            this.btnFormInformBtn.Tag = "FORM_INFORM_BTN";
+            this.btnFormInformBtn.Text = "Форма інформ.";
+            this.btnFormInformBtn.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnFormInformBtn);
             // 
             // lblCaption100
             // 
-            this.lblCaption100.Location = new System.Drawing.Point(530, 1181);
+            this.lblCaption100.Location = new System.Drawing.Point(530, 1305);
             this.lblCaption100.Name = "lblCaption100";
             this.lblCaption100.Size = new System.Drawing.Size(195, 16);
             this.lblCaption100.TabIndex = 95;
-            this.lblCaption100.Text = "Страхування небезпечного вантажу";
+            this.lblCaption100.Text = "Вантаж ООН";
             this.lblCaption100.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption100);
             // 
-            // tbCargoInsurDanger
+            // tbCargoOon
             // 
-            this.tbCargoInsurDanger.Location = new System.Drawing.Point(730, 1178);
-            this.tbCargoInsurDanger.Name = "tbCargoInsurDanger";
-            this.tbCargoInsurDanger.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInsurDanger.TabIndex = 96;
-            this.tbCargoInsurDanger.Tag = "ID_CARGO_INSUR_DANGER";
-            this.tbCargoInsurDanger.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoInsurDanger);
+            this.tbCargoOon.Location = new System.Drawing.Point(730, 1302);
+            this.tbCargoOon.Name = "tbCargoOon";
+            this.tbCargoOon.Size = new System.Drawing.Size(310, 20);
+            this.tbCargoOon.TabIndex = 96;
+            this.tbCargoOon.Tag = "ID_CARGO_OON_ID";
+            this.tbCargoOon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCargoOon);
             // 
             // lblCaption102
             // 
-            this.lblCaption102.Location = new System.Drawing.Point(5, 1205);
+            this.lblCaption102.Location = new System.Drawing.Point(5, 1329);
             this.lblCaption102.Name = "lblCaption102";
             this.lblCaption102.Size = new System.Drawing.Size(195, 16);
             this.lblCaption102.TabIndex = 97;
-            this.lblCaption102.Text = "Вантаж страхування дата";
+            this.lblCaption102.Text = "Небезпека підклас";
             this.lblCaption102.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption102);
             // 
-            // dtpCargoInsurDate
+            // tbDangerSubclass
             // 
-            this.dtpCargoInsurDate.Location = new System.Drawing.Point(205, 1202);
-            this.dtpCargoInsurDate.Name = "dtpCargoInsurDate";
-            this.dtpCargoInsurDate.Size = new System.Drawing.Size(310, 20);
-            this.dtpCargoInsurDate.TabIndex = 98;
-            this.dtpCargoInsurDate.Tag = "ID_CARGO_INSUR_DATE";
-            this.dtpCargoInsurDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dtpCargoInsurDate.ShowCheckBox = true;
-            this.Controls.Add(this.dtpCargoInsurDate);
+            this.tbDangerSubclass.Location = new System.Drawing.Point(205, 1326);
+            this.tbDangerSubclass.Name = "tbDangerSubclass";
+            this.tbDangerSubclass.Size = new System.Drawing.Size(310, 20);
+            this.tbDangerSubclass.TabIndex = 98;
+            this.tbDangerSubclass.Tag = "ID_DANGER_SUBCLASS";
+            this.tbDangerSubclass.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbDangerSubclass);
             // 
             // lblCaption104
             // 
-            this.lblCaption104.Location = new System.Drawing.Point(530, 1205);
+            this.lblCaption104.Location = new System.Drawing.Point(530, 1329);
             this.lblCaption104.Name = "lblCaption104";
             this.lblCaption104.Size = new System.Drawing.Size(195, 16);
             this.lblCaption104.TabIndex = 99;
@@ -1456,7 +1463,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             // 
             // cbCargoInsur
             // 
-            this.cbCargoInsur.Location = new System.Drawing.Point(730, 1202);
+            this.cbCargoInsur.Location = new System.Drawing.Point(730, 1326);
             this.cbCargoInsur.Name = "cbCargoInsur";
             this.cbCargoInsur.Size = new System.Drawing.Size(310, 20);
             this.cbCargoInsur.TabIndex = 100;
@@ -1465,355 +1472,396 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.cbCargoInsur.FormattingEnabled = true;
             this.Controls.Add(this.cbCargoInsur);
             // 
+            // lblCaption106
+            // 
+            this.lblCaption106.Location = new System.Drawing.Point(5, 1353);
+            this.lblCaption106.Name = "lblCaption106";
+            this.lblCaption106.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption106.TabIndex = 101;
+            this.lblCaption106.Text = "Договір страхування";
+            this.lblCaption106.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption106);
+            // 
+            // tbCargoInsurCont
+            // 
+            this.tbCargoInsurCont.Location = new System.Drawing.Point(205, 1350);
+            this.tbCargoInsurCont.Name = "tbCargoInsurCont";
+            this.tbCargoInsurCont.Size = new System.Drawing.Size(310, 20);
+            this.tbCargoInsurCont.TabIndex = 102;
+            this.tbCargoInsurCont.Tag = "ID_CARGO_INSUR_CONT";
+            this.tbCargoInsurCont.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCargoInsurCont);
+            // 
+            // lblCaption108
+            // 
+            this.lblCaption108.Location = new System.Drawing.Point(530, 1353);
+            this.lblCaption108.Name = "lblCaption108";
+            this.lblCaption108.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption108.TabIndex = 103;
+            this.lblCaption108.Text = "Вантаж страхування дата";
+            this.lblCaption108.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption108);
+            // 
+            // dtpCargoInsurDate
+            // 
+            this.dtpCargoInsurDate.Location = new System.Drawing.Point(730, 1350);
+            this.dtpCargoInsurDate.Name = "dtpCargoInsurDate";
+            this.dtpCargoInsurDate.Size = new System.Drawing.Size(310, 20);
+            this.dtpCargoInsurDate.TabIndex = 104;
+            this.dtpCargoInsurDate.Tag = "ID_CARGO_INSUR_DATE";
+            this.dtpCargoInsurDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtpCargoInsurDate.ShowCheckBox = true;
+            this.Controls.Add(this.dtpCargoInsurDate);
+            // 
             // chkCimRid
             // 
-            this.chkCimRid.Location = new System.Drawing.Point(205, 1226);
+            this.chkCimRid.Location = new System.Drawing.Point(205, 1374);
             this.chkCimRid.Name = "chkCimRid";
             this.chkCimRid.Size = new System.Drawing.Size(310, 20);
-            this.chkCimRid.TabIndex = 101;
+            this.chkCimRid.TabIndex = 105;
             this.chkCimRid.Tag = "ID_CIM_RID";
             this.chkCimRid.Text = "ЦІМ RID";
             this.chkCimRid.UseVisualStyleBackColor = true;
             this.Controls.Add(this.chkCimRid);
             // 
-            // lblTitle107
+            // lblTitle111
             // 
-            this.lblTitle107.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle107.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle107.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle107.ForeColor = System.Drawing.Color.White;
-            this.lblTitle107.Location = new System.Drawing.Point(0, 1256);
-            this.lblTitle107.Name = "lblTitle107";
-            this.lblTitle107.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle107.Text = "Розширені відомості";
-            this.lblTitle107.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle107);
+            this.lblTitle111.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle111.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle111.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle111.ForeColor = System.Drawing.Color.White;
+            this.lblTitle111.Location = new System.Drawing.Point(0, 1404);
+            this.lblTitle111.Name = "lblTitle111";
+            this.lblTitle111.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle111.Text = "Розширені відомості";
+            this.lblTitle111.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle111);
             // 
-            // lblCaption108
+            // lblCaption112
             // 
-            this.lblCaption108.Location = new System.Drawing.Point(5, 1283);
-            this.lblCaption108.Name = "lblCaption108";
-            this.lblCaption108.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption108.TabIndex = 102;
-            this.lblCaption108.Text = "Доручення дата";
-            this.lblCaption108.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption108);
+            this.lblCaption112.Location = new System.Drawing.Point(5, 1431);
+            this.lblCaption112.Name = "lblCaption112";
+            this.lblCaption112.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption112.TabIndex = 106;
+            this.lblCaption112.Text = "Доручення дата";
+            this.lblCaption112.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption112);
             // 
             // dtpWarrantDate
             // 
-            this.dtpWarrantDate.Location = new System.Drawing.Point(205, 1280);
+            this.dtpWarrantDate.Location = new System.Drawing.Point(205, 1428);
             this.dtpWarrantDate.Name = "dtpWarrantDate";
             this.dtpWarrantDate.Size = new System.Drawing.Size(310, 20);
-            this.dtpWarrantDate.TabIndex = 103;
+            this.dtpWarrantDate.TabIndex = 107;
             this.dtpWarrantDate.Tag = "ID_WARRANT_DATE";
             this.dtpWarrantDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpWarrantDate.ShowCheckBox = true;
             this.Controls.Add(this.dtpWarrantDate);
             // 
-            // lblCaption110
+            // lblCaption114
             // 
-            this.lblCaption110.Location = new System.Drawing.Point(530, 1283);
-            this.lblCaption110.Name = "lblCaption110";
-            this.lblCaption110.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption110.TabIndex = 104;
-            this.lblCaption110.Text = "Доручення номер";
-            this.lblCaption110.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption110);
+            this.lblCaption114.Location = new System.Drawing.Point(530, 1431);
+            this.lblCaption114.Name = "lblCaption114";
+            this.lblCaption114.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption114.TabIndex = 108;
+            this.lblCaption114.Text = "Доручення номер";
+            this.lblCaption114.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption114);
             // 
             // tbWarrantNum
             // 
-            this.tbWarrantNum.Location = new System.Drawing.Point(730, 1280);
+            this.tbWarrantNum.Location = new System.Drawing.Point(730, 1428);
             this.tbWarrantNum.Name = "tbWarrantNum";
             this.tbWarrantNum.Size = new System.Drawing.Size(310, 20);
-            this.tbWarrantNum.TabIndex = 105;
+            this.tbWarrantNum.TabIndex = 109;
             this.tbWarrantNum.Tag = "ID_WARRANT_NUM";
             this.tbWarrantNum.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWarrantNum);
             // 
-            // lblCaption112
+            // lblCaption116
             // 
-            this.lblCaption112.Location = new System.Drawing.Point(5, 1307);
-            this.lblCaption112.Name = "lblCaption112";
-            this.lblCaption112.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption112.TabIndex = 106;
-            this.lblCaption112.Text = "Заява";
-            this.lblCaption112.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption112);
+            this.lblCaption116.Location = new System.Drawing.Point(5, 1455);
+            this.lblCaption116.Name = "lblCaption116";
+            this.lblCaption116.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption116.TabIndex = 110;
+            this.lblCaption116.Text = "Заява";
+            this.lblCaption116.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption116);
             // 
             // tbStatement
             // 
-            this.tbStatement.Location = new System.Drawing.Point(205, 1304);
+            this.tbStatement.Location = new System.Drawing.Point(205, 1452);
             this.tbStatement.Name = "tbStatement";
             this.tbStatement.Size = new System.Drawing.Size(310, 20);
-            this.tbStatement.TabIndex = 107;
+            this.tbStatement.TabIndex = 111;
             this.tbStatement.Tag = "ID_STATEMENT";
             this.tbStatement.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbStatement);
             // 
-            // lblCaption114
+            // lblCaption118
             // 
-            this.lblCaption114.Location = new System.Drawing.Point(530, 1307);
-            this.lblCaption114.Name = "lblCaption114";
-            this.lblCaption114.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption114.TabIndex = 108;
-            this.lblCaption114.Text = "Відправник відмітки";
-            this.lblCaption114.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption114);
+            this.lblCaption118.Location = new System.Drawing.Point(530, 1455);
+            this.lblCaption118.Name = "lblCaption118";
+            this.lblCaption118.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption118.TabIndex = 112;
+            this.lblCaption118.Text = "Відправник відмітки";
+            this.lblCaption118.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption118);
             // 
             // tbSenderMarks
             // 
-            this.tbSenderMarks.Location = new System.Drawing.Point(730, 1304);
+            this.tbSenderMarks.Location = new System.Drawing.Point(730, 1452);
             this.tbSenderMarks.Name = "tbSenderMarks";
             this.tbSenderMarks.Size = new System.Drawing.Size(310, 20);
-            this.tbSenderMarks.TabIndex = 109;
+            this.tbSenderMarks.TabIndex = 113;
             this.tbSenderMarks.Tag = "ID_SENDER_MARKS";
             this.tbSenderMarks.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSenderMarks);
             // 
-            // lblCaption116
+            // lblCaption120
             // 
-            this.lblCaption116.Location = new System.Drawing.Point(5, 1331);
-            this.lblCaption116.Name = "lblCaption116";
-            this.lblCaption116.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption116.TabIndex = 110;
-            this.lblCaption116.Text = "Залізниця додатковий примітки";
-            this.lblCaption116.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption116);
+            this.lblCaption120.Location = new System.Drawing.Point(5, 1479);
+            this.lblCaption120.Name = "lblCaption120";
+            this.lblCaption120.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption120.TabIndex = 114;
+            this.lblCaption120.Text = "Залізниця додатковий примітки";
+            this.lblCaption120.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption120);
             // 
             // tbRailwayOptionalNotes
             // 
-            this.tbRailwayOptionalNotes.Location = new System.Drawing.Point(205, 1328);
+            this.tbRailwayOptionalNotes.Location = new System.Drawing.Point(205, 1476);
             this.tbRailwayOptionalNotes.Name = "tbRailwayOptionalNotes";
             this.tbRailwayOptionalNotes.Size = new System.Drawing.Size(310, 20);
-            this.tbRailwayOptionalNotes.TabIndex = 111;
+            this.tbRailwayOptionalNotes.TabIndex = 115;
             this.tbRailwayOptionalNotes.Tag = "ID_RAILWAY_OPTIONAL_NOTES";
             this.tbRailwayOptionalNotes.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRailwayOptionalNotes);
             // 
-            // lblCaption118
+            // lblCaption122
             // 
-            this.lblCaption118.Location = new System.Drawing.Point(530, 1331);
-            this.lblCaption118.Name = "lblCaption118";
-            this.lblCaption118.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption118.TabIndex = 112;
-            this.lblCaption118.Text = "ЦІМ примітки для одержувач";
-            this.lblCaption118.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption118);
+            this.lblCaption122.Location = new System.Drawing.Point(530, 1479);
+            this.lblCaption122.Name = "lblCaption122";
+            this.lblCaption122.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption122.TabIndex = 116;
+            this.lblCaption122.Text = "ЦІМ примітки для одержувач";
+            this.lblCaption122.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption122);
             // 
             // tbCimNotesForReceiver
             // 
-            this.tbCimNotesForReceiver.Location = new System.Drawing.Point(730, 1328);
+            this.tbCimNotesForReceiver.Location = new System.Drawing.Point(730, 1476);
             this.tbCimNotesForReceiver.Name = "tbCimNotesForReceiver";
             this.tbCimNotesForReceiver.Size = new System.Drawing.Size(310, 20);
-            this.tbCimNotesForReceiver.TabIndex = 113;
+            this.tbCimNotesForReceiver.TabIndex = 117;
             this.tbCimNotesForReceiver.Tag = "ID_CIM_NOTES_FOR_RECEIVER";
             this.tbCimNotesForReceiver.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimNotesForReceiver);
             // 
-            // lblTitle120
+            // lblTitle124
             // 
-            this.lblTitle120.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle120.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle120.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle120.ForeColor = System.Drawing.Color.White;
-            this.lblTitle120.Location = new System.Drawing.Point(0, 1358);
-            this.lblTitle120.Name = "lblTitle120";
-            this.lblTitle120.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle120.Text = "Знаки, марки та номери";
-            this.lblTitle120.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle120);
+            this.lblTitle124.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle124.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle124.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle124.ForeColor = System.Drawing.Color.White;
+            this.lblTitle124.Location = new System.Drawing.Point(0, 1506);
+            this.lblTitle124.Name = "lblTitle124";
+            this.lblTitle124.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle124.Text = "Знаки, марки та номери";
+            this.lblTitle124.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle124);
             // 
-            // lblCaption121
+            // lblCaption125
             // 
-            this.lblCaption121.Location = new System.Drawing.Point(5, 1385);
-            this.lblCaption121.Name = "lblCaption121";
-            this.lblCaption121.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption121.TabIndex = 114;
-            this.lblCaption121.Text = "Знаки";
-            this.lblCaption121.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption121);
+            this.lblCaption125.Location = new System.Drawing.Point(5, 1533);
+            this.lblCaption125.Name = "lblCaption125";
+            this.lblCaption125.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption125.TabIndex = 118;
+            this.lblCaption125.Text = "Знаки";
+            this.lblCaption125.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption125);
             // 
             // tbCargoSigns
             // 
-            this.tbCargoSigns.Location = new System.Drawing.Point(205, 1382);
+            this.tbCargoSigns.Location = new System.Drawing.Point(205, 1530);
             this.tbCargoSigns.Name = "tbCargoSigns";
             this.tbCargoSigns.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoSigns.TabIndex = 115;
+            this.tbCargoSigns.TabIndex = 119;
             this.tbCargoSigns.Tag = "ID_CARGO_SIGNS";
             this.tbCargoSigns.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoSigns);
             // 
-            // lblCaption123
+            // lblCaption127
             // 
-            this.lblCaption123.Location = new System.Drawing.Point(530, 1385);
-            this.lblCaption123.Name = "lblCaption123";
-            this.lblCaption123.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption123.TabIndex = 116;
-            this.lblCaption123.Text = "Марки";
-            this.lblCaption123.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption123);
+            this.lblCaption127.Location = new System.Drawing.Point(530, 1533);
+            this.lblCaption127.Name = "lblCaption127";
+            this.lblCaption127.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption127.TabIndex = 120;
+            this.lblCaption127.Text = "Марки";
+            this.lblCaption127.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption127);
             // 
             // tbCargoMarks
             // 
-            this.tbCargoMarks.Location = new System.Drawing.Point(730, 1382);
+            this.tbCargoMarks.Location = new System.Drawing.Point(730, 1530);
             this.tbCargoMarks.Name = "tbCargoMarks";
             this.tbCargoMarks.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMarks.TabIndex = 117;
+            this.tbCargoMarks.TabIndex = 121;
             this.tbCargoMarks.Tag = "ID_CARGO_MARKS";
             this.tbCargoMarks.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMarks);
             // 
-            // lblCaption125
+            // lblCaption129
             // 
-            this.lblCaption125.Location = new System.Drawing.Point(5, 1409);
-            this.lblCaption125.Name = "lblCaption125";
-            this.lblCaption125.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption125.TabIndex = 118;
-            this.lblCaption125.Text = "Номери";
-            this.lblCaption125.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption125);
+            this.lblCaption129.Location = new System.Drawing.Point(5, 1557);
+            this.lblCaption129.Name = "lblCaption129";
+            this.lblCaption129.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption129.TabIndex = 122;
+            this.lblCaption129.Text = "Номери";
+            this.lblCaption129.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption129);
             // 
             // tbCargoNumbers
             // 
-            this.tbCargoNumbers.Location = new System.Drawing.Point(205, 1406);
+            this.tbCargoNumbers.Location = new System.Drawing.Point(205, 1554);
             this.tbCargoNumbers.Name = "tbCargoNumbers";
             this.tbCargoNumbers.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoNumbers.TabIndex = 119;
+            this.tbCargoNumbers.TabIndex = 123;
             this.tbCargoNumbers.Tag = "ID_CARGO_NUMBERS";
             this.tbCargoNumbers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoNumbers);
             // 
-            // lblCaption127
+            // lblCaption131
             // 
-            this.lblCaption127.Location = new System.Drawing.Point(530, 1409);
-            this.lblCaption127.Name = "lblCaption127";
-            this.lblCaption127.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption127.TabIndex = 120;
-            this.lblCaption127.Text = "Вантаж відомості";
-            this.lblCaption127.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption127);
+            this.lblCaption131.Location = new System.Drawing.Point(530, 1557);
+            this.lblCaption131.Name = "lblCaption131";
+            this.lblCaption131.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption131.TabIndex = 124;
+            this.lblCaption131.Text = "Вантаж відомості";
+            this.lblCaption131.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption131);
             // 
             // tbCargoInfo
             // 
-            this.tbCargoInfo.Location = new System.Drawing.Point(730, 1406);
+            this.tbCargoInfo.Location = new System.Drawing.Point(730, 1554);
             this.tbCargoInfo.Name = "tbCargoInfo";
             this.tbCargoInfo.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInfo.TabIndex = 121;
+            this.tbCargoInfo.TabIndex = 125;
             this.tbCargoInfo.Tag = "ID_CARGO_INFO";
             this.tbCargoInfo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoInfo);
             // 
-            // lblTitle129
+            // lblTitle133
             // 
-            this.lblTitle129.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle129.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle129.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle129.ForeColor = System.Drawing.Color.White;
-            this.lblTitle129.Location = new System.Drawing.Point(0, 1436);
-            this.lblTitle129.Name = "lblTitle129";
-            this.lblTitle129.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle129.Text = "Відомості про металобрухт";
-            this.lblTitle129.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle129);
+            this.lblTitle133.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle133.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle133.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle133.ForeColor = System.Drawing.Color.White;
+            this.lblTitle133.Location = new System.Drawing.Point(0, 1584);
+            this.lblTitle133.Name = "lblTitle133";
+            this.lblTitle133.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle133.Text = "Відомості про металобрухт";
+            this.lblTitle133.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle133);
             // 
-            // lblCaption130
+            // lblCaption134
             // 
-            this.lblCaption130.Location = new System.Drawing.Point(5, 1463);
-            this.lblCaption130.Name = "lblCaption130";
-            this.lblCaption130.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption130.TabIndex = 122;
-            this.lblCaption130.Text = "Method";
-            this.lblCaption130.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption130);
+            this.lblCaption134.Location = new System.Drawing.Point(5, 1611);
+            this.lblCaption134.Name = "lblCaption134";
+            this.lblCaption134.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption134.TabIndex = 126;
+            this.lblCaption134.Text = "Method";
+            this.lblCaption134.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption134);
             // 
             // cbMethod
             // 
-            this.cbMethod.Location = new System.Drawing.Point(205, 1460);
+            this.cbMethod.Location = new System.Drawing.Point(205, 1608);
             this.cbMethod.Name = "cbMethod";
             this.cbMethod.Size = new System.Drawing.Size(310, 20);
-            this.cbMethod.TabIndex = 123;
+            this.cbMethod.TabIndex = 127;
             this.cbMethod.Tag = "ID_METHOD";
             this.cbMethod.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbMethod.FormattingEnabled = true;
             this.Controls.Add(this.cbMethod);
             // 
-            // lblCaption132
+            // lblCaption136
             // 
-            this.lblCaption132.Location = new System.Drawing.Point(530, 1463);
-            this.lblCaption132.Name = "lblCaption132";
-            this.lblCaption132.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption132.TabIndex = 124;
-            this.lblCaption132.Text = "Вагон відправка вага";
-            this.lblCaption132.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption132);
+            this.lblCaption136.Location = new System.Drawing.Point(530, 1611);
+            this.lblCaption136.Name = "lblCaption136";
+            this.lblCaption136.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption136.TabIndex = 128;
+            this.lblCaption136.Text = "Вагон відправка вага";
+            this.lblCaption136.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption136);
             // 
             // tbWagonSendWeight
             // 
-            this.tbWagonSendWeight.Location = new System.Drawing.Point(730, 1460);
+            this.tbWagonSendWeight.Location = new System.Drawing.Point(730, 1608);
             this.tbWagonSendWeight.Name = "tbWagonSendWeight";
             this.tbWagonSendWeight.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonSendWeight.TabIndex = 125;
+            this.tbWagonSendWeight.TabIndex = 129;
             this.tbWagonSendWeight.Tag = "ID_WAGON_SEND_WEIGHT";
             this.tbWagonSendWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonSendWeight);
             // 
             // btnCargoBulkinessEdit
             // 
-            this.btnCargoBulkinessEdit.Location = new System.Drawing.Point(205, 1484);
+            this.btnCargoBulkinessEdit.Location = new System.Drawing.Point(205, 1632);
             this.btnCargoBulkinessEdit.Name = "btnCargoBulkinessEdit";
             this.btnCargoBulkinessEdit.Size = new System.Drawing.Size(220, 22);
-            this.btnCargoBulkinessEdit.TabIndex = 126;
+            this.btnCargoBulkinessEdit.TabIndex = 130;
             this.btnCargoBulkinessEdit.Tag = "ID_CARGO_BULKINESS_EDIT";
             this.btnCargoBulkinessEdit.Text = "Вантаж негабаритність редагування";
             this.btnCargoBulkinessEdit.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnCargoBulkinessEdit);
             // 
-            // lblCaption135
+            // lblCaption139
             // 
-            this.lblCaption135.Location = new System.Drawing.Point(530, 1487);
-            this.lblCaption135.Name = "lblCaption135";
-            this.lblCaption135.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption135.TabIndex = 127;
-            this.lblCaption135.Text = "Місце вага нетто";
-            this.lblCaption135.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption135);
+            this.lblCaption139.Location = new System.Drawing.Point(530, 1635);
+            this.lblCaption139.Name = "lblCaption139";
+            this.lblCaption139.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption139.TabIndex = 131;
+            this.lblCaption139.Text = "Місце вага нетто";
+            this.lblCaption139.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption139);
             // 
             // tbPlaceWeightNetto
             // 
-            this.tbPlaceWeightNetto.Location = new System.Drawing.Point(730, 1484);
+            this.tbPlaceWeightNetto.Location = new System.Drawing.Point(730, 1632);
             this.tbPlaceWeightNetto.Name = "tbPlaceWeightNetto";
             this.tbPlaceWeightNetto.Size = new System.Drawing.Size(310, 20);
-            this.tbPlaceWeightNetto.TabIndex = 128;
+            this.tbPlaceWeightNetto.TabIndex = 132;
             this.tbPlaceWeightNetto.Tag = "ID_PLACE_WEIGHT_NETTO";
             this.tbPlaceWeightNetto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbPlaceWeightNetto);
             // 
-            // lblCaption137
+            // lblCaption141
             // 
-            this.lblCaption137.Location = new System.Drawing.Point(5, 1511);
-            this.lblCaption137.Name = "lblCaption137";
-            this.lblCaption137.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption137.TabIndex = 129;
-            this.lblCaption137.Text = "Негабаритність вантажу";
-            this.lblCaption137.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption137);
+            this.lblCaption141.Location = new System.Drawing.Point(5, 1659);
+            this.lblCaption141.Name = "lblCaption141";
+            this.lblCaption141.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption141.TabIndex = 133;
+            this.lblCaption141.Text = "Негабаритність вантажу";
+            this.lblCaption141.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption141);
             // 
             // tbCargoSizeOverage
             // 
-            this.tbCargoSizeOverage.Location = new System.Drawing.Point(205, 1508);
+            this.tbCargoSizeOverage.Location = new System.Drawing.Point(205, 1656);
             this.tbCargoSizeOverage.Name = "tbCargoSizeOverage";
             this.tbCargoSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoSizeOverage.TabIndex = 130;
+            this.tbCargoSizeOverage.TabIndex = 134;
             this.tbCargoSizeOverage.Tag = "ID_CARGO_SIZE_OVERAGE";
             this.tbCargoSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoSizeOverage);
             // 
             // btnFioCargoSelect
             // 
-            this.btnFioCargoSelect.Location = new System.Drawing.Point(730, 1508);
+            this.btnFioCargoSelect.Location = new System.Drawing.Point(730, 1656);
             this.btnFioCargoSelect.Name = "btnFioCargoSelect";
             this.btnFioCargoSelect.Size = new System.Drawing.Size(220, 22);
-            this.btnFioCargoSelect.TabIndex = 131;
+            this.btnFioCargoSelect.TabIndex = 135;
             this.btnFioCargoSelect.Tag = "ID_FIO_CARGO_SELECT";
             this.btnFioCargoSelect.Text = "ПІБ вантаж вибрати";
             this.btnFioCargoSelect.UseVisualStyleBackColor = true;
@@ -1821,207 +1869,207 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             // 
             // btnFioCargoAdd
             // 
-            this.btnFioCargoAdd.Location = new System.Drawing.Point(205, 1532);
+            this.btnFioCargoAdd.Location = new System.Drawing.Point(205, 1680);
             this.btnFioCargoAdd.Name = "btnFioCargoAdd";
             this.btnFioCargoAdd.Size = new System.Drawing.Size(220, 22);
-            this.btnFioCargoAdd.TabIndex = 132;
+            this.btnFioCargoAdd.TabIndex = 136;
             this.btnFioCargoAdd.Tag = "ID_FIO_CARGO_ADD";
             this.btnFioCargoAdd.Text = "ПІБ вантаж додати";
             this.btnFioCargoAdd.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnFioCargoAdd);
             // 
-            // lblCaption141
+            // lblCaption145
             // 
-            this.lblCaption141.Location = new System.Drawing.Point(530, 1535);
-            this.lblCaption141.Name = "lblCaption141";
-            this.lblCaption141.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption141.TabIndex = 133;
-            this.lblCaption141.Text = "Відповідальний навантажувач ПІБ";
-            this.lblCaption141.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption141);
+            this.lblCaption145.Location = new System.Drawing.Point(530, 1683);
+            this.lblCaption145.Name = "lblCaption145";
+            this.lblCaption145.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption145.TabIndex = 137;
+            this.lblCaption145.Text = "Відповідальний навантажувач ПІБ";
+            this.lblCaption145.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption145);
             // 
             // tbResponsibleLoaderFio
             // 
-            this.tbResponsibleLoaderFio.Location = new System.Drawing.Point(730, 1532);
+            this.tbResponsibleLoaderFio.Location = new System.Drawing.Point(730, 1680);
             this.tbResponsibleLoaderFio.Name = "tbResponsibleLoaderFio";
             this.tbResponsibleLoaderFio.Size = new System.Drawing.Size(310, 20);
-            this.tbResponsibleLoaderFio.TabIndex = 134;
+            this.tbResponsibleLoaderFio.TabIndex = 138;
             this.tbResponsibleLoaderFio.Tag = "ID_RESPONSIBLE_LOADER_FIO";
             this.tbResponsibleLoaderFio.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbResponsibleLoaderFio);
             // 
-            // lblCaption143
+            // lblCaption147
             // 
-            this.lblCaption143.Location = new System.Drawing.Point(5, 1559);
-            this.lblCaption143.Name = "lblCaption143";
-            this.lblCaption143.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption143.TabIndex = 135;
-            this.lblCaption143.Text = "Відповідальний навантажувач посада";
-            this.lblCaption143.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption143);
+            this.lblCaption147.Location = new System.Drawing.Point(5, 1707);
+            this.lblCaption147.Name = "lblCaption147";
+            this.lblCaption147.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption147.TabIndex = 139;
+            this.lblCaption147.Text = "Відповідальний навантажувач посада";
+            this.lblCaption147.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption147);
             // 
             // tbResponsibleLoaderPosition
             // 
-            this.tbResponsibleLoaderPosition.Location = new System.Drawing.Point(205, 1556);
+            this.tbResponsibleLoaderPosition.Location = new System.Drawing.Point(205, 1704);
             this.tbResponsibleLoaderPosition.Name = "tbResponsibleLoaderPosition";
             this.tbResponsibleLoaderPosition.Size = new System.Drawing.Size(310, 20);
-            this.tbResponsibleLoaderPosition.TabIndex = 136;
+            this.tbResponsibleLoaderPosition.TabIndex = 140;
             this.tbResponsibleLoaderPosition.Tag = "ID_RESPONSIBLE_LOADER_POSITION";
             this.tbResponsibleLoaderPosition.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbResponsibleLoaderPosition);
             // 
-            // lblCaption145
+            // lblCaption149
             // 
-            this.lblCaption145.Location = new System.Drawing.Point(530, 1559);
-            this.lblCaption145.Name = "lblCaption145";
-            this.lblCaption145.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption145.TabIndex = 137;
-            this.lblCaption145.Text = "Розділ правил кріплення";
-            this.lblCaption145.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption145);
+            this.lblCaption149.Location = new System.Drawing.Point(530, 1707);
+            this.lblCaption149.Name = "lblCaption149";
+            this.lblCaption149.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption149.TabIndex = 141;
+            this.lblCaption149.Text = "Розділ правил кріплення";
+            this.lblCaption149.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption149);
             // 
             // tbCargoMountChapter
             // 
-            this.tbCargoMountChapter.Location = new System.Drawing.Point(730, 1556);
+            this.tbCargoMountChapter.Location = new System.Drawing.Point(730, 1704);
             this.tbCargoMountChapter.Name = "tbCargoMountChapter";
             this.tbCargoMountChapter.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMountChapter.TabIndex = 138;
+            this.tbCargoMountChapter.TabIndex = 142;
             this.tbCargoMountChapter.Tag = "ID_CARGO_MOUNT_CHAPTER";
             this.tbCargoMountChapter.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMountChapter);
             // 
-            // lblCaption147
+            // lblCaption151
             // 
-            this.lblCaption147.Location = new System.Drawing.Point(5, 1583);
-            this.lblCaption147.Name = "lblCaption147";
-            this.lblCaption147.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption147.TabIndex = 139;
-            this.lblCaption147.Text = "Пункт правил кріплення";
-            this.lblCaption147.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption147);
+            this.lblCaption151.Location = new System.Drawing.Point(5, 1731);
+            this.lblCaption151.Name = "lblCaption151";
+            this.lblCaption151.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption151.TabIndex = 143;
+            this.lblCaption151.Text = "Пункт правил кріплення";
+            this.lblCaption151.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption151);
             // 
             // tbCargoMountPara
             // 
-            this.tbCargoMountPara.Location = new System.Drawing.Point(205, 1580);
+            this.tbCargoMountPara.Location = new System.Drawing.Point(205, 1728);
             this.tbCargoMountPara.Name = "tbCargoMountPara";
             this.tbCargoMountPara.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMountPara.TabIndex = 140;
+            this.tbCargoMountPara.TabIndex = 144;
             this.tbCargoMountPara.Tag = "ID_CARGO_MOUNT_PARA";
             this.tbCargoMountPara.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMountPara);
             // 
-            // lblCaption149
+            // lblCaption153
             // 
-            this.lblCaption149.Location = new System.Drawing.Point(530, 1583);
-            this.lblCaption149.Name = "lblCaption149";
-            this.lblCaption149.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption149.TabIndex = 141;
-            this.lblCaption149.Text = "ЗВВТ";
-            this.lblCaption149.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption149);
+            this.lblCaption153.Location = new System.Drawing.Point(530, 1731);
+            this.lblCaption153.Name = "lblCaption153";
+            this.lblCaption153.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption153.TabIndex = 145;
+            this.lblCaption153.Text = "ЗВВТ";
+            this.lblCaption153.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption153);
             // 
             // tbZvvt
             // 
-            this.tbZvvt.Location = new System.Drawing.Point(730, 1580);
+            this.tbZvvt.Location = new System.Drawing.Point(730, 1728);
             this.tbZvvt.Name = "tbZvvt";
             this.tbZvvt.Size = new System.Drawing.Size(310, 20);
-            this.tbZvvt.TabIndex = 142;
+            this.tbZvvt.TabIndex = 146;
             this.tbZvvt.Tag = "ID_ZVVT";
             this.tbZvvt.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbZvvt);
             // 
-            // lblCaption151
+            // lblCaption155
             // 
-            this.lblCaption151.Location = new System.Drawing.Point(5, 1607);
-            this.lblCaption151.Name = "lblCaption151";
-            this.lblCaption151.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption151.TabIndex = 143;
-            this.lblCaption151.Text = "No id in tag";
-            this.lblCaption151.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption151);
+            this.lblCaption155.Location = new System.Drawing.Point(5, 1755);
+            this.lblCaption155.Name = "lblCaption155";
+            this.lblCaption155.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption155.TabIndex = 147;
+            this.lblCaption155.Text = "No id in tag";
+            this.lblCaption155.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption155);
             // 
             // tbNoInTag
             // 
-            this.tbNoInTag.Location = new System.Drawing.Point(205, 1604);
+            this.tbNoInTag.Location = new System.Drawing.Point(205, 1752);
             this.tbNoInTag.Name = "tbNoInTag";
             this.tbNoInTag.Size = new System.Drawing.Size(310, 20);
-            this.tbNoInTag.TabIndex = 144;
+            this.tbNoInTag.TabIndex = 148;
             this.tbNoInTag.Tag = "No ID in Tag";
             this.tbNoInTag.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbNoInTag);
             // 
-            // lblTitle153
+            // lblTitle157
             // 
-            this.lblTitle153.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle153.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle153.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle153.ForeColor = System.Drawing.Color.White;
-            this.lblTitle153.Location = new System.Drawing.Point(0, 1634);
-            this.lblTitle153.Name = "lblTitle153";
-            this.lblTitle153.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle153.Text = "Відомості про вантаж";
-            this.lblTitle153.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle153);
+            this.lblTitle157.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle157.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle157.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle157.ForeColor = System.Drawing.Color.White;
+            this.lblTitle157.Location = new System.Drawing.Point(0, 1782);
+            this.lblTitle157.Name = "lblTitle157";
+            this.lblTitle157.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle157.Text = "Відомості про вантаж";
+            this.lblTitle157.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle157);
             // 
-            // lblCaption154
+            // lblCaption158
             // 
-            this.lblCaption154.Location = new System.Drawing.Point(5, 1661);
-            this.lblCaption154.Name = "lblCaption154";
-            this.lblCaption154.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption154.TabIndex = 145;
-            this.lblCaption154.Text = "Вагон місця";
-            this.lblCaption154.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption154);
+            this.lblCaption158.Location = new System.Drawing.Point(5, 1809);
+            this.lblCaption158.Name = "lblCaption158";
+            this.lblCaption158.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption158.TabIndex = 149;
+            this.lblCaption158.Text = "Вагон місця";
+            this.lblCaption158.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption158);
             // 
             // tbWagonPlaces
             // 
-            this.tbWagonPlaces.Location = new System.Drawing.Point(205, 1658);
+            this.tbWagonPlaces.Location = new System.Drawing.Point(205, 1806);
             this.tbWagonPlaces.Name = "tbWagonPlaces";
             this.tbWagonPlaces.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonPlaces.TabIndex = 146;
+            this.tbWagonPlaces.TabIndex = 150;
             this.tbWagonPlaces.Tag = "ID_WAGON_PLACES";
             this.tbWagonPlaces.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonPlaces);
             // 
-            // lblCaption156
+            // lblCaption160
             // 
-            this.lblCaption156.Location = new System.Drawing.Point(530, 1661);
-            this.lblCaption156.Name = "lblCaption156";
-            this.lblCaption156.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption156.TabIndex = 147;
-            this.lblCaption156.Text = "Вагон packets";
-            this.lblCaption156.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption156);
+            this.lblCaption160.Location = new System.Drawing.Point(530, 1809);
+            this.lblCaption160.Name = "lblCaption160";
+            this.lblCaption160.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption160.TabIndex = 151;
+            this.lblCaption160.Text = "Вагон packets";
+            this.lblCaption160.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption160);
             // 
             // tbWagonPackets
             // 
-            this.tbWagonPackets.Location = new System.Drawing.Point(730, 1658);
+            this.tbWagonPackets.Location = new System.Drawing.Point(730, 1806);
             this.tbWagonPackets.Name = "tbWagonPackets";
             this.tbWagonPackets.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonPackets.TabIndex = 148;
+            this.tbWagonPackets.TabIndex = 152;
             this.tbWagonPackets.Tag = "ID_WAGON_PACKETS";
             this.tbWagonPackets.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonPackets);
             // 
-            // lblTitle158
+            // lblTitle162
             // 
-            this.lblTitle158.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle158.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle158.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle158.ForeColor = System.Drawing.Color.White;
-            this.lblTitle158.Location = new System.Drawing.Point(0, 1688);
-            this.lblTitle158.Name = "lblTitle158";
-            this.lblTitle158.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle158.Text = "Супровідні документи";
-            this.lblTitle158.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle158);
+            this.lblTitle162.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle162.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle162.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle162.ForeColor = System.Drawing.Color.White;
+            this.lblTitle162.Location = new System.Drawing.Point(0, 1836);
+            this.lblTitle162.Name = "lblTitle162";
+            this.lblTitle162.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle162.Text = "Супровідні документи";
+            this.lblTitle162.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle162);
             // 
             // btnCoverNew
             // 
-            this.btnCoverNew.Location = new System.Drawing.Point(205, 1712);
+            this.btnCoverNew.Location = new System.Drawing.Point(205, 1860);
             this.btnCoverNew.Name = "btnCoverNew";
             this.btnCoverNew.Size = new System.Drawing.Size(220, 22);
-            this.btnCoverNew.TabIndex = 149;
+            this.btnCoverNew.TabIndex = 153;
             this.btnCoverNew.Tag = "ID_COVER_NEW";
             this.btnCoverNew.Text = "Супровідний документ новий";
             this.btnCoverNew.UseVisualStyleBackColor = true;
@@ -2029,106 +2077,106 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             // 
             // tblSenderdocControl
             // 
-            this.tblSenderdocControl.Location = new System.Drawing.Point(5, 1736);
+            this.tblSenderdocControl.Location = new System.Drawing.Point(5, 1884);
             this.tblSenderdocControl.Name = "tblSenderdocControl";
             this.tblSenderdocControl.Size = new System.Drawing.Size(1040, 110);
-            this.tblSenderdocControl.TabIndex = 150;
+            this.tblSenderdocControl.TabIndex = 154;
             this.tblSenderdocControl.Tag = "ID_SENDERDOC_CONTROL";
             this.tblSenderdocControl.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblSenderdocControl);
             // 
-            // lblTitle161
+            // lblTitle165
             // 
-            this.lblTitle161.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle161.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle161.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle161.ForeColor = System.Drawing.Color.White;
-            this.lblTitle161.Location = new System.Drawing.Point(0, 1858);
-            this.lblTitle161.Name = "lblTitle161";
-            this.lblTitle161.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle161.Text = "Штемпелі";
-            this.lblTitle161.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle161);
+            this.lblTitle165.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle165.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle165.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle165.ForeColor = System.Drawing.Color.White;
+            this.lblTitle165.Location = new System.Drawing.Point(0, 2006);
+            this.lblTitle165.Name = "lblTitle165";
+            this.lblTitle165.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle165.Text = "Штемпелі";
+            this.lblTitle165.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle165);
             // 
             // tblStampsTable
             // 
-            this.tblStampsTable.Location = new System.Drawing.Point(5, 1882);
+            this.tblStampsTable.Location = new System.Drawing.Point(5, 2030);
             this.tblStampsTable.Name = "tblStampsTable";
             this.tblStampsTable.Size = new System.Drawing.Size(1040, 110);
-            this.tblStampsTable.TabIndex = 151;
+            this.tblStampsTable.TabIndex = 155;
             this.tblStampsTable.Tag = "ID_STAMPS_TABLE";
             this.tblStampsTable.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblStampsTable);
             // 
-            // lblTitle163
+            // lblTitle167
             // 
-            this.lblTitle163.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle163.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle163.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle163.ForeColor = System.Drawing.Color.White;
-            this.lblTitle163.Location = new System.Drawing.Point(0, 2004);
-            this.lblTitle163.Name = "lblTitle163";
-            this.lblTitle163.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle163.Text = "Відмітки відправника";
-            this.lblTitle163.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle163);
+            this.lblTitle167.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle167.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle167.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle167.ForeColor = System.Drawing.Color.White;
+            this.lblTitle167.Location = new System.Drawing.Point(0, 2152);
+            this.lblTitle167.Name = "lblTitle167";
+            this.lblTitle167.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle167.Text = "Відмітки відправника";
+            this.lblTitle167.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle167);
             // 
-            // lblCaption164
+            // lblCaption168
             // 
-            this.lblCaption164.Location = new System.Drawing.Point(5, 2031);
-            this.lblCaption164.Name = "lblCaption164";
-            this.lblCaption164.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption164.TabIndex = 152;
-            this.lblCaption164.Text = "Філія";
-            this.lblCaption164.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption164);
+            this.lblCaption168.Location = new System.Drawing.Point(5, 2179);
+            this.lblCaption168.Name = "lblCaption168";
+            this.lblCaption168.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption168.TabIndex = 156;
+            this.lblCaption168.Text = "Філія";
+            this.lblCaption168.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption168);
             // 
             // tbBranch
             // 
-            this.tbBranch.Location = new System.Drawing.Point(205, 2028);
+            this.tbBranch.Location = new System.Drawing.Point(205, 2176);
             this.tbBranch.Name = "tbBranch";
             this.tbBranch.Size = new System.Drawing.Size(310, 20);
-            this.tbBranch.TabIndex = 153;
+            this.tbBranch.TabIndex = 157;
             this.tbBranch.Tag = "ID_BRANCH";
             this.tbBranch.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbBranch);
             // 
-            // lblCaption166
+            // lblCaption170
             // 
-            this.lblCaption166.Location = new System.Drawing.Point(530, 2031);
-            this.lblCaption166.Name = "lblCaption166";
-            this.lblCaption166.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption166.TabIndex = 154;
-            this.lblCaption166.Text = "№ договору експортера/імпортера";
-            this.lblCaption166.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption166);
+            this.lblCaption170.Location = new System.Drawing.Point(530, 2179);
+            this.lblCaption170.Name = "lblCaption170";
+            this.lblCaption170.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption170.TabIndex = 158;
+            this.lblCaption170.Text = "№ договору експортера/імпортера";
+            this.lblCaption170.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption170);
             // 
             // tbNumberExportImport
             // 
-            this.tbNumberExportImport.Location = new System.Drawing.Point(730, 2028);
+            this.tbNumberExportImport.Location = new System.Drawing.Point(730, 2176);
             this.tbNumberExportImport.Name = "tbNumberExportImport";
             this.tbNumberExportImport.Size = new System.Drawing.Size(310, 20);
-            this.tbNumberExportImport.TabIndex = 155;
+            this.tbNumberExportImport.TabIndex = 159;
             this.tbNumberExportImport.Tag = "ID_NUMBER_EXPORT_IMPORT";
             this.tbNumberExportImport.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbNumberExportImport);
             // 
-            // lblCaption168
+            // lblCaption172
             // 
-            this.lblCaption168.Location = new System.Drawing.Point(5, 2055);
-            this.lblCaption168.Name = "lblCaption168";
-            this.lblCaption168.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption168.TabIndex = 156;
-            this.lblCaption168.Text = "Локомотив";
-            this.lblCaption168.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption168);
+            this.lblCaption172.Location = new System.Drawing.Point(5, 2203);
+            this.lblCaption172.Name = "lblCaption172";
+            this.lblCaption172.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption172.TabIndex = 160;
+            this.lblCaption172.Text = "Локомотив";
+            this.lblCaption172.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption172);
             // 
             // cbLocom
             // 
-            this.cbLocom.Location = new System.Drawing.Point(205, 2052);
+            this.cbLocom.Location = new System.Drawing.Point(205, 2200);
             this.cbLocom.Name = "cbLocom";
             this.cbLocom.Size = new System.Drawing.Size(310, 20);
-            this.cbLocom.TabIndex = 157;
+            this.cbLocom.TabIndex = 161;
             this.cbLocom.Tag = "ID_LOCOM";
             this.cbLocom.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbLocom.FormattingEnabled = true;
@@ -2141,7 +2189,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(235)))), ((int)(((byte)(248)))));
             this.AutoScroll = true;
             this.Name = "ContainerExt";
-            this.Size = new System.Drawing.Size(1050, 2082);
+            this.Size = new System.Drawing.Size(1050, 2230);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

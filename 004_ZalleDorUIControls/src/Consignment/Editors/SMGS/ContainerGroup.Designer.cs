@@ -33,109 +33,116 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
         private System.Windows.Forms.Label lblCaption27;
         private System.Windows.Forms.TextBox tbWagonDevicesCount;
         private System.Windows.Forms.Label lblCaption29;
-        private System.Windows.Forms.TextBox tbExciseEdrpou;
+        private System.Windows.Forms.TextBox tbWagonWaterlevelWagon;
         private System.Windows.Forms.Label lblCaption31;
+        private System.Windows.Forms.TextBox tbWagonDensity20degWagon;
+        private System.Windows.Forms.Label lblCaption33;
+        private System.Windows.Forms.TextBox tbWagonBalastWagon;
+        private System.Windows.Forms.Label lblCaption35;
+        private System.Windows.Forms.TextBox tbExciseEdrpou;
+        private System.Windows.Forms.Label lblCaption37;
         private System.Windows.Forms.TextBox tbExciseNumber;
         private System.Windows.Forms.Button btnWagonBulkinessEdit;
         private System.Windows.Forms.Button btnWagonToolsBulkinessEdit;
-        private System.Windows.Forms.Label lblCaption35;
-        private System.Windows.Forms.TextBox tbWagonToolsSizeOverage;
-        private System.Windows.Forms.Label lblCaption37;
-        private System.Windows.Forms.TextBox tbWagonSizeOverage;
-        private System.Windows.Forms.Label lblCaption39;
-        private System.Windows.Forms.TextBox tbWagonRefSectionNumber;
         private System.Windows.Forms.Label lblCaption41;
-        private System.Windows.Forms.TextBox tbWagonTankType;
+        private System.Windows.Forms.TextBox tbWagonToolsSizeOverage;
         private System.Windows.Forms.Label lblCaption43;
+        private System.Windows.Forms.TextBox tbWagonSizeOverage;
+        private System.Windows.Forms.Label lblCaption45;
+        private System.Windows.Forms.TextBox tbWagonRefSectionNumber;
+        private System.Windows.Forms.Label lblCaption47;
+        private System.Windows.Forms.TextBox tbWagonTankType;
+        private System.Windows.Forms.Label lblCaption49;
         private System.Windows.Forms.TextBox tbWagonToolsWeight;
-        private System.Windows.Forms.Label lblTitle45;
-        private System.Windows.Forms.Label lblCaption46;
+        private System.Windows.Forms.Label lblTitle51;
+        private System.Windows.Forms.TableLayoutPanel tlpTableWithFields;
+        private System.Windows.Forms.Label lblCaption53;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbTankState;
         private System.Windows.Forms.Panel pnlEmptyWagonPanel;
-        private System.Windows.Forms.Label lblCaption49;
+        private System.Windows.Forms.Label lblCaption56;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbEmptyWagonGoes;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSpecConds;
-        private System.Windows.Forms.Label lblTitle52;
-        private System.Windows.Forms.Label lblCaption53;
+        private System.Windows.Forms.Label lblTitle59;
+        private System.Windows.Forms.Label lblCaption60;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbCargoDangCls;
-        private System.Windows.Forms.Label lblCaption55;
+        private System.Windows.Forms.Label lblCaption62;
         private System.Windows.Forms.TextBox tbCargoInsurCont;
-        private System.Windows.Forms.Label lblCaption57;
+        private System.Windows.Forms.Label lblCaption64;
         private System.Windows.Forms.TextBox tbCargoOon;
-        private System.Windows.Forms.Label lblCaption59;
+        private System.Windows.Forms.Label lblCaption66;
         private System.Windows.Forms.TextBox tbCargoCrashCard;
-        private System.Windows.Forms.Label lblCaption61;
+        private System.Windows.Forms.Label lblCaption68;
         private System.Windows.Forms.DateTimePicker dtpCargoInsurDate;
-        private System.Windows.Forms.Label lblCaption63;
+        private System.Windows.Forms.Label lblCaption70;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbCargoInsur;
-        private System.Windows.Forms.Label lblCaption65;
+        private System.Windows.Forms.Label lblCaption72;
         private System.Windows.Forms.TextBox tbCargoInsurName;
-        private System.Windows.Forms.Label lblCaption67;
+        private System.Windows.Forms.Label lblCaption74;
         private System.Windows.Forms.TextBox tbCargoInsurDanger;
         private System.Windows.Forms.CheckBox chkCimRid;
-        private System.Windows.Forms.Label lblTitle70;
-        private System.Windows.Forms.Label lblCaption71;
+        private System.Windows.Forms.Label lblTitle77;
+        private System.Windows.Forms.Label lblCaption78;
         private System.Windows.Forms.DateTimePicker dtpWarrantDate;
-        private System.Windows.Forms.Label lblCaption73;
+        private System.Windows.Forms.Label lblCaption80;
         private System.Windows.Forms.TextBox tbWarrantNum;
-        private System.Windows.Forms.Label lblCaption75;
+        private System.Windows.Forms.Label lblCaption82;
         private System.Windows.Forms.TextBox tbStatement;
-        private System.Windows.Forms.Label lblCaption77;
-        private System.Windows.Forms.TextBox tbSenderMarks;
-        private System.Windows.Forms.Label lblCaption79;
-        private System.Windows.Forms.TextBox tbRailwayOptionalNotes;
-        private System.Windows.Forms.Label lblCaption81;
-        private System.Windows.Forms.TextBox tbCimNotesForReceiver;
-        private System.Windows.Forms.Label lblTitle83;
         private System.Windows.Forms.Label lblCaption84;
-        private System.Windows.Forms.TextBox tbCargoSigns;
+        private System.Windows.Forms.TextBox tbSenderMarks;
         private System.Windows.Forms.Label lblCaption86;
-        private System.Windows.Forms.TextBox tbCargoMarks;
+        private System.Windows.Forms.TextBox tbRailwayOptionalNotes;
         private System.Windows.Forms.Label lblCaption88;
-        private System.Windows.Forms.TextBox tbCargoNumbers;
-        private System.Windows.Forms.Label lblCaption90;
-        private System.Windows.Forms.TextBox tbCargoInfo;
-        private System.Windows.Forms.Label lblTitle92;
+        private System.Windows.Forms.TextBox tbCimNotesForReceiver;
+        private System.Windows.Forms.Label lblTitle90;
+        private System.Windows.Forms.Label lblCaption91;
+        private System.Windows.Forms.TextBox tbCargoSigns;
         private System.Windows.Forms.Label lblCaption93;
-        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbMethod;
+        private System.Windows.Forms.TextBox tbCargoMarks;
         private System.Windows.Forms.Label lblCaption95;
+        private System.Windows.Forms.TextBox tbCargoNumbers;
+        private System.Windows.Forms.Label lblCaption97;
+        private System.Windows.Forms.TextBox tbCargoInfo;
+        private System.Windows.Forms.Label lblTitle99;
+        private System.Windows.Forms.Label lblCaption100;
+        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbMethod;
+        private System.Windows.Forms.Label lblCaption102;
         private System.Windows.Forms.TextBox tbWagonSendWeight;
         private System.Windows.Forms.Button btnCargoBulkinessEdit;
-        private System.Windows.Forms.Label lblCaption98;
+        private System.Windows.Forms.Label lblCaption105;
         private System.Windows.Forms.TextBox tbPlaceWeightNetto;
-        private System.Windows.Forms.Label lblCaption100;
+        private System.Windows.Forms.Label lblCaption107;
         private System.Windows.Forms.TextBox tbPlaceWeightBrutto;
-        private System.Windows.Forms.Label lblCaption102;
+        private System.Windows.Forms.Label lblCaption109;
         private System.Windows.Forms.TextBox tbCargoSizeOverage;
         private System.Windows.Forms.Button btnFioCargoSelect;
         private System.Windows.Forms.Button btnFioCargoAdd;
-        private System.Windows.Forms.Label lblCaption106;
+        private System.Windows.Forms.Label lblCaption113;
         private System.Windows.Forms.TextBox tbResponsibleLoaderFio;
-        private System.Windows.Forms.Label lblCaption108;
+        private System.Windows.Forms.Label lblCaption115;
         private System.Windows.Forms.TextBox tbResponsibleLoaderPosition;
-        private System.Windows.Forms.Label lblCaption110;
+        private System.Windows.Forms.Label lblCaption117;
         private System.Windows.Forms.TextBox tbCargoMountChapter;
-        private System.Windows.Forms.Label lblCaption112;
+        private System.Windows.Forms.Label lblCaption119;
         private System.Windows.Forms.TextBox tbCargoMountPara;
-        private System.Windows.Forms.Label lblCaption114;
+        private System.Windows.Forms.Label lblCaption121;
         private System.Windows.Forms.TextBox tbZvvt;
-        private System.Windows.Forms.Label lblCaption116;
+        private System.Windows.Forms.Label lblCaption123;
         private System.Windows.Forms.TextBox tbNoInTag;
-        private System.Windows.Forms.Label lblCaption118;
+        private System.Windows.Forms.Label lblCaption125;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbLoader;
-        private System.Windows.Forms.Label lblTitle120;
+        private System.Windows.Forms.Label lblTitle127;
         private System.Windows.Forms.Button btnCoverNew;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSenderdocControl;
-        private System.Windows.Forms.Label lblTitle123;
+        private System.Windows.Forms.Label lblTitle130;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblStampsTable;
-        private System.Windows.Forms.Label lblTitle125;
+        private System.Windows.Forms.Label lblTitle132;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblTransitPayers;
-        private System.Windows.Forms.Label lblTitle127;
-        private System.Windows.Forms.Label lblCaption128;
+        private System.Windows.Forms.Label lblTitle134;
+        private System.Windows.Forms.Label lblCaption135;
         private System.Windows.Forms.TextBox tbBranch;
-        private System.Windows.Forms.Label lblCaption130;
+        private System.Windows.Forms.Label lblCaption137;
         private System.Windows.Forms.TextBox tbNumberExportImport;
-        private System.Windows.Forms.Label lblCaption132;
+        private System.Windows.Forms.Label lblCaption139;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbLocom;
 
         protected override void Dispose(bool disposing)
@@ -185,109 +192,116 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.lblCaption27 = new System.Windows.Forms.Label();
             this.tbWagonDevicesCount = new System.Windows.Forms.TextBox();
             this.lblCaption29 = new System.Windows.Forms.Label();
-            this.tbExciseEdrpou = new System.Windows.Forms.TextBox();
+            this.tbWagonWaterlevelWagon = new System.Windows.Forms.TextBox();
             this.lblCaption31 = new System.Windows.Forms.Label();
+            this.tbWagonDensity20degWagon = new System.Windows.Forms.TextBox();
+            this.lblCaption33 = new System.Windows.Forms.Label();
+            this.tbWagonBalastWagon = new System.Windows.Forms.TextBox();
+            this.lblCaption35 = new System.Windows.Forms.Label();
+            this.tbExciseEdrpou = new System.Windows.Forms.TextBox();
+            this.lblCaption37 = new System.Windows.Forms.Label();
             this.tbExciseNumber = new System.Windows.Forms.TextBox();
             this.btnWagonBulkinessEdit = new System.Windows.Forms.Button();
             this.btnWagonToolsBulkinessEdit = new System.Windows.Forms.Button();
-            this.lblCaption35 = new System.Windows.Forms.Label();
-            this.tbWagonToolsSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblCaption37 = new System.Windows.Forms.Label();
-            this.tbWagonSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblCaption39 = new System.Windows.Forms.Label();
-            this.tbWagonRefSectionNumber = new System.Windows.Forms.TextBox();
             this.lblCaption41 = new System.Windows.Forms.Label();
-            this.tbWagonTankType = new System.Windows.Forms.TextBox();
+            this.tbWagonToolsSizeOverage = new System.Windows.Forms.TextBox();
             this.lblCaption43 = new System.Windows.Forms.Label();
+            this.tbWagonSizeOverage = new System.Windows.Forms.TextBox();
+            this.lblCaption45 = new System.Windows.Forms.Label();
+            this.tbWagonRefSectionNumber = new System.Windows.Forms.TextBox();
+            this.lblCaption47 = new System.Windows.Forms.Label();
+            this.tbWagonTankType = new System.Windows.Forms.TextBox();
+            this.lblCaption49 = new System.Windows.Forms.Label();
             this.tbWagonToolsWeight = new System.Windows.Forms.TextBox();
-            this.lblTitle45 = new System.Windows.Forms.Label();
-            this.lblCaption46 = new System.Windows.Forms.Label();
+            this.lblTitle51 = new System.Windows.Forms.Label();
+            this.tlpTableWithFields = new System.Windows.Forms.TableLayoutPanel();
+            this.lblCaption53 = new System.Windows.Forms.Label();
             this.cbTankState = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.pnlEmptyWagonPanel = new System.Windows.Forms.Panel();
-            this.lblCaption49 = new System.Windows.Forms.Label();
+            this.lblCaption56 = new System.Windows.Forms.Label();
             this.cbEmptyWagonGoes = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.tblSpecConds = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle52 = new System.Windows.Forms.Label();
-            this.lblCaption53 = new System.Windows.Forms.Label();
+            this.lblTitle59 = new System.Windows.Forms.Label();
+            this.lblCaption60 = new System.Windows.Forms.Label();
             this.cbCargoDangCls = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption55 = new System.Windows.Forms.Label();
+            this.lblCaption62 = new System.Windows.Forms.Label();
             this.tbCargoInsurCont = new System.Windows.Forms.TextBox();
-            this.lblCaption57 = new System.Windows.Forms.Label();
+            this.lblCaption64 = new System.Windows.Forms.Label();
             this.tbCargoOon = new System.Windows.Forms.TextBox();
-            this.lblCaption59 = new System.Windows.Forms.Label();
+            this.lblCaption66 = new System.Windows.Forms.Label();
             this.tbCargoCrashCard = new System.Windows.Forms.TextBox();
-            this.lblCaption61 = new System.Windows.Forms.Label();
+            this.lblCaption68 = new System.Windows.Forms.Label();
             this.dtpCargoInsurDate = new System.Windows.Forms.DateTimePicker();
-            this.lblCaption63 = new System.Windows.Forms.Label();
+            this.lblCaption70 = new System.Windows.Forms.Label();
             this.cbCargoInsur = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption65 = new System.Windows.Forms.Label();
+            this.lblCaption72 = new System.Windows.Forms.Label();
             this.tbCargoInsurName = new System.Windows.Forms.TextBox();
-            this.lblCaption67 = new System.Windows.Forms.Label();
+            this.lblCaption74 = new System.Windows.Forms.Label();
             this.tbCargoInsurDanger = new System.Windows.Forms.TextBox();
             this.chkCimRid = new System.Windows.Forms.CheckBox();
-            this.lblTitle70 = new System.Windows.Forms.Label();
-            this.lblCaption71 = new System.Windows.Forms.Label();
+            this.lblTitle77 = new System.Windows.Forms.Label();
+            this.lblCaption78 = new System.Windows.Forms.Label();
             this.dtpWarrantDate = new System.Windows.Forms.DateTimePicker();
-            this.lblCaption73 = new System.Windows.Forms.Label();
+            this.lblCaption80 = new System.Windows.Forms.Label();
             this.tbWarrantNum = new System.Windows.Forms.TextBox();
-            this.lblCaption75 = new System.Windows.Forms.Label();
+            this.lblCaption82 = new System.Windows.Forms.Label();
             this.tbStatement = new System.Windows.Forms.TextBox();
-            this.lblCaption77 = new System.Windows.Forms.Label();
-            this.tbSenderMarks = new System.Windows.Forms.TextBox();
-            this.lblCaption79 = new System.Windows.Forms.Label();
-            this.tbRailwayOptionalNotes = new System.Windows.Forms.TextBox();
-            this.lblCaption81 = new System.Windows.Forms.Label();
-            this.tbCimNotesForReceiver = new System.Windows.Forms.TextBox();
-            this.lblTitle83 = new System.Windows.Forms.Label();
             this.lblCaption84 = new System.Windows.Forms.Label();
-            this.tbCargoSigns = new System.Windows.Forms.TextBox();
+            this.tbSenderMarks = new System.Windows.Forms.TextBox();
             this.lblCaption86 = new System.Windows.Forms.Label();
-            this.tbCargoMarks = new System.Windows.Forms.TextBox();
+            this.tbRailwayOptionalNotes = new System.Windows.Forms.TextBox();
             this.lblCaption88 = new System.Windows.Forms.Label();
-            this.tbCargoNumbers = new System.Windows.Forms.TextBox();
-            this.lblCaption90 = new System.Windows.Forms.Label();
-            this.tbCargoInfo = new System.Windows.Forms.TextBox();
-            this.lblTitle92 = new System.Windows.Forms.Label();
+            this.tbCimNotesForReceiver = new System.Windows.Forms.TextBox();
+            this.lblTitle90 = new System.Windows.Forms.Label();
+            this.lblCaption91 = new System.Windows.Forms.Label();
+            this.tbCargoSigns = new System.Windows.Forms.TextBox();
             this.lblCaption93 = new System.Windows.Forms.Label();
-            this.cbMethod = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
+            this.tbCargoMarks = new System.Windows.Forms.TextBox();
             this.lblCaption95 = new System.Windows.Forms.Label();
+            this.tbCargoNumbers = new System.Windows.Forms.TextBox();
+            this.lblCaption97 = new System.Windows.Forms.Label();
+            this.tbCargoInfo = new System.Windows.Forms.TextBox();
+            this.lblTitle99 = new System.Windows.Forms.Label();
+            this.lblCaption100 = new System.Windows.Forms.Label();
+            this.cbMethod = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
+            this.lblCaption102 = new System.Windows.Forms.Label();
             this.tbWagonSendWeight = new System.Windows.Forms.TextBox();
             this.btnCargoBulkinessEdit = new System.Windows.Forms.Button();
-            this.lblCaption98 = new System.Windows.Forms.Label();
+            this.lblCaption105 = new System.Windows.Forms.Label();
             this.tbPlaceWeightNetto = new System.Windows.Forms.TextBox();
-            this.lblCaption100 = new System.Windows.Forms.Label();
+            this.lblCaption107 = new System.Windows.Forms.Label();
             this.tbPlaceWeightBrutto = new System.Windows.Forms.TextBox();
-            this.lblCaption102 = new System.Windows.Forms.Label();
+            this.lblCaption109 = new System.Windows.Forms.Label();
             this.tbCargoSizeOverage = new System.Windows.Forms.TextBox();
             this.btnFioCargoSelect = new System.Windows.Forms.Button();
             this.btnFioCargoAdd = new System.Windows.Forms.Button();
-            this.lblCaption106 = new System.Windows.Forms.Label();
+            this.lblCaption113 = new System.Windows.Forms.Label();
             this.tbResponsibleLoaderFio = new System.Windows.Forms.TextBox();
-            this.lblCaption108 = new System.Windows.Forms.Label();
+            this.lblCaption115 = new System.Windows.Forms.Label();
             this.tbResponsibleLoaderPosition = new System.Windows.Forms.TextBox();
-            this.lblCaption110 = new System.Windows.Forms.Label();
+            this.lblCaption117 = new System.Windows.Forms.Label();
             this.tbCargoMountChapter = new System.Windows.Forms.TextBox();
-            this.lblCaption112 = new System.Windows.Forms.Label();
+            this.lblCaption119 = new System.Windows.Forms.Label();
             this.tbCargoMountPara = new System.Windows.Forms.TextBox();
-            this.lblCaption114 = new System.Windows.Forms.Label();
+            this.lblCaption121 = new System.Windows.Forms.Label();
             this.tbZvvt = new System.Windows.Forms.TextBox();
-            this.lblCaption116 = new System.Windows.Forms.Label();
+            this.lblCaption123 = new System.Windows.Forms.Label();
             this.tbNoInTag = new System.Windows.Forms.TextBox();
-            this.lblCaption118 = new System.Windows.Forms.Label();
+            this.lblCaption125 = new System.Windows.Forms.Label();
             this.cbLoader = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblTitle120 = new System.Windows.Forms.Label();
+            this.lblTitle127 = new System.Windows.Forms.Label();
             this.btnCoverNew = new System.Windows.Forms.Button();
             this.tblSenderdocControl = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle123 = new System.Windows.Forms.Label();
+            this.lblTitle130 = new System.Windows.Forms.Label();
             this.tblStampsTable = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle125 = new System.Windows.Forms.Label();
+            this.lblTitle132 = new System.Windows.Forms.Label();
             this.tblTransitPayers = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle127 = new System.Windows.Forms.Label();
-            this.lblCaption128 = new System.Windows.Forms.Label();
+            this.lblTitle134 = new System.Windows.Forms.Label();
+            this.lblCaption135 = new System.Windows.Forms.Label();
             this.tbBranch = new System.Windows.Forms.TextBox();
-            this.lblCaption130 = new System.Windows.Forms.Label();
+            this.lblCaption137 = new System.Windows.Forms.Label();
             this.tbNumberExportImport = new System.Windows.Forms.TextBox();
-            this.lblCaption132 = new System.Windows.Forms.Label();
+            this.lblCaption139 = new System.Windows.Forms.Label();
             this.cbLocom = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.SuspendLayout();
             // 
@@ -602,19 +616,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.lblCaption29.Name = "lblCaption29";
             this.lblCaption29.Size = new System.Drawing.Size(195, 16);
             this.lblCaption29.TabIndex = 28;
-            this.lblCaption29.Text = "ЄДРПОУ платника, що заповнив супровідний документ";
+            this.lblCaption29.Text = "Идентификатори контролов форми Параметри заполнения вагона і";
             this.lblCaption29.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption29);
             // 
-            // tbExciseEdrpou
+            // tbWagonWaterlevelWagon
             // 
-            this.tbExciseEdrpou.Location = new System.Drawing.Point(205, 246);
-            this.tbExciseEdrpou.Name = "tbExciseEdrpou";
-            this.tbExciseEdrpou.Size = new System.Drawing.Size(310, 20);
-            this.tbExciseEdrpou.TabIndex = 29;
-            this.tbExciseEdrpou.Tag = "ID_EXCISE_EDRPOU";
-            this.tbExciseEdrpou.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbExciseEdrpou);
+            this.tbWagonWaterlevelWagon.Location = new System.Drawing.Point(205, 246);
+            this.tbWagonWaterlevelWagon.Name = "tbWagonWaterlevelWagon";
+            this.tbWagonWaterlevelWagon.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonWaterlevelWagon.TabIndex = 29;
+            this.tbWagonWaterlevelWagon.Tag = "ID_WAGON_WATERLEVEL_WAGON";
+            this.tbWagonWaterlevelWagon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonWaterlevelWagon);
             // 
             // lblCaption31
             // 
@@ -622,26 +636,86 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.lblCaption31.Name = "lblCaption31";
             this.lblCaption31.Size = new System.Drawing.Size(195, 16);
             this.lblCaption31.TabIndex = 30;
-            this.lblCaption31.Text = "№ супровідного документа";
+            this.lblCaption31.Text = "Вагон густина при 20° вагон";
             this.lblCaption31.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption31);
             // 
+            // tbWagonDensity20degWagon
+            // 
+            this.tbWagonDensity20degWagon.Location = new System.Drawing.Point(730, 246);
+            this.tbWagonDensity20degWagon.Name = "tbWagonDensity20degWagon";
+            this.tbWagonDensity20degWagon.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonDensity20degWagon.TabIndex = 31;
+            this.tbWagonDensity20degWagon.Tag = "ID_WAGON_DENSITY20DEG_WAGON";
+            this.tbWagonDensity20degWagon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonDensity20degWagon);
+            // 
+            // lblCaption33
+            // 
+            this.lblCaption33.Location = new System.Drawing.Point(5, 273);
+            this.lblCaption33.Name = "lblCaption33";
+            this.lblCaption33.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption33.TabIndex = 32;
+            this.lblCaption33.Text = "Вагон баласт вагон";
+            this.lblCaption33.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption33);
+            // 
+            // tbWagonBalastWagon
+            // 
+            this.tbWagonBalastWagon.Location = new System.Drawing.Point(205, 270);
+            this.tbWagonBalastWagon.Name = "tbWagonBalastWagon";
+            this.tbWagonBalastWagon.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonBalastWagon.TabIndex = 33;
+            this.tbWagonBalastWagon.Tag = "ID_WAGON_BALAST_WAGON";
+            this.tbWagonBalastWagon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonBalastWagon);
+            // 
+            // lblCaption35
+            // 
+            this.lblCaption35.Location = new System.Drawing.Point(530, 273);
+            this.lblCaption35.Name = "lblCaption35";
+            this.lblCaption35.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption35.TabIndex = 34;
+            this.lblCaption35.Text = "ЄДРПОУ платника, що заповнив супровідний документ";
+            this.lblCaption35.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption35);
+            // 
+            // tbExciseEdrpou
+            // 
+            this.tbExciseEdrpou.Location = new System.Drawing.Point(730, 270);
+            this.tbExciseEdrpou.Name = "tbExciseEdrpou";
+            this.tbExciseEdrpou.Size = new System.Drawing.Size(310, 20);
+            this.tbExciseEdrpou.TabIndex = 35;
+            this.tbExciseEdrpou.Tag = "ID_EXCISE_EDRPOU";
+            this.tbExciseEdrpou.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbExciseEdrpou);
+            // 
+            // lblCaption37
+            // 
+            this.lblCaption37.Location = new System.Drawing.Point(5, 297);
+            this.lblCaption37.Name = "lblCaption37";
+            this.lblCaption37.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption37.TabIndex = 36;
+            this.lblCaption37.Text = "№ супровідного документа";
+            this.lblCaption37.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption37);
+            // 
             // tbExciseNumber
             // 
-            this.tbExciseNumber.Location = new System.Drawing.Point(730, 246);
+            this.tbExciseNumber.Location = new System.Drawing.Point(205, 294);
             this.tbExciseNumber.Name = "tbExciseNumber";
             this.tbExciseNumber.Size = new System.Drawing.Size(310, 20);
-            this.tbExciseNumber.TabIndex = 31;
+            this.tbExciseNumber.TabIndex = 37;
             this.tbExciseNumber.Tag = "ID_EXCISE_NUMBER";
             this.tbExciseNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbExciseNumber);
             // 
             // btnWagonBulkinessEdit
             // 
-            this.btnWagonBulkinessEdit.Location = new System.Drawing.Point(205, 270);
+            this.btnWagonBulkinessEdit.Location = new System.Drawing.Point(730, 294);
             this.btnWagonBulkinessEdit.Name = "btnWagonBulkinessEdit";
             this.btnWagonBulkinessEdit.Size = new System.Drawing.Size(220, 22);
-            this.btnWagonBulkinessEdit.TabIndex = 32;
+            this.btnWagonBulkinessEdit.TabIndex = 38;
             this.btnWagonBulkinessEdit.Tag = "ID_WAGON_BULKINESS_EDIT";
             this.btnWagonBulkinessEdit.Text = "Вагон негабаритність редагування";
             this.btnWagonBulkinessEdit.UseVisualStyleBackColor = true;
@@ -649,74 +723,14 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             // 
             // btnWagonToolsBulkinessEdit
             // 
-            this.btnWagonToolsBulkinessEdit.Location = new System.Drawing.Point(730, 270);
+            this.btnWagonToolsBulkinessEdit.Location = new System.Drawing.Point(205, 318);
             this.btnWagonToolsBulkinessEdit.Name = "btnWagonToolsBulkinessEdit";
             this.btnWagonToolsBulkinessEdit.Size = new System.Drawing.Size(220, 22);
-            this.btnWagonToolsBulkinessEdit.TabIndex = 33;
+            this.btnWagonToolsBulkinessEdit.TabIndex = 39;
             this.btnWagonToolsBulkinessEdit.Tag = "ID_WAGON_TOOLS_BULKINESS_EDIT";
             this.btnWagonToolsBulkinessEdit.Text = "Вагон обладнання негабаритність редагування";
             this.btnWagonToolsBulkinessEdit.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnWagonToolsBulkinessEdit);
-            // 
-            // lblCaption35
-            // 
-            this.lblCaption35.Location = new System.Drawing.Point(5, 297);
-            this.lblCaption35.Name = "lblCaption35";
-            this.lblCaption35.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption35.TabIndex = 34;
-            this.lblCaption35.Text = "Вагон обладнання розмір негабаритність";
-            this.lblCaption35.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption35);
-            // 
-            // tbWagonToolsSizeOverage
-            // 
-            this.tbWagonToolsSizeOverage.Location = new System.Drawing.Point(205, 294);
-            this.tbWagonToolsSizeOverage.Name = "tbWagonToolsSizeOverage";
-            this.tbWagonToolsSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonToolsSizeOverage.TabIndex = 35;
-            this.tbWagonToolsSizeOverage.Tag = "ID_WAGON_TOOLS_SIZE_OVERAGE";
-            this.tbWagonToolsSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonToolsSizeOverage);
-            // 
-            // lblCaption37
-            // 
-            this.lblCaption37.Location = new System.Drawing.Point(530, 297);
-            this.lblCaption37.Name = "lblCaption37";
-            this.lblCaption37.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption37.TabIndex = 36;
-            this.lblCaption37.Text = "Вагон розмір негабаритність";
-            this.lblCaption37.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption37);
-            // 
-            // tbWagonSizeOverage
-            // 
-            this.tbWagonSizeOverage.Location = new System.Drawing.Point(730, 294);
-            this.tbWagonSizeOverage.Name = "tbWagonSizeOverage";
-            this.tbWagonSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonSizeOverage.TabIndex = 37;
-            this.tbWagonSizeOverage.Tag = "ID_WAGON_SIZE_OVERAGE";
-            this.tbWagonSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonSizeOverage);
-            // 
-            // lblCaption39
-            // 
-            this.lblCaption39.Location = new System.Drawing.Point(5, 321);
-            this.lblCaption39.Name = "lblCaption39";
-            this.lblCaption39.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption39.TabIndex = 38;
-            this.lblCaption39.Text = "Вагон рефрижераторна секція номер";
-            this.lblCaption39.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption39);
-            // 
-            // tbWagonRefSectionNumber
-            // 
-            this.tbWagonRefSectionNumber.Location = new System.Drawing.Point(205, 318);
-            this.tbWagonRefSectionNumber.Name = "tbWagonRefSectionNumber";
-            this.tbWagonRefSectionNumber.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonRefSectionNumber.TabIndex = 39;
-            this.tbWagonRefSectionNumber.Tag = "ID_WAGON_REF_SECTION_NUMBER";
-            this.tbWagonRefSectionNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonRefSectionNumber);
             // 
             // lblCaption41
             // 
@@ -724,19 +738,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.lblCaption41.Name = "lblCaption41";
             this.lblCaption41.Size = new System.Drawing.Size(195, 16);
             this.lblCaption41.TabIndex = 40;
-            this.lblCaption41.Text = "Вагон цистерна тип";
+            this.lblCaption41.Text = "Вагон обладнання розмір негабаритність";
             this.lblCaption41.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption41);
             // 
-            // tbWagonTankType
+            // tbWagonToolsSizeOverage
             // 
-            this.tbWagonTankType.Location = new System.Drawing.Point(730, 318);
-            this.tbWagonTankType.Name = "tbWagonTankType";
-            this.tbWagonTankType.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonTankType.TabIndex = 41;
-            this.tbWagonTankType.Tag = "ID_WAGON_TANK_TYPE";
-            this.tbWagonTankType.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonTankType);
+            this.tbWagonToolsSizeOverage.Location = new System.Drawing.Point(730, 318);
+            this.tbWagonToolsSizeOverage.Name = "tbWagonToolsSizeOverage";
+            this.tbWagonToolsSizeOverage.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonToolsSizeOverage.TabIndex = 41;
+            this.tbWagonToolsSizeOverage.Tag = "ID_WAGON_TOOLS_SIZE_OVERAGE";
+            this.tbWagonToolsSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonToolsSizeOverage);
             // 
             // lblCaption43
             // 
@@ -744,49 +758,120 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.lblCaption43.Name = "lblCaption43";
             this.lblCaption43.Size = new System.Drawing.Size(195, 16);
             this.lblCaption43.TabIndex = 42;
-            this.lblCaption43.Text = "Вагон обладнання вага";
+            this.lblCaption43.Text = "Вагон розмір негабаритність";
             this.lblCaption43.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption43);
             // 
+            // tbWagonSizeOverage
+            // 
+            this.tbWagonSizeOverage.Location = new System.Drawing.Point(205, 342);
+            this.tbWagonSizeOverage.Name = "tbWagonSizeOverage";
+            this.tbWagonSizeOverage.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonSizeOverage.TabIndex = 43;
+            this.tbWagonSizeOverage.Tag = "ID_WAGON_SIZE_OVERAGE";
+            this.tbWagonSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonSizeOverage);
+            // 
+            // lblCaption45
+            // 
+            this.lblCaption45.Location = new System.Drawing.Point(530, 345);
+            this.lblCaption45.Name = "lblCaption45";
+            this.lblCaption45.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption45.TabIndex = 44;
+            this.lblCaption45.Text = "Вагон рефрижераторна секція номер";
+            this.lblCaption45.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption45);
+            // 
+            // tbWagonRefSectionNumber
+            // 
+            this.tbWagonRefSectionNumber.Location = new System.Drawing.Point(730, 342);
+            this.tbWagonRefSectionNumber.Name = "tbWagonRefSectionNumber";
+            this.tbWagonRefSectionNumber.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonRefSectionNumber.TabIndex = 45;
+            this.tbWagonRefSectionNumber.Tag = "ID_WAGON_REF_SECTION_NUMBER";
+            this.tbWagonRefSectionNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonRefSectionNumber);
+            // 
+            // lblCaption47
+            // 
+            this.lblCaption47.Location = new System.Drawing.Point(5, 369);
+            this.lblCaption47.Name = "lblCaption47";
+            this.lblCaption47.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption47.TabIndex = 46;
+            this.lblCaption47.Text = "Вагон цистерна тип";
+            this.lblCaption47.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption47);
+            // 
+            // tbWagonTankType
+            // 
+            this.tbWagonTankType.Location = new System.Drawing.Point(205, 366);
+            this.tbWagonTankType.Name = "tbWagonTankType";
+            this.tbWagonTankType.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonTankType.TabIndex = 47;
+            this.tbWagonTankType.Tag = "ID_WAGON_TANK_TYPE";
+            this.tbWagonTankType.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonTankType);
+            // 
+            // lblCaption49
+            // 
+            this.lblCaption49.Location = new System.Drawing.Point(530, 369);
+            this.lblCaption49.Name = "lblCaption49";
+            this.lblCaption49.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption49.TabIndex = 48;
+            this.lblCaption49.Text = "Вагон обладнання вага";
+            this.lblCaption49.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption49);
+            // 
             // tbWagonToolsWeight
             // 
-            this.tbWagonToolsWeight.Location = new System.Drawing.Point(205, 342);
+            this.tbWagonToolsWeight.Location = new System.Drawing.Point(730, 366);
             this.tbWagonToolsWeight.Name = "tbWagonToolsWeight";
             this.tbWagonToolsWeight.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonToolsWeight.TabIndex = 43;
+            this.tbWagonToolsWeight.TabIndex = 49;
             this.tbWagonToolsWeight.Tag = "ID_WAGON_TOOLS_WEIGHT";
             this.tbWagonToolsWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonToolsWeight);
             // 
-            // lblTitle45
+            // lblTitle51
             // 
-            this.lblTitle45.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle45.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle45.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle45.ForeColor = System.Drawing.Color.White;
-            this.lblTitle45.Location = new System.Drawing.Point(0, 372);
-            this.lblTitle45.Name = "lblTitle45";
-            this.lblTitle45.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle45.Text = "Особливі умови та параметри вагонів";
-            this.lblTitle45.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle45);
+            this.lblTitle51.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle51.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle51.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle51.ForeColor = System.Drawing.Color.White;
+            this.lblTitle51.Location = new System.Drawing.Point(0, 396);
+            this.lblTitle51.Name = "lblTitle51";
+            this.lblTitle51.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle51.Text = "Особливі умови та параметри вагонів";
+            this.lblTitle51.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle51);
             // 
-            // lblCaption46
+            // tlpTableWithFields
             // 
-            this.lblCaption46.Location = new System.Drawing.Point(5, 399);
-            this.lblCaption46.Name = "lblCaption46";
-            this.lblCaption46.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption46.TabIndex = 44;
-            this.lblCaption46.Text = "Стан цистерни";
-            this.lblCaption46.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption46);
+            this.tlpTableWithFields.Location = new System.Drawing.Point(5, 420);
+            this.tlpTableWithFields.Name = "tlpTableWithFields";
+            this.tlpTableWithFields.Size = new System.Drawing.Size(1040, 144);
+            this.tlpTableWithFields.TabIndex = 50;
+            this.tlpTableWithFields.Tag = "ID_TABLE_WITH_FIELDS";
+            this.tlpTableWithFields.ColumnCount = 5;
+            this.tlpTableWithFields.RowCount = 6;
+            this.Controls.Add(this.tlpTableWithFields);
+            // 
+            // lblCaption53
+            // 
+            this.lblCaption53.Location = new System.Drawing.Point(5, 571);
+            this.lblCaption53.Name = "lblCaption53";
+            this.lblCaption53.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption53.TabIndex = 51;
+            this.lblCaption53.Text = "Стан цистерни";
+            this.lblCaption53.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption53);
             // 
             // cbTankState
             // 
-            this.cbTankState.Location = new System.Drawing.Point(205, 396);
+            this.cbTankState.Location = new System.Drawing.Point(205, 568);
             this.cbTankState.Name = "cbTankState";
             this.cbTankState.Size = new System.Drawing.Size(310, 20);
-            this.cbTankState.TabIndex = 45;
+            this.cbTankState.TabIndex = 52;
             this.cbTankState.Tag = "ID_TANK_STATE";
             this.cbTankState.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbTankState.FormattingEnabled = true;
@@ -794,29 +879,29 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             // 
             // pnlEmptyWagonPanel
             // 
-            this.pnlEmptyWagonPanel.Location = new System.Drawing.Point(5, 420);
+            this.pnlEmptyWagonPanel.Location = new System.Drawing.Point(5, 592);
             this.pnlEmptyWagonPanel.Name = "pnlEmptyWagonPanel";
             this.pnlEmptyWagonPanel.Size = new System.Drawing.Size(1040, 10);
-            this.pnlEmptyWagonPanel.TabIndex = 46;
+            this.pnlEmptyWagonPanel.TabIndex = 53;
             this.pnlEmptyWagonPanel.Tag = "ID_EMPTY_WAGON_PANEL";
             this.Controls.Add(this.pnlEmptyWagonPanel);
             // 
-            // lblCaption49
+            // lblCaption56
             // 
-            this.lblCaption49.Location = new System.Drawing.Point(5, 5);
-            this.lblCaption49.Name = "lblCaption49";
-            this.lblCaption49.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption49.TabIndex = 47;
-            this.lblCaption49.Text = "Порожній вагон прямує";
-            this.lblCaption49.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption49);
+            this.lblCaption56.Location = new System.Drawing.Point(5, 5);
+            this.lblCaption56.Name = "lblCaption56";
+            this.lblCaption56.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption56.TabIndex = 54;
+            this.lblCaption56.Text = "Порожній вагон прямує";
+            this.lblCaption56.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption56);
             // 
             // cbEmptyWagonGoes
             // 
             this.cbEmptyWagonGoes.Location = new System.Drawing.Point(205, 2);
             this.cbEmptyWagonGoes.Name = "cbEmptyWagonGoes";
             this.cbEmptyWagonGoes.Size = new System.Drawing.Size(305, 20);
-            this.cbEmptyWagonGoes.TabIndex = 48;
+            this.cbEmptyWagonGoes.TabIndex = 55;
             this.cbEmptyWagonGoes.Tag = "ID_EMPTY_WAGON_GOES";
             this.cbEmptyWagonGoes.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbEmptyWagonGoes.FormattingEnabled = true;
@@ -825,559 +910,559 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             // 
             // tblSpecConds
             // 
-            this.tblSpecConds.Location = new System.Drawing.Point(5, 452);
+            this.tblSpecConds.Location = new System.Drawing.Point(5, 624);
             this.tblSpecConds.Name = "tblSpecConds";
             this.tblSpecConds.Size = new System.Drawing.Size(1040, 110);
-            this.tblSpecConds.TabIndex = 49;
+            this.tblSpecConds.TabIndex = 56;
             this.tblSpecConds.Tag = "ID_SPEC_CONDS";
             this.tblSpecConds.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblSpecConds);
             // 
-            // lblTitle52
+            // lblTitle59
             // 
-            this.lblTitle52.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle52.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle52.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle52.ForeColor = System.Drawing.Color.White;
-            this.lblTitle52.Location = new System.Drawing.Point(0, 574);
-            this.lblTitle52.Name = "lblTitle52";
-            this.lblTitle52.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle52.Text = "Небезпечні вантажі та страхування";
-            this.lblTitle52.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle52);
+            this.lblTitle59.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle59.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle59.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle59.ForeColor = System.Drawing.Color.White;
+            this.lblTitle59.Location = new System.Drawing.Point(0, 746);
+            this.lblTitle59.Name = "lblTitle59";
+            this.lblTitle59.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle59.Text = "Небезпечні вантажі та страхування";
+            this.lblTitle59.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle59);
             // 
-            // lblCaption53
+            // lblCaption60
             // 
-            this.lblCaption53.Location = new System.Drawing.Point(5, 601);
-            this.lblCaption53.Name = "lblCaption53";
-            this.lblCaption53.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption53.TabIndex = 50;
-            this.lblCaption53.Text = "Вантаж dang cls";
-            this.lblCaption53.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption53);
+            this.lblCaption60.Location = new System.Drawing.Point(5, 773);
+            this.lblCaption60.Name = "lblCaption60";
+            this.lblCaption60.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption60.TabIndex = 57;
+            this.lblCaption60.Text = "Вантаж dang cls";
+            this.lblCaption60.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption60);
             // 
             // cbCargoDangCls
             // 
-            this.cbCargoDangCls.Location = new System.Drawing.Point(205, 598);
+            this.cbCargoDangCls.Location = new System.Drawing.Point(205, 770);
             this.cbCargoDangCls.Name = "cbCargoDangCls";
             this.cbCargoDangCls.Size = new System.Drawing.Size(310, 20);
-            this.cbCargoDangCls.TabIndex = 51;
+            this.cbCargoDangCls.TabIndex = 58;
             this.cbCargoDangCls.Tag = "ID_CARGO_DANG_CLS";
             this.cbCargoDangCls.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbCargoDangCls.FormattingEnabled = true;
             this.Controls.Add(this.cbCargoDangCls);
             // 
-            // lblCaption55
+            // lblCaption62
             // 
-            this.lblCaption55.Location = new System.Drawing.Point(530, 601);
-            this.lblCaption55.Name = "lblCaption55";
-            this.lblCaption55.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption55.TabIndex = 52;
-            this.lblCaption55.Text = "Договір страхування";
-            this.lblCaption55.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption55);
+            this.lblCaption62.Location = new System.Drawing.Point(530, 773);
+            this.lblCaption62.Name = "lblCaption62";
+            this.lblCaption62.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption62.TabIndex = 59;
+            this.lblCaption62.Text = "Договір страхування";
+            this.lblCaption62.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption62);
             // 
             // tbCargoInsurCont
             // 
-            this.tbCargoInsurCont.Location = new System.Drawing.Point(730, 598);
+            this.tbCargoInsurCont.Location = new System.Drawing.Point(730, 770);
             this.tbCargoInsurCont.Name = "tbCargoInsurCont";
             this.tbCargoInsurCont.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInsurCont.TabIndex = 53;
+            this.tbCargoInsurCont.TabIndex = 60;
             this.tbCargoInsurCont.Tag = "ID_CARGO_INSUR_CONT";
             this.tbCargoInsurCont.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoInsurCont);
             // 
-            // lblCaption57
+            // lblCaption64
             // 
-            this.lblCaption57.Location = new System.Drawing.Point(5, 625);
-            this.lblCaption57.Name = "lblCaption57";
-            this.lblCaption57.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption57.TabIndex = 54;
-            this.lblCaption57.Text = "Вантаж ООН";
-            this.lblCaption57.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption57);
+            this.lblCaption64.Location = new System.Drawing.Point(5, 797);
+            this.lblCaption64.Name = "lblCaption64";
+            this.lblCaption64.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption64.TabIndex = 61;
+            this.lblCaption64.Text = "Вантаж ООН";
+            this.lblCaption64.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption64);
             // 
             // tbCargoOon
             // 
-            this.tbCargoOon.Location = new System.Drawing.Point(205, 622);
+            this.tbCargoOon.Location = new System.Drawing.Point(205, 794);
             this.tbCargoOon.Name = "tbCargoOon";
             this.tbCargoOon.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoOon.TabIndex = 55;
+            this.tbCargoOon.TabIndex = 62;
             this.tbCargoOon.Tag = "ID_CARGO_OON_ID";
             this.tbCargoOon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoOon);
             // 
-            // lblCaption59
+            // lblCaption66
             // 
-            this.lblCaption59.Location = new System.Drawing.Point(530, 625);
-            this.lblCaption59.Name = "lblCaption59";
-            this.lblCaption59.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption59.TabIndex = 56;
-            this.lblCaption59.Text = "Вантаж аварія картка";
-            this.lblCaption59.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption59);
+            this.lblCaption66.Location = new System.Drawing.Point(530, 797);
+            this.lblCaption66.Name = "lblCaption66";
+            this.lblCaption66.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption66.TabIndex = 63;
+            this.lblCaption66.Text = "Вантаж аварія картка";
+            this.lblCaption66.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption66);
             // 
             // tbCargoCrashCard
             // 
-            this.tbCargoCrashCard.Location = new System.Drawing.Point(730, 622);
+            this.tbCargoCrashCard.Location = new System.Drawing.Point(730, 794);
             this.tbCargoCrashCard.Name = "tbCargoCrashCard";
             this.tbCargoCrashCard.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoCrashCard.TabIndex = 57;
+            this.tbCargoCrashCard.TabIndex = 64;
             this.tbCargoCrashCard.Tag = "ID_CARGO_CRASH_CARD";
             this.tbCargoCrashCard.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoCrashCard);
             // 
-            // lblCaption61
+            // lblCaption68
             // 
-            this.lblCaption61.Location = new System.Drawing.Point(5, 649);
-            this.lblCaption61.Name = "lblCaption61";
-            this.lblCaption61.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption61.TabIndex = 58;
-            this.lblCaption61.Text = "Вантаж страхування дата";
-            this.lblCaption61.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption61);
+            this.lblCaption68.Location = new System.Drawing.Point(5, 821);
+            this.lblCaption68.Name = "lblCaption68";
+            this.lblCaption68.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption68.TabIndex = 65;
+            this.lblCaption68.Text = "Вантаж страхування дата";
+            this.lblCaption68.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption68);
             // 
             // dtpCargoInsurDate
             // 
-            this.dtpCargoInsurDate.Location = new System.Drawing.Point(205, 646);
+            this.dtpCargoInsurDate.Location = new System.Drawing.Point(205, 818);
             this.dtpCargoInsurDate.Name = "dtpCargoInsurDate";
             this.dtpCargoInsurDate.Size = new System.Drawing.Size(310, 20);
-            this.dtpCargoInsurDate.TabIndex = 59;
+            this.dtpCargoInsurDate.TabIndex = 66;
             this.dtpCargoInsurDate.Tag = "ID_CARGO_INSUR_DATE";
             this.dtpCargoInsurDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpCargoInsurDate.ShowCheckBox = true;
             this.Controls.Add(this.dtpCargoInsurDate);
             // 
-            // lblCaption63
+            // lblCaption70
             // 
-            this.lblCaption63.Location = new System.Drawing.Point(530, 649);
-            this.lblCaption63.Name = "lblCaption63";
-            this.lblCaption63.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption63.TabIndex = 60;
-            this.lblCaption63.Text = "Вантаж страхування";
-            this.lblCaption63.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption63);
+            this.lblCaption70.Location = new System.Drawing.Point(530, 821);
+            this.lblCaption70.Name = "lblCaption70";
+            this.lblCaption70.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption70.TabIndex = 67;
+            this.lblCaption70.Text = "Вантаж страхування";
+            this.lblCaption70.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption70);
             // 
             // cbCargoInsur
             // 
-            this.cbCargoInsur.Location = new System.Drawing.Point(730, 646);
+            this.cbCargoInsur.Location = new System.Drawing.Point(730, 818);
             this.cbCargoInsur.Name = "cbCargoInsur";
             this.cbCargoInsur.Size = new System.Drawing.Size(310, 20);
-            this.cbCargoInsur.TabIndex = 61;
+            this.cbCargoInsur.TabIndex = 68;
             this.cbCargoInsur.Tag = "ID_CARGO_INSUR";
             this.cbCargoInsur.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbCargoInsur.FormattingEnabled = true;
             this.Controls.Add(this.cbCargoInsur);
             // 
-            // lblCaption65
+            // lblCaption72
             // 
-            this.lblCaption65.Location = new System.Drawing.Point(5, 673);
-            this.lblCaption65.Name = "lblCaption65";
-            this.lblCaption65.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption65.TabIndex = 62;
-            this.lblCaption65.Text = "Вантаж страхування найменування";
-            this.lblCaption65.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption65);
+            this.lblCaption72.Location = new System.Drawing.Point(5, 845);
+            this.lblCaption72.Name = "lblCaption72";
+            this.lblCaption72.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption72.TabIndex = 69;
+            this.lblCaption72.Text = "Вантаж страхування найменування";
+            this.lblCaption72.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption72);
             // 
             // tbCargoInsurName
             // 
-            this.tbCargoInsurName.Location = new System.Drawing.Point(205, 670);
+            this.tbCargoInsurName.Location = new System.Drawing.Point(205, 842);
             this.tbCargoInsurName.Name = "tbCargoInsurName";
             this.tbCargoInsurName.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInsurName.TabIndex = 63;
+            this.tbCargoInsurName.TabIndex = 70;
             this.tbCargoInsurName.Tag = "ID_CARGO_INSUR_NAME";
             this.tbCargoInsurName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoInsurName);
             // 
-            // lblCaption67
+            // lblCaption74
             // 
-            this.lblCaption67.Location = new System.Drawing.Point(530, 673);
-            this.lblCaption67.Name = "lblCaption67";
-            this.lblCaption67.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption67.TabIndex = 64;
-            this.lblCaption67.Text = "Страхування небезпечного вантажу";
-            this.lblCaption67.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption67);
+            this.lblCaption74.Location = new System.Drawing.Point(530, 845);
+            this.lblCaption74.Name = "lblCaption74";
+            this.lblCaption74.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption74.TabIndex = 71;
+            this.lblCaption74.Text = "Страхування небезпечного вантажу";
+            this.lblCaption74.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption74);
             // 
             // tbCargoInsurDanger
             // 
-            this.tbCargoInsurDanger.Location = new System.Drawing.Point(730, 670);
+            this.tbCargoInsurDanger.Location = new System.Drawing.Point(730, 842);
             this.tbCargoInsurDanger.Name = "tbCargoInsurDanger";
             this.tbCargoInsurDanger.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInsurDanger.TabIndex = 65;
+            this.tbCargoInsurDanger.TabIndex = 72;
             this.tbCargoInsurDanger.Tag = "ID_CARGO_INSUR_DANGER";
             this.tbCargoInsurDanger.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoInsurDanger);
             // 
             // chkCimRid
             // 
-            this.chkCimRid.Location = new System.Drawing.Point(205, 694);
+            this.chkCimRid.Location = new System.Drawing.Point(205, 866);
             this.chkCimRid.Name = "chkCimRid";
             this.chkCimRid.Size = new System.Drawing.Size(310, 20);
-            this.chkCimRid.TabIndex = 66;
+            this.chkCimRid.TabIndex = 73;
             this.chkCimRid.Tag = "ID_CIM_RID";
             this.chkCimRid.Text = "ЦІМ RID";
             this.chkCimRid.UseVisualStyleBackColor = true;
             this.Controls.Add(this.chkCimRid);
             // 
-            // lblTitle70
+            // lblTitle77
             // 
-            this.lblTitle70.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle70.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle70.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle70.ForeColor = System.Drawing.Color.White;
-            this.lblTitle70.Location = new System.Drawing.Point(0, 724);
-            this.lblTitle70.Name = "lblTitle70";
-            this.lblTitle70.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle70.Text = "Розширені відомості";
-            this.lblTitle70.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle70);
+            this.lblTitle77.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle77.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle77.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle77.ForeColor = System.Drawing.Color.White;
+            this.lblTitle77.Location = new System.Drawing.Point(0, 896);
+            this.lblTitle77.Name = "lblTitle77";
+            this.lblTitle77.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle77.Text = "Розширені відомості";
+            this.lblTitle77.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle77);
             // 
-            // lblCaption71
+            // lblCaption78
             // 
-            this.lblCaption71.Location = new System.Drawing.Point(5, 751);
-            this.lblCaption71.Name = "lblCaption71";
-            this.lblCaption71.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption71.TabIndex = 67;
-            this.lblCaption71.Text = "Доручення дата";
-            this.lblCaption71.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption71);
+            this.lblCaption78.Location = new System.Drawing.Point(5, 923);
+            this.lblCaption78.Name = "lblCaption78";
+            this.lblCaption78.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption78.TabIndex = 74;
+            this.lblCaption78.Text = "Доручення дата";
+            this.lblCaption78.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption78);
             // 
             // dtpWarrantDate
             // 
-            this.dtpWarrantDate.Location = new System.Drawing.Point(205, 748);
+            this.dtpWarrantDate.Location = new System.Drawing.Point(205, 920);
             this.dtpWarrantDate.Name = "dtpWarrantDate";
             this.dtpWarrantDate.Size = new System.Drawing.Size(310, 20);
-            this.dtpWarrantDate.TabIndex = 68;
+            this.dtpWarrantDate.TabIndex = 75;
             this.dtpWarrantDate.Tag = "ID_WARRANT_DATE";
             this.dtpWarrantDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpWarrantDate.ShowCheckBox = true;
             this.Controls.Add(this.dtpWarrantDate);
             // 
-            // lblCaption73
+            // lblCaption80
             // 
-            this.lblCaption73.Location = new System.Drawing.Point(530, 751);
-            this.lblCaption73.Name = "lblCaption73";
-            this.lblCaption73.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption73.TabIndex = 69;
-            this.lblCaption73.Text = "Доручення номер";
-            this.lblCaption73.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption73);
+            this.lblCaption80.Location = new System.Drawing.Point(530, 923);
+            this.lblCaption80.Name = "lblCaption80";
+            this.lblCaption80.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption80.TabIndex = 76;
+            this.lblCaption80.Text = "Доручення номер";
+            this.lblCaption80.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption80);
             // 
             // tbWarrantNum
             // 
-            this.tbWarrantNum.Location = new System.Drawing.Point(730, 748);
+            this.tbWarrantNum.Location = new System.Drawing.Point(730, 920);
             this.tbWarrantNum.Name = "tbWarrantNum";
             this.tbWarrantNum.Size = new System.Drawing.Size(310, 20);
-            this.tbWarrantNum.TabIndex = 70;
+            this.tbWarrantNum.TabIndex = 77;
             this.tbWarrantNum.Tag = "ID_WARRANT_NUM";
             this.tbWarrantNum.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWarrantNum);
             // 
-            // lblCaption75
+            // lblCaption82
             // 
-            this.lblCaption75.Location = new System.Drawing.Point(5, 775);
-            this.lblCaption75.Name = "lblCaption75";
-            this.lblCaption75.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption75.TabIndex = 71;
-            this.lblCaption75.Text = "Заява";
-            this.lblCaption75.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption75);
+            this.lblCaption82.Location = new System.Drawing.Point(5, 947);
+            this.lblCaption82.Name = "lblCaption82";
+            this.lblCaption82.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption82.TabIndex = 78;
+            this.lblCaption82.Text = "Заява";
+            this.lblCaption82.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption82);
             // 
             // tbStatement
             // 
-            this.tbStatement.Location = new System.Drawing.Point(205, 772);
+            this.tbStatement.Location = new System.Drawing.Point(205, 944);
             this.tbStatement.Name = "tbStatement";
             this.tbStatement.Size = new System.Drawing.Size(310, 20);
-            this.tbStatement.TabIndex = 72;
+            this.tbStatement.TabIndex = 79;
             this.tbStatement.Tag = "ID_STATEMENT";
             this.tbStatement.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbStatement);
             // 
-            // lblCaption77
+            // lblCaption84
             // 
-            this.lblCaption77.Location = new System.Drawing.Point(530, 775);
-            this.lblCaption77.Name = "lblCaption77";
-            this.lblCaption77.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption77.TabIndex = 73;
-            this.lblCaption77.Text = "Відправник відмітки";
-            this.lblCaption77.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption77);
+            this.lblCaption84.Location = new System.Drawing.Point(530, 947);
+            this.lblCaption84.Name = "lblCaption84";
+            this.lblCaption84.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption84.TabIndex = 80;
+            this.lblCaption84.Text = "Відправник відмітки";
+            this.lblCaption84.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption84);
             // 
             // tbSenderMarks
             // 
-            this.tbSenderMarks.Location = new System.Drawing.Point(730, 772);
+            this.tbSenderMarks.Location = new System.Drawing.Point(730, 944);
             this.tbSenderMarks.Name = "tbSenderMarks";
             this.tbSenderMarks.Size = new System.Drawing.Size(310, 20);
-            this.tbSenderMarks.TabIndex = 74;
+            this.tbSenderMarks.TabIndex = 81;
             this.tbSenderMarks.Tag = "ID_SENDER_MARKS";
             this.tbSenderMarks.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSenderMarks);
             // 
-            // lblCaption79
+            // lblCaption86
             // 
-            this.lblCaption79.Location = new System.Drawing.Point(5, 799);
-            this.lblCaption79.Name = "lblCaption79";
-            this.lblCaption79.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption79.TabIndex = 75;
-            this.lblCaption79.Text = "Залізниця додатковий примітки";
-            this.lblCaption79.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption79);
+            this.lblCaption86.Location = new System.Drawing.Point(5, 971);
+            this.lblCaption86.Name = "lblCaption86";
+            this.lblCaption86.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption86.TabIndex = 82;
+            this.lblCaption86.Text = "Залізниця додатковий примітки";
+            this.lblCaption86.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption86);
             // 
             // tbRailwayOptionalNotes
             // 
-            this.tbRailwayOptionalNotes.Location = new System.Drawing.Point(205, 796);
+            this.tbRailwayOptionalNotes.Location = new System.Drawing.Point(205, 968);
             this.tbRailwayOptionalNotes.Name = "tbRailwayOptionalNotes";
             this.tbRailwayOptionalNotes.Size = new System.Drawing.Size(310, 20);
-            this.tbRailwayOptionalNotes.TabIndex = 76;
+            this.tbRailwayOptionalNotes.TabIndex = 83;
             this.tbRailwayOptionalNotes.Tag = "ID_RAILWAY_OPTIONAL_NOTES";
             this.tbRailwayOptionalNotes.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRailwayOptionalNotes);
             // 
-            // lblCaption81
+            // lblCaption88
             // 
-            this.lblCaption81.Location = new System.Drawing.Point(530, 799);
-            this.lblCaption81.Name = "lblCaption81";
-            this.lblCaption81.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption81.TabIndex = 77;
-            this.lblCaption81.Text = "ЦІМ примітки для одержувач";
-            this.lblCaption81.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption81);
+            this.lblCaption88.Location = new System.Drawing.Point(530, 971);
+            this.lblCaption88.Name = "lblCaption88";
+            this.lblCaption88.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption88.TabIndex = 84;
+            this.lblCaption88.Text = "ЦІМ примітки для одержувач";
+            this.lblCaption88.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption88);
             // 
             // tbCimNotesForReceiver
             // 
-            this.tbCimNotesForReceiver.Location = new System.Drawing.Point(730, 796);
+            this.tbCimNotesForReceiver.Location = new System.Drawing.Point(730, 968);
             this.tbCimNotesForReceiver.Name = "tbCimNotesForReceiver";
             this.tbCimNotesForReceiver.Size = new System.Drawing.Size(310, 20);
-            this.tbCimNotesForReceiver.TabIndex = 78;
+            this.tbCimNotesForReceiver.TabIndex = 85;
             this.tbCimNotesForReceiver.Tag = "ID_CIM_NOTES_FOR_RECEIVER";
             this.tbCimNotesForReceiver.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimNotesForReceiver);
             // 
-            // lblTitle83
+            // lblTitle90
             // 
-            this.lblTitle83.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle83.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle83.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle83.ForeColor = System.Drawing.Color.White;
-            this.lblTitle83.Location = new System.Drawing.Point(0, 826);
-            this.lblTitle83.Name = "lblTitle83";
-            this.lblTitle83.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle83.Text = "Знаки, марки та номери";
-            this.lblTitle83.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle83);
+            this.lblTitle90.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle90.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle90.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle90.ForeColor = System.Drawing.Color.White;
+            this.lblTitle90.Location = new System.Drawing.Point(0, 998);
+            this.lblTitle90.Name = "lblTitle90";
+            this.lblTitle90.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle90.Text = "Знаки, марки та номери";
+            this.lblTitle90.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle90);
             // 
-            // lblCaption84
+            // lblCaption91
             // 
-            this.lblCaption84.Location = new System.Drawing.Point(5, 853);
-            this.lblCaption84.Name = "lblCaption84";
-            this.lblCaption84.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption84.TabIndex = 79;
-            this.lblCaption84.Text = "Знаки";
-            this.lblCaption84.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption84);
+            this.lblCaption91.Location = new System.Drawing.Point(5, 1025);
+            this.lblCaption91.Name = "lblCaption91";
+            this.lblCaption91.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption91.TabIndex = 86;
+            this.lblCaption91.Text = "Знаки";
+            this.lblCaption91.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption91);
             // 
             // tbCargoSigns
             // 
-            this.tbCargoSigns.Location = new System.Drawing.Point(205, 850);
+            this.tbCargoSigns.Location = new System.Drawing.Point(205, 1022);
             this.tbCargoSigns.Name = "tbCargoSigns";
             this.tbCargoSigns.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoSigns.TabIndex = 80;
+            this.tbCargoSigns.TabIndex = 87;
             this.tbCargoSigns.Tag = "ID_CARGO_SIGNS";
             this.tbCargoSigns.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoSigns);
             // 
-            // lblCaption86
+            // lblCaption93
             // 
-            this.lblCaption86.Location = new System.Drawing.Point(530, 853);
-            this.lblCaption86.Name = "lblCaption86";
-            this.lblCaption86.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption86.TabIndex = 81;
-            this.lblCaption86.Text = "Марки";
-            this.lblCaption86.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption86);
+            this.lblCaption93.Location = new System.Drawing.Point(530, 1025);
+            this.lblCaption93.Name = "lblCaption93";
+            this.lblCaption93.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption93.TabIndex = 88;
+            this.lblCaption93.Text = "Марки";
+            this.lblCaption93.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption93);
             // 
             // tbCargoMarks
             // 
-            this.tbCargoMarks.Location = new System.Drawing.Point(730, 850);
+            this.tbCargoMarks.Location = new System.Drawing.Point(730, 1022);
             this.tbCargoMarks.Name = "tbCargoMarks";
             this.tbCargoMarks.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMarks.TabIndex = 82;
+            this.tbCargoMarks.TabIndex = 89;
             this.tbCargoMarks.Tag = "ID_CARGO_MARKS";
             this.tbCargoMarks.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMarks);
             // 
-            // lblCaption88
+            // lblCaption95
             // 
-            this.lblCaption88.Location = new System.Drawing.Point(5, 877);
-            this.lblCaption88.Name = "lblCaption88";
-            this.lblCaption88.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption88.TabIndex = 83;
-            this.lblCaption88.Text = "Номери";
-            this.lblCaption88.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption88);
+            this.lblCaption95.Location = new System.Drawing.Point(5, 1049);
+            this.lblCaption95.Name = "lblCaption95";
+            this.lblCaption95.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption95.TabIndex = 90;
+            this.lblCaption95.Text = "Номери";
+            this.lblCaption95.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption95);
             // 
             // tbCargoNumbers
             // 
-            this.tbCargoNumbers.Location = new System.Drawing.Point(205, 874);
+            this.tbCargoNumbers.Location = new System.Drawing.Point(205, 1046);
             this.tbCargoNumbers.Name = "tbCargoNumbers";
             this.tbCargoNumbers.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoNumbers.TabIndex = 84;
+            this.tbCargoNumbers.TabIndex = 91;
             this.tbCargoNumbers.Tag = "ID_CARGO_NUMBERS";
             this.tbCargoNumbers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoNumbers);
             // 
-            // lblCaption90
+            // lblCaption97
             // 
-            this.lblCaption90.Location = new System.Drawing.Point(530, 877);
-            this.lblCaption90.Name = "lblCaption90";
-            this.lblCaption90.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption90.TabIndex = 85;
-            this.lblCaption90.Text = "Вантаж відомості";
-            this.lblCaption90.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption90);
+            this.lblCaption97.Location = new System.Drawing.Point(530, 1049);
+            this.lblCaption97.Name = "lblCaption97";
+            this.lblCaption97.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption97.TabIndex = 92;
+            this.lblCaption97.Text = "Вантаж відомості";
+            this.lblCaption97.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption97);
             // 
             // tbCargoInfo
             // 
-            this.tbCargoInfo.Location = new System.Drawing.Point(730, 874);
+            this.tbCargoInfo.Location = new System.Drawing.Point(730, 1046);
             this.tbCargoInfo.Name = "tbCargoInfo";
             this.tbCargoInfo.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInfo.TabIndex = 86;
+            this.tbCargoInfo.TabIndex = 93;
             this.tbCargoInfo.Tag = "ID_CARGO_INFO";
             this.tbCargoInfo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoInfo);
             // 
-            // lblTitle92
+            // lblTitle99
             // 
-            this.lblTitle92.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle92.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle92.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle92.ForeColor = System.Drawing.Color.White;
-            this.lblTitle92.Location = new System.Drawing.Point(0, 904);
-            this.lblTitle92.Name = "lblTitle92";
-            this.lblTitle92.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle92.Text = "Відомості про металобрухт";
-            this.lblTitle92.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle92);
+            this.lblTitle99.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle99.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle99.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle99.ForeColor = System.Drawing.Color.White;
+            this.lblTitle99.Location = new System.Drawing.Point(0, 1076);
+            this.lblTitle99.Name = "lblTitle99";
+            this.lblTitle99.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle99.Text = "Відомості про металобрухт";
+            this.lblTitle99.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle99);
             // 
-            // lblCaption93
+            // lblCaption100
             // 
-            this.lblCaption93.Location = new System.Drawing.Point(5, 931);
-            this.lblCaption93.Name = "lblCaption93";
-            this.lblCaption93.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption93.TabIndex = 87;
-            this.lblCaption93.Text = "Method";
-            this.lblCaption93.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption93);
+            this.lblCaption100.Location = new System.Drawing.Point(5, 1103);
+            this.lblCaption100.Name = "lblCaption100";
+            this.lblCaption100.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption100.TabIndex = 94;
+            this.lblCaption100.Text = "Method";
+            this.lblCaption100.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption100);
             // 
             // cbMethod
             // 
-            this.cbMethod.Location = new System.Drawing.Point(205, 928);
+            this.cbMethod.Location = new System.Drawing.Point(205, 1100);
             this.cbMethod.Name = "cbMethod";
             this.cbMethod.Size = new System.Drawing.Size(310, 20);
-            this.cbMethod.TabIndex = 88;
+            this.cbMethod.TabIndex = 95;
             this.cbMethod.Tag = "ID_METHOD";
             this.cbMethod.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbMethod.FormattingEnabled = true;
             this.Controls.Add(this.cbMethod);
             // 
-            // lblCaption95
+            // lblCaption102
             // 
-            this.lblCaption95.Location = new System.Drawing.Point(530, 931);
-            this.lblCaption95.Name = "lblCaption95";
-            this.lblCaption95.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption95.TabIndex = 89;
-            this.lblCaption95.Text = "Вагон відправка вага";
-            this.lblCaption95.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption95);
+            this.lblCaption102.Location = new System.Drawing.Point(530, 1103);
+            this.lblCaption102.Name = "lblCaption102";
+            this.lblCaption102.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption102.TabIndex = 96;
+            this.lblCaption102.Text = "Вагон відправка вага";
+            this.lblCaption102.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption102);
             // 
             // tbWagonSendWeight
             // 
-            this.tbWagonSendWeight.Location = new System.Drawing.Point(730, 928);
+            this.tbWagonSendWeight.Location = new System.Drawing.Point(730, 1100);
             this.tbWagonSendWeight.Name = "tbWagonSendWeight";
             this.tbWagonSendWeight.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonSendWeight.TabIndex = 90;
+            this.tbWagonSendWeight.TabIndex = 97;
             this.tbWagonSendWeight.Tag = "ID_WAGON_SEND_WEIGHT";
             this.tbWagonSendWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonSendWeight);
             // 
             // btnCargoBulkinessEdit
             // 
-            this.btnCargoBulkinessEdit.Location = new System.Drawing.Point(205, 952);
+            this.btnCargoBulkinessEdit.Location = new System.Drawing.Point(205, 1124);
             this.btnCargoBulkinessEdit.Name = "btnCargoBulkinessEdit";
             this.btnCargoBulkinessEdit.Size = new System.Drawing.Size(220, 22);
-            this.btnCargoBulkinessEdit.TabIndex = 91;
+            this.btnCargoBulkinessEdit.TabIndex = 98;
             this.btnCargoBulkinessEdit.Tag = "ID_CARGO_BULKINESS_EDIT";
             this.btnCargoBulkinessEdit.Text = "Вантаж негабаритність редагування";
             this.btnCargoBulkinessEdit.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnCargoBulkinessEdit);
             // 
-            // lblCaption98
+            // lblCaption105
             // 
-            this.lblCaption98.Location = new System.Drawing.Point(530, 955);
-            this.lblCaption98.Name = "lblCaption98";
-            this.lblCaption98.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption98.TabIndex = 92;
-            this.lblCaption98.Text = "Місце вага нетто";
-            this.lblCaption98.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption98);
+            this.lblCaption105.Location = new System.Drawing.Point(530, 1127);
+            this.lblCaption105.Name = "lblCaption105";
+            this.lblCaption105.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption105.TabIndex = 99;
+            this.lblCaption105.Text = "Місце вага нетто";
+            this.lblCaption105.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption105);
             // 
             // tbPlaceWeightNetto
             // 
-            this.tbPlaceWeightNetto.Location = new System.Drawing.Point(730, 952);
+            this.tbPlaceWeightNetto.Location = new System.Drawing.Point(730, 1124);
             this.tbPlaceWeightNetto.Name = "tbPlaceWeightNetto";
             this.tbPlaceWeightNetto.Size = new System.Drawing.Size(310, 20);
-            this.tbPlaceWeightNetto.TabIndex = 93;
+            this.tbPlaceWeightNetto.TabIndex = 100;
             this.tbPlaceWeightNetto.Tag = "ID_PLACE_WEIGHT_NETTO";
             this.tbPlaceWeightNetto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbPlaceWeightNetto);
             // 
-            // lblCaption100
+            // lblCaption107
             // 
-            this.lblCaption100.Location = new System.Drawing.Point(5, 979);
-            this.lblCaption100.Name = "lblCaption100";
-            this.lblCaption100.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption100.TabIndex = 94;
-            this.lblCaption100.Text = "Місце вага брутто";
-            this.lblCaption100.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption100);
+            this.lblCaption107.Location = new System.Drawing.Point(5, 1151);
+            this.lblCaption107.Name = "lblCaption107";
+            this.lblCaption107.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption107.TabIndex = 101;
+            this.lblCaption107.Text = "Місце вага брутто";
+            this.lblCaption107.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption107);
             // 
             // tbPlaceWeightBrutto
             // 
-            this.tbPlaceWeightBrutto.Location = new System.Drawing.Point(205, 976);
+            this.tbPlaceWeightBrutto.Location = new System.Drawing.Point(205, 1148);
             this.tbPlaceWeightBrutto.Name = "tbPlaceWeightBrutto";
             this.tbPlaceWeightBrutto.Size = new System.Drawing.Size(310, 20);
-            this.tbPlaceWeightBrutto.TabIndex = 95;
+            this.tbPlaceWeightBrutto.TabIndex = 102;
             this.tbPlaceWeightBrutto.Tag = "ID_PLACE_WEIGHT_BRUTTO";
             this.tbPlaceWeightBrutto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbPlaceWeightBrutto);
             // 
-            // lblCaption102
+            // lblCaption109
             // 
-            this.lblCaption102.Location = new System.Drawing.Point(530, 979);
-            this.lblCaption102.Name = "lblCaption102";
-            this.lblCaption102.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption102.TabIndex = 96;
-            this.lblCaption102.Text = "Негабаритність вантажу";
-            this.lblCaption102.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption102);
+            this.lblCaption109.Location = new System.Drawing.Point(530, 1151);
+            this.lblCaption109.Name = "lblCaption109";
+            this.lblCaption109.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption109.TabIndex = 103;
+            this.lblCaption109.Text = "Негабаритність вантажу";
+            this.lblCaption109.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption109);
             // 
             // tbCargoSizeOverage
             // 
-            this.tbCargoSizeOverage.Location = new System.Drawing.Point(730, 976);
+            this.tbCargoSizeOverage.Location = new System.Drawing.Point(730, 1148);
             this.tbCargoSizeOverage.Name = "tbCargoSizeOverage";
             this.tbCargoSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoSizeOverage.TabIndex = 97;
+            this.tbCargoSizeOverage.TabIndex = 104;
             this.tbCargoSizeOverage.Tag = "ID_CARGO_SIZE_OVERAGE";
             this.tbCargoSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoSizeOverage);
             // 
             // btnFioCargoSelect
             // 
-            this.btnFioCargoSelect.Location = new System.Drawing.Point(205, 1000);
+            this.btnFioCargoSelect.Location = new System.Drawing.Point(205, 1172);
             this.btnFioCargoSelect.Name = "btnFioCargoSelect";
             this.btnFioCargoSelect.Size = new System.Drawing.Size(220, 22);
-            this.btnFioCargoSelect.TabIndex = 98;
+            this.btnFioCargoSelect.TabIndex = 105;
             this.btnFioCargoSelect.Tag = "ID_FIO_CARGO_SELECT";
             this.btnFioCargoSelect.Text = "ПІБ вантаж вибрати";
             this.btnFioCargoSelect.UseVisualStyleBackColor = true;
@@ -1385,235 +1470,155 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             // 
             // btnFioCargoAdd
             // 
-            this.btnFioCargoAdd.Location = new System.Drawing.Point(730, 1000);
+            this.btnFioCargoAdd.Location = new System.Drawing.Point(730, 1172);
             this.btnFioCargoAdd.Name = "btnFioCargoAdd";
             this.btnFioCargoAdd.Size = new System.Drawing.Size(220, 22);
-            this.btnFioCargoAdd.TabIndex = 99;
+            this.btnFioCargoAdd.TabIndex = 106;
             this.btnFioCargoAdd.Tag = "ID_FIO_CARGO_ADD";
             this.btnFioCargoAdd.Text = "ПІБ вантаж додати";
             this.btnFioCargoAdd.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnFioCargoAdd);
             // 
-            // lblCaption106
+            // lblCaption113
             // 
-            this.lblCaption106.Location = new System.Drawing.Point(5, 1027);
-            this.lblCaption106.Name = "lblCaption106";
-            this.lblCaption106.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption106.TabIndex = 100;
-            this.lblCaption106.Text = "Відповідальний навантажувач ПІБ";
-            this.lblCaption106.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption106);
+            this.lblCaption113.Location = new System.Drawing.Point(5, 1199);
+            this.lblCaption113.Name = "lblCaption113";
+            this.lblCaption113.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption113.TabIndex = 107;
+            this.lblCaption113.Text = "Відповідальний навантажувач ПІБ";
+            this.lblCaption113.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption113);
             // 
             // tbResponsibleLoaderFio
             // 
-            this.tbResponsibleLoaderFio.Location = new System.Drawing.Point(205, 1024);
+            this.tbResponsibleLoaderFio.Location = new System.Drawing.Point(205, 1196);
             this.tbResponsibleLoaderFio.Name = "tbResponsibleLoaderFio";
             this.tbResponsibleLoaderFio.Size = new System.Drawing.Size(310, 20);
-            this.tbResponsibleLoaderFio.TabIndex = 101;
+            this.tbResponsibleLoaderFio.TabIndex = 108;
             this.tbResponsibleLoaderFio.Tag = "ID_RESPONSIBLE_LOADER_FIO";
             this.tbResponsibleLoaderFio.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbResponsibleLoaderFio);
             // 
-            // lblCaption108
+            // lblCaption115
             // 
-            this.lblCaption108.Location = new System.Drawing.Point(530, 1027);
-            this.lblCaption108.Name = "lblCaption108";
-            this.lblCaption108.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption108.TabIndex = 102;
-            this.lblCaption108.Text = "Відповідальний навантажувач посада";
-            this.lblCaption108.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption108);
+            this.lblCaption115.Location = new System.Drawing.Point(530, 1199);
+            this.lblCaption115.Name = "lblCaption115";
+            this.lblCaption115.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption115.TabIndex = 109;
+            this.lblCaption115.Text = "Відповідальний навантажувач посада";
+            this.lblCaption115.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption115);
             // 
             // tbResponsibleLoaderPosition
             // 
-            this.tbResponsibleLoaderPosition.Location = new System.Drawing.Point(730, 1024);
+            this.tbResponsibleLoaderPosition.Location = new System.Drawing.Point(730, 1196);
             this.tbResponsibleLoaderPosition.Name = "tbResponsibleLoaderPosition";
             this.tbResponsibleLoaderPosition.Size = new System.Drawing.Size(310, 20);
-            this.tbResponsibleLoaderPosition.TabIndex = 103;
+            this.tbResponsibleLoaderPosition.TabIndex = 110;
             this.tbResponsibleLoaderPosition.Tag = "ID_RESPONSIBLE_LOADER_POSITION";
             this.tbResponsibleLoaderPosition.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbResponsibleLoaderPosition);
             // 
-            // lblCaption110
+            // lblCaption117
             // 
-            this.lblCaption110.Location = new System.Drawing.Point(5, 1051);
-            this.lblCaption110.Name = "lblCaption110";
-            this.lblCaption110.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption110.TabIndex = 104;
-            this.lblCaption110.Text = "Розділ правил кріплення";
-            this.lblCaption110.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption110);
+            this.lblCaption117.Location = new System.Drawing.Point(5, 1223);
+            this.lblCaption117.Name = "lblCaption117";
+            this.lblCaption117.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption117.TabIndex = 111;
+            this.lblCaption117.Text = "Розділ правил кріплення";
+            this.lblCaption117.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption117);
             // 
             // tbCargoMountChapter
             // 
-            this.tbCargoMountChapter.Location = new System.Drawing.Point(205, 1048);
+            this.tbCargoMountChapter.Location = new System.Drawing.Point(205, 1220);
             this.tbCargoMountChapter.Name = "tbCargoMountChapter";
             this.tbCargoMountChapter.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMountChapter.TabIndex = 105;
+            this.tbCargoMountChapter.TabIndex = 112;
             this.tbCargoMountChapter.Tag = "ID_CARGO_MOUNT_CHAPTER";
             this.tbCargoMountChapter.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMountChapter);
             // 
-            // lblCaption112
+            // lblCaption119
             // 
-            this.lblCaption112.Location = new System.Drawing.Point(530, 1051);
-            this.lblCaption112.Name = "lblCaption112";
-            this.lblCaption112.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption112.TabIndex = 106;
-            this.lblCaption112.Text = "Пункт правил кріплення";
-            this.lblCaption112.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption112);
+            this.lblCaption119.Location = new System.Drawing.Point(530, 1223);
+            this.lblCaption119.Name = "lblCaption119";
+            this.lblCaption119.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption119.TabIndex = 113;
+            this.lblCaption119.Text = "Пункт правил кріплення";
+            this.lblCaption119.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption119);
             // 
             // tbCargoMountPara
             // 
-            this.tbCargoMountPara.Location = new System.Drawing.Point(730, 1048);
+            this.tbCargoMountPara.Location = new System.Drawing.Point(730, 1220);
             this.tbCargoMountPara.Name = "tbCargoMountPara";
             this.tbCargoMountPara.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMountPara.TabIndex = 107;
+            this.tbCargoMountPara.TabIndex = 114;
             this.tbCargoMountPara.Tag = "ID_CARGO_MOUNT_PARA";
             this.tbCargoMountPara.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMountPara);
             // 
-            // lblCaption114
+            // lblCaption121
             // 
-            this.lblCaption114.Location = new System.Drawing.Point(5, 1075);
-            this.lblCaption114.Name = "lblCaption114";
-            this.lblCaption114.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption114.TabIndex = 108;
-            this.lblCaption114.Text = "ЗВВТ";
-            this.lblCaption114.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption114);
+            this.lblCaption121.Location = new System.Drawing.Point(5, 1247);
+            this.lblCaption121.Name = "lblCaption121";
+            this.lblCaption121.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption121.TabIndex = 115;
+            this.lblCaption121.Text = "ЗВВТ";
+            this.lblCaption121.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption121);
             // 
             // tbZvvt
             // 
-            this.tbZvvt.Location = new System.Drawing.Point(205, 1072);
+            this.tbZvvt.Location = new System.Drawing.Point(205, 1244);
             this.tbZvvt.Name = "tbZvvt";
             this.tbZvvt.Size = new System.Drawing.Size(310, 20);
-            this.tbZvvt.TabIndex = 109;
+            this.tbZvvt.TabIndex = 116;
             this.tbZvvt.Tag = "ID_ZVVT";
             this.tbZvvt.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbZvvt);
             // 
-            // lblCaption116
+            // lblCaption123
             // 
-            this.lblCaption116.Location = new System.Drawing.Point(530, 1075);
-            this.lblCaption116.Name = "lblCaption116";
-            this.lblCaption116.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption116.TabIndex = 110;
-            this.lblCaption116.Text = "No id in tag";
-            this.lblCaption116.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption116);
+            this.lblCaption123.Location = new System.Drawing.Point(530, 1247);
+            this.lblCaption123.Name = "lblCaption123";
+            this.lblCaption123.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption123.TabIndex = 117;
+            this.lblCaption123.Text = "No id in tag";
+            this.lblCaption123.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption123);
             // 
             // tbNoInTag
             // 
-            this.tbNoInTag.Location = new System.Drawing.Point(730, 1072);
+            this.tbNoInTag.Location = new System.Drawing.Point(730, 1244);
             this.tbNoInTag.Name = "tbNoInTag";
             this.tbNoInTag.Size = new System.Drawing.Size(310, 20);
-            this.tbNoInTag.TabIndex = 111;
+            this.tbNoInTag.TabIndex = 118;
             this.tbNoInTag.Tag = "No ID in Tag";
             this.tbNoInTag.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbNoInTag);
             // 
-            // lblCaption118
+            // lblCaption125
             // 
-            this.lblCaption118.Location = new System.Drawing.Point(5, 1099);
-            this.lblCaption118.Name = "lblCaption118";
-            this.lblCaption118.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption118.TabIndex = 112;
-            this.lblCaption118.Text = "Ким завантажено";
-            this.lblCaption118.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption118);
+            this.lblCaption125.Location = new System.Drawing.Point(5, 1271);
+            this.lblCaption125.Name = "lblCaption125";
+            this.lblCaption125.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption125.TabIndex = 119;
+            this.lblCaption125.Text = "Ким завантажено";
+            this.lblCaption125.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption125);
             // 
             // cbLoader
             // 
-            this.cbLoader.Location = new System.Drawing.Point(205, 1096);
+            this.cbLoader.Location = new System.Drawing.Point(205, 1268);
             this.cbLoader.Name = "cbLoader";
             this.cbLoader.Size = new System.Drawing.Size(310, 20);
-            this.cbLoader.TabIndex = 113;
+            this.cbLoader.TabIndex = 120;
             this.cbLoader.Tag = "ID_LOADER";
             this.cbLoader.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbLoader.FormattingEnabled = true;
             this.Controls.Add(this.cbLoader);
-            // 
-            // lblTitle120
-            // 
-            this.lblTitle120.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle120.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle120.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle120.ForeColor = System.Drawing.Color.White;
-            this.lblTitle120.Location = new System.Drawing.Point(0, 1126);
-            this.lblTitle120.Name = "lblTitle120";
-            this.lblTitle120.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle120.Text = "Супровідні документи";
-            this.lblTitle120.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle120);
-            // 
-            // btnCoverNew
-            // 
-            this.btnCoverNew.Location = new System.Drawing.Point(205, 1150);
-            this.btnCoverNew.Name = "btnCoverNew";
-            this.btnCoverNew.Size = new System.Drawing.Size(220, 22);
-            this.btnCoverNew.TabIndex = 114;
-            this.btnCoverNew.Tag = "ID_COVER_NEW";
-            this.btnCoverNew.Text = "Супровідний документ новий";
-            this.btnCoverNew.UseVisualStyleBackColor = true;
-            this.Controls.Add(this.btnCoverNew);
-            // 
-            // tblSenderdocControl
-            // 
-            this.tblSenderdocControl.Location = new System.Drawing.Point(5, 1174);
-            this.tblSenderdocControl.Name = "tblSenderdocControl";
-            this.tblSenderdocControl.Size = new System.Drawing.Size(1040, 110);
-            this.tblSenderdocControl.TabIndex = 115;
-            this.tblSenderdocControl.Tag = "ID_SENDERDOC_CONTROL";
-            this.tblSenderdocControl.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tblSenderdocControl);
-            // 
-            // lblTitle123
-            // 
-            this.lblTitle123.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle123.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle123.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle123.ForeColor = System.Drawing.Color.White;
-            this.lblTitle123.Location = new System.Drawing.Point(0, 1296);
-            this.lblTitle123.Name = "lblTitle123";
-            this.lblTitle123.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle123.Text = "Штемпелі";
-            this.lblTitle123.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle123);
-            // 
-            // tblStampsTable
-            // 
-            this.tblStampsTable.Location = new System.Drawing.Point(5, 1320);
-            this.tblStampsTable.Name = "tblStampsTable";
-            this.tblStampsTable.Size = new System.Drawing.Size(1040, 110);
-            this.tblStampsTable.TabIndex = 116;
-            this.tblStampsTable.Tag = "ID_STAMPS_TABLE";
-            this.tblStampsTable.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tblStampsTable);
-            // 
-            // lblTitle125
-            // 
-            this.lblTitle125.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle125.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle125.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle125.ForeColor = System.Drawing.Color.White;
-            this.lblTitle125.Location = new System.Drawing.Point(0, 1442);
-            this.lblTitle125.Name = "lblTitle125";
-            this.lblTitle125.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle125.Text = "Платники за транзит";
-            this.lblTitle125.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle125);
-            // 
-            // tblTransitPayers
-            // 
-            this.tblTransitPayers.Location = new System.Drawing.Point(5, 1466);
-            this.tblTransitPayers.Name = "tblTransitPayers";
-            this.tblTransitPayers.Size = new System.Drawing.Size(1040, 110);
-            this.tblTransitPayers.TabIndex = 117;
-            this.tblTransitPayers.Tag = "ID_TRANSIT_PAYERS";
-            this.tblTransitPayers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tblTransitPayers);
             // 
             // lblTitle127
             // 
@@ -1621,69 +1626,149 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.lblTitle127.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.lblTitle127.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.lblTitle127.ForeColor = System.Drawing.Color.White;
-            this.lblTitle127.Location = new System.Drawing.Point(0, 1588);
+            this.lblTitle127.Location = new System.Drawing.Point(0, 1298);
             this.lblTitle127.Name = "lblTitle127";
             this.lblTitle127.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle127.Text = "Відмітки відправника";
+            this.lblTitle127.Text = "Супровідні документи";
             this.lblTitle127.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.Controls.Add(this.lblTitle127);
             // 
-            // lblCaption128
+            // btnCoverNew
             // 
-            this.lblCaption128.Location = new System.Drawing.Point(5, 1615);
-            this.lblCaption128.Name = "lblCaption128";
-            this.lblCaption128.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption128.TabIndex = 118;
-            this.lblCaption128.Text = "Філія";
-            this.lblCaption128.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption128);
+            this.btnCoverNew.Location = new System.Drawing.Point(205, 1322);
+            this.btnCoverNew.Name = "btnCoverNew";
+            this.btnCoverNew.Size = new System.Drawing.Size(220, 22);
+            this.btnCoverNew.TabIndex = 121;
+            this.btnCoverNew.Tag = "ID_COVER_NEW";
+            this.btnCoverNew.Text = "Супровідний документ новий";
+            this.btnCoverNew.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnCoverNew);
+            // 
+            // tblSenderdocControl
+            // 
+            this.tblSenderdocControl.Location = new System.Drawing.Point(5, 1346);
+            this.tblSenderdocControl.Name = "tblSenderdocControl";
+            this.tblSenderdocControl.Size = new System.Drawing.Size(1040, 110);
+            this.tblSenderdocControl.TabIndex = 122;
+            this.tblSenderdocControl.Tag = "ID_SENDERDOC_CONTROL";
+            this.tblSenderdocControl.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tblSenderdocControl);
+            // 
+            // lblTitle130
+            // 
+            this.lblTitle130.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle130.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle130.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle130.ForeColor = System.Drawing.Color.White;
+            this.lblTitle130.Location = new System.Drawing.Point(0, 1468);
+            this.lblTitle130.Name = "lblTitle130";
+            this.lblTitle130.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle130.Text = "Штемпелі";
+            this.lblTitle130.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle130);
+            // 
+            // tblStampsTable
+            // 
+            this.tblStampsTable.Location = new System.Drawing.Point(5, 1492);
+            this.tblStampsTable.Name = "tblStampsTable";
+            this.tblStampsTable.Size = new System.Drawing.Size(1040, 110);
+            this.tblStampsTable.TabIndex = 123;
+            this.tblStampsTable.Tag = "ID_STAMPS_TABLE";
+            this.tblStampsTable.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tblStampsTable);
+            // 
+            // lblTitle132
+            // 
+            this.lblTitle132.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle132.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle132.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle132.ForeColor = System.Drawing.Color.White;
+            this.lblTitle132.Location = new System.Drawing.Point(0, 1614);
+            this.lblTitle132.Name = "lblTitle132";
+            this.lblTitle132.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle132.Text = "Платники за транзит";
+            this.lblTitle132.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle132);
+            // 
+            // tblTransitPayers
+            // 
+            this.tblTransitPayers.Location = new System.Drawing.Point(5, 1638);
+            this.tblTransitPayers.Name = "tblTransitPayers";
+            this.tblTransitPayers.Size = new System.Drawing.Size(1040, 110);
+            this.tblTransitPayers.TabIndex = 124;
+            this.tblTransitPayers.Tag = "ID_TRANSIT_PAYERS";
+            this.tblTransitPayers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tblTransitPayers);
+            // 
+            // lblTitle134
+            // 
+            this.lblTitle134.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle134.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle134.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle134.ForeColor = System.Drawing.Color.White;
+            this.lblTitle134.Location = new System.Drawing.Point(0, 1760);
+            this.lblTitle134.Name = "lblTitle134";
+            this.lblTitle134.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle134.Text = "Відмітки відправника";
+            this.lblTitle134.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle134);
+            // 
+            // lblCaption135
+            // 
+            this.lblCaption135.Location = new System.Drawing.Point(5, 1787);
+            this.lblCaption135.Name = "lblCaption135";
+            this.lblCaption135.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption135.TabIndex = 125;
+            this.lblCaption135.Text = "Філія";
+            this.lblCaption135.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption135);
             // 
             // tbBranch
             // 
-            this.tbBranch.Location = new System.Drawing.Point(205, 1612);
+            this.tbBranch.Location = new System.Drawing.Point(205, 1784);
             this.tbBranch.Name = "tbBranch";
             this.tbBranch.Size = new System.Drawing.Size(310, 20);
-            this.tbBranch.TabIndex = 119;
+            this.tbBranch.TabIndex = 126;
             this.tbBranch.Tag = "ID_BRANCH";
             this.tbBranch.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbBranch);
             // 
-            // lblCaption130
+            // lblCaption137
             // 
-            this.lblCaption130.Location = new System.Drawing.Point(530, 1615);
-            this.lblCaption130.Name = "lblCaption130";
-            this.lblCaption130.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption130.TabIndex = 120;
-            this.lblCaption130.Text = "№ договору експортера/імпортера";
-            this.lblCaption130.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption130);
+            this.lblCaption137.Location = new System.Drawing.Point(530, 1787);
+            this.lblCaption137.Name = "lblCaption137";
+            this.lblCaption137.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption137.TabIndex = 127;
+            this.lblCaption137.Text = "№ договору експортера/імпортера";
+            this.lblCaption137.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption137);
             // 
             // tbNumberExportImport
             // 
-            this.tbNumberExportImport.Location = new System.Drawing.Point(730, 1612);
+            this.tbNumberExportImport.Location = new System.Drawing.Point(730, 1784);
             this.tbNumberExportImport.Name = "tbNumberExportImport";
             this.tbNumberExportImport.Size = new System.Drawing.Size(310, 20);
-            this.tbNumberExportImport.TabIndex = 121;
+            this.tbNumberExportImport.TabIndex = 128;
             this.tbNumberExportImport.Tag = "ID_NUMBER_EXPORT_IMPORT";
             this.tbNumberExportImport.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbNumberExportImport);
             // 
-            // lblCaption132
+            // lblCaption139
             // 
-            this.lblCaption132.Location = new System.Drawing.Point(5, 1639);
-            this.lblCaption132.Name = "lblCaption132";
-            this.lblCaption132.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption132.TabIndex = 122;
-            this.lblCaption132.Text = "Локомотив";
-            this.lblCaption132.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption132);
+            this.lblCaption139.Location = new System.Drawing.Point(5, 1811);
+            this.lblCaption139.Name = "lblCaption139";
+            this.lblCaption139.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption139.TabIndex = 129;
+            this.lblCaption139.Text = "Локомотив";
+            this.lblCaption139.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption139);
             // 
             // cbLocom
             // 
-            this.cbLocom.Location = new System.Drawing.Point(205, 1636);
+            this.cbLocom.Location = new System.Drawing.Point(205, 1808);
             this.cbLocom.Name = "cbLocom";
             this.cbLocom.Size = new System.Drawing.Size(310, 20);
-            this.cbLocom.TabIndex = 123;
+            this.cbLocom.TabIndex = 130;
             this.cbLocom.Tag = "ID_LOCOM";
             this.cbLocom.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbLocom.FormattingEnabled = true;
@@ -1696,7 +1781,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(235)))), ((int)(((byte)(248)))));
             this.AutoScroll = true;
             this.Name = "ContainerGroup";
-            this.Size = new System.Drawing.Size(1050, 1666);
+            this.Size = new System.Drawing.Size(1050, 1838);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -13,86 +13,83 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
         private System.Windows.Forms.TextBox tbWagonEtsng;
         private System.Windows.Forms.Button btnWagonEtsngBtn;
         private System.Windows.Forms.Label lblTitle9;
-        private System.Windows.Forms.Button btnFormInformBtn;
-        private System.Windows.Forms.Button btnDangerBtn;
-        private System.Windows.Forms.Label lblCaption12;
+        private System.Windows.Forms.Label lblCaption10;
         private System.Windows.Forms.TextBox tbDangerName;
-        private System.Windows.Forms.Label lblCaption14;
+        private System.Windows.Forms.Label lblCaption12;
         private System.Windows.Forms.TextBox tbDangerCode;
+        private System.Windows.Forms.Label lblCaption14;
+        private System.Windows.Forms.TextBox tbCargoCrashCard;
         private System.Windows.Forms.Label lblCaption16;
-        private System.Windows.Forms.TextBox tbDangerSubclass;
+        private System.Windows.Forms.TextBox tbDangerSigns;
         private System.Windows.Forms.Label lblCaption18;
         private System.Windows.Forms.TextBox tbDangerInform;
-        private System.Windows.Forms.Label lblCaption20;
-        private System.Windows.Forms.TextBox tbDangerSigns;
-        private System.Windows.Forms.Label lblCaption22;
-        private System.Windows.Forms.TextBox tbCargoInsurCont;
-        private System.Windows.Forms.Label lblCaption24;
-        private System.Windows.Forms.TextBox tbCargoCrashCard;
-        private System.Windows.Forms.Label lblCaption26;
-        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbDangerPackingGroup;
         private System.Windows.Forms.CheckBox chkCargoCrashCardPr;
-        private System.Windows.Forms.Label lblCaption29;
-        private System.Windows.Forms.TextBox tbCargoInsurDanger;
-        private System.Windows.Forms.Label lblCaption31;
-        private System.Windows.Forms.DateTimePicker dtpCargoInsurDate;
-        private System.Windows.Forms.Label lblCaption33;
+        private System.Windows.Forms.Label lblCaption21;
+        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbDangerPackingGroup;
+        private System.Windows.Forms.Button btnFormInformBtn;
+        private System.Windows.Forms.Label lblCaption24;
+        private System.Windows.Forms.TextBox tbDangerSubclass;
+        private System.Windows.Forms.Label lblCaption26;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbCargoInsur;
+        private System.Windows.Forms.Label lblCaption28;
+        private System.Windows.Forms.TextBox tbCargoInsurCont;
+        private System.Windows.Forms.Label lblCaption30;
+        private System.Windows.Forms.DateTimePicker dtpCargoInsurDate;
         private System.Windows.Forms.CheckBox chkCimRid;
-        private System.Windows.Forms.Label lblTitle36;
-        private System.Windows.Forms.Label lblCaption37;
+        private System.Windows.Forms.Label lblTitle33;
+        private System.Windows.Forms.Label lblCaption34;
         private System.Windows.Forms.TextBox tbCargoSigns;
-        private System.Windows.Forms.Label lblCaption39;
+        private System.Windows.Forms.Label lblCaption36;
         private System.Windows.Forms.TextBox tbCargoMarks;
-        private System.Windows.Forms.Label lblCaption41;
+        private System.Windows.Forms.Label lblCaption38;
         private System.Windows.Forms.TextBox tbCargoNumbers;
-        private System.Windows.Forms.Label lblCaption43;
+        private System.Windows.Forms.Label lblCaption40;
         private System.Windows.Forms.TextBox tbCargoInfo;
-        private System.Windows.Forms.Label lblTitle45;
+        private System.Windows.Forms.Label lblTitle42;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblTransitPayers;
-        private System.Windows.Forms.Label lblTitle47;
+        private System.Windows.Forms.Label lblTitle44;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblOtherCarrier;
-        private System.Windows.Forms.Label lblTitle49;
-        private System.Windows.Forms.Label lblCaption50;
+        private System.Windows.Forms.Label lblTitle46;
+        private System.Windows.Forms.Label lblCaption47;
         private System.Windows.Forms.TextBox tbWagonSendWeightGer;
         private System.Windows.Forms.CheckBox chkIsExtraordinary;
-        private System.Windows.Forms.Label lblTitle53;
-        private System.Windows.Forms.Label lblCaption54;
+        private System.Windows.Forms.Label lblTitle50;
+        private System.Windows.Forms.Label lblCaption51;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbMethod;
-        private System.Windows.Forms.Label lblCaption56;
+        private System.Windows.Forms.Label lblCaption53;
         private System.Windows.Forms.TextBox tbWagonSendWeight;
         private System.Windows.Forms.Button btnCargoBulkinessEdit;
-        private System.Windows.Forms.Label lblCaption59;
+        private System.Windows.Forms.Label lblCaption56;
         private System.Windows.Forms.TextBox tbPlaceWeightNetto;
-        private System.Windows.Forms.Label lblCaption61;
+        private System.Windows.Forms.Label lblCaption58;
         private System.Windows.Forms.TextBox tbPlaceWeightBrutto;
-        private System.Windows.Forms.Label lblCaption63;
+        private System.Windows.Forms.Label lblCaption60;
         private System.Windows.Forms.TextBox tbCargoSizeOverage;
         private System.Windows.Forms.Button btnFioCargoSelect;
         private System.Windows.Forms.Button btnFioCargoAdd;
-        private System.Windows.Forms.Label lblCaption67;
+        private System.Windows.Forms.Label lblCaption64;
         private System.Windows.Forms.TextBox tbResponsibleLoaderFio;
-        private System.Windows.Forms.Label lblCaption69;
+        private System.Windows.Forms.Label lblCaption66;
         private System.Windows.Forms.TextBox tbResponsibleLoaderPosition;
-        private System.Windows.Forms.Label lblCaption71;
+        private System.Windows.Forms.Label lblCaption68;
         private System.Windows.Forms.TextBox tbCargoMountChapter;
-        private System.Windows.Forms.Label lblCaption73;
+        private System.Windows.Forms.Label lblCaption70;
         private System.Windows.Forms.TextBox tbCargoMountPara;
-        private System.Windows.Forms.Label lblCaption75;
+        private System.Windows.Forms.Label lblCaption72;
         private System.Windows.Forms.TextBox tbZvvt;
-        private System.Windows.Forms.Label lblCaption77;
+        private System.Windows.Forms.Label lblCaption74;
         private System.Windows.Forms.TextBox tbNoInTag;
-        private System.Windows.Forms.Label lblCaption79;
+        private System.Windows.Forms.Label lblCaption76;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbLoader;
-        private System.Windows.Forms.Label lblTitle81;
-        private System.Windows.Forms.Label lblCaption82;
+        private System.Windows.Forms.Label lblTitle78;
+        private System.Windows.Forms.Label lblCaption79;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbTypeRoute;
-        private System.Windows.Forms.Label lblCaption84;
+        private System.Windows.Forms.Label lblCaption81;
         private System.Windows.Forms.TextBox tbRouteNum;
-        private System.Windows.Forms.Label lblCaption86;
+        private System.Windows.Forms.Label lblCaption83;
         private System.Windows.Forms.TextBox tbStationBranchingCode;
         private System.Windows.Forms.Button btnStationBranchingBtn;
-        private System.Windows.Forms.Label lblCaption89;
+        private System.Windows.Forms.Label lblCaption86;
         private System.Windows.Forms.TextBox tbStationBranchingName;
 
         protected override void Dispose(bool disposing)
@@ -122,86 +119,83 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.tbWagonEtsng = new System.Windows.Forms.TextBox();
             this.btnWagonEtsngBtn = new System.Windows.Forms.Button();
             this.lblTitle9 = new System.Windows.Forms.Label();
-            this.btnFormInformBtn = new System.Windows.Forms.Button();
-            this.btnDangerBtn = new System.Windows.Forms.Button();
-            this.lblCaption12 = new System.Windows.Forms.Label();
+            this.lblCaption10 = new System.Windows.Forms.Label();
             this.tbDangerName = new System.Windows.Forms.TextBox();
-            this.lblCaption14 = new System.Windows.Forms.Label();
+            this.lblCaption12 = new System.Windows.Forms.Label();
             this.tbDangerCode = new System.Windows.Forms.TextBox();
+            this.lblCaption14 = new System.Windows.Forms.Label();
+            this.tbCargoCrashCard = new System.Windows.Forms.TextBox();
             this.lblCaption16 = new System.Windows.Forms.Label();
-            this.tbDangerSubclass = new System.Windows.Forms.TextBox();
+            this.tbDangerSigns = new System.Windows.Forms.TextBox();
             this.lblCaption18 = new System.Windows.Forms.Label();
             this.tbDangerInform = new System.Windows.Forms.TextBox();
-            this.lblCaption20 = new System.Windows.Forms.Label();
-            this.tbDangerSigns = new System.Windows.Forms.TextBox();
-            this.lblCaption22 = new System.Windows.Forms.Label();
-            this.tbCargoInsurCont = new System.Windows.Forms.TextBox();
-            this.lblCaption24 = new System.Windows.Forms.Label();
-            this.tbCargoCrashCard = new System.Windows.Forms.TextBox();
-            this.lblCaption26 = new System.Windows.Forms.Label();
-            this.cbDangerPackingGroup = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.chkCargoCrashCardPr = new System.Windows.Forms.CheckBox();
-            this.lblCaption29 = new System.Windows.Forms.Label();
-            this.tbCargoInsurDanger = new System.Windows.Forms.TextBox();
-            this.lblCaption31 = new System.Windows.Forms.Label();
-            this.dtpCargoInsurDate = new System.Windows.Forms.DateTimePicker();
-            this.lblCaption33 = new System.Windows.Forms.Label();
+            this.lblCaption21 = new System.Windows.Forms.Label();
+            this.cbDangerPackingGroup = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
+            this.btnFormInformBtn = new System.Windows.Forms.Button();
+            this.lblCaption24 = new System.Windows.Forms.Label();
+            this.tbDangerSubclass = new System.Windows.Forms.TextBox();
+            this.lblCaption26 = new System.Windows.Forms.Label();
             this.cbCargoInsur = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
+            this.lblCaption28 = new System.Windows.Forms.Label();
+            this.tbCargoInsurCont = new System.Windows.Forms.TextBox();
+            this.lblCaption30 = new System.Windows.Forms.Label();
+            this.dtpCargoInsurDate = new System.Windows.Forms.DateTimePicker();
             this.chkCimRid = new System.Windows.Forms.CheckBox();
-            this.lblTitle36 = new System.Windows.Forms.Label();
-            this.lblCaption37 = new System.Windows.Forms.Label();
+            this.lblTitle33 = new System.Windows.Forms.Label();
+            this.lblCaption34 = new System.Windows.Forms.Label();
             this.tbCargoSigns = new System.Windows.Forms.TextBox();
-            this.lblCaption39 = new System.Windows.Forms.Label();
+            this.lblCaption36 = new System.Windows.Forms.Label();
             this.tbCargoMarks = new System.Windows.Forms.TextBox();
-            this.lblCaption41 = new System.Windows.Forms.Label();
+            this.lblCaption38 = new System.Windows.Forms.Label();
             this.tbCargoNumbers = new System.Windows.Forms.TextBox();
-            this.lblCaption43 = new System.Windows.Forms.Label();
+            this.lblCaption40 = new System.Windows.Forms.Label();
             this.tbCargoInfo = new System.Windows.Forms.TextBox();
-            this.lblTitle45 = new System.Windows.Forms.Label();
+            this.lblTitle42 = new System.Windows.Forms.Label();
             this.tblTransitPayers = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle47 = new System.Windows.Forms.Label();
+            this.lblTitle44 = new System.Windows.Forms.Label();
             this.tblOtherCarrier = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle49 = new System.Windows.Forms.Label();
-            this.lblCaption50 = new System.Windows.Forms.Label();
+            this.lblTitle46 = new System.Windows.Forms.Label();
+            this.lblCaption47 = new System.Windows.Forms.Label();
             this.tbWagonSendWeightGer = new System.Windows.Forms.TextBox();
             this.chkIsExtraordinary = new System.Windows.Forms.CheckBox();
-            this.lblTitle53 = new System.Windows.Forms.Label();
-            this.lblCaption54 = new System.Windows.Forms.Label();
+            this.lblTitle50 = new System.Windows.Forms.Label();
+            this.lblCaption51 = new System.Windows.Forms.Label();
             this.cbMethod = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption56 = new System.Windows.Forms.Label();
+            this.lblCaption53 = new System.Windows.Forms.Label();
             this.tbWagonSendWeight = new System.Windows.Forms.TextBox();
             this.btnCargoBulkinessEdit = new System.Windows.Forms.Button();
-            this.lblCaption59 = new System.Windows.Forms.Label();
+            this.lblCaption56 = new System.Windows.Forms.Label();
             this.tbPlaceWeightNetto = new System.Windows.Forms.TextBox();
-            this.lblCaption61 = new System.Windows.Forms.Label();
+            this.lblCaption58 = new System.Windows.Forms.Label();
             this.tbPlaceWeightBrutto = new System.Windows.Forms.TextBox();
-            this.lblCaption63 = new System.Windows.Forms.Label();
+            this.lblCaption60 = new System.Windows.Forms.Label();
             this.tbCargoSizeOverage = new System.Windows.Forms.TextBox();
             this.btnFioCargoSelect = new System.Windows.Forms.Button();
             this.btnFioCargoAdd = new System.Windows.Forms.Button();
-            this.lblCaption67 = new System.Windows.Forms.Label();
+            this.lblCaption64 = new System.Windows.Forms.Label();
             this.tbResponsibleLoaderFio = new System.Windows.Forms.TextBox();
-            this.lblCaption69 = new System.Windows.Forms.Label();
+            this.lblCaption66 = new System.Windows.Forms.Label();
             this.tbResponsibleLoaderPosition = new System.Windows.Forms.TextBox();
-            this.lblCaption71 = new System.Windows.Forms.Label();
+            this.lblCaption68 = new System.Windows.Forms.Label();
             this.tbCargoMountChapter = new System.Windows.Forms.TextBox();
-            this.lblCaption73 = new System.Windows.Forms.Label();
+            this.lblCaption70 = new System.Windows.Forms.Label();
             this.tbCargoMountPara = new System.Windows.Forms.TextBox();
-            this.lblCaption75 = new System.Windows.Forms.Label();
+            this.lblCaption72 = new System.Windows.Forms.Label();
             this.tbZvvt = new System.Windows.Forms.TextBox();
-            this.lblCaption77 = new System.Windows.Forms.Label();
+            this.lblCaption74 = new System.Windows.Forms.Label();
             this.tbNoInTag = new System.Windows.Forms.TextBox();
-            this.lblCaption79 = new System.Windows.Forms.Label();
+            this.lblCaption76 = new System.Windows.Forms.Label();
             this.cbLoader = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblTitle81 = new System.Windows.Forms.Label();
-            this.lblCaption82 = new System.Windows.Forms.Label();
+            this.lblTitle78 = new System.Windows.Forms.Label();
+            this.lblCaption79 = new System.Windows.Forms.Label();
             this.cbTypeRoute = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption84 = new System.Windows.Forms.Label();
+            this.lblCaption81 = new System.Windows.Forms.Label();
             this.tbRouteNum = new System.Windows.Forms.TextBox();
-            this.lblCaption86 = new System.Windows.Forms.Label();
+            this.lblCaption83 = new System.Windows.Forms.Label();
             this.tbStationBranchingCode = new System.Windows.Forms.TextBox();
             this.btnStationBranchingBtn = new System.Windows.Forms.Button();
-            this.lblCaption89 = new System.Windows.Forms.Label();
+            this.lblCaption86 = new System.Windows.Forms.Label();
             this.tbStationBranchingName = new System.Windows.Forms.TextBox();
             this.SuspendLayout();
             // 
@@ -315,91 +309,89 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblTitle9.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.Controls.Add(this.lblTitle9);
             // 
-            // btnFormInformBtn
+            // lblCaption10
             // 
-            this.btnFormInformBtn.Location = new System.Drawing.Point(205, 102);
-            this.btnFormInformBtn.Name = "btnFormInformBtn";
-            this.btnFormInformBtn.Size = new System.Drawing.Size(220, 22);
-            this.btnFormInformBtn.TabIndex = 9;
-            this.btnFormInformBtn.Tag = "FORM_INFORM_BTN";
-            this.btnFormInformBtn.Text = "Форма інформ.";
-            this.btnFormInformBtn.UseVisualStyleBackColor = true;
-            this.Controls.Add(this.btnFormInformBtn);
-            // 
-            // btnDangerBtn
-            // 
-            this.btnDangerBtn.Location = new System.Drawing.Point(730, 102);
-            this.btnDangerBtn.Name = "btnDangerBtn";
-            this.btnDangerBtn.Size = new System.Drawing.Size(220, 22);
-            this.btnDangerBtn.TabIndex = 10;
-            this.btnDangerBtn.Tag = "ID_DANGER_BTN";
-            this.btnDangerBtn.Text = "Небезпека";
-            this.btnDangerBtn.UseVisualStyleBackColor = true;
-            this.Controls.Add(this.btnDangerBtn);
-            // 
-            // lblCaption12
-            // 
-            this.lblCaption12.Location = new System.Drawing.Point(5, 129);
-            this.lblCaption12.Name = "lblCaption12";
-            this.lblCaption12.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption12.TabIndex = 11;
-            this.lblCaption12.Text = "Небезпека найменування";
-            this.lblCaption12.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption12);
+            this.lblCaption10.Location = new System.Drawing.Point(5, 105);
+            this.lblCaption10.Name = "lblCaption10";
+            this.lblCaption10.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption10.TabIndex = 9;
+            this.lblCaption10.Text = "Небезпека найменування";
+            this.lblCaption10.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption10);
             // 
             // tbDangerName
             // 
-            this.tbDangerName.Location = new System.Drawing.Point(205, 126);
+            this.tbDangerName.Location = new System.Drawing.Point(205, 102);
             this.tbDangerName.Name = "tbDangerName";
             this.tbDangerName.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerName.TabIndex = 12;
+            this.tbDangerName.TabIndex = 10;
             this.tbDangerName.Tag = "ID_DANGER_NAME";
             this.tbDangerName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbDangerName);
             // 
-            // lblCaption14
+            // lblCaption12
             // 
-            this.lblCaption14.Location = new System.Drawing.Point(530, 129);
-            this.lblCaption14.Name = "lblCaption14";
-            this.lblCaption14.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption14.TabIndex = 13;
-            this.lblCaption14.Text = "Небезпека код";
-            this.lblCaption14.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption14);
+            this.lblCaption12.Location = new System.Drawing.Point(530, 105);
+            this.lblCaption12.Name = "lblCaption12";
+            this.lblCaption12.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption12.TabIndex = 11;
+            this.lblCaption12.Text = "Небезпека код";
+            this.lblCaption12.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption12);
             // 
             // tbDangerCode
             // 
-            this.tbDangerCode.Location = new System.Drawing.Point(730, 126);
+            this.tbDangerCode.Location = new System.Drawing.Point(730, 102);
             this.tbDangerCode.Name = "tbDangerCode";
             this.tbDangerCode.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerCode.TabIndex = 14;
+            this.tbDangerCode.TabIndex = 12;
             this.tbDangerCode.Tag = "ID_DANGER_CODE";
             this.tbDangerCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbDangerCode);
             // 
+            // lblCaption14
+            // 
+            this.lblCaption14.Location = new System.Drawing.Point(5, 129);
+            this.lblCaption14.Name = "lblCaption14";
+            this.lblCaption14.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption14.TabIndex = 13;
+            this.lblCaption14.Text = "Вантаж аварія картка";
+            this.lblCaption14.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption14);
+            // 
+            // tbCargoCrashCard
+            // 
+            this.tbCargoCrashCard.Location = new System.Drawing.Point(205, 126);
+            this.tbCargoCrashCard.Name = "tbCargoCrashCard";
+            this.tbCargoCrashCard.Size = new System.Drawing.Size(310, 20);
+            this.tbCargoCrashCard.TabIndex = 14;
+            this.tbCargoCrashCard.Tag = "ID_CARGO_CRASH_CARD";
+            this.tbCargoCrashCard.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCargoCrashCard);
+            // 
             // lblCaption16
             // 
-            this.lblCaption16.Location = new System.Drawing.Point(5, 153);
+            this.lblCaption16.Location = new System.Drawing.Point(530, 129);
             this.lblCaption16.Name = "lblCaption16";
             this.lblCaption16.Size = new System.Drawing.Size(195, 16);
             this.lblCaption16.TabIndex = 15;
-            this.lblCaption16.Text = "Небезпека підклас";
+            this.lblCaption16.Text = "Небезпека знаки";
             this.lblCaption16.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption16);
             // 
-            // tbDangerSubclass
+            // tbDangerSigns
             // 
-            this.tbDangerSubclass.Location = new System.Drawing.Point(205, 150);
-            this.tbDangerSubclass.Name = "tbDangerSubclass";
-            this.tbDangerSubclass.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerSubclass.TabIndex = 16;
-            this.tbDangerSubclass.Tag = "ID_DANGER_SUBCLASS";
-            this.tbDangerSubclass.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbDangerSubclass);
+            this.tbDangerSigns.Location = new System.Drawing.Point(730, 126);
+            this.tbDangerSigns.Name = "tbDangerSigns";
+            this.tbDangerSigns.Size = new System.Drawing.Size(310, 20);
+            this.tbDangerSigns.TabIndex = 16;
+            this.tbDangerSigns.Tag = "ID_DANGER_SIGNS";
+            this.tbDangerSigns.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbDangerSigns);
             // 
             // lblCaption18
             // 
-            this.lblCaption18.Location = new System.Drawing.Point(530, 153);
+            this.lblCaption18.Location = new System.Drawing.Point(5, 153);
             this.lblCaption18.Name = "lblCaption18";
             this.lblCaption18.Size = new System.Drawing.Size(195, 16);
             this.lblCaption18.TabIndex = 17;
@@ -409,7 +401,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             // 
             // tbDangerInform
             // 
-            this.tbDangerInform.Location = new System.Drawing.Point(730, 150);
+            this.tbDangerInform.Location = new System.Drawing.Point(205, 150);
             this.tbDangerInform.Name = "tbDangerInform";
             this.tbDangerInform.Size = new System.Drawing.Size(310, 20);
             this.tbDangerInform.TabIndex = 18;
@@ -417,45 +409,48 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.tbDangerInform.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbDangerInform);
             // 
-            // lblCaption20
+            // chkCargoCrashCardPr
             // 
-            this.lblCaption20.Location = new System.Drawing.Point(5, 177);
-            this.lblCaption20.Name = "lblCaption20";
-            this.lblCaption20.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption20.TabIndex = 19;
-            this.lblCaption20.Text = "Небезпека знаки";
-            this.lblCaption20.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption20);
+            this.chkCargoCrashCardPr.Location = new System.Drawing.Point(730, 150);
+            this.chkCargoCrashCardPr.Name = "chkCargoCrashCardPr";
+            this.chkCargoCrashCardPr.Size = new System.Drawing.Size(310, 20);
+            this.chkCargoCrashCardPr.TabIndex = 19;
+            this.chkCargoCrashCardPr.Tag = "ID_CARGO_CRASH_CARD_PR";
+            this.chkCargoCrashCardPr.Text = "Вантаж аварія картка";
+            this.chkCargoCrashCardPr.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.chkCargoCrashCardPr);
             // 
-            // tbDangerSigns
+            // lblCaption21
             // 
-            this.tbDangerSigns.Location = new System.Drawing.Point(205, 174);
-            this.tbDangerSigns.Name = "tbDangerSigns";
-            this.tbDangerSigns.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerSigns.TabIndex = 20;
-            this.tbDangerSigns.Tag = "ID_DANGER_SIGNS";
-            this.tbDangerSigns.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbDangerSigns);
+            this.lblCaption21.Location = new System.Drawing.Point(5, 177);
+            this.lblCaption21.Name = "lblCaption21";
+            this.lblCaption21.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption21.TabIndex = 20;
+            this.lblCaption21.Text = "Небезпека пакування група";
+            this.lblCaption21.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption21);
             // 
-            // lblCaption22
+            // cbDangerPackingGroup
             // 
-            this.lblCaption22.Location = new System.Drawing.Point(530, 177);
-            this.lblCaption22.Name = "lblCaption22";
-            this.lblCaption22.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption22.TabIndex = 21;
-            this.lblCaption22.Text = "Договір страхування";
-            this.lblCaption22.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption22);
+            this.cbDangerPackingGroup.Location = new System.Drawing.Point(205, 174);
+            this.cbDangerPackingGroup.Name = "cbDangerPackingGroup";
+            this.cbDangerPackingGroup.Size = new System.Drawing.Size(310, 20);
+            this.cbDangerPackingGroup.TabIndex = 21;
+            this.cbDangerPackingGroup.Tag = "ID_DANGER_PACKING_GROUP";
+            this.cbDangerPackingGroup.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbDangerPackingGroup.FormattingEnabled = true;
+            this.Controls.Add(this.cbDangerPackingGroup);
             // 
-            // tbCargoInsurCont
+            // btnFormInformBtn
             // 
-            this.tbCargoInsurCont.Location = new System.Drawing.Point(730, 174);
-            this.tbCargoInsurCont.Name = "tbCargoInsurCont";
-            this.tbCargoInsurCont.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInsurCont.TabIndex = 22;
-            this.tbCargoInsurCont.Tag = "ID_CARGO_INSUR_CONT";
-            this.tbCargoInsurCont.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoInsurCont);
+            this.btnFormInformBtn.Location = new System.Drawing.Point(730, 174);
+            this.btnFormInformBtn.Name = "btnFormInformBtn";
+            this.btnFormInformBtn.Size = new System.Drawing.Size(220, 22);
+            this.btnFormInformBtn.TabIndex = 22;
+            this.btnFormInformBtn.Tag = "FORM_INFORM_BTN";
+            this.btnFormInformBtn.Text = "Форма інформ.";
+            this.btnFormInformBtn.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnFormInformBtn);
             // 
             // lblCaption24
             // 
@@ -463,19 +458,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption24.Name = "lblCaption24";
             this.lblCaption24.Size = new System.Drawing.Size(195, 16);
             this.lblCaption24.TabIndex = 23;
-            this.lblCaption24.Text = "Вантаж аварія картка";
+            this.lblCaption24.Text = "Небезпека підклас";
             this.lblCaption24.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption24);
             // 
-            // tbCargoCrashCard
+            // tbDangerSubclass
             // 
-            this.tbCargoCrashCard.Location = new System.Drawing.Point(205, 198);
-            this.tbCargoCrashCard.Name = "tbCargoCrashCard";
-            this.tbCargoCrashCard.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoCrashCard.TabIndex = 24;
-            this.tbCargoCrashCard.Tag = "ID_CARGO_CRASH_CARD";
-            this.tbCargoCrashCard.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoCrashCard);
+            this.tbDangerSubclass.Location = new System.Drawing.Point(205, 198);
+            this.tbDangerSubclass.Name = "tbDangerSubclass";
+            this.tbDangerSubclass.Size = new System.Drawing.Size(310, 20);
+            this.tbDangerSubclass.TabIndex = 24;
+            this.tbDangerSubclass.Tag = "ID_DANGER_SUBCLASS";
+            this.tbDangerSubclass.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbDangerSubclass);
             // 
             // lblCaption26
             // 
@@ -483,321 +478,320 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption26.Name = "lblCaption26";
             this.lblCaption26.Size = new System.Drawing.Size(195, 16);
             this.lblCaption26.TabIndex = 25;
-            this.lblCaption26.Text = "Небезпека пакування група";
+            this.lblCaption26.Text = "Вантаж страхування";
             this.lblCaption26.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption26);
             // 
-            // cbDangerPackingGroup
-            // 
-            this.cbDangerPackingGroup.Location = new System.Drawing.Point(730, 198);
-            this.cbDangerPackingGroup.Name = "cbDangerPackingGroup";
-            this.cbDangerPackingGroup.Size = new System.Drawing.Size(310, 20);
-            this.cbDangerPackingGroup.TabIndex = 26;
-            this.cbDangerPackingGroup.Tag = "ID_DANGER_PACKING_GROUP";
-            this.cbDangerPackingGroup.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbDangerPackingGroup.FormattingEnabled = true;
-            this.Controls.Add(this.cbDangerPackingGroup);
-            // 
-            // chkCargoCrashCardPr
-            // 
-            this.chkCargoCrashCardPr.Location = new System.Drawing.Point(205, 222);
-            this.chkCargoCrashCardPr.Name = "chkCargoCrashCardPr";
-            this.chkCargoCrashCardPr.Size = new System.Drawing.Size(310, 20);
-            this.chkCargoCrashCardPr.TabIndex = 27;
-            this.chkCargoCrashCardPr.Tag = "ID_CARGO_CRASH_CARD_PR";
-            this.chkCargoCrashCardPr.Text = "Вантаж аварія картка";
-            this.chkCargoCrashCardPr.UseVisualStyleBackColor = true;
-            this.Controls.Add(this.chkCargoCrashCardPr);
-            // 
-            // lblCaption29
-            // 
-            this.lblCaption29.Location = new System.Drawing.Point(530, 225);
-            this.lblCaption29.Name = "lblCaption29";
-            this.lblCaption29.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption29.TabIndex = 28;
-            this.lblCaption29.Text = "Страхування небезпечного вантажу";
-            this.lblCaption29.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption29);
-            // 
-            // tbCargoInsurDanger
-            // 
-            this.tbCargoInsurDanger.Location = new System.Drawing.Point(730, 222);
-            this.tbCargoInsurDanger.Name = "tbCargoInsurDanger";
-            this.tbCargoInsurDanger.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInsurDanger.TabIndex = 29;
-            this.tbCargoInsurDanger.Tag = "ID_CARGO_INSUR_DANGER";
-            this.tbCargoInsurDanger.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoInsurDanger);
-            // 
-            // lblCaption31
-            // 
-            this.lblCaption31.Location = new System.Drawing.Point(5, 249);
-            this.lblCaption31.Name = "lblCaption31";
-            this.lblCaption31.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption31.TabIndex = 30;
-            this.lblCaption31.Text = "Вантаж страхування дата";
-            this.lblCaption31.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption31);
-            // 
-            // dtpCargoInsurDate
-            // 
-            this.dtpCargoInsurDate.Location = new System.Drawing.Point(205, 246);
-            this.dtpCargoInsurDate.Name = "dtpCargoInsurDate";
-            this.dtpCargoInsurDate.Size = new System.Drawing.Size(310, 20);
-            this.dtpCargoInsurDate.TabIndex = 31;
-            this.dtpCargoInsurDate.Tag = "ID_CARGO_INSUR_DATE";
-            this.dtpCargoInsurDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dtpCargoInsurDate.ShowCheckBox = true;
-            this.Controls.Add(this.dtpCargoInsurDate);
-            // 
-            // lblCaption33
-            // 
-            this.lblCaption33.Location = new System.Drawing.Point(530, 249);
-            this.lblCaption33.Name = "lblCaption33";
-            this.lblCaption33.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption33.TabIndex = 32;
-            this.lblCaption33.Text = "Вантаж страхування";
-            this.lblCaption33.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption33);
-            // 
             // cbCargoInsur
             // 
-            this.cbCargoInsur.Location = new System.Drawing.Point(730, 246);
+            this.cbCargoInsur.Location = new System.Drawing.Point(730, 198);
             this.cbCargoInsur.Name = "cbCargoInsur";
             this.cbCargoInsur.Size = new System.Drawing.Size(310, 20);
-            this.cbCargoInsur.TabIndex = 33;
+            this.cbCargoInsur.TabIndex = 26;
             this.cbCargoInsur.Tag = "ID_CARGO_INSUR";
             this.cbCargoInsur.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbCargoInsur.FormattingEnabled = true;
             this.Controls.Add(this.cbCargoInsur);
             // 
+            // lblCaption28
+            // 
+            this.lblCaption28.Location = new System.Drawing.Point(5, 225);
+            this.lblCaption28.Name = "lblCaption28";
+            this.lblCaption28.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption28.TabIndex = 27;
+            this.lblCaption28.Text = "Договір страхування";
+            this.lblCaption28.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption28);
+            // 
+            // tbCargoInsurCont
+            // 
+            this.tbCargoInsurCont.Location = new System.Drawing.Point(205, 222);
+            this.tbCargoInsurCont.Name = "tbCargoInsurCont";
+            this.tbCargoInsurCont.Size = new System.Drawing.Size(310, 20);
+            this.tbCargoInsurCont.TabIndex = 28;
+            this.tbCargoInsurCont.Tag = "ID_CARGO_INSUR_CONT";
+            this.tbCargoInsurCont.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCargoInsurCont);
+            // 
+            // lblCaption30
+            // 
+            this.lblCaption30.Location = new System.Drawing.Point(530, 225);
+            this.lblCaption30.Name = "lblCaption30";
+            this.lblCaption30.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption30.TabIndex = 29;
+            this.lblCaption30.Text = "Вантаж страхування дата";
+            this.lblCaption30.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption30);
+            // 
+            // dtpCargoInsurDate
+            // 
+            this.dtpCargoInsurDate.Location = new System.Drawing.Point(730, 222);
+            this.dtpCargoInsurDate.Name = "dtpCargoInsurDate";
+            this.dtpCargoInsurDate.Size = new System.Drawing.Size(310, 20);
+            this.dtpCargoInsurDate.TabIndex = 30;
+            this.dtpCargoInsurDate.Tag = "ID_CARGO_INSUR_DATE";
+            this.dtpCargoInsurDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtpCargoInsurDate.ShowCheckBox = true;
+            this.Controls.Add(this.dtpCargoInsurDate);
+            // 
             // chkCimRid
             // 
-            this.chkCimRid.Location = new System.Drawing.Point(205, 270);
+            this.chkCimRid.Location = new System.Drawing.Point(205, 246);
             this.chkCimRid.Name = "chkCimRid";
             this.chkCimRid.Size = new System.Drawing.Size(310, 20);
-            this.chkCimRid.TabIndex = 34;
+            this.chkCimRid.TabIndex = 31;
             this.chkCimRid.Tag = "ID_CIM_RID";
             this.chkCimRid.Text = "ЦІМ RID";
             this.chkCimRid.UseVisualStyleBackColor = true;
             this.Controls.Add(this.chkCimRid);
             // 
-            // lblTitle36
+            // lblTitle33
             // 
-            this.lblTitle36.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle36.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle36.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle36.ForeColor = System.Drawing.Color.White;
-            this.lblTitle36.Location = new System.Drawing.Point(0, 300);
-            this.lblTitle36.Name = "lblTitle36";
-            this.lblTitle36.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle36.Text = "Знаки, марки та номери";
-            this.lblTitle36.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle36);
+            this.lblTitle33.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle33.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle33.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle33.ForeColor = System.Drawing.Color.White;
+            this.lblTitle33.Location = new System.Drawing.Point(0, 276);
+            this.lblTitle33.Name = "lblTitle33";
+            this.lblTitle33.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle33.Text = "Знаки, марки та номери";
+            this.lblTitle33.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle33);
             // 
-            // lblCaption37
+            // lblCaption34
             // 
-            this.lblCaption37.Location = new System.Drawing.Point(5, 327);
-            this.lblCaption37.Name = "lblCaption37";
-            this.lblCaption37.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption37.TabIndex = 35;
-            this.lblCaption37.Text = "Знаки";
-            this.lblCaption37.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption37);
+            this.lblCaption34.Location = new System.Drawing.Point(5, 303);
+            this.lblCaption34.Name = "lblCaption34";
+            this.lblCaption34.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption34.TabIndex = 32;
+            this.lblCaption34.Text = "Знаки";
+            this.lblCaption34.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption34);
             // 
             // tbCargoSigns
             // 
-            this.tbCargoSigns.Location = new System.Drawing.Point(205, 324);
+            this.tbCargoSigns.Location = new System.Drawing.Point(205, 300);
             this.tbCargoSigns.Name = "tbCargoSigns";
             this.tbCargoSigns.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoSigns.TabIndex = 36;
+            this.tbCargoSigns.TabIndex = 33;
             this.tbCargoSigns.Tag = "ID_CARGO_SIGNS";
             this.tbCargoSigns.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoSigns);
             // 
-            // lblCaption39
+            // lblCaption36
             // 
-            this.lblCaption39.Location = new System.Drawing.Point(530, 327);
-            this.lblCaption39.Name = "lblCaption39";
-            this.lblCaption39.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption39.TabIndex = 37;
-            this.lblCaption39.Text = "Марки";
-            this.lblCaption39.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption39);
+            this.lblCaption36.Location = new System.Drawing.Point(530, 303);
+            this.lblCaption36.Name = "lblCaption36";
+            this.lblCaption36.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption36.TabIndex = 34;
+            this.lblCaption36.Text = "Марки";
+            this.lblCaption36.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption36);
             // 
             // tbCargoMarks
             // 
-            this.tbCargoMarks.Location = new System.Drawing.Point(730, 324);
+            this.tbCargoMarks.Location = new System.Drawing.Point(730, 300);
             this.tbCargoMarks.Name = "tbCargoMarks";
             this.tbCargoMarks.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMarks.TabIndex = 38;
+            this.tbCargoMarks.TabIndex = 35;
             this.tbCargoMarks.Tag = "ID_CARGO_MARKS";
             this.tbCargoMarks.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMarks);
             // 
-            // lblCaption41
+            // lblCaption38
             // 
-            this.lblCaption41.Location = new System.Drawing.Point(5, 351);
-            this.lblCaption41.Name = "lblCaption41";
-            this.lblCaption41.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption41.TabIndex = 39;
-            this.lblCaption41.Text = "Номери";
-            this.lblCaption41.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption41);
+            this.lblCaption38.Location = new System.Drawing.Point(5, 327);
+            this.lblCaption38.Name = "lblCaption38";
+            this.lblCaption38.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption38.TabIndex = 36;
+            this.lblCaption38.Text = "Номери";
+            this.lblCaption38.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption38);
             // 
             // tbCargoNumbers
             // 
-            this.tbCargoNumbers.Location = new System.Drawing.Point(205, 348);
+            this.tbCargoNumbers.Location = new System.Drawing.Point(205, 324);
             this.tbCargoNumbers.Name = "tbCargoNumbers";
             this.tbCargoNumbers.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoNumbers.TabIndex = 40;
+            this.tbCargoNumbers.TabIndex = 37;
             this.tbCargoNumbers.Tag = "ID_CARGO_NUMBERS";
             this.tbCargoNumbers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoNumbers);
             // 
-            // lblCaption43
+            // lblCaption40
             // 
-            this.lblCaption43.Location = new System.Drawing.Point(530, 351);
-            this.lblCaption43.Name = "lblCaption43";
-            this.lblCaption43.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption43.TabIndex = 41;
-            this.lblCaption43.Text = "Вантаж відомості";
-            this.lblCaption43.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption43);
+            this.lblCaption40.Location = new System.Drawing.Point(530, 327);
+            this.lblCaption40.Name = "lblCaption40";
+            this.lblCaption40.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption40.TabIndex = 38;
+            this.lblCaption40.Text = "Вантаж відомості";
+            this.lblCaption40.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption40);
             // 
             // tbCargoInfo
             // 
-            this.tbCargoInfo.Location = new System.Drawing.Point(730, 348);
+            this.tbCargoInfo.Location = new System.Drawing.Point(730, 324);
             this.tbCargoInfo.Name = "tbCargoInfo";
             this.tbCargoInfo.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInfo.TabIndex = 42;
+            this.tbCargoInfo.TabIndex = 39;
             this.tbCargoInfo.Tag = "ID_CARGO_INFO";
             this.tbCargoInfo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoInfo);
             // 
-            // lblTitle45
+            // lblTitle42
             // 
-            this.lblTitle45.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle45.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle45.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle45.ForeColor = System.Drawing.Color.White;
-            this.lblTitle45.Location = new System.Drawing.Point(0, 378);
-            this.lblTitle45.Name = "lblTitle45";
-            this.lblTitle45.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle45.Text = "Платники за транзит";
-            this.lblTitle45.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle45);
+            this.lblTitle42.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle42.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle42.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle42.ForeColor = System.Drawing.Color.White;
+            this.lblTitle42.Location = new System.Drawing.Point(0, 354);
+            this.lblTitle42.Name = "lblTitle42";
+            this.lblTitle42.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle42.Text = "Платники за транзит";
+            this.lblTitle42.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle42);
             // 
             // tblTransitPayers
             // 
-            this.tblTransitPayers.Location = new System.Drawing.Point(5, 402);
+            this.tblTransitPayers.Location = new System.Drawing.Point(5, 378);
             this.tblTransitPayers.Name = "tblTransitPayers";
             this.tblTransitPayers.Size = new System.Drawing.Size(1040, 110);
-            this.tblTransitPayers.TabIndex = 43;
+            this.tblTransitPayers.TabIndex = 40;
             this.tblTransitPayers.Tag = "ID_TRANSIT_PAYERS";
             this.tblTransitPayers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblTransitPayers);
             // 
-            // lblTitle47
+            // lblTitle44
             // 
-            this.lblTitle47.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle47.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle47.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle47.ForeColor = System.Drawing.Color.White;
-            this.lblTitle47.Location = new System.Drawing.Point(0, 524);
-            this.lblTitle47.Name = "lblTitle47";
-            this.lblTitle47.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle47.Text = "Перевізники";
-            this.lblTitle47.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle47);
+            this.lblTitle44.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle44.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle44.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle44.ForeColor = System.Drawing.Color.White;
+            this.lblTitle44.Location = new System.Drawing.Point(0, 500);
+            this.lblTitle44.Name = "lblTitle44";
+            this.lblTitle44.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle44.Text = "Перевізники";
+            this.lblTitle44.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle44);
             // 
             // tblOtherCarrier
             // 
-            this.tblOtherCarrier.Location = new System.Drawing.Point(5, 548);
+            this.tblOtherCarrier.Location = new System.Drawing.Point(5, 524);
             this.tblOtherCarrier.Name = "tblOtherCarrier";
             this.tblOtherCarrier.Size = new System.Drawing.Size(1040, 110);
-            this.tblOtherCarrier.TabIndex = 44;
+            this.tblOtherCarrier.TabIndex = 41;
             this.tblOtherCarrier.Tag = "ID_OTHER_CARRIER";
             this.tblOtherCarrier.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblOtherCarrier);
             // 
-            // lblTitle49
+            // lblTitle46
             // 
-            this.lblTitle49.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle49.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle49.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle49.ForeColor = System.Drawing.Color.White;
-            this.lblTitle49.Location = new System.Drawing.Point(0, 670);
-            this.lblTitle49.Name = "lblTitle49";
-            this.lblTitle49.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle49.Text = "Вантаж";
-            this.lblTitle49.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle49);
+            this.lblTitle46.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle46.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle46.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle46.ForeColor = System.Drawing.Color.White;
+            this.lblTitle46.Location = new System.Drawing.Point(0, 646);
+            this.lblTitle46.Name = "lblTitle46";
+            this.lblTitle46.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle46.Text = "Вантаж";
+            this.lblTitle46.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle46);
             // 
-            // lblCaption50
+            // lblCaption47
             // 
-            this.lblCaption50.Location = new System.Drawing.Point(5, 697);
-            this.lblCaption50.Name = "lblCaption50";
-            this.lblCaption50.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption50.TabIndex = 45;
-            this.lblCaption50.Text = "Вагон відправка вага нім.";
-            this.lblCaption50.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption50);
+            this.lblCaption47.Location = new System.Drawing.Point(5, 673);
+            this.lblCaption47.Name = "lblCaption47";
+            this.lblCaption47.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption47.TabIndex = 42;
+            this.lblCaption47.Text = "Вагон відправка вага нім.";
+            this.lblCaption47.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption47);
             // 
             // tbWagonSendWeightGer
             // 
-            this.tbWagonSendWeightGer.Location = new System.Drawing.Point(205, 694);
+            this.tbWagonSendWeightGer.Location = new System.Drawing.Point(205, 670);
             this.tbWagonSendWeightGer.Name = "tbWagonSendWeightGer";
             this.tbWagonSendWeightGer.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonSendWeightGer.TabIndex = 46;
+            this.tbWagonSendWeightGer.TabIndex = 43;
             this.tbWagonSendWeightGer.Tag = "ID_WAGON_SEND_WEIGHT_GER";
             this.tbWagonSendWeightGer.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonSendWeightGer);
             // 
             // chkIsExtraordinary
             // 
-            this.chkIsExtraordinary.Location = new System.Drawing.Point(730, 694);
+            this.chkIsExtraordinary.Location = new System.Drawing.Point(730, 670);
             this.chkIsExtraordinary.Name = "chkIsExtraordinary";
             this.chkIsExtraordinary.Size = new System.Drawing.Size(310, 20);
-            this.chkIsExtraordinary.TabIndex = 47;
+            this.chkIsExtraordinary.TabIndex = 44;
             this.chkIsExtraordinary.Tag = "IS_EXTRAORDINARY";
             this.chkIsExtraordinary.Text = "Extraordinary";
             this.chkIsExtraordinary.UseVisualStyleBackColor = true;
             this.Controls.Add(this.chkIsExtraordinary);
             // 
-            // lblTitle53
+            // lblTitle50
             // 
-            this.lblTitle53.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle53.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle53.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle53.ForeColor = System.Drawing.Color.White;
-            this.lblTitle53.Location = new System.Drawing.Point(0, 724);
-            this.lblTitle53.Name = "lblTitle53";
-            this.lblTitle53.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle53.Text = "Відомості про металобрухт";
-            this.lblTitle53.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle53);
+            this.lblTitle50.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle50.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle50.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle50.ForeColor = System.Drawing.Color.White;
+            this.lblTitle50.Location = new System.Drawing.Point(0, 700);
+            this.lblTitle50.Name = "lblTitle50";
+            this.lblTitle50.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle50.Text = "Відомості про металобрухт";
+            this.lblTitle50.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle50);
             // 
-            // lblCaption54
+            // lblCaption51
             // 
-            this.lblCaption54.Location = new System.Drawing.Point(5, 751);
-            this.lblCaption54.Name = "lblCaption54";
-            this.lblCaption54.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption54.TabIndex = 48;
-            this.lblCaption54.Text = "Method";
-            this.lblCaption54.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption54);
+            this.lblCaption51.Location = new System.Drawing.Point(5, 727);
+            this.lblCaption51.Name = "lblCaption51";
+            this.lblCaption51.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption51.TabIndex = 45;
+            this.lblCaption51.Text = "Method";
+            this.lblCaption51.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption51);
             // 
             // cbMethod
             // 
-            this.cbMethod.Location = new System.Drawing.Point(205, 748);
+            this.cbMethod.Location = new System.Drawing.Point(205, 724);
             this.cbMethod.Name = "cbMethod";
             this.cbMethod.Size = new System.Drawing.Size(310, 20);
-            this.cbMethod.TabIndex = 49;
+            this.cbMethod.TabIndex = 46;
             this.cbMethod.Tag = "ID_METHOD";
             this.cbMethod.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbMethod.FormattingEnabled = true;
             this.Controls.Add(this.cbMethod);
+            // 
+            // lblCaption53
+            // 
+            this.lblCaption53.Location = new System.Drawing.Point(530, 727);
+            this.lblCaption53.Name = "lblCaption53";
+            this.lblCaption53.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption53.TabIndex = 47;
+            this.lblCaption53.Text = "Вагон відправка вага";
+            this.lblCaption53.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption53);
+            // 
+            // tbWagonSendWeight
+            // 
+            this.tbWagonSendWeight.Location = new System.Drawing.Point(730, 724);
+            this.tbWagonSendWeight.Name = "tbWagonSendWeight";
+            this.tbWagonSendWeight.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonSendWeight.TabIndex = 48;
+            this.tbWagonSendWeight.Tag = "ID_WAGON_SEND_WEIGHT";
+            this.tbWagonSendWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonSendWeight);
+            // 
+            // btnCargoBulkinessEdit
+            // 
+            this.btnCargoBulkinessEdit.Location = new System.Drawing.Point(205, 748);
+            this.btnCargoBulkinessEdit.Name = "btnCargoBulkinessEdit";
+            this.btnCargoBulkinessEdit.Size = new System.Drawing.Size(220, 22);
+            this.btnCargoBulkinessEdit.TabIndex = 49;
+            this.btnCargoBulkinessEdit.Tag = "ID_CARGO_BULKINESS_EDIT";
+            this.btnCargoBulkinessEdit.Text = "Вантаж негабаритність редагування";
+            this.btnCargoBulkinessEdit.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnCargoBulkinessEdit);
             // 
             // lblCaption56
             // 
@@ -805,97 +799,66 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption56.Name = "lblCaption56";
             this.lblCaption56.Size = new System.Drawing.Size(195, 16);
             this.lblCaption56.TabIndex = 50;
-            this.lblCaption56.Text = "Вагон відправка вага";
+            this.lblCaption56.Text = "Місце вага нетто";
             this.lblCaption56.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption56);
             // 
-            // tbWagonSendWeight
-            // 
-            this.tbWagonSendWeight.Location = new System.Drawing.Point(730, 748);
-            this.tbWagonSendWeight.Name = "tbWagonSendWeight";
-            this.tbWagonSendWeight.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonSendWeight.TabIndex = 51;
-            this.tbWagonSendWeight.Tag = "ID_WAGON_SEND_WEIGHT";
-            this.tbWagonSendWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonSendWeight);
-            // 
-            // btnCargoBulkinessEdit
-            // 
-            this.btnCargoBulkinessEdit.Location = new System.Drawing.Point(205, 772);
-            this.btnCargoBulkinessEdit.Name = "btnCargoBulkinessEdit";
-            this.btnCargoBulkinessEdit.Size = new System.Drawing.Size(220, 22);
-            this.btnCargoBulkinessEdit.TabIndex = 52;
-            this.btnCargoBulkinessEdit.Tag = "ID_CARGO_BULKINESS_EDIT";
-            this.btnCargoBulkinessEdit.Text = "Вантаж негабаритність редагування";
-            this.btnCargoBulkinessEdit.UseVisualStyleBackColor = true;
-            this.Controls.Add(this.btnCargoBulkinessEdit);
-            // 
-            // lblCaption59
-            // 
-            this.lblCaption59.Location = new System.Drawing.Point(530, 775);
-            this.lblCaption59.Name = "lblCaption59";
-            this.lblCaption59.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption59.TabIndex = 53;
-            this.lblCaption59.Text = "Місце вага нетто";
-            this.lblCaption59.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption59);
-            // 
             // tbPlaceWeightNetto
             // 
-            this.tbPlaceWeightNetto.Location = new System.Drawing.Point(730, 772);
+            this.tbPlaceWeightNetto.Location = new System.Drawing.Point(730, 748);
             this.tbPlaceWeightNetto.Name = "tbPlaceWeightNetto";
             this.tbPlaceWeightNetto.Size = new System.Drawing.Size(310, 20);
-            this.tbPlaceWeightNetto.TabIndex = 54;
+            this.tbPlaceWeightNetto.TabIndex = 51;
             this.tbPlaceWeightNetto.Tag = "ID_PLACE_WEIGHT_NETTO";
             this.tbPlaceWeightNetto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbPlaceWeightNetto);
             // 
-            // lblCaption61
+            // lblCaption58
             // 
-            this.lblCaption61.Location = new System.Drawing.Point(5, 799);
-            this.lblCaption61.Name = "lblCaption61";
-            this.lblCaption61.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption61.TabIndex = 55;
-            this.lblCaption61.Text = "Місце вага брутто";
-            this.lblCaption61.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption61);
+            this.lblCaption58.Location = new System.Drawing.Point(5, 775);
+            this.lblCaption58.Name = "lblCaption58";
+            this.lblCaption58.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption58.TabIndex = 52;
+            this.lblCaption58.Text = "Місце вага брутто";
+            this.lblCaption58.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption58);
             // 
             // tbPlaceWeightBrutto
             // 
-            this.tbPlaceWeightBrutto.Location = new System.Drawing.Point(205, 796);
+            this.tbPlaceWeightBrutto.Location = new System.Drawing.Point(205, 772);
             this.tbPlaceWeightBrutto.Name = "tbPlaceWeightBrutto";
             this.tbPlaceWeightBrutto.Size = new System.Drawing.Size(310, 20);
-            this.tbPlaceWeightBrutto.TabIndex = 56;
+            this.tbPlaceWeightBrutto.TabIndex = 53;
             this.tbPlaceWeightBrutto.Tag = "ID_PLACE_WEIGHT_BRUTTO";
             this.tbPlaceWeightBrutto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbPlaceWeightBrutto);
             // 
-            // lblCaption63
+            // lblCaption60
             // 
-            this.lblCaption63.Location = new System.Drawing.Point(530, 799);
-            this.lblCaption63.Name = "lblCaption63";
-            this.lblCaption63.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption63.TabIndex = 57;
-            this.lblCaption63.Text = "Негабаритність вантажу";
-            this.lblCaption63.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption63);
+            this.lblCaption60.Location = new System.Drawing.Point(530, 775);
+            this.lblCaption60.Name = "lblCaption60";
+            this.lblCaption60.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption60.TabIndex = 54;
+            this.lblCaption60.Text = "Негабаритність вантажу";
+            this.lblCaption60.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption60);
             // 
             // tbCargoSizeOverage
             // 
-            this.tbCargoSizeOverage.Location = new System.Drawing.Point(730, 796);
+            this.tbCargoSizeOverage.Location = new System.Drawing.Point(730, 772);
             this.tbCargoSizeOverage.Name = "tbCargoSizeOverage";
             this.tbCargoSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoSizeOverage.TabIndex = 58;
+            this.tbCargoSizeOverage.TabIndex = 55;
             this.tbCargoSizeOverage.Tag = "ID_CARGO_SIZE_OVERAGE";
             this.tbCargoSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoSizeOverage);
             // 
             // btnFioCargoSelect
             // 
-            this.btnFioCargoSelect.Location = new System.Drawing.Point(205, 820);
+            this.btnFioCargoSelect.Location = new System.Drawing.Point(205, 796);
             this.btnFioCargoSelect.Name = "btnFioCargoSelect";
             this.btnFioCargoSelect.Size = new System.Drawing.Size(220, 22);
-            this.btnFioCargoSelect.TabIndex = 59;
+            this.btnFioCargoSelect.TabIndex = 56;
             this.btnFioCargoSelect.Tag = "ID_FIO_CARGO_SELECT";
             this.btnFioCargoSelect.Text = "ПІБ вантаж вибрати";
             this.btnFioCargoSelect.UseVisualStyleBackColor = true;
@@ -903,257 +866,257 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             // 
             // btnFioCargoAdd
             // 
-            this.btnFioCargoAdd.Location = new System.Drawing.Point(730, 820);
+            this.btnFioCargoAdd.Location = new System.Drawing.Point(730, 796);
             this.btnFioCargoAdd.Name = "btnFioCargoAdd";
             this.btnFioCargoAdd.Size = new System.Drawing.Size(220, 22);
-            this.btnFioCargoAdd.TabIndex = 60;
+            this.btnFioCargoAdd.TabIndex = 57;
             this.btnFioCargoAdd.Tag = "ID_FIO_CARGO_ADD";
             this.btnFioCargoAdd.Text = "ПІБ вантаж додати";
             this.btnFioCargoAdd.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnFioCargoAdd);
             // 
-            // lblCaption67
+            // lblCaption64
             // 
-            this.lblCaption67.Location = new System.Drawing.Point(5, 847);
-            this.lblCaption67.Name = "lblCaption67";
-            this.lblCaption67.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption67.TabIndex = 61;
-            this.lblCaption67.Text = "Відповідальний навантажувач ПІБ";
-            this.lblCaption67.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption67);
+            this.lblCaption64.Location = new System.Drawing.Point(5, 823);
+            this.lblCaption64.Name = "lblCaption64";
+            this.lblCaption64.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption64.TabIndex = 58;
+            this.lblCaption64.Text = "Відповідальний навантажувач ПІБ";
+            this.lblCaption64.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption64);
             // 
             // tbResponsibleLoaderFio
             // 
-            this.tbResponsibleLoaderFio.Location = new System.Drawing.Point(205, 844);
+            this.tbResponsibleLoaderFio.Location = new System.Drawing.Point(205, 820);
             this.tbResponsibleLoaderFio.Name = "tbResponsibleLoaderFio";
             this.tbResponsibleLoaderFio.Size = new System.Drawing.Size(310, 20);
-            this.tbResponsibleLoaderFio.TabIndex = 62;
+            this.tbResponsibleLoaderFio.TabIndex = 59;
             this.tbResponsibleLoaderFio.Tag = "ID_RESPONSIBLE_LOADER_FIO";
             this.tbResponsibleLoaderFio.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbResponsibleLoaderFio);
             // 
-            // lblCaption69
+            // lblCaption66
             // 
-            this.lblCaption69.Location = new System.Drawing.Point(530, 847);
-            this.lblCaption69.Name = "lblCaption69";
-            this.lblCaption69.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption69.TabIndex = 63;
-            this.lblCaption69.Text = "Відповідальний навантажувач посада";
-            this.lblCaption69.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption69);
+            this.lblCaption66.Location = new System.Drawing.Point(530, 823);
+            this.lblCaption66.Name = "lblCaption66";
+            this.lblCaption66.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption66.TabIndex = 60;
+            this.lblCaption66.Text = "Відповідальний навантажувач посада";
+            this.lblCaption66.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption66);
             // 
             // tbResponsibleLoaderPosition
             // 
-            this.tbResponsibleLoaderPosition.Location = new System.Drawing.Point(730, 844);
+            this.tbResponsibleLoaderPosition.Location = new System.Drawing.Point(730, 820);
             this.tbResponsibleLoaderPosition.Name = "tbResponsibleLoaderPosition";
             this.tbResponsibleLoaderPosition.Size = new System.Drawing.Size(310, 20);
-            this.tbResponsibleLoaderPosition.TabIndex = 64;
+            this.tbResponsibleLoaderPosition.TabIndex = 61;
             this.tbResponsibleLoaderPosition.Tag = "ID_RESPONSIBLE_LOADER_POSITION";
             this.tbResponsibleLoaderPosition.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbResponsibleLoaderPosition);
             // 
-            // lblCaption71
+            // lblCaption68
             // 
-            this.lblCaption71.Location = new System.Drawing.Point(5, 871);
-            this.lblCaption71.Name = "lblCaption71";
-            this.lblCaption71.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption71.TabIndex = 65;
-            this.lblCaption71.Text = "Розділ правил кріплення";
-            this.lblCaption71.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption71);
+            this.lblCaption68.Location = new System.Drawing.Point(5, 847);
+            this.lblCaption68.Name = "lblCaption68";
+            this.lblCaption68.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption68.TabIndex = 62;
+            this.lblCaption68.Text = "Розділ правил кріплення";
+            this.lblCaption68.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption68);
             // 
             // tbCargoMountChapter
             // 
-            this.tbCargoMountChapter.Location = new System.Drawing.Point(205, 868);
+            this.tbCargoMountChapter.Location = new System.Drawing.Point(205, 844);
             this.tbCargoMountChapter.Name = "tbCargoMountChapter";
             this.tbCargoMountChapter.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMountChapter.TabIndex = 66;
+            this.tbCargoMountChapter.TabIndex = 63;
             this.tbCargoMountChapter.Tag = "ID_CARGO_MOUNT_CHAPTER";
             this.tbCargoMountChapter.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMountChapter);
             // 
-            // lblCaption73
+            // lblCaption70
             // 
-            this.lblCaption73.Location = new System.Drawing.Point(530, 871);
-            this.lblCaption73.Name = "lblCaption73";
-            this.lblCaption73.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption73.TabIndex = 67;
-            this.lblCaption73.Text = "Пункт правил кріплення";
-            this.lblCaption73.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption73);
+            this.lblCaption70.Location = new System.Drawing.Point(530, 847);
+            this.lblCaption70.Name = "lblCaption70";
+            this.lblCaption70.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption70.TabIndex = 64;
+            this.lblCaption70.Text = "Пункт правил кріплення";
+            this.lblCaption70.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption70);
             // 
             // tbCargoMountPara
             // 
-            this.tbCargoMountPara.Location = new System.Drawing.Point(730, 868);
+            this.tbCargoMountPara.Location = new System.Drawing.Point(730, 844);
             this.tbCargoMountPara.Name = "tbCargoMountPara";
             this.tbCargoMountPara.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMountPara.TabIndex = 68;
+            this.tbCargoMountPara.TabIndex = 65;
             this.tbCargoMountPara.Tag = "ID_CARGO_MOUNT_PARA";
             this.tbCargoMountPara.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMountPara);
             // 
-            // lblCaption75
+            // lblCaption72
             // 
-            this.lblCaption75.Location = new System.Drawing.Point(5, 895);
-            this.lblCaption75.Name = "lblCaption75";
-            this.lblCaption75.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption75.TabIndex = 69;
-            this.lblCaption75.Text = "ЗВВТ";
-            this.lblCaption75.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption75);
+            this.lblCaption72.Location = new System.Drawing.Point(5, 871);
+            this.lblCaption72.Name = "lblCaption72";
+            this.lblCaption72.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption72.TabIndex = 66;
+            this.lblCaption72.Text = "ЗВВТ";
+            this.lblCaption72.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption72);
             // 
             // tbZvvt
             // 
-            this.tbZvvt.Location = new System.Drawing.Point(205, 892);
+            this.tbZvvt.Location = new System.Drawing.Point(205, 868);
             this.tbZvvt.Name = "tbZvvt";
             this.tbZvvt.Size = new System.Drawing.Size(310, 20);
-            this.tbZvvt.TabIndex = 70;
+            this.tbZvvt.TabIndex = 67;
             this.tbZvvt.Tag = "ID_ZVVT";
             this.tbZvvt.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbZvvt);
             // 
-            // lblCaption77
+            // lblCaption74
             // 
-            this.lblCaption77.Location = new System.Drawing.Point(530, 895);
-            this.lblCaption77.Name = "lblCaption77";
-            this.lblCaption77.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption77.TabIndex = 71;
-            this.lblCaption77.Text = "No id in tag";
-            this.lblCaption77.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption77);
+            this.lblCaption74.Location = new System.Drawing.Point(530, 871);
+            this.lblCaption74.Name = "lblCaption74";
+            this.lblCaption74.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption74.TabIndex = 68;
+            this.lblCaption74.Text = "No id in tag";
+            this.lblCaption74.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption74);
             // 
             // tbNoInTag
             // 
-            this.tbNoInTag.Location = new System.Drawing.Point(730, 892);
+            this.tbNoInTag.Location = new System.Drawing.Point(730, 868);
             this.tbNoInTag.Name = "tbNoInTag";
             this.tbNoInTag.Size = new System.Drawing.Size(310, 20);
-            this.tbNoInTag.TabIndex = 72;
+            this.tbNoInTag.TabIndex = 69;
             this.tbNoInTag.Tag = "No ID in Tag";
             this.tbNoInTag.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbNoInTag);
             // 
-            // lblCaption79
+            // lblCaption76
             // 
-            this.lblCaption79.Location = new System.Drawing.Point(5, 919);
-            this.lblCaption79.Name = "lblCaption79";
-            this.lblCaption79.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption79.TabIndex = 73;
-            this.lblCaption79.Text = "Ким завантажено";
-            this.lblCaption79.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption79);
+            this.lblCaption76.Location = new System.Drawing.Point(5, 895);
+            this.lblCaption76.Name = "lblCaption76";
+            this.lblCaption76.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption76.TabIndex = 70;
+            this.lblCaption76.Text = "Ким завантажено";
+            this.lblCaption76.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption76);
             // 
             // cbLoader
             // 
-            this.cbLoader.Location = new System.Drawing.Point(205, 916);
+            this.cbLoader.Location = new System.Drawing.Point(205, 892);
             this.cbLoader.Name = "cbLoader";
             this.cbLoader.Size = new System.Drawing.Size(310, 20);
-            this.cbLoader.TabIndex = 74;
+            this.cbLoader.TabIndex = 71;
             this.cbLoader.Tag = "ID_LOADER";
             this.cbLoader.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbLoader.FormattingEnabled = true;
             this.Controls.Add(this.cbLoader);
             // 
-            // lblTitle81
+            // lblTitle78
             // 
-            this.lblTitle81.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle81.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle81.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle81.ForeColor = System.Drawing.Color.White;
-            this.lblTitle81.Location = new System.Drawing.Point(0, 946);
-            this.lblTitle81.Name = "lblTitle81";
-            this.lblTitle81.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle81.Text = "Маршрут";
-            this.lblTitle81.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle81);
+            this.lblTitle78.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle78.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle78.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle78.ForeColor = System.Drawing.Color.White;
+            this.lblTitle78.Location = new System.Drawing.Point(0, 922);
+            this.lblTitle78.Name = "lblTitle78";
+            this.lblTitle78.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle78.Text = "Маршрут";
+            this.lblTitle78.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle78);
             // 
-            // lblCaption82
+            // lblCaption79
             // 
-            this.lblCaption82.Location = new System.Drawing.Point(5, 973);
-            this.lblCaption82.Name = "lblCaption82";
-            this.lblCaption82.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption82.TabIndex = 75;
-            this.lblCaption82.Text = "Тип маршрут";
-            this.lblCaption82.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption82);
+            this.lblCaption79.Location = new System.Drawing.Point(5, 949);
+            this.lblCaption79.Name = "lblCaption79";
+            this.lblCaption79.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption79.TabIndex = 72;
+            this.lblCaption79.Text = "Тип маршрут";
+            this.lblCaption79.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption79);
             // 
             // cbTypeRoute
             // 
-            this.cbTypeRoute.Location = new System.Drawing.Point(205, 970);
+            this.cbTypeRoute.Location = new System.Drawing.Point(205, 946);
             this.cbTypeRoute.Name = "cbTypeRoute";
             this.cbTypeRoute.Size = new System.Drawing.Size(310, 20);
-            this.cbTypeRoute.TabIndex = 76;
+            this.cbTypeRoute.TabIndex = 73;
             this.cbTypeRoute.Tag = "ID_TYPE_ROUTE";
             this.cbTypeRoute.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbTypeRoute.FormattingEnabled = true;
             this.Controls.Add(this.cbTypeRoute);
             // 
-            // lblCaption84
+            // lblCaption81
             // 
-            this.lblCaption84.Location = new System.Drawing.Point(530, 973);
-            this.lblCaption84.Name = "lblCaption84";
-            this.lblCaption84.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption84.TabIndex = 77;
-            this.lblCaption84.Text = "Маршрут номер";
-            this.lblCaption84.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption84);
+            this.lblCaption81.Location = new System.Drawing.Point(530, 949);
+            this.lblCaption81.Name = "lblCaption81";
+            this.lblCaption81.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption81.TabIndex = 74;
+            this.lblCaption81.Text = "Маршрут номер";
+            this.lblCaption81.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption81);
             // 
             // tbRouteNum
             // 
-            this.tbRouteNum.Location = new System.Drawing.Point(730, 970);
+            this.tbRouteNum.Location = new System.Drawing.Point(730, 946);
             this.tbRouteNum.Name = "tbRouteNum";
             this.tbRouteNum.Size = new System.Drawing.Size(310, 20);
-            this.tbRouteNum.TabIndex = 78;
+            this.tbRouteNum.TabIndex = 75;
             this.tbRouteNum.Tag = "ID_ROUTE_NUM";
             this.tbRouteNum.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRouteNum);
             // 
-            // lblCaption86
+            // lblCaption83
             // 
-            this.lblCaption86.Location = new System.Drawing.Point(5, 997);
-            this.lblCaption86.Name = "lblCaption86";
-            this.lblCaption86.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption86.TabIndex = 79;
-            this.lblCaption86.Text = "Станція відгалуження код";
-            this.lblCaption86.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption86);
+            this.lblCaption83.Location = new System.Drawing.Point(5, 973);
+            this.lblCaption83.Name = "lblCaption83";
+            this.lblCaption83.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption83.TabIndex = 76;
+            this.lblCaption83.Text = "Станція відгалуження код";
+            this.lblCaption83.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption83);
             // 
             // tbStationBranchingCode
             // 
-            this.tbStationBranchingCode.Location = new System.Drawing.Point(205, 994);
+            this.tbStationBranchingCode.Location = new System.Drawing.Point(205, 970);
             this.tbStationBranchingCode.Name = "tbStationBranchingCode";
             this.tbStationBranchingCode.Size = new System.Drawing.Size(280, 20);
-            this.tbStationBranchingCode.TabIndex = 80;
+            this.tbStationBranchingCode.TabIndex = 77;
             this.tbStationBranchingCode.Tag = "ID_STATION_BRANCHING_CODE";
             this.tbStationBranchingCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbStationBranchingCode);
             // 
             // btnStationBranchingBtn
             // 
-            this.btnStationBranchingBtn.Location = new System.Drawing.Point(488, 994);
+            this.btnStationBranchingBtn.Location = new System.Drawing.Point(488, 970);
             this.btnStationBranchingBtn.Name = "btnStationBranchingBtn";
             this.btnStationBranchingBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnStationBranchingBtn.TabIndex = 81;
+            this.btnStationBranchingBtn.TabIndex = 78;
             this.btnStationBranchingBtn.Tag = "ID_STATION_BRANCHING_BTN";
             this.btnStationBranchingBtn.Text = "...";
             this.btnStationBranchingBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnStationBranchingBtn);
             // 
-            // lblCaption89
+            // lblCaption86
             // 
-            this.lblCaption89.Location = new System.Drawing.Point(530, 997);
-            this.lblCaption89.Name = "lblCaption89";
-            this.lblCaption89.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption89.TabIndex = 82;
-            this.lblCaption89.Text = "Станція відгалуження найменування";
-            this.lblCaption89.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption89);
+            this.lblCaption86.Location = new System.Drawing.Point(530, 973);
+            this.lblCaption86.Name = "lblCaption86";
+            this.lblCaption86.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption86.TabIndex = 79;
+            this.lblCaption86.Text = "Станція відгалуження найменування";
+            this.lblCaption86.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption86);
             // 
             // tbStationBranchingName
             // 
-            this.tbStationBranchingName.Location = new System.Drawing.Point(730, 994);
+            this.tbStationBranchingName.Location = new System.Drawing.Point(730, 970);
             this.tbStationBranchingName.Name = "tbStationBranchingName";
             this.tbStationBranchingName.Size = new System.Drawing.Size(310, 20);
-            this.tbStationBranchingName.TabIndex = 83;
+            this.tbStationBranchingName.TabIndex = 80;
             this.tbStationBranchingName.Tag = "ID_STATION_BRANCHING_NAME";
             this.tbStationBranchingName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbStationBranchingName);
@@ -1165,7 +1128,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(235)))), ((int)(((byte)(248)))));
             this.AutoScroll = true;
             this.Name = "CargoAndTransportationInfGroupCIMSMGS";
-            this.Size = new System.Drawing.Size(1050, 1024);
+            this.Size = new System.Drawing.Size(1050, 1000);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

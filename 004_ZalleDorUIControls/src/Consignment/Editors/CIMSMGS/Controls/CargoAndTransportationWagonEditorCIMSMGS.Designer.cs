@@ -13,79 +13,76 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
         private System.Windows.Forms.TextBox tbWagonEtsng;
         private System.Windows.Forms.Button btnWagonEtsngBtn;
         private System.Windows.Forms.Label lblTitle9;
-        private System.Windows.Forms.Button btnFormInformBtn;
-        private System.Windows.Forms.Button btnDangerBtn;
-        private System.Windows.Forms.Label lblCaption12;
+        private System.Windows.Forms.Label lblCaption10;
         private System.Windows.Forms.TextBox tbDangerName;
-        private System.Windows.Forms.Label lblCaption14;
+        private System.Windows.Forms.Label lblCaption12;
         private System.Windows.Forms.TextBox tbDangerCode;
+        private System.Windows.Forms.Label lblCaption14;
+        private System.Windows.Forms.TextBox tbCargoCrashCard;
         private System.Windows.Forms.Label lblCaption16;
-        private System.Windows.Forms.TextBox tbDangerSubclass;
+        private System.Windows.Forms.TextBox tbDangerSigns;
         private System.Windows.Forms.Label lblCaption18;
         private System.Windows.Forms.TextBox tbDangerInform;
-        private System.Windows.Forms.Label lblCaption20;
-        private System.Windows.Forms.TextBox tbDangerSigns;
-        private System.Windows.Forms.Label lblCaption22;
-        private System.Windows.Forms.TextBox tbCargoInsurCont;
-        private System.Windows.Forms.Label lblCaption24;
-        private System.Windows.Forms.TextBox tbCargoCrashCard;
-        private System.Windows.Forms.Label lblCaption26;
-        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbDangerPackingGroup;
         private System.Windows.Forms.CheckBox chkCargoCrashCardPr;
-        private System.Windows.Forms.Label lblCaption29;
-        private System.Windows.Forms.TextBox tbCargoInsurDanger;
-        private System.Windows.Forms.Label lblCaption31;
-        private System.Windows.Forms.DateTimePicker dtpCargoInsurDate;
-        private System.Windows.Forms.Label lblCaption33;
+        private System.Windows.Forms.Label lblCaption21;
+        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbDangerPackingGroup;
+        private System.Windows.Forms.Button btnFormInformBtn;
+        private System.Windows.Forms.Label lblCaption24;
+        private System.Windows.Forms.TextBox tbDangerSubclass;
+        private System.Windows.Forms.Label lblCaption26;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbCargoInsur;
+        private System.Windows.Forms.Label lblCaption28;
+        private System.Windows.Forms.TextBox tbCargoInsurCont;
+        private System.Windows.Forms.Label lblCaption30;
+        private System.Windows.Forms.DateTimePicker dtpCargoInsurDate;
         private System.Windows.Forms.CheckBox chkCimRid;
-        private System.Windows.Forms.Label lblTitle36;
-        private System.Windows.Forms.Label lblCaption37;
+        private System.Windows.Forms.Label lblTitle33;
+        private System.Windows.Forms.Label lblCaption34;
         private System.Windows.Forms.TextBox tbCargoSigns;
-        private System.Windows.Forms.Label lblCaption39;
+        private System.Windows.Forms.Label lblCaption36;
         private System.Windows.Forms.TextBox tbCargoMarks;
-        private System.Windows.Forms.Label lblCaption41;
+        private System.Windows.Forms.Label lblCaption38;
         private System.Windows.Forms.TextBox tbCargoNumbers;
-        private System.Windows.Forms.Label lblCaption43;
+        private System.Windows.Forms.Label lblCaption40;
         private System.Windows.Forms.TextBox tbCargoInfo;
-        private System.Windows.Forms.Label lblTitle45;
-        private System.Windows.Forms.Label lblCaption46;
+        private System.Windows.Forms.Label lblTitle42;
+        private System.Windows.Forms.Label lblCaption43;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbMethod;
-        private System.Windows.Forms.Label lblCaption48;
+        private System.Windows.Forms.Label lblCaption45;
         private System.Windows.Forms.TextBox tbTotalWeight;
         private System.Windows.Forms.Button btnCargoBulkinessEdit;
-        private System.Windows.Forms.Label lblCaption51;
+        private System.Windows.Forms.Label lblCaption48;
         private System.Windows.Forms.TextBox tbPlaceWeightNetto;
-        private System.Windows.Forms.Label lblCaption53;
+        private System.Windows.Forms.Label lblCaption50;
         private System.Windows.Forms.TextBox tbTotalCntPlaces;
-        private System.Windows.Forms.Label lblCaption55;
+        private System.Windows.Forms.Label lblCaption52;
         private System.Windows.Forms.TextBox tbCargoSizeOverage;
         private System.Windows.Forms.Button btnFioCargoSelect;
         private System.Windows.Forms.Button btnFioCargoAdd;
-        private System.Windows.Forms.Label lblCaption59;
+        private System.Windows.Forms.Label lblCaption56;
         private System.Windows.Forms.TextBox tbResponsibleLoaderFio;
-        private System.Windows.Forms.Label lblCaption61;
+        private System.Windows.Forms.Label lblCaption58;
         private System.Windows.Forms.TextBox tbResponsibleLoaderPosition;
-        private System.Windows.Forms.Label lblCaption63;
+        private System.Windows.Forms.Label lblCaption60;
         private System.Windows.Forms.TextBox tbCargoMountChapter;
-        private System.Windows.Forms.Label lblCaption65;
+        private System.Windows.Forms.Label lblCaption62;
         private System.Windows.Forms.TextBox tbCargoMountPara;
-        private System.Windows.Forms.Label lblCaption67;
+        private System.Windows.Forms.Label lblCaption64;
         private System.Windows.Forms.TextBox tbZvvt;
-        private System.Windows.Forms.Label lblCaption69;
+        private System.Windows.Forms.Label lblCaption66;
         private System.Windows.Forms.TextBox tbNoInTag;
-        private System.Windows.Forms.Label lblTitle71;
-        private System.Windows.Forms.Label lblCaption72;
+        private System.Windows.Forms.Label lblTitle68;
+        private System.Windows.Forms.Label lblCaption69;
         private System.Windows.Forms.TextBox tbWagonPlaces;
-        private System.Windows.Forms.Label lblCaption74;
+        private System.Windows.Forms.Label lblCaption71;
         private System.Windows.Forms.TextBox tbWagonPackets;
-        private System.Windows.Forms.Label lblTitle76;
+        private System.Windows.Forms.Label lblTitle73;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblTransitPayers;
-        private System.Windows.Forms.Label lblTitle78;
-        private System.Windows.Forms.Label lblCaption79;
+        private System.Windows.Forms.Label lblTitle75;
+        private System.Windows.Forms.Label lblCaption76;
         private System.Windows.Forms.TextBox tbWagonSendWeightGer;
         private System.Windows.Forms.CheckBox chkIsExtraordinary;
-        private System.Windows.Forms.Label lblTitle82;
+        private System.Windows.Forms.Label lblTitle79;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblOtherCarrier;
 
         protected override void Dispose(bool disposing)
@@ -115,79 +112,76 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.tbWagonEtsng = new System.Windows.Forms.TextBox();
             this.btnWagonEtsngBtn = new System.Windows.Forms.Button();
             this.lblTitle9 = new System.Windows.Forms.Label();
-            this.btnFormInformBtn = new System.Windows.Forms.Button();
-            this.btnDangerBtn = new System.Windows.Forms.Button();
-            this.lblCaption12 = new System.Windows.Forms.Label();
+            this.lblCaption10 = new System.Windows.Forms.Label();
             this.tbDangerName = new System.Windows.Forms.TextBox();
-            this.lblCaption14 = new System.Windows.Forms.Label();
+            this.lblCaption12 = new System.Windows.Forms.Label();
             this.tbDangerCode = new System.Windows.Forms.TextBox();
+            this.lblCaption14 = new System.Windows.Forms.Label();
+            this.tbCargoCrashCard = new System.Windows.Forms.TextBox();
             this.lblCaption16 = new System.Windows.Forms.Label();
-            this.tbDangerSubclass = new System.Windows.Forms.TextBox();
+            this.tbDangerSigns = new System.Windows.Forms.TextBox();
             this.lblCaption18 = new System.Windows.Forms.Label();
             this.tbDangerInform = new System.Windows.Forms.TextBox();
-            this.lblCaption20 = new System.Windows.Forms.Label();
-            this.tbDangerSigns = new System.Windows.Forms.TextBox();
-            this.lblCaption22 = new System.Windows.Forms.Label();
-            this.tbCargoInsurCont = new System.Windows.Forms.TextBox();
-            this.lblCaption24 = new System.Windows.Forms.Label();
-            this.tbCargoCrashCard = new System.Windows.Forms.TextBox();
-            this.lblCaption26 = new System.Windows.Forms.Label();
-            this.cbDangerPackingGroup = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.chkCargoCrashCardPr = new System.Windows.Forms.CheckBox();
-            this.lblCaption29 = new System.Windows.Forms.Label();
-            this.tbCargoInsurDanger = new System.Windows.Forms.TextBox();
-            this.lblCaption31 = new System.Windows.Forms.Label();
-            this.dtpCargoInsurDate = new System.Windows.Forms.DateTimePicker();
-            this.lblCaption33 = new System.Windows.Forms.Label();
+            this.lblCaption21 = new System.Windows.Forms.Label();
+            this.cbDangerPackingGroup = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
+            this.btnFormInformBtn = new System.Windows.Forms.Button();
+            this.lblCaption24 = new System.Windows.Forms.Label();
+            this.tbDangerSubclass = new System.Windows.Forms.TextBox();
+            this.lblCaption26 = new System.Windows.Forms.Label();
             this.cbCargoInsur = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
+            this.lblCaption28 = new System.Windows.Forms.Label();
+            this.tbCargoInsurCont = new System.Windows.Forms.TextBox();
+            this.lblCaption30 = new System.Windows.Forms.Label();
+            this.dtpCargoInsurDate = new System.Windows.Forms.DateTimePicker();
             this.chkCimRid = new System.Windows.Forms.CheckBox();
-            this.lblTitle36 = new System.Windows.Forms.Label();
-            this.lblCaption37 = new System.Windows.Forms.Label();
+            this.lblTitle33 = new System.Windows.Forms.Label();
+            this.lblCaption34 = new System.Windows.Forms.Label();
             this.tbCargoSigns = new System.Windows.Forms.TextBox();
-            this.lblCaption39 = new System.Windows.Forms.Label();
+            this.lblCaption36 = new System.Windows.Forms.Label();
             this.tbCargoMarks = new System.Windows.Forms.TextBox();
-            this.lblCaption41 = new System.Windows.Forms.Label();
+            this.lblCaption38 = new System.Windows.Forms.Label();
             this.tbCargoNumbers = new System.Windows.Forms.TextBox();
-            this.lblCaption43 = new System.Windows.Forms.Label();
+            this.lblCaption40 = new System.Windows.Forms.Label();
             this.tbCargoInfo = new System.Windows.Forms.TextBox();
-            this.lblTitle45 = new System.Windows.Forms.Label();
-            this.lblCaption46 = new System.Windows.Forms.Label();
+            this.lblTitle42 = new System.Windows.Forms.Label();
+            this.lblCaption43 = new System.Windows.Forms.Label();
             this.cbMethod = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption48 = new System.Windows.Forms.Label();
+            this.lblCaption45 = new System.Windows.Forms.Label();
             this.tbTotalWeight = new System.Windows.Forms.TextBox();
             this.btnCargoBulkinessEdit = new System.Windows.Forms.Button();
-            this.lblCaption51 = new System.Windows.Forms.Label();
+            this.lblCaption48 = new System.Windows.Forms.Label();
             this.tbPlaceWeightNetto = new System.Windows.Forms.TextBox();
-            this.lblCaption53 = new System.Windows.Forms.Label();
+            this.lblCaption50 = new System.Windows.Forms.Label();
             this.tbTotalCntPlaces = new System.Windows.Forms.TextBox();
-            this.lblCaption55 = new System.Windows.Forms.Label();
+            this.lblCaption52 = new System.Windows.Forms.Label();
             this.tbCargoSizeOverage = new System.Windows.Forms.TextBox();
             this.btnFioCargoSelect = new System.Windows.Forms.Button();
             this.btnFioCargoAdd = new System.Windows.Forms.Button();
-            this.lblCaption59 = new System.Windows.Forms.Label();
+            this.lblCaption56 = new System.Windows.Forms.Label();
             this.tbResponsibleLoaderFio = new System.Windows.Forms.TextBox();
-            this.lblCaption61 = new System.Windows.Forms.Label();
+            this.lblCaption58 = new System.Windows.Forms.Label();
             this.tbResponsibleLoaderPosition = new System.Windows.Forms.TextBox();
-            this.lblCaption63 = new System.Windows.Forms.Label();
+            this.lblCaption60 = new System.Windows.Forms.Label();
             this.tbCargoMountChapter = new System.Windows.Forms.TextBox();
-            this.lblCaption65 = new System.Windows.Forms.Label();
+            this.lblCaption62 = new System.Windows.Forms.Label();
             this.tbCargoMountPara = new System.Windows.Forms.TextBox();
-            this.lblCaption67 = new System.Windows.Forms.Label();
+            this.lblCaption64 = new System.Windows.Forms.Label();
             this.tbZvvt = new System.Windows.Forms.TextBox();
-            this.lblCaption69 = new System.Windows.Forms.Label();
+            this.lblCaption66 = new System.Windows.Forms.Label();
             this.tbNoInTag = new System.Windows.Forms.TextBox();
-            this.lblTitle71 = new System.Windows.Forms.Label();
-            this.lblCaption72 = new System.Windows.Forms.Label();
+            this.lblTitle68 = new System.Windows.Forms.Label();
+            this.lblCaption69 = new System.Windows.Forms.Label();
             this.tbWagonPlaces = new System.Windows.Forms.TextBox();
-            this.lblCaption74 = new System.Windows.Forms.Label();
+            this.lblCaption71 = new System.Windows.Forms.Label();
             this.tbWagonPackets = new System.Windows.Forms.TextBox();
-            this.lblTitle76 = new System.Windows.Forms.Label();
+            this.lblTitle73 = new System.Windows.Forms.Label();
             this.tblTransitPayers = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle78 = new System.Windows.Forms.Label();
-            this.lblCaption79 = new System.Windows.Forms.Label();
+            this.lblTitle75 = new System.Windows.Forms.Label();
+            this.lblCaption76 = new System.Windows.Forms.Label();
             this.tbWagonSendWeightGer = new System.Windows.Forms.TextBox();
             this.chkIsExtraordinary = new System.Windows.Forms.CheckBox();
-            this.lblTitle82 = new System.Windows.Forms.Label();
+            this.lblTitle79 = new System.Windows.Forms.Label();
             this.tblOtherCarrier = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
             this.SuspendLayout();
             // 
@@ -301,91 +295,89 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblTitle9.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.Controls.Add(this.lblTitle9);
             // 
-            // btnFormInformBtn
+            // lblCaption10
             // 
-            this.btnFormInformBtn.Location = new System.Drawing.Point(205, 102);
-            this.btnFormInformBtn.Name = "btnFormInformBtn";
-            this.btnFormInformBtn.Size = new System.Drawing.Size(220, 22);
-            this.btnFormInformBtn.TabIndex = 9;
-            this.btnFormInformBtn.Tag = "FORM_INFORM_BTN";
-            this.btnFormInformBtn.Text = "Форма інформ.";
-            this.btnFormInformBtn.UseVisualStyleBackColor = true;
-            this.Controls.Add(this.btnFormInformBtn);
-            // 
-            // btnDangerBtn
-            // 
-            this.btnDangerBtn.Location = new System.Drawing.Point(730, 102);
-            this.btnDangerBtn.Name = "btnDangerBtn";
-            this.btnDangerBtn.Size = new System.Drawing.Size(220, 22);
-            this.btnDangerBtn.TabIndex = 10;
-            this.btnDangerBtn.Tag = "ID_DANGER_BTN";
-            this.btnDangerBtn.Text = "Небезпека";
-            this.btnDangerBtn.UseVisualStyleBackColor = true;
-            this.Controls.Add(this.btnDangerBtn);
-            // 
-            // lblCaption12
-            // 
-            this.lblCaption12.Location = new System.Drawing.Point(5, 129);
-            this.lblCaption12.Name = "lblCaption12";
-            this.lblCaption12.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption12.TabIndex = 11;
-            this.lblCaption12.Text = "Небезпека найменування";
-            this.lblCaption12.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption12);
+            this.lblCaption10.Location = new System.Drawing.Point(5, 105);
+            this.lblCaption10.Name = "lblCaption10";
+            this.lblCaption10.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption10.TabIndex = 9;
+            this.lblCaption10.Text = "Небезпека найменування";
+            this.lblCaption10.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption10);
             // 
             // tbDangerName
             // 
-            this.tbDangerName.Location = new System.Drawing.Point(205, 126);
+            this.tbDangerName.Location = new System.Drawing.Point(205, 102);
             this.tbDangerName.Name = "tbDangerName";
             this.tbDangerName.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerName.TabIndex = 12;
+            this.tbDangerName.TabIndex = 10;
             this.tbDangerName.Tag = "ID_DANGER_NAME";
             this.tbDangerName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbDangerName);
             // 
-            // lblCaption14
+            // lblCaption12
             // 
-            this.lblCaption14.Location = new System.Drawing.Point(530, 129);
-            this.lblCaption14.Name = "lblCaption14";
-            this.lblCaption14.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption14.TabIndex = 13;
-            this.lblCaption14.Text = "Небезпека код";
-            this.lblCaption14.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption14);
+            this.lblCaption12.Location = new System.Drawing.Point(530, 105);
+            this.lblCaption12.Name = "lblCaption12";
+            this.lblCaption12.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption12.TabIndex = 11;
+            this.lblCaption12.Text = "Небезпека код";
+            this.lblCaption12.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption12);
             // 
             // tbDangerCode
             // 
-            this.tbDangerCode.Location = new System.Drawing.Point(730, 126);
+            this.tbDangerCode.Location = new System.Drawing.Point(730, 102);
             this.tbDangerCode.Name = "tbDangerCode";
             this.tbDangerCode.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerCode.TabIndex = 14;
+            this.tbDangerCode.TabIndex = 12;
             this.tbDangerCode.Tag = "ID_DANGER_CODE";
             this.tbDangerCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbDangerCode);
             // 
+            // lblCaption14
+            // 
+            this.lblCaption14.Location = new System.Drawing.Point(5, 129);
+            this.lblCaption14.Name = "lblCaption14";
+            this.lblCaption14.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption14.TabIndex = 13;
+            this.lblCaption14.Text = "Вантаж аварія картка";
+            this.lblCaption14.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption14);
+            // 
+            // tbCargoCrashCard
+            // 
+            this.tbCargoCrashCard.Location = new System.Drawing.Point(205, 126);
+            this.tbCargoCrashCard.Name = "tbCargoCrashCard";
+            this.tbCargoCrashCard.Size = new System.Drawing.Size(310, 20);
+            this.tbCargoCrashCard.TabIndex = 14;
+            this.tbCargoCrashCard.Tag = "ID_CARGO_CRASH_CARD";
+            this.tbCargoCrashCard.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCargoCrashCard);
+            // 
             // lblCaption16
             // 
-            this.lblCaption16.Location = new System.Drawing.Point(5, 153);
+            this.lblCaption16.Location = new System.Drawing.Point(530, 129);
             this.lblCaption16.Name = "lblCaption16";
             this.lblCaption16.Size = new System.Drawing.Size(195, 16);
             this.lblCaption16.TabIndex = 15;
-            this.lblCaption16.Text = "Небезпека підклас";
+            this.lblCaption16.Text = "Небезпека знаки";
             this.lblCaption16.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption16);
             // 
-            // tbDangerSubclass
+            // tbDangerSigns
             // 
-            this.tbDangerSubclass.Location = new System.Drawing.Point(205, 150);
-            this.tbDangerSubclass.Name = "tbDangerSubclass";
-            this.tbDangerSubclass.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerSubclass.TabIndex = 16;
-            this.tbDangerSubclass.Tag = "ID_DANGER_SUBCLASS";
-            this.tbDangerSubclass.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbDangerSubclass);
+            this.tbDangerSigns.Location = new System.Drawing.Point(730, 126);
+            this.tbDangerSigns.Name = "tbDangerSigns";
+            this.tbDangerSigns.Size = new System.Drawing.Size(310, 20);
+            this.tbDangerSigns.TabIndex = 16;
+            this.tbDangerSigns.Tag = "ID_DANGER_SIGNS";
+            this.tbDangerSigns.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbDangerSigns);
             // 
             // lblCaption18
             // 
-            this.lblCaption18.Location = new System.Drawing.Point(530, 153);
+            this.lblCaption18.Location = new System.Drawing.Point(5, 153);
             this.lblCaption18.Name = "lblCaption18";
             this.lblCaption18.Size = new System.Drawing.Size(195, 16);
             this.lblCaption18.TabIndex = 17;
@@ -395,7 +387,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             // 
             // tbDangerInform
             // 
-            this.tbDangerInform.Location = new System.Drawing.Point(730, 150);
+            this.tbDangerInform.Location = new System.Drawing.Point(205, 150);
             this.tbDangerInform.Name = "tbDangerInform";
             this.tbDangerInform.Size = new System.Drawing.Size(310, 20);
             this.tbDangerInform.TabIndex = 18;
@@ -403,45 +395,48 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.tbDangerInform.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbDangerInform);
             // 
-            // lblCaption20
+            // chkCargoCrashCardPr
             // 
-            this.lblCaption20.Location = new System.Drawing.Point(5, 177);
-            this.lblCaption20.Name = "lblCaption20";
-            this.lblCaption20.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption20.TabIndex = 19;
-            this.lblCaption20.Text = "Небезпека знаки";
-            this.lblCaption20.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption20);
+            this.chkCargoCrashCardPr.Location = new System.Drawing.Point(730, 150);
+            this.chkCargoCrashCardPr.Name = "chkCargoCrashCardPr";
+            this.chkCargoCrashCardPr.Size = new System.Drawing.Size(310, 20);
+            this.chkCargoCrashCardPr.TabIndex = 19;
+            this.chkCargoCrashCardPr.Tag = "ID_CARGO_CRASH_CARD_PR";
+            this.chkCargoCrashCardPr.Text = "Вантаж аварія картка";
+            this.chkCargoCrashCardPr.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.chkCargoCrashCardPr);
             // 
-            // tbDangerSigns
+            // lblCaption21
             // 
-            this.tbDangerSigns.Location = new System.Drawing.Point(205, 174);
-            this.tbDangerSigns.Name = "tbDangerSigns";
-            this.tbDangerSigns.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerSigns.TabIndex = 20;
-            this.tbDangerSigns.Tag = "ID_DANGER_SIGNS";
-            this.tbDangerSigns.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbDangerSigns);
+            this.lblCaption21.Location = new System.Drawing.Point(5, 177);
+            this.lblCaption21.Name = "lblCaption21";
+            this.lblCaption21.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption21.TabIndex = 20;
+            this.lblCaption21.Text = "Небезпека пакування група";
+            this.lblCaption21.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption21);
             // 
-            // lblCaption22
+            // cbDangerPackingGroup
             // 
-            this.lblCaption22.Location = new System.Drawing.Point(530, 177);
-            this.lblCaption22.Name = "lblCaption22";
-            this.lblCaption22.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption22.TabIndex = 21;
-            this.lblCaption22.Text = "Договір страхування";
-            this.lblCaption22.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption22);
+            this.cbDangerPackingGroup.Location = new System.Drawing.Point(205, 174);
+            this.cbDangerPackingGroup.Name = "cbDangerPackingGroup";
+            this.cbDangerPackingGroup.Size = new System.Drawing.Size(310, 20);
+            this.cbDangerPackingGroup.TabIndex = 21;
+            this.cbDangerPackingGroup.Tag = "ID_DANGER_PACKING_GROUP";
+            this.cbDangerPackingGroup.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbDangerPackingGroup.FormattingEnabled = true;
+            this.Controls.Add(this.cbDangerPackingGroup);
             // 
-            // tbCargoInsurCont
+            // btnFormInformBtn
             // 
-            this.tbCargoInsurCont.Location = new System.Drawing.Point(730, 174);
-            this.tbCargoInsurCont.Name = "tbCargoInsurCont";
-            this.tbCargoInsurCont.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInsurCont.TabIndex = 22;
-            this.tbCargoInsurCont.Tag = "ID_CARGO_INSUR_CONT";
-            this.tbCargoInsurCont.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoInsurCont);
+            this.btnFormInformBtn.Location = new System.Drawing.Point(730, 174);
+            this.btnFormInformBtn.Name = "btnFormInformBtn";
+            this.btnFormInformBtn.Size = new System.Drawing.Size(220, 22);
+            this.btnFormInformBtn.TabIndex = 22;
+            this.btnFormInformBtn.Tag = "FORM_INFORM_BTN";
+            this.btnFormInformBtn.Text = "Форма інформ.";
+            this.btnFormInformBtn.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnFormInformBtn);
             // 
             // lblCaption24
             // 
@@ -449,19 +444,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption24.Name = "lblCaption24";
             this.lblCaption24.Size = new System.Drawing.Size(195, 16);
             this.lblCaption24.TabIndex = 23;
-            this.lblCaption24.Text = "Вантаж аварія картка";
+            this.lblCaption24.Text = "Небезпека підклас";
             this.lblCaption24.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption24);
             // 
-            // tbCargoCrashCard
+            // tbDangerSubclass
             // 
-            this.tbCargoCrashCard.Location = new System.Drawing.Point(205, 198);
-            this.tbCargoCrashCard.Name = "tbCargoCrashCard";
-            this.tbCargoCrashCard.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoCrashCard.TabIndex = 24;
-            this.tbCargoCrashCard.Tag = "ID_CARGO_CRASH_CARD";
-            this.tbCargoCrashCard.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoCrashCard);
+            this.tbDangerSubclass.Location = new System.Drawing.Point(205, 198);
+            this.tbDangerSubclass.Name = "tbDangerSubclass";
+            this.tbDangerSubclass.Size = new System.Drawing.Size(310, 20);
+            this.tbDangerSubclass.TabIndex = 24;
+            this.tbDangerSubclass.Tag = "ID_DANGER_SUBCLASS";
+            this.tbDangerSubclass.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbDangerSubclass);
             // 
             // lblCaption26
             // 
@@ -469,231 +464,230 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption26.Name = "lblCaption26";
             this.lblCaption26.Size = new System.Drawing.Size(195, 16);
             this.lblCaption26.TabIndex = 25;
-            this.lblCaption26.Text = "Небезпека пакування група";
+            this.lblCaption26.Text = "Вантаж страхування";
             this.lblCaption26.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption26);
             // 
-            // cbDangerPackingGroup
-            // 
-            this.cbDangerPackingGroup.Location = new System.Drawing.Point(730, 198);
-            this.cbDangerPackingGroup.Name = "cbDangerPackingGroup";
-            this.cbDangerPackingGroup.Size = new System.Drawing.Size(310, 20);
-            this.cbDangerPackingGroup.TabIndex = 26;
-            this.cbDangerPackingGroup.Tag = "ID_DANGER_PACKING_GROUP";
-            this.cbDangerPackingGroup.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbDangerPackingGroup.FormattingEnabled = true;
-            this.Controls.Add(this.cbDangerPackingGroup);
-            // 
-            // chkCargoCrashCardPr
-            // 
-            this.chkCargoCrashCardPr.Location = new System.Drawing.Point(205, 222);
-            this.chkCargoCrashCardPr.Name = "chkCargoCrashCardPr";
-            this.chkCargoCrashCardPr.Size = new System.Drawing.Size(310, 20);
-            this.chkCargoCrashCardPr.TabIndex = 27;
-            this.chkCargoCrashCardPr.Tag = "ID_CARGO_CRASH_CARD_PR";
-            this.chkCargoCrashCardPr.Text = "Вантаж аварія картка";
-            this.chkCargoCrashCardPr.UseVisualStyleBackColor = true;
-            this.Controls.Add(this.chkCargoCrashCardPr);
-            // 
-            // lblCaption29
-            // 
-            this.lblCaption29.Location = new System.Drawing.Point(530, 225);
-            this.lblCaption29.Name = "lblCaption29";
-            this.lblCaption29.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption29.TabIndex = 28;
-            this.lblCaption29.Text = "Страхування небезпечного вантажу";
-            this.lblCaption29.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption29);
-            // 
-            // tbCargoInsurDanger
-            // 
-            this.tbCargoInsurDanger.Location = new System.Drawing.Point(730, 222);
-            this.tbCargoInsurDanger.Name = "tbCargoInsurDanger";
-            this.tbCargoInsurDanger.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInsurDanger.TabIndex = 29;
-            this.tbCargoInsurDanger.Tag = "ID_CARGO_INSUR_DANGER";
-            this.tbCargoInsurDanger.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoInsurDanger);
-            // 
-            // lblCaption31
-            // 
-            this.lblCaption31.Location = new System.Drawing.Point(5, 249);
-            this.lblCaption31.Name = "lblCaption31";
-            this.lblCaption31.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption31.TabIndex = 30;
-            this.lblCaption31.Text = "Вантаж страхування дата";
-            this.lblCaption31.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption31);
-            // 
-            // dtpCargoInsurDate
-            // 
-            this.dtpCargoInsurDate.Location = new System.Drawing.Point(205, 246);
-            this.dtpCargoInsurDate.Name = "dtpCargoInsurDate";
-            this.dtpCargoInsurDate.Size = new System.Drawing.Size(310, 20);
-            this.dtpCargoInsurDate.TabIndex = 31;
-            this.dtpCargoInsurDate.Tag = "ID_CARGO_INSUR_DATE";
-            this.dtpCargoInsurDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dtpCargoInsurDate.ShowCheckBox = true;
-            this.Controls.Add(this.dtpCargoInsurDate);
-            // 
-            // lblCaption33
-            // 
-            this.lblCaption33.Location = new System.Drawing.Point(530, 249);
-            this.lblCaption33.Name = "lblCaption33";
-            this.lblCaption33.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption33.TabIndex = 32;
-            this.lblCaption33.Text = "Вантаж страхування";
-            this.lblCaption33.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption33);
-            // 
             // cbCargoInsur
             // 
-            this.cbCargoInsur.Location = new System.Drawing.Point(730, 246);
+            this.cbCargoInsur.Location = new System.Drawing.Point(730, 198);
             this.cbCargoInsur.Name = "cbCargoInsur";
             this.cbCargoInsur.Size = new System.Drawing.Size(310, 20);
-            this.cbCargoInsur.TabIndex = 33;
+            this.cbCargoInsur.TabIndex = 26;
             this.cbCargoInsur.Tag = "ID_CARGO_INSUR";
             this.cbCargoInsur.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbCargoInsur.FormattingEnabled = true;
             this.Controls.Add(this.cbCargoInsur);
             // 
+            // lblCaption28
+            // 
+            this.lblCaption28.Location = new System.Drawing.Point(5, 225);
+            this.lblCaption28.Name = "lblCaption28";
+            this.lblCaption28.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption28.TabIndex = 27;
+            this.lblCaption28.Text = "Договір страхування";
+            this.lblCaption28.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption28);
+            // 
+            // tbCargoInsurCont
+            // 
+            this.tbCargoInsurCont.Location = new System.Drawing.Point(205, 222);
+            this.tbCargoInsurCont.Name = "tbCargoInsurCont";
+            this.tbCargoInsurCont.Size = new System.Drawing.Size(310, 20);
+            this.tbCargoInsurCont.TabIndex = 28;
+            this.tbCargoInsurCont.Tag = "ID_CARGO_INSUR_CONT";
+            this.tbCargoInsurCont.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCargoInsurCont);
+            // 
+            // lblCaption30
+            // 
+            this.lblCaption30.Location = new System.Drawing.Point(530, 225);
+            this.lblCaption30.Name = "lblCaption30";
+            this.lblCaption30.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption30.TabIndex = 29;
+            this.lblCaption30.Text = "Вантаж страхування дата";
+            this.lblCaption30.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption30);
+            // 
+            // dtpCargoInsurDate
+            // 
+            this.dtpCargoInsurDate.Location = new System.Drawing.Point(730, 222);
+            this.dtpCargoInsurDate.Name = "dtpCargoInsurDate";
+            this.dtpCargoInsurDate.Size = new System.Drawing.Size(310, 20);
+            this.dtpCargoInsurDate.TabIndex = 30;
+            this.dtpCargoInsurDate.Tag = "ID_CARGO_INSUR_DATE";
+            this.dtpCargoInsurDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtpCargoInsurDate.ShowCheckBox = true;
+            this.Controls.Add(this.dtpCargoInsurDate);
+            // 
             // chkCimRid
             // 
-            this.chkCimRid.Location = new System.Drawing.Point(205, 270);
+            this.chkCimRid.Location = new System.Drawing.Point(205, 246);
             this.chkCimRid.Name = "chkCimRid";
             this.chkCimRid.Size = new System.Drawing.Size(310, 20);
-            this.chkCimRid.TabIndex = 34;
+            this.chkCimRid.TabIndex = 31;
             this.chkCimRid.Tag = "ID_CIM_RID";
             this.chkCimRid.Text = "ЦІМ RID";
             this.chkCimRid.UseVisualStyleBackColor = true;
             this.Controls.Add(this.chkCimRid);
             // 
-            // lblTitle36
+            // lblTitle33
             // 
-            this.lblTitle36.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle36.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle36.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle36.ForeColor = System.Drawing.Color.White;
-            this.lblTitle36.Location = new System.Drawing.Point(0, 300);
-            this.lblTitle36.Name = "lblTitle36";
-            this.lblTitle36.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle36.Text = "Знаки, марки та номери";
-            this.lblTitle36.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle36);
+            this.lblTitle33.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle33.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle33.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle33.ForeColor = System.Drawing.Color.White;
+            this.lblTitle33.Location = new System.Drawing.Point(0, 276);
+            this.lblTitle33.Name = "lblTitle33";
+            this.lblTitle33.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle33.Text = "Знаки, марки та номери";
+            this.lblTitle33.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle33);
             // 
-            // lblCaption37
+            // lblCaption34
             // 
-            this.lblCaption37.Location = new System.Drawing.Point(5, 327);
-            this.lblCaption37.Name = "lblCaption37";
-            this.lblCaption37.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption37.TabIndex = 35;
-            this.lblCaption37.Text = "Знаки";
-            this.lblCaption37.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption37);
+            this.lblCaption34.Location = new System.Drawing.Point(5, 303);
+            this.lblCaption34.Name = "lblCaption34";
+            this.lblCaption34.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption34.TabIndex = 32;
+            this.lblCaption34.Text = "Знаки";
+            this.lblCaption34.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption34);
             // 
             // tbCargoSigns
             // 
-            this.tbCargoSigns.Location = new System.Drawing.Point(205, 324);
+            this.tbCargoSigns.Location = new System.Drawing.Point(205, 300);
             this.tbCargoSigns.Name = "tbCargoSigns";
             this.tbCargoSigns.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoSigns.TabIndex = 36;
+            this.tbCargoSigns.TabIndex = 33;
             this.tbCargoSigns.Tag = "ID_CARGO_SIGNS";
             this.tbCargoSigns.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoSigns);
             // 
-            // lblCaption39
+            // lblCaption36
             // 
-            this.lblCaption39.Location = new System.Drawing.Point(530, 327);
-            this.lblCaption39.Name = "lblCaption39";
-            this.lblCaption39.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption39.TabIndex = 37;
-            this.lblCaption39.Text = "Марки";
-            this.lblCaption39.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption39);
+            this.lblCaption36.Location = new System.Drawing.Point(530, 303);
+            this.lblCaption36.Name = "lblCaption36";
+            this.lblCaption36.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption36.TabIndex = 34;
+            this.lblCaption36.Text = "Марки";
+            this.lblCaption36.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption36);
             // 
             // tbCargoMarks
             // 
-            this.tbCargoMarks.Location = new System.Drawing.Point(730, 324);
+            this.tbCargoMarks.Location = new System.Drawing.Point(730, 300);
             this.tbCargoMarks.Name = "tbCargoMarks";
             this.tbCargoMarks.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMarks.TabIndex = 38;
+            this.tbCargoMarks.TabIndex = 35;
             this.tbCargoMarks.Tag = "ID_CARGO_MARKS";
             this.tbCargoMarks.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMarks);
             // 
-            // lblCaption41
+            // lblCaption38
             // 
-            this.lblCaption41.Location = new System.Drawing.Point(5, 351);
-            this.lblCaption41.Name = "lblCaption41";
-            this.lblCaption41.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption41.TabIndex = 39;
-            this.lblCaption41.Text = "Номери";
-            this.lblCaption41.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption41);
+            this.lblCaption38.Location = new System.Drawing.Point(5, 327);
+            this.lblCaption38.Name = "lblCaption38";
+            this.lblCaption38.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption38.TabIndex = 36;
+            this.lblCaption38.Text = "Номери";
+            this.lblCaption38.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption38);
             // 
             // tbCargoNumbers
             // 
-            this.tbCargoNumbers.Location = new System.Drawing.Point(205, 348);
+            this.tbCargoNumbers.Location = new System.Drawing.Point(205, 324);
             this.tbCargoNumbers.Name = "tbCargoNumbers";
             this.tbCargoNumbers.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoNumbers.TabIndex = 40;
+            this.tbCargoNumbers.TabIndex = 37;
             this.tbCargoNumbers.Tag = "ID_CARGO_NUMBERS";
             this.tbCargoNumbers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoNumbers);
             // 
-            // lblCaption43
+            // lblCaption40
             // 
-            this.lblCaption43.Location = new System.Drawing.Point(530, 351);
-            this.lblCaption43.Name = "lblCaption43";
-            this.lblCaption43.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption43.TabIndex = 41;
-            this.lblCaption43.Text = "Вантаж відомості";
-            this.lblCaption43.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption43);
+            this.lblCaption40.Location = new System.Drawing.Point(530, 327);
+            this.lblCaption40.Name = "lblCaption40";
+            this.lblCaption40.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption40.TabIndex = 38;
+            this.lblCaption40.Text = "Вантаж відомості";
+            this.lblCaption40.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption40);
             // 
             // tbCargoInfo
             // 
-            this.tbCargoInfo.Location = new System.Drawing.Point(730, 348);
+            this.tbCargoInfo.Location = new System.Drawing.Point(730, 324);
             this.tbCargoInfo.Name = "tbCargoInfo";
             this.tbCargoInfo.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInfo.TabIndex = 42;
+            this.tbCargoInfo.TabIndex = 39;
             this.tbCargoInfo.Tag = "ID_CARGO_INFO";
             this.tbCargoInfo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoInfo);
             // 
-            // lblTitle45
+            // lblTitle42
             // 
-            this.lblTitle45.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle45.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle45.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle45.ForeColor = System.Drawing.Color.White;
-            this.lblTitle45.Location = new System.Drawing.Point(0, 378);
-            this.lblTitle45.Name = "lblTitle45";
-            this.lblTitle45.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle45.Text = "Відомості про металобрухт";
-            this.lblTitle45.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle45);
+            this.lblTitle42.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle42.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle42.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle42.ForeColor = System.Drawing.Color.White;
+            this.lblTitle42.Location = new System.Drawing.Point(0, 354);
+            this.lblTitle42.Name = "lblTitle42";
+            this.lblTitle42.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle42.Text = "Відомості про металобрухт";
+            this.lblTitle42.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle42);
             // 
-            // lblCaption46
+            // lblCaption43
             // 
-            this.lblCaption46.Location = new System.Drawing.Point(5, 405);
-            this.lblCaption46.Name = "lblCaption46";
-            this.lblCaption46.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption46.TabIndex = 43;
-            this.lblCaption46.Text = "Method";
-            this.lblCaption46.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption46);
+            this.lblCaption43.Location = new System.Drawing.Point(5, 381);
+            this.lblCaption43.Name = "lblCaption43";
+            this.lblCaption43.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption43.TabIndex = 40;
+            this.lblCaption43.Text = "Method";
+            this.lblCaption43.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption43);
             // 
             // cbMethod
             // 
-            this.cbMethod.Location = new System.Drawing.Point(205, 402);
+            this.cbMethod.Location = new System.Drawing.Point(205, 378);
             this.cbMethod.Name = "cbMethod";
             this.cbMethod.Size = new System.Drawing.Size(310, 20);
-            this.cbMethod.TabIndex = 44;
+            this.cbMethod.TabIndex = 41;
             this.cbMethod.Tag = "ID_METHOD";
             this.cbMethod.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbMethod.FormattingEnabled = true;
             this.Controls.Add(this.cbMethod);
+            // 
+            // lblCaption45
+            // 
+            this.lblCaption45.Location = new System.Drawing.Point(530, 381);
+            this.lblCaption45.Name = "lblCaption45";
+            this.lblCaption45.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption45.TabIndex = 42;
+            this.lblCaption45.Text = "Разом вага";
+            this.lblCaption45.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption45);
+            // 
+            // tbTotalWeight
+            // 
+            this.tbTotalWeight.Location = new System.Drawing.Point(730, 378);
+            this.tbTotalWeight.Name = "tbTotalWeight";
+            this.tbTotalWeight.Size = new System.Drawing.Size(310, 20);
+            this.tbTotalWeight.TabIndex = 43;
+            this.tbTotalWeight.Tag = "ID_TOTAL_WEIGHT";
+            this.tbTotalWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbTotalWeight);
+            // 
+            // btnCargoBulkinessEdit
+            // 
+            this.btnCargoBulkinessEdit.Location = new System.Drawing.Point(205, 402);
+            this.btnCargoBulkinessEdit.Name = "btnCargoBulkinessEdit";
+            this.btnCargoBulkinessEdit.Size = new System.Drawing.Size(220, 22);
+            this.btnCargoBulkinessEdit.TabIndex = 44;
+            this.btnCargoBulkinessEdit.Tag = "ID_CARGO_BULKINESS_EDIT";
+            this.btnCargoBulkinessEdit.Text = "Вантаж негабаритність редагування";
+            this.btnCargoBulkinessEdit.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnCargoBulkinessEdit);
             // 
             // lblCaption48
             // 
@@ -701,97 +695,66 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption48.Name = "lblCaption48";
             this.lblCaption48.Size = new System.Drawing.Size(195, 16);
             this.lblCaption48.TabIndex = 45;
-            this.lblCaption48.Text = "Разом вага";
+            this.lblCaption48.Text = "Місце вага нетто";
             this.lblCaption48.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption48);
             // 
-            // tbTotalWeight
-            // 
-            this.tbTotalWeight.Location = new System.Drawing.Point(730, 402);
-            this.tbTotalWeight.Name = "tbTotalWeight";
-            this.tbTotalWeight.Size = new System.Drawing.Size(310, 20);
-            this.tbTotalWeight.TabIndex = 46;
-            this.tbTotalWeight.Tag = "ID_TOTAL_WEIGHT";
-            this.tbTotalWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbTotalWeight);
-            // 
-            // btnCargoBulkinessEdit
-            // 
-            this.btnCargoBulkinessEdit.Location = new System.Drawing.Point(205, 426);
-            this.btnCargoBulkinessEdit.Name = "btnCargoBulkinessEdit";
-            this.btnCargoBulkinessEdit.Size = new System.Drawing.Size(220, 22);
-            this.btnCargoBulkinessEdit.TabIndex = 47;
-            this.btnCargoBulkinessEdit.Tag = "ID_CARGO_BULKINESS_EDIT";
-            this.btnCargoBulkinessEdit.Text = "Вантаж негабаритність редагування";
-            this.btnCargoBulkinessEdit.UseVisualStyleBackColor = true;
-            this.Controls.Add(this.btnCargoBulkinessEdit);
-            // 
-            // lblCaption51
-            // 
-            this.lblCaption51.Location = new System.Drawing.Point(530, 429);
-            this.lblCaption51.Name = "lblCaption51";
-            this.lblCaption51.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption51.TabIndex = 48;
-            this.lblCaption51.Text = "Місце вага нетто";
-            this.lblCaption51.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption51);
-            // 
             // tbPlaceWeightNetto
             // 
-            this.tbPlaceWeightNetto.Location = new System.Drawing.Point(730, 426);
+            this.tbPlaceWeightNetto.Location = new System.Drawing.Point(730, 402);
             this.tbPlaceWeightNetto.Name = "tbPlaceWeightNetto";
             this.tbPlaceWeightNetto.Size = new System.Drawing.Size(310, 20);
-            this.tbPlaceWeightNetto.TabIndex = 49;
+            this.tbPlaceWeightNetto.TabIndex = 46;
             this.tbPlaceWeightNetto.Tag = "ID_PLACE_WEIGHT_NETTO";
             this.tbPlaceWeightNetto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbPlaceWeightNetto);
             // 
-            // lblCaption53
+            // lblCaption50
             // 
-            this.lblCaption53.Location = new System.Drawing.Point(5, 453);
-            this.lblCaption53.Name = "lblCaption53";
-            this.lblCaption53.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption53.TabIndex = 50;
-            this.lblCaption53.Text = "Разом cnt місця";
-            this.lblCaption53.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption53);
+            this.lblCaption50.Location = new System.Drawing.Point(5, 429);
+            this.lblCaption50.Name = "lblCaption50";
+            this.lblCaption50.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption50.TabIndex = 47;
+            this.lblCaption50.Text = "Разом cnt місця";
+            this.lblCaption50.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption50);
             // 
             // tbTotalCntPlaces
             // 
-            this.tbTotalCntPlaces.Location = new System.Drawing.Point(205, 450);
+            this.tbTotalCntPlaces.Location = new System.Drawing.Point(205, 426);
             this.tbTotalCntPlaces.Name = "tbTotalCntPlaces";
             this.tbTotalCntPlaces.Size = new System.Drawing.Size(310, 20);
-            this.tbTotalCntPlaces.TabIndex = 51;
+            this.tbTotalCntPlaces.TabIndex = 48;
             this.tbTotalCntPlaces.Tag = "ID_TOTAL_CNT_PLACES";
             this.tbTotalCntPlaces.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbTotalCntPlaces);
             // 
-            // lblCaption55
+            // lblCaption52
             // 
-            this.lblCaption55.Location = new System.Drawing.Point(530, 453);
-            this.lblCaption55.Name = "lblCaption55";
-            this.lblCaption55.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption55.TabIndex = 52;
-            this.lblCaption55.Text = "Негабаритність вантажу";
-            this.lblCaption55.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption55);
+            this.lblCaption52.Location = new System.Drawing.Point(530, 429);
+            this.lblCaption52.Name = "lblCaption52";
+            this.lblCaption52.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption52.TabIndex = 49;
+            this.lblCaption52.Text = "Негабаритність вантажу";
+            this.lblCaption52.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption52);
             // 
             // tbCargoSizeOverage
             // 
-            this.tbCargoSizeOverage.Location = new System.Drawing.Point(730, 450);
+            this.tbCargoSizeOverage.Location = new System.Drawing.Point(730, 426);
             this.tbCargoSizeOverage.Name = "tbCargoSizeOverage";
             this.tbCargoSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoSizeOverage.TabIndex = 53;
+            this.tbCargoSizeOverage.TabIndex = 50;
             this.tbCargoSizeOverage.Tag = "ID_CARGO_SIZE_OVERAGE";
             this.tbCargoSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoSizeOverage);
             // 
             // btnFioCargoSelect
             // 
-            this.btnFioCargoSelect.Location = new System.Drawing.Point(205, 474);
+            this.btnFioCargoSelect.Location = new System.Drawing.Point(205, 450);
             this.btnFioCargoSelect.Name = "btnFioCargoSelect";
             this.btnFioCargoSelect.Size = new System.Drawing.Size(220, 22);
-            this.btnFioCargoSelect.TabIndex = 54;
+            this.btnFioCargoSelect.TabIndex = 51;
             this.btnFioCargoSelect.Tag = "ID_FIO_CARGO_SELECT";
             this.btnFioCargoSelect.Text = "ПІБ вантаж вибрати";
             this.btnFioCargoSelect.UseVisualStyleBackColor = true;
@@ -799,274 +762,274 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             // 
             // btnFioCargoAdd
             // 
-            this.btnFioCargoAdd.Location = new System.Drawing.Point(730, 474);
+            this.btnFioCargoAdd.Location = new System.Drawing.Point(730, 450);
             this.btnFioCargoAdd.Name = "btnFioCargoAdd";
             this.btnFioCargoAdd.Size = new System.Drawing.Size(220, 22);
-            this.btnFioCargoAdd.TabIndex = 55;
+            this.btnFioCargoAdd.TabIndex = 52;
             this.btnFioCargoAdd.Tag = "ID_FIO_CARGO_ADD";
             this.btnFioCargoAdd.Text = "ПІБ вантаж додати";
             this.btnFioCargoAdd.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnFioCargoAdd);
             // 
-            // lblCaption59
+            // lblCaption56
             // 
-            this.lblCaption59.Location = new System.Drawing.Point(5, 501);
-            this.lblCaption59.Name = "lblCaption59";
-            this.lblCaption59.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption59.TabIndex = 56;
-            this.lblCaption59.Text = "Відповідальний навантажувач ПІБ";
-            this.lblCaption59.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption59);
+            this.lblCaption56.Location = new System.Drawing.Point(5, 477);
+            this.lblCaption56.Name = "lblCaption56";
+            this.lblCaption56.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption56.TabIndex = 53;
+            this.lblCaption56.Text = "Відповідальний навантажувач ПІБ";
+            this.lblCaption56.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption56);
             // 
             // tbResponsibleLoaderFio
             // 
-            this.tbResponsibleLoaderFio.Location = new System.Drawing.Point(205, 498);
+            this.tbResponsibleLoaderFio.Location = new System.Drawing.Point(205, 474);
             this.tbResponsibleLoaderFio.Name = "tbResponsibleLoaderFio";
             this.tbResponsibleLoaderFio.Size = new System.Drawing.Size(310, 20);
-            this.tbResponsibleLoaderFio.TabIndex = 57;
+            this.tbResponsibleLoaderFio.TabIndex = 54;
             this.tbResponsibleLoaderFio.Tag = "ID_RESPONSIBLE_LOADER_FIO";
             this.tbResponsibleLoaderFio.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbResponsibleLoaderFio);
             // 
-            // lblCaption61
+            // lblCaption58
             // 
-            this.lblCaption61.Location = new System.Drawing.Point(530, 501);
-            this.lblCaption61.Name = "lblCaption61";
-            this.lblCaption61.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption61.TabIndex = 58;
-            this.lblCaption61.Text = "Відповідальний навантажувач посада";
-            this.lblCaption61.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption61);
+            this.lblCaption58.Location = new System.Drawing.Point(530, 477);
+            this.lblCaption58.Name = "lblCaption58";
+            this.lblCaption58.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption58.TabIndex = 55;
+            this.lblCaption58.Text = "Відповідальний навантажувач посада";
+            this.lblCaption58.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption58);
             // 
             // tbResponsibleLoaderPosition
             // 
-            this.tbResponsibleLoaderPosition.Location = new System.Drawing.Point(730, 498);
+            this.tbResponsibleLoaderPosition.Location = new System.Drawing.Point(730, 474);
             this.tbResponsibleLoaderPosition.Name = "tbResponsibleLoaderPosition";
             this.tbResponsibleLoaderPosition.Size = new System.Drawing.Size(310, 20);
-            this.tbResponsibleLoaderPosition.TabIndex = 59;
+            this.tbResponsibleLoaderPosition.TabIndex = 56;
             this.tbResponsibleLoaderPosition.Tag = "ID_RESPONSIBLE_LOADER_POSITION";
             this.tbResponsibleLoaderPosition.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbResponsibleLoaderPosition);
             // 
-            // lblCaption63
+            // lblCaption60
             // 
-            this.lblCaption63.Location = new System.Drawing.Point(5, 525);
-            this.lblCaption63.Name = "lblCaption63";
-            this.lblCaption63.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption63.TabIndex = 60;
-            this.lblCaption63.Text = "Розділ правил кріплення";
-            this.lblCaption63.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption63);
+            this.lblCaption60.Location = new System.Drawing.Point(5, 501);
+            this.lblCaption60.Name = "lblCaption60";
+            this.lblCaption60.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption60.TabIndex = 57;
+            this.lblCaption60.Text = "Розділ правил кріплення";
+            this.lblCaption60.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption60);
             // 
             // tbCargoMountChapter
             // 
-            this.tbCargoMountChapter.Location = new System.Drawing.Point(205, 522);
+            this.tbCargoMountChapter.Location = new System.Drawing.Point(205, 498);
             this.tbCargoMountChapter.Name = "tbCargoMountChapter";
             this.tbCargoMountChapter.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMountChapter.TabIndex = 61;
+            this.tbCargoMountChapter.TabIndex = 58;
             this.tbCargoMountChapter.Tag = "ID_CARGO_MOUNT_CHAPTER";
             this.tbCargoMountChapter.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMountChapter);
             // 
-            // lblCaption65
+            // lblCaption62
             // 
-            this.lblCaption65.Location = new System.Drawing.Point(530, 525);
-            this.lblCaption65.Name = "lblCaption65";
-            this.lblCaption65.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption65.TabIndex = 62;
-            this.lblCaption65.Text = "Пункт правил кріплення";
-            this.lblCaption65.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption65);
+            this.lblCaption62.Location = new System.Drawing.Point(530, 501);
+            this.lblCaption62.Name = "lblCaption62";
+            this.lblCaption62.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption62.TabIndex = 59;
+            this.lblCaption62.Text = "Пункт правил кріплення";
+            this.lblCaption62.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption62);
             // 
             // tbCargoMountPara
             // 
-            this.tbCargoMountPara.Location = new System.Drawing.Point(730, 522);
+            this.tbCargoMountPara.Location = new System.Drawing.Point(730, 498);
             this.tbCargoMountPara.Name = "tbCargoMountPara";
             this.tbCargoMountPara.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMountPara.TabIndex = 63;
+            this.tbCargoMountPara.TabIndex = 60;
             this.tbCargoMountPara.Tag = "ID_CARGO_MOUNT_PARA";
             this.tbCargoMountPara.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMountPara);
             // 
-            // lblCaption67
+            // lblCaption64
             // 
-            this.lblCaption67.Location = new System.Drawing.Point(5, 549);
-            this.lblCaption67.Name = "lblCaption67";
-            this.lblCaption67.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption67.TabIndex = 64;
-            this.lblCaption67.Text = "ЗВВТ";
-            this.lblCaption67.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption67);
+            this.lblCaption64.Location = new System.Drawing.Point(5, 525);
+            this.lblCaption64.Name = "lblCaption64";
+            this.lblCaption64.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption64.TabIndex = 61;
+            this.lblCaption64.Text = "ЗВВТ";
+            this.lblCaption64.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption64);
             // 
             // tbZvvt
             // 
-            this.tbZvvt.Location = new System.Drawing.Point(205, 546);
+            this.tbZvvt.Location = new System.Drawing.Point(205, 522);
             this.tbZvvt.Name = "tbZvvt";
             this.tbZvvt.Size = new System.Drawing.Size(310, 20);
-            this.tbZvvt.TabIndex = 65;
+            this.tbZvvt.TabIndex = 62;
             this.tbZvvt.Tag = "ID_ZVVT";
             this.tbZvvt.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbZvvt);
             // 
-            // lblCaption69
+            // lblCaption66
             // 
-            this.lblCaption69.Location = new System.Drawing.Point(530, 549);
-            this.lblCaption69.Name = "lblCaption69";
-            this.lblCaption69.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption69.TabIndex = 66;
-            this.lblCaption69.Text = "No id in tag";
-            this.lblCaption69.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption69);
+            this.lblCaption66.Location = new System.Drawing.Point(530, 525);
+            this.lblCaption66.Name = "lblCaption66";
+            this.lblCaption66.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption66.TabIndex = 63;
+            this.lblCaption66.Text = "No id in tag";
+            this.lblCaption66.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption66);
             // 
             // tbNoInTag
             // 
-            this.tbNoInTag.Location = new System.Drawing.Point(730, 546);
+            this.tbNoInTag.Location = new System.Drawing.Point(730, 522);
             this.tbNoInTag.Name = "tbNoInTag";
             this.tbNoInTag.Size = new System.Drawing.Size(310, 20);
-            this.tbNoInTag.TabIndex = 67;
+            this.tbNoInTag.TabIndex = 64;
             this.tbNoInTag.Tag = "No ID in Tag";
             this.tbNoInTag.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbNoInTag);
             // 
-            // lblTitle71
+            // lblTitle68
             // 
-            this.lblTitle71.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle71.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle71.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle71.ForeColor = System.Drawing.Color.White;
-            this.lblTitle71.Location = new System.Drawing.Point(0, 576);
-            this.lblTitle71.Name = "lblTitle71";
-            this.lblTitle71.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle71.Text = "Відомості про вантаж";
-            this.lblTitle71.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle71);
+            this.lblTitle68.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle68.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle68.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle68.ForeColor = System.Drawing.Color.White;
+            this.lblTitle68.Location = new System.Drawing.Point(0, 552);
+            this.lblTitle68.Name = "lblTitle68";
+            this.lblTitle68.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle68.Text = "Відомості про вантаж";
+            this.lblTitle68.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle68);
             // 
-            // lblCaption72
+            // lblCaption69
             // 
-            this.lblCaption72.Location = new System.Drawing.Point(5, 603);
-            this.lblCaption72.Name = "lblCaption72";
-            this.lblCaption72.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption72.TabIndex = 68;
-            this.lblCaption72.Text = "Вагон місця";
-            this.lblCaption72.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption72);
+            this.lblCaption69.Location = new System.Drawing.Point(5, 579);
+            this.lblCaption69.Name = "lblCaption69";
+            this.lblCaption69.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption69.TabIndex = 65;
+            this.lblCaption69.Text = "Вагон місця";
+            this.lblCaption69.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption69);
             // 
             // tbWagonPlaces
             // 
-            this.tbWagonPlaces.Location = new System.Drawing.Point(205, 600);
+            this.tbWagonPlaces.Location = new System.Drawing.Point(205, 576);
             this.tbWagonPlaces.Name = "tbWagonPlaces";
             this.tbWagonPlaces.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonPlaces.TabIndex = 69;
+            this.tbWagonPlaces.TabIndex = 66;
             this.tbWagonPlaces.Tag = "ID_WAGON_PLACES";
             this.tbWagonPlaces.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonPlaces);
             // 
-            // lblCaption74
+            // lblCaption71
             // 
-            this.lblCaption74.Location = new System.Drawing.Point(530, 603);
-            this.lblCaption74.Name = "lblCaption74";
-            this.lblCaption74.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption74.TabIndex = 70;
-            this.lblCaption74.Text = "Вагон packets";
-            this.lblCaption74.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption74);
+            this.lblCaption71.Location = new System.Drawing.Point(530, 579);
+            this.lblCaption71.Name = "lblCaption71";
+            this.lblCaption71.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption71.TabIndex = 67;
+            this.lblCaption71.Text = "Вагон packets";
+            this.lblCaption71.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption71);
             // 
             // tbWagonPackets
             // 
-            this.tbWagonPackets.Location = new System.Drawing.Point(730, 600);
+            this.tbWagonPackets.Location = new System.Drawing.Point(730, 576);
             this.tbWagonPackets.Name = "tbWagonPackets";
             this.tbWagonPackets.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonPackets.TabIndex = 71;
+            this.tbWagonPackets.TabIndex = 68;
             this.tbWagonPackets.Tag = "ID_WAGON_PACKETS";
             this.tbWagonPackets.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonPackets);
             // 
-            // lblTitle76
+            // lblTitle73
             // 
-            this.lblTitle76.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle76.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle76.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle76.ForeColor = System.Drawing.Color.White;
-            this.lblTitle76.Location = new System.Drawing.Point(0, 630);
-            this.lblTitle76.Name = "lblTitle76";
-            this.lblTitle76.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle76.Text = "Платники за транзит";
-            this.lblTitle76.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle76);
+            this.lblTitle73.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle73.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle73.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle73.ForeColor = System.Drawing.Color.White;
+            this.lblTitle73.Location = new System.Drawing.Point(0, 606);
+            this.lblTitle73.Name = "lblTitle73";
+            this.lblTitle73.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle73.Text = "Платники за транзит";
+            this.lblTitle73.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle73);
             // 
             // tblTransitPayers
             // 
-            this.tblTransitPayers.Location = new System.Drawing.Point(5, 654);
+            this.tblTransitPayers.Location = new System.Drawing.Point(5, 630);
             this.tblTransitPayers.Name = "tblTransitPayers";
             this.tblTransitPayers.Size = new System.Drawing.Size(1040, 110);
-            this.tblTransitPayers.TabIndex = 72;
+            this.tblTransitPayers.TabIndex = 69;
             this.tblTransitPayers.Tag = "ID_TRANSIT_PAYERS";
             this.tblTransitPayers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblTransitPayers);
             // 
-            // lblTitle78
+            // lblTitle75
             // 
-            this.lblTitle78.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle78.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle78.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle78.ForeColor = System.Drawing.Color.White;
-            this.lblTitle78.Location = new System.Drawing.Point(0, 776);
-            this.lblTitle78.Name = "lblTitle78";
-            this.lblTitle78.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle78.Text = "Вантаж";
-            this.lblTitle78.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle78);
+            this.lblTitle75.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle75.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle75.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle75.ForeColor = System.Drawing.Color.White;
+            this.lblTitle75.Location = new System.Drawing.Point(0, 752);
+            this.lblTitle75.Name = "lblTitle75";
+            this.lblTitle75.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle75.Text = "Вантаж";
+            this.lblTitle75.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle75);
             // 
-            // lblCaption79
+            // lblCaption76
             // 
-            this.lblCaption79.Location = new System.Drawing.Point(5, 803);
-            this.lblCaption79.Name = "lblCaption79";
-            this.lblCaption79.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption79.TabIndex = 73;
-            this.lblCaption79.Text = "Вагон відправка вага нім.";
-            this.lblCaption79.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption79);
+            this.lblCaption76.Location = new System.Drawing.Point(5, 779);
+            this.lblCaption76.Name = "lblCaption76";
+            this.lblCaption76.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption76.TabIndex = 70;
+            this.lblCaption76.Text = "Вагон відправка вага нім.";
+            this.lblCaption76.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption76);
             // 
             // tbWagonSendWeightGer
             // 
-            this.tbWagonSendWeightGer.Location = new System.Drawing.Point(205, 800);
+            this.tbWagonSendWeightGer.Location = new System.Drawing.Point(205, 776);
             this.tbWagonSendWeightGer.Name = "tbWagonSendWeightGer";
             this.tbWagonSendWeightGer.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonSendWeightGer.TabIndex = 74;
+            this.tbWagonSendWeightGer.TabIndex = 71;
             this.tbWagonSendWeightGer.Tag = "ID_WAGON_SEND_WEIGHT_GER";
             this.tbWagonSendWeightGer.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonSendWeightGer);
             // 
             // chkIsExtraordinary
             // 
-            this.chkIsExtraordinary.Location = new System.Drawing.Point(730, 800);
+            this.chkIsExtraordinary.Location = new System.Drawing.Point(730, 776);
             this.chkIsExtraordinary.Name = "chkIsExtraordinary";
             this.chkIsExtraordinary.Size = new System.Drawing.Size(310, 20);
-            this.chkIsExtraordinary.TabIndex = 75;
+            this.chkIsExtraordinary.TabIndex = 72;
             this.chkIsExtraordinary.Tag = "IS_EXTRAORDINARY";
             this.chkIsExtraordinary.Text = "Extraordinary";
             this.chkIsExtraordinary.UseVisualStyleBackColor = true;
             this.Controls.Add(this.chkIsExtraordinary);
             // 
-            // lblTitle82
+            // lblTitle79
             // 
-            this.lblTitle82.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle82.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle82.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle82.ForeColor = System.Drawing.Color.White;
-            this.lblTitle82.Location = new System.Drawing.Point(0, 830);
-            this.lblTitle82.Name = "lblTitle82";
-            this.lblTitle82.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle82.Text = "Перевізники";
-            this.lblTitle82.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle82);
+            this.lblTitle79.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle79.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle79.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle79.ForeColor = System.Drawing.Color.White;
+            this.lblTitle79.Location = new System.Drawing.Point(0, 806);
+            this.lblTitle79.Name = "lblTitle79";
+            this.lblTitle79.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle79.Text = "Перевізники";
+            this.lblTitle79.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle79);
             // 
             // tblOtherCarrier
             // 
-            this.tblOtherCarrier.Location = new System.Drawing.Point(5, 854);
+            this.tblOtherCarrier.Location = new System.Drawing.Point(5, 830);
             this.tblOtherCarrier.Name = "tblOtherCarrier";
             this.tblOtherCarrier.Size = new System.Drawing.Size(1040, 110);
-            this.tblOtherCarrier.TabIndex = 76;
+            this.tblOtherCarrier.TabIndex = 73;
             this.tblOtherCarrier.Tag = "ID_OTHER_CARRIER";
             this.tblOtherCarrier.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblOtherCarrier);
@@ -1078,7 +1041,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(235)))), ((int)(((byte)(248)))));
             this.AutoScroll = true;
             this.Name = "CargoAndTransportationWagonEditorCIMSMGS";
-            this.Size = new System.Drawing.Size(1050, 976);
+            this.Size = new System.Drawing.Size(1050, 952);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

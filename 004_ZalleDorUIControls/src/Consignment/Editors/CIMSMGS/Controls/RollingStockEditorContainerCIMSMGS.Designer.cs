@@ -24,57 +24,63 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
         private System.Windows.Forms.Label lblCaption18;
         private System.Windows.Forms.TextBox tbWagonDevicesCount;
         private System.Windows.Forms.Label lblCaption20;
-        private System.Windows.Forms.TextBox tbExciseEdrpou;
+        private System.Windows.Forms.TextBox tbWagonWaterlevelWagon;
         private System.Windows.Forms.Label lblCaption22;
+        private System.Windows.Forms.TextBox tbWagonDensity20degWagon;
+        private System.Windows.Forms.Label lblCaption24;
+        private System.Windows.Forms.TextBox tbWagonBalastWagon;
+        private System.Windows.Forms.Label lblCaption26;
+        private System.Windows.Forms.TextBox tbExciseEdrpou;
+        private System.Windows.Forms.Label lblCaption28;
         private System.Windows.Forms.TextBox tbExciseNumber;
         private System.Windows.Forms.Button btnWagonBulkinessEdit;
         private System.Windows.Forms.Button btnWagonToolsBulkinessEdit;
-        private System.Windows.Forms.Label lblCaption26;
-        private System.Windows.Forms.TextBox tbWagonToolsSizeOverage;
-        private System.Windows.Forms.Label lblCaption28;
-        private System.Windows.Forms.TextBox tbWagonSizeOverage;
-        private System.Windows.Forms.Label lblCaption30;
-        private System.Windows.Forms.TextBox tbWagonRefSectionNumber;
         private System.Windows.Forms.Label lblCaption32;
-        private System.Windows.Forms.TextBox tbWagonTankType;
+        private System.Windows.Forms.TextBox tbWagonToolsSizeOverage;
         private System.Windows.Forms.Label lblCaption34;
-        private System.Windows.Forms.TextBox tbWagonToolsWeight;
+        private System.Windows.Forms.TextBox tbWagonSizeOverage;
         private System.Windows.Forms.Label lblCaption36;
-        private System.Windows.Forms.TextBox tbTankResidualPressure;
+        private System.Windows.Forms.TextBox tbWagonRefSectionNumber;
         private System.Windows.Forms.Label lblCaption38;
-        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbTankState;
+        private System.Windows.Forms.TextBox tbWagonTankType;
         private System.Windows.Forms.Label lblCaption40;
-        private System.Windows.Forms.DateTimePicker dtpExciseDate;
+        private System.Windows.Forms.TextBox tbWagonToolsWeight;
         private System.Windows.Forms.Label lblCaption42;
-        private System.Windows.Forms.DateTimePicker dtpTankReleaseDate;
+        private System.Windows.Forms.TextBox tbTankResidualPressure;
         private System.Windows.Forms.Label lblCaption44;
-        private System.Windows.Forms.TextBox tbWagonSendWeight;
+        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbTankState;
         private System.Windows.Forms.Label lblCaption46;
-        private System.Windows.Forms.TextBox tbPlaceWeightBrutto;
+        private System.Windows.Forms.DateTimePicker dtpExciseDate;
         private System.Windows.Forms.Label lblCaption48;
-        private System.Windows.Forms.TextBox tbDangerClass;
+        private System.Windows.Forms.DateTimePicker dtpTankReleaseDate;
         private System.Windows.Forms.Label lblCaption50;
-        private System.Windows.Forms.TextBox tbCargoOon;
+        private System.Windows.Forms.TextBox tbWagonSendWeight;
         private System.Windows.Forms.Label lblCaption52;
+        private System.Windows.Forms.TextBox tbPlaceWeightBrutto;
+        private System.Windows.Forms.Label lblCaption54;
+        private System.Windows.Forms.TextBox tbDangerClass;
+        private System.Windows.Forms.Label lblCaption56;
+        private System.Windows.Forms.TextBox tbCargoOon;
+        private System.Windows.Forms.Label lblCaption58;
         private System.Windows.Forms.TextBox tbContainerCarriageNumber;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblContainers;
-        private System.Windows.Forms.Label lblTitle55;
-        private System.Windows.Forms.Label lblCaption56;
+        private System.Windows.Forms.Label lblTitle61;
+        private System.Windows.Forms.Label lblCaption62;
         private System.Windows.Forms.TextBox tbSealStationName;
         private System.Windows.Forms.Button btnSealStationBtn;
-        private System.Windows.Forms.Label lblCaption59;
-        private System.Windows.Forms.TextBox tbSealStationEsr;
-        private System.Windows.Forms.Label lblCaption61;
-        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbSealOwner;
-        private System.Windows.Forms.Label lblCaption63;
-        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbSealOwnerInForm;
         private System.Windows.Forms.Label lblCaption65;
-        private System.Windows.Forms.TextBox tbSealStationRwsmgsCode;
+        private System.Windows.Forms.TextBox tbSealStationEsr;
         private System.Windows.Forms.Label lblCaption67;
+        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbSealOwner;
+        private System.Windows.Forms.Label lblCaption69;
+        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbSealOwnerInForm;
+        private System.Windows.Forms.Label lblCaption71;
+        private System.Windows.Forms.TextBox tbSealStationRwsmgsCode;
+        private System.Windows.Forms.Label lblCaption73;
         private System.Windows.Forms.TextBox tbSealStationRwsmgsName;
         private System.Windows.Forms.CheckBox chkRepeatSeal;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSeals;
-        private System.Windows.Forms.Label lblCaption71;
+        private System.Windows.Forms.Label lblCaption77;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbLoader;
 
         protected override void Dispose(bool disposing)
@@ -115,57 +121,63 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption18 = new System.Windows.Forms.Label();
             this.tbWagonDevicesCount = new System.Windows.Forms.TextBox();
             this.lblCaption20 = new System.Windows.Forms.Label();
-            this.tbExciseEdrpou = new System.Windows.Forms.TextBox();
+            this.tbWagonWaterlevelWagon = new System.Windows.Forms.TextBox();
             this.lblCaption22 = new System.Windows.Forms.Label();
+            this.tbWagonDensity20degWagon = new System.Windows.Forms.TextBox();
+            this.lblCaption24 = new System.Windows.Forms.Label();
+            this.tbWagonBalastWagon = new System.Windows.Forms.TextBox();
+            this.lblCaption26 = new System.Windows.Forms.Label();
+            this.tbExciseEdrpou = new System.Windows.Forms.TextBox();
+            this.lblCaption28 = new System.Windows.Forms.Label();
             this.tbExciseNumber = new System.Windows.Forms.TextBox();
             this.btnWagonBulkinessEdit = new System.Windows.Forms.Button();
             this.btnWagonToolsBulkinessEdit = new System.Windows.Forms.Button();
-            this.lblCaption26 = new System.Windows.Forms.Label();
-            this.tbWagonToolsSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblCaption28 = new System.Windows.Forms.Label();
-            this.tbWagonSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblCaption30 = new System.Windows.Forms.Label();
-            this.tbWagonRefSectionNumber = new System.Windows.Forms.TextBox();
             this.lblCaption32 = new System.Windows.Forms.Label();
-            this.tbWagonTankType = new System.Windows.Forms.TextBox();
+            this.tbWagonToolsSizeOverage = new System.Windows.Forms.TextBox();
             this.lblCaption34 = new System.Windows.Forms.Label();
-            this.tbWagonToolsWeight = new System.Windows.Forms.TextBox();
+            this.tbWagonSizeOverage = new System.Windows.Forms.TextBox();
             this.lblCaption36 = new System.Windows.Forms.Label();
-            this.tbTankResidualPressure = new System.Windows.Forms.TextBox();
+            this.tbWagonRefSectionNumber = new System.Windows.Forms.TextBox();
             this.lblCaption38 = new System.Windows.Forms.Label();
-            this.cbTankState = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
+            this.tbWagonTankType = new System.Windows.Forms.TextBox();
             this.lblCaption40 = new System.Windows.Forms.Label();
-            this.dtpExciseDate = new System.Windows.Forms.DateTimePicker();
+            this.tbWagonToolsWeight = new System.Windows.Forms.TextBox();
             this.lblCaption42 = new System.Windows.Forms.Label();
-            this.dtpTankReleaseDate = new System.Windows.Forms.DateTimePicker();
+            this.tbTankResidualPressure = new System.Windows.Forms.TextBox();
             this.lblCaption44 = new System.Windows.Forms.Label();
-            this.tbWagonSendWeight = new System.Windows.Forms.TextBox();
+            this.cbTankState = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.lblCaption46 = new System.Windows.Forms.Label();
-            this.tbPlaceWeightBrutto = new System.Windows.Forms.TextBox();
+            this.dtpExciseDate = new System.Windows.Forms.DateTimePicker();
             this.lblCaption48 = new System.Windows.Forms.Label();
-            this.tbDangerClass = new System.Windows.Forms.TextBox();
+            this.dtpTankReleaseDate = new System.Windows.Forms.DateTimePicker();
             this.lblCaption50 = new System.Windows.Forms.Label();
-            this.tbCargoOon = new System.Windows.Forms.TextBox();
+            this.tbWagonSendWeight = new System.Windows.Forms.TextBox();
             this.lblCaption52 = new System.Windows.Forms.Label();
+            this.tbPlaceWeightBrutto = new System.Windows.Forms.TextBox();
+            this.lblCaption54 = new System.Windows.Forms.Label();
+            this.tbDangerClass = new System.Windows.Forms.TextBox();
+            this.lblCaption56 = new System.Windows.Forms.Label();
+            this.tbCargoOon = new System.Windows.Forms.TextBox();
+            this.lblCaption58 = new System.Windows.Forms.Label();
             this.tbContainerCarriageNumber = new System.Windows.Forms.TextBox();
             this.tblContainers = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle55 = new System.Windows.Forms.Label();
-            this.lblCaption56 = new System.Windows.Forms.Label();
+            this.lblTitle61 = new System.Windows.Forms.Label();
+            this.lblCaption62 = new System.Windows.Forms.Label();
             this.tbSealStationName = new System.Windows.Forms.TextBox();
             this.btnSealStationBtn = new System.Windows.Forms.Button();
-            this.lblCaption59 = new System.Windows.Forms.Label();
-            this.tbSealStationEsr = new System.Windows.Forms.TextBox();
-            this.lblCaption61 = new System.Windows.Forms.Label();
-            this.cbSealOwner = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption63 = new System.Windows.Forms.Label();
-            this.cbSealOwnerInForm = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.lblCaption65 = new System.Windows.Forms.Label();
-            this.tbSealStationRwsmgsCode = new System.Windows.Forms.TextBox();
+            this.tbSealStationEsr = new System.Windows.Forms.TextBox();
             this.lblCaption67 = new System.Windows.Forms.Label();
+            this.cbSealOwner = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
+            this.lblCaption69 = new System.Windows.Forms.Label();
+            this.cbSealOwnerInForm = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
+            this.lblCaption71 = new System.Windows.Forms.Label();
+            this.tbSealStationRwsmgsCode = new System.Windows.Forms.TextBox();
+            this.lblCaption73 = new System.Windows.Forms.Label();
             this.tbSealStationRwsmgsName = new System.Windows.Forms.TextBox();
             this.chkRepeatSeal = new System.Windows.Forms.CheckBox();
             this.tblSeals = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblCaption71 = new System.Windows.Forms.Label();
+            this.lblCaption77 = new System.Windows.Forms.Label();
             this.cbLoader = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.SuspendLayout();
             // 
@@ -383,19 +395,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption20.Name = "lblCaption20";
             this.lblCaption20.Size = new System.Drawing.Size(195, 16);
             this.lblCaption20.TabIndex = 20;
-            this.lblCaption20.Text = "ЄДРПОУ платника, що заповнив супровідний документ";
+            this.lblCaption20.Text = "Идентификатори контролов форми Параметри заполнения вагона і";
             this.lblCaption20.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption20);
             // 
-            // tbExciseEdrpou
+            // tbWagonWaterlevelWagon
             // 
-            this.tbExciseEdrpou.Location = new System.Drawing.Point(205, 168);
-            this.tbExciseEdrpou.Name = "tbExciseEdrpou";
-            this.tbExciseEdrpou.Size = new System.Drawing.Size(310, 20);
-            this.tbExciseEdrpou.TabIndex = 21;
-            this.tbExciseEdrpou.Tag = "ID_EXCISE_EDRPOU";
-            this.tbExciseEdrpou.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbExciseEdrpou);
+            this.tbWagonWaterlevelWagon.Location = new System.Drawing.Point(205, 168);
+            this.tbWagonWaterlevelWagon.Name = "tbWagonWaterlevelWagon";
+            this.tbWagonWaterlevelWagon.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonWaterlevelWagon.TabIndex = 21;
+            this.tbWagonWaterlevelWagon.Tag = "ID_WAGON_WATERLEVEL_WAGON";
+            this.tbWagonWaterlevelWagon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonWaterlevelWagon);
             // 
             // lblCaption22
             // 
@@ -403,26 +415,86 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption22.Name = "lblCaption22";
             this.lblCaption22.Size = new System.Drawing.Size(195, 16);
             this.lblCaption22.TabIndex = 22;
-            this.lblCaption22.Text = "№ супровідного документа";
+            this.lblCaption22.Text = "Вагон густина при 20° вагон";
             this.lblCaption22.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption22);
             // 
+            // tbWagonDensity20degWagon
+            // 
+            this.tbWagonDensity20degWagon.Location = new System.Drawing.Point(730, 168);
+            this.tbWagonDensity20degWagon.Name = "tbWagonDensity20degWagon";
+            this.tbWagonDensity20degWagon.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonDensity20degWagon.TabIndex = 23;
+            this.tbWagonDensity20degWagon.Tag = "ID_WAGON_DENSITY20DEG_WAGON";
+            this.tbWagonDensity20degWagon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonDensity20degWagon);
+            // 
+            // lblCaption24
+            // 
+            this.lblCaption24.Location = new System.Drawing.Point(5, 195);
+            this.lblCaption24.Name = "lblCaption24";
+            this.lblCaption24.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption24.TabIndex = 24;
+            this.lblCaption24.Text = "Вагон баласт вагон";
+            this.lblCaption24.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption24);
+            // 
+            // tbWagonBalastWagon
+            // 
+            this.tbWagonBalastWagon.Location = new System.Drawing.Point(205, 192);
+            this.tbWagonBalastWagon.Name = "tbWagonBalastWagon";
+            this.tbWagonBalastWagon.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonBalastWagon.TabIndex = 25;
+            this.tbWagonBalastWagon.Tag = "ID_WAGON_BALAST_WAGON";
+            this.tbWagonBalastWagon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonBalastWagon);
+            // 
+            // lblCaption26
+            // 
+            this.lblCaption26.Location = new System.Drawing.Point(530, 195);
+            this.lblCaption26.Name = "lblCaption26";
+            this.lblCaption26.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption26.TabIndex = 26;
+            this.lblCaption26.Text = "ЄДРПОУ платника, що заповнив супровідний документ";
+            this.lblCaption26.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption26);
+            // 
+            // tbExciseEdrpou
+            // 
+            this.tbExciseEdrpou.Location = new System.Drawing.Point(730, 192);
+            this.tbExciseEdrpou.Name = "tbExciseEdrpou";
+            this.tbExciseEdrpou.Size = new System.Drawing.Size(310, 20);
+            this.tbExciseEdrpou.TabIndex = 27;
+            this.tbExciseEdrpou.Tag = "ID_EXCISE_EDRPOU";
+            this.tbExciseEdrpou.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbExciseEdrpou);
+            // 
+            // lblCaption28
+            // 
+            this.lblCaption28.Location = new System.Drawing.Point(5, 219);
+            this.lblCaption28.Name = "lblCaption28";
+            this.lblCaption28.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption28.TabIndex = 28;
+            this.lblCaption28.Text = "№ супровідного документа";
+            this.lblCaption28.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption28);
+            // 
             // tbExciseNumber
             // 
-            this.tbExciseNumber.Location = new System.Drawing.Point(730, 168);
+            this.tbExciseNumber.Location = new System.Drawing.Point(205, 216);
             this.tbExciseNumber.Name = "tbExciseNumber";
             this.tbExciseNumber.Size = new System.Drawing.Size(310, 20);
-            this.tbExciseNumber.TabIndex = 23;
+            this.tbExciseNumber.TabIndex = 29;
             this.tbExciseNumber.Tag = "ID_EXCISE_NUMBER";
             this.tbExciseNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbExciseNumber);
             // 
             // btnWagonBulkinessEdit
             // 
-            this.btnWagonBulkinessEdit.Location = new System.Drawing.Point(205, 192);
+            this.btnWagonBulkinessEdit.Location = new System.Drawing.Point(730, 216);
             this.btnWagonBulkinessEdit.Name = "btnWagonBulkinessEdit";
             this.btnWagonBulkinessEdit.Size = new System.Drawing.Size(220, 22);
-            this.btnWagonBulkinessEdit.TabIndex = 24;
+            this.btnWagonBulkinessEdit.TabIndex = 30;
             this.btnWagonBulkinessEdit.Tag = "ID_WAGON_BULKINESS_EDIT";
             this.btnWagonBulkinessEdit.Text = "Вагон негабаритність редагування";
             this.btnWagonBulkinessEdit.UseVisualStyleBackColor = true;
@@ -430,74 +502,14 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             // 
             // btnWagonToolsBulkinessEdit
             // 
-            this.btnWagonToolsBulkinessEdit.Location = new System.Drawing.Point(730, 192);
+            this.btnWagonToolsBulkinessEdit.Location = new System.Drawing.Point(205, 240);
             this.btnWagonToolsBulkinessEdit.Name = "btnWagonToolsBulkinessEdit";
             this.btnWagonToolsBulkinessEdit.Size = new System.Drawing.Size(220, 22);
-            this.btnWagonToolsBulkinessEdit.TabIndex = 25;
+            this.btnWagonToolsBulkinessEdit.TabIndex = 31;
             this.btnWagonToolsBulkinessEdit.Tag = "ID_WAGON_TOOLS_BULKINESS_EDIT";
             this.btnWagonToolsBulkinessEdit.Text = "Вагон обладнання негабаритність редагування";
             this.btnWagonToolsBulkinessEdit.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnWagonToolsBulkinessEdit);
-            // 
-            // lblCaption26
-            // 
-            this.lblCaption26.Location = new System.Drawing.Point(5, 219);
-            this.lblCaption26.Name = "lblCaption26";
-            this.lblCaption26.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption26.TabIndex = 26;
-            this.lblCaption26.Text = "Вагон обладнання розмір негабаритність";
-            this.lblCaption26.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption26);
-            // 
-            // tbWagonToolsSizeOverage
-            // 
-            this.tbWagonToolsSizeOverage.Location = new System.Drawing.Point(205, 216);
-            this.tbWagonToolsSizeOverage.Name = "tbWagonToolsSizeOverage";
-            this.tbWagonToolsSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonToolsSizeOverage.TabIndex = 27;
-            this.tbWagonToolsSizeOverage.Tag = "ID_WAGON_TOOLS_SIZE_OVERAGE";
-            this.tbWagonToolsSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonToolsSizeOverage);
-            // 
-            // lblCaption28
-            // 
-            this.lblCaption28.Location = new System.Drawing.Point(530, 219);
-            this.lblCaption28.Name = "lblCaption28";
-            this.lblCaption28.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption28.TabIndex = 28;
-            this.lblCaption28.Text = "Вагон розмір негабаритність";
-            this.lblCaption28.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption28);
-            // 
-            // tbWagonSizeOverage
-            // 
-            this.tbWagonSizeOverage.Location = new System.Drawing.Point(730, 216);
-            this.tbWagonSizeOverage.Name = "tbWagonSizeOverage";
-            this.tbWagonSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonSizeOverage.TabIndex = 29;
-            this.tbWagonSizeOverage.Tag = "ID_WAGON_SIZE_OVERAGE";
-            this.tbWagonSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonSizeOverage);
-            // 
-            // lblCaption30
-            // 
-            this.lblCaption30.Location = new System.Drawing.Point(5, 243);
-            this.lblCaption30.Name = "lblCaption30";
-            this.lblCaption30.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption30.TabIndex = 30;
-            this.lblCaption30.Text = "Вагон рефрижераторна секція номер";
-            this.lblCaption30.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption30);
-            // 
-            // tbWagonRefSectionNumber
-            // 
-            this.tbWagonRefSectionNumber.Location = new System.Drawing.Point(205, 240);
-            this.tbWagonRefSectionNumber.Name = "tbWagonRefSectionNumber";
-            this.tbWagonRefSectionNumber.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonRefSectionNumber.TabIndex = 31;
-            this.tbWagonRefSectionNumber.Tag = "ID_WAGON_REF_SECTION_NUMBER";
-            this.tbWagonRefSectionNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonRefSectionNumber);
             // 
             // lblCaption32
             // 
@@ -505,19 +517,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption32.Name = "lblCaption32";
             this.lblCaption32.Size = new System.Drawing.Size(195, 16);
             this.lblCaption32.TabIndex = 32;
-            this.lblCaption32.Text = "Вагон цистерна тип";
+            this.lblCaption32.Text = "Вагон обладнання розмір негабаритність";
             this.lblCaption32.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption32);
             // 
-            // tbWagonTankType
+            // tbWagonToolsSizeOverage
             // 
-            this.tbWagonTankType.Location = new System.Drawing.Point(730, 240);
-            this.tbWagonTankType.Name = "tbWagonTankType";
-            this.tbWagonTankType.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonTankType.TabIndex = 33;
-            this.tbWagonTankType.Tag = "ID_WAGON_TANK_TYPE";
-            this.tbWagonTankType.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonTankType);
+            this.tbWagonToolsSizeOverage.Location = new System.Drawing.Point(730, 240);
+            this.tbWagonToolsSizeOverage.Name = "tbWagonToolsSizeOverage";
+            this.tbWagonToolsSizeOverage.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonToolsSizeOverage.TabIndex = 33;
+            this.tbWagonToolsSizeOverage.Tag = "ID_WAGON_TOOLS_SIZE_OVERAGE";
+            this.tbWagonToolsSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonToolsSizeOverage);
             // 
             // lblCaption34
             // 
@@ -525,19 +537,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption34.Name = "lblCaption34";
             this.lblCaption34.Size = new System.Drawing.Size(195, 16);
             this.lblCaption34.TabIndex = 34;
-            this.lblCaption34.Text = "Вагон обладнання вага";
+            this.lblCaption34.Text = "Вагон розмір негабаритність";
             this.lblCaption34.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption34);
             // 
-            // tbWagonToolsWeight
+            // tbWagonSizeOverage
             // 
-            this.tbWagonToolsWeight.Location = new System.Drawing.Point(205, 264);
-            this.tbWagonToolsWeight.Name = "tbWagonToolsWeight";
-            this.tbWagonToolsWeight.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonToolsWeight.TabIndex = 35;
-            this.tbWagonToolsWeight.Tag = "ID_WAGON_TOOLS_WEIGHT";
-            this.tbWagonToolsWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonToolsWeight);
+            this.tbWagonSizeOverage.Location = new System.Drawing.Point(205, 264);
+            this.tbWagonSizeOverage.Name = "tbWagonSizeOverage";
+            this.tbWagonSizeOverage.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonSizeOverage.TabIndex = 35;
+            this.tbWagonSizeOverage.Tag = "ID_WAGON_SIZE_OVERAGE";
+            this.tbWagonSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonSizeOverage);
             // 
             // lblCaption36
             // 
@@ -545,19 +557,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption36.Name = "lblCaption36";
             this.lblCaption36.Size = new System.Drawing.Size(195, 16);
             this.lblCaption36.TabIndex = 36;
-            this.lblCaption36.Text = "Залишковий тиск у котлу (МПа)";
+            this.lblCaption36.Text = "Вагон рефрижераторна секція номер";
             this.lblCaption36.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption36);
             // 
-            // tbTankResidualPressure
+            // tbWagonRefSectionNumber
             // 
-            this.tbTankResidualPressure.Location = new System.Drawing.Point(730, 264);
-            this.tbTankResidualPressure.Name = "tbTankResidualPressure";
-            this.tbTankResidualPressure.Size = new System.Drawing.Size(310, 20);
-            this.tbTankResidualPressure.TabIndex = 37;
-            this.tbTankResidualPressure.Tag = "ID_TANK_RESIDUAL_PRESSURE";
-            this.tbTankResidualPressure.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbTankResidualPressure);
+            this.tbWagonRefSectionNumber.Location = new System.Drawing.Point(730, 264);
+            this.tbWagonRefSectionNumber.Name = "tbWagonRefSectionNumber";
+            this.tbWagonRefSectionNumber.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonRefSectionNumber.TabIndex = 37;
+            this.tbWagonRefSectionNumber.Tag = "ID_WAGON_REF_SECTION_NUMBER";
+            this.tbWagonRefSectionNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonRefSectionNumber);
             // 
             // lblCaption38
             // 
@@ -565,20 +577,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption38.Name = "lblCaption38";
             this.lblCaption38.Size = new System.Drawing.Size(195, 16);
             this.lblCaption38.TabIndex = 38;
-            this.lblCaption38.Text = "Стан цистерни";
+            this.lblCaption38.Text = "Вагон цистерна тип";
             this.lblCaption38.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption38);
             // 
-            // cbTankState
+            // tbWagonTankType
             // 
-            this.cbTankState.Location = new System.Drawing.Point(205, 288);
-            this.cbTankState.Name = "cbTankState";
-            this.cbTankState.Size = new System.Drawing.Size(310, 20);
-            this.cbTankState.TabIndex = 39;
-            this.cbTankState.Tag = "ID_TANK_STATE";
-            this.cbTankState.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbTankState.FormattingEnabled = true;
-            this.Controls.Add(this.cbTankState);
+            this.tbWagonTankType.Location = new System.Drawing.Point(205, 288);
+            this.tbWagonTankType.Name = "tbWagonTankType";
+            this.tbWagonTankType.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonTankType.TabIndex = 39;
+            this.tbWagonTankType.Tag = "ID_WAGON_TANK_TYPE";
+            this.tbWagonTankType.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonTankType);
             // 
             // lblCaption40
             // 
@@ -586,20 +597,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption40.Name = "lblCaption40";
             this.lblCaption40.Size = new System.Drawing.Size(195, 16);
             this.lblCaption40.TabIndex = 40;
-            this.lblCaption40.Text = "Дата супровідного документа";
+            this.lblCaption40.Text = "Вагон обладнання вага";
             this.lblCaption40.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption40);
             // 
-            // dtpExciseDate
+            // tbWagonToolsWeight
             // 
-            this.dtpExciseDate.Location = new System.Drawing.Point(730, 288);
-            this.dtpExciseDate.Name = "dtpExciseDate";
-            this.dtpExciseDate.Size = new System.Drawing.Size(310, 20);
-            this.dtpExciseDate.TabIndex = 41;
-            this.dtpExciseDate.Tag = "ID_EXCISE_DATE";
-            this.dtpExciseDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dtpExciseDate.ShowCheckBox = true;
-            this.Controls.Add(this.dtpExciseDate);
+            this.tbWagonToolsWeight.Location = new System.Drawing.Point(730, 288);
+            this.tbWagonToolsWeight.Name = "tbWagonToolsWeight";
+            this.tbWagonToolsWeight.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonToolsWeight.TabIndex = 41;
+            this.tbWagonToolsWeight.Tag = "ID_WAGON_TOOLS_WEIGHT";
+            this.tbWagonToolsWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonToolsWeight);
             // 
             // lblCaption42
             // 
@@ -607,20 +617,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption42.Name = "lblCaption42";
             this.lblCaption42.Size = new System.Drawing.Size(195, 16);
             this.lblCaption42.TabIndex = 42;
-            this.lblCaption42.Text = "Дата злиття цистерни";
+            this.lblCaption42.Text = "Залишковий тиск у котлу (МПа)";
             this.lblCaption42.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption42);
             // 
-            // dtpTankReleaseDate
+            // tbTankResidualPressure
             // 
-            this.dtpTankReleaseDate.Location = new System.Drawing.Point(205, 312);
-            this.dtpTankReleaseDate.Name = "dtpTankReleaseDate";
-            this.dtpTankReleaseDate.Size = new System.Drawing.Size(310, 20);
-            this.dtpTankReleaseDate.TabIndex = 43;
-            this.dtpTankReleaseDate.Tag = "ID_TANK_RELEASE_DATE";
-            this.dtpTankReleaseDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dtpTankReleaseDate.ShowCheckBox = true;
-            this.Controls.Add(this.dtpTankReleaseDate);
+            this.tbTankResidualPressure.Location = new System.Drawing.Point(205, 312);
+            this.tbTankResidualPressure.Name = "tbTankResidualPressure";
+            this.tbTankResidualPressure.Size = new System.Drawing.Size(310, 20);
+            this.tbTankResidualPressure.TabIndex = 43;
+            this.tbTankResidualPressure.Tag = "ID_TANK_RESIDUAL_PRESSURE";
+            this.tbTankResidualPressure.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbTankResidualPressure);
             // 
             // lblCaption44
             // 
@@ -628,19 +637,20 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption44.Name = "lblCaption44";
             this.lblCaption44.Size = new System.Drawing.Size(195, 16);
             this.lblCaption44.TabIndex = 44;
-            this.lblCaption44.Text = "Вагон відправка вага";
+            this.lblCaption44.Text = "Стан цистерни";
             this.lblCaption44.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption44);
             // 
-            // tbWagonSendWeight
+            // cbTankState
             // 
-            this.tbWagonSendWeight.Location = new System.Drawing.Point(730, 312);
-            this.tbWagonSendWeight.Name = "tbWagonSendWeight";
-            this.tbWagonSendWeight.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonSendWeight.TabIndex = 45;
-            this.tbWagonSendWeight.Tag = "ID_WAGON_SEND_WEIGHT";
-            this.tbWagonSendWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonSendWeight);
+            this.cbTankState.Location = new System.Drawing.Point(730, 312);
+            this.cbTankState.Name = "cbTankState";
+            this.cbTankState.Size = new System.Drawing.Size(310, 20);
+            this.cbTankState.TabIndex = 45;
+            this.cbTankState.Tag = "ID_TANK_STATE";
+            this.cbTankState.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbTankState.FormattingEnabled = true;
+            this.Controls.Add(this.cbTankState);
             // 
             // lblCaption46
             // 
@@ -648,19 +658,20 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption46.Name = "lblCaption46";
             this.lblCaption46.Size = new System.Drawing.Size(195, 16);
             this.lblCaption46.TabIndex = 46;
-            this.lblCaption46.Text = "Місце вага брутто";
+            this.lblCaption46.Text = "Дата супровідного документа";
             this.lblCaption46.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption46);
             // 
-            // tbPlaceWeightBrutto
+            // dtpExciseDate
             // 
-            this.tbPlaceWeightBrutto.Location = new System.Drawing.Point(205, 336);
-            this.tbPlaceWeightBrutto.Name = "tbPlaceWeightBrutto";
-            this.tbPlaceWeightBrutto.Size = new System.Drawing.Size(310, 20);
-            this.tbPlaceWeightBrutto.TabIndex = 47;
-            this.tbPlaceWeightBrutto.Tag = "ID_PLACE_WEIGHT_BRUTTO";
-            this.tbPlaceWeightBrutto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbPlaceWeightBrutto);
+            this.dtpExciseDate.Location = new System.Drawing.Point(205, 336);
+            this.dtpExciseDate.Name = "dtpExciseDate";
+            this.dtpExciseDate.Size = new System.Drawing.Size(310, 20);
+            this.dtpExciseDate.TabIndex = 47;
+            this.dtpExciseDate.Tag = "ID_EXCISE_DATE";
+            this.dtpExciseDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtpExciseDate.ShowCheckBox = true;
+            this.Controls.Add(this.dtpExciseDate);
             // 
             // lblCaption48
             // 
@@ -668,19 +679,20 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption48.Name = "lblCaption48";
             this.lblCaption48.Size = new System.Drawing.Size(195, 16);
             this.lblCaption48.TabIndex = 48;
-            this.lblCaption48.Text = "Небезпека клас";
+            this.lblCaption48.Text = "Дата злиття цистерни";
             this.lblCaption48.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption48);
             // 
-            // tbDangerClass
+            // dtpTankReleaseDate
             // 
-            this.tbDangerClass.Location = new System.Drawing.Point(730, 336);
-            this.tbDangerClass.Name = "tbDangerClass";
-            this.tbDangerClass.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerClass.TabIndex = 49;
-            this.tbDangerClass.Tag = "ID_DANGER_CLASS";
-            this.tbDangerClass.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbDangerClass);
+            this.dtpTankReleaseDate.Location = new System.Drawing.Point(730, 336);
+            this.dtpTankReleaseDate.Name = "dtpTankReleaseDate";
+            this.dtpTankReleaseDate.Size = new System.Drawing.Size(310, 20);
+            this.dtpTankReleaseDate.TabIndex = 49;
+            this.dtpTankReleaseDate.Tag = "ID_TANK_RELEASE_DATE";
+            this.dtpTankReleaseDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtpTankReleaseDate.ShowCheckBox = true;
+            this.Controls.Add(this.dtpTankReleaseDate);
             // 
             // lblCaption50
             // 
@@ -688,19 +700,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption50.Name = "lblCaption50";
             this.lblCaption50.Size = new System.Drawing.Size(195, 16);
             this.lblCaption50.TabIndex = 50;
-            this.lblCaption50.Text = "Вантаж ООН";
+            this.lblCaption50.Text = "Вагон відправка вага";
             this.lblCaption50.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption50);
             // 
-            // tbCargoOon
+            // tbWagonSendWeight
             // 
-            this.tbCargoOon.Location = new System.Drawing.Point(205, 360);
-            this.tbCargoOon.Name = "tbCargoOon";
-            this.tbCargoOon.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoOon.TabIndex = 51;
-            this.tbCargoOon.Tag = "ID_CARGO_OON_ID";
-            this.tbCargoOon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoOon);
+            this.tbWagonSendWeight.Location = new System.Drawing.Point(205, 360);
+            this.tbWagonSendWeight.Name = "tbWagonSendWeight";
+            this.tbWagonSendWeight.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonSendWeight.TabIndex = 51;
+            this.tbWagonSendWeight.Tag = "ID_WAGON_SEND_WEIGHT";
+            this.tbWagonSendWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonSendWeight);
             // 
             // lblCaption52
             // 
@@ -708,182 +720,242 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption52.Name = "lblCaption52";
             this.lblCaption52.Size = new System.Drawing.Size(195, 16);
             this.lblCaption52.TabIndex = 52;
-            this.lblCaption52.Text = "Контролов на формі 1 - 4";
+            this.lblCaption52.Text = "Місце вага брутто";
             this.lblCaption52.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption52);
             // 
+            // tbPlaceWeightBrutto
+            // 
+            this.tbPlaceWeightBrutto.Location = new System.Drawing.Point(730, 360);
+            this.tbPlaceWeightBrutto.Name = "tbPlaceWeightBrutto";
+            this.tbPlaceWeightBrutto.Size = new System.Drawing.Size(310, 20);
+            this.tbPlaceWeightBrutto.TabIndex = 53;
+            this.tbPlaceWeightBrutto.Tag = "ID_PLACE_WEIGHT_BRUTTO";
+            this.tbPlaceWeightBrutto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbPlaceWeightBrutto);
+            // 
+            // lblCaption54
+            // 
+            this.lblCaption54.Location = new System.Drawing.Point(5, 387);
+            this.lblCaption54.Name = "lblCaption54";
+            this.lblCaption54.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption54.TabIndex = 54;
+            this.lblCaption54.Text = "Небезпека клас";
+            this.lblCaption54.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption54);
+            // 
+            // tbDangerClass
+            // 
+            this.tbDangerClass.Location = new System.Drawing.Point(205, 384);
+            this.tbDangerClass.Name = "tbDangerClass";
+            this.tbDangerClass.Size = new System.Drawing.Size(310, 20);
+            this.tbDangerClass.TabIndex = 55;
+            this.tbDangerClass.Tag = "ID_DANGER_CLASS";
+            this.tbDangerClass.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbDangerClass);
+            // 
+            // lblCaption56
+            // 
+            this.lblCaption56.Location = new System.Drawing.Point(530, 387);
+            this.lblCaption56.Name = "lblCaption56";
+            this.lblCaption56.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption56.TabIndex = 56;
+            this.lblCaption56.Text = "Вантаж ООН";
+            this.lblCaption56.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption56);
+            // 
+            // tbCargoOon
+            // 
+            this.tbCargoOon.Location = new System.Drawing.Point(730, 384);
+            this.tbCargoOon.Name = "tbCargoOon";
+            this.tbCargoOon.Size = new System.Drawing.Size(310, 20);
+            this.tbCargoOon.TabIndex = 57;
+            this.tbCargoOon.Tag = "ID_CARGO_OON_ID";
+            this.tbCargoOon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCargoOon);
+            // 
+            // lblCaption58
+            // 
+            this.lblCaption58.Location = new System.Drawing.Point(5, 411);
+            this.lblCaption58.Name = "lblCaption58";
+            this.lblCaption58.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption58.TabIndex = 58;
+            this.lblCaption58.Text = "Контролов на формі 1 - 4";
+            this.lblCaption58.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption58);
+            // 
             // tbContainerCarriageNumber
             // 
-            this.tbContainerCarriageNumber.Location = new System.Drawing.Point(730, 360);
+            this.tbContainerCarriageNumber.Location = new System.Drawing.Point(205, 408);
             this.tbContainerCarriageNumber.Name = "tbContainerCarriageNumber";
             this.tbContainerCarriageNumber.Size = new System.Drawing.Size(310, 20);
-            this.tbContainerCarriageNumber.TabIndex = 53;
+            this.tbContainerCarriageNumber.TabIndex = 59;
             this.tbContainerCarriageNumber.Tag = "ID_CONTAINER_CARRIAGE_NUMBER";
             this.tbContainerCarriageNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbContainerCarriageNumber);
             // 
             // tblContainers
             // 
-            this.tblContainers.Location = new System.Drawing.Point(5, 384);
+            this.tblContainers.Location = new System.Drawing.Point(5, 432);
             this.tblContainers.Name = "tblContainers";
             this.tblContainers.Size = new System.Drawing.Size(1040, 110);
-            this.tblContainers.TabIndex = 54;
+            this.tblContainers.TabIndex = 60;
             this.tblContainers.Tag = "ID_CONTAINERS";
             this.tblContainers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblContainers);
             // 
-            // lblTitle55
+            // lblTitle61
             // 
-            this.lblTitle55.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle55.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle55.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle55.ForeColor = System.Drawing.Color.White;
-            this.lblTitle55.Location = new System.Drawing.Point(0, 506);
-            this.lblTitle55.Name = "lblTitle55";
-            this.lblTitle55.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle55.Text = "Запірно-пломбувальні пристрої";
-            this.lblTitle55.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle55);
+            this.lblTitle61.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle61.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle61.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle61.ForeColor = System.Drawing.Color.White;
+            this.lblTitle61.Location = new System.Drawing.Point(0, 554);
+            this.lblTitle61.Name = "lblTitle61";
+            this.lblTitle61.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle61.Text = "Запірно-пломбувальні пристрої";
+            this.lblTitle61.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle61);
             // 
-            // lblCaption56
+            // lblCaption62
             // 
-            this.lblCaption56.Location = new System.Drawing.Point(5, 533);
-            this.lblCaption56.Name = "lblCaption56";
-            this.lblCaption56.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption56.TabIndex = 55;
-            this.lblCaption56.Text = "Станція накладення ЗПП";
-            this.lblCaption56.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption56);
+            this.lblCaption62.Location = new System.Drawing.Point(5, 581);
+            this.lblCaption62.Name = "lblCaption62";
+            this.lblCaption62.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption62.TabIndex = 61;
+            this.lblCaption62.Text = "Станція накладення ЗПП";
+            this.lblCaption62.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption62);
             // 
             // tbSealStationName
             // 
-            this.tbSealStationName.Location = new System.Drawing.Point(205, 530);
+            this.tbSealStationName.Location = new System.Drawing.Point(205, 578);
             this.tbSealStationName.Name = "tbSealStationName";
             this.tbSealStationName.Size = new System.Drawing.Size(280, 20);
-            this.tbSealStationName.TabIndex = 56;
+            this.tbSealStationName.TabIndex = 62;
             this.tbSealStationName.Tag = "ID_SEAL_STATION_NAME";
             this.tbSealStationName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationName);
             // 
             // btnSealStationBtn
             // 
-            this.btnSealStationBtn.Location = new System.Drawing.Point(488, 530);
+            this.btnSealStationBtn.Location = new System.Drawing.Point(488, 578);
             this.btnSealStationBtn.Name = "btnSealStationBtn";
             this.btnSealStationBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnSealStationBtn.TabIndex = 57;
+            this.btnSealStationBtn.TabIndex = 63;
             this.btnSealStationBtn.Tag = "ID_SEAL_STATION_BTN";
             this.btnSealStationBtn.Text = "...";
             this.btnSealStationBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnSealStationBtn);
             // 
-            // lblCaption59
+            // lblCaption65
             // 
-            this.lblCaption59.Location = new System.Drawing.Point(530, 533);
-            this.lblCaption59.Name = "lblCaption59";
-            this.lblCaption59.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption59.TabIndex = 58;
-            this.lblCaption59.Text = "ЄСР станції накладення ЗПП";
-            this.lblCaption59.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption59);
+            this.lblCaption65.Location = new System.Drawing.Point(530, 581);
+            this.lblCaption65.Name = "lblCaption65";
+            this.lblCaption65.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption65.TabIndex = 64;
+            this.lblCaption65.Text = "ЄСР станції накладення ЗПП";
+            this.lblCaption65.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption65);
             // 
             // tbSealStationEsr
             // 
-            this.tbSealStationEsr.Location = new System.Drawing.Point(730, 530);
+            this.tbSealStationEsr.Location = new System.Drawing.Point(730, 578);
             this.tbSealStationEsr.Name = "tbSealStationEsr";
             this.tbSealStationEsr.Size = new System.Drawing.Size(310, 20);
-            this.tbSealStationEsr.TabIndex = 59;
+            this.tbSealStationEsr.TabIndex = 65;
             this.tbSealStationEsr.Tag = "ID_SEAL_STATION_ESR";
             this.tbSealStationEsr.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationEsr);
             // 
-            // lblCaption61
+            // lblCaption67
             // 
-            this.lblCaption61.Location = new System.Drawing.Point(5, 557);
-            this.lblCaption61.Name = "lblCaption61";
-            this.lblCaption61.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption61.TabIndex = 60;
-            this.lblCaption61.Text = "Власник ЗПП";
-            this.lblCaption61.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption61);
+            this.lblCaption67.Location = new System.Drawing.Point(5, 605);
+            this.lblCaption67.Name = "lblCaption67";
+            this.lblCaption67.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption67.TabIndex = 66;
+            this.lblCaption67.Text = "Власник ЗПП";
+            this.lblCaption67.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption67);
             // 
             // cbSealOwner
             // 
-            this.cbSealOwner.Location = new System.Drawing.Point(205, 554);
+            this.cbSealOwner.Location = new System.Drawing.Point(205, 602);
             this.cbSealOwner.Name = "cbSealOwner";
             this.cbSealOwner.Size = new System.Drawing.Size(310, 20);
-            this.cbSealOwner.TabIndex = 61;
+            this.cbSealOwner.TabIndex = 67;
             this.cbSealOwner.Tag = "ID_SEAL_OWNER";
             this.cbSealOwner.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbSealOwner.FormattingEnabled = true;
             this.Controls.Add(this.cbSealOwner);
             // 
-            // lblCaption63
+            // lblCaption69
             // 
-            this.lblCaption63.Location = new System.Drawing.Point(530, 557);
-            this.lblCaption63.Name = "lblCaption63";
-            this.lblCaption63.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption63.TabIndex = 62;
-            this.lblCaption63.Text = "Власник ЗПП у формі";
-            this.lblCaption63.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption63);
+            this.lblCaption69.Location = new System.Drawing.Point(530, 605);
+            this.lblCaption69.Name = "lblCaption69";
+            this.lblCaption69.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption69.TabIndex = 68;
+            this.lblCaption69.Text = "Власник ЗПП у формі";
+            this.lblCaption69.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption69);
             // 
             // cbSealOwnerInForm
             // 
-            this.cbSealOwnerInForm.Location = new System.Drawing.Point(730, 554);
+            this.cbSealOwnerInForm.Location = new System.Drawing.Point(730, 602);
             this.cbSealOwnerInForm.Name = "cbSealOwnerInForm";
             this.cbSealOwnerInForm.Size = new System.Drawing.Size(310, 20);
-            this.cbSealOwnerInForm.TabIndex = 63;
+            this.cbSealOwnerInForm.TabIndex = 69;
             this.cbSealOwnerInForm.Tag = "ID_SEAL_OWNER_IN_FORM";
             this.cbSealOwnerInForm.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbSealOwnerInForm.FormattingEnabled = true;
             this.Controls.Add(this.cbSealOwnerInForm);
             // 
-            // lblCaption65
+            // lblCaption71
             // 
-            this.lblCaption65.Location = new System.Drawing.Point(5, 581);
-            this.lblCaption65.Name = "lblCaption65";
-            this.lblCaption65.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption65.TabIndex = 64;
-            this.lblCaption65.Text = "Код залізниці станції ЗПП";
-            this.lblCaption65.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption65);
+            this.lblCaption71.Location = new System.Drawing.Point(5, 629);
+            this.lblCaption71.Name = "lblCaption71";
+            this.lblCaption71.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption71.TabIndex = 70;
+            this.lblCaption71.Text = "Код залізниці станції ЗПП";
+            this.lblCaption71.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption71);
             // 
             // tbSealStationRwsmgsCode
             // 
-            this.tbSealStationRwsmgsCode.Location = new System.Drawing.Point(205, 578);
+            this.tbSealStationRwsmgsCode.Location = new System.Drawing.Point(205, 626);
             this.tbSealStationRwsmgsCode.Name = "tbSealStationRwsmgsCode";
             this.tbSealStationRwsmgsCode.Size = new System.Drawing.Size(310, 20);
-            this.tbSealStationRwsmgsCode.TabIndex = 65;
+            this.tbSealStationRwsmgsCode.TabIndex = 71;
             this.tbSealStationRwsmgsCode.Tag = "ID_SEAL_STATION_RWSMGS_CODE";
             this.tbSealStationRwsmgsCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationRwsmgsCode);
             // 
-            // lblCaption67
+            // lblCaption73
             // 
-            this.lblCaption67.Location = new System.Drawing.Point(530, 581);
-            this.lblCaption67.Name = "lblCaption67";
-            this.lblCaption67.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption67.TabIndex = 66;
-            this.lblCaption67.Text = "Залізниця станції ЗПП";
-            this.lblCaption67.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption67);
+            this.lblCaption73.Location = new System.Drawing.Point(530, 629);
+            this.lblCaption73.Name = "lblCaption73";
+            this.lblCaption73.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption73.TabIndex = 72;
+            this.lblCaption73.Text = "Залізниця станції ЗПП";
+            this.lblCaption73.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption73);
             // 
             // tbSealStationRwsmgsName
             // 
-            this.tbSealStationRwsmgsName.Location = new System.Drawing.Point(730, 578);
+            this.tbSealStationRwsmgsName.Location = new System.Drawing.Point(730, 626);
             this.tbSealStationRwsmgsName.Name = "tbSealStationRwsmgsName";
             this.tbSealStationRwsmgsName.Size = new System.Drawing.Size(310, 20);
-            this.tbSealStationRwsmgsName.TabIndex = 67;
+            this.tbSealStationRwsmgsName.TabIndex = 73;
             this.tbSealStationRwsmgsName.Tag = "ID_SEAL_STATION_RWSMGS_NAME";
             this.tbSealStationRwsmgsName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationRwsmgsName);
             // 
             // chkRepeatSeal
             // 
-            this.chkRepeatSeal.Location = new System.Drawing.Point(205, 602);
+            this.chkRepeatSeal.Location = new System.Drawing.Point(205, 650);
             this.chkRepeatSeal.Name = "chkRepeatSeal";
             this.chkRepeatSeal.Size = new System.Drawing.Size(310, 20);
-            this.chkRepeatSeal.TabIndex = 68;
+            this.chkRepeatSeal.TabIndex = 74;
             this.chkRepeatSeal.Tag = "ID_REPEAT_SEAL";
             this.chkRepeatSeal.Text = "Повторно накладена пломба";
             this.chkRepeatSeal.UseVisualStyleBackColor = true;
@@ -891,30 +963,30 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             // 
             // tblSeals
             // 
-            this.tblSeals.Location = new System.Drawing.Point(5, 626);
+            this.tblSeals.Location = new System.Drawing.Point(5, 674);
             this.tblSeals.Name = "tblSeals";
             this.tblSeals.Size = new System.Drawing.Size(1040, 110);
-            this.tblSeals.TabIndex = 69;
+            this.tblSeals.TabIndex = 75;
             this.tblSeals.Tag = "ID_SEALS";
             this.tblSeals.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblSeals);
             // 
-            // lblCaption71
+            // lblCaption77
             // 
-            this.lblCaption71.Location = new System.Drawing.Point(5, 745);
-            this.lblCaption71.Name = "lblCaption71";
-            this.lblCaption71.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption71.TabIndex = 70;
-            this.lblCaption71.Text = "Ким завантажено";
-            this.lblCaption71.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption71);
+            this.lblCaption77.Location = new System.Drawing.Point(5, 793);
+            this.lblCaption77.Name = "lblCaption77";
+            this.lblCaption77.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption77.TabIndex = 76;
+            this.lblCaption77.Text = "Ким завантажено";
+            this.lblCaption77.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption77);
             // 
             // cbLoader
             // 
-            this.cbLoader.Location = new System.Drawing.Point(205, 742);
+            this.cbLoader.Location = new System.Drawing.Point(205, 790);
             this.cbLoader.Name = "cbLoader";
             this.cbLoader.Size = new System.Drawing.Size(310, 20);
-            this.cbLoader.TabIndex = 71;
+            this.cbLoader.TabIndex = 77;
             this.cbLoader.Tag = "ID_LOADER";
             this.cbLoader.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbLoader.FormattingEnabled = true;
@@ -927,7 +999,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(235)))), ((int)(((byte)(248)))));
             this.AutoScroll = true;
             this.Name = "RollingStockEditorContainerCIMSMGS";
-            this.Size = new System.Drawing.Size(1050, 772);
+            this.Size = new System.Drawing.Size(1050, 820);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

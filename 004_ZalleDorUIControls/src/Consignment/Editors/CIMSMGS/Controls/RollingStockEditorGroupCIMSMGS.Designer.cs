@@ -28,26 +28,32 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
         private System.Windows.Forms.Label lblCaption22;
         private System.Windows.Forms.TextBox tbWagonDevicesCount;
         private System.Windows.Forms.Label lblCaption24;
-        private System.Windows.Forms.TextBox tbExciseEdrpou;
+        private System.Windows.Forms.TextBox tbWagonWaterlevelWagon;
         private System.Windows.Forms.Label lblCaption26;
+        private System.Windows.Forms.TextBox tbWagonDensity20degWagon;
+        private System.Windows.Forms.Label lblCaption28;
+        private System.Windows.Forms.TextBox tbWagonBalastWagon;
+        private System.Windows.Forms.Label lblCaption30;
+        private System.Windows.Forms.TextBox tbExciseEdrpou;
+        private System.Windows.Forms.Label lblCaption32;
         private System.Windows.Forms.TextBox tbExciseNumber;
         private System.Windows.Forms.Button btnWagonBulkinessEdit;
         private System.Windows.Forms.Button btnWagonToolsBulkinessEdit;
-        private System.Windows.Forms.Label lblCaption30;
-        private System.Windows.Forms.TextBox tbWagonConductorCount;
-        private System.Windows.Forms.Label lblCaption32;
-        private System.Windows.Forms.TextBox tbWagonToolsSizeOverage;
-        private System.Windows.Forms.Label lblCaption34;
-        private System.Windows.Forms.TextBox tbWagonSizeOverage;
         private System.Windows.Forms.Label lblCaption36;
-        private System.Windows.Forms.TextBox tbWagonRefSectionNumber;
+        private System.Windows.Forms.TextBox tbWagonConductorCount;
         private System.Windows.Forms.Label lblCaption38;
-        private System.Windows.Forms.TextBox tbWagonTankType;
+        private System.Windows.Forms.TextBox tbWagonToolsSizeOverage;
         private System.Windows.Forms.Label lblCaption40;
-        private System.Windows.Forms.TextBox tbWagonToolsWeight;
+        private System.Windows.Forms.TextBox tbWagonSizeOverage;
         private System.Windows.Forms.Label lblCaption42;
-        private System.Windows.Forms.TextBox tbDangerClass;
+        private System.Windows.Forms.TextBox tbWagonRefSectionNumber;
         private System.Windows.Forms.Label lblCaption44;
+        private System.Windows.Forms.TextBox tbWagonTankType;
+        private System.Windows.Forms.Label lblCaption46;
+        private System.Windows.Forms.TextBox tbWagonToolsWeight;
+        private System.Windows.Forms.Label lblCaption48;
+        private System.Windows.Forms.TextBox tbDangerClass;
+        private System.Windows.Forms.Label lblCaption50;
         private System.Windows.Forms.TextBox tbCargoOon;
 
         protected override void Dispose(bool disposing)
@@ -92,26 +98,32 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption22 = new System.Windows.Forms.Label();
             this.tbWagonDevicesCount = new System.Windows.Forms.TextBox();
             this.lblCaption24 = new System.Windows.Forms.Label();
-            this.tbExciseEdrpou = new System.Windows.Forms.TextBox();
+            this.tbWagonWaterlevelWagon = new System.Windows.Forms.TextBox();
             this.lblCaption26 = new System.Windows.Forms.Label();
+            this.tbWagonDensity20degWagon = new System.Windows.Forms.TextBox();
+            this.lblCaption28 = new System.Windows.Forms.Label();
+            this.tbWagonBalastWagon = new System.Windows.Forms.TextBox();
+            this.lblCaption30 = new System.Windows.Forms.Label();
+            this.tbExciseEdrpou = new System.Windows.Forms.TextBox();
+            this.lblCaption32 = new System.Windows.Forms.Label();
             this.tbExciseNumber = new System.Windows.Forms.TextBox();
             this.btnWagonBulkinessEdit = new System.Windows.Forms.Button();
             this.btnWagonToolsBulkinessEdit = new System.Windows.Forms.Button();
-            this.lblCaption30 = new System.Windows.Forms.Label();
-            this.tbWagonConductorCount = new System.Windows.Forms.TextBox();
-            this.lblCaption32 = new System.Windows.Forms.Label();
-            this.tbWagonToolsSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblCaption34 = new System.Windows.Forms.Label();
-            this.tbWagonSizeOverage = new System.Windows.Forms.TextBox();
             this.lblCaption36 = new System.Windows.Forms.Label();
-            this.tbWagonRefSectionNumber = new System.Windows.Forms.TextBox();
+            this.tbWagonConductorCount = new System.Windows.Forms.TextBox();
             this.lblCaption38 = new System.Windows.Forms.Label();
-            this.tbWagonTankType = new System.Windows.Forms.TextBox();
+            this.tbWagonToolsSizeOverage = new System.Windows.Forms.TextBox();
             this.lblCaption40 = new System.Windows.Forms.Label();
-            this.tbWagonToolsWeight = new System.Windows.Forms.TextBox();
+            this.tbWagonSizeOverage = new System.Windows.Forms.TextBox();
             this.lblCaption42 = new System.Windows.Forms.Label();
-            this.tbDangerClass = new System.Windows.Forms.TextBox();
+            this.tbWagonRefSectionNumber = new System.Windows.Forms.TextBox();
             this.lblCaption44 = new System.Windows.Forms.Label();
+            this.tbWagonTankType = new System.Windows.Forms.TextBox();
+            this.lblCaption46 = new System.Windows.Forms.Label();
+            this.tbWagonToolsWeight = new System.Windows.Forms.TextBox();
+            this.lblCaption48 = new System.Windows.Forms.Label();
+            this.tbDangerClass = new System.Windows.Forms.TextBox();
+            this.lblCaption50 = new System.Windows.Forms.Label();
             this.tbCargoOon = new System.Windows.Forms.TextBox();
             this.SuspendLayout();
             // 
@@ -371,19 +383,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption24.Name = "lblCaption24";
             this.lblCaption24.Size = new System.Drawing.Size(195, 16);
             this.lblCaption24.TabIndex = 24;
-            this.lblCaption24.Text = "ЄДРПОУ платника, що заповнив супровідний документ";
+            this.lblCaption24.Text = "Идентификатори контролов форми Параметри заполнения вагона і";
             this.lblCaption24.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption24);
             // 
-            // tbExciseEdrpou
+            // tbWagonWaterlevelWagon
             // 
-            this.tbExciseEdrpou.Location = new System.Drawing.Point(205, 308);
-            this.tbExciseEdrpou.Name = "tbExciseEdrpou";
-            this.tbExciseEdrpou.Size = new System.Drawing.Size(310, 20);
-            this.tbExciseEdrpou.TabIndex = 25;
-            this.tbExciseEdrpou.Tag = "ID_EXCISE_EDRPOU";
-            this.tbExciseEdrpou.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbExciseEdrpou);
+            this.tbWagonWaterlevelWagon.Location = new System.Drawing.Point(205, 308);
+            this.tbWagonWaterlevelWagon.Name = "tbWagonWaterlevelWagon";
+            this.tbWagonWaterlevelWagon.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonWaterlevelWagon.TabIndex = 25;
+            this.tbWagonWaterlevelWagon.Tag = "ID_WAGON_WATERLEVEL_WAGON";
+            this.tbWagonWaterlevelWagon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonWaterlevelWagon);
             // 
             // lblCaption26
             // 
@@ -391,26 +403,86 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption26.Name = "lblCaption26";
             this.lblCaption26.Size = new System.Drawing.Size(195, 16);
             this.lblCaption26.TabIndex = 26;
-            this.lblCaption26.Text = "№ супровідного документа";
+            this.lblCaption26.Text = "Вагон густина при 20° вагон";
             this.lblCaption26.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption26);
             // 
+            // tbWagonDensity20degWagon
+            // 
+            this.tbWagonDensity20degWagon.Location = new System.Drawing.Point(730, 308);
+            this.tbWagonDensity20degWagon.Name = "tbWagonDensity20degWagon";
+            this.tbWagonDensity20degWagon.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonDensity20degWagon.TabIndex = 27;
+            this.tbWagonDensity20degWagon.Tag = "ID_WAGON_DENSITY20DEG_WAGON";
+            this.tbWagonDensity20degWagon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonDensity20degWagon);
+            // 
+            // lblCaption28
+            // 
+            this.lblCaption28.Location = new System.Drawing.Point(5, 335);
+            this.lblCaption28.Name = "lblCaption28";
+            this.lblCaption28.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption28.TabIndex = 28;
+            this.lblCaption28.Text = "Вагон баласт вагон";
+            this.lblCaption28.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption28);
+            // 
+            // tbWagonBalastWagon
+            // 
+            this.tbWagonBalastWagon.Location = new System.Drawing.Point(205, 332);
+            this.tbWagonBalastWagon.Name = "tbWagonBalastWagon";
+            this.tbWagonBalastWagon.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonBalastWagon.TabIndex = 29;
+            this.tbWagonBalastWagon.Tag = "ID_WAGON_BALAST_WAGON";
+            this.tbWagonBalastWagon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonBalastWagon);
+            // 
+            // lblCaption30
+            // 
+            this.lblCaption30.Location = new System.Drawing.Point(530, 335);
+            this.lblCaption30.Name = "lblCaption30";
+            this.lblCaption30.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption30.TabIndex = 30;
+            this.lblCaption30.Text = "ЄДРПОУ платника, що заповнив супровідний документ";
+            this.lblCaption30.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption30);
+            // 
+            // tbExciseEdrpou
+            // 
+            this.tbExciseEdrpou.Location = new System.Drawing.Point(730, 332);
+            this.tbExciseEdrpou.Name = "tbExciseEdrpou";
+            this.tbExciseEdrpou.Size = new System.Drawing.Size(310, 20);
+            this.tbExciseEdrpou.TabIndex = 31;
+            this.tbExciseEdrpou.Tag = "ID_EXCISE_EDRPOU";
+            this.tbExciseEdrpou.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbExciseEdrpou);
+            // 
+            // lblCaption32
+            // 
+            this.lblCaption32.Location = new System.Drawing.Point(5, 359);
+            this.lblCaption32.Name = "lblCaption32";
+            this.lblCaption32.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption32.TabIndex = 32;
+            this.lblCaption32.Text = "№ супровідного документа";
+            this.lblCaption32.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption32);
+            // 
             // tbExciseNumber
             // 
-            this.tbExciseNumber.Location = new System.Drawing.Point(730, 308);
+            this.tbExciseNumber.Location = new System.Drawing.Point(205, 356);
             this.tbExciseNumber.Name = "tbExciseNumber";
             this.tbExciseNumber.Size = new System.Drawing.Size(310, 20);
-            this.tbExciseNumber.TabIndex = 27;
+            this.tbExciseNumber.TabIndex = 33;
             this.tbExciseNumber.Tag = "ID_EXCISE_NUMBER";
             this.tbExciseNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbExciseNumber);
             // 
             // btnWagonBulkinessEdit
             // 
-            this.btnWagonBulkinessEdit.Location = new System.Drawing.Point(205, 332);
+            this.btnWagonBulkinessEdit.Location = new System.Drawing.Point(730, 356);
             this.btnWagonBulkinessEdit.Name = "btnWagonBulkinessEdit";
             this.btnWagonBulkinessEdit.Size = new System.Drawing.Size(220, 22);
-            this.btnWagonBulkinessEdit.TabIndex = 28;
+            this.btnWagonBulkinessEdit.TabIndex = 34;
             this.btnWagonBulkinessEdit.Tag = "ID_WAGON_BULKINESS_EDIT";
             this.btnWagonBulkinessEdit.Text = "Вагон негабаритність редагування";
             this.btnWagonBulkinessEdit.UseVisualStyleBackColor = true;
@@ -418,74 +490,14 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             // 
             // btnWagonToolsBulkinessEdit
             // 
-            this.btnWagonToolsBulkinessEdit.Location = new System.Drawing.Point(730, 332);
+            this.btnWagonToolsBulkinessEdit.Location = new System.Drawing.Point(205, 380);
             this.btnWagonToolsBulkinessEdit.Name = "btnWagonToolsBulkinessEdit";
             this.btnWagonToolsBulkinessEdit.Size = new System.Drawing.Size(220, 22);
-            this.btnWagonToolsBulkinessEdit.TabIndex = 29;
+            this.btnWagonToolsBulkinessEdit.TabIndex = 35;
             this.btnWagonToolsBulkinessEdit.Tag = "ID_WAGON_TOOLS_BULKINESS_EDIT";
             this.btnWagonToolsBulkinessEdit.Text = "Вагон обладнання негабаритність редагування";
             this.btnWagonToolsBulkinessEdit.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnWagonToolsBulkinessEdit);
-            // 
-            // lblCaption30
-            // 
-            this.lblCaption30.Location = new System.Drawing.Point(5, 359);
-            this.lblCaption30.Name = "lblCaption30";
-            this.lblCaption30.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption30.TabIndex = 30;
-            this.lblCaption30.Text = "Кількість провідників";
-            this.lblCaption30.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption30);
-            // 
-            // tbWagonConductorCount
-            // 
-            this.tbWagonConductorCount.Location = new System.Drawing.Point(205, 356);
-            this.tbWagonConductorCount.Name = "tbWagonConductorCount";
-            this.tbWagonConductorCount.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonConductorCount.TabIndex = 31;
-            this.tbWagonConductorCount.Tag = "ID_WAGON_CONDUCTOR_COUNT";
-            this.tbWagonConductorCount.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonConductorCount);
-            // 
-            // lblCaption32
-            // 
-            this.lblCaption32.Location = new System.Drawing.Point(530, 359);
-            this.lblCaption32.Name = "lblCaption32";
-            this.lblCaption32.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption32.TabIndex = 32;
-            this.lblCaption32.Text = "Вагон обладнання розмір негабаритність";
-            this.lblCaption32.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption32);
-            // 
-            // tbWagonToolsSizeOverage
-            // 
-            this.tbWagonToolsSizeOverage.Location = new System.Drawing.Point(730, 356);
-            this.tbWagonToolsSizeOverage.Name = "tbWagonToolsSizeOverage";
-            this.tbWagonToolsSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonToolsSizeOverage.TabIndex = 33;
-            this.tbWagonToolsSizeOverage.Tag = "ID_WAGON_TOOLS_SIZE_OVERAGE";
-            this.tbWagonToolsSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonToolsSizeOverage);
-            // 
-            // lblCaption34
-            // 
-            this.lblCaption34.Location = new System.Drawing.Point(5, 383);
-            this.lblCaption34.Name = "lblCaption34";
-            this.lblCaption34.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption34.TabIndex = 34;
-            this.lblCaption34.Text = "Вагон розмір негабаритність";
-            this.lblCaption34.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption34);
-            // 
-            // tbWagonSizeOverage
-            // 
-            this.tbWagonSizeOverage.Location = new System.Drawing.Point(205, 380);
-            this.tbWagonSizeOverage.Name = "tbWagonSizeOverage";
-            this.tbWagonSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonSizeOverage.TabIndex = 35;
-            this.tbWagonSizeOverage.Tag = "ID_WAGON_SIZE_OVERAGE";
-            this.tbWagonSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonSizeOverage);
             // 
             // lblCaption36
             // 
@@ -493,19 +505,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption36.Name = "lblCaption36";
             this.lblCaption36.Size = new System.Drawing.Size(195, 16);
             this.lblCaption36.TabIndex = 36;
-            this.lblCaption36.Text = "Вагон рефрижераторна секція номер";
+            this.lblCaption36.Text = "Кількість провідників";
             this.lblCaption36.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption36);
             // 
-            // tbWagonRefSectionNumber
+            // tbWagonConductorCount
             // 
-            this.tbWagonRefSectionNumber.Location = new System.Drawing.Point(730, 380);
-            this.tbWagonRefSectionNumber.Name = "tbWagonRefSectionNumber";
-            this.tbWagonRefSectionNumber.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonRefSectionNumber.TabIndex = 37;
-            this.tbWagonRefSectionNumber.Tag = "ID_WAGON_REF_SECTION_NUMBER";
-            this.tbWagonRefSectionNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonRefSectionNumber);
+            this.tbWagonConductorCount.Location = new System.Drawing.Point(730, 380);
+            this.tbWagonConductorCount.Name = "tbWagonConductorCount";
+            this.tbWagonConductorCount.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonConductorCount.TabIndex = 37;
+            this.tbWagonConductorCount.Tag = "ID_WAGON_CONDUCTOR_COUNT";
+            this.tbWagonConductorCount.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonConductorCount);
             // 
             // lblCaption38
             // 
@@ -513,19 +525,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption38.Name = "lblCaption38";
             this.lblCaption38.Size = new System.Drawing.Size(195, 16);
             this.lblCaption38.TabIndex = 38;
-            this.lblCaption38.Text = "Вагон цистерна тип";
+            this.lblCaption38.Text = "Вагон обладнання розмір негабаритність";
             this.lblCaption38.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption38);
             // 
-            // tbWagonTankType
+            // tbWagonToolsSizeOverage
             // 
-            this.tbWagonTankType.Location = new System.Drawing.Point(205, 404);
-            this.tbWagonTankType.Name = "tbWagonTankType";
-            this.tbWagonTankType.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonTankType.TabIndex = 39;
-            this.tbWagonTankType.Tag = "ID_WAGON_TANK_TYPE";
-            this.tbWagonTankType.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonTankType);
+            this.tbWagonToolsSizeOverage.Location = new System.Drawing.Point(205, 404);
+            this.tbWagonToolsSizeOverage.Name = "tbWagonToolsSizeOverage";
+            this.tbWagonToolsSizeOverage.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonToolsSizeOverage.TabIndex = 39;
+            this.tbWagonToolsSizeOverage.Tag = "ID_WAGON_TOOLS_SIZE_OVERAGE";
+            this.tbWagonToolsSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonToolsSizeOverage);
             // 
             // lblCaption40
             // 
@@ -533,19 +545,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption40.Name = "lblCaption40";
             this.lblCaption40.Size = new System.Drawing.Size(195, 16);
             this.lblCaption40.TabIndex = 40;
-            this.lblCaption40.Text = "Вагон обладнання вага";
+            this.lblCaption40.Text = "Вагон розмір негабаритність";
             this.lblCaption40.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption40);
             // 
-            // tbWagonToolsWeight
+            // tbWagonSizeOverage
             // 
-            this.tbWagonToolsWeight.Location = new System.Drawing.Point(730, 404);
-            this.tbWagonToolsWeight.Name = "tbWagonToolsWeight";
-            this.tbWagonToolsWeight.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonToolsWeight.TabIndex = 41;
-            this.tbWagonToolsWeight.Tag = "ID_WAGON_TOOLS_WEIGHT";
-            this.tbWagonToolsWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonToolsWeight);
+            this.tbWagonSizeOverage.Location = new System.Drawing.Point(730, 404);
+            this.tbWagonSizeOverage.Name = "tbWagonSizeOverage";
+            this.tbWagonSizeOverage.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonSizeOverage.TabIndex = 41;
+            this.tbWagonSizeOverage.Tag = "ID_WAGON_SIZE_OVERAGE";
+            this.tbWagonSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonSizeOverage);
             // 
             // lblCaption42
             // 
@@ -553,19 +565,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption42.Name = "lblCaption42";
             this.lblCaption42.Size = new System.Drawing.Size(195, 16);
             this.lblCaption42.TabIndex = 42;
-            this.lblCaption42.Text = "Небезпека клас";
+            this.lblCaption42.Text = "Вагон рефрижераторна секція номер";
             this.lblCaption42.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption42);
             // 
-            // tbDangerClass
+            // tbWagonRefSectionNumber
             // 
-            this.tbDangerClass.Location = new System.Drawing.Point(205, 428);
-            this.tbDangerClass.Name = "tbDangerClass";
-            this.tbDangerClass.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerClass.TabIndex = 43;
-            this.tbDangerClass.Tag = "ID_DANGER_CLASS";
-            this.tbDangerClass.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbDangerClass);
+            this.tbWagonRefSectionNumber.Location = new System.Drawing.Point(205, 428);
+            this.tbWagonRefSectionNumber.Name = "tbWagonRefSectionNumber";
+            this.tbWagonRefSectionNumber.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonRefSectionNumber.TabIndex = 43;
+            this.tbWagonRefSectionNumber.Tag = "ID_WAGON_REF_SECTION_NUMBER";
+            this.tbWagonRefSectionNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonRefSectionNumber);
             // 
             // lblCaption44
             // 
@@ -573,16 +585,76 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption44.Name = "lblCaption44";
             this.lblCaption44.Size = new System.Drawing.Size(195, 16);
             this.lblCaption44.TabIndex = 44;
-            this.lblCaption44.Text = "Вантаж ООН";
+            this.lblCaption44.Text = "Вагон цистерна тип";
             this.lblCaption44.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption44);
             // 
+            // tbWagonTankType
+            // 
+            this.tbWagonTankType.Location = new System.Drawing.Point(730, 428);
+            this.tbWagonTankType.Name = "tbWagonTankType";
+            this.tbWagonTankType.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonTankType.TabIndex = 45;
+            this.tbWagonTankType.Tag = "ID_WAGON_TANK_TYPE";
+            this.tbWagonTankType.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonTankType);
+            // 
+            // lblCaption46
+            // 
+            this.lblCaption46.Location = new System.Drawing.Point(5, 455);
+            this.lblCaption46.Name = "lblCaption46";
+            this.lblCaption46.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption46.TabIndex = 46;
+            this.lblCaption46.Text = "Вагон обладнання вага";
+            this.lblCaption46.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption46);
+            // 
+            // tbWagonToolsWeight
+            // 
+            this.tbWagonToolsWeight.Location = new System.Drawing.Point(205, 452);
+            this.tbWagonToolsWeight.Name = "tbWagonToolsWeight";
+            this.tbWagonToolsWeight.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonToolsWeight.TabIndex = 47;
+            this.tbWagonToolsWeight.Tag = "ID_WAGON_TOOLS_WEIGHT";
+            this.tbWagonToolsWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonToolsWeight);
+            // 
+            // lblCaption48
+            // 
+            this.lblCaption48.Location = new System.Drawing.Point(530, 455);
+            this.lblCaption48.Name = "lblCaption48";
+            this.lblCaption48.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption48.TabIndex = 48;
+            this.lblCaption48.Text = "Небезпека клас";
+            this.lblCaption48.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption48);
+            // 
+            // tbDangerClass
+            // 
+            this.tbDangerClass.Location = new System.Drawing.Point(730, 452);
+            this.tbDangerClass.Name = "tbDangerClass";
+            this.tbDangerClass.Size = new System.Drawing.Size(310, 20);
+            this.tbDangerClass.TabIndex = 49;
+            this.tbDangerClass.Tag = "ID_DANGER_CLASS";
+            this.tbDangerClass.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbDangerClass);
+            // 
+            // lblCaption50
+            // 
+            this.lblCaption50.Location = new System.Drawing.Point(5, 479);
+            this.lblCaption50.Name = "lblCaption50";
+            this.lblCaption50.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption50.TabIndex = 50;
+            this.lblCaption50.Text = "Вантаж ООН";
+            this.lblCaption50.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption50);
+            // 
             // tbCargoOon
             // 
-            this.tbCargoOon.Location = new System.Drawing.Point(730, 428);
+            this.tbCargoOon.Location = new System.Drawing.Point(205, 476);
             this.tbCargoOon.Name = "tbCargoOon";
             this.tbCargoOon.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoOon.TabIndex = 45;
+            this.tbCargoOon.TabIndex = 51;
             this.tbCargoOon.Tag = "ID_CARGO_OON_ID";
             this.tbCargoOon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoOon);
@@ -594,7 +666,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(235)))), ((int)(((byte)(248)))));
             this.AutoScroll = true;
             this.Name = "RollingStockEditorGroupCIMSMGS";
-            this.Size = new System.Drawing.Size(1050, 458);
+            this.Size = new System.Drawing.Size(1050, 506);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

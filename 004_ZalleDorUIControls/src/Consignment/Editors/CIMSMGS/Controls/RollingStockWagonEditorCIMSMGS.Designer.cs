@@ -5,64 +5,70 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.Label lblTitle0;
         private System.Windows.Forms.Label lblCaption1;
-        private System.Windows.Forms.TextBox tbWagonConductorCount;
+        private System.Windows.Forms.TextBox tbWagonWaterlevelWagon;
         private System.Windows.Forms.Label lblCaption3;
-        private System.Windows.Forms.TextBox tbTankResidualPressure;
+        private System.Windows.Forms.TextBox tbWagonDensity20degWagon;
         private System.Windows.Forms.Label lblCaption5;
-        private System.Windows.Forms.TextBox tbExciseNumber;
+        private System.Windows.Forms.TextBox tbWagonBalastWagon;
         private System.Windows.Forms.Label lblCaption7;
-        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbTankState;
+        private System.Windows.Forms.TextBox tbWagonConductorCount;
         private System.Windows.Forms.Label lblCaption9;
-        private System.Windows.Forms.TextBox tbExciseEdrpou;
+        private System.Windows.Forms.TextBox tbTankResidualPressure;
         private System.Windows.Forms.Label lblCaption11;
-        private System.Windows.Forms.DateTimePicker dtpExciseDate;
+        private System.Windows.Forms.TextBox tbExciseNumber;
         private System.Windows.Forms.Label lblCaption13;
-        private System.Windows.Forms.DateTimePicker dtpTankReleaseDate;
+        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbTankState;
         private System.Windows.Forms.Label lblCaption15;
-        private System.Windows.Forms.TextBox tbWagonDevicesCount;
+        private System.Windows.Forms.TextBox tbExciseEdrpou;
         private System.Windows.Forms.Label lblCaption17;
-        private System.Windows.Forms.TextBox tbWagonEtsngName;
+        private System.Windows.Forms.DateTimePicker dtpExciseDate;
         private System.Windows.Forms.Label lblCaption19;
-        private System.Windows.Forms.TextBox tbWagonGnvName;
+        private System.Windows.Forms.DateTimePicker dtpTankReleaseDate;
         private System.Windows.Forms.Label lblCaption21;
-        private System.Windows.Forms.TextBox tbWagonTankType;
+        private System.Windows.Forms.TextBox tbWagonDevicesCount;
         private System.Windows.Forms.Label lblCaption23;
-        private System.Windows.Forms.TextBox tbWagonRefSectionNumber;
+        private System.Windows.Forms.TextBox tbWagonEtsngName;
         private System.Windows.Forms.Label lblCaption25;
-        private System.Windows.Forms.TextBox tbWagonSendWeight;
+        private System.Windows.Forms.TextBox tbWagonGnvName;
         private System.Windows.Forms.Label lblCaption27;
-        private System.Windows.Forms.TextBox tbPlaceWeightBrutto;
+        private System.Windows.Forms.TextBox tbWagonTankType;
         private System.Windows.Forms.Label lblCaption29;
-        private System.Windows.Forms.TextBox tbDangerClass;
+        private System.Windows.Forms.TextBox tbWagonRefSectionNumber;
         private System.Windows.Forms.Label lblCaption31;
-        private System.Windows.Forms.TextBox tbCargoOon;
+        private System.Windows.Forms.TextBox tbWagonSendWeight;
         private System.Windows.Forms.Label lblCaption33;
-        private System.Windows.Forms.TextBox tbWagonToolsWeight;
+        private System.Windows.Forms.TextBox tbPlaceWeightBrutto;
         private System.Windows.Forms.Label lblCaption35;
+        private System.Windows.Forms.TextBox tbDangerClass;
+        private System.Windows.Forms.Label lblCaption37;
+        private System.Windows.Forms.TextBox tbCargoOon;
+        private System.Windows.Forms.Label lblCaption39;
+        private System.Windows.Forms.TextBox tbWagonToolsWeight;
+        private System.Windows.Forms.Label lblCaption41;
         private System.Windows.Forms.TextBox tbRollersWeight;
         private System.Windows.Forms.Button btnWagonBulkinessEdit;
         private System.Windows.Forms.Button btnWagonToolsBulkinessEdit;
-        private System.Windows.Forms.Label lblCaption39;
+        private System.Windows.Forms.Label lblCaption45;
         private System.Windows.Forms.TextBox tbWagonToolsSizeOverage;
-        private System.Windows.Forms.Label lblCaption41;
+        private System.Windows.Forms.Label lblCaption47;
         private System.Windows.Forms.TextBox tbWagonSizeOverage;
-        private System.Windows.Forms.Label lblTitle43;
-        private System.Windows.Forms.Label lblCaption44;
+        private System.Windows.Forms.Label lblTitle49;
+        private System.Windows.Forms.Label lblCaption50;
         private System.Windows.Forms.TextBox tbSealStationName;
         private System.Windows.Forms.Button btnSealStationBtn;
-        private System.Windows.Forms.Label lblCaption47;
-        private System.Windows.Forms.TextBox tbSealStationEsr;
-        private System.Windows.Forms.Label lblCaption49;
-        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbSealOwner;
-        private System.Windows.Forms.Label lblCaption51;
-        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbSealOwnerInForm;
         private System.Windows.Forms.Label lblCaption53;
-        private System.Windows.Forms.TextBox tbSealStationRwsmgsCode;
+        private System.Windows.Forms.TextBox tbSealStationEsr;
         private System.Windows.Forms.Label lblCaption55;
+        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbSealOwner;
+        private System.Windows.Forms.Label lblCaption57;
+        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbSealOwnerInForm;
+        private System.Windows.Forms.Label lblCaption59;
+        private System.Windows.Forms.TextBox tbSealStationRwsmgsCode;
+        private System.Windows.Forms.Label lblCaption61;
         private System.Windows.Forms.TextBox tbSealStationRwsmgsName;
         private System.Windows.Forms.CheckBox chkRepeatSeal;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSeals;
-        private System.Windows.Forms.Label lblCaption59;
+        private System.Windows.Forms.Label lblCaption65;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbLoader;
 
         protected override void Dispose(bool disposing)
@@ -84,64 +90,70 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
         {
             this.lblTitle0 = new System.Windows.Forms.Label();
             this.lblCaption1 = new System.Windows.Forms.Label();
-            this.tbWagonConductorCount = new System.Windows.Forms.TextBox();
+            this.tbWagonWaterlevelWagon = new System.Windows.Forms.TextBox();
             this.lblCaption3 = new System.Windows.Forms.Label();
-            this.tbTankResidualPressure = new System.Windows.Forms.TextBox();
+            this.tbWagonDensity20degWagon = new System.Windows.Forms.TextBox();
             this.lblCaption5 = new System.Windows.Forms.Label();
-            this.tbExciseNumber = new System.Windows.Forms.TextBox();
+            this.tbWagonBalastWagon = new System.Windows.Forms.TextBox();
             this.lblCaption7 = new System.Windows.Forms.Label();
-            this.cbTankState = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
+            this.tbWagonConductorCount = new System.Windows.Forms.TextBox();
             this.lblCaption9 = new System.Windows.Forms.Label();
-            this.tbExciseEdrpou = new System.Windows.Forms.TextBox();
+            this.tbTankResidualPressure = new System.Windows.Forms.TextBox();
             this.lblCaption11 = new System.Windows.Forms.Label();
-            this.dtpExciseDate = new System.Windows.Forms.DateTimePicker();
+            this.tbExciseNumber = new System.Windows.Forms.TextBox();
             this.lblCaption13 = new System.Windows.Forms.Label();
-            this.dtpTankReleaseDate = new System.Windows.Forms.DateTimePicker();
+            this.cbTankState = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.lblCaption15 = new System.Windows.Forms.Label();
-            this.tbWagonDevicesCount = new System.Windows.Forms.TextBox();
+            this.tbExciseEdrpou = new System.Windows.Forms.TextBox();
             this.lblCaption17 = new System.Windows.Forms.Label();
-            this.tbWagonEtsngName = new System.Windows.Forms.TextBox();
+            this.dtpExciseDate = new System.Windows.Forms.DateTimePicker();
             this.lblCaption19 = new System.Windows.Forms.Label();
-            this.tbWagonGnvName = new System.Windows.Forms.TextBox();
+            this.dtpTankReleaseDate = new System.Windows.Forms.DateTimePicker();
             this.lblCaption21 = new System.Windows.Forms.Label();
-            this.tbWagonTankType = new System.Windows.Forms.TextBox();
+            this.tbWagonDevicesCount = new System.Windows.Forms.TextBox();
             this.lblCaption23 = new System.Windows.Forms.Label();
-            this.tbWagonRefSectionNumber = new System.Windows.Forms.TextBox();
+            this.tbWagonEtsngName = new System.Windows.Forms.TextBox();
             this.lblCaption25 = new System.Windows.Forms.Label();
-            this.tbWagonSendWeight = new System.Windows.Forms.TextBox();
+            this.tbWagonGnvName = new System.Windows.Forms.TextBox();
             this.lblCaption27 = new System.Windows.Forms.Label();
-            this.tbPlaceWeightBrutto = new System.Windows.Forms.TextBox();
+            this.tbWagonTankType = new System.Windows.Forms.TextBox();
             this.lblCaption29 = new System.Windows.Forms.Label();
-            this.tbDangerClass = new System.Windows.Forms.TextBox();
+            this.tbWagonRefSectionNumber = new System.Windows.Forms.TextBox();
             this.lblCaption31 = new System.Windows.Forms.Label();
-            this.tbCargoOon = new System.Windows.Forms.TextBox();
+            this.tbWagonSendWeight = new System.Windows.Forms.TextBox();
             this.lblCaption33 = new System.Windows.Forms.Label();
-            this.tbWagonToolsWeight = new System.Windows.Forms.TextBox();
+            this.tbPlaceWeightBrutto = new System.Windows.Forms.TextBox();
             this.lblCaption35 = new System.Windows.Forms.Label();
+            this.tbDangerClass = new System.Windows.Forms.TextBox();
+            this.lblCaption37 = new System.Windows.Forms.Label();
+            this.tbCargoOon = new System.Windows.Forms.TextBox();
+            this.lblCaption39 = new System.Windows.Forms.Label();
+            this.tbWagonToolsWeight = new System.Windows.Forms.TextBox();
+            this.lblCaption41 = new System.Windows.Forms.Label();
             this.tbRollersWeight = new System.Windows.Forms.TextBox();
             this.btnWagonBulkinessEdit = new System.Windows.Forms.Button();
             this.btnWagonToolsBulkinessEdit = new System.Windows.Forms.Button();
-            this.lblCaption39 = new System.Windows.Forms.Label();
+            this.lblCaption45 = new System.Windows.Forms.Label();
             this.tbWagonToolsSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblCaption41 = new System.Windows.Forms.Label();
+            this.lblCaption47 = new System.Windows.Forms.Label();
             this.tbWagonSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblTitle43 = new System.Windows.Forms.Label();
-            this.lblCaption44 = new System.Windows.Forms.Label();
+            this.lblTitle49 = new System.Windows.Forms.Label();
+            this.lblCaption50 = new System.Windows.Forms.Label();
             this.tbSealStationName = new System.Windows.Forms.TextBox();
             this.btnSealStationBtn = new System.Windows.Forms.Button();
-            this.lblCaption47 = new System.Windows.Forms.Label();
-            this.tbSealStationEsr = new System.Windows.Forms.TextBox();
-            this.lblCaption49 = new System.Windows.Forms.Label();
-            this.cbSealOwner = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption51 = new System.Windows.Forms.Label();
-            this.cbSealOwnerInForm = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.lblCaption53 = new System.Windows.Forms.Label();
-            this.tbSealStationRwsmgsCode = new System.Windows.Forms.TextBox();
+            this.tbSealStationEsr = new System.Windows.Forms.TextBox();
             this.lblCaption55 = new System.Windows.Forms.Label();
+            this.cbSealOwner = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
+            this.lblCaption57 = new System.Windows.Forms.Label();
+            this.cbSealOwnerInForm = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
+            this.lblCaption59 = new System.Windows.Forms.Label();
+            this.tbSealStationRwsmgsCode = new System.Windows.Forms.TextBox();
+            this.lblCaption61 = new System.Windows.Forms.Label();
             this.tbSealStationRwsmgsName = new System.Windows.Forms.TextBox();
             this.chkRepeatSeal = new System.Windows.Forms.CheckBox();
             this.tblSeals = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblCaption59 = new System.Windows.Forms.Label();
+            this.lblCaption65 = new System.Windows.Forms.Label();
             this.cbLoader = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.SuspendLayout();
             // 
@@ -164,19 +176,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption1.Name = "lblCaption1";
             this.lblCaption1.Size = new System.Drawing.Size(195, 16);
             this.lblCaption1.TabIndex = 1;
-            this.lblCaption1.Text = "Кількість провідників";
+            this.lblCaption1.Text = "Идентификатори контролов форми Параметри заполнения вагона і";
             this.lblCaption1.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption1);
             // 
-            // tbWagonConductorCount
+            // tbWagonWaterlevelWagon
             // 
-            this.tbWagonConductorCount.Location = new System.Drawing.Point(205, 24);
-            this.tbWagonConductorCount.Name = "tbWagonConductorCount";
-            this.tbWagonConductorCount.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonConductorCount.TabIndex = 2;
-            this.tbWagonConductorCount.Tag = "ID_WAGON_CONDUCTOR_COUNT";
-            this.tbWagonConductorCount.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonConductorCount);
+            this.tbWagonWaterlevelWagon.Location = new System.Drawing.Point(205, 24);
+            this.tbWagonWaterlevelWagon.Name = "tbWagonWaterlevelWagon";
+            this.tbWagonWaterlevelWagon.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonWaterlevelWagon.TabIndex = 2;
+            this.tbWagonWaterlevelWagon.Tag = "ID_WAGON_WATERLEVEL_WAGON";
+            this.tbWagonWaterlevelWagon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonWaterlevelWagon);
             // 
             // lblCaption3
             // 
@@ -184,19 +196,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption3.Name = "lblCaption3";
             this.lblCaption3.Size = new System.Drawing.Size(195, 16);
             this.lblCaption3.TabIndex = 3;
-            this.lblCaption3.Text = "Залишковий тиск у котлу (МПа)";
+            this.lblCaption3.Text = "Вагон густина при 20° вагон";
             this.lblCaption3.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption3);
             // 
-            // tbTankResidualPressure
+            // tbWagonDensity20degWagon
             // 
-            this.tbTankResidualPressure.Location = new System.Drawing.Point(730, 24);
-            this.tbTankResidualPressure.Name = "tbTankResidualPressure";
-            this.tbTankResidualPressure.Size = new System.Drawing.Size(310, 20);
-            this.tbTankResidualPressure.TabIndex = 4;
-            this.tbTankResidualPressure.Tag = "ID_TANK_RESIDUAL_PRESSURE";
-            this.tbTankResidualPressure.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbTankResidualPressure);
+            this.tbWagonDensity20degWagon.Location = new System.Drawing.Point(730, 24);
+            this.tbWagonDensity20degWagon.Name = "tbWagonDensity20degWagon";
+            this.tbWagonDensity20degWagon.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonDensity20degWagon.TabIndex = 4;
+            this.tbWagonDensity20degWagon.Tag = "ID_WAGON_DENSITY20DEG_WAGON";
+            this.tbWagonDensity20degWagon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonDensity20degWagon);
             // 
             // lblCaption5
             // 
@@ -204,19 +216,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption5.Name = "lblCaption5";
             this.lblCaption5.Size = new System.Drawing.Size(195, 16);
             this.lblCaption5.TabIndex = 5;
-            this.lblCaption5.Text = "№ супровідного документа";
+            this.lblCaption5.Text = "Вагон баласт вагон";
             this.lblCaption5.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption5);
             // 
-            // tbExciseNumber
+            // tbWagonBalastWagon
             // 
-            this.tbExciseNumber.Location = new System.Drawing.Point(205, 48);
-            this.tbExciseNumber.Name = "tbExciseNumber";
-            this.tbExciseNumber.Size = new System.Drawing.Size(310, 20);
-            this.tbExciseNumber.TabIndex = 6;
-            this.tbExciseNumber.Tag = "ID_EXCISE_NUMBER";
-            this.tbExciseNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbExciseNumber);
+            this.tbWagonBalastWagon.Location = new System.Drawing.Point(205, 48);
+            this.tbWagonBalastWagon.Name = "tbWagonBalastWagon";
+            this.tbWagonBalastWagon.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonBalastWagon.TabIndex = 6;
+            this.tbWagonBalastWagon.Tag = "ID_WAGON_BALAST_WAGON";
+            this.tbWagonBalastWagon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonBalastWagon);
             // 
             // lblCaption7
             // 
@@ -224,20 +236,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption7.Name = "lblCaption7";
             this.lblCaption7.Size = new System.Drawing.Size(195, 16);
             this.lblCaption7.TabIndex = 7;
-            this.lblCaption7.Text = "Стан цистерни";
+            this.lblCaption7.Text = "Кількість провідників";
             this.lblCaption7.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption7);
             // 
-            // cbTankState
+            // tbWagonConductorCount
             // 
-            this.cbTankState.Location = new System.Drawing.Point(730, 48);
-            this.cbTankState.Name = "cbTankState";
-            this.cbTankState.Size = new System.Drawing.Size(310, 20);
-            this.cbTankState.TabIndex = 8;
-            this.cbTankState.Tag = "ID_TANK_STATE";
-            this.cbTankState.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbTankState.FormattingEnabled = true;
-            this.Controls.Add(this.cbTankState);
+            this.tbWagonConductorCount.Location = new System.Drawing.Point(730, 48);
+            this.tbWagonConductorCount.Name = "tbWagonConductorCount";
+            this.tbWagonConductorCount.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonConductorCount.TabIndex = 8;
+            this.tbWagonConductorCount.Tag = "ID_WAGON_CONDUCTOR_COUNT";
+            this.tbWagonConductorCount.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonConductorCount);
             // 
             // lblCaption9
             // 
@@ -245,19 +256,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption9.Name = "lblCaption9";
             this.lblCaption9.Size = new System.Drawing.Size(195, 16);
             this.lblCaption9.TabIndex = 9;
-            this.lblCaption9.Text = "ЄДРПОУ платника, що заповнив супровідний документ";
+            this.lblCaption9.Text = "Залишковий тиск у котлу (МПа)";
             this.lblCaption9.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption9);
             // 
-            // tbExciseEdrpou
+            // tbTankResidualPressure
             // 
-            this.tbExciseEdrpou.Location = new System.Drawing.Point(205, 72);
-            this.tbExciseEdrpou.Name = "tbExciseEdrpou";
-            this.tbExciseEdrpou.Size = new System.Drawing.Size(310, 20);
-            this.tbExciseEdrpou.TabIndex = 10;
-            this.tbExciseEdrpou.Tag = "ID_EXCISE_EDRPOU";
-            this.tbExciseEdrpou.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbExciseEdrpou);
+            this.tbTankResidualPressure.Location = new System.Drawing.Point(205, 72);
+            this.tbTankResidualPressure.Name = "tbTankResidualPressure";
+            this.tbTankResidualPressure.Size = new System.Drawing.Size(310, 20);
+            this.tbTankResidualPressure.TabIndex = 10;
+            this.tbTankResidualPressure.Tag = "ID_TANK_RESIDUAL_PRESSURE";
+            this.tbTankResidualPressure.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbTankResidualPressure);
             // 
             // lblCaption11
             // 
@@ -265,20 +276,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption11.Name = "lblCaption11";
             this.lblCaption11.Size = new System.Drawing.Size(195, 16);
             this.lblCaption11.TabIndex = 11;
-            this.lblCaption11.Text = "Дата супровідного документа";
+            this.lblCaption11.Text = "№ супровідного документа";
             this.lblCaption11.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption11);
             // 
-            // dtpExciseDate
+            // tbExciseNumber
             // 
-            this.dtpExciseDate.Location = new System.Drawing.Point(730, 72);
-            this.dtpExciseDate.Name = "dtpExciseDate";
-            this.dtpExciseDate.Size = new System.Drawing.Size(310, 20);
-            this.dtpExciseDate.TabIndex = 12;
-            this.dtpExciseDate.Tag = "ID_EXCISE_DATE";
-            this.dtpExciseDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dtpExciseDate.ShowCheckBox = true;
-            this.Controls.Add(this.dtpExciseDate);
+            this.tbExciseNumber.Location = new System.Drawing.Point(730, 72);
+            this.tbExciseNumber.Name = "tbExciseNumber";
+            this.tbExciseNumber.Size = new System.Drawing.Size(310, 20);
+            this.tbExciseNumber.TabIndex = 12;
+            this.tbExciseNumber.Tag = "ID_EXCISE_NUMBER";
+            this.tbExciseNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbExciseNumber);
             // 
             // lblCaption13
             // 
@@ -286,20 +296,20 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption13.Name = "lblCaption13";
             this.lblCaption13.Size = new System.Drawing.Size(195, 16);
             this.lblCaption13.TabIndex = 13;
-            this.lblCaption13.Text = "Дата злиття цистерни";
+            this.lblCaption13.Text = "Стан цистерни";
             this.lblCaption13.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption13);
             // 
-            // dtpTankReleaseDate
+            // cbTankState
             // 
-            this.dtpTankReleaseDate.Location = new System.Drawing.Point(205, 96);
-            this.dtpTankReleaseDate.Name = "dtpTankReleaseDate";
-            this.dtpTankReleaseDate.Size = new System.Drawing.Size(310, 20);
-            this.dtpTankReleaseDate.TabIndex = 14;
-            this.dtpTankReleaseDate.Tag = "ID_TANK_RELEASE_DATE";
-            this.dtpTankReleaseDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dtpTankReleaseDate.ShowCheckBox = true;
-            this.Controls.Add(this.dtpTankReleaseDate);
+            this.cbTankState.Location = new System.Drawing.Point(205, 96);
+            this.cbTankState.Name = "cbTankState";
+            this.cbTankState.Size = new System.Drawing.Size(310, 20);
+            this.cbTankState.TabIndex = 14;
+            this.cbTankState.Tag = "ID_TANK_STATE";
+            this.cbTankState.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbTankState.FormattingEnabled = true;
+            this.Controls.Add(this.cbTankState);
             // 
             // lblCaption15
             // 
@@ -307,19 +317,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption15.Name = "lblCaption15";
             this.lblCaption15.Size = new System.Drawing.Size(195, 16);
             this.lblCaption15.TabIndex = 15;
-            this.lblCaption15.Text = "Вагон пристрої кількість";
+            this.lblCaption15.Text = "ЄДРПОУ платника, що заповнив супровідний документ";
             this.lblCaption15.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption15);
             // 
-            // tbWagonDevicesCount
+            // tbExciseEdrpou
             // 
-            this.tbWagonDevicesCount.Location = new System.Drawing.Point(730, 96);
-            this.tbWagonDevicesCount.Name = "tbWagonDevicesCount";
-            this.tbWagonDevicesCount.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonDevicesCount.TabIndex = 16;
-            this.tbWagonDevicesCount.Tag = "ID_WAGON_DEVICES_COUNT";
-            this.tbWagonDevicesCount.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonDevicesCount);
+            this.tbExciseEdrpou.Location = new System.Drawing.Point(730, 96);
+            this.tbExciseEdrpou.Name = "tbExciseEdrpou";
+            this.tbExciseEdrpou.Size = new System.Drawing.Size(310, 20);
+            this.tbExciseEdrpou.TabIndex = 16;
+            this.tbExciseEdrpou.Tag = "ID_EXCISE_EDRPOU";
+            this.tbExciseEdrpou.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbExciseEdrpou);
             // 
             // lblCaption17
             // 
@@ -327,19 +337,20 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption17.Name = "lblCaption17";
             this.lblCaption17.Size = new System.Drawing.Size(195, 16);
             this.lblCaption17.TabIndex = 17;
-            this.lblCaption17.Text = "Найменування ЄТСНВ вагона";
+            this.lblCaption17.Text = "Дата супровідного документа";
             this.lblCaption17.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption17);
             // 
-            // tbWagonEtsngName
+            // dtpExciseDate
             // 
-            this.tbWagonEtsngName.Location = new System.Drawing.Point(205, 120);
-            this.tbWagonEtsngName.Name = "tbWagonEtsngName";
-            this.tbWagonEtsngName.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonEtsngName.TabIndex = 18;
-            this.tbWagonEtsngName.Tag = "ID_WAGON_ETSNG_NAME";
-            this.tbWagonEtsngName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonEtsngName);
+            this.dtpExciseDate.Location = new System.Drawing.Point(205, 120);
+            this.dtpExciseDate.Name = "dtpExciseDate";
+            this.dtpExciseDate.Size = new System.Drawing.Size(310, 20);
+            this.dtpExciseDate.TabIndex = 18;
+            this.dtpExciseDate.Tag = "ID_EXCISE_DATE";
+            this.dtpExciseDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtpExciseDate.ShowCheckBox = true;
+            this.Controls.Add(this.dtpExciseDate);
             // 
             // lblCaption19
             // 
@@ -347,19 +358,20 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption19.Name = "lblCaption19";
             this.lblCaption19.Size = new System.Drawing.Size(195, 16);
             this.lblCaption19.TabIndex = 19;
-            this.lblCaption19.Text = "Найменування ГНВ вагона";
+            this.lblCaption19.Text = "Дата злиття цистерни";
             this.lblCaption19.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption19);
             // 
-            // tbWagonGnvName
+            // dtpTankReleaseDate
             // 
-            this.tbWagonGnvName.Location = new System.Drawing.Point(730, 120);
-            this.tbWagonGnvName.Name = "tbWagonGnvName";
-            this.tbWagonGnvName.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonGnvName.TabIndex = 20;
-            this.tbWagonGnvName.Tag = "ID_WAGON_GNV_NAME";
-            this.tbWagonGnvName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonGnvName);
+            this.dtpTankReleaseDate.Location = new System.Drawing.Point(730, 120);
+            this.dtpTankReleaseDate.Name = "dtpTankReleaseDate";
+            this.dtpTankReleaseDate.Size = new System.Drawing.Size(310, 20);
+            this.dtpTankReleaseDate.TabIndex = 20;
+            this.dtpTankReleaseDate.Tag = "ID_TANK_RELEASE_DATE";
+            this.dtpTankReleaseDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtpTankReleaseDate.ShowCheckBox = true;
+            this.Controls.Add(this.dtpTankReleaseDate);
             // 
             // lblCaption21
             // 
@@ -367,19 +379,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption21.Name = "lblCaption21";
             this.lblCaption21.Size = new System.Drawing.Size(195, 16);
             this.lblCaption21.TabIndex = 21;
-            this.lblCaption21.Text = "Вагон цистерна тип";
+            this.lblCaption21.Text = "Вагон пристрої кількість";
             this.lblCaption21.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption21);
             // 
-            // tbWagonTankType
+            // tbWagonDevicesCount
             // 
-            this.tbWagonTankType.Location = new System.Drawing.Point(205, 144);
-            this.tbWagonTankType.Name = "tbWagonTankType";
-            this.tbWagonTankType.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonTankType.TabIndex = 22;
-            this.tbWagonTankType.Tag = "ID_WAGON_TANK_TYPE";
-            this.tbWagonTankType.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonTankType);
+            this.tbWagonDevicesCount.Location = new System.Drawing.Point(205, 144);
+            this.tbWagonDevicesCount.Name = "tbWagonDevicesCount";
+            this.tbWagonDevicesCount.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonDevicesCount.TabIndex = 22;
+            this.tbWagonDevicesCount.Tag = "ID_WAGON_DEVICES_COUNT";
+            this.tbWagonDevicesCount.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonDevicesCount);
             // 
             // lblCaption23
             // 
@@ -387,19 +399,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption23.Name = "lblCaption23";
             this.lblCaption23.Size = new System.Drawing.Size(195, 16);
             this.lblCaption23.TabIndex = 23;
-            this.lblCaption23.Text = "Вагон рефрижераторна секція номер";
+            this.lblCaption23.Text = "Найменування ЄТСНВ вагона";
             this.lblCaption23.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption23);
             // 
-            // tbWagonRefSectionNumber
+            // tbWagonEtsngName
             // 
-            this.tbWagonRefSectionNumber.Location = new System.Drawing.Point(730, 144);
-            this.tbWagonRefSectionNumber.Name = "tbWagonRefSectionNumber";
-            this.tbWagonRefSectionNumber.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonRefSectionNumber.TabIndex = 24;
-            this.tbWagonRefSectionNumber.Tag = "ID_WAGON_REF_SECTION_NUMBER";
-            this.tbWagonRefSectionNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonRefSectionNumber);
+            this.tbWagonEtsngName.Location = new System.Drawing.Point(730, 144);
+            this.tbWagonEtsngName.Name = "tbWagonEtsngName";
+            this.tbWagonEtsngName.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonEtsngName.TabIndex = 24;
+            this.tbWagonEtsngName.Tag = "ID_WAGON_ETSNG_NAME";
+            this.tbWagonEtsngName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonEtsngName);
             // 
             // lblCaption25
             // 
@@ -407,19 +419,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption25.Name = "lblCaption25";
             this.lblCaption25.Size = new System.Drawing.Size(195, 16);
             this.lblCaption25.TabIndex = 25;
-            this.lblCaption25.Text = "Вагон відправка вага";
+            this.lblCaption25.Text = "Найменування ГНВ вагона";
             this.lblCaption25.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption25);
             // 
-            // tbWagonSendWeight
+            // tbWagonGnvName
             // 
-            this.tbWagonSendWeight.Location = new System.Drawing.Point(205, 168);
-            this.tbWagonSendWeight.Name = "tbWagonSendWeight";
-            this.tbWagonSendWeight.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonSendWeight.TabIndex = 26;
-            this.tbWagonSendWeight.Tag = "ID_WAGON_SEND_WEIGHT";
-            this.tbWagonSendWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonSendWeight);
+            this.tbWagonGnvName.Location = new System.Drawing.Point(205, 168);
+            this.tbWagonGnvName.Name = "tbWagonGnvName";
+            this.tbWagonGnvName.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonGnvName.TabIndex = 26;
+            this.tbWagonGnvName.Tag = "ID_WAGON_GNV_NAME";
+            this.tbWagonGnvName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonGnvName);
             // 
             // lblCaption27
             // 
@@ -427,19 +439,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption27.Name = "lblCaption27";
             this.lblCaption27.Size = new System.Drawing.Size(195, 16);
             this.lblCaption27.TabIndex = 27;
-            this.lblCaption27.Text = "Місце вага брутто";
+            this.lblCaption27.Text = "Вагон цистерна тип";
             this.lblCaption27.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption27);
             // 
-            // tbPlaceWeightBrutto
+            // tbWagonTankType
             // 
-            this.tbPlaceWeightBrutto.Location = new System.Drawing.Point(730, 168);
-            this.tbPlaceWeightBrutto.Name = "tbPlaceWeightBrutto";
-            this.tbPlaceWeightBrutto.Size = new System.Drawing.Size(310, 20);
-            this.tbPlaceWeightBrutto.TabIndex = 28;
-            this.tbPlaceWeightBrutto.Tag = "ID_PLACE_WEIGHT_BRUTTO";
-            this.tbPlaceWeightBrutto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbPlaceWeightBrutto);
+            this.tbWagonTankType.Location = new System.Drawing.Point(730, 168);
+            this.tbWagonTankType.Name = "tbWagonTankType";
+            this.tbWagonTankType.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonTankType.TabIndex = 28;
+            this.tbWagonTankType.Tag = "ID_WAGON_TANK_TYPE";
+            this.tbWagonTankType.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonTankType);
             // 
             // lblCaption29
             // 
@@ -447,19 +459,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption29.Name = "lblCaption29";
             this.lblCaption29.Size = new System.Drawing.Size(195, 16);
             this.lblCaption29.TabIndex = 29;
-            this.lblCaption29.Text = "Небезпека клас";
+            this.lblCaption29.Text = "Вагон рефрижераторна секція номер";
             this.lblCaption29.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption29);
             // 
-            // tbDangerClass
+            // tbWagonRefSectionNumber
             // 
-            this.tbDangerClass.Location = new System.Drawing.Point(205, 192);
-            this.tbDangerClass.Name = "tbDangerClass";
-            this.tbDangerClass.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerClass.TabIndex = 30;
-            this.tbDangerClass.Tag = "ID_DANGER_CLASS";
-            this.tbDangerClass.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbDangerClass);
+            this.tbWagonRefSectionNumber.Location = new System.Drawing.Point(205, 192);
+            this.tbWagonRefSectionNumber.Name = "tbWagonRefSectionNumber";
+            this.tbWagonRefSectionNumber.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonRefSectionNumber.TabIndex = 30;
+            this.tbWagonRefSectionNumber.Tag = "ID_WAGON_REF_SECTION_NUMBER";
+            this.tbWagonRefSectionNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonRefSectionNumber);
             // 
             // lblCaption31
             // 
@@ -467,19 +479,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption31.Name = "lblCaption31";
             this.lblCaption31.Size = new System.Drawing.Size(195, 16);
             this.lblCaption31.TabIndex = 31;
-            this.lblCaption31.Text = "Вантаж ООН";
+            this.lblCaption31.Text = "Вагон відправка вага";
             this.lblCaption31.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption31);
             // 
-            // tbCargoOon
+            // tbWagonSendWeight
             // 
-            this.tbCargoOon.Location = new System.Drawing.Point(730, 192);
-            this.tbCargoOon.Name = "tbCargoOon";
-            this.tbCargoOon.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoOon.TabIndex = 32;
-            this.tbCargoOon.Tag = "ID_CARGO_OON_ID";
-            this.tbCargoOon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoOon);
+            this.tbWagonSendWeight.Location = new System.Drawing.Point(730, 192);
+            this.tbWagonSendWeight.Name = "tbWagonSendWeight";
+            this.tbWagonSendWeight.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonSendWeight.TabIndex = 32;
+            this.tbWagonSendWeight.Tag = "ID_WAGON_SEND_WEIGHT";
+            this.tbWagonSendWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonSendWeight);
             // 
             // lblCaption33
             // 
@@ -487,19 +499,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption33.Name = "lblCaption33";
             this.lblCaption33.Size = new System.Drawing.Size(195, 16);
             this.lblCaption33.TabIndex = 33;
-            this.lblCaption33.Text = "Вагон обладнання вага";
+            this.lblCaption33.Text = "Місце вага брутто";
             this.lblCaption33.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption33);
             // 
-            // tbWagonToolsWeight
+            // tbPlaceWeightBrutto
             // 
-            this.tbWagonToolsWeight.Location = new System.Drawing.Point(205, 216);
-            this.tbWagonToolsWeight.Name = "tbWagonToolsWeight";
-            this.tbWagonToolsWeight.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonToolsWeight.TabIndex = 34;
-            this.tbWagonToolsWeight.Tag = "ID_WAGON_TOOLS_WEIGHT";
-            this.tbWagonToolsWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonToolsWeight);
+            this.tbPlaceWeightBrutto.Location = new System.Drawing.Point(205, 216);
+            this.tbPlaceWeightBrutto.Name = "tbPlaceWeightBrutto";
+            this.tbPlaceWeightBrutto.Size = new System.Drawing.Size(310, 20);
+            this.tbPlaceWeightBrutto.TabIndex = 34;
+            this.tbPlaceWeightBrutto.Tag = "ID_PLACE_WEIGHT_BRUTTO";
+            this.tbPlaceWeightBrutto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbPlaceWeightBrutto);
             // 
             // lblCaption35
             // 
@@ -507,26 +519,86 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblCaption35.Name = "lblCaption35";
             this.lblCaption35.Size = new System.Drawing.Size(195, 16);
             this.lblCaption35.TabIndex = 35;
-            this.lblCaption35.Text = "Ролики вага";
+            this.lblCaption35.Text = "Небезпека клас";
             this.lblCaption35.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption35);
             // 
+            // tbDangerClass
+            // 
+            this.tbDangerClass.Location = new System.Drawing.Point(730, 216);
+            this.tbDangerClass.Name = "tbDangerClass";
+            this.tbDangerClass.Size = new System.Drawing.Size(310, 20);
+            this.tbDangerClass.TabIndex = 36;
+            this.tbDangerClass.Tag = "ID_DANGER_CLASS";
+            this.tbDangerClass.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbDangerClass);
+            // 
+            // lblCaption37
+            // 
+            this.lblCaption37.Location = new System.Drawing.Point(5, 243);
+            this.lblCaption37.Name = "lblCaption37";
+            this.lblCaption37.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption37.TabIndex = 37;
+            this.lblCaption37.Text = "Вантаж ООН";
+            this.lblCaption37.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption37);
+            // 
+            // tbCargoOon
+            // 
+            this.tbCargoOon.Location = new System.Drawing.Point(205, 240);
+            this.tbCargoOon.Name = "tbCargoOon";
+            this.tbCargoOon.Size = new System.Drawing.Size(310, 20);
+            this.tbCargoOon.TabIndex = 38;
+            this.tbCargoOon.Tag = "ID_CARGO_OON_ID";
+            this.tbCargoOon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCargoOon);
+            // 
+            // lblCaption39
+            // 
+            this.lblCaption39.Location = new System.Drawing.Point(530, 243);
+            this.lblCaption39.Name = "lblCaption39";
+            this.lblCaption39.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption39.TabIndex = 39;
+            this.lblCaption39.Text = "Вагон обладнання вага";
+            this.lblCaption39.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption39);
+            // 
+            // tbWagonToolsWeight
+            // 
+            this.tbWagonToolsWeight.Location = new System.Drawing.Point(730, 240);
+            this.tbWagonToolsWeight.Name = "tbWagonToolsWeight";
+            this.tbWagonToolsWeight.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonToolsWeight.TabIndex = 40;
+            this.tbWagonToolsWeight.Tag = "ID_WAGON_TOOLS_WEIGHT";
+            this.tbWagonToolsWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonToolsWeight);
+            // 
+            // lblCaption41
+            // 
+            this.lblCaption41.Location = new System.Drawing.Point(5, 267);
+            this.lblCaption41.Name = "lblCaption41";
+            this.lblCaption41.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption41.TabIndex = 41;
+            this.lblCaption41.Text = "Ролики вага";
+            this.lblCaption41.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption41);
+            // 
             // tbRollersWeight
             // 
-            this.tbRollersWeight.Location = new System.Drawing.Point(730, 216);
+            this.tbRollersWeight.Location = new System.Drawing.Point(205, 264);
             this.tbRollersWeight.Name = "tbRollersWeight";
             this.tbRollersWeight.Size = new System.Drawing.Size(310, 20);
-            this.tbRollersWeight.TabIndex = 36;
+            this.tbRollersWeight.TabIndex = 42;
             this.tbRollersWeight.Tag = "ID_ROLLERS_WEIGHT";
             this.tbRollersWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRollersWeight);
             // 
             // btnWagonBulkinessEdit
             // 
-            this.btnWagonBulkinessEdit.Location = new System.Drawing.Point(205, 240);
+            this.btnWagonBulkinessEdit.Location = new System.Drawing.Point(730, 264);
             this.btnWagonBulkinessEdit.Name = "btnWagonBulkinessEdit";
             this.btnWagonBulkinessEdit.Size = new System.Drawing.Size(220, 22);
-            this.btnWagonBulkinessEdit.TabIndex = 37;
+            this.btnWagonBulkinessEdit.TabIndex = 43;
             this.btnWagonBulkinessEdit.Tag = "ID_WAGON_BULKINESS_EDIT";
             this.btnWagonBulkinessEdit.Text = "Вагон негабаритність редагування";
             this.btnWagonBulkinessEdit.UseVisualStyleBackColor = true;
@@ -534,207 +606,207 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             // 
             // btnWagonToolsBulkinessEdit
             // 
-            this.btnWagonToolsBulkinessEdit.Location = new System.Drawing.Point(730, 240);
+            this.btnWagonToolsBulkinessEdit.Location = new System.Drawing.Point(205, 288);
             this.btnWagonToolsBulkinessEdit.Name = "btnWagonToolsBulkinessEdit";
             this.btnWagonToolsBulkinessEdit.Size = new System.Drawing.Size(220, 22);
-            this.btnWagonToolsBulkinessEdit.TabIndex = 38;
+            this.btnWagonToolsBulkinessEdit.TabIndex = 44;
             this.btnWagonToolsBulkinessEdit.Tag = "ID_WAGON_TOOLS_BULKINESS_EDIT";
             this.btnWagonToolsBulkinessEdit.Text = "Вагон обладнання негабаритність редагування";
             this.btnWagonToolsBulkinessEdit.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnWagonToolsBulkinessEdit);
             // 
-            // lblCaption39
+            // lblCaption45
             // 
-            this.lblCaption39.Location = new System.Drawing.Point(5, 267);
-            this.lblCaption39.Name = "lblCaption39";
-            this.lblCaption39.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption39.TabIndex = 39;
-            this.lblCaption39.Text = "Вагон обладнання розмір негабаритність";
-            this.lblCaption39.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption39);
+            this.lblCaption45.Location = new System.Drawing.Point(530, 291);
+            this.lblCaption45.Name = "lblCaption45";
+            this.lblCaption45.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption45.TabIndex = 45;
+            this.lblCaption45.Text = "Вагон обладнання розмір негабаритність";
+            this.lblCaption45.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption45);
             // 
             // tbWagonToolsSizeOverage
             // 
-            this.tbWagonToolsSizeOverage.Location = new System.Drawing.Point(205, 264);
+            this.tbWagonToolsSizeOverage.Location = new System.Drawing.Point(730, 288);
             this.tbWagonToolsSizeOverage.Name = "tbWagonToolsSizeOverage";
             this.tbWagonToolsSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonToolsSizeOverage.TabIndex = 40;
+            this.tbWagonToolsSizeOverage.TabIndex = 46;
             this.tbWagonToolsSizeOverage.Tag = "ID_WAGON_TOOLS_SIZE_OVERAGE";
             this.tbWagonToolsSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonToolsSizeOverage);
             // 
-            // lblCaption41
+            // lblCaption47
             // 
-            this.lblCaption41.Location = new System.Drawing.Point(530, 267);
-            this.lblCaption41.Name = "lblCaption41";
-            this.lblCaption41.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption41.TabIndex = 41;
-            this.lblCaption41.Text = "Вагон розмір негабаритність";
-            this.lblCaption41.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption41);
+            this.lblCaption47.Location = new System.Drawing.Point(5, 315);
+            this.lblCaption47.Name = "lblCaption47";
+            this.lblCaption47.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption47.TabIndex = 47;
+            this.lblCaption47.Text = "Вагон розмір негабаритність";
+            this.lblCaption47.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption47);
             // 
             // tbWagonSizeOverage
             // 
-            this.tbWagonSizeOverage.Location = new System.Drawing.Point(730, 264);
+            this.tbWagonSizeOverage.Location = new System.Drawing.Point(205, 312);
             this.tbWagonSizeOverage.Name = "tbWagonSizeOverage";
             this.tbWagonSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonSizeOverage.TabIndex = 42;
+            this.tbWagonSizeOverage.TabIndex = 48;
             this.tbWagonSizeOverage.Tag = "ID_WAGON_SIZE_OVERAGE";
             this.tbWagonSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonSizeOverage);
             // 
-            // lblTitle43
+            // lblTitle49
             // 
-            this.lblTitle43.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle43.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle43.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle43.ForeColor = System.Drawing.Color.White;
-            this.lblTitle43.Location = new System.Drawing.Point(0, 294);
-            this.lblTitle43.Name = "lblTitle43";
-            this.lblTitle43.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle43.Text = "Запірно-пломбувальні пристрої";
-            this.lblTitle43.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle43);
+            this.lblTitle49.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle49.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle49.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle49.ForeColor = System.Drawing.Color.White;
+            this.lblTitle49.Location = new System.Drawing.Point(0, 342);
+            this.lblTitle49.Name = "lblTitle49";
+            this.lblTitle49.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle49.Text = "Запірно-пломбувальні пристрої";
+            this.lblTitle49.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle49);
             // 
-            // lblCaption44
+            // lblCaption50
             // 
-            this.lblCaption44.Location = new System.Drawing.Point(5, 321);
-            this.lblCaption44.Name = "lblCaption44";
-            this.lblCaption44.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption44.TabIndex = 43;
-            this.lblCaption44.Text = "Станція накладення ЗПП";
-            this.lblCaption44.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption44);
+            this.lblCaption50.Location = new System.Drawing.Point(5, 369);
+            this.lblCaption50.Name = "lblCaption50";
+            this.lblCaption50.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption50.TabIndex = 49;
+            this.lblCaption50.Text = "Станція накладення ЗПП";
+            this.lblCaption50.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption50);
             // 
             // tbSealStationName
             // 
-            this.tbSealStationName.Location = new System.Drawing.Point(205, 318);
+            this.tbSealStationName.Location = new System.Drawing.Point(205, 366);
             this.tbSealStationName.Name = "tbSealStationName";
             this.tbSealStationName.Size = new System.Drawing.Size(280, 20);
-            this.tbSealStationName.TabIndex = 44;
+            this.tbSealStationName.TabIndex = 50;
             this.tbSealStationName.Tag = "ID_SEAL_STATION_NAME";
             this.tbSealStationName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationName);
             // 
             // btnSealStationBtn
             // 
-            this.btnSealStationBtn.Location = new System.Drawing.Point(488, 318);
+            this.btnSealStationBtn.Location = new System.Drawing.Point(488, 366);
             this.btnSealStationBtn.Name = "btnSealStationBtn";
             this.btnSealStationBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnSealStationBtn.TabIndex = 45;
+            this.btnSealStationBtn.TabIndex = 51;
             this.btnSealStationBtn.Tag = "ID_SEAL_STATION_BTN";
             this.btnSealStationBtn.Text = "...";
             this.btnSealStationBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnSealStationBtn);
             // 
-            // lblCaption47
+            // lblCaption53
             // 
-            this.lblCaption47.Location = new System.Drawing.Point(530, 321);
-            this.lblCaption47.Name = "lblCaption47";
-            this.lblCaption47.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption47.TabIndex = 46;
-            this.lblCaption47.Text = "ЄСР станції накладення ЗПП";
-            this.lblCaption47.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption47);
+            this.lblCaption53.Location = new System.Drawing.Point(530, 369);
+            this.lblCaption53.Name = "lblCaption53";
+            this.lblCaption53.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption53.TabIndex = 52;
+            this.lblCaption53.Text = "ЄСР станції накладення ЗПП";
+            this.lblCaption53.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption53);
             // 
             // tbSealStationEsr
             // 
-            this.tbSealStationEsr.Location = new System.Drawing.Point(730, 318);
+            this.tbSealStationEsr.Location = new System.Drawing.Point(730, 366);
             this.tbSealStationEsr.Name = "tbSealStationEsr";
             this.tbSealStationEsr.Size = new System.Drawing.Size(310, 20);
-            this.tbSealStationEsr.TabIndex = 47;
+            this.tbSealStationEsr.TabIndex = 53;
             this.tbSealStationEsr.Tag = "ID_SEAL_STATION_ESR";
             this.tbSealStationEsr.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationEsr);
             // 
-            // lblCaption49
+            // lblCaption55
             // 
-            this.lblCaption49.Location = new System.Drawing.Point(5, 345);
-            this.lblCaption49.Name = "lblCaption49";
-            this.lblCaption49.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption49.TabIndex = 48;
-            this.lblCaption49.Text = "Власник ЗПП";
-            this.lblCaption49.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption49);
+            this.lblCaption55.Location = new System.Drawing.Point(5, 393);
+            this.lblCaption55.Name = "lblCaption55";
+            this.lblCaption55.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption55.TabIndex = 54;
+            this.lblCaption55.Text = "Власник ЗПП";
+            this.lblCaption55.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption55);
             // 
             // cbSealOwner
             // 
-            this.cbSealOwner.Location = new System.Drawing.Point(205, 342);
+            this.cbSealOwner.Location = new System.Drawing.Point(205, 390);
             this.cbSealOwner.Name = "cbSealOwner";
             this.cbSealOwner.Size = new System.Drawing.Size(310, 20);
-            this.cbSealOwner.TabIndex = 49;
+            this.cbSealOwner.TabIndex = 55;
             this.cbSealOwner.Tag = "ID_SEAL_OWNER";
             this.cbSealOwner.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbSealOwner.FormattingEnabled = true;
             this.Controls.Add(this.cbSealOwner);
             // 
-            // lblCaption51
+            // lblCaption57
             // 
-            this.lblCaption51.Location = new System.Drawing.Point(530, 345);
-            this.lblCaption51.Name = "lblCaption51";
-            this.lblCaption51.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption51.TabIndex = 50;
-            this.lblCaption51.Text = "Власник ЗПП у формі";
-            this.lblCaption51.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption51);
+            this.lblCaption57.Location = new System.Drawing.Point(530, 393);
+            this.lblCaption57.Name = "lblCaption57";
+            this.lblCaption57.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption57.TabIndex = 56;
+            this.lblCaption57.Text = "Власник ЗПП у формі";
+            this.lblCaption57.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption57);
             // 
             // cbSealOwnerInForm
             // 
-            this.cbSealOwnerInForm.Location = new System.Drawing.Point(730, 342);
+            this.cbSealOwnerInForm.Location = new System.Drawing.Point(730, 390);
             this.cbSealOwnerInForm.Name = "cbSealOwnerInForm";
             this.cbSealOwnerInForm.Size = new System.Drawing.Size(310, 20);
-            this.cbSealOwnerInForm.TabIndex = 51;
+            this.cbSealOwnerInForm.TabIndex = 57;
             this.cbSealOwnerInForm.Tag = "ID_SEAL_OWNER_IN_FORM";
             this.cbSealOwnerInForm.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbSealOwnerInForm.FormattingEnabled = true;
             this.Controls.Add(this.cbSealOwnerInForm);
             // 
-            // lblCaption53
+            // lblCaption59
             // 
-            this.lblCaption53.Location = new System.Drawing.Point(5, 369);
-            this.lblCaption53.Name = "lblCaption53";
-            this.lblCaption53.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption53.TabIndex = 52;
-            this.lblCaption53.Text = "Код залізниці станції ЗПП";
-            this.lblCaption53.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption53);
+            this.lblCaption59.Location = new System.Drawing.Point(5, 417);
+            this.lblCaption59.Name = "lblCaption59";
+            this.lblCaption59.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption59.TabIndex = 58;
+            this.lblCaption59.Text = "Код залізниці станції ЗПП";
+            this.lblCaption59.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption59);
             // 
             // tbSealStationRwsmgsCode
             // 
-            this.tbSealStationRwsmgsCode.Location = new System.Drawing.Point(205, 366);
+            this.tbSealStationRwsmgsCode.Location = new System.Drawing.Point(205, 414);
             this.tbSealStationRwsmgsCode.Name = "tbSealStationRwsmgsCode";
             this.tbSealStationRwsmgsCode.Size = new System.Drawing.Size(310, 20);
-            this.tbSealStationRwsmgsCode.TabIndex = 53;
+            this.tbSealStationRwsmgsCode.TabIndex = 59;
             this.tbSealStationRwsmgsCode.Tag = "ID_SEAL_STATION_RWSMGS_CODE";
             this.tbSealStationRwsmgsCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationRwsmgsCode);
             // 
-            // lblCaption55
+            // lblCaption61
             // 
-            this.lblCaption55.Location = new System.Drawing.Point(530, 369);
-            this.lblCaption55.Name = "lblCaption55";
-            this.lblCaption55.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption55.TabIndex = 54;
-            this.lblCaption55.Text = "Залізниця станції ЗПП";
-            this.lblCaption55.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption55);
+            this.lblCaption61.Location = new System.Drawing.Point(530, 417);
+            this.lblCaption61.Name = "lblCaption61";
+            this.lblCaption61.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption61.TabIndex = 60;
+            this.lblCaption61.Text = "Залізниця станції ЗПП";
+            this.lblCaption61.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption61);
             // 
             // tbSealStationRwsmgsName
             // 
-            this.tbSealStationRwsmgsName.Location = new System.Drawing.Point(730, 366);
+            this.tbSealStationRwsmgsName.Location = new System.Drawing.Point(730, 414);
             this.tbSealStationRwsmgsName.Name = "tbSealStationRwsmgsName";
             this.tbSealStationRwsmgsName.Size = new System.Drawing.Size(310, 20);
-            this.tbSealStationRwsmgsName.TabIndex = 55;
+            this.tbSealStationRwsmgsName.TabIndex = 61;
             this.tbSealStationRwsmgsName.Tag = "ID_SEAL_STATION_RWSMGS_NAME";
             this.tbSealStationRwsmgsName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationRwsmgsName);
             // 
             // chkRepeatSeal
             // 
-            this.chkRepeatSeal.Location = new System.Drawing.Point(205, 390);
+            this.chkRepeatSeal.Location = new System.Drawing.Point(205, 438);
             this.chkRepeatSeal.Name = "chkRepeatSeal";
             this.chkRepeatSeal.Size = new System.Drawing.Size(310, 20);
-            this.chkRepeatSeal.TabIndex = 56;
+            this.chkRepeatSeal.TabIndex = 62;
             this.chkRepeatSeal.Tag = "ID_REPEAT_SEAL";
             this.chkRepeatSeal.Text = "Повторно накладена пломба";
             this.chkRepeatSeal.UseVisualStyleBackColor = true;
@@ -742,30 +814,30 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             // 
             // tblSeals
             // 
-            this.tblSeals.Location = new System.Drawing.Point(5, 414);
+            this.tblSeals.Location = new System.Drawing.Point(5, 462);
             this.tblSeals.Name = "tblSeals";
             this.tblSeals.Size = new System.Drawing.Size(1040, 110);
-            this.tblSeals.TabIndex = 57;
+            this.tblSeals.TabIndex = 63;
             this.tblSeals.Tag = "ID_SEALS";
             this.tblSeals.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblSeals);
             // 
-            // lblCaption59
+            // lblCaption65
             // 
-            this.lblCaption59.Location = new System.Drawing.Point(5, 533);
-            this.lblCaption59.Name = "lblCaption59";
-            this.lblCaption59.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption59.TabIndex = 58;
-            this.lblCaption59.Text = "Ким завантажено";
-            this.lblCaption59.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption59);
+            this.lblCaption65.Location = new System.Drawing.Point(5, 581);
+            this.lblCaption65.Name = "lblCaption65";
+            this.lblCaption65.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption65.TabIndex = 64;
+            this.lblCaption65.Text = "Ким завантажено";
+            this.lblCaption65.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption65);
             // 
             // cbLoader
             // 
-            this.cbLoader.Location = new System.Drawing.Point(205, 530);
+            this.cbLoader.Location = new System.Drawing.Point(205, 578);
             this.cbLoader.Name = "cbLoader";
             this.cbLoader.Size = new System.Drawing.Size(310, 20);
-            this.cbLoader.TabIndex = 59;
+            this.cbLoader.TabIndex = 65;
             this.cbLoader.Tag = "ID_LOADER";
             this.cbLoader.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbLoader.FormattingEnabled = true;
@@ -778,7 +850,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(235)))), ((int)(((byte)(248)))));
             this.AutoScroll = true;
             this.Name = "RollingStockWagonEditorCIMSMGS";
-            this.Size = new System.Drawing.Size(1050, 560);
+            this.Size = new System.Drawing.Size(1050, 608);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

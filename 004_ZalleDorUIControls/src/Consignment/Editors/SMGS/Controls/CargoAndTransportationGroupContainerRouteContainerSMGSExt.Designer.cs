@@ -14,79 +14,76 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
         private System.Windows.Forms.Button btnWagonEtsngBtn;
         private System.Windows.Forms.Label lblTitle9;
         private System.Windows.Forms.Label lblCaption10;
-        private System.Windows.Forms.TextBox tbCargoOon;
-        private System.Windows.Forms.Button btnFormInformBtn;
-        private System.Windows.Forms.Button btnDangerBtn;
-        private System.Windows.Forms.Label lblCaption14;
-        private System.Windows.Forms.TextBox tbDangerName;
-        private System.Windows.Forms.Label lblCaption16;
-        private System.Windows.Forms.TextBox tbDangerCode;
-        private System.Windows.Forms.Label lblCaption18;
-        private System.Windows.Forms.TextBox tbDangerSubclass;
-        private System.Windows.Forms.Label lblCaption20;
         private System.Windows.Forms.TextBox tbDangerClass;
-        private System.Windows.Forms.Label lblCaption22;
-        private System.Windows.Forms.TextBox tbDangerInform;
-        private System.Windows.Forms.Label lblCaption24;
-        private System.Windows.Forms.TextBox tbDangerSigns;
-        private System.Windows.Forms.Label lblCaption26;
-        private System.Windows.Forms.TextBox tbCargoInsurCont;
-        private System.Windows.Forms.Label lblCaption28;
+        private System.Windows.Forms.Label lblCaption12;
+        private System.Windows.Forms.TextBox tbDangerName;
+        private System.Windows.Forms.Label lblCaption14;
+        private System.Windows.Forms.TextBox tbDangerCode;
+        private System.Windows.Forms.Label lblCaption16;
         private System.Windows.Forms.TextBox tbCargoCrashCard;
-        private System.Windows.Forms.Label lblCaption30;
-        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbDangerPackingGroup;
+        private System.Windows.Forms.Label lblCaption18;
+        private System.Windows.Forms.TextBox tbDangerSigns;
+        private System.Windows.Forms.Label lblCaption20;
+        private System.Windows.Forms.TextBox tbDangerInform;
         private System.Windows.Forms.CheckBox chkCargoCrashCardPr;
-        private System.Windows.Forms.Label lblCaption33;
-        private System.Windows.Forms.TextBox tbCargoInsurDanger;
-        private System.Windows.Forms.Label lblCaption35;
-        private System.Windows.Forms.DateTimePicker dtpCargoInsurDate;
-        private System.Windows.Forms.Label lblCaption37;
+        private System.Windows.Forms.Label lblCaption23;
+        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbDangerPackingGroup;
+        private System.Windows.Forms.Button btnFormInformBtn;
+        private System.Windows.Forms.Label lblCaption26;
+        private System.Windows.Forms.TextBox tbCargoOon;
+        private System.Windows.Forms.Label lblCaption28;
+        private System.Windows.Forms.TextBox tbDangerSubclass;
+        private System.Windows.Forms.Label lblCaption30;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbCargoInsur;
+        private System.Windows.Forms.Label lblCaption32;
+        private System.Windows.Forms.TextBox tbCargoInsurCont;
+        private System.Windows.Forms.Label lblCaption34;
+        private System.Windows.Forms.DateTimePicker dtpCargoInsurDate;
         private System.Windows.Forms.CheckBox chkCimRid;
-        private System.Windows.Forms.Label lblTitle40;
-        private System.Windows.Forms.Label lblCaption41;
+        private System.Windows.Forms.Label lblTitle37;
+        private System.Windows.Forms.Label lblCaption38;
         private System.Windows.Forms.TextBox tbCargoSigns;
-        private System.Windows.Forms.Label lblCaption43;
+        private System.Windows.Forms.Label lblCaption40;
         private System.Windows.Forms.TextBox tbCargoMarks;
-        private System.Windows.Forms.Label lblCaption45;
+        private System.Windows.Forms.Label lblCaption42;
         private System.Windows.Forms.TextBox tbCargoNumbers;
-        private System.Windows.Forms.Label lblCaption47;
+        private System.Windows.Forms.Label lblCaption44;
         private System.Windows.Forms.TextBox tbCargoInfo;
-        private System.Windows.Forms.Label lblTitle49;
-        private System.Windows.Forms.Label lblCaption50;
+        private System.Windows.Forms.Label lblTitle46;
+        private System.Windows.Forms.Label lblCaption47;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbMethod;
-        private System.Windows.Forms.Label lblCaption52;
+        private System.Windows.Forms.Label lblCaption49;
         private System.Windows.Forms.TextBox tbWagonSendWeight;
         private System.Windows.Forms.Button btnCargoBulkinessEdit;
-        private System.Windows.Forms.Label lblCaption55;
+        private System.Windows.Forms.Label lblCaption52;
         private System.Windows.Forms.TextBox tbPlaceWeightNetto;
-        private System.Windows.Forms.Label lblCaption57;
+        private System.Windows.Forms.Label lblCaption54;
         private System.Windows.Forms.TextBox tbPlaceWeightBrutto;
-        private System.Windows.Forms.Label lblCaption59;
+        private System.Windows.Forms.Label lblCaption56;
         private System.Windows.Forms.TextBox tbCargoSizeOverage;
         private System.Windows.Forms.Button btnFioCargoSelect;
         private System.Windows.Forms.Button btnFioCargoAdd;
-        private System.Windows.Forms.Label lblCaption63;
+        private System.Windows.Forms.Label lblCaption60;
         private System.Windows.Forms.TextBox tbResponsibleLoaderFio;
-        private System.Windows.Forms.Label lblCaption65;
+        private System.Windows.Forms.Label lblCaption62;
         private System.Windows.Forms.TextBox tbResponsibleLoaderPosition;
-        private System.Windows.Forms.Label lblCaption67;
+        private System.Windows.Forms.Label lblCaption64;
         private System.Windows.Forms.TextBox tbCargoMountChapter;
-        private System.Windows.Forms.Label lblCaption69;
+        private System.Windows.Forms.Label lblCaption66;
         private System.Windows.Forms.TextBox tbCargoMountPara;
-        private System.Windows.Forms.Label lblCaption71;
+        private System.Windows.Forms.Label lblCaption68;
         private System.Windows.Forms.TextBox tbZvvt;
-        private System.Windows.Forms.Label lblCaption73;
+        private System.Windows.Forms.Label lblCaption70;
         private System.Windows.Forms.TextBox tbNoInTag;
-        private System.Windows.Forms.Label lblTitle75;
-        private System.Windows.Forms.Label lblCaption76;
+        private System.Windows.Forms.Label lblTitle72;
+        private System.Windows.Forms.Label lblCaption73;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbTypeRoute;
-        private System.Windows.Forms.Label lblCaption78;
+        private System.Windows.Forms.Label lblCaption75;
         private System.Windows.Forms.TextBox tbRouteNum;
-        private System.Windows.Forms.Label lblCaption80;
+        private System.Windows.Forms.Label lblCaption77;
         private System.Windows.Forms.TextBox tbStationBranchingCode;
         private System.Windows.Forms.Button btnStationBranchingBtn;
-        private System.Windows.Forms.Label lblCaption83;
+        private System.Windows.Forms.Label lblCaption80;
         private System.Windows.Forms.TextBox tbStationBranchingName;
 
         protected override void Dispose(bool disposing)
@@ -117,79 +114,76 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.btnWagonEtsngBtn = new System.Windows.Forms.Button();
             this.lblTitle9 = new System.Windows.Forms.Label();
             this.lblCaption10 = new System.Windows.Forms.Label();
-            this.tbCargoOon = new System.Windows.Forms.TextBox();
-            this.btnFormInformBtn = new System.Windows.Forms.Button();
-            this.btnDangerBtn = new System.Windows.Forms.Button();
-            this.lblCaption14 = new System.Windows.Forms.Label();
-            this.tbDangerName = new System.Windows.Forms.TextBox();
-            this.lblCaption16 = new System.Windows.Forms.Label();
-            this.tbDangerCode = new System.Windows.Forms.TextBox();
-            this.lblCaption18 = new System.Windows.Forms.Label();
-            this.tbDangerSubclass = new System.Windows.Forms.TextBox();
-            this.lblCaption20 = new System.Windows.Forms.Label();
             this.tbDangerClass = new System.Windows.Forms.TextBox();
-            this.lblCaption22 = new System.Windows.Forms.Label();
-            this.tbDangerInform = new System.Windows.Forms.TextBox();
-            this.lblCaption24 = new System.Windows.Forms.Label();
-            this.tbDangerSigns = new System.Windows.Forms.TextBox();
-            this.lblCaption26 = new System.Windows.Forms.Label();
-            this.tbCargoInsurCont = new System.Windows.Forms.TextBox();
-            this.lblCaption28 = new System.Windows.Forms.Label();
+            this.lblCaption12 = new System.Windows.Forms.Label();
+            this.tbDangerName = new System.Windows.Forms.TextBox();
+            this.lblCaption14 = new System.Windows.Forms.Label();
+            this.tbDangerCode = new System.Windows.Forms.TextBox();
+            this.lblCaption16 = new System.Windows.Forms.Label();
             this.tbCargoCrashCard = new System.Windows.Forms.TextBox();
-            this.lblCaption30 = new System.Windows.Forms.Label();
-            this.cbDangerPackingGroup = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
+            this.lblCaption18 = new System.Windows.Forms.Label();
+            this.tbDangerSigns = new System.Windows.Forms.TextBox();
+            this.lblCaption20 = new System.Windows.Forms.Label();
+            this.tbDangerInform = new System.Windows.Forms.TextBox();
             this.chkCargoCrashCardPr = new System.Windows.Forms.CheckBox();
-            this.lblCaption33 = new System.Windows.Forms.Label();
-            this.tbCargoInsurDanger = new System.Windows.Forms.TextBox();
-            this.lblCaption35 = new System.Windows.Forms.Label();
-            this.dtpCargoInsurDate = new System.Windows.Forms.DateTimePicker();
-            this.lblCaption37 = new System.Windows.Forms.Label();
+            this.lblCaption23 = new System.Windows.Forms.Label();
+            this.cbDangerPackingGroup = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
+            this.btnFormInformBtn = new System.Windows.Forms.Button();
+            this.lblCaption26 = new System.Windows.Forms.Label();
+            this.tbCargoOon = new System.Windows.Forms.TextBox();
+            this.lblCaption28 = new System.Windows.Forms.Label();
+            this.tbDangerSubclass = new System.Windows.Forms.TextBox();
+            this.lblCaption30 = new System.Windows.Forms.Label();
             this.cbCargoInsur = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
+            this.lblCaption32 = new System.Windows.Forms.Label();
+            this.tbCargoInsurCont = new System.Windows.Forms.TextBox();
+            this.lblCaption34 = new System.Windows.Forms.Label();
+            this.dtpCargoInsurDate = new System.Windows.Forms.DateTimePicker();
             this.chkCimRid = new System.Windows.Forms.CheckBox();
-            this.lblTitle40 = new System.Windows.Forms.Label();
-            this.lblCaption41 = new System.Windows.Forms.Label();
+            this.lblTitle37 = new System.Windows.Forms.Label();
+            this.lblCaption38 = new System.Windows.Forms.Label();
             this.tbCargoSigns = new System.Windows.Forms.TextBox();
-            this.lblCaption43 = new System.Windows.Forms.Label();
+            this.lblCaption40 = new System.Windows.Forms.Label();
             this.tbCargoMarks = new System.Windows.Forms.TextBox();
-            this.lblCaption45 = new System.Windows.Forms.Label();
+            this.lblCaption42 = new System.Windows.Forms.Label();
             this.tbCargoNumbers = new System.Windows.Forms.TextBox();
-            this.lblCaption47 = new System.Windows.Forms.Label();
+            this.lblCaption44 = new System.Windows.Forms.Label();
             this.tbCargoInfo = new System.Windows.Forms.TextBox();
-            this.lblTitle49 = new System.Windows.Forms.Label();
-            this.lblCaption50 = new System.Windows.Forms.Label();
+            this.lblTitle46 = new System.Windows.Forms.Label();
+            this.lblCaption47 = new System.Windows.Forms.Label();
             this.cbMethod = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption52 = new System.Windows.Forms.Label();
+            this.lblCaption49 = new System.Windows.Forms.Label();
             this.tbWagonSendWeight = new System.Windows.Forms.TextBox();
             this.btnCargoBulkinessEdit = new System.Windows.Forms.Button();
-            this.lblCaption55 = new System.Windows.Forms.Label();
+            this.lblCaption52 = new System.Windows.Forms.Label();
             this.tbPlaceWeightNetto = new System.Windows.Forms.TextBox();
-            this.lblCaption57 = new System.Windows.Forms.Label();
+            this.lblCaption54 = new System.Windows.Forms.Label();
             this.tbPlaceWeightBrutto = new System.Windows.Forms.TextBox();
-            this.lblCaption59 = new System.Windows.Forms.Label();
+            this.lblCaption56 = new System.Windows.Forms.Label();
             this.tbCargoSizeOverage = new System.Windows.Forms.TextBox();
             this.btnFioCargoSelect = new System.Windows.Forms.Button();
             this.btnFioCargoAdd = new System.Windows.Forms.Button();
-            this.lblCaption63 = new System.Windows.Forms.Label();
+            this.lblCaption60 = new System.Windows.Forms.Label();
             this.tbResponsibleLoaderFio = new System.Windows.Forms.TextBox();
-            this.lblCaption65 = new System.Windows.Forms.Label();
+            this.lblCaption62 = new System.Windows.Forms.Label();
             this.tbResponsibleLoaderPosition = new System.Windows.Forms.TextBox();
-            this.lblCaption67 = new System.Windows.Forms.Label();
+            this.lblCaption64 = new System.Windows.Forms.Label();
             this.tbCargoMountChapter = new System.Windows.Forms.TextBox();
-            this.lblCaption69 = new System.Windows.Forms.Label();
+            this.lblCaption66 = new System.Windows.Forms.Label();
             this.tbCargoMountPara = new System.Windows.Forms.TextBox();
-            this.lblCaption71 = new System.Windows.Forms.Label();
+            this.lblCaption68 = new System.Windows.Forms.Label();
             this.tbZvvt = new System.Windows.Forms.TextBox();
-            this.lblCaption73 = new System.Windows.Forms.Label();
+            this.lblCaption70 = new System.Windows.Forms.Label();
             this.tbNoInTag = new System.Windows.Forms.TextBox();
-            this.lblTitle75 = new System.Windows.Forms.Label();
-            this.lblCaption76 = new System.Windows.Forms.Label();
+            this.lblTitle72 = new System.Windows.Forms.Label();
+            this.lblCaption73 = new System.Windows.Forms.Label();
             this.cbTypeRoute = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption78 = new System.Windows.Forms.Label();
+            this.lblCaption75 = new System.Windows.Forms.Label();
             this.tbRouteNum = new System.Windows.Forms.TextBox();
-            this.lblCaption80 = new System.Windows.Forms.Label();
+            this.lblCaption77 = new System.Windows.Forms.Label();
             this.tbStationBranchingCode = new System.Windows.Forms.TextBox();
             this.btnStationBranchingBtn = new System.Windows.Forms.Button();
-            this.lblCaption83 = new System.Windows.Forms.Label();
+            this.lblCaption80 = new System.Windows.Forms.Label();
             this.tbStationBranchingName = new System.Windows.Forms.TextBox();
             this.SuspendLayout();
             // 
@@ -309,161 +303,162 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.lblCaption10.Name = "lblCaption10";
             this.lblCaption10.Size = new System.Drawing.Size(195, 16);
             this.lblCaption10.TabIndex = 9;
-            this.lblCaption10.Text = "Вантаж ООН";
+            this.lblCaption10.Text = "Небезпека клас";
             this.lblCaption10.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption10);
             // 
-            // tbCargoOon
-            // 
-            this.tbCargoOon.Location = new System.Drawing.Point(205, 102);
-            this.tbCargoOon.Name = "tbCargoOon";
-            this.tbCargoOon.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoOon.TabIndex = 10;
-            this.tbCargoOon.Tag = "ID_CARGO_OON_ID";
-            this.tbCargoOon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoOon);
-            // 
-            // btnFormInformBtn
-            // 
-            this.btnFormInformBtn.Location = new System.Drawing.Point(730, 102);
-            this.btnFormInformBtn.Name = "btnFormInformBtn";
-            this.btnFormInformBtn.Size = new System.Drawing.Size(220, 22);
-            this.btnFormInformBtn.TabIndex = 11;
-            this.btnFormInformBtn.Tag = "FORM_INFORM_BTN";
-            this.btnFormInformBtn.Text = "Форма інформ.";
-            this.btnFormInformBtn.UseVisualStyleBackColor = true;
-            this.Controls.Add(this.btnFormInformBtn);
-            // 
-            // btnDangerBtn
-            // 
-            this.btnDangerBtn.Location = new System.Drawing.Point(205, 126);
-            this.btnDangerBtn.Name = "btnDangerBtn";
-            this.btnDangerBtn.Size = new System.Drawing.Size(220, 22);
-            this.btnDangerBtn.TabIndex = 12;
-            this.btnDangerBtn.Tag = "ID_DANGER_BTN";
-            this.btnDangerBtn.Text = "Небезпека";
-            this.btnDangerBtn.UseVisualStyleBackColor = true;
-            this.Controls.Add(this.btnDangerBtn);
-            // 
-            // lblCaption14
-            // 
-            this.lblCaption14.Location = new System.Drawing.Point(530, 129);
-            this.lblCaption14.Name = "lblCaption14";
-            this.lblCaption14.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption14.TabIndex = 13;
-            this.lblCaption14.Text = "Небезпека найменування";
-            this.lblCaption14.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption14);
-            // 
-            // tbDangerName
-            // 
-            this.tbDangerName.Location = new System.Drawing.Point(730, 126);
-            this.tbDangerName.Name = "tbDangerName";
-            this.tbDangerName.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerName.TabIndex = 14;
-            this.tbDangerName.Tag = "ID_DANGER_NAME";
-            this.tbDangerName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbDangerName);
-            // 
-            // lblCaption16
-            // 
-            this.lblCaption16.Location = new System.Drawing.Point(5, 153);
-            this.lblCaption16.Name = "lblCaption16";
-            this.lblCaption16.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption16.TabIndex = 15;
-            this.lblCaption16.Text = "Небезпека код";
-            this.lblCaption16.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption16);
-            // 
-            // tbDangerCode
-            // 
-            this.tbDangerCode.Location = new System.Drawing.Point(205, 150);
-            this.tbDangerCode.Name = "tbDangerCode";
-            this.tbDangerCode.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerCode.TabIndex = 16;
-            this.tbDangerCode.Tag = "ID_DANGER_CODE";
-            this.tbDangerCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbDangerCode);
-            // 
-            // lblCaption18
-            // 
-            this.lblCaption18.Location = new System.Drawing.Point(530, 153);
-            this.lblCaption18.Name = "lblCaption18";
-            this.lblCaption18.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption18.TabIndex = 17;
-            this.lblCaption18.Text = "Небезпека підклас";
-            this.lblCaption18.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption18);
-            // 
-            // tbDangerSubclass
-            // 
-            this.tbDangerSubclass.Location = new System.Drawing.Point(730, 150);
-            this.tbDangerSubclass.Name = "tbDangerSubclass";
-            this.tbDangerSubclass.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerSubclass.TabIndex = 18;
-            this.tbDangerSubclass.Tag = "ID_DANGER_SUBCLASS";
-            this.tbDangerSubclass.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbDangerSubclass);
-            // 
-            // lblCaption20
-            // 
-            this.lblCaption20.Location = new System.Drawing.Point(5, 177);
-            this.lblCaption20.Name = "lblCaption20";
-            this.lblCaption20.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption20.TabIndex = 19;
-            this.lblCaption20.Text = "Небезпека клас";
-            this.lblCaption20.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption20);
-            // 
             // tbDangerClass
             // 
-            this.tbDangerClass.Location = new System.Drawing.Point(205, 174);
+            this.tbDangerClass.Location = new System.Drawing.Point(205, 102);
             this.tbDangerClass.Name = "tbDangerClass";
             this.tbDangerClass.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerClass.TabIndex = 20;
+            this.tbDangerClass.TabIndex = 10;
             this.tbDangerClass.Tag = "ID_DANGER_CLASS";
             this.tbDangerClass.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbDangerClass);
             // 
-            // lblCaption22
+            // lblCaption12
             // 
-            this.lblCaption22.Location = new System.Drawing.Point(530, 177);
-            this.lblCaption22.Name = "lblCaption22";
-            this.lblCaption22.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption22.TabIndex = 21;
-            this.lblCaption22.Text = "Небезпека інформ.";
-            this.lblCaption22.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption22);
+            this.lblCaption12.Location = new System.Drawing.Point(530, 105);
+            this.lblCaption12.Name = "lblCaption12";
+            this.lblCaption12.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption12.TabIndex = 11;
+            this.lblCaption12.Text = "Небезпека найменування";
+            this.lblCaption12.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption12);
+            // 
+            // tbDangerName
+            // 
+            this.tbDangerName.Location = new System.Drawing.Point(730, 102);
+            this.tbDangerName.Name = "tbDangerName";
+            this.tbDangerName.Size = new System.Drawing.Size(310, 20);
+            this.tbDangerName.TabIndex = 12;
+            this.tbDangerName.Tag = "ID_DANGER_NAME";
+            this.tbDangerName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbDangerName);
+            // 
+            // lblCaption14
+            // 
+            this.lblCaption14.Location = new System.Drawing.Point(5, 129);
+            this.lblCaption14.Name = "lblCaption14";
+            this.lblCaption14.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption14.TabIndex = 13;
+            this.lblCaption14.Text = "Небезпека код";
+            this.lblCaption14.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption14);
+            // 
+            // tbDangerCode
+            // 
+            this.tbDangerCode.Location = new System.Drawing.Point(205, 126);
+            this.tbDangerCode.Name = "tbDangerCode";
+            this.tbDangerCode.Size = new System.Drawing.Size(310, 20);
+            this.tbDangerCode.TabIndex = 14;
+            this.tbDangerCode.Tag = "ID_DANGER_CODE";
+            this.tbDangerCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbDangerCode);
+            // 
+            // lblCaption16
+            // 
+            this.lblCaption16.Location = new System.Drawing.Point(530, 129);
+            this.lblCaption16.Name = "lblCaption16";
+            this.lblCaption16.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption16.TabIndex = 15;
+            this.lblCaption16.Text = "Вантаж аварія картка";
+            this.lblCaption16.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption16);
+            // 
+            // tbCargoCrashCard
+            // 
+            this.tbCargoCrashCard.Location = new System.Drawing.Point(730, 126);
+            this.tbCargoCrashCard.Name = "tbCargoCrashCard";
+            this.tbCargoCrashCard.Size = new System.Drawing.Size(310, 20);
+            this.tbCargoCrashCard.TabIndex = 16;
+            this.tbCargoCrashCard.Tag = "ID_CARGO_CRASH_CARD";
+            this.tbCargoCrashCard.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCargoCrashCard);
+            // 
+            // lblCaption18
+            // 
+            this.lblCaption18.Location = new System.Drawing.Point(5, 153);
+            this.lblCaption18.Name = "lblCaption18";
+            this.lblCaption18.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption18.TabIndex = 17;
+            this.lblCaption18.Text = "Небезпека знаки";
+            this.lblCaption18.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption18);
+            // 
+            // tbDangerSigns
+            // 
+            this.tbDangerSigns.Location = new System.Drawing.Point(205, 150);
+            this.tbDangerSigns.Name = "tbDangerSigns";
+            this.tbDangerSigns.Size = new System.Drawing.Size(310, 20);
+            this.tbDangerSigns.TabIndex = 18;
+            this.tbDangerSigns.Tag = "ID_DANGER_SIGNS";
+            this.tbDangerSigns.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbDangerSigns);
+            // 
+            // lblCaption20
+            // 
+            this.lblCaption20.Location = new System.Drawing.Point(530, 153);
+            this.lblCaption20.Name = "lblCaption20";
+            this.lblCaption20.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption20.TabIndex = 19;
+            this.lblCaption20.Text = "Небезпека інформ.";
+            this.lblCaption20.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption20);
             // 
             // tbDangerInform
             // 
-            this.tbDangerInform.Location = new System.Drawing.Point(730, 174);
+            this.tbDangerInform.Location = new System.Drawing.Point(730, 150);
             this.tbDangerInform.Name = "tbDangerInform";
             this.tbDangerInform.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerInform.TabIndex = 22;
+            this.tbDangerInform.TabIndex = 20;
             this.tbDangerInform.Tag = "ID_DANGER_INFORM";
             this.tbDangerInform.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbDangerInform);
             // 
-            // lblCaption24
+            // chkCargoCrashCardPr
             // 
-            this.lblCaption24.Location = new System.Drawing.Point(5, 201);
-            this.lblCaption24.Name = "lblCaption24";
-            this.lblCaption24.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption24.TabIndex = 23;
-            this.lblCaption24.Text = "Небезпека знаки";
-            this.lblCaption24.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption24);
+            this.chkCargoCrashCardPr.Location = new System.Drawing.Point(205, 174);
+            this.chkCargoCrashCardPr.Name = "chkCargoCrashCardPr";
+            this.chkCargoCrashCardPr.Size = new System.Drawing.Size(310, 20);
+            this.chkCargoCrashCardPr.TabIndex = 21;
+            this.chkCargoCrashCardPr.Tag = "ID_CARGO_CRASH_CARD_PR";
+            this.chkCargoCrashCardPr.Text = "Вантаж аварія картка";
+            this.chkCargoCrashCardPr.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.chkCargoCrashCardPr);
             // 
-            // tbDangerSigns
+            // lblCaption23
             // 
-            this.tbDangerSigns.Location = new System.Drawing.Point(205, 198);
-            this.tbDangerSigns.Name = "tbDangerSigns";
-            this.tbDangerSigns.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerSigns.TabIndex = 24;
-            this.tbDangerSigns.Tag = "ID_DANGER_SIGNS";
-            this.tbDangerSigns.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbDangerSigns);
+            this.lblCaption23.Location = new System.Drawing.Point(530, 177);
+            this.lblCaption23.Name = "lblCaption23";
+            this.lblCaption23.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption23.TabIndex = 22;
+            this.lblCaption23.Text = "Небезпека пакування група";
+            this.lblCaption23.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption23);
+            // 
+            // cbDangerPackingGroup
+            // 
+            this.cbDangerPackingGroup.Location = new System.Drawing.Point(730, 174);
+            this.cbDangerPackingGroup.Name = "cbDangerPackingGroup";
+            this.cbDangerPackingGroup.Size = new System.Drawing.Size(310, 20);
+            this.cbDangerPackingGroup.TabIndex = 23;
+            this.cbDangerPackingGroup.Tag = "ID_DANGER_PACKING_GROUP";
+            this.cbDangerPackingGroup.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbDangerPackingGroup.FormattingEnabled = true;
+            this.Controls.Add(this.cbDangerPackingGroup);
+            // 
+            // btnFormInformBtn
+            // 
+            this.btnFormInformBtn.Location = new System.Drawing.Point(205, 198);
+            this.btnFormInformBtn.Name = "btnFormInformBtn";
+            this.btnFormInformBtn.Size = new System.Drawing.Size(220, 22);
+            this.btnFormInformBtn.TabIndex = 24;
+            this.btnFormInformBtn.Tag = "FORM_INFORM_BTN";
+            this.btnFormInformBtn.Text = "Форма інформ.";
+            this.btnFormInformBtn.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnFormInformBtn);
             // 
             // lblCaption26
             // 
@@ -471,19 +466,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.lblCaption26.Name = "lblCaption26";
             this.lblCaption26.Size = new System.Drawing.Size(195, 16);
             this.lblCaption26.TabIndex = 25;
-            this.lblCaption26.Text = "Договір страхування";
+            this.lblCaption26.Text = "Вантаж ООН";
             this.lblCaption26.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption26);
             // 
-            // tbCargoInsurCont
+            // tbCargoOon
             // 
-            this.tbCargoInsurCont.Location = new System.Drawing.Point(730, 198);
-            this.tbCargoInsurCont.Name = "tbCargoInsurCont";
-            this.tbCargoInsurCont.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInsurCont.TabIndex = 26;
-            this.tbCargoInsurCont.Tag = "ID_CARGO_INSUR_CONT";
-            this.tbCargoInsurCont.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoInsurCont);
+            this.tbCargoOon.Location = new System.Drawing.Point(730, 198);
+            this.tbCargoOon.Name = "tbCargoOon";
+            this.tbCargoOon.Size = new System.Drawing.Size(310, 20);
+            this.tbCargoOon.TabIndex = 26;
+            this.tbCargoOon.Tag = "ID_CARGO_OON_ID";
+            this.tbCargoOon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCargoOon);
             // 
             // lblCaption28
             // 
@@ -491,19 +486,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.lblCaption28.Name = "lblCaption28";
             this.lblCaption28.Size = new System.Drawing.Size(195, 16);
             this.lblCaption28.TabIndex = 27;
-            this.lblCaption28.Text = "Вантаж аварія картка";
+            this.lblCaption28.Text = "Небезпека підклас";
             this.lblCaption28.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption28);
             // 
-            // tbCargoCrashCard
+            // tbDangerSubclass
             // 
-            this.tbCargoCrashCard.Location = new System.Drawing.Point(205, 222);
-            this.tbCargoCrashCard.Name = "tbCargoCrashCard";
-            this.tbCargoCrashCard.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoCrashCard.TabIndex = 28;
-            this.tbCargoCrashCard.Tag = "ID_CARGO_CRASH_CARD";
-            this.tbCargoCrashCard.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoCrashCard);
+            this.tbDangerSubclass.Location = new System.Drawing.Point(205, 222);
+            this.tbDangerSubclass.Name = "tbDangerSubclass";
+            this.tbDangerSubclass.Size = new System.Drawing.Size(310, 20);
+            this.tbDangerSubclass.TabIndex = 28;
+            this.tbDangerSubclass.Tag = "ID_DANGER_SUBCLASS";
+            this.tbDangerSubclass.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbDangerSubclass);
             // 
             // lblCaption30
             // 
@@ -511,231 +506,230 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.lblCaption30.Name = "lblCaption30";
             this.lblCaption30.Size = new System.Drawing.Size(195, 16);
             this.lblCaption30.TabIndex = 29;
-            this.lblCaption30.Text = "Небезпека пакування група";
+            this.lblCaption30.Text = "Вантаж страхування";
             this.lblCaption30.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption30);
             // 
-            // cbDangerPackingGroup
-            // 
-            this.cbDangerPackingGroup.Location = new System.Drawing.Point(730, 222);
-            this.cbDangerPackingGroup.Name = "cbDangerPackingGroup";
-            this.cbDangerPackingGroup.Size = new System.Drawing.Size(310, 20);
-            this.cbDangerPackingGroup.TabIndex = 30;
-            this.cbDangerPackingGroup.Tag = "ID_DANGER_PACKING_GROUP";
-            this.cbDangerPackingGroup.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbDangerPackingGroup.FormattingEnabled = true;
-            this.Controls.Add(this.cbDangerPackingGroup);
-            // 
-            // chkCargoCrashCardPr
-            // 
-            this.chkCargoCrashCardPr.Location = new System.Drawing.Point(205, 246);
-            this.chkCargoCrashCardPr.Name = "chkCargoCrashCardPr";
-            this.chkCargoCrashCardPr.Size = new System.Drawing.Size(310, 20);
-            this.chkCargoCrashCardPr.TabIndex = 31;
-            this.chkCargoCrashCardPr.Tag = "ID_CARGO_CRASH_CARD_PR";
-            this.chkCargoCrashCardPr.Text = "Вантаж аварія картка";
-            this.chkCargoCrashCardPr.UseVisualStyleBackColor = true;
-            this.Controls.Add(this.chkCargoCrashCardPr);
-            // 
-            // lblCaption33
-            // 
-            this.lblCaption33.Location = new System.Drawing.Point(530, 249);
-            this.lblCaption33.Name = "lblCaption33";
-            this.lblCaption33.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption33.TabIndex = 32;
-            this.lblCaption33.Text = "Страхування небезпечного вантажу";
-            this.lblCaption33.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption33);
-            // 
-            // tbCargoInsurDanger
-            // 
-            this.tbCargoInsurDanger.Location = new System.Drawing.Point(730, 246);
-            this.tbCargoInsurDanger.Name = "tbCargoInsurDanger";
-            this.tbCargoInsurDanger.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInsurDanger.TabIndex = 33;
-            this.tbCargoInsurDanger.Tag = "ID_CARGO_INSUR_DANGER";
-            this.tbCargoInsurDanger.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoInsurDanger);
-            // 
-            // lblCaption35
-            // 
-            this.lblCaption35.Location = new System.Drawing.Point(5, 273);
-            this.lblCaption35.Name = "lblCaption35";
-            this.lblCaption35.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption35.TabIndex = 34;
-            this.lblCaption35.Text = "Вантаж страхування дата";
-            this.lblCaption35.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption35);
-            // 
-            // dtpCargoInsurDate
-            // 
-            this.dtpCargoInsurDate.Location = new System.Drawing.Point(205, 270);
-            this.dtpCargoInsurDate.Name = "dtpCargoInsurDate";
-            this.dtpCargoInsurDate.Size = new System.Drawing.Size(310, 20);
-            this.dtpCargoInsurDate.TabIndex = 35;
-            this.dtpCargoInsurDate.Tag = "ID_CARGO_INSUR_DATE";
-            this.dtpCargoInsurDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dtpCargoInsurDate.ShowCheckBox = true;
-            this.Controls.Add(this.dtpCargoInsurDate);
-            // 
-            // lblCaption37
-            // 
-            this.lblCaption37.Location = new System.Drawing.Point(530, 273);
-            this.lblCaption37.Name = "lblCaption37";
-            this.lblCaption37.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption37.TabIndex = 36;
-            this.lblCaption37.Text = "Вантаж страхування";
-            this.lblCaption37.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption37);
-            // 
             // cbCargoInsur
             // 
-            this.cbCargoInsur.Location = new System.Drawing.Point(730, 270);
+            this.cbCargoInsur.Location = new System.Drawing.Point(730, 222);
             this.cbCargoInsur.Name = "cbCargoInsur";
             this.cbCargoInsur.Size = new System.Drawing.Size(310, 20);
-            this.cbCargoInsur.TabIndex = 37;
+            this.cbCargoInsur.TabIndex = 30;
             this.cbCargoInsur.Tag = "ID_CARGO_INSUR";
             this.cbCargoInsur.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbCargoInsur.FormattingEnabled = true;
             this.Controls.Add(this.cbCargoInsur);
             // 
+            // lblCaption32
+            // 
+            this.lblCaption32.Location = new System.Drawing.Point(5, 249);
+            this.lblCaption32.Name = "lblCaption32";
+            this.lblCaption32.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption32.TabIndex = 31;
+            this.lblCaption32.Text = "Договір страхування";
+            this.lblCaption32.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption32);
+            // 
+            // tbCargoInsurCont
+            // 
+            this.tbCargoInsurCont.Location = new System.Drawing.Point(205, 246);
+            this.tbCargoInsurCont.Name = "tbCargoInsurCont";
+            this.tbCargoInsurCont.Size = new System.Drawing.Size(310, 20);
+            this.tbCargoInsurCont.TabIndex = 32;
+            this.tbCargoInsurCont.Tag = "ID_CARGO_INSUR_CONT";
+            this.tbCargoInsurCont.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCargoInsurCont);
+            // 
+            // lblCaption34
+            // 
+            this.lblCaption34.Location = new System.Drawing.Point(530, 249);
+            this.lblCaption34.Name = "lblCaption34";
+            this.lblCaption34.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption34.TabIndex = 33;
+            this.lblCaption34.Text = "Вантаж страхування дата";
+            this.lblCaption34.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption34);
+            // 
+            // dtpCargoInsurDate
+            // 
+            this.dtpCargoInsurDate.Location = new System.Drawing.Point(730, 246);
+            this.dtpCargoInsurDate.Name = "dtpCargoInsurDate";
+            this.dtpCargoInsurDate.Size = new System.Drawing.Size(310, 20);
+            this.dtpCargoInsurDate.TabIndex = 34;
+            this.dtpCargoInsurDate.Tag = "ID_CARGO_INSUR_DATE";
+            this.dtpCargoInsurDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtpCargoInsurDate.ShowCheckBox = true;
+            this.Controls.Add(this.dtpCargoInsurDate);
+            // 
             // chkCimRid
             // 
-            this.chkCimRid.Location = new System.Drawing.Point(205, 294);
+            this.chkCimRid.Location = new System.Drawing.Point(205, 270);
             this.chkCimRid.Name = "chkCimRid";
             this.chkCimRid.Size = new System.Drawing.Size(310, 20);
-            this.chkCimRid.TabIndex = 38;
+            this.chkCimRid.TabIndex = 35;
             this.chkCimRid.Tag = "ID_CIM_RID";
             this.chkCimRid.Text = "ЦІМ RID";
             this.chkCimRid.UseVisualStyleBackColor = true;
             this.Controls.Add(this.chkCimRid);
             // 
-            // lblTitle40
+            // lblTitle37
             // 
-            this.lblTitle40.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle40.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle40.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle40.ForeColor = System.Drawing.Color.White;
-            this.lblTitle40.Location = new System.Drawing.Point(0, 324);
-            this.lblTitle40.Name = "lblTitle40";
-            this.lblTitle40.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle40.Text = "Знаки, марки та номери";
-            this.lblTitle40.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle40);
+            this.lblTitle37.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle37.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle37.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle37.ForeColor = System.Drawing.Color.White;
+            this.lblTitle37.Location = new System.Drawing.Point(0, 300);
+            this.lblTitle37.Name = "lblTitle37";
+            this.lblTitle37.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle37.Text = "Знаки, марки та номери";
+            this.lblTitle37.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle37);
             // 
-            // lblCaption41
+            // lblCaption38
             // 
-            this.lblCaption41.Location = new System.Drawing.Point(5, 351);
-            this.lblCaption41.Name = "lblCaption41";
-            this.lblCaption41.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption41.TabIndex = 39;
-            this.lblCaption41.Text = "Знаки";
-            this.lblCaption41.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption41);
+            this.lblCaption38.Location = new System.Drawing.Point(5, 327);
+            this.lblCaption38.Name = "lblCaption38";
+            this.lblCaption38.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption38.TabIndex = 36;
+            this.lblCaption38.Text = "Знаки";
+            this.lblCaption38.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption38);
             // 
             // tbCargoSigns
             // 
-            this.tbCargoSigns.Location = new System.Drawing.Point(205, 348);
+            this.tbCargoSigns.Location = new System.Drawing.Point(205, 324);
             this.tbCargoSigns.Name = "tbCargoSigns";
             this.tbCargoSigns.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoSigns.TabIndex = 40;
+            this.tbCargoSigns.TabIndex = 37;
             this.tbCargoSigns.Tag = "ID_CARGO_SIGNS";
             this.tbCargoSigns.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoSigns);
             // 
-            // lblCaption43
+            // lblCaption40
             // 
-            this.lblCaption43.Location = new System.Drawing.Point(530, 351);
-            this.lblCaption43.Name = "lblCaption43";
-            this.lblCaption43.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption43.TabIndex = 41;
-            this.lblCaption43.Text = "Марки";
-            this.lblCaption43.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption43);
+            this.lblCaption40.Location = new System.Drawing.Point(530, 327);
+            this.lblCaption40.Name = "lblCaption40";
+            this.lblCaption40.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption40.TabIndex = 38;
+            this.lblCaption40.Text = "Марки";
+            this.lblCaption40.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption40);
             // 
             // tbCargoMarks
             // 
-            this.tbCargoMarks.Location = new System.Drawing.Point(730, 348);
+            this.tbCargoMarks.Location = new System.Drawing.Point(730, 324);
             this.tbCargoMarks.Name = "tbCargoMarks";
             this.tbCargoMarks.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMarks.TabIndex = 42;
+            this.tbCargoMarks.TabIndex = 39;
             this.tbCargoMarks.Tag = "ID_CARGO_MARKS";
             this.tbCargoMarks.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMarks);
             // 
-            // lblCaption45
+            // lblCaption42
             // 
-            this.lblCaption45.Location = new System.Drawing.Point(5, 375);
-            this.lblCaption45.Name = "lblCaption45";
-            this.lblCaption45.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption45.TabIndex = 43;
-            this.lblCaption45.Text = "Номери";
-            this.lblCaption45.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption45);
+            this.lblCaption42.Location = new System.Drawing.Point(5, 351);
+            this.lblCaption42.Name = "lblCaption42";
+            this.lblCaption42.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption42.TabIndex = 40;
+            this.lblCaption42.Text = "Номери";
+            this.lblCaption42.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption42);
             // 
             // tbCargoNumbers
             // 
-            this.tbCargoNumbers.Location = new System.Drawing.Point(205, 372);
+            this.tbCargoNumbers.Location = new System.Drawing.Point(205, 348);
             this.tbCargoNumbers.Name = "tbCargoNumbers";
             this.tbCargoNumbers.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoNumbers.TabIndex = 44;
+            this.tbCargoNumbers.TabIndex = 41;
             this.tbCargoNumbers.Tag = "ID_CARGO_NUMBERS";
             this.tbCargoNumbers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoNumbers);
             // 
-            // lblCaption47
+            // lblCaption44
             // 
-            this.lblCaption47.Location = new System.Drawing.Point(530, 375);
-            this.lblCaption47.Name = "lblCaption47";
-            this.lblCaption47.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption47.TabIndex = 45;
-            this.lblCaption47.Text = "Вантаж відомості";
-            this.lblCaption47.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption47);
+            this.lblCaption44.Location = new System.Drawing.Point(530, 351);
+            this.lblCaption44.Name = "lblCaption44";
+            this.lblCaption44.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption44.TabIndex = 42;
+            this.lblCaption44.Text = "Вантаж відомості";
+            this.lblCaption44.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption44);
             // 
             // tbCargoInfo
             // 
-            this.tbCargoInfo.Location = new System.Drawing.Point(730, 372);
+            this.tbCargoInfo.Location = new System.Drawing.Point(730, 348);
             this.tbCargoInfo.Name = "tbCargoInfo";
             this.tbCargoInfo.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInfo.TabIndex = 46;
+            this.tbCargoInfo.TabIndex = 43;
             this.tbCargoInfo.Tag = "ID_CARGO_INFO";
             this.tbCargoInfo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoInfo);
             // 
-            // lblTitle49
+            // lblTitle46
             // 
-            this.lblTitle49.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle49.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle49.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle49.ForeColor = System.Drawing.Color.White;
-            this.lblTitle49.Location = new System.Drawing.Point(0, 402);
-            this.lblTitle49.Name = "lblTitle49";
-            this.lblTitle49.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle49.Text = "Відомості про металобрухт";
-            this.lblTitle49.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle49);
+            this.lblTitle46.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle46.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle46.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle46.ForeColor = System.Drawing.Color.White;
+            this.lblTitle46.Location = new System.Drawing.Point(0, 378);
+            this.lblTitle46.Name = "lblTitle46";
+            this.lblTitle46.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle46.Text = "Відомості про металобрухт";
+            this.lblTitle46.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle46);
             // 
-            // lblCaption50
+            // lblCaption47
             // 
-            this.lblCaption50.Location = new System.Drawing.Point(5, 429);
-            this.lblCaption50.Name = "lblCaption50";
-            this.lblCaption50.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption50.TabIndex = 47;
-            this.lblCaption50.Text = "Method";
-            this.lblCaption50.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption50);
+            this.lblCaption47.Location = new System.Drawing.Point(5, 405);
+            this.lblCaption47.Name = "lblCaption47";
+            this.lblCaption47.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption47.TabIndex = 44;
+            this.lblCaption47.Text = "Method";
+            this.lblCaption47.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption47);
             // 
             // cbMethod
             // 
-            this.cbMethod.Location = new System.Drawing.Point(205, 426);
+            this.cbMethod.Location = new System.Drawing.Point(205, 402);
             this.cbMethod.Name = "cbMethod";
             this.cbMethod.Size = new System.Drawing.Size(310, 20);
-            this.cbMethod.TabIndex = 48;
+            this.cbMethod.TabIndex = 45;
             this.cbMethod.Tag = "ID_METHOD";
             this.cbMethod.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbMethod.FormattingEnabled = true;
             this.Controls.Add(this.cbMethod);
+            // 
+            // lblCaption49
+            // 
+            this.lblCaption49.Location = new System.Drawing.Point(530, 405);
+            this.lblCaption49.Name = "lblCaption49";
+            this.lblCaption49.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption49.TabIndex = 46;
+            this.lblCaption49.Text = "Вагон відправка вага";
+            this.lblCaption49.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption49);
+            // 
+            // tbWagonSendWeight
+            // 
+            this.tbWagonSendWeight.Location = new System.Drawing.Point(730, 402);
+            this.tbWagonSendWeight.Name = "tbWagonSendWeight";
+            this.tbWagonSendWeight.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonSendWeight.TabIndex = 47;
+            this.tbWagonSendWeight.Tag = "ID_WAGON_SEND_WEIGHT";
+            this.tbWagonSendWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonSendWeight);
+            // 
+            // btnCargoBulkinessEdit
+            // 
+            this.btnCargoBulkinessEdit.Location = new System.Drawing.Point(205, 426);
+            this.btnCargoBulkinessEdit.Name = "btnCargoBulkinessEdit";
+            this.btnCargoBulkinessEdit.Size = new System.Drawing.Size(220, 22);
+            this.btnCargoBulkinessEdit.TabIndex = 48;
+            this.btnCargoBulkinessEdit.Tag = "ID_CARGO_BULKINESS_EDIT";
+            this.btnCargoBulkinessEdit.Text = "Вантаж негабаритність редагування";
+            this.btnCargoBulkinessEdit.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnCargoBulkinessEdit);
             // 
             // lblCaption52
             // 
@@ -743,97 +737,66 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.lblCaption52.Name = "lblCaption52";
             this.lblCaption52.Size = new System.Drawing.Size(195, 16);
             this.lblCaption52.TabIndex = 49;
-            this.lblCaption52.Text = "Вагон відправка вага";
+            this.lblCaption52.Text = "Місце вага нетто";
             this.lblCaption52.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption52);
             // 
-            // tbWagonSendWeight
-            // 
-            this.tbWagonSendWeight.Location = new System.Drawing.Point(730, 426);
-            this.tbWagonSendWeight.Name = "tbWagonSendWeight";
-            this.tbWagonSendWeight.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonSendWeight.TabIndex = 50;
-            this.tbWagonSendWeight.Tag = "ID_WAGON_SEND_WEIGHT";
-            this.tbWagonSendWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonSendWeight);
-            // 
-            // btnCargoBulkinessEdit
-            // 
-            this.btnCargoBulkinessEdit.Location = new System.Drawing.Point(205, 450);
-            this.btnCargoBulkinessEdit.Name = "btnCargoBulkinessEdit";
-            this.btnCargoBulkinessEdit.Size = new System.Drawing.Size(220, 22);
-            this.btnCargoBulkinessEdit.TabIndex = 51;
-            this.btnCargoBulkinessEdit.Tag = "ID_CARGO_BULKINESS_EDIT";
-            this.btnCargoBulkinessEdit.Text = "Вантаж негабаритність редагування";
-            this.btnCargoBulkinessEdit.UseVisualStyleBackColor = true;
-            this.Controls.Add(this.btnCargoBulkinessEdit);
-            // 
-            // lblCaption55
-            // 
-            this.lblCaption55.Location = new System.Drawing.Point(530, 453);
-            this.lblCaption55.Name = "lblCaption55";
-            this.lblCaption55.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption55.TabIndex = 52;
-            this.lblCaption55.Text = "Місце вага нетто";
-            this.lblCaption55.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption55);
-            // 
             // tbPlaceWeightNetto
             // 
-            this.tbPlaceWeightNetto.Location = new System.Drawing.Point(730, 450);
+            this.tbPlaceWeightNetto.Location = new System.Drawing.Point(730, 426);
             this.tbPlaceWeightNetto.Name = "tbPlaceWeightNetto";
             this.tbPlaceWeightNetto.Size = new System.Drawing.Size(310, 20);
-            this.tbPlaceWeightNetto.TabIndex = 53;
+            this.tbPlaceWeightNetto.TabIndex = 50;
             this.tbPlaceWeightNetto.Tag = "ID_PLACE_WEIGHT_NETTO";
             this.tbPlaceWeightNetto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbPlaceWeightNetto);
             // 
-            // lblCaption57
+            // lblCaption54
             // 
-            this.lblCaption57.Location = new System.Drawing.Point(5, 477);
-            this.lblCaption57.Name = "lblCaption57";
-            this.lblCaption57.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption57.TabIndex = 54;
-            this.lblCaption57.Text = "Місце вага брутто";
-            this.lblCaption57.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption57);
+            this.lblCaption54.Location = new System.Drawing.Point(5, 453);
+            this.lblCaption54.Name = "lblCaption54";
+            this.lblCaption54.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption54.TabIndex = 51;
+            this.lblCaption54.Text = "Місце вага брутто";
+            this.lblCaption54.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption54);
             // 
             // tbPlaceWeightBrutto
             // 
-            this.tbPlaceWeightBrutto.Location = new System.Drawing.Point(205, 474);
+            this.tbPlaceWeightBrutto.Location = new System.Drawing.Point(205, 450);
             this.tbPlaceWeightBrutto.Name = "tbPlaceWeightBrutto";
             this.tbPlaceWeightBrutto.Size = new System.Drawing.Size(310, 20);
-            this.tbPlaceWeightBrutto.TabIndex = 55;
+            this.tbPlaceWeightBrutto.TabIndex = 52;
             this.tbPlaceWeightBrutto.Tag = "ID_PLACE_WEIGHT_BRUTTO";
             this.tbPlaceWeightBrutto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbPlaceWeightBrutto);
             // 
-            // lblCaption59
+            // lblCaption56
             // 
-            this.lblCaption59.Location = new System.Drawing.Point(530, 477);
-            this.lblCaption59.Name = "lblCaption59";
-            this.lblCaption59.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption59.TabIndex = 56;
-            this.lblCaption59.Text = "Негабаритність вантажу";
-            this.lblCaption59.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption59);
+            this.lblCaption56.Location = new System.Drawing.Point(530, 453);
+            this.lblCaption56.Name = "lblCaption56";
+            this.lblCaption56.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption56.TabIndex = 53;
+            this.lblCaption56.Text = "Негабаритність вантажу";
+            this.lblCaption56.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption56);
             // 
             // tbCargoSizeOverage
             // 
-            this.tbCargoSizeOverage.Location = new System.Drawing.Point(730, 474);
+            this.tbCargoSizeOverage.Location = new System.Drawing.Point(730, 450);
             this.tbCargoSizeOverage.Name = "tbCargoSizeOverage";
             this.tbCargoSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoSizeOverage.TabIndex = 57;
+            this.tbCargoSizeOverage.TabIndex = 54;
             this.tbCargoSizeOverage.Tag = "ID_CARGO_SIZE_OVERAGE";
             this.tbCargoSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoSizeOverage);
             // 
             // btnFioCargoSelect
             // 
-            this.btnFioCargoSelect.Location = new System.Drawing.Point(205, 498);
+            this.btnFioCargoSelect.Location = new System.Drawing.Point(205, 474);
             this.btnFioCargoSelect.Name = "btnFioCargoSelect";
             this.btnFioCargoSelect.Size = new System.Drawing.Size(220, 22);
-            this.btnFioCargoSelect.TabIndex = 58;
+            this.btnFioCargoSelect.TabIndex = 55;
             this.btnFioCargoSelect.Tag = "ID_FIO_CARGO_SELECT";
             this.btnFioCargoSelect.Text = "ПІБ вантаж вибрати";
             this.btnFioCargoSelect.UseVisualStyleBackColor = true;
@@ -841,236 +804,236 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             // 
             // btnFioCargoAdd
             // 
-            this.btnFioCargoAdd.Location = new System.Drawing.Point(730, 498);
+            this.btnFioCargoAdd.Location = new System.Drawing.Point(730, 474);
             this.btnFioCargoAdd.Name = "btnFioCargoAdd";
             this.btnFioCargoAdd.Size = new System.Drawing.Size(220, 22);
-            this.btnFioCargoAdd.TabIndex = 59;
+            this.btnFioCargoAdd.TabIndex = 56;
             this.btnFioCargoAdd.Tag = "ID_FIO_CARGO_ADD";
             this.btnFioCargoAdd.Text = "ПІБ вантаж додати";
             this.btnFioCargoAdd.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnFioCargoAdd);
             // 
-            // lblCaption63
+            // lblCaption60
             // 
-            this.lblCaption63.Location = new System.Drawing.Point(5, 525);
-            this.lblCaption63.Name = "lblCaption63";
-            this.lblCaption63.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption63.TabIndex = 60;
-            this.lblCaption63.Text = "Відповідальний навантажувач ПІБ";
-            this.lblCaption63.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption63);
+            this.lblCaption60.Location = new System.Drawing.Point(5, 501);
+            this.lblCaption60.Name = "lblCaption60";
+            this.lblCaption60.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption60.TabIndex = 57;
+            this.lblCaption60.Text = "Відповідальний навантажувач ПІБ";
+            this.lblCaption60.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption60);
             // 
             // tbResponsibleLoaderFio
             // 
-            this.tbResponsibleLoaderFio.Location = new System.Drawing.Point(205, 522);
+            this.tbResponsibleLoaderFio.Location = new System.Drawing.Point(205, 498);
             this.tbResponsibleLoaderFio.Name = "tbResponsibleLoaderFio";
             this.tbResponsibleLoaderFio.Size = new System.Drawing.Size(310, 20);
-            this.tbResponsibleLoaderFio.TabIndex = 61;
+            this.tbResponsibleLoaderFio.TabIndex = 58;
             this.tbResponsibleLoaderFio.Tag = "ID_RESPONSIBLE_LOADER_FIO";
             this.tbResponsibleLoaderFio.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbResponsibleLoaderFio);
             // 
-            // lblCaption65
+            // lblCaption62
             // 
-            this.lblCaption65.Location = new System.Drawing.Point(530, 525);
-            this.lblCaption65.Name = "lblCaption65";
-            this.lblCaption65.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption65.TabIndex = 62;
-            this.lblCaption65.Text = "Відповідальний навантажувач посада";
-            this.lblCaption65.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption65);
+            this.lblCaption62.Location = new System.Drawing.Point(530, 501);
+            this.lblCaption62.Name = "lblCaption62";
+            this.lblCaption62.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption62.TabIndex = 59;
+            this.lblCaption62.Text = "Відповідальний навантажувач посада";
+            this.lblCaption62.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption62);
             // 
             // tbResponsibleLoaderPosition
             // 
-            this.tbResponsibleLoaderPosition.Location = new System.Drawing.Point(730, 522);
+            this.tbResponsibleLoaderPosition.Location = new System.Drawing.Point(730, 498);
             this.tbResponsibleLoaderPosition.Name = "tbResponsibleLoaderPosition";
             this.tbResponsibleLoaderPosition.Size = new System.Drawing.Size(310, 20);
-            this.tbResponsibleLoaderPosition.TabIndex = 63;
+            this.tbResponsibleLoaderPosition.TabIndex = 60;
             this.tbResponsibleLoaderPosition.Tag = "ID_RESPONSIBLE_LOADER_POSITION";
             this.tbResponsibleLoaderPosition.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbResponsibleLoaderPosition);
             // 
-            // lblCaption67
+            // lblCaption64
             // 
-            this.lblCaption67.Location = new System.Drawing.Point(5, 549);
-            this.lblCaption67.Name = "lblCaption67";
-            this.lblCaption67.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption67.TabIndex = 64;
-            this.lblCaption67.Text = "Розділ правил кріплення";
-            this.lblCaption67.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption67);
+            this.lblCaption64.Location = new System.Drawing.Point(5, 525);
+            this.lblCaption64.Name = "lblCaption64";
+            this.lblCaption64.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption64.TabIndex = 61;
+            this.lblCaption64.Text = "Розділ правил кріплення";
+            this.lblCaption64.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption64);
             // 
             // tbCargoMountChapter
             // 
-            this.tbCargoMountChapter.Location = new System.Drawing.Point(205, 546);
+            this.tbCargoMountChapter.Location = new System.Drawing.Point(205, 522);
             this.tbCargoMountChapter.Name = "tbCargoMountChapter";
             this.tbCargoMountChapter.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMountChapter.TabIndex = 65;
+            this.tbCargoMountChapter.TabIndex = 62;
             this.tbCargoMountChapter.Tag = "ID_CARGO_MOUNT_CHAPTER";
             this.tbCargoMountChapter.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMountChapter);
             // 
-            // lblCaption69
+            // lblCaption66
             // 
-            this.lblCaption69.Location = new System.Drawing.Point(530, 549);
-            this.lblCaption69.Name = "lblCaption69";
-            this.lblCaption69.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption69.TabIndex = 66;
-            this.lblCaption69.Text = "Пункт правил кріплення";
-            this.lblCaption69.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption69);
+            this.lblCaption66.Location = new System.Drawing.Point(530, 525);
+            this.lblCaption66.Name = "lblCaption66";
+            this.lblCaption66.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption66.TabIndex = 63;
+            this.lblCaption66.Text = "Пункт правил кріплення";
+            this.lblCaption66.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption66);
             // 
             // tbCargoMountPara
             // 
-            this.tbCargoMountPara.Location = new System.Drawing.Point(730, 546);
+            this.tbCargoMountPara.Location = new System.Drawing.Point(730, 522);
             this.tbCargoMountPara.Name = "tbCargoMountPara";
             this.tbCargoMountPara.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMountPara.TabIndex = 67;
+            this.tbCargoMountPara.TabIndex = 64;
             this.tbCargoMountPara.Tag = "ID_CARGO_MOUNT_PARA";
             this.tbCargoMountPara.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMountPara);
             // 
-            // lblCaption71
+            // lblCaption68
             // 
-            this.lblCaption71.Location = new System.Drawing.Point(5, 573);
-            this.lblCaption71.Name = "lblCaption71";
-            this.lblCaption71.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption71.TabIndex = 68;
-            this.lblCaption71.Text = "ЗВВТ";
-            this.lblCaption71.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption71);
+            this.lblCaption68.Location = new System.Drawing.Point(5, 549);
+            this.lblCaption68.Name = "lblCaption68";
+            this.lblCaption68.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption68.TabIndex = 65;
+            this.lblCaption68.Text = "ЗВВТ";
+            this.lblCaption68.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption68);
             // 
             // tbZvvt
             // 
-            this.tbZvvt.Location = new System.Drawing.Point(205, 570);
+            this.tbZvvt.Location = new System.Drawing.Point(205, 546);
             this.tbZvvt.Name = "tbZvvt";
             this.tbZvvt.Size = new System.Drawing.Size(310, 20);
-            this.tbZvvt.TabIndex = 69;
+            this.tbZvvt.TabIndex = 66;
             this.tbZvvt.Tag = "ID_ZVVT";
             this.tbZvvt.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbZvvt);
             // 
-            // lblCaption73
+            // lblCaption70
             // 
-            this.lblCaption73.Location = new System.Drawing.Point(530, 573);
-            this.lblCaption73.Name = "lblCaption73";
-            this.lblCaption73.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption73.TabIndex = 70;
-            this.lblCaption73.Text = "No id in tag";
-            this.lblCaption73.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption73);
+            this.lblCaption70.Location = new System.Drawing.Point(530, 549);
+            this.lblCaption70.Name = "lblCaption70";
+            this.lblCaption70.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption70.TabIndex = 67;
+            this.lblCaption70.Text = "No id in tag";
+            this.lblCaption70.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption70);
             // 
             // tbNoInTag
             // 
-            this.tbNoInTag.Location = new System.Drawing.Point(730, 570);
+            this.tbNoInTag.Location = new System.Drawing.Point(730, 546);
             this.tbNoInTag.Name = "tbNoInTag";
             this.tbNoInTag.Size = new System.Drawing.Size(310, 20);
-            this.tbNoInTag.TabIndex = 71;
+            this.tbNoInTag.TabIndex = 68;
             this.tbNoInTag.Tag = "No ID in Tag";
             this.tbNoInTag.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbNoInTag);
             // 
-            // lblTitle75
+            // lblTitle72
             // 
-            this.lblTitle75.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle75.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle75.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle75.ForeColor = System.Drawing.Color.White;
-            this.lblTitle75.Location = new System.Drawing.Point(0, 600);
-            this.lblTitle75.Name = "lblTitle75";
-            this.lblTitle75.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle75.Text = "Маршрут";
-            this.lblTitle75.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle75);
+            this.lblTitle72.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle72.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle72.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle72.ForeColor = System.Drawing.Color.White;
+            this.lblTitle72.Location = new System.Drawing.Point(0, 576);
+            this.lblTitle72.Name = "lblTitle72";
+            this.lblTitle72.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle72.Text = "Маршрут";
+            this.lblTitle72.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle72);
             // 
-            // lblCaption76
+            // lblCaption73
             // 
-            this.lblCaption76.Location = new System.Drawing.Point(5, 627);
-            this.lblCaption76.Name = "lblCaption76";
-            this.lblCaption76.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption76.TabIndex = 72;
-            this.lblCaption76.Text = "Тип маршрут";
-            this.lblCaption76.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption76);
+            this.lblCaption73.Location = new System.Drawing.Point(5, 603);
+            this.lblCaption73.Name = "lblCaption73";
+            this.lblCaption73.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption73.TabIndex = 69;
+            this.lblCaption73.Text = "Тип маршрут";
+            this.lblCaption73.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption73);
             // 
             // cbTypeRoute
             // 
-            this.cbTypeRoute.Location = new System.Drawing.Point(205, 624);
+            this.cbTypeRoute.Location = new System.Drawing.Point(205, 600);
             this.cbTypeRoute.Name = "cbTypeRoute";
             this.cbTypeRoute.Size = new System.Drawing.Size(310, 20);
-            this.cbTypeRoute.TabIndex = 73;
+            this.cbTypeRoute.TabIndex = 70;
             this.cbTypeRoute.Tag = "ID_TYPE_ROUTE";
             this.cbTypeRoute.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbTypeRoute.FormattingEnabled = true;
             this.Controls.Add(this.cbTypeRoute);
             // 
-            // lblCaption78
+            // lblCaption75
             // 
-            this.lblCaption78.Location = new System.Drawing.Point(530, 627);
-            this.lblCaption78.Name = "lblCaption78";
-            this.lblCaption78.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption78.TabIndex = 74;
-            this.lblCaption78.Text = "Маршрут номер";
-            this.lblCaption78.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption78);
+            this.lblCaption75.Location = new System.Drawing.Point(530, 603);
+            this.lblCaption75.Name = "lblCaption75";
+            this.lblCaption75.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption75.TabIndex = 71;
+            this.lblCaption75.Text = "Маршрут номер";
+            this.lblCaption75.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption75);
             // 
             // tbRouteNum
             // 
-            this.tbRouteNum.Location = new System.Drawing.Point(730, 624);
+            this.tbRouteNum.Location = new System.Drawing.Point(730, 600);
             this.tbRouteNum.Name = "tbRouteNum";
             this.tbRouteNum.Size = new System.Drawing.Size(310, 20);
-            this.tbRouteNum.TabIndex = 75;
+            this.tbRouteNum.TabIndex = 72;
             this.tbRouteNum.Tag = "ID_ROUTE_NUM";
             this.tbRouteNum.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRouteNum);
             // 
-            // lblCaption80
+            // lblCaption77
             // 
-            this.lblCaption80.Location = new System.Drawing.Point(5, 651);
-            this.lblCaption80.Name = "lblCaption80";
-            this.lblCaption80.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption80.TabIndex = 76;
-            this.lblCaption80.Text = "Станція відгалуження код";
-            this.lblCaption80.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption80);
+            this.lblCaption77.Location = new System.Drawing.Point(5, 627);
+            this.lblCaption77.Name = "lblCaption77";
+            this.lblCaption77.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption77.TabIndex = 73;
+            this.lblCaption77.Text = "Станція відгалуження код";
+            this.lblCaption77.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption77);
             // 
             // tbStationBranchingCode
             // 
-            this.tbStationBranchingCode.Location = new System.Drawing.Point(205, 648);
+            this.tbStationBranchingCode.Location = new System.Drawing.Point(205, 624);
             this.tbStationBranchingCode.Name = "tbStationBranchingCode";
             this.tbStationBranchingCode.Size = new System.Drawing.Size(280, 20);
-            this.tbStationBranchingCode.TabIndex = 77;
+            this.tbStationBranchingCode.TabIndex = 74;
             this.tbStationBranchingCode.Tag = "ID_STATION_BRANCHING_CODE";
             this.tbStationBranchingCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbStationBranchingCode);
             // 
             // btnStationBranchingBtn
             // 
-            this.btnStationBranchingBtn.Location = new System.Drawing.Point(488, 648);
+            this.btnStationBranchingBtn.Location = new System.Drawing.Point(488, 624);
             this.btnStationBranchingBtn.Name = "btnStationBranchingBtn";
             this.btnStationBranchingBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnStationBranchingBtn.TabIndex = 78;
+            this.btnStationBranchingBtn.TabIndex = 75;
             this.btnStationBranchingBtn.Tag = "ID_STATION_BRANCHING_BTN";
             this.btnStationBranchingBtn.Text = "...";
             this.btnStationBranchingBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnStationBranchingBtn);
             // 
-            // lblCaption83
+            // lblCaption80
             // 
-            this.lblCaption83.Location = new System.Drawing.Point(530, 651);
-            this.lblCaption83.Name = "lblCaption83";
-            this.lblCaption83.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption83.TabIndex = 79;
-            this.lblCaption83.Text = "Станція відгалуження найменування";
-            this.lblCaption83.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption83);
+            this.lblCaption80.Location = new System.Drawing.Point(530, 627);
+            this.lblCaption80.Name = "lblCaption80";
+            this.lblCaption80.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption80.TabIndex = 76;
+            this.lblCaption80.Text = "Станція відгалуження найменування";
+            this.lblCaption80.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption80);
             // 
             // tbStationBranchingName
             // 
-            this.tbStationBranchingName.Location = new System.Drawing.Point(730, 648);
+            this.tbStationBranchingName.Location = new System.Drawing.Point(730, 624);
             this.tbStationBranchingName.Name = "tbStationBranchingName";
             this.tbStationBranchingName.Size = new System.Drawing.Size(310, 20);
-            this.tbStationBranchingName.TabIndex = 80;
+            this.tbStationBranchingName.TabIndex = 77;
             this.tbStationBranchingName.Tag = "ID_STATION_BRANCHING_NAME";
             this.tbStationBranchingName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbStationBranchingName);
@@ -1082,7 +1045,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(235)))), ((int)(((byte)(248)))));
             this.AutoScroll = true;
             this.Name = "CargoAndTransportationGroupContainerRouteContainerSMGSExt";
-            this.Size = new System.Drawing.Size(1050, 678);
+            this.Size = new System.Drawing.Size(1050, 654);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

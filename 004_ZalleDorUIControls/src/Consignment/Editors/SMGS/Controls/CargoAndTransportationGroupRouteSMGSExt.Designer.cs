@@ -37,53 +37,50 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbLoader;
         private System.Windows.Forms.Label lblTitle32;
         private System.Windows.Forms.Label lblCaption33;
-        private System.Windows.Forms.TextBox tbCargoOon;
-        private System.Windows.Forms.Button btnFormInformBtn;
-        private System.Windows.Forms.Button btnDangerBtn;
-        private System.Windows.Forms.Label lblCaption37;
-        private System.Windows.Forms.TextBox tbDangerName;
-        private System.Windows.Forms.Label lblCaption39;
-        private System.Windows.Forms.TextBox tbDangerCode;
-        private System.Windows.Forms.Label lblCaption41;
-        private System.Windows.Forms.TextBox tbDangerSubclass;
-        private System.Windows.Forms.Label lblCaption43;
         private System.Windows.Forms.TextBox tbDangerClass;
-        private System.Windows.Forms.Label lblCaption45;
-        private System.Windows.Forms.TextBox tbDangerInform;
-        private System.Windows.Forms.Label lblCaption47;
-        private System.Windows.Forms.TextBox tbDangerSigns;
-        private System.Windows.Forms.Label lblCaption49;
-        private System.Windows.Forms.TextBox tbCargoInsurCont;
-        private System.Windows.Forms.Label lblCaption51;
+        private System.Windows.Forms.Label lblCaption35;
+        private System.Windows.Forms.TextBox tbDangerName;
+        private System.Windows.Forms.Label lblCaption37;
+        private System.Windows.Forms.TextBox tbDangerCode;
+        private System.Windows.Forms.Label lblCaption39;
         private System.Windows.Forms.TextBox tbCargoCrashCard;
-        private System.Windows.Forms.Label lblCaption53;
-        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbDangerPackingGroup;
+        private System.Windows.Forms.Label lblCaption41;
+        private System.Windows.Forms.TextBox tbDangerSigns;
+        private System.Windows.Forms.Label lblCaption43;
+        private System.Windows.Forms.TextBox tbDangerInform;
         private System.Windows.Forms.CheckBox chkCargoCrashCardPr;
-        private System.Windows.Forms.Label lblCaption56;
-        private System.Windows.Forms.TextBox tbCargoInsurDanger;
-        private System.Windows.Forms.Label lblCaption58;
-        private System.Windows.Forms.DateTimePicker dtpCargoInsurDate;
-        private System.Windows.Forms.Label lblCaption60;
+        private System.Windows.Forms.Label lblCaption46;
+        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbDangerPackingGroup;
+        private System.Windows.Forms.Button btnFormInformBtn;
+        private System.Windows.Forms.Label lblCaption49;
+        private System.Windows.Forms.TextBox tbCargoOon;
+        private System.Windows.Forms.Label lblCaption51;
+        private System.Windows.Forms.TextBox tbDangerSubclass;
+        private System.Windows.Forms.Label lblCaption53;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbCargoInsur;
+        private System.Windows.Forms.Label lblCaption55;
+        private System.Windows.Forms.TextBox tbCargoInsurCont;
+        private System.Windows.Forms.Label lblCaption57;
+        private System.Windows.Forms.DateTimePicker dtpCargoInsurDate;
         private System.Windows.Forms.CheckBox chkCimRid;
-        private System.Windows.Forms.Label lblTitle63;
-        private System.Windows.Forms.Label lblCaption64;
+        private System.Windows.Forms.Label lblTitle60;
+        private System.Windows.Forms.Label lblCaption61;
         private System.Windows.Forms.TextBox tbCargoSigns;
-        private System.Windows.Forms.Label lblCaption66;
+        private System.Windows.Forms.Label lblCaption63;
         private System.Windows.Forms.TextBox tbCargoMarks;
-        private System.Windows.Forms.Label lblCaption68;
+        private System.Windows.Forms.Label lblCaption65;
         private System.Windows.Forms.TextBox tbCargoNumbers;
-        private System.Windows.Forms.Label lblCaption70;
+        private System.Windows.Forms.Label lblCaption67;
         private System.Windows.Forms.TextBox tbCargoInfo;
-        private System.Windows.Forms.Label lblTitle72;
-        private System.Windows.Forms.Label lblCaption73;
+        private System.Windows.Forms.Label lblTitle69;
+        private System.Windows.Forms.Label lblCaption70;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbTypeRoute;
-        private System.Windows.Forms.Label lblCaption75;
+        private System.Windows.Forms.Label lblCaption72;
         private System.Windows.Forms.TextBox tbRouteNum;
-        private System.Windows.Forms.Label lblCaption77;
+        private System.Windows.Forms.Label lblCaption74;
         private System.Windows.Forms.TextBox tbStationBranchingCode;
         private System.Windows.Forms.Button btnStationBranchingBtn;
-        private System.Windows.Forms.Label lblCaption80;
+        private System.Windows.Forms.Label lblCaption77;
         private System.Windows.Forms.TextBox tbStationBranchingName;
 
         protected override void Dispose(bool disposing)
@@ -137,53 +134,50 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.cbLoader = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.lblTitle32 = new System.Windows.Forms.Label();
             this.lblCaption33 = new System.Windows.Forms.Label();
-            this.tbCargoOon = new System.Windows.Forms.TextBox();
-            this.btnFormInformBtn = new System.Windows.Forms.Button();
-            this.btnDangerBtn = new System.Windows.Forms.Button();
-            this.lblCaption37 = new System.Windows.Forms.Label();
-            this.tbDangerName = new System.Windows.Forms.TextBox();
-            this.lblCaption39 = new System.Windows.Forms.Label();
-            this.tbDangerCode = new System.Windows.Forms.TextBox();
-            this.lblCaption41 = new System.Windows.Forms.Label();
-            this.tbDangerSubclass = new System.Windows.Forms.TextBox();
-            this.lblCaption43 = new System.Windows.Forms.Label();
             this.tbDangerClass = new System.Windows.Forms.TextBox();
-            this.lblCaption45 = new System.Windows.Forms.Label();
-            this.tbDangerInform = new System.Windows.Forms.TextBox();
-            this.lblCaption47 = new System.Windows.Forms.Label();
-            this.tbDangerSigns = new System.Windows.Forms.TextBox();
-            this.lblCaption49 = new System.Windows.Forms.Label();
-            this.tbCargoInsurCont = new System.Windows.Forms.TextBox();
-            this.lblCaption51 = new System.Windows.Forms.Label();
+            this.lblCaption35 = new System.Windows.Forms.Label();
+            this.tbDangerName = new System.Windows.Forms.TextBox();
+            this.lblCaption37 = new System.Windows.Forms.Label();
+            this.tbDangerCode = new System.Windows.Forms.TextBox();
+            this.lblCaption39 = new System.Windows.Forms.Label();
             this.tbCargoCrashCard = new System.Windows.Forms.TextBox();
-            this.lblCaption53 = new System.Windows.Forms.Label();
-            this.cbDangerPackingGroup = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
+            this.lblCaption41 = new System.Windows.Forms.Label();
+            this.tbDangerSigns = new System.Windows.Forms.TextBox();
+            this.lblCaption43 = new System.Windows.Forms.Label();
+            this.tbDangerInform = new System.Windows.Forms.TextBox();
             this.chkCargoCrashCardPr = new System.Windows.Forms.CheckBox();
-            this.lblCaption56 = new System.Windows.Forms.Label();
-            this.tbCargoInsurDanger = new System.Windows.Forms.TextBox();
-            this.lblCaption58 = new System.Windows.Forms.Label();
-            this.dtpCargoInsurDate = new System.Windows.Forms.DateTimePicker();
-            this.lblCaption60 = new System.Windows.Forms.Label();
+            this.lblCaption46 = new System.Windows.Forms.Label();
+            this.cbDangerPackingGroup = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
+            this.btnFormInformBtn = new System.Windows.Forms.Button();
+            this.lblCaption49 = new System.Windows.Forms.Label();
+            this.tbCargoOon = new System.Windows.Forms.TextBox();
+            this.lblCaption51 = new System.Windows.Forms.Label();
+            this.tbDangerSubclass = new System.Windows.Forms.TextBox();
+            this.lblCaption53 = new System.Windows.Forms.Label();
             this.cbCargoInsur = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
+            this.lblCaption55 = new System.Windows.Forms.Label();
+            this.tbCargoInsurCont = new System.Windows.Forms.TextBox();
+            this.lblCaption57 = new System.Windows.Forms.Label();
+            this.dtpCargoInsurDate = new System.Windows.Forms.DateTimePicker();
             this.chkCimRid = new System.Windows.Forms.CheckBox();
-            this.lblTitle63 = new System.Windows.Forms.Label();
-            this.lblCaption64 = new System.Windows.Forms.Label();
+            this.lblTitle60 = new System.Windows.Forms.Label();
+            this.lblCaption61 = new System.Windows.Forms.Label();
             this.tbCargoSigns = new System.Windows.Forms.TextBox();
-            this.lblCaption66 = new System.Windows.Forms.Label();
+            this.lblCaption63 = new System.Windows.Forms.Label();
             this.tbCargoMarks = new System.Windows.Forms.TextBox();
-            this.lblCaption68 = new System.Windows.Forms.Label();
+            this.lblCaption65 = new System.Windows.Forms.Label();
             this.tbCargoNumbers = new System.Windows.Forms.TextBox();
-            this.lblCaption70 = new System.Windows.Forms.Label();
+            this.lblCaption67 = new System.Windows.Forms.Label();
             this.tbCargoInfo = new System.Windows.Forms.TextBox();
-            this.lblTitle72 = new System.Windows.Forms.Label();
-            this.lblCaption73 = new System.Windows.Forms.Label();
+            this.lblTitle69 = new System.Windows.Forms.Label();
+            this.lblCaption70 = new System.Windows.Forms.Label();
             this.cbTypeRoute = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption75 = new System.Windows.Forms.Label();
+            this.lblCaption72 = new System.Windows.Forms.Label();
             this.tbRouteNum = new System.Windows.Forms.TextBox();
-            this.lblCaption77 = new System.Windows.Forms.Label();
+            this.lblCaption74 = new System.Windows.Forms.Label();
             this.tbStationBranchingCode = new System.Windows.Forms.TextBox();
             this.btnStationBranchingBtn = new System.Windows.Forms.Button();
-            this.lblCaption80 = new System.Windows.Forms.Label();
+            this.lblCaption77 = new System.Windows.Forms.Label();
             this.tbStationBranchingName = new System.Windows.Forms.TextBox();
             this.SuspendLayout();
             // 
@@ -534,161 +528,162 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.lblCaption33.Name = "lblCaption33";
             this.lblCaption33.Size = new System.Drawing.Size(195, 16);
             this.lblCaption33.TabIndex = 32;
-            this.lblCaption33.Text = "Вантаж ООН";
+            this.lblCaption33.Text = "Небезпека клас";
             this.lblCaption33.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption33);
             // 
-            // tbCargoOon
-            // 
-            this.tbCargoOon.Location = new System.Drawing.Point(205, 270);
-            this.tbCargoOon.Name = "tbCargoOon";
-            this.tbCargoOon.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoOon.TabIndex = 33;
-            this.tbCargoOon.Tag = "ID_CARGO_OON_ID";
-            this.tbCargoOon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoOon);
-            // 
-            // btnFormInformBtn
-            // 
-            this.btnFormInformBtn.Location = new System.Drawing.Point(730, 270);
-            this.btnFormInformBtn.Name = "btnFormInformBtn";
-            this.btnFormInformBtn.Size = new System.Drawing.Size(220, 22);
-            this.btnFormInformBtn.TabIndex = 34;
-            this.btnFormInformBtn.Tag = "FORM_INFORM_BTN";
-            this.btnFormInformBtn.Text = "Форма інформ.";
-            this.btnFormInformBtn.UseVisualStyleBackColor = true;
-            this.Controls.Add(this.btnFormInformBtn);
-            // 
-            // btnDangerBtn
-            // 
-            this.btnDangerBtn.Location = new System.Drawing.Point(205, 294);
-            this.btnDangerBtn.Name = "btnDangerBtn";
-            this.btnDangerBtn.Size = new System.Drawing.Size(220, 22);
-            this.btnDangerBtn.TabIndex = 35;
-            this.btnDangerBtn.Tag = "ID_DANGER_BTN";
-            this.btnDangerBtn.Text = "Небезпека";
-            this.btnDangerBtn.UseVisualStyleBackColor = true;
-            this.Controls.Add(this.btnDangerBtn);
-            // 
-            // lblCaption37
-            // 
-            this.lblCaption37.Location = new System.Drawing.Point(530, 297);
-            this.lblCaption37.Name = "lblCaption37";
-            this.lblCaption37.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption37.TabIndex = 36;
-            this.lblCaption37.Text = "Небезпека найменування";
-            this.lblCaption37.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption37);
-            // 
-            // tbDangerName
-            // 
-            this.tbDangerName.Location = new System.Drawing.Point(730, 294);
-            this.tbDangerName.Name = "tbDangerName";
-            this.tbDangerName.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerName.TabIndex = 37;
-            this.tbDangerName.Tag = "ID_DANGER_NAME";
-            this.tbDangerName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbDangerName);
-            // 
-            // lblCaption39
-            // 
-            this.lblCaption39.Location = new System.Drawing.Point(5, 321);
-            this.lblCaption39.Name = "lblCaption39";
-            this.lblCaption39.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption39.TabIndex = 38;
-            this.lblCaption39.Text = "Небезпека код";
-            this.lblCaption39.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption39);
-            // 
-            // tbDangerCode
-            // 
-            this.tbDangerCode.Location = new System.Drawing.Point(205, 318);
-            this.tbDangerCode.Name = "tbDangerCode";
-            this.tbDangerCode.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerCode.TabIndex = 39;
-            this.tbDangerCode.Tag = "ID_DANGER_CODE";
-            this.tbDangerCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbDangerCode);
-            // 
-            // lblCaption41
-            // 
-            this.lblCaption41.Location = new System.Drawing.Point(530, 321);
-            this.lblCaption41.Name = "lblCaption41";
-            this.lblCaption41.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption41.TabIndex = 40;
-            this.lblCaption41.Text = "Небезпека підклас";
-            this.lblCaption41.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption41);
-            // 
-            // tbDangerSubclass
-            // 
-            this.tbDangerSubclass.Location = new System.Drawing.Point(730, 318);
-            this.tbDangerSubclass.Name = "tbDangerSubclass";
-            this.tbDangerSubclass.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerSubclass.TabIndex = 41;
-            this.tbDangerSubclass.Tag = "ID_DANGER_SUBCLASS";
-            this.tbDangerSubclass.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbDangerSubclass);
-            // 
-            // lblCaption43
-            // 
-            this.lblCaption43.Location = new System.Drawing.Point(5, 345);
-            this.lblCaption43.Name = "lblCaption43";
-            this.lblCaption43.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption43.TabIndex = 42;
-            this.lblCaption43.Text = "Небезпека клас";
-            this.lblCaption43.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption43);
-            // 
             // tbDangerClass
             // 
-            this.tbDangerClass.Location = new System.Drawing.Point(205, 342);
+            this.tbDangerClass.Location = new System.Drawing.Point(205, 270);
             this.tbDangerClass.Name = "tbDangerClass";
             this.tbDangerClass.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerClass.TabIndex = 43;
+            this.tbDangerClass.TabIndex = 33;
             this.tbDangerClass.Tag = "ID_DANGER_CLASS";
             this.tbDangerClass.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbDangerClass);
             // 
-            // lblCaption45
+            // lblCaption35
             // 
-            this.lblCaption45.Location = new System.Drawing.Point(530, 345);
-            this.lblCaption45.Name = "lblCaption45";
-            this.lblCaption45.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption45.TabIndex = 44;
-            this.lblCaption45.Text = "Небезпека інформ.";
-            this.lblCaption45.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption45);
+            this.lblCaption35.Location = new System.Drawing.Point(530, 273);
+            this.lblCaption35.Name = "lblCaption35";
+            this.lblCaption35.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption35.TabIndex = 34;
+            this.lblCaption35.Text = "Небезпека найменування";
+            this.lblCaption35.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption35);
+            // 
+            // tbDangerName
+            // 
+            this.tbDangerName.Location = new System.Drawing.Point(730, 270);
+            this.tbDangerName.Name = "tbDangerName";
+            this.tbDangerName.Size = new System.Drawing.Size(310, 20);
+            this.tbDangerName.TabIndex = 35;
+            this.tbDangerName.Tag = "ID_DANGER_NAME";
+            this.tbDangerName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbDangerName);
+            // 
+            // lblCaption37
+            // 
+            this.lblCaption37.Location = new System.Drawing.Point(5, 297);
+            this.lblCaption37.Name = "lblCaption37";
+            this.lblCaption37.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption37.TabIndex = 36;
+            this.lblCaption37.Text = "Небезпека код";
+            this.lblCaption37.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption37);
+            // 
+            // tbDangerCode
+            // 
+            this.tbDangerCode.Location = new System.Drawing.Point(205, 294);
+            this.tbDangerCode.Name = "tbDangerCode";
+            this.tbDangerCode.Size = new System.Drawing.Size(310, 20);
+            this.tbDangerCode.TabIndex = 37;
+            this.tbDangerCode.Tag = "ID_DANGER_CODE";
+            this.tbDangerCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbDangerCode);
+            // 
+            // lblCaption39
+            // 
+            this.lblCaption39.Location = new System.Drawing.Point(530, 297);
+            this.lblCaption39.Name = "lblCaption39";
+            this.lblCaption39.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption39.TabIndex = 38;
+            this.lblCaption39.Text = "Вантаж аварія картка";
+            this.lblCaption39.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption39);
+            // 
+            // tbCargoCrashCard
+            // 
+            this.tbCargoCrashCard.Location = new System.Drawing.Point(730, 294);
+            this.tbCargoCrashCard.Name = "tbCargoCrashCard";
+            this.tbCargoCrashCard.Size = new System.Drawing.Size(310, 20);
+            this.tbCargoCrashCard.TabIndex = 39;
+            this.tbCargoCrashCard.Tag = "ID_CARGO_CRASH_CARD";
+            this.tbCargoCrashCard.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCargoCrashCard);
+            // 
+            // lblCaption41
+            // 
+            this.lblCaption41.Location = new System.Drawing.Point(5, 321);
+            this.lblCaption41.Name = "lblCaption41";
+            this.lblCaption41.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption41.TabIndex = 40;
+            this.lblCaption41.Text = "Небезпека знаки";
+            this.lblCaption41.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption41);
+            // 
+            // tbDangerSigns
+            // 
+            this.tbDangerSigns.Location = new System.Drawing.Point(205, 318);
+            this.tbDangerSigns.Name = "tbDangerSigns";
+            this.tbDangerSigns.Size = new System.Drawing.Size(310, 20);
+            this.tbDangerSigns.TabIndex = 41;
+            this.tbDangerSigns.Tag = "ID_DANGER_SIGNS";
+            this.tbDangerSigns.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbDangerSigns);
+            // 
+            // lblCaption43
+            // 
+            this.lblCaption43.Location = new System.Drawing.Point(530, 321);
+            this.lblCaption43.Name = "lblCaption43";
+            this.lblCaption43.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption43.TabIndex = 42;
+            this.lblCaption43.Text = "Небезпека інформ.";
+            this.lblCaption43.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption43);
             // 
             // tbDangerInform
             // 
-            this.tbDangerInform.Location = new System.Drawing.Point(730, 342);
+            this.tbDangerInform.Location = new System.Drawing.Point(730, 318);
             this.tbDangerInform.Name = "tbDangerInform";
             this.tbDangerInform.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerInform.TabIndex = 45;
+            this.tbDangerInform.TabIndex = 43;
             this.tbDangerInform.Tag = "ID_DANGER_INFORM";
             this.tbDangerInform.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbDangerInform);
             // 
-            // lblCaption47
+            // chkCargoCrashCardPr
             // 
-            this.lblCaption47.Location = new System.Drawing.Point(5, 369);
-            this.lblCaption47.Name = "lblCaption47";
-            this.lblCaption47.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption47.TabIndex = 46;
-            this.lblCaption47.Text = "Небезпека знаки";
-            this.lblCaption47.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption47);
+            this.chkCargoCrashCardPr.Location = new System.Drawing.Point(205, 342);
+            this.chkCargoCrashCardPr.Name = "chkCargoCrashCardPr";
+            this.chkCargoCrashCardPr.Size = new System.Drawing.Size(310, 20);
+            this.chkCargoCrashCardPr.TabIndex = 44;
+            this.chkCargoCrashCardPr.Tag = "ID_CARGO_CRASH_CARD_PR";
+            this.chkCargoCrashCardPr.Text = "Вантаж аварія картка";
+            this.chkCargoCrashCardPr.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.chkCargoCrashCardPr);
             // 
-            // tbDangerSigns
+            // lblCaption46
             // 
-            this.tbDangerSigns.Location = new System.Drawing.Point(205, 366);
-            this.tbDangerSigns.Name = "tbDangerSigns";
-            this.tbDangerSigns.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerSigns.TabIndex = 47;
-            this.tbDangerSigns.Tag = "ID_DANGER_SIGNS";
-            this.tbDangerSigns.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbDangerSigns);
+            this.lblCaption46.Location = new System.Drawing.Point(530, 345);
+            this.lblCaption46.Name = "lblCaption46";
+            this.lblCaption46.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption46.TabIndex = 45;
+            this.lblCaption46.Text = "Небезпека пакування група";
+            this.lblCaption46.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption46);
+            // 
+            // cbDangerPackingGroup
+            // 
+            this.cbDangerPackingGroup.Location = new System.Drawing.Point(730, 342);
+            this.cbDangerPackingGroup.Name = "cbDangerPackingGroup";
+            this.cbDangerPackingGroup.Size = new System.Drawing.Size(310, 20);
+            this.cbDangerPackingGroup.TabIndex = 46;
+            this.cbDangerPackingGroup.Tag = "ID_DANGER_PACKING_GROUP";
+            this.cbDangerPackingGroup.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbDangerPackingGroup.FormattingEnabled = true;
+            this.Controls.Add(this.cbDangerPackingGroup);
+            // 
+            // btnFormInformBtn
+            // 
+            this.btnFormInformBtn.Location = new System.Drawing.Point(205, 366);
+            this.btnFormInformBtn.Name = "btnFormInformBtn";
+            this.btnFormInformBtn.Size = new System.Drawing.Size(220, 22);
+            this.btnFormInformBtn.TabIndex = 47;
+            this.btnFormInformBtn.Tag = "FORM_INFORM_BTN";
+            this.btnFormInformBtn.Text = "Форма інформ.";
+            this.btnFormInformBtn.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnFormInformBtn);
             // 
             // lblCaption49
             // 
@@ -696,19 +691,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.lblCaption49.Name = "lblCaption49";
             this.lblCaption49.Size = new System.Drawing.Size(195, 16);
             this.lblCaption49.TabIndex = 48;
-            this.lblCaption49.Text = "Договір страхування";
+            this.lblCaption49.Text = "Вантаж ООН";
             this.lblCaption49.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption49);
             // 
-            // tbCargoInsurCont
+            // tbCargoOon
             // 
-            this.tbCargoInsurCont.Location = new System.Drawing.Point(730, 366);
-            this.tbCargoInsurCont.Name = "tbCargoInsurCont";
-            this.tbCargoInsurCont.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInsurCont.TabIndex = 49;
-            this.tbCargoInsurCont.Tag = "ID_CARGO_INSUR_CONT";
-            this.tbCargoInsurCont.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoInsurCont);
+            this.tbCargoOon.Location = new System.Drawing.Point(730, 366);
+            this.tbCargoOon.Name = "tbCargoOon";
+            this.tbCargoOon.Size = new System.Drawing.Size(310, 20);
+            this.tbCargoOon.TabIndex = 49;
+            this.tbCargoOon.Tag = "ID_CARGO_OON_ID";
+            this.tbCargoOon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCargoOon);
             // 
             // lblCaption51
             // 
@@ -716,19 +711,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.lblCaption51.Name = "lblCaption51";
             this.lblCaption51.Size = new System.Drawing.Size(195, 16);
             this.lblCaption51.TabIndex = 50;
-            this.lblCaption51.Text = "Вантаж аварія картка";
+            this.lblCaption51.Text = "Небезпека підклас";
             this.lblCaption51.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption51);
             // 
-            // tbCargoCrashCard
+            // tbDangerSubclass
             // 
-            this.tbCargoCrashCard.Location = new System.Drawing.Point(205, 390);
-            this.tbCargoCrashCard.Name = "tbCargoCrashCard";
-            this.tbCargoCrashCard.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoCrashCard.TabIndex = 51;
-            this.tbCargoCrashCard.Tag = "ID_CARGO_CRASH_CARD";
-            this.tbCargoCrashCard.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoCrashCard);
+            this.tbDangerSubclass.Location = new System.Drawing.Point(205, 390);
+            this.tbDangerSubclass.Name = "tbDangerSubclass";
+            this.tbDangerSubclass.Size = new System.Drawing.Size(310, 20);
+            this.tbDangerSubclass.TabIndex = 51;
+            this.tbDangerSubclass.Tag = "ID_DANGER_SUBCLASS";
+            this.tbDangerSubclass.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbDangerSubclass);
             // 
             // lblCaption53
             // 
@@ -736,299 +731,267 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.lblCaption53.Name = "lblCaption53";
             this.lblCaption53.Size = new System.Drawing.Size(195, 16);
             this.lblCaption53.TabIndex = 52;
-            this.lblCaption53.Text = "Небезпека пакування група";
+            this.lblCaption53.Text = "Вантаж страхування";
             this.lblCaption53.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption53);
             // 
-            // cbDangerPackingGroup
-            // 
-            this.cbDangerPackingGroup.Location = new System.Drawing.Point(730, 390);
-            this.cbDangerPackingGroup.Name = "cbDangerPackingGroup";
-            this.cbDangerPackingGroup.Size = new System.Drawing.Size(310, 20);
-            this.cbDangerPackingGroup.TabIndex = 53;
-            this.cbDangerPackingGroup.Tag = "ID_DANGER_PACKING_GROUP";
-            this.cbDangerPackingGroup.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbDangerPackingGroup.FormattingEnabled = true;
-            this.Controls.Add(this.cbDangerPackingGroup);
-            // 
-            // chkCargoCrashCardPr
-            // 
-            this.chkCargoCrashCardPr.Location = new System.Drawing.Point(205, 414);
-            this.chkCargoCrashCardPr.Name = "chkCargoCrashCardPr";
-            this.chkCargoCrashCardPr.Size = new System.Drawing.Size(310, 20);
-            this.chkCargoCrashCardPr.TabIndex = 54;
-            this.chkCargoCrashCardPr.Tag = "ID_CARGO_CRASH_CARD_PR";
-            this.chkCargoCrashCardPr.Text = "Вантаж аварія картка";
-            this.chkCargoCrashCardPr.UseVisualStyleBackColor = true;
-            this.Controls.Add(this.chkCargoCrashCardPr);
-            // 
-            // lblCaption56
-            // 
-            this.lblCaption56.Location = new System.Drawing.Point(530, 417);
-            this.lblCaption56.Name = "lblCaption56";
-            this.lblCaption56.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption56.TabIndex = 55;
-            this.lblCaption56.Text = "Страхування небезпечного вантажу";
-            this.lblCaption56.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption56);
-            // 
-            // tbCargoInsurDanger
-            // 
-            this.tbCargoInsurDanger.Location = new System.Drawing.Point(730, 414);
-            this.tbCargoInsurDanger.Name = "tbCargoInsurDanger";
-            this.tbCargoInsurDanger.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInsurDanger.TabIndex = 56;
-            this.tbCargoInsurDanger.Tag = "ID_CARGO_INSUR_DANGER";
-            this.tbCargoInsurDanger.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoInsurDanger);
-            // 
-            // lblCaption58
-            // 
-            this.lblCaption58.Location = new System.Drawing.Point(5, 441);
-            this.lblCaption58.Name = "lblCaption58";
-            this.lblCaption58.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption58.TabIndex = 57;
-            this.lblCaption58.Text = "Вантаж страхування дата";
-            this.lblCaption58.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption58);
-            // 
-            // dtpCargoInsurDate
-            // 
-            this.dtpCargoInsurDate.Location = new System.Drawing.Point(205, 438);
-            this.dtpCargoInsurDate.Name = "dtpCargoInsurDate";
-            this.dtpCargoInsurDate.Size = new System.Drawing.Size(310, 20);
-            this.dtpCargoInsurDate.TabIndex = 58;
-            this.dtpCargoInsurDate.Tag = "ID_CARGO_INSUR_DATE";
-            this.dtpCargoInsurDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dtpCargoInsurDate.ShowCheckBox = true;
-            this.Controls.Add(this.dtpCargoInsurDate);
-            // 
-            // lblCaption60
-            // 
-            this.lblCaption60.Location = new System.Drawing.Point(530, 441);
-            this.lblCaption60.Name = "lblCaption60";
-            this.lblCaption60.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption60.TabIndex = 59;
-            this.lblCaption60.Text = "Вантаж страхування";
-            this.lblCaption60.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption60);
-            // 
             // cbCargoInsur
             // 
-            this.cbCargoInsur.Location = new System.Drawing.Point(730, 438);
+            this.cbCargoInsur.Location = new System.Drawing.Point(730, 390);
             this.cbCargoInsur.Name = "cbCargoInsur";
             this.cbCargoInsur.Size = new System.Drawing.Size(310, 20);
-            this.cbCargoInsur.TabIndex = 60;
+            this.cbCargoInsur.TabIndex = 53;
             this.cbCargoInsur.Tag = "ID_CARGO_INSUR";
             this.cbCargoInsur.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbCargoInsur.FormattingEnabled = true;
             this.Controls.Add(this.cbCargoInsur);
             // 
+            // lblCaption55
+            // 
+            this.lblCaption55.Location = new System.Drawing.Point(5, 417);
+            this.lblCaption55.Name = "lblCaption55";
+            this.lblCaption55.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption55.TabIndex = 54;
+            this.lblCaption55.Text = "Договір страхування";
+            this.lblCaption55.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption55);
+            // 
+            // tbCargoInsurCont
+            // 
+            this.tbCargoInsurCont.Location = new System.Drawing.Point(205, 414);
+            this.tbCargoInsurCont.Name = "tbCargoInsurCont";
+            this.tbCargoInsurCont.Size = new System.Drawing.Size(310, 20);
+            this.tbCargoInsurCont.TabIndex = 55;
+            this.tbCargoInsurCont.Tag = "ID_CARGO_INSUR_CONT";
+            this.tbCargoInsurCont.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCargoInsurCont);
+            // 
+            // lblCaption57
+            // 
+            this.lblCaption57.Location = new System.Drawing.Point(530, 417);
+            this.lblCaption57.Name = "lblCaption57";
+            this.lblCaption57.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption57.TabIndex = 56;
+            this.lblCaption57.Text = "Вантаж страхування дата";
+            this.lblCaption57.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption57);
+            // 
+            // dtpCargoInsurDate
+            // 
+            this.dtpCargoInsurDate.Location = new System.Drawing.Point(730, 414);
+            this.dtpCargoInsurDate.Name = "dtpCargoInsurDate";
+            this.dtpCargoInsurDate.Size = new System.Drawing.Size(310, 20);
+            this.dtpCargoInsurDate.TabIndex = 57;
+            this.dtpCargoInsurDate.Tag = "ID_CARGO_INSUR_DATE";
+            this.dtpCargoInsurDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtpCargoInsurDate.ShowCheckBox = true;
+            this.Controls.Add(this.dtpCargoInsurDate);
+            // 
             // chkCimRid
             // 
-            this.chkCimRid.Location = new System.Drawing.Point(205, 462);
+            this.chkCimRid.Location = new System.Drawing.Point(205, 438);
             this.chkCimRid.Name = "chkCimRid";
             this.chkCimRid.Size = new System.Drawing.Size(310, 20);
-            this.chkCimRid.TabIndex = 61;
+            this.chkCimRid.TabIndex = 58;
             this.chkCimRid.Tag = "ID_CIM_RID";
             this.chkCimRid.Text = "ЦІМ RID";
             this.chkCimRid.UseVisualStyleBackColor = true;
             this.Controls.Add(this.chkCimRid);
             // 
-            // lblTitle63
+            // lblTitle60
             // 
-            this.lblTitle63.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle63.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle63.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle63.ForeColor = System.Drawing.Color.White;
-            this.lblTitle63.Location = new System.Drawing.Point(0, 492);
-            this.lblTitle63.Name = "lblTitle63";
-            this.lblTitle63.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle63.Text = "Знаки, марки та номери";
-            this.lblTitle63.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle63);
+            this.lblTitle60.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle60.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle60.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle60.ForeColor = System.Drawing.Color.White;
+            this.lblTitle60.Location = new System.Drawing.Point(0, 468);
+            this.lblTitle60.Name = "lblTitle60";
+            this.lblTitle60.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle60.Text = "Знаки, марки та номери";
+            this.lblTitle60.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle60);
             // 
-            // lblCaption64
+            // lblCaption61
             // 
-            this.lblCaption64.Location = new System.Drawing.Point(5, 519);
-            this.lblCaption64.Name = "lblCaption64";
-            this.lblCaption64.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption64.TabIndex = 62;
-            this.lblCaption64.Text = "Знаки";
-            this.lblCaption64.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption64);
+            this.lblCaption61.Location = new System.Drawing.Point(5, 495);
+            this.lblCaption61.Name = "lblCaption61";
+            this.lblCaption61.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption61.TabIndex = 59;
+            this.lblCaption61.Text = "Знаки";
+            this.lblCaption61.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption61);
             // 
             // tbCargoSigns
             // 
-            this.tbCargoSigns.Location = new System.Drawing.Point(205, 516);
+            this.tbCargoSigns.Location = new System.Drawing.Point(205, 492);
             this.tbCargoSigns.Name = "tbCargoSigns";
             this.tbCargoSigns.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoSigns.TabIndex = 63;
+            this.tbCargoSigns.TabIndex = 60;
             this.tbCargoSigns.Tag = "ID_CARGO_SIGNS";
             this.tbCargoSigns.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoSigns);
             // 
-            // lblCaption66
+            // lblCaption63
             // 
-            this.lblCaption66.Location = new System.Drawing.Point(530, 519);
-            this.lblCaption66.Name = "lblCaption66";
-            this.lblCaption66.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption66.TabIndex = 64;
-            this.lblCaption66.Text = "Марки";
-            this.lblCaption66.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption66);
+            this.lblCaption63.Location = new System.Drawing.Point(530, 495);
+            this.lblCaption63.Name = "lblCaption63";
+            this.lblCaption63.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption63.TabIndex = 61;
+            this.lblCaption63.Text = "Марки";
+            this.lblCaption63.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption63);
             // 
             // tbCargoMarks
             // 
-            this.tbCargoMarks.Location = new System.Drawing.Point(730, 516);
+            this.tbCargoMarks.Location = new System.Drawing.Point(730, 492);
             this.tbCargoMarks.Name = "tbCargoMarks";
             this.tbCargoMarks.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMarks.TabIndex = 65;
+            this.tbCargoMarks.TabIndex = 62;
             this.tbCargoMarks.Tag = "ID_CARGO_MARKS";
             this.tbCargoMarks.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMarks);
             // 
-            // lblCaption68
+            // lblCaption65
             // 
-            this.lblCaption68.Location = new System.Drawing.Point(5, 543);
-            this.lblCaption68.Name = "lblCaption68";
-            this.lblCaption68.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption68.TabIndex = 66;
-            this.lblCaption68.Text = "Номери";
-            this.lblCaption68.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption68);
+            this.lblCaption65.Location = new System.Drawing.Point(5, 519);
+            this.lblCaption65.Name = "lblCaption65";
+            this.lblCaption65.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption65.TabIndex = 63;
+            this.lblCaption65.Text = "Номери";
+            this.lblCaption65.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption65);
             // 
             // tbCargoNumbers
             // 
-            this.tbCargoNumbers.Location = new System.Drawing.Point(205, 540);
+            this.tbCargoNumbers.Location = new System.Drawing.Point(205, 516);
             this.tbCargoNumbers.Name = "tbCargoNumbers";
             this.tbCargoNumbers.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoNumbers.TabIndex = 67;
+            this.tbCargoNumbers.TabIndex = 64;
             this.tbCargoNumbers.Tag = "ID_CARGO_NUMBERS";
             this.tbCargoNumbers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoNumbers);
             // 
-            // lblCaption70
+            // lblCaption67
             // 
-            this.lblCaption70.Location = new System.Drawing.Point(530, 543);
-            this.lblCaption70.Name = "lblCaption70";
-            this.lblCaption70.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption70.TabIndex = 68;
-            this.lblCaption70.Text = "Вантаж відомості";
-            this.lblCaption70.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption70);
+            this.lblCaption67.Location = new System.Drawing.Point(530, 519);
+            this.lblCaption67.Name = "lblCaption67";
+            this.lblCaption67.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption67.TabIndex = 65;
+            this.lblCaption67.Text = "Вантаж відомості";
+            this.lblCaption67.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption67);
             // 
             // tbCargoInfo
             // 
-            this.tbCargoInfo.Location = new System.Drawing.Point(730, 540);
+            this.tbCargoInfo.Location = new System.Drawing.Point(730, 516);
             this.tbCargoInfo.Name = "tbCargoInfo";
             this.tbCargoInfo.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInfo.TabIndex = 69;
+            this.tbCargoInfo.TabIndex = 66;
             this.tbCargoInfo.Tag = "ID_CARGO_INFO";
             this.tbCargoInfo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoInfo);
             // 
-            // lblTitle72
+            // lblTitle69
             // 
-            this.lblTitle72.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle72.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle72.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle72.ForeColor = System.Drawing.Color.White;
-            this.lblTitle72.Location = new System.Drawing.Point(0, 570);
-            this.lblTitle72.Name = "lblTitle72";
-            this.lblTitle72.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle72.Text = "Маршрут";
-            this.lblTitle72.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle72);
+            this.lblTitle69.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle69.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle69.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle69.ForeColor = System.Drawing.Color.White;
+            this.lblTitle69.Location = new System.Drawing.Point(0, 546);
+            this.lblTitle69.Name = "lblTitle69";
+            this.lblTitle69.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle69.Text = "Маршрут";
+            this.lblTitle69.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle69);
             // 
-            // lblCaption73
+            // lblCaption70
             // 
-            this.lblCaption73.Location = new System.Drawing.Point(5, 597);
-            this.lblCaption73.Name = "lblCaption73";
-            this.lblCaption73.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption73.TabIndex = 70;
-            this.lblCaption73.Text = "Тип маршрут";
-            this.lblCaption73.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption73);
+            this.lblCaption70.Location = new System.Drawing.Point(5, 573);
+            this.lblCaption70.Name = "lblCaption70";
+            this.lblCaption70.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption70.TabIndex = 67;
+            this.lblCaption70.Text = "Тип маршрут";
+            this.lblCaption70.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption70);
             // 
             // cbTypeRoute
             // 
-            this.cbTypeRoute.Location = new System.Drawing.Point(205, 594);
+            this.cbTypeRoute.Location = new System.Drawing.Point(205, 570);
             this.cbTypeRoute.Name = "cbTypeRoute";
             this.cbTypeRoute.Size = new System.Drawing.Size(310, 20);
-            this.cbTypeRoute.TabIndex = 71;
+            this.cbTypeRoute.TabIndex = 68;
             this.cbTypeRoute.Tag = "ID_TYPE_ROUTE";
             this.cbTypeRoute.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbTypeRoute.FormattingEnabled = true;
             this.Controls.Add(this.cbTypeRoute);
             // 
-            // lblCaption75
+            // lblCaption72
             // 
-            this.lblCaption75.Location = new System.Drawing.Point(530, 597);
-            this.lblCaption75.Name = "lblCaption75";
-            this.lblCaption75.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption75.TabIndex = 72;
-            this.lblCaption75.Text = "Маршрут номер";
-            this.lblCaption75.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption75);
+            this.lblCaption72.Location = new System.Drawing.Point(530, 573);
+            this.lblCaption72.Name = "lblCaption72";
+            this.lblCaption72.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption72.TabIndex = 69;
+            this.lblCaption72.Text = "Маршрут номер";
+            this.lblCaption72.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption72);
             // 
             // tbRouteNum
             // 
-            this.tbRouteNum.Location = new System.Drawing.Point(730, 594);
+            this.tbRouteNum.Location = new System.Drawing.Point(730, 570);
             this.tbRouteNum.Name = "tbRouteNum";
             this.tbRouteNum.Size = new System.Drawing.Size(310, 20);
-            this.tbRouteNum.TabIndex = 73;
+            this.tbRouteNum.TabIndex = 70;
             this.tbRouteNum.Tag = "ID_ROUTE_NUM";
             this.tbRouteNum.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRouteNum);
             // 
-            // lblCaption77
+            // lblCaption74
             // 
-            this.lblCaption77.Location = new System.Drawing.Point(5, 621);
-            this.lblCaption77.Name = "lblCaption77";
-            this.lblCaption77.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption77.TabIndex = 74;
-            this.lblCaption77.Text = "Станція відгалуження код";
-            this.lblCaption77.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption77);
+            this.lblCaption74.Location = new System.Drawing.Point(5, 597);
+            this.lblCaption74.Name = "lblCaption74";
+            this.lblCaption74.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption74.TabIndex = 71;
+            this.lblCaption74.Text = "Станція відгалуження код";
+            this.lblCaption74.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption74);
             // 
             // tbStationBranchingCode
             // 
-            this.tbStationBranchingCode.Location = new System.Drawing.Point(205, 618);
+            this.tbStationBranchingCode.Location = new System.Drawing.Point(205, 594);
             this.tbStationBranchingCode.Name = "tbStationBranchingCode";
             this.tbStationBranchingCode.Size = new System.Drawing.Size(280, 20);
-            this.tbStationBranchingCode.TabIndex = 75;
+            this.tbStationBranchingCode.TabIndex = 72;
             this.tbStationBranchingCode.Tag = "ID_STATION_BRANCHING_CODE";
             this.tbStationBranchingCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbStationBranchingCode);
             // 
             // btnStationBranchingBtn
             // 
-            this.btnStationBranchingBtn.Location = new System.Drawing.Point(488, 618);
+            this.btnStationBranchingBtn.Location = new System.Drawing.Point(488, 594);
             this.btnStationBranchingBtn.Name = "btnStationBranchingBtn";
             this.btnStationBranchingBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnStationBranchingBtn.TabIndex = 76;
+            this.btnStationBranchingBtn.TabIndex = 73;
             this.btnStationBranchingBtn.Tag = "ID_STATION_BRANCHING_BTN";
             this.btnStationBranchingBtn.Text = "...";
             this.btnStationBranchingBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnStationBranchingBtn);
             // 
-            // lblCaption80
+            // lblCaption77
             // 
-            this.lblCaption80.Location = new System.Drawing.Point(530, 621);
-            this.lblCaption80.Name = "lblCaption80";
-            this.lblCaption80.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption80.TabIndex = 77;
-            this.lblCaption80.Text = "Станція відгалуження найменування";
-            this.lblCaption80.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption80);
+            this.lblCaption77.Location = new System.Drawing.Point(530, 597);
+            this.lblCaption77.Name = "lblCaption77";
+            this.lblCaption77.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption77.TabIndex = 74;
+            this.lblCaption77.Text = "Станція відгалуження найменування";
+            this.lblCaption77.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption77);
             // 
             // tbStationBranchingName
             // 
-            this.tbStationBranchingName.Location = new System.Drawing.Point(730, 618);
+            this.tbStationBranchingName.Location = new System.Drawing.Point(730, 594);
             this.tbStationBranchingName.Name = "tbStationBranchingName";
             this.tbStationBranchingName.Size = new System.Drawing.Size(310, 20);
-            this.tbStationBranchingName.TabIndex = 78;
+            this.tbStationBranchingName.TabIndex = 75;
             this.tbStationBranchingName.Tag = "ID_STATION_BRANCHING_NAME";
             this.tbStationBranchingName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbStationBranchingName);
@@ -1040,7 +1003,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(235)))), ((int)(((byte)(248)))));
             this.AutoScroll = true;
             this.Name = "CargoAndTransportationGroupRouteSMGSExt";
-            this.Size = new System.Drawing.Size(1050, 648);
+            this.Size = new System.Drawing.Size(1050, 624);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

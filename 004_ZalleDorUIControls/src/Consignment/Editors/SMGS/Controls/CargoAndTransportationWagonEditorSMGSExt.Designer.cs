@@ -40,40 +40,37 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
         private System.Windows.Forms.Label lblCaption34;
         private System.Windows.Forms.TextBox tbWagonPackets;
         private System.Windows.Forms.Label lblTitle36;
-        private System.Windows.Forms.Button btnFormInformBtn;
-        private System.Windows.Forms.Button btnDangerBtn;
-        private System.Windows.Forms.Label lblCaption39;
+        private System.Windows.Forms.Label lblCaption37;
         private System.Windows.Forms.TextBox tbDangerName;
-        private System.Windows.Forms.Label lblCaption41;
+        private System.Windows.Forms.Label lblCaption39;
         private System.Windows.Forms.TextBox tbDangerCode;
+        private System.Windows.Forms.Label lblCaption41;
+        private System.Windows.Forms.TextBox tbCargoCrashCard;
         private System.Windows.Forms.Label lblCaption43;
-        private System.Windows.Forms.TextBox tbDangerSubclass;
+        private System.Windows.Forms.TextBox tbDangerSigns;
         private System.Windows.Forms.Label lblCaption45;
         private System.Windows.Forms.TextBox tbDangerInform;
-        private System.Windows.Forms.Label lblCaption47;
-        private System.Windows.Forms.TextBox tbDangerSigns;
-        private System.Windows.Forms.Label lblCaption49;
-        private System.Windows.Forms.TextBox tbCargoInsurCont;
-        private System.Windows.Forms.Label lblCaption51;
-        private System.Windows.Forms.TextBox tbCargoCrashCard;
-        private System.Windows.Forms.Label lblCaption53;
-        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbDangerPackingGroup;
         private System.Windows.Forms.CheckBox chkCargoCrashCardPr;
-        private System.Windows.Forms.Label lblCaption56;
-        private System.Windows.Forms.TextBox tbCargoInsurDanger;
-        private System.Windows.Forms.Label lblCaption58;
-        private System.Windows.Forms.DateTimePicker dtpCargoInsurDate;
-        private System.Windows.Forms.Label lblCaption60;
+        private System.Windows.Forms.Label lblCaption48;
+        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbDangerPackingGroup;
+        private System.Windows.Forms.Button btnFormInformBtn;
+        private System.Windows.Forms.Label lblCaption51;
+        private System.Windows.Forms.TextBox tbDangerSubclass;
+        private System.Windows.Forms.Label lblCaption53;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbCargoInsur;
+        private System.Windows.Forms.Label lblCaption55;
+        private System.Windows.Forms.TextBox tbCargoInsurCont;
+        private System.Windows.Forms.Label lblCaption57;
+        private System.Windows.Forms.DateTimePicker dtpCargoInsurDate;
         private System.Windows.Forms.CheckBox chkCimRid;
-        private System.Windows.Forms.Label lblTitle63;
-        private System.Windows.Forms.Label lblCaption64;
+        private System.Windows.Forms.Label lblTitle60;
+        private System.Windows.Forms.Label lblCaption61;
         private System.Windows.Forms.TextBox tbCargoSigns;
-        private System.Windows.Forms.Label lblCaption66;
+        private System.Windows.Forms.Label lblCaption63;
         private System.Windows.Forms.TextBox tbCargoMarks;
-        private System.Windows.Forms.Label lblCaption68;
+        private System.Windows.Forms.Label lblCaption65;
         private System.Windows.Forms.TextBox tbCargoNumbers;
-        private System.Windows.Forms.Label lblCaption70;
+        private System.Windows.Forms.Label lblCaption67;
         private System.Windows.Forms.TextBox tbCargoInfo;
 
         protected override void Dispose(bool disposing)
@@ -130,40 +127,37 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.lblCaption34 = new System.Windows.Forms.Label();
             this.tbWagonPackets = new System.Windows.Forms.TextBox();
             this.lblTitle36 = new System.Windows.Forms.Label();
-            this.btnFormInformBtn = new System.Windows.Forms.Button();
-            this.btnDangerBtn = new System.Windows.Forms.Button();
-            this.lblCaption39 = new System.Windows.Forms.Label();
+            this.lblCaption37 = new System.Windows.Forms.Label();
             this.tbDangerName = new System.Windows.Forms.TextBox();
-            this.lblCaption41 = new System.Windows.Forms.Label();
+            this.lblCaption39 = new System.Windows.Forms.Label();
             this.tbDangerCode = new System.Windows.Forms.TextBox();
+            this.lblCaption41 = new System.Windows.Forms.Label();
+            this.tbCargoCrashCard = new System.Windows.Forms.TextBox();
             this.lblCaption43 = new System.Windows.Forms.Label();
-            this.tbDangerSubclass = new System.Windows.Forms.TextBox();
+            this.tbDangerSigns = new System.Windows.Forms.TextBox();
             this.lblCaption45 = new System.Windows.Forms.Label();
             this.tbDangerInform = new System.Windows.Forms.TextBox();
-            this.lblCaption47 = new System.Windows.Forms.Label();
-            this.tbDangerSigns = new System.Windows.Forms.TextBox();
-            this.lblCaption49 = new System.Windows.Forms.Label();
-            this.tbCargoInsurCont = new System.Windows.Forms.TextBox();
-            this.lblCaption51 = new System.Windows.Forms.Label();
-            this.tbCargoCrashCard = new System.Windows.Forms.TextBox();
-            this.lblCaption53 = new System.Windows.Forms.Label();
-            this.cbDangerPackingGroup = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.chkCargoCrashCardPr = new System.Windows.Forms.CheckBox();
-            this.lblCaption56 = new System.Windows.Forms.Label();
-            this.tbCargoInsurDanger = new System.Windows.Forms.TextBox();
-            this.lblCaption58 = new System.Windows.Forms.Label();
-            this.dtpCargoInsurDate = new System.Windows.Forms.DateTimePicker();
-            this.lblCaption60 = new System.Windows.Forms.Label();
+            this.lblCaption48 = new System.Windows.Forms.Label();
+            this.cbDangerPackingGroup = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
+            this.btnFormInformBtn = new System.Windows.Forms.Button();
+            this.lblCaption51 = new System.Windows.Forms.Label();
+            this.tbDangerSubclass = new System.Windows.Forms.TextBox();
+            this.lblCaption53 = new System.Windows.Forms.Label();
             this.cbCargoInsur = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
+            this.lblCaption55 = new System.Windows.Forms.Label();
+            this.tbCargoInsurCont = new System.Windows.Forms.TextBox();
+            this.lblCaption57 = new System.Windows.Forms.Label();
+            this.dtpCargoInsurDate = new System.Windows.Forms.DateTimePicker();
             this.chkCimRid = new System.Windows.Forms.CheckBox();
-            this.lblTitle63 = new System.Windows.Forms.Label();
-            this.lblCaption64 = new System.Windows.Forms.Label();
+            this.lblTitle60 = new System.Windows.Forms.Label();
+            this.lblCaption61 = new System.Windows.Forms.Label();
             this.tbCargoSigns = new System.Windows.Forms.TextBox();
-            this.lblCaption66 = new System.Windows.Forms.Label();
+            this.lblCaption63 = new System.Windows.Forms.Label();
             this.tbCargoMarks = new System.Windows.Forms.TextBox();
-            this.lblCaption68 = new System.Windows.Forms.Label();
+            this.lblCaption65 = new System.Windows.Forms.Label();
             this.tbCargoNumbers = new System.Windows.Forms.TextBox();
-            this.lblCaption70 = new System.Windows.Forms.Label();
+            this.lblCaption67 = new System.Windows.Forms.Label();
             this.tbCargoInfo = new System.Windows.Forms.TextBox();
             this.SuspendLayout();
             // 
@@ -556,91 +550,89 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.lblTitle36.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.Controls.Add(this.lblTitle36);
             // 
-            // btnFormInformBtn
+            // lblCaption37
             // 
-            this.btnFormInformBtn.Location = new System.Drawing.Point(205, 354);
-            this.btnFormInformBtn.Name = "btnFormInformBtn";
-            this.btnFormInformBtn.Size = new System.Drawing.Size(220, 22);
-            this.btnFormInformBtn.TabIndex = 34;
-            this.btnFormInformBtn.Tag = "FORM_INFORM_BTN";
-            this.btnFormInformBtn.Text = "Форма інформ.";
-            this.btnFormInformBtn.UseVisualStyleBackColor = true;
-            this.Controls.Add(this.btnFormInformBtn);
-            // 
-            // btnDangerBtn
-            // 
-            this.btnDangerBtn.Location = new System.Drawing.Point(730, 354);
-            this.btnDangerBtn.Name = "btnDangerBtn";
-            this.btnDangerBtn.Size = new System.Drawing.Size(220, 22);
-            this.btnDangerBtn.TabIndex = 35;
-            this.btnDangerBtn.Tag = "ID_DANGER_BTN";
-            this.btnDangerBtn.Text = "Небезпека";
-            this.btnDangerBtn.UseVisualStyleBackColor = true;
-            this.Controls.Add(this.btnDangerBtn);
-            // 
-            // lblCaption39
-            // 
-            this.lblCaption39.Location = new System.Drawing.Point(5, 381);
-            this.lblCaption39.Name = "lblCaption39";
-            this.lblCaption39.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption39.TabIndex = 36;
-            this.lblCaption39.Text = "Небезпека найменування";
-            this.lblCaption39.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption39);
+            this.lblCaption37.Location = new System.Drawing.Point(5, 357);
+            this.lblCaption37.Name = "lblCaption37";
+            this.lblCaption37.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption37.TabIndex = 34;
+            this.lblCaption37.Text = "Небезпека найменування";
+            this.lblCaption37.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption37);
             // 
             // tbDangerName
             // 
-            this.tbDangerName.Location = new System.Drawing.Point(205, 378);
+            this.tbDangerName.Location = new System.Drawing.Point(205, 354);
             this.tbDangerName.Name = "tbDangerName";
             this.tbDangerName.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerName.TabIndex = 37;
+            this.tbDangerName.TabIndex = 35;
             this.tbDangerName.Tag = "ID_DANGER_NAME";
             this.tbDangerName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbDangerName);
             // 
-            // lblCaption41
+            // lblCaption39
             // 
-            this.lblCaption41.Location = new System.Drawing.Point(530, 381);
-            this.lblCaption41.Name = "lblCaption41";
-            this.lblCaption41.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption41.TabIndex = 38;
-            this.lblCaption41.Text = "Небезпека код";
-            this.lblCaption41.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption41);
+            this.lblCaption39.Location = new System.Drawing.Point(530, 357);
+            this.lblCaption39.Name = "lblCaption39";
+            this.lblCaption39.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption39.TabIndex = 36;
+            this.lblCaption39.Text = "Небезпека код";
+            this.lblCaption39.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption39);
             // 
             // tbDangerCode
             // 
-            this.tbDangerCode.Location = new System.Drawing.Point(730, 378);
+            this.tbDangerCode.Location = new System.Drawing.Point(730, 354);
             this.tbDangerCode.Name = "tbDangerCode";
             this.tbDangerCode.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerCode.TabIndex = 39;
+            this.tbDangerCode.TabIndex = 37;
             this.tbDangerCode.Tag = "ID_DANGER_CODE";
             this.tbDangerCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbDangerCode);
             // 
+            // lblCaption41
+            // 
+            this.lblCaption41.Location = new System.Drawing.Point(5, 381);
+            this.lblCaption41.Name = "lblCaption41";
+            this.lblCaption41.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption41.TabIndex = 38;
+            this.lblCaption41.Text = "Вантаж аварія картка";
+            this.lblCaption41.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption41);
+            // 
+            // tbCargoCrashCard
+            // 
+            this.tbCargoCrashCard.Location = new System.Drawing.Point(205, 378);
+            this.tbCargoCrashCard.Name = "tbCargoCrashCard";
+            this.tbCargoCrashCard.Size = new System.Drawing.Size(310, 20);
+            this.tbCargoCrashCard.TabIndex = 39;
+            this.tbCargoCrashCard.Tag = "ID_CARGO_CRASH_CARD";
+            this.tbCargoCrashCard.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCargoCrashCard);
+            // 
             // lblCaption43
             // 
-            this.lblCaption43.Location = new System.Drawing.Point(5, 405);
+            this.lblCaption43.Location = new System.Drawing.Point(530, 381);
             this.lblCaption43.Name = "lblCaption43";
             this.lblCaption43.Size = new System.Drawing.Size(195, 16);
             this.lblCaption43.TabIndex = 40;
-            this.lblCaption43.Text = "Небезпека підклас";
+            this.lblCaption43.Text = "Небезпека знаки";
             this.lblCaption43.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption43);
             // 
-            // tbDangerSubclass
+            // tbDangerSigns
             // 
-            this.tbDangerSubclass.Location = new System.Drawing.Point(205, 402);
-            this.tbDangerSubclass.Name = "tbDangerSubclass";
-            this.tbDangerSubclass.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerSubclass.TabIndex = 41;
-            this.tbDangerSubclass.Tag = "ID_DANGER_SUBCLASS";
-            this.tbDangerSubclass.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbDangerSubclass);
+            this.tbDangerSigns.Location = new System.Drawing.Point(730, 378);
+            this.tbDangerSigns.Name = "tbDangerSigns";
+            this.tbDangerSigns.Size = new System.Drawing.Size(310, 20);
+            this.tbDangerSigns.TabIndex = 41;
+            this.tbDangerSigns.Tag = "ID_DANGER_SIGNS";
+            this.tbDangerSigns.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbDangerSigns);
             // 
             // lblCaption45
             // 
-            this.lblCaption45.Location = new System.Drawing.Point(530, 405);
+            this.lblCaption45.Location = new System.Drawing.Point(5, 405);
             this.lblCaption45.Name = "lblCaption45";
             this.lblCaption45.Size = new System.Drawing.Size(195, 16);
             this.lblCaption45.TabIndex = 42;
@@ -650,7 +642,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             // 
             // tbDangerInform
             // 
-            this.tbDangerInform.Location = new System.Drawing.Point(730, 402);
+            this.tbDangerInform.Location = new System.Drawing.Point(205, 402);
             this.tbDangerInform.Name = "tbDangerInform";
             this.tbDangerInform.Size = new System.Drawing.Size(310, 20);
             this.tbDangerInform.TabIndex = 43;
@@ -658,45 +650,48 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.tbDangerInform.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbDangerInform);
             // 
-            // lblCaption47
+            // chkCargoCrashCardPr
             // 
-            this.lblCaption47.Location = new System.Drawing.Point(5, 429);
-            this.lblCaption47.Name = "lblCaption47";
-            this.lblCaption47.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption47.TabIndex = 44;
-            this.lblCaption47.Text = "Небезпека знаки";
-            this.lblCaption47.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption47);
+            this.chkCargoCrashCardPr.Location = new System.Drawing.Point(730, 402);
+            this.chkCargoCrashCardPr.Name = "chkCargoCrashCardPr";
+            this.chkCargoCrashCardPr.Size = new System.Drawing.Size(310, 20);
+            this.chkCargoCrashCardPr.TabIndex = 44;
+            this.chkCargoCrashCardPr.Tag = "ID_CARGO_CRASH_CARD_PR";
+            this.chkCargoCrashCardPr.Text = "Вантаж аварія картка";
+            this.chkCargoCrashCardPr.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.chkCargoCrashCardPr);
             // 
-            // tbDangerSigns
+            // lblCaption48
             // 
-            this.tbDangerSigns.Location = new System.Drawing.Point(205, 426);
-            this.tbDangerSigns.Name = "tbDangerSigns";
-            this.tbDangerSigns.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerSigns.TabIndex = 45;
-            this.tbDangerSigns.Tag = "ID_DANGER_SIGNS";
-            this.tbDangerSigns.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbDangerSigns);
+            this.lblCaption48.Location = new System.Drawing.Point(5, 429);
+            this.lblCaption48.Name = "lblCaption48";
+            this.lblCaption48.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption48.TabIndex = 45;
+            this.lblCaption48.Text = "Небезпека пакування група";
+            this.lblCaption48.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption48);
             // 
-            // lblCaption49
+            // cbDangerPackingGroup
             // 
-            this.lblCaption49.Location = new System.Drawing.Point(530, 429);
-            this.lblCaption49.Name = "lblCaption49";
-            this.lblCaption49.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption49.TabIndex = 46;
-            this.lblCaption49.Text = "Договір страхування";
-            this.lblCaption49.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption49);
+            this.cbDangerPackingGroup.Location = new System.Drawing.Point(205, 426);
+            this.cbDangerPackingGroup.Name = "cbDangerPackingGroup";
+            this.cbDangerPackingGroup.Size = new System.Drawing.Size(310, 20);
+            this.cbDangerPackingGroup.TabIndex = 46;
+            this.cbDangerPackingGroup.Tag = "ID_DANGER_PACKING_GROUP";
+            this.cbDangerPackingGroup.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbDangerPackingGroup.FormattingEnabled = true;
+            this.Controls.Add(this.cbDangerPackingGroup);
             // 
-            // tbCargoInsurCont
+            // btnFormInformBtn
             // 
-            this.tbCargoInsurCont.Location = new System.Drawing.Point(730, 426);
-            this.tbCargoInsurCont.Name = "tbCargoInsurCont";
-            this.tbCargoInsurCont.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInsurCont.TabIndex = 47;
-            this.tbCargoInsurCont.Tag = "ID_CARGO_INSUR_CONT";
-            this.tbCargoInsurCont.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoInsurCont);
+            this.btnFormInformBtn.Location = new System.Drawing.Point(730, 426);
+            this.btnFormInformBtn.Name = "btnFormInformBtn";
+            this.btnFormInformBtn.Size = new System.Drawing.Size(220, 22);
+            this.btnFormInformBtn.TabIndex = 47;
+            this.btnFormInformBtn.Tag = "FORM_INFORM_BTN";
+            this.btnFormInformBtn.Text = "Форма інформ.";
+            this.btnFormInformBtn.UseVisualStyleBackColor = true;
+            this.Controls.Add(this.btnFormInformBtn);
             // 
             // lblCaption51
             // 
@@ -704,19 +699,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.lblCaption51.Name = "lblCaption51";
             this.lblCaption51.Size = new System.Drawing.Size(195, 16);
             this.lblCaption51.TabIndex = 48;
-            this.lblCaption51.Text = "Вантаж аварія картка";
+            this.lblCaption51.Text = "Небезпека підклас";
             this.lblCaption51.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption51);
             // 
-            // tbCargoCrashCard
+            // tbDangerSubclass
             // 
-            this.tbCargoCrashCard.Location = new System.Drawing.Point(205, 450);
-            this.tbCargoCrashCard.Name = "tbCargoCrashCard";
-            this.tbCargoCrashCard.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoCrashCard.TabIndex = 49;
-            this.tbCargoCrashCard.Tag = "ID_CARGO_CRASH_CARD";
-            this.tbCargoCrashCard.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoCrashCard);
+            this.tbDangerSubclass.Location = new System.Drawing.Point(205, 450);
+            this.tbDangerSubclass.Name = "tbDangerSubclass";
+            this.tbDangerSubclass.Size = new System.Drawing.Size(310, 20);
+            this.tbDangerSubclass.TabIndex = 49;
+            this.tbDangerSubclass.Tag = "ID_DANGER_SUBCLASS";
+            this.tbDangerSubclass.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbDangerSubclass);
             // 
             // lblCaption53
             // 
@@ -724,194 +719,162 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.lblCaption53.Name = "lblCaption53";
             this.lblCaption53.Size = new System.Drawing.Size(195, 16);
             this.lblCaption53.TabIndex = 50;
-            this.lblCaption53.Text = "Небезпека пакування група";
+            this.lblCaption53.Text = "Вантаж страхування";
             this.lblCaption53.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption53);
             // 
-            // cbDangerPackingGroup
-            // 
-            this.cbDangerPackingGroup.Location = new System.Drawing.Point(730, 450);
-            this.cbDangerPackingGroup.Name = "cbDangerPackingGroup";
-            this.cbDangerPackingGroup.Size = new System.Drawing.Size(310, 20);
-            this.cbDangerPackingGroup.TabIndex = 51;
-            this.cbDangerPackingGroup.Tag = "ID_DANGER_PACKING_GROUP";
-            this.cbDangerPackingGroup.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbDangerPackingGroup.FormattingEnabled = true;
-            this.Controls.Add(this.cbDangerPackingGroup);
-            // 
-            // chkCargoCrashCardPr
-            // 
-            this.chkCargoCrashCardPr.Location = new System.Drawing.Point(205, 474);
-            this.chkCargoCrashCardPr.Name = "chkCargoCrashCardPr";
-            this.chkCargoCrashCardPr.Size = new System.Drawing.Size(310, 20);
-            this.chkCargoCrashCardPr.TabIndex = 52;
-            this.chkCargoCrashCardPr.Tag = "ID_CARGO_CRASH_CARD_PR";
-            this.chkCargoCrashCardPr.Text = "Вантаж аварія картка";
-            this.chkCargoCrashCardPr.UseVisualStyleBackColor = true;
-            this.Controls.Add(this.chkCargoCrashCardPr);
-            // 
-            // lblCaption56
-            // 
-            this.lblCaption56.Location = new System.Drawing.Point(530, 477);
-            this.lblCaption56.Name = "lblCaption56";
-            this.lblCaption56.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption56.TabIndex = 53;
-            this.lblCaption56.Text = "Страхування небезпечного вантажу";
-            this.lblCaption56.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption56);
-            // 
-            // tbCargoInsurDanger
-            // 
-            this.tbCargoInsurDanger.Location = new System.Drawing.Point(730, 474);
-            this.tbCargoInsurDanger.Name = "tbCargoInsurDanger";
-            this.tbCargoInsurDanger.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInsurDanger.TabIndex = 54;
-            this.tbCargoInsurDanger.Tag = "ID_CARGO_INSUR_DANGER";
-            this.tbCargoInsurDanger.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoInsurDanger);
-            // 
-            // lblCaption58
-            // 
-            this.lblCaption58.Location = new System.Drawing.Point(5, 501);
-            this.lblCaption58.Name = "lblCaption58";
-            this.lblCaption58.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption58.TabIndex = 55;
-            this.lblCaption58.Text = "Вантаж страхування дата";
-            this.lblCaption58.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption58);
-            // 
-            // dtpCargoInsurDate
-            // 
-            this.dtpCargoInsurDate.Location = new System.Drawing.Point(205, 498);
-            this.dtpCargoInsurDate.Name = "dtpCargoInsurDate";
-            this.dtpCargoInsurDate.Size = new System.Drawing.Size(310, 20);
-            this.dtpCargoInsurDate.TabIndex = 56;
-            this.dtpCargoInsurDate.Tag = "ID_CARGO_INSUR_DATE";
-            this.dtpCargoInsurDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dtpCargoInsurDate.ShowCheckBox = true;
-            this.Controls.Add(this.dtpCargoInsurDate);
-            // 
-            // lblCaption60
-            // 
-            this.lblCaption60.Location = new System.Drawing.Point(530, 501);
-            this.lblCaption60.Name = "lblCaption60";
-            this.lblCaption60.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption60.TabIndex = 57;
-            this.lblCaption60.Text = "Вантаж страхування";
-            this.lblCaption60.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption60);
-            // 
             // cbCargoInsur
             // 
-            this.cbCargoInsur.Location = new System.Drawing.Point(730, 498);
+            this.cbCargoInsur.Location = new System.Drawing.Point(730, 450);
             this.cbCargoInsur.Name = "cbCargoInsur";
             this.cbCargoInsur.Size = new System.Drawing.Size(310, 20);
-            this.cbCargoInsur.TabIndex = 58;
+            this.cbCargoInsur.TabIndex = 51;
             this.cbCargoInsur.Tag = "ID_CARGO_INSUR";
             this.cbCargoInsur.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbCargoInsur.FormattingEnabled = true;
             this.Controls.Add(this.cbCargoInsur);
             // 
+            // lblCaption55
+            // 
+            this.lblCaption55.Location = new System.Drawing.Point(5, 477);
+            this.lblCaption55.Name = "lblCaption55";
+            this.lblCaption55.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption55.TabIndex = 52;
+            this.lblCaption55.Text = "Договір страхування";
+            this.lblCaption55.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption55);
+            // 
+            // tbCargoInsurCont
+            // 
+            this.tbCargoInsurCont.Location = new System.Drawing.Point(205, 474);
+            this.tbCargoInsurCont.Name = "tbCargoInsurCont";
+            this.tbCargoInsurCont.Size = new System.Drawing.Size(310, 20);
+            this.tbCargoInsurCont.TabIndex = 53;
+            this.tbCargoInsurCont.Tag = "ID_CARGO_INSUR_CONT";
+            this.tbCargoInsurCont.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCargoInsurCont);
+            // 
+            // lblCaption57
+            // 
+            this.lblCaption57.Location = new System.Drawing.Point(530, 477);
+            this.lblCaption57.Name = "lblCaption57";
+            this.lblCaption57.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption57.TabIndex = 54;
+            this.lblCaption57.Text = "Вантаж страхування дата";
+            this.lblCaption57.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption57);
+            // 
+            // dtpCargoInsurDate
+            // 
+            this.dtpCargoInsurDate.Location = new System.Drawing.Point(730, 474);
+            this.dtpCargoInsurDate.Name = "dtpCargoInsurDate";
+            this.dtpCargoInsurDate.Size = new System.Drawing.Size(310, 20);
+            this.dtpCargoInsurDate.TabIndex = 55;
+            this.dtpCargoInsurDate.Tag = "ID_CARGO_INSUR_DATE";
+            this.dtpCargoInsurDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtpCargoInsurDate.ShowCheckBox = true;
+            this.Controls.Add(this.dtpCargoInsurDate);
+            // 
             // chkCimRid
             // 
-            this.chkCimRid.Location = new System.Drawing.Point(205, 522);
+            this.chkCimRid.Location = new System.Drawing.Point(205, 498);
             this.chkCimRid.Name = "chkCimRid";
             this.chkCimRid.Size = new System.Drawing.Size(310, 20);
-            this.chkCimRid.TabIndex = 59;
+            this.chkCimRid.TabIndex = 56;
             this.chkCimRid.Tag = "ID_CIM_RID";
             this.chkCimRid.Text = "ЦІМ RID";
             this.chkCimRid.UseVisualStyleBackColor = true;
             this.Controls.Add(this.chkCimRid);
             // 
-            // lblTitle63
+            // lblTitle60
             // 
-            this.lblTitle63.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle63.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle63.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle63.ForeColor = System.Drawing.Color.White;
-            this.lblTitle63.Location = new System.Drawing.Point(0, 552);
-            this.lblTitle63.Name = "lblTitle63";
-            this.lblTitle63.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle63.Text = "Знаки, марки та номери";
-            this.lblTitle63.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle63);
+            this.lblTitle60.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle60.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle60.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle60.ForeColor = System.Drawing.Color.White;
+            this.lblTitle60.Location = new System.Drawing.Point(0, 528);
+            this.lblTitle60.Name = "lblTitle60";
+            this.lblTitle60.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle60.Text = "Знаки, марки та номери";
+            this.lblTitle60.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle60);
             // 
-            // lblCaption64
+            // lblCaption61
             // 
-            this.lblCaption64.Location = new System.Drawing.Point(5, 579);
-            this.lblCaption64.Name = "lblCaption64";
-            this.lblCaption64.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption64.TabIndex = 60;
-            this.lblCaption64.Text = "Знаки";
-            this.lblCaption64.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption64);
+            this.lblCaption61.Location = new System.Drawing.Point(5, 555);
+            this.lblCaption61.Name = "lblCaption61";
+            this.lblCaption61.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption61.TabIndex = 57;
+            this.lblCaption61.Text = "Знаки";
+            this.lblCaption61.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption61);
             // 
             // tbCargoSigns
             // 
-            this.tbCargoSigns.Location = new System.Drawing.Point(205, 576);
+            this.tbCargoSigns.Location = new System.Drawing.Point(205, 552);
             this.tbCargoSigns.Name = "tbCargoSigns";
             this.tbCargoSigns.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoSigns.TabIndex = 61;
+            this.tbCargoSigns.TabIndex = 58;
             this.tbCargoSigns.Tag = "ID_CARGO_SIGNS";
             this.tbCargoSigns.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoSigns);
             // 
-            // lblCaption66
+            // lblCaption63
             // 
-            this.lblCaption66.Location = new System.Drawing.Point(530, 579);
-            this.lblCaption66.Name = "lblCaption66";
-            this.lblCaption66.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption66.TabIndex = 62;
-            this.lblCaption66.Text = "Марки";
-            this.lblCaption66.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption66);
+            this.lblCaption63.Location = new System.Drawing.Point(530, 555);
+            this.lblCaption63.Name = "lblCaption63";
+            this.lblCaption63.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption63.TabIndex = 59;
+            this.lblCaption63.Text = "Марки";
+            this.lblCaption63.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption63);
             // 
             // tbCargoMarks
             // 
-            this.tbCargoMarks.Location = new System.Drawing.Point(730, 576);
+            this.tbCargoMarks.Location = new System.Drawing.Point(730, 552);
             this.tbCargoMarks.Name = "tbCargoMarks";
             this.tbCargoMarks.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoMarks.TabIndex = 63;
+            this.tbCargoMarks.TabIndex = 60;
             this.tbCargoMarks.Tag = "ID_CARGO_MARKS";
             this.tbCargoMarks.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoMarks);
             // 
-            // lblCaption68
+            // lblCaption65
             // 
-            this.lblCaption68.Location = new System.Drawing.Point(5, 603);
-            this.lblCaption68.Name = "lblCaption68";
-            this.lblCaption68.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption68.TabIndex = 64;
-            this.lblCaption68.Text = "Номери";
-            this.lblCaption68.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption68);
+            this.lblCaption65.Location = new System.Drawing.Point(5, 579);
+            this.lblCaption65.Name = "lblCaption65";
+            this.lblCaption65.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption65.TabIndex = 61;
+            this.lblCaption65.Text = "Номери";
+            this.lblCaption65.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption65);
             // 
             // tbCargoNumbers
             // 
-            this.tbCargoNumbers.Location = new System.Drawing.Point(205, 600);
+            this.tbCargoNumbers.Location = new System.Drawing.Point(205, 576);
             this.tbCargoNumbers.Name = "tbCargoNumbers";
             this.tbCargoNumbers.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoNumbers.TabIndex = 65;
+            this.tbCargoNumbers.TabIndex = 62;
             this.tbCargoNumbers.Tag = "ID_CARGO_NUMBERS";
             this.tbCargoNumbers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoNumbers);
             // 
-            // lblCaption70
+            // lblCaption67
             // 
-            this.lblCaption70.Location = new System.Drawing.Point(530, 603);
-            this.lblCaption70.Name = "lblCaption70";
-            this.lblCaption70.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption70.TabIndex = 66;
-            this.lblCaption70.Text = "Вантаж відомості";
-            this.lblCaption70.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption70);
+            this.lblCaption67.Location = new System.Drawing.Point(530, 579);
+            this.lblCaption67.Name = "lblCaption67";
+            this.lblCaption67.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption67.TabIndex = 63;
+            this.lblCaption67.Text = "Вантаж відомості";
+            this.lblCaption67.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption67);
             // 
             // tbCargoInfo
             // 
-            this.tbCargoInfo.Location = new System.Drawing.Point(730, 600);
+            this.tbCargoInfo.Location = new System.Drawing.Point(730, 576);
             this.tbCargoInfo.Name = "tbCargoInfo";
             this.tbCargoInfo.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoInfo.TabIndex = 67;
+            this.tbCargoInfo.TabIndex = 64;
             this.tbCargoInfo.Tag = "ID_CARGO_INFO";
             this.tbCargoInfo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCargoInfo);
@@ -923,7 +886,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(235)))), ((int)(((byte)(248)))));
             this.AutoScroll = true;
             this.Name = "CargoAndTransportationWagonEditorSMGSExt";
-            this.Size = new System.Drawing.Size(1050, 630);
+            this.Size = new System.Drawing.Size(1050, 606);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -24,38 +24,44 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
         private System.Windows.Forms.Label lblCaption18;
         private System.Windows.Forms.TextBox tbWagonDevicesCount;
         private System.Windows.Forms.Label lblCaption20;
-        private System.Windows.Forms.TextBox tbExciseEdrpou;
+        private System.Windows.Forms.TextBox tbWagonWaterlevelWagon;
         private System.Windows.Forms.Label lblCaption22;
+        private System.Windows.Forms.TextBox tbWagonDensity20degWagon;
+        private System.Windows.Forms.Label lblCaption24;
+        private System.Windows.Forms.TextBox tbWagonBalastWagon;
+        private System.Windows.Forms.Label lblCaption26;
+        private System.Windows.Forms.TextBox tbExciseEdrpou;
+        private System.Windows.Forms.Label lblCaption28;
         private System.Windows.Forms.TextBox tbExciseNumber;
         private System.Windows.Forms.Button btnWagonBulkinessEdit;
         private System.Windows.Forms.Button btnWagonToolsBulkinessEdit;
-        private System.Windows.Forms.Label lblCaption26;
-        private System.Windows.Forms.TextBox tbWagonToolsSizeOverage;
-        private System.Windows.Forms.Label lblCaption28;
-        private System.Windows.Forms.TextBox tbWagonSizeOverage;
-        private System.Windows.Forms.Label lblCaption30;
-        private System.Windows.Forms.TextBox tbWagonRefSectionNumber;
         private System.Windows.Forms.Label lblCaption32;
-        private System.Windows.Forms.TextBox tbWagonTankType;
+        private System.Windows.Forms.TextBox tbWagonToolsSizeOverage;
         private System.Windows.Forms.Label lblCaption34;
+        private System.Windows.Forms.TextBox tbWagonSizeOverage;
+        private System.Windows.Forms.Label lblCaption36;
+        private System.Windows.Forms.TextBox tbWagonRefSectionNumber;
+        private System.Windows.Forms.Label lblCaption38;
+        private System.Windows.Forms.TextBox tbWagonTankType;
+        private System.Windows.Forms.Label lblCaption40;
         private System.Windows.Forms.TextBox tbWagonToolsWeight;
-        private System.Windows.Forms.Label lblTitle36;
-        private System.Windows.Forms.Label lblCaption37;
+        private System.Windows.Forms.Label lblTitle42;
+        private System.Windows.Forms.Label lblCaption43;
         private System.Windows.Forms.TextBox tbSealStationName;
         private System.Windows.Forms.Button btnSealStationBtn;
-        private System.Windows.Forms.Label lblCaption40;
-        private System.Windows.Forms.TextBox tbSealStationEsr;
-        private System.Windows.Forms.Label lblCaption42;
-        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbSealOwner;
-        private System.Windows.Forms.Label lblCaption44;
-        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbSealOwnerInForm;
         private System.Windows.Forms.Label lblCaption46;
-        private System.Windows.Forms.TextBox tbSealStationRwsmgsCode;
+        private System.Windows.Forms.TextBox tbSealStationEsr;
         private System.Windows.Forms.Label lblCaption48;
+        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbSealOwner;
+        private System.Windows.Forms.Label lblCaption50;
+        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbSealOwnerInForm;
+        private System.Windows.Forms.Label lblCaption52;
+        private System.Windows.Forms.TextBox tbSealStationRwsmgsCode;
+        private System.Windows.Forms.Label lblCaption54;
         private System.Windows.Forms.TextBox tbSealStationRwsmgsName;
         private System.Windows.Forms.CheckBox chkRepeatSeal;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSeals;
-        private System.Windows.Forms.Label lblCaption52;
+        private System.Windows.Forms.Label lblCaption58;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbLoader;
 
         protected override void Dispose(bool disposing)
@@ -96,38 +102,44 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.lblCaption18 = new System.Windows.Forms.Label();
             this.tbWagonDevicesCount = new System.Windows.Forms.TextBox();
             this.lblCaption20 = new System.Windows.Forms.Label();
-            this.tbExciseEdrpou = new System.Windows.Forms.TextBox();
+            this.tbWagonWaterlevelWagon = new System.Windows.Forms.TextBox();
             this.lblCaption22 = new System.Windows.Forms.Label();
+            this.tbWagonDensity20degWagon = new System.Windows.Forms.TextBox();
+            this.lblCaption24 = new System.Windows.Forms.Label();
+            this.tbWagonBalastWagon = new System.Windows.Forms.TextBox();
+            this.lblCaption26 = new System.Windows.Forms.Label();
+            this.tbExciseEdrpou = new System.Windows.Forms.TextBox();
+            this.lblCaption28 = new System.Windows.Forms.Label();
             this.tbExciseNumber = new System.Windows.Forms.TextBox();
             this.btnWagonBulkinessEdit = new System.Windows.Forms.Button();
             this.btnWagonToolsBulkinessEdit = new System.Windows.Forms.Button();
-            this.lblCaption26 = new System.Windows.Forms.Label();
-            this.tbWagonToolsSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblCaption28 = new System.Windows.Forms.Label();
-            this.tbWagonSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblCaption30 = new System.Windows.Forms.Label();
-            this.tbWagonRefSectionNumber = new System.Windows.Forms.TextBox();
             this.lblCaption32 = new System.Windows.Forms.Label();
-            this.tbWagonTankType = new System.Windows.Forms.TextBox();
+            this.tbWagonToolsSizeOverage = new System.Windows.Forms.TextBox();
             this.lblCaption34 = new System.Windows.Forms.Label();
+            this.tbWagonSizeOverage = new System.Windows.Forms.TextBox();
+            this.lblCaption36 = new System.Windows.Forms.Label();
+            this.tbWagonRefSectionNumber = new System.Windows.Forms.TextBox();
+            this.lblCaption38 = new System.Windows.Forms.Label();
+            this.tbWagonTankType = new System.Windows.Forms.TextBox();
+            this.lblCaption40 = new System.Windows.Forms.Label();
             this.tbWagonToolsWeight = new System.Windows.Forms.TextBox();
-            this.lblTitle36 = new System.Windows.Forms.Label();
-            this.lblCaption37 = new System.Windows.Forms.Label();
+            this.lblTitle42 = new System.Windows.Forms.Label();
+            this.lblCaption43 = new System.Windows.Forms.Label();
             this.tbSealStationName = new System.Windows.Forms.TextBox();
             this.btnSealStationBtn = new System.Windows.Forms.Button();
-            this.lblCaption40 = new System.Windows.Forms.Label();
-            this.tbSealStationEsr = new System.Windows.Forms.TextBox();
-            this.lblCaption42 = new System.Windows.Forms.Label();
-            this.cbSealOwner = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption44 = new System.Windows.Forms.Label();
-            this.cbSealOwnerInForm = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.lblCaption46 = new System.Windows.Forms.Label();
-            this.tbSealStationRwsmgsCode = new System.Windows.Forms.TextBox();
+            this.tbSealStationEsr = new System.Windows.Forms.TextBox();
             this.lblCaption48 = new System.Windows.Forms.Label();
+            this.cbSealOwner = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
+            this.lblCaption50 = new System.Windows.Forms.Label();
+            this.cbSealOwnerInForm = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
+            this.lblCaption52 = new System.Windows.Forms.Label();
+            this.tbSealStationRwsmgsCode = new System.Windows.Forms.TextBox();
+            this.lblCaption54 = new System.Windows.Forms.Label();
             this.tbSealStationRwsmgsName = new System.Windows.Forms.TextBox();
             this.chkRepeatSeal = new System.Windows.Forms.CheckBox();
             this.tblSeals = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblCaption52 = new System.Windows.Forms.Label();
+            this.lblCaption58 = new System.Windows.Forms.Label();
             this.cbLoader = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.SuspendLayout();
             // 
@@ -345,19 +357,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.lblCaption20.Name = "lblCaption20";
             this.lblCaption20.Size = new System.Drawing.Size(195, 16);
             this.lblCaption20.TabIndex = 20;
-            this.lblCaption20.Text = "ЄДРПОУ платника, що заповнив супровідний документ";
+            this.lblCaption20.Text = "Идентификатори контролов форми Параметри заполнения вагона і";
             this.lblCaption20.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption20);
             // 
-            // tbExciseEdrpou
+            // tbWagonWaterlevelWagon
             // 
-            this.tbExciseEdrpou.Location = new System.Drawing.Point(205, 168);
-            this.tbExciseEdrpou.Name = "tbExciseEdrpou";
-            this.tbExciseEdrpou.Size = new System.Drawing.Size(310, 20);
-            this.tbExciseEdrpou.TabIndex = 21;
-            this.tbExciseEdrpou.Tag = "ID_EXCISE_EDRPOU";
-            this.tbExciseEdrpou.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbExciseEdrpou);
+            this.tbWagonWaterlevelWagon.Location = new System.Drawing.Point(205, 168);
+            this.tbWagonWaterlevelWagon.Name = "tbWagonWaterlevelWagon";
+            this.tbWagonWaterlevelWagon.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonWaterlevelWagon.TabIndex = 21;
+            this.tbWagonWaterlevelWagon.Tag = "ID_WAGON_WATERLEVEL_WAGON";
+            this.tbWagonWaterlevelWagon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonWaterlevelWagon);
             // 
             // lblCaption22
             // 
@@ -365,26 +377,86 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.lblCaption22.Name = "lblCaption22";
             this.lblCaption22.Size = new System.Drawing.Size(195, 16);
             this.lblCaption22.TabIndex = 22;
-            this.lblCaption22.Text = "№ супровідного документа";
+            this.lblCaption22.Text = "Вагон густина при 20° вагон";
             this.lblCaption22.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption22);
             // 
+            // tbWagonDensity20degWagon
+            // 
+            this.tbWagonDensity20degWagon.Location = new System.Drawing.Point(730, 168);
+            this.tbWagonDensity20degWagon.Name = "tbWagonDensity20degWagon";
+            this.tbWagonDensity20degWagon.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonDensity20degWagon.TabIndex = 23;
+            this.tbWagonDensity20degWagon.Tag = "ID_WAGON_DENSITY20DEG_WAGON";
+            this.tbWagonDensity20degWagon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonDensity20degWagon);
+            // 
+            // lblCaption24
+            // 
+            this.lblCaption24.Location = new System.Drawing.Point(5, 195);
+            this.lblCaption24.Name = "lblCaption24";
+            this.lblCaption24.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption24.TabIndex = 24;
+            this.lblCaption24.Text = "Вагон баласт вагон";
+            this.lblCaption24.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption24);
+            // 
+            // tbWagonBalastWagon
+            // 
+            this.tbWagonBalastWagon.Location = new System.Drawing.Point(205, 192);
+            this.tbWagonBalastWagon.Name = "tbWagonBalastWagon";
+            this.tbWagonBalastWagon.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonBalastWagon.TabIndex = 25;
+            this.tbWagonBalastWagon.Tag = "ID_WAGON_BALAST_WAGON";
+            this.tbWagonBalastWagon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonBalastWagon);
+            // 
+            // lblCaption26
+            // 
+            this.lblCaption26.Location = new System.Drawing.Point(530, 195);
+            this.lblCaption26.Name = "lblCaption26";
+            this.lblCaption26.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption26.TabIndex = 26;
+            this.lblCaption26.Text = "ЄДРПОУ платника, що заповнив супровідний документ";
+            this.lblCaption26.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption26);
+            // 
+            // tbExciseEdrpou
+            // 
+            this.tbExciseEdrpou.Location = new System.Drawing.Point(730, 192);
+            this.tbExciseEdrpou.Name = "tbExciseEdrpou";
+            this.tbExciseEdrpou.Size = new System.Drawing.Size(310, 20);
+            this.tbExciseEdrpou.TabIndex = 27;
+            this.tbExciseEdrpou.Tag = "ID_EXCISE_EDRPOU";
+            this.tbExciseEdrpou.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbExciseEdrpou);
+            // 
+            // lblCaption28
+            // 
+            this.lblCaption28.Location = new System.Drawing.Point(5, 219);
+            this.lblCaption28.Name = "lblCaption28";
+            this.lblCaption28.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption28.TabIndex = 28;
+            this.lblCaption28.Text = "№ супровідного документа";
+            this.lblCaption28.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption28);
+            // 
             // tbExciseNumber
             // 
-            this.tbExciseNumber.Location = new System.Drawing.Point(730, 168);
+            this.tbExciseNumber.Location = new System.Drawing.Point(205, 216);
             this.tbExciseNumber.Name = "tbExciseNumber";
             this.tbExciseNumber.Size = new System.Drawing.Size(310, 20);
-            this.tbExciseNumber.TabIndex = 23;
+            this.tbExciseNumber.TabIndex = 29;
             this.tbExciseNumber.Tag = "ID_EXCISE_NUMBER";
             this.tbExciseNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbExciseNumber);
             // 
             // btnWagonBulkinessEdit
             // 
-            this.btnWagonBulkinessEdit.Location = new System.Drawing.Point(205, 192);
+            this.btnWagonBulkinessEdit.Location = new System.Drawing.Point(730, 216);
             this.btnWagonBulkinessEdit.Name = "btnWagonBulkinessEdit";
             this.btnWagonBulkinessEdit.Size = new System.Drawing.Size(220, 22);
-            this.btnWagonBulkinessEdit.TabIndex = 24;
+            this.btnWagonBulkinessEdit.TabIndex = 30;
             this.btnWagonBulkinessEdit.Tag = "ID_WAGON_BULKINESS_EDIT";
             this.btnWagonBulkinessEdit.Text = "Вагон негабаритність редагування";
             this.btnWagonBulkinessEdit.UseVisualStyleBackColor = true;
@@ -392,74 +464,14 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             // 
             // btnWagonToolsBulkinessEdit
             // 
-            this.btnWagonToolsBulkinessEdit.Location = new System.Drawing.Point(730, 192);
+            this.btnWagonToolsBulkinessEdit.Location = new System.Drawing.Point(205, 240);
             this.btnWagonToolsBulkinessEdit.Name = "btnWagonToolsBulkinessEdit";
             this.btnWagonToolsBulkinessEdit.Size = new System.Drawing.Size(220, 22);
-            this.btnWagonToolsBulkinessEdit.TabIndex = 25;
+            this.btnWagonToolsBulkinessEdit.TabIndex = 31;
             this.btnWagonToolsBulkinessEdit.Tag = "ID_WAGON_TOOLS_BULKINESS_EDIT";
             this.btnWagonToolsBulkinessEdit.Text = "Вагон обладнання негабаритність редагування";
             this.btnWagonToolsBulkinessEdit.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnWagonToolsBulkinessEdit);
-            // 
-            // lblCaption26
-            // 
-            this.lblCaption26.Location = new System.Drawing.Point(5, 219);
-            this.lblCaption26.Name = "lblCaption26";
-            this.lblCaption26.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption26.TabIndex = 26;
-            this.lblCaption26.Text = "Вагон обладнання розмір негабаритність";
-            this.lblCaption26.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption26);
-            // 
-            // tbWagonToolsSizeOverage
-            // 
-            this.tbWagonToolsSizeOverage.Location = new System.Drawing.Point(205, 216);
-            this.tbWagonToolsSizeOverage.Name = "tbWagonToolsSizeOverage";
-            this.tbWagonToolsSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonToolsSizeOverage.TabIndex = 27;
-            this.tbWagonToolsSizeOverage.Tag = "ID_WAGON_TOOLS_SIZE_OVERAGE";
-            this.tbWagonToolsSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonToolsSizeOverage);
-            // 
-            // lblCaption28
-            // 
-            this.lblCaption28.Location = new System.Drawing.Point(530, 219);
-            this.lblCaption28.Name = "lblCaption28";
-            this.lblCaption28.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption28.TabIndex = 28;
-            this.lblCaption28.Text = "Вагон розмір негабаритність";
-            this.lblCaption28.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption28);
-            // 
-            // tbWagonSizeOverage
-            // 
-            this.tbWagonSizeOverage.Location = new System.Drawing.Point(730, 216);
-            this.tbWagonSizeOverage.Name = "tbWagonSizeOverage";
-            this.tbWagonSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonSizeOverage.TabIndex = 29;
-            this.tbWagonSizeOverage.Tag = "ID_WAGON_SIZE_OVERAGE";
-            this.tbWagonSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonSizeOverage);
-            // 
-            // lblCaption30
-            // 
-            this.lblCaption30.Location = new System.Drawing.Point(5, 243);
-            this.lblCaption30.Name = "lblCaption30";
-            this.lblCaption30.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption30.TabIndex = 30;
-            this.lblCaption30.Text = "Вагон рефрижераторна секція номер";
-            this.lblCaption30.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption30);
-            // 
-            // tbWagonRefSectionNumber
-            // 
-            this.tbWagonRefSectionNumber.Location = new System.Drawing.Point(205, 240);
-            this.tbWagonRefSectionNumber.Name = "tbWagonRefSectionNumber";
-            this.tbWagonRefSectionNumber.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonRefSectionNumber.TabIndex = 31;
-            this.tbWagonRefSectionNumber.Tag = "ID_WAGON_REF_SECTION_NUMBER";
-            this.tbWagonRefSectionNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonRefSectionNumber);
             // 
             // lblCaption32
             // 
@@ -467,19 +479,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.lblCaption32.Name = "lblCaption32";
             this.lblCaption32.Size = new System.Drawing.Size(195, 16);
             this.lblCaption32.TabIndex = 32;
-            this.lblCaption32.Text = "Вагон цистерна тип";
+            this.lblCaption32.Text = "Вагон обладнання розмір негабаритність";
             this.lblCaption32.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption32);
             // 
-            // tbWagonTankType
+            // tbWagonToolsSizeOverage
             // 
-            this.tbWagonTankType.Location = new System.Drawing.Point(730, 240);
-            this.tbWagonTankType.Name = "tbWagonTankType";
-            this.tbWagonTankType.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonTankType.TabIndex = 33;
-            this.tbWagonTankType.Tag = "ID_WAGON_TANK_TYPE";
-            this.tbWagonTankType.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonTankType);
+            this.tbWagonToolsSizeOverage.Location = new System.Drawing.Point(730, 240);
+            this.tbWagonToolsSizeOverage.Name = "tbWagonToolsSizeOverage";
+            this.tbWagonToolsSizeOverage.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonToolsSizeOverage.TabIndex = 33;
+            this.tbWagonToolsSizeOverage.Tag = "ID_WAGON_TOOLS_SIZE_OVERAGE";
+            this.tbWagonToolsSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonToolsSizeOverage);
             // 
             // lblCaption34
             // 
@@ -487,172 +499,232 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.lblCaption34.Name = "lblCaption34";
             this.lblCaption34.Size = new System.Drawing.Size(195, 16);
             this.lblCaption34.TabIndex = 34;
-            this.lblCaption34.Text = "Вагон обладнання вага";
+            this.lblCaption34.Text = "Вагон розмір негабаритність";
             this.lblCaption34.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption34);
             // 
+            // tbWagonSizeOverage
+            // 
+            this.tbWagonSizeOverage.Location = new System.Drawing.Point(205, 264);
+            this.tbWagonSizeOverage.Name = "tbWagonSizeOverage";
+            this.tbWagonSizeOverage.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonSizeOverage.TabIndex = 35;
+            this.tbWagonSizeOverage.Tag = "ID_WAGON_SIZE_OVERAGE";
+            this.tbWagonSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonSizeOverage);
+            // 
+            // lblCaption36
+            // 
+            this.lblCaption36.Location = new System.Drawing.Point(530, 267);
+            this.lblCaption36.Name = "lblCaption36";
+            this.lblCaption36.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption36.TabIndex = 36;
+            this.lblCaption36.Text = "Вагон рефрижераторна секція номер";
+            this.lblCaption36.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption36);
+            // 
+            // tbWagonRefSectionNumber
+            // 
+            this.tbWagonRefSectionNumber.Location = new System.Drawing.Point(730, 264);
+            this.tbWagonRefSectionNumber.Name = "tbWagonRefSectionNumber";
+            this.tbWagonRefSectionNumber.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonRefSectionNumber.TabIndex = 37;
+            this.tbWagonRefSectionNumber.Tag = "ID_WAGON_REF_SECTION_NUMBER";
+            this.tbWagonRefSectionNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonRefSectionNumber);
+            // 
+            // lblCaption38
+            // 
+            this.lblCaption38.Location = new System.Drawing.Point(5, 291);
+            this.lblCaption38.Name = "lblCaption38";
+            this.lblCaption38.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption38.TabIndex = 38;
+            this.lblCaption38.Text = "Вагон цистерна тип";
+            this.lblCaption38.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption38);
+            // 
+            // tbWagonTankType
+            // 
+            this.tbWagonTankType.Location = new System.Drawing.Point(205, 288);
+            this.tbWagonTankType.Name = "tbWagonTankType";
+            this.tbWagonTankType.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonTankType.TabIndex = 39;
+            this.tbWagonTankType.Tag = "ID_WAGON_TANK_TYPE";
+            this.tbWagonTankType.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonTankType);
+            // 
+            // lblCaption40
+            // 
+            this.lblCaption40.Location = new System.Drawing.Point(530, 291);
+            this.lblCaption40.Name = "lblCaption40";
+            this.lblCaption40.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption40.TabIndex = 40;
+            this.lblCaption40.Text = "Вагон обладнання вага";
+            this.lblCaption40.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption40);
+            // 
             // tbWagonToolsWeight
             // 
-            this.tbWagonToolsWeight.Location = new System.Drawing.Point(205, 264);
+            this.tbWagonToolsWeight.Location = new System.Drawing.Point(730, 288);
             this.tbWagonToolsWeight.Name = "tbWagonToolsWeight";
             this.tbWagonToolsWeight.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonToolsWeight.TabIndex = 35;
+            this.tbWagonToolsWeight.TabIndex = 41;
             this.tbWagonToolsWeight.Tag = "ID_WAGON_TOOLS_WEIGHT";
             this.tbWagonToolsWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonToolsWeight);
             // 
-            // lblTitle36
+            // lblTitle42
             // 
-            this.lblTitle36.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle36.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle36.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle36.ForeColor = System.Drawing.Color.White;
-            this.lblTitle36.Location = new System.Drawing.Point(0, 294);
-            this.lblTitle36.Name = "lblTitle36";
-            this.lblTitle36.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle36.Text = "Запірно-пломбувальні пристрої";
-            this.lblTitle36.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle36);
+            this.lblTitle42.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle42.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle42.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle42.ForeColor = System.Drawing.Color.White;
+            this.lblTitle42.Location = new System.Drawing.Point(0, 318);
+            this.lblTitle42.Name = "lblTitle42";
+            this.lblTitle42.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle42.Text = "Запірно-пломбувальні пристрої";
+            this.lblTitle42.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle42);
             // 
-            // lblCaption37
+            // lblCaption43
             // 
-            this.lblCaption37.Location = new System.Drawing.Point(5, 321);
-            this.lblCaption37.Name = "lblCaption37";
-            this.lblCaption37.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption37.TabIndex = 36;
-            this.lblCaption37.Text = "Станція накладення ЗПП";
-            this.lblCaption37.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption37);
+            this.lblCaption43.Location = new System.Drawing.Point(5, 345);
+            this.lblCaption43.Name = "lblCaption43";
+            this.lblCaption43.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption43.TabIndex = 42;
+            this.lblCaption43.Text = "Станція накладення ЗПП";
+            this.lblCaption43.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption43);
             // 
             // tbSealStationName
             // 
-            this.tbSealStationName.Location = new System.Drawing.Point(205, 318);
+            this.tbSealStationName.Location = new System.Drawing.Point(205, 342);
             this.tbSealStationName.Name = "tbSealStationName";
             this.tbSealStationName.Size = new System.Drawing.Size(280, 20);
-            this.tbSealStationName.TabIndex = 37;
+            this.tbSealStationName.TabIndex = 43;
             this.tbSealStationName.Tag = "ID_SEAL_STATION_NAME";
             this.tbSealStationName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationName);
             // 
             // btnSealStationBtn
             // 
-            this.btnSealStationBtn.Location = new System.Drawing.Point(488, 318);
+            this.btnSealStationBtn.Location = new System.Drawing.Point(488, 342);
             this.btnSealStationBtn.Name = "btnSealStationBtn";
             this.btnSealStationBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnSealStationBtn.TabIndex = 38;
+            this.btnSealStationBtn.TabIndex = 44;
             this.btnSealStationBtn.Tag = "ID_SEAL_STATION_BTN";
             this.btnSealStationBtn.Text = "...";
             this.btnSealStationBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnSealStationBtn);
             // 
-            // lblCaption40
+            // lblCaption46
             // 
-            this.lblCaption40.Location = new System.Drawing.Point(530, 321);
-            this.lblCaption40.Name = "lblCaption40";
-            this.lblCaption40.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption40.TabIndex = 39;
-            this.lblCaption40.Text = "ЄСР станції накладення ЗПП";
-            this.lblCaption40.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption40);
+            this.lblCaption46.Location = new System.Drawing.Point(530, 345);
+            this.lblCaption46.Name = "lblCaption46";
+            this.lblCaption46.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption46.TabIndex = 45;
+            this.lblCaption46.Text = "ЄСР станції накладення ЗПП";
+            this.lblCaption46.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption46);
             // 
             // tbSealStationEsr
             // 
-            this.tbSealStationEsr.Location = new System.Drawing.Point(730, 318);
+            this.tbSealStationEsr.Location = new System.Drawing.Point(730, 342);
             this.tbSealStationEsr.Name = "tbSealStationEsr";
             this.tbSealStationEsr.Size = new System.Drawing.Size(310, 20);
-            this.tbSealStationEsr.TabIndex = 40;
+            this.tbSealStationEsr.TabIndex = 46;
             this.tbSealStationEsr.Tag = "ID_SEAL_STATION_ESR";
             this.tbSealStationEsr.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationEsr);
             // 
-            // lblCaption42
+            // lblCaption48
             // 
-            this.lblCaption42.Location = new System.Drawing.Point(5, 345);
-            this.lblCaption42.Name = "lblCaption42";
-            this.lblCaption42.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption42.TabIndex = 41;
-            this.lblCaption42.Text = "Власник ЗПП";
-            this.lblCaption42.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption42);
+            this.lblCaption48.Location = new System.Drawing.Point(5, 369);
+            this.lblCaption48.Name = "lblCaption48";
+            this.lblCaption48.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption48.TabIndex = 47;
+            this.lblCaption48.Text = "Власник ЗПП";
+            this.lblCaption48.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption48);
             // 
             // cbSealOwner
             // 
-            this.cbSealOwner.Location = new System.Drawing.Point(205, 342);
+            this.cbSealOwner.Location = new System.Drawing.Point(205, 366);
             this.cbSealOwner.Name = "cbSealOwner";
             this.cbSealOwner.Size = new System.Drawing.Size(310, 20);
-            this.cbSealOwner.TabIndex = 42;
+            this.cbSealOwner.TabIndex = 48;
             this.cbSealOwner.Tag = "ID_SEAL_OWNER";
             this.cbSealOwner.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbSealOwner.FormattingEnabled = true;
             this.Controls.Add(this.cbSealOwner);
             // 
-            // lblCaption44
+            // lblCaption50
             // 
-            this.lblCaption44.Location = new System.Drawing.Point(530, 345);
-            this.lblCaption44.Name = "lblCaption44";
-            this.lblCaption44.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption44.TabIndex = 43;
-            this.lblCaption44.Text = "Власник ЗПП у формі";
-            this.lblCaption44.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption44);
+            this.lblCaption50.Location = new System.Drawing.Point(530, 369);
+            this.lblCaption50.Name = "lblCaption50";
+            this.lblCaption50.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption50.TabIndex = 49;
+            this.lblCaption50.Text = "Власник ЗПП у формі";
+            this.lblCaption50.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption50);
             // 
             // cbSealOwnerInForm
             // 
-            this.cbSealOwnerInForm.Location = new System.Drawing.Point(730, 342);
+            this.cbSealOwnerInForm.Location = new System.Drawing.Point(730, 366);
             this.cbSealOwnerInForm.Name = "cbSealOwnerInForm";
             this.cbSealOwnerInForm.Size = new System.Drawing.Size(310, 20);
-            this.cbSealOwnerInForm.TabIndex = 44;
+            this.cbSealOwnerInForm.TabIndex = 50;
             this.cbSealOwnerInForm.Tag = "ID_SEAL_OWNER_IN_FORM";
             this.cbSealOwnerInForm.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbSealOwnerInForm.FormattingEnabled = true;
             this.Controls.Add(this.cbSealOwnerInForm);
             // 
-            // lblCaption46
+            // lblCaption52
             // 
-            this.lblCaption46.Location = new System.Drawing.Point(5, 369);
-            this.lblCaption46.Name = "lblCaption46";
-            this.lblCaption46.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption46.TabIndex = 45;
-            this.lblCaption46.Text = "Код залізниці станції ЗПП";
-            this.lblCaption46.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption46);
+            this.lblCaption52.Location = new System.Drawing.Point(5, 393);
+            this.lblCaption52.Name = "lblCaption52";
+            this.lblCaption52.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption52.TabIndex = 51;
+            this.lblCaption52.Text = "Код залізниці станції ЗПП";
+            this.lblCaption52.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption52);
             // 
             // tbSealStationRwsmgsCode
             // 
-            this.tbSealStationRwsmgsCode.Location = new System.Drawing.Point(205, 366);
+            this.tbSealStationRwsmgsCode.Location = new System.Drawing.Point(205, 390);
             this.tbSealStationRwsmgsCode.Name = "tbSealStationRwsmgsCode";
             this.tbSealStationRwsmgsCode.Size = new System.Drawing.Size(310, 20);
-            this.tbSealStationRwsmgsCode.TabIndex = 46;
+            this.tbSealStationRwsmgsCode.TabIndex = 52;
             this.tbSealStationRwsmgsCode.Tag = "ID_SEAL_STATION_RWSMGS_CODE";
             this.tbSealStationRwsmgsCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationRwsmgsCode);
             // 
-            // lblCaption48
+            // lblCaption54
             // 
-            this.lblCaption48.Location = new System.Drawing.Point(530, 369);
-            this.lblCaption48.Name = "lblCaption48";
-            this.lblCaption48.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption48.TabIndex = 47;
-            this.lblCaption48.Text = "Залізниця станції ЗПП";
-            this.lblCaption48.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption48);
+            this.lblCaption54.Location = new System.Drawing.Point(530, 393);
+            this.lblCaption54.Name = "lblCaption54";
+            this.lblCaption54.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption54.TabIndex = 53;
+            this.lblCaption54.Text = "Залізниця станції ЗПП";
+            this.lblCaption54.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption54);
             // 
             // tbSealStationRwsmgsName
             // 
-            this.tbSealStationRwsmgsName.Location = new System.Drawing.Point(730, 366);
+            this.tbSealStationRwsmgsName.Location = new System.Drawing.Point(730, 390);
             this.tbSealStationRwsmgsName.Name = "tbSealStationRwsmgsName";
             this.tbSealStationRwsmgsName.Size = new System.Drawing.Size(310, 20);
-            this.tbSealStationRwsmgsName.TabIndex = 48;
+            this.tbSealStationRwsmgsName.TabIndex = 54;
             this.tbSealStationRwsmgsName.Tag = "ID_SEAL_STATION_RWSMGS_NAME";
             this.tbSealStationRwsmgsName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationRwsmgsName);
             // 
             // chkRepeatSeal
             // 
-            this.chkRepeatSeal.Location = new System.Drawing.Point(205, 390);
+            this.chkRepeatSeal.Location = new System.Drawing.Point(205, 414);
             this.chkRepeatSeal.Name = "chkRepeatSeal";
             this.chkRepeatSeal.Size = new System.Drawing.Size(310, 20);
-            this.chkRepeatSeal.TabIndex = 49;
+            this.chkRepeatSeal.TabIndex = 55;
             this.chkRepeatSeal.Tag = "ID_REPEAT_SEAL";
             this.chkRepeatSeal.Text = "Повторно накладена пломба";
             this.chkRepeatSeal.UseVisualStyleBackColor = true;
@@ -660,30 +732,30 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             // 
             // tblSeals
             // 
-            this.tblSeals.Location = new System.Drawing.Point(5, 414);
+            this.tblSeals.Location = new System.Drawing.Point(5, 438);
             this.tblSeals.Name = "tblSeals";
             this.tblSeals.Size = new System.Drawing.Size(1040, 110);
-            this.tblSeals.TabIndex = 50;
+            this.tblSeals.TabIndex = 56;
             this.tblSeals.Tag = "ID_SEALS";
             this.tblSeals.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblSeals);
             // 
-            // lblCaption52
+            // lblCaption58
             // 
-            this.lblCaption52.Location = new System.Drawing.Point(5, 533);
-            this.lblCaption52.Name = "lblCaption52";
-            this.lblCaption52.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption52.TabIndex = 51;
-            this.lblCaption52.Text = "Ким завантажено";
-            this.lblCaption52.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption52);
+            this.lblCaption58.Location = new System.Drawing.Point(5, 557);
+            this.lblCaption58.Name = "lblCaption58";
+            this.lblCaption58.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption58.TabIndex = 57;
+            this.lblCaption58.Text = "Ким завантажено";
+            this.lblCaption58.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption58);
             // 
             // cbLoader
             // 
-            this.cbLoader.Location = new System.Drawing.Point(205, 530);
+            this.cbLoader.Location = new System.Drawing.Point(205, 554);
             this.cbLoader.Name = "cbLoader";
             this.cbLoader.Size = new System.Drawing.Size(310, 20);
-            this.cbLoader.TabIndex = 52;
+            this.cbLoader.TabIndex = 58;
             this.cbLoader.Tag = "ID_LOADER";
             this.cbLoader.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbLoader.FormattingEnabled = true;
@@ -696,7 +768,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(235)))), ((int)(((byte)(248)))));
             this.AutoScroll = true;
             this.Name = "RollingStockContainerGroupAndContainerRouteEditorSMGS";
-            this.Size = new System.Drawing.Size(1050, 560);
+            this.Size = new System.Drawing.Size(1050, 584);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

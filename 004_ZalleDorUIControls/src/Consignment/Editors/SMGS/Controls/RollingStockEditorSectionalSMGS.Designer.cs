@@ -25,46 +25,52 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
         private System.Windows.Forms.TextBox tbWagonGnvName;
         private System.Windows.Forms.Button btnWagonGnvBtn;
         private System.Windows.Forms.Label lblCaption21;
-        private System.Windows.Forms.TextBox tbWagonTankType;
+        private System.Windows.Forms.TextBox tbWagonBalastWagon;
         private System.Windows.Forms.Label lblCaption23;
-        private System.Windows.Forms.TextBox tbWagonSendWeight;
+        private System.Windows.Forms.TextBox tbWagonDensity20degWagon;
         private System.Windows.Forms.Label lblCaption25;
-        private System.Windows.Forms.TextBox tbPlaceWeightBrutto;
+        private System.Windows.Forms.TextBox tbWagonWaterlevelWagon;
         private System.Windows.Forms.Label lblCaption27;
-        private System.Windows.Forms.TextBox tbDangerClass;
+        private System.Windows.Forms.TextBox tbWagonTankType;
         private System.Windows.Forms.Label lblCaption29;
-        private System.Windows.Forms.TextBox tbCargoOon;
+        private System.Windows.Forms.TextBox tbWagonSendWeight;
         private System.Windows.Forms.Label lblCaption31;
-        private System.Windows.Forms.TextBox tbWagonEtsng;
+        private System.Windows.Forms.TextBox tbPlaceWeightBrutto;
         private System.Windows.Forms.Label lblCaption33;
-        private System.Windows.Forms.TextBox tbWagonGnv;
+        private System.Windows.Forms.TextBox tbDangerClass;
         private System.Windows.Forms.Label lblCaption35;
-        private System.Windows.Forms.TextBox tbWagonToolsWeight;
+        private System.Windows.Forms.TextBox tbCargoOon;
         private System.Windows.Forms.Label lblCaption37;
+        private System.Windows.Forms.TextBox tbWagonEtsng;
+        private System.Windows.Forms.Label lblCaption39;
+        private System.Windows.Forms.TextBox tbWagonGnv;
+        private System.Windows.Forms.Label lblCaption41;
+        private System.Windows.Forms.TextBox tbWagonToolsWeight;
+        private System.Windows.Forms.Label lblCaption43;
         private System.Windows.Forms.TextBox tbRollersWeight;
         private System.Windows.Forms.Button btnWagonBulkinessEdit;
         private System.Windows.Forms.Button btnWagonToolsBulkinessEdit;
-        private System.Windows.Forms.Label lblCaption41;
+        private System.Windows.Forms.Label lblCaption47;
         private System.Windows.Forms.TextBox tbWagonToolsSizeOverage;
-        private System.Windows.Forms.Label lblCaption43;
+        private System.Windows.Forms.Label lblCaption49;
         private System.Windows.Forms.TextBox tbWagonSizeOverage;
-        private System.Windows.Forms.Label lblTitle45;
-        private System.Windows.Forms.Label lblCaption46;
+        private System.Windows.Forms.Label lblTitle51;
+        private System.Windows.Forms.Label lblCaption52;
         private System.Windows.Forms.TextBox tbSealStationName;
         private System.Windows.Forms.Button btnSealStationBtn;
-        private System.Windows.Forms.Label lblCaption49;
-        private System.Windows.Forms.TextBox tbSealStationEsr;
-        private System.Windows.Forms.Label lblCaption51;
-        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbSealOwner;
-        private System.Windows.Forms.Label lblCaption53;
-        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbSealOwnerInForm;
         private System.Windows.Forms.Label lblCaption55;
-        private System.Windows.Forms.TextBox tbSealStationRwsmgsCode;
+        private System.Windows.Forms.TextBox tbSealStationEsr;
         private System.Windows.Forms.Label lblCaption57;
+        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbSealOwner;
+        private System.Windows.Forms.Label lblCaption59;
+        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbSealOwnerInForm;
+        private System.Windows.Forms.Label lblCaption61;
+        private System.Windows.Forms.TextBox tbSealStationRwsmgsCode;
+        private System.Windows.Forms.Label lblCaption63;
         private System.Windows.Forms.TextBox tbSealStationRwsmgsName;
         private System.Windows.Forms.CheckBox chkRepeatSeal;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSeals;
-        private System.Windows.Forms.Label lblCaption61;
+        private System.Windows.Forms.Label lblCaption67;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbLoader;
 
         protected override void Dispose(bool disposing)
@@ -106,46 +112,52 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.tbWagonGnvName = new System.Windows.Forms.TextBox();
             this.btnWagonGnvBtn = new System.Windows.Forms.Button();
             this.lblCaption21 = new System.Windows.Forms.Label();
-            this.tbWagonTankType = new System.Windows.Forms.TextBox();
+            this.tbWagonBalastWagon = new System.Windows.Forms.TextBox();
             this.lblCaption23 = new System.Windows.Forms.Label();
-            this.tbWagonSendWeight = new System.Windows.Forms.TextBox();
+            this.tbWagonDensity20degWagon = new System.Windows.Forms.TextBox();
             this.lblCaption25 = new System.Windows.Forms.Label();
-            this.tbPlaceWeightBrutto = new System.Windows.Forms.TextBox();
+            this.tbWagonWaterlevelWagon = new System.Windows.Forms.TextBox();
             this.lblCaption27 = new System.Windows.Forms.Label();
-            this.tbDangerClass = new System.Windows.Forms.TextBox();
+            this.tbWagonTankType = new System.Windows.Forms.TextBox();
             this.lblCaption29 = new System.Windows.Forms.Label();
-            this.tbCargoOon = new System.Windows.Forms.TextBox();
+            this.tbWagonSendWeight = new System.Windows.Forms.TextBox();
             this.lblCaption31 = new System.Windows.Forms.Label();
-            this.tbWagonEtsng = new System.Windows.Forms.TextBox();
+            this.tbPlaceWeightBrutto = new System.Windows.Forms.TextBox();
             this.lblCaption33 = new System.Windows.Forms.Label();
-            this.tbWagonGnv = new System.Windows.Forms.TextBox();
+            this.tbDangerClass = new System.Windows.Forms.TextBox();
             this.lblCaption35 = new System.Windows.Forms.Label();
-            this.tbWagonToolsWeight = new System.Windows.Forms.TextBox();
+            this.tbCargoOon = new System.Windows.Forms.TextBox();
             this.lblCaption37 = new System.Windows.Forms.Label();
+            this.tbWagonEtsng = new System.Windows.Forms.TextBox();
+            this.lblCaption39 = new System.Windows.Forms.Label();
+            this.tbWagonGnv = new System.Windows.Forms.TextBox();
+            this.lblCaption41 = new System.Windows.Forms.Label();
+            this.tbWagonToolsWeight = new System.Windows.Forms.TextBox();
+            this.lblCaption43 = new System.Windows.Forms.Label();
             this.tbRollersWeight = new System.Windows.Forms.TextBox();
             this.btnWagonBulkinessEdit = new System.Windows.Forms.Button();
             this.btnWagonToolsBulkinessEdit = new System.Windows.Forms.Button();
-            this.lblCaption41 = new System.Windows.Forms.Label();
+            this.lblCaption47 = new System.Windows.Forms.Label();
             this.tbWagonToolsSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblCaption43 = new System.Windows.Forms.Label();
+            this.lblCaption49 = new System.Windows.Forms.Label();
             this.tbWagonSizeOverage = new System.Windows.Forms.TextBox();
-            this.lblTitle45 = new System.Windows.Forms.Label();
-            this.lblCaption46 = new System.Windows.Forms.Label();
+            this.lblTitle51 = new System.Windows.Forms.Label();
+            this.lblCaption52 = new System.Windows.Forms.Label();
             this.tbSealStationName = new System.Windows.Forms.TextBox();
             this.btnSealStationBtn = new System.Windows.Forms.Button();
-            this.lblCaption49 = new System.Windows.Forms.Label();
-            this.tbSealStationEsr = new System.Windows.Forms.TextBox();
-            this.lblCaption51 = new System.Windows.Forms.Label();
-            this.cbSealOwner = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption53 = new System.Windows.Forms.Label();
-            this.cbSealOwnerInForm = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.lblCaption55 = new System.Windows.Forms.Label();
-            this.tbSealStationRwsmgsCode = new System.Windows.Forms.TextBox();
+            this.tbSealStationEsr = new System.Windows.Forms.TextBox();
             this.lblCaption57 = new System.Windows.Forms.Label();
+            this.cbSealOwner = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
+            this.lblCaption59 = new System.Windows.Forms.Label();
+            this.cbSealOwnerInForm = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
+            this.lblCaption61 = new System.Windows.Forms.Label();
+            this.tbSealStationRwsmgsCode = new System.Windows.Forms.TextBox();
+            this.lblCaption63 = new System.Windows.Forms.Label();
             this.tbSealStationRwsmgsName = new System.Windows.Forms.TextBox();
             this.chkRepeatSeal = new System.Windows.Forms.CheckBox();
             this.tblSeals = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblCaption61 = new System.Windows.Forms.Label();
+            this.lblCaption67 = new System.Windows.Forms.Label();
             this.cbLoader = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.SuspendLayout();
             // 
@@ -372,19 +384,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.lblCaption21.Name = "lblCaption21";
             this.lblCaption21.Size = new System.Drawing.Size(195, 16);
             this.lblCaption21.TabIndex = 21;
-            this.lblCaption21.Text = "Вагон цистерна тип";
+            this.lblCaption21.Text = "Вагон баласт вагон";
             this.lblCaption21.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption21);
             // 
-            // tbWagonTankType
+            // tbWagonBalastWagon
             // 
-            this.tbWagonTankType.Location = new System.Drawing.Point(730, 120);
-            this.tbWagonTankType.Name = "tbWagonTankType";
-            this.tbWagonTankType.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonTankType.TabIndex = 22;
-            this.tbWagonTankType.Tag = "ID_WAGON_TANK_TYPE";
-            this.tbWagonTankType.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonTankType);
+            this.tbWagonBalastWagon.Location = new System.Drawing.Point(730, 120);
+            this.tbWagonBalastWagon.Name = "tbWagonBalastWagon";
+            this.tbWagonBalastWagon.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonBalastWagon.TabIndex = 22;
+            this.tbWagonBalastWagon.Tag = "ID_WAGON_BALAST_WAGON";
+            this.tbWagonBalastWagon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonBalastWagon);
             // 
             // lblCaption23
             // 
@@ -392,19 +404,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.lblCaption23.Name = "lblCaption23";
             this.lblCaption23.Size = new System.Drawing.Size(195, 16);
             this.lblCaption23.TabIndex = 23;
-            this.lblCaption23.Text = "Вагон відправка вага";
+            this.lblCaption23.Text = "Вагон густина при 20° вагон";
             this.lblCaption23.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption23);
             // 
-            // tbWagonSendWeight
+            // tbWagonDensity20degWagon
             // 
-            this.tbWagonSendWeight.Location = new System.Drawing.Point(205, 144);
-            this.tbWagonSendWeight.Name = "tbWagonSendWeight";
-            this.tbWagonSendWeight.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonSendWeight.TabIndex = 24;
-            this.tbWagonSendWeight.Tag = "ID_WAGON_SEND_WEIGHT";
-            this.tbWagonSendWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonSendWeight);
+            this.tbWagonDensity20degWagon.Location = new System.Drawing.Point(205, 144);
+            this.tbWagonDensity20degWagon.Name = "tbWagonDensity20degWagon";
+            this.tbWagonDensity20degWagon.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonDensity20degWagon.TabIndex = 24;
+            this.tbWagonDensity20degWagon.Tag = "ID_WAGON_DENSITY20DEG_WAGON";
+            this.tbWagonDensity20degWagon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonDensity20degWagon);
             // 
             // lblCaption25
             // 
@@ -412,19 +424,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.lblCaption25.Name = "lblCaption25";
             this.lblCaption25.Size = new System.Drawing.Size(195, 16);
             this.lblCaption25.TabIndex = 25;
-            this.lblCaption25.Text = "Місце вага брутто";
+            this.lblCaption25.Text = "Идентификатори контролов форми Параметри заполнения вагона і";
             this.lblCaption25.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption25);
             // 
-            // tbPlaceWeightBrutto
+            // tbWagonWaterlevelWagon
             // 
-            this.tbPlaceWeightBrutto.Location = new System.Drawing.Point(730, 144);
-            this.tbPlaceWeightBrutto.Name = "tbPlaceWeightBrutto";
-            this.tbPlaceWeightBrutto.Size = new System.Drawing.Size(310, 20);
-            this.tbPlaceWeightBrutto.TabIndex = 26;
-            this.tbPlaceWeightBrutto.Tag = "ID_PLACE_WEIGHT_BRUTTO";
-            this.tbPlaceWeightBrutto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbPlaceWeightBrutto);
+            this.tbWagonWaterlevelWagon.Location = new System.Drawing.Point(730, 144);
+            this.tbWagonWaterlevelWagon.Name = "tbWagonWaterlevelWagon";
+            this.tbWagonWaterlevelWagon.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonWaterlevelWagon.TabIndex = 26;
+            this.tbWagonWaterlevelWagon.Tag = "ID_WAGON_WATERLEVEL_WAGON";
+            this.tbWagonWaterlevelWagon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonWaterlevelWagon);
             // 
             // lblCaption27
             // 
@@ -432,19 +444,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.lblCaption27.Name = "lblCaption27";
             this.lblCaption27.Size = new System.Drawing.Size(195, 16);
             this.lblCaption27.TabIndex = 27;
-            this.lblCaption27.Text = "Небезпека клас";
+            this.lblCaption27.Text = "Вагон цистерна тип";
             this.lblCaption27.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption27);
             // 
-            // tbDangerClass
+            // tbWagonTankType
             // 
-            this.tbDangerClass.Location = new System.Drawing.Point(205, 168);
-            this.tbDangerClass.Name = "tbDangerClass";
-            this.tbDangerClass.Size = new System.Drawing.Size(310, 20);
-            this.tbDangerClass.TabIndex = 28;
-            this.tbDangerClass.Tag = "ID_DANGER_CLASS";
-            this.tbDangerClass.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbDangerClass);
+            this.tbWagonTankType.Location = new System.Drawing.Point(205, 168);
+            this.tbWagonTankType.Name = "tbWagonTankType";
+            this.tbWagonTankType.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonTankType.TabIndex = 28;
+            this.tbWagonTankType.Tag = "ID_WAGON_TANK_TYPE";
+            this.tbWagonTankType.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonTankType);
             // 
             // lblCaption29
             // 
@@ -452,19 +464,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.lblCaption29.Name = "lblCaption29";
             this.lblCaption29.Size = new System.Drawing.Size(195, 16);
             this.lblCaption29.TabIndex = 29;
-            this.lblCaption29.Text = "Вантаж ООН";
+            this.lblCaption29.Text = "Вагон відправка вага";
             this.lblCaption29.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption29);
             // 
-            // tbCargoOon
+            // tbWagonSendWeight
             // 
-            this.tbCargoOon.Location = new System.Drawing.Point(730, 168);
-            this.tbCargoOon.Name = "tbCargoOon";
-            this.tbCargoOon.Size = new System.Drawing.Size(310, 20);
-            this.tbCargoOon.TabIndex = 30;
-            this.tbCargoOon.Tag = "ID_CARGO_OON_ID";
-            this.tbCargoOon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoOon);
+            this.tbWagonSendWeight.Location = new System.Drawing.Point(730, 168);
+            this.tbWagonSendWeight.Name = "tbWagonSendWeight";
+            this.tbWagonSendWeight.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonSendWeight.TabIndex = 30;
+            this.tbWagonSendWeight.Tag = "ID_WAGON_SEND_WEIGHT";
+            this.tbWagonSendWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonSendWeight);
             // 
             // lblCaption31
             // 
@@ -472,19 +484,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.lblCaption31.Name = "lblCaption31";
             this.lblCaption31.Size = new System.Drawing.Size(195, 16);
             this.lblCaption31.TabIndex = 31;
-            this.lblCaption31.Text = "ЄТСНВ вагона";
+            this.lblCaption31.Text = "Місце вага брутто";
             this.lblCaption31.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption31);
             // 
-            // tbWagonEtsng
+            // tbPlaceWeightBrutto
             // 
-            this.tbWagonEtsng.Location = new System.Drawing.Point(205, 192);
-            this.tbWagonEtsng.Name = "tbWagonEtsng";
-            this.tbWagonEtsng.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonEtsng.TabIndex = 32;
-            this.tbWagonEtsng.Tag = "ID_WAGON_ETSNG";
-            this.tbWagonEtsng.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonEtsng);
+            this.tbPlaceWeightBrutto.Location = new System.Drawing.Point(205, 192);
+            this.tbPlaceWeightBrutto.Name = "tbPlaceWeightBrutto";
+            this.tbPlaceWeightBrutto.Size = new System.Drawing.Size(310, 20);
+            this.tbPlaceWeightBrutto.TabIndex = 32;
+            this.tbPlaceWeightBrutto.Tag = "ID_PLACE_WEIGHT_BRUTTO";
+            this.tbPlaceWeightBrutto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbPlaceWeightBrutto);
             // 
             // lblCaption33
             // 
@@ -492,19 +504,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.lblCaption33.Name = "lblCaption33";
             this.lblCaption33.Size = new System.Drawing.Size(195, 16);
             this.lblCaption33.TabIndex = 33;
-            this.lblCaption33.Text = "Код ГНВ вагона";
+            this.lblCaption33.Text = "Небезпека клас";
             this.lblCaption33.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption33);
             // 
-            // tbWagonGnv
+            // tbDangerClass
             // 
-            this.tbWagonGnv.Location = new System.Drawing.Point(730, 192);
-            this.tbWagonGnv.Name = "tbWagonGnv";
-            this.tbWagonGnv.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonGnv.TabIndex = 34;
-            this.tbWagonGnv.Tag = "ID_WAGON_GNV";
-            this.tbWagonGnv.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonGnv);
+            this.tbDangerClass.Location = new System.Drawing.Point(730, 192);
+            this.tbDangerClass.Name = "tbDangerClass";
+            this.tbDangerClass.Size = new System.Drawing.Size(310, 20);
+            this.tbDangerClass.TabIndex = 34;
+            this.tbDangerClass.Tag = "ID_DANGER_CLASS";
+            this.tbDangerClass.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbDangerClass);
             // 
             // lblCaption35
             // 
@@ -512,19 +524,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.lblCaption35.Name = "lblCaption35";
             this.lblCaption35.Size = new System.Drawing.Size(195, 16);
             this.lblCaption35.TabIndex = 35;
-            this.lblCaption35.Text = "Вагон обладнання вага";
+            this.lblCaption35.Text = "Вантаж ООН";
             this.lblCaption35.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption35);
             // 
-            // tbWagonToolsWeight
+            // tbCargoOon
             // 
-            this.tbWagonToolsWeight.Location = new System.Drawing.Point(205, 216);
-            this.tbWagonToolsWeight.Name = "tbWagonToolsWeight";
-            this.tbWagonToolsWeight.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonToolsWeight.TabIndex = 36;
-            this.tbWagonToolsWeight.Tag = "ID_WAGON_TOOLS_WEIGHT";
-            this.tbWagonToolsWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbWagonToolsWeight);
+            this.tbCargoOon.Location = new System.Drawing.Point(205, 216);
+            this.tbCargoOon.Name = "tbCargoOon";
+            this.tbCargoOon.Size = new System.Drawing.Size(310, 20);
+            this.tbCargoOon.TabIndex = 36;
+            this.tbCargoOon.Tag = "ID_CARGO_OON_ID";
+            this.tbCargoOon.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbCargoOon);
             // 
             // lblCaption37
             // 
@@ -532,26 +544,86 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.lblCaption37.Name = "lblCaption37";
             this.lblCaption37.Size = new System.Drawing.Size(195, 16);
             this.lblCaption37.TabIndex = 37;
-            this.lblCaption37.Text = "Ролики вага";
+            this.lblCaption37.Text = "ЄТСНВ вагона";
             this.lblCaption37.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption37);
             // 
+            // tbWagonEtsng
+            // 
+            this.tbWagonEtsng.Location = new System.Drawing.Point(730, 216);
+            this.tbWagonEtsng.Name = "tbWagonEtsng";
+            this.tbWagonEtsng.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonEtsng.TabIndex = 38;
+            this.tbWagonEtsng.Tag = "ID_WAGON_ETSNG";
+            this.tbWagonEtsng.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonEtsng);
+            // 
+            // lblCaption39
+            // 
+            this.lblCaption39.Location = new System.Drawing.Point(5, 243);
+            this.lblCaption39.Name = "lblCaption39";
+            this.lblCaption39.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption39.TabIndex = 39;
+            this.lblCaption39.Text = "Код ГНВ вагона";
+            this.lblCaption39.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption39);
+            // 
+            // tbWagonGnv
+            // 
+            this.tbWagonGnv.Location = new System.Drawing.Point(205, 240);
+            this.tbWagonGnv.Name = "tbWagonGnv";
+            this.tbWagonGnv.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonGnv.TabIndex = 40;
+            this.tbWagonGnv.Tag = "ID_WAGON_GNV";
+            this.tbWagonGnv.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonGnv);
+            // 
+            // lblCaption41
+            // 
+            this.lblCaption41.Location = new System.Drawing.Point(530, 243);
+            this.lblCaption41.Name = "lblCaption41";
+            this.lblCaption41.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption41.TabIndex = 41;
+            this.lblCaption41.Text = "Вагон обладнання вага";
+            this.lblCaption41.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption41);
+            // 
+            // tbWagonToolsWeight
+            // 
+            this.tbWagonToolsWeight.Location = new System.Drawing.Point(730, 240);
+            this.tbWagonToolsWeight.Name = "tbWagonToolsWeight";
+            this.tbWagonToolsWeight.Size = new System.Drawing.Size(310, 20);
+            this.tbWagonToolsWeight.TabIndex = 42;
+            this.tbWagonToolsWeight.Tag = "ID_WAGON_TOOLS_WEIGHT";
+            this.tbWagonToolsWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tbWagonToolsWeight);
+            // 
+            // lblCaption43
+            // 
+            this.lblCaption43.Location = new System.Drawing.Point(5, 267);
+            this.lblCaption43.Name = "lblCaption43";
+            this.lblCaption43.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption43.TabIndex = 43;
+            this.lblCaption43.Text = "Ролики вага";
+            this.lblCaption43.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption43);
+            // 
             // tbRollersWeight
             // 
-            this.tbRollersWeight.Location = new System.Drawing.Point(730, 216);
+            this.tbRollersWeight.Location = new System.Drawing.Point(205, 264);
             this.tbRollersWeight.Name = "tbRollersWeight";
             this.tbRollersWeight.Size = new System.Drawing.Size(310, 20);
-            this.tbRollersWeight.TabIndex = 38;
+            this.tbRollersWeight.TabIndex = 44;
             this.tbRollersWeight.Tag = "ID_ROLLERS_WEIGHT";
             this.tbRollersWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRollersWeight);
             // 
             // btnWagonBulkinessEdit
             // 
-            this.btnWagonBulkinessEdit.Location = new System.Drawing.Point(205, 240);
+            this.btnWagonBulkinessEdit.Location = new System.Drawing.Point(730, 264);
             this.btnWagonBulkinessEdit.Name = "btnWagonBulkinessEdit";
             this.btnWagonBulkinessEdit.Size = new System.Drawing.Size(220, 22);
-            this.btnWagonBulkinessEdit.TabIndex = 39;
+            this.btnWagonBulkinessEdit.TabIndex = 45;
             this.btnWagonBulkinessEdit.Tag = "ID_WAGON_BULKINESS_EDIT";
             this.btnWagonBulkinessEdit.Text = "Вагон негабаритність редагування";
             this.btnWagonBulkinessEdit.UseVisualStyleBackColor = true;
@@ -559,207 +631,207 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             // 
             // btnWagonToolsBulkinessEdit
             // 
-            this.btnWagonToolsBulkinessEdit.Location = new System.Drawing.Point(730, 240);
+            this.btnWagonToolsBulkinessEdit.Location = new System.Drawing.Point(205, 288);
             this.btnWagonToolsBulkinessEdit.Name = "btnWagonToolsBulkinessEdit";
             this.btnWagonToolsBulkinessEdit.Size = new System.Drawing.Size(220, 22);
-            this.btnWagonToolsBulkinessEdit.TabIndex = 40;
+            this.btnWagonToolsBulkinessEdit.TabIndex = 46;
             this.btnWagonToolsBulkinessEdit.Tag = "ID_WAGON_TOOLS_BULKINESS_EDIT";
             this.btnWagonToolsBulkinessEdit.Text = "Вагон обладнання негабаритність редагування";
             this.btnWagonToolsBulkinessEdit.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnWagonToolsBulkinessEdit);
             // 
-            // lblCaption41
+            // lblCaption47
             // 
-            this.lblCaption41.Location = new System.Drawing.Point(5, 267);
-            this.lblCaption41.Name = "lblCaption41";
-            this.lblCaption41.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption41.TabIndex = 41;
-            this.lblCaption41.Text = "Вагон обладнання розмір негабаритність";
-            this.lblCaption41.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption41);
+            this.lblCaption47.Location = new System.Drawing.Point(530, 291);
+            this.lblCaption47.Name = "lblCaption47";
+            this.lblCaption47.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption47.TabIndex = 47;
+            this.lblCaption47.Text = "Вагон обладнання розмір негабаритність";
+            this.lblCaption47.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption47);
             // 
             // tbWagonToolsSizeOverage
             // 
-            this.tbWagonToolsSizeOverage.Location = new System.Drawing.Point(205, 264);
+            this.tbWagonToolsSizeOverage.Location = new System.Drawing.Point(730, 288);
             this.tbWagonToolsSizeOverage.Name = "tbWagonToolsSizeOverage";
             this.tbWagonToolsSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonToolsSizeOverage.TabIndex = 42;
+            this.tbWagonToolsSizeOverage.TabIndex = 48;
             this.tbWagonToolsSizeOverage.Tag = "ID_WAGON_TOOLS_SIZE_OVERAGE";
             this.tbWagonToolsSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonToolsSizeOverage);
             // 
-            // lblCaption43
+            // lblCaption49
             // 
-            this.lblCaption43.Location = new System.Drawing.Point(530, 267);
-            this.lblCaption43.Name = "lblCaption43";
-            this.lblCaption43.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption43.TabIndex = 43;
-            this.lblCaption43.Text = "Вагон розмір негабаритність";
-            this.lblCaption43.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption43);
+            this.lblCaption49.Location = new System.Drawing.Point(5, 315);
+            this.lblCaption49.Name = "lblCaption49";
+            this.lblCaption49.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption49.TabIndex = 49;
+            this.lblCaption49.Text = "Вагон розмір негабаритність";
+            this.lblCaption49.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption49);
             // 
             // tbWagonSizeOverage
             // 
-            this.tbWagonSizeOverage.Location = new System.Drawing.Point(730, 264);
+            this.tbWagonSizeOverage.Location = new System.Drawing.Point(205, 312);
             this.tbWagonSizeOverage.Name = "tbWagonSizeOverage";
             this.tbWagonSizeOverage.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonSizeOverage.TabIndex = 44;
+            this.tbWagonSizeOverage.TabIndex = 50;
             this.tbWagonSizeOverage.Tag = "ID_WAGON_SIZE_OVERAGE";
             this.tbWagonSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonSizeOverage);
             // 
-            // lblTitle45
+            // lblTitle51
             // 
-            this.lblTitle45.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle45.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle45.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle45.ForeColor = System.Drawing.Color.White;
-            this.lblTitle45.Location = new System.Drawing.Point(0, 294);
-            this.lblTitle45.Name = "lblTitle45";
-            this.lblTitle45.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle45.Text = "Запірно-пломбувальні пристрої";
-            this.lblTitle45.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle45);
+            this.lblTitle51.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle51.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle51.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle51.ForeColor = System.Drawing.Color.White;
+            this.lblTitle51.Location = new System.Drawing.Point(0, 342);
+            this.lblTitle51.Name = "lblTitle51";
+            this.lblTitle51.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle51.Text = "Запірно-пломбувальні пристрої";
+            this.lblTitle51.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle51);
             // 
-            // lblCaption46
+            // lblCaption52
             // 
-            this.lblCaption46.Location = new System.Drawing.Point(5, 321);
-            this.lblCaption46.Name = "lblCaption46";
-            this.lblCaption46.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption46.TabIndex = 45;
-            this.lblCaption46.Text = "Станція накладення ЗПП";
-            this.lblCaption46.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption46);
+            this.lblCaption52.Location = new System.Drawing.Point(5, 369);
+            this.lblCaption52.Name = "lblCaption52";
+            this.lblCaption52.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption52.TabIndex = 51;
+            this.lblCaption52.Text = "Станція накладення ЗПП";
+            this.lblCaption52.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption52);
             // 
             // tbSealStationName
             // 
-            this.tbSealStationName.Location = new System.Drawing.Point(205, 318);
+            this.tbSealStationName.Location = new System.Drawing.Point(205, 366);
             this.tbSealStationName.Name = "tbSealStationName";
             this.tbSealStationName.Size = new System.Drawing.Size(280, 20);
-            this.tbSealStationName.TabIndex = 46;
+            this.tbSealStationName.TabIndex = 52;
             this.tbSealStationName.Tag = "ID_SEAL_STATION_NAME";
             this.tbSealStationName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationName);
             // 
             // btnSealStationBtn
             // 
-            this.btnSealStationBtn.Location = new System.Drawing.Point(488, 318);
+            this.btnSealStationBtn.Location = new System.Drawing.Point(488, 366);
             this.btnSealStationBtn.Name = "btnSealStationBtn";
             this.btnSealStationBtn.Size = new System.Drawing.Size(26, 20);
-            this.btnSealStationBtn.TabIndex = 47;
+            this.btnSealStationBtn.TabIndex = 53;
             this.btnSealStationBtn.Tag = "ID_SEAL_STATION_BTN";
             this.btnSealStationBtn.Text = "...";
             this.btnSealStationBtn.UseVisualStyleBackColor = true;
             this.Controls.Add(this.btnSealStationBtn);
             // 
-            // lblCaption49
+            // lblCaption55
             // 
-            this.lblCaption49.Location = new System.Drawing.Point(530, 321);
-            this.lblCaption49.Name = "lblCaption49";
-            this.lblCaption49.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption49.TabIndex = 48;
-            this.lblCaption49.Text = "ЄСР станції накладення ЗПП";
-            this.lblCaption49.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption49);
+            this.lblCaption55.Location = new System.Drawing.Point(530, 369);
+            this.lblCaption55.Name = "lblCaption55";
+            this.lblCaption55.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption55.TabIndex = 54;
+            this.lblCaption55.Text = "ЄСР станції накладення ЗПП";
+            this.lblCaption55.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption55);
             // 
             // tbSealStationEsr
             // 
-            this.tbSealStationEsr.Location = new System.Drawing.Point(730, 318);
+            this.tbSealStationEsr.Location = new System.Drawing.Point(730, 366);
             this.tbSealStationEsr.Name = "tbSealStationEsr";
             this.tbSealStationEsr.Size = new System.Drawing.Size(310, 20);
-            this.tbSealStationEsr.TabIndex = 49;
+            this.tbSealStationEsr.TabIndex = 55;
             this.tbSealStationEsr.Tag = "ID_SEAL_STATION_ESR";
             this.tbSealStationEsr.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationEsr);
             // 
-            // lblCaption51
+            // lblCaption57
             // 
-            this.lblCaption51.Location = new System.Drawing.Point(5, 345);
-            this.lblCaption51.Name = "lblCaption51";
-            this.lblCaption51.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption51.TabIndex = 50;
-            this.lblCaption51.Text = "Власник ЗПП";
-            this.lblCaption51.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption51);
+            this.lblCaption57.Location = new System.Drawing.Point(5, 393);
+            this.lblCaption57.Name = "lblCaption57";
+            this.lblCaption57.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption57.TabIndex = 56;
+            this.lblCaption57.Text = "Власник ЗПП";
+            this.lblCaption57.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption57);
             // 
             // cbSealOwner
             // 
-            this.cbSealOwner.Location = new System.Drawing.Point(205, 342);
+            this.cbSealOwner.Location = new System.Drawing.Point(205, 390);
             this.cbSealOwner.Name = "cbSealOwner";
             this.cbSealOwner.Size = new System.Drawing.Size(310, 20);
-            this.cbSealOwner.TabIndex = 51;
+            this.cbSealOwner.TabIndex = 57;
             this.cbSealOwner.Tag = "ID_SEAL_OWNER";
             this.cbSealOwner.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbSealOwner.FormattingEnabled = true;
             this.Controls.Add(this.cbSealOwner);
             // 
-            // lblCaption53
+            // lblCaption59
             // 
-            this.lblCaption53.Location = new System.Drawing.Point(530, 345);
-            this.lblCaption53.Name = "lblCaption53";
-            this.lblCaption53.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption53.TabIndex = 52;
-            this.lblCaption53.Text = "Власник ЗПП у формі";
-            this.lblCaption53.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption53);
+            this.lblCaption59.Location = new System.Drawing.Point(530, 393);
+            this.lblCaption59.Name = "lblCaption59";
+            this.lblCaption59.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption59.TabIndex = 58;
+            this.lblCaption59.Text = "Власник ЗПП у формі";
+            this.lblCaption59.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption59);
             // 
             // cbSealOwnerInForm
             // 
-            this.cbSealOwnerInForm.Location = new System.Drawing.Point(730, 342);
+            this.cbSealOwnerInForm.Location = new System.Drawing.Point(730, 390);
             this.cbSealOwnerInForm.Name = "cbSealOwnerInForm";
             this.cbSealOwnerInForm.Size = new System.Drawing.Size(310, 20);
-            this.cbSealOwnerInForm.TabIndex = 53;
+            this.cbSealOwnerInForm.TabIndex = 59;
             this.cbSealOwnerInForm.Tag = "ID_SEAL_OWNER_IN_FORM";
             this.cbSealOwnerInForm.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbSealOwnerInForm.FormattingEnabled = true;
             this.Controls.Add(this.cbSealOwnerInForm);
             // 
-            // lblCaption55
+            // lblCaption61
             // 
-            this.lblCaption55.Location = new System.Drawing.Point(5, 369);
-            this.lblCaption55.Name = "lblCaption55";
-            this.lblCaption55.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption55.TabIndex = 54;
-            this.lblCaption55.Text = "Код залізниці станції ЗПП";
-            this.lblCaption55.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption55);
+            this.lblCaption61.Location = new System.Drawing.Point(5, 417);
+            this.lblCaption61.Name = "lblCaption61";
+            this.lblCaption61.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption61.TabIndex = 60;
+            this.lblCaption61.Text = "Код залізниці станції ЗПП";
+            this.lblCaption61.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption61);
             // 
             // tbSealStationRwsmgsCode
             // 
-            this.tbSealStationRwsmgsCode.Location = new System.Drawing.Point(205, 366);
+            this.tbSealStationRwsmgsCode.Location = new System.Drawing.Point(205, 414);
             this.tbSealStationRwsmgsCode.Name = "tbSealStationRwsmgsCode";
             this.tbSealStationRwsmgsCode.Size = new System.Drawing.Size(310, 20);
-            this.tbSealStationRwsmgsCode.TabIndex = 55;
+            this.tbSealStationRwsmgsCode.TabIndex = 61;
             this.tbSealStationRwsmgsCode.Tag = "ID_SEAL_STATION_RWSMGS_CODE";
             this.tbSealStationRwsmgsCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationRwsmgsCode);
             // 
-            // lblCaption57
+            // lblCaption63
             // 
-            this.lblCaption57.Location = new System.Drawing.Point(530, 369);
-            this.lblCaption57.Name = "lblCaption57";
-            this.lblCaption57.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption57.TabIndex = 56;
-            this.lblCaption57.Text = "Залізниця станції ЗПП";
-            this.lblCaption57.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption57);
+            this.lblCaption63.Location = new System.Drawing.Point(530, 417);
+            this.lblCaption63.Name = "lblCaption63";
+            this.lblCaption63.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption63.TabIndex = 62;
+            this.lblCaption63.Text = "Залізниця станції ЗПП";
+            this.lblCaption63.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption63);
             // 
             // tbSealStationRwsmgsName
             // 
-            this.tbSealStationRwsmgsName.Location = new System.Drawing.Point(730, 366);
+            this.tbSealStationRwsmgsName.Location = new System.Drawing.Point(730, 414);
             this.tbSealStationRwsmgsName.Name = "tbSealStationRwsmgsName";
             this.tbSealStationRwsmgsName.Size = new System.Drawing.Size(310, 20);
-            this.tbSealStationRwsmgsName.TabIndex = 57;
+            this.tbSealStationRwsmgsName.TabIndex = 63;
             this.tbSealStationRwsmgsName.Tag = "ID_SEAL_STATION_RWSMGS_NAME";
             this.tbSealStationRwsmgsName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSealStationRwsmgsName);
             // 
             // chkRepeatSeal
             // 
-            this.chkRepeatSeal.Location = new System.Drawing.Point(205, 390);
+            this.chkRepeatSeal.Location = new System.Drawing.Point(205, 438);
             this.chkRepeatSeal.Name = "chkRepeatSeal";
             this.chkRepeatSeal.Size = new System.Drawing.Size(310, 20);
-            this.chkRepeatSeal.TabIndex = 58;
+            this.chkRepeatSeal.TabIndex = 64;
             this.chkRepeatSeal.Tag = "ID_REPEAT_SEAL";
             this.chkRepeatSeal.Text = "Повторно накладена пломба";
             this.chkRepeatSeal.UseVisualStyleBackColor = true;
@@ -767,30 +839,30 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             // 
             // tblSeals
             // 
-            this.tblSeals.Location = new System.Drawing.Point(5, 414);
+            this.tblSeals.Location = new System.Drawing.Point(5, 462);
             this.tblSeals.Name = "tblSeals";
             this.tblSeals.Size = new System.Drawing.Size(1040, 110);
-            this.tblSeals.TabIndex = 59;
+            this.tblSeals.TabIndex = 65;
             this.tblSeals.Tag = "ID_SEALS";
             this.tblSeals.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblSeals);
             // 
-            // lblCaption61
+            // lblCaption67
             // 
-            this.lblCaption61.Location = new System.Drawing.Point(5, 533);
-            this.lblCaption61.Name = "lblCaption61";
-            this.lblCaption61.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption61.TabIndex = 60;
-            this.lblCaption61.Text = "Ким завантажено";
-            this.lblCaption61.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption61);
+            this.lblCaption67.Location = new System.Drawing.Point(5, 581);
+            this.lblCaption67.Name = "lblCaption67";
+            this.lblCaption67.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption67.TabIndex = 66;
+            this.lblCaption67.Text = "Ким завантажено";
+            this.lblCaption67.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption67);
             // 
             // cbLoader
             // 
-            this.cbLoader.Location = new System.Drawing.Point(205, 530);
+            this.cbLoader.Location = new System.Drawing.Point(205, 578);
             this.cbLoader.Name = "cbLoader";
             this.cbLoader.Size = new System.Drawing.Size(310, 20);
-            this.cbLoader.TabIndex = 61;
+            this.cbLoader.TabIndex = 67;
             this.cbLoader.Tag = "ID_LOADER";
             this.cbLoader.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbLoader.FormattingEnabled = true;
@@ -803,7 +875,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(235)))), ((int)(((byte)(248)))));
             this.AutoScroll = true;
             this.Name = "RollingStockEditorSectionalSMGS";
-            this.Size = new System.Drawing.Size(1050, 560);
+            this.Size = new System.Drawing.Size(1050, 608);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

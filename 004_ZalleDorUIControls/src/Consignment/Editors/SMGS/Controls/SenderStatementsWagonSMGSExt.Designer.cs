@@ -4,38 +4,39 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
     {
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.Label lblTitle0;
+        private System.Windows.Forms.TableLayoutPanel tlpTableWithFields;
         private System.Windows.Forms.Label lblWagonRefSectionNumberLbl;
         private System.Windows.Forms.TextBox tbWagonRefSectionNumber;
-        private System.Windows.Forms.Label lblCaption3;
+        private System.Windows.Forms.Label lblCaption4;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbTankState;
         private System.Windows.Forms.Panel pnlEmptyWagonPanel;
-        private System.Windows.Forms.Label lblCaption6;
+        private System.Windows.Forms.Label lblCaption7;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbEmptyWagonGoes;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSpecConds;
-        private System.Windows.Forms.Label lblTitle9;
-        private System.Windows.Forms.Label lblCaption10;
+        private System.Windows.Forms.Label lblTitle10;
+        private System.Windows.Forms.Label lblCaption11;
         private System.Windows.Forms.DateTimePicker dtpWarrantDate;
-        private System.Windows.Forms.Label lblCaption12;
+        private System.Windows.Forms.Label lblCaption13;
         private System.Windows.Forms.TextBox tbWarrantNum;
-        private System.Windows.Forms.Label lblCaption14;
+        private System.Windows.Forms.Label lblCaption15;
         private System.Windows.Forms.TextBox tbStatement;
-        private System.Windows.Forms.Label lblCaption16;
+        private System.Windows.Forms.Label lblCaption17;
         private System.Windows.Forms.TextBox tbSenderMarks;
-        private System.Windows.Forms.Label lblCaption18;
+        private System.Windows.Forms.Label lblCaption19;
         private System.Windows.Forms.TextBox tbRailwayOptionalNotes;
-        private System.Windows.Forms.Label lblCaption20;
+        private System.Windows.Forms.Label lblCaption21;
         private System.Windows.Forms.TextBox tbCimNotesForReceiver;
-        private System.Windows.Forms.Label lblTitle22;
-        private System.Windows.Forms.Label lblCaption23;
+        private System.Windows.Forms.Label lblTitle23;
+        private System.Windows.Forms.Label lblCaption24;
         private System.Windows.Forms.TextBox tbBranch;
-        private System.Windows.Forms.Label lblCaption25;
+        private System.Windows.Forms.Label lblCaption26;
         private System.Windows.Forms.TextBox tbNumberExportImport;
-        private System.Windows.Forms.Label lblCaption27;
+        private System.Windows.Forms.Label lblCaption28;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbLocom;
-        private System.Windows.Forms.Label lblTitle29;
+        private System.Windows.Forms.Label lblTitle30;
         private System.Windows.Forms.Button btnCoverNew;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSenderdocControl;
-        private System.Windows.Forms.Label lblTitle32;
+        private System.Windows.Forms.Label lblTitle33;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblStampsTable;
 
         protected override void Dispose(bool disposing)
@@ -56,38 +57,39 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
         private void InitializeComponent()
         {
             this.lblTitle0 = new System.Windows.Forms.Label();
+            this.tlpTableWithFields = new System.Windows.Forms.TableLayoutPanel();
             this.lblWagonRefSectionNumberLbl = new System.Windows.Forms.Label();
             this.tbWagonRefSectionNumber = new System.Windows.Forms.TextBox();
-            this.lblCaption3 = new System.Windows.Forms.Label();
+            this.lblCaption4 = new System.Windows.Forms.Label();
             this.cbTankState = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.pnlEmptyWagonPanel = new System.Windows.Forms.Panel();
-            this.lblCaption6 = new System.Windows.Forms.Label();
+            this.lblCaption7 = new System.Windows.Forms.Label();
             this.cbEmptyWagonGoes = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.tblSpecConds = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle9 = new System.Windows.Forms.Label();
-            this.lblCaption10 = new System.Windows.Forms.Label();
+            this.lblTitle10 = new System.Windows.Forms.Label();
+            this.lblCaption11 = new System.Windows.Forms.Label();
             this.dtpWarrantDate = new System.Windows.Forms.DateTimePicker();
-            this.lblCaption12 = new System.Windows.Forms.Label();
+            this.lblCaption13 = new System.Windows.Forms.Label();
             this.tbWarrantNum = new System.Windows.Forms.TextBox();
-            this.lblCaption14 = new System.Windows.Forms.Label();
+            this.lblCaption15 = new System.Windows.Forms.Label();
             this.tbStatement = new System.Windows.Forms.TextBox();
-            this.lblCaption16 = new System.Windows.Forms.Label();
+            this.lblCaption17 = new System.Windows.Forms.Label();
             this.tbSenderMarks = new System.Windows.Forms.TextBox();
-            this.lblCaption18 = new System.Windows.Forms.Label();
+            this.lblCaption19 = new System.Windows.Forms.Label();
             this.tbRailwayOptionalNotes = new System.Windows.Forms.TextBox();
-            this.lblCaption20 = new System.Windows.Forms.Label();
+            this.lblCaption21 = new System.Windows.Forms.Label();
             this.tbCimNotesForReceiver = new System.Windows.Forms.TextBox();
-            this.lblTitle22 = new System.Windows.Forms.Label();
-            this.lblCaption23 = new System.Windows.Forms.Label();
+            this.lblTitle23 = new System.Windows.Forms.Label();
+            this.lblCaption24 = new System.Windows.Forms.Label();
             this.tbBranch = new System.Windows.Forms.TextBox();
-            this.lblCaption25 = new System.Windows.Forms.Label();
+            this.lblCaption26 = new System.Windows.Forms.Label();
             this.tbNumberExportImport = new System.Windows.Forms.TextBox();
-            this.lblCaption27 = new System.Windows.Forms.Label();
+            this.lblCaption28 = new System.Windows.Forms.Label();
             this.cbLocom = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblTitle29 = new System.Windows.Forms.Label();
+            this.lblTitle30 = new System.Windows.Forms.Label();
             this.btnCoverNew = new System.Windows.Forms.Button();
             this.tblSenderdocControl = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblTitle32 = new System.Windows.Forms.Label();
+            this.lblTitle33 = new System.Windows.Forms.Label();
             this.tblStampsTable = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
             this.SuspendLayout();
             // 
@@ -104,12 +106,23 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.lblTitle0.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.Controls.Add(this.lblTitle0);
             // 
+            // tlpTableWithFields
+            // 
+            this.tlpTableWithFields.Location = new System.Drawing.Point(5, 24);
+            this.tlpTableWithFields.Name = "tlpTableWithFields";
+            this.tlpTableWithFields.Size = new System.Drawing.Size(1040, 144);
+            this.tlpTableWithFields.TabIndex = 1;
+            this.tlpTableWithFields.Tag = "ID_TABLE_WITH_FIELDS";
+            this.tlpTableWithFields.ColumnCount = 5;
+            this.tlpTableWithFields.RowCount = 6;
+            this.Controls.Add(this.tlpTableWithFields);
+            // 
             // lblWagonRefSectionNumberLbl
             // 
-            this.lblWagonRefSectionNumberLbl.Location = new System.Drawing.Point(5, 27);
+            this.lblWagonRefSectionNumberLbl.Location = new System.Drawing.Point(5, 175);
             this.lblWagonRefSectionNumberLbl.Name = "lblWagonRefSectionNumberLbl";
             this.lblWagonRefSectionNumberLbl.Size = new System.Drawing.Size(195, 16);
-            this.lblWagonRefSectionNumberLbl.TabIndex = 1;
+            this.lblWagonRefSectionNumberLbl.TabIndex = 2;
             this.lblWagonRefSectionNumberLbl.Tag = "ID_WAGON_REF_SECTION_NUMBER_LBL";
             this.lblWagonRefSectionNumberLbl.Text = "Вагон рефрижераторна секція номер";
             this.lblWagonRefSectionNumberLbl.AutoEllipsis = true;
@@ -117,30 +130,30 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             // 
             // tbWagonRefSectionNumber
             // 
-            this.tbWagonRefSectionNumber.Location = new System.Drawing.Point(205, 24);
+            this.tbWagonRefSectionNumber.Location = new System.Drawing.Point(205, 172);
             this.tbWagonRefSectionNumber.Name = "tbWagonRefSectionNumber";
             this.tbWagonRefSectionNumber.Size = new System.Drawing.Size(310, 20);
-            this.tbWagonRefSectionNumber.TabIndex = 2;
+            this.tbWagonRefSectionNumber.TabIndex = 3;
             this.tbWagonRefSectionNumber.Tag = "ID_WAGON_REF_SECTION_NUMBER";
             this.tbWagonRefSectionNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonRefSectionNumber);
             // 
-            // lblCaption3
+            // lblCaption4
             // 
-            this.lblCaption3.Location = new System.Drawing.Point(530, 27);
-            this.lblCaption3.Name = "lblCaption3";
-            this.lblCaption3.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption3.TabIndex = 3;
-            this.lblCaption3.Text = "Стан цистерни";
-            this.lblCaption3.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption3);
+            this.lblCaption4.Location = new System.Drawing.Point(530, 175);
+            this.lblCaption4.Name = "lblCaption4";
+            this.lblCaption4.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption4.TabIndex = 4;
+            this.lblCaption4.Text = "Стан цистерни";
+            this.lblCaption4.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption4);
             // 
             // cbTankState
             // 
-            this.cbTankState.Location = new System.Drawing.Point(730, 24);
+            this.cbTankState.Location = new System.Drawing.Point(730, 172);
             this.cbTankState.Name = "cbTankState";
             this.cbTankState.Size = new System.Drawing.Size(310, 20);
-            this.cbTankState.TabIndex = 4;
+            this.cbTankState.TabIndex = 5;
             this.cbTankState.Tag = "ID_TANK_STATE";
             this.cbTankState.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbTankState.FormattingEnabled = true;
@@ -148,29 +161,29 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             // 
             // pnlEmptyWagonPanel
             // 
-            this.pnlEmptyWagonPanel.Location = new System.Drawing.Point(5, 48);
+            this.pnlEmptyWagonPanel.Location = new System.Drawing.Point(5, 196);
             this.pnlEmptyWagonPanel.Name = "pnlEmptyWagonPanel";
             this.pnlEmptyWagonPanel.Size = new System.Drawing.Size(1040, 10);
-            this.pnlEmptyWagonPanel.TabIndex = 5;
+            this.pnlEmptyWagonPanel.TabIndex = 6;
             this.pnlEmptyWagonPanel.Tag = "ID_EMPTY_WAGON_PANEL";
             this.Controls.Add(this.pnlEmptyWagonPanel);
             // 
-            // lblCaption6
+            // lblCaption7
             // 
-            this.lblCaption6.Location = new System.Drawing.Point(5, 5);
-            this.lblCaption6.Name = "lblCaption6";
-            this.lblCaption6.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption6.TabIndex = 6;
-            this.lblCaption6.Text = "Порожній вагон прямує";
-            this.lblCaption6.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption6);
+            this.lblCaption7.Location = new System.Drawing.Point(5, 5);
+            this.lblCaption7.Name = "lblCaption7";
+            this.lblCaption7.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption7.TabIndex = 7;
+            this.lblCaption7.Text = "Порожній вагон прямує";
+            this.lblCaption7.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption7);
             // 
             // cbEmptyWagonGoes
             // 
             this.cbEmptyWagonGoes.Location = new System.Drawing.Point(205, 2);
             this.cbEmptyWagonGoes.Name = "cbEmptyWagonGoes";
             this.cbEmptyWagonGoes.Size = new System.Drawing.Size(305, 20);
-            this.cbEmptyWagonGoes.TabIndex = 7;
+            this.cbEmptyWagonGoes.TabIndex = 8;
             this.cbEmptyWagonGoes.Tag = "ID_EMPTY_WAGON_GOES";
             this.cbEmptyWagonGoes.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbEmptyWagonGoes.FormattingEnabled = true;
@@ -179,241 +192,241 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             // 
             // tblSpecConds
             // 
-            this.tblSpecConds.Location = new System.Drawing.Point(5, 80);
+            this.tblSpecConds.Location = new System.Drawing.Point(5, 228);
             this.tblSpecConds.Name = "tblSpecConds";
             this.tblSpecConds.Size = new System.Drawing.Size(1040, 110);
-            this.tblSpecConds.TabIndex = 8;
+            this.tblSpecConds.TabIndex = 9;
             this.tblSpecConds.Tag = "ID_SPEC_CONDS";
             this.tblSpecConds.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblSpecConds);
             // 
-            // lblTitle9
+            // lblTitle10
             // 
-            this.lblTitle9.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle9.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle9.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle9.ForeColor = System.Drawing.Color.White;
-            this.lblTitle9.Location = new System.Drawing.Point(0, 202);
-            this.lblTitle9.Name = "lblTitle9";
-            this.lblTitle9.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle9.Text = "Розширені відомості";
-            this.lblTitle9.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle9);
+            this.lblTitle10.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle10.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle10.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle10.ForeColor = System.Drawing.Color.White;
+            this.lblTitle10.Location = new System.Drawing.Point(0, 350);
+            this.lblTitle10.Name = "lblTitle10";
+            this.lblTitle10.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle10.Text = "Розширені відомості";
+            this.lblTitle10.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle10);
             // 
-            // lblCaption10
+            // lblCaption11
             // 
-            this.lblCaption10.Location = new System.Drawing.Point(5, 229);
-            this.lblCaption10.Name = "lblCaption10";
-            this.lblCaption10.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption10.TabIndex = 9;
-            this.lblCaption10.Text = "Доручення дата";
-            this.lblCaption10.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption10);
+            this.lblCaption11.Location = new System.Drawing.Point(5, 377);
+            this.lblCaption11.Name = "lblCaption11";
+            this.lblCaption11.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption11.TabIndex = 10;
+            this.lblCaption11.Text = "Доручення дата";
+            this.lblCaption11.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption11);
             // 
             // dtpWarrantDate
             // 
-            this.dtpWarrantDate.Location = new System.Drawing.Point(205, 226);
+            this.dtpWarrantDate.Location = new System.Drawing.Point(205, 374);
             this.dtpWarrantDate.Name = "dtpWarrantDate";
             this.dtpWarrantDate.Size = new System.Drawing.Size(310, 20);
-            this.dtpWarrantDate.TabIndex = 10;
+            this.dtpWarrantDate.TabIndex = 11;
             this.dtpWarrantDate.Tag = "ID_WARRANT_DATE";
             this.dtpWarrantDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpWarrantDate.ShowCheckBox = true;
             this.Controls.Add(this.dtpWarrantDate);
             // 
-            // lblCaption12
+            // lblCaption13
             // 
-            this.lblCaption12.Location = new System.Drawing.Point(530, 229);
-            this.lblCaption12.Name = "lblCaption12";
-            this.lblCaption12.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption12.TabIndex = 11;
-            this.lblCaption12.Text = "Доручення номер";
-            this.lblCaption12.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption12);
+            this.lblCaption13.Location = new System.Drawing.Point(530, 377);
+            this.lblCaption13.Name = "lblCaption13";
+            this.lblCaption13.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption13.TabIndex = 12;
+            this.lblCaption13.Text = "Доручення номер";
+            this.lblCaption13.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption13);
             // 
             // tbWarrantNum
             // 
-            this.tbWarrantNum.Location = new System.Drawing.Point(730, 226);
+            this.tbWarrantNum.Location = new System.Drawing.Point(730, 374);
             this.tbWarrantNum.Name = "tbWarrantNum";
             this.tbWarrantNum.Size = new System.Drawing.Size(310, 20);
-            this.tbWarrantNum.TabIndex = 12;
+            this.tbWarrantNum.TabIndex = 13;
             this.tbWarrantNum.Tag = "ID_WARRANT_NUM";
             this.tbWarrantNum.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWarrantNum);
             // 
-            // lblCaption14
+            // lblCaption15
             // 
-            this.lblCaption14.Location = new System.Drawing.Point(5, 253);
-            this.lblCaption14.Name = "lblCaption14";
-            this.lblCaption14.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption14.TabIndex = 13;
-            this.lblCaption14.Text = "Заява";
-            this.lblCaption14.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption14);
+            this.lblCaption15.Location = new System.Drawing.Point(5, 401);
+            this.lblCaption15.Name = "lblCaption15";
+            this.lblCaption15.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption15.TabIndex = 14;
+            this.lblCaption15.Text = "Заява";
+            this.lblCaption15.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption15);
             // 
             // tbStatement
             // 
-            this.tbStatement.Location = new System.Drawing.Point(205, 250);
+            this.tbStatement.Location = new System.Drawing.Point(205, 398);
             this.tbStatement.Name = "tbStatement";
             this.tbStatement.Size = new System.Drawing.Size(310, 20);
-            this.tbStatement.TabIndex = 14;
+            this.tbStatement.TabIndex = 15;
             this.tbStatement.Tag = "ID_STATEMENT";
             this.tbStatement.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbStatement);
             // 
-            // lblCaption16
+            // lblCaption17
             // 
-            this.lblCaption16.Location = new System.Drawing.Point(530, 253);
-            this.lblCaption16.Name = "lblCaption16";
-            this.lblCaption16.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption16.TabIndex = 15;
-            this.lblCaption16.Text = "Відправник відмітки";
-            this.lblCaption16.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption16);
+            this.lblCaption17.Location = new System.Drawing.Point(530, 401);
+            this.lblCaption17.Name = "lblCaption17";
+            this.lblCaption17.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption17.TabIndex = 16;
+            this.lblCaption17.Text = "Відправник відмітки";
+            this.lblCaption17.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption17);
             // 
             // tbSenderMarks
             // 
-            this.tbSenderMarks.Location = new System.Drawing.Point(730, 250);
+            this.tbSenderMarks.Location = new System.Drawing.Point(730, 398);
             this.tbSenderMarks.Name = "tbSenderMarks";
             this.tbSenderMarks.Size = new System.Drawing.Size(310, 20);
-            this.tbSenderMarks.TabIndex = 16;
+            this.tbSenderMarks.TabIndex = 17;
             this.tbSenderMarks.Tag = "ID_SENDER_MARKS";
             this.tbSenderMarks.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbSenderMarks);
             // 
-            // lblCaption18
+            // lblCaption19
             // 
-            this.lblCaption18.Location = new System.Drawing.Point(5, 277);
-            this.lblCaption18.Name = "lblCaption18";
-            this.lblCaption18.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption18.TabIndex = 17;
-            this.lblCaption18.Text = "Залізниця додатковий примітки";
-            this.lblCaption18.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption18);
+            this.lblCaption19.Location = new System.Drawing.Point(5, 425);
+            this.lblCaption19.Name = "lblCaption19";
+            this.lblCaption19.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption19.TabIndex = 18;
+            this.lblCaption19.Text = "Залізниця додатковий примітки";
+            this.lblCaption19.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption19);
             // 
             // tbRailwayOptionalNotes
             // 
-            this.tbRailwayOptionalNotes.Location = new System.Drawing.Point(205, 274);
+            this.tbRailwayOptionalNotes.Location = new System.Drawing.Point(205, 422);
             this.tbRailwayOptionalNotes.Name = "tbRailwayOptionalNotes";
             this.tbRailwayOptionalNotes.Size = new System.Drawing.Size(310, 20);
-            this.tbRailwayOptionalNotes.TabIndex = 18;
+            this.tbRailwayOptionalNotes.TabIndex = 19;
             this.tbRailwayOptionalNotes.Tag = "ID_RAILWAY_OPTIONAL_NOTES";
             this.tbRailwayOptionalNotes.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbRailwayOptionalNotes);
             // 
-            // lblCaption20
+            // lblCaption21
             // 
-            this.lblCaption20.Location = new System.Drawing.Point(530, 277);
-            this.lblCaption20.Name = "lblCaption20";
-            this.lblCaption20.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption20.TabIndex = 19;
-            this.lblCaption20.Text = "ЦІМ примітки для одержувач";
-            this.lblCaption20.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption20);
+            this.lblCaption21.Location = new System.Drawing.Point(530, 425);
+            this.lblCaption21.Name = "lblCaption21";
+            this.lblCaption21.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption21.TabIndex = 20;
+            this.lblCaption21.Text = "ЦІМ примітки для одержувач";
+            this.lblCaption21.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption21);
             // 
             // tbCimNotesForReceiver
             // 
-            this.tbCimNotesForReceiver.Location = new System.Drawing.Point(730, 274);
+            this.tbCimNotesForReceiver.Location = new System.Drawing.Point(730, 422);
             this.tbCimNotesForReceiver.Name = "tbCimNotesForReceiver";
             this.tbCimNotesForReceiver.Size = new System.Drawing.Size(310, 20);
-            this.tbCimNotesForReceiver.TabIndex = 20;
+            this.tbCimNotesForReceiver.TabIndex = 21;
             this.tbCimNotesForReceiver.Tag = "ID_CIM_NOTES_FOR_RECEIVER";
             this.tbCimNotesForReceiver.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbCimNotesForReceiver);
             // 
-            // lblTitle22
+            // lblTitle23
             // 
-            this.lblTitle22.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle22.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle22.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle22.ForeColor = System.Drawing.Color.White;
-            this.lblTitle22.Location = new System.Drawing.Point(0, 304);
-            this.lblTitle22.Name = "lblTitle22";
-            this.lblTitle22.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle22.Text = "Відмітки відправника";
-            this.lblTitle22.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle22);
+            this.lblTitle23.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle23.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle23.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle23.ForeColor = System.Drawing.Color.White;
+            this.lblTitle23.Location = new System.Drawing.Point(0, 452);
+            this.lblTitle23.Name = "lblTitle23";
+            this.lblTitle23.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle23.Text = "Відмітки відправника";
+            this.lblTitle23.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle23);
             // 
-            // lblCaption23
+            // lblCaption24
             // 
-            this.lblCaption23.Location = new System.Drawing.Point(5, 331);
-            this.lblCaption23.Name = "lblCaption23";
-            this.lblCaption23.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption23.TabIndex = 21;
-            this.lblCaption23.Text = "Філія";
-            this.lblCaption23.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption23);
+            this.lblCaption24.Location = new System.Drawing.Point(5, 479);
+            this.lblCaption24.Name = "lblCaption24";
+            this.lblCaption24.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption24.TabIndex = 22;
+            this.lblCaption24.Text = "Філія";
+            this.lblCaption24.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption24);
             // 
             // tbBranch
             // 
-            this.tbBranch.Location = new System.Drawing.Point(205, 328);
+            this.tbBranch.Location = new System.Drawing.Point(205, 476);
             this.tbBranch.Name = "tbBranch";
             this.tbBranch.Size = new System.Drawing.Size(310, 20);
-            this.tbBranch.TabIndex = 22;
+            this.tbBranch.TabIndex = 23;
             this.tbBranch.Tag = "ID_BRANCH";
             this.tbBranch.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbBranch);
             // 
-            // lblCaption25
+            // lblCaption26
             // 
-            this.lblCaption25.Location = new System.Drawing.Point(530, 331);
-            this.lblCaption25.Name = "lblCaption25";
-            this.lblCaption25.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption25.TabIndex = 23;
-            this.lblCaption25.Text = "№ договору експортера/імпортера";
-            this.lblCaption25.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption25);
+            this.lblCaption26.Location = new System.Drawing.Point(530, 479);
+            this.lblCaption26.Name = "lblCaption26";
+            this.lblCaption26.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption26.TabIndex = 24;
+            this.lblCaption26.Text = "№ договору експортера/імпортера";
+            this.lblCaption26.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption26);
             // 
             // tbNumberExportImport
             // 
-            this.tbNumberExportImport.Location = new System.Drawing.Point(730, 328);
+            this.tbNumberExportImport.Location = new System.Drawing.Point(730, 476);
             this.tbNumberExportImport.Name = "tbNumberExportImport";
             this.tbNumberExportImport.Size = new System.Drawing.Size(310, 20);
-            this.tbNumberExportImport.TabIndex = 24;
+            this.tbNumberExportImport.TabIndex = 25;
             this.tbNumberExportImport.Tag = "ID_NUMBER_EXPORT_IMPORT";
             this.tbNumberExportImport.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbNumberExportImport);
             // 
-            // lblCaption27
+            // lblCaption28
             // 
-            this.lblCaption27.Location = new System.Drawing.Point(5, 355);
-            this.lblCaption27.Name = "lblCaption27";
-            this.lblCaption27.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption27.TabIndex = 25;
-            this.lblCaption27.Text = "Локомотив";
-            this.lblCaption27.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption27);
+            this.lblCaption28.Location = new System.Drawing.Point(5, 503);
+            this.lblCaption28.Name = "lblCaption28";
+            this.lblCaption28.Size = new System.Drawing.Size(195, 16);
+            this.lblCaption28.TabIndex = 26;
+            this.lblCaption28.Text = "Локомотив";
+            this.lblCaption28.AutoEllipsis = true;
+            this.Controls.Add(this.lblCaption28);
             // 
             // cbLocom
             // 
-            this.cbLocom.Location = new System.Drawing.Point(205, 352);
+            this.cbLocom.Location = new System.Drawing.Point(205, 500);
             this.cbLocom.Name = "cbLocom";
             this.cbLocom.Size = new System.Drawing.Size(310, 20);
-            this.cbLocom.TabIndex = 26;
+            this.cbLocom.TabIndex = 27;
             this.cbLocom.Tag = "ID_LOCOM";
             this.cbLocom.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbLocom.FormattingEnabled = true;
             this.Controls.Add(this.cbLocom);
             // 
-            // lblTitle29
+            // lblTitle30
             // 
-            this.lblTitle29.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle29.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle29.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle29.ForeColor = System.Drawing.Color.White;
-            this.lblTitle29.Location = new System.Drawing.Point(0, 382);
-            this.lblTitle29.Name = "lblTitle29";
-            this.lblTitle29.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle29.Text = "Супровідні документи";
-            this.lblTitle29.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle29);
+            this.lblTitle30.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle30.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle30.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle30.ForeColor = System.Drawing.Color.White;
+            this.lblTitle30.Location = new System.Drawing.Point(0, 530);
+            this.lblTitle30.Name = "lblTitle30";
+            this.lblTitle30.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle30.Text = "Супровідні документи";
+            this.lblTitle30.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle30);
             // 
             // btnCoverNew
             // 
-            this.btnCoverNew.Location = new System.Drawing.Point(205, 406);
+            this.btnCoverNew.Location = new System.Drawing.Point(205, 554);
             this.btnCoverNew.Name = "btnCoverNew";
             this.btnCoverNew.Size = new System.Drawing.Size(220, 22);
-            this.btnCoverNew.TabIndex = 27;
+            this.btnCoverNew.TabIndex = 28;
             this.btnCoverNew.Tag = "ID_COVER_NEW";
             this.btnCoverNew.Text = "Супровідний документ новий";
             this.btnCoverNew.UseVisualStyleBackColor = true;
@@ -421,33 +434,33 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             // 
             // tblSenderdocControl
             // 
-            this.tblSenderdocControl.Location = new System.Drawing.Point(5, 430);
+            this.tblSenderdocControl.Location = new System.Drawing.Point(5, 578);
             this.tblSenderdocControl.Name = "tblSenderdocControl";
             this.tblSenderdocControl.Size = new System.Drawing.Size(1040, 110);
-            this.tblSenderdocControl.TabIndex = 28;
+            this.tblSenderdocControl.TabIndex = 29;
             this.tblSenderdocControl.Tag = "ID_SENDERDOC_CONTROL";
             this.tblSenderdocControl.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblSenderdocControl);
             // 
-            // lblTitle32
+            // lblTitle33
             // 
-            this.lblTitle32.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle32.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle32.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle32.ForeColor = System.Drawing.Color.White;
-            this.lblTitle32.Location = new System.Drawing.Point(0, 552);
-            this.lblTitle32.Name = "lblTitle32";
-            this.lblTitle32.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle32.Text = "Штемпелі";
-            this.lblTitle32.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle32);
+            this.lblTitle33.BackColor = System.Drawing.Color.SteelBlue;
+            this.lblTitle33.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblTitle33.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lblTitle33.ForeColor = System.Drawing.Color.White;
+            this.lblTitle33.Location = new System.Drawing.Point(0, 700);
+            this.lblTitle33.Name = "lblTitle33";
+            this.lblTitle33.Size = new System.Drawing.Size(1050, 22);
+            this.lblTitle33.Text = "Штемпелі";
+            this.lblTitle33.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.lblTitle33);
             // 
             // tblStampsTable
             // 
-            this.tblStampsTable.Location = new System.Drawing.Point(5, 576);
+            this.tblStampsTable.Location = new System.Drawing.Point(5, 724);
             this.tblStampsTable.Name = "tblStampsTable";
             this.tblStampsTable.Size = new System.Drawing.Size(1040, 110);
-            this.tblStampsTable.TabIndex = 29;
+            this.tblStampsTable.TabIndex = 30;
             this.tblStampsTable.Tag = "ID_STAMPS_TABLE";
             this.tblStampsTable.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblStampsTable);
@@ -459,7 +472,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(235)))), ((int)(((byte)(248)))));
             this.AutoScroll = true;
             this.Name = "SenderStatementsWagonSMGSExt";
-            this.Size = new System.Drawing.Size(1050, 698);
+            this.Size = new System.Drawing.Size(1050, 846);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

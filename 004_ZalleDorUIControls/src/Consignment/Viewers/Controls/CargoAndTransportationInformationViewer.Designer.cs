@@ -362,8 +362,6 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.Controls
             this.cbMethod.TabIndex = 15;
             this.cbMethod.Tag = "ID_METHOD";
             this.cbMethod.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.cbMethod.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbMethod.FormattingEnabled = true;
             this.Controls.Add(this.cbMethod);
             // 
             // lblCaption16
@@ -564,8 +562,6 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.Controls
             this.dtpCimCargoBillDate.TabIndex = 35;
             this.dtpCimCargoBillDate.Tag = "ID_CIM_CARGO_BILL_DATE";
             this.dtpCimCargoBillDate.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.dtpCimCargoBillDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dtpCimCargoBillDate.ShowCheckBox = true;
             this.Controls.Add(this.dtpCimCargoBillDate);
             // 
             // lblCaption36
@@ -726,8 +722,6 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.Controls
             this.cbLoader.TabIndex = 51;
             this.cbLoader.Tag = "ID_LOADER";
             this.cbLoader.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.cbLoader.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbLoader.FormattingEnabled = true;
             this.Controls.Add(this.cbLoader);
             // 
             // lblCaption52
@@ -768,8 +762,6 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.Controls
             this.cbCgCurrency.TabIndex = 55;
             this.cbCgCurrency.Tag = "ID_CG_CURRENCY";
             this.cbCgCurrency.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.cbCgCurrency.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbCgCurrency.FormattingEnabled = true;
             this.Controls.Add(this.cbCgCurrency);
             // 
             // lblCaption56
@@ -830,8 +822,6 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.Controls
             this.cbGuard.TabIndex = 61;
             this.cbGuard.Tag = "ID_GUARD";
             this.cbGuard.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.cbGuard.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbGuard.FormattingEnabled = true;
             this.Controls.Add(this.cbGuard);
             // 
             // lblCaption62

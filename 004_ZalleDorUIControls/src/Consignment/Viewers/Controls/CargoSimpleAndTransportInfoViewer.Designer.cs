@@ -162,8 +162,6 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.Controls
             this.cbLoader.TabIndex = 4;
             this.cbLoader.Tag = "ID_LOADER";
             this.cbLoader.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.cbLoader.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbLoader.FormattingEnabled = true;
             this.Controls.Add(this.cbLoader);
             // 
             // lblCaption5
@@ -204,8 +202,6 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.Controls
             this.cbCgCurrency.TabIndex = 8;
             this.cbCgCurrency.Tag = "ID_CG_CURRENCY";
             this.cbCgCurrency.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.cbCgCurrency.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbCgCurrency.FormattingEnabled = true;
             this.Controls.Add(this.cbCgCurrency);
             // 
             // lblCaption9
@@ -306,8 +302,6 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.Controls
             this.cbGuard.TabIndex = 18;
             this.cbGuard.Tag = "ID_GUARD";
             this.cbGuard.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.cbGuard.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbGuard.FormattingEnabled = true;
             this.Controls.Add(this.cbGuard);
             // 
             // lblCaption19

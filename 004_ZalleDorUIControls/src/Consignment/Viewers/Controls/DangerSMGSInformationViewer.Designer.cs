@@ -92,8 +92,6 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.Controls
             this.dtpPlanDate.TabIndex = 4;
             this.dtpPlanDate.Tag = "ID_PLAN_DATE";
             this.dtpPlanDate.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.dtpPlanDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dtpPlanDate.ShowCheckBox = true;
             this.Controls.Add(this.dtpPlanDate);
             // 
             // lblCaption5

@@ -133,8 +133,6 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.Controls
             this.cbEmptyWagonGoes.TabIndex = 3;
             this.cbEmptyWagonGoes.Tag = "ID_EMPTY_WAGON_GOES";
             this.cbEmptyWagonGoes.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.cbEmptyWagonGoes.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbEmptyWagonGoes.FormattingEnabled = true;
             this.Controls.Add(this.cbEmptyWagonGoes);
             this.pnlEmptyWagonPanel.Size = new System.Drawing.Size(515, 28);
             // 
@@ -156,8 +154,6 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.Controls
             this.cbTankState.TabIndex = 5;
             this.cbTankState.Tag = "ID_TANK_STATE";
             this.cbTankState.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.cbTankState.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbTankState.FormattingEnabled = true;
             this.Controls.Add(this.cbTankState);
             // 
             // tblSpecConds

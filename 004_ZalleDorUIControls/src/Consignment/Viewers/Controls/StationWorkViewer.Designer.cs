@@ -172,8 +172,6 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.Controls
             this.cbWorks.TabIndex = 6;
             this.cbWorks.Tag = "ID_WORKS";
             this.cbWorks.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.cbWorks.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbWorks.FormattingEnabled = true;
             this.Controls.Add(this.cbWorks);
             // 
             // lblCaption7

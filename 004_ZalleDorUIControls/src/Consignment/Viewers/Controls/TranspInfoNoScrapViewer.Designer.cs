@@ -92,8 +92,6 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.Controls
             this.cbLocom.TabIndex = 2;
             this.cbLocom.Tag = "ID_LOCOM";
             this.cbLocom.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.cbLocom.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbLocom.FormattingEnabled = true;
             this.Controls.Add(this.cbLocom);
             // 
             // lblCaption3
@@ -114,8 +112,6 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.Controls
             this.cbSpeed.TabIndex = 4;
             this.cbSpeed.Tag = "ID_SPEED";
             this.cbSpeed.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.cbSpeed.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSpeed.FormattingEnabled = true;
             this.Controls.Add(this.cbSpeed);
             // 
             // lblCaption5

@@ -258,8 +258,6 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls
             this.dtpCimCargoBillDate.TabIndex = 8;
             this.dtpCimCargoBillDate.Tag = "ID_CIM_CARGO_BILL_DATE";
             this.dtpCimCargoBillDate.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.dtpCimCargoBillDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dtpCimCargoBillDate.ShowCheckBox = true;
             this.Controls.Add(this.dtpCimCargoBillDate);
             // 
             // lblCaption9
@@ -320,8 +318,6 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls
             this.cbMethod.TabIndex = 14;
             this.cbMethod.Tag = "ID_METHOD";
             this.cbMethod.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.cbMethod.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbMethod.FormattingEnabled = true;
             this.Controls.Add(this.cbMethod);
             // 
             // lblCaption15
@@ -522,8 +518,6 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls
             this.cbLoader.TabIndex = 34;
             this.cbLoader.Tag = "ID_LOADER";
             this.cbLoader.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.cbLoader.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbLoader.FormattingEnabled = true;
             this.Controls.Add(this.cbLoader);
             // 
             // lblCaption35
@@ -564,8 +558,6 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls
             this.cbCgCurrency.TabIndex = 38;
             this.cbCgCurrency.Tag = "ID_CG_CURRENCY";
             this.cbCgCurrency.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.cbCgCurrency.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbCgCurrency.FormattingEnabled = true;
             this.Controls.Add(this.cbCgCurrency);
             // 
             // lblCaption39
@@ -646,8 +638,6 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls
             this.cbGuard.TabIndex = 46;
             this.cbGuard.Tag = "ID_GUARD";
             this.cbGuard.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.cbGuard.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbGuard.FormattingEnabled = true;
             this.Controls.Add(this.cbGuard);
             // 
             // lblCaption47

@@ -190,8 +190,6 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIMSMGS.Controls
             this.cbMethod.TabIndex = 2;
             this.cbMethod.Tag = "ID_METHOD";
             this.cbMethod.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.cbMethod.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbMethod.FormattingEnabled = true;
             this.Controls.Add(this.cbMethod);
             // 
             // lblCaption3
@@ -392,8 +390,6 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIMSMGS.Controls
             this.dtpCimCargoBillDate.TabIndex = 22;
             this.dtpCimCargoBillDate.Tag = "ID_CIM_CARGO_BILL_DATE";
             this.dtpCimCargoBillDate.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.dtpCimCargoBillDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dtpCimCargoBillDate.ShowCheckBox = true;
             this.Controls.Add(this.dtpCimCargoBillDate);
             // 
             // lblCaption23
@@ -554,8 +550,6 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIMSMGS.Controls
             this.cbLoader.TabIndex = 38;
             this.cbLoader.Tag = "ID_LOADER";
             this.cbLoader.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.cbLoader.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbLoader.FormattingEnabled = true;
             this.Controls.Add(this.cbLoader);
             // 
             // lblCaption39
@@ -596,8 +590,6 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIMSMGS.Controls
             this.cbCgCurrency.TabIndex = 42;
             this.cbCgCurrency.Tag = "ID_CG_CURRENCY";
             this.cbCgCurrency.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.cbCgCurrency.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbCgCurrency.FormattingEnabled = true;
             this.Controls.Add(this.cbCgCurrency);
             // 
             // lblCaption43
@@ -658,8 +650,6 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIMSMGS.Controls
             this.cbGuard.TabIndex = 48;
             this.cbGuard.Tag = "ID_GUARD";
             this.cbGuard.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.cbGuard.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbGuard.FormattingEnabled = true;
             this.Controls.Add(this.cbGuard);
             // 
             // lblCaption49

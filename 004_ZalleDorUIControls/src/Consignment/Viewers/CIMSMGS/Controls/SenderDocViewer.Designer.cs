@@ -80,8 +80,6 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIMSMGS.Controls
             this.cbLocom.TabIndex = 2;
             this.cbLocom.Tag = "ID_LOCOM";
             this.cbLocom.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.cbLocom.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbLocom.FormattingEnabled = true;
             this.Controls.Add(this.cbLocom);
             // 
             // lblCaption3

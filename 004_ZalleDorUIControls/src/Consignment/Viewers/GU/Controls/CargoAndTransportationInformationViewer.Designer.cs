@@ -626,8 +626,6 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.GU.Controls
             this.cbMethod.TabIndex = 37;
             this.cbMethod.Tag = "ID_METHOD";
             this.cbMethod.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.cbMethod.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbMethod.FormattingEnabled = true;
             this.Controls.Add(this.cbMethod);
             // 
             // lblCaption38
@@ -828,8 +826,6 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.GU.Controls
             this.dtpCimCargoBillDate.TabIndex = 57;
             this.dtpCimCargoBillDate.Tag = "ID_CIM_CARGO_BILL_DATE";
             this.dtpCimCargoBillDate.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.dtpCimCargoBillDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dtpCimCargoBillDate.ShowCheckBox = true;
             this.Controls.Add(this.dtpCimCargoBillDate);
             // 
             // lblCaption58
@@ -990,8 +986,6 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.GU.Controls
             this.cbLoader.TabIndex = 73;
             this.cbLoader.Tag = "ID_LOADER";
             this.cbLoader.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.cbLoader.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbLoader.FormattingEnabled = true;
             this.Controls.Add(this.cbLoader);
             // 
             // lblCaption74
@@ -1032,8 +1026,6 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.GU.Controls
             this.cbCgCurrency.TabIndex = 77;
             this.cbCgCurrency.Tag = "ID_CG_CURRENCY";
             this.cbCgCurrency.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.cbCgCurrency.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbCgCurrency.FormattingEnabled = true;
             this.Controls.Add(this.cbCgCurrency);
             // 
             // lblCaption78
@@ -1094,8 +1086,6 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.GU.Controls
             this.cbGuard.TabIndex = 83;
             this.cbGuard.Tag = "ID_GUARD";
             this.cbGuard.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.cbGuard.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbGuard.FormattingEnabled = true;
             this.Controls.Add(this.cbGuard);
             // 
             // lblCaption84

@@ -146,8 +146,6 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls
             this.cbMethod.TabIndex = 2;
             this.cbMethod.Tag = "ID_METHOD";
             this.cbMethod.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.cbMethod.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbMethod.FormattingEnabled = true;
             this.Controls.Add(this.cbMethod);
             // 
             // lblCaption3
@@ -308,8 +306,6 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls
             this.dtpCimCargoBillDate.TabIndex = 18;
             this.dtpCimCargoBillDate.Tag = "ID_CIM_CARGO_BILL_DATE";
             this.dtpCimCargoBillDate.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.dtpCimCargoBillDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dtpCimCargoBillDate.ShowCheckBox = true;
             this.Controls.Add(this.dtpCimCargoBillDate);
             // 
             // lblCaption19
@@ -470,8 +466,6 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls
             this.cbLoader.TabIndex = 34;
             this.cbLoader.Tag = "ID_LOADER";
             this.cbLoader.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.cbLoader.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbLoader.FormattingEnabled = true;
             this.Controls.Add(this.cbLoader);
             // 
             // lblCaption35
@@ -492,8 +486,6 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls
             this.cbCgCurrency.TabIndex = 36;
             this.cbCgCurrency.Tag = "ID_CG_CURRENCY";
             this.cbCgCurrency.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.cbCgCurrency.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbCgCurrency.FormattingEnabled = true;
             this.Controls.Add(this.cbCgCurrency);
             // 
             // lblCaption37
@@ -534,8 +526,6 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls
             this.cbGuard.TabIndex = 40;
             this.cbGuard.Tag = "ID_GUARD";
             this.cbGuard.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.cbGuard.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbGuard.FormattingEnabled = true;
             this.Controls.Add(this.cbGuard);
             // 
             // lblCaption41

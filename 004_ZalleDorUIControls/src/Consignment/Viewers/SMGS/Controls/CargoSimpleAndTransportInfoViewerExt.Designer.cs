@@ -168,8 +168,6 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls
             this.cbMethod.TabIndex = 2;
             this.cbMethod.Tag = "ID_METHOD";
             this.cbMethod.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.cbMethod.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbMethod.FormattingEnabled = true;
             this.Controls.Add(this.cbMethod);
             // 
             // lblCaption3
@@ -330,8 +328,6 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls
             this.dtpCimCargoBillDate.TabIndex = 18;
             this.dtpCimCargoBillDate.Tag = "ID_CIM_CARGO_BILL_DATE";
             this.dtpCimCargoBillDate.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.dtpCimCargoBillDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dtpCimCargoBillDate.ShowCheckBox = true;
             this.Controls.Add(this.dtpCimCargoBillDate);
             // 
             // lblCaption19
@@ -492,8 +488,6 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls
             this.cbLoader.TabIndex = 34;
             this.cbLoader.Tag = "ID_LOADER";
             this.cbLoader.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.cbLoader.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbLoader.FormattingEnabled = true;
             this.Controls.Add(this.cbLoader);
             // 
             // lblCaption35
@@ -534,8 +528,6 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls
             this.cbCgCurrency.TabIndex = 38;
             this.cbCgCurrency.Tag = "ID_CG_CURRENCY";
             this.cbCgCurrency.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.cbCgCurrency.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbCgCurrency.FormattingEnabled = true;
             this.Controls.Add(this.cbCgCurrency);
             // 
             // lblCaption39
@@ -596,8 +588,6 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls
             this.cbGuard.TabIndex = 44;
             this.cbGuard.Tag = "ID_GUARD";
             this.cbGuard.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.cbGuard.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbGuard.FormattingEnabled = true;
             this.Controls.Add(this.cbGuard);
             // 
             // lblCaption45

@@ -1810,8 +1810,6 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls
             this.dtpPlanDate.TabIndex = 144;
             this.dtpPlanDate.Tag = "ID_PLAN_DATE";
             this.dtpPlanDate.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.dtpPlanDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dtpPlanDate.ShowCheckBox = true;
             this.Controls.Add(this.dtpPlanDate);
             // 
             // lblCaption145
@@ -1832,8 +1830,6 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls
             this.cbSpeed.TabIndex = 146;
             this.cbSpeed.Tag = "ID_SPEED";
             this.cbSpeed.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.cbSpeed.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSpeed.FormattingEnabled = true;
             this.Controls.Add(this.cbSpeed);
             // 
             // lblCaption147

@@ -6,16 +6,18 @@ using System.Data.SQLite;
 using System.Data.Common;
 using ZalleDor.Storage.Interface;
 using ZalleDor.Dom;
-using ZalleDor.Storage.SQLite.Domain;
 using ZalleDor.Util;
 using ZalleDor.Util.SQLite;
 using LordaLia.WebOffice.Dom;
-using PreInform.DocService.Interface;
 using ZalleDor.ViewModel;
-using ZalleDor.Parse;
-using ZalleDor.Parse.FormatParser;
 using LordaLia.Asfpd.Utils;
+<<<<<<< ours
 using LordaLia.GTM.PayDoc.Dom;
+||||||| base
+using LordaLia.GTM.PayDoc.Dom;
+using ConsignmentExt = ZalleDor.ViewModel.ConsignmentExt;
+=======
+>>>>>>> theirs
 
 namespace ZalleDor.Storage.SQLite
 {
@@ -154,8 +156,8 @@ namespace ZalleDor.Storage.SQLite
                 string andCriteria = "1";
                 if (!string.IsNullOrEmpty(criteria.MonthPlan))
                 {
-                    // Plain concatenation here; any quoting depends on Expr.BEqual.
-                    andCriteria = Expr.BEqual("[month_plan]", criteria.MonthPlan);
+                    // Expr.BEqual does not quote, so the month is quoted here.
+                    andCriteria = Expr.BEqual("[month_plan]", criteria.MonthPlan.BWrap());
                 }
                 var query = string.Concat(
                     @"SELECT *       

@@ -2,7 +2,6 @@ using ZalleDor.UI.Interface.Document;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using ConsignmentNoteType = ZalleDor.Dom.Enum.ConsignmentNoteType;
 
 namespace ZalleDor.UI.Controls.Consignment
 {

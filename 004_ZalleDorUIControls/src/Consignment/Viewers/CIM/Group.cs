@@ -2,10 +2,8 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
 
-using ZalleDor.UI.Controls.Consignment.Viewers.Util;
 using ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls;
 using ZalleDor.UI.Controls.Consignment.Viewers.Controls;
-using ZalleDor.UI.Controls.Consignment.Viewers.Controls.Chcg;
 using ZalleDor.UI.Controls.Consignment.Viewers.CIMSMGS.Controls;
 
 namespace ZalleDor.UI.Controls.Consignment.Viewers.CIM
@@ -13,24 +11,24 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIM
     /// <summary>
     /// Prohlizec, sestavy na jedne strane formulare pro group.
     /// </summary>
-    public class Group : ZalleDor.UI.Controls.Consignment.Viewers.CIM.ConsignmentViewerView
+    public class Group : ZalleDor.UI.Controls.Consignment.ConsignmentViewerView
     {
         /// <summary>
         /// The field order matches the argument order expected by the layout helper, which takes
         /// the sections positionally.
         /// </summary>
-        private GeneralInformationViewer generalInformationViewer1;
-        private StationWorkViewer stationWorkViewer1;
-        private SenderStatementsViewer senderStatementsViewer2;
+        private ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls.GeneralInformationViewer generalInformationViewer1;
+        private ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls.StationWorkViewer stationWorkViewer1;
+        private ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls.SenderStatementsViewer senderStatementsViewer2;
         private TransportationPaymentsViewer transportationPaymentsViewer;
-        private SenderDocViewer senderDocViewer1;
-        private CommercialConditionsViewer commercialConditionsViewer1;
-        private SenderMarksViewer senderMarksViewer1;
+        private ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls.SenderDocViewer senderDocViewer1;
+        private ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls.CommercialConditionsViewer commercialConditionsViewer1;
+        private ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls.SenderMarksViewer senderMarksViewer1;
         /// <summary>
         /// This page takes the wagon rolling-stock section; the container page uses
         /// RollingContainerViewer in the same slot.
         /// </summary>
-        private RollingStockWagonViewer rollingStockWagonViewer1;
+        private ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls.RollingStockWagonViewer rollingStockWagonViewer1;
         private CargoAndTranspInfoWagonViewer cargoAndTranspInfoWagonViewer1;
         private System.ComponentModel.IContainer components = null;
 

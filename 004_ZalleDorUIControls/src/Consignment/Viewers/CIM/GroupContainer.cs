@@ -2,20 +2,18 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
 
-using ZalleDor.UI.Controls.Consignment.Viewers.Util;
 using ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls;
 using ZalleDor.UI.Controls.Consignment.Viewers.Controls;
-using ZalleDor.UI.Controls.Consignment.Viewers.Controls.Chcg;
 
 namespace ZalleDor.UI.Controls.Consignment.Viewers.CIM
 {
     /// <summary>
     /// Prohlizec, sestavy na jedne strane formulare pro group.
     /// </summary>
-    public class GroupContainer : ZalleDor.UI.Controls.Consignment.Viewers.CIM.ConsignmentViewerView
+    public class GroupContainer : ZalleDor.UI.Controls.Consignment.ConsignmentViewerView
     {
-        private GeneralInformationViewer generalInformationViewer1;
-        private StationWorkViewer stationWorkViewer1;
+        private ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls.GeneralInformationViewer generalInformationViewer1;
+        private ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls.StationWorkViewer stationWorkViewer1;
         private SenderStatementsViewer senderStatementsViewer2;
         private TransportationPaymentsViewer transportationPaymentsViewer;
         private SenderDocViewer senderDocViewer1;

@@ -3,6 +3,7 @@ using LordaLia.Validation;
 using LordaLia.WCFErrorHandlers;
 using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Dom.Core;
+using LordaLia.WebOffice.Dom.Utils;
 
 namespace LordaLia.WebOffice.Hub.Interfaces
 {
@@ -26,6 +27,22 @@ namespace LordaLia.WebOffice.Hub.Interfaces
         [OperationContract]
         [FaultContract(typeof(ErrorsFault))]
         ConsignmentDocumentData[] GetConsignments(string[] oids);
+
+        /// <summary>
+        /// The brief data (id, revision, state) of the client's documents changed after the given
+        /// revision (all of them when it is null), ordered by id, a page at a time: the
+        /// synchronisation compares them with the local documents.
+        /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(ErrorsFault))]
+        PagedArray<PartialConsignmentDocumentData> GetChanges(int skip, int take, ulong? revision);
+
+        /// <summary>
+        /// Deletes the draft of the given id (a draft deleted on the workstation).
+        /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(ErrorsFault))]
+        void DeleteDocument(string oid);
 
         /// <summary>
         /// The document a pre-information package refers to, or null when the hub has none.

@@ -1,6 +1,7 @@
 using System.IO;
 using System.ServiceModel;
 using LordaLia.WCFErrorHandlers;
+using LordaLia.WebOffice.Dom.Utils;
 using LordaLia.WebOffice.Hub.Interfaces;
 
 namespace LordaLia.WebOffice
@@ -41,6 +42,14 @@ namespace LordaLia.WebOffice
         [OperationContract]
         [FaultContract(typeof(ErrorsFault))]
         CoverDocHeader GetCoverDocHeader(string id);
+
+        /// <summary>
+        /// The headers of the client's cover documents changed after the given revision (all of
+        /// them when it is null), a page at a time; a deleted one comes with Removed set.
+        /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(ErrorsFault))]
+        PagedArray<CoverDocHeader> GetCoverDocChanges(int skip, int take, ulong? revision);
 
         /// <summary>
         /// The content of the cover document.

@@ -16,16 +16,16 @@ namespace ZalleDor.Controller
       var CommonProgramPath = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData);
       var LocalProgramPath = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
       //Преобразуем путь установки настроек в новую версию (копируем весь файл и профилей в новый файл)
-      string priviousSettingsPath = LocalProgramPath + "\\\\LordaLia\\\\ZalleDor";
+      string priviousSettingsPath = Path.Combine(LocalProgramPath, "LordaLia", "ZalleDor");
       try
       {
         // Moves old settings from the common folder only when the local one does not exist yet, so
         // an existing local setup is never overwritten.
-        if (Directory.Exists(CommonProgramPath + "\\\\LordaLia\\\\ZalleDor") && !Directory.Exists(LocalProgramPath + "\\\\LordaLia\\\\ZalleDor"))
+        if (Directory.Exists(Path.Combine(CommonProgramPath, "LordaLia", "ZalleDor")) && !Directory.Exists(priviousSettingsPath))
         {
           // Any copy failure is swallowed; startup continues and the local folder may be partial
           // or absent.
-          CopyDirectory(CommonProgramPath + "\\\\LordaLia\\\\ZalleDor", LocalProgramPath + "\\\\LordaLia\\\\ZalleDor", true);
+          CopyDirectory(Path.Combine(CommonProgramPath, "LordaLia", "ZalleDor"), priviousSettingsPath, true);
         }
       }
       catch (Exception e)
@@ -34,7 +34,7 @@ namespace ZalleDor.Controller
 
       // The settings folder is always the local path, whether or not the copy ran.
       SettingDir = new DirectoryInfo(priviousSettingsPath);
-      CertSourseDir = new DirectoryInfo( InstallationDir.FullName + "\\Certificates" );
+      CertSourseDir = new DirectoryInfo( Path.Combine(InstallationDir.FullName, "Certificates") );
       try
       {
         ProfileDir = SettingDir.CreateSubdirectory("Profile");
@@ -54,6 +54,10 @@ namespace ZalleDor.Controller
         }
         catch (UnauthorizedAccessException unauthAccessExc)
         {
+        }
+        catch (PlatformNotSupportedException)
+        {
+          // Mono has no access control lists; the folder keeps the rights it was made with.
         }
         LogDir = SettingDir.CreateSubdirectory("Logs");
 

@@ -279,7 +279,33 @@ namespace ZalleDor.Controller
                 return;
             }
 
-            StartMainWindow(instanceCert);
+            StartMainWindow(instanceCert, UpdateExistsText());
+        }
+
+        /// <summary>
+        /// A line about a newer release of the program when the inform services name one, else
+        /// null (also when they cannot be reached: the check must not hold the start up).
+        /// </summary>
+        private string UpdateExistsText()
+        {
+            if (_ticketServerClient.ProgramState == ProgramStateList.Offline || _profile.InformServices == null)
+                return null;
+            try
+            {
+                var actual = _profile.InformServices.GetActualVersion();
+                Version actualVersion;
+                var current = typeof(StartupController).Assembly.GetName().Version;
+                if (!string.IsNullOrEmpty(actual) && Version.TryParse(actual.Trim(), out actualVersion) && actualVersion > current)
+                {
+                    Logger.Instance.Log(Logger.MessageType.Info, "A newer release {0} exists (this one is {1})", actualVersion, current);
+                    return string.Format("Доступна нова версія АРМ ВВ: {0} (встановлена {1})", actualVersion, current);
+                }
+            }
+            catch (Exception ex)
+            {
+                Logger.Instance.Log(Logger.MessageType.Warning, "The actual version is not known: {0}", ex.Message);
+            }
+            return null;
         }
 
         /// <summary>
@@ -398,10 +424,10 @@ namespace ZalleDor.Controller
         /// <summary>
         /// Replaces the login window by the main window.
         /// </summary>
-        private void StartMainWindow(X509Certificate2 instanceCert)
+        private void StartMainWindow(X509Certificate2 instanceCert, string updExistsString)
         {
             ViewManager.InstanceCertificate = instanceCert;
-            _mainController = new MainWindowController(this, null);
+            _mainController = new MainWindowController(this, updExistsString);
             _mainController.Start();
             ViewManager.MainWindowView().Show();
             ViewManager.NetworkStatus = _ticketServerClient.ProgramState == ProgramStateList.Online

@@ -1,11 +1,8 @@
 using System;
 using System.Security.Cryptography.X509Certificates;
 using System.IO;
-using LordaLia.Util;
 using ZalleDor.Storage.Interface.Nsi;
 using ZalleDor.Storage.Interface;
-using ZalleDor.InformServices;
-using ZalleDor.Controller.UI;
 using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Hub.Interfaces;
 using ZalleDor.Storage.Interface.FDU92;

@@ -204,7 +204,7 @@ namespace ZalleDor.Controller
             {
                 var uri = new Uri(server.Second);
                 var result = CollectionInform.Instance.ConnectToHost(uri.Host, uri.Port);
-                Logger.Instance.Log(Logger.MessageType.Info, result);
+                Logger.Instance.Log(Logger.MessageType.Info, "{0}", result);
                 var reached = result.EndsWith("established");
                 allReached &= reached;
                 lines.Add(string.Format("{0} ({1}:{2}): {3}", server.First, uri.Host, uri.Port,

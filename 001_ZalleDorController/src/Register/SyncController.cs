@@ -279,7 +279,8 @@ namespace ZalleDor.Controller.Register
             });
             command.TextProgressChanged += (s, e) => view.Message = e.Data;
             command.UpdateZalleDorVersionStringChanged += (s, e) => view.UpdateZalleDorVersion = e.Data;
-            command.Update += (s, e) => DocumentsUpdated(context.ChangedDocsOids.ToList(), (UpdateFlagList)e.Data);
+            // The run reports what it changed at its end; a run that fails reports it when cancelled.
+            command.Update += (s, e) => DocumentsUpdated(Changed(context), (UpdateFlagList)e.Data);
             command.Done += (s, e) =>
             {
                 FinishSync(view);
@@ -288,7 +289,6 @@ namespace ZalleDor.Controller.Register
                     DateTime.Now, context.SyncCount, context.AddedCount, context.DeletedCount,
                     context.SyncCoverCount, context.AddedCoverCount, context.DeletedCoverCount);
                 ViewManager.NetworkStatus = NetworkStatus.Online;
-                RaiseUpdated(context);
             };
             command.Canceled += (s, e) =>
             {
@@ -337,7 +337,12 @@ namespace ZalleDor.Controller.Register
         private void RaiseUpdated(QuickSyncContext context)
         {
             if (context.Updated != UpdateFlagList.None)
-                DocumentsUpdated(context.ChangedDocsOids.Cast<object>().Concat(context.ChangedCoverIds).ToList(), context.Updated);
+                DocumentsUpdated(Changed(context), context.Updated);
+        }
+
+        private static List<object> Changed(QuickSyncContext context)
+        {
+            return context.ChangedDocsOids.Concat(context.ChangedCoverIds.Cast<object>()).ToList();
         }
 
         #endregion
@@ -383,8 +388,8 @@ namespace ZalleDor.Controller.Register
             public UpdateFlagList Updated { get; private set; }
 
             /// <summary>
-            /// Covers first (the notes refer to them), then the notes; then the registers of the
-            /// other chosen kinds are told to reload from the hub.
+            /// Covers first (the notes refer to them), then the notes; the registers of what
+            /// changed are told to reload.
             /// </summary>
             public Nothing Run(INotifier notifier)
             {
@@ -400,12 +405,10 @@ namespace ZalleDor.Controller.Register
                     notifier.NotifyTextProgress("Синхронізація перевізних документів");
                     SyncDocuments(notifier);
                 }
-                var others = _kinds & (UpdateFlagList.Fdu92 | UpdateFlagList.Gu45 | UpdateFlagList.Gu46 | UpdateFlagList.InformServices);
-                if (others != UpdateFlagList.None)
-                {
-                    Updated |= others;
-                    notifier.NotifyUpdate((int)others);
-                }
+                // GU-45, GU-46, FDU-92 and the inform services documents are taken from the hub
+                // by their registers (the hub gives no list of their changes).
+                if (Updated != UpdateFlagList.None)
+                    notifier.NotifyUpdate((int)Updated);
                 notifier.NotifyProgress(100);
                 return Nothing.Instance;
             }

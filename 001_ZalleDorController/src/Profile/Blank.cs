@@ -1,4 +1,3 @@
-using ZalleDor.Inform.Interfaces;
 using System.Collections;
 using System.Collections.Generic;
 using System.Reflection;

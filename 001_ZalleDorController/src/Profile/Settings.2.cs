@@ -1,6 +1,5 @@
 namespace ZalleDor.Controller.Profile
 {
-	using ZalleDor.Controller.Helpers;
 	using ZalleDor.Dom;
 	using Microsoft.Win32;
 	using ZalleDor.UI.Controls;
@@ -13,7 +12,6 @@ namespace ZalleDor.Controller.Profile
 	using System.Windows.Forms;
 	using System.Xml.Serialization;
 	using LordaLia.Asfpd.Utils;
-	using ZalleDor.Controller.Helpers.MonthPlanHelper;
 
 	public partial class Settings
 	{

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using ZalleDor.UI.Controls.DataViews;
 using LordaLia.Asfpd.Utils;
-using ZalleDor.UI.Controller.Providers;
 
 namespace ZalleDor.Controller.Profile
 {

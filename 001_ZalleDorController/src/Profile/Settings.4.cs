@@ -12,7 +12,6 @@ using System.Xml.Serialization;
 namespace ZalleDor.Controller.Profile
 {
 	/// <summary> Параметры приложения, которые настраиваются пользователем </summary>
-	[XmlRoot("Settings")]
 	public partial class Settings
 	{
 		#region Классы

@@ -1,12 +1,8 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using ZalleDor.Controller.InteractionWithUI;
-using ZalleDor.Controller.Localization;
 using ZalleDor.Controller.Settings;
 using ZalleDor.UI.Controls.DataViews;
-using ZalleDor.UI.Controls.DataViews.PelnevanAct;
-using LordaLia.Localization;
 
 namespace ZalleDor.Controller.Profile
 {

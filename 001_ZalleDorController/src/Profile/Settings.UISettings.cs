@@ -1,20 +1,14 @@
 using System;
 
-using LordaLia.Filters.Data.XmlFacade;
 using ZalleDor.Controller.Settings;
 using System.Xml.Serialization;
 using System.Windows.Forms;
 using System.Collections.Generic;
-using ZalleDor.UI.Controls.Navigation.Data;
 using ZalleDor.UI.Controls.Consignment;
 using ZalleDor.UI.Controls.Consignment.DataViews;
 using ZalleDor.UI.Controls;
 using ZalleDor.UI.Controls.DataViews;
-using ZalleDor.UI.Controls.Rules;
-using ZalleDor.UI.Controls.RulesMinsk;
 using ZalleDor.UI;
-using ZalleDor.Controller.Settings.Container;
-using ZalleDor.NomConstanstsDom;
 
 namespace ZalleDor.Controller.Profile
 {

@@ -1,8 +1,4 @@
-using ZalleDor.Storage.Interface.Access;
-using ZalleDor.Storage.Interface.Access.Edocs;
-using ZalleDor.Storage.Interface.Access.MonthPlan;
 using ZalleDor.Util;
-using MonthPlan.Service.Interfaces;
 using System;
 
 namespace ZalleDor.Controller.Profile

@@ -279,7 +279,19 @@ namespace ZalleDor.Controller
                 return;
             }
 
-            StartMainWindow(instanceCert, UpdateExistsText());
+            try
+            {
+                StartMainWindow(instanceCert, UpdateExistsText());
+            }
+            catch (Exception ex)
+            {
+                // Without its main window the program cannot go on.
+                Logger.Instance.Log(Logger.MessageType.Fatal, "The main window is not started: {0}", ex);
+                ViewManager.ErrorBox("Фатальна помилка", ex);
+                _mainController = null;
+                ReleaseSession();
+                ViewManager.Finish();
+            }
         }
 
         /// <summary>

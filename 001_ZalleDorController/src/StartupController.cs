@@ -39,6 +39,7 @@ namespace ZalleDor.Controller
         private DocumentServiceClient _documentServiceClient;
         private ArmProfile _profile;
         private MainWindowController _mainController;
+        private bool _finishing;
 
         #endregion
 
@@ -165,7 +166,7 @@ namespace ZalleDor.Controller
             if (id == OkID)
                 DoLogin();
             else if (id == CancelID && _mainController == null)
-                ViewManager.Finish();
+                FinishProgram();
         }
 
         private void OnEnterPress(ControlId id)
@@ -179,7 +180,19 @@ namespace ZalleDor.Controller
         private void OnViewClosed(object sender, EventArgs e)
         {
             if (_mainController == null)
-                ViewManager.Finish();
+                FinishProgram();
+        }
+
+        /// <summary>
+        /// Ends the main loop once (closing the windows on the way out closes the login window
+        /// too).
+        /// </summary>
+        private void FinishProgram()
+        {
+            if (_finishing)
+                return;
+            _finishing = true;
+            ViewManager.Finish();
         }
 
         private void OnDiagnostNeeded(object sender, EventArgs e)
@@ -290,7 +303,7 @@ namespace ZalleDor.Controller
                 ViewManager.ErrorBox("Фатальна помилка", ex);
                 _mainController = null;
                 ReleaseSession();
-                ViewManager.Finish();
+                FinishProgram();
             }
         }
 

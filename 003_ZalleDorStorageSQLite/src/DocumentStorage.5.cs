@@ -12,12 +12,7 @@ using ZalleDor.ViewModel;
 using LordaLia.Asfpd.Utils;
 using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Dom.Core;
-using LordaLia.WebOffice.Dom.Reglament;
-using LordaLia.WebOffice.Dom.Reglament.V3;
-using LordaLia.WebOffice.Dom.Types;
 using ZalleDor.Dom.Armcore;
-using MonthPlan.Data;
-using LordaLia.PreInform.DocService.Interface;
 
 namespace ZalleDor.Storage.SQLite
 {

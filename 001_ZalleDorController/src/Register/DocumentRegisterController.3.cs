@@ -9,10 +9,8 @@ using System.Windows.Forms;
 
 using IDataObject = System.Windows.Forms.IDataObject;
 using LordaLia.WebOffice.Dom;
-using LordaLia.WebOffice.Dom.Document;
 using LordaLia.WebOffice.Dom.Nsi;
 using LordaLia.WebOffice.Dom.Core;
-using ZalleDor.ViewModel.Registers;
 using System;
 using ZalleDor.ViewModel.Editors;
 using ZalleDor.ViewModel;

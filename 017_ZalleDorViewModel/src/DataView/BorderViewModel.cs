@@ -1,10 +1,6 @@
 using System;
 using LordaLia.WebOffice.Dom;
-using LordaLia.WebOffice.Dom.Notification;
 using LordaLia.WebOffice.Dom.Nsi;
-using LordaLia.WebOffice.Dom.Wsdl;
-using LordaLia.WebOffice.Dom.TrainInfo;
-using LordaLia.WebOffice.Dom.Arrival;
 
 namespace ZalleDor.ViewModel.DataView
 {

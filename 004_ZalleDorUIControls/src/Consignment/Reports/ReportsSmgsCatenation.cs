@@ -5,18 +5,9 @@ using ZalleDor.UI.Interface.Editor;
 using ZalleDor.Util;
 using ZalleDor.Util.Ext;
 using ZalleDor.UI.Interface;
-using ZalleDor.UI.Klients.Consignment.Client;
-using ZalleDor.UI.Klients.Interop;
-using ZalleDor.UI.Klients.Consignment.Updaters;
-using ZalleDor.UI.Controls.Bases;
 using ZalleDor.UI.Controls;
-using ZalleDor.UI.Schema;
-using ZalleDor.UI.WinControls;
-using ZalleDor.UI.Klients.Catalog.Filters;
-using ZalleDor.UI.Controls.Bases.Client;
 using System.Windows.Forms;
 using System.ServiceModel;
-using LordaLia.WCFErrorHandlers;
 using ZalleDor.UI.Properties;
 
 namespace ZalleDor.UI.Controls.Consignment.Reports

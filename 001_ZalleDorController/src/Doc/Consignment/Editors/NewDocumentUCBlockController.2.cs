@@ -12,8 +12,6 @@ using ZalleDor.Util;
 using LordaLia.Asfpd.Utils;
 using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Dom.Nsi;
-using LordaLia.WebOffice.Dom.Rid;
-using LordaLia.WebOffice.Dom.Sertificates;
 using LordaLia.WebOffice.TermWatcher;
 using UzTransCrypt.v46;
 using LordaLia.WebOffice.Dom.Nsi.Utils;
@@ -22,8 +20,6 @@ using ZalleDor.Storage.SQLite;
 using ZalleDor.Utilities.Interface.Nsi;
 using ZalleDor.Dom.Nsi;
 using LordaLia.WebOffice.Storage.Service.Nsi;
-using LordaLia.CryptoDoc.Gu46;
-using LordaLia.CryptoDoc.Fdu92;
 using LordaLia.CryptoDoc.Gu45;
 using Station = LordaLia.WebOffice.Dom.Nsi.Station;
 

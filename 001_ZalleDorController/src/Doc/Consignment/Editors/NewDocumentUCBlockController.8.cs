@@ -7,16 +7,13 @@ using ZalleDor.Storage.Interface.Nsi;
 using ZalleDor.UI.Interface;
 using ZalleDor.Util;
 using ZalleDor.Util.Ext;
-using ZalleDor.ViewModel.Consignment.NewDoc;
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Diagnostics.Eventing.Reader;
 using System.Linq;
-using LordaLia.EDocs.Data.Entities;
 using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Dom.Nsi;
-using LordaLia.WebOffice.Dom.NsiExt;
 using CountryBriefInfo = ZalleDor.Dom.Nsi.CountryBriefInfo;
 
 #pragma warning disable CS8600

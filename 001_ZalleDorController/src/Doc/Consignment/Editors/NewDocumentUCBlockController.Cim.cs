@@ -1,5 +1,4 @@
 using ZalleDor.Util.Ext;
-using LordaLia.Validation.Metadata;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors
 {

@@ -1,8 +1,4 @@
 using System;
-using ZalleDor.UI.Classes.Editors;
-using AdvancedDataGridView;
-using ZalleDor.UI.Common;
-using ZalleDor.UI.Common.Extended.Cells;
 using System.Windows.Forms;
 using System.ComponentModel.DataAnnotations;
 using ZalleDor.UI.Interface.Editor;

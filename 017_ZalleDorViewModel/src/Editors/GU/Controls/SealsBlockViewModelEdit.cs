@@ -5,11 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using LordaLia.WebOffice.Dom;
-using LordaLia.WebOffice.Dom.Notification;
 using LordaLia.WebOffice.Dom.Nsi;
-using LordaLia.WebOffice.Dom.Wsdl;
-using LordaLia.WebOffice.Dom.TrainInfo;
-using LordaLia.WebOffice.Dom.Arrival;
 
 namespace ZalleDor.ViewModel.Editors.GU.Controls
 {

@@ -5,7 +5,6 @@ using ZalleDor.Storage.Interface.Nsi;
 using ZalleDor.Storage.Interface;
 using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Hub.Interfaces;
-using ZalleDor.Storage.Interface.FDU92;
 using ZalleDor.IInformServices;
 using Reporter.Client.Interface;
 using LordaLia.ITicketServer;

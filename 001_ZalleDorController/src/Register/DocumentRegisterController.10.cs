@@ -17,7 +17,6 @@ using LordaLia.InternalPortal.Client.Common;
 using LordaLia.WCFErrorHandlers;
 using LordaLia.WebOffice.Dom.Core;
 using LordaLia.WebOffice.Dom.Nsi;
-using LordaLia.WebOffice.Dom.Forms;
 using LordaLia.WebOffice.Hub.Interfaces;
 using ZalleDor.Storage.SQLite;
 using ZalleDor.Controller.Editor;
@@ -27,10 +26,8 @@ using ZalleDor.Controller.Doc.Consignment;
 using Signer;
 using SelectKeyDevice;
 using CryptoOperations;
-using LordaLia.WebOffice.Dom.Interfaces;
 using Asfpd.Tpl.Model;
 using HtmlSigner;
-using LordaLia.WebOffice.Dom.EDocs;
 
 namespace ZalleDor.Controller.Register
 {

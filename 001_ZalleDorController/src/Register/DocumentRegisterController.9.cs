@@ -7,13 +7,8 @@ using System.Linq;
 using System.ServiceModel;
 using System.Text;
 
-using LordaLia.WebOffice.Dom.Consignment;
 using LordaLia.WebOffice.Dom.Core;
-using LordaLia.WebOffice.Dom.Core.Standard.DetachablePortion;
 using LordaLia.WebOffice.Dom.Nsi;
-using LordaLia.WebOffice.Dom.Service;
-using LordaLia.WebOffice.Dom.Service.Standard;
-using LordaLia.WebOffice.Dom.Station;
 using LordaLia.WebOffice.Hub.Interfaces;
 using LordaLia.WCFErrorHandlers;
 using LordaLia.Validation;

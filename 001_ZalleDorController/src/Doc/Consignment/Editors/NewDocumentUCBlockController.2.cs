@@ -12,8 +12,6 @@ using ZalleDor.Util;
 using LordaLia.Asfpd.Utils;
 using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Dom.Nsi;
-using LordaLia.WebOffice.Dom.Rid;
-using LordaLia.WebOffice.Dom.Sertificates;
 using LordaLia.WebOffice.TermWatcher;
 using UzTransCrypt.v46;
 using LordaLia.WebOffice.Dom.Nsi.Utils;

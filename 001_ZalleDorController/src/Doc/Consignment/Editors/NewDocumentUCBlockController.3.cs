@@ -26,9 +26,7 @@ using ZalleDor.Controller.Proxies.CryptoWebAdapter;
 using LordaLia.WebOffice.Dom.Nsi;
 using System.Security.Cryptography.X509Certificates;
 using LordaLia.TicketServer;
-using LordaLia.WebOffice.Dom.EDocs;
 using LordaLia.WebOffice.Hub.Interfaces.NsiDictionaries;
-using LordaLia.WebOffice.Dom.SystemSettings;
 
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors

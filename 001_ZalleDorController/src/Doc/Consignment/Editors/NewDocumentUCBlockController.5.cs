@@ -14,10 +14,8 @@ using ZalleDor.Storage.Interface;
 using LordaLia.WebOffice.Dom.Nsi.Utils;
 using Common.Logging;
 using ZalleDor.ViewModel.Cons;
-using LordaLia.WebOffice.Dom.Wagons;
 using LordaLia.WebOffice.Dom;
 using ZalleDor.Storage.Interface.Nsi;
-using LordaLia.WebOffice.Dom.EDocs;
 using ZalleDor.UI.Panel;
 using ZalleDor.Controller.Doc.Lc.Cons.Editors;
 using ZalleDor.Controller.Auxillary.Forms;
@@ -27,7 +25,6 @@ using ZalleDor.Controller.ControllerAggregates.WagonNumberToModel;
 using ZalleDor.Storage.Interface.Jgroup;
 using Toast.UI.Tools;
 using System.Windows.Forms;
-using LordaLia.WebOffice.Dom.Common;
 using ZalleDor.Controller.ControllerAggregates.MinBetweenStationTime;
 using ZalleDor.Controller.DGProvider;
 

@@ -15,7 +15,6 @@ using System.Diagnostics.Eventing.Reader;
 using System.Linq;
 using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Dom.Nsi;
-using LordaLia.WebOffice.Dom.NsiExt;
 using CountryBriefInfo = ZalleDor.Dom.Nsi.CountryBriefInfo;
 
 #pragma warning disable CS8600

@@ -1,11 +1,7 @@
 using ZalleDor.Dom;
 using ZalleDor.Util;
 using LordaLia.WebOffice.Dom;
-using LordaLia.WebOffice.Dom.Notification;
 using LordaLia.WebOffice.Dom.Nsi;
-using LordaLia.WebOffice.Dom.Wsdl;
-using LordaLia.WebOffice.Dom.TrainInfo;
-using LordaLia.WebOffice.Dom.Arrival;
 
 namespace ZalleDor.ViewModel.Editors.GU.Controls
 {

@@ -4,7 +4,6 @@ using ZalleDor.Controller.Options;
 using ZalleDor.Controller.Register;
 using ZalleDor.Dom;
 using ZalleDor.Dom.Nsi;
-using ZalleDor.Storage.Interface.Modification;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Settings;
 using ZalleDor.Util;
@@ -51,6 +50,11 @@ namespace ZalleDor.Controller
         internal Register.KzoRegisterController kzoController = null;
         internal Register.WagonsOperationsRegisterController wagsOperationsController = null;
         internal Register.ReportRegisterController reportRegisterController = null;
+        internal Register.PelnevanDocClientRegisterController pelnevanDocClientController = null;
+        internal Register.PelnevanDocWagonRegisterController pelnevanDocWagonController = null;
+        internal Register.PelnevanNoteRegisterController pelnevanNoteController = null;
+        internal Register.PelnevanActClientRegisterController pelnevanActClientController = null;
+        internal Register.PelnevanActWagonRegisterController pelnevanActWagonController = null;
         private SyncController syncController = null;
 
         private Register.CopyDBController copyDBCtrl = null;
@@ -262,6 +266,11 @@ namespace ZalleDor.Controller
             reportRegisterController.RegisterView = ViewManager.ReportRegisterView();
             warrantyLettersMelnetorController.RegisterView = ViewManager.WarrantyLettersMelnetorRegisterView();
             warrantyLettersWagonUZController.RegisterView = ViewManager.WarrantyLettersWagonUZRegisterView();
+            pelnevanDocClientController.RegisterView = ViewManager.PelnevanDocClientRegisterView();
+            pelnevanDocWagonController.RegisterView = ViewManager.PelnevanDocWagonRegisterView();
+            pelnevanNoteController.RegisterView = ViewManager.PelnevanNoteRegisterView();
+            pelnevanActClientController.RegisterView = ViewManager.PelnevanActClientRegisterView();
+            pelnevanActWagonController.RegisterView = ViewManager.PelnevanActWagonRegisterView();
 
         }
 
@@ -308,6 +317,11 @@ namespace ZalleDor.Controller
             wagsOperationsController = new Register.WagonsOperationsRegisterController(this, _NsiCtrl);
             eMessageController = new Register.EMessageRegisterController(this, _NsiCtrl);
             reportRegisterController = new Register.ReportRegisterController(this, _NsiCtrl);
+            pelnevanDocClientController = new Register.PelnevanDocClientRegisterController(this, _NsiCtrl);
+            pelnevanDocWagonController = new Register.PelnevanDocWagonRegisterController(this, _NsiCtrl);
+            pelnevanNoteController = new Register.PelnevanNoteRegisterController(this, _NsiCtrl);
+            pelnevanActClientController = new Register.PelnevanActClientRegisterController(this, _NsiCtrl);
+            pelnevanActWagonController = new Register.PelnevanActWagonRegisterController(this, _NsiCtrl);
             copyDBCtrl = new Register.CopyDBController(this);
 
             deleteDBContCtrl = new Register.DeleteDBContentController(this);
@@ -329,6 +343,11 @@ namespace ZalleDor.Controller
             readDressingController.Sync += DoSync;
             warrantyLettersMelnetorController.Sync += DoSync;
             warrantyLettersWagonUZController.Sync += DoSync;
+            pelnevanDocClientController.Sync += DoSync;
+            pelnevanDocWagonController.Sync += DoSync;
+            pelnevanNoteController.Sync += DoSync;
+            pelnevanActClientController.Sync += DoSync;
+            pelnevanActWagonController.Sync += DoSync;
             // Changing the settings reloads the same set of registers as a restore or a content
             // deletion.
             settingsCtrl.UpdateRegisters += (x, y) => { ForceAllDB(); };
@@ -360,6 +379,11 @@ namespace ZalleDor.Controller
             Controllers.Add(copyDBCtrl);
             Controllers.Add(wagsOperationsController);
             Controllers.Add(reportRegisterController);
+            Controllers.Add(pelnevanDocClientController);
+            Controllers.Add(pelnevanDocWagonController);
+            Controllers.Add(pelnevanNoteController);
+            Controllers.Add(pelnevanActClientController);
+            Controllers.Add(pelnevanActWagonController);
             Controllers.Add(wagonRepairUnitCtrl);
         }
 
@@ -442,6 +466,9 @@ namespace ZalleDor.Controller
                 warrantyLettersMelnetorController.ForceUpdate();
             if ((updateFlags & UpdateFlagList.WarrantyLettersWagonUZ) == UpdateFlagList.WarrantyLettersWagonUZ)
                 warrantyLettersWagonUZController.ForceUpdate();
+            if ((updateFlags & UpdateFlagList.PelnevanDocClient) == UpdateFlagList.PelnevanDocClient) pelnevanDocClientController.ForceUpdate();
+            if ((updateFlags & UpdateFlagList.PelnevanDocWagon) == UpdateFlagList.PelnevanDocWagon) pelnevanDocWagonController.ForceUpdate();
+            if ((updateFlags & UpdateFlagList.PelnevanNote) == UpdateFlagList.PelnevanNote) pelnevanNoteController.ForceUpdate();
         }
 
         private void ShowStation(object sender, EventArgs e)

@@ -131,7 +131,7 @@ namespace ZalleDor.Controller.Doc {
             if (SelectedEntityItem == null) return;
             if (_AddDlg == null)
             {
-                _AddDlg = ViewManager.AddCargoPiInvoice();
+                _AddDlg = ViewManager.AddInvoicePiPackDoc();
                 AddDlgCapture();
             }
 

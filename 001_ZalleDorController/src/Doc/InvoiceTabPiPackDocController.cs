@@ -76,7 +76,7 @@ namespace ZalleDor.Controller.Doc
             // only on first creation and fields are reset before every show.
             if (_AddDlg == null)
             {
-                _AddDlg = ViewManager.AddCargoPiInvoice();
+                _AddDlg = ViewManager.AddInvoicePiPackDoc();
 
                 AddDlgCapture();
             }

@@ -227,13 +227,23 @@ namespace ZalleDor.Controller.Doc
 			}
 		}
 
+		/// <summary>
+		/// The kind of letter this editor makes: "51", payment through UZ Cargo Poland.
+		/// </summary>
+		protected virtual string LetterDocType { get { return "51"; } }
+
+		protected virtual IDocumentEditorView CreateEditorView()
+		{
+			return Parent.ViewManager.WarrantyLettersUZCargoEditorView();
+		}
+
 		public bool ShowDialog()
 		{
 			// A new letter is always created with document type "51"; Copy accepts only sources of
 			// that type.
-			document = Profile.DocumentService.UzDoc_WL_Create("51");
+			document = Profile.DocumentService.UzDoc_WL_Create(LetterDocType);
 
-			_View = Parent.ViewManager.WarrantyLettersUZCargoEditorView();
+			_View = CreateEditorView();
 			CreateChildEditController(_View);
 			_View.Show();
 
@@ -246,14 +256,14 @@ namespace ZalleDor.Controller.Doc
 			{
 				// doc.Data.DocType must not be null here; other document types are ignored
 				// silently and no view is opened.
-				if (doc.Data.DocType.Equals("51"))
+				if (doc.Data.DocType.Equals(LetterDocType))
 				{
 					// Copy creates a fresh document and then loads the source's field values into
 					// the form; SaveInfo later writes them into the new document, so the source is
 					// never changed.
 					document = Profile.DocumentService.UzDoc_WL_Create(doc.Data.DocType);
 
-					_View = Parent.ViewManager.WarrantyLettersUZCargoEditorView();
+					_View = CreateEditorView();
 					// Destination station fields are enabled only when a loading country is
 					// stored, since CaptureView disables them; doc.Data.Client.LoadCountry must
 					// not be null at this point.
@@ -278,7 +288,7 @@ namespace ZalleDor.Controller.Doc
 			{
 				document = doc;
 
-				_View = Parent.ViewManager.WarrantyLettersUZCargoEditorView();
+				_View = CreateEditorView();
 				if (!String.IsNullOrEmpty(doc.Data.Client.LoadCountry.Name))
 				{
 					View.SetEnabled(StnToCode, true);

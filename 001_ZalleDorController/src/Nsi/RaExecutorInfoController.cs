@@ -1,5 +1,4 @@
 using ZalleDor.Controller.Nsi.DataView;
-using ZalleDor.Controller.ViewModel;
 using ZalleDor.Dom;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.Storage.Interface.Nsi;

@@ -3,7 +3,6 @@ using System.Linq;
 using ZalleDor.Util;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.UI.Interface;
-using ZalleDor.ViewModel.Base;
 using ZalleDor.Controller.Nsi.DataView;
 using ZalleDor.Storage.Interface.Nsi;
 

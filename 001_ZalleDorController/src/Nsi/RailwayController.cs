@@ -1,7 +1,6 @@
 using ZalleDor.Util;
 using ZalleDor.UI.Interface;
 using ZalleDor.Storage.Interface;
-using ZalleDor.ViewModel.Base;
 using ZalleDor.Controller.Nsi.DataView;
 using ZalleDor.Storage.Interface.Nsi;
 

@@ -4,7 +4,6 @@ namespace ZalleDor.Controller.Nsi
     using ZalleDor.Storage.Interface.Nsi;
 
     using ZalleDor.Controller.Nsi.DataView;
-    using ZalleDor.UI.Controls.ViewModels.Nsi;
     using ZalleDor.UI.Interface;
     using System.Collections.Generic;
 

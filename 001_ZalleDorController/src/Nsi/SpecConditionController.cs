@@ -1,5 +1,4 @@
 using ZalleDor.Controller.BaseControllers;
-using ZalleDor.Controller.Doc.Freight;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.Storage.Interface.Nsi;
 using ZalleDor.Util;

@@ -1,6 +1,5 @@
 using ZalleDor.Util;
 using ZalleDor.UI.Interface;
-using ZalleDor.ViewModel.Base;
 using ZalleDor.Controller.Nsi.DataView;
 
 using ZalleDor.Dom.Nsi;

@@ -3,7 +3,6 @@ namespace ZalleDor.Controller.Nsi
     using ZalleDor.Dom.Nsi;
     using ZalleDor.Storage.Interface.Nsi;
     using ZalleDor.Controller.Nsi.DataView;
-    using ZalleDor.UI.Controls.ViewModels.Nsi;
     using ZalleDor.UI.Interface;
 
     /// <summary>

@@ -3,7 +3,6 @@ namespace ZalleDor.Controller.Nsi
     using ZalleDor.Controller.Nsi.DataView;
     using ZalleDor.Dom.Armcore.ViewModel.Brief;
     using ZalleDor.Storage.Interface.Nsi;
-    using ZalleDor.UI.Controls.ViewModels.Nsi;
     using ZalleDor.UI.Interface;
     using System.Collections.Generic;
     using LordaLia.UzDocuments;

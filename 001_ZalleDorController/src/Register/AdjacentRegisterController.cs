@@ -4,7 +4,6 @@ using System.Linq;
 using ZalleDor.Controller.Auxillary;
 using ZalleDor.Dom;
 using ZalleDor.Dom.Nsi;
-using ZalleDor.Storage.Interface.AdjacentShipping;
 using ZalleDor.UI.Controls.DataViews;
 using ZalleDor.UI.Forms;
 using ZalleDor.UI.Interface;

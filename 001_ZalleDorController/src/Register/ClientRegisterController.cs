@@ -369,6 +369,15 @@ namespace ZalleDor.Controller.Register
             editctrl.DoEdit(SelectedEntityItem);
         }
 
+        /// <summary>
+        /// A client is viewed in its edit form, as the View action itself stays disabled.
+        /// </summary>
+        protected override void DoView()
+        {
+            if (SelectedEntityItem != null)
+                DoEdit();
+        }
+
         protected override void DoDefaultAction()
         {
             // The default action (for example a double-click) edits only when the Edit action is

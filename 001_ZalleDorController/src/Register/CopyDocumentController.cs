@@ -1,16 +1,11 @@
 using ZalleDor.Dom;
-using ZalleDor.Storage.Exceptions;
 using ZalleDor.Util;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Register;
-using ZalleDor.Controller.Doc.Auxiliary;
 using ZalleDor.Controller.Doc.Consignment;
 using ZalleDor.Controller.Register.Base;
 using ZalleDor.Controller.Nsi;
-using Operations = ZalleDor.Controller.Doc.Consignment.Operations;
 
-using ZalleDor.Storage.Interface.Search;
-using ZalleDor.Controller.Register.Auxiliary;
 using ZalleDor.Controller.Doc.Consignment.Editors;
 
 namespace ZalleDor.Controller.Register

@@ -13,7 +13,6 @@ using ZalleDor.UI.Interface.Settings;
 using ZalleDor.Util;
 using LordaLia.Asfpd.Utils;
 using LordaLia.CertificationCenter.Client;
-using LordaLia.InternalPortal.Client.Common;
 using LordaLia.WCFErrorHandlers;
 using LordaLia.WebOffice.Dom.Core;
 using LordaLia.WebOffice.Dom.Nsi;
@@ -23,11 +22,6 @@ using ZalleDor.Controller.Editor;
 using ZalleDor.Controller.Viewer;
 using System.ServiceModel;
 using ZalleDor.Controller.Doc.Consignment;
-using Signer;
-using SelectKeyDevice;
-using CryptoOperations;
-using Asfpd.Tpl.Model;
-using HtmlSigner;
 
 namespace ZalleDor.Controller.Register
 {

@@ -11,22 +11,13 @@ using ZalleDor.UI.Interface;
 using ZalleDor.UI.Controls.DataViews;
 using ZalleDor.Util;
 using ZalleDor.Controller.Viewer;
-using ZalleDor.Controller.Template;
 using ZalleDor.Controller.Nsi;
 using ZalleDor.Controller.Auxillary;
 using ZalleDor.Controller.Doc;
 using ZalleDor.Controller.Doc.Consignment;
-using ZalleDor.Controller.Doc.MovingList;
 using ZalleDor.Controller.Editor;
-using ZalleDor.Controller.Doc.Informing;
-using ZalleDor.Controller.Doc.UZ2307;
-using ZalleDor.Controller.Register.Auxillary;
-using ZalleDor.ViewModel.Irma;
 using System.IO;
-using ZalleDor.Controller.Register.Common;
-using ZalleDor.Controller.Exceptions;
 using LordaLia.WebOffice.Dom;
-using ZalleDor.Exceptions;
 
 namespace ZalleDor.Controller.Register
 {

@@ -11,13 +11,11 @@ using IDataObject = System.Windows.Forms.IDataObject;
 using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Dom.Nsi;
 using LordaLia.WebOffice.Dom.Core;
-using ZalleDor.ViewModel.Registers;
 using System;
 using ZalleDor.ViewModel.Editors;
 using ZalleDor.ViewModel;
 using ZalleDor.Storage.Interface;
 using System.Xml.Serialization;
-using ZalleDor.Controller.Print;
 
 namespace ZalleDor.Controller.Register
 {

@@ -1,8 +1,6 @@
 #region Using directives
 
 using ZalleDor.Controller.Auxillary;
-using ZalleDor.Controller.Document.Edit;
-using ZalleDor.Controller.Document.Print;
 using ZalleDor.Controller.Nsi;
 using ZalleDor.Dom;
 using ZalleDor.Dom.Nsi;

@@ -6,7 +6,6 @@ using ZalleDor.Dom;
 using ZalleDor.UI.Controls.DataViews;
 using ZalleDor.UI.Interface;
 using ZalleDor.ViewModel;
-using ZalleDor.WebOffice.Client.Common;
 
 namespace ZalleDor.Controller.Register
 {

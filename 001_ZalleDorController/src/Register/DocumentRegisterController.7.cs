@@ -13,7 +13,6 @@ using ZalleDor.UI.Interface.Register;
 using ZalleDor.Dom;
 using ZalleDor.Controller.Auxillary;
 using ZalleDor.Controller.Doc;
-using ZalleDor.UI.Controls.UserControls;
 using System.ServiceModel;
 using ZalleDor.UI.Controls.DataViews;
 using LordaLia.WebOffice.Dom.Core;
@@ -24,7 +23,6 @@ using LordaLia.WebOffice.Dom;
 
 namespace ZalleDor.Controller.Register
 {
-    using Doc.Types;
 
     internal partial class DocumentRegisterController : RegisterController<ArmPartialConsignmentDocument, DocumentView>, IConnectedDocumentSwitch
     {

@@ -20,7 +20,7 @@ using LordaLia.WebOffice.Dom.Core;
 using ZalleDor.UI.Interface.Register;
 namespace ZalleDor.Controller.Register
 {
-    internal class DocumentRegisterController : RegisterController<ZalleDor.Dom.ArmPartialConsignmentDocument, ZalleDor.UI.Controls.DataViews.DocumentView>, IConnectedDocumentSwitch
+    internal partial class DocumentRegisterController : RegisterController<ZalleDor.Dom.ArmPartialConsignmentDocument, ZalleDor.UI.Controls.DataViews.DocumentView>, IConnectedDocumentSwitch
     {
         public event EventHandler Sync = delegate {};
 
@@ -29,7 +29,6 @@ namespace ZalleDor.Controller.Register
 		private ZalleDor.UI.Forms.SendDocument Send = new ZalleDor.UI.Forms.SendDocument();
 
         private ZalleDor.UI.Interface.Register.IDocumentRegisterView _RegisterView = null;
-        public IDocumentRegisterView RegisterView { get; set; }
 
         private void ActionFilter(IDocumentRegisterActions Item1, ArmPartialConsignmentDocument Doc)
         {
@@ -692,6 +691,107 @@ namespace ZalleDor.Controller.Register
             {
                 return Settings.SenderRegisterSearchInfo;
             }
+        }
+
+        /// <summary>
+        /// Opens the viewer on the selected document: its local changes, if any, over the
+        /// original received from the server.
+        /// </summary>
+        protected override void DoView()
+        {
+            if (SelectedEntityItem == null)
+                return;
+            ArmConsignmentDocument doc = Profile.DocumentStorage.GetFullDocument(SelectedEntityItem);
+            if (doc == null)
+            {
+                ViewManager.MessageBox("Неможливо отримати повну версію документа", "Перегляд документа", ModalResult.OK, MessagePriority.Warning);
+                return;
+            }
+            if (ViewReissuanceDocument(doc) != null)
+                SetAsReadedDoc(SelectedEntityItem, true);
+        }
+
+        protected override void DoDelete()
+        {
+            if (SelectedEntityItem != null)
+                DoDelete(new[] { SelectedEntityItem });
+        }
+
+        /// <summary>
+        /// A document the server has never seen is deleted at once; one known to the server is
+        /// marked DeletedNotSync, so the next sync deletes it on the server and then locally.
+        /// </summary>
+        protected override void DoDelete(IEnumerable<ArmPartialConsignmentDocument> items)
+        {
+            var docs = items.ToList();
+            string question = docs.Count == 1
+                ? string.Format("Видалити обраний документ ({0})?", docs[0].PartialDocumentData.Content.Name ?? docs[0].PartialDocumentData.Content.DocumentNumber)
+                : string.Format("Видалити обрані документи ({0})?", docs.Count);
+            if (ViewManager.MessageBox(question, "Видалення документа", ModalResult.O_K | ModalResult.Cancel, MessagePriority.Warning) == ModalResult.Cancel)
+                return;
+            try
+            {
+                foreach (var item in docs)
+                {
+                    if (string.IsNullOrEmpty(item.PartialDocumentData.OID))
+                    {
+                        Profile.DocumentStorage.DeleteModifiedDocumentBody(item);
+                        Profile.DocumentStorage.DeleteDocument(item);
+                    }
+                    else
+                    {
+                        ArmConsignmentDocument doc = Profile.DocumentStorage.GetFullDocument(item);
+                        doc.State = ArmDocumentStates.DeletedNotSync;
+                        Profile.DocumentStorage.SaveModifiedDocument(doc, doc.ConsignmentDocumentData.Revision, null, Profile.SignerManager);
+                    }
+                    Logger.Instance.Log(Logger.MessageType.Information1, "Document {0} deleted.", item.OID);
+                }
+            }
+            catch (Exception e)
+            {
+                Logger.Instance.Log(Logger.MessageType.Error, string.Format("Error in removing document. {0}", e));
+                ViewManager.MessageBox("Непередбачена помилка при видаленні документа", "Помилка", ModalResult.OK, MessagePriority.Exception);
+            }
+            ForceUpdate(true);
+        }
+
+        /// <summary>
+        /// Opens the consignee's uncredit form on the selected document; what it saves or sends
+        /// comes back through HandleSaveReceived / HandleSendReceived. Several checked notes are
+        /// uncredited together.
+        /// </summary>
+        private void HandleUncredit(object sender, EventArgs e)
+        {
+            if (SelectedEntityItem == null)
+                return;
+            var unCreditCtrl = new ZalleDor.Controller.Doc.Consignment.UnCreditDocumentController(this, _nsiCtrl);
+            unCreditCtrl.DocumentReceivedSave += HandleSaveReceived;
+            unCreditCtrl.DocumentReceivedSend += HandleSendReceived;
+            var checkedDocs = GetAllChecked(FilteredData).Select(x => x.Source).ToList();
+            if (checkedDocs.Count > 1)
+                unCreditCtrl.FillFieldsFromMultipleDocuments(checkedDocs.Select(x => Profile.DocumentStorage.GetFullDocument(x)).ToList());
+            else
+                unCreditCtrl.FillFieldsFromDocument(Profile.DocumentStorage.GetFullDocument(SelectedEntityItem));
+            unCreditCtrl.Show();
+        }
+
+        private void HandleSaveReceived(object sender, Util.EventArgs<IEnumerable<string>> e)
+        {
+            DoSaveReceivedDocuments(ReceivedItems(e.Data));
+        }
+
+        private void HandleSendReceived(object sender, Util.EventArgs<IEnumerable<string>> e)
+        {
+            DoSendReceivedDocuments(ReceivedItems(e.Data));
+        }
+
+        /// <summary>
+        /// The register rows of the given document OIDs, as a list, since the save and send
+        /// enumerate them more than once.
+        /// </summary>
+        private List<ArmPartialConsignmentDocument> ReceivedItems(IEnumerable<string> oids)
+        {
+            return oids.Select(oid => Profile.DocumentStorage.GetItemByOID(oid)).Where(x => x != null).ToList();
         }
 
         /// <summary>

@@ -1,6 +1,5 @@
 using ZalleDor.Controller;
 using ZalleDor.Controller.Auxillary;
-using ZalleDor.Controller.Interface;
 using ZalleDor.Controller.Nsi;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.Storage.Interface;

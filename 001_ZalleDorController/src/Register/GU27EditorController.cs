@@ -32,7 +32,6 @@ using Message = ZalleDor.UI.Interface.Message;
 using SenderInfo = LordaLia.WebOffice.Dom.Nsi.SenderInfo;
 using System.IO;
 using LordaLia.WebOffice.Hub.Interfaces;
-using ZalleDor.Controller.Staff.StampMarkGu27Form;
 
 namespace ZalleDor.Controller.Register {
     class GU27EditorController : BlockController {

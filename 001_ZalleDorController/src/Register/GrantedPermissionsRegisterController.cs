@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using ZalleDor.Controller.Doc;
 using ZalleDor.Controller.Nsi;
-using ZalleDor.Controller.Transeem;
 using ZalleDor.Dom;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.UI.Controls.DataViews;

@@ -2,13 +2,10 @@ using System.Collections.Generic;
 using ZalleDor.Storage.Interface;
 using ZalleDor.Storage.Interface.Nsi;
 using ZalleDor.Controller.Doc;
-using LordaLia.Util;
 using ZalleDor.Util;
-using ZalleDor.Controller.Report;
 using ZalleDor.Controller.Profile;
 using LordaLia.WebOffice.ExternalFormats;
 using LordaLia.WebOffice.Hub.Interfaces;
-using CryptoLib2.Net;
 
 namespace ZalleDor.Controller.Register
 {

@@ -2,7 +2,6 @@ using ZalleDor.Controller.Doc.Consignment;
 using ZalleDor.Controller.Doc.Consignment.Viewers;
 using ZalleDor.Controller.Nsi;
 using ZalleDor.Dom;
-using ZalleDor.UI.Controls.DataGridColumns;
 using ZalleDor.UI.Controls.DataViews;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Register;

@@ -19,13 +19,10 @@ using System.Windows.Forms;
 using LordaLia.MonthPlan.Data;
 using System.ServiceModel;
 using LordaLia.WCFErrorHandlers;
-using LordaLia.LoadingPlans.MP;
 using LordaLia.TicketServer.Client;
-using LordaLia.LoadingPlans.MP.Lib;
 using System.Xml.Serialization;
 using System.Text;
 using ZalleDor.Storage.Interface;
-using ZalleDor.Controller.Register_new.MonthPlanRegisterController;
 using ZalleDor.UI.Controls;
 using ZalleDor.UI.Forms;
 

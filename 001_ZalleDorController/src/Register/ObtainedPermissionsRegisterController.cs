@@ -7,8 +7,6 @@ using ZalleDor.Util;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Register;
 using ZalleDor.UI.Controls.DataViews;
-using ZalleDor.Controller.Register.Query;
-using ZalleDor.Controller.Register.Grid;
 using ZalleDor.Controller.Nsi;
 using System.ServiceModel;
 using System.Windows.Forms;

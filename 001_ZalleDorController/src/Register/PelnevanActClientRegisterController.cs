@@ -6,9 +6,7 @@ using System.Text;
 using ZalleDor.Util;
 using UI = ZalleDor.UI;
 using ZalleDor.Dom;
-using ZalleDor.Controller.Auth;
 using ZalleDor.Controller.Nsi;
-using ZalleDor.Controller.PelnevanAct;
 
 
 namespace ZalleDor.Controller.Register

@@ -11,7 +11,6 @@ namespace ZalleDor.Controller.Register
 	using ZalleDor.Util.Ext;
 
 	using ZalleDor.Controller.Nsi;
-	using ZalleDor.Controller.Util;
 
 	using ZalleDor.UI.Interface;
 	using ZalleDor.UI.Interface.Register;
@@ -22,7 +21,6 @@ namespace ZalleDor.Controller.Register
 	using static ZalleDor.Dom.PelnevanDocumentTypeFor;
 
 
-	using static ZalleDor.Controller.Util.Analog.Interface.Implementation.ServiceLocator;
 
 	internal class PelnevanActWagonRegisterController : RegisterController<PelnevanActBriefInfo, PelnevanActWagonView>
 	{

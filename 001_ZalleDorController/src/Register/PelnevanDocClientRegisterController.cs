@@ -4,7 +4,6 @@ using ZalleDor.UI.Controls.DataViews;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Register;
 using ZalleDor.UI.Interface.Settings;
-using ZalleDor.UI.Shared.Constants;
 using ZalleDor.Util;
 using System;
 using System.Collections.Generic;

@@ -16,7 +16,6 @@ namespace ZalleDor.Controller.Register
 	using ZalleDor.Util;
 	using ZalleDor.Util.Ext;
 
-	using static ZalleDor.Controller.Util.Analog.Interface.Implementation.ServiceLocator;
 
 	public class PelnevanDocSearchController : ZalleDor.Controller.Register.Base.BaseSearch<IPelnevanDocSearchView>
 	{

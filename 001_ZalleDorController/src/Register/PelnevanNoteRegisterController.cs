@@ -6,7 +6,6 @@ using System.Text;
 using ZalleDor.Util;
 using UI = ZalleDor.UI;
 using ZalleDor.Dom;
-using ZalleDor.Controller.Auth;
 using ZalleDor.Controller.Nsi;
 using ZalleDor.UI.Interface.Register;
 

@@ -6,8 +6,6 @@ using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Register;
 using ZalleDor.UI.Controls.DataViews;
 using ZalleDor.Controller.Nsi;
-using ZalleDor.InformServices.Inform.DocumentService.DomConvertors;
-using ZalleDor.InformServices.Inform.DocumentService;
 
 
 namespace ZalleDor.Controller.Register

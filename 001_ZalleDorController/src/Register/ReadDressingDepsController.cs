@@ -8,12 +8,9 @@ using ZalleDor.Controller.Doc.Consignment;
 
 using ZalleDor.Dom;
 using ZalleDor.Dom.Armcore;
-using ZalleDor.Controller.Tasks;
 using ZalleDor.ViewModel;
 using ZalleDor.UI.Controls.Consignment.DataViews;
 
-using ZalleDor.Controller.TaskActions;
-using ZalleDor.TasksService.Interface;
 using LordaLia.UzDocuments;
 
 namespace ZalleDor.Controller.Register

@@ -15,7 +15,6 @@ using ZalleDor.Util.Ext;
 
 using ZalleDor.UI.Interface.Register;
 using ZalleDor.Controller.Register.Base;
-using ZalleDor.Controller.Util;
 
 namespace ZalleDor.Controller.Register
 {

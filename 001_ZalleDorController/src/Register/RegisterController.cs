@@ -10,7 +10,6 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using ZalleDor.UI.Interface.Settings;
-using ZalleDor.Controller.Newsv;
 using ZalleDor.Util.Ext;
 
 namespace ZalleDor.Controller.Register

@@ -107,6 +107,28 @@ namespace ZalleDor.Controller.Register {
 
             return true;
         }
+
+        /// <summary>
+        /// A report is not stored: it is seen by building it anew for a station and period.
+        /// </summary>
+        protected override void DoView() {
+            DoNew();
+        }
+
+        /// <summary>
+        /// Changing a report is building it again with other parameters.
+        /// </summary>
+        protected override void DoEdit() {
+            DoNew();
+        }
+
+        /// <summary>
+        /// Reports are built on demand and never kept, so there is nothing to delete; the action
+        /// filter leaves Delete disabled.
+        /// </summary>
+        protected override void DoDelete() {
+            Logger.Instance.Log(Logger.MessageType.Debug, "Report register: nothing to delete, reports are not stored.");
+        }
         #endregion
     }
 }

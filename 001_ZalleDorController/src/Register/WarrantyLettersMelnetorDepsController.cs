@@ -7,7 +7,6 @@ using ZalleDor.Util;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Settings;
 using System.Windows.Forms;
-using ZalleDor.Controller.Doc.Register;
 using System.Data;
 using LordaLia.WebOffice.Dom;
 using LordaLia.UzDocuments;

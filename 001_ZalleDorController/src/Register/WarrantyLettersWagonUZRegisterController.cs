@@ -9,8 +9,6 @@ using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Register;
 using ZalleDor.UI.Interface.Settings;
 using ZalleDor.Util;
-using ZalleDor.WPF.UI.Controls.Doc;
-using CryptoLib2.Net.DtoEntities;
 using DocumentFormat.OpenXml;
 using DocumentFormat.OpenXml.Packaging;
 using DocumentFormat.OpenXml.Spreadsheet;

@@ -38,6 +38,14 @@ namespace ZalleDor.Controller.Nsi
             ReloadData();
             return base.DoAsk(searchString);
         }
+
+        /// <summary>
+        /// A train is the same when its number and sign are.
+        /// </summary>
+        protected override bool CompareViews(IntrmdlView value, IntrmdlView rhs)
+        {
+            return string.Equals(value.Number, rhs.Number) && string.Equals(value.Sign, rhs.Sign);
+        }
         /// <summary>
         /// Only the first 100 trains are read; there is no paging loop here.
         /// </summary>

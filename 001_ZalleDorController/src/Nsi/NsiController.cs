@@ -14,15 +14,11 @@ using ZalleDor.Controller.Register;
 namespace ZalleDor.Controller.Nsi
 {
     public partial class NsiController : BaseController, IPickerProvider, INsiPickerProvider<CimCondBriefInfo>,
-                                                                  INsiPickerProvider<ContTypeBriefInfo>,
                                                                   INsiPickerProvider<CountryBriefInfo>,
-                                                                  INsiPickerProvider<CurrencyBriefInfo>,
                                                                   INsiPickerProvider<Currency3BriefInfo>,
                                                                   INsiPickerProvider<GngBriefInfo>,
-                                                                  INsiPickerProvider<Gu46PlanLoadBriefInfo>,
                                                                   INsiPickerProvider<InsuranceBriefInfo>,
                                                                   INsiPickerProvider<NhmBriefInfo>,
-                                                                  INsiPickerProvider<OrderPaymentsBriefInfo>,
                                                                   INsiPickerProvider<PackBriefInfo>,
                                                                   INsiPickerProvider<PackTsBriefInfo>,
                                                                   INsiPickerProvider<TnVedBriefInfo>,
@@ -32,7 +28,6 @@ namespace ZalleDor.Controller.Nsi
                                                                   INsiPickerProvider<OutsidePayersBriefInfo>,
                                                                   INsiPickerProvider<AdditionalPaymentsBriefInfo>,
                                                                   INsiPickerProvider<CargoRecipientsBriefInfo>,
-                                                                  INsiPickerProvider<PaymentBriefInfo>,
                                                                   INsiPickerProvider<RailwayAdminBriefInfo>,
                                                                   INsiPickerSpecialCondProvider,
                                                                   INsiPickerProvider<SpecialCondBriefInfo>,
@@ -48,8 +43,6 @@ namespace ZalleDor.Controller.Nsi
                                                                   ISmgsCarrierProvider,
                                                                   ICimSmgsCarrierProvider,
                                                                   INsiPickerProvider<TransitPayerBriefInfo>,
-                                                                  INsiPickerProvider<UzPaymentsBriefInfo>,
-                                                                  INsiPickerProvider<WorksBriefInfo>,
                                                                   INsiPickerProvider<RailwayBriefInfo>,
                                                                   INsiPickerProvider<SmgsRailwayBriefInfo>,
                                                                   INsiPickerProvider<SmgsCarrierBriefInfo>,
@@ -369,6 +362,19 @@ namespace ZalleDor.Controller.Nsi
             return _intrmdController.Ask(selectedItem) == ModalResult.Ok ? _intrmdController.Info : null;
 	    }
 
+        /// <summary>
+        /// The intermodal train picker searched by the train's number.
+        /// </summary>
+        IntermodalTrainBriefInfo INsiPickerProvider<IntermodalTrainBriefInfo>.Ask(string searchString)
+        {
+            return _intrmdController.Ask(searchString) == ModalResult.Ok ? _intrmdController.Info : null;
+        }
+
+        IntermodalTrainBriefInfo INsiPickerProvider.Ask(string number)
+        {
+            return ((INsiPickerProvider<IntermodalTrainBriefInfo>)this).Ask(number);
+        }
+
 
 	    public CargoRecipientsBriefInfo Ask(CargoRecipientsBriefInfo selectedItem)
         {    
@@ -592,6 +598,11 @@ namespace ZalleDor.Controller.Nsi
         DeptBriefInfo INsiPickerProvider<DeptBriefInfo>.Ask(string searchString)
         {
             return _Dept.Ask(searchString) == ModalResult.Ok ? _Dept.Info : null;
+        }
+
+        public DeptBriefInfo Ask(DeptBriefInfo selectedItem)
+        {
+            return _Dept.Ask(selectedItem) == ModalResult.Ok ? _Dept.Info : null;
         }
 
         public CountryBriefInfo Ask(CountryBriefInfo selectedItem)

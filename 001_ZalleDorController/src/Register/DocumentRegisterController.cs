@@ -756,6 +756,23 @@ namespace ZalleDor.Controller.Register
         }
 
         /// <summary>
+        /// Opens, from a reissued note's viewer, the note it was reissued from: the local note
+        /// with that number, other than the reissued one itself.
+        /// </summary>
+        public void SwitchToReissuanceDocument(string series, string number, string OID)
+        {
+            ArmPartialConsignmentDocument before = string.IsNullOrEmpty(number) ? null : Profile.DocumentStorage.GetItemByNumber(number);
+            ArmConsignmentDocument doc = before == null || before.OID.ToString() == OID ? null : Profile.DocumentStorage.GetFullDocument(before);
+            if (doc == null)
+            {
+                Logger.Instance.Log(Logger.MessageType.Warning, "Document before reissuance {0} {1} is not stored.", series, number);
+                ViewManager.MessageBox(string.Format("Документ {0} {1}, з якого переоформлено даний, не знайдено в локальній базі", series, number), "Переоформлення документа", ModalResult.OK, MessagePriority.Warning);
+                return;
+            }
+            ViewReissuanceDocument(doc);
+        }
+
+        /// <summary>
         /// Opens the consignee's uncredit form on the selected document; what it saves or sends
         /// comes back through HandleSaveReceived / HandleSendReceived. Several checked notes are
         /// uncredited together.

@@ -13,6 +13,7 @@ using System.Diagnostics;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using Message = ZalleDor.UI.Interface.Message;
 
 namespace ZalleDor.Controller.Register
 {

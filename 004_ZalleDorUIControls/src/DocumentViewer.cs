@@ -1,5 +1,4 @@
 using ZalleDor.Dom;
-using ZalleDor.UI.Dialogs;
 using ZalleDor.UI.Interface.Document;
 using ZalleDor.UI.Interface.Register;
 using ZalleDor.UI.Properties;
@@ -14,7 +13,6 @@ using ZalleDor.Storage.Interface;
 using System.Drawing;
 using System.Timers;
 using System.Runtime.CompilerServices;
-using ZalleDor.UI.Dialogs.AboutWindow;
 
 namespace ZalleDor.UI.Controls
 {

@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using ZalleDor.Dom;
 using ZalleDor.ViewModel;
 using ZalleDor.UI;
-using TCH = ZalleDor.UI.TabControlHelper;
-using TCHE = ZalleDor.UI.TabControlHelperExt;
 
 namespace ZalleDor.Controller.Doc.Consignment.Viewers.CIMSMGS
 {

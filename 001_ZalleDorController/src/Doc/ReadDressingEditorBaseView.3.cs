@@ -196,7 +196,7 @@ namespace ZalleDor.Controller.Doc
 
         private void HandlerBtnContractualCarrierClick(ControlId id)
         {
-            var business = NsiCtrl.Ask("");
+            var business = ((INsiPickerProvider<CimSmgsCarrierBriefInfo>)NsiCtrl).Ask("");
             if (business != null)
             {
                 View.SetString(CarrierCode, business.Code);
@@ -482,7 +482,7 @@ namespace ZalleDor.Controller.Doc
         {
             // The current payer name is passed as the search text, so the chooser can open already
             // filtered by it.
-            var payer = _NsiProvider.Ask(View.String(PayerName) ?? string.Empty);
+            var payer = ((IPayerPickerProvider)_NsiProvider).Ask(View.String(PayerName) ?? string.Empty);
             if (null == payer) return;
             View.SetString(PayerName, payer.Name);
             View.SetString(PayerCode, payer.PayerInfo.Code);
@@ -490,7 +490,7 @@ namespace ZalleDor.Controller.Doc
 
         private void HandlerbtnCarrierPayerClick(ControlId id)
         {
-            var payer = _NsiProvider.Ask(View.String(CarrierPayerName) ?? string.Empty);
+            var payer = ((IPayerPickerProvider)_NsiProvider).Ask(View.String(CarrierPayerName) ?? string.Empty);
             if (null == payer) return;
             View.SetString(CarrierPayerName, payer.Name);
             View.SetString(CarrierPayerCode, payer.PayerInfo.Code);
@@ -498,7 +498,7 @@ namespace ZalleDor.Controller.Doc
 
         private void HandlerbtnSecondPayerClick(ControlId id)
         {
-            var payer = _NsiProvider.Ask(View.String(PayerSecondName) ?? string.Empty);
+            var payer = ((IPayerPickerProvider)_NsiProvider).Ask(View.String(PayerSecondName) ?? string.Empty);
             if (null == payer) return;
             View.SetString(PayerSecondName, payer.Name);
             View.SetString(PayerSecondCode, payer.PayerInfo.Code);

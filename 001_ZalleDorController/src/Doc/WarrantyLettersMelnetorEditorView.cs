@@ -900,7 +900,7 @@ namespace ZalleDor.Controller.Doc
         {
             // The picker is asked with "22" in the first position, unlike the transfer picker
             // below; the argument meanings are not shown here.
-            var station = NsiCtrl.Ask("22", "", "");
+            var station = ((IStationPickerProvider)NsiCtrl).Ask("22", "", "");
             if (station != null)
             {
                 View.SetString(StnToCode, station.Code);
@@ -1138,7 +1138,7 @@ namespace ZalleDor.Controller.Doc
         {
             // The owner administration picker is called with an empty filter, so any
             // administration can be chosen.
-            RailwayAdminBriefInfo selected = NsiCtrl.Ask("");
+            RailwayAdminBriefInfo selected = ((INsiPickerProvider<RailwayAdminBriefInfo>)NsiCtrl).Ask("");
             if (null != selected)
             {
                 View.SetString(AdminCode, selected.Code);

@@ -1382,7 +1382,7 @@ namespace ZalleDor.Controller.Doc
 
 		private void HandlerbtnRecipientClick(ControlId id)
 		{
-			ArmClientInfo old = _NsiProvider.Ask(View.String(RecipientName) ?? string.Empty, View.String(RecipientCode) ?? string.Empty);
+			ArmClientInfo old = ((IRwClientPickerProvider)_NsiProvider).Ask(View.String(RecipientName) ?? string.Empty, View.String(RecipientCode) ?? string.Empty);
 			if (old == null)
 				return;
 
@@ -1624,7 +1624,7 @@ namespace ZalleDor.Controller.Doc
 		private void HandlerBtnContractualCarrierClick(ControlId id)
 		{
 			CimSmgsCarrierBriefInfo r =
-				NsiCtrl.Ask(_DlgAddPayers.String(_CountryCode), _DlgAddPayers.String(_CountryName));
+				((ICimSmgsCarrierProvider)NsiCtrl).Ask(_DlgAddPayers.String(_CountryCode), _DlgAddPayers.String(_CountryName));
 
 			if (r != null)
 			{

@@ -36,7 +36,7 @@ namespace ZalleDor.Controller.Nsi
         {
             if (String.IsNullOrEmpty(_filter)) return true;
 
-            var cover = Profile.NsiStorage.CoverDocType.FindByCode(data.Type_Code).FirstOrDefault();
+            var cover = Profile.NsiStorage.CoverDocType.FindByCode(data.Type_Code, null).FirstOrDefault();
             return (null != cover) && (cover.Name == _filter);
         }
 
@@ -77,11 +77,11 @@ namespace ZalleDor.Controller.Nsi
                 // cover document types; codes found in neither are dropped without notice.
                 foreach (string dic in coverCode)
                 {
-                    var docType = Profile.NsiStorage.CoverDocType.FindByCode(dic);
+                    var docType = Profile.NsiStorage.CoverDocType.FindByCode(dic, null);
 
                     if (null == docType || 0 == docType.Count())
                     {
-                        var docSmgs = Profile.NsiStorage.CoverDocSmgsType.FindByCode(dic);
+                        var docSmgs = Profile.NsiStorage.CoverDocSmgsType.FindByCode(dic, null);
                         if (null != docSmgs && docSmgs.Any())
                         {
                             codes.Add(docSmgs.First().Name);

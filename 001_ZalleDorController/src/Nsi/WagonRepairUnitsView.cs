@@ -96,7 +96,7 @@ namespace ZalleDor.Controller.Nsi
         {
             // The order matters: the view is set first, then the child table controllers are bound
             // to it, and only then are the tables filled.
-            _View = Parent.ViewManager.WagonRepairUnitView();
+            _View = (IConsignmentView)Parent.ViewManager.WagonRepairUnitView();
 
             CreateChildEditController(_View);
 

@@ -97,7 +97,7 @@ namespace ZalleDor.Controller.Options {
         private void CskDictionaryBtnClick(ControlId id) {
             // An empty search string asks the picker with no filter. A null result means nothing
             // was chosen, and the address is left as it was.
-            CskBriefInfo result = _NsiProvider.Ask("");
+            CskBriefInfo result = ((ICskProvider)_NsiProvider).Ask("");
 
             if (result != null) {
                 View.SetString(UrlCsk, result.Address);

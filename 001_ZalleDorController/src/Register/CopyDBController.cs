@@ -197,7 +197,7 @@ namespace ZalleDor.Controller.Register
                     Logger.Instance.Log(Logger.MessageType.Information, "BackupFD92DB is done.");
                     
                     //Інформація про бекап
-                    SetInformationAboutBackupOrRestore(Profile.FDU92Storage, Profile.FDU92Storage.GetLastRevision() ?? 0);
+                    SetInformationAboutBackupOrRestore(Profile.FDU92Storage, (long)(Profile.FDU92Storage.GetLastRevision() ?? 0));
                 }
                 
                 //БЕкап бази ГУ-45
@@ -209,7 +209,7 @@ namespace ZalleDor.Controller.Register
                     Logger.Instance.Log(Logger.MessageType.Information, "BackupGU45DB is done.");
                     
                     //Інформація про бекап
-                    SetInformationAboutBackupOrRestore(Profile.GU45Storage, Profile.GU45Storage.GetLastRevision() ?? 0);
+                    SetInformationAboutBackupOrRestore(Profile.GU45Storage, (long)(Profile.GU45Storage.GetLastRevision() ?? 0));
                 }
                 
                 //БЕкап бази ГУ-46
@@ -221,7 +221,7 @@ namespace ZalleDor.Controller.Register
                     Logger.Instance.Log(Logger.MessageType.Information, "BackupGU46DB is done.");
                     
                     //Інформація про бекап
-                    SetInformationAboutBackupOrRestore(Profile.GU46Storage, Profile.GU46Storage.GetLastRevision() ?? 0);
+                    SetInformationAboutBackupOrRestore(Profile.GU46Storage, (long)(Profile.GU46Storage.GetLastRevision() ?? 0));
                 }
             }
             catch (Exception ex)
@@ -336,13 +336,13 @@ namespace ZalleDor.Controller.Register
                             lastRevision = Profile.DocumentStorage.GetSumMaxDocRevision();
                             break;
                         case DocumentTypes.FDU92:
-                            lastRevision = Profile.FDU92Storage.GetLastRevision() ?? 0;
+                            lastRevision = (long)(Profile.FDU92Storage.GetLastRevision() ?? 0);
                             break;
                         case DocumentTypes.GU45:
-                            lastRevision = Profile.GU45Storage.GetLastRevision() ?? 0;
+                            lastRevision = (long)(Profile.GU45Storage.GetLastRevision() ?? 0);
                             break;
                         case DocumentTypes.GU46:
-                            lastRevision = Profile.GU46Storage.GetLastRevision() ?? 0;
+                            lastRevision = (long)(Profile.GU46Storage.GetLastRevision() ?? 0);
                             // GU46A has no case here, so its revision is recorded as 0.
                             break;
                     }

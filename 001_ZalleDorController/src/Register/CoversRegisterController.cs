@@ -417,7 +417,7 @@ namespace ZalleDor.Controller.Register
 
                 // Only the first pre-information record is copied. Its ids, revision and marks are
                 // cleared, so the editor saves it as a new record.
-                var docPI = String.IsNullOrEmpty(text) ? null : Profile.PIStorage.GetPiEDocsByCoverId(text);
+                var docPI = String.IsNullOrEmpty(text) ? null : Profile.PIStorage.GetPiEDocsByCoverId(text, false);
                 var doc = docPI == null || docPI.Count() <= 0 ? null : docPI.First();
                 if (doc != null)
                 {
@@ -938,13 +938,13 @@ namespace ZalleDor.Controller.Register
             if (cotype == 0)
             {
                 covMet.Type.Code = header.TypeCode;
-                var type = Profile.NsiStorage.CoverDocType.FindByCode(header.TypeCode).FirstOrDefault();
+                var type = Profile.NsiStorage.CoverDocType.FindByCode(header.TypeCode, null).FirstOrDefault();
                 covMet.Type.Name = type != null ? type.Name : null;
             }
             if (cotype == 1)
             {
                 covMet.Type.Code = header.TypeCodeSmgs;
-                var type = Profile.NsiStorage.CoverDocSmgsType.FindByCode(header.TypeCodeSmgs).FirstOrDefault();
+                var type = Profile.NsiStorage.CoverDocSmgsType.FindByCode(header.TypeCodeSmgs, null).FirstOrDefault();
                 covMet.Type.Name = type != null ? type.Name : null;
             }
             covMet.ValidFrom = DateTime.TryParse(header.ValidFrom, out res_date) ? res_date : (DateTime?)null;
@@ -1200,7 +1200,7 @@ namespace ZalleDor.Controller.Register
                     var wosCoverHeader = ToWosCoverDocHeader(item);
                     // Attached pre-information data is detached on the server before the cover is
                     // deleted there.
-                    var pidocs = Profile.PIStorage.GetPiEDocsByCoverId(item.WosId);
+                    var pidocs = Profile.PIStorage.GetPiEDocsByCoverId(item.WosId, false);
                     foreach(var doc in pidocs)
                     {
                         var eDataHeader = new PreInformDocService.EDataHeader
@@ -1346,7 +1346,7 @@ namespace ZalleDor.Controller.Register
         {
             IEnumerable<IPiEDoc> pidocs = null;
             if (!string.IsNullOrEmpty(coverdoc.WosId))
-                pidocs = Profile.PIStorage.GetPiEDocsByCoverId(coverdoc.WosId);
+                pidocs = Profile.PIStorage.GetPiEDocsByCoverId(coverdoc.WosId, false);
             if (pidocs == null || pidocs.Count() == 0)
                 pidocs = Profile.PIStorage.GetPiEDocsByCoverId(coverdoc.LocalId, true);
             EditCtrl.Edit(coverdoc, (pidocs == null || pidocs.Count() <= 0) ? null : pidocs.First(), false);

@@ -236,7 +236,7 @@ namespace ZalleDor.Controller.Register
                     Profile.DocumentStorage.SaveDocument(doc, Profile.SignerManager);
                     // The register is refreshed before the new document is selected, so that it is
                     // present in the list.
-                    ForceUpdate(notifyChildren: true);
+                    ForceUpdate(true);
                     var partialArmPartialConsignmentDocument = new ArmPartialConsignmentDocument(doc);
                     SelectDocument(partialArmPartialConsignmentDocument);
                     splash.SplashHide();
@@ -372,7 +372,7 @@ namespace ZalleDor.Controller.Register
                     // The register goes back to its first page before the refresh and selection of
                     // the new copy.
                     PageNumber = 0;
-                    ForceUpdate(notifyChildren: true);
+                    ForceUpdate(true);
                     var partialArmConsignmentDocument = new ArmPartialConsignmentDocument(armConsignmentDocument);
                     SelectDocument(partialArmConsignmentDocument);                    
                     splash.SplashHide();
@@ -453,7 +453,7 @@ namespace ZalleDor.Controller.Register
                     // The template is saved before the template register is refreshed, so that the
                     // refresh includes it.
                     Profile.DocumentStorage.SaveDocument(armConsignmentDocument, Profile.SignerManager);
-                    mwctrl.templateController.ForceUpdate(notifyChildren: true);
+                    mwctrl.templateController.ForceUpdate(true);
                     // The template register is shown before the selection, and then opened for
                     // editing, mirroring the document flow.
                     mwctrl.ShowTemplateRegister(sender, e);

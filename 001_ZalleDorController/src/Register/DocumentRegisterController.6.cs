@@ -167,7 +167,7 @@ namespace ZalleDor.Controller.Register
 		{
 			if (blankType == 0)
 			{
-				foreach (var type in Profile.NsiStorage.CoverDocType.FindByCode(code))
+				foreach (var type in Profile.NsiStorage.CoverDocType.FindByCode(code, null))
 				{
 					var typeCode = type.Code.ToString();
 					if (typeCode == code)
@@ -178,7 +178,7 @@ namespace ZalleDor.Controller.Register
 			}
 			if (blankType == 1)
 			{
-				foreach (var type in Profile.NsiStorage.CoverDocSmgsType.FindByCode(code))
+				foreach (var type in Profile.NsiStorage.CoverDocSmgsType.FindByCode(code, null))
 				{
 					var typeCode = type.Code.ToString();
 					if (typeCode == code)

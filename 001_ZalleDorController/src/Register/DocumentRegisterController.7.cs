@@ -30,7 +30,7 @@ namespace ZalleDor.Controller.Register
         /// Открывает окно просмотра для переоформления документа
         /// </summary>
         /// <returns>Представление просмотра документа или null</returns>
-        internal IDocumentViewerView ViewReissuanceDocument(ArmConsignmentDocument beforeReissuanceDoc)
+        internal IDocumentViewerView ViewReissuanceDocument(ArmConsignmentDocument beforeReissuanceDoc, bool showInPiRegister = false)
         {
             ISplashView splashView = ViewManager.EditorSplashView();
             IMainWindowView mainWindow = ViewManager.MainWindowView();
@@ -57,7 +57,7 @@ namespace ZalleDor.Controller.Register
 
 
                 // Construct viewer
-                IDocumentViewerView newView = GetViewerView(document, false);
+                IDocumentViewerView newView = GetViewerView(document, showInPiRegister);
 
                 // Save current view
 

@@ -460,7 +460,7 @@ namespace ZalleDor.Controller.Register
 			// The document is saved on the server before the register is reloaded, so the reload
 			// and the full-document lookup below see the saved data.
 			SaveDocumentOnServer(e.Data);
-            ForceUpdate(forceViewRefresh: true);
+            ForceUpdate(true);
 			ArmConsignmentDocument fullDoc =  this.Profile.DocumentStorage.GetFullDocument(e.Data);
 		    // When local storage has no full document, nothing is selected or reopened.
 		    if (fullDoc == null) return;
@@ -707,8 +707,19 @@ namespace ZalleDor.Controller.Register
                 ViewManager.MessageBox("Неможливо отримати повну версію документа", "Перегляд документа", ModalResult.OK, MessagePriority.Warning);
                 return;
             }
-            if (ViewReissuanceDocument(doc) != null)
-                SetAsReadedDoc(SelectedEntityItem, true);
+            ViewDocument(doc, false, SelectedEntityItem);
+        }
+
+        /// <summary>
+        /// Opens the viewer on a full document, in this register's panel or in the
+        /// pre-information register's, and marks its register row read.
+        /// </summary>
+        internal IDocumentViewerView ViewDocument(ArmConsignmentDocument doc, bool showInPiRegister, ArmPartialConsignmentDocument partDoc)
+        {
+            IDocumentViewerView view = ViewReissuanceDocument(doc, showInPiRegister);
+            if (view != null && partDoc != null)
+                SetAsReadedDoc(partDoc, true);
+            return view;
         }
 
         protected override void DoDelete()

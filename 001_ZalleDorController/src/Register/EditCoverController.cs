@@ -467,7 +467,7 @@ namespace ZalleDor.Controller.Register
                 if (ViewCtrl.IsChecked(_OptionGU))
                 {
                     string coverTypeCode = ViewCtrl.String(_CoverTypeCode);
-                    Dom.Nsi.CoverDocTypeBriefInfo coverType = this.Profile.NsiStorage.CoverDocType.FindByCode(coverTypeCode).FirstOrDefault();
+                    Dom.Nsi.CoverDocTypeBriefInfo coverType = this.Profile.NsiStorage.CoverDocType.FindByCode(coverTypeCode, null).FirstOrDefault();
                     if (coverType != null)
                     {
                         if (coverType.Code == 190)
@@ -480,7 +480,7 @@ namespace ZalleDor.Controller.Register
                 if (ViewCtrl.IsChecked(_OptionSMGS))
                 {
                     string coverTypeCode = ViewCtrl.String(_CoverTypeCode);
-                    Dom.Nsi.CoverDocSmgsTypeBriefInfo coverType = this.Profile.NsiStorage.CoverDocSmgsType.FindByCode(coverTypeCode).FirstOrDefault();
+                    Dom.Nsi.CoverDocSmgsTypeBriefInfo coverType = this.Profile.NsiStorage.CoverDocSmgsType.FindByCode(coverTypeCode, null).FirstOrDefault();
                     if (coverType != null)
                     {
                         if (coverType.Code == "325" || coverType.Code == "380" || coverType.Code == "935")
@@ -1020,7 +1020,7 @@ namespace ZalleDor.Controller.Register
                         // Save
                         splash.SetMessage("Оновлення базы даних супровідних документів");
                         this.Profile.CoversStorage.Replace(covRef,
-                                                this.Profile.CoversStorage.GetDataModified(covRef.LocalId));
+                                                this.Profile.CoversStorage.GetDataModified(covRef.LocalId), this.Profile.CoversStorage.GetUserDataModified(covRef.LocalId));
                     }
                     // The pending modification is dropped only after the local original has been
                     // replaced with its contents.
@@ -1202,14 +1202,14 @@ namespace ZalleDor.Controller.Register
             {
                 covMet.Type.Code = header.TypeCode;
                 covMet.Type.Name =
-                    this.Profile.NsiStorage.CoverDocType.FindByCode(header.TypeCode).FirstOrDefault()?.Name;
+                    this.Profile.NsiStorage.CoverDocType.FindByCode(header.TypeCode, null).FirstOrDefault()?.Name;
             }
 
             if (blankType == 1)
             {
                 covMet.Type.Code = header.TypeCodeSmgs;
                 covMet.Type.Name =
-                    this.Profile.NsiStorage.CoverDocSmgsType.FindByCode(header.TypeCodeSmgs).FirstOrDefault()?.Name;
+                    this.Profile.NsiStorage.CoverDocSmgsType.FindByCode(header.TypeCodeSmgs, null).FirstOrDefault()?.Name;
             }
 
             covMet.ValidFrom = DateTime.TryParse(header.ValidFrom, out DateTime updvalidfrom) ? updvalidfrom : new DateTime?();
@@ -1306,14 +1306,14 @@ namespace ZalleDor.Controller.Register
             if (ViewCtrl.IsChecked(_OptionGU))
             {
                 string coverTypeCode = ViewCtrl.String(_CoverTypeCode);
-                Dom.Nsi.CoverDocTypeBriefInfo coverType = this.Profile.NsiStorage.CoverDocType.FindByCode(coverTypeCode).FirstOrDefault();
+                Dom.Nsi.CoverDocTypeBriefInfo coverType = this.Profile.NsiStorage.CoverDocType.FindByCode(coverTypeCode, null).FirstOrDefault();
                 ViewCtrl.SetString(_CoverTypeName, coverType?.Name);
                 SetEditViewPiBtn(coverType!=null ? coverType.Code.ToString() : "");
             }
             if (ViewCtrl.IsChecked(_OptionSMGS))
             {
                 string coverTypeCode = ViewCtrl.String(_CoverTypeCode);
-                Dom.Nsi.CoverDocSmgsTypeBriefInfo coverType = this.Profile.NsiStorage.CoverDocSmgsType.FindByCode(coverTypeCode).FirstOrDefault();
+                Dom.Nsi.CoverDocSmgsTypeBriefInfo coverType = this.Profile.NsiStorage.CoverDocSmgsType.FindByCode(coverTypeCode, null).FirstOrDefault();
                 ViewCtrl.SetString(_CoverTypeName, coverType?.Name);
                 SetEditViewPiBtn(coverType != null ? coverType.Code : "");
             }
@@ -1499,7 +1499,7 @@ namespace ZalleDor.Controller.Register
 
                 // The source's electronic documents are looked up by the old server id, so a
                 // source that was never sent has none to copy.
-                var piEDocs = string.IsNullOrEmpty(preWosId) ? null : this.Profile.PIStorage.GetPiEDocsByCoverId(preWosId);
+                var piEDocs = string.IsNullOrEmpty(preWosId) ? null : this.Profile.PIStorage.GetPiEDocsByCoverId(preWosId, false);
                 _PiEDoc = piEDocs != null && piEDocs.Count() > 0 ? piEDocs.First() : null;
                 if (_PiEDoc != null)
                 {

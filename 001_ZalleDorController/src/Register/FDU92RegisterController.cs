@@ -201,15 +201,20 @@ namespace ZalleDor.Controller.Register
             return Profile.FDU92Storage.FindDocuments(Settings.FDU92SearchInfo, limit, ref page, out count);
         }
 
-        public void SetReturnView(MainWindowInterfaceType view)
+        /// <summary>
+        /// The card has no printable form from the server: its visual form is the viewer's
+        /// rendering, shown in the register's panel or, from the adjacent register, in that one.
+        /// </summary>
+        internal void GetVisualForm(FDU92BriefInfo item, bool isAdjacent)
         {
-            this.ViewCtrl.ReturnTo = view;
+            if (item != null)
+                ViewDocument(item, isAdjacent);
         }
 
         /// <summary>
         /// Loads the stored body (any of its layouts) into the viewer and marks the card read.
         /// </summary>
-        public IDocumentViewerView ViewDocument(FDU92BriefInfo item)
+        public IDocumentViewerView ViewDocument(FDU92BriefInfo item, bool isAdjacent = false)
         {
             ISplashView splashView = ViewManager.EditorSplashView();
             IMainWindowView mainWindow = ViewManager.MainWindowView();
@@ -223,7 +228,7 @@ namespace ZalleDor.Controller.Register
                 IDocumentViewerView oldView = ViewCtrl.View;
                 if (ViewCtrl.ConsignmentViewCtrl == null)
                     ViewCtrl.ConsignmentViewCtrl = Doc.ConsignmentControllerManager.ViewController(DocumentViewType.FDU92, ViewCtrl);
-                IDocumentViewerView newView = ViewManager.FDU92ViewerView(false);
+                IDocumentViewerView newView = ViewManager.FDU92ViewerView(isAdjacent);
                 if (oldView != null)
                 {
                     oldView.PreviousDocument.Emitted -= PreviousDocument_Emitted;
@@ -231,7 +236,7 @@ namespace ZalleDor.Controller.Register
                 }
                 newView.PreviousDocument.Emitted += PreviousDocument_Emitted;
                 newView.NextDocument.Emitted += NextDocument_Emitted;
-                if (RegisterView != null)
+                if (RegisterView != null && !isAdjacent)
                 {
                     newView.PreviousDocument.Enabled = RegisterView.SelectedRowIndex > 0;
                     newView.NextDocument.Enabled = RegisterView.SelectedRowIndex < RegisterView.RowsCount - 1;
@@ -374,18 +379,22 @@ namespace ZalleDor.Controller.Register
             Sync(sender, e);
         }
 
-        /// <summary>
-        /// Writes the stored body of the selected card to an XML file the user picks.
-        /// </summary>
         private void DoExport(object sender, EventArgs e)
         {
-            if (SelectedEntityItem == null)
-                return;
-            IEFdu92 body = Profile.FDU92Storage.GetDocument(SelectedEntityItem.WosId).Body;
+            if (SelectedEntityItem != null)
+                ExportDocument(SelectedEntityItem);
+        }
+
+        /// <summary>
+        /// Writes the stored body of the card to an XML file the user picks.
+        /// </summary>
+        internal void ExportDocument(FDU92BriefInfo item)
+        {
+            IEFdu92 body = Profile.FDU92Storage.GetDocument(item.WosId).Body;
             using (var sd = new SaveFileDialog())
             {
                 sd.InitialDirectory = Profile.Settings.UI.ExportDocumentDir;
-                sd.FileName = Profile.Settings.UI.GetExportDocumentName("ФДУ92", SelectedEntityItem.DocumentNumber, Useful.DateNoTime(SelectedEntityItem.StateDate));
+                sd.FileName = Profile.Settings.UI.GetExportDocumentName("ФДУ92", item.DocumentNumber, Useful.DateNoTime(item.StateDate));
                 sd.Filter = "XML files (*.xml)|*.xml|All files (*.*)|*.*";
                 if (sd.ShowDialog() != DialogResult.OK)
                     return;

@@ -76,6 +76,22 @@ namespace ZalleDor.Controller.Register
 
         }
 
+        private void FillViewWithSearchSettings(FDU92SearchInfo info)
+        {
+            View.SetString(_documentNumber, info.DocumentNumber);
+            View.SetString(_cargoOwner, info.CargoOwner);
+            View.SetString(_payer, info.Payer);
+            View.SetString(_stationCode, info.StationCode);
+            setStationNameByCode(_stationCode);
+            View.SetString(_documentStatusCode, info.StateCode);
+            setStateNameByCode(_documentStatusCode);
+            View.SetDateTimePicker(_registrationDateFrom, info.RegistrationDateFrom.ToDateOrNull());
+            View.SetDateTimePicker(_registrationDateTo, info.RegistrationDateTo.ToDateOrNull());
+            View.SetDateTimePicker(_stateDateFrom, info.StateDateFrom.ToDateOrNull());
+            View.SetDateTimePicker(_stateDateTo, info.StateDateTo.ToDateOrNull());
+            View.SetFlag(ShowDeletedDocuments, info.ShowDeletedDocuments);
+        }
+
         /// <summary>
         /// Resets the stored filter to a new, default FDU92SearchInfo; the view itself is only
         /// refilled with defaults through the ResetToDefault event.

@@ -196,7 +196,7 @@ namespace ZalleDor.Controller.Register
                 var info = new GU45Info
                 {
                     WosId = stateG45.Id,
-                    Revision = stateG45.Revision,
+                    Revision = stateG45.Revision.ToString(),
                     State = stateG45.State,
                     StateDate = stateG45.StateDate,
                     Body = eGu45

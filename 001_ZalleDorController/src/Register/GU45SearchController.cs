@@ -103,6 +103,26 @@ namespace ZalleDor.Controller.Register
         	info.ShowDeletedDocuments = View.Flag(ShowDeletedDocuments);
 		}
 
+		private void FillViewWithSearchSettings(GU45SearchInfo info)
+		{
+			View.SetString(_registrationNumber, info.DocumentNumber);
+			View.SetString(_cargoOwner, info.CargoOwner);
+			View.SetString(_documentStatusCode, info.StateCode);
+			setStateNameByCode(_documentStatusCode);
+			View.SetString(_stnRegistrationCode, info.StationCode);
+			setStationNameByCode(_stnRegistrationCode);
+			View.SetString(_wagonNum, info.WagonNum);
+			View.SetRadioButton(_gu45, info.Type == "ГУ-45");
+			View.SetRadioButton(_gu45k, info.Type == "ГУ-45к");
+			View.SetRadioButton(_allForm, string.IsNullOrEmpty(info.Type));
+			View.SetRadioButton(_feeding, info.Operation == "Подавання");
+			View.SetRadioButton(_withdraw, info.Operation == "Забирання");
+			View.SetRadioButton(_allOperation, string.IsNullOrEmpty(info.Operation));
+			SetDateRange(_dateRegistrationCheckBox, _registrationDateFrom, _registrationDateTo, info.RegistrationDateFrom, info.RegistrationDateTo);
+			SetDateRange(_documentStateDateCheckBox, _stateDateFrom, _stateDateTo, info.StateDateFrom, info.StateDateTo);
+			View.SetFlag(ShowDeletedDocuments, info.ShowDeletedDocuments);
+		}
+
 		public override void ResetFilter()
 		{
 			// Writes the default filter into the profile settings object that was captured in the

@@ -201,15 +201,20 @@ namespace ZalleDor.Controller.Register
             return Profile.GU46Storage.FindDocuments(Settings.GU46SearchInfo, limit, ref page, out count);
         }
 
-        public void SetReturnView(MainWindowInterfaceType view)
+        /// <summary>
+        /// The statement has no printable form from the server: its visual form is the viewer's
+        /// rendering, shown in the register's panel or, from the adjacent register, in that one.
+        /// </summary>
+        internal void GetVisualForm(GU46BriefInfo item, bool isAdjacent)
         {
-            this.ViewCtrl.ReturnTo = view;
+            if (item != null)
+                ViewDocument(item, isAdjacent);
         }
 
         /// <summary>
         /// Loads the stored body (either layout) into the viewer and marks the statement read.
         /// </summary>
-        public IDocumentViewerView ViewDocument(GU46BriefInfo item)
+        public IDocumentViewerView ViewDocument(GU46BriefInfo item, bool isAdjacent = false)
         {
             ISplashView splashView = ViewManager.EditorSplashView();
             IMainWindowView mainWindow = ViewManager.MainWindowView();
@@ -223,7 +228,7 @@ namespace ZalleDor.Controller.Register
                 IDocumentViewerView oldView = ViewCtrl.View;
                 if (ViewCtrl.ConsignmentViewCtrl == null)
                     ViewCtrl.ConsignmentViewCtrl = Doc.ConsignmentControllerManager.ViewController(DocumentViewType.GU46, ViewCtrl);
-                IDocumentViewerView newView = ViewManager.GU46ViewerView(false);
+                IDocumentViewerView newView = ViewManager.GU46ViewerView(isAdjacent);
                 if (oldView != null)
                 {
                     oldView.PreviousDocument.Emitted -= PreviousDocument_Emitted;
@@ -231,7 +236,7 @@ namespace ZalleDor.Controller.Register
                 }
                 newView.PreviousDocument.Emitted += PreviousDocument_Emitted;
                 newView.NextDocument.Emitted += NextDocument_Emitted;
-                if (RegisterView != null)
+                if (RegisterView != null && !isAdjacent)
                 {
                     newView.PreviousDocument.Enabled = RegisterView.SelectedRowIndex > 0;
                     newView.NextDocument.Enabled = RegisterView.SelectedRowIndex < RegisterView.RowsCount - 1;
@@ -372,18 +377,22 @@ namespace ZalleDor.Controller.Register
             Sync(sender, e);
         }
 
-        /// <summary>
-        /// Writes the stored body of the selected statement to an XML file the user picks.
-        /// </summary>
         private void DoExport(object sender, EventArgs e)
         {
-            if (SelectedEntityItem == null)
-                return;
-            EGu46Base body = Profile.GU46Storage.GetDocument(SelectedEntityItem.WosId).Body;
+            if (SelectedEntityItem != null)
+                ExportDocument(SelectedEntityItem);
+        }
+
+        /// <summary>
+        /// Writes the stored body of the statement to an XML file the user picks.
+        /// </summary>
+        internal void ExportDocument(GU46BriefInfo item)
+        {
+            EGu46Base body = Profile.GU46Storage.GetDocument(item.WosId).Body;
             using (var sd = new SaveFileDialog())
             {
                 sd.InitialDirectory = Profile.Settings.UI.ExportDocumentDir;
-                sd.FileName = Profile.Settings.UI.GetExportDocumentName("ГУ46", SelectedEntityItem.DocumentNumber, Useful.DateNoTime(SelectedEntityItem.StateDate));
+                sd.FileName = Profile.Settings.UI.GetExportDocumentName("ГУ46", item.DocumentNumber, Useful.DateNoTime(item.StateDate));
                 sd.Filter = "XML files (*.xml)|*.xml|All files (*.*)|*.*";
                 if (sd.ShowDialog() != DialogResult.OK)
                     return;

@@ -100,6 +100,24 @@ namespace ZalleDor.Controller.Register
         	info.ShowDeletedDocuments = View.Flag(ShowDeletedDocuments);
 		}
 
+		private void FillViewWithSearchSettings(GU46SearchInfo info)
+		{
+			View.SetString(_registrationNumber, info.DocumentNumber);
+			View.SetString(_cargoOwner, info.CargoOwner);
+			View.SetString(_documentStatusCode, info.StateCode);
+			setStateNameByCode(_documentStatusCode);
+			View.SetString(_stationCode, info.StationCode);
+			setStationNameByCode(_stationCode);
+			View.SetRadioButton(_gu46, info.Type == "ГУ-46");
+			View.SetRadioButton(_gu46a, info.Type == "ГУ-46а");
+			View.SetRadioButton(_gu46k, info.Type == "ГУ-46к");
+			View.SetRadioButton(_allForm, string.IsNullOrEmpty(info.Type));
+			View.SetString(_wagonNumber, info.WagonNum);
+			SetDateRange(_dateRegistrationCheckBox, _registrationDateFrom, _registrationDateTo, info.RegistrationDateFrom, info.RegistrationDateTo);
+			SetDateRange(_documentStateDateCheckBox, _stateDateFrom, _stateDateTo, info.StateDateFrom, info.StateDateTo);
+			View.SetFlag(ShowDeletedDocuments, info.ShowDeletedDocuments);
+		}
+
 		public override void ResetFilter()
 		{
 			// Replaces the stored filter with a default instance. Any open dialog keeps its own

@@ -34,7 +34,7 @@ namespace ZalleDor.Controller.Register
 		)
 		  : base(parent, nsiCtrl)
 		{
-			SearchCtrl = new PelnevanActSearchController(this, PelnevanActWagon);
+			SearchCtrl = new PelnevanActSearchController(this, PelnevanDocumentTypeFor.ForWagon);
 			// Clearing the filter is followed by a reload so that the grid and status bar show the
 			// cleared state.
 			ResetFilter += (x, y) => { SearchCtrl.ResetFilter(); ForceUpdate(); };

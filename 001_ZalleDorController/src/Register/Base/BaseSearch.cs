@@ -3,6 +3,7 @@ using ZalleDor.Diagnostic;
 using ZalleDor.UI.Interface;
 using ZalleDor.ViewModel;
 using ZalleDor.UI;
+using ZalleDor.Util.Ext;
 
 namespace ZalleDor.Controller.Register.Base
 {
@@ -44,6 +45,30 @@ namespace ZalleDor.Controller.Register.Base
             DateTime dt = d.Value;
             return dt.Subtract(d.Value.TimeOfDay);
         }
+        protected void LoadSettings(ZalleDor.UI.Interface.Settings.IFormSettings settings)
+        {
+            View.LoadSettings(settings);
+        }
+
+        protected void SaveSettings(ZalleDor.UI.Interface.Settings.IFormSettings settings)
+        {
+            View.SaveSettings(settings);
+        }
+
+        /// <summary>
+        /// Shows a stored date range: the box is ticked and the pickers editable only when a
+        /// bound is set, as GetDate reads a read-only picker as no bound.
+        /// </summary>
+        protected void SetDateRange(ControlId checkBox, ControlId from, ControlId to, string dateFrom, string dateTo)
+        {
+            bool used = !string.IsNullOrEmpty(dateFrom) || !string.IsNullOrEmpty(dateTo);
+            View.SetFlag(checkBox, used);
+            View.SetDateTimePicker(from, dateFrom.ToDateOrNull());
+            View.SetDateTimePicker(to, dateTo.ToDateOrNull());
+            View.SetReadonly(from, !used);
+            View.SetReadonly(to, !used);
+        }
+
         protected DateTime? GetDate(ControlId control)
         {
             // A read-only date control counts as no filter, so its shown value is ignored.

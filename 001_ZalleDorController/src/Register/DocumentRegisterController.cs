@@ -18,6 +18,7 @@ using ZalleDor.Util;
 using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Dom.Core;
 using ZalleDor.UI.Interface.Register;
+using ZalleDor.UI.Interface.Document;
 namespace ZalleDor.Controller.Register
 {
     internal partial class DocumentRegisterController : RegisterController<ZalleDor.Dom.ArmPartialConsignmentDocument, ZalleDor.UI.Controls.DataViews.DocumentView>, IConnectedDocumentSwitch

@@ -2,9 +2,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using ZalleDor.UI.Controls.Consignment.Viewers.Controls;
-using ZalleDor.UI.Controls.Consignment.Viewers.Util;
-using ZalleDor.UI.Controls.Consignment.Viewers.Controls.Util;
-using ZalleDor.UI.Controls.Consignment.Viewers.Controls.Chcg;
 
 namespace ZalleDor.UI.Controls.Consignment.Viewers.CIMSMGS.Controls
 {

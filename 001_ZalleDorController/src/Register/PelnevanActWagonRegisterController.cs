@@ -11,7 +11,6 @@ namespace ZalleDor.Controller.Register
 	using ZalleDor.Util.Ext;
 
 	using ZalleDor.Controller.Nsi;
-	using ZalleDor.Controller.Util;
 
 	using ZalleDor.UI.Interface;
 	using ZalleDor.UI.Interface.Register;
@@ -22,7 +21,6 @@ namespace ZalleDor.Controller.Register
 	using static ZalleDor.Dom.PelnevanDocumentTypeFor;
 
 
-	using static ZalleDor.Controller.Util.Analog.Interface.Implementation.ServiceLocator;
 
 	internal class PelnevanActWagonRegisterController : RegisterController<PelnevanActBriefInfo, PelnevanActWagonView>
 	{
@@ -36,7 +34,7 @@ namespace ZalleDor.Controller.Register
 		)
 		  : base(parent, nsiCtrl)
 		{
-			SearchCtrl = new PelnevanActSearchController(this, PelnevanActWagon);
+			SearchCtrl = new PelnevanActSearchController(this, PelnevanDocumentTypeFor.ForWagon);
 			// Clearing the filter is followed by a reload so that the grid and status bar show the
 			// cleared state.
 			ResetFilter += (x, y) => { SearchCtrl.ResetFilter(); ForceUpdate(); };

@@ -1,6 +1,5 @@
 using ZalleDor.Controller;
 using ZalleDor.Controller.Auxillary;
-using ZalleDor.Controller.Interface;
 using ZalleDor.Controller.Nsi;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.Storage.Interface;
@@ -14,6 +13,7 @@ using System.Diagnostics;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using Message = ZalleDor.UI.Interface.Message;
 
 namespace ZalleDor.Controller.Register
 {

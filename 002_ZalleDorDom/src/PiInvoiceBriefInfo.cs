@@ -5,7 +5,12 @@ namespace ZalleDor.Dom
     using System.IO;
     using System.Xml.Serialization;
 
-    public partial class PiInvoiceBriefInfo : IPiEDoc
+    /// <summary>
+    /// An invoice (рахунок-фактура) of a PI package as the register and the editors keep it. Its body
+    /// (Data) is stored and sent as XML (XmlData): reading Data parses XmlData, and the editor
+    /// calls UpdateXmlData after changing Data.
+    /// </summary>
+    public class PiInvoiceBriefInfo : IPiEDoc
     {
         private static readonly XmlSerializer _Serializer = new XmlSerializer(typeof(InvoiceData));
 
@@ -44,6 +49,9 @@ namespace ZalleDor.Dom
             }
         }
 
+        /// <summary>
+        /// Body of the document; read from XmlData on first use.
+        /// </summary>
         public InvoiceData Data
         {
             get
@@ -60,6 +68,9 @@ namespace ZalleDor.Dom
             set { _Data = value; }
         }
 
+        /// <summary>
+        /// Writes Data to XmlData (nothing when there is no Data).
+        /// </summary>
         public void UpdateXmlData()
         {
             if (_Data == null)

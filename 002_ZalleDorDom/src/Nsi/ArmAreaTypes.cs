@@ -11,14 +11,14 @@ namespace ZalleDor.Dom.Nsi
     /// </summary>
     public static class ArmAreaTypes
     {
-        private static readonly KeyValuePair<string, Ref<Area.Type>>[] _All =
+        private static readonly Cons<string, Ref<Area.Type>>[] _All =
         {
-            new KeyValuePair<string, Ref<Area.Type>>("Станція", Ref.Make(Area.Type.Station)),
-            new KeyValuePair<string, Ref<Area.Type>>("Залізниця", Ref.Make(Area.Type.Railway)),
-            new KeyValuePair<string, Ref<Area.Type>>("Адміністрація", Ref.Make(Area.Type.RailwayAdmin))
+            Cons.Make("Станція", Ref.Make(Area.Type.Station)),
+            Cons.Make("Залізниця", Ref.Make(Area.Type.Railway)),
+            Cons.Make("Адміністрація", Ref.Make(Area.Type.RailwayAdmin))
         };
 
-        public static IEnumerable<KeyValuePair<string, Ref<Area.Type>>> All
+        public static IEnumerable<Cons<string, Ref<Area.Type>>> All
         {
             get { return _All; }
         }

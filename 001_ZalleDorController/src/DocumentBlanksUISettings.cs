@@ -1,7 +1,8 @@
 using System;
 using System.Xml.Serialization;
+using ZalleDor.Controller.Settings;
 
-namespace ZalleDor.Controller
+namespace ZalleDor.Controller.Profile
 {
     public partial class Settings
     {

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using Util;
 using ZalleDor.Dom;
 using ADOM = ZalleDor.Dom;
 

@@ -16,8 +16,6 @@ using LordaLia.TicketServer.Client;
 using LordaLia.UzDocuments;
 using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Dom.Nsi;
-using LordaLia.WebOffice.Ext;
-using LordaLia.WebOffice.Formats.Pdf;
 using LordaLia.WebOffice.Hub.Interfaces;
 
 namespace ZalleDor.Controller.Doc.Consignment

@@ -9,9 +9,7 @@ using ZalleDor.Dom.Nsi;
 using ZalleDor.IInformServices;
 using ZalleDor.ViewModel;
 using ZalleDor.Util;
-using ZalleDor.Controller.Toolbar;
 using System.Windows.Forms;
-using A2Libs.Utilites;
 using ZalleDor.UI.Interface.Document;
 
 

@@ -10,7 +10,6 @@ using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Document;
 using ZalleDor.Util;
 using ZalleDor.Controller.Auxillary;
-using ZalleDor.Controller.Doc.Cargo;
 using ZalleDor.Controller.Nsi;
 using ZalleDor.Util.Ext;
 using Logic = ZalleDor.Controller.Auxillary.Logic;

@@ -5,28 +5,19 @@ using ZalleDor.Dom;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.Util;
 using ZalleDor.Controller.Auxillary;
-using ZalleDor.Ui.Domain;
 using ZalleDor.ViewModel.DataView;
 using LordaLia.WebOffice.Dom.Nsi;
-using TM.Ams.Dom;
-using TM.Ams.Logic.Services.Dom;
 using ZalleDor.Controller.Nsi;
 using ZalleDor.UI.Interface.Document;
-using MinoLor.Validation;
-using ZalleDor.Tariff.Externals.Dom;
-using ZalleDor.DomainLogic.Ui;
 
 using DomSmgs = ZalleDor.Dom.ArmConsignmentDocument;
 using UILabel = System.Windows.Forms.Label;
 
-using ZalleDor.Documents.Builder.DocumentBuilders;
 using ZalleDor.Controller.Doc.Consignment.Editors.SMGS.Controls;
 using ZalleDor.Controller.Doc.Consignment.Editors.SMGS;
 using ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon;
-using ZalleDor.Controller.Doc.Consignment.Editors.Reference.Station;
 using ZalleDor.Storage.Interface.Nsi;
 
-using ZalleDor.Controller.Doc.Consignment.ETrsu;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors
 {

@@ -8,20 +8,11 @@ using ZalleDor.Storage.Interface;
 using ZalleDor.UI.Interface;
 using ZalleDor.Util;
 using ZalleDor.Util.Ext;
-using CryptoLib.Exceptions;
-using CryptoLib.Interface.DataView;
-using CryptoLib.LogicModules;
-using GNData;
-using MFTBEDataServices.DataServices;
-using MFTBEDataServices.Exceptions;
-using MFTBEDataServices.Exceptions.InformExceptions;
-using MonthPlan.Data;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
 using LordaLia.Asfpd.Utils;
-using LordaLia.ExceptionsLib;
 using LordaLia.WebOffice.Dom.Nsi;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors

@@ -1,8 +1,5 @@
 using ZalleDor.Controller.Auxillary;
 using ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon;
-using ZalleDor.Controller.Editors.GU;
-using ZalleDor.Controller.Handler;
-using ZalleDor.Controller.Handler.Consignment;
 using ZalleDor.Dom;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.Util;

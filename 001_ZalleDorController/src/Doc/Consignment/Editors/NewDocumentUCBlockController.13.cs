@@ -2,7 +2,6 @@ using ZalleDor.Controller.Auxillary;
 using ZalleDor.Dom;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.Storage.Interface.Nsi;
-using ZalleDor.Ui.Domain;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Document;
 using ZalleDor.Util;
@@ -10,18 +9,11 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using TM.Ams.Dom;
-using TM.Ams.Logic.Services.Dom;
 using LordaLia.WebOffice.Dom.Nsi;
-using ZalleDor.Views.Doc.Consignment.Editors;
-using ZalleDor.UI.Domain;
 using ZalleDor.ViewModel.DataView;
 using LordaLia.WebOffice.Hub.Interfaces;
 using ZalleDor.Controller.Nsi;
-using ZalleDor.Controller.PreInform;
 using System.ServiceModel;
-using TM.Ams.Service.Mapper;
-using ZalleDor.Documents.Builder;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors
 {

@@ -3,7 +3,6 @@ using System.Linq;
 
 using ZalleDor.Controller.Auxillary;
 using ZalleDor.Controller.Auxillary.Logic;
-using ZalleDor.Controller.Docs.Commands;
 using ZalleDor.Dom;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.Storage.Interface;
@@ -12,14 +11,10 @@ using ZalleDor.Util;
 using LordaLia.Asfpd.Utils;
 using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Dom.Nsi;
-using LordaLia.WebOffice.TermWatcher;
-using UzTransCrypt.v46;
 using LordaLia.WebOffice.Dom.Nsi.Utils;
 using System.Windows.Forms;
 using ZalleDor.Storage.SQLite;
-using ZalleDor.Utilities.Interface.Nsi;
 using ZalleDor.Dom.Nsi;
-using LordaLia.WebOffice.Storage.Service.Nsi;
 using LordaLia.CryptoDoc.Gu45;
 using Station = LordaLia.WebOffice.Dom.Nsi.Station;
 

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Linq;
 using ZalleDor.Dom;
 using ZalleDor.Dom.Nsi;
-using ZalleDor.Ext;
 using ZalleDor.UI.Interface;
 using ZalleDor.Util;
 using ZalleDor.Controller.Auxillary;
@@ -15,17 +14,14 @@ using ZalleDor.Storage.Interface;
 using ZalleDor.Util.Ext;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using ZalleDor.Controller.Proxies;
 using LordaLia.TicketServer.Client;
 using LordaLia.ITicketServer;
 using LordaLia.WebOffice.Dom.Utils;
 using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Hub.Interfaces;
-using ZalleDor.Controller.Proxies.CryptoWebAdapter;
 using LordaLia.WebOffice.Dom.Nsi;
 using System.Security.Cryptography.X509Certificates;
 using LordaLia.TicketServer;
-using LordaLia.WebOffice.Dom.EDocs;
 using LordaLia.WebOffice.Hub.Interfaces.NsiDictionaries;
 
 

@@ -11,9 +11,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
     using ZalleDor.UI.Interface;
     using ZalleDor.Controller.Auxillary;
     using System;
-    using ZalleDor.Controller.Doc.Gu.Editors;
     using System.Xml.Serialization;
-    using ZalleDor.Controller.Doc.Seals;
     using LordaLia.WebOffice.Dom.Nsi;
 
     internal partial class NewDocumentUCBlockController : BlockEditController

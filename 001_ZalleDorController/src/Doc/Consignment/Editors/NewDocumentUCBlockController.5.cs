@@ -14,17 +14,7 @@ using LordaLia.WebOffice.Dom.Nsi.Utils;
 using Common.Logging;
 using LordaLia.WebOffice.Dom;
 using ZalleDor.Storage.Interface.Nsi;
-using ZalleDor.UI.Panel;
-using ZalleDor.Controller.Doc.Lc.Cons.Editors;
-using ZalleDor.Controller.Auxillary.Forms;
-using ZalleDor.Agent.Interface.Cons;
-using ZalleDor.Controller.Auxillary.Beautifiers;
-using ZalleDor.Controller.ControllerAggregates.WagonNumberToModel;
-using ZalleDor.Storage.Interface.Jgroup;
-using Toast.UI.Tools;
 using System.Windows.Forms;
-using ZalleDor.Controller.ControllerAggregates.MinBetweenStationTime;
-using ZalleDor.Controller.DGProvider;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors
 {

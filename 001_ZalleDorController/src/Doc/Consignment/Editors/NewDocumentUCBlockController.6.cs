@@ -3,7 +3,6 @@
 using System;
 using System.Linq;
 using ZalleDor.Controller.Auxillary;
-using ZalleDor.Controller.Auxillary.Diagnostic;
 using ZalleDor.Dom;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Document;

@@ -11,16 +11,9 @@ using ZalleDor.Dom.Nsi;
 using ZalleDor.ViewModel;
 using ZalleDor.ViewModel.Editors;
 using ZalleDor.ViewModel.Editors.GU;
-using ZalleDor.Controller.Doc.Consignment.Validation;
 using ZalleDor.Storage;
-using ZalleDor.Storage.Customs.KDLink;
-using ZalleDor.Storage.Exceptions;
 using ZalleDor.Storage.Interface;
-using ZalleDor.WPF.UI.Documents.Consignment;
-using ZalleDor.WPF.UI.Printing;
-using ZalleDor.WPF.UI.Services;
 using ZalleDor.WPF.UI;
-using InvoicePresentation;
 using WosDoc = LordaLia.WebOffice.Dom;
 using ArmcoreDoc = ZalleDor.Dom.Armcore;
 

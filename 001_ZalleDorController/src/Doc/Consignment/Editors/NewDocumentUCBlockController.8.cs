@@ -1,7 +1,6 @@
 using ZalleDor.Controller.Auxillary.Logic;
 using ZalleDor.Dom;
 using ZalleDor.Dom.Nsi;
-using ZalleDor.Storage.Ext;
 using ZalleDor.Storage.Interface;
 using ZalleDor.Storage.Interface.Nsi;
 using ZalleDor.UI.Interface;

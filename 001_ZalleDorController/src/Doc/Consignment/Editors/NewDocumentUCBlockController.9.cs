@@ -1,10 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using ZalleDor.Controller.Auxillary;
-using ZalleDor.Controller.Auxillary.Decorators;
 using ZalleDor.Controller.Auxillary.Logic;
-using ZalleDor.Controller.Commands;
-using ZalleDor.Controller.DataStructures;
 using ZalleDor.Dom;
 using ZalleDor.Dom.Armcore;
 using ZalleDor.UI.Interface;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using ZalleDor.Controller.Front.Table;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.UI.Controls.Consignment.Editors.ExtendedColumns;
 using ZalleDor.UI.Interface;

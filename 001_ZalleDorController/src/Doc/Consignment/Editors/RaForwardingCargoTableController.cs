@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using ZalleDor.Controller.Front.Table;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.UI.Controls.Consignment.Editors.ExtendedColumns;
 using ZalleDor.UI.Interface;

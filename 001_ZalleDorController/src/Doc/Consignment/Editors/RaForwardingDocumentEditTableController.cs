@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using ZalleDor.Controller.Front.Table;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Settings;
 using ZalleDor.UI.Controls.Consignment.DataViews;

@@ -1,6 +1,5 @@
 using ZalleDor.Dom;
 using ZalleDor.UI.Controls.Consignment.DataViews;
-using ZalleDor.UI.Data;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Document;
 using ZalleDor.UI.Interface.Settings;

@@ -1,8 +1,6 @@
 using ZalleDor.Controller.Doc.Consignment.DataView;
-using ZalleDor.Controller.Doc.Consignment.Printing;
 using ZalleDor.ViewModel.DataView;
 using ZalleDor.ViewModel.Editors.SMGS.Controls;
-using RD.UZ.UI.ClientForms.BlankEditors.CarriageConsignmentNote.DependedData.CarriersGeneral;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,4 @@
 using ZalleDor.Controller.Doc.Consignment.DataView;
-using ZalleDor.Controller.Doc.Consignment.Document;
 using ZalleDor.Controller.Doc.Consignment.Editors.Dialog;
 using ZalleDor.Controller.Doc.Consignment.Editors.GU;
 using ZalleDor.Dom;

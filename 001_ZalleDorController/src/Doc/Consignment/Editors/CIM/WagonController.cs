@@ -4,7 +4,6 @@ using ZalleDor.Controller.Doc.Consignment.Editors.Controls;
 using ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon;
 using ZalleDor.Controller.Doc.Consignment.Editors.SMGS.Controls;
 using ZalleDor.Controller.Nsi;
-using ZalleDor.Controller.Nsi.Railway.InlandNotRF;
 using ZalleDor.Dom;
 using ZalleDor.Util;
 using ZalleDor.ViewModel;

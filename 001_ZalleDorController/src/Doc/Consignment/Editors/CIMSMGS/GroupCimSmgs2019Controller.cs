@@ -7,7 +7,6 @@ using ZalleDor.Controller.Doc.Consignment.Editors.Controls;
 using ZalleDor.Controller.Doc.Consignment.Editors.CIMSMGS.Controls;
 using ZalleDor.Controller.Doc.Consignment.Editors.SMGS.Controls;
 using ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon;
-using ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon.Exceptions;
 using ZalleDor.Controller.Nsi;
 using System.Windows.Forms;
 

@@ -1,6 +1,4 @@
-using ZalleDor.Controller.Common.ViewModel;
 using ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon;
-using ZalleDor.DataAccess;
 using ZalleDor.Dom;
 using ZalleDor.Util;
 using ZalleDor.ViewModel;

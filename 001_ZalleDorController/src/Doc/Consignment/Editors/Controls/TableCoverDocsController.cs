@@ -7,9 +7,6 @@ using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Document;
 using ZalleDor.UI.Interface.Settings;
 using ZalleDor.Controller.Doc.Consignment.DataView;
-using ZalleDor.Controller.Doc.Consignment.Interfaces;
-using ZalleDor.Controller.Doc.Consignment.Reader;
-using ZalleDor.Controller.Nsi.Storages;
 using ZalleDor.ViewModel;
 using ZalleDor.ViewModel.DataView;
 using ZalleDor.ViewModel.Editors;
@@ -18,7 +15,6 @@ using ZalleDor.Controller.Auxillary;
 using Bind = ZalleDor.Controller.Auxillary.Bind;
 using ZalleDor.ViewModel.Editors.GU.Controls;
 using ZalleDor.Storage.Interface;
-using ZalleDor.Controller.Extensions;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors.Controls
 {

@@ -5,14 +5,6 @@ using System.Text.RegularExpressions;
 using ZalleDor.Dom;
 using ZalleDor.Dom.Armcore;
 using ZalleDor.UI;
-using ZalleDor.UI.Controls.Doc.Common.Editors.Controls;
-using ZalleDor.UI.Controls.Doc.SMGS.Editors.Controls;
-using ZalleDor.UI.Controls.Doc.SMGS.Editors.Controls.RequestNo;
-using ZalleDor.UI.Controls.Doc.SMGS.Editors.Controls.WaybillForm;
-using ZalleDor.UI.Controls.Doc.SMGS.Editors.Controls.WaybillForm.TableColumns;
-using ZalleDor.UI.Controls.Nsi.Pickers;
-using ZalleDor.UI.Controls.Nsi.Pickers.IEnterpriseRegistry;
-using ZalleDor.UI.Data.Doc.SMGS;
 using ZalleDor.UI.Interface;
 using ZalleDor.Util;
 using ZalleDor.ViewModel;
@@ -21,15 +13,12 @@ using ZalleDor.Controller.Auxillary;
 using ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon;
 using ZalleDor.Controller.Doc.Consignment;
 using ZalleDor.Controller.Doc.Consignment.DataView;
-using ZalleDor.UI.Resources;
-using ZalleDor.UI.Data.Blank.Common;
 using ZalleDor.UI.Interface.Settings;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.UI.Interface.Document;
 using ZalleDor.ViewModel.Editors.GU.Controls;
 using ZalleDor.UI.Controls.Consignment.Editors.ExtendedColumns;
 using ZalleDor.ViewModel.DataView;
-using ZalleDor.Controller.AddContactPersonController;
 
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors.Controls

@@ -11,7 +11,6 @@ using ZalleDor.Util.Ext;
 using ZalleDor.UI.Interface.Document;
 using ZalleDor.UI.Controls.Consignment.Editors;
 using ZalleDor.Controller.Doc.Consignment.Editors.Dialog;
-using ZalleDor.Controller.Doc.Consignment.Dialog;
 using ZalleDor.ViewModel.Editors;
 using ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon;
 using ZalleDor.UI.Controls.Consignment.Editors.ExtendedColumns;

@@ -7,7 +7,6 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
     using ZalleDor.Util.Ext;
     using ZalleDor.Controller;
     using ZalleDor.Controller.Auxillary;
-    using ZalleDor.Controller.Impl;
     using ZalleDor.ViewModel.Editors.GU.Controls;
     using ZalleDor.Dom;
     using ZalleDor.Dom.Nsi;

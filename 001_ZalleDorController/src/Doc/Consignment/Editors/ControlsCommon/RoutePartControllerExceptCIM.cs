@@ -1,4 +1,3 @@
-using ZalleDor.Controller.Doc.Common.Editors;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Document;
 

@@ -1,7 +1,6 @@
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Settings;
 using ZalleDor.ViewModel;
-using ComponentBind;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -16,7 +15,6 @@ using ZalleDor.Util;
 using ZalleDor.Controller.Doc.Consignment.DataView;
 using System.Windows.Forms.VisualStyles;
 using ZalleDor.Dom;
-using ZalleDor.Controller.Tools;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
 {

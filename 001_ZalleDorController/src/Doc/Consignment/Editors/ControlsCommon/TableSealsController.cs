@@ -7,7 +7,6 @@ using System.Linq;
 using ZalleDor.Controller.Auxillary;
 using ZalleDor.Controller.Auxillary.Logic;
 using ZalleDor.Controller.Doc.Consignment.DataView;
-using ZalleDor.Controller.Doc.Common.Editors;
 using ZalleDor.Dom;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.UI.Controls.Consignment.Editors.ExtendedColumns;

@@ -24,8 +24,6 @@ using ZalleDor.UI.Interface.Settings;
 using ZalleDor.UI.Controls;
 using ZalleDor.UI.Controls.Consignment.Editors.ExtendedColumns;
 
-using ZalleDor.Controller.Doc.Consignment.Services;
-using ZalleDor.UI.Pickers;
 
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon

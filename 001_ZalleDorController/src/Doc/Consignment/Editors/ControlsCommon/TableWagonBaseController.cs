@@ -10,7 +10,6 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon {
   using ZalleDor.Dom;
   using ZalleDor.Dom.Nsi;
   using ZalleDor.Storage.Interface.Nsi;
-  using ZalleDor.UI.Controls.Base.Numeric;
   using ZalleDor.UI.Controls.Consignment.Editors.ExtendedColumns;
   using ZalleDor.UI.Interface;
   using ZalleDor.UI.Interface.Document;

@@ -4,8 +4,6 @@ using ZalleDor.Controller.Nsi;
 using ZalleDor.Util;
 using ZalleDor.Controller.Doc.Consignment.Editors.Controls;
 using ZalleDor.Dom;
-using ZalleDor.Controller.Doc.Consignment.Editors.GU.StepController;
-using ZalleDor.Controller.Doc.Consignment.Editors.Card;
 using ZalleDor.Controller.Doc.Consignment.Editors.CIM;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors.GU

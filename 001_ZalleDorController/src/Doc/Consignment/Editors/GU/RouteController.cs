@@ -1,13 +1,9 @@
 using ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon;
 using ZalleDor.Controller.Doc.Consignment.Editors.GU.Controls;
-using ZalleDor.Controller.Doc.Consignment.Editors.Low;
 using ZalleDor.Controller.Nsi;
-using ZalleDor.Service.Interfaces;
 using ZalleDor.Util;
 using ZalleDor.Controller.Doc.Consignment.Editors.Controls;
 using ZalleDor.Dom;
-using ZalleDor.Controller.Doc.Consignment.Editors.GU.StepController;
-using ZalleDor.Controller.Doc.Consignment.Editors.Card;
 using ZalleDor.Controller.Doc.Consignment.Editors.CIM;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors.GU

@@ -4,13 +4,8 @@ using ZalleDor.Util;
 using ZalleDor.Controller.Doc.Consignment.Editors.GU.Controls;
 using ZalleDor.Controller.Doc.Consignment.Editors.Controls;
 using ZalleDor.Dom;
-using ZalleDor.Controller.Doc.Consignment.Editors.GU.StepController;
-using ZalleDor.Controller.Doc.Consignment.Editors.Card;
 using ZalleDor.Controller.Doc.Consignment.Editors.CIM;
 using ZalleDor.ViewModel;
-using ZalleDor.Service.Interfaces;
-using ZalleDor.Controller.ServiceWrappers;
-using ZalleDor.Controller.Doc.Consignment.Editors.GU.Low;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors.GU
 {

@@ -4,12 +4,8 @@ using ZalleDor.Controller.Nsi;
 using ZalleDor.Util;
 using ZalleDor.Controller.Doc.Consignment.Editors.Controls;
 using ZalleDor.Dom;
-using ZalleDor.Controller.Doc.Consignment.Editors.GU.StepController;
-using ZalleDor.Controller.Doc.Consignment.Editors.Card;
 using ZalleDor.Controller.Doc.Consignment.Editors.CIM;
-using ZalleDor.Service.Interfaces;
 using ZalleDor.ViewModel;
-using ZalleDor.Controller.ServiceWrappers;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors.GU
 {

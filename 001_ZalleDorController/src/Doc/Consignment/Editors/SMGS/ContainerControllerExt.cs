@@ -3,12 +3,9 @@ using System.Collections.Generic;
 using ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon;
 using ZalleDor.Controller.Doc.Consignment.Editors.Controls;
 using ZalleDor.Controller.Doc.Consignment.Editors.SMGS.Controls;
-using ZalleDor.Controller.Doc.Consignment.Util;
 using ZalleDor.Dom;
 using ZalleDor.ViewModel.DataView;
 using ZalleDor.Util;
-using ZalleDor.Controller.Doc.Consignment.RateTariffSearchConfirmation;
-using ZalleDor.Controller.Doc.Consignment.Editors.Controls.CargoInfoSMGS;
 using ZalleDor.Controller.Nsi;
 using ZalleDor.ViewModel;
 

@@ -4,21 +4,13 @@ using ZalleDor.Util;
 using ZalleDor.UI.Interface;
 using ZalleDor.ViewModel;
 using ZalleDor.Controller.Auxillary;
-using ZalleDor.Controller.Base;
 using ZalleDor.Controller.Nsi;
-using ZalleDor.Controller.Doc.Consignment.Editors.Interface;
 using ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon;
 using ZalleDor.Controller.Doc.Consignment.Editors.Controls;
 using ZalleDor.Controller.Doc.Consignment.Editors.SMGS.Controls;
 using ZalleDor.Controller.Doc.Consignment.Editors.Dialog;
-using ZalleDor.Controller.Doc.UzContainer;
 using ZalleDor.Dom;
 using ZalleDor.Dom.Nsi;
-using ZalleDor.UI.Controls.Consignment.Editors.ExtendedControls;
-using ZalleDor.Controller.InformSpot;
-using ZalleDor.UI.Controls.Settings;
-using ZalleDor.Controller.Doc.Consignment.DataView.SMGS;
-using ZalleDor.IInformServices.Models.Request;
 using ZalleDor.Dom.Armcore;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors.SMGS

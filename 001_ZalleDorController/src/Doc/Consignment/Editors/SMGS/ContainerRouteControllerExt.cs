@@ -10,7 +10,6 @@ using ZalleDor.Util;
 using ZalleDor.ViewModel;
 using ZalleDor.Dom;
 
-using ZalleDor.Controller.Services.Validate;
 
 using ZalleDor.UI.Interface;
 

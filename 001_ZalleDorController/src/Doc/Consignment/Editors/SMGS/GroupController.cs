@@ -3,7 +3,6 @@ using ZalleDor.Controller.Doc.Consignment.Editors.Controls;
 using ZalleDor.Controller.Doc.Consignment.Editors.SMGS.Controls;
 using ZalleDor.Dom;
 using ZalleDor.Util;
-using ZalleDor.Controller.Doc.Consignment.Editors.Controls.CargoInfoSMGS;
 using ZalleDor.Controller.Nsi;
 using ZalleDor.ViewModel;
 

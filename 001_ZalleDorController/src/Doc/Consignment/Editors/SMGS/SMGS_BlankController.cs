@@ -1,36 +1,22 @@
 #region << Using >>
 using ZalleDor.ViewModel;
 using ZalleDor.UI;
-using ZalleDor.UI.Editors;
 
 using ZalleDor.Util;
-using ZalleDor.Storage.Implementation.Mapping;
 using ZalleDor.Dom;
 
 using ZalleDor.Storage;
-using ZalleDor.Storage.Implementation;
 using System.Windows;
 
 using ZalleDor.UI.Controls;
-using ZalleDor.UI.Layout;
-using ZalleDor.UI.BlankColumnLayout;
 
 
 using ZalleDor.Controller.Nsi;
-using ZalleDor.Controller.UI;
-using ZalleDor.Controller.UI.Blanks;
 
 using ZalleDor.Controller.Doc.Consignment.Editors;
-using ZalleDor.Primitives.Controls;
 using ZalleDor.Controller.Doc.Consignment.Editors.Controls;
-using ZalleDor.Controller.Doc.Consignment.DocInfo;
-using ZalleDor.Controller.Doc.Revise;
-using ZalleDor.Controller.Doc.Revise.DocInfo;
-using ZalleDor.Controller.Doc.Consignment.DocInfo.Editors.Controls;
-using ZalleDor.Controller.Doc.Services;
 using ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon;
 using ZalleDor.Controller.Doc.Consignment.Editors.SMGS.Controls;
-using ZalleDor.Controller.Doc.IfftaDataBlocks;
 using ZalleDor.Diagnostic;
 #endregion
 

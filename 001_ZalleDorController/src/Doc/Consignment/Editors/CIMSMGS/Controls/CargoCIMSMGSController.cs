@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 
-using ZalleDor.Controller.Config;
 using ZalleDor.Dom;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Document;

@@ -9,11 +9,9 @@ using ZalleDor.ViewModel;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Document;
 using ZalleDor.Storage.Interface;
-using ZalleDor.Storage.Interface.Data;
 using ZalleDor.ViewModel.DataView;
 using ZalleDor.ViewModel.Editors.CIMSMGS;
 using ZalleDor.Controller.Auxillary;
-using ZalleDor.Controller.NSI;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors.CIMSMGS.Controls
 {

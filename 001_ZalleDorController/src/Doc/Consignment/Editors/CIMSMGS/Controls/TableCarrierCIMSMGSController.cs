@@ -1,7 +1,6 @@
 namespace ZalleDor.Controller.Doc.Consignment.Editors.CIMSMGS.Controls
 {
     using ZalleDor.Controller.Doc.Consignment.DataView;
-    using ZalleDor.Controller.Doc.Consignment.Editors.Common;
     using ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon;
     using ZalleDor.Dom.Nsi;
     using ZalleDor.UI.Controls.Consignment.Editors.ExtendedColumns;

@@ -1,4 +1,3 @@
-using ZalleDor.Controller.Doc.Consignment.Editors.CIMSMGS.ViewModel.Extensions;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Settings;
 

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using ZalleDor.ViewModel.DataView;
-using ZalleDor.UI.Controls.Validators;
 using System.Linq;
 using ZalleDor.ViewModel.Editors;
 using ZalleDor.UI.Interface.Document;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using ZalleDor.ViewModel.Editors.CIMSMGS;
 using ZalleDor.ViewModel.DataView;
-using ZalleDor.UI.Controls.Validators;
 using System.Linq;
 using ZalleDor.UI.Interface.Document;
 using ZalleDor.UI.Controls;

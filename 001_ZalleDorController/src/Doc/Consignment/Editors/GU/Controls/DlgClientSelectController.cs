@@ -6,7 +6,6 @@ using ZalleDor.UI.Interface.Settings;
 
 using ZalleDor.Util;
 using ZalleDor.Controller.Auxillary;
-using ZalleDor.Controller.Base;
 using ZalleDor.Controller.Doc.Consignment.DataView;
 using ZalleDor.Dom.Nsi;
 

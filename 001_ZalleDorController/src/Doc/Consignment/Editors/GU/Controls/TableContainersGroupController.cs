@@ -12,8 +12,6 @@ using ZalleDor.Util;
 using ZalleDor.Util.Ext;
 using ZalleDor.Controller.Auxillary;
 using ZalleDor.Controller.Doc.Consignment.Editors.Dialog;
-using ZalleDor.Controller.Doc.Consignment.Editors.Interface;
-using ZalleDor.Controller.Base;
 using ZalleDor.Dom;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.Controller.Doc.Consignment.DataView;

@@ -2,9 +2,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.SMGS.Controls
 {
     using System.Windows.Forms;
     
-    using ZalleDor.Controller.Doc.Consignment.Cargo.Containers;
     using ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon;
-    using ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon.Controls;
     using ZalleDor.Dom;
     using ZalleDor.UI.Interface;
     using ZalleDor.UI.Interface.Settings;

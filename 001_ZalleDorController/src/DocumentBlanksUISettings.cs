@@ -1,7 +1,8 @@
 using System;
 using System.Xml.Serialization;
+using TableSettings = ZalleDor.Controller.Settings.TableSettings;
 
-namespace ZalleDor.Controller
+namespace ZalleDor.Controller.Profile
 {
     public partial class Settings
     {

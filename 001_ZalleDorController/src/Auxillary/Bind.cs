@@ -26,10 +26,10 @@ namespace ZalleDor.Controller.Auxillary
 		}
 
 		/// <summary>
-		/// When unbindable is set, the same control and handler always yield the same wrapper, so
+		/// When ignoreDisable is set, the same control and handler always yield the same wrapper, so
 		/// it can be unsubscribed later.
 		/// </summary>
-		public static ViewEvent ToControl(ControlId ctrlId, ViewEvent ev, bool unbindable)
+		public static ViewEvent ToControl(this ControlId ctrlId, ViewEvent ev, bool ignoreDisable)
 		{
 			var res = new ViewEvent(x =>
 			{
@@ -38,7 +38,7 @@ namespace ZalleDor.Controller.Auxillary
 					ev(x);
 				}
 			});
-			if (!unbindable)
+			if (!ignoreDisable)
 				return res;
 
 			var key = new Key { ID = ctrlId, Handler = ev };
@@ -69,7 +69,7 @@ namespace ZalleDor.Controller.Auxillary
         /// <summary>
         /// Without caching, each call creates a new wrapper.
         /// </summary>
-        public static ViewEvent ToControl(ControlId ctrlId, ViewEvent ev) {
+        public static ViewEvent ToControl(this ControlId ctrlId, ViewEvent ev) {
             return ToControl(ctrlId, ev, false);
         }
     }

@@ -3,7 +3,7 @@ using ZalleDor.UI.Interface.Document;
 using ZalleDor.Util.Ext;
 using ZalleDor.ViewModel;
 using ZalleDor.UI.Interface;
-using ZalleDor.Controller.Profile.Settings.UISettings.DocumentBlanksSettings;
+using static ZalleDor.Controller.Profile.Settings.UISettings.DocumentBlanksSettings;
 
 
 namespace ZalleDor.Controller.Doc.Consignment

@@ -3,7 +3,7 @@ using ZalleDor.UI.Interface.Document;
 using ZalleDor.Util.Ext;
 using ZalleDor.ViewModel;
 using System.Collections.Generic;
-using ZalleDor.Controller.Profile.Settings.UISettings.DocumentBlanksSettings;
+using static ZalleDor.Controller.Profile.Settings.UISettings.DocumentBlanksSettings;
 using ZalleDor.UI.Interface;
 
 namespace ZalleDor.Controller.Doc.Consignment

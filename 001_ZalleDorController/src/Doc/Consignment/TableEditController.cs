@@ -116,6 +116,11 @@ namespace ZalleDor.Controller.Doc.Consignment
 
     protected abstract ITableSettings GetSettingSource();
 
+    /// <summary>
+    /// The id of the table control this controller fills.
+    /// </summary>
+    protected abstract ControlId DoGetTableId();
+
 		protected ITableEdit CaptureView(ITableEdit view)
 		{
 			view.SelectionChanged += DoSetSelectedRow;

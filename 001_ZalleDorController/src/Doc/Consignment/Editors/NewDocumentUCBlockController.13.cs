@@ -14,6 +14,7 @@ using ZalleDor.ViewModel.DataView;
 using LordaLia.WebOffice.Hub.Interfaces;
 using ZalleDor.Controller.Nsi;
 using System.ServiceModel;
+using Message = ZalleDor.UI.Interface.Message;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors
 {

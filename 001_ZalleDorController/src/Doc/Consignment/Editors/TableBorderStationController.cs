@@ -15,6 +15,8 @@ using ZalleDor.ViewModel;
 using ZalleDor.Util;
 using ZalleDor.ViewModel.DataView;
 using ZalleDor.ViewModel.Editors.SMGS;
+using Logic = ZalleDor.Controller.Auxillary.Logic;
+using Message = ZalleDor.UI.Interface.Message;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors
 {

@@ -15,6 +15,7 @@ using ZalleDor.UI.Interface.Settings;
 using ZalleDor.Util;
 using System.Windows.Controls;
 using ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon;
+using Message = ZalleDor.UI.Interface.Message;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors
 {

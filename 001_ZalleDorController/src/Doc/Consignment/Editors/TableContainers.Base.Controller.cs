@@ -21,6 +21,7 @@ using ZalleDor.UI.Interface.Document;
 using ZalleDor.ViewModel.Editors.GU.Controls;
 using System.Text.RegularExpressions;
 using System.ComponentModel;
+using Message = ZalleDor.UI.Interface.Message;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors {
 

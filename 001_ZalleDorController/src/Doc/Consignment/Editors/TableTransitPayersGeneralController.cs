@@ -16,6 +16,7 @@ using ZalleDor.UI.Controls.Consignment.Editors.ExtendedColumns;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Settings;
 using ZalleDor.Util;
+using Logic = ZalleDor.Controller.Auxillary.Logic;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors
 {

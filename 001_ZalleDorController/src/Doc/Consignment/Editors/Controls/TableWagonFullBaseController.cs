@@ -24,6 +24,7 @@ using ZalleDor.ViewModel.DataView;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.Controller.Auxillary;
 using ZalleDor.Controller.Auxillary.Logic;
+using Message = ZalleDor.UI.Interface.Message;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors.Controls {
 	internal class TableWagonFullBaseController : TableWagonBaseController {

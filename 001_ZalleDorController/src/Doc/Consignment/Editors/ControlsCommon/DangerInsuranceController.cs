@@ -11,6 +11,7 @@ using ZalleDor.Util.Ext;
 using ZalleDor.ViewModel;
 using ZalleDor.ViewModel.Editors.GU.Controls;
 using ZalleDor.Controller.Doc.Consignment.Editors.GU.Controls;
+using Logic = ZalleDor.Controller.Auxillary.Logic;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
 {

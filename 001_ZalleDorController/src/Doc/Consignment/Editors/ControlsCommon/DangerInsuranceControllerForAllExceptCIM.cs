@@ -573,23 +573,23 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
             return this.Profile.NsiStorage.Danger.IsOONExists(code);
         }
 
-        static readonly ControlId DangerBtn = ControlId.Intern("ID_DANGER_BTN");
-        static readonly ControlId FormDangerInformBtn = ControlId.Intern("FORM_INFORM_BTN");
-        static readonly ControlId InsuranceContractNumber = ControlId.Intern("ID_CARGO_INSUR_CONT");
-        static readonly ControlId EmergencyCardNumber = ControlId.Intern("ID_CARGO_CRASH_CARD");
-        static readonly ControlId DangerClass = ControlId.Intern("ID_DANGER_CLASS");
-        static readonly ControlId DangerSubClass = ControlId.Intern("ID_DANGER_SUBCLASS");
-        static readonly ControlId DangerCode = ControlId.Intern("ID_DANGER_CODE");
-        static readonly ControlId DangerSigns = ControlId.Intern("ID_DANGER_SIGNS");
-        static readonly ControlId DangerUNCode = ControlId.Intern("ID_CARGO_OON_ID");
-        static readonly ControlId CargoInsurDanger = ControlId.Intern("ID_CARGO_INSUR_DANGER");
-        static readonly ControlId DangerName = ControlId.Intern("ID_DANGER_NAME");
-        static readonly ControlId DangerInform = ControlId.Intern("ID_DANGER_INFORM");
-        static readonly ControlId InsuranceCompany = ControlId.Intern("ID_CARGO_INSUR");
-        static readonly ControlId DangerPackingGroup = ControlId.Intern("ID_DANGER_PACKING_GROUP");
-        static readonly ControlId InsuranceContractDate = ControlId.Intern("ID_CARGO_INSUR_DATE");
-        static readonly ControlId RID = ControlId.Intern("ID_CIM_RID");
-        static readonly ControlId CrashCardAdded = ControlId.Intern("ID_CARGO_CRASH_CARD_PR");
+        readonly ControlId DangerBtn = ControlId.Intern("ID_DANGER_BTN");
+        readonly ControlId FormDangerInformBtn = ControlId.Intern("FORM_INFORM_BTN");
+        readonly ControlId InsuranceContractNumber = ControlId.Intern("ID_CARGO_INSUR_CONT");
+        readonly ControlId EmergencyCardNumber = ControlId.Intern("ID_CARGO_CRASH_CARD");
+        readonly ControlId DangerClass = ControlId.Intern("ID_DANGER_CLASS");
+        readonly ControlId DangerSubClass = ControlId.Intern("ID_DANGER_SUBCLASS");
+        readonly ControlId DangerCode = ControlId.Intern("ID_DANGER_CODE");
+        readonly ControlId DangerSigns = ControlId.Intern("ID_DANGER_SIGNS");
+        readonly ControlId DangerUNCode = ControlId.Intern("ID_CARGO_OON_ID");
+        readonly ControlId CargoInsurDanger = ControlId.Intern("ID_CARGO_INSUR_DANGER");
+        readonly ControlId DangerName = ControlId.Intern("ID_DANGER_NAME");
+        readonly ControlId DangerInform = ControlId.Intern("ID_DANGER_INFORM");
+        readonly ControlId InsuranceCompany = ControlId.Intern("ID_CARGO_INSUR");
+        readonly ControlId DangerPackingGroup = ControlId.Intern("ID_DANGER_PACKING_GROUP");
+        readonly ControlId InsuranceContractDate = ControlId.Intern("ID_CARGO_INSUR_DATE");
+        readonly ControlId RID = ControlId.Intern("ID_CIM_RID");
+        readonly ControlId CrashCardAdded = ControlId.Intern("ID_CARGO_CRASH_CARD_PR");
 
         readonly Cons<string, object>[] Insurances;
         readonly Cons<string, object>[] PackingGroupsData;

@@ -15,6 +15,7 @@ using ZalleDor.Util;
 using ZalleDor.Controller.Doc.Consignment.DataView;
 using System.Windows.Forms.VisualStyles;
 using ZalleDor.Dom;
+using Message = ZalleDor.UI.Interface.Message;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
 {

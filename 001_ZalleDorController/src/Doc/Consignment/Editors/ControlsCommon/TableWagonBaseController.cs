@@ -22,6 +22,8 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon {
   using LordaLia.WebOffice.Dom;
   using LordaLia.WebOffice.Dom.Nsi;
   using LordaLia.WebOffice.Hub.Interfaces;
+using Logic = ZalleDor.Controller.Auxillary.Logic;
+using Message = ZalleDor.UI.Interface.Message;
 
   internal class TableWagonBaseController :
     TableEditController<WagonBaseViewModelEdit, WagonBaseEdit>,

@@ -23,6 +23,7 @@ using ZalleDor.ViewModel.Editors.GU.Controls;
 using ZalleDor.ViewModel.Editors.SMGS.Controls;
 using ZalleDor.Util.Ext;
 using ZalleDor.UI.Interface.Document;
+using Logic = ZalleDor.Controller.Auxillary.Logic;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
 {

@@ -9,6 +9,7 @@ using ZalleDor.UI.Controls.Consignment.Editors.ExtendedColumns;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Settings;
 using ZalleDor.Util;
+using Message = ZalleDor.UI.Interface.Message;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
 {

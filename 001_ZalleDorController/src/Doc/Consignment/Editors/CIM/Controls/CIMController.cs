@@ -16,6 +16,7 @@ using System.Linq;
 using System;
 using System.Text.RegularExpressions;
 using System.Globalization;
+using Message = ZalleDor.UI.Interface.Message;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors.CIM.Controls
 {

@@ -12,6 +12,7 @@ using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Document;
 using ZalleDor.ViewModel;
 using ZalleDor.ViewModel.Editors.CIM;
+using Message = ZalleDor.UI.Interface.Message;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors.CIM.Controls
 {

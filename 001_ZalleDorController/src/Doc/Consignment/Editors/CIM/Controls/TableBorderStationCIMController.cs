@@ -23,6 +23,8 @@ using System.Xml.Schema;
 using LordaLia.WebOffice.Dom;
 using ZalleDor.WPF.UI;
 using System.Windows;
+using Logic = ZalleDor.Controller.Auxillary.Logic;
+using Message = ZalleDor.UI.Interface.Message;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors.CIM.Controls
 {

@@ -15,6 +15,7 @@ using ZalleDor.Util;
 using System.Text.RegularExpressions;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Controls.Consignment.Editors.ExtendedColumns;
+using Message = ZalleDor.UI.Interface.Message;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors.CIMSMGS.Controls
 {

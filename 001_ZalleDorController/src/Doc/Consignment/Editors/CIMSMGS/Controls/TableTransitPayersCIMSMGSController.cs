@@ -16,6 +16,7 @@ using ZalleDor.ViewModel.Editors.SMGS.Controls;
 using ZalleDor.Controller.Auxillary.Logic;
 using System.Text.RegularExpressions;
 using ZalleDor.UI.Controls.Consignment.Editors.ExtendedColumns;
+using Logic = ZalleDor.Controller.Auxillary.Logic;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors.CIMSMGS.Controls
 {

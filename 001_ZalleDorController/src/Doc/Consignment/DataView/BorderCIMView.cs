@@ -19,15 +19,15 @@ namespace ZalleDor.Controller.Doc.Consignment.DataView
 
         [DefaultVisible]
         [DisplayName("Код станції")]
-        public string StationCode
+        public NumericWithLengthColumn StationCode
         {
             get
             {
-                return Source.StationCode;
+                return new NumericWithLengthColumn { value = Source.StationCode };
             }
             set
             {
-                Source.StationCode = value;
+                Source.StationCode = value != null ? value.value : null;
                 OnPropertyChanged("StationCode");
             }
         }

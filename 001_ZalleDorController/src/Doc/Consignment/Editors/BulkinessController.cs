@@ -98,7 +98,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
 		    }
 		}
 
-        public string GetBulkinessForView(string bulkiness, bool short_format)
+        public string GetBulkinessForView(string bulkiness, bool short_format = false)
         {
             return GetBulkinessForView(bulkiness, short_format, Profile.NsiStorage);
         }

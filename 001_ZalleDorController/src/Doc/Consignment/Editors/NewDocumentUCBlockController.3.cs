@@ -242,11 +242,6 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
             }
         }
 
-        /// <summary>
-        /// Raised when the user turns on carrier-table auto-fill.
-        /// </summary>
-        public event EventHandler AutoFillCarrierTable;
-
         private void HandlerFlagChangedAutoFillCarrierGeneralTable(ControlId id)
         {
             // Only turning the flag on fires the event; turning it off does nothing. The event is

@@ -13,7 +13,7 @@ using Station = ZalleDor.Controller.Auxillary.Logic.Station;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors
 {
-    internal class NewDocumentUCBlockController : BlockEditController
+    internal partial class NewDocumentUCBlockController : BlockEditController
     {
         #region Множество ошибок
 
@@ -188,16 +188,6 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
         #endregion
 
 
-        /// <summary>
-        /// Used as the default speed choice when the block is cleared; it must hold at least one
-        /// item or First() throws in ClearView.
-        /// </summary>
-        private readonly Cons<string, object>[] SpeedKinds;
-        /// <summary>
-        /// The first item is the default work type restored by ClearView; an empty sequence makes
-        /// First() throw.
-        /// </summary>
-        private IEnumerable<Cons<string, object>> WorkKinds;
 
 
         #region IBlockController Members

@@ -79,11 +79,6 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
 		public event TransitHandler TransitChanched;
 
 		/// <summary>
-		/// Возвращает документ
-		/// </summary>
-		public ArmConsignmentDocument Consignment { get; }
-
-		/// <summary>
 		/// Возвращает или устанавливает признак отправки с переотправкой
 		/// </summary>
 		public bool Transit

@@ -55,8 +55,8 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
 
             // These subscriptions must be matched by the unsubscriptions in ReleaseView so
             // handlers are not added twice when the view is captured again.
-            view.ButtonClicked += view.ToControl(ControlsDictionary.BtnSizeOverazeCarriage, HandlerbtnSizeOverazeCarriageClick);
-            view.ButtonClicked += view.ToControl(ControlsDictionary.BtnAddonEquipment, HandlerbtnAddonEquipmentClick);
+            view.ButtonClicked += ControlsDictionary.BtnSizeOverazeCarriage.ToControl(HandlerbtnSizeOverazeCarriageClick, true);
+            view.ButtonClicked += ControlsDictionary.BtnAddonEquipment.ToControl(HandlerbtnAddonEquipmentClick, true);
 
             return base.CaptureView(view);
 
@@ -65,8 +65,8 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
         protected override IConsignmentView ReleaseView(IConsignmentView view)
         {
             // Removal uses the same control ids and handlers as in CaptureView.
-            view.ButtonClicked -= view.ToControl(ControlsDictionary.BtnSizeOverazeCarriage, HandlerbtnSizeOverazeCarriageClick);
-            view.ButtonClicked -= view.ToControl(ControlsDictionary.BtnAddonEquipment, HandlerbtnAddonEquipmentClick);
+            view.ButtonClicked -= ControlsDictionary.BtnSizeOverazeCarriage.ToControl(HandlerbtnSizeOverazeCarriageClick, true);
+            view.ButtonClicked -= ControlsDictionary.BtnAddonEquipment.ToControl(HandlerbtnAddonEquipmentClick, true);
 
             return base.ReleaseView(view);
         }

@@ -17,6 +17,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
     using System.Windows.Forms;
     using ZalleDor.Storage.Interface;
     using Util;
+    using Message = ZalleDor.UI.Interface.Message;
 
     /// <summary>
     /// Первичный контроллер редактирования таблицы специальных условий

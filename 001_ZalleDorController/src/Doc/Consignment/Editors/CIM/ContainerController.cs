@@ -2,7 +2,6 @@ using ZalleDor.UI.Interface;
 using ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon;
 using ZalleDor.Controller.Doc.Consignment.Editors.CIM;
 using ZalleDor.Controller.Doc.Consignment.Editors.Controls;
-using ZalleDor.Controller.Doc.Consignment.Editors.GU.Controls;
 using ZalleDor.Controller.Doc.Consignment.Editors.SMGS.Controls;
 using ZalleDor.Controller.Nsi;
 using ZalleDor.Dom;

@@ -56,7 +56,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.CIM
 			// tare event is wired to it further down; moving it after that line would leave the
 			// handler target null.
 			CargoInfoScrapMetalBlockCtrl = new CargoInfoScrapMetalBlockController(this, nsiCtrl,
-				TransportationKind.ByContainers,false);
+				TransportationKind.ByContainers);
 			Controllers.Add(CargoInfoScrapMetalBlockCtrl);
 
             CargoInfoCtrl = new CargoInfoController(this, nsiCtrl);

@@ -110,7 +110,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.CIM
 			Controllers.Add(CargoCIMSMGSCtrl);
 			// Управление блоком металлома
 			CargoInfoScrapMetalBlockCtrl = new CargoInfoScrapMetalBlockController(this, nsiCtrl,
-				TransportationKind.ByRailwayContainers,false);
+				TransportationKind.ByRailwayContainers);
 			Controllers.Add(CargoInfoScrapMetalBlockCtrl);
 
 			// This subscription needs both the wagon table and the scrap metal block to exist, so

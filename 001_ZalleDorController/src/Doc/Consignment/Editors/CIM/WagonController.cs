@@ -68,7 +68,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.CIM
 
             SignsMarksNumbersControllerCtrl = new SignsMarksNumbersController(this, nsiCtrl);
 
-            CargoInfoScrapMetalBlockCtrl = new CargoInfoScrapMetalBlockController(this, nsiCtrl, TransportationKind.NotMatter,false);
+            CargoInfoScrapMetalBlockCtrl = new CargoInfoScrapMetalBlockController(this, nsiCtrl, TransportationKind.NotMatter);
 
             CargoInfoCtrl = new CargoInfoController(this, nsiCtrl);
             Controllers.Add(CargoInfoCtrl);

@@ -257,7 +257,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.Controls
                     // made in InitTankStateCbx.
                     CurrentWagon.TankState = new TankStateInfo
                     {
-                        BlankType = blank == BlankFamily.GU ? 1 : 2,
+                        BlankType = (ushort)(blank == BlankFamily.GU ? 1 : 2),
                         Code = ParentEdit.View.Choice(ControlsDictionary.TankState).ToString(),
                         Name = ParentEdit.View.ChoiceString(ControlsDictionary.TankState)
                     };

@@ -19,7 +19,7 @@ using Message = ZalleDor.UI.Interface.Message;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
 {
-    internal class TableNearBorderStationBaseController : TableEditController<NearBorderViewModelEdit, NearBorderViewEdit>
+    internal abstract class TableNearBorderStationBaseController : TableEditController<NearBorderViewModelEdit, NearBorderViewEdit>
     {
         private static readonly ControlId BlankKind = ControlId.Intern("ID_BLANK_KIND");
         

@@ -14,6 +14,7 @@ using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Document;
 using ZalleDor.UI.Interface.Settings;
 using ZalleDor.Util;
+using ZalleDor.Util.Ext;
 using ZalleDor.ViewModel;
 using ZalleDor.ViewModel.DataView;
 using ZalleDor.ViewModel.Editors.GU.Controls;
@@ -611,7 +612,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
         {
             var c = new[]
             {
-                Report.ErrorUnless(TypeWorkStation.OnClientRailRoad() .When(LoaderKindInfo.LoaderRailway()), LoaderKindInfo, "Вид навантаження не відповідає виду роботи станції"),
+                Report.ErrorUnless(Only.When(CargoLogic.LoaderRailway(LoaderKindInfo), Auxillary.Logic.Document.OnClientRailRoad(TypeWorkStation)), LoaderKindInfo, "Вид навантаження не відповідає виду роботи станції"),
             };
             var Logic = Check.All(View, Profile.NsiStorage, c).ToList();
 

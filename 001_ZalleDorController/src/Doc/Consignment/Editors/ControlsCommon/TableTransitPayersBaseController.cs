@@ -32,7 +32,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
 	/// Grid controller for transit payers. A typed code or a picker choice fills in the payer's
 	/// name, and also the preferred currency when IsTransit is set.
 	/// </summary>
-	internal class TableTransitPayersBaseController : TableEditController<TransitPayerViewModelEdit, TransitPayerGeneralEdit>
+	internal abstract class TableTransitPayersBaseController : TableEditController<TransitPayerViewModelEdit, TransitPayerGeneralEdit>
 	{
         protected IPickerProvider NsiProvider;
 

@@ -7,6 +7,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon {
   using System.Text.RegularExpressions;
   using System.Windows.Forms;
   using ZalleDor.Controller.Auxillary;
+  using ZalleDor.Controller.Doc.Consignment.DataView;
   using ZalleDor.Dom;
   using ZalleDor.Dom.Nsi;
   using ZalleDor.Storage.Interface.Nsi;
@@ -22,8 +23,8 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon {
   using LordaLia.WebOffice.Dom;
   using LordaLia.WebOffice.Dom.Nsi;
   using LordaLia.WebOffice.Hub.Interfaces;
-using Logic = ZalleDor.Controller.Auxillary.Logic;
-using Message = ZalleDor.UI.Interface.Message;
+  using Logic = ZalleDor.Controller.Auxillary.Logic;
+  using Message = ZalleDor.UI.Interface.Message;
 
   internal class TableWagonBaseController :
     TableEditController<WagonBaseViewModelEdit, WagonBaseEdit>,
@@ -122,15 +123,15 @@ using Message = ZalleDor.UI.Interface.Message;
     protected virtual void SetBaseCaptureView(IConsignmentView view)
     {
       view.InitIntNumberTextBox(ControlsDictionary.WagonRollersWeight, 10);
-      view.InitTextBox(ControlsDictionary.WagonDevicesCount, length: 5, enableLatin: true); // Ограничение длины 
+      view.InitTextBox(ControlsDictionary.WagonDevicesCount, 5); // Ограничение длины 
       view.InitTemperatureBox(ControlsDictionary.WagonCargoTemperature, 6);
       view.InitTextBoxToDecimal(ControlsDictionary.WagonCargoTankLevel, true, 3, 1);
-      view.InitTextBox(ControlsDictionary.WagonCargoDensity, length: 8, enableLatin: true); // Ограничение длины
-      view.InitTextBox(ControlsDictionary.WagonCargoWaterLevelForWagon, length: 5, enableLatin: true);
-      view.InitTextBox(ControlsDictionary.WagonCargoDensity20ForWagon, length: 8, enableLatin: true);
-      view.InitTextBox(ControlsDictionary.WagonCargoBalastForWagon, length: 4, enableLatin: true);
-      view.InitTextBox(ControlsDictionary.ExciseEdrpou, length: 8, enableLatin: true);
-      view.InitTextBox(ControlsDictionary.ExciseNumber, length: 10, enableLatin: true);
+      view.InitTextBox(ControlsDictionary.WagonCargoDensity, 8); // Ограничение длины
+      view.InitTextBox(ControlsDictionary.WagonCargoWaterLevelForWagon, 5);
+      view.InitTextBox(ControlsDictionary.WagonCargoDensity20ForWagon, 8);
+      view.InitTextBox(ControlsDictionary.WagonCargoBalastForWagon, 4);
+      view.InitTextBox(ControlsDictionary.ExciseEdrpou, 8);
+      view.InitTextBox(ControlsDictionary.ExciseNumber, 10);
       view.ButtonClicked += ControlsDictionary.BtnSizeOverazeCarriage.ToControl(HandlerbtnSizeOverazeCarriageClick);
       view.ButtonClicked += ControlsDictionary.BtnAddonEquipment.ToControl(HandlerbtnAddonEquipmentClick);
     }
@@ -660,7 +661,7 @@ using Message = ZalleDor.UI.Interface.Message;
       {
         // The fallback fills only the technical data and always drops any e-order binding, since
         // there are no service data to match against.
-        NumPSBriefInfo nPS = wagonEdit.Number.GetPSBriefInfo(Profile.NsiStorage.NumPS);
+        NumPSBriefInfo nPS = ViewExt.GetPSBriefInfo(wagonEdit.Number, Profile.NsiStorage.NumPS);
         if (nPS != null)
         {
           wagonEdit.AxesCount = new NumericColumn() { value = (uint)nPS.Axis };

@@ -15,7 +15,6 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
     using Auxillary;
     using Auxillary.Logic;
 
-    using Controller = Auxillary.Controller;    
 
     /// <summary>
     /// Edits wagon details for shipments without containers and validates them against cargo code,
@@ -54,11 +53,11 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
                 case BlankFamily.GU07:
                 case BlankFamily.GU07MT:
                 case BlankFamily.GU07Kt:
-                    return Editors.GU.Controls.WagonsGUViewModelEdit.FromDocument(doc, useAs, wagonProperties);
+                    return ZalleDor.ViewModel.Editors.GU.Controls.WagonsGUViewModelEdit.FromDocument(doc, useAs, wagonProperties);
                 case BlankFamily.CIM_SMGS_2019:
-                    return Editors.CIMSMGS.Controls.WagonsCimSmgs2019ViewModelEdit.FromDocument(doc);
+                    return ZalleDor.ViewModel.Editors.CIMSMGS.Controls.WagonsCimSmgs2019ViewModelEdit.FromDocument(doc);
                 case BlankFamily.SMGS2015:
-                    return Editors.SMGS.Controls.WagonsSMGS2015ViewModelEdit.FromDocument(doc);
+                    return ZalleDor.ViewModel.Editors.SMGS.Controls.WagonsSMGS2015ViewModelEdit.FromDocument(doc);
             }
 
             // Any other blank family gets no view model.
@@ -163,7 +162,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
                     // BlankType is 1 only for GU07 and 2 for every other family.
                     viewModel.Wagons[i].TankState = new TankStateInfo()
                     {
-                        BlankType = (blank == BlankFamily.GU07 ? 1 : 2),
+                        BlankType = (ushort)(blank == BlankFamily.GU07 ? 1 : 2),
                         Code = View.Choice(ControlsDictionary.TankState).ToString(),
                         Name = View.ChoiceString(ControlsDictionary.TankState)
                     };

@@ -5,7 +5,6 @@ using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Document;
 using ZalleDor.Util.Ext;
 using ZalleDor.ViewModel;
-using static ZalleDor.UI.Interface.Document.DocumentDictionary;
 
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors.GU.Controls

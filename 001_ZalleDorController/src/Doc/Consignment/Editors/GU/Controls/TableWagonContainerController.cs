@@ -9,9 +9,7 @@ using ZalleDor.Util.Ext;
 using ZalleDor.ViewModel;
 using ZalleDor.ViewModel.DataView;
 using ZalleDor.ViewModel.Editors;
-using static ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon.ControlsDictionary;
-using static ZalleDor.Controller.Doc.Consignment.Editors.GU.Controls.ControlsDictionaryControllers;
-using static ZalleDor.UI.Interface.Document.DocumentDictionary;
+using static ZalleDor.Controller.Doc.Consignment.Editors.ControlsDictionary;
 
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors.GU.Controls

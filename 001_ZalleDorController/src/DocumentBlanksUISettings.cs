@@ -60,6 +60,10 @@ namespace ZalleDor.Controller.Profile
                     public TableSettings Signatures { get; set; }
                     public TableSettings Stamps { get; set; }
                     public TableSettings StampsEdit { get; set; }
+                    /// <summary>
+                    /// Editing layout of the GU-27 stamp table (code, name, text).
+                    /// </summary>
+                    public TableSettings StampGu27Edit { get; set; }
                     public TableSettings Acts { get; set; }
                     public TableSettings ActsCimSmgs { get; set; }
                     public TableSettings Marks { get; set; }

@@ -586,6 +586,16 @@ namespace ZalleDor.Controller.Profile
 						StampsEdit.AddColumn("Name", 100, System.Windows.Forms.DataGridViewColumnSortMode.NotSortable, System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill);
 						StampsEdit.AddColumn("Text", 100, System.Windows.Forms.DataGridViewColumnSortMode.NotSortable, System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill);
 
+						StampGu27Edit = new TableSettings
+						{
+							IsAllowDeleteRow = true,
+							IsAllowUserAddRow = true,
+							IsRowHeaderVisible = true
+						};
+						StampGu27Edit.AddColumn("Code", 50, System.Windows.Forms.DataGridViewColumnSortMode.NotSortable, System.Windows.Forms.DataGridViewAutoSizeColumnMode.ColumnHeader);
+						StampGu27Edit.AddColumn("Name", 100, System.Windows.Forms.DataGridViewColumnSortMode.NotSortable, System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill);
+						StampGu27Edit.AddColumn("Text", 100, System.Windows.Forms.DataGridViewColumnSortMode.NotSortable, System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill);
+
 						Marks = new TableSettings();
 						Marks.AddColumn("Code", 50, System.Windows.Forms.DataGridViewColumnSortMode.Automatic, System.Windows.Forms.DataGridViewAutoSizeColumnMode.ColumnHeader);
 						Marks.AddColumn("Name", 100, System.Windows.Forms.DataGridViewColumnSortMode.Automatic, System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill);

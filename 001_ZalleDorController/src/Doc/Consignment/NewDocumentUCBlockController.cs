@@ -465,7 +465,7 @@ namespace ZalleDor.Controller.Doc.Consignment
                     }
 
                     View.SetStation(ControlsDictionary.StnOverloadCode, ControlsDictionary.StnOverloadName,
-                        (Station) null, station);
+                        null, station);
 
                     // The railway administration is derived from the chosen station, then
                     // normalised below against the reference data by its code.
@@ -535,7 +535,7 @@ namespace ZalleDor.Controller.Doc.Consignment
                         }
 
                         View.SetStation(ControlsDictionary.StnOverloadCode, ControlsDictionary.StnOverloadName,
-                            (Station) null, station);
+                            null, station);
 
                         View.SetRailwayAdmin(ControlsDictionary.AdminOverloadCode, ControlsDictionary.AdminOverloadName,
                             new RailwayAdminBriefInfo()

@@ -20,7 +20,7 @@ namespace ZalleDor.Controller.Doc.Consignment
 		where ViewType : View<ViewType, EntityType>, new()
 	{
 
-        public Settings SettingsSimple;
+        public Profile.Settings SettingsSimple;
         #region Конструкторы
 
         public TableAdditionallyViewController(IController parent)

@@ -22,7 +22,7 @@ namespace ZalleDor.Controller.Doc.Consignment
 		where EntityType : class
 		where ViewType : View<ViewType, EntityType>, INotifyPropertyChanged, new()
 	{
-        public Settings SettingsSimple;
+        public Profile.Settings SettingsSimple;
 
     #region Конструкторы
 

@@ -23,7 +23,7 @@ namespace ZalleDor.Controller.Doc.Consignment
         where ViewType : View<ViewType, EntityType>, new()
     {
 
-        public Settings SettingsSimple;
+        public Profile.Settings SettingsSimple;
 
         /// <summary>
         /// The same data source object stays bound to every table view; reloading only swaps its

@@ -155,7 +155,7 @@ namespace ZalleDor.Controller.Doc.Consignment
             var t = GetLogicalError();
             if (t.Count() > 0)
             {
-                if (ViewManager.MessageBox("Виявлені логічні помилки\r\n Ви дійсно бажаєте зберегти відомості?", "Збереження відомостей одержувача", MessageButton.YesNo) == ModalResult.No)
+                if (ViewManager.MessageBox("Виявлені логічні помилки\r\n Ви дійсно бажаєте зберегти відомості?", "Збереження відомостей одержувача", ModalResult.YesNo) == ModalResult.No)
                     return;
             }
 
@@ -674,7 +674,7 @@ namespace ZalleDor.Controller.Doc.Consignment
             if (t.Where(x => x.Priority == MessagePriority.Error).Count() > 0)
             {
                 var k = ViewManager.MessageBox(@"Виявлені логічні помилки
- Продовжити збереження?", "Попередження", MessageButton.YesNoCancel) == ModalResult.Yes;
+ Продовжити збереження?", "Попередження", ModalResult.YesNoCancel) == ModalResult.Yes;
 
                 if (k)
                 {

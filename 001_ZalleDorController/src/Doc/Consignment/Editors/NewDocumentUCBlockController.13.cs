@@ -177,7 +177,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
         /// <param name="id"></param>
         private void HandlerButtonSelectCargoNhmInfoClick(ControlId id)
         {
-            NsiPickerExt.SelectCargoNHM(View, ControlsDictionary.CargoNhmInfoCode, ControlsDictionary.CargoNhmInfoName, ControlsDictionary.Language, ControlsDictionary.CargoNhmGer, provider: _NsiProvider);
+            NsiPickerExt.SelectCargoNHM(View, ControlsDictionary.CargoNhmInfoCode, ControlsDictionary.CargoNhmInfoName, ControlsDictionary.Language, ControlsDictionary.CargoNhmGer, picker: _NsiProvider);
             SetLBL();
         }
 

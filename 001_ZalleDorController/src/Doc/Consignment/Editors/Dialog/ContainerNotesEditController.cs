@@ -78,7 +78,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.Dialog
       // Each check replaces the whole message list, so fixed errors disappear.
       View.ClearMessages();
       View.BeginUpdate();
-      result.Do(el => View.AddMessage(el));
+      result.Foreach(el => View.AddMessage(el));
       View.EndUpdate();
     }
 

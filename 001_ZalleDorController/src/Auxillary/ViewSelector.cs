@@ -21,9 +21,6 @@ namespace ZalleDor.Controller.Auxillary
 		/// <param name="doc">документ, ради которого необходимо вернуть представление</param>
 		public static T SelectView<T>(Func<DocumentViewType, T> viewManager, ArmConsignmentDocument doc)
 		{
-			// The names below are turned into the form kinds the view manager and the controllers know.
-			var byFormKind = viewManager;
-			viewManager = x => byFormKind(Doc.ConsignmentControllerManager.FormKind(x));
 			//Выбор представления осуществляется по типу накладной (или бланка) и типу грузовой работы (или типу кузова)
 
 			string blankTypeCode = doc.ConsignmentDocumentData.Content.BlankInfo.Code;
@@ -311,9 +308,6 @@ namespace ZalleDor.Controller.Auxillary
 		/// <param name="doc">документ, ради которого необходимо вернуть представление</param>
 		public static T Select<T>(Func<DocumentViewType, T> viewManager, ArmConsignmentDocument doc)
 		{
-			// The names below are turned into the form kinds the view manager and the controllers know.
-			var byFormKind = viewManager;
-			viewManager = x => byFormKind(Doc.ConsignmentControllerManager.FormKind(x));
 			//Выбор представления осуществляется по типу накладной (или бланка) и типу грузовой работы (или типу кузова)
 
 			string blankTypeCode = doc.ConsignmentDocumentData.Content.BlankInfo.Code;

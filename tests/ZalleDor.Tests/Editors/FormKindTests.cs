@@ -4,6 +4,7 @@ using LordaLia.WebOffice.Dom.Core;
 using LordaLia.WebOffice.Dom.Nsi;
 using Xunit;
 using ZalleDor.Controller.Auxillary;
+using ZalleDor.Controller.Doc;
 using ZalleDor.Dom;
 using ZalleDor.UI.Interface;
 
@@ -36,16 +37,24 @@ namespace ZalleDor.Tests.Editors
             };
         }
 
+        /// <summary>
+        /// The form kind the controllers and the view manager know the selected type by.
+        /// </summary>
+        private static DocumentViewType Kind(DocumentViewType selected)
+        {
+            return ConsignmentControllerManager.FormKind(selected);
+        }
+
         [Fact]
         public void EachBlankAndKindOpensThePageOfItsFormKind()
         {
             // ГУ, групова; СМГС 2015, вагонна; ЦІМ/СМГС 2019, контейнерна; ЦІМ, група контейнерів.
-            Assert.Equal(DocumentViewType.GUGroup, ViewSelector.Select(x => x, Note("90", "6")));
-            Assert.Equal(DocumentViewType.SMGSWagonExt, ViewSelector.Select(x => x, Note("94", "2")));
-            Assert.Equal(DocumentViewType.CIMSMGSContainer, ViewSelector.Select(x => x, Note("97", "4")));
-            Assert.Equal(DocumentViewType.CIMGroupContainer, ViewSelector.SelectView(x => x, Note("95", "15")));
+            Assert.Equal(DocumentViewType.GUGroup, Kind(ViewSelector.Select(x => x, Note("90", "6"))));
+            Assert.Equal(DocumentViewType.SMGSWagonExt, Kind(ViewSelector.Select(x => x, Note("94", "2"))));
+            Assert.Equal(DocumentViewType.CIMSMGSContainer, Kind(ViewSelector.Select(x => x, Note("97", "4"))));
+            Assert.Equal(DocumentViewType.CIMGroupContainer, Kind(ViewSelector.SelectView(x => x, Note("95", "15"))));
             // The old СМГС blank keeps its own pages, apart from the 2015 ones.
-            Assert.Equal(DocumentViewType.SMGSSectional, ViewSelector.SelectView(x => x, Note("79", "12")));
+            Assert.Equal(DocumentViewType.SMGSSectional, Kind(ViewSelector.SelectView(x => x, Note("79", "12"))));
         }
 
         [Fact]

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
 
-using ZalleDor.Controller.Client;
 using ZalleDor.Controller.Doc;
 using ZalleDor.Controller.Doc.Consignment;
 using ZalleDor.Controller.Doc.Consignment.DataView;
@@ -11,13 +10,9 @@ using ZalleDor.Controller.Settings;
 using ZalleDor.Diagnostic;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI;
-using ZalleDor.UI.Editors;
-using ZalleDor.UI.Editors.Consignment;
-using ZalleDor.UI.Editors.Consignment.Smgs2015.Bill;
 using ZalleDor.Util;
 using ZalleDor.Util.Ext;
 using ZalleDor.ViewModel;
-using ZalleDor.WPF.UI.Consignment.Smgs2015;
 using System.Text.RegularExpressions;
 using ZalleDor.Dom;
 

@@ -12,7 +12,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.Controls
     /// Reads the wagon list of an .xlsx file made by the program: the first column of the first
     /// sheet, the "v1" layout marker in its first cell and the wagon numbers below it.
     /// </summary>
-    internal static class ImportXlsxFile
+    public static class ImportXlsxFile
     {
         /// <summary>
         /// Asks for the file and returns the texts of the first column, top to bottom (empty cells

@@ -93,7 +93,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
                 {
                     (SelectedViewItem as CarrierEdit).Code = new NumericWithLengthColumn{value = carrierBriefInfo.Code.ToString()};
                     (SelectedViewItem as CarrierEdit).ShortName = carrierBriefInfo.ShortName;
-                    (SelectedViewItem as CarrierEdit).Name.Name = carrierBriefInfo.Name;
+                    (SelectedViewItem as CarrierEdit).Name = new CarrierColumn { Code = carrierBriefInfo.Code.ToString(), Name = carrierBriefInfo.Name, ShortName = carrierBriefInfo.ShortName };
                     (e.Data as DataGridViewCell).DataGridView.NotifyCurrentCellDirty(true);
                     (e.Data as DataGridViewCell).DataGridView.EndEdit();
                 }

@@ -158,7 +158,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.Controls
                         (SelectedViewItem as StampEdit).Source.Text = result;
                 }
                 else
-                    (SelectedViewItem as StampEdit).Text.Name = (SelectedViewItem as StampEdit).Source.EmptyText;
+                    (SelectedViewItem as StampEdit).Text = new StampTamlateColumn { Name = (SelectedViewItem as StampEdit).Source.EmptyText };
             }
         }
 

@@ -213,7 +213,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.Controls {
                         if (smgs != null)
                         {
                             (SelectedViewItem as WagonBaseEdit).RailwaySmgsCode = new NumericWithLengthColumn { value = smgs.Code.ToString() };
-                            (SelectedViewItem as WagonBaseEdit).RailwaySmgsName.ShortName = smgs.ShortName;
+                            (SelectedViewItem as WagonBaseEdit).RailwaySmgsName = new RailwaySmgsColumn { Code = smgs.Code, Name = smgs.Name, ShortName = smgs.ShortName };
 
 			                // For a 12-digit wagon number the administration code follows the
 			                // chosen railway.

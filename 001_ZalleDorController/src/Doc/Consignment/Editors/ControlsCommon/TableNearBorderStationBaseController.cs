@@ -209,7 +209,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
                     if (item != null)
                     {
                         ((NearBorderViewEdit)SelectedViewItem).RailwaySMGSCode = new NumericWithLengthColumn() { value = item.Code };
-                        ((NearBorderViewEdit)SelectedViewItem).RailwaySMGS.ShortName = item.ShortName;
+                        ((NearBorderViewEdit)SelectedViewItem).RailwaySMGS = new RailwaySmgsColumn { Code = item.Code, Name = item.Name, ShortName = item.ShortName };
 
                         (e.Data as DataGridViewCell).DataGridView.NotifyCurrentCellDirty(true);
                         (e.Data as DataGridViewCell).DataGridView.EndEdit();

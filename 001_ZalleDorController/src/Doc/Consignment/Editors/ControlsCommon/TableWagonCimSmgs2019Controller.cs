@@ -91,7 +91,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
                 if (railway != null)
                 {
                     ((Controller.Doc.Consignment.DataView.WagonBaseEdit)SelectedViewItem).RailwaySmgsCode = new NumericWithLengthColumn { value = railway.Code.ToString() };
-                    ((Controller.Doc.Consignment.DataView.WagonBaseEdit)SelectedViewItem).RailwaySmgsName.ShortName = railway.ShortName;
+                    ((Controller.Doc.Consignment.DataView.WagonBaseEdit)SelectedViewItem).RailwaySmgsName = new RailwaySmgsColumn { Code = railway.Code, Name = railway.Name, ShortName = railway.ShortName };
 
                     ((System.Windows.Forms.DataGridViewCell)(e.Data)).DataGridView.NotifyCurrentCellDirty(true);
                     ((System.Windows.Forms.DataGridViewCell)(e.Data)).DataGridView.EndEdit();

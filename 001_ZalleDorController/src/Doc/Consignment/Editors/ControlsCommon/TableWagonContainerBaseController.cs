@@ -240,7 +240,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
 				if (result != null)
 				{
 					(SelectedViewItem as WagonBaseEdit).RailwaySmgsCode = new NumericWithLengthColumn() { value = result.Code.ToString() };
-					(SelectedViewItem as WagonBaseEdit).RailwaySmgsName.ShortName = result.ShortName;
+					(SelectedViewItem as WagonBaseEdit).RailwaySmgsName = new RailwaySmgsColumn { Code = result.Code, Name = result.Name, ShortName = result.ShortName };
 					(e.Data as System.Windows.Forms.DataGridViewCell).DataGridView.NotifyCurrentCellDirty(true);
 					(e.Data as System.Windows.Forms.DataGridViewCell).DataGridView.EndEdit();
 				}

@@ -72,7 +72,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
                 if (railway != null)
                 {
                     ((Controller.Doc.Consignment.DataView.WagonBaseEdit)SelectedViewItem).RailwaySmgsCode = new NumericWithLengthColumn { value = railway.Code.ToString() };
-                    ((Controller.Doc.Consignment.DataView.WagonBaseEdit)SelectedViewItem).RailwaySmgsName.ShortName = railway.ShortName;
+                    ((Controller.Doc.Consignment.DataView.WagonBaseEdit)SelectedViewItem).RailwaySmgsName = new RailwaySmgsColumn { Code = railway.Code, Name = railway.Name, ShortName = railway.ShortName };
                     // Only a 12-character wagon number also takes the picked code as its
                     // administration code. A null Number throws here.
                     if (((Controller.Doc.Consignment.DataView.WagonBaseEdit)SelectedViewItem).Number.Length == 12)

@@ -77,7 +77,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.CIMSMGS.Controls
 
                     (SelectedViewItem as CarrierEdit).Code = new NumericWithLengthColumn { value = valueToSelect.Code.ToString() };
                     (SelectedViewItem as CarrierEdit).ShortName = valueToSelect.ShortName;
-                    (SelectedViewItem as CarrierEdit).Name.Name = valueToSelect.Name;
+                    (SelectedViewItem as CarrierEdit).Name = new CarrierColumn { Code = valueToSelect.Code.ToString(), Name = valueToSelect.Name, ShortName = valueToSelect.ShortName };
                     (e.Data as DataGridViewCell).DataGridView.NotifyCurrentCellDirty(true);
                     (e.Data as DataGridViewCell).DataGridView.EndEdit();
                 }

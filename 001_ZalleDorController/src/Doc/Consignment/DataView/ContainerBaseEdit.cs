@@ -257,6 +257,31 @@ namespace ZalleDor.Controller.Doc.Consignment.DataView
             }
         }
 
+        [DefaultVisible]
+        [DisplayName("Примітки")]
+        public ContainerNotesEditColumn Notes
+        {
+            get
+            {
+                return new ContainerNotesEditColumn { Name = Source.Notes };
+            }
+            set
+            {
+                Source.Notes = value != null ? value.Name : null;
+                OnPropertyChanged("Notes");
+            }
+        }
+
+        [DefaultVisible]
+        [DisplayName("Небезпечний вантаж")]
+        public NotesEditColumn Danger
+        {
+            get
+            {
+                return new NotesEditColumn { Name = DangerColumnText.Of(Source.DangerInsuranceInfo) };
+            }
+        }
+
         public event PropertyChangedEventHandler PropertyChanged;
 
         private void OnPropertyChanged(string name)

@@ -119,6 +119,16 @@ namespace ZalleDor.Controller.Doc.Consignment.DataView
             }
         }
 
+        [DefaultVisible]
+        [DisplayName("Небезпечний вантаж")]
+        public NotesEditColumn Danger
+        {
+            get
+            {
+                return new NotesEditColumn { Name = DangerColumnText.Of(Source.DangerInsuranceInfo) };
+            }
+        }
+
         public event PropertyChangedEventHandler PropertyChanged;
 
         private void OnPropertyChanged(string name)

@@ -109,6 +109,22 @@ namespace ZalleDor.Controller.Doc.Consignment.DataView
         }
 
         [DefaultVisible]
+        [DisplayName("Платник")]
+        public TransitPayerColumn TransitPayer
+        {
+            get
+            {
+                return new TransitPayerColumn { Code = Source.Code, Name = Source.Name };
+            }
+            set
+            {
+                Source.Code = value != null ? (value.Code ?? Source.Code) : null;
+                Source.Name = value != null ? value.Name : null;
+                OnPropertyChanged("TransitPayer");
+            }
+        }
+
+        [DefaultVisible]
         [DisplayName("Код перевізника")]
         public string CarrierCode
         {

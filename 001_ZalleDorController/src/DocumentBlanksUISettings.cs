@@ -1,6 +1,6 @@
 using System;
 using System.Xml.Serialization;
-using TableSettings = ZalleDor.Controller.Settings.TableSettings;
+using ZalleDor.Controller.Settings;
 
 namespace ZalleDor.Controller.Profile
 {

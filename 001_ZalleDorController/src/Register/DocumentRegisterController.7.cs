@@ -13,7 +13,6 @@ using ZalleDor.UI.Interface.Register;
 using ZalleDor.Dom;
 using ZalleDor.Controller.Auxillary;
 using ZalleDor.Controller.Doc;
-using ZalleDor.UI.Controls.UserControls;
 using System.ServiceModel;
 using ZalleDor.UI.Controls.DataViews;
 using LordaLia.WebOffice.Dom.Core;
@@ -24,7 +23,6 @@ using LordaLia.WebOffice.Dom;
 
 namespace ZalleDor.Controller.Register
 {
-    using Doc.Types;
 
     internal partial class DocumentRegisterController : RegisterController<ArmPartialConsignmentDocument, DocumentView>, IConnectedDocumentSwitch
     {
@@ -32,7 +30,7 @@ namespace ZalleDor.Controller.Register
         /// Открывает окно просмотра для переоформления документа
         /// </summary>
         /// <returns>Представление просмотра документа или null</returns>
-        internal IDocumentViewerView ViewReissuanceDocument(ArmConsignmentDocument beforeReissuanceDoc)
+        internal IDocumentViewerView ViewReissuanceDocument(ArmConsignmentDocument beforeReissuanceDoc, bool showInPiRegister = false)
         {
             ISplashView splashView = ViewManager.EditorSplashView();
             IMainWindowView mainWindow = ViewManager.MainWindowView();
@@ -59,7 +57,7 @@ namespace ZalleDor.Controller.Register
 
 
                 // Construct viewer
-                IDocumentViewerView newView = GetViewerView(document, false);
+                IDocumentViewerView newView = GetViewerView(document, showInPiRegister);
 
                 // Save current view
 

@@ -18,6 +18,24 @@ namespace ZalleDor.Controller.Profile
 			{ Width = width });			
 		}
 
+		/// <summary>
+		/// Width and sort mode; the size mode keeps the ColumnSettings default.
+		/// </summary>
+		public static void AddColumn(this ZalleDor.Controller.Settings.TableSettings settings, string name, int width, DataGridViewColumnSortMode sortMode)
+		{
+			settings.Columns.Add(name, new ZalleDor.Controller.Settings.ColumnSettings
+			{ Width = width, SortMode = sortMode });
+		}
+
+		/// <summary>
+		/// Width, sort mode, whether the user may resize the column, and its size mode.
+		/// </summary>
+		public static void AddColumn(this ZalleDor.Controller.Settings.TableSettings settings, string name, int width, DataGridViewColumnSortMode sortMode, DataGridViewTriState resizable, DataGridViewAutoSizeColumnMode mode)
+		{
+			settings.Columns.Add(name, new ZalleDor.Controller.Settings.ColumnSettings
+			{ Width = width, SortMode = sortMode, Resizable = resizable, AutoSizeMode = mode });
+		}
+
 		public static void AddColumn(this ZalleDor.Controller.Settings.TableSettings settings, string name, int width, DataGridViewColumnSortMode sortMode, DataGridViewAutoSizeColumnMode mode)
 		{
 			settings.Columns.Add(name, new ZalleDor.Controller.Settings.ColumnSettings

@@ -16,8 +16,6 @@ using LordaLia.TicketServer.Client;
 using LordaLia.UzDocuments;
 using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Dom.Nsi;
-using LordaLia.WebOffice.Ext;
-using LordaLia.WebOffice.Formats.Pdf;
 using LordaLia.WebOffice.Hub.Interfaces;
 
 namespace ZalleDor.Controller.Doc.Consignment
@@ -467,7 +465,7 @@ namespace ZalleDor.Controller.Doc.Consignment
                     }
 
                     View.SetStation(ControlsDictionary.StnOverloadCode, ControlsDictionary.StnOverloadName,
-                        (Station) null, station);
+                        null, station);
 
                     // The railway administration is derived from the chosen station, then
                     // normalised below against the reference data by its code.
@@ -537,7 +535,7 @@ namespace ZalleDor.Controller.Doc.Consignment
                         }
 
                         View.SetStation(ControlsDictionary.StnOverloadCode, ControlsDictionary.StnOverloadName,
-                            (Station) null, station);
+                            null, station);
 
                         View.SetRailwayAdmin(ControlsDictionary.AdminOverloadCode, ControlsDictionary.AdminOverloadName,
                             new RailwayAdminBriefInfo()

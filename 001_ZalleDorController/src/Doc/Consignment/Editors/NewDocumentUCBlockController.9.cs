@@ -1,10 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using ZalleDor.Controller.Auxillary;
-using ZalleDor.Controller.Auxillary.Decorators;
 using ZalleDor.Controller.Auxillary.Logic;
-using ZalleDor.Controller.Commands;
-using ZalleDor.Controller.DataStructures;
 using ZalleDor.Dom;
 using ZalleDor.Dom.Armcore;
 using ZalleDor.UI.Interface;
@@ -16,7 +13,7 @@ using Station = ZalleDor.Controller.Auxillary.Logic.Station;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors
 {
-    internal class NewDocumentUCBlockController : BlockEditController
+    internal partial class NewDocumentUCBlockController : BlockEditController
     {
         #region Множество ошибок
 
@@ -191,16 +188,6 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
         #endregion
 
 
-        /// <summary>
-        /// Used as the default speed choice when the block is cleared; it must hold at least one
-        /// item or First() throws in ClearView.
-        /// </summary>
-        private readonly Cons<string, object>[] SpeedKinds;
-        /// <summary>
-        /// The first item is the default work type restored by ClearView; an empty sequence makes
-        /// First() throw.
-        /// </summary>
-        private IEnumerable<Cons<string, object>> WorkKinds;
 
 
         #region IBlockController Members

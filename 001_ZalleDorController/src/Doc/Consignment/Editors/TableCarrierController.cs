@@ -1,8 +1,6 @@
 using ZalleDor.Controller.Doc.Consignment.DataView;
-using ZalleDor.Controller.Doc.Consignment.Printing;
 using ZalleDor.ViewModel.DataView;
 using ZalleDor.ViewModel.Editors.SMGS.Controls;
-using RD.UZ.UI.ClientForms.BlankEditors.CarriageConsignmentNote.DependedData.CarriersGeneral;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -17,6 +15,7 @@ using ZalleDor.UI.Interface.Settings;
 using ZalleDor.Util;
 using System.Windows.Controls;
 using ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon;
+using Message = ZalleDor.UI.Interface.Message;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors
 {
@@ -94,7 +93,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
                 {
                     (SelectedViewItem as CarrierEdit).Code = new NumericWithLengthColumn{value = carrierBriefInfo.Code.ToString()};
                     (SelectedViewItem as CarrierEdit).ShortName = carrierBriefInfo.ShortName;
-                    (SelectedViewItem as CarrierEdit).Name.Name = carrierBriefInfo.Name;
+                    (SelectedViewItem as CarrierEdit).Name = new CarrierColumn { Code = carrierBriefInfo.Code.ToString(), Name = carrierBriefInfo.Name, ShortName = carrierBriefInfo.ShortName };
                     (e.Data as DataGridViewCell).DataGridView.NotifyCurrentCellDirty(true);
                     (e.Data as DataGridViewCell).DataGridView.EndEdit();
                 }

@@ -1,5 +1,4 @@
 using ZalleDor.Controller.Doc.Consignment.DataView;
-using ZalleDor.Controller.Doc.Consignment.Document;
 using ZalleDor.Controller.Doc.Consignment.Editors.Dialog;
 using ZalleDor.Controller.Doc.Consignment.Editors.GU;
 using ZalleDor.Dom;
@@ -15,6 +14,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using System.ComponentModel;
+using Message = ZalleDor.UI.Interface.Message;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors {
     /// <summary>

@@ -1,12 +1,10 @@
 using ZalleDor.Controller.Auxillary;
 using ZalleDor.Controller.Doc.Consignment.DataView;
 using ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon;
-using ZalleDor.Controller.SigningEdit.ViewServices;
 using ZalleDor.Diagnostic;
 using ZalleDor.Dom;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.UI.Controls.Consignment.Editors.ExtendedColumns;
-using ZalleDor.UI.Controls.Signing;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Document;
 using ZalleDor.UI.Interface.Settings;
@@ -21,12 +19,12 @@ using System.Data;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using LordaLia.PkiService.Dom.Rus;
-using ZalleDor.UI.Settings.Tables;
 using System.Xml.Schema;
 using LordaLia.WebOffice.Dom;
 using ZalleDor.WPF.UI;
 using System.Windows;
+using Logic = ZalleDor.Controller.Auxillary.Logic;
+using Message = ZalleDor.UI.Interface.Message;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors.CIM.Controls
 {

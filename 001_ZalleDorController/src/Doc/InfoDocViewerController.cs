@@ -1,5 +1,4 @@
 using ZalleDor.Controller.Auxillary;
-using ZalleDor.Controller.Crypto;
 using ZalleDor.Dom;
 using ZalleDor.UI.Controls.DataViews;
 using ZalleDor.UI.Interface;
@@ -7,7 +6,6 @@ using ZalleDor.UI.Interface.Document;
 using ZalleDor.Util;
 using System;
 using ZalleDor.Controller.Doc.Consignment;
-using Strings = ZalleDor.Resources.Strings;
 
 namespace ZalleDor.Controller.Doc {
     /// <summary>

@@ -4,7 +4,6 @@ namespace ZalleDor.Controller.Doc
     using System.Collections.Generic;
     using System.Linq;
     using ZalleDor.Controller.Auxillary;
-    using ZalleDor.Controller.Storage;
     using ZalleDor.Dom;
     using ZalleDor.UI.Interface;
     using ZalleDor.UI.Interface.Document;
@@ -15,10 +14,8 @@ namespace ZalleDor.Controller.Doc
     using LordaLia.WebOffice.Dom.Nsi;
     using LordaLia.UzDocuments;
     using ZalleDor.Controller.Doc.Consignment;
-    using ZalleDor.Controller.Doc.Financial;
     using ZalleDor.Controller.Doc.Consignment.Editors;
     using ZalleDor.Controller.Auxillary.Logic;
-    using ZalleDor.Storage.Escort;
 
     internal class PermitsGrantedEditorView : BlockEditController
     {

@@ -1,11 +1,7 @@
 using System;
 using ZalleDor.UI.Interface;
-using ZalleDor.Controller.Adm;
-using ZalleDor.Controller.S45;
-using ZalleDor.Logistic.Service.Interfaces;
 using System.Windows.Forms;
 using ZalleDor.UI.Interface.Document;
-using ZalleDor.Controller.Doc.Menu;
 using ZalleDor.Storage.Interface;
 using ZalleDor.Dom;
 using ZalleDor.Util;
@@ -19,7 +15,6 @@ using System.Xml.Serialization;
 using LordaLia.UzDocuments;
 using System.ServiceModel;
 using LordaLia.WCFErrorHandlers;
-using ZalleDor.Controller.Common;
 
 namespace ZalleDor.Controller.Doc
 {

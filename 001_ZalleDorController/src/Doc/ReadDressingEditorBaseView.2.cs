@@ -10,13 +10,10 @@ using System.Windows.Forms;
 using LordaLia.UzDocuments;
 using ZalleDor.Controller.Auxillary;
 using ZalleDor.Controller.Auxillary.Logic;
-using ZalleDor.Controller.Auxillary.Storage;
-using ZalleDor.Controller.Doc.Acceptance;
 using ZalleDor.Controller.Doc.Consignment;
 using ZalleDor.Dom.Armcore;
 using InvoicePresentation.ViewController;
 using ZalleDor.Dom.Armcore.ViewModel.Brief;
-using ZalleDor.Controller.Doc.Sfpdc;
 
 namespace ZalleDor.Controller.Doc
 {

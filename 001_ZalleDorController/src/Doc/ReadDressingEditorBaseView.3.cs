@@ -4,8 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using ZalleDor.Controller.Auxillary;
 using ZalleDor.Controller.Doc.Consignment;
-using ZalleDor.Controller.NsiApp;
-using ZalleDor.Controller.NsiApp.Railway;
 using ZalleDor.Dom;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.Storage.Interface;
@@ -14,7 +12,6 @@ using ZalleDor.Util;
 using ZalleDor.Util.Ext;
 using Fdu92LocalService.ArmcoreFdu;
 using LordaLia.UzDocuments;
-using DatabaseValidator = ZalleDor.Controller.NsiApp.DatabaseValidator;
 using SenderInfo = LordaLia.WebOffice.Dom.Nsi.SenderInfo;
 
 namespace ZalleDor.Controller.Doc

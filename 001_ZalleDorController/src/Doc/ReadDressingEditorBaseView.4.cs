@@ -8,11 +8,9 @@ using ZalleDor.Controller.Doc.Consignment;
 using ZalleDor.Controller.Doc.Consignment.Editors;
 using ZalleDor.Dom;
 using ZalleDor.UI.Interface;
-using ZalleDor.UI.WinForms;
 using ZalleDor.Util;
 using LordaLia.UzDocuments;
 using Control = System.Windows.Forms.Control;
-using ZalleDor.Controller.Doc.PackingList.Editors;
 using ZalleDor.Util.Ext;
 
 namespace ZalleDor.Controller.Doc

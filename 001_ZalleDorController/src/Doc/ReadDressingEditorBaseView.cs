@@ -10,8 +10,6 @@ using ZalleDor.WPF.UI;
 using ZalleDor.Controller.Doc.Consignment.Editors;
 using ZalleDor.Dom;
 using LordaLia.TicketServer;
-using static ZalleDor.Dom.ConsForDomainHelper;
-using ZalleDor.Controller.Doc.ConCargoOblogs;
 using ZalleDor.UI.Interface;
 
 namespace ZalleDor.Controller.Doc

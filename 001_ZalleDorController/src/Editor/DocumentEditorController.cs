@@ -8,7 +8,6 @@ using ZalleDor.UI.Interface.Document;
 using ZalleDor.UI.Interface.Editor;
 using ZalleDor.Controller.Register;
 using ZalleDor.Controller.Doc;
-using ZalleDor.Controller.Convertor.SMGSXmlConvertor;
 using ZalleDor.Controller.Doc.Consignment;
 using ZalleDor.Controller.Nsi;
 using ZalleDor.Util.Ext;
@@ -24,7 +23,6 @@ using System.IO;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.ServiceModel;
-using ZalleDor.Client.Nsi.Rpc;
 using System.Xml.Schema;
 using System.Xml;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using ZalleDor.Controller.Doc.Editors.Viewer;
 using ZalleDor.Controller.Register;
 using ZalleDor.Dom;
 using ZalleDor.UI.Interface;

@@ -6,7 +6,6 @@ using ZalleDor.Controller.Profile.Settings.UISettings.DocumentBlanksSettings;
 using ZalleDor.Diagnostic;
 using ZalleDor.Dom;
 using ZalleDor.Dom.Nsi;
-using ZalleDor.Storage.Interface.Profile;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Document;
 using ZalleDor.UI.Interface.Register;

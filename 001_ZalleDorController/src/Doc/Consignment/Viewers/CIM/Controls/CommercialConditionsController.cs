@@ -7,7 +7,6 @@ using ZalleDor.ViewModel.Viewers.CIM.Controls;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Settings;
 using ZalleDor.Controller.Doc.Consignment.DataView;
-using ZalleDor.Controller.Util;
 using LordaLia.WebOffice.Dom;
 
 namespace ZalleDor.Controller.Doc.Consignment.Viewers.CIM.Controls

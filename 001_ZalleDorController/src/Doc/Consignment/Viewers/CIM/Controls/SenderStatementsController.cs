@@ -5,7 +5,6 @@ using ZalleDor.ViewModel.Viewers.CIM.Controls;
 using ZalleDor.ViewModel.DataView;
 using ZalleDor.UI.Interface;
 using ZalleDor.Controller.Doc.Consignment.DataView;
-using ZalleDor.Controller.Util;
 using LordaLia.WebOffice.Dom;
 
 namespace ZalleDor.Controller.Doc.Consignment.Viewers.CIM.Controls

@@ -1,6 +1,5 @@
 using ZalleDor.Dom;
 using ZalleDor.UI.Interface;
-using ZalleDor.Controller.Util;
 using BlockViewModel = ZalleDor.ViewModel.Viewers.CIM.Controls.SenderStatementsViewModel;
 
 namespace ZalleDor.Controller.Doc.Consignment.Viewers.CIM.Controls

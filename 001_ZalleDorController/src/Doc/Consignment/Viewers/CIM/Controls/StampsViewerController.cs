@@ -17,7 +17,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers.CIM.Controls
     internal class StampsViewerController :
         ZalleDor.Controller.Doc.Consignment.Viewers.GU.Controls.StampsController
     {
-        public StampsViewerController(Doc.Consignment.IController Parent)
+        public StampsViewerController(IController Parent)
          : base(Parent)
         {
         }

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using ZalleDor.Controller.Auxillary;
 using ZalleDor.Controller.Doc.Consignment.DataView;
-using ZalleDor.Controller.Doc.Consignment.Viewers.Controls;
 using ZalleDor.Dom;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Document;

@@ -6,9 +6,7 @@ using ZalleDor.UI.Interface;
 using ZalleDor.Util;
 using ZalleDor.ViewModel;
 using ZalleDor.ViewModel.GU;
-using ZalleDor.Controller.Storage;
 using ZalleDor.Dom.Nsi;
-using ZalleDor.Controller.Doc.Consignment.ActSheet;
 using ZalleDor.ViewModel.Viewers.GU.Controls;
 
 namespace ZalleDor.Controller.Doc.Consignment.Viewers.GU.Controls

@@ -1,8 +1,6 @@
 using ZalleDor.UI.Interface;
 using ZalleDor.Controller.Doc.Consignment.Editors;
-using ZalleDor.Controller.Serialization;
 using ZalleDor.Util;
-using ZalleDor.Controller.NSI.Direct;
 
 namespace ZalleDor.Controller.Doc.Consignment.Viewers.GU.Controls
 {

@@ -1,6 +1,5 @@
 using ZalleDor.UI.Interface;
 using ZalleDor.Controller.Doc.Consignment.Editors;
-using ZalleDor.Controller.Serialization;
 
 namespace ZalleDor.Controller.Doc.Consignment.Viewers.GU.Controls
 {

@@ -3,7 +3,6 @@ using ZalleDor.ViewModel.Viewers.GU.Controls;
 
 using ZalleDor.Dom;
 
-using cons = ZalleDor.Controller.Constants;
 
 using ZalleDor.ViewModel;
 

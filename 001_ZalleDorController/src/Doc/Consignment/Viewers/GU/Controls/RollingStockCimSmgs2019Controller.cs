@@ -5,7 +5,6 @@ using LordaLia.WebOffice.Dom;
 using ZalleDor.Controller.Doc.Consignment.DataView;
 using ZalleDor.Controller.Doc.Consignment.Editors;
 using ZalleDor.Controller.Doc.Consignment.Viewers.CIMSMGS.Controls;
-using ZalleDor.Controller.Doc.Consignment.Viewers.Controls;
 using ZalleDor.Dom;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Settings;

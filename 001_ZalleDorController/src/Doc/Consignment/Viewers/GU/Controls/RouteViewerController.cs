@@ -2,7 +2,6 @@ using ZalleDor.Dom;
 using ZalleDor.UI.Interface;
 using ZalleDor.Util;
 
-using ZalleDor.Controller.Constants;
 using ZalleDor.ViewModel;
 using ZalleDor.ViewModel.Editors.GU.Controls;
 

@@ -16,7 +16,6 @@ using ZalleDor.UI.Interface.Settings;
 using ZalleDor.ViewModel.DataView;
 using ZalleDor.Util;
 using ZalleDor.Controller.Auxillary;
-using ZalleDor.Controller.Doc.Viewers;
 
 
 namespace ZalleDor.Controller.Doc.Consignment.Viewers.GU.Controls

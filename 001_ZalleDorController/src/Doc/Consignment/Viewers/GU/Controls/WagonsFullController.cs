@@ -1,17 +1,16 @@
 using System;
 using System.Collections.Generic;
 using ZalleDor.Controller.Doc.Consignment.DataView;
-using UI = ZalleDor.UI.Interface;
 using ZalleDor.Dom;
 using ZalleDor.Storage;
 using ZalleDor.Util;
 using ZalleDor.ViewModel;
 using ZalleDor.ViewModel.Viewers.GU.Controls;
 using ZalleDor.ViewModel.DataView;
-using ZalleDor.Controller.Doc.Consignment.Viewers.GU.Controls.WagonsInfoViewer;
 
 namespace ZalleDor.Controller.Doc.Consignment.Viewers.GU.Controls
 {
+    using UI = ZalleDor.UI.Interface;
 	/// <summary>
 	/// Full wagons table that also shows the empty wagon's previous-cargo codes and the next-load
 	/// flag.

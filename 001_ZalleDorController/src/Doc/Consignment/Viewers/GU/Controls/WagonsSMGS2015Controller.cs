@@ -3,7 +3,6 @@ using System.Text;
 using ZalleDor.Controller.Doc.Consignment.DataView;
 using ZalleDor.Controller.Doc.Consignment.Editors;
 using ZalleDor.Dom;
-using ZalleDor.UI.Grid.Entity;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Settings;
 using ZalleDor.Util;

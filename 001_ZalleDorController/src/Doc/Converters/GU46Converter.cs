@@ -165,9 +165,7 @@ namespace ZalleDor.Dom
                 doc.DailyTotals = (gu46_1_1.DailyTotals ?? new Gu46DailyTotal[0]).Select(t => new DailyTotal
                 {
                     ReportDate = t.ReportDate,
-                    ReportDateSum = t.ReportDateSum,
-                    ReportDateProperty = t.ReportDateProperty,
-                    ReportDateSumProperty = t.ReportDateSumProperty
+                    ReportDateSum = t.ReportDateSum
                 }).ToArray();
             }
         }

@@ -122,7 +122,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers.GU.Controls
         /// <summary>
         /// The first wagon's cargos, else the first container's.
         /// </summary>
-        private static List<Cargo> DocumentCargos(Consignment content)
+        private static List<Cargo> DocumentCargos(LordaLia.WebOffice.Dom.Consignment content)
         {
             var ls = content.LoadingStructure;
             if (ls == null)

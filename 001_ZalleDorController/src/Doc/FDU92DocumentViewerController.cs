@@ -273,7 +273,7 @@ namespace ZalleDor.Controller.Doc
 
 			((FDU92Viewer)ConsignmentViewCtrl.View).SetVisiblePanel(false, false);
 			//Признак док ЭП
-			ConsignmentViewCtrl.View.SetVisible(_TxtEP, _FDU92Info.isDocEP);
+			ConsignmentViewCtrl.View.SetVisible(_TxtEP, _FDU92Info.isDocEP == "1");
 
 			ConsignmentViewCtrl.LoadDocument(_FDU92Info);
 

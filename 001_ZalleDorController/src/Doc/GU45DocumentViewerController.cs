@@ -168,7 +168,7 @@ namespace ZalleDor.Controller.Doc
             ConsignmentViewCtrl.View.SetString(_TxtRepresentativeCargo, _GU45Info.RepresentativeCargo);
             ((GU45Viewer)ConsignmentViewCtrl.View).SetOperation(_GU45Info.Operation);
             // The EP marker is shown only when the document is flagged as an EP document.
-            ConsignmentViewCtrl.View.SetVisible(_TxtEP, _GU45Info.isDocEP);
+            ConsignmentViewCtrl.View.SetVisible(_TxtEP, _GU45Info.isDocEP == "1");
             // The shared consignment controller loads the same document after the GU45 fields are
             // filled.
             ConsignmentViewCtrl.LoadDocument(doc);

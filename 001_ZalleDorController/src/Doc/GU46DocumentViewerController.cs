@@ -276,7 +276,7 @@ namespace ZalleDor.Controller.Doc
             _Viewer.RejectData.Enabled = !changeState;
             ((GU46Viewer)ConsignmentViewCtrl.View).SetVisiblePanel(!changeState, false);
 
-            ConsignmentViewCtrl.View.SetVisible(_TxtEP, _GU46Info.isDocEP);
+            ConsignmentViewCtrl.View.SetVisible(_TxtEP, _GU46Info.isDocEP == "1");
             ConsignmentViewCtrl.LoadDocument(doc);
         }
         #endregion

@@ -279,7 +279,7 @@ namespace ZalleDor.Controller.Doc
 
             ((GU46aViewer)ConsignmentViewCtrl.View).SetVisiblePanel(!isDisableSign, false);
 
-            ConsignmentViewCtrl.View.SetVisible(_TxtEP, _GU46aInfo.isDocEP);
+            ConsignmentViewCtrl.View.SetVisible(_TxtEP, _GU46aInfo.isDocEP == "1");
 
             // The inner controller loads the document last, after every field above has been
             // filled.

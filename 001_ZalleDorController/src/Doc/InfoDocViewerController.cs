@@ -38,6 +38,14 @@ namespace ZalleDor.Controller.Doc {
 
         public IConsignmentViewController ConsignmentViewCtrl { get; set; }
 
+        /// <summary>
+        /// Shows the document in the consignment view of the window.
+        /// </summary>
+        protected override void LoadDocument(ArmConsignmentDocument doc)
+        {
+            ConsignmentViewCtrl.LoadDocument(doc);
+        }
+
         #region Методы контроллера
 
         /// <summary>

@@ -528,7 +528,7 @@ namespace ZalleDor.Controller.Editor
 
             SaveFileDialog saveFileDialog1 = new SaveFileDialog();
             saveFileDialog1.InitialDirectory = this.Profile.Settings.UI.ExportDocumentDir;
-            saveFileDialog1.FileName = fileName.NormalizeFileName();
+            saveFileDialog1.FileName = DirectoryInfoExt.NormalizeFileName(fileName);
             saveFileDialog1.Filter = "PDF files (*.pdf)|*.pdf|All files (*.*)|*.*";
             saveFileDialog1.AddExtension = true;
             saveFileDialog1.DefaultExt = ".pdf";

@@ -4,6 +4,7 @@ namespace ZalleDor.Controller.WPFPart.CIM
     using ZalleDor.WPF.UI.CIM.ViewModels;
     using System.Collections.Generic;
     using LordaLia.WebOffice.Dom;
+    using CommercialCondition = ZalleDor.WPF.UI.CIM.ViewModels.CommercialCondition;
 
     /// <summary>
     /// Builds the sender statement and commercial condition lists; each list stays unset when the

@@ -8,6 +8,7 @@ namespace ZalleDor.Controller.WPFPart.CIM
     using System.Linq;
     using LordaLia.WebOffice.Dom;
     using LordaLia.WebOffice.Dom.Nsi;
+    using ZalleDor.Dom.Nsi;
 
     /// <summary>
     /// Collects sender-side fields, special conditions, sender stamps and accompanying document

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using LordaLia.WebOffice.Dom;
 using ZalleDor.Controller.Profile;
-using ZalleDor.Controller.Utility;
 using ZalleDor.Dom;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.Util;

@@ -4,7 +4,6 @@ using ZalleDor.WPF.UI.GU.ViewModels;
 using System;
 using ZalleDor.Controller.Profile;
 using System.Linq;
-using ZalleDor.Controller.Utility;
 
 namespace ZalleDor.Controller.WPFPart.GU
 {

@@ -1,7 +1,6 @@
 using ZalleDor.Controller.Profile;
 using ZalleDor.Dom;
 using ZalleDor.WPF.UI.SMGS.ViewModels;
-using InvoicePresentation;
 using System;
 using System.Text;
 using System.Collections.ObjectModel;

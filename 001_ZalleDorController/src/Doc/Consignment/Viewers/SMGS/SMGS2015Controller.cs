@@ -5,6 +5,7 @@ using ZalleDor.Dom;
 using ZalleDor.ViewModel.Viewers.GU.Controls;
 
 using ZalleDor.Controller.Doc.Consignment.Viewers.GU.Controls;
+using GeneralInfoViewerController = ZalleDor.Controller.Doc.Consignment.Viewers.SMGS.Controls.GeneralInfoViewerController;
 using ZalleDor.Controller.Doc.Consignment.Viewers.SMGS.Controls;
 
 namespace ZalleDor.Controller.Doc.Consignment.Viewers.SMGS

@@ -6,6 +6,7 @@ using ZalleDor.ViewModel.Viewers.GU.Controls;
 
 using ZalleDor.Controller.Doc.Consignment.Viewers.SMGS.Controls;
 using ZalleDor.Controller.Doc.Consignment.Viewers.GU.Controls;
+using GeneralInfoViewerController = ZalleDor.Controller.Doc.Consignment.Viewers.SMGS.Controls.GeneralInfoViewerController;
 
 namespace ZalleDor.Controller.Doc.Consignment.Viewers.SMGS
 {

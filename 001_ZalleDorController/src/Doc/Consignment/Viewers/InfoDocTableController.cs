@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using HtmlAgilityPack;
 using System.Linq;
-using ZalleDor.Controller.Profile.Settings.UISettings.DocumentBlanksSettings;
+using static ZalleDor.Controller.Profile.Settings.UISettings.DocumentBlanksSettings;
 using ZalleDor.Diagnostic;
 using ZalleDor.Dom;
 using ZalleDor.Dom.Nsi;

@@ -4,7 +4,6 @@ using ZalleDor.UI.Interface.Document;
 using ZalleDor.Util;
 using ZalleDor.ViewModel;
 using ZalleDor.ViewModel.DataView;
-using CryptoLib2.Net;
 using DocumentFormat.OpenXml;
 using DocumentFormat.OpenXml.Packaging;
 using DocumentFormat.OpenXml.Spreadsheet;
@@ -257,7 +256,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers
                 // Set width based on header text length (approximate: 1.2 * length)
                 var width = Math.Max(10, length * 1.2);
 
-                columns.Append(new Column
+                columns.Append(new DocumentFormat.OpenXml.Spreadsheet.Column
                 {
                     Min = colIndex,
                     Max = colIndex,
@@ -739,7 +738,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers
                                                                     CodeNameCargoOwner = $"{gu46Doc2Tran.Org.Code}{gu46Doc2Tran.Org.Name}",
                                                                     CodeNamePayer = $"{gu46Doc2Tran.Payer.Code}{gu46Doc2Tran.Payer.Name}",
                                                                     Sum = $"{gu46Doc2Tran.TotalSumProperty}",
-                                                                    RelatedDoc = gu45Doc45.GU45Type == LordaLia.CryptoDoc.Gu45.GU45Type.GU45PString ? "Гу-45п" : "Гу-45з",
+                                                                    RelatedDoc = gu45Doc45.GU45Type == LordaLia.CryptoDoc.Gu45.GU45Type.ForSubmit ? "Гу-45п" : "Гу-45з",
                                                                     DateRelatedDoc = $"{gu45Doc45.DeliveryTime.ToShortDateString()}",
                                                                     NumRelatedDoc = $"{gu45Doc45.Number}",
                                                                     WagNUm = $"{wag.Number}",
@@ -908,7 +907,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers
                                                                     CodeNameCargoOwner = $"{gu46Doc_1_1.Org.Code}{gu46Doc_1_1.Org.Name}",
                                                                     CodeNamePayer = $"{gu46Doc_1_1.Payer.Code}{gu46Doc_1_1.Payer.Name}",
                                                                     Sum = $"{gu46Doc_1_1.TotalSumProperty}",
-                                                                    RelatedDoc = gu45Doc45.GU45Type == LordaLia.CryptoDoc.Gu45.GU45Type.GU45PString ? "Гу-45п" : "Гу-45з",
+                                                                    RelatedDoc = gu45Doc45.GU45Type == LordaLia.CryptoDoc.Gu45.GU45Type.ForSubmit ? "Гу-45п" : "Гу-45з",
                                                                     DateRelatedDoc = $"{gu45Doc45.DeliveryTime.ToShortDateString()}",
                                                                     NumRelatedDoc = $"{gu45Doc45.Number}",
                                                                     WagNUm = $"{wag.Number}",

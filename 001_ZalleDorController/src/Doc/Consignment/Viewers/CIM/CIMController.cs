@@ -118,7 +118,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers.CIM
 
             // Every child created above must also be registered here to take part in the parent's
             // handling; the order of this list is the order of registration.
-            this.Controllers.AddRange(new ZalleDor.Controller.Doc.Consignment.BaseController[]{
+            this.Controllers.AddRange(new BaseController[]{
                 GeneralInfoViewerCtrl,
                 StationWorkViewerCtrl,
                 CargoAndTransportationInfoViewerCtrl,

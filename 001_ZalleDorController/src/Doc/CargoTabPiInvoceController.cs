@@ -4,7 +4,6 @@ using System.Globalization;
 using System.Linq;
 using ZalleDor.Controller.Auxillary;
 using ZalleDor.Controller.Doc.Consignment;
-using ZalleDor.Controller.Doc.Pickers;
 using ZalleDor.Dom;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.UI.Controls.DataViews;

@@ -1,6 +1,5 @@
 using ZalleDor.Dom;
 using ZalleDor.UI.Controls.DataViews;
-using ZalleDor.UI.Controls.DataViews.Base;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Settings;
 using ZalleDor.Util;

@@ -4,7 +4,6 @@ using System.Linq;
 using ZalleDor.Controller.Auxillary;
 using ZalleDor.Dom;
 using ZalleDor.UI.Controls.DataViews;
-using ZalleDor.UI.Controls.DataViews.Base;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Settings;
 using ZalleDor.Util;

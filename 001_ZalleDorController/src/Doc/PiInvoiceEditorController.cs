@@ -3,8 +3,6 @@ using ZalleDor.Dom;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.Storage.Interface;
 using ZalleDor.UI.Controls.Consignment;
-using ZalleDor.UI.Controls.TableRow;
-using ZalleDor.UI.Controls.UserWithButton;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Document;
 using ZalleDor.UI.Interface.Editor;
@@ -14,6 +12,8 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
+using Message = ZalleDor.UI.Interface.Message;
+using ZalleDor.Util.Ext;
 
 namespace ZalleDor.Controller.Doc
 {

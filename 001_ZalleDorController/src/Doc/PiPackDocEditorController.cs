@@ -2,10 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using Message = ZalleDor.UI.Interface.Message;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Document;
-using ZalleDor.Controller.Commands;
 using ZalleDor.Controller.Auxillary;
 using ZalleDor.Dom;
 using ZalleDor.Util;
@@ -409,7 +409,7 @@ namespace ZalleDor.Controller.Doc {
         /// <summary>
         /// Pairs built from ArmAreaTypes.All, each holding a key and its value.
         /// </summary>
-        private static readonly IEnumerable<Cons<string, object>> AreaTypeInitor = Ext.Seq.Map(Dom.Nsi.ArmAreaTypes.All, x => Cons.Make<string, object>(x.Key, x.Value));
+        private static readonly IEnumerable<Cons<string, object>> AreaTypeInitor = Util.Ext.Seq.Map(Dom.Nsi.ArmAreaTypes.All, x => Cons.Make<string, object>(x.Key, x.Value));
 
         private static ControlId Name = ControlId.Intern("ID_NAME");
         private static ControlId Number = ControlId.Intern("ID_NUMBER");

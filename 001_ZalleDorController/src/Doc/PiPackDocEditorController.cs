@@ -131,7 +131,7 @@ namespace ZalleDor.Controller.Doc {
         {
             // The client picker is seeded with the typed name and code. Any field the picker
             // cannot provide is overwritten below.
-            var selected = NsiCtrl.Ask(new ArmClientInfo
+            var selected = ((ISenderClientPickerProvider)NsiCtrl).Ask(new ArmClientInfo
             {
                 Name=View.String(SenderName),
                 ReceiverInfo = new ClientReceiverInfo{Code = View.String(SenderCode)}
@@ -158,7 +158,7 @@ namespace ZalleDor.Controller.Doc {
         {
             // Mirrors the sender picker. The code comes from ReceiverInfo, and city, country and
             // postcode are reset.
-            var selected = NsiCtrl.Ask(new ArmClientInfo
+            var selected = ((IRwClientPickerProvider)NsiCtrl).Ask(new ArmClientInfo
             {
                 Name = View.String(ReceiverName),
                 ReceiverInfo = new ClientReceiverInfo { Code = View.String(ReceiverCode) }

@@ -7,12 +7,12 @@ using ZalleDor.Storage.Interface;
 using ZalleDor.UI.Interface;
 using LordaLia.WebOffice.Dom.Nsi;
 using System.Windows.Forms;
+using Message = ZalleDor.UI.Interface.Message;
 using LordaLia.UzDocuments;
 using ZalleDor.Controller.Auxillary;
 using ZalleDor.Controller.Auxillary.Logic;
 using ZalleDor.Controller.Doc.Consignment;
 using ZalleDor.Dom.Armcore;
-using InvoicePresentation.ViewController;
 using ZalleDor.Dom.Armcore.ViewModel.Brief;
 
 namespace ZalleDor.Controller.Doc

@@ -10,7 +10,6 @@ using ZalleDor.Storage.Interface;
 using ZalleDor.UI.Interface;
 using ZalleDor.Util;
 using ZalleDor.Util.Ext;
-using Fdu92LocalService.ArmcoreFdu;
 using LordaLia.UzDocuments;
 using SenderInfo = LordaLia.WebOffice.Dom.Nsi.SenderInfo;
 

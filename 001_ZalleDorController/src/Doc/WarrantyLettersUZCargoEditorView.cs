@@ -1386,6 +1386,14 @@ namespace ZalleDor.Controller.Doc
 			View.SelectCargoGNV(CargoGnvInfoCode, CargoGnvInfoName, _NsiProvider);
 		}
 
+		/// <summary>
+		/// A typed GNG code gets its name from the dictionary.
+		/// </summary>
+		private void HandlerCargoGnvInfoCodeLostFocus(ControlId id)
+		{
+			NsiPickerExt.SetNameByCode(View, CargoGnvInfoCode, CargoGnvInfoName, Profile.NsiStorage.Gng.LookUpGnvName);
+		}
+
 		private void HandlerTerminalBtnClick(ControlId id)
 		{
 			// The terminal picker is asked with overloadSign "4"; the chosen terminal also fills

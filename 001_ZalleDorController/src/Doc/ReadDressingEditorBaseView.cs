@@ -6,7 +6,6 @@ using ZalleDor.Controller.Auxillary;
 using ZalleDor.Controller.Doc.Consignment;
 using ZalleDor.UI.Interface.Document;
 using ZalleDor.Util;
-using ZalleDor.WPF.UI;
 using ZalleDor.Controller.Doc.Consignment.Editors;
 using ZalleDor.Dom;
 using LordaLia.TicketServer;

@@ -2,7 +2,6 @@ using ZalleDor.ViewModel;
 using ZalleDor.UI.Interface;
 using ZalleDor.ViewModel.Viewers.SMGS.Controls;
 using ZalleDor.Dom;
-using ZalleDor.WPF.UI.Controls.GU.Viewers;
 using ZalleDor.ViewModel.Viewers.GU.Controls;
 using ZalleDor.Controller.Doc.Consignment.Viewers.GU.Controls;
 

@@ -21,6 +21,11 @@ namespace ZalleDor.Controller.Auxillary
 		/// <param name="doc">документ, ради которого необходимо вернуть представление</param>
 		public static T SelectView<T>(Func<DocumentViewType, T> viewManager, ArmConsignmentDocument doc)
 		{
+			// Consignment notes (ГУ, СМГС, ЦІМ, ЦІМ/СМГС) open the page of their form and loading kind.
+			DocumentViewType? form = ConsignmentForm(doc);
+			if (form.HasValue)
+				return viewManager(form.Value);
+
 			//Выбор представления осуществляется по типу накладной (или бланка) и типу грузовой работы (или типу кузова)
 
 			string blankTypeCode = doc.ConsignmentDocumentData.Content.BlankInfo.Code;
@@ -308,6 +313,11 @@ namespace ZalleDor.Controller.Auxillary
 		/// <param name="doc">документ, ради которого необходимо вернуть представление</param>
 		public static T Select<T>(Func<DocumentViewType, T> viewManager, ArmConsignmentDocument doc)
 		{
+			// Consignment notes (ГУ, СМГС, ЦІМ, ЦІМ/СМГС) open the page of their form and loading kind.
+			DocumentViewType? form = ConsignmentForm(doc);
+			if (form.HasValue)
+				return viewManager(form.Value);
+
 			//Выбор представления осуществляется по типу накладной (или бланка) и типу грузовой работы (или типу кузова)
 
 			string blankTypeCode = doc.ConsignmentDocumentData.Content.BlankInfo.Code;
@@ -575,6 +585,11 @@ namespace ZalleDor.Controller.Auxillary
 		/// <param name="doc">документ, ради которого необходимо вернуть представление</param>
 		public static DocumentViewType SelectView(ArmConsignmentDocument doc)
 		{
+			// Consignment notes open the window of their form and loading kind.
+			DocumentViewType? window = ConsignmentWindow(doc);
+			if (window.HasValue)
+				return window.Value;
+
 			//Выбор представления осуществляется по типу накладной (или бланка) и типу грузовой работы (или типу кузова)
 
 			string blankTypeCode = doc.ConsignmentDocumentData.Content.BlankInfo.Code;
@@ -824,5 +839,123 @@ namespace ZalleDor.Controller.Auxillary
 													   doc.ConsignmentDocumentData.Content.LoadingStructure.LSKindInfo);
 			}
 		}
+
+		#region Бланки накладних
+
+		/// <summary>
+		/// The page of a consignment note as ViewManager names its editor and viewer pages: the
+		/// family by the blank (90 ГУ, 79 СМГС, 94 СМГС-2015, 95 ЦІМ, 96 and 97 ЦІМ/СМГС) and the kind
+		/// by the loading structure. Null for any other blank; a loading kind the form has no page
+		/// for throws UnsupportedViewException.
+		/// </summary>
+		public static DocumentViewType? ConsignmentForm(ArmConsignmentDocument doc)
+		{
+			string kind = LoadKind(doc);
+			switch (doc.ConsignmentDocumentData.Content.BlankInfo.Code)
+			{
+				case "90":
+					return Pick(doc, kind, DocumentViewType.GUWagon, DocumentViewType.GURoute, DocumentViewType.GUContainer, DocumentViewType.GUGroup,
+						DocumentViewType.GUSectional, DocumentViewType.GUCatenation, DocumentViewType.GURetool, DocumentViewType.GUContainerRoute, DocumentViewType.GUContainerCatenation);
+				case "79":
+					return Pick(doc, kind, DocumentViewType.SMGSWagon, DocumentViewType.SMGSRoute, DocumentViewType.SMGSContainer, DocumentViewType.SMGSGroup,
+						DocumentViewType.SMGSSectional, DocumentViewType.SMGSCatenation, DocumentViewType.SMGSRetool, DocumentViewType.SMGSContainerRoute, DocumentViewType.SMGSContainerGroup);
+				case "94":
+					return Pick(doc, kind, DocumentViewType.SMGSWagonExt, DocumentViewType.SMGSRouteExt, DocumentViewType.SMGSContainerExt, DocumentViewType.SMGSRetoolExt,
+						DocumentViewType.SMGSSectionalExt, DocumentViewType.SMGSCatenationExt, DocumentViewType.SMGSCatenationUrExt, DocumentViewType.SMGSContainerRouteExt, DocumentViewType.SMGSContainerGroupExt);
+				case "95":
+					return Pick(doc, kind, DocumentViewType.CIMWagon, null, DocumentViewType.CIMContainer, DocumentViewType.CIMGroup,
+						null, null, null, DocumentViewType.CIMRouteContainer, DocumentViewType.CIMGroupContainer);
+				case "96":
+				case "97":
+					return Pick(doc, kind, DocumentViewType.CIMSMGSWagon, DocumentViewType.CIMSMGSRoute, DocumentViewType.CIMSMGSContainer, DocumentViewType.CIMSMGSRetool,
+						null, DocumentViewType.CIMSMGSRetool, DocumentViewType.CIMSMGSRetool, DocumentViewType.CIMSMGSContainerRoute, DocumentViewType.CIMSMGSContainerGroup);
+				default:
+					return null;
+			}
+		}
+
+		/// <summary>
+		/// The "open in a new window" view of a consignment note, by the same family and kind as
+		/// <see cref="ConsignmentForm"/>; null for any other blank.
+		/// </summary>
+		public static DocumentViewType? ConsignmentWindow(ArmConsignmentDocument doc)
+		{
+			string kind = LoadKind(doc);
+			switch (doc.ConsignmentDocumentData.Content.BlankInfo.Code)
+			{
+				case "90":
+					return Pick(doc, kind, DocumentViewType.Wagon, DocumentViewType.Route, DocumentViewType.Container, DocumentViewType.Group,
+						DocumentViewType.Sectional, DocumentViewType.Catenation, DocumentViewType.GroupMalfunction, DocumentViewType.RouteContainer1, DocumentViewType.GroupContainer1);
+				case "79":
+				case "94":
+					return Pick(doc, kind, DocumentViewType.Wagon_TM, DocumentViewType.Route_TM, DocumentViewType.Container_TM, DocumentViewType.Group_TM,
+						DocumentViewType.Sectional_TM, DocumentViewType.Catenation_TM, DocumentViewType.Malfunction_TM, DocumentViewType.RouteContainer_TM, DocumentViewType.GroupContainer_TM);
+				case "95":
+					return Pick(doc, kind, DocumentViewType.Wagon_CIM, null, DocumentViewType.Container_CIM, DocumentViewType.Group_CIM,
+						null, null, null, DocumentViewType.RouteContainer_CIM, DocumentViewType.GroupContainer_CIM);
+				case "96":
+				case "97":
+					return Pick(doc, kind, DocumentViewType.Wagon_CIMSMGS, null, DocumentViewType.Container_CIMSMGS, DocumentViewType.Group_CIMSMGS,
+						null, DocumentViewType.Group_CIMSMGS, DocumentViewType.Group_CIMSMGS, DocumentViewType.RouteContainer_CIMSMGS, DocumentViewType.GroupContainer_CIMSMGS);
+				default:
+					return null;
+			}
+		}
+
+		/// <summary>
+		/// The loading kind's identifier (see ArmLSKindInfos) by its code; an empty kind counts as
+		/// a wagon note.
+		/// </summary>
+		private static string LoadKind(ArmConsignmentDocument doc)
+		{
+			var ls = doc.ConsignmentDocumentData.Content.LoadingStructure;
+			string code = ls != null && ls.LSKindInfo != null ? ls.LSKindInfo.Code : null;
+			switch (code)
+			{
+				case null:
+				case "":
+				case "2": return "Wagon";
+				case "3": return "Route";
+				case "4":
+				case "5": return "Container";
+				case "6": return "Group";
+				case "12": return "Sectional";
+				case "10": return "Catenation";
+				case "11": return "Malfunction";
+				case "14": return "RouteContainer";
+				case "15": return "GroupContainer";
+				default: return code;
+			}
+		}
+
+		/// <summary>
+		/// The type of the form for the loading kind, in the order wagon, route, container, group,
+		/// sectional, catenation, malfunction, container route, container group; a kind without a
+		/// type throws UnsupportedViewException.
+		/// </summary>
+		private static DocumentViewType Pick(ArmConsignmentDocument doc, string kind, DocumentViewType? wagon, DocumentViewType? route, DocumentViewType? container,
+			DocumentViewType? group, DocumentViewType? sectional, DocumentViewType? catenation, DocumentViewType? malfunction,
+			DocumentViewType? routeContainer, DocumentViewType? groupContainer)
+		{
+			DocumentViewType? type = null;
+			switch (kind)
+			{
+				case "Wagon": type = wagon; break;
+				case "Route": type = route; break;
+				case "Container": type = container; break;
+				case "Group": type = group; break;
+				case "Sectional": type = sectional; break;
+				case "Catenation": type = catenation; break;
+				case "Malfunction": type = malfunction; break;
+				case "RouteContainer": type = routeContainer; break;
+				case "GroupContainer": type = groupContainer; break;
+			}
+			if (!type.HasValue)
+				throw new UnsupportedViewException(doc.ConsignmentDocumentData.Content.BlankInfo,
+												   doc.ConsignmentDocumentData.Content.LoadingStructure != null ? doc.ConsignmentDocumentData.Content.LoadingStructure.LSKindInfo : null);
+			return type.Value;
+		}
+
+		#endregion
 	}
 }

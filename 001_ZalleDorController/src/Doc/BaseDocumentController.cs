@@ -65,7 +65,9 @@ namespace ZalleDor.Controller.Doc
                 {
                     if (_wagonTechInfoViewer == null)
                     {
-                        _wagonTechInfoViewer = ViewManager.PDFViewer(docType);
+                        _wagonTechInfoViewer = ViewManager.PDFViewer(docType) ?? ViewManager.PDFViewer(ViewerHost(docType));
+                        if (_wagonTechInfoViewer == null)
+                            return;
                         _wagonTechInfoViewer.WagonsCartDataRequested += GetWagonsCartDataViewerShow;
                     }
                     string report = RetryWithRelogin(() => Profile.PelnevanHubService.GetWagonInfoReport(allWagons), "wagon info report");
@@ -101,7 +103,9 @@ namespace ZalleDor.Controller.Doc
                     var docInfo = RetryWithRelogin(() => Profile.PelnevanHubService.GetWagonCardInfo(_wagonsForCartData), "wagon card info");
                     if (docInfo == null)
                         return;
-                    IPDFViewer viewer = ViewManager.PDFViewer(_docTypeForCartData);
+                    IPDFViewer viewer = ViewManager.PDFViewer(_docTypeForCartData) ?? ViewManager.PDFViewer(ViewerHost(_docTypeForCartData));
+                    if (viewer == null)
+                        return;
                     string path = Path.ChangeExtension(Path.GetTempFileName(), ".html");
                     File.WriteAllBytes(path, docInfo.FileBody);
                     viewer.FileName = path;
@@ -115,6 +119,28 @@ namespace ZalleDor.Controller.Doc
             finally
             {
                 splash.SplashClose();
+            }
+        }
+
+        /// <summary>
+        /// The register whose PDF viewer shows the wagons of a document kind that has no viewer
+        /// of its own: GU-45, GU-46/46a and FDU-92 in their registers, consignment notes in the
+        /// documents register.
+        /// </summary>
+        private static DocumentViewType ViewerHost(DocumentViewType docType)
+        {
+            switch (docType)
+            {
+                case DocumentViewType.GU45:
+                    return DocumentViewType.GU45Viewer;
+                case DocumentViewType.GU46:
+                case DocumentViewType.GU46a:
+                case DocumentViewType.GU46Wagon:
+                    return DocumentViewType.GU46Viewer;
+                case DocumentViewType.FDU92:
+                    return DocumentViewType.FDU92Viewer;
+                default:
+                    return DocumentViewType.SenderViewer;
             }
         }
 

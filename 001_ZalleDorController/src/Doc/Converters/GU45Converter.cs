@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Fdu92Status = LordaLia.CryptoDoc.Fdu92.Fdu92Status;
 using LordaLia.CryptoDoc.Gu45;
 using ZalleDor.Util;
-using ZalleDor.Util.Ext;
 
 namespace ZalleDor.Dom
 {
@@ -46,20 +46,16 @@ namespace ZalleDor.Dom
         public GU45BriefInfo Document { get; private set; }
 
         /// <summary>
-        /// Code of the state named <paramref name="state"/> in GU45StatusList (the name or the
-        /// number as text); 0 when the name is unknown.
+        /// Code of the state named <paramref name="state"/> (the name of an Fdu92Status value, the
+        /// statuses GU45StatusList lists, or its number as text); 0 when the name is unknown.
         /// </summary>
         private static int StateCode(string state)
         {
             int code;
             if (int.TryParse(state, out code))
                 return code;
-            foreach (var pair in GU45StatusList.StatusListAll)
-            {
-                if (string.Equals(pair.Value.Key, state, StringComparison.OrdinalIgnoreCase))
-                    return pair.Key;
-            }
-            return 0;
+            Fdu92Status status;
+            return Enum.TryParse(state, true, out status) ? (int)status : 0;
         }
 
         public void Process(EGu45 document, Gu45 data)

@@ -1,0 +1,59 @@
+using LordaLia.WebOffice.Dom;
+using LordaLia.WebOffice.Dom.Core;
+using LordaLia.WebOffice.Dom.Nsi;
+using ZalleDor.Controller.Auxillary;
+using ZalleDor.Dom;
+using ZalleDor.UI.Interface;
+using Xunit;
+
+namespace ZalleDor.Tests.Viewers
+{
+    /// <summary>
+    /// Each consignment-note form opens the editor, viewer and window of its own blank and
+    /// loading kind.
+    /// </summary>
+    public class ViewSelectorTests
+    {
+        private static ArmConsignmentDocument Note(string blank, string kind)
+        {
+            return new ArmConsignmentDocument
+            {
+                ConsignmentDocumentData = new ConsignmentDocumentData
+                {
+                    Content = new Consignment
+                    {
+                        BlankInfo = new BlankInfo { Code = blank },
+                        LoadingStructure = new LoadingStructure { LSKindInfo = new LSKindInfo { Code = kind } }
+                    }
+                }
+            };
+        }
+
+        [Theory]
+        [InlineData("90", "2", DocumentViewType.GUWagon)]
+        [InlineData("90", "15", DocumentViewType.GUContainerCatenation)]
+        [InlineData("79", "3", DocumentViewType.SMGSRoute)]
+        [InlineData("94", "2", DocumentViewType.SMGSWagonExt)]
+        [InlineData("95", "4", DocumentViewType.CIMContainer)]
+        [InlineData("97", "14", DocumentViewType.CIMSMGSContainerRoute)]
+        public void EditorAndViewerPagesFollowBlankAndLoadingKind(string blank, string kind, DocumentViewType expected)
+        {
+            Assert.Equal(expected, ViewSelector.SelectView(x => x, Note(blank, kind)));
+            Assert.Equal(expected, ViewSelector.Select(x => x, Note(blank, kind)));
+        }
+
+        [Fact]
+        public void NewWindowFollowsTheFormFamily()
+        {
+            Assert.Equal(DocumentViewType.Wagon, ViewSelector.SelectView(Note("90", "2")));
+            Assert.Equal(DocumentViewType.Group_TM, ViewSelector.SelectView(Note("79", "6")));
+            Assert.Equal(DocumentViewType.GroupContainer_CIMSMGS, ViewSelector.SelectView(Note("96", "15")));
+        }
+
+        [Fact]
+        public void AKindTheFormHasNoPageForIsRefused()
+        {
+            Assert.Throws<UnsupportedViewException>(() => ViewSelector.SelectView(x => x, Note("95", "12")));
+        }
+    }
+}

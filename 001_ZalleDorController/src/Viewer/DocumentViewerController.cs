@@ -359,8 +359,47 @@ namespace ZalleDor.Controller.Viewer
             this.PrintDocument(false);
         }
 
+        /// <summary>
+        /// Prints the visual form: the whole document as the server draws it (as the register
+        /// prints), or the revision the viewer shows, drawn here; offline both are drawn here.
+        /// </summary>
         private void PrintDocument(bool full)
         {
+            if (_CurrentDocument == null || _CurrentDocument.ConsignmentDocumentData == null)
+                return;
+            ISplashView splash = ViewManager.EditorSplashView();
+            splash.SetMessage("Отримання візуальної форми документа...");
+            try
+            {
+                ConsignmentDocumentData data = _CurrentDocument.ConsignmentDocumentData;
+                byte[] pdf = null;
+                if (!full || !Profile.IsLoggedIn || data.OID == null)
+                {
+                    var visualizer = new LordaLia.AEDO.InvoicePresentation.InvoiceVisualizer();
+                    try
+                    {
+                        pdf = visualizer.Doc2Pdf(Profile.SignerManager.ConvertToByte(data));
+                    }
+                    finally
+                    {
+                        visualizer.Dispose();
+                    }
+                }
+                if (pdf == null && Profile.IsLoggedIn && data.OID != null)
+                    pdf = Profile.DocumentService.GetVisualForm(data.OID);
+                if (pdf != null)
+                    PDF.DoPrint(pdf);
+            }
+            catch (Exception ex)
+            {
+                Logger.Instance.Log(Logger.MessageType.Error, string.Format("Printing of the document failed: {0}", ex));
+                splash.SplashHide();
+                ViewManager.MessageBox("Не вдалося надрукувати документ: " + ex.Message, "Помилка", ModalResult.Ok, MessagePriority.Low);
+            }
+            finally
+            {
+                splash.SplashClose();
+            }
         }
 
         ArmConsignmentDocument _CurrentSelectEntityItem = null;

@@ -15,6 +15,7 @@ using ZalleDor.Util.Ext;
 
 using ZalleDor.Util;
 using ZalleDor.Dom;
+using ZalleDor.UI.Controls.Consignment.Viewers;
 
 namespace ZalleDor.Controller.Doc
 {

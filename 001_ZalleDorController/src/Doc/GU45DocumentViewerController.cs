@@ -14,6 +14,7 @@ using LordaLia.WebOffice.Dom;
 using ZalleDor.Controller.Doc.Consignment;
 using ZalleDor.UI.Interface.Register;
 using ZalleDor.Util;
+using ZalleDor.UI.Controls.Consignment.Viewers;
 
 namespace ZalleDor.Controller.Doc
 {

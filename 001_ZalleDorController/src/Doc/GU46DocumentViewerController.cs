@@ -13,6 +13,7 @@ using ZalleDor.Controller.Doc.Consignment;
 using ZalleDor.UI.Interface.Document;
 using ZalleDor.UI.Controls;
 using System.Collections.Generic;
+using ZalleDor.UI.Controls.Consignment.Viewers;
 
 namespace ZalleDor.Controller.Doc
 {

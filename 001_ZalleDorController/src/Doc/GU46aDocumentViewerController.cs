@@ -12,6 +12,7 @@ using ZalleDor.UI.Controls;
 using ZalleDor.UI.Interface.Register;
 using System.Text.RegularExpressions;
 using LordaLia.WebOffice.ExternalFormats;
+using ZalleDor.UI.Controls.Consignment.Viewers;
 
 namespace ZalleDor.Controller.Doc
 {

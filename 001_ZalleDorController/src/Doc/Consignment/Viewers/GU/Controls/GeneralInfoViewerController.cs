@@ -94,7 +94,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers.GU.Controls
 
             if (cons.DeparturePayerClient != null)
             {
-                View.SetControlCodeName(Payer, cons.DeparturePayerClient.PayerCode, cons.DeparturePayerClient.Name);
+                SetControlCodeName(View, Payer, cons.DeparturePayerClient.PayerCode, cons.DeparturePayerClient.Name);
                 View.SetString(PayerSubcode, cons.DeparturePayerClient.PayerExpediterSubcode);
                 // The same expediter subcode feeds two separate controls.
                 View.SetString(Payer_Sub_Code, cons.DeparturePayerClient.PayerExpediterSubcode);
@@ -108,11 +108,11 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers.GU.Controls
 
             if (cons.StartStation != null)
             {
-                View.SetControlCodeName(StnFromEsr, cons.StartStation.EsrCode, cons.StartStation.Name);
+                SetControlCodeName(View, StnFromEsr, cons.StartStation.EsrCode, cons.StartStation.Name);
                 // The station administration is shown by abbreviation, falling back to the short
                 // name. The accumulation station below uses the full name instead.
                 if (cons.StartStation.RailwayAdministration != null)
-                    View.SetControlCodeName(StnFromAdminCode, cons.StartStation.RailwayAdministration.Code,
+                    SetControlCodeName(View, StnFromAdminCode, cons.StartStation.RailwayAdministration.Code,
                         string.IsNullOrEmpty(cons.StartStation.RailwayAdministration.Abbreviation) ? cons.StartStation.RailwayAdministration.ShortName : cons.StartStation.RailwayAdministration.Abbreviation);
                 else 
                     View.SetString(StnFromAdminCode, "");
@@ -125,9 +125,9 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers.GU.Controls
 
             if (cons.AccumulationStation != null)
             {
-                View.SetControlCodeName(AccumulationStnEsr, cons.AccumulationStation.EsrCode, Useful.RusGermanName(cons.AccumulationStation.Name, cons.AccumulationStation.GermanName));
+                SetControlCodeName(View, AccumulationStnEsr, cons.AccumulationStation.EsrCode, Useful.RusGermanName(cons.AccumulationStation.Name, cons.AccumulationStation.GermanName));
                 if (cons.AccumulationStation.RailwayAdministration != null)
-                    View.SetControlCodeName(AccumulationStnRw, cons.AccumulationStation.RailwayAdministration.Code, cons.AccumulationStation.RailwayAdministration.Name);
+                    SetControlCodeName(View, AccumulationStnRw, cons.AccumulationStation.RailwayAdministration.Code, cons.AccumulationStation.RailwayAdministration.Name);
                 else 
                     View.SetString(AccumulationStnRw, "");
             }
@@ -182,7 +182,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers.GU.Controls
 
             if (cons.Consignee != null && cons.Consignee.Payer != null)
             {
-                View.SetControlCodeName(ArrivalPayer, cons.Consignee.Payer.PayerCode, cons.Consignee.Payer.Name);                
+                SetControlCodeName(View, ArrivalPayer, cons.Consignee.Payer.PayerCode, cons.Consignee.Payer.Name);                
                 View.SetString(ArrivalPayerSubcode, cons.Consignee.Payer.PayerExpediterSubcode);
             }
             else
@@ -193,9 +193,9 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers.GU.Controls
             
             if (cons.EndStation != null)
             {
-                View.SetControlCodeName(StnToEsr, cons.EndStation.EsrCode, Useful.RusGermanName(cons.EndStation.Name, cons.EndStation.GermanName));
+                SetControlCodeName(View, StnToEsr, cons.EndStation.EsrCode, Useful.RusGermanName(cons.EndStation.Name, cons.EndStation.GermanName));
                 if (cons.EndStation.RailwayAdministration != null)
-                    View.SetControlCodeName(StnToAdminCode, cons.EndStation.RailwayAdministration.Code,
+                    SetControlCodeName(View, StnToAdminCode, cons.EndStation.RailwayAdministration.Code,
                         string.IsNullOrEmpty(cons.EndStation.RailwayAdministration.Abbreviation) ? cons.EndStation.RailwayAdministration.ShortName : cons.EndStation.RailwayAdministration.Abbreviation);
                 else 
                     View.SetString(StnToAdminCode, "");

@@ -16,7 +16,6 @@ using ZalleDor.ViewModel.Editors;
 using ZalleDor.ViewModel;
 using ZalleDor.Storage.Interface;
 using System.Xml.Serialization;
-using ZalleDor.Controller.Print;
 
 namespace ZalleDor.Controller.Register
 {

@@ -18,9 +18,10 @@ using ZalleDor.Util;
 using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Dom.Core;
 using ZalleDor.UI.Interface.Register;
+using ZalleDor.UI.Interface.Document;
 namespace ZalleDor.Controller.Register
 {
-    internal class DocumentRegisterController : RegisterController<ZalleDor.Dom.ArmPartialConsignmentDocument, ZalleDor.UI.Controls.DataViews.DocumentView>, IConnectedDocumentSwitch
+    internal partial class DocumentRegisterController : RegisterController<ZalleDor.Dom.ArmPartialConsignmentDocument, ZalleDor.UI.Controls.DataViews.DocumentView>, IConnectedDocumentSwitch
     {
         public event EventHandler Sync = delegate {};
 
@@ -29,7 +30,6 @@ namespace ZalleDor.Controller.Register
 		private ZalleDor.UI.Forms.SendDocument Send = new ZalleDor.UI.Forms.SendDocument();
 
         private ZalleDor.UI.Interface.Register.IDocumentRegisterView _RegisterView = null;
-        public IDocumentRegisterView RegisterView { get; set; }
 
         private void ActionFilter(IDocumentRegisterActions Item1, ArmPartialConsignmentDocument Doc)
         {
@@ -461,7 +461,7 @@ namespace ZalleDor.Controller.Register
 			// The document is saved on the server before the register is reloaded, so the reload
 			// and the full-document lookup below see the saved data.
 			SaveDocumentOnServer(e.Data);
-            ForceUpdate(forceViewRefresh: true);
+            ForceUpdate(true);
 			ArmConsignmentDocument fullDoc =  this.Profile.DocumentStorage.GetFullDocument(e.Data);
 		    // When local storage has no full document, nothing is selected or reopened.
 		    if (fullDoc == null) return;
@@ -692,6 +692,135 @@ namespace ZalleDor.Controller.Register
             {
                 return Settings.SenderRegisterSearchInfo;
             }
+        }
+
+        /// <summary>
+        /// Opens the viewer on the selected document: its local changes, if any, over the
+        /// original received from the server.
+        /// </summary>
+        protected override void DoView()
+        {
+            if (SelectedEntityItem == null)
+                return;
+            ArmConsignmentDocument doc = Profile.DocumentStorage.GetFullDocument(SelectedEntityItem);
+            if (doc == null)
+            {
+                ViewManager.MessageBox("Неможливо отримати повну версію документа", "Перегляд документа", ModalResult.OK, MessagePriority.Warning);
+                return;
+            }
+            ViewDocument(doc, false, SelectedEntityItem);
+        }
+
+        /// <summary>
+        /// Opens the viewer on a full document, in this register's panel or in the
+        /// pre-information register's, and marks its register row read.
+        /// </summary>
+        internal IDocumentViewerView ViewDocument(ArmConsignmentDocument doc, bool showInPiRegister, ArmPartialConsignmentDocument partDoc)
+        {
+            IDocumentViewerView view = ViewReissuanceDocument(doc, showInPiRegister);
+            if (view != null && partDoc != null)
+                SetAsReadedDoc(partDoc, true);
+            return view;
+        }
+
+        protected override void DoDelete()
+        {
+            if (SelectedEntityItem != null)
+                DoDelete(new[] { SelectedEntityItem });
+        }
+
+        /// <summary>
+        /// A document the server has never seen is deleted at once; one known to the server is
+        /// marked DeletedNotSync, so the next sync deletes it on the server and then locally.
+        /// </summary>
+        protected override void DoDelete(IEnumerable<ArmPartialConsignmentDocument> items)
+        {
+            var docs = items.ToList();
+            string question = docs.Count == 1
+                ? string.Format("Видалити обраний документ ({0})?", docs[0].PartialDocumentData.Content.Name ?? docs[0].PartialDocumentData.Content.DocumentNumber)
+                : string.Format("Видалити обрані документи ({0})?", docs.Count);
+            if (ViewManager.MessageBox(question, "Видалення документа", ModalResult.O_K | ModalResult.Cancel, MessagePriority.Warning) == ModalResult.Cancel)
+                return;
+            try
+            {
+                foreach (var item in docs)
+                {
+                    if (string.IsNullOrEmpty(item.PartialDocumentData.OID))
+                    {
+                        Profile.DocumentStorage.DeleteModifiedDocumentBody(item);
+                        Profile.DocumentStorage.DeleteDocument(item);
+                    }
+                    else
+                    {
+                        ArmConsignmentDocument doc = Profile.DocumentStorage.GetFullDocument(item);
+                        doc.State = ArmDocumentStates.DeletedNotSync;
+                        Profile.DocumentStorage.SaveModifiedDocument(doc, doc.ConsignmentDocumentData.Revision, null, Profile.SignerManager);
+                    }
+                    Logger.Instance.Log(Logger.MessageType.Information1, "Document {0} deleted.", item.OID);
+                }
+            }
+            catch (Exception e)
+            {
+                Logger.Instance.Log(Logger.MessageType.Error, string.Format("Error in removing document. {0}", e));
+                ViewManager.MessageBox("Непередбачена помилка при видаленні документа", "Помилка", ModalResult.OK, MessagePriority.Exception);
+            }
+            ForceUpdate(true);
+        }
+
+        /// <summary>
+        /// Opens, from a reissued note's viewer, the note it was reissued from: the local note
+        /// with that number, other than the reissued one itself.
+        /// </summary>
+        public void SwitchToReissuanceDocument(string series, string number, string OID)
+        {
+            ArmPartialConsignmentDocument before = string.IsNullOrEmpty(number) ? null : Profile.DocumentStorage.GetItemByNumber(number);
+            ArmConsignmentDocument doc = before == null || before.OID.ToString() == OID ? null : Profile.DocumentStorage.GetFullDocument(before);
+            if (doc == null)
+            {
+                Logger.Instance.Log(Logger.MessageType.Warning, "Document before reissuance {0} {1} is not stored.", series, number);
+                ViewManager.MessageBox(string.Format("Документ {0} {1}, з якого переоформлено даний, не знайдено в локальній базі", series, number), "Переоформлення документа", ModalResult.OK, MessagePriority.Warning);
+                return;
+            }
+            ViewReissuanceDocument(doc);
+        }
+
+        /// <summary>
+        /// Opens the consignee's uncredit form on the selected document; what it saves or sends
+        /// comes back through HandleSaveReceived / HandleSendReceived. Several checked notes are
+        /// uncredited together.
+        /// </summary>
+        private void HandleUncredit(object sender, EventArgs e)
+        {
+            if (SelectedEntityItem == null)
+                return;
+            var unCreditCtrl = new ZalleDor.Controller.Doc.Consignment.UnCreditDocumentController(this, _nsiCtrl);
+            unCreditCtrl.DocumentReceivedSave += HandleSaveReceived;
+            unCreditCtrl.DocumentReceivedSend += HandleSendReceived;
+            var checkedDocs = GetAllChecked(FilteredData).Select(x => x.Source).ToList();
+            if (checkedDocs.Count > 1)
+                unCreditCtrl.FillFieldsFromMultipleDocuments(checkedDocs.Select(x => Profile.DocumentStorage.GetFullDocument(x)).ToList());
+            else
+                unCreditCtrl.FillFieldsFromDocument(Profile.DocumentStorage.GetFullDocument(SelectedEntityItem));
+            unCreditCtrl.Show();
+        }
+
+        private void HandleSaveReceived(object sender, Util.EventArgs<IEnumerable<string>> e)
+        {
+            DoSaveReceivedDocuments(ReceivedItems(e.Data));
+        }
+
+        private void HandleSendReceived(object sender, Util.EventArgs<IEnumerable<string>> e)
+        {
+            DoSendReceivedDocuments(ReceivedItems(e.Data));
+        }
+
+        /// <summary>
+        /// The register rows of the given document OIDs, as a list, since the save and send
+        /// enumerate them more than once.
+        /// </summary>
+        private List<ArmPartialConsignmentDocument> ReceivedItems(IEnumerable<string> oids)
+        {
+            return oids.Select(oid => Profile.DocumentStorage.GetItemByOID(oid)).Where(x => x != null).ToList();
         }
 
         /// <summary>

@@ -64,13 +64,18 @@ namespace ZalleDor.Storage.SQLite.Nsi
             }
             return result.Name;
         }
+        public string ReferenceName
+        {
+            get { return "Довідник особливих умов"; }
+        }
+
         /// <summary>
         /// Получение списка элементов
         /// </summary>
         /// <returns></returns>
         public IAsyncCommand<IEnumerable<SpecialCondBriefInfo>> GetNsiDataAsync()
         {
-            return _dispatcher.CreateCommand(notifier =>
+            return ee.CreateCommand<IEnumerable<SpecialCondBriefInfo>>(notifier =>
             {
                 var results = new BindingList<SpecialCondBriefInfo>();
 

@@ -165,7 +165,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers
                         documentController.SetSelectedEntityItem(document);
                         var viewManager = documentController.ViewManager;
 
-                        documentController.ViewDocument(document, false);
+                        documentController.ViewDocument(Profile.DocumentStorage.GetFullDocument(document), false, document);
 
                         mainView.SelectInterface(MainWindowInterfaceType.Doc_Consignment_OpenFileConsignment);
                         mainView.ShowRegister(MainWindowInterfaceType.Doc_Consignment_OpenFileConsignment);

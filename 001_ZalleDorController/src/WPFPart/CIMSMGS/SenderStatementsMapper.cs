@@ -112,7 +112,7 @@ namespace ZalleDor.Controller.WPFPart.CIMSMGS
 
                 // The nullable value's ToString gives the number as text, which is matched against
                 // the domain codes. When no code matches, the raw number itself is shown.
-                if (consContent.CimInfo.TermsOfDeclaration.HasValue)
+                if (!string.IsNullOrEmpty(consContent.CimInfo.TermsOfDeclaration))
                 {
                     var a = mrfns.Where(x => x.Code == consContent.CimInfo.TermsOfDeclaration.ToString()).FirstOrDefault();
 

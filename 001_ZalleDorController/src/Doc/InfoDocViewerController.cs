@@ -1,5 +1,4 @@
 using ZalleDor.Controller.Auxillary;
-using ZalleDor.Controller.Crypto;
 using ZalleDor.Dom;
 using ZalleDor.UI.Controls.DataViews;
 using ZalleDor.UI.Interface;
@@ -7,7 +6,6 @@ using ZalleDor.UI.Interface.Document;
 using ZalleDor.Util;
 using System;
 using ZalleDor.Controller.Doc.Consignment;
-using Strings = ZalleDor.Resources.Strings;
 
 namespace ZalleDor.Controller.Doc {
     /// <summary>
@@ -39,6 +37,14 @@ namespace ZalleDor.Controller.Doc {
         }
 
         public IConsignmentViewController ConsignmentViewCtrl { get; set; }
+
+        /// <summary>
+        /// Shows the document in the consignment view of the window.
+        /// </summary>
+        protected override void LoadDocument(ArmConsignmentDocument doc)
+        {
+            ConsignmentViewCtrl.LoadDocument(doc);
+        }
 
         #region Методы контроллера
 

@@ -8,7 +8,6 @@ using ZalleDor.UI.Interface.Document;
 using ZalleDor.UI.Interface.Editor;
 using ZalleDor.Controller.Register;
 using ZalleDor.Controller.Doc;
-using ZalleDor.Controller.Convertor.SMGSXmlConvertor;
 using ZalleDor.Controller.Doc.Consignment;
 using ZalleDor.Controller.Nsi;
 using ZalleDor.Util.Ext;
@@ -24,7 +23,6 @@ using System.IO;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.ServiceModel;
-using ZalleDor.Client.Nsi.Rpc;
 using System.Xml.Schema;
 using System.Xml;
 
@@ -530,7 +528,7 @@ namespace ZalleDor.Controller.Editor
 
             SaveFileDialog saveFileDialog1 = new SaveFileDialog();
             saveFileDialog1.InitialDirectory = this.Profile.Settings.UI.ExportDocumentDir;
-            saveFileDialog1.FileName = fileName.NormalizeFileName();
+            saveFileDialog1.FileName = DirectoryInfoExt.NormalizeFileName(fileName);
             saveFileDialog1.Filter = "PDF files (*.pdf)|*.pdf|All files (*.*)|*.*";
             saveFileDialog1.AddExtension = true;
             saveFileDialog1.DefaultExt = ".pdf";

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using ZalleDor.Controller.Doc.Editors.Viewer;
 using ZalleDor.Controller.Register;
 using ZalleDor.Dom;
 using ZalleDor.UI.Interface;
@@ -166,7 +165,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers
                         documentController.SetSelectedEntityItem(document);
                         var viewManager = documentController.ViewManager;
 
-                        documentController.ViewDocument(document, false);
+                        documentController.ViewDocument(Profile.DocumentStorage.GetFullDocument(document), false, document);
 
                         mainView.SelectInterface(MainWindowInterfaceType.Doc_Consignment_OpenFileConsignment);
                         mainView.ShowRegister(MainWindowInterfaceType.Doc_Consignment_OpenFileConsignment);

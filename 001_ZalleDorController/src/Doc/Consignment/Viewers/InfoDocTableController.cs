@@ -6,7 +6,6 @@ using static ZalleDor.Controller.Profile.Settings.UISettings.DocumentBlanksSetti
 using ZalleDor.Diagnostic;
 using ZalleDor.Dom;
 using ZalleDor.Dom.Nsi;
-using ZalleDor.Storage.Interface.Profile;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Document;
 using ZalleDor.UI.Interface.Register;

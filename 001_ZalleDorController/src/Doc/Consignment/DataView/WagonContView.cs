@@ -1,0 +1,113 @@
+using System.ComponentModel;
+using ZalleDor.UI.Interface.Settings;
+using ZalleDor.Util;
+using ZalleDor.ViewModel.DataView;
+
+namespace ZalleDor.Controller.Doc.Consignment.DataView
+{
+    /// <summary>
+    /// Вагони з контейнерами (перегляд)
+    /// </summary>
+    internal class WagonContView : View<WagonContView, WagonViewModel>
+    {
+        [DefaultVisible]
+        [DisplayName("№")]
+        public string OrdinalNumber
+        {
+            get
+            {
+                return Source.OrdinalNumber;
+            }
+        }
+
+        [DefaultVisible]
+        [DisplayName("Номер вагона")]
+        public string Number
+        {
+            get
+            {
+                return Source.Number;
+            }
+        }
+
+        [DefaultVisible]
+        [DisplayName("Рід вагона")]
+        public string WagonKind
+        {
+            get
+            {
+                return Source.WagonKind;
+            }
+        }
+
+        [DefaultVisible]
+        [DisplayName("Кількість осей")]
+        public string AxesCount
+        {
+            get
+            {
+                return Source.AxesCount;
+            }
+        }
+
+        [DefaultVisible]
+        [DisplayName("Маса тари")]
+        public string EmptyWeight
+        {
+            get
+            {
+                return Source.EmptyWeight;
+            }
+        }
+
+        [DefaultVisible]
+        [DisplayName("Вантажопідйомність")]
+        public string CarryingCapacity
+        {
+            get
+            {
+                return Source.CarryingCapacity;
+            }
+        }
+
+        [DefaultVisible]
+        [DisplayName("Адміністрація")]
+        public string Administration
+        {
+            get
+            {
+                return Source.RailwayAdministrationName;
+            }
+        }
+
+        [DefaultVisible]
+        [DisplayName("Вид власності")]
+        public string OwnerKindName
+        {
+            get
+            {
+                return Source.OwnerKindName;
+            }
+        }
+
+        [DefaultVisible]
+        [DisplayName("Використовується як")]
+        public string UseAsName
+        {
+            get
+            {
+                return Source.UseAsName;
+            }
+        }
+
+        [DefaultVisible]
+        [DisplayName("Примітки")]
+        public string Notes
+        {
+            get
+            {
+                return Source.Notes;
+            }
+        }
+    }
+}

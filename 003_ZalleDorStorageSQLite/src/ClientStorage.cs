@@ -766,9 +766,10 @@ namespace ZalleDor.Storage.SQLite
                                 @Address,
                                 @Edrpou,
                                 @BranchNumber)";
-                    // This sets @OID on the command. The parameters stay on the command when
-                    // CommandText changes, so every later INSERT and DELETE in this transaction
-                    // works on the same OID.
+                    // WriteBaseClientInfo writes @OID into this statement's text. The @OID parameter
+                    // stays on the command when CommandText changes, so every later INSERT and
+                    // DELETE in this transaction works on the same OID.
+                    command.Parameters.AddWithValue("@OID", client.OID.ToString());
                     WriteBaseClientInfo(command, client);
                     command.ExecuteNonQuery();
                     if (client.ReceiverInfo != null)
@@ -890,7 +891,7 @@ namespace ZalleDor.Storage.SQLite
                     // The parameter is set before CommandText and survives each change of text, so
                     // all three DELETEs match the same OID. [CimInfo] is not part of this
                     // sequence.
-                    command.SetString("@OID", client.OID.ToString());
+                    command.Parameters.AddWithValue("@OID", client.OID.ToString());
                     command.CommandText =
                         @"DELETE FROM [Client] WHERE [OID] = @OID";
                     command.ExecuteNonQuery();

@@ -1,6 +1,3 @@
-// The storages build once the domain types they store (ZalleDor.Dom) are in the build; until
-// then these tests are left out: define STORAGE_BUILT in the tests project to run them.
-#if STORAGE_BUILT
 using System;
 using System.Collections.Generic;
 using System.Data.SQLite;
@@ -191,4 +188,3 @@ namespace ZalleDor.Tests.Storage
         }
     }
 }
-#endif

@@ -1015,12 +1015,12 @@ namespace ZalleDor.Controller.Doc
 				var krs = Profile.DocumentService.WL_GetKRSList();
 				// The blank first item lets the form show "not selected"; the rolling stock check
 				// treats an empty combo text as missing.
-				result.Add(Cons.Make("", ""));
+				result.Add(Cons.Make<string, object>("", ""));
 
 				foreach (var item in krs)
 				{
 					result.Add(
-						Cons.Make(
+						Cons.Make<string, object>(
 							"(" + item.Code + ") " + item.Name,
 							new RollingStockInfo() { Code = item.Code, Name = item.Name }
 						)
@@ -1032,7 +1032,7 @@ namespace ZalleDor.Controller.Doc
 			else
 			{
 				List<Cons<string, object>> result = new List<Cons<string, object>>();
-				result.Add(Cons.Make("", ""));
+				result.Add(Cons.Make<string, object>("", ""));
 				return result;
 			}
 		}
@@ -1040,11 +1040,11 @@ namespace ZalleDor.Controller.Doc
 		private List<Cons<string, object>> InitTrackLenghtToList()
 		{
 			List<Cons<string, object>> result = new List<Cons<string, object>>();
-			result.Add(Cons.Make("", ""));
+			result.Add(Cons.Make<string, object>("", ""));
 			// The stored value is the code string, not the label; SetValue maps TrackWidthOut back
 			// through these values.
-			result.Add(Cons.Make("Колія 1520 мм", "0"));
-			result.Add(Cons.Make("Колія 1435 мм", "1"));
+			result.Add(Cons.Make<string, object>("Колія 1520 мм", "0"));
+			result.Add(Cons.Make<string, object>("Колія 1435 мм", "1"));
 			return result;
 		}
 
@@ -1053,9 +1053,9 @@ namespace ZalleDor.Controller.Doc
 			List<Cons<string, object>> result = new List<Cons<string, object>>();
 			// Payment terms use codes "1" to "3" and have no blank item, so a value is always
 			// chosen.
-			result.Add(Cons.Make("Експедирування вагонів за заявкою Клієнта", "1"));
-			result.Add(Cons.Make("Експедирування вагонів за заявкою Перевізника", "2"));
-			result.Add(Cons.Make("Експедирування вантажів", "3"));
+			result.Add(Cons.Make<string, object>("Експедирування вагонів за заявкою Клієнта", "1"));
+			result.Add(Cons.Make<string, object>("Експедирування вагонів за заявкою Перевізника", "2"));
+			result.Add(Cons.Make<string, object>("Експедирування вантажів", "3"));
 			return result;
 		}
 
@@ -1064,13 +1064,13 @@ namespace ZalleDor.Controller.Doc
 			if (Profile.IsLoggedIn)
 			{
 				List<Cons<string, object>> result = new List<Cons<string, object>>();
-				result.Add(Cons.Make("", ""));
+				result.Add(Cons.Make<string, object>("", ""));
 
 				var wagonOwner = Profile.DocumentService.WL_GetRSOwnerWL3List();
 				foreach (var item in wagonOwner)
 				{
 					result.Add(
-						Cons.Make(
+						Cons.Make<string, object>(
 							"(" + item.Edrpou + ") " + item.Name,
 							new WagonOwner() { Code = item.Edrpou, Name = item.Name, Branch = item.BranchCode }
 						)
@@ -1081,7 +1081,7 @@ namespace ZalleDor.Controller.Doc
 			else
 			{
 				List<Cons<string, object>> result = new List<Cons<string, object>>();
-				result.Add(Cons.Make("", ""));
+				result.Add(Cons.Make<string, object>("", ""));
 				return result;
 			}
 		}
@@ -1089,12 +1089,12 @@ namespace ZalleDor.Controller.Doc
 		private List<Cons<string, object>> InitPayerCodeToList()
 		{
 			var payerCode = new List<Cons<string, object>>();
-			payerCode.Add(Cons.Make("", ""));
+			payerCode.Add(Cons.Make<string, object>("", ""));
 
 			foreach (WebPayerCodeInfo item in Profile.Settings.SelfInfo.PayerCodeInfos)
 			{
 				// The payer code serves as both the shown text and the stored value.
-				payerCode.Add(Cons.Make(item.PayerCode, item.PayerCode));
+				payerCode.Add(Cons.Make<string, object>(item.PayerCode, item.PayerCode));
 			}
 
 			return payerCode;

@@ -13,15 +13,15 @@ namespace LordaLia.WebOffice.Dom
     public class InternalCustomsDeclaration
     {
         [DataMember]
-        public uint CustomsCode { get; set; }
+        public uint? CustomsCode { get; set; }
 
         [DataMember]
-        public uint Number { get; set; }
+        public uint? Number { get; set; }
 
         [DataMember]
         public string RegistrationDate { get; set; }
 
         [DataMember]
-        public uint Year { get; set; }
+        public uint? Year { get; set; }
     }
 }

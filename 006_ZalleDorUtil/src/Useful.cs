@@ -63,7 +63,7 @@ namespace ZalleDor.Util
         /// The Russian name, followed by the German one after a slash when German names are on
         /// and it is given.
         /// </summary>
-        public static string RusGermanName(string rusName, string germanName)
+        public static string RusGermanName(this string rusName, string germanName)
         {
             if (!UseGermanName || string.IsNullOrWhiteSpace(germanName))
                 return rusName ?? string.Empty;
@@ -151,47 +151,47 @@ namespace ZalleDor.Util
             return text.Trim();
         }
 
-        public static string DateNoSec(DateTime date)
+        public static string DateNoSec(this DateTime date)
         {
             return date.ToString("dd.MM.yyyy HH:mm", CultureInfo.InvariantCulture);
         }
 
-        public static string DateNoSec(DateTime? date)
+        public static string DateNoSec(this DateTime? date)
         {
             return date.HasValue ? DateNoSec(date.Value) : string.Empty;
         }
 
-        public static string DateNoSec(string date)
+        public static string DateNoSec(this string date)
         {
             return Reformat(date, DateNoSec);
         }
 
-        public static string DateWithSec(DateTime date)
+        public static string DateWithSec(this DateTime date)
         {
             return date.ToString("dd.MM.yyyy HH:mm:ss", CultureInfo.InvariantCulture);
         }
 
-        public static string DateWithSec(DateTime? date)
+        public static string DateWithSec(this DateTime? date)
         {
             return date.HasValue ? DateWithSec(date.Value) : string.Empty;
         }
 
-        public static string DateWithSec(string date)
+        public static string DateWithSec(this string date)
         {
             return Reformat(date, DateWithSec);
         }
 
-        public static string DateNoTime(DateTime date)
+        public static string DateNoTime(this DateTime date)
         {
             return date.ToString("dd.MM.yyyy", CultureInfo.InvariantCulture);
         }
 
-        public static string DateNoTime(DateTime? date)
+        public static string DateNoTime(this DateTime? date)
         {
             return date.HasValue ? DateNoTime(date.Value) : string.Empty;
         }
 
-        public static string DateNoTime(string date)
+        public static string DateNoTime(this string date)
         {
             return Reformat(date, DateNoTime);
         }

@@ -9,7 +9,7 @@ namespace ZalleDor.Util
         /// <summary>
         /// The errors of a server fault as text, one "code: message" a line.
         /// </summary>
-        public static string FaultExceptionErrorsFaultToString(FaultException<ErrorsFault> exception)
+        public static string FaultExceptionErrorsFaultToString(this FaultException<ErrorsFault> exception)
         {
             if (exception == null)
                 return string.Empty;

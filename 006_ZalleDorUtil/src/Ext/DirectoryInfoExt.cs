@@ -32,7 +32,7 @@ namespace ZalleDor.Util.Ext
         /// Each invalid file-name character becomes a space, so the result keeps the input's
         /// length.
         /// </summary>
-        public static string NormalizeFileName(string fileName)
+        public static string NormalizeFileName(this string fileName)
         {
             var invalids = Path.GetInvalidFileNameChars();
             foreach (var item in invalids)

@@ -15,7 +15,7 @@ namespace PreInform.DocService.Interface
         public string Id { get; set; }
 
         [DataMember]
-        public ulong Revision { get; set; }
+        public ulong? Revision { get; set; }
 
         [DataMember]
         public DateTime? RevisionDate { get; set; }
@@ -41,7 +41,7 @@ namespace PreInform.DocService.Interface
         public long? СoverDocId { get; set; }
 
         [DataMember]
-        public string Data { get; set; }
+        public byte[] Data { get; set; }
     }
 
     /// <summary>

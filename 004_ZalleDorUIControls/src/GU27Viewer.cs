@@ -51,6 +51,10 @@ namespace ZalleDor.UI.Controls
             // Closing only hides the viewer, as OnCloseRequested does below. The control and its
             // state stay alive.
             Actions.Close.Emitted += OnCloseRequested;
+            Actions.SignPermission.Emitted += (s, e) => { if (SignPermissionRequested != null) SignPermissionRequested(this, EventArgs.Empty); };
+            Actions.CancelPermission.Emitted += (s, e) => { if (CancelPermissionRequested != null) CancelPermissionRequested(this, EventArgs.Empty); };
+            Actions.AbolitionPermission.Emitted += (s, e) => { if (AbolitionPermissionRequested != null) AbolitionPermissionRequested(this, EventArgs.Empty); };
+            Actions.CancelAbolitionPermission.Emitted += (s, e) => { if (CancelAbolitionPermissionRequested != null) CancelAbolitionPermissionRequested(this, EventArgs.Empty); };
             // The SP back side starts hidden. Only the main panel, the stamps-and-marks panel and
             // the DsDt back side are shown by default.
             panelBackSp.Visible = false;  
@@ -429,6 +433,15 @@ namespace ZalleDor.UI.Controls
             get { return Actions.GetRCP; }
         }
 
+        public IAction SignPermission { get { return Actions.SignPermission; } }
+        public IAction CancelPermission { get { return Actions.CancelPermission; } }
+        public IAction AbolitionPermission { get { return Actions.AbolitionPermission; } }
+        public IAction CancelAbolitionPermission { get { return Actions.CancelAbolitionPermission; } }
+        public IAction DeleteSign { get { return Actions.DeleteSign; } }
+        public IAction ViewInfoDoc { get { return Actions.ViewInfoDoc; } }
+        public IAction UpdateDoc { get { return Actions.UpdateDoc; } }
+        public IAction ExportInfo { get { return Actions.ExportInfo; } }
+
         protected virtual void OnPrintingRequested(object sender, EventArgs e)
         {
 
@@ -510,10 +523,36 @@ namespace ZalleDor.UI.Controls
                 NextDocument = new Action { ToolBarItem = owner.nextDocBtn, Allowed = true, Enabled = true };
                 GetRCP = new Action { ToolBarItem = owner.rcpBtn, Allowed = true, Enabled = true };
                 GetWagonTechInfo = new Action { ToolBarItem = owner.wagonsTechInfoCurDocBtn, Allowed = true, Enabled = true };
+                // The GU-27 toolbar has no buttons for permits, signs, info documents, updating
+                // and info export: these actions start hidden, as in DocumentViewerBase.
+                SignPermission = new Action { Name = "Підписати дозвіл", Allowed = false, Enabled = false };
+                CancelPermission = new Action { Name = "Скасувати дозвіл", Allowed = false, Enabled = false };
+                AbolitionPermission = new Action { Name = "Анулювати дозвіл", Allowed = false, Enabled = false };
+                CancelAbolitionPermission = new Action { Name = "Скасувати анулювання дозволу", Allowed = false, Enabled = false };
+                DeleteSign = new Action { Name = "Видалити підпис", Allowed = false, Enabled = false };
+                ViewInfoDoc = new Action { Name = "Переглянути інформаційний документ", Allowed = false, Enabled = false };
+                UpdateDoc = new Action { Name = "Оновити документ", Allowed = false, Enabled = false };
+                ExportInfo = new Action { Name = "Експорт інформації", Allowed = false, Enabled = false };
             }
 
             [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
             public Action Close { get; private set; }
+            [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+            public Action SignPermission { get; private set; }
+            [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+            public Action CancelPermission { get; private set; }
+            [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+            public Action AbolitionPermission { get; private set; }
+            [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+            public Action CancelAbolitionPermission { get; private set; }
+            [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+            public Action DeleteSign { get; private set; }
+            [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+            public Action ViewInfoDoc { get; private set; }
+            [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+            public Action UpdateDoc { get; private set; }
+            [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+            public Action ExportInfo { get; private set; }
             [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
             public Action DefaultAction { get; private set; }
             [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]

@@ -103,6 +103,8 @@ namespace ZalleDor.UI
             this.statusStrip = new System.Windows.Forms.StatusStrip();
             this.statusCount = new System.Windows.Forms.ToolStripStatusLabel();
             this.syncStatus = new System.Windows.Forms.ToolStripStatusLabel();
+            this.statusDocument = new System.Windows.Forms.ToolStripStatusLabel();
+            this.statusDocumentState = new System.Windows.Forms.ToolStripStatusLabel();
             this.networkStateLabel = new System.Windows.Forms.ToolStripStatusLabel();
             this.contentPanel = new System.Windows.Forms.Panel();
             this.helpHost = new System.Windows.Forms.Panel();
@@ -612,6 +614,8 @@ namespace ZalleDor.UI
             // 
             this.statusStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.statusCount,
+            this.statusDocument,
+            this.statusDocumentState,
             this.syncStatus,
             this.networkStateLabel});
             this.statusStrip.Location = new System.Drawing.Point(0, 746);
@@ -626,6 +630,18 @@ namespace ZalleDor.UI
             this.statusCount.Name = "statusCount";
             this.statusCount.Size = new System.Drawing.Size(160, 17);
             this.statusCount.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // statusDocument
+            // 
+            this.statusDocument.BorderSides = System.Windows.Forms.ToolStripStatusLabelBorderSides.Right;
+            this.statusDocument.Name = "statusDocument";
+            this.statusDocument.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // statusDocumentState
+            // 
+            this.statusDocumentState.BorderSides = System.Windows.Forms.ToolStripStatusLabelBorderSides.Right;
+            this.statusDocumentState.Name = "statusDocumentState";
+            this.statusDocumentState.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // syncStatus
             // 
@@ -880,6 +896,8 @@ namespace ZalleDor.UI
         private System.Windows.Forms.StatusStrip statusStrip;
         internal System.Windows.Forms.ToolStripStatusLabel statusCount;
         internal System.Windows.Forms.ToolStripStatusLabel syncStatus;
+        internal System.Windows.Forms.ToolStripStatusLabel statusDocument;
+        internal System.Windows.Forms.ToolStripStatusLabel statusDocumentState;
         internal System.Windows.Forms.ToolStripStatusLabel networkStateLabel;
         private System.Windows.Forms.Panel contentPanel;
         private System.Windows.Forms.Panel helpHost;

@@ -1,6 +1,5 @@
 using ZalleDor.UI.Controls;
 using ZalleDor.UI.Controls.Consignment;
-using ZalleDor.UI.Controls.Consignment.Editor;
 using ZalleDor.UI.Controls.Consignment.Editors;
 using ZalleDor.UI.Controls.Consignment.Editors.CommonControls;
 using ZalleDor.UI.Controls.Consignment.Viewers;
@@ -1190,12 +1189,15 @@ namespace ZalleDor.UI
                     register = _MainWnd.Instance.coversRegistry;
                     break;
                 case DocumentViewType.HelpViewer:
+                case DocumentViewType.Help:
                     register = _MainWnd.Instance.helpPanel;
                     break;
                 case DocumentViewType.AdjacentViewer:
                     register = _MainWnd.Instance.adjacentRegister;
                     break;
                 case DocumentViewType.KzoViewer:
+                case DocumentViewType.KzoPdf:
+                case DocumentViewType.HtmlKzoRtpFile:
                     register = _MainWnd.Instance.kzoRegister;
                     break;
                 case DocumentViewType.ReceiverViewer:
@@ -1835,7 +1837,7 @@ namespace ZalleDor.UI
             try
             {
                 // Sections that have no branch of their own are consumed without touching the
-                // status bar. These are RegistryLastDataUpdate, ActualTime and Mode.
+                // status bar. These are RegistryLastDataUpdate, ActualTime, Mode and Filter.
                 foreach (var status in statusbars)
                     switch (status.Key)
                     {
@@ -1847,6 +1849,14 @@ namespace ZalleDor.UI
                         case SectionStatusBar.ActualTime:
                             break;
                         case SectionStatusBar.Mode:
+                        case SectionStatusBar.Filter:
+                            break;
+                        // Center: the selected item; State, TemplateState and GU45Info: its state.
+                        case SectionStatusBar.Document:
+                            _MainWnd.Instance.statusDocument.Text = status.Value;
+                            break;
+                        case SectionStatusBar.DocumentStatus:
+                            _MainWnd.Instance.statusDocumentState.Text = status.Value;
                             break;
                         case SectionStatusBar.ConnState:
                             // Only the exact string "Ok" maps to Ok, and any other text, including

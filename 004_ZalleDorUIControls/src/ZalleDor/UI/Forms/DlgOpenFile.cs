@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Settings;
 using ZalleDor.UI.Controls.Auxillary;
+using Message = ZalleDor.UI.Interface.Message;
 
 namespace ZalleDor.UI.Forms
 {

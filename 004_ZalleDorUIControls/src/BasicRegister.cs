@@ -530,8 +530,8 @@ namespace ZalleDor.UI.Controls
             SetColumns(sender, new EventArgs<IList<KeyValuePair<string, string>>>(new List<KeyValuePair<string, string>>(
                 itemsView.Columns.Cast<DataGridViewColumn>().Select(col => new KeyValuePair<string, string>(col.Name,
                                                                                                             col.HeaderText == " " ? "Статус" :
-                                                                                                            col.HeaderText == "  " ? "Підпис" : col.HeaderText))))
-                                                                      as IList<KeyValuePair<string, string>>);
+                                                                                                            col.HeaderText == "  " ? "Підпис" : col.HeaderText)))
+                                                                      as IList<KeyValuePair<string, string>>));
         }
 
         /// <summary>
@@ -567,7 +567,7 @@ namespace ZalleDor.UI.Controls
                 // Invariant culture fixes the digits and separators. For example, RegisterName
                 // "Invoices" at 14:05 on 3 March 2024 gives "Invoices 2024-03-03 14-05". Colons
                 // are avoided because they are not allowed in file names.
-                saveFileDialog1.FileName = RegisterName + DateTime.Now.ToString(" yyyy-MM-dd HH-mm", CultureInfo.InvariantCulture);
+                saveFileDialog1.FileName = RegisterName + System.DateTime.Now.ToString(" yyyy-MM-dd HH-mm", CultureInfo.InvariantCulture);
                 saveFileDialog1.Filter = "Excel 2003 XML|*.xml";
                 var result = saveFileDialog1.ShowDialog();
                 if (result == DialogResult.OK)

@@ -19,7 +19,7 @@ namespace ZalleDor.UI.Controls.Consignment
     public class BasicTable : BaseControl, ITableView
     {
         private readonly LinkLabel _EnlargeCaption;
-        private bool _ShowEnlargeTableCaption;
+        private string _ShowEnlargeTableCaption;
 
         public new event EventHandler<EventArgs<object>> SelectionChanged = (s, e) => { };
         public event EventHandler<EventArgs<string>> CellContentClick = (s, e) => { };
@@ -74,15 +74,16 @@ namespace ZalleDor.UI.Controls.Consignment
         }
 
         /// <summary>
-        /// Shows a link above the table that opens it in a large window.
+        /// Caption of the large window the table opens in; when not empty, a link above the table
+        /// opens it there.
         /// </summary>
-        public bool ShowEnlargeTableCaption
+        public string ShowEnlargeTableCaption
         {
             get { return _ShowEnlargeTableCaption; }
             set
             {
                 _ShowEnlargeTableCaption = value;
-                _EnlargeCaption.Visible = value;
+                _EnlargeCaption.Visible = !string.IsNullOrEmpty(value);
             }
         }
 
@@ -218,7 +219,7 @@ namespace ZalleDor.UI.Controls.Consignment
         private void ShowEnlarged()
         {
             var area = Screen.PrimaryScreen.WorkingArea;
-            using (var form = new Form { Text = "Таблиця", Width = (int)(area.Width * 0.85), Height = (int)(area.Height * 0.85), StartPosition = FormStartPosition.CenterParent })
+            using (var form = new Form { Text = string.IsNullOrEmpty(_ShowEnlargeTableCaption) ? "Таблиця" : _ShowEnlargeTableCaption, Width = (int)(area.Width * 0.85), Height = (int)(area.Height * 0.85), StartPosition = FormStartPosition.CenterParent })
             {
                 var grid = new DataGridView
                 {

@@ -57,15 +57,15 @@ namespace ZalleDor.UI.Controls.DataViews
           // Only the branches for 30, 60, 100 and 0 pick a named state. Any other Ident falls to
           // the last branch. First() throws if the chosen identifier is missing from
           // ArmDocumentStates.All.
-          if (Source.State.Ident == 30)//30 - Obtained
+          if (Source.State.Ident == "30")//30 - Obtained
             stateInfo = ArmDocumentStates.All.First(x => x.Identifier == "CorrectDraftNotSync");
-          else if (Source.State.Ident == 30)//30 - Obtained
+          else if (Source.State.Ident == "30")//30 - Obtained
             stateInfo = ArmDocumentStates.All.First(x => x.Identifier == "CorrectDraftSync");
-          else if (Source.State.Ident == 60)//60 - Accepted
+          else if (Source.State.Ident == "60")//60 - Accepted
             stateInfo = ArmDocumentStates.All.First(x => x.Identifier == "Accepted");
-          else if (Source.State.Ident == 100)//100 - Deleted
+          else if (Source.State.Ident == "100")//100 - Deleted
             stateInfo = ArmDocumentStates.All.First(x => x.Identifier == "DeletedNotSync");
-          else if (Source.State.Ident == 0)/* - Canceled*/
+          else if (Source.State.Ident == "0")/* - Canceled*/
             stateInfo = ArmDocumentStates.All.First(x => x.Identifier == "Canceled");
           else
             stateInfo = ArmDocumentStates.All.First(x => x.Identifier == "IncorrectDraftSync");
@@ -186,15 +186,15 @@ namespace ZalleDor.UI.Controls.DataViews
           DocumentStateInfo stateInfo;
           // Unlisted Ident values fall to the last branch. First() throws if the identifier is
           // absent from ArmDocumentStates.All.
-          if (Source.State.Ident == 30)//30 - Obtained
+          if (Source.State.Ident == "30")//30 - Obtained
             stateInfo = ArmDocumentStates.All.First(x => x.Identifier == "CorrectDraftNotSync");
-          else if (Source.State.Ident == 30)//30 - Obtained
+          else if (Source.State.Ident == "30")//30 - Obtained
             stateInfo = ArmDocumentStates.All.First(x => x.Identifier == "CorrectDraftSync");
-          else if (Source.State.Ident == 60)//60 - Accepted
+          else if (Source.State.Ident == "60")//60 - Accepted
             stateInfo = ArmDocumentStates.All.First(x => x.Identifier == "Accepted");
-          else if (Source.State.Ident == 100)//100 - Deleted
+          else if (Source.State.Ident == "100")//100 - Deleted
             stateInfo = ArmDocumentStates.All.First(x => x.Identifier == "DeletedNotSync");
-          else if (Source.State.Ident == 0)/* - Canceled*/
+          else if (Source.State.Ident == "0")/* - Canceled*/
             stateInfo = ArmDocumentStates.All.First(x => x.Identifier == "Canceled");
           else
             stateInfo = ArmDocumentStates.All.First(x => x.Identifier == "IncorrectDraftSync");
@@ -307,15 +307,15 @@ namespace ZalleDor.UI.Controls.DataViews
           DocumentStateInfo stateInfo;
           // Unlisted Ident values fall to the last branch. First() throws if the identifier is
           // missing.
-          if (Source.State.Ident == 30)//30 - Obtained
+          if (Source.State.Ident == "30")//30 - Obtained
             stateInfo = ArmDocumentStates.All.First(x => x.Identifier == "CorrectDraftNotSync");
-          else if (Source.State.Ident == 30)//30 - Obtained
+          else if (Source.State.Ident == "30")//30 - Obtained
             stateInfo = ArmDocumentStates.All.First(x => x.Identifier == "CorrectDraftSync");
-          else if (Source.State.Ident == 60)//60 - Accepted
+          else if (Source.State.Ident == "60")//60 - Accepted
             stateInfo = ArmDocumentStates.All.First(x => x.Identifier == "Accepted");
-          else if (Source.State.Ident == 100)//100 - Deleted
+          else if (Source.State.Ident == "100")//100 - Deleted
             stateInfo = ArmDocumentStates.All.First(x => x.Identifier == "DeletedNotSync");
-          else if (Source.State.Ident == 0)/* - Canceled*/
+          else if (Source.State.Ident == "0")/* - Canceled*/
             stateInfo = ArmDocumentStates.All.First(x => x.Identifier == "Canceled");
           else
             stateInfo = ArmDocumentStates.All.First(x => x.Identifier == "IncorrectDraftSync");

@@ -29,6 +29,19 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
         public int ValueControlId { get; set; }
 
         /// <summary>
+        /// Ids (Tag) of the name label and degree list of the first four kind rows, as the ArmCore
+        /// editors name them.
+        /// </summary>
+        public string Name1 { get; set; }
+        public string Name2 { get; set; }
+        public string Name3 { get; set; }
+        public string Name4 { get; set; }
+        public string Value1 { get; set; }
+        public string Value2 { get; set; }
+        public string Value3 { get; set; }
+        public string Value4 { get; set; }
+
+        /// <summary>
         /// Builds one row per oversize kind: its name and a list of its degrees. values[i] holds
         /// the degrees of types[i]; an empty first item means "no oversize of this kind".
         /// </summary>
@@ -54,6 +67,11 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
                     }
                 }
                 box.SelectedIndex = 0;
+                if (i < 4)
+                {
+                    label.Tag = new[] { Name1, Name2, Name3, Name4 }[i];
+                    box.Tag = new[] { Value1, Value2, Value3, Value4 }[i];
+                }
                 tableKinds.RowStyles.Add(new RowStyle(SizeType.Absolute, 28F));
                 tableKinds.Controls.Add(label, 0, i);
                 tableKinds.Controls.Add(box, 1, i);

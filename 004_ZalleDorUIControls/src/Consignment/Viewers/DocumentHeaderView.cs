@@ -65,7 +65,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers
 
                 var nameAndPosition = NameAndPosition;
 
-                if (!String.IsNullOrEmpty(nameAndPosition))
+                if (!string.IsNullOrEmpty(nameAndPosition))
                     sb.AppendFormat(" | {0}", nameAndPosition);
 
                 return sb.ToString();
@@ -81,13 +81,13 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers
                 {
                     var sb = new StringBuilder();
 
-                    if (!String.IsNullOrEmpty(StuffPost))
+                    if (!string.IsNullOrEmpty(StuffPost))
                         sb.Append(StuffPost);
 
-                    if (!String.IsNullOrEmpty(Establishment))
+                    if (!string.IsNullOrEmpty(Establishment))
                         sb.AppendFormat(sb.Length > 0 ? ", {0}" : "{0}", Establishment);
 
-                    if (!String.IsNullOrEmpty(Name))
+                    if (!string.IsNullOrEmpty(Name))
                         sb.AppendFormat(sb.Length > 0 ? ", {0}" : "{0}", Name);
 
                     return sb.ToString();
@@ -127,7 +127,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers
 
                 e.Graphics.DrawString(docHistoryComboItem.Datetime, e.Font, brush, mid);
 
-                if (!String.IsNullOrEmpty(nameAndPosition))
+                if (!string.IsNullOrEmpty(nameAndPosition))
                 {
                     e.Graphics.DrawString(nameAndPosition, e.Font, brush, right);
                 }
@@ -137,10 +137,10 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers
             {
                 // The separator lines are drawn only where a next column has text, so an entry
                 // holding just an operation gets no dividers.
-                if (!String.IsNullOrEmpty(docHistoryComboItem.Datetime))
+                if (!string.IsNullOrEmpty(docHistoryComboItem.Datetime))
                     e.Graphics.DrawLine(pen, left.Right, 0, left.Right, left.Bottom);
 
-                if (!String.IsNullOrEmpty(nameAndPosition))
+                if (!string.IsNullOrEmpty(nameAndPosition))
                 {
                     e.Graphics.DrawLine(pen, mid.Right, 0, mid.Right, mid.Bottom);
                 }

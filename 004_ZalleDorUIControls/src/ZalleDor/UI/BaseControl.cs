@@ -740,7 +740,7 @@ namespace ZalleDor.UI
 		/// Располагает контролы управления вертикально друг за другом: Второй Контрол встает под первым по координате Height и смещается по горизонтали на координату Left
 		/// </summary>
 		/// <param name="controls">Массив контролов, которые нужно расположить</param>
-		public static void OrderControlsVert(Control[] controls)
+		public static void OrderControlsVert(params Control[] controls)
 		{
 			// Starts at 1 and places each control against the previous one, which has already been
 			// moved. Arrays of zero or one element are left unchanged.
@@ -754,7 +754,7 @@ namespace ZalleDor.UI
 		/// Располагает контролы управления горизонтально друг за другом: Второй Контрол встает за первым по координате Width и смещается по вертикали на координату Top
 		/// </summary>
 		/// <param name="controls">Массив контролов, которые нужно расположить</param>
-		public static void OrderControlsHor(Control[] controls)
+		public static void OrderControlsHor(params Control[] controls)
 		{
 			for (Int32 i = 1; i < controls.Length; i++)
 			{
@@ -768,7 +768,7 @@ namespace ZalleDor.UI
 		/// <param name="init">Первые контролы, 
 		/// которые нужно растянуть, чтобы вторые имели их высоту</param>
 		/// <param name="target">Вторые контролы, которые имеют фиксированную высоту загодя</param>
-		public static void AlignControlsVert(Control[] init, Control[] target)
+		public static void AlignControlsVert(Control[] init, params Control[] target)
 		{
 			// Each control that has a minimum height is first shrunk to it. The last control of
 			// the shorter group is then stretched so both groups have the same total height.
@@ -797,7 +797,7 @@ namespace ZalleDor.UI
 		/// <param name="init">Первые контролы, 
 		/// которые нужно растянуть, чтобы вторые имели их ширину</param>
 		/// <param name="target">Вторые контролы, которые имеют фиксированную ширину загодя</param>
-		public static void AlignControlsHor(Control[] init, Control[] target)
+		public static void AlignControlsHor(Control[] init, params Control[] target)
 		{
 			// The last target control gets whatever width is left after the other targets.
 			// Example: init 100+50=150 and targets 60 and x give x=150-60=90. target must not be

@@ -99,6 +99,12 @@ namespace ZalleDor.UI
             this.helpNeededItem = new System.Windows.Forms.ToolStripMenuItem();
             this.infoNeededItem = new System.Windows.Forms.ToolStripMenuItem();
             this.separator7 = new System.Windows.Forms.ToolStripSeparator();
+            this.separator9 = new System.Windows.Forms.ToolStripSeparator();
+            this.separator10 = new System.Windows.Forms.ToolStripSeparator();
+            this.separator18 = new System.Windows.Forms.ToolStripSeparator();
+            this.separator26 = new System.Windows.Forms.ToolStripSeparator();
+            this.separator27 = new System.Windows.Forms.ToolStripSeparator();
+            this.separator42 = new System.Windows.Forms.ToolStripSeparator();
             this.aboutNeededItem = new System.Windows.Forms.ToolStripMenuItem();
             this.statusStrip = new System.Windows.Forms.StatusStrip();
             this.statusCount = new System.Windows.Forms.ToolStripStatusLabel();
@@ -893,6 +899,12 @@ namespace ZalleDor.UI
         private System.Windows.Forms.ToolStripSeparator separator5;
         private System.Windows.Forms.ToolStripSeparator separator6;
         private System.Windows.Forms.ToolStripSeparator separator7;
+        private System.Windows.Forms.ToolStripSeparator separator9;
+        private System.Windows.Forms.ToolStripSeparator separator10;
+        private System.Windows.Forms.ToolStripSeparator separator18;
+        private System.Windows.Forms.ToolStripSeparator separator26;
+        private System.Windows.Forms.ToolStripSeparator separator27;
+        private System.Windows.Forms.ToolStripSeparator separator42;
         private System.Windows.Forms.StatusStrip statusStrip;
         internal System.Windows.Forms.ToolStripStatusLabel statusCount;
         internal System.Windows.Forms.ToolStripStatusLabel syncStatus;

@@ -32,7 +32,7 @@ using CIM = ZalleDor.UI.Controls.Consignment.Viewers.CIM;
 
 namespace ZalleDor.UI
 {
-    public class ViewManager : IViewManager
+    public partial class ViewManager : IViewManager
     {
         SynchronizationContext _MainLoopCtx;
 

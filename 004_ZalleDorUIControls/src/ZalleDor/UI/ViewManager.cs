@@ -32,7 +32,7 @@ using CIM = ZalleDor.UI.Controls.Consignment.Viewers.CIM;
 
 namespace ZalleDor.UI
 {
-    public partial class ViewManager : IViewManager
+    public class ViewManager : IViewManager
     {
         SynchronizationContext _MainLoopCtx;
 
@@ -87,6 +87,7 @@ namespace ZalleDor.UI
         private readonly Util.Lazy<DlgCoverSearch> _CoverSearchWnd = Util.Lazy.Make<DlgCoverSearch>();
         private readonly Util.Lazy<DlgFDU92Search> _fdu92SearchForm = Util.Lazy.Make<DlgFDU92Search>();
         private readonly Util.Lazy<DlgGU45Search> _gu45SearchForm = Util.Lazy.Make<DlgGU45Search>();
+        private readonly Util.Lazy<DlgGU27Search> _gu27SearchForm = Util.Lazy.Make<DlgGU27Search>();
         private readonly Util.Lazy<DlgGU46Search> _gu46SearchForm = Util.Lazy.Make<DlgGU46Search>();
         private readonly Util.Lazy<DlgAdjacentSearch> _adjacentSearchForm = Util.Lazy.Make<DlgAdjacentSearch>();
         private readonly Util.Lazy<DlgInformServicesSearch>  _informServicesSearch = Util.Lazy.Make<DlgInformServicesSearch>();
@@ -538,6 +539,12 @@ namespace ZalleDor.UI
             return _fdu92SearchForm.Instance;
         }
 
+        public IGU27SearchView GU27SearchView()
+        {
+            _gu27SearchForm.Instance.Owner = ParentForm;
+            return _gu27SearchForm.Instance;
+        }
+
         public IGU45SearchView GU45SearchView()
         {
             return _gu45SearchForm.Instance;
@@ -925,6 +932,24 @@ namespace ZalleDor.UI
             actions.GetWagonsTechInfo.Allowed = !isTemplate;
             return view;
         }
+
+        /// <summary>
+        /// GU-27 documents and templates are edited in the editor host over the GU-27 form; each
+        /// call gives a new editor docked beside the document or template register.
+        /// </summary>
+        public IDocumentEditorView GU27Editor(bool isTemplate)
+        {
+            var register = isTemplate
+                ? (Control)_MainWnd.Instance.templateRegister
+                : _MainWnd.Instance.documentRegister;
+            var view = new DocumentEditor();
+            view.DialogView = new GU27Viewer();
+            Trace.Assert(register.Parent != null);
+            register.Parent.Controls.Add(view);
+            view.Dock = DockStyle.Fill;
+            view.GetWagonsTechInfo.Allowed = !isTemplate;
+            return view;
+        }
         #endregion
 
         #region Viewers
@@ -949,6 +974,21 @@ namespace ZalleDor.UI
             // When shown inside the covers/PI register the view stays where it is, and the caller
             // places it.
             if (!showInPiRegister) _MainWnd.Instance.documentRegister.Parent.Controls.Add(view as Control);
+            return view;
+        }
+
+        /// <summary>
+        /// The GU-27 viewer has its own toolbar, so it is docked beside the document register
+        /// itself rather than inside a DocumentViewer.
+        /// </summary>
+        public IDocumentViewerView GU27ViewerView()
+        {
+            var register = _MainWnd.Instance.documentRegister;
+            var view = new GU27Viewer();
+            view.VerticalScroll.SmallChange = 20;
+            Trace.Assert(register.Parent != null);
+            register.Parent.Controls.Add(view);
+            view.Dock = DockStyle.Fill;
             return view;
         }
 

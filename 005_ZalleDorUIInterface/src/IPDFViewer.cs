@@ -19,6 +19,11 @@ namespace ZalleDor.UI.Interface
         bool AllowedWagonsCartDataBtn { get; set; }
 
         /// <summary>
+        /// The control shown above the document (document header, memo state), or null.
+        /// </summary>
+        System.Windows.Forms.UserControl DialogView { get; }
+
+        /// <summary>
         /// Raised by the close button, since the tab has no closed event for the presenter to
         /// remove the viewer.
         /// </summary>

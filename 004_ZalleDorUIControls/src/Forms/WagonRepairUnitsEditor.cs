@@ -7,7 +7,7 @@ namespace ZalleDor.UI.Controls
     /// <summary>
     /// Довідник ремонтних підрозділів вагонів (депо) з типами вагонів, що вони ремонтують.
     /// </summary>
-    internal partial class WagonRepairUnitsEditor : BaseDialogForm
+    internal partial class WagonRepairUnitsEditor : BaseDialogForm, ZalleDor.UI.Interface.Document.IConsignmentView
     {
         public WagonRepairUnitsEditor()
         {

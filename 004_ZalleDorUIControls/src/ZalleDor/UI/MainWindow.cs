@@ -238,6 +238,19 @@ namespace ZalleDor.UI
         }
 
         /// <summary>
+        /// The register control of the screen shown now (the document register before any is
+        /// chosen), for views that belong to whichever register opened them.
+        /// </summary>
+        internal Control CurrentRegisterControl
+        {
+            get
+            {
+                Control register;
+                return _Registers.TryGetValue(_CurrentInterface, out register) ? register : this.documentRegister;
+            }
+        }
+
+        /// <summary>
         /// Shows the host of the register of type (with whatever editor or viewer is open over it)
         /// and hides the others. Types without a register of their own are ignored.
         /// </summary>

@@ -1178,6 +1178,7 @@ namespace ZalleDor.UI
             {
                 view = new PDFViewerBase(type);
                 view.VerticalScroll.SmallChange = 20;
+                view.DialogView = CreatePdfDialogView(type);
                 Trace.Assert(register.Parent != null);
                 view.Dock = DockStyle.Fill;
                 register.Parent.Controls.Add(view);
@@ -1196,8 +1197,31 @@ namespace ZalleDor.UI
         }
 
         /// <summary>
-        /// Picks the register whose parent hosts the PDF. Types without a mapping return null
-        /// without creating a viewer. Receiver and sender both use the document register.
+        /// The control shown above the PDF: documents and templates show their header and
+        /// history, memos their state; the other kinds show none.
+        /// </summary>
+        private static UserControl CreatePdfDialogView(DocumentViewType type)
+        {
+            switch (type)
+            {
+                case DocumentViewType.PDFDocument:
+                case DocumentViewType.PDFTemplate:
+                    return new PDFDocumentViewer();
+                case DocumentViewType.GU45Viewer:
+                case DocumentViewType.GU46Viewer:
+                case DocumentViewType.GU46aViewer:
+                case DocumentViewType.FDU92Viewer:
+                case DocumentViewType.GU45AdjacentViewer:
+                case DocumentViewType.GU46AdjacentViewer:
+                    return new PDFGuFduViewer();
+                default:
+                    return null;
+            }
+        }
+
+        /// <summary>
+        /// Picks the register whose parent hosts the PDF; types without a register of their own
+        /// open over the register shown now. Receiver and sender both use the document register.
         /// </summary>
         public IPDFViewer PDFViewer(DocumentViewType type)
         {
@@ -1217,15 +1241,18 @@ namespace ZalleDor.UI
                     register = _MainWnd.Instance.gu46Registry;
                     break;
                 case DocumentViewType.SenderViewer:
+                case DocumentViewType.PDFDocument:
                     register = _MainWnd.Instance.documentRegister;
                     break;
                 case DocumentViewType.TemplateViewer:
+                case DocumentViewType.PDFTemplate:
                     register = _MainWnd.Instance.templateRegister;
                     break;
                 case DocumentViewType.WagonsOperationsViewer:
                     register = _MainWnd.Instance.wagonsOperationsRegister;
                     break;
                 case DocumentViewType.CoversViewer:
+                case DocumentViewType.Cover:
                     register = _MainWnd.Instance.coversRegistry;
                     break;
                 case DocumentViewType.HelpViewer:
@@ -1262,7 +1289,10 @@ namespace ZalleDor.UI
                     register = _MainWnd.Instance.obtainedPermissionsRegister;
                     break;
                 default:
-                    return null;
+                    // Wagon tech info and cards, cover documents of a consignment and the other
+                    // kinds that have no register of their own open over the register shown now.
+                    register = _MainWnd.Instance.CurrentRegisterControl;
+                    break;
             }
             // If Reader is missing, the error is logged and reported, and null is returned.
             // Callers must handle a null viewer.
@@ -1273,6 +1303,7 @@ namespace ZalleDor.UI
                 // while creating it lands in the catch below.
                 view = new PDFViewerBase(type);
                 view.VerticalScroll.SmallChange = 20;
+                view.DialogView = CreatePdfDialogView(type);
                 Trace.Assert(register.Parent != null);
                 view.Dock = DockStyle.Fill;
                 register.Parent.Controls.Add(view);

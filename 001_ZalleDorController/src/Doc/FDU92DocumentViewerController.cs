@@ -5,7 +5,6 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Drawing;
 
-using ZalleDor.UI.Layout;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Document;
 using ZalleDor.UI.Interface.Register;
@@ -16,6 +15,7 @@ using ZalleDor.Util.Ext;
 
 using ZalleDor.Util;
 using ZalleDor.Dom;
+using ZalleDor.UI.Controls.Consignment.Viewers;
 
 namespace ZalleDor.Controller.Doc
 {
@@ -274,7 +274,7 @@ namespace ZalleDor.Controller.Doc
 
 			((FDU92Viewer)ConsignmentViewCtrl.View).SetVisiblePanel(false, false);
 			//Признак док ЭП
-			ConsignmentViewCtrl.View.SetVisible(_TxtEP, _FDU92Info.isDocEP);
+			ConsignmentViewCtrl.View.SetVisible(_TxtEP, _FDU92Info.isDocEP == "1");
 
 			ConsignmentViewCtrl.LoadDocument(_FDU92Info);
 

@@ -7,17 +7,13 @@ using ZalleDor.Util;
 using ZalleDor.Util.Ext;
 using ZalleDor.Dom;
 using LordaLia.WebOffice.Dom;
-using ZalleDor.UI.Registry;
 using ZalleDor.UI.Interface;
 using LordaLia.WebOffice.ExternalFormats;
-using ZalleDor.Security.Business;
-using ZalleDor.Security;
 using ZalleDor.Controller.Doc.Consignment;
-using ZalleDor.InformServices.Business;
-using ZalleDor.InformServices;
 using ZalleDor.UI.Interface.Document;
 using ZalleDor.UI.Controls;
 using System.Collections.Generic;
+using ZalleDor.UI.Controls.Consignment.Viewers;
 
 namespace ZalleDor.Controller.Doc
 {
@@ -281,7 +277,7 @@ namespace ZalleDor.Controller.Doc
             _Viewer.RejectData.Enabled = !changeState;
             ((GU46Viewer)ConsignmentViewCtrl.View).SetVisiblePanel(!changeState, false);
 
-            ConsignmentViewCtrl.View.SetVisible(_TxtEP, _GU46Info.isDocEP);
+            ConsignmentViewCtrl.View.SetVisible(_TxtEP, _GU46Info.isDocEP == "1");
             ConsignmentViewCtrl.LoadDocument(doc);
         }
         #endregion

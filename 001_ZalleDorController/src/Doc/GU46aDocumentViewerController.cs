@@ -12,6 +12,7 @@ using ZalleDor.UI.Controls;
 using ZalleDor.UI.Interface.Register;
 using System.Text.RegularExpressions;
 using LordaLia.WebOffice.ExternalFormats;
+using ZalleDor.UI.Controls.Consignment.Viewers;
 
 namespace ZalleDor.Controller.Doc
 {
@@ -279,7 +280,7 @@ namespace ZalleDor.Controller.Doc
 
             ((GU46aViewer)ConsignmentViewCtrl.View).SetVisiblePanel(!isDisableSign, false);
 
-            ConsignmentViewCtrl.View.SetVisible(_TxtEP, _GU46aInfo.isDocEP);
+            ConsignmentViewCtrl.View.SetVisible(_TxtEP, _GU46aInfo.isDocEP == "1");
 
             // The inner controller loads the document last, after every field above has been
             // filled.

@@ -22,7 +22,7 @@ namespace ZalleDor.Controller.Doc.Consignment
 		where EntityType : class
 		where ViewType : View<ViewType, EntityType>, INotifyPropertyChanged, new()
 	{
-        public Settings SettingsSimple;
+        public Profile.Settings SettingsSimple;
 
     #region Конструкторы
 
@@ -115,6 +115,11 @@ namespace ZalleDor.Controller.Doc.Consignment
     }
 
     protected abstract ITableSettings GetSettingSource();
+
+    /// <summary>
+    /// The id of the table control this controller fills.
+    /// </summary>
+    protected abstract ControlId DoGetTableId();
 
 		protected ITableEdit CaptureView(ITableEdit view)
 		{

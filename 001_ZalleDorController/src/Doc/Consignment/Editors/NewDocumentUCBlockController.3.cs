@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Linq;
 using ZalleDor.Dom;
 using ZalleDor.Dom.Nsi;
-using ZalleDor.Ext;
 using ZalleDor.UI.Interface;
 using ZalleDor.Util;
 using ZalleDor.Controller.Auxillary;
@@ -15,13 +14,11 @@ using ZalleDor.Storage.Interface;
 using ZalleDor.Util.Ext;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using ZalleDor.Controller.Proxies;
 using LordaLia.TicketServer.Client;
 using LordaLia.ITicketServer;
 using LordaLia.WebOffice.Dom.Utils;
 using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Hub.Interfaces;
-using ZalleDor.Controller.Proxies.CryptoWebAdapter;
 using LordaLia.WebOffice.Dom.Nsi;
 using System.Security.Cryptography.X509Certificates;
 using LordaLia.TicketServer;
@@ -244,11 +241,6 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
                 }
             }
         }
-
-        /// <summary>
-        /// Raised when the user turns on carrier-table auto-fill.
-        /// </summary>
-        public event EventHandler AutoFillCarrierTable;
 
         private void HandlerFlagChangedAutoFillCarrierGeneralTable(ControlId id)
         {

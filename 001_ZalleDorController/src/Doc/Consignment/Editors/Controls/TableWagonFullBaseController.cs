@@ -11,7 +11,6 @@ using ZalleDor.Util.Ext;
 using ZalleDor.UI.Interface.Document;
 using ZalleDor.UI.Controls.Consignment.Editors;
 using ZalleDor.Controller.Doc.Consignment.Editors.Dialog;
-using ZalleDor.Controller.Doc.Consignment.Dialog;
 using ZalleDor.ViewModel.Editors;
 using ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon;
 using ZalleDor.UI.Controls.Consignment.Editors.ExtendedColumns;
@@ -25,6 +24,7 @@ using ZalleDor.ViewModel.DataView;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.Controller.Auxillary;
 using ZalleDor.Controller.Auxillary.Logic;
+using Message = ZalleDor.UI.Interface.Message;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors.Controls {
 	internal class TableWagonFullBaseController : TableWagonBaseController {
@@ -213,7 +213,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.Controls {
                         if (smgs != null)
                         {
                             (SelectedViewItem as WagonBaseEdit).RailwaySmgsCode = new NumericWithLengthColumn { value = smgs.Code.ToString() };
-                            (SelectedViewItem as WagonBaseEdit).RailwaySmgsName.ShortName = smgs.ShortName;
+                            (SelectedViewItem as WagonBaseEdit).RailwaySmgsName = new RailwaySmgsColumn { Code = smgs.Code, Name = smgs.Name, ShortName = smgs.ShortName };
 
 			                // For a 12-digit wagon number the administration code follows the
 			                // chosen railway.

@@ -1,7 +1,6 @@
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Settings;
 using ZalleDor.ViewModel;
-using ComponentBind;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -16,11 +15,11 @@ using ZalleDor.Util;
 using ZalleDor.Controller.Doc.Consignment.DataView;
 using System.Windows.Forms.VisualStyles;
 using ZalleDor.Dom;
-using ZalleDor.Controller.Tools;
+using Message = ZalleDor.UI.Interface.Message;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
 {
-    internal class TableNearBorderStationBaseController : TableEditController<NearBorderViewModelEdit, NearBorderViewEdit>
+    internal abstract class TableNearBorderStationBaseController : TableEditController<NearBorderViewModelEdit, NearBorderViewEdit>
     {
         private static readonly ControlId BlankKind = ControlId.Intern("ID_BLANK_KIND");
         
@@ -210,7 +209,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
                     if (item != null)
                     {
                         ((NearBorderViewEdit)SelectedViewItem).RailwaySMGSCode = new NumericWithLengthColumn() { value = item.Code };
-                        ((NearBorderViewEdit)SelectedViewItem).RailwaySMGS.ShortName = item.ShortName;
+                        ((NearBorderViewEdit)SelectedViewItem).RailwaySMGS = new RailwaySmgsColumn { Code = item.Code, Name = item.Name, ShortName = item.ShortName };
 
                         (e.Data as DataGridViewCell).DataGridView.NotifyCurrentCellDirty(true);
                         (e.Data as DataGridViewCell).DataGridView.EndEdit();

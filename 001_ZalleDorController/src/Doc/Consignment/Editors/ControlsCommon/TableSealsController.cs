@@ -7,7 +7,6 @@ using System.Linq;
 using ZalleDor.Controller.Auxillary;
 using ZalleDor.Controller.Auxillary.Logic;
 using ZalleDor.Controller.Doc.Consignment.DataView;
-using ZalleDor.Controller.Doc.Common.Editors;
 using ZalleDor.Dom;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.UI.Controls.Consignment.Editors.ExtendedColumns;
@@ -15,6 +14,7 @@ using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Document;
 using ZalleDor.UI.Interface.Settings;
 using ZalleDor.Util;
+using ZalleDor.Util.Ext;
 using ZalleDor.ViewModel;
 using ZalleDor.ViewModel.DataView;
 using ZalleDor.ViewModel.Editors.GU.Controls;
@@ -612,7 +612,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
         {
             var c = new[]
             {
-                Report.ErrorUnless(TypeWorkStation.OnClientRailRoad() .When(LoaderKindInfo.LoaderRailway()), LoaderKindInfo, "Вид навантаження не відповідає виду роботи станції"),
+                Report.ErrorUnless(Only.When(CargoLogic.LoaderRailway(LoaderKindInfo), Auxillary.Logic.Document.OnClientRailRoad(TypeWorkStation)), LoaderKindInfo, "Вид навантаження не відповідає виду роботи станції"),
             };
             var Logic = Check.All(View, Profile.NsiStorage, c).ToList();
 

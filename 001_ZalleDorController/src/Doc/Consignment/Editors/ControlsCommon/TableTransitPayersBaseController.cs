@@ -24,8 +24,6 @@ using ZalleDor.UI.Interface.Settings;
 using ZalleDor.UI.Controls;
 using ZalleDor.UI.Controls.Consignment.Editors.ExtendedColumns;
 
-using ZalleDor.Controller.Doc.Consignment.Services;
-using ZalleDor.UI.Pickers;
 
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
@@ -34,7 +32,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
 	/// Grid controller for transit payers. A typed code or a picker choice fills in the payer's
 	/// name, and also the preferred currency when IsTransit is set.
 	/// </summary>
-	internal class TableTransitPayersBaseController : TableEditController<TransitPayerViewModelEdit, TransitPayerGeneralEdit>
+	internal abstract class TableTransitPayersBaseController : TableEditController<TransitPayerViewModelEdit, TransitPayerGeneralEdit>
 	{
         protected IPickerProvider NsiProvider;
 

@@ -23,6 +23,7 @@ using ZalleDor.ViewModel.Editors.GU.Controls;
 using ZalleDor.ViewModel.Editors.SMGS.Controls;
 using ZalleDor.Util.Ext;
 using ZalleDor.UI.Interface.Document;
+using Logic = ZalleDor.Controller.Auxillary.Logic;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
 {
@@ -239,7 +240,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
 				if (result != null)
 				{
 					(SelectedViewItem as WagonBaseEdit).RailwaySmgsCode = new NumericWithLengthColumn() { value = result.Code.ToString() };
-					(SelectedViewItem as WagonBaseEdit).RailwaySmgsName.ShortName = result.ShortName;
+					(SelectedViewItem as WagonBaseEdit).RailwaySmgsName = new RailwaySmgsColumn { Code = result.Code, Name = result.Name, ShortName = result.ShortName };
 					(e.Data as System.Windows.Forms.DataGridViewCell).DataGridView.NotifyCurrentCellDirty(true);
 					(e.Data as System.Windows.Forms.DataGridViewCell).DataGridView.EndEdit();
 				}

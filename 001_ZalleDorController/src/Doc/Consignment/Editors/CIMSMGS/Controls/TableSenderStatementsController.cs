@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using ZalleDor.ViewModel.Editors.CIMSMGS;
 using ZalleDor.ViewModel.DataView;
-using ZalleDor.UI.Controls.Validators;
 using System.Linq;
 using ZalleDor.UI.Interface.Document;
 using ZalleDor.UI.Controls;
@@ -16,6 +15,7 @@ using ZalleDor.Util;
 using System.Text.RegularExpressions;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Controls.Consignment.Editors.ExtendedColumns;
+using Message = ZalleDor.UI.Interface.Message;
 
 namespace ZalleDor.Controller.Doc.Consignment.Editors.CIMSMGS.Controls
 {

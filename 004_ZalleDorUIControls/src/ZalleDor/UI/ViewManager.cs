@@ -934,7 +934,7 @@ namespace ZalleDor.UI
         }
 
         /// <summary>
-        /// GU-27 documents and templates are edited in the editor host over the GU-27 form; each
+        /// GU-27 documents and templates are edited in the editor host over the GU-27 page; each
         /// call gives a new editor docked beside the document or template register.
         /// </summary>
         public IDocumentEditorView GU27Editor(bool isTemplate)
@@ -943,7 +943,7 @@ namespace ZalleDor.UI
                 ? (Control)_MainWnd.Instance.templateRegister
                 : _MainWnd.Instance.documentRegister;
             var view = new DocumentEditor();
-            view.DialogView = new GU27Viewer();
+            view.DialogView = new Editors.GU.GU27EditorPage();
             Trace.Assert(register.Parent != null);
             register.Parent.Controls.Add(view);
             view.Dock = DockStyle.Fill;

@@ -1,0 +1,40 @@
+using System.Windows.Forms;
+using ZalleDor.UI;
+using ZalleDor.UI.Interface;
+using Xunit;
+
+namespace ZalleDor.Tests.UI
+{
+    public class ViewManagerSmokeTests
+    {
+        [Fact]
+        public void ViewManagerBuildsTheLoginViewAndTheMainWindowWithItsRegisters()
+        {
+            var viewManager = new ViewManager();
+
+            var mainWindow = viewManager.MainWindowView();
+            var login = viewManager.LoginView();
+
+            Assert.NotNull(login);
+            Assert.Same(mainWindow, viewManager.MainWindowView());
+            Assert.Same(mainWindow, ((Form)login).Owner);
+            Assert.NotNull(viewManager.DocumentRegisterView());
+            ((Form)login).Dispose();
+            ((Form)mainWindow).Dispose();
+        }
+
+        [Fact]
+        public void GuTwentySevenViewsAndDocumentPdfViewOpen()
+        {
+            var viewManager = new ViewManager();
+
+            Assert.NotNull(viewManager.GU27Editor(false));
+            Assert.NotNull(viewManager.GU27ViewerView());
+            Assert.NotNull(viewManager.GU27SearchView());
+            var pdf = viewManager.PDFViewer(DocumentViewType.PDFDocument);
+            Assert.IsType<ZalleDor.UI.Controls.PDFDocumentViewer>(pdf.DialogView);
+            Assert.NotNull(viewManager.PDFViewer(DocumentViewType.Help));
+            ((Form)viewManager.MainWindowView()).Dispose();
+        }
+    }
+}

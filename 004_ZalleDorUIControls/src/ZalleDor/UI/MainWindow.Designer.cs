@@ -99,10 +99,18 @@ namespace ZalleDor.UI
             this.helpNeededItem = new System.Windows.Forms.ToolStripMenuItem();
             this.infoNeededItem = new System.Windows.Forms.ToolStripMenuItem();
             this.separator7 = new System.Windows.Forms.ToolStripSeparator();
+            this.separator9 = new System.Windows.Forms.ToolStripSeparator();
+            this.separator10 = new System.Windows.Forms.ToolStripSeparator();
+            this.separator18 = new System.Windows.Forms.ToolStripSeparator();
+            this.separator26 = new System.Windows.Forms.ToolStripSeparator();
+            this.separator27 = new System.Windows.Forms.ToolStripSeparator();
+            this.separator42 = new System.Windows.Forms.ToolStripSeparator();
             this.aboutNeededItem = new System.Windows.Forms.ToolStripMenuItem();
             this.statusStrip = new System.Windows.Forms.StatusStrip();
             this.statusCount = new System.Windows.Forms.ToolStripStatusLabel();
             this.syncStatus = new System.Windows.Forms.ToolStripStatusLabel();
+            this.statusDocument = new System.Windows.Forms.ToolStripStatusLabel();
+            this.statusDocumentState = new System.Windows.Forms.ToolStripStatusLabel();
             this.networkStateLabel = new System.Windows.Forms.ToolStripStatusLabel();
             this.contentPanel = new System.Windows.Forms.Panel();
             this.helpHost = new System.Windows.Forms.Panel();
@@ -612,6 +620,8 @@ namespace ZalleDor.UI
             // 
             this.statusStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.statusCount,
+            this.statusDocument,
+            this.statusDocumentState,
             this.syncStatus,
             this.networkStateLabel});
             this.statusStrip.Location = new System.Drawing.Point(0, 746);
@@ -626,6 +636,18 @@ namespace ZalleDor.UI
             this.statusCount.Name = "statusCount";
             this.statusCount.Size = new System.Drawing.Size(160, 17);
             this.statusCount.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // statusDocument
+            // 
+            this.statusDocument.BorderSides = System.Windows.Forms.ToolStripStatusLabelBorderSides.Right;
+            this.statusDocument.Name = "statusDocument";
+            this.statusDocument.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // statusDocumentState
+            // 
+            this.statusDocumentState.BorderSides = System.Windows.Forms.ToolStripStatusLabelBorderSides.Right;
+            this.statusDocumentState.Name = "statusDocumentState";
+            this.statusDocumentState.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // syncStatus
             // 
@@ -877,9 +899,17 @@ namespace ZalleDor.UI
         private System.Windows.Forms.ToolStripSeparator separator5;
         private System.Windows.Forms.ToolStripSeparator separator6;
         private System.Windows.Forms.ToolStripSeparator separator7;
+        private System.Windows.Forms.ToolStripSeparator separator9;
+        private System.Windows.Forms.ToolStripSeparator separator10;
+        private System.Windows.Forms.ToolStripSeparator separator18;
+        private System.Windows.Forms.ToolStripSeparator separator26;
+        private System.Windows.Forms.ToolStripSeparator separator27;
+        private System.Windows.Forms.ToolStripSeparator separator42;
         private System.Windows.Forms.StatusStrip statusStrip;
         internal System.Windows.Forms.ToolStripStatusLabel statusCount;
         internal System.Windows.Forms.ToolStripStatusLabel syncStatus;
+        internal System.Windows.Forms.ToolStripStatusLabel statusDocument;
+        internal System.Windows.Forms.ToolStripStatusLabel statusDocumentState;
         internal System.Windows.Forms.ToolStripStatusLabel networkStateLabel;
         private System.Windows.Forms.Panel contentPanel;
         private System.Windows.Forms.Panel helpHost;

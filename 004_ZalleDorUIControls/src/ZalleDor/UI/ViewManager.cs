@@ -1,6 +1,5 @@
 using ZalleDor.UI.Controls;
 using ZalleDor.UI.Controls.Consignment;
-using ZalleDor.UI.Controls.Consignment.Editor;
 using ZalleDor.UI.Controls.Consignment.Editors;
 using ZalleDor.UI.Controls.Consignment.Editors.CommonControls;
 using ZalleDor.UI.Controls.Consignment.Viewers;
@@ -88,6 +87,7 @@ namespace ZalleDor.UI
         private readonly Util.Lazy<DlgCoverSearch> _CoverSearchWnd = Util.Lazy.Make<DlgCoverSearch>();
         private readonly Util.Lazy<DlgFDU92Search> _fdu92SearchForm = Util.Lazy.Make<DlgFDU92Search>();
         private readonly Util.Lazy<DlgGU45Search> _gu45SearchForm = Util.Lazy.Make<DlgGU45Search>();
+        private readonly Util.Lazy<DlgGU27Search> _gu27SearchForm = Util.Lazy.Make<DlgGU27Search>();
         private readonly Util.Lazy<DlgGU46Search> _gu46SearchForm = Util.Lazy.Make<DlgGU46Search>();
         private readonly Util.Lazy<DlgAdjacentSearch> _adjacentSearchForm = Util.Lazy.Make<DlgAdjacentSearch>();
         private readonly Util.Lazy<DlgInformServicesSearch>  _informServicesSearch = Util.Lazy.Make<DlgInformServicesSearch>();
@@ -539,6 +539,12 @@ namespace ZalleDor.UI
             return _fdu92SearchForm.Instance;
         }
 
+        public IGU27SearchView GU27SearchView()
+        {
+            _gu27SearchForm.Instance.Owner = ParentForm;
+            return _gu27SearchForm.Instance;
+        }
+
         public IGU45SearchView GU45SearchView()
         {
             return _gu45SearchForm.Instance;
@@ -926,6 +932,24 @@ namespace ZalleDor.UI
             actions.GetWagonsTechInfo.Allowed = !isTemplate;
             return view;
         }
+
+        /// <summary>
+        /// GU-27 documents and templates are edited in the editor host over the GU-27 page; each
+        /// call gives a new editor docked beside the document or template register.
+        /// </summary>
+        public IDocumentEditorView GU27Editor(bool isTemplate)
+        {
+            var register = isTemplate
+                ? (Control)_MainWnd.Instance.templateRegister
+                : _MainWnd.Instance.documentRegister;
+            var view = new DocumentEditor();
+            view.DialogView = new Editors.GU.GU27EditorPage();
+            Trace.Assert(register.Parent != null);
+            register.Parent.Controls.Add(view);
+            view.Dock = DockStyle.Fill;
+            view.GetWagonsTechInfo.Allowed = !isTemplate;
+            return view;
+        }
         #endregion
 
         #region Viewers
@@ -950,6 +974,21 @@ namespace ZalleDor.UI
             // When shown inside the covers/PI register the view stays where it is, and the caller
             // places it.
             if (!showInPiRegister) _MainWnd.Instance.documentRegister.Parent.Controls.Add(view as Control);
+            return view;
+        }
+
+        /// <summary>
+        /// The GU-27 viewer has its own toolbar, so it is docked beside the document register
+        /// itself rather than inside a DocumentViewer.
+        /// </summary>
+        public IDocumentViewerView GU27ViewerView()
+        {
+            var register = _MainWnd.Instance.documentRegister;
+            var view = new GU27Viewer();
+            view.VerticalScroll.SmallChange = 20;
+            Trace.Assert(register.Parent != null);
+            register.Parent.Controls.Add(view);
+            view.Dock = DockStyle.Fill;
             return view;
         }
 
@@ -1139,6 +1178,7 @@ namespace ZalleDor.UI
             {
                 view = new PDFViewerBase(type);
                 view.VerticalScroll.SmallChange = 20;
+                view.DialogView = CreatePdfDialogView(type);
                 Trace.Assert(register.Parent != null);
                 view.Dock = DockStyle.Fill;
                 register.Parent.Controls.Add(view);
@@ -1157,8 +1197,31 @@ namespace ZalleDor.UI
         }
 
         /// <summary>
-        /// Picks the register whose parent hosts the PDF. Types without a mapping return null
-        /// without creating a viewer. Receiver and sender both use the document register.
+        /// The control shown above the PDF: documents and templates show their header and
+        /// history, memos their state; the other kinds show none.
+        /// </summary>
+        private static UserControl CreatePdfDialogView(DocumentViewType type)
+        {
+            switch (type)
+            {
+                case DocumentViewType.PDFDocument:
+                case DocumentViewType.PDFTemplate:
+                    return new PDFDocumentViewer();
+                case DocumentViewType.GU45Viewer:
+                case DocumentViewType.GU46Viewer:
+                case DocumentViewType.GU46aViewer:
+                case DocumentViewType.FDU92Viewer:
+                case DocumentViewType.GU45AdjacentViewer:
+                case DocumentViewType.GU46AdjacentViewer:
+                    return new PDFGuFduViewer();
+                default:
+                    return null;
+            }
+        }
+
+        /// <summary>
+        /// Picks the register whose parent hosts the PDF; types without a register of their own
+        /// open over the register shown now. Receiver and sender both use the document register.
         /// </summary>
         public IPDFViewer PDFViewer(DocumentViewType type)
         {
@@ -1178,24 +1241,30 @@ namespace ZalleDor.UI
                     register = _MainWnd.Instance.gu46Registry;
                     break;
                 case DocumentViewType.SenderViewer:
+                case DocumentViewType.PDFDocument:
                     register = _MainWnd.Instance.documentRegister;
                     break;
                 case DocumentViewType.TemplateViewer:
+                case DocumentViewType.PDFTemplate:
                     register = _MainWnd.Instance.templateRegister;
                     break;
                 case DocumentViewType.WagonsOperationsViewer:
                     register = _MainWnd.Instance.wagonsOperationsRegister;
                     break;
                 case DocumentViewType.CoversViewer:
+                case DocumentViewType.Cover:
                     register = _MainWnd.Instance.coversRegistry;
                     break;
                 case DocumentViewType.HelpViewer:
+                case DocumentViewType.Help:
                     register = _MainWnd.Instance.helpPanel;
                     break;
                 case DocumentViewType.AdjacentViewer:
                     register = _MainWnd.Instance.adjacentRegister;
                     break;
                 case DocumentViewType.KzoViewer:
+                case DocumentViewType.KzoPdf:
+                case DocumentViewType.HtmlKzoRtpFile:
                     register = _MainWnd.Instance.kzoRegister;
                     break;
                 case DocumentViewType.ReceiverViewer:
@@ -1220,7 +1289,10 @@ namespace ZalleDor.UI
                     register = _MainWnd.Instance.obtainedPermissionsRegister;
                     break;
                 default:
-                    return null;
+                    // Wagon tech info and cards, cover documents of a consignment and the other
+                    // kinds that have no register of their own open over the register shown now.
+                    register = _MainWnd.Instance.CurrentRegisterControl;
+                    break;
             }
             // If Reader is missing, the error is logged and reported, and null is returned.
             // Callers must handle a null viewer.
@@ -1231,6 +1303,7 @@ namespace ZalleDor.UI
                 // while creating it lands in the catch below.
                 view = new PDFViewerBase(type);
                 view.VerticalScroll.SmallChange = 20;
+                view.DialogView = CreatePdfDialogView(type);
                 Trace.Assert(register.Parent != null);
                 view.Dock = DockStyle.Fill;
                 register.Parent.Controls.Add(view);
@@ -1835,7 +1908,7 @@ namespace ZalleDor.UI
             try
             {
                 // Sections that have no branch of their own are consumed without touching the
-                // status bar. These are RegistryLastDataUpdate, ActualTime and Mode.
+                // status bar. These are RegistryLastDataUpdate, ActualTime, Mode and Filter.
                 foreach (var status in statusbars)
                     switch (status.Key)
                     {
@@ -1847,6 +1920,14 @@ namespace ZalleDor.UI
                         case SectionStatusBar.ActualTime:
                             break;
                         case SectionStatusBar.Mode:
+                        case SectionStatusBar.Filter:
+                            break;
+                        // Center: the selected item; State, TemplateState and GU45Info: its state.
+                        case SectionStatusBar.Document:
+                            _MainWnd.Instance.statusDocument.Text = status.Value;
+                            break;
+                        case SectionStatusBar.DocumentStatus:
+                            _MainWnd.Instance.statusDocumentState.Text = status.Value;
                             break;
                         case SectionStatusBar.ConnState:
                             // Only the exact string "Ok" maps to Ok, and any other text, including

@@ -1,6 +1,7 @@
 using ZalleDor.Controller.Doc.Consignment;
 using ZalleDor.Dom;
 using ZalleDor.UI.Controls.Consignment.DataViews;
+using ZalleDor.UI.Controls.Pi.DataViews;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Settings;
 using ZalleDor.Util;

@@ -4,6 +4,12 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using ZalleDor.Dom;
 using ADOM = ZalleDor.Dom;
+using AccountSender = ZalleDor.UI.Controls.AccountSenderView;
+using ClientSenderCode = ZalleDor.UI.Controls.SenderCodeView;
+using PayerCode = ZalleDor.UI.Controls.TransitPayerCodeView;
+using ProxyEnumeration = ZalleDor.UI.Controls.ProxyEnumeration;
+using ProxyTransportation = ZalleDor.UI.Controls.ProxyTransportation;
+using StationClient = ZalleDor.UI.Controls.StationEnumeration;
 
 namespace ZalleDor.Controller
 {
@@ -40,8 +46,8 @@ namespace ZalleDor.Controller
                     // The three CanSendSigned* columns are sized to about four wide characters.
                     // They are not sortable, so clicking their headers does not reorder the rows.
                     table.AddColumn(nameof(ClientSenderCode.CanSendSigned), 4 * widthSymbol, sortmode: DataGridViewColumnSortMode.NotSortable, align: DataGridViewContentAlignment.MiddleCenter, width: 1f);
-                    table.AddColumn(nameof(ClientSenderCode.CanSendSignedRZD), 4 * widthSymbol, sortmode: DataGridViewColumnSortMode.NotSortable, align: DataGridViewContentAlignment.MiddleCenter, width: 1f);
-                    table.AddColumn(nameof(ClientSenderCode.CanSendSignedBZD), 4 * widthSymbol, sortmode: DataGridViewColumnSortMode.NotSortable, align: DataGridViewContentAlignment.MiddleCenter, width: 1f);
+                    table.AddColumn("CanSendSignedRZD", 4 * widthSymbol, sortmode: DataGridViewColumnSortMode.NotSortable, align: DataGridViewContentAlignment.MiddleCenter, width: 1f);
+                    table.AddColumn("CanSendSignedBZD", 4 * widthSymbol, sortmode: DataGridViewColumnSortMode.NotSortable, align: DataGridViewContentAlignment.MiddleCenter, width: 1f);
 
                     return table;
                 }
@@ -144,8 +150,8 @@ namespace ZalleDor.Controller
                 private static ZalleDor.Controller.Settings.TableSettings InitTableSettingsFDU92Spes()
                 {
                     ZalleDor.Controller.Settings.TableSettings table = new ZalleDor.Controller.Settings.TableSettings();
-                    table.AddColumn(nameof(FDU92Spec.Number), 60, width: 1f);
-                    table.AddColumn(nameof(FDU92Spec.PaymentName), 100, DataGridViewColumnSortMode.Automatic, DataGridViewTriState.True, DataGridViewAutoSizeColumnMode.Fill, width: 1f);
+                    table.AddColumn("Number", 60, width: 1f);
+                    table.AddColumn("PaymentName", 100, DataGridViewColumnSortMode.Automatic, DataGridViewTriState.True, DataGridViewAutoSizeColumnMode.Fill, width: 1f);
                     return table;
                 }
 

@@ -77,7 +77,7 @@ namespace ZalleDor.Controller.Profile
 					.AddColumn("Type", 100, DataGridViewColumnSortMode.Automatic, DataGridViewTriState.True, DataGridViewAutoSizeColumnMode.Fill, DataGridViewContentAlignment.MiddleLeft)
 					.AddColumn("Date", 120, DataGridViewColumnSortMode.Automatic, DataGridViewTriState.True, DataGridViewAutoSizeColumnMode.NotSet, DataGridViewContentAlignment.MiddleLeft);
 
-				tableSettings.ColumnsVisible = new List<string>(Settings.DefaultVisibleColumns(typeof(ZalleDor.UI.Controls.Consignment.DataViews.PiDocView)));
+				tableSettings.ColumnsVisible = new List<string>(Settings.DefaultVisibleColumns(typeof(ZalleDor.UI.Controls.Pi.DataViews.PiDocView)));
 				// SortingColumnName must match a column name added above ("Date"); a name that is
 				// not present gives no column to sort on.
 				tableSettings.SortingColumnName = "Date";

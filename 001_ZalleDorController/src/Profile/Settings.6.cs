@@ -2,6 +2,8 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using ZalleDor.Dom;
 using ZalleDor.Util;
+using Client = ZalleDor.Controller.DataView.ClientView;
+using Sender = ZalleDor.Controller.Nsi.DataView.AccountView;
 
 namespace ZalleDor.Controller.Profile
 {

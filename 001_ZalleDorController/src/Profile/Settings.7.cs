@@ -274,6 +274,72 @@ namespace ZalleDor.Controller.Profile
                     public TableSettings Table { get; set; }
 
 
+                    #region Имена столбцов
+                    /// <summary>
+                    /// The column keys the default layouts in NsiSettings() take by nameof: each is the name of the
+                    /// row property that the list's grid binds. Constants are static, so XmlSerializer leaves them out.
+                    /// </summary>
+                    public const string Address = "Address";
+                    public const string AdminCode = "AdminCode";
+                    public const string AdminName = "AdminName";
+                    public const string CargoInfo = "CargoInfo";
+                    public const string Category = "Category";
+                    public const string Class = "Class";
+                    public const string Code = "Code";
+                    public const string CodeGu57 = "CodeGu57";
+                    public const string ConditionInfo = "ConditionInfo";
+                    public const string Country = "Country";
+                    public const string CountryName = "CountryName";
+                    public const string DangerCard = "DangerCard";
+                    public const string DangerCode = "DangerCode";
+                    public const string Date = "Date";
+                    public const string DocumentType = "DocumentType";
+                    public const string DoubleOper = "DoubleOper";
+                    public const string EDRPOU = "EDRPOU";
+                    public const string EONumber = "EONumber";
+                    public const string Email = "Email";
+                    public const string FIO = "FIO";
+                    public const string FastMovable = "FastMovable";
+                    public const string Fax = "Fax";
+                    public const string Fillable = "Fillable";
+                    public const string Fillia = "Fillia";
+                    public const string IssuerCN = "IssuerCN";
+                    public const string KRSInfo = "KRSInfo";
+                    public const string MinWeight = "MinWeight";
+                    public const string Name = "Name";
+                    public const string NameDE = "NameDE";
+                    public const string NameDe = "NameDe";
+                    public const string NameEn = "NameEn";
+                    public const string NameUA = "NameUA";
+                    public const string NameUkr = "NameUkr";
+                    public const string Number = "Number";
+                    public const string NumberDate = "NumberDate";
+                    public const string Organization = "Organization";
+                    public const string PackGroup = "PackGroup";
+                    public const string Paragraphs = "Paragraphs";
+                    public const string Passport = "Passport";
+                    public const string PayerCode = "PayerCode";
+                    public const string Phone = "Phone";
+                    public const string Pib = "Pib";
+                    public const string PositionNominativeCase = "PositionNominativeCase";
+                    public const string RailwayName = "RailwayName";
+                    public const string ReceiverPayer = "ReceiverPayer";
+                    public const string RwCode = "RwCode";
+                    public const string ShortName = "ShortName";
+                    public const string ShuttleTrain = "ShuttleTrain";
+                    public const string Sign = "Sign";
+                    public const string Signs = "Signs";
+                    public const string State = "State";
+                    public const string Station = "Station";
+                    public const string StationCode = "StationCode";
+                    public const string StationName = "StationName";
+                    public const string SubClass = "SubClass";
+                    public const string Tel = "Tel";
+                    public const string WagonCount = "WagonCount";
+                    public const string WagonNumber = "WagonNumber";
+                    public const string WagonOwnerInfo = "WagonOwnerInfo";
+                    #endregion
+
                     #region Реализация интерфейса
                     /// <summary>
                     /// Explicit implementation gives the pick-window code the interface view while

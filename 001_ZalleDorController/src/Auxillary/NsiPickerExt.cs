@@ -1,4 +1,3 @@
-using ZalleDor.Controller.Armcore;
 using ZalleDor.Dom;
 using ZalleDor.Dom.Armcore.ViewModel.Brief;
 using ZalleDor.Dom.Nsi;

@@ -4,6 +4,7 @@ using ZalleDor.Dom.Armcore.ViewModel.Brief;
 using System.Linq;
 using ZalleDor.Controller.Nsi.DataView;
 using ZalleDor.Dom.Nsi;
+using ZalleDor.Storage.Interface.Nsi;
 
 namespace ZalleDor.Controller.Nsi {
     /// <summary>

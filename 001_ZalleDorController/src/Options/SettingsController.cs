@@ -5,7 +5,7 @@ using System.Net;
 using System.Text;
 using System.Windows.Forms;
 using ZalleDor.Controller.Auxillary;
-using ZalleDor.Controller.Profile.Settings;
+using static ZalleDor.Controller.Profile.Settings;
 using ZalleDor.Dom;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.Util;

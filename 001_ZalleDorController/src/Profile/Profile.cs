@@ -351,11 +351,11 @@ namespace ZalleDor.Controller.Profile
             StringBuilder OverdueBackupTableList = new StringBuilder();
             if (checkIsDateBackupOverdue(DocumentStorage, DocumentStorage.GetSumMaxDocRevision()))
                 OverdueBackupTableList.Append("- Перевізні/Супровідні документи\r\n");
-            if (checkIsDateBackupOverdue(FDU92Storage, FDU92Storage.GetLastRevision() ?? 0))
+            if (checkIsDateBackupOverdue(FDU92Storage, (long)(FDU92Storage.GetLastRevision() ?? 0)))
                 OverdueBackupTableList.Append("- ФДУ-92\r\n");
-            if (checkIsDateBackupOverdue(GU45Storage, GU45Storage.GetLastRevision() ?? 0))
+            if (checkIsDateBackupOverdue(GU45Storage, (long)(GU45Storage.GetLastRevision() ?? 0)))
                 OverdueBackupTableList.Append("- ГУ-45\r\n");
-            if (checkIsDateBackupOverdue(GU46Storage, GU46Storage.GetLastRevision() ?? 0))
+            if (checkIsDateBackupOverdue(GU46Storage, (long)(GU46Storage.GetLastRevision() ?? 0)))
                 OverdueBackupTableList.Append("- ГУ-46\r\n");
 
             string res = OverdueBackupTableList.Length > 0 ? "Рекомендовано виконати резервне копіювання: \r\n" + OverdueBackupTableList.ToString() : null;

@@ -187,10 +187,8 @@ namespace ZalleDor.Controller.Profile
 					TnVed = new NsiUISettings();
 					TnVed.Table.AddColumn(nameof(TnVed.Code), 60, DataGridViewAutoSizeColumnMode.AllCells);
 					TnVed.Table.AddColumn(nameof(TnVed.Name), 100, DataGridViewAutoSizeColumnMode.Fill);
-					// The default sort column is named from GetTnVedInfoTaskResult, not from
-					// TnVed. The result type must keep a Code member, or this name will no longer
-					// match a grid column.
-					TnVed.Table.SortingColumnName = nameof(GetTnVedInfoTaskResult.Code);
+					// The default sort column is the Code column added above.
+					TnVed.Table.SortingColumnName = nameof(TnVed.Code);
 					TnVed.Table.SortingOrder = SortOrder.Ascending;
 
 
@@ -287,6 +285,10 @@ namespace ZalleDor.Controller.Profile
 					StampCondition.Table.AddColumn(nameof(StampCondition.Code), 60);
 					StampCondition.Table.AddColumn(nameof(StampCondition.Name), 100, DataGridViewAutoSizeColumnMode.Fill);
 
+					StampAndMarkGu27 = new NsiUISettings();
+					StampAndMarkGu27.Table.AddColumn(nameof(StampAndMarkGu27.Code), 60);
+					StampAndMarkGu27.Table.AddColumn(nameof(StampAndMarkGu27.Name), 100, DataGridViewAutoSizeColumnMode.Fill);
+
 					FDU92Condition = new NsiUISettings();
 					// The State column sizes to its header only, does not wrap, and is centred.
 					// The three condition tables, FDU92, GU45 and GU46, share this layout, so a
@@ -357,10 +359,8 @@ namespace ZalleDor.Controller.Profile
 					Zpp = new NsiUISettings();
 					Zpp.Table.AddColumn(nameof(Zpp.Sign), 60, DataGridViewAutoSizeColumnMode.AllCells);
 					Zpp.Table.AddColumn(nameof(Zpp.Name), 100, DataGridViewAutoSizeColumnMode.Fill);
-					// As with TnVed, the default sort column is named from the result type.
-					// GetZppInfoTaskResult must keep a Sign member so that this name still matches
-					// a grid column.
-					Zpp.Table.SortingColumnName = nameof(GetZppInfoTaskResult.Sign);
+					// As with TnVed, the default sort column is the Sign column added above.
+					Zpp.Table.SortingColumnName = nameof(Zpp.Sign);
 					Zpp.Table.SortingOrder = SortOrder.Ascending;
 
 					Csk = new NsiUISettings();

@@ -181,6 +181,10 @@ namespace ZalleDor.Controller.Profile
                 /// </summary>
                 public NsiUISettings StampCondition { get; set; }
                 /// <summary>
+                /// справочник штемпелей/відміток ГУ-27
+                /// </summary>
+                public NsiUISettings StampAndMarkGu27 { get; set; }
+                /// <summary>
                 /// справочник Особые условия в ГУ-92
                 /// </summary>
                 public NsiUISettings FDU92Condition { get; set; }

@@ -1,6 +1,5 @@
 using ZalleDor.UI.Interface;
 using System.Collections.Generic;
-using ZalleDor.Controller.Doc.ActAboutMissedGood.ActAboutMissedGoodEditor;
 using ZalleDor.Storage.Interface;
 
 namespace ZalleDor.Controller.Auxillary.Logic

@@ -297,7 +297,7 @@ namespace ZalleDor.Controller.Profile
 				tts.AddColumn(nameof(InformServiceView.RegistrationDate), 75, DataGridViewColumnSortMode.Automatic, DataGridViewTriState.False,
 					DataGridViewAutoSizeColumnMode.AllCells, DataGridViewContentAlignment.MiddleLeft, 1);
 
-				tts.AddColumn(nameof(InformServiceView.Periodicity), 150, DataGridViewColumnSortMode.Automatic, DataGridViewTriState.True,
+				tts.AddColumn("Periodicity", 150, DataGridViewColumnSortMode.Automatic, DataGridViewTriState.True,
 					DataGridViewAutoSizeColumnMode.NotSet, DataGridViewContentAlignment.MiddleLeft, 1);
 
 				// Comment is the only Fill column among these layouts, so it takes up the width
@@ -308,7 +308,7 @@ namespace ZalleDor.Controller.Profile
 
 				tts.ColumnsVisible = new List<string>(DefaultVisibleColumns(typeof(InformServiceView)));
 				// The sort key is StatusDate, which is not among the columns registered above.
-				tts.SortingColumnName = nameof(InformServiceView.StatusDate);
+				tts.SortingColumnName = "StatusDate";
 				tts.SortingOrder = SortOrder.Descending;
 				return tts;
 			}

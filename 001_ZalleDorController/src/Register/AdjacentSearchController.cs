@@ -20,7 +20,7 @@ namespace ZalleDor.Controller.Register
             this.Settings = this.Profile.Settings;
             View = this.ViewManager.AdjacentSearchView();
         }
-        private Settings _settings
+        private Profile.Settings _settings
         {
             get;
             set;

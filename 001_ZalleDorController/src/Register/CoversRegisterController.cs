@@ -283,13 +283,13 @@ namespace ZalleDor.Controller.Register
 
             if (Settings.CoverSearchInfo.coverDocSearchInfo.TypeCode != null)
             {
-                var Type = Profile.NsiStorage.CoverDocType.FindByCode(Settings.CoverSearchInfo.coverDocSearchInfo.TypeCode).FirstOrDefault();
+                var Type = Profile.NsiStorage.CoverDocType.FindByCode(Settings.CoverSearchInfo.coverDocSearchInfo.TypeCode, null).FirstOrDefault();
                 if (Type != null) SetStringSearch(msg, "Тип: {0}{1}", Type.Name.ToString());
             }
 
             if (Settings.CoverSearchInfo.coverDocSearchInfo.TypeCodeSmgs != null)
             {
-                var Type = Profile.NsiStorage.CoverDocSmgsType.FindByCode(Settings.CoverSearchInfo.coverDocSearchInfo.TypeCodeSmgs).FirstOrDefault();
+                var Type = Profile.NsiStorage.CoverDocSmgsType.FindByCode(Settings.CoverSearchInfo.coverDocSearchInfo.TypeCodeSmgs, null).FirstOrDefault();
                 if (Type != null) SetStringSearch(msg, "Тип: {0}{1}", Type.Name.ToString());
             }
 

@@ -165,7 +165,7 @@ namespace ZalleDor.Controller.Register
 			view.NewDocFromTpl.Emitted += HandleNewDocFromTpl;
 			view.NewTplFromDoc.Emitted += HandleNewTplFromDoc;
 			// The action view's button is bound to this controller together with Save.
-			ViewManager.ProgrammingActionView().ButtonClicked += Bind.ToControl(SelectedActionsOk, this.Save, inFocus: true);
+			ViewManager.ProgrammingActionView().ButtonClicked += Bind.ToControl(SelectedActionsOk, this.Save, ignoreDisable: true);
 
 			view.GetRCP.Emitted += HandleRCPDoc;
 			view.GetWagonTechInfo.Emitted += GetWagonTechInfo_Emitted;

@@ -115,7 +115,7 @@ namespace ZalleDor.Controller.Register
 		/// <summary>
 		/// настройки.
 		/// </summary>
-		private Settings Settings
+		private Profile.Settings Settings
 		{
 			get;
 			set;

@@ -50,7 +50,7 @@ namespace ZalleDor.Controller.Register {
         private IEtsngPickerProvider _EtsngPicker;
         private IRwClientPickerProvider _RwClientPicker;
         private IEnumerable<Cons<string, object>> stateInitor;
-        private Settings Settings { get; set; }
+        private Profile.Settings Settings { get; set; }
 
         public EMessageSearchController(IController parent, IEtsngPickerProvider etsngPicker,
             INsiPickerProvider<StationBriefInfo> stationPicker,IRwClientPickerProvider rwClientPicker

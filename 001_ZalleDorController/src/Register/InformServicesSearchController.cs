@@ -20,7 +20,7 @@ namespace ZalleDor.Controller.Register
             this.Settings = this.Profile.Settings;
             View = this.ViewManager.InformServicesSearchView();
         }
-        private Settings _settings { get; set; }
+        private Profile.Settings _settings { get; set; }
 
         List<Cons<string, object>> _namesInformServices;
 

@@ -98,6 +98,6 @@ namespace ZalleDor.Controller.Register
       return searchInfo;
     }
 
-    private Settings Settings { get; set; }
+    private Profile.Settings Settings { get; set; }
   }
 }

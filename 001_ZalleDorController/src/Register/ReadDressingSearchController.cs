@@ -29,7 +29,7 @@ namespace ZalleDor.Controller.Register
         private INsiPickerProvider<StationBriefInfo> _StationPicker;
         private IRwClientPickerProvider _RwClientPicker;
 
-        private Settings Settings { get; set; }
+        private Profile.Settings Settings { get; set; }
 
         public ReadDressingSearchController(
           IController parent,

@@ -715,8 +715,8 @@ namespace ZalleDor.Controller.Register
                 var blankType = string.IsNullOrEmpty(header.TypeCode) ? 1 : 0;
                 var code = blankType == 0 ? header.TypeCode : header.TypeCodeSmgs;
                 var type = blankType == 0
-                    ? _profile.NsiStorage.CoverDocType.FindByCode(code).Select(t => t.Name).FirstOrDefault()
-                    : _profile.NsiStorage.CoverDocSmgsType.FindByCode(code).Select(t => t.Name).FirstOrDefault();
+                    ? _profile.NsiStorage.CoverDocType.FindByCode(code, null).Select(t => t.Name).FirstOrDefault()
+                    : _profile.NsiStorage.CoverDocSmgsType.FindByCode(code, null).Select(t => t.Name).FirstOrDefault();
                 return new CoverMetadata
                 {
                     Name = header.Name,

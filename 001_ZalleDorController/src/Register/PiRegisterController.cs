@@ -475,7 +475,7 @@ namespace ZalleDor.Controller.Register
 
                     }
                     if (consDoc != null)
-                        Result.documentController.ViewDocument(consDoc, true, partialConsDoc);
+                        Result.documentController.ViewDocument(partialConsDoc ?? Profile.DocumentStorage.GetFullDocument(consDoc), true, consDoc);
                     break;
                 case PiDocType.ScanCopy:
                     PiScanCopyBriefInfo copyDoc = PiDocCtrl.SelectedPiDoc as PiScanCopyBriefInfo;

@@ -673,7 +673,7 @@ namespace ZalleDor.Controller.Register
 
         protected override IEnumerable<UI.Controls.DataViews.DocumentView> GetAllUnReaded(IEnumerable<UI.Controls.DataViews.DocumentView> source)
         {
-            return source.Where(x => x.Source.IsReaded == 0);
+            return source.Where(x => x.ReadedColumn.Readed == 0);
         }
 
         protected override ITableSettings GetSettingSource()

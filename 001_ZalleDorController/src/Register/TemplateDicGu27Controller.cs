@@ -67,7 +67,7 @@ namespace ZalleDor.Controller.Register
                             // Only the returned sequence is used; the two out values are
                             // discarded.
                             IList<ArmPartialConsignmentDocument> results =
-                                new List<ArmPartialConsignmentDocument>(Profile.DocumentStorage.FindGu27Template(0, out b, out a));
+                                new List<ArmPartialConsignmentDocument>(Profile.DocumentStorage.FindGu27Template(0, ref b, out a));
 
                             notifier.NotifyProgress(100);
 

@@ -638,7 +638,7 @@ namespace ZalleDor.Controller.Register
                         SaveFileDialog dialog = new SaveFileDialog();
                         dialog.InitialDirectory = Profile.Settings.UI.ExportDocumentDir;
                         string fileName = GetPrintableName(Document) + ".zip";
-                        dialog.FileName = string.Format("{0}{1}{2}", Profile.Settings.UI.ExportDocumentDir, string.IsNullOrEmpty(Profile.Settings.UI.ExportDocumentDir) ? "" : "\\", DirectoryInfoExt.NormalizeFileName(fileName));
+                        dialog.FileName = string.Format("{0}{1}{2}", Profile.Settings.UI.ExportDocumentDir, string.IsNullOrEmpty(Profile.Settings.UI.ExportDocumentDir) ? "" : "\\", fileName.NormalizeFileName());
                         dialog.Filter = "All files (*.*)|*.*";
 
                         if (dialog.ShowDialog() == DialogResult.OK)
@@ -693,7 +693,7 @@ namespace ZalleDor.Controller.Register
         {
             dlg.InitialDirectory = Profile.Settings.UI.ExportDocumentDir;
             string fileName = GetPrintableName(Document) + ".xml";
-            dlg.FileName = string.Format("{0}{1}{2}", Profile.Settings.UI.ExportDocumentDir, string.IsNullOrEmpty(Profile.Settings.UI.ExportDocumentDir) ? "" : "\\", DirectoryInfoExt.NormalizeFileName(fileName));
+            dlg.FileName = string.Format("{0}{1}{2}", Profile.Settings.UI.ExportDocumentDir, string.IsNullOrEmpty(Profile.Settings.UI.ExportDocumentDir) ? "" : "\\", fileName.NormalizeFileName());
             dlg.Filter = "XML files (*.xml)|*.xml|All files (*.*)|*.*";
 
             if (dlg.ShowDialog() == DialogResult.OK)

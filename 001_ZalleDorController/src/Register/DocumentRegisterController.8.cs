@@ -120,7 +120,7 @@ namespace ZalleDor.Controller.Register
                 DocumentGeneralType type;
                 ArmConsignmentDocument.GetDocumentTypeCategory(Document, out type, out category);
                 name = Profile.Settings.UI.GetSavingVisualFormDocumentName(Document.ConsignmentDocumentData.Content.DocumentNumber,
-                    ArmConsignmentDocument.DocumentTypeUkr(type), cargoName, Useful.DateNoTime(Document.ConsignmentDocumentData.Content.CreatedDate));
+                    ArmConsignmentDocument.DocumentTypeUkr(type), cargoName, Document.ConsignmentDocumentData.Content.CreatedDate.DateNoTime());
             }
             return name;
         }
@@ -142,7 +142,7 @@ namespace ZalleDor.Controller.Register
                 DocumentGeneralType type;
                 ArmConsignmentDocument.GetDocumentTypeCategory(Document, out type, out category);
                 name = Profile.Settings.UI.GetSavingDocumentName(Document.ConsignmentDocumentData.Content.DocumentNumber,
-                    ArmConsignmentDocument.DocumentTypeUkr(type), cargoName, Useful.DateNoTime(Document.ConsignmentDocumentData.Content.CreatedDate), Document.ConsignmentDocumentData.OID);
+                    ArmConsignmentDocument.DocumentTypeUkr(type), cargoName, Document.ConsignmentDocumentData.Content.CreatedDate.DateNoTime(), Document.ConsignmentDocumentData.OID);
             }
             return name;
         }

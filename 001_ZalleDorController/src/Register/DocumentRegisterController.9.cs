@@ -217,7 +217,7 @@ namespace ZalleDor.Controller.Register
                // Any other fault from GetConsignment is taken to mean the document no longer
                // exists on the server.
                Splash.SplashHide();
-               Logger.Instance.Log(Logger.MessageType.Error, $"Error in synchronizing document with server. {Useful.FaultExceptionErrorsFaultToString(ex)}");
+               Logger.Instance.Log(Logger.MessageType.Error, $"Error in synchronizing document with server. {ex.FaultExceptionErrorsFaultToString()}");
                Result = ViewManager.MessageBox("Документ було видалено іншим користувачем. Чи бажаєте Ви також видалити даний документ з реєстру?"
                + " Якщо Ні - документ буде мати статус Новий", "Перевірка змін перевізного документа",
                ModalResult.Yes | ModalResult.No, MessagePriority.Question);
@@ -386,7 +386,7 @@ namespace ZalleDor.Controller.Register
          catch (FaultException<ErrorsFault> ex)
          {
             Splash.SplashHide();
-				Logger.Instance.Log(Logger.MessageType.Error, $"Error in sending document. {Useful.FaultExceptionErrorsFaultToString(ex)}");
+				Logger.Instance.Log(Logger.MessageType.Error, $"Error in sending document. {ex.FaultExceptionErrorsFaultToString()}");
 				// Only the first fault error is shown, and the full list goes to the log.
 				ViewManager.MessageBox($"Не вдалось зробити відправку документа на перевезення. {ex.Detail.Errors[0].Message}.",
 					"Помилка", ModalResult.OK, MessagePriority.Error);
@@ -471,7 +471,7 @@ namespace ZalleDor.Controller.Register
          }
          catch (FaultException<ErrorsFault> ex)
 			{
-				Logger.Instance.Log(Logger.MessageType.Error, $"Error in revoking consignment. {Useful.FaultExceptionErrorsFaultToString(ex)}");
+				Logger.Instance.Log(Logger.MessageType.Error, $"Error in revoking consignment. {ex.FaultExceptionErrorsFaultToString()}");
 				Splash.SplashHide();
 				ViewManager.MessageBox($"Помилка відкликання документа. {ex.Detail.Errors[0].Message}\r\n"
 				+ "Документ неможливо відкликати", "Відкликання документа",
@@ -561,7 +561,7 @@ namespace ZalleDor.Controller.Register
                   catch (FaultException<ErrorsFault> fex)
                   {
                      splash.SplashHide();
-                     Logger.Instance.Log(Logger.MessageType.Error, $"Error in synchronizing document with server. {Useful.FaultExceptionErrorsFaultToString(fex)}");
+                     Logger.Instance.Log(Logger.MessageType.Error, $"Error in synchronizing document with server. {fex.FaultExceptionErrorsFaultToString()}");
 						   ViewManager.MessageBox($"Помилка при оновленні документа {GetPrintableName(armDoc)}. {fex.Detail.Errors[0].Message}.",
 						   "Перевірка змін перевізного документа", ModalResult.OK, MessagePriority.Error);
                      // A fault when reading the server copy skips only this document.
@@ -626,7 +626,7 @@ namespace ZalleDor.Controller.Register
                      catch (FaultException<ErrorsFault> fex)
                      {
                         splash.SplashHide();
-                        Logger.Instance.Log(Logger.MessageType.Error, $"Error in sending signed document. {Useful.FaultExceptionErrorsFaultToString(fex)}");
+                        Logger.Instance.Log(Logger.MessageType.Error, $"Error in sending signed document. {fex.FaultExceptionErrorsFaultToString()}");
 						      ViewManager.MessageBox($"Не вдалось зробити відправку документу {GetPrintableName(armDoc)}. {fex.Detail.Errors[0].Message}.",
 						      "Помилка", ModalResult.OK, MessagePriority.Error);
                         // A fault while sending skips the refresh from the server for this
@@ -644,7 +644,7 @@ namespace ZalleDor.Controller.Register
                catch (FaultException<ErrorsFault> ex)
                {
                   splash.SplashHide();
-                  Logger.Instance.Log(Logger.MessageType.Error, $"Error in sending document. {Useful.FaultExceptionErrorsFaultToString(ex)}");
+                  Logger.Instance.Log(Logger.MessageType.Error, $"Error in sending document. {ex.FaultExceptionErrorsFaultToString()}");
 						ViewManager.MessageBox($"Не вдалось зробити відправку документ {GetPrintableName(armDoc)} на перевезення. {ex.Detail.Errors[0].Message}.",
 						  "Помилка", ModalResult.OK, MessagePriority.Error);
                }

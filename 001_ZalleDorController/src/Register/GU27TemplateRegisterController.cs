@@ -623,7 +623,7 @@ namespace ZalleDor.Controller.Register
       var name = GetPrintableName(Document) + ".xml";
       // A backslash is inserted only when an export directory is set. Otherwise the dialog gets
       // the bare file name.
-      saveDlg.FileName = string.Format("{0}{1}{2}", this.Profile.Settings.UI.ExportDocumentDir, string.IsNullOrEmpty(this.Profile.Settings.UI.ExportDocumentDir) ? "" : "\\", DirectoryInfoExt.NormalizeFileName(name));
+      saveDlg.FileName = string.Format("{0}{1}{2}", this.Profile.Settings.UI.ExportDocumentDir, string.IsNullOrEmpty(this.Profile.Settings.UI.ExportDocumentDir) ? "" : "\\", name.NormalizeFileName());
       saveDlg.Filter = "XML files (*.xml)|*.xml|All files (*.*)|*.*";
       if (saveDlg.ShowDialog() == DialogResult.OK)
       {

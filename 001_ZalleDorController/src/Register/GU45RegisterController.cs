@@ -436,7 +436,7 @@ namespace ZalleDor.Controller.Register
                 var bodyUpd = Profile.GU45Storage.GetDocument (SelectedEntityItem.WosId).Body;
                 bodyUpd.Data.Process (bodyUpd, converter);
 
-                string filename = Profile.Settings.UI.GetSavingDocumentName ("ГУ45", converter.Document.DocumentNumber, Useful.DateNoTime (converter.Document.StateDate));
+                string filename = Profile.Settings.UI.GetSavingDocumentName ("ГУ45", converter.Document.DocumentNumber, converter.Document.StateDate.DateNoTime ());
 
                 SaveVisualForm (faxData, filename, null);
 
@@ -933,7 +933,7 @@ namespace ZalleDor.Controller.Register
             // The default path is the export directory, a backslash only when that directory is
             // set, and the generated name.
             sd.FileName = sd.InitialDirectory + ( string.IsNullOrEmpty (Profile.Settings.UI.ExportDocumentDir) ? "" : "\\" ) +
-                          Profile.Settings.UI.GetExportDocumentName ("ГУ45", gu45Converter.Document.DocumentNumber, Useful.DateNoTime (gu45Converter.Document.StateDate));
+                          Profile.Settings.UI.GetExportDocumentName ("ГУ45", gu45Converter.Document.DocumentNumber, gu45Converter.Document.StateDate.DateNoTime ());
             sd.Filter = "XML files (*.xml)|*.xml|All files (*.*)|*.*";
             if (sd.ShowDialog () == DialogResult.OK)
             {

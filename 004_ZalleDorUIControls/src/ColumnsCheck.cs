@@ -34,6 +34,14 @@ namespace ZalleDor.UI.Controls
         #endregion
     }
 
+    /// <summary>
+    /// Read mark of a register row: Readed is the document's IsReaded, 0 while it is unread.
+    /// </summary>
+    public class ReadedRowColumn
+    {
+        public int Readed { get; set; }
+    }
+
     class CheckRowColumnCell : DataGridViewCheckBoxCell
     {
         public CheckRowColumnCell() : base() { }

@@ -42,6 +42,15 @@ namespace ZalleDor.UI.Controls.DataViews
         }
 
         /// <summary>
+        /// Read mark of the row (the register's "only unread" filter); not a grid column.
+        /// </summary>
+        [Browsable(false)]
+        public ReadedRowColumn ReadedColumn
+        {
+            get { return new ReadedRowColumn { Readed = Source.IsReaded }; }
+        }
+
+        /// <summary>
         /// Shared across all rows and all DocumentView instances, keyed by state identifier or by
         /// "signed"/"unsigned", so each icon and tooltip is built only once. It is never cleared
         /// and is not guarded by a lock, so it assumes access from the UI thread only.

@@ -43,11 +43,25 @@ namespace ZalleDor.Controller.Register
             ViewCtrl.OnExport += DoExport;
         }
 
+        /// <summary>
+        /// A register that works on the given register view, as the dispatch table opens its cards.
+        /// </summary>
+        public FDU92RegisterController(IController parent, Nsi.NsiController nsiCtrl, IRegisterView registerView) :
+            this(parent, nsiCtrl)
+        {
+            RegisterView = registerView;
+        }
+
         public event EventHandler Sync = (a, b) => { };
 
         protected FDU92SearchController SearchCtrl { get; private set; }
 
         protected Doc.FDU92DocumentViewerController ViewCtrl { get; private set; }
+
+        public void SetSelectedEntityItem(FDU92BriefInfo selectedItem)
+        {
+            this.SelectedEntityItem = selectedItem;
+        }
 
         /// <summary>
         /// Deleting from the viewer hides the selected document and closes the viewer.

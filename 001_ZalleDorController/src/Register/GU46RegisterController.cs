@@ -49,6 +49,19 @@ namespace ZalleDor.Controller.Register
         protected Doc.GU46DocumentViewerController ViewCtrl { get; private set; }
 
         /// <summary>
+        /// The screen the viewer goes back to when it closes.
+        /// </summary>
+        public void SetReturnView(MainWindowInterfaceType view)
+        {
+            this.ViewCtrl.ReturnTo = view;
+        }
+
+        public void SetSelectedEntityItem(GU46BriefInfo selectedItem)
+        {
+            this.SelectedEntityItem = selectedItem;
+        }
+
+        /// <summary>
         /// Deleting from the viewer hides the selected document and closes the viewer.
         /// </summary>
         private void ViewCtrl_OnDelete(object sender, EventArgs e)

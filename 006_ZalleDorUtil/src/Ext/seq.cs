@@ -29,6 +29,16 @@ namespace ZalleDor.Util.Ext
       return null;
     }
 
+    /// <summary>
+    /// The sequence that starts with head and goes on with tail.
+    /// </summary>
+    public static IEnumerable<T> Cons<T>(this T head, IEnumerable<T> tail)
+    {
+      yield return head;
+      foreach (T obj in tail)
+        yield return obj;
+    }
+
     public delegate V Transformer<U, V>(U obj, V seed);
     /// <summary>
     /// Left fold: func receives each item and the running value, starting from init. An empty

@@ -15,5 +15,13 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers
             InitializeComponent();
             FinishIntialization();
         }
+
+        /// <summary>
+        /// Shows the remark caption while either the remark caption or the remark panel is to be shown.
+        /// </summary>
+        public void SetVisiblePanel(bool captionVisible, bool panelVisible)
+        {
+            labelFdu92LbRemark.Visible = captionVisible || panelVisible;
+        }
     }
 }

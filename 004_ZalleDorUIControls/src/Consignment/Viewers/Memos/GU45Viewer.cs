@@ -15,5 +15,17 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers
             InitializeComponent();
             FinishIntialization();
         }
+
+        /// <summary>
+        /// A memo of delivery ("Подача") shows the delivery time, one of taking the wagons away
+        /// ("Прибирання") the taking time; a memo of neither kind shows both.
+        /// </summary>
+        public void SetOperation(string operation)
+        {
+            bool delivery = operation != "Прибирання";
+            bool taking = operation != "Подача";
+            label8.Visible = textBoxGu45DeliveryTime.Visible = delivery;
+            label9.Visible = textBoxGu45TakingTime.Visible = taking;
+        }
     }
 }

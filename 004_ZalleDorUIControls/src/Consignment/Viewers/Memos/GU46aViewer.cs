@@ -25,5 +25,15 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers
         {
             PerformLayout();
         }
+
+        /// <summary>
+        /// Shows or hides the remark caption and the remark panels, here and in the block of
+        /// additional deliveries and takings.
+        /// </summary>
+        public void SetVisiblePanel(bool captionVisible, bool panelVisible)
+        {
+            labelGu46LbRemark.Visible = captionVisible || panelVisible;
+            controlGu46aAddPanel.SetVisiblePanel(captionVisible, panelVisible);
+        }
     }
 }

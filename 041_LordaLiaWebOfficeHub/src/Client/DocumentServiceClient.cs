@@ -31,7 +31,12 @@ namespace LordaLia.WebOffice.Client
             // Behaviors must be added before the channel is created.
             if (ticketBehavior != null)
                 _factory.Endpoint.Behaviors.Add(ticketBehavior);
+            // Under Mono, creating a channel of a WSHttpBinding leaves a transaction of its own as the
+            // thread's ambient one; the caller's is put back, so that the profile's database
+            // connections opened later on this thread do not enlist in it.
+            var ambient = System.Transactions.Transaction.Current;
             Service = _factory.CreateChannel();
+            System.Transactions.Transaction.Current = ambient;
         }
 
         /// <summary>

@@ -43,7 +43,12 @@ namespace LordaLia.TicketServer.Client
             binding.Security.Transport.ClientCredentialType = HttpClientCredentialType.Certificate;
             _factory = new ChannelFactory<ITicketService>(binding, new EndpointAddress(address));
             _factory.Credentials.ClientCertificate.Certificate = instanceCertificate;
+            // Under Mono, creating a channel of a WSHttpBinding leaves a transaction of its own as the
+            // thread's ambient one; the caller's is put back, so that the profile's database
+            // connections opened later on this thread do not enlist in it.
+            var ambient = System.Transactions.Transaction.Current;
             _ticketService = _factory.CreateChannel();
+            System.Transactions.Transaction.Current = ambient;
             CUSubject = instanceCertificate.Subject;
             ProgramState = ProgramStateList.Offline;
         }

@@ -406,11 +406,17 @@ namespace ZalleDor.Controller
                 login, profileDir.FullName, userCert == null ? "none" : userCert.Subject);
 
             _profile = new ArmProfile(_documentServiceClient.Service, login, _ticketServerClient);
+            var ambient = System.Transactions.Transaction.Current;
             _profile.Set(userCert, Site.StandardProfileDir.FullName, profileDir.FullName, instanceCert,
                 Site.CertDestDir, Site.CertSourseDir);
+            // Under Mono the profile's WSHttpBinding channels leave a transaction of their own as
+            // the thread's ambient one; the caller's is put back, so that the databases opened
+            // later do not enlist in it.
+            System.Transactions.Transaction.Current = ambient;
             _profile.Login(password);
-            // The first call during Set had no password yet.
-            _profile.PelnevanHubServiceLogin();
+            // The first call during Set had no password yet; offline there is no hub to call.
+            if (_ticketServerClient.ProgramState != ProgramStateList.Offline)
+                _profile.PelnevanHubServiceLogin();
             Logger.Instance.Log(Logger.MessageType.Info, "Logged in (state {0})", _ticketServerClient.ProgramState);
         }
 

@@ -405,7 +405,9 @@ namespace ZalleDor.Controller
             Logger.Instance.Log(Logger.MessageType.Info, "Setting the profile of '{0}' up in {1} (user certificate: {2})",
                 login, profileDir.FullName, userCert == null ? "none" : userCert.Subject);
 
-            _profile = new ArmProfile(_documentServiceClient.Service, login, _ticketServerClient);
+            // Offline the profile has no document service: the program works with its local data.
+            var documentService = _ticketServerClient.ProgramState == ProgramStateList.Offline ? null : _documentServiceClient.Service;
+            _profile = new ArmProfile(documentService, login, _ticketServerClient);
             var ambient = System.Transactions.Transaction.Current;
             _profile.Set(userCert, Site.StandardProfileDir.FullName, profileDir.FullName, instanceCert,
                 Site.CertDestDir, Site.CertSourseDir);

@@ -16,7 +16,7 @@ namespace ZalleDor.Util
         private IEnumerable<T> _Data;
 
         public EnumerableSource()
-            : base(new SortableBindingList<T>(), null)
+            : base(new SortableBindingList<T>(), string.Empty)
         {
         }
 

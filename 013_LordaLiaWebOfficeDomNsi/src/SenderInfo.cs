@@ -5,6 +5,7 @@ namespace LordaLia.WebOffice.Dom.Nsi
 {
     /// <summary>
     /// The shipper (the user's own enterprise) as the railway's client database knows it, with its transport contracts.
+    /// A new one has empty lists (the profile of a new user iterates them before the first sync).
     /// </summary>
     [DataContract]
     public class SenderInfo
@@ -49,24 +50,24 @@ namespace LordaLia.WebOffice.Dom.Nsi
         /// Transport contracts of the enterprise with their sender and payer codes.
         /// </summary>
         [DataMember]
-        public TransportContract[] TransportContracts { get; set; }
+        public TransportContract[] TransportContracts { get; set; } = new TransportContract[0];
 
         /// <summary>
         /// Sender codes of the enterprise, from all its contracts.
         /// </summary>
         [DataMember]
-        public SenderCodeInfo[] SenderCodeInfos { get; set; }
+        public SenderCodeInfo[] SenderCodeInfos { get; set; } = new SenderCodeInfo[0];
 
         /// <summary>
         /// Payer codes of the enterprise, from all its contracts.
         /// </summary>
         [DataMember]
-        public WebPayerCodeInfo[] PayerCodeInfos { get; set; }
+        public WebPayerCodeInfo[] PayerCodeInfos { get; set; } = new WebPayerCodeInfo[0];
 
         /// <summary>
         /// Bank accounts of the enterprise.
         /// </summary>
         [DataMember]
-        public BankAccountInfo[] BankAccounts { get; set; }
+        public BankAccountInfo[] BankAccounts { get; set; } = new BankAccountInfo[0];
     }
 }

@@ -33,6 +33,9 @@ namespace ZalleDor.Util
                 var list = new SortableBindingList<T>(value ?? Enumerable.Empty<T>());
                 if (old != null && old.SortProperty != null)
                     list.Sort(old.SortProperty, old.SortDirection);
+                // Mono's grid moves to the old position within the new rows: start at the first.
+                if (Position > 0)
+                    Position = 0;
                 DataSource = list;
             }
         }

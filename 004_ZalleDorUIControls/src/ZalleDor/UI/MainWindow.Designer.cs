@@ -631,7 +631,7 @@ namespace ZalleDor.UI
             // 
             // statusCount
             // 
-            this.statusCount.AutoSize = false;
+            this.statusCount.AutoSize = true;
             this.statusCount.BorderSides = System.Windows.Forms.ToolStripStatusLabelBorderSides.Right;
             this.statusCount.Name = "statusCount";
             this.statusCount.Size = new System.Drawing.Size(160, 17);

@@ -247,9 +247,12 @@ namespace ZalleDor.Controller.Register
                 {
                     oldView.PreviousDocument.Emitted -= PreviousDocument_Emitted;
                     oldView.NextDocument.Emitted -= NextDocument_Emitted;
+                    oldView.Export.Emitted -= DoExport;
                 }
                 newView.PreviousDocument.Emitted += PreviousDocument_Emitted;
                 newView.NextDocument.Emitted += NextDocument_Emitted;
+                // The card's viewer controller does not take the export: the register writes it.
+                newView.Export.Emitted += DoExport;
                 if (RegisterView != null && !isAdjacent)
                 {
                     newView.PreviousDocument.Enabled = RegisterView.SelectedRowIndex > 0;

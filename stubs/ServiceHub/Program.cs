@@ -1,15 +1,23 @@
 // Stand-in for the servers outside the program behind DocumentServiceUri (the railway's document
 // hub, contract 041 IService), PelnevanHubServiceUri and UZInformServicesServiceUri (the inform and
 // Pelnevan hub services, contracts 025 and 008) and GoInformServicesServiceUri (001 IInformServices).
-// It does not do the hub's business: every operation (Login too) succeeds with its empty response,
-// so a returned value is null or default. Addresses and ports come from the program's app.config.
+// It does not do the hub's business: every operation (Login too) succeeds with its empty response:
+// a returned list or array is empty (the program's contracts are read from its built assembly to
+// know which), any other returned value is null or default. Addresses and ports come from the
+// program's app.config.
 //
-//   dotnet run --project stubs/ServiceHub [-- --config 018_ZalleDor/app.config --cert <pfx>]
+//   dotnet run --project stubs/ServiceHub [-- --config 018_ZalleDor/app.config --cert <pfx>
+//       --contracts 018_ZalleDor/bin/Debug/ZalleDor.exe]
+using System.Xml.Linq;
 using StandIns;
 
-var addresses = Soap.Addresses(new ConfigurationBuilder().AddCommandLine(args).Build(),
+var arguments = new ConfigurationBuilder().AddCommandLine(args).Build();
+var addresses = Soap.Addresses(arguments,
     "DocumentServiceUri", "PelnevanHubServiceUri", "UZInformServicesServiceUri", "GoInformServicesServiceUri");
 var app = Soap.Build(args, addresses);
+var contracts = arguments["contracts"] ?? Path.Combine("018_ZalleDor", "bin", "Debug", "ZalleDor.exe");
+var collectionResults = File.Exists(contracts) ? Contracts.CollectionResults(contracts) : new HashSet<XName>();
+app.Logger.LogInformation("{Count} operations of {Contracts} return a list", collectionResults.Count, contracts);
 
 app.MapPost("/{**path}", async (HttpContext context) =>
 {
@@ -18,8 +26,10 @@ app.MapPost("/{**path}", async (HttpContext context) =>
     if (body == null)
         return Soap.Fault(request, "The message has no body.");
     app.Logger.LogInformation("{Path}: {Action}", context.Request.Path, Soap.Action(request));
-    // The operation's response wrapper, in the request's namespace, with no result in it.
-    return Soap.Reply(request, new System.Xml.Linq.XElement(body.Name.Namespace + (body.Name.LocalName + "Response")));
+    // The operation's response wrapper, in the request's namespace, with an empty list or no result in it.
+    var name = body.Name;
+    return Soap.Reply(request, new XElement(name.Namespace + (name.LocalName + "Response"),
+        collectionResults.Contains(name) ? new XElement(name.Namespace + (name.LocalName + "Result")) : null));
 });
 
 foreach (var address in addresses)

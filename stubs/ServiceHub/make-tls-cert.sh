@@ -6,9 +6,9 @@
 #
 #   make-tls-cert.sh [folder]      (default: stubs/ServiceHub/tls, beside this script)
 #
-# Writes <folder>/ca.crt, <folder>/localhost.pfx (no password) and <folder>/localhost.crt.
-# To remove the CA again: certmgr -del -c Trust <thumbprint>, or rm ~/.config/.mono/new-certs/Trust/*
-# of it (cert-sync prints what it adds).
+# Writes <folder>/ca.crt, <folder>/localhost.pfx (no password) and <folder>/localhost.crt. Run
+# again, it makes a new CA and adds it too. To take a CA out of the trust store again, delete its
+# files from ~/.config/.mono/certs/Trust and ~/.config/.mono/new-certs/Trust.
 set -e
 folder=${1:-$(dirname "$0")/tls}
 mkdir -p "$folder"

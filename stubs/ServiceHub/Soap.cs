@@ -53,7 +53,15 @@ namespace StandIns
                     }));
                 }
             });
-            return builder.Build();
+            var app = builder.Build();
+            // Mono's client at times waits for ever for the reply to a second request on a kept TLS
+            // connection: each reply closes its connection.
+            app.Use((context, next) =>
+            {
+                context.Response.Headers.Connection = "close";
+                return next(context);
+            });
+            return app;
         }
 
         public static async Task<XDocument> ReadAsync(HttpRequest request)

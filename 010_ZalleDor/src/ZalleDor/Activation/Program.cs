@@ -107,6 +107,7 @@ namespace ZalleDor.Activation
                 }
 
                 storage.Add(userCertificate);
+                MonoPfx.PersistPrivateKey(userCertificate);
 
                 if (userCertificate != null)
                 {

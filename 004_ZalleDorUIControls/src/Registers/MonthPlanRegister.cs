@@ -15,7 +15,7 @@ namespace ZalleDor.UI.Controls
         {
             InitializeComponent();
 
-            newDocumentBtn.Text = newDocumentCtxBtn.Text = "Створити план";
+            newDocumentBtn.Text = newDocumentCtxBtn.Text = "Створити документ на основі плану";
 
             FinishIntialization();
         }

@@ -90,7 +90,7 @@ namespace ZalleDor.Storage.SQLite
             command.CommandText = ("Select 1 from [Metadata] where AttributeKey ='LastBackupDate'");
             if (command.ExecuteScalar() == null)
             {
-                command.CommandText = ("INSERT INTO [Metadata] ([AttributeKey], [AttributeValue]) VALUES ('LastBackupDate', '@date')");
+                command.CommandText = ("INSERT INTO [Metadata] ([AttributeKey], [AttributeValue]) VALUES ('LastBackupDate', @date)");
                 command.SetDateTime("@date", DateTime.Now);
                 command.ExecuteNonQuery();
                 Logger.Instance.Log(Logger.MessageType.Trace, "Added LastBackupDate");
@@ -155,7 +155,7 @@ namespace ZalleDor.Storage.SQLite
                 using (var command = GetConnection().GetCommand())
                 {
                     command.CommandText = ("UPDATE [Metadata] SET " +
-                                    "AttributeValue='@date' " +
+                                    "AttributeValue=@date " +
                                     "WHERE AttributeKey ='LastBackupDate'");
                     command.SetDateTime("@date", dateBackup);
                     command.ExecuteNonQuery();

@@ -36,7 +36,7 @@ namespace ZalleDor.Storage.SQLite
 
         public static void SetDateTime(this SQLiteCommand command, string name, DateTime value)
         {
-            command.CommandText = command.CommandText.Replace(name, value.ToString("yyyy-MM-dd HH:mm:ss"));
+            command.CommandText = command.CommandText.Replace(name, "'" + value.ToString("yyyy-MM-dd HH:mm:ss") + "'");
         }
 
         public static void SetDateTime(this SQLiteCommand command, string name, DateTime? value)

@@ -1,17 +1,19 @@
 using System;
 using System.Windows.Forms;
 using ZalleDor.UI.Interface;
+using ZalleDor.UI.Interface.Document;
 
 namespace ZalleDor.UI.Controls
 {
     /// <summary>
     /// Довідник ремонтних підрозділів вагонів (депо) з типами вагонів, що вони ремонтують.
     /// </summary>
-    internal partial class WagonRepairUnitsEditor : BaseDialogForm, ZalleDor.UI.Interface.Document.IConsignmentView
+    internal partial class WagonRepairUnitsEditor : BaseDialogForm, IConsignmentEditView
     {
         public WagonRepairUnitsEditor()
         {
             InitializeComponent();
+            EnterPress += id => InputConfirmed(id);
             // Довідник показано немодально, а ViewManager показує той самий екземпляр повторно, тож
             // закриття лише ховає форму.
             buttonWruClose.Click += (s, e) => Hide();
@@ -24,6 +26,19 @@ namespace ZalleDor.UI.Controls
                 }
             };
             FinishIntialization();
+        }
+
+        /// <summary>
+        /// Підтвердження введення (Enter у полі фільтра).
+        /// </summary>
+        public event ViewEvent InputConfirmed = id => { };
+
+        /// <summary>
+        /// Довідник не має блоків вантажів, тож перерозташування зводиться до оновлення розмітки.
+        /// </summary>
+        public void SetCargosPosition(bool isCimSmgs)
+        {
+            PerformLayout();
         }
     }
 }

@@ -100,23 +100,11 @@ namespace ZalleDor.Storage.SQLite
                     }
                 }
 
-                var select_base = string.Empty;
-                // The paging wrapper is opened here and closed after WHERE and ORDER BY, so
-                // ordering applies before row numbers are assigned.
-                if (query != null && query.IndexRange != null)
-                {
-                    // Нужна пагинация
-                    select_base =
-                        "select * from (" + // 2
-                        "select /*+ first_rows(n) */ a.*, rownum rnum " +
-                        "from (";            // 3
-                }
-
                 // SQL-запрос
                 var table_name = GetTableName();
                 // The trailing space after the table name separates it from the WHERE clause
                 // appended next.
-                var select = select_base + string.Format("select * from {0} ", table_name);
+                var select = string.Format("select * from {0} ", table_name);
                 if (where.Length > 0)
                 {
                     var where_part = where.ToString();
@@ -129,12 +117,9 @@ namespace ZalleDor.Storage.SQLite
 
                 if (query != null && query.IndexRange != null)
                 {
-                    // Example: Start 0, Count 20 gives begin 1, rows with rownum 1 to 21 and rnum
-                    // of at least 1, which is one row more than the page.
-                    var begin = query.IndexRange.Start + 1;
-                    select += ") a " + // 3
-                              "where rownum < " + (begin + query.IndexRange.Count + 1) + " ) " + // 2
-                              "where rnum >= " + begin;
+                    // Нужна пагинация. Example: Start 0, Count 20 reads rows 1 to 21 after ORDER BY,
+                    // which is one row more than the page.
+                    select += " LIMIT " + (query.IndexRange.Count + 1) + " OFFSET " + query.IndexRange.Start;
                 }
 
                 List<T> ret = new List<T>();
@@ -183,7 +168,7 @@ namespace ZalleDor.Storage.SQLite
                 {
                     AddCondition(command, where, ref first_entry,
                                  query.FieldFilter.Data,
-                                 "upper( to_char({0}) ) LIKE upper( {1} )",
+                                 "upper( CAST({0} AS TEXT) ) LIKE upper( {1} )",
                                  false);
                 }
 
@@ -191,7 +176,7 @@ namespace ZalleDor.Storage.SQLite
                 {
                     AddCondition(command, where, ref first_entry,
                                  query.StrictFilter,
-                                 "to_char({0}) = {1}",
+                                 "CAST({0} AS TEXT) = {1}",
                                  true);
                 }
 
@@ -203,7 +188,7 @@ namespace ZalleDor.Storage.SQLite
             {
                 if (!first_entry)
                     where.Append(" and ");
-                where.Append(":dt between nvl(start_dt, :dt) and nvl(stop_dt, :dt)");
+                where.Append(":dt between ifnull(start_dt, :dt) and ifnull(stop_dt, :dt)");
                 // The condition text holds three ":dt" placeholders, so the moment is added once
                 // per placeholder; keep this count in step with the text above.
                 AddParameter(command, "dt", ContextInfo.Moment, DbType.Date);
@@ -232,7 +217,7 @@ namespace ZalleDor.Storage.SQLite
 				var var_name = Regex.Replace(field, @"\W", "_");
 				// Strict filters pass the value as given; loose filters go through MakeParamValue
 				// to become a LIKE pattern.
-				AddParameter(command, GetQueryParameterName(var_name), strict ? data[field] : MakeParamValue(data[field]), DbType.String);
+				AddParameter(command, var_name, strict ? data[field] : MakeParamValue(data[field]), DbType.String);
 				if (!first_entry)
 					@where.Append(" and ");
 				// Field names go through FindMapName and values only through parameters, so filter

@@ -1,0 +1,29 @@
+using System;
+using System.Data.SQLite;
+using ZalleDor.Storage.SQLite;
+using Xunit;
+
+namespace ZalleDor.Tests.Storage
+{
+    public class SQLiteCommandExtTests
+    {
+        [Fact]
+        public void PlainDateIsWrittenAsQuotedText()
+        {
+            using (var connection = new SQLiteConnection("Data Source=:memory:"))
+            {
+                connection.Open();
+                using (var command = connection.CreateCommand())
+                {
+                    command.CommandText = "CREATE TABLE [Metadata] ([AttributeKey] VARCHAR(256), [AttributeValue] TEXT)";
+                    command.ExecuteNonQuery();
+                    command.CommandText = "INSERT INTO [Metadata] ([AttributeKey], [AttributeValue]) VALUES ('LastBackupDate', @date)";
+                    command.SetDateTime("@date", new DateTime(2024, 3, 5, 18, 7, 9));
+                    command.ExecuteNonQuery();
+                    command.CommandText = "SELECT [AttributeValue] FROM [Metadata] WHERE [AttributeKey] = 'LastBackupDate'";
+                    Assert.Equal("2024-03-05 18:07:09", command.ExecuteScalar());
+                }
+            }
+        }
+    }
+}

@@ -2103,6 +2103,13 @@ namespace ZalleDor.UI
             // and nothing after it executes while the UI is alive. On the UI thread of a WinForms
             // app this is the WindowsFormsSynchronizationContext that WithinEventLoop posts to.
             _MainLoopCtx = SynchronizationContext.Current;
+            // An exception that an event handler leaves is logged and shown, and the program goes
+            // on (Mono, with no handler here, would end the loop and the program).
+            Application.ThreadException += (s, e) =>
+            {
+                ZalleDor.Util.Logger.Instance.Log(Util.Logger.MessageType.Error, string.Format("Unhandled exception: {0}", e.Exception));
+                ErrorBox("Помилка", e.Exception);
+            };
             Application.Run();
         }
 

@@ -155,8 +155,6 @@ namespace ZalleDor.Controller.Register
 
         private void ReloadFromServer(GU45BriefInfo docGu45)
         {
-            if (IsServiceMissing ())
-                return;
             ISplashView splash = ViewManager.EditorSplashView ();
             try
             {
@@ -411,8 +409,7 @@ namespace ZalleDor.Controller.Register
 
         void SaveVisualForm_Emitted (object sender, EventArgs e)
         {
-            if (IsServiceMissing ())
-                return;
+            
             // The main window stays disabled while the server builds the PDF; the finally block
             // enables it again whatever happens.
             var mainWindow = ViewManager.MainWindowView ();
@@ -489,8 +486,6 @@ namespace ZalleDor.Controller.Register
                 if (PDFViewer == null)
                     return;
             }
-            if (IsServiceMissing ())
-                return;
             var mainWindow = ViewManager.MainWindowView ();
             mainWindow.Disable ();
 
@@ -550,19 +545,6 @@ namespace ZalleDor.Controller.Register
             }
         }
 
-        /// <summary>
-        /// Offline the profile has no document service: the user is told that the action needs
-        /// the server, instead of the call failing on the missing service.
-        /// </summary>
-        private bool IsServiceMissing ()
-        {
-            if (Profile.DocumentService != null)
-                return false;
-            Logger.Instance.Log (Logger.MessageType.Warning, "GU45: the document service is absent (offline); the action needs the server");
-            ViewManager.MessageBox ("Дія потребує зв'язку з сервером, а програма працює без нього (офлайн).", "Немає зв'язку з сервером", ModalResult.OK, MessagePriority.Warning);
-            return true;
-        }
-
         private void DoExportPdf (object sender, EventArgs e)
         {
             if (SelectedEntityItem != null)
@@ -573,7 +555,7 @@ namespace ZalleDor.Controller.Register
 
         private void DoSignData (object sender, EventArgs ea)
         {
-            if (SelectedEntityItem == null || IsServiceMissing ())
+            if (SelectedEntityItem == null)
             {
                 return;
             }

@@ -32,7 +32,12 @@ namespace ZalleDor.Util
         {
             var path = WriteTempFile(data, fileName, body);
             Logger.Instance.Log(Logger.MessageType.Debug, "Opening {0} for view", path);
-            Process.Start(new ProcessStartInfo(path) { UseShellExecute = true });
+            // Mono's shell execute refuses a file that is not executable ("Access denied"): there
+            // the desktop's opener is started with the file instead.
+            var info = IsUnix ? new ProcessStartInfo("xdg-open", "\"" + path + "\"") { UseShellExecute = false } : new ProcessStartInfo(path) { UseShellExecute = true };
+            using (Process.Start(info))
+            {
+            }
             return path;
         }
 

@@ -14,6 +14,7 @@ namespace ZalleDor.UI.Controls
         private readonly Label searchLabel;
         private readonly TextBox searchText;
         private readonly Button resetBtn;
+        private readonly Label searchInfo;
         private readonly Timer typingTimer;
 
         /// <summary>
@@ -40,9 +41,10 @@ namespace ZalleDor.UI.Controls
             filtrBtn = new CheckBox { Text = "Тільки відмічені", AutoSize = true, Location = new Point(366, 10) };
             cBOnlyUnreaded = new CheckBox { Text = "Тільки непрочитані", AutoSize = true, Location = new Point(486, 10) };
             RemoveEmptyCheckBox = new CheckBox { Text = "Приховати порожні", AutoSize = true, Location = new Point(621, 10), Visible = false };
+            searchInfo = new Label { AutoSize = true, Location = new Point(760, 11) };
             typingTimer = new Timer { Interval = 400 };
 
-            Controls.AddRange(new Control[] { searchLabel, searchText, resetBtn, filtrBtn, cBOnlyUnreaded, RemoveEmptyCheckBox });
+            Controls.AddRange(new Control[] { searchLabel, searchText, resetBtn, filtrBtn, cBOnlyUnreaded, RemoveEmptyCheckBox, searchInfo });
             Height = 37;
 
             searchText.TextChanged += (s, e) =>
@@ -66,7 +68,9 @@ namespace ZalleDor.UI.Controls
             };
             resetBtn.Click += (s, e) =>
             {
-                SetSearchString(string.Empty);
+                searchText.Text = string.Empty;
+                typingTimer.Stop();
+                TextChanged(this, new EventArgs<string>(string.Empty));
                 ResetFilter(this, EventArgs.Empty);
             };
             filtrBtn.CheckedChanged += (s, e) => FiltrCheckedData(this, e);
@@ -75,13 +79,12 @@ namespace ZalleDor.UI.Controls
         }
 
         /// <summary>
-        /// Puts a text into the search box without raising TextChanged.
+        /// Shows the description of the register's search conditions beside the switches; the
+        /// text the user types stays as it is.
         /// </summary>
         public void SetSearchString(string filter)
         {
-            searchText.Text = filter ?? string.Empty;
-            // The box's own TextChanged has just started the typing timer: stop it.
-            typingTimer.Stop();
+            searchInfo.Text = filter ?? string.Empty;
         }
 
         protected override void Dispose(bool disposing)

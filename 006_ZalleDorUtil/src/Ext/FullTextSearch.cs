@@ -101,7 +101,8 @@ namespace ZalleDor.Util.Ext
                     gen.Emit(OpCodes.Callvirt, typeof(object).GetMethod("ToString"));
                   }
                   else
-                    gen.Emit(OpCodes.Callvirt, typeof(object).GetMethod("ToString"));
+                    // string.Concat(object) is ToString() that gives "" for an empty (null) cell.
+                    gen.Emit(OpCodes.Call, typeof(string).GetMethod("Concat", new Type[] { typeof(object) }));
                 }
                 // The stack now holds the member text, the search string and the comparison.
                 // StringExt.Contains returns false for null member text.
@@ -127,7 +128,8 @@ namespace ZalleDor.Util.Ext
                     gen.Emit(OpCodes.Callvirt, typeof(object).GetMethod("ToString"));
                   }
                   else
-                    gen.Emit(OpCodes.Callvirt, typeof(object).GetMethod("ToString"));
+                    // string.Concat(object) is ToString() that gives "" for an empty (null) cell.
+                    gen.Emit(OpCodes.Call, typeof(string).GetMethod("Concat", new Type[] { typeof(object) }));
                 }
                 gen.Emit(OpCodes.Ldloc, strLoc);
                 gen.Emit(OpCodes.Ldc_I4, (int)StringComparison.CurrentCultureIgnoreCase);

@@ -634,7 +634,7 @@ namespace ZalleDor.UI
             this.statusCount.AutoSize = false;
             this.statusCount.BorderSides = System.Windows.Forms.ToolStripStatusLabelBorderSides.Right;
             this.statusCount.Name = "statusCount";
-            this.statusCount.Size = new System.Drawing.Size(160, 17);
+            this.statusCount.Size = new System.Drawing.Size(220, 17);
             this.statusCount.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // statusDocument

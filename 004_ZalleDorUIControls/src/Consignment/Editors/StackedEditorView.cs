@@ -10,7 +10,7 @@ namespace ZalleDor.UI.Controls
     /// гарантійні листи, дозволи): приховані блоки не лишають проміжків, бо контролери та види
     /// документів ховають і показують блоки під час роботи.
     /// </summary>
-    internal class StackedEditorView : ConsignmentViewerView
+    internal class StackedEditorView : ConsignmentEditorView
     {
         private List<List<Control>> _Rows;
         private readonly Dictionary<Control, int> _Offsets = new Dictionary<Control, int>();

@@ -11,9 +11,9 @@ namespace ZalleDor.UI.Forms
         private void InitializeComponent()
         {
             this.lbl1 = new System.Windows.Forms.Label();
-            this.cmbDocumentType = new System.Windows.Forms.ComboBox();
+            this.cmbDocumentType = new ZalleDor.UI.Controls.CheckedComboBox();
             this.lbl2 = new System.Windows.Forms.Label();
-            this.cmbDocumentState = new System.Windows.Forms.ComboBox();
+            this.cmbDocumentState = new ZalleDor.UI.Controls.CheckedComboBox();
             this.lbl3 = new System.Windows.Forms.Label();
             this.txtRaSeria = new System.Windows.Forms.TextBox();
             this.lbl4 = new System.Windows.Forms.Label();
@@ -63,7 +63,6 @@ namespace ZalleDor.UI.Forms
             this.cmbDocumentType.Location = new System.Drawing.Point(188, 12);
             this.cmbDocumentType.Name = "cmbDocumentType";
             this.cmbDocumentType.Size = new System.Drawing.Size(250, 21);
-            this.cmbDocumentType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbDocumentType.FormattingEnabled = true;
             this.cmbDocumentType.Tag = "ID_DOCUMENT_TYPE";
             // 
@@ -79,7 +78,6 @@ namespace ZalleDor.UI.Forms
             this.cmbDocumentState.Location = new System.Drawing.Point(188, 40);
             this.cmbDocumentState.Name = "cmbDocumentState";
             this.cmbDocumentState.Size = new System.Drawing.Size(250, 21);
-            this.cmbDocumentState.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbDocumentState.FormattingEnabled = true;
             this.cmbDocumentState.Tag = "ID_DOCUMENT_STATE";
             // 
@@ -411,9 +409,9 @@ namespace ZalleDor.UI.Forms
         #endregion
 
         private System.Windows.Forms.Label lbl1;
-        private System.Windows.Forms.ComboBox cmbDocumentType;
+        private ZalleDor.UI.Controls.CheckedComboBox cmbDocumentType;
         private System.Windows.Forms.Label lbl2;
-        private System.Windows.Forms.ComboBox cmbDocumentState;
+        private ZalleDor.UI.Controls.CheckedComboBox cmbDocumentState;
         private System.Windows.Forms.Label lbl3;
         private System.Windows.Forms.TextBox txtRaSeria;
         private System.Windows.Forms.Label lbl4;

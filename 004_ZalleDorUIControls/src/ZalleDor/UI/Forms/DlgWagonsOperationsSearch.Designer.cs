@@ -11,7 +11,7 @@ namespace ZalleDor.UI.Forms
         private void InitializeComponent()
         {
             this.lbl1 = new System.Windows.Forms.Label();
-            this.cmbWagonOperation = new System.Windows.Forms.ComboBox();
+            this.cmbWagonOperation = new ZalleDor.UI.Controls.CheckedComboBox();
             this.lbl2 = new System.Windows.Forms.Label();
             this.grdWagonNumberTable = new System.Windows.Forms.DataGridView();
             this.grdWagonNumberTableCol1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -36,7 +36,6 @@ namespace ZalleDor.UI.Forms
             this.cmbWagonOperation.Location = new System.Drawing.Point(188, 12);
             this.cmbWagonOperation.Name = "cmbWagonOperation";
             this.cmbWagonOperation.Size = new System.Drawing.Size(250, 21);
-            this.cmbWagonOperation.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbWagonOperation.FormattingEnabled = true;
             this.cmbWagonOperation.Tag = "ID_WAGON_OPERATION";
             // 
@@ -145,7 +144,7 @@ namespace ZalleDor.UI.Forms
         #endregion
 
         private System.Windows.Forms.Label lbl1;
-        private System.Windows.Forms.ComboBox cmbWagonOperation;
+        private ZalleDor.UI.Controls.CheckedComboBox cmbWagonOperation;
         private System.Windows.Forms.Label lbl2;
         private System.Windows.Forms.DataGridView grdWagonNumberTable;
         private System.Windows.Forms.DataGridViewTextBoxColumn grdWagonNumberTableCol1;

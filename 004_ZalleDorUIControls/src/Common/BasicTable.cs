@@ -59,6 +59,16 @@ namespace ZalleDor.UI.Controls.Consignment
             DataTable.CellContentDoubleClick += (s, e) => CellContentDoubleClick(this, new EventArgs<string>(ColumnKey(e.ColumnIndex)));
             DataTable.Paint += (s, e) => TablePaint(s, e);
             DataTable.DataError += (s, e) => e.ThrowException = false;
+            // A status icon in a column made as text shows the status name instead.
+            DataTable.CellFormatting += (s, e) =>
+            {
+                var status = e.Value as ImageWithToolTip;
+                if (status != null && !(DataTable.Columns[e.ColumnIndex] is DataGridViewImageColumn))
+                {
+                    e.Value = status.ToolTip;
+                    e.FormattingApplied = true;
+                }
+            };
             _EnlargeCaption.LinkClicked += (s, e) => ShowEnlarged();
         }
 

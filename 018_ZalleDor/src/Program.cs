@@ -67,14 +67,6 @@ namespace ZalleDor
                 Application.CurrentCulture = new System.Globalization.CultureInfo("uk-UA");
 
                 viewManager = new ViewManager();
-                // Mono ends the program on an exception left by a window's event handler, where
-                // .NET shows it and goes on: log it, show it and go on.
-                var errorView = viewManager;
-                Application.ThreadException += (s, e) =>
-                {
-                    Logger.Instance.Log(Logger.MessageType.Error, "Unhandled exception: {0}", e.Exception);
-                    errorView.ErrorBox("Непередбачена помилка", e.Exception);
-                };
 
                 var startupController = new StartupController(site, viewManager)
                 {

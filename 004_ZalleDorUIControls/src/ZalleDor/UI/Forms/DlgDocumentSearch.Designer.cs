@@ -11,7 +11,7 @@ namespace ZalleDor.UI.Forms
         private void InitializeComponent()
         {
             this.lbl1 = new System.Windows.Forms.Label();
-            this.cmbDocumentState = new System.Windows.Forms.ComboBox();
+            this.cmbDocumentState = new ZalleDor.UI.Controls.CheckedComboBox();
             this.lbl2 = new System.Windows.Forms.Label();
             this.cmbOperation = new System.Windows.Forms.ComboBox();
             this.lbl3 = new System.Windows.Forms.Label();
@@ -115,7 +115,6 @@ namespace ZalleDor.UI.Forms
             this.cmbDocumentState.Location = new System.Drawing.Point(208, 12);
             this.cmbDocumentState.Name = "cmbDocumentState";
             this.cmbDocumentState.Size = new System.Drawing.Size(250, 21);
-            this.cmbDocumentState.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbDocumentState.FormattingEnabled = true;
             this.cmbDocumentState.Tag = "ID_DOCUMENT_STATE";
             // 
@@ -929,7 +928,7 @@ namespace ZalleDor.UI.Forms
         #endregion
 
         private System.Windows.Forms.Label lbl1;
-        private System.Windows.Forms.ComboBox cmbDocumentState;
+        private ZalleDor.UI.Controls.CheckedComboBox cmbDocumentState;
         private System.Windows.Forms.Label lbl2;
         private System.Windows.Forms.ComboBox cmbOperation;
         private System.Windows.Forms.Label lbl3;

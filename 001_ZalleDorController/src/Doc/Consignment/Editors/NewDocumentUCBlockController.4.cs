@@ -30,6 +30,10 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
             d.Add(BlankFamily.Cim, ArmLSKindInfos.AllowedCim().Map(x => Cons.Make(x.Name, (object)x)));
             d.Add(BlankFamily.CimSmgs, ArmLSKindInfos.AllowedCimSmgs().Map(x => Cons.Make(x.Name, (object)x)));
             d.Add(BlankFamily.CimSmgs2019, ArmLSKindInfos.AllowedCimSmgs().Map(x => Cons.Make(x.Name, (object)x)));
+            // The capture offers the cargo family's list before any blank is chosen (the GU one),
+            // and a blank without a category falls back to the SMGS list.
+            d.Add(BlankFamily.Cargo, ArmLSKindInfos.AllowedGu().Map(x => Cons.Make(x.Name, (object)x)));
+            d.Add(BlankFamily.SMGS, ArmLSKindInfos.AllowedSmgs().Map(x => Cons.Make(x.Name, (object)x)));
             return d;
         }
 

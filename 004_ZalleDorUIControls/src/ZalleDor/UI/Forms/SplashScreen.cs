@@ -23,7 +23,12 @@ namespace ZalleDor.UI.Forms
             return Open(new SplashScreen());
         }
 
-        protected static ISplashView Open(SplashScreen splash)
+        /// <summary>
+        /// True while a splash opened with showAtOnce = false waits for its first message.
+        /// </summary>
+        private bool _showOnMessage;
+
+        protected static ISplashView Open(SplashScreen splash, bool showAtOnce = true)
         {
             var owner = Form.ActiveForm;
             if (owner != null && !owner.IsDisposed && owner != splash)
@@ -33,8 +38,15 @@ namespace ZalleDor.UI.Forms
                     owner.Left + (owner.Width - splash.Width) / 2,
                     owner.Top + (owner.Height - splash.Height) / 2);
             }
-            splash.Show();
-            splash.Refresh();
+            if (showAtOnce)
+            {
+                splash.Show();
+                splash.Refresh();
+            }
+            else
+            {
+                splash._showOnMessage = true;
+            }
             return splash;
         }
 
@@ -47,6 +59,11 @@ namespace ZalleDor.UI.Forms
                 return;
             }
             messageLabel.Text = message;
+            if (_showOnMessage)
+            {
+                _showOnMessage = false;
+                Show();
+            }
             Refresh();
         }
 
@@ -70,6 +87,7 @@ namespace ZalleDor.UI.Forms
                 BeginInvoke(new Action(SplashHide));
                 return;
             }
+            _showOnMessage = false;
             Hide();
         }
 
@@ -98,9 +116,13 @@ namespace ZalleDor.UI.Forms
             Height = 90;
         }
 
+        /// <summary>
+        /// The window shows with its first message: an editor that makes one and returns early
+        /// (nothing to save, the user declined) leaves nothing on the screen.
+        /// </summary>
         public static new ISplashView Start()
         {
-            return Open(new EditorSplashScreen());
+            return Open(new EditorSplashScreen(), false);
         }
     }
 }

@@ -44,7 +44,9 @@ namespace ZalleDor.Dom.Nsi
                 Code = Code,
                 Name = Name,
                 ShortName = ShortName,
-                Country = string.IsNullOrEmpty(Country) ? null : new LordaLia.WebOffice.Dom.Nsi.Country { Code = Country }
+                // Country holds the country's name and CountryId its numeric code, which the
+                // country reference book is searched by.
+                Country = CountryId == 0 && string.IsNullOrEmpty(Country) ? null : new LordaLia.WebOffice.Dom.Nsi.Country { Code = CountryId.ToString(), Name = Country }
             };
         }
     }

@@ -284,10 +284,10 @@ namespace ZalleDor.Controller.Auxillary {
         {
             if (view != null)
             {
-                // The cast to Ref<BlankFamily> yields null for any other choice type, and
-                // familyBlank is then dereferenced without a check.
+                // The cast to Ref<BlankFamily> yields null for any other choice type, and for a
+                // view without the blank-kind choice (a table's): then the check does not hold.
                 var familyBlank = view.Choice(blankKind) as Ref<BlankFamily>;
-                if(familyBlank.Value == BlankFamily.СМГС)
+                if(familyBlank != null && familyBlank.Value == BlankFamily.СМГС)
                 {
                     StationBriefInfo stanfrom = source.ByCode(view.String(StnFrom)).FirstOrDefault();
                     StationBriefInfo stanto = source.ByCode(view.String(StnTo)).FirstOrDefault();

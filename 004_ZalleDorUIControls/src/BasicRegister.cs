@@ -87,6 +87,9 @@ namespace ZalleDor.UI.Controls
                     {
                         (itemsView.DataSource as BindingSource).CurrentChanged -= itemsView_SelectionChanged;
                     }
+                    // The columns are _Manager's alone: Mono's grid would otherwise generate its
+                    // own again beside them when the source resets, doubling the names.
+                    itemsView.AutoGenerateColumns = false;
                     itemsView.DataSource = value;
                     (itemsView.DataSource as BindingSource).CurrentChanged += itemsView_SelectionChanged;
                     // Must run after the DataSource assignment, because the grid creates its

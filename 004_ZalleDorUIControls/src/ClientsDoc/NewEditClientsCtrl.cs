@@ -10,7 +10,7 @@ namespace ZalleDor.UI.Controls.ClientsDoc
     /// загальні дані, одержувач (код і належність коду), платник (код, належність, банк)
     /// і дані для накладної ЦІМ.
     /// </summary>
-    internal partial class NewEditClientsCtrl : ZalleDor.UI.Controls.Consignment.ConsignmentViewerView, IClientEditorView
+    internal partial class NewEditClientsCtrl : ZalleDor.UI.Controls.Consignment.ConsignmentEditorView, IClientEditorView
     {
         public NewEditClientsCtrl()
         {

@@ -11,7 +11,7 @@ namespace ZalleDor.UI.Controls.CoversDoc
     /// редакція (оригінал чи змінена), вид і тип документа, реєстраційні дані, строк дії, опис,
     /// вибір файлів документа й електронних даних та перегляд pdf-файлу.
     /// </summary>
-    internal partial class NewCoverDocumentCtrl : ZalleDor.UI.Controls.Consignment.ConsignmentViewerView, ICoverEditorView
+    internal partial class NewCoverDocumentCtrl : ZalleDor.UI.Controls.Consignment.ConsignmentEditorView, ICoverEditorView
     {
         public NewCoverDocumentCtrl()
         {

@@ -381,13 +381,20 @@ namespace ZalleDor.Controller
         }
 
         /// <summary>
-        /// Creates the client of the document hub and the profile: its folders, settings, local
-        /// databases and the channels of the other services, then logs in to the hub.
+        /// Creates the client of the document hub (online only) and the profile: its folders,
+        /// settings, local databases and the channels of the other services, then logs in to the
+        /// hub.
         /// </summary>
         private void CreateProfile(X509Certificate2 instanceCert, string password)
         {
-            var behavior = new TicketHandlerEndpointBehavior { TicketServerClient = _ticketServerClient };
-            _documentServiceClient = new DocumentServiceClient(Properties.Settings.Default.DocumentServiceUri, behavior);
+            // Offline the profile has no document service: the program works with its local data.
+            LordaLia.WebOffice.Hub.Interfaces.IService documentService = null;
+            if (_ticketServerClient.ProgramState != ProgramStateList.Offline)
+            {
+                var behavior = new TicketHandlerEndpointBehavior { TicketServerClient = _ticketServerClient };
+                _documentServiceClient = new DocumentServiceClient(Properties.Settings.Default.DocumentServiceUri, behavior);
+                documentService = _documentServiceClient.Service;
+            }
 
             var login = instanceCert.GetNameInfo(X509NameType.SimpleName, false);
             if (string.IsNullOrEmpty(login))
@@ -405,8 +412,6 @@ namespace ZalleDor.Controller
             Logger.Instance.Log(Logger.MessageType.Info, "Setting the profile of '{0}' up in {1} (user certificate: {2})",
                 login, profileDir.FullName, userCert == null ? "none" : userCert.Subject);
 
-            // Offline the profile has no document service: the program works with its local data.
-            var documentService = _ticketServerClient.ProgramState == ProgramStateList.Offline ? null : _documentServiceClient.Service;
             _profile = new ArmProfile(documentService, login, _ticketServerClient);
             var ambient = System.Transactions.Transaction.Current;
             _profile.Set(userCert, Site.StandardProfileDir.FullName, profileDir.FullName, instanceCert,

@@ -339,25 +339,28 @@ namespace ZalleDor.Controller.Register
 
             ISplashView splash = ViewManager.EditorSplashView();
             splash.SetMessage("Завантаження документа...");
-
-            // Opening a document for viewing marks it read in storage before the content is
-            // loaded.
-            SetAsReadedDoc(SelectedEntityItem, true);
-            var bytes = Profile.InformServicesDocsStorage.GetDocument(SelectedEntityItem.Id);
-            string sBytes = Encoding.UTF8.GetString(bytes);
-            // The print button is inserted right before the first "<h4>" in the stored HTML. The
-            // document is assumed to contain that tag.
-            int index = sBytes.IndexOf(@"<h4>");
-            // The @media print rule hides the button on the printed page, so only the document
-            // itself is printed.
-            string addBtn = @"<style type='text/css'> .center-block {display: block;margin-right: auto; margin-left: auto;} @media print {#printbtn { display: none;  } } </style> <input class='center-block' id ='printbtn' type='button' value='Друк документу' onClick='window.print();'/>";
-            sBytes = sBytes.Insert(index, addBtn);
-            byte[] data = Encoding.UTF8.GetBytes(sBytes);
-            // The modified bytes are only passed to the viewer. The stored document stays
-            // unchanged.
-            PDF.DoView(data, SelectedEntityItem.FileName);
-
-            splash.SplashClose();
+            try
+            {
+                // Opening a document for viewing marks it read in storage before the content is
+                // loaded.
+                SetAsReadedDoc(SelectedEntityItem, true);
+                var bytes = Profile.InformServicesDocsStorage.GetDocument(SelectedEntityItem.Id);
+                string sBytes = Encoding.UTF8.GetString(bytes);
+                // The print button is inserted right before the first "<h4>" of an HTML document;
+                // a document without it (a PDF, a spreadsheet...) is shown as stored.
+                int index = sBytes.IndexOf(@"<h4>");
+                // The @media print rule hides the button on the printed page, so only the document
+                // itself is printed.
+                string addBtn = @"<style type='text/css'> .center-block {display: block;margin-right: auto; margin-left: auto;} @media print {#printbtn { display: none;  } } </style> <input class='center-block' id ='printbtn' type='button' value='Друк документу' onClick='window.print();'/>";
+                byte[] data = index < 0 ? bytes : Encoding.UTF8.GetBytes(sBytes.Insert(index, addBtn));
+                // The modified bytes are only passed to the viewer. The stored document stays
+                // unchanged.
+                PDF.DoView(data, SelectedEntityItem.FileName);
+            }
+            finally
+            {
+                splash.SplashClose();
+            }
 
 
             // The grid is refreshed so the read flag set above becomes visible.

@@ -94,6 +94,12 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers
                 }
                 else {
                     curHeader = ParseDispatchInfoHeader(html);
+                    if (curHeader == null)
+                    {
+                        // A document without the dispatch table's header rows has nothing to show here.
+                        ViewManager.MessageBox("Документ не містить таблиці відправлень", "Перегляд документа", ModalResult.OK, MessagePriority.Information);
+                        return;
+                    }
                     View.SetString(listNum, curHeader.ListTitle);
                     View.SetString(payCode, string.Format("{0}   {1}", curHeader.PayerCode, curHeader.PayerName));
                     View.SetString(contNum, string.Format("{0}   {1}", curHeader.AgreementNumber, curHeader.AdditionalInfo));

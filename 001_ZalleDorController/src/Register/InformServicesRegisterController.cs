@@ -241,50 +241,7 @@ namespace ZalleDor.Controller.Register
         private void HandleExport(object sender, EventArgs arg)
         {
             if (SelectedEntityItem == null) return;
-            var bytes = Profile.InformServicesDocsStorage.GetDocument(SelectedEntityItem.Id);
-            SaveFileDialog dlg = new SaveFileDialog();
-            dlg.InitialDirectory = Profile.Settings.UI.ExportDocumentDir;
-            // Builds "dir\name" only when an export directory is set. Otherwise the dialog gets
-            // just the normalized file name.
-            dlg.FileName = string.Format("{0}{1}{2}", Profile.Settings.UI.ExportDocumentDir,
-                    string.IsNullOrEmpty(Profile.Settings.UI.ExportDocumentDir) ? "" : "\\",
-                    DirectoryInfoExt.NormalizeFileName(SelectedEntityItem.FileName));
-
-            // The leading dot of the extension is dropped and lower-cased for the switch and the
-            // filter.
-            string ext = Path.GetExtension(SelectedEntityItem.FileName).Substring(1).ToLower();
-            string fileType;
-            switch (ext)
-            {
-                case "doc":
-                case "docx":
-                    fileType = "Microsoft Word";
-                    break;
-                case "xml":
-                    fileType = "XML files";
-                    break;
-                case "pdf":
-                    fileType = "PDF files";
-                    break;
-                case "txt":
-                    fileType = "Text";
-                    break;
-
-                default:
-                    fileType = ext.ToUpper();
-                    break;
-            }
-            // For a PDF this gives "PDF files (*.pdf)|*.pdf|All files (*.*)|*.*". The first pair
-            // is the default filter in the dialog.
-            dlg.Filter = string.Format("{0} (*.{1})|*.{1}|All files (*.*)|*.*", fileType, ext);
-            if (dlg.ShowDialog() == DialogResult.OK)
-            {
-                // FileMode.Create overwrites an existing file of the chosen name.
-                using (var fs = new FileStream(dlg.FileName, FileMode.Create))
-                {
-                    fs.Write(bytes, 0, bytes.Length);
-                }
-            }
+            ExportDocument(Profile.InformServicesDocsStorage.GetDocument(SelectedEntityItem.Id), SelectedEntityItem.FileName);
         }
 
         protected override void OnViewReleased(IRegisterView view)

@@ -172,6 +172,8 @@ namespace ZalleDor.Controller.Register
     }
     private void HandleExport(object sender, EventArgs arg)
     {
+      if (SelectedEntityItem == null) return;
+      ExportDocument(Profile.PelnevanActStorage.GetDocument(SelectedEntityItem.Id), SelectedEntityItem.FileName);
     }
 
     /// <summary>

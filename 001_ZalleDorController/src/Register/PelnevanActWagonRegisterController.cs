@@ -159,7 +159,8 @@ namespace ZalleDor.Controller.Register
 		}
 		private void HandleExport(object sender, EventArgs arg)
 		{
-
+			if (SelectedEntityItem == null) return;
+			ExportDocument(Profile.PelnevanActStorage.GetDocument(SelectedEntityItem.Id), SelectedEntityItem.FileName);
 		}
 
 		protected override void OnViewReleased(IRegisterView view)

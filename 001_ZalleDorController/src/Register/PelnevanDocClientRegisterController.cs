@@ -191,7 +191,8 @@ namespace ZalleDor.Controller.Register
 
         void HandleExport(object sender, EventArgs arg)
         {
-
+            if (SelectedEntityItem == null) return;
+            ExportDocument(Profile.PelnevanDocStorage.GetDocument(SelectedEntityItem.Id), SelectedEntityItem.FileName);
         }
 
         protected override void OnViewReleased(IRegisterView view)

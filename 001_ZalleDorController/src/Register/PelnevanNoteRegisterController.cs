@@ -157,6 +157,10 @@ namespace ZalleDor.Controller.Register
     }
     private void HandleExport(object sender, EventArgs arg)
     {
+      // A note has no file: its text is written as a text file named after its kind and date.
+      if (SelectedEntityItem == null) return;
+      ExportDocument(Encoding.UTF8.GetBytes(SelectedEntityItem.Text ?? ""),
+        string.Format("{0} {1:dd.MM.yyyy}.txt", SelectedEntityItem.NoteType, SelectedEntityItem.CreateDate));
     }
 
     protected override void OnViewReleased(UI.Interface.Register.IRegisterView view)

@@ -382,6 +382,57 @@ namespace ZalleDor.Controller.Register
             }
         }
 
+        /// <summary>
+        /// Asks where to save the stored document and writes it there as it is, under its own
+        /// file name in the export folder of the settings.
+        /// </summary>
+        protected void ExportDocument(byte[] bytes, string fileName)
+        {
+            var dlg = new System.Windows.Forms.SaveFileDialog();
+            dlg.InitialDirectory = Profile.Settings.UI.ExportDocumentDir;
+            // Builds "dir\name" only when an export directory is set. Otherwise the dialog gets
+            // just the normalized file name.
+            dlg.FileName = string.Format("{0}{1}{2}", Profile.Settings.UI.ExportDocumentDir,
+                    string.IsNullOrEmpty(Profile.Settings.UI.ExportDocumentDir) ? "" : "\\",
+                    DirectoryInfoExt.NormalizeFileName(fileName));
+
+            // The leading dot of the extension is dropped and lower-cased for the switch and the
+            // filter.
+            string ext = Path.GetExtension(fileName).Substring(1).ToLower();
+            string fileType;
+            switch (ext)
+            {
+                case "doc":
+                case "docx":
+                    fileType = "Microsoft Word";
+                    break;
+                case "xml":
+                    fileType = "XML files";
+                    break;
+                case "pdf":
+                    fileType = "PDF files";
+                    break;
+                case "txt":
+                    fileType = "Text";
+                    break;
+
+                default:
+                    fileType = ext.ToUpper();
+                    break;
+            }
+            // For a PDF this gives "PDF files (*.pdf)|*.pdf|All files (*.*)|*.*". The first pair
+            // is the default filter in the dialog.
+            dlg.Filter = string.Format("{0} (*.{1})|*.{1}|All files (*.*)|*.*", fileType, ext);
+            if (dlg.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            {
+                // FileMode.Create overwrites an existing file of the chosen name.
+                using (var fs = new FileStream(dlg.FileName, FileMode.Create))
+                {
+                    fs.Write(bytes, 0, bytes.Length);
+                }
+            }
+        }
+
         protected virtual bool setAsCheckedOneDoc(ViewType source) { return true; }
 
         protected virtual bool setAsEmptyOneDoc(ViewType source)

@@ -28,6 +28,8 @@ namespace ZalleDor.UI.Controls
         /// </summary>
         private void InitializeComponent()
         {
+            this.noteText = new System.Windows.Forms.TextBox();
+            this.noteSplitter = new System.Windows.Forms.Splitter();
             this.SuspendLayout();
             this.Actions.DefaultAction.Allowed = true;
             this.Actions.DefaultAction.Enabled = true;
@@ -92,6 +94,24 @@ namespace ZalleDor.UI.Controls
             this.Actions.SelectActions.Allowed = false;
             this.Actions.SelectActions.Enabled = false;
             // 
+            // noteSplitter
+            // 
+            this.noteSplitter.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.noteSplitter.Name = "noteSplitter";
+            this.noteSplitter.Size = new System.Drawing.Size(800, 4);
+            // 
+            // noteText
+            // 
+            this.noteText.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.noteText.Multiline = true;
+            this.noteText.Name = "noteText";
+            this.noteText.ReadOnly = true;
+            this.noteText.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.noteText.Size = new System.Drawing.Size(800, 150);
+            this.noteText.Tag = "ID_PELNEVAN_NOTE_TEXT";
+            this.Controls.Add(this.noteSplitter);
+            this.Controls.Add(this.noteText);
+            // 
             // PelnevanNoteRegister
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -102,5 +122,8 @@ namespace ZalleDor.UI.Controls
         }
 
         #endregion
+
+        private System.Windows.Forms.Splitter noteSplitter;
+        private System.Windows.Forms.TextBox noteText;
     }
 }

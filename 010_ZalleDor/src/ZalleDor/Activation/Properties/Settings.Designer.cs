@@ -33,7 +33,7 @@ namespace ZalleDor.Activation.Properties {
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("https://go.sample-issuer.example:443/GOCertificateFetcher")]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://localhost:44304/GOCertificateFetcher")]
         public string GOCertificateFetcherUri {
             get {
                 return ((string)(this["GOCertificateFetcherUri"]));

@@ -177,11 +177,75 @@ namespace ZalleDor.Controller.Register
             return result;
         }
 
+        /// <summary>
+        /// Viewer of the telegram's text (HTML from the hub), made on the first view.
+        /// </summary>
+        protected IPDFViewer PDFViewer { get; private set; }
+
         protected override void DoView()
         {
             if (SelectedEntityItem == null)
             {
                 return;
+            }
+            if (PDFViewer == null)
+                PDFViewer = ViewManager.PDFViewer(DocumentViewType.HtmlKzoRtpFile);
+            if (PDFViewer == null)
+                return;
+            // Its close button hides it over the list again.
+            PDFViewer.EnableCloseBtn = true;
+            Logger.Instance.Log(Logger.MessageType.Debug, string.Format("Opening Rtp for viewing Id={0}", SelectedEntityItem.Id));
+            SetAsReadedDoc(SelectedEntityItem, true);
+
+            var splashView = ViewManager.EditorSplashView();
+            try
+            {
+                splashView.SetMessage("Отримання візуальної форми документа...");
+                var content = GetKzoRtpContentById();
+                // Null means the request failed twice, before and after signing in again; the
+                // details are in the log.
+                if (content == null)
+                {
+                    splashView.SplashHide();
+                    ViewManager.MessageBox("Помилка під час отримання даних з сервера. За більш детальною інформацією дивіться в журналі помилок",
+                             "Помилка під час отримання даних з сервера", ModalResult.MB_OK, MessagePriority.Middle);
+                    return;
+                }
+                // The file shown is named after TelId in the temp folder, as the KZO register does.
+                var file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), SelectedEntityItem.TelId + ".html");
+                System.IO.File.WriteAllBytes(file, System.Text.Encoding.Default.GetBytes(content));
+                PDFViewer.FileName = file;
+                PDFViewer.Show();
+            }
+            finally
+            {
+                splashView.SplashClose();
+            }
+        }
+
+        /// <summary>
+        /// The telegram's text from the hub, asked once more after signing in again; null when
+        /// both calls fail.
+        /// </summary>
+        private string GetKzoRtpContentById()
+        {
+            try
+            {
+                return Profile.PelnevanHubService.GetKzoRtpContentById(SelectedEntityItem.TelId);
+            }
+            catch (Exception ex)
+            {
+                try
+                {
+                    Logger.Instance.Log(Logger.MessageType.Error, $"Error get rtp content by id: {ex}");
+                    Profile.PelnevanHubServiceLogin();
+                    return Profile.PelnevanHubService.GetKzoRtpContentById(SelectedEntityItem.TelId);
+                }
+                catch (Exception exc)
+                {
+                    Logger.Instance.Log(Logger.MessageType.Error, $"Error get rtp content by id again: {exc}");
+                    return null;
+                }
             }
         }
 
@@ -231,6 +295,7 @@ namespace ZalleDor.Controller.Register
 
         private void doFind(object sender, EventArgs e)
         {
+            ForceUpdate();
         }
 
         private void doEdit(int id)

@@ -1264,7 +1264,6 @@ namespace ZalleDor.UI
                     break;
                 case DocumentViewType.KzoViewer:
                 case DocumentViewType.KzoPdf:
-                case DocumentViewType.HtmlKzoRtpFile:
                     register = _MainWnd.Instance.kzoRegister;
                     break;
                 case DocumentViewType.ReceiverViewer:
@@ -1289,8 +1288,9 @@ namespace ZalleDor.UI
                     register = _MainWnd.Instance.obtainedPermissionsRegister;
                     break;
                 default:
-                    // Wagon tech info and cards, cover documents of a consignment and the other
-                    // kinds that have no register of their own open over the register shown now.
+                    // Wagon tech info and cards, cover documents of a consignment, a KZO or RTP
+                    // telegram's text and the other kinds that have no register of their own open
+                    // over the register shown now.
                     register = _MainWnd.Instance.CurrentRegisterControl;
                     break;
             }

@@ -584,7 +584,8 @@ namespace ZalleDor.Storage.SQLite
                 using (var command = GetConnection().GetCommand())
                 {
                     command.CommandText = "SELECT MAX([Revision]) FROM [InformDocument] WHERE " + condition;
-                    command.Parameters.Add(new SQLiteParameter("@serverType", (int)InformServiceBriefInfo.ServerTypeFrom.Server));
+                    // The value is set apart: the constant 0 would pick the DbType constructor and bind NULL.
+                    command.Parameters.Add(new SQLiteParameter("@serverType", DbType.Int32) { Value = (int)InformServiceBriefInfo.ServerTypeFrom.Server });
                     var value = command.ExecuteScalar();
                     if (value == null || value == DBNull.Value)
                         return null;

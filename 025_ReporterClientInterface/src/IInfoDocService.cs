@@ -13,8 +13,8 @@ namespace Reporter.Client.Interface
 	public interface IInfoDocService
 	{
 		/// <summary>
-		/// A null minRevision is allowed by the contract; it returns revision numbers of changed
-		/// documents.
+		/// A null minRevision is allowed by the contract (all documents); it returns the ids of the
+		/// documents changed after that revision, each to be taken with GetInfoDocument.
 		/// </summary>
 		[OperationContract]
 		List<ulong> GetChanges(ulong? minRevision);

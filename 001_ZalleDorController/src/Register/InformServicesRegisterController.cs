@@ -98,31 +98,10 @@ namespace ZalleDor.Controller.Register
                 // ReloadFromServer_Emitted reach this call.
                 var doc = Profile.InformServicesUZ.GetInfoDocument((uint)docInform.ServerId.Value);
                 Logger.Instance.Log(Logger.MessageType.DEBUG, string.Format("ReloadFromServer. Got document {0} with revision {1}", doc.DocId, doc.Revision));
-                // The empty check looks for the opening-balance caption inside the file body. The
-                // result is stored as IsEmpty, which GetNotEmptyItems filters on (0 means not
-                // empty).
-                int isempty = Profile.InformServicesDocsStorage.CheckIsDocumentEmpty(doc.FileBody, doc.ServiceInfo.Name, "Сальдо на початок розрахункової доби");
-                var info = new InformServiceBriefInfo
-                {
-                    Comment = doc.Comment,
-                    CreatedDate = doc.CreatedDate,
-                    CreatingType = doc.CreatingType,
-                    DocDate = doc.DocDate,
-                    ServerId = doc.DocId,
-                    FileBody = doc.FileBody,
-                    FileName = doc.FileName,
-                    IsEmpty = isempty,
-                    Revision = doc.Revision,
-                    ServiceName = doc.ServiceInfo.Name,
-                    ServerType = InformServiceBriefInfo.ServerTypeFrom.Server
-                };
-                // A reloaded document is stored as unread, so it shows up again among unread items
-                // even if the user had read the earlier revision.
-                info.IsReaded = 0;
-                Logger.Instance.Log(Logger.MessageType.DEBUG, string.Format("ReloadFromServer. Start saving document {0} with revision {1}", docInform.Id, info.Revision));
+                Logger.Instance.Log(Logger.MessageType.DEBUG, string.Format("ReloadFromServer. Start saving document {0} with revision {1}", docInform.Id, doc.Revision));
                 // The refreshed brief record is saved first. ForceUpdate(true) then re-queries the
                 // grid so it shows the new revision.
-                Profile.InformServicesDocsStorage.SaveBriefDocument(info);
+                SaveServerDocument(Profile, doc);
                 Logger.Instance.Log(Logger.MessageType.DEBUG, string.Format("ReloadFromServer. Saved document {0}", docInform.Id));
                 ForceUpdate(true);
                 ViewManager.MessageBox("Документ успішно оновлено", "Результат оновлення документу", ModalResult.OK, MessagePriority.Information, ModalResult.OK);
@@ -138,6 +117,36 @@ namespace ZalleDor.Controller.Register
                 // error path.
                 splash.SplashHide();
             }
+        }
+
+        /// <summary>
+        /// Stores a document of the information service as unread, in place of the stored copy of
+        /// the same server id: the register's reload and the synchronisation both take them so.
+        /// </summary>
+        internal static void SaveServerDocument(Profile.IProfile profile, DocumentInfo doc)
+        {
+            // The empty check looks for the opening-balance caption inside the file body. The
+            // result is stored as IsEmpty, which GetNotEmptyItems filters on (0 means not
+            // empty).
+            int isempty = profile.InformServicesDocsStorage.CheckIsDocumentEmpty(doc.FileBody, doc.ServiceInfo.Name, "Сальдо на початок розрахункової доби");
+            var info = new InformServiceBriefInfo
+            {
+                Comment = doc.Comment,
+                CreatedDate = doc.CreatedDate,
+                CreatingType = doc.CreatingType,
+                DocDate = doc.DocDate,
+                ServerId = doc.DocId,
+                FileBody = doc.FileBody,
+                FileName = doc.FileName,
+                IsEmpty = isempty,
+                Revision = doc.Revision,
+                ServiceName = doc.ServiceInfo.Name,
+                ServerType = InformServiceBriefInfo.ServerTypeFrom.Server
+            };
+            // A reloaded document is stored as unread, so it shows up again among unread items
+            // even if the user had read the earlier revision.
+            info.IsReaded = 0;
+            profile.InformServicesDocsStorage.SaveBriefDocument(info);
         }
 
         protected override bool TestContentCell(InformServiceView source)

@@ -285,9 +285,9 @@ namespace ZalleDor.Controller.Register
             {
                 FinishSync(view);
                 view.Message = string.Format(
-                    "Синхронізацію завершено {0:dd.MM.yyyy HH:mm}: надіслано {1}, отримано {2}, видалено {3}; супровідних: надіслано {4}, отримано {5}, видалено {6}",
+                    "Синхронізацію завершено {0:dd.MM.yyyy HH:mm}: надіслано {1}, отримано {2}, видалено {3}; супровідних: надіслано {4}, отримано {5}, видалено {6}; інформаційних послуг отримано {7}",
                     DateTime.Now, context.SyncCount, context.AddedCount, context.DeletedCount,
-                    context.SyncCoverCount, context.AddedCoverCount, context.DeletedCoverCount);
+                    context.SyncCoverCount, context.AddedCoverCount, context.DeletedCoverCount, context.InformDocsCount);
                 ViewManager.NetworkStatus = NetworkStatus.Online;
             };
             command.Canceled += (s, e) =>
@@ -383,6 +383,11 @@ namespace ZalleDor.Controller.Register
             public int SyncCoverCount { get; set; }
 
             /// <summary>
+            /// Inform services documents received.
+            /// </summary>
+            public int InformDocsCount { get; private set; }
+
+            /// <summary>
             /// Registers whose data this synchronisation changed.
             /// </summary>
             public UpdateFlagList Updated { get; private set; }
@@ -405,8 +410,13 @@ namespace ZalleDor.Controller.Register
                     notifier.NotifyTextProgress("Синхронізація перевізних документів");
                     SyncDocuments(notifier);
                 }
-                // GU-45, GU-46, FDU-92 and the inform services documents are taken from the hub
-                // by their registers (the hub gives no list of their changes).
+                if ((_kinds & UpdateFlagList.InformServices) != 0)
+                {
+                    notifier.NotifyTextProgress("Отримання документів інформаційних послуг");
+                    ReceiveInformDocuments();
+                }
+                // GU-45, GU-46 and FDU-92 are taken from the hub by their registers (the hub gives
+                // no list of their changes).
                 if (Updated != UpdateFlagList.None)
                     notifier.NotifyUpdate((int)Updated);
                 notifier.NotifyProgress(100);
@@ -574,6 +584,35 @@ namespace ZalleDor.Controller.Register
                 DeletedCount++;
                 ChangedDocsOids.Add(doc.OID);
                 Updated |= UpdateFlagList.Document;
+            }
+
+            #endregion
+
+            #region Inform services documents
+
+            /// <summary>
+            /// Takes the inform services documents changed since the newest one received (all of
+            /// them the first time) and stores each as the register's reload from the server does.
+            /// </summary>
+            private void ReceiveInformDocuments()
+            {
+                var service = _profile.InformServicesUZ;
+                var lastRevision = _profile.InformServicesDocsStorage.GetLastRevisionUZ();
+                var changed = service.GetChanges(lastRevision);
+                Logger.Instance.Log(Logger.MessageType.Info, "Inform services documents changed after revision {0}: {1}",
+                    lastRevision, changed == null ? 0 : changed.Count);
+                if (changed == null)
+                    return;
+                foreach (var id in changed)
+                {
+                    var doc = service.GetInfoDocument(id);
+                    if (doc == null)
+                        continue;
+                    Logger.Instance.Log(Logger.MessageType.Info, "The inform services document {0} (revision {1}) is received", doc.DocId, doc.Revision);
+                    InformServicesRegisterController.SaveServerDocument(_profile, doc);
+                    InformDocsCount++;
+                    Updated |= UpdateFlagList.InformServices;
+                }
             }
 
             #endregion

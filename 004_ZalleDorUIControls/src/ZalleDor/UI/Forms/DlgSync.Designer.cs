@@ -62,13 +62,13 @@ namespace ZalleDor.UI.Forms
             // 
             this.messageLabel.Location = new System.Drawing.Point(12, 42);
             this.messageLabel.Name = "messageLabel";
-            this.messageLabel.Size = new System.Drawing.Size(380, 32);
+            this.messageLabel.Size = new System.Drawing.Size(380, 44);
             this.messageLabel.TabIndex = 2;
             this.messageLabel.Tag = "ID_SYNC_MESSAGE";
             // 
             // progressBar
             // 
-            this.progressBar.Location = new System.Drawing.Point(12, 78);
+            this.progressBar.Location = new System.Drawing.Point(12, 87);
             this.progressBar.MarqueeAnimationSpeed = 30;
             this.progressBar.Name = "progressBar";
             this.progressBar.Size = new System.Drawing.Size(380, 12);

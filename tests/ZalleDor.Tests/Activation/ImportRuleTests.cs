@@ -22,8 +22,8 @@ namespace ZalleDor.Tests.Activation
         {
             var certificate = new X509Certificate2(Convert.FromBase64String(OtherIssuerCertificate));
 
-            Assert.Throws<ValidationException>(() => Program.CheckUserCertificate(certificate));
-            Assert.Throws<ValidationException>(() => Program.CheckUserCertificate(null));
+            Assert.Throws<ValidationException>(() => ZalleDor.Activation.Program.CheckUserCertificate(certificate));
+            Assert.Throws<ValidationException>(() => ZalleDor.Activation.Program.CheckUserCertificate(null));
         }
     }
 }

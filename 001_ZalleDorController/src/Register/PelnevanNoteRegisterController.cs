@@ -67,7 +67,7 @@ namespace ZalleDor.Controller.Register
     protected override bool setAsCheckedOneDoc(UI.Controls.DataViews.PelnevanNoteView source)
     {
       source.Source.IsChecked = source.Source.IsChecked == 1 ? 0 : 1;
-      this.Profile.PelnevanDocStorage.SaveIsCheckedDocument(source.Source.Id.ToString(), source.Source.IsChecked);
+      this.Profile.PelnevanNoteStorage.SaveIsCheckedDocument(source.Source.Id.ToString(), source.Source.IsChecked);
       return true;
     }
 
@@ -107,10 +107,10 @@ namespace ZalleDor.Controller.Register
         switch (cn)
         {
           case ColumnsName.IsReaded:
-            this.Profile.PelnevanDocStorage.SaveIsReadedDocument(idsSqlVar, value ? 1 : 0);
+            this.Profile.PelnevanNoteStorage.SaveIsReadedDocument(idsSqlVar, value ? 1 : 0);
             break;
           case ColumnsName.IsChecked:
-            this.Profile.PelnevanDocStorage.SaveIsCheckedDocument(idsSqlVar, value ? 1 : 0);
+            this.Profile.PelnevanNoteStorage.SaveIsCheckedDocument(idsSqlVar, value ? 1 : 0);
             break;
         }
         i += 2000;

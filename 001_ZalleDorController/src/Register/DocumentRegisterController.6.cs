@@ -514,8 +514,9 @@ namespace ZalleDor.Controller.Register
 				NewDocsCtrl.View.Show();
 
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
+				Logger.Instance.Log(Logger.MessageType.Error, $"DoNew has some errors: {ex.ToString()}");
 				ViewManager.MessageBox("Помилка при створенні документу", "Помилка");
 			}
 			// True is returned even when opening the editor failed.

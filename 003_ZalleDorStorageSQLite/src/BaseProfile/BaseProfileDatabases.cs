@@ -19,7 +19,7 @@ namespace ZalleDor.Storage.SQLite
         private static readonly KeyValuePair<string, string>[] Scripts =
         {
             new KeyValuePair<string, string>("clients.db3", ClientsScript),
-            new KeyValuePair<string, string>("nsi.db3", NsiScript),
+            new KeyValuePair<string, string>("nsi.db3", NsiScript + NsiRowsScript),
             new KeyValuePair<string, string>("localnsi.db3", LocalnsiScript),
             new KeyValuePair<string, string>("documents.db3", DocumentsScript),
             new KeyValuePair<string, string>("visual_forms.db3", VisualFormsScript),

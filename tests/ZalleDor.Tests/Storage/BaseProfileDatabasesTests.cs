@@ -70,7 +70,7 @@ namespace ZalleDor.Tests.Storage
             BaseProfileDatabases.CreateMissing(_folder);
             var nsi = Path.Combine(_folder, "nsi.db3");
             Execute(nsi, "INSERT INTO [ref_codes] ([DOMAIN], [VALUE], [MEANING]) VALUES ('SEAL', 12, 'Пломба')");
-            Assert.Equal("Пломба", Scalar(nsi, "SELECT [MEANING] FROM [ref_codes] WHERE upper( to_char([VALUE]) ) LIKE upper( '1%' ) AND '2024-01-01' BETWEEN nvl([start_dt], '2024-01-01') AND nvl([stop_dt], '2024-01-01')"));
+            Assert.Equal("Пломба", Scalar(nsi, "SELECT [MEANING] FROM [ref_codes] WHERE [DOMAIN] = 'SEAL' AND upper( to_char([VALUE]) ) LIKE upper( '1%' ) AND '2024-01-01' BETWEEN nvl([start_dt], '2024-01-01') AND nvl([stop_dt], '2024-01-01')"));
         }
 
         private static bool TableExists(string path, string table)

@@ -889,8 +889,7 @@ namespace ZalleDor.Storage.SQLite
                 using (var command = GetConnection().GetCommand())
                 {
                     // The parameter is set before CommandText and survives each change of text, so
-                    // all three DELETEs match the same OID. [CimInfo] is not part of this
-                    // sequence.
+                    // all four DELETEs match the same OID.
                     command.Parameters.AddWithValue("@OID", client.OID.ToString());
                     command.CommandText =
                         @"DELETE FROM [Client] WHERE [OID] = @OID";
@@ -900,6 +899,9 @@ namespace ZalleDor.Storage.SQLite
                     command.ExecuteNonQuery();
                     command.CommandText =
                         @"DELETE FROM [PayerInfo] WHERE [OID] = @OID";
+                    command.ExecuteNonQuery();
+                    command.CommandText =
+                        @"DELETE FROM [CimInfo] WHERE [OID] = @OID";
                     command.ExecuteNonQuery();
                     transaction.Commit();
                 }
@@ -1030,9 +1032,9 @@ namespace ZalleDor.Storage.SQLite
         {
             try
             {
-                // Unlike the receiver and payer readers, there is no null check on a key column.
-                // Null comes back only when InvalidOperationException is thrown.
-                return new ClientCimInfo
+                // With no [CimInfo] row the LEFT JOIN gives nulls in every CIM column and the
+                // method returns null.
+                var cimInfo = new ClientCimInfo
                            {
                                Name = reader.GetString("CimName"),
                                Address = reader.GetString("CimAddress"),
@@ -1041,6 +1043,9 @@ namespace ZalleDor.Storage.SQLite
                                Vat = reader.GetString("CimVat"),
                                Tel = reader.GetString("CimTel")
                            };
+                if (cimInfo.Name != null || cimInfo.Address != null || cimInfo.Email != null
+                    || cimInfo.Fax != null || cimInfo.Vat != null || cimInfo.Tel != null)
+                    return cimInfo;
             }
             catch (InvalidOperationException)
             {

@@ -73,9 +73,19 @@ namespace ZalleDor.Tests.Storage
             Assert.Equal("8765", saved.PayerInfo.Code);
             Assert.Equal("ТОВ Зерно", _storage.ClientStorage.FindByReceiverCode("4321").Name);
             Assert.Equal("ТОВ Зерно", _storage.ClientStorage.LookUpClientName("8765"));
+            Assert.Null(saved.CimInfo);
+
+            saved.CimInfo = new ClientCimInfo { Name = "Zerno LLC", Address = "Kyiv" };
+            _storage.ClientStorage.SaveClient(saved);
+            Assert.Equal("Zerno LLC", _storage.ClientStorage.GetClients().Single().CimInfo.Name);
 
             _storage.ClientStorage.DeleteClient(saved);
             Assert.Empty(_storage.ClientStorage.GetClients());
+            using (var connection = new SQLiteConnection("Data Source=" + Path.Combine(_folder, "clients.db3")))
+            {
+                connection.Open();
+                Assert.Equal(0L, new SQLiteCommand("SELECT COUNT(*) FROM [CimInfo]", connection).ExecuteScalar());
+            }
         }
 
         [Fact]

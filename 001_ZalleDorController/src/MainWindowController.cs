@@ -50,6 +50,7 @@ namespace ZalleDor.Controller
         internal Register.KzoRegisterController kzoController = null;
         internal Register.WagonsOperationsRegisterController wagsOperationsController = null;
         internal Register.ReportRegisterController reportRegisterController = null;
+        internal Register.AdjacentRegisterController adjacentController = null;
         internal Register.PelnevanDocClientRegisterController pelnevanDocClientController = null;
         internal Register.PelnevanDocWagonRegisterController pelnevanDocWagonController = null;
         internal Register.PelnevanNoteRegisterController pelnevanNoteController = null;
@@ -135,6 +136,7 @@ namespace ZalleDor.Controller
             // backup prompt comes first and the wagon operations update prompt second.
             View.CheckBackupNeeded += View_CheckBackupNeeded;
             View.CheckBackupNeeded += View_UpdateWagonOperationsBaseNeeded;
+            View.UpdateWagonOperationsBaseNeeded += View_UpdateWagonOperationsBaseNeeded;
             View.SaveCopyDB += SaveCopyDB;
             View.RestoreDBFromCopy += RestoreDBFromCopy;
 
@@ -152,6 +154,7 @@ namespace ZalleDor.Controller
             View.ClientsRegisterNeeded += ShowClientRegister;
             View.CoversRegisterNeeded += ShowCoversRegister;
             View.ReportRegisterNeeded += ReportRegister;
+            View.AdjacentRegisterNeeded += ShowAdjacentRegister;
             View.DeleteDBContent += DeleteDBContent;
             View.DeleteOldCert += DeleteOldCert;
             View.FDU92RegisterNeeded += ShowFDU92Register;
@@ -264,6 +267,7 @@ namespace ZalleDor.Controller
             obtainedPermissionsController.RegisterView = ViewManager.ObtainedPermissionsRegisterView();
             readDressingController.RegisterView = ViewManager.ReadDressingRegisterView();
             reportRegisterController.RegisterView = ViewManager.ReportRegisterView();
+            adjacentController.RegisterView = ViewManager.AdjacentRegisterView();
             warrantyLettersMelnetorController.RegisterView = ViewManager.WarrantyLettersMelnetorRegisterView();
             warrantyLettersWagonUZController.RegisterView = ViewManager.WarrantyLettersWagonUZRegisterView();
             pelnevanDocClientController.RegisterView = ViewManager.PelnevanDocClientRegisterView();
@@ -317,6 +321,7 @@ namespace ZalleDor.Controller
             wagsOperationsController = new Register.WagonsOperationsRegisterController(this, _NsiCtrl);
             eMessageController = new Register.EMessageRegisterController(this, _NsiCtrl);
             reportRegisterController = new Register.ReportRegisterController(this, _NsiCtrl);
+            adjacentController = new Register.AdjacentRegisterController(this, _NsiCtrl);
             pelnevanDocClientController = new Register.PelnevanDocClientRegisterController(this, _NsiCtrl);
             pelnevanDocWagonController = new Register.PelnevanDocWagonRegisterController(this, _NsiCtrl);
             pelnevanNoteController = new Register.PelnevanNoteRegisterController(this, _NsiCtrl);
@@ -379,6 +384,7 @@ namespace ZalleDor.Controller
             Controllers.Add(copyDBCtrl);
             Controllers.Add(wagsOperationsController);
             Controllers.Add(reportRegisterController);
+            Controllers.Add(adjacentController);
             Controllers.Add(pelnevanDocClientController);
             Controllers.Add(pelnevanDocWagonController);
             Controllers.Add(pelnevanNoteController);
@@ -912,6 +918,11 @@ namespace ZalleDor.Controller
         private void ReportRegister(object sender, EventArgs ev)
         {
             View.SelectInterface(MainWindowInterfaceType.ReportRegister);
+        }
+
+        private void ShowAdjacentRegister(object sender, EventArgs e)
+        {
+            View.SelectInterface(MainWindowInterfaceType.AdjacentRegister);
         }
 
         private void PelnevanDocClientRegister(object sender, EventArgs e)

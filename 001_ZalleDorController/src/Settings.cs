@@ -212,6 +212,7 @@ namespace ZalleDor.Controller
                 public ZalleDor.Controller.Settings.TableSettings KzoChanges = InitKzoChanges();
                 public ZalleDor.Controller.Settings.TableSettings GU46RegisterSettings = InitTableSettingGU46Register();
                 public ZalleDor.Controller.Settings.TableSettings ReportRegisterSettings = InitTableSettingReportRegister();
+                public ZalleDor.Controller.Settings.TableSettings AdjacentRegisterSettings = InitTableSettingAdjacentRegister();
 
                 public ZalleDor.Controller.Settings.TableSettings AccountSenderSettings = InitTableSettingAccountSenderCode();
                 public ZalleDor.Controller.Settings.TableSettings ClientSenderCodeSettings = InitTableSettingClientSenderCode();

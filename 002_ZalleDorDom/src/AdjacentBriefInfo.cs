@@ -25,5 +25,21 @@ namespace ZalleDor.Dom
         public int IsReaded { get; set; }
 
         public string WagonNumber { get; set; }
+
+        /// <summary>
+        /// One document found by several queries of the register is one row: the same kind, id and
+        /// number.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            var other = obj as AdjacentBriefInfo;
+            return other != null && Id == other.Id && OID == other.OID && DocumentType == other.DocumentType
+                && DocumentNumber == other.DocumentNumber;
+        }
+
+        public override int GetHashCode()
+        {
+            return Id ^ (OID ?? "").GetHashCode() ^ (DocumentType ?? "").GetHashCode();
+        }
     }
 }

@@ -488,7 +488,7 @@ namespace ZalleDor.Storage.SQLite
 
                     DocumentNumber = reader.TryGetString("reg_num"),
 
-                    DocumentType = DocumentTypesList.DocumentTypes.Where(x => x.name == "cover").First().value,
+                    DocumentType = DocumentTypesList.DocumentTypes.Where(x => x.name == "Cover").First().value,
                     Id = reader.GetInt32("id")
                 };
             }
@@ -520,7 +520,7 @@ namespace ZalleDor.Storage.SQLite
 
                         State = ArmDocumentStates.All.First(x => x.Identifier == reader.GetString("DocumentState")).Name,
 
-                        DocumentType = DocumentTypesList.DocumentTypes.Where(x => x.name == "documents").First().value,
+                        DocumentType = DocumentTypesList.DocumentTypes.Where(x => x.name == "EPD").First().value,
                     };
                 }
                 catch (SQLiteException exc)

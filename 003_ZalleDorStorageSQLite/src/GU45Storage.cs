@@ -1062,7 +1062,7 @@ namespace ZalleDor.Storage.SQLite
                            WagonNumber = String.Join("; ", lstCarriages.Where(x => x.Key == reader.TryGetString("WOSId")).Select(x => x.Value).ToArray()),
                            StateDate = reader.TryGetDateTime("StateDate"),
                            State = GU45StatusList.StatusListAll[reader.GetInt32("State")].Value,
-                           DocumentType = reader.TryGetString("Type")
+                           DocumentType = DocumentTypesList.DocumentTypes.First(x => x.name == "GU45").value
                        };
             }
             catch (SQLiteException e)

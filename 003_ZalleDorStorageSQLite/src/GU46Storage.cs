@@ -1112,7 +1112,8 @@ namespace ZalleDor.Storage.SQLite
                     WagonNumber = string.Join("; ", lstCarriages.Where(x => x.Key == reader.TryGetString(AttrWOSId)).Select(x => x.Value).ToArray()),
                     StateDate = reader.TryGetDateTime(GU46StateDate),
                     State = GU46StatusList.StatusListAll[reader.GetInt32(GU46State)].Value,
-                    DocumentType = reader.TryGetString(GU46Type)
+                    // Sign 2 is a GU-46a memo (giving and taking of wagons), shown in its own layout.
+                    DocumentType = DocumentTypesList.DocumentTypes.First(x => x.name == (reader.TryGetString(GU46Type) == "2" ? "GU46a" : "GU46")).value
                 };
             }
             catch (SQLiteException e)

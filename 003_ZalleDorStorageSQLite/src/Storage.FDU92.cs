@@ -1461,7 +1461,7 @@ namespace ZalleDor.Storage.SQLite
                         StateDate = reader.TryGetDateTime("StateDate"),
                         State = DocStat.StatusListAll[reader.GetInt32("State")].Value,
                         DocumentType = (from x in DocTypeL.DocumentTypes
-                                        where x.name == "fdu92"
+                                        where x.name == "FDU92"
                                         select x).First().value,
                     };
                 }

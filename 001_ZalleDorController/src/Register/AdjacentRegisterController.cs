@@ -86,6 +86,7 @@ namespace ZalleDor.Controller.Register
             ViewCtrlGU46 = new Doc.GU46DocumentViewerController(this);
             ViewCtrlGU46a = new Doc.GU46aDocumentViewerController(this);
             ViewCtrlCover = new EditCoverController(this, nsiCtrl);
+            ViewCtrlCover.InitNewView += (sender, view, isAdjacent) => CoverViewCurrent = view;
             ViewCtrl._nsiCtrl = nsiCtrl;
             Controllers.Add(ViewCtrl);
         }
@@ -573,7 +574,7 @@ namespace ZalleDor.Controller.Register
                 splash.SetMessage("Підготовка до перегляду супровідного документу...");
                 ViewCtrlCover.Edit(coverdoc, null, false);
 
-                // CoverViewCurrent is not assigned anywhere in this class. The handlers are added
+                // CoverViewCurrent is the cover editor's view (InitNewView). The handlers are added
                 // on every view, so repeated views of covers add them again.
                 CoverViewCurrent.NextDocument.Allowed = true;
                 CoverViewCurrent.NextDocument.Enabled = true;
@@ -1003,7 +1004,7 @@ namespace ZalleDor.Controller.Register
 
         protected override ITableSettings GetSettingSource()
         {
-            throw new NotImplementedException();
+            return Settings.UI.AdjacentRegisterSettings;
         }
     }
 }

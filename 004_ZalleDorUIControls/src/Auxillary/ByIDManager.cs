@@ -444,9 +444,10 @@ namespace ZalleDor.UI.Controls.Auxillary
                         {
                             Dom.WagonsDateFilterInfo item = new Dom.WagonsDateFilterInfo();
                             item.WagonNumber = row.Cells[1].Value != null ? row.Cells[1].Value.ToString() : "";
-                            // The cast throws unless the cell holds a DateTime or null.
-                            item.StartDate = (DateTime?)row.Cells[2].Value;
-                            item.EndDate = (DateTime?)row.Cells[3].Value;
+                            // A cell edited by hand may hold the typed text (Mono's grid keeps
+                            // it) rather than a DateTime.
+                            item.StartDate = CellDate(row.Cells[2].Value);
+                            item.EndDate = CellDate(row.Cells[3].Value);
                             wagons.Add(item);
                         }
                     }
@@ -456,6 +457,14 @@ namespace ZalleDor.UI.Controls.Auxillary
                     return null;
             }
             else return null;
+        }
+
+        private static DateTime? CellDate(object value)
+        {
+            DateTime date;
+            if (value is DateTime)
+                return (DateTime)value;
+            return value != null && System.DateTime.TryParse(value.ToString(), out date) ? date : (DateTime?)null;
         }
 
         public string ChoiceString(ControlId id)

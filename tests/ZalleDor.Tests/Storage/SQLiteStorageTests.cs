@@ -4,11 +4,15 @@ using System.Data.SQLite;
 using System.IO;
 using System.Linq;
 using System.Text;
+using LordaLia.CryptoDoc.Gu45;
+using LordaLia.CryptoDoc.Gu46;
 using ZalleDor.Dom;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.Storage.SQLite;
 using ZalleDor.ViewModel.DataView;
 using Xunit;
+using Gu45 = LordaLia.CryptoDoc.Gu45;
+using Gu46 = LordaLia.CryptoDoc.Gu46;
 
 namespace ZalleDor.Tests.Storage
 {
@@ -86,6 +90,27 @@ namespace ZalleDor.Tests.Storage
                 connection.Open();
                 Assert.Equal(0L, new SQLiteCommand("SELECT COUNT(*) FROM [CimInfo]", connection).ExecuteScalar());
             }
+        }
+
+        [Fact]
+        public void AdjacentDocumentsOfAWagonCarryTheKindsTheRegisterOpens()
+        {
+            var gu45 = new EGu45 { Data = new Gu45.Gu45 { GU45Type = GU45Type.ForSubmit, Number = "4501", Wagons = new[] { new Gu45.Wagon { Number = "52345678" } } } };
+            var gu45Converter = new GU45Converter("W-45", 1UL, 1, "2026-12-10T10:00:00Z", null);
+            gu45.Data.Process(gu45, gu45Converter);
+            _storage.GU45Storage.SaveGU45Document(gu45Converter.Document, new GU45Info { WosId = "W-45", Revision = "1", State = "1", StateDate = "2026-12-10T10:00:00Z", Body = gu45 });
+            var gu46 = new EGu46 { Data = new Gu46.ApprovingData { Gu46 = new Gu46Doc { Sign = "2", Num = "46-2", Wagons = new[] { new Gu46.Wagon { WagonNum = "52345678" } } } } };
+            var gu46Converter = new GU46Converter("W-46", 1UL, 1, "2026-12-10T10:00:00Z", null);
+            gu46.Data.Process(gu46, gu46Converter);
+            _storage.GU46Storage.SaveGU46Document(gu46Converter.Document, new GU46Info { WosId = "W-46", Revision = "1", State = "1", StateDate = "2026-12-10T10:00:00Z", Body = gu46 });
+
+            var search = new AdjacentSearchInfo { WagonNumber = "5234", DocumentStateDateFrom = "2026-12-01T00:00:00", DocumentStateDateTo = "2026-12-31T23:59:59" };
+            var rows = _storage.GU45Storage.FindAdjacent(search).Union(_storage.GU46Storage.FindAdjacent(search))
+                .Union(_storage.GU46Storage.FindAdjacent(search)).Union(_storage.FDU92Storage.FindAdjacent(search)).ToList();
+
+            // The register opens a row by the kind whose display name is the row's type.
+            Assert.Equal(new[] { DocumentTypes.GU45, DocumentTypes.GU46a },
+                rows.Select(r => (DocumentTypes)Enum.Parse(typeof(DocumentTypes), DocumentTypesList.DocumentTypes.Single(x => x.value == r.DocumentType).name)).ToArray());
         }
 
         [Fact]

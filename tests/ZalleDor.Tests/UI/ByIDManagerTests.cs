@@ -1,0 +1,30 @@
+using System;
+using System.Windows.Forms;
+using ZalleDor.UI.Controls.Auxillary;
+using ZalleDor.UI.Interface;
+using Xunit;
+
+namespace ZalleDor.Tests.UI
+{
+    public class ByIDManagerTests
+    {
+        [Fact]
+        public void WagonGridGivesTheDatesTypedIntoItsCells()
+        {
+            var grid = new DataGridView { Tag = "ID_WAGONS" };
+            for (int i = 0; i < 4; i++)
+                grid.Columns.Add("c" + i, "c" + i);
+            grid.Rows.Add("1", "52345678", "01.12.2026", new DateTime(2026, 12, 13));
+            var panel = new Panel();
+            panel.Controls.Add(grid);
+            var manager = new ByIDManager();
+            manager.Attach(panel);
+
+            var wagon = manager.GetRecordFromDataGridView(ControlId.Intern("ID_WAGONS"))[0];
+
+            Assert.Equal("52345678", wagon.WagonNumber);
+            Assert.Equal(DateTime.Parse("01.12.2026"), wagon.StartDate);
+            Assert.Equal(new DateTime(2026, 12, 13), wagon.EndDate);
+        }
+    }
+}

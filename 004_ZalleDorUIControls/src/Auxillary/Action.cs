@@ -95,6 +95,11 @@ namespace ZalleDor.UI.Controls.Auxillary
             {
                 _Allowed = value;
                 Update();
+                // A tool bar in a tool strip panel keeps the size it had (Mono does not resize it
+                // when an item is shown), so the shown items would go into its overflow.
+                var bar = _ToolBarItem == null ? null : _ToolBarItem.Owner;
+                if (bar != null && bar.AutoSize && bar.Parent is ToolStripPanel)
+                    bar.Size = bar.GetPreferredSize(System.Drawing.Size.Empty);
             }
         }
 

@@ -1419,6 +1419,8 @@ namespace ZalleDor.Controller.Register
             }
             // Проверка возможности корректировать номер и дату при корректировании
             ViewCtrl.SetReadonly(_CoverTypeCode, false);
+            // The shown type decides the pre-notification button (add, edit or view its data).
+            TypeIdChangedRequested(null, null);
         }
 
         /// <summary>

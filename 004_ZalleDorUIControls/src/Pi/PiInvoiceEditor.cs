@@ -8,7 +8,7 @@ namespace ZalleDor.UI.Controls
     /// Редактор рахунку-фактури (інвойсу) попереднього інформування: реквізити, продавець
     /// і покупець, відправник і одержувач, призначення, підсумки та таблиця товарів.
     /// </summary>
-    internal partial class PiInvoiceEditor : ZalleDor.UI.Controls.Consignment.ConsignmentViewerView
+    internal partial class PiInvoiceEditor : ZalleDor.UI.Controls.Consignment.ConsignmentEditorView
     {
         public PiInvoiceEditor()
         {

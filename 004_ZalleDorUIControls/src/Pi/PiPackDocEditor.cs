@@ -9,7 +9,7 @@ namespace ZalleDor.UI.Controls
     /// одержувач, перевезення (вагон чи контейнер), власник, маркування, митниця, вага та
     /// таблиці товарів, рахунків-фактур і накладних.
     /// </summary>
-    internal partial class PiPackDocEditor : ZalleDor.UI.Controls.Consignment.ConsignmentViewerView
+    internal partial class PiPackDocEditor : ZalleDor.UI.Controls.Consignment.ConsignmentEditorView
     {
         public PiPackDocEditor()
         {

@@ -1350,10 +1350,11 @@ namespace ZalleDor.UI
         /// </summary>
         private static MessageBoxButtons _ButtonSet(ModalResult buttons)
         {
-            // Only these four exact flag combinations are supported. Any other set, such as Yes
-            // alone or OK|Yes, throws before a box is shown.
+            // A single Yes, as the controllers pass for an error box, is the one acknowledging
+            // button, as OK. Any other set, such as OK|Yes, throws before a box is shown.
             switch (buttons)
             {
+                case ModalResult.Yes:
                 case ModalResult.OK:
                     return MessageBoxButtons.OK;
                 case ModalResult.OK | ModalResult.Cancel:

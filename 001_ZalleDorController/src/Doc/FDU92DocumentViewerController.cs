@@ -114,10 +114,10 @@ namespace ZalleDor.Controller.Doc
 						_Viewer.RejectDataRequested += DoRejectData;
 						_Viewer.Delete.Emitted += DoDelete;
 
-						// Sign and reject are shown, but enabled or disabled per document in
-						// LoadDocument.
-						_Viewer.SignData.Allowed = true;
-						_Viewer.RejectData.Allowed = true;
+						// The hub takes no signature or rejection of a whole FDU-92, only remarks
+						// on its payments (RemarkFDU92), so sign and reject are not offered.
+						_Viewer.SignData.Allowed = false;
+						_Viewer.RejectData.Allowed = false;
 
 						_Viewer.Print.Allowed = false;
 

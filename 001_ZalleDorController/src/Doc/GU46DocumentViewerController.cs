@@ -121,10 +121,10 @@ namespace ZalleDor.Controller.Doc
                         _Viewer.WagonTechInfoRequested += new EventHandler(GetWagonTechInfo);
                         _Viewer.Delete.Emitted += new EventHandler(DoDelete);
 
-                        // Sign and reject are only allowed at this point. Whether they are enabled
-                        // is decided per document in LoadDocument, once the cargo owner is known.
-                        _Viewer.SignData.Allowed = true;
-                        _Viewer.RejectData.Allowed = true;
+                        // The hub takes no signature or rejection of a whole GU-46, only remarks
+                        // on its wagons (RemarkGU46), so sign and reject are not offered.
+                        _Viewer.SignData.Allowed = false;
+                        _Viewer.RejectData.Allowed = false;
                         _Viewer.Print.Allowed = false;
 
                         _Viewer.Edit.Enabled = false;

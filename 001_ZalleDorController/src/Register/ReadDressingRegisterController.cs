@@ -381,31 +381,33 @@ namespace ZalleDor.Controller.Register
                     _DlgChooseDocumentType.SetEnabled(RaNoticeCancellationBtn, false);
                 }
             }
-            // Cancelling the type dialog reports that no new document was started. The editors
-            // themselves are opened from the button handlers.
-            if (_DlgChooseDocumentType.ShowModal() == ModalResult.Cancel)
+            // The button handlers note the chosen kind and close the type dialog; its editor is
+            // opened once the dialog's modal loop has ended. Cancelling starts no new document.
+            _OpenChosenEditor = null;
+            _DlgChooseDocumentType.ShowModal();
+            if (_OpenChosenEditor == null)
                 return false;
-
+            _OpenChosenEditor();
             return true;
         }
+        private Action _OpenChosenEditor;
         private void OpenRaOnOneAdressClicked(ControlId id)
         {
-            // The editor dialog is shown before the type dialog is hidden.
-            RaOnOneAdress.ShowDialog();
-            _DlgChooseDocumentType.Hide();
+            _OpenChosenEditor = () => RaOnOneAdress.ShowDialog();
+            _DlgChooseDocumentType.Close();
         }
         private void OpenRaOnManyAdressesClicked(ControlId id)
         {
-            RaOnManyAdresses.ShowDialog();
-            _DlgChooseDocumentType.Hide();
+            _OpenChosenEditor = () => RaOnManyAdresses.ShowDialog();
+            _DlgChooseDocumentType.Close();
         }
         private void OpenNoticeCancellationClicked(ControlId id)
         {
             // A cancellation notice needs the id of the selected request. Without a selection, the
             // dialog just closes.
             if (SelectedEntityItem != null)
-                RaNoticeOfCancelation.ShowDialog(SelectedEntityItem.Id);
-            _DlgChooseDocumentType.Hide();
+                _OpenChosenEditor = () => RaNoticeOfCancelation.ShowDialog(SelectedEntityItem.Id);
+            _DlgChooseDocumentType.Close();
 
         }
         private void DoSignData(object sender, EventArgs ea)

@@ -44,7 +44,7 @@ namespace ZalleDor.Controller.Doc.Consignment.DataView
 
         [DefaultVisible]
         [DisplayName("Сума")]
-        public int Sum
+        public string Sum
         {
             get
             {

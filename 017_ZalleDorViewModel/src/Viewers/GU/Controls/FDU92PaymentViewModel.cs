@@ -30,7 +30,7 @@ namespace ZalleDor.ViewModel.Viewers.GU.Controls
         /// <summary>
         /// Кол-во единиц услуги или тариф (услуга)
         /// </summary>
-        public int Sum { get; set; }
+        public string Sum { get; set; }
 
         public string ExpendedCount { get; set; }
 
@@ -72,16 +72,11 @@ namespace ZalleDor.ViewModel.Viewers.GU.Controls
         /// </summary>
         public static FDU92PaymentViewModel Convert(FDU92PaymentsInfo payment, int num)
         {
-            int sum = 0;
-
-            // Sum stays 0 when the text is missing or is not a whole number, e.g. "12.5" gives 0.
-            int.TryParse(payment.Sum, out sum);
-
             FDU92PaymentViewModel result = new FDU92PaymentViewModel()
             {
                 Number = num,
                 Name = payment.Name == null ? string.Empty : payment.Name,
-                Sum = sum,
+                Sum = payment.Sum == null ? string.Empty : payment.Sum,
                 Code = payment.Code == null ? string.Empty : payment.Code,
                 Subcode = payment.Subcode == null ? string.Empty : payment.Subcode,
                 ExpendedCount = payment.ExpendedCount == null ? string.Empty : payment.ExpendedCount,

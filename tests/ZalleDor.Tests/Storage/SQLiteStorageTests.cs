@@ -186,5 +186,29 @@ namespace ZalleDor.Tests.Storage
             docs.LoadConsolidatedDocument("S-2", out loadedHeader, out loadedRows);
             Assert.Null(loadedHeader);
         }
+
+        [Fact]
+        public void ReaddressingRequestsFromTheHubKeepTheirHistoryUntilDeleted()
+        {
+            var docs = _storage.ReadDressingDocStorage;
+            var header = new LordaLia.UzDocuments.RA_Header
+            {
+                id = "9001", revision = "5", type = "1", state = "1",
+                station_departure = new LordaLia.UzDocuments.RA_Header_Station { esr = "350007", name = "Київ-Товарний" },
+                related_docs = new List<LordaLia.UzDocuments.RA_DocHeader>
+                {
+                    new LordaLia.UzDocuments.RA_DocHeader { RelatedDocId = "9001", DocId = "9101", DocType = "38", Number = "RA-1", StateCode = "2" }
+                }
+            };
+            docs.SaveReadDresses(new ReadDressingPartialDocument(header));
+
+            var dep = docs.GetAllDeps("9001").Single();
+            Assert.Equal("9101", dep.DocId);
+            Assert.Equal(ReadDressingDocState.Checked, dep.State);
+            Assert.Equal(5UL, docs.GetLastRevision());
+
+            docs.DeletedDocument("9101");
+            Assert.Empty(docs.GetAllDeps("9001"));
+        }
     }
 }

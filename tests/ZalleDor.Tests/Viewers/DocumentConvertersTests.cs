@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using LordaLia.CryptoDoc.Fdu92;
 using LordaLia.CryptoDoc.Gu45;
 using LordaLia.CryptoDoc.Gu46;
@@ -115,6 +116,9 @@ namespace ZalleDor.Tests.Viewers
             Assert.Equal(2, payments[1].PayInd);
             Assert.Equal(2, payments[2].RefInd);
             Assert.Equal("45-2", payments[2].RefNumber);
+            // The viewer's payment table shows each amount as the card holds it.
+            var shown = (ZalleDor.ViewModel.Viewers.GU.Controls.FDU92PaymentListViewModel)ZalleDor.ViewModel.Viewers.GU.Controls.FDU92PaymentListViewModel.FromDocument(converter.Document);
+            Assert.Equal(new[] { "100.00", "5.00", "7.50" }, shown.Payments.Select(p => p.Sum));
         }
     }
 }

@@ -231,7 +231,7 @@ namespace ZalleDor.Controller
         private static string HostOf(string uri)
         {
             Uri parsed;
-            return Uri.TryCreate(uri, UriKind.Absolute, out parsed) ? parsed.Host : uri;
+            return Uri.TryCreate(uri, UriKind.Absolute, out parsed) ? parsed.Authority : uri;
         }
 
         #endregion

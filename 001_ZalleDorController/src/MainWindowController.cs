@@ -732,8 +732,14 @@ namespace ZalleDor.Controller
         private void ShowWagonRepairUnitsWindow(object sender, EventArgs ev)
         {
             _NsiCtrl.ButtonsHide = true;
-            wagonRepairUnitCtrl.ShowDialog();
-            _NsiCtrl.ButtonsHide = false;
+            try
+            {
+                wagonRepairUnitCtrl.ShowDialog();
+            }
+            finally
+            {
+                _NsiCtrl.ButtonsHide = false;
+            }
         }
         private void ShowReloadTerminalUnitsWindow(object sender, EventArgs ev)
         {

@@ -138,16 +138,16 @@ namespace ZalleDor.Storage.SQLite
                     if (responce != null)
                     {
                         // A value that is not a DocumentTypes name makes Enum.Parse throw, which
-                        // is caught and reported as Unknown.
+                        // is caught and reported as None, as is a file that is not a database.
                         return (DocumentTypes)Enum.Parse(typeof(DocumentTypes), responce.ToString());
                     }
                 }
                 catch
                 {
-                    return DocumentTypes.Unknown;
+                    return DocumentTypes.None;
                 }
             }
-            return DocumentTypes.Unknown;
+            return DocumentTypes.None;
         }
 
         /// <summary>

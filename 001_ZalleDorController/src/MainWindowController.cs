@@ -1057,8 +1057,43 @@ namespace ZalleDor.Controller
             View.SelectInterface(MainWindowInterfaceType.WarrantyLettersWagonUZRegister);
         }
 
+        /// <summary>
+        /// Puts a note that the consignment register exported (an .xml written by
+        /// DocumentRegisterController.ExportDocument) into the register as a new unsent draft.
+        /// </summary>
         private void ImportDocument(object sender, EventArgs ev)
         {
+            var dialog = new System.Windows.Forms.OpenFileDialog();
+            dialog.Title = "Оберіть файл документа ..";
+            dialog.Filter = "XML files (*.xml)|*.xml|All files (*.*)|*.*";
+            dialog.InitialDirectory = Profile.Settings.UI.ExportDocumentDir;
+            if (dialog.ShowDialog() != System.Windows.Forms.DialogResult.OK)
+                return;
+
+            var doc = new ArmConsignmentDocument { State = ArmDocumentStates.IncorrectDraftNotSync };
+            try
+            {
+                doc.ConsignmentDocumentData = Profile.SignerManager.GetDocumentFromExport(System.IO.File.ReadAllBytes(dialog.FileName));
+            }
+            catch (Exception ex)
+            {
+                Logger.Instance.Log(Logger.MessageType.Error, "Import of {0} failed: {1}", dialog.FileName, ex);
+                ViewManager.MessageBox("Файл не містить перевізного документа: " + dialog.FileName, "Імпорт документів", ModalResult.OK, MessagePriority.Error);
+                return;
+            }
+            // A new local draft: no server identifier, revision or signed bytes of the source.
+            doc.ConsignmentDocumentData.OID = null;
+            doc.ConsignmentDocumentData.Revision = 0;
+            doc.ConsignmentDocumentData.DocumentBytes = null;
+            doc.ConsignmentDocumentData.StateName = "DraftStateName";
+            doc.ConsignmentDocumentData.StateDate = Util.Ext.DateTimeExt.ToDateTimeStr(DateTime.Now);
+            Profile.DocumentStorage.SaveDocument(doc, Profile.SignerManager);
+            Logger.Instance.Log(Logger.MessageType.Info, "Imported {0} as document {1}", dialog.FileName, doc.OID);
+
+            documentController.ForceUpdate(true);
+            ShowDocumentRegister(sender, ev);
+            documentController.SelectDocument(new ArmPartialConsignmentDocument(doc));
+            ViewManager.MessageBox("Документ імпортовано до реєстру перевізних документів.", "Імпорт документів", ModalResult.OK, MessagePriority.Info);
         }
 
         /// <summary>

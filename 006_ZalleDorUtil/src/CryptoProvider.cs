@@ -834,6 +834,16 @@ info.StaffPost);
         }
 
         /// <summary>
+        /// The note of a file that GetContentForExport wrote (signed or not): the data of its
+        /// current level, read back as the document history reads each level. Throws
+        /// FormatException when the bytes are no rail waybill document.
+        /// </summary>
+        public ConsignmentDocumentData GetDocumentFromExport(byte[] content)
+        {
+            return ConvertConsignment(CONSIGNMENT.FromUzRwcDoc(LordaLia.CryptoLib2.Asfpd.Canonicals2.UzRwcDoc.Deserialize(content)));
+        }
+
+        /// <summary>
         /// Export content of a GU-27 note: its signed bytes when it has them, else the unsigned
         /// rail waybill document built from its data. A GU-27 carries no carriers, so they are
         /// not preprocessed.

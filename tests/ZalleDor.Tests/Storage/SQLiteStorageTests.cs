@@ -4,9 +4,13 @@ using System.Data.SQLite;
 using System.IO;
 using System.Linq;
 using System.Text;
+using LordaLia.WebOffice.Dom;
+using LordaLia.WebOffice.Dom.Core;
+using LordaLia.WebOffice.Dom.Nsi;
 using ZalleDor.Dom;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.Storage.SQLite;
+using ZalleDor.Util;
 using ZalleDor.ViewModel.DataView;
 using Xunit;
 
@@ -185,6 +189,49 @@ namespace ZalleDor.Tests.Storage
 
             docs.LoadConsolidatedDocument("S-2", out loadedHeader, out loadedRows);
             Assert.Null(loadedHeader);
+        }
+
+        [Fact]
+        public void RestoreTellsADocumentsBackupFromAFileThatIsNone()
+        {
+            var notABackup = Path.Combine(_folder, "bad.db3");
+            File.WriteAllText(notABackup, "not a database");
+
+            Assert.Equal(DocumentTypes.Waybill, _storage.DocumentStorage.TestDBFile(Path.Combine(_folder, "documents.db3")));
+            // restoreDB shows "Помилка при зчитуванні файла" for None only.
+            Assert.Equal(DocumentTypes.None, _storage.DocumentStorage.TestDBFile(notABackup));
+        }
+
+        [Fact]
+        public void AnExportedNoteIsReadBackAndSavedAsADraft()
+        {
+            var crypto = CryptoProvider.GetInstance(_folder, null);
+            var note = new ConsignmentDocumentData
+            {
+                OID = "1.2.3",
+                Revision = 4,
+                StateName = "CorrectDraftSync",
+                Content = new Consignment
+                {
+                    DocumentNumber = "12345678",
+                    BlankInfo = new BlankInfo { Code = "1" },
+                    LoadingStructure = new LoadingStructure
+                    {
+                        LSKindInfo = new LSKindInfo { Code = "2" },
+                        Wagons = new List<Wagon> { new Wagon { Number = "60012345", Cargos = new List<Cargo> { new Cargo { Weight = 64500 } } } }
+                    }
+                }
+            };
+            // What ExportDocument writes and MainWindowController.ImportDocument reads.
+            var doc = new ArmConsignmentDocument { State = ArmDocumentStates.IncorrectDraftNotSync,
+                ConsignmentDocumentData = crypto.GetDocumentFromExport(crypto.GetContentForExport(note)) };
+            _storage.DocumentStorage.SaveDocument(doc, crypto);
+
+            var row = _storage.DocumentStorage.GetAll().Single();
+            var saved = _storage.DocumentStorage.GetFullDocument(row).ConsignmentDocumentData.Content;
+            Assert.Equal("12345678", saved.DocumentNumber);
+            Assert.Equal("60012345", saved.LoadingStructure.Wagons.Single().Number);
+            Assert.Throws<FormatException>(() => crypto.GetDocumentFromExport(Encoding.UTF8.GetBytes("<a/>")));
         }
     }
 }

@@ -512,7 +512,7 @@ namespace ZalleDor.UI.Controls
             this.itemsView.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.itemsView_CellContentClick);
             this.itemsView.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.itemsView_CellDoubleClick);
             this.itemsView.CellToolTipTextNeeded += new System.Windows.Forms.DataGridViewCellToolTipTextNeededEventHandler(this.itemsView_CellToolTipTextNeeded);
-            this.itemsView.RowContextMenuStripNeeded += new System.Windows.Forms.DataGridViewRowContextMenuStripNeededEventHandler(this.RegistryContextMenuNeeded);
+            this.itemsView.ContextMenuStrip = this.contextMenu;
             this.itemsView.KeyDown += new System.Windows.Forms.KeyEventHandler(this.itemsView_KeyDown);
             // 
             // filterBar

@@ -514,12 +514,6 @@ namespace ZalleDor.UI.Controls
             return value == SortOrder.None ? (ListSortDirection?)null :
                    value == SortOrder.Ascending ? ListSortDirection.Ascending : ListSortDirection.Descending;
         }
-        private void RegistryContextMenuNeeded(object sender, DataGridViewRowContextMenuStripNeededEventArgs e)
-        {
-
-                e.ContextMenuStrip = this.contextMenu;
-        }
-
         #endregion
 
         /// <summary>

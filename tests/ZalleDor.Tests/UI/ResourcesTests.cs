@@ -29,5 +29,14 @@ namespace ZalleDor.Tests.UI
             Assert.IsType<Bitmap>(manager.GetObject("signed"));
             Assert.IsType<Bitmap>(manager.GetObject("SomeDocumentState"));
         }
+
+        [Fact]
+        public void HelpFilesThatTheHelpMenuOpensShipBesideTheProgram()
+        {
+            // MainWindowController.ShowHelpInfo opens these bare names from the program's folder.
+            var folder = System.IO.Path.GetDirectoryName(new System.Uri(ResourcesType.Assembly.CodeBase).LocalPath);
+            foreach (var name in new[] { "Help.pdf", "Info.pdf" })
+                Assert.StartsWith("%PDF-", System.IO.File.ReadAllText(System.IO.Path.Combine(folder, name)).Substring(0, 5));
+        }
     }
 }

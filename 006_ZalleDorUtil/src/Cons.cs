@@ -29,5 +29,9 @@ namespace ZalleDor.Util
     /// </summary>
     public T1 Key { get { return First; } set { First = value; } }
     public T2 Value { get { return Second; } set { Second = value; } }
+    /// <summary>
+    /// A pair reads as its key, the member the lists show it by; an empty key reads as empty.
+    /// </summary>
+    public override string ToString() { return _First == null ? string.Empty : _First.ToString(); }
   }
 }

@@ -8,6 +8,14 @@ namespace ZalleDor.Dom
     /// </summary>
     public class AdjacentBriefInfo
     {
+        /// <summary>
+        /// The row as the register's status bar names it: its number.
+        /// </summary>
+        public override string ToString()
+        {
+            return string.IsNullOrEmpty(DocumentNumber) ? string.Empty : "№ " + DocumentNumber;
+        }
+
         public int Id { get; set; }
 
         public string OID { get; set; }

@@ -16,6 +16,15 @@ namespace ZalleDor.Dom
     /// </summary>
     public class ArmPartialConsignmentDocument
     {
+        /// <summary>
+        /// The row as the register's status bar names it: its name and number.
+        /// </summary>
+        public override string ToString()
+        {
+            return PartialDocumentData == null || PartialDocumentData.Content == null ? string.Empty
+                : string.Join(" №", new[] { PartialDocumentData.Content.Name, PartialDocumentData.Content.DocumentNumber }.Where(x => !string.IsNullOrEmpty(x)));
+        }
+
         public ArmPartialConsignmentDocument()
         {
         }

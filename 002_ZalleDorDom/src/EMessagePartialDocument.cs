@@ -11,6 +11,14 @@ namespace ZalleDor.Dom
     /// </summary>
     public class EMessagePartialDocument
     {
+        /// <summary>
+        /// The row as the register's status bar names it: its dispatch document number.
+        /// </summary>
+        public override string ToString()
+        {
+            return string.IsNullOrEmpty(DispatchDocNumber) ? string.Empty : "№ " + DispatchDocNumber;
+        }
+
         public EMessagePartialDocument()
         {
         }

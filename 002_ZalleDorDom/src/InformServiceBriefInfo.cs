@@ -10,6 +10,14 @@ namespace ZalleDor.Dom
     public class InformServiceBriefInfo
     {
         /// <summary>
+        /// The row as the register's status bar names it: its service.
+        /// </summary>
+        public override string ToString()
+        {
+            return ServiceName ?? string.Empty;
+        }
+
+        /// <summary>
         /// Which information service a document came from.
         /// </summary>
         public enum ServerTypeFrom

@@ -13,6 +13,14 @@ namespace ZalleDor.Dom
     [Serializable]
     public class KzoBriefInfo
     {
+        /// <summary>
+        /// The row as the register's status bar names it: the telegram number and date.
+        /// </summary>
+        public override string ToString()
+        {
+            return Data == null ? string.Empty : Data.NumAndDate ?? string.Empty;
+        }
+
         public KzoBriefInfo()
         {
         }

@@ -11,6 +11,14 @@ namespace ZalleDor.Dom
     /// </summary>
     public class MonthPlanBriefInfo
     {
+        /// <summary>
+        /// The row as the register's status bar names it: the plan number.
+        /// </summary>
+        public override string ToString()
+        {
+            return Order == null ? string.Empty : string.IsNullOrEmpty(Order.number_plan) ? string.Empty : "№ " + Order.number_plan;
+        }
+
         private static readonly XmlSerializer _Serializer = new XmlSerializer(typeof(Order));
 
         private Order _Order;

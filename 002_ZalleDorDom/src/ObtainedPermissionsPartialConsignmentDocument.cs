@@ -11,6 +11,14 @@ namespace ZalleDor.Dom
     /// </summary>
     public class ObtainedPermissionsPartialConsignmentDocument
     {
+        /// <summary>
+        /// The row as the register's status bar names it: its number.
+        /// </summary>
+        public override string ToString()
+        {
+            return string.IsNullOrEmpty(DocumentNumber) ? string.Empty : "№ " + DocumentNumber;
+        }
+
         public ObtainedPermissionsPartialConsignmentDocument()
         {
         }

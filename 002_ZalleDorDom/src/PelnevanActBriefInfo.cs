@@ -8,6 +8,14 @@ namespace ZalleDor.Dom
     /// </summary>
     public class PelnevanActBriefInfo
     {
+        /// <summary>
+        /// The row as the register's status bar names it: its number.
+        /// </summary>
+        public override string ToString()
+        {
+            return string.IsNullOrEmpty(DocNumber) ? string.Empty : "№ " + DocNumber;
+        }
+
         public int Id { get; set; }
 
         public ulong Revision { get; set; }

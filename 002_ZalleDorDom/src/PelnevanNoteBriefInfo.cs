@@ -8,6 +8,14 @@ namespace ZalleDor.Dom
     /// </summary>
     public class PelnevanNoteBriefInfo
     {
+        /// <summary>
+        /// The row as the register's status bar names it: its contract number.
+        /// </summary>
+        public override string ToString()
+        {
+            return string.IsNullOrEmpty(ContractNumber) ? string.Empty : "№ " + ContractNumber;
+        }
+
         public int Id { get; set; }
 
         public ulong Revision { get; set; }

@@ -11,6 +11,14 @@ namespace ZalleDor.Dom
     /// </summary>
     public class ReadDressingPartialDocument
     {
+        /// <summary>
+        /// The row as the register's status bar names it: the request number.
+        /// </summary>
+        public override string ToString()
+        {
+            return string.IsNullOrEmpty(Id) ? string.Empty : "№ " + Id;
+        }
+
         public ReadDressingPartialDocument()
         {
         }

@@ -9,6 +9,14 @@ namespace ZalleDor.Dom
     public class ReportInfo
     {
         /// <summary>
+        /// The row as the register's status bar names it: its number.
+        /// </summary>
+        public override string ToString()
+        {
+            return string.IsNullOrEmpty(DocumentNumber) ? string.Empty : "№ " + DocumentNumber;
+        }
+
+        /// <summary>
         /// Kind of the document as shown.
         /// </summary>
         public string DocumentType { get; set; }

@@ -9,6 +9,14 @@ namespace ZalleDor.Dom
     [Serializable]
     public class RtpBriefInfo : RtpTelegramInfo
     {
+        /// <summary>
+        /// The row as the register's status bar names it: the telegram number.
+        /// </summary>
+        public override string ToString()
+        {
+            return string.IsNullOrEmpty(Num) ? string.Empty : "№ " + Num;
+        }
+
         public RtpBriefInfo()
         {
         }

@@ -11,6 +11,14 @@ namespace ZalleDor.Dom
     /// </summary>
     public class WagonsOperationBriefInfo
     {
+        /// <summary>
+        /// The row as the register's status bar names it: its document kind and number.
+        /// </summary>
+        public override string ToString()
+        {
+            return DocumentTypeAndNumber ?? string.Empty;
+        }
+
         #region Свойства
         /// <summary>
         /// номер вагона, прошедшего операцию

@@ -12,6 +12,14 @@ namespace ZalleDor.Dom
     /// </summary>
     public class WarrantyLettersMelnetorPartialDocument
     {
+        /// <summary>
+        /// The row as the register's status bar names it: the letter number.
+        /// </summary>
+        public override string ToString()
+        {
+            return string.IsNullOrEmpty(WLId) ? string.Empty : "№ " + WLId;
+        }
+
         public WarrantyLettersMelnetorPartialDocument()
         {
         }

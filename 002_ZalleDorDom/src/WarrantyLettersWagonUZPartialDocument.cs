@@ -15,6 +15,14 @@ namespace ZalleDor.Dom
     /// </summary>
     public class WarrantyLettersWagonUZPartialDocument
     {
+        /// <summary>
+        /// The row as the register's status bar names it: the letter number.
+        /// </summary>
+        public override string ToString()
+        {
+            return string.IsNullOrEmpty(WLId) ? string.Empty : "№ " + WLId;
+        }
+
         public WarrantyLettersWagonUZPartialDocument() { }
 
         /// <summary>

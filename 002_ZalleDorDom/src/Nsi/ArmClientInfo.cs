@@ -12,6 +12,14 @@ namespace ZalleDor.Dom.Nsi
     public class ArmClientInfo
     {
         /// <summary>
+        /// The row as the register's status bar names it: its name.
+        /// </summary>
+        public override string ToString()
+        {
+            return Name ?? string.Empty;
+        }
+
+        /// <summary>
         /// Local identifier; the storage assigns it on the first save.
         /// </summary>
         public OID OID { get; set; }

@@ -65,5 +65,16 @@ namespace ZalleDor.Tests.Dom
             Assert.Equal("вагон №60012345", brief.Content.LSInfo);
             Assert.Equal(64500u, brief.Content.TotalWeight);
         }
+
+        [Fact]
+        public void StatusBarNamesTheSelectedNoteByItsNameAndNumber()
+        {
+            // RegisterController shows the selected row's ToString in the status bar.
+            var note = Note();
+            note.Content.DocumentName = "Накладна";
+            var row = new ZalleDor.Dom.ArmPartialConsignmentDocument(new ZalleDor.Dom.ArmConsignmentDocument { ConsignmentDocumentData = note });
+
+            Assert.Equal("Накладна №12345678", row.ToString());
+        }
     }
 }

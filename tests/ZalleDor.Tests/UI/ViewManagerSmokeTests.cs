@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using ZalleDor.UI;
 using ZalleDor.UI.Interface;
@@ -19,8 +20,23 @@ namespace ZalleDor.Tests.UI
             Assert.Same(mainWindow, viewManager.MainWindowView());
             Assert.Same(mainWindow, ((Form)login).Owner);
             Assert.NotNull(viewManager.DocumentRegisterView());
+            // Mono's grid raises no RowContextMenuStripNeeded: the row commands come from the
+            // grid's own menu, which a right-click opens on both runtimes.
+            var grid = FindGrid((Control)viewManager.DocumentRegisterView());
+            Assert.Contains(grid.ContextMenuStrip.Items.Cast<ToolStripItem>(), x => x.Text == "Відкрити документ у новому вікні");
             ((Form)login).Dispose();
             ((Form)mainWindow).Dispose();
+        }
+
+        private static DataGridView FindGrid(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                var grid = child as DataGridView ?? FindGrid(child);
+                if (grid != null)
+                    return grid;
+            }
+            return null;
         }
 
         [Fact]

@@ -28,7 +28,7 @@ namespace ZalleDor.Controller.Auxillary
                                          INsiPickerProvider<StationBriefInfo> picker, string adminCode)
         {
             var current = view.GetStation(codeId, nameId);
-            var selected = string.IsNullOrEmpty(adminCode) ? picker.Ask(current) : (picker as IStationPickerProvider).Ask(current.Code, current.Name, adminCode);
+            var selected = string.IsNullOrEmpty(adminCode) ? picker.Ask(current) : (picker as IStationPickerProvider).Ask(current.Code, current.Name, adminCode, false, false);
             if (selected != null)
             {
                 view.SetStation(codeId, nameId, nameGer, selected);
@@ -46,7 +46,7 @@ namespace ZalleDor.Controller.Auxillary
                                          string adminCode, ControlId adminCodeId, ControlId adminNameId)
         {
             var current = view.GetStation(codeId, nameId);
-            var selected = string.IsNullOrEmpty(adminCode) ? picker.Ask(current) : (picker as IStationPickerProvider).Ask(current.Code, current.Name, adminCode);
+            var selected = string.IsNullOrEmpty(adminCode) ? picker.Ask(current) : (picker as IStationPickerProvider).Ask(current.Code, current.Name, adminCode, false, false);
             if (selected != null)
             {
                 view.SetStation(codeId, nameId, nameGer, selected);

@@ -61,6 +61,7 @@ namespace ZalleDor.Tests.Storage
         [Fact]
         public void StationPickerListsStationsWithTheirAdministration()
         {
+            var all = Perform(_storage.NsiStorage.Stations.GetNsiDataAsync()); Assert.Equal(6, all.Count);
             var stations = Perform(_storage.NsiStorage.Stations.GetNsiDataAsync("22", false, false));
             Assert.Equal(new[] { "320001", "372002", "400007" }, stations.Select(x => x.Code).ToArray());
             Assert.Equal("УЗ", stations.First().RailwayName);

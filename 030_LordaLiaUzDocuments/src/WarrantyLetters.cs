@@ -367,6 +367,7 @@ namespace LordaLia.UzDocuments
     /// </summary>
     [Serializable]
     [DataContract(Namespace = "http://LordaLia.UzDocuments")]
+    [KnownType(typeof(WL_RollingStockInfo))]
     public class WL_RollingStock
     {
         [DataMember]

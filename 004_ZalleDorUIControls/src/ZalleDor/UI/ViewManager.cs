@@ -1351,7 +1351,8 @@ namespace ZalleDor.UI
         private static MessageBoxButtons _ButtonSet(ModalResult buttons)
         {
             // A single Yes, as the controllers pass for an error box, is the one acknowledging
-            // button, as OK. Any other set, such as OK|Yes, throws before a box is shown.
+            // button, as OK; a single No, as they pass for a question they compare with Yes, is
+            // the Yes|No question. Any other set, such as OK|Yes, throws before a box is shown.
             switch (buttons)
             {
                 case ModalResult.Yes:
@@ -1359,6 +1360,7 @@ namespace ZalleDor.UI
                     return MessageBoxButtons.OK;
                 case ModalResult.OK | ModalResult.Cancel:
                     return MessageBoxButtons.OKCancel;
+                case ModalResult.No:
                 case ModalResult.Yes | ModalResult.No:
                     return MessageBoxButtons.YesNo;
                 case ModalResult.Yes | ModalResult.No | ModalResult.Cancel:

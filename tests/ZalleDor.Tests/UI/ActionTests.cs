@@ -29,6 +29,28 @@ namespace ZalleDor.Tests.UI
         }
 
         [Fact]
+        public void ItemAllowedOnAShownToolBarIsNotPutInItsOverflow()
+        {
+            var form = new Form();
+            var container = new ToolStripContainer { Dock = DockStyle.Fill };
+            var bar = new ToolStrip { Dock = DockStyle.None };
+            var close = new Action { ToolBarItem = new ToolStripButton("Закрити"), Allowed = true, Enabled = true };
+            var save = new Action { ToolBarItem = new ToolStripButton("Зберегти документ"), Allowed = false, Enabled = true };
+            bar.Items.Add(close.ToolBarItem);
+            bar.Items.Add(save.ToolBarItem);
+            container.TopToolStripPanel.Controls.Add(bar);
+            form.Controls.Add(container);
+            form.Show();
+            Application.DoEvents();
+
+            save.Allowed = true;
+            Application.DoEvents();
+
+            Assert.Equal(ToolStripItemPlacement.Main, save.ToolBarItem.Placement);
+            form.Close();
+        }
+
+        [Fact]
         public void SharedSeparatorStaysWhileAnyOfItsActionsIsAllowed()
         {
             var separator = new ToolStripSeparator();

@@ -852,6 +852,9 @@ namespace ZalleDor.UI.Controls.Auxillary
                 {
                     dt.Enabled = true;
                     dt.Value = value.Value;
+                    // A date set is a date given, as Windows ticks the picker's box with its
+                    // value; Mono leaves it unticked, and DateTime() then reads no date.
+                    dt.Checked = true;
                 }
                 else
                     dt.Enabled = false;

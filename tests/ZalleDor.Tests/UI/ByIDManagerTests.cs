@@ -26,5 +26,19 @@ namespace ZalleDor.Tests.UI
             Assert.Equal(DateTime.Parse("01.12.2026"), wagon.StartDate);
             Assert.Equal(new DateTime(2026, 12, 13), wagon.EndDate);
         }
+
+        [Fact]
+        public void DateSetOnAnOptionalPickerIsReadBack()
+        {
+            var picker = new DateTimePicker { Tag = "ID_VALID_FROM", ShowCheckBox = true, Checked = false };
+            var panel = new Panel();
+            panel.Controls.Add(picker);
+            var manager = new ByIDManager();
+            manager.Attach(panel);
+
+            manager.SetDateTime(ControlId.Intern("ID_VALID_FROM"), new DateTime(2026, 12, 13));
+
+            Assert.Equal(new DateTime(2026, 12, 13), manager.DateTime(ControlId.Intern("ID_VALID_FROM")));
+        }
     }
 }

@@ -208,14 +208,14 @@ namespace ZalleDor.UI
 			// 
 			// errorProvider
 			// 
-			this.errorProvider.BlinkRate = 0;
+			this.errorProvider.BlinkRate = 250;
 			this.errorProvider.BlinkStyle = System.Windows.Forms.ErrorBlinkStyle.NeverBlink;
 			this.errorProvider.ContainerControl = this;
 			this.errorProvider.Icon = ((System.Drawing.Icon)(resources.GetObject("errorProvider.Icon")));
 			// 
 			// warningProvider
 			// 
-			this.warningProvider.BlinkRate = 0;
+			this.warningProvider.BlinkRate = 250;
 			this.warningProvider.BlinkStyle = System.Windows.Forms.ErrorBlinkStyle.NeverBlink;
 			this.warningProvider.ContainerControl = this;
 			this.warningProvider.Icon = ((System.Drawing.Icon)(resources.GetObject("warningProvider.Icon")));

@@ -7,8 +7,8 @@ namespace ZalleDor.Dom
     /// Every name is a value of its own, so switches over families written by different parts of
     /// the code never collide.
     /// It is also a bit set: the blank chooser returns the families a route allows as a union
-    /// (Gu | Internal, Smgs | Both, Cim | Both), and the new-document block keeps each family
-    /// whose bits all lie in it. Gu, Smgs, Cim, Both (the CIM/SMGS note), Internal,
+    /// (Gu | Internal, Smgs | CimSmgs2019, Cim | CimSmgs2019), and the new-document block keeps each family
+    /// whose bits all lie in it. Gu, Smgs, Cim, CimSmgs2019 (the CIM/SMGS note), Internal,
     /// AccompanyingSheet and ServeAndCarrier have a bit each; every other family carries bit 8
     /// (0x100), which no chooser result holds, so it is never taken for an allowed family.
     /// </summary>
@@ -21,9 +21,8 @@ namespace ZalleDor.Dom
         Smgs2015 = 0x100 + 1,
         Cim = 1 << 2,
         CimSmgs = 0x100 + 2,
-        CimSmgs2019 = 0x100 + 3,
+        CimSmgs2019 = 1 << 3,
         AccompanyingSheet = 1 << 5,
-        Both = 1 << 3,
         CIM = 0x100 + 4,
         CIMCollective = 0x100 + 5,
         CIMSmgs = 0x100 + 6,

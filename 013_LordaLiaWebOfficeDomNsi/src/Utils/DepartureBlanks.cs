@@ -26,11 +26,11 @@ namespace LordaLia.WebOffice.Dom.Nsi.Utils
             }
             else if (IsSmgsRailway(stationTo.RailwaySmgs))
             {
-                blank = BlankFamily.Smgs | BlankFamily.Both;
+                blank = BlankFamily.Smgs | BlankFamily.CimSmgs2019;
             }
             else
             {
-                blank = BlankFamily.Cim | BlankFamily.Both;
+                blank = BlankFamily.Cim | BlankFamily.CimSmgs2019;
             }
             return new BlankChooserResult { Blank = blank };
         }

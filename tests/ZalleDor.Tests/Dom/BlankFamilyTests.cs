@@ -25,8 +25,8 @@ namespace ZalleDor.Tests.Dom
 
         [Theory]
         [InlineData(BlankFamily.Gu | BlankFamily.Internal, new[] { BlankFamily.Gu, BlankFamily.Internal })]
-        [InlineData(BlankFamily.Smgs | BlankFamily.Both, new[] { BlankFamily.Smgs, BlankFamily.Both })]
-        [InlineData(BlankFamily.Cim | BlankFamily.Both, new[] { BlankFamily.Cim, BlankFamily.Both })]
+        [InlineData(BlankFamily.Smgs | BlankFamily.CimSmgs2019, new[] { BlankFamily.Smgs, BlankFamily.CimSmgs2019 })]
+        [InlineData(BlankFamily.Cim | BlankFamily.CimSmgs2019, new[] { BlankFamily.Cim, BlankFamily.CimSmgs2019 })]
         public void ChooserResultAllowsExactlyItsFamilies(BlankFamily chosen, BlankFamily[] expected)
         {
             // The new-document block keeps each family whose bits all lie in the chooser's

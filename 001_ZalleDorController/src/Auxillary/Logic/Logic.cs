@@ -87,14 +87,14 @@ namespace ZalleDor.Controller.Auxillary.Logic
         public static Func<IView, INsiStorage, bool> BlankGU(ControlId ctrl)
         {
             return (view, storage) => view.Choice(ctrl) != null && view.Choice(ctrl) is Ref<BlankFamily> &&
-                    (view.Choice(ctrl) as Ref<BlankFamily>).Value == BlankFamily.GU;
+                    (view.Choice(ctrl) as Ref<BlankFamily>).Value == BlankFamily.Gu;
         }
 
         public static Func<IView, INsiStorage, bool> BlankSmgs(ControlId ctrl)
         {
             // Matches both SMGS forms; use BlankOldSmgs or BlankSmgs2015 to tell them apart.
-            return (view, storage) => view.Choice(ctrl) != null && view.Choice(ctrl) is Ref<BlankFamily> && ((view.Choice(ctrl) as Ref<BlankFamily>).Value == BlankFamily.SMGS ||
-                    (view.Choice(ctrl) as Ref<BlankFamily>).Value == BlankFamily.SMGS2015);
+            return (view, storage) => view.Choice(ctrl) != null && view.Choice(ctrl) is Ref<BlankFamily> && ((view.Choice(ctrl) as Ref<BlankFamily>).Value == BlankFamily.Smgs ||
+                    (view.Choice(ctrl) as Ref<BlankFamily>).Value == BlankFamily.Smgs2015);
         }
 
         public static Func<IView, INsiStorage, bool> BlankSmgs2015(ControlId ctrl)
@@ -111,22 +111,22 @@ namespace ZalleDor.Controller.Auxillary.Logic
         public static Func<IView, INsiStorage, bool> BlankCim(ControlId ctrl)
         {
             return (view, storage) => view.Choice(ctrl) != null && view.Choice(ctrl) is Ref<BlankFamily> &&
-                    (view.Choice(ctrl) as Ref<BlankFamily>).Value == BlankFamily.CIM;
+                    (view.Choice(ctrl) as Ref<BlankFamily>).Value == BlankFamily.Cim;
         }
 
         public static Func<IView, INsiStorage, bool> BlankCimOrCimSmgs(ControlId ctrl)
         {
             // CIM, CIMSmgs and CIMSmgs2015 all pass; BlankCim alone excludes the combined forms.
-            return (view, storage) => view.Choice(ctrl) != null && view.Choice(ctrl) is Ref<BlankFamily> && ((view.Choice(ctrl) as Ref<BlankFamily>).Value == BlankFamily.CIM ||
-                    (view.Choice(ctrl) as Ref<BlankFamily>).Value == BlankFamily.CIMSmgs ||
-                    (view.Choice(ctrl) as Ref<BlankFamily>).Value == BlankFamily.CIMSmgs2015);
+            return (view, storage) => view.Choice(ctrl) != null && view.Choice(ctrl) is Ref<BlankFamily> && ((view.Choice(ctrl) as Ref<BlankFamily>).Value == BlankFamily.Cim ||
+                    (view.Choice(ctrl) as Ref<BlankFamily>).Value == BlankFamily.CimSmgs ||
+                    (view.Choice(ctrl) as Ref<BlankFamily>).Value == BlankFamily.CimSmgs2019);
         }
 
         public static Func<IView, INsiStorage, bool> BlankCimSmgs(ControlId ctrl)
         {
             return (view, storage) => view.Choice(ctrl) != null && view.Choice(ctrl) is Ref<BlankFamily> &&
-                    ((view.Choice(ctrl) as Ref<BlankFamily>).Value == BlankFamily.CIMSmgs ||
-                    (view.Choice(ctrl) as Ref<BlankFamily>).Value == BlankFamily.CIMSmgs2015);
+                    ((view.Choice(ctrl) as Ref<BlankFamily>).Value == BlankFamily.CimSmgs ||
+                    (view.Choice(ctrl) as Ref<BlankFamily>).Value == BlankFamily.CimSmgs2019);
         }
 
     }

@@ -389,7 +389,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
       {
         // An UkrRail blank with the same start and end station is an internal carriage. Different
         // stations give the UZ kind.
-        case BlankFamily.UkrRail:
+        case BlankFamily.Gu:
           if (stationFromCode != stationToCode)
           {
             resultDocument.ConsignmentDocumentData.Content.TransportationKindInfo = ArmTransKinds.UZ;
@@ -426,7 +426,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
               throw new UnsupportedDocumentTypeException(null, transKind, typeWork);
           }
           break;
-        case BlankFamily.CisSmgs:
+        case BlankFamily.Smgs:
           resultDocument.ConsignmentDocumentData.Content.TransportationKindInfo = ArmTransKinds.ToCIS;
           resultDocument.ConsignmentDocumentData.Content.LoadingStructure = new LordaLia.WebOffice.Dom.LoadingStructure { LSKindInfo = ArmLSKindInfos.All.First(x => x.Identifier == transKind.Identifier) };
           resultDocument.ConsignmentDocumentData.Content.BlankInfo = ArmBlankKinds.Smgs2015;
@@ -438,13 +438,13 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
           resultDocument.ConsignmentDocumentData.Content.BlankInfo = ArmBlankKinds.Smgs2015;
           break;
 
-        case BlankFamily.Cim19:
+        case BlankFamily.CimSmgs2019:
           resultDocument.ConsignmentDocumentData.Content.TransportationKindInfo = ArmTransKinds.To3rdCountry;
           resultDocument.ConsignmentDocumentData.Content.LoadingStructure = new LordaLia.WebOffice.Dom.LoadingStructure { LSKindInfo = ArmLSKindInfos.All.First(x => x.Identifier == transKind.Identifier) };
 
           resultDocument.ConsignmentDocumentData.Content.BlankInfo = ArmBlankKinds.CimSmgs2019;
           break;
-        case BlankFamily.Cim99:
+        case BlankFamily.Cim:
           resultDocument.ConsignmentDocumentData.Content.TransportationKindInfo = ArmTransKinds.To3rdCountry;
           resultDocument.ConsignmentDocumentData.Content.LoadingStructure = new LordaLia.WebOffice.Dom.LoadingStructure { LSKindInfo = ArmLSKindInfos.All.First(x => x.Identifier == transKind.Identifier) };
           resultDocument.ConsignmentDocumentData.Content.BlankInfo = ArmBlankKinds.Cim;
@@ -546,7 +546,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
         resultCargo.NhmCode = cargoNhmInfoCode;
         resultCargo.NhmRussianName = cargoNhmName;
         // The German cargo name is written only for CIM-family blanks.
-        if (blankKind.Value == BlankFamily.Cim19 || blankKind.Value == BlankFamily.Cim99 || blankKind.Value == BlankFamily.CimSmgsEtta)
+        if (blankKind.Value == BlankFamily.CimSmgs2019 || blankKind.Value == BlankFamily.Cim || blankKind.Value == BlankFamily.CimSmgsEtta)
         {
           resultCargo.NhmGermanName = cargoNhmGerName;
         }
@@ -629,7 +629,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
       // For international blanks, the destination country is derived from the destination railway
       // administration when this is not a reissue. It overrides the value entered on the form.
       // CountryId is padded to three digits, e.g. 4 becomes "004".
-      if (blankKind.Value == BlankFamily.Cim19 || blankKind.Value == BlankFamily.CimSmgsEtta || blankKind.Value == BlankFamily.CisSmgs || blankKind.Value == BlankFamily.CisSmgsEtta || blankKind.Value == BlankFamily.Cim99)
+      if (blankKind.Value == BlankFamily.CimSmgs2019 || blankKind.Value == BlankFamily.CimSmgsEtta || blankKind.Value == BlankFamily.Smgs || blankKind.Value == BlankFamily.CisSmgsEtta || blankKind.Value == BlankFamily.Cim)
       {
         // Если не перевыпуск
         if (IsNotReissueDestinationStation())
@@ -661,7 +661,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
       // For CIM blanks, an empty German name for the start station is filled from the locally
       // loaded station directory. Because MountStation is the same object, it gets the name too.
       // The language is written back only for these blanks.
-      if (blankKind.Value == BlankFamily.Cim19 || blankKind.Value == BlankFamily.Cim99 || blankKind.Value == BlankFamily.CimSmgsEtta)
+      if (blankKind.Value == BlankFamily.CimSmgs2019 || blankKind.Value == BlankFamily.Cim || blankKind.Value == BlankFamily.CimSmgsEtta)
       {
         // Если указано ЕСР, но не указано немецкое наименование станции - получаем немецкое наименование станции из ранее загруженных из сервера НСИ.
         if ((!String.IsNullOrEmpty(resultDocument.ConsignmentDocumentData.Content.StartStation.EsrCode)) && String.IsNullOrEmpty(resultDocument.ConsignmentDocumentData.Content.StartStation.GermanName))
@@ -675,7 +675,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
       }
 
       // The contract number between sender and recipient is stored only on UkrRail notes.
-      if (blankKind.Value == BlankFamily.UkrRail)
+      if (blankKind.Value == BlankFamily.Gu)
       {
         resultDocument.ConsignmentDocumentData.Content.ImporterExporterContractNumber = View.String(ControlsDictionary.NumberDocSenderRecipient);
       }

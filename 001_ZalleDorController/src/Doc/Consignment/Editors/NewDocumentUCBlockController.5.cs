@@ -390,9 +390,9 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
 
 				LordaLia.WebOffice.Dom.Nsi.Utils.BlankChooserResult smgsChooseResult = null;
 				//Определяем вид перевозки
-				if (stationTo.RailwaySmgs != null
-					&& stationTo.RailwaySmgs.Code != "0"
-					&& !String.IsNullOrEmpty(stationTo.RailwaySmgs.Code))
+				// The chooser answers for every destination (GU, SMGS or CIM), so it runs as soon
+				// as the destination station is given.
+				if (!String.IsNullOrEmpty(stationTo.EsrCode))
 				{
 					try
 					{
@@ -422,7 +422,9 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
 					}
 					else
 					{
-						View.InitComboBox(ControlsDictionary.BlankKind, new List<Cons<string, object>>());
+						// No route to narrow by yet: every blank type stays offered, the choice kept.
+						View.InitComboBox(ControlsDictionary.BlankKind, BlankTypes);
+						View.SetChoice(ControlsDictionary.BlankKind, selectedBlank);
 					}
 				}
 				else

@@ -195,7 +195,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
 			result.Add(Cons.Make("ГУ", (object)Ref.Make(BlankFamily.Gu)));
 			result.Add(Cons.Make("СМГС", (object)Ref.Make(BlankFamily.Smgs)));
 			result.Add(Cons.Make("ЦIМ", (object)Ref.Make(BlankFamily.Cim)));
-			result.Add(Cons.Make("ЦIМ/СМГС", (object)Ref.Make(BlankFamily.Both)));
+			result.Add(Cons.Make("ЦIМ/СМГС", (object)Ref.Make(BlankFamily.CimSmgs2019)));
 
 			return result;
 		}
@@ -211,7 +211,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
 			result.Add(Cons.Make("ГУ", (object)Ref.Make(BlankFamily.Gu)));
 			result.Add(Cons.Make("СМГС", (object)Ref.Make(BlankFamily.Smgs)));
 			result.Add(Cons.Make("ЦIМ", (object)Ref.Make(BlankFamily.Cim)));
-			result.Add(Cons.Make("ЦIМ/СМГС", (object)Ref.Make(BlankFamily.Both)));
+			result.Add(Cons.Make("ЦIМ/СМГС", (object)Ref.Make(BlankFamily.CimSmgs2019)));
 
 			return result;
 		}

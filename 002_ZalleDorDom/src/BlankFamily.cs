@@ -9,7 +9,9 @@ namespace ZalleDor.Dom
     /// It is also a bit set: the blank chooser returns the families a route allows as a union
     /// (Gu | Internal, Smgs | CimSmgs2019, Cim | CimSmgs2019), and the new-document block keeps each family
     /// whose bits all lie in it. Gu, Smgs, Cim, CimSmgs2019 (the CIM/SMGS note), Internal,
-    /// AccompanyingSheet and ServeAndCarrier have a bit each; every other family carries bit 8
+    /// AccompanyingSheet and ServeAndCarrier have a bit each (the accompanying sheet, which
+    /// takes the SMGS blank's place after the transitional period, carries the SMGS bit too, so
+    /// the block still offers СМГС by it); every other family carries bit 8
     /// (0x100), which no chooser result holds, so it is never taken for an allowed family.
     /// </summary>
     [System.Flags]
@@ -22,7 +24,7 @@ namespace ZalleDor.Dom
         Cim = 1 << 2,
         CimSmgs = 0x100 + 2,
         CimSmgs2019 = 1 << 3,
-        AccompanyingSheet = 1 << 5,
+        AccompanyingSheet = Smgs | 1 << 5,
         CIM = 0x100 + 4,
         CIMCollective = 0x100 + 5,
         CIMSmgs = 0x100 + 6,

@@ -5211,6 +5211,8 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(235)))), ((int)(((byte)(248)))));
             this.AutoScroll = true;
+            // Room to scroll to the error icon that stands beside the rightmost fields.
+            this.AutoScrollMargin = new System.Drawing.Size(24, 0);
             this.Name = "NewDocumentUC";
             this.Size = new System.Drawing.Size(1050, 3768);
             this.ResumeLayout(false);

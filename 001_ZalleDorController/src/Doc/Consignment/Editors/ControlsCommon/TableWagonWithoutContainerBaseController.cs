@@ -50,6 +50,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
 
             switch (blank)
             {
+                case BlankFamily.GU:
                 case BlankFamily.GU07:
                 case BlankFamily.GU07MT:
                 case BlankFamily.GU07Kt:
@@ -58,6 +59,9 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
                     return ZalleDor.ViewModel.Editors.CIMSMGS.Controls.WagonsCimSmgs2019ViewModelEdit.FromDocument(doc);
                 case BlankFamily.SMGS2015:
                     return ZalleDor.ViewModel.Editors.SMGS.Controls.WagonsSMGS2015ViewModelEdit.FromDocument(doc);
+                case BlankFamily.SMGS:
+                case BlankFamily.CIM:
+                    return ZalleDor.ViewModel.Editors.SMGS.Controls.WagonsOldSmgsAndCimViewModelEdit.FromDocument(doc);
             }
 
             // Any other blank family gets no view model.
@@ -82,8 +86,8 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
 
         private void InitTankStateCbx(IConsignmentView view)
         {
-            // Only GU07 uses the GU list; GU07MT, GU07Kt and every other family use the SMGS list.
-            var condition = (blank == BlankFamily.GU07) ? Profile.NsiStorage.FiniteDomainsRefCodes2.Find("COND_OF_EMPTY_TANK_GU") : 
+            // Only GU07 (GU) uses the GU list; GU07MT, GU07Kt and every other family use the SMGS list.
+            var condition = (blank == BlankFamily.GU07 || blank == BlankFamily.GU) ? Profile.NsiStorage.FiniteDomainsRefCodes2.Find("COND_OF_EMPTY_TANK_GU") : 
                 Profile.NsiStorage.FiniteDomainsRefCodes2.Find("COND_OF_EMPTY_TANK_SMGS");
 
             var condList = new List<Cons<string, object>>();

@@ -289,7 +289,7 @@ namespace ZalleDor.UI.Controls.Consignment
         public BasicEditTable()
         {
             DataTable.EditMode = DataGridViewEditMode.EditOnEnter;
-            DataTable.CellBeginEdit += (s, e) => CellEdit(this, new EventArgs<object>(RowItem(e.RowIndex)));
+            DataTable.CellBeginEdit += (s, e) => CellEdit(this, new EventArgs<object>(DataTable[e.ColumnIndex, e.RowIndex]));
             DataTable.CellEndEdit += (s, e) => CellEndEdit(this, new EventArgs<object>(RowItem(e.RowIndex)));
             DataTable.RowValidated += (s, e) =>
             {

@@ -25,11 +25,11 @@ namespace ZalleDor.ViewModel.Editors.GU.Controls
                 // code; with no match the name becomes null.
                 if (!string.IsNullOrEmpty(wagon.UseAsCode))
                     wagon.UseAsName = allUseAsNameUA.FirstOrDefault(x => x.Value.DuckProperty<int>("Value")
-                                                                    .ToString() == wagon.UseAsCode).Key;
+                                                                    .ToString() == wagon.UseAsCode)?.Key;
 
                 if (!string.IsNullOrEmpty(wagon.OwnerKindCode))
                     wagon.OwnerKindName = allOwnerKindNameUA.FirstOrDefault(x => x.Value.DuckProperty<int>("Value")
-                                                                      .ToString() == wagon.OwnerKindCode).Key;
+                                                                      .ToString() == wagon.OwnerKindCode)?.Key;
             }
 
             return viewModel;

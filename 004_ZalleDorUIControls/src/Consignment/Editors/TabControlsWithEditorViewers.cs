@@ -96,6 +96,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // newDocumentUC1
             // 
             this.newDocumentUC1.AutoScroll = true;
+            this.newDocumentUC1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.newDocumentUC1.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.newDocumentUC1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(235)))), ((int)(((byte)(248)))));
             this.newDocumentUC1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;

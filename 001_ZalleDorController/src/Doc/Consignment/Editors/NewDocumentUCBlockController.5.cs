@@ -431,6 +431,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
 				{
 					// blank kind of a saved document can't be changed
 					View.InitComboBox(ControlsDictionary.BlankKind, BlankTypes.Where(x => (x.Value as Ref<BlankFamily>).Value == selectedBlank.Value));
+					View.SetChoice(ControlsDictionary.BlankKind, selectedBlank);
 				}
 
 				SetPlaceRegistration();

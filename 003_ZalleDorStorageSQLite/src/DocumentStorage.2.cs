@@ -562,6 +562,13 @@ namespace ZalleDor.Storage.SQLite
             var id = (long?)command.ExecuteScalar();
             long currentId = id != null ? (long)id : 0;
             _LastID = currentId++;
+            // A note not yet synchronised has its body only in ModifiedConsignmentBody, but its
+            // partial record is in Consignment: new OIDs start past those records too, so a new
+            // note never takes the OID of such a note.
+            command.CommandText = @"SELECT MAX([ConsignmentID]) FROM [Consignment]";
+            var partialId = command.ExecuteScalar();
+            if (partialId != null && partialId != DBNull.Value && (long)partialId > _LastID)
+                _LastID = (long)partialId;
         }
 
         /// <summary>

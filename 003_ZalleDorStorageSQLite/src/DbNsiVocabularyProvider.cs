@@ -246,6 +246,8 @@ namespace ZalleDor.Storage.SQLite
 			if (_Connection != null)
 			{
 				_Connection.Dispose();
+				// A disposed connection cannot be opened again: the next CreateConnection makes a new one.
+				_Connection = null;
 			}
 		}
 

@@ -191,23 +191,6 @@ namespace ZalleDor.Controller.Doc
             {
                 WithLimit = true;
                 _View = Parent.ViewManager.PermitsEditorView();
-                ArrivalTblController.View = _View.DialogView;
-                ArrivalTblController.SettingsSimple = Profile.Settings;
-                DepartureTblController.View = _View.DialogView;
-                DepartureTblController.SettingsSimple = Profile.Settings;
-                RollingStockTblController.View = _View.DialogView;
-                RollingStockTblController.SettingsSimple = Profile.Settings;
-                RollingStockTblController2.View = _View.DialogView;
-                RollingStockTblController2.SettingsSimple = Profile.Settings;
-                AllowedCargoTblController.View = _View.DialogView;
-                AllowedCargoTblController.SettingsSimple = Profile.Settings;
-                // The document's own lists are handed to the tables, so edits made in the tables
-                // change these lists directly.
-                ArrivalTblController.ArrivalAreas = doc.ArrivalAreas;
-                DepartureTblController.DepartureAreas = doc.DepartureAreas;
-                RollingStockTblController.Administrations = doc.RollingStock != null ? doc.RollingStock.Administrations : new List<PCM_RailwayAdministration>();
-                RollingStockTblController2.Owners = doc.RollingStock != null ? doc.RollingStock.Owners : new List<PCM_RollingStockOwner>();
-                AllowedCargoTblController.Cargos = doc.Cargos;
                 View.SetString(ConsignerEDRPOU, doc.Recipient == null ? "" : doc.Recipient.Edrpou);
                 View.SetString(EDPROUPermits, doc.Recipient == null ? "" : doc.Recipient.Name);
                 recipientInfo = doc.Recipient;
@@ -245,6 +228,23 @@ namespace ZalleDor.Controller.Doc
                 WithLimit = false;
                 _View = Parent.ViewManager.PermitsEditorWithOutLimitView();
             }
+            ArrivalTblController.View = _View.DialogView;
+            ArrivalTblController.SettingsSimple = Profile.Settings;
+            DepartureTblController.View = _View.DialogView;
+            DepartureTblController.SettingsSimple = Profile.Settings;
+            RollingStockTblController.View = _View.DialogView;
+            RollingStockTblController.SettingsSimple = Profile.Settings;
+            RollingStockTblController2.View = _View.DialogView;
+            RollingStockTblController2.SettingsSimple = Profile.Settings;
+            AllowedCargoTblController.View = _View.DialogView;
+            AllowedCargoTblController.SettingsSimple = Profile.Settings;
+            // For both kinds of permit, as in ShowDialog, the document's own lists are handed to
+            // the tables, so edits made in the tables change these lists and saving reads them back.
+            ArrivalTblController.ArrivalAreas = doc.ArrivalAreas;
+            DepartureTblController.DepartureAreas = doc.DepartureAreas;
+            RollingStockTblController.Administrations = doc.RollingStock != null ? doc.RollingStock.Administrations : new List<PCM_RailwayAdministration>();
+            RollingStockTblController2.Owners = doc.RollingStock != null ? doc.RollingStock.Owners : new List<PCM_RollingStockOwner>();
+            AllowedCargoTblController.Cargos = doc.Cargos;
             // Signer, provider, payer code and dates are shown for both kinds of permit.
             View.SetString(Position, doc.SignerPost);
             View.SetString(PIB, doc.SignerFIO);

@@ -104,5 +104,13 @@ namespace ZalleDor.Controller.Register
             par.ForceUpdate();
 
         }
+
+        /// <summary>
+        /// Opens the selected related document, as a click on it does.
+        /// </summary>
+        public void ViewSelected()
+        {
+            CellContentClick(this, null);
+        }
     }
 }

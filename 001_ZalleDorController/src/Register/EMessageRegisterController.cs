@@ -185,8 +185,7 @@ namespace ZalleDor.Controller.Register
 
         protected override void DoView()
         {
-
-
+            ChangesCtrl.ViewSelected();
         }
 
         protected override void DoEdit()

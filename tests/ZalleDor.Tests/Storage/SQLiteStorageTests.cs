@@ -210,5 +210,72 @@ namespace ZalleDor.Tests.Storage
             docs.DeletedDocument("9101");
             Assert.Empty(docs.GetAllDeps("9001"));
         }
+
+        [Fact]
+        public void WarrantyLettersFromTheHubKeepTheirHistoryUntilDeleted()
+        {
+            var docs = _storage.WarrantyLettersDocStorage;
+            var header = new LordaLia.UzDocuments.WL_Header
+            {
+                WLId = "7001", Revision = "3", Type = "1", StateCode = "1", ClientPayerCode = "777",
+                RelatedDocs = new List<LordaLia.UzDocuments.WL_DocHeader>
+                {
+                    new LordaLia.UzDocuments.WL_DocHeader { RelatedDocId = "7001", DocId = "7101", DocType = "17", Number = "WL-7101", StateCode = "2" }
+                }
+            };
+            docs.SaveWarrantyLettersMelnetor(new WarrantyLettersMelnetorPartialDocument(header));
+
+            Assert.Equal("777", docs.GetAllWarrantyLettersMelnetors().Single().ClientPayerCode);
+            Assert.Equal(WarrantyLettersDocState.Checked, docs.GetAllDeps("7001").Single().State);
+            Assert.Equal(3UL, docs.GetLastRevision());
+
+            docs.DeletedDocument("7101", "7001", true);
+            Assert.Empty(docs.GetAllDeps("7001"));
+        }
+
+        [Fact]
+        public void ActsFromTheHubAreKeptWithTheirPrintedBody()
+        {
+            var acts = _storage.ActsStorage;
+            var act = new ActPartialDocument(new LordaLia.UzDocuments.CFD_ActHeader { Id = "102", DocumentNumber = "A-102", StateCode = "4", Total = "600.00", Revision = "2" }, 2);
+            acts.SaveAct(act);
+            acts.SaveActBody("102", "<html><body>A-102</body></html>", 2);
+
+            Assert.Equal("A-102", acts.GetAllActs(true).Single().DocumentNumber);
+            Assert.Empty(acts.GetAllActs(false));
+            Assert.Contains("A-102", acts.ReadActBody("102"));
+        }
+
+        [Fact]
+        public void GrantedPermitsFromTheHubKeepTheirHistory()
+        {
+            var permits = _storage.PermitsDocStorage;
+            var header = new LordaLia.UzDocuments.PCM_PermissionHeader
+            {
+                Id = "502", Revision = "2", DocumentNumber = "P-502", PayerCode = "777", StateCode = "3",
+                RelatedDocs = new List<LordaLia.UzDocuments.PCM_DocHeader> { new LordaLia.UzDocuments.PCM_DocHeader { Id = "502", RelatedDocId = "502", DocumentNumber = "P-502", StateCode = "3" } }
+            };
+            permits.SavePermitsGranted(new GrantedPermissionsPartialDocument(header) { Body = "<permission />" });
+
+            var saved = permits.GetAllGranted().Single();
+            Assert.Equal(PermissionDocStates.Signed, saved.State);
+            Assert.Equal("777", saved.PayerCode);
+            Assert.Single(permits.GetAllDeps("502", true, false));
+            Assert.Empty(permits.GetAllObtained());
+        }
+
+        [Fact]
+        public void EMessagesFromTheHubListTheirRelatedDocuments()
+        {
+            var messages = _storage.EMessageDocStorage;
+            var header = new LordaLia.UzDocuments.AN_Header
+            {
+                Id = "801", Revision = "1", DispatchDocNumber = "EA80801", StateCode = "1",
+                RelatedDocs = new List<LordaLia.UzDocuments.AN_DocHeader> { new LordaLia.UzDocuments.AN_DocHeader { DocId = "9801", RelatedDocId = "801", Number = "AN-801" } }
+            };
+            messages.SaveEMessages(new EMessagePartialDocument(header));
+
+            Assert.Equal("9801", messages.GetAllDeps("801").Single().DocId);
+        }
     }
 }

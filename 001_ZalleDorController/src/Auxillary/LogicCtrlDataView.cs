@@ -522,6 +522,7 @@ namespace ZalleDor.Controller.Auxillary
                         case BlankFamily.GuNewSMGS:
                             AddWarningAndErrorForWagonGuOldsmgsCim(SelectedViewItem, onClientRailRoad, errors);
                             break;
+                        case BlankFamily.SMGSPostal2015:
                         case BlankFamily.SMGS2015:
                             AddWarningAndErrorForWagonSmgs2015(SelectedViewItem, onClientRailRoad, errors);
                             break;

@@ -495,7 +495,10 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
                 // First throws if no blank type's family name matches BlankKind, so every value
                 // that reaches here must exist in BlankTypes; the cast assumes every item's Value
                 // is a Ref<BlankFamily>.
-                View.SetChoice(ControlsDictionary.BlankKind, BlankTypes.First(x => ((x.Value as Ref<BlankFamily>).Value.ToString() == viewModel.BlankKind)).Value);
+                // The block's СМГС kind makes its notes on the SMGS 2015 blank, so such a note is
+                // shown under that kind.
+                string blankKind = viewModel.BlankKind == "Smgs2015" ? BlankFamily.Smgs.ToString() : viewModel.BlankKind;
+                View.SetChoice(ControlsDictionary.BlankKind, BlankTypes.First(x => ((x.Value as Ref<BlankFamily>).Value.ToString() == blankKind)).Value);
             }
             else
                 View.SetChoice(ControlsDictionary.BlankKind, BlankTypes.First().Value);

@@ -57,6 +57,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
                     return ZalleDor.ViewModel.Editors.GU.Controls.WagonsGUViewModelEdit.FromDocument(doc, useAs, wagonProperties);
                 case BlankFamily.CIM_SMGS_2019:
                     return ZalleDor.ViewModel.Editors.CIMSMGS.Controls.WagonsCimSmgs2019ViewModelEdit.FromDocument(doc);
+                case BlankFamily.SMGSPostal2015:
                 case BlankFamily.SMGS2015:
                     return ZalleDor.ViewModel.Editors.SMGS.Controls.WagonsSMGS2015ViewModelEdit.FromDocument(doc);
                 case BlankFamily.SMGS:

@@ -887,7 +887,9 @@ namespace ZalleDor.UI.Controls
             //Промотка грида до отображения выбраной строки
             if (itemsView.Visible && itemsView.DataSource is BindingSource && list.Current != null && itemsView.Rows.Count > list.Position)
             {
-                if (!itemsView.Rows[list.Position].Displayed)
+                // Setting the current cell selects the row again; once it is current it is not set
+                // again, or a grid that cannot show the row (behind an open editor) loops forever.
+                if (!itemsView.Rows[list.Position].Displayed && (itemsView.CurrentCell == null || itemsView.CurrentCell.RowIndex != list.Position))
                 {
                     // Scrolling alone does not move the grid's current cell. The current cell is
                     // set later through BeginInvoke, so it runs after the grid finishes the layout

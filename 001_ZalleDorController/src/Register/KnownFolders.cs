@@ -16,10 +16,14 @@ namespace ZalleDor.Controller.Register
             out IntPtr pszPath);
 
         /// <summary>
-        /// Returns the current user's Downloads folder path as the shell reports it.
+        /// Returns the current user's Downloads folder path as the shell reports it; where there is
+        /// no Windows shell (Unix, under Mono) the Downloads folder in the user's home.
         /// </summary>
         public static string GetDownloadsPath()
         {
+            if (Environment.OSVersion.Platform == PlatformID.Unix || Environment.OSVersion.Platform == PlatformID.MacOSX)
+                return System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "Downloads");
+
             SHGetKnownFolderPath(DownloadsFolderGuid, 0, IntPtr.Zero, out IntPtr pathPtr);
 
             // The path is copied into a managed string before the native buffer is released.

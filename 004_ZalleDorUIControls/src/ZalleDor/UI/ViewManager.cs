@@ -1208,6 +1208,7 @@ namespace ZalleDor.UI
                 case DocumentViewType.PDFTemplate:
                     return new PDFDocumentViewer();
                 case DocumentViewType.GU45Viewer:
+                case DocumentViewType.GU45VisualForm:
                 case DocumentViewType.GU46Viewer:
                 case DocumentViewType.GU46aViewer:
                 case DocumentViewType.FDU92Viewer:

@@ -115,9 +115,12 @@ namespace ZalleDor.Controller.Doc
 						_Viewer.Delete.Emitted += DoDelete;
 
 						// The hub takes no signature or rejection of a whole FDU-92, only remarks
-						// on its payments (RemarkFDU92), so sign and reject are not offered.
+						// on its payments (RemarkFDU92), and makes no visual form of it, so sign,
+						// reject and the visual form are not offered.
 						_Viewer.SignData.Allowed = false;
 						_Viewer.RejectData.Allowed = false;
+						_Viewer.GetVisualForm.Allowed = false;
+						_Viewer.SaveVisualForm.Allowed = false;
 
 						_Viewer.Print.Allowed = false;
 

@@ -122,9 +122,12 @@ namespace ZalleDor.Controller.Doc
                         _Viewer.Delete.Emitted += new EventHandler(DoDelete);
 
                         // The hub takes no signature or rejection of a whole GU-46, only remarks
-                        // on its wagons (RemarkGU46), so sign and reject are not offered.
+                        // on its wagons (RemarkGU46), and makes no visual form of it, so sign,
+                        // reject and the visual form are not offered.
                         _Viewer.SignData.Allowed = false;
                         _Viewer.RejectData.Allowed = false;
+                        _Viewer.GetVisualForm.Allowed = false;
+                        _Viewer.SaveVisualForm.Allowed = false;
                         _Viewer.Print.Allowed = false;
 
                         _Viewer.Edit.Enabled = false;

@@ -50,6 +50,7 @@ namespace ZalleDor.Controller
         internal Register.KzoRegisterController kzoController = null;
         internal Register.WagonsOperationsRegisterController wagsOperationsController = null;
         internal Register.ReportRegisterController reportRegisterController = null;
+        internal Register.AdjacentRegisterController adjacentController = null;
         internal Register.PelnevanDocClientRegisterController pelnevanDocClientController = null;
         internal Register.PelnevanDocWagonRegisterController pelnevanDocWagonController = null;
         internal Register.PelnevanNoteRegisterController pelnevanNoteController = null;
@@ -135,6 +136,7 @@ namespace ZalleDor.Controller
             // backup prompt comes first and the wagon operations update prompt second.
             View.CheckBackupNeeded += View_CheckBackupNeeded;
             View.CheckBackupNeeded += View_UpdateWagonOperationsBaseNeeded;
+            View.UpdateWagonOperationsBaseNeeded += View_UpdateWagonOperationsBaseNeeded;
             View.SaveCopyDB += SaveCopyDB;
             View.RestoreDBFromCopy += RestoreDBFromCopy;
 
@@ -152,6 +154,7 @@ namespace ZalleDor.Controller
             View.ClientsRegisterNeeded += ShowClientRegister;
             View.CoversRegisterNeeded += ShowCoversRegister;
             View.ReportRegisterNeeded += ReportRegister;
+            View.AdjacentRegisterNeeded += ShowAdjacentRegister;
             View.DeleteDBContent += DeleteDBContent;
             View.DeleteOldCert += DeleteOldCert;
             View.FDU92RegisterNeeded += ShowFDU92Register;
@@ -264,6 +267,7 @@ namespace ZalleDor.Controller
             obtainedPermissionsController.RegisterView = ViewManager.ObtainedPermissionsRegisterView();
             readDressingController.RegisterView = ViewManager.ReadDressingRegisterView();
             reportRegisterController.RegisterView = ViewManager.ReportRegisterView();
+            adjacentController.RegisterView = ViewManager.AdjacentRegisterView();
             warrantyLettersMelnetorController.RegisterView = ViewManager.WarrantyLettersMelnetorRegisterView();
             warrantyLettersWagonUZController.RegisterView = ViewManager.WarrantyLettersWagonUZRegisterView();
             pelnevanDocClientController.RegisterView = ViewManager.PelnevanDocClientRegisterView();
@@ -317,6 +321,7 @@ namespace ZalleDor.Controller
             wagsOperationsController = new Register.WagonsOperationsRegisterController(this, _NsiCtrl);
             eMessageController = new Register.EMessageRegisterController(this, _NsiCtrl);
             reportRegisterController = new Register.ReportRegisterController(this, _NsiCtrl);
+            adjacentController = new Register.AdjacentRegisterController(this, _NsiCtrl);
             pelnevanDocClientController = new Register.PelnevanDocClientRegisterController(this, _NsiCtrl);
             pelnevanDocWagonController = new Register.PelnevanDocWagonRegisterController(this, _NsiCtrl);
             pelnevanNoteController = new Register.PelnevanNoteRegisterController(this, _NsiCtrl);
@@ -379,6 +384,7 @@ namespace ZalleDor.Controller
             Controllers.Add(copyDBCtrl);
             Controllers.Add(wagsOperationsController);
             Controllers.Add(reportRegisterController);
+            Controllers.Add(adjacentController);
             Controllers.Add(pelnevanDocClientController);
             Controllers.Add(pelnevanDocWagonController);
             Controllers.Add(pelnevanNoteController);
@@ -732,8 +738,14 @@ namespace ZalleDor.Controller
         private void ShowWagonRepairUnitsWindow(object sender, EventArgs ev)
         {
             _NsiCtrl.ButtonsHide = true;
-            wagonRepairUnitCtrl.ShowDialog();
-            _NsiCtrl.ButtonsHide = false;
+            try
+            {
+                wagonRepairUnitCtrl.ShowDialog();
+            }
+            finally
+            {
+                _NsiCtrl.ButtonsHide = false;
+            }
         }
         private void ShowReloadTerminalUnitsWindow(object sender, EventArgs ev)
         {
@@ -914,6 +926,11 @@ namespace ZalleDor.Controller
             View.SelectInterface(MainWindowInterfaceType.ReportRegister);
         }
 
+        private void ShowAdjacentRegister(object sender, EventArgs e)
+        {
+            View.SelectInterface(MainWindowInterfaceType.AdjacentRegister);
+        }
+
         private void PelnevanDocClientRegister(object sender, EventArgs e)
         {
             View.SelectInterface(MainWindowInterfaceType.PelnevanDocClientRegister);
@@ -1051,8 +1068,43 @@ namespace ZalleDor.Controller
             View.SelectInterface(MainWindowInterfaceType.WarrantyLettersWagonUZRegister);
         }
 
+        /// <summary>
+        /// Puts a note that the consignment register exported (an .xml written by
+        /// DocumentRegisterController.ExportDocument) into the register as a new unsent draft.
+        /// </summary>
         private void ImportDocument(object sender, EventArgs ev)
         {
+            var dialog = new System.Windows.Forms.OpenFileDialog();
+            dialog.Title = "Оберіть файл документа ..";
+            dialog.Filter = "XML files (*.xml)|*.xml|All files (*.*)|*.*";
+            dialog.InitialDirectory = Profile.Settings.UI.ExportDocumentDir;
+            if (dialog.ShowDialog() != System.Windows.Forms.DialogResult.OK)
+                return;
+
+            var doc = new ArmConsignmentDocument { State = ArmDocumentStates.IncorrectDraftNotSync };
+            try
+            {
+                doc.ConsignmentDocumentData = Profile.SignerManager.GetDocumentFromExport(System.IO.File.ReadAllBytes(dialog.FileName));
+            }
+            catch (Exception ex)
+            {
+                Logger.Instance.Log(Logger.MessageType.Error, "Import of {0} failed: {1}", dialog.FileName, ex);
+                ViewManager.MessageBox("Файл не містить перевізного документа: " + dialog.FileName, "Імпорт документів", ModalResult.OK, MessagePriority.Error);
+                return;
+            }
+            // A new local draft: no server identifier, revision or signed bytes of the source.
+            doc.ConsignmentDocumentData.OID = null;
+            doc.ConsignmentDocumentData.Revision = 0;
+            doc.ConsignmentDocumentData.DocumentBytes = null;
+            doc.ConsignmentDocumentData.StateName = "DraftStateName";
+            doc.ConsignmentDocumentData.StateDate = Util.Ext.DateTimeExt.ToDateTimeStr(DateTime.Now);
+            Profile.DocumentStorage.SaveDocument(doc, Profile.SignerManager);
+            Logger.Instance.Log(Logger.MessageType.Info, "Imported {0} as document {1}", dialog.FileName, doc.OID);
+
+            documentController.ForceUpdate(true);
+            ShowDocumentRegister(sender, ev);
+            documentController.SelectDocument(new ArmPartialConsignmentDocument(doc));
+            ViewManager.MessageBox("Документ імпортовано до реєстру перевізних документів.", "Імпорт документів", ModalResult.OK, MessagePriority.Info);
         }
 
         /// <summary>

@@ -1264,7 +1264,6 @@ namespace ZalleDor.UI
                     break;
                 case DocumentViewType.KzoViewer:
                 case DocumentViewType.KzoPdf:
-                case DocumentViewType.HtmlKzoRtpFile:
                     register = _MainWnd.Instance.kzoRegister;
                     break;
                 case DocumentViewType.ReceiverViewer:
@@ -1289,8 +1288,9 @@ namespace ZalleDor.UI
                     register = _MainWnd.Instance.obtainedPermissionsRegister;
                     break;
                 default:
-                    // Wagon tech info and cards, cover documents of a consignment and the other
-                    // kinds that have no register of their own open over the register shown now.
+                    // Wagon tech info and cards, cover documents of a consignment, a KZO or RTP
+                    // telegram's text and the other kinds that have no register of their own open
+                    // over the register shown now.
                     register = _MainWnd.Instance.CurrentRegisterControl;
                     break;
             }
@@ -1350,14 +1350,17 @@ namespace ZalleDor.UI
         /// </summary>
         private static MessageBoxButtons _ButtonSet(ModalResult buttons)
         {
-            // Only these four exact flag combinations are supported. Any other set, such as Yes
-            // alone or OK|Yes, throws before a box is shown.
+            // A single Yes, as the controllers pass for an error box, is the one acknowledging
+            // button, as OK; a single No, as they pass for a question they compare with Yes, is
+            // the Yes|No question. Any other set, such as OK|Yes, throws before a box is shown.
             switch (buttons)
             {
+                case ModalResult.Yes:
                 case ModalResult.OK:
                     return MessageBoxButtons.OK;
                 case ModalResult.OK | ModalResult.Cancel:
                     return MessageBoxButtons.OKCancel;
+                case ModalResult.No:
                 case ModalResult.Yes | ModalResult.No:
                     return MessageBoxButtons.YesNo;
                 case ModalResult.Yes | ModalResult.No | ModalResult.Cancel:

@@ -47,6 +47,8 @@ namespace ZalleDor.Controller.Doc
 					_PDFViewer = ViewManager.PDFViewerAdjacent(ZalleDor.UI.Interface.DocumentViewType.PDFDocument);
 				else _PDFViewer = ViewManager.PDFViewer(ZalleDor.UI.Interface.DocumentViewType.PDFDocument);
 			}
+			// It opens over the register or editor; its close button hides it there again.
+			_PDFViewer.EnableCloseBtn = true;
 
 			// The cast assumes the viewer's dialog is a PDFDocumentViewer; any other type gives
 			// null and the next line throws.

@@ -33,12 +33,12 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
             // Only the wording for the chosen language is kept. "en" keeps the English pair, "de"
             // keeps the German pair, and any other choice clears all four, so the recipient never
             // carries both.
-            if (View.Choice(ControlsDictionary.Language).Equals("en"))
+            if (Equals(View.Choice(ControlsDictionary.Language), "en"))
             {
                 recipientNameGer = null;
                 recipientAddressGer = null;
             }
-            else if (View.Choice(ControlsDictionary.Language).Equals("de"))
+            else if (Equals(View.Choice(ControlsDictionary.Language), "de"))
             {
                 recipientNameEng = null;
                 recipientAddressEng = null;

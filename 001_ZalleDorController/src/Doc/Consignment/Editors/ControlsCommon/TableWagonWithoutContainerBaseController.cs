@@ -55,6 +55,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
                 case BlankFamily.GU07MT:
                 case BlankFamily.GU07Kt:
                     return ZalleDor.ViewModel.Editors.GU.Controls.WagonsGUViewModelEdit.FromDocument(doc, useAs, wagonProperties);
+                case BlankFamily.CimSmgsWagon:
                 case BlankFamily.CIM_SMGS_2019:
                     return ZalleDor.ViewModel.Editors.CIMSMGS.Controls.WagonsCimSmgs2019ViewModelEdit.FromDocument(doc);
                 case BlankFamily.SMGSPostal2015:

@@ -46,6 +46,14 @@ namespace ZalleDor.Tests.Storage
         }
 
         [Fact]
+        public void LocomotiveKindsHoldTheCodeEveryNewNoteCarries()
+        {
+            // The new-note block gives each note locomotive code 0; the sender statements block
+            // chooses it from this list when the saved note is opened.
+            Assert.Contains(_storage.NsiStorage.FiniteDomains.Find("LOCOM"), x => x.Value.ToString() == "0");
+        }
+
+        [Fact]
         public void StationTypedByCodeGetsItsRailwayAndSmgsRailway()
         {
             var minsk = _storage.NsiStorage.Stations.LookupDetails(new Station { EsrCode = "140210" });

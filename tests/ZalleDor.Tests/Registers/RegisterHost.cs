@@ -70,19 +70,25 @@ namespace ZalleDor.Tests.Registers
                 { "get_PelnevanDocStorage", a => Storage.PelnevanDocStorage },
                 { "get_PelnevanActStorage", a => Storage.PelnevanActStorage },
                 { "get_PelnevanNoteStorage", a => Storage.PelnevanNoteStorage },
+                { "get_DocumentStorage", a => Storage.DocumentStorage },
+                { "get_GU45Storage", a => Storage.GU45Storage },
+                { "get_GU46Storage", a => Storage.GU46Storage },
                 { "get_InformServicesUZ", a => informServicesUZ },
                 { "get_PelnevanHubService", a => pelnevanHubService },
             });
             Views = new ZalleDor.UI.ViewManager();
-            ViewManager = Stand<IViewManager>.Make(Views, new Dictionary<string, Func<object[], object>>
+            ViewMembers = new Dictionary<string, Func<object[], object>>
             {
                 { "MessageBox", a => { Messages.Add((string)a[0]); return ModalResult.OK; } },
-            });
+            };
+            ViewManager = Stand<IViewManager>.Make(Views, ViewMembers);
         }
 
         public SQLiteStorage Storage { get; private set; }
         public ZalleDor.UI.ViewManager Views { get; private set; }
         public List<string> Messages { get; } = new List<string>();
+        /// <summary>View manager members answered here (by member name), e.g. to keep a view it makes.</summary>
+        public Dictionary<string, Func<object[], object>> ViewMembers { get; private set; }
         public string Folder { get { return _folder; } }
 
         public IController Parent { get { return null; } }

@@ -1,0 +1,93 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using DocumentFormat.OpenXml.Packaging;
+using LordaLia.WebOffice.Dom;
+using LordaLia.WebOffice.Dom.Core;
+using LordaLia.WebOffice.Dom.Nsi;
+using Xunit;
+using ZalleDor.Controller.Doc.Consignment.Viewers;
+using ZalleDor.Dom;
+using ZalleDor.Dom.Nsi;
+using ZalleDor.UI.Interface.Document;
+
+namespace ZalleDor.Tests.Registers
+{
+    /// <summary>
+    /// Звіт по станції: the report of a station and period lists the notes accepted there, and
+    /// "Експорт відомостей" writes them to the chosen workbook.
+    /// </summary>
+    public class StationReportTests
+    {
+        private static ArmConsignmentDocument AcceptedNote(string number, string accepted, string from, string to, string wagon)
+        {
+            return new ArmConsignmentDocument
+            {
+                State = ArmDocumentStates.Accepted,
+                ConsignmentDocumentData = new ConsignmentDocumentData
+                {
+                    StateName = "Accepted",
+                    Revision = 1,
+                    Content = new Consignment
+                    {
+                        DocumentName = number,
+                        DocumentNumber = number,
+                        BlankInfo = ArmBlankKinds.Gu,
+                        CargoAcceptDate = accepted,
+                        StartStation = new Station { EsrCode = from, Name = "С" + from },
+                        EndStation = new Station { EsrCode = to, Name = "С" + to },
+                        Sender = new ClientInfo { Code = "1234", Name = "ТОВ Зерно" },
+                        PayInfo = new PayInfo { DeparturePayments = new List<Payment> { new Payment { Amount = 12500.50m } } },
+                        LoadingStructure = new LoadingStructure
+                        {
+                            LSKindInfo = ArmLSKindInfos.All.First(x => x.Identifier == "Wagon"),
+                            Wagons = new List<Wagon> { new Wagon { Number = wagon, Cargos = new List<Cargo> { new Cargo { Weight = 68500, EtsngInfo = new EtsngInfo { Code = "161005", Name = "Пшениця" } } } } }
+                        }
+                    }
+                }
+            };
+        }
+
+        [Fact]
+        public void ExportWritesTheNotesAcceptedAtTheStation()
+        {
+            var culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("uk-UA");
+            try
+            {
+                using (var host = new RegisterHost())
+                {
+                    host.Profile.Settings.UI.UserPlaceForProfile = host.Folder;
+                    // Notes as the sync keeps what the hub sends back: the second ends at the station.
+                    host.Storage.DocumentStorage.SaveDocument(AcceptedNote("АБ100001", "01.12.2026 10:00:00", "320001", "400007", "52345678"), null);
+                    host.Storage.DocumentStorage.SaveDocument(AcceptedNote("АБ100002", "05.12.2026 14:30:00", "372002", "320001", "61234567"), null);
+                    host.Storage.DocumentStorage.SaveDocument(AcceptedNote("АБ100003", "06.12.2026 09:00:00", "372002", "400007", "70000001"), null);
+                    IDocumentViewerView view = null;
+                    host.ViewMembers["ReportView"] = a => view = host.Views.ReportView();
+
+                    var report = new ReportViewDoc(host);
+                    report.ViewDoc("320001", new DateTime(2026, 12, 1), new DateTime(2026, 12, 13));
+                    var path = Path.Combine(host.Folder, "report.xlsx");
+                    host.AnswerFileDialog(path);
+                    view.ExportInfo.Emit(this, EventArgs.Empty);
+
+                    using (var book = SpreadsheetDocument.Open(path, false))
+                    {
+                        var sheet = string.Concat(book.WorkbookPart.WorksheetParts.Select(x => x.Worksheet.InnerText));
+                        Assert.Contains("АБ100001", sheet);
+                        Assert.Contains("АБ100002", sheet);
+                        Assert.DoesNotContain("АБ100003", sheet);
+                        Assert.Contains("61234567", sheet);
+                    }
+                }
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+    }
+}

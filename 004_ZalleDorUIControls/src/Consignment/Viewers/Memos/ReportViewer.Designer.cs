@@ -28,10 +28,9 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers
         /// </summary>
         private void InitializeComponent()
         {
-            this.viewTableHeadTbl = new ZalleDor.UI.Controls.Consignment.BasicViewTable();
+            this.viewTableHeadTbl = new System.Windows.Forms.UserControl();
             this.viewTableViewTbl = new ZalleDor.UI.Controls.Consignment.BasicViewTable();
             this.label1 = new System.Windows.Forms.Label();
-            this.label2 = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 
             // label1
@@ -44,23 +43,15 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers
             // viewTableHeadTbl
             // 
             this.viewTableHeadTbl.Location = new System.Drawing.Point(12, 32);
-            this.viewTableHeadTbl.Size = new System.Drawing.Size(860, 150);
+            this.viewTableHeadTbl.Size = new System.Drawing.Size(860, 330);
+            this.viewTableHeadTbl.Controls.Add(this.viewTableViewTbl);
             this.viewTableHeadTbl.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.viewTableHeadTbl.Name = "viewTableHeadTbl";
             this.viewTableHeadTbl.Tag = "ID_HEAD_TBL";
             // 
-            // label2
-            // 
-            this.label2.AutoSize = true;
-            this.label2.Location = new System.Drawing.Point(12, 193);
-            this.label2.Name = "label2";
-            this.label2.Text = "Документи звіту";
-            // 
             // viewTableViewTbl
             // 
-            this.viewTableViewTbl.Location = new System.Drawing.Point(12, 210);
-            this.viewTableViewTbl.Size = new System.Drawing.Size(860, 150);
-            this.viewTableViewTbl.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.viewTableViewTbl.Dock = System.Windows.Forms.DockStyle.Fill;
             this.viewTableViewTbl.Name = "viewTableViewTbl";
             this.viewTableViewTbl.Tag = "ID_VIEW_TBL";
             // 
@@ -72,8 +63,6 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers
             this.Size = new System.Drawing.Size(900, 388);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.viewTableHeadTbl);
-            this.Controls.Add(this.label2);
-            this.Controls.Add(this.viewTableViewTbl);
             this.Name = "ReportViewer";
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -81,9 +70,8 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers
 
         #endregion
 
-        private ZalleDor.UI.Controls.Consignment.BasicViewTable viewTableHeadTbl;
+        private System.Windows.Forms.UserControl viewTableHeadTbl;
         private ZalleDor.UI.Controls.Consignment.BasicViewTable viewTableViewTbl;
         private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.Label label2;
     }
 }

@@ -68,8 +68,10 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers
 
                 // The start date must lie strictly before today; the end date is only required to
                 // be present.
+                // The pickers keep the time of day they were opened at; the period starts at the
+                // beginning of the chosen day.
                 if (!string.IsNullOrEmpty(stn) && from.HasValue && to.HasValue  && from != DateTime.Today && from < DateTime.Today)
-                    ReportViewTable.ViewDoc(stn, from.Value, to.Value);
+                    ReportViewTable.ViewDoc(stn, from.Value.Date, to.Value);
 
                 else
                 {

@@ -8,6 +8,14 @@ namespace ZalleDor.Dom
     /// </summary>
     public class AdjacentBriefInfo
     {
+        /// <summary>
+        /// The row as the register's status bar names it: its number.
+        /// </summary>
+        public override string ToString()
+        {
+            return string.IsNullOrEmpty(DocumentNumber) ? string.Empty : "№ " + DocumentNumber;
+        }
+
         public int Id { get; set; }
 
         public string OID { get; set; }
@@ -25,5 +33,21 @@ namespace ZalleDor.Dom
         public int IsReaded { get; set; }
 
         public string WagonNumber { get; set; }
+
+        /// <summary>
+        /// One document found by several queries of the register is one row: the same kind, id and
+        /// number.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            var other = obj as AdjacentBriefInfo;
+            return other != null && Id == other.Id && OID == other.OID && DocumentType == other.DocumentType
+                && DocumentNumber == other.DocumentNumber;
+        }
+
+        public override int GetHashCode()
+        {
+            return Id ^ (OID ?? "").GetHashCode() ^ (DocumentType ?? "").GetHashCode();
+        }
     }
 }

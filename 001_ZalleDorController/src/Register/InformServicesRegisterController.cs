@@ -98,31 +98,10 @@ namespace ZalleDor.Controller.Register
                 // ReloadFromServer_Emitted reach this call.
                 var doc = Profile.InformServicesUZ.GetInfoDocument((uint)docInform.ServerId.Value);
                 Logger.Instance.Log(Logger.MessageType.DEBUG, string.Format("ReloadFromServer. Got document {0} with revision {1}", doc.DocId, doc.Revision));
-                // The empty check looks for the opening-balance caption inside the file body. The
-                // result is stored as IsEmpty, which GetNotEmptyItems filters on (0 means not
-                // empty).
-                int isempty = Profile.InformServicesDocsStorage.CheckIsDocumentEmpty(doc.FileBody, doc.ServiceInfo.Name, "Сальдо на початок розрахункової доби");
-                var info = new InformServiceBriefInfo
-                {
-                    Comment = doc.Comment,
-                    CreatedDate = doc.CreatedDate,
-                    CreatingType = doc.CreatingType,
-                    DocDate = doc.DocDate,
-                    ServerId = doc.DocId,
-                    FileBody = doc.FileBody,
-                    FileName = doc.FileName,
-                    IsEmpty = isempty,
-                    Revision = doc.Revision,
-                    ServiceName = doc.ServiceInfo.Name,
-                    ServerType = InformServiceBriefInfo.ServerTypeFrom.Server
-                };
-                // A reloaded document is stored as unread, so it shows up again among unread items
-                // even if the user had read the earlier revision.
-                info.IsReaded = 0;
-                Logger.Instance.Log(Logger.MessageType.DEBUG, string.Format("ReloadFromServer. Start saving document {0} with revision {1}", docInform.Id, info.Revision));
+                Logger.Instance.Log(Logger.MessageType.DEBUG, string.Format("ReloadFromServer. Start saving document {0} with revision {1}", docInform.Id, doc.Revision));
                 // The refreshed brief record is saved first. ForceUpdate(true) then re-queries the
                 // grid so it shows the new revision.
-                Profile.InformServicesDocsStorage.SaveBriefDocument(info);
+                SaveServerDocument(Profile, doc);
                 Logger.Instance.Log(Logger.MessageType.DEBUG, string.Format("ReloadFromServer. Saved document {0}", docInform.Id));
                 ForceUpdate(true);
                 ViewManager.MessageBox("Документ успішно оновлено", "Результат оновлення документу", ModalResult.OK, MessagePriority.Information, ModalResult.OK);
@@ -138,6 +117,36 @@ namespace ZalleDor.Controller.Register
                 // error path.
                 splash.SplashHide();
             }
+        }
+
+        /// <summary>
+        /// Stores a document of the information service as unread, in place of the stored copy of
+        /// the same server id: the register's reload and the synchronisation both take them so.
+        /// </summary>
+        internal static void SaveServerDocument(Profile.IProfile profile, DocumentInfo doc)
+        {
+            // The empty check looks for the opening-balance caption inside the file body. The
+            // result is stored as IsEmpty, which GetNotEmptyItems filters on (0 means not
+            // empty).
+            int isempty = profile.InformServicesDocsStorage.CheckIsDocumentEmpty(doc.FileBody, doc.ServiceInfo.Name, "Сальдо на початок розрахункової доби");
+            var info = new InformServiceBriefInfo
+            {
+                Comment = doc.Comment,
+                CreatedDate = doc.CreatedDate,
+                CreatingType = doc.CreatingType,
+                DocDate = doc.DocDate,
+                ServerId = doc.DocId,
+                FileBody = doc.FileBody,
+                FileName = doc.FileName,
+                IsEmpty = isempty,
+                Revision = doc.Revision,
+                ServiceName = doc.ServiceInfo.Name,
+                ServerType = InformServiceBriefInfo.ServerTypeFrom.Server
+            };
+            // A reloaded document is stored as unread, so it shows up again among unread items
+            // even if the user had read the earlier revision.
+            info.IsReaded = 0;
+            profile.InformServicesDocsStorage.SaveBriefDocument(info);
         }
 
         protected override bool TestContentCell(InformServiceView source)
@@ -241,50 +250,7 @@ namespace ZalleDor.Controller.Register
         private void HandleExport(object sender, EventArgs arg)
         {
             if (SelectedEntityItem == null) return;
-            var bytes = Profile.InformServicesDocsStorage.GetDocument(SelectedEntityItem.Id);
-            SaveFileDialog dlg = new SaveFileDialog();
-            dlg.InitialDirectory = Profile.Settings.UI.ExportDocumentDir;
-            // Builds "dir\name" only when an export directory is set. Otherwise the dialog gets
-            // just the normalized file name.
-            dlg.FileName = string.Format("{0}{1}{2}", Profile.Settings.UI.ExportDocumentDir,
-                    string.IsNullOrEmpty(Profile.Settings.UI.ExportDocumentDir) ? "" : "\\",
-                    DirectoryInfoExt.NormalizeFileName(SelectedEntityItem.FileName));
-
-            // The leading dot of the extension is dropped and lower-cased for the switch and the
-            // filter.
-            string ext = Path.GetExtension(SelectedEntityItem.FileName).Substring(1).ToLower();
-            string fileType;
-            switch (ext)
-            {
-                case "doc":
-                case "docx":
-                    fileType = "Microsoft Word";
-                    break;
-                case "xml":
-                    fileType = "XML files";
-                    break;
-                case "pdf":
-                    fileType = "PDF files";
-                    break;
-                case "txt":
-                    fileType = "Text";
-                    break;
-
-                default:
-                    fileType = ext.ToUpper();
-                    break;
-            }
-            // For a PDF this gives "PDF files (*.pdf)|*.pdf|All files (*.*)|*.*". The first pair
-            // is the default filter in the dialog.
-            dlg.Filter = string.Format("{0} (*.{1})|*.{1}|All files (*.*)|*.*", fileType, ext);
-            if (dlg.ShowDialog() == DialogResult.OK)
-            {
-                // FileMode.Create overwrites an existing file of the chosen name.
-                using (var fs = new FileStream(dlg.FileName, FileMode.Create))
-                {
-                    fs.Write(bytes, 0, bytes.Length);
-                }
-            }
+            ExportDocument(Profile.InformServicesDocsStorage.GetDocument(SelectedEntityItem.Id), SelectedEntityItem.FileName);
         }
 
         protected override void OnViewReleased(IRegisterView view)
@@ -339,25 +305,28 @@ namespace ZalleDor.Controller.Register
 
             ISplashView splash = ViewManager.EditorSplashView();
             splash.SetMessage("Завантаження документа...");
-
-            // Opening a document for viewing marks it read in storage before the content is
-            // loaded.
-            SetAsReadedDoc(SelectedEntityItem, true);
-            var bytes = Profile.InformServicesDocsStorage.GetDocument(SelectedEntityItem.Id);
-            string sBytes = Encoding.UTF8.GetString(bytes);
-            // The print button is inserted right before the first "<h4>" in the stored HTML. The
-            // document is assumed to contain that tag.
-            int index = sBytes.IndexOf(@"<h4>");
-            // The @media print rule hides the button on the printed page, so only the document
-            // itself is printed.
-            string addBtn = @"<style type='text/css'> .center-block {display: block;margin-right: auto; margin-left: auto;} @media print {#printbtn { display: none;  } } </style> <input class='center-block' id ='printbtn' type='button' value='Друк документу' onClick='window.print();'/>";
-            sBytes = sBytes.Insert(index, addBtn);
-            byte[] data = Encoding.UTF8.GetBytes(sBytes);
-            // The modified bytes are only passed to the viewer. The stored document stays
-            // unchanged.
-            PDF.DoView(data, SelectedEntityItem.FileName);
-
-            splash.SplashClose();
+            try
+            {
+                // Opening a document for viewing marks it read in storage before the content is
+                // loaded.
+                SetAsReadedDoc(SelectedEntityItem, true);
+                var bytes = Profile.InformServicesDocsStorage.GetDocument(SelectedEntityItem.Id);
+                string sBytes = Encoding.UTF8.GetString(bytes);
+                // The print button is inserted right before the first "<h4>" of an HTML document;
+                // a document without it (a PDF, a spreadsheet...) is shown as stored.
+                int index = sBytes.IndexOf(@"<h4>");
+                // The @media print rule hides the button on the printed page, so only the document
+                // itself is printed.
+                string addBtn = @"<style type='text/css'> .center-block {display: block;margin-right: auto; margin-left: auto;} @media print {#printbtn { display: none;  } } </style> <input class='center-block' id ='printbtn' type='button' value='Друк документу' onClick='window.print();'/>";
+                byte[] data = index < 0 ? bytes : Encoding.UTF8.GetBytes(sBytes.Insert(index, addBtn));
+                // The modified bytes are only passed to the viewer. The stored document stays
+                // unchanged.
+                PDF.DoView(data, SelectedEntityItem.FileName);
+            }
+            finally
+            {
+                splash.SplashClose();
+            }
 
 
             // The grid is refreshed so the read flag set above becomes visible.

@@ -4,11 +4,20 @@ using System.Data.SQLite;
 using System.IO;
 using System.Linq;
 using System.Text;
+using LordaLia.CryptoDoc.Gu45;
+using LordaLia.CryptoDoc.Gu46;
+using LordaLia.WebOffice.Dom;
+using LordaLia.WebOffice.Dom.Core;
+using LordaLia.WebOffice.Dom.Nsi;
 using ZalleDor.Dom;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.Storage.SQLite;
+using ZalleDor.Util;
 using ZalleDor.ViewModel.DataView;
 using Xunit;
+using Wagon = LordaLia.WebOffice.Dom.Wagon;
+using Gu45 = LordaLia.CryptoDoc.Gu45;
+using Gu46 = LordaLia.CryptoDoc.Gu46;
 
 namespace ZalleDor.Tests.Storage
 {
@@ -73,9 +82,40 @@ namespace ZalleDor.Tests.Storage
             Assert.Equal("8765", saved.PayerInfo.Code);
             Assert.Equal("ТОВ Зерно", _storage.ClientStorage.FindByReceiverCode("4321").Name);
             Assert.Equal("ТОВ Зерно", _storage.ClientStorage.LookUpClientName("8765"));
+            Assert.Null(saved.CimInfo);
+
+            saved.CimInfo = new ClientCimInfo { Name = "Zerno LLC", Address = "Kyiv" };
+            _storage.ClientStorage.SaveClient(saved);
+            Assert.Equal("Zerno LLC", _storage.ClientStorage.GetClients().Single().CimInfo.Name);
 
             _storage.ClientStorage.DeleteClient(saved);
             Assert.Empty(_storage.ClientStorage.GetClients());
+            using (var connection = new SQLiteConnection("Data Source=" + Path.Combine(_folder, "clients.db3")))
+            {
+                connection.Open();
+                Assert.Equal(0L, new SQLiteCommand("SELECT COUNT(*) FROM [CimInfo]", connection).ExecuteScalar());
+            }
+        }
+
+        [Fact]
+        public void AdjacentDocumentsOfAWagonCarryTheKindsTheRegisterOpens()
+        {
+            var gu45 = new EGu45 { Data = new Gu45.Gu45 { GU45Type = GU45Type.ForSubmit, Number = "4501", Wagons = new[] { new Gu45.Wagon { Number = "52345678" } } } };
+            var gu45Converter = new GU45Converter("W-45", 1UL, 1, "2026-12-10T10:00:00Z", null);
+            gu45.Data.Process(gu45, gu45Converter);
+            _storage.GU45Storage.SaveGU45Document(gu45Converter.Document, new GU45Info { WosId = "W-45", Revision = "1", State = "1", StateDate = "2026-12-10T10:00:00Z", Body = gu45 });
+            var gu46 = new EGu46 { Data = new Gu46.ApprovingData { Gu46 = new Gu46Doc { Sign = "2", Num = "46-2", Wagons = new[] { new Gu46.Wagon { WagonNum = "52345678" } } } } };
+            var gu46Converter = new GU46Converter("W-46", 1UL, 1, "2026-12-10T10:00:00Z", null);
+            gu46.Data.Process(gu46, gu46Converter);
+            _storage.GU46Storage.SaveGU46Document(gu46Converter.Document, new GU46Info { WosId = "W-46", Revision = "1", State = "1", StateDate = "2026-12-10T10:00:00Z", Body = gu46 });
+
+            var search = new AdjacentSearchInfo { WagonNumber = "5234", DocumentStateDateFrom = "2026-12-01T00:00:00", DocumentStateDateTo = "2026-12-31T23:59:59" };
+            var rows = _storage.GU45Storage.FindAdjacent(search).Union(_storage.GU46Storage.FindAdjacent(search))
+                .Union(_storage.GU46Storage.FindAdjacent(search)).Union(_storage.FDU92Storage.FindAdjacent(search)).ToList();
+
+            // The register opens a row by the kind whose display name is the row's type.
+            Assert.Equal(new[] { DocumentTypes.GU45, DocumentTypes.GU46a },
+                rows.Select(r => (DocumentTypes)Enum.Parse(typeof(DocumentTypes), DocumentTypesList.DocumentTypes.Single(x => x.value == r.DocumentType).name)).ToArray());
         }
 
         [Fact]
@@ -185,6 +225,73 @@ namespace ZalleDor.Tests.Storage
 
             docs.LoadConsolidatedDocument("S-2", out loadedHeader, out loadedRows);
             Assert.Null(loadedHeader);
+        }
+
+        [Fact]
+        public void ReaddressingRequestsFromTheHubKeepTheirHistoryUntilDeleted()
+        {
+            var docs = _storage.ReadDressingDocStorage;
+            var header = new LordaLia.UzDocuments.RA_Header
+            {
+                id = "9001", revision = "5", type = "1", state = "1",
+                station_departure = new LordaLia.UzDocuments.RA_Header_Station { esr = "350007", name = "Київ-Товарний" },
+                related_docs = new List<LordaLia.UzDocuments.RA_DocHeader>
+                {
+                    new LordaLia.UzDocuments.RA_DocHeader { RelatedDocId = "9001", DocId = "9101", DocType = "38", Number = "RA-1", StateCode = "2" }
+                }
+            };
+            docs.SaveReadDresses(new ReadDressingPartialDocument(header));
+
+            var dep = docs.GetAllDeps("9001").Single();
+            Assert.Equal("9101", dep.DocId);
+            Assert.Equal(ReadDressingDocState.Checked, dep.State);
+            Assert.Equal(5UL, docs.GetLastRevision());
+
+            docs.DeletedDocument("9101");
+            Assert.Empty(docs.GetAllDeps("9001"));
+        }
+
+        [Fact]
+        public void RestoreTellsADocumentsBackupFromAFileThatIsNone()
+        {
+            var notABackup = Path.Combine(_folder, "bad.db3");
+            File.WriteAllText(notABackup, "not a database");
+
+            Assert.Equal(DocumentTypes.Waybill, _storage.DocumentStorage.TestDBFile(Path.Combine(_folder, "documents.db3")));
+            // restoreDB shows "Помилка при зчитуванні файла" for None only.
+            Assert.Equal(DocumentTypes.None, _storage.DocumentStorage.TestDBFile(notABackup));
+        }
+
+        [Fact]
+        public void AnExportedNoteIsReadBackAndSavedAsADraft()
+        {
+            var crypto = CryptoProvider.GetInstance(_folder, null);
+            var note = new ConsignmentDocumentData
+            {
+                OID = "1.2.3",
+                Revision = 4,
+                StateName = "CorrectDraftSync",
+                Content = new Consignment
+                {
+                    DocumentNumber = "12345678",
+                    BlankInfo = new BlankInfo { Code = "1" },
+                    LoadingStructure = new LoadingStructure
+                    {
+                        LSKindInfo = new LSKindInfo { Code = "2" },
+                        Wagons = new List<Wagon> { new Wagon { Number = "60012345", Cargos = new List<Cargo> { new Cargo { Weight = 64500 } } } }
+                    }
+                }
+            };
+            // What ExportDocument writes and MainWindowController.ImportDocument reads.
+            var doc = new ArmConsignmentDocument { State = ArmDocumentStates.IncorrectDraftNotSync,
+                ConsignmentDocumentData = crypto.GetDocumentFromExport(crypto.GetContentForExport(note)) };
+            _storage.DocumentStorage.SaveDocument(doc, crypto);
+
+            var row = _storage.DocumentStorage.GetAll().Single();
+            var saved = _storage.DocumentStorage.GetFullDocument(row).ConsignmentDocumentData.Content;
+            Assert.Equal("12345678", saved.DocumentNumber);
+            Assert.Equal("60012345", saved.LoadingStructure.Wagons.Single().Number);
+            Assert.Throws<FormatException>(() => crypto.GetDocumentFromExport(Encoding.UTF8.GetBytes("<a/>")));
         }
     }
 }

@@ -492,10 +492,10 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
                 // change nothing there, since both kinds share a branch.
                 if(viewModel.BlankKind == "CimSmgs")
                     viewModel.BlankKind = "CimSmgs2019";
-                // First throws if no blank type's family name matches BlankKind, so every value
-                // that reaches here must exist in BlankTypes; the cast assumes every item's Value
-                // is a Ref<BlankFamily>.
-                View.SetChoice(ControlsDictionary.BlankKind, BlankTypes.First(x => ((x.Value as Ref<BlankFamily>).Value.ToString() == viewModel.BlankKind)).Value);
+                // The one СМГС item (BlankFamily.Smgs) is saved as the Smgs2015 blank, so that
+                // blank shows as СМГС; the cast assumes every item's Value is a Ref<BlankFamily>.
+                var blankFamily = viewModel.BlankKind == "Smgs2015" ? "Smgs" : viewModel.BlankKind;
+                View.SetChoice(ControlsDictionary.BlankKind, BlankTypes.First(x => ((x.Value as Ref<BlankFamily>).Value.ToString() == blankFamily)).Value);
             }
             else
                 View.SetChoice(ControlsDictionary.BlankKind, BlankTypes.First().Value);

@@ -58,6 +58,8 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
                 case BlankFamily.CIM_SMGS_2019:
                     return ZalleDor.ViewModel.Editors.CIMSMGS.Controls.WagonsCimSmgs2019ViewModelEdit.FromDocument(doc);
                 case BlankFamily.SMGS2015:
+                case BlankFamily.SMGSPostal2015:
+                case BlankFamily.SmgsContainer:
                     return ZalleDor.ViewModel.Editors.SMGS.Controls.WagonsSMGS2015ViewModelEdit.FromDocument(doc);
                 case BlankFamily.SMGS:
                 case BlankFamily.CIM:

@@ -26,6 +26,18 @@ namespace ZalleDor.UI.Forms
             chkCopyAll.CheckedChanged += (s, e) => IsCheckedAll(ControlId.Intern((string)chkCopyAll.Tag));
             clbCopyList.ItemCheck += (s, e) => BeginInvokeChecked();
             btnResetBtn.Click += (s, e) => ResetToDefault(ControlId.Intern((string)btnResetBtn.Tag));
+            clbCopyList.SizeChanged += (s, e) => PlaceButtons();
+        }
+
+        /// <summary>
+        /// The controller sets the list's height by the note's kind; the buttons stay below the
+        /// list and the dialog grows to show them.
+        /// </summary>
+        private void PlaceButtons()
+        {
+            btnResetBtn.Top = clbCopyList.Bottom + 4;
+            btnOkBtn.Top = btnCancelBtn.Top = btnResetBtn.Bottom + 16;
+            ClientSize = new System.Drawing.Size(ClientSize.Width, btnOkBtn.Bottom + 10);
         }
 
         /// <summary>

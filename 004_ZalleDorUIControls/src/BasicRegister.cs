@@ -899,12 +899,16 @@ namespace ZalleDor.UI.Controls
         /// <summary>
         /// Called asynchronously from the selection handler. It targets column 1, not 0, because
         /// column 0 may be the check-box column. Any exception is swallowed, because by the time
-        /// this runs the row or column may no longer exist.
+        /// this runs the row or column may no longer exist. A row that is current already is left
+        /// as it is: setting the cell again raises the selection handler, which (while the grid
+        /// is covered by an editor and shows no row) asks for it again without end.
         /// </summary>
         private void setCurrentCell(int index)
         {
             try
             {
+                if (this.itemsView.CurrentCell != null && this.itemsView.CurrentCell.RowIndex == index)
+                    return;
                 this.itemsView.CurrentCell = this.itemsView.Rows[index].Cells[1];
             }
             catch (Exception){}

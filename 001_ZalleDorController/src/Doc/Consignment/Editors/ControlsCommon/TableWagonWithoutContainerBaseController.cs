@@ -56,6 +56,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
                 case BlankFamily.GU07Kt:
                     return ZalleDor.ViewModel.Editors.GU.Controls.WagonsGUViewModelEdit.FromDocument(doc, useAs, wagonProperties);
                 case BlankFamily.CIM_SMGS_2019:
+                case BlankFamily.CimSmgsWagon:
                     return ZalleDor.ViewModel.Editors.CIMSMGS.Controls.WagonsCimSmgs2019ViewModelEdit.FromDocument(doc);
                 case BlankFamily.SMGS2015:
                 case BlankFamily.SMGSPostal2015:

@@ -1,0 +1,115 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SQLite;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using LordaLia.WebOffice.Dom;
+using LordaLia.WebOffice.Dom.Core;
+using LordaLia.WebOffice.Dom.Nsi;
+using Xunit;
+using ZalleDor.Controller;
+using ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon;
+using ZalleDor.Controller.Nsi;
+using ZalleDor.Controller.Profile;
+using ZalleDor.Dom;
+using ZalleDor.Storage.SQLite;
+using ZalleDor.Tests.Registers;
+using ZalleDor.UI.Interface;
+using ZalleDor.ViewModel.Editors;
+
+namespace ZalleDor.Tests.Editors
+{
+    /// <summary>
+    /// A saved SMGS or CIM/SMGS note opens in the editor of its kind: its wagon table and sender
+    /// statements take the note, on a new profile's reference books.
+    /// </summary>
+    public class InternationalNoteEditorTests : IController, IDisposable
+    {
+        private readonly string _folder = Path.Combine(Path.GetTempPath(), "zalledor-intl-" + Guid.NewGuid().ToString("N"));
+        private readonly SQLiteStorage _storage;
+
+        public InternationalNoteEditorTests()
+        {
+            Directory.CreateDirectory(_folder);
+            SynchronizationContext.SetSynchronizationContext(new SynchronizationContext());
+            _storage = new SQLiteStorage(_folder, _folder, null);
+            var settings = new Settings();
+            Profile = Stand<IProfile>.Make(null, new Dictionary<string, Func<object[], object>>
+            {
+                { "get_Settings", a => settings },
+                { "get_NsiStorage", a => _storage.NsiStorage },
+            });
+        }
+
+        public IController Parent { get { return null; } }
+        public ISite Site { get { return null; } }
+        public IProfile Profile { get; private set; }
+        public IViewManager ViewManager { get; } = new ZalleDor.UI.ViewManager();
+        public void Start() { }
+        public void Stop() { }
+
+        public void Dispose()
+        {
+            _storage.Dispose();
+            SQLiteConnection.ClearAllPools();
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            try
+            {
+                Directory.Delete(_folder, true);
+            }
+            catch (IOException)
+            {
+            }
+        }
+
+        private static ArmConsignmentDocument Note(BlankInfo blank)
+        {
+            return new ArmConsignmentDocument
+            {
+                ConsignmentDocumentData = new ConsignmentDocumentData
+                {
+                    Content = new Consignment
+                    {
+                        BlankInfo = blank,
+                        LoadingStructure = new LoadingStructure
+                        {
+                            LSKindInfo = ZalleDor.Dom.Nsi.ArmLSKindInfos.All.First(x => x.Identifier == "Wagon"),
+                            Wagons = new List<Wagon> { new Wagon { Cargos = new List<Cargo> { new Cargo() } } }
+                        }
+                    }
+                }
+            };
+        }
+
+        [Fact]
+        public void TheKindEditorsWagonTablesTakeTheNote()
+        {
+            var nsi = new NsiController(this);
+            // Each table as its kind's editor makes it (SMGS WagonControllerExt, CIM/SMGS
+            // WagonCimSmgs2019Controller), with the family that editor passes.
+            var tables = new TableWagonWithoutContainerBaseController[]
+            {
+                new TableWagonSMGS2015Controller(this, nsi, BlankFamily.SMGSPostal2015),
+                new TableWagonCimSmgs2019Controller(this, nsi, BlankFamily.CimSmgsWagon),
+            };
+            var blanks = new[] { ZalleDor.Dom.Nsi.ArmBlankKinds.Smgs2015, ZalleDor.Dom.Nsi.ArmBlankKinds.CimSmgs2019 };
+
+            for (int i = 0; i < tables.Length; i++)
+            {
+                var wagons = (WagonsBaseViewModelEdit)tables[i].CreateViewModelFromDocument(Note(blanks[i]));
+                Assert.Single(wagons.Wagons);
+            }
+        }
+
+        [Fact]
+        public void ANewDraftsLocomotiveCodeIsInTheReferenceList()
+        {
+            // The block gives every new draft the locomotive code "0"; the sender statements block
+            // of the international editors looks it up in LOCOM when the note is opened.
+            Assert.Contains(_storage.NsiStorage.FiniteDomains.Find("LOCOM"), x => x.Value == 0);
+        }
+
+    }
+}

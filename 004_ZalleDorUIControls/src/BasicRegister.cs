@@ -514,6 +514,12 @@ namespace ZalleDor.UI.Controls
             return value == SortOrder.None ? (ListSortDirection?)null :
                    value == SortOrder.Ascending ? ListSortDirection.Ascending : ListSortDirection.Descending;
         }
+        private void RegistryContextMenuNeeded(object sender, DataGridViewRowContextMenuStripNeededEventArgs e)
+        {
+
+                e.ContextMenuStrip = this.contextMenu;
+        }
+
         #endregion
 
         /// <summary>
@@ -881,7 +887,9 @@ namespace ZalleDor.UI.Controls
             //Промотка грида до отображения выбраной строки
             if (itemsView.Visible && itemsView.DataSource is BindingSource && list.Current != null && itemsView.Rows.Count > list.Position)
             {
-                if (!itemsView.Rows[list.Position].Displayed)
+                // Setting the current cell selects the row again; once it is current it is not set
+                // again, or a grid that cannot show the row (behind an open editor) loops forever.
+                if (!itemsView.Rows[list.Position].Displayed && (itemsView.CurrentCell == null || itemsView.CurrentCell.RowIndex != list.Position))
                 {
                     // Scrolling alone does not move the grid's current cell. The current cell is
                     // set later through BeginInvoke, so it runs after the grid finishes the layout
@@ -899,16 +907,12 @@ namespace ZalleDor.UI.Controls
         /// <summary>
         /// Called asynchronously from the selection handler. It targets column 1, not 0, because
         /// column 0 may be the check-box column. Any exception is swallowed, because by the time
-        /// this runs the row or column may no longer exist. A row that is current already is left
-        /// as it is: setting the cell again raises the selection handler, which (while the grid
-        /// is covered by an editor and shows no row) asks for it again without end.
+        /// this runs the row or column may no longer exist.
         /// </summary>
         private void setCurrentCell(int index)
         {
             try
             {
-                if (this.itemsView.CurrentCell != null && this.itemsView.CurrentCell.RowIndex == index)
-                    return;
                 this.itemsView.CurrentCell = this.itemsView.Rows[index].Cells[1];
             }
             catch (Exception){}

@@ -228,7 +228,11 @@ namespace ZalleDor.Controller.Doc.Consignment
       // The whole table is revalidated, because an edit can change rules that depend on other
       // rows.
       TableEdit.ValidateAllTable();
-			((INotifyPropertyChanged)(this.SelectedViewItem as ViewType)).PropertyChanged -= TableEditController_PropertyChanged;
+      // Mono's grid also ends an edit when its rows are replaced (a note opened again), with no
+      // row selected then.
+      var item = this.SelectedViewItem as INotifyPropertyChanged;
+      if (item != null)
+        item.PropertyChanged -= TableEditController_PropertyChanged;
 		}
 
 		protected virtual void view_CellEdit(object sender, EventArgs<object> e)

@@ -21,8 +21,8 @@ using ZalleDor.ViewModel.Editors;
 namespace ZalleDor.Tests.Editors
 {
     /// <summary>
-    /// A saved SMGS or CIM/SMGS note opens in the editor of its kind: its wagon table and sender
-    /// statements take the note, on a new profile's reference books.
+    /// A saved SMGS or CIM/SMGS note opens in the editor of its kind (its wagon table and sender
+    /// statements take the note, on a new profile's reference books) and can be copied.
     /// </summary>
     public class InternationalNoteEditorTests : IController, IDisposable
     {
@@ -101,6 +101,19 @@ namespace ZalleDor.Tests.Editors
                 var wagons = (WagonsBaseViewModelEdit)tables[i].CreateViewModelFromDocument(Note(blanks[i]));
                 Assert.Single(wagons.Wagons);
             }
+        }
+
+        [Fact]
+        public void TheCopyDialogShowsItsButtonsBelowTheKindsSections()
+        {
+            // The editor's 'Створити документ на основі документу' asks which sections to copy;
+            // the list grows by the note's blank (SMGS 94) and Гаразд must still be reachable.
+            new ZalleDor.Controller.Register.CopyDocumentController(this).ChangeHeaderText("Створення документу", "", "94");
+            var dialog = (System.Windows.Forms.Form)ViewManager.DocumentCopy();
+            var list = dialog.Controls.OfType<System.Windows.Forms.CheckedListBox>().Single();
+            var ok = dialog.Controls.OfType<System.Windows.Forms.Button>().Single(b => b.DialogResult == System.Windows.Forms.DialogResult.OK);
+
+            Assert.True(ok.Top > list.Bottom && ok.Bottom <= dialog.ClientSize.Height);
         }
 
         [Fact]

@@ -60,6 +60,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
                     return ZalleDor.ViewModel.Editors.CIMSMGS.Controls.WagonsCimSmgs2019ViewModelEdit.FromDocument(doc);
                 case BlankFamily.SMGSPostal2015:
                 case BlankFamily.SMGS2015:
+                case BlankFamily.SmgsContainer:
                     return ZalleDor.ViewModel.Editors.SMGS.Controls.WagonsSMGS2015ViewModelEdit.FromDocument(doc);
                 case BlankFamily.SMGS:
                 case BlankFamily.CIM:

@@ -722,20 +722,21 @@ namespace ZalleDor.Controller.Profile
         }
 
         /// <summary>
-        /// settings.xml is truncated before serialization; serialization errors are ignored, so a
-        /// failure can leave an empty or partial file. Permissions are saved afterwards regardless.
+        /// The settings are serialized in memory first; settings.xml is rewritten only when that
+        /// succeeds, so a serialization error is logged and leaves the file as it was. Permissions
+        /// are saved afterwards regardless.
         /// </summary>
         public void Sync()
         {
-            using (var fs = File.Open(ProfileDir + "\\settings.xml", FileMode.Create, FileAccess.Write))
+            try
             {
-                try
-                {
-                    _Serializer.Serialize(fs, Settings);
-                }
-                catch (Exception)
-                {
-                }
+                var ms = new MemoryStream();
+                _Serializer.Serialize(ms, Settings);
+                File.WriteAllBytes(ProfileDir + "\\settings.xml", ms.ToArray());
+            }
+            catch (Exception ex)
+            {
+                Logger.Instance.Log(Logger.MessageType.Error, string.Format("Settings not saved. {0}", ex));
             }
             SavePermissionsToCache(Permission);
         }        

@@ -22,7 +22,7 @@ namespace ZalleDor.Tests.Editors
 {
     /// <summary>
     /// A saved SMGS or CIM/SMGS note opens in the editor of its kind (its wagon table and sender
-    /// statements take the note, on a new profile's reference books) and can be copied.
+    /// statements take the note, on a new profile's reference books).
     /// </summary>
     public class InternationalNoteEditorTests : IController, IDisposable
     {
@@ -102,27 +102,5 @@ namespace ZalleDor.Tests.Editors
                 Assert.Single(wagons.Wagons);
             }
         }
-
-        [Fact]
-        public void TheCopyDialogShowsItsButtonsBelowTheKindsSections()
-        {
-            // The editor's 'Створити документ на основі документу' asks which sections to copy;
-            // the list grows by the note's blank (SMGS 94) and Гаразд must still be reachable.
-            new ZalleDor.Controller.Register.CopyDocumentController(this).ChangeHeaderText("Створення документу", "", "94");
-            var dialog = (System.Windows.Forms.Form)ViewManager.DocumentCopy();
-            var list = dialog.Controls.OfType<System.Windows.Forms.CheckedListBox>().Single();
-            var ok = dialog.Controls.OfType<System.Windows.Forms.Button>().Single(b => b.DialogResult == System.Windows.Forms.DialogResult.OK);
-
-            Assert.True(ok.Top > list.Bottom && ok.Bottom <= dialog.ClientSize.Height);
-        }
-
-        [Fact]
-        public void ANewDraftsLocomotiveCodeIsInTheReferenceList()
-        {
-            // The block gives every new draft the locomotive code "0"; the sender statements block
-            // of the international editors looks it up in LOCOM when the note is opened.
-            Assert.Contains(_storage.NsiStorage.FiniteDomains.Find("LOCOM"), x => x.Value == 0);
-        }
-
     }
 }

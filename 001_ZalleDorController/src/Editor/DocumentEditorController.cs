@@ -56,6 +56,18 @@ namespace ZalleDor.Controller.Editor
         /// </summary>
         public event EventHandler<Util.EventArgs<ArmConsignmentDocument>> DocumentExportXml = (sender, args) => { };
         /// <summary>
+        /// Вызывается когда требуется удаление документа
+        /// </summary>
+        public event EventHandler<Util.EventArgs<ArmConsignmentDocument>> DocumentDeleteRequested = (sender, args) => { };
+        /// <summary>
+        /// Вызывается когда требуется отправка документа в УЗ
+        /// </summary>
+        public event EventHandler<Util.EventArgs<ArmConsignmentDocument>> DocumentPublishRequested = (sender, args) => { };
+        /// <summary>
+        /// Вызывается когда требуется отзыв документа из УЗ
+        /// </summary>
+        public event EventHandler<Util.EventArgs<ArmConsignmentDocument>> DocumentRevokeRequested = (sender, args) => { };
+        /// <summary>
         /// Возвращает контроллер консигнаментных накладных
         /// </summary>
         public IConsignmentEditorController ConsignmentEditorController { get; set; }
@@ -369,12 +381,20 @@ namespace ZalleDor.Controller.Editor
         #endregion
 
         #region Doc actions
+        /// <summary>
+        /// Sending, revoking and deleting a stored note are the register's: the editor hands the
+        /// note on to it.
+        /// </summary>
         protected void DoPublish()
 		{
+            if (Document != null && Document.OID != null)
+                DocumentPublishRequested(this, new Util.EventArgs<ArmConsignmentDocument>(Document));
 		}
 
 		protected void DoRevoke()
 		{
+            if (Document != null && Document.OID != null)
+                DocumentRevokeRequested(this, new Util.EventArgs<ArmConsignmentDocument>(Document));
 		}
 
         /// <summary>
@@ -602,7 +622,8 @@ namespace ZalleDor.Controller.Editor
 
         protected void DoDelete()
         {
-          
+            if (Document != null && Document.OID != null)
+                DocumentDeleteRequested(this, new Util.EventArgs<ArmConsignmentDocument>(Document));
         }
 		#endregion Doc actions
 		#region Handlers implementation

@@ -414,6 +414,9 @@ namespace ZalleDor.Controller.Register
             EditCtrl.DocumentSavedAsTemplate += EditCtrl_DocumentSavedAsTemplate;
             EditCtrl.DocumentExportXml += EditCtrl_DocumentExportXml;
             EditCtrl.DocumentCopyRequested += EditCtrl_DocumentCopied;
+            EditCtrl.DocumentDeleteRequested += EditCtrl_DocumentDeleteRequested;
+            EditCtrl.DocumentPublishRequested += EditCtrl_DocumentPublishRequested;
+            EditCtrl.DocumentRevokeRequested += EditCtrl_DocumentRevokeRequested;
             // Created stopped with Infinite due time and period; polling begins only when a
             // document is queued.
             _UpdateDocumentsTimer = new System.Threading.Timer(_UpdateDocumentsTimer_Tick, null, Timeout.Infinite, Timeout.Infinite);
@@ -429,6 +432,34 @@ namespace ZalleDor.Controller.Register
         private void EditCtrl_DocumentExportXml(object sender, Util.EventArgs<ArmConsignmentDocument> e)
         {
             ExportDocument(e.Data);
+        }
+
+        /// <summary>
+        /// Deletes the editor's note as the register's Delete does, and closes the editor once the
+        /// note has left the storage or waits there to be deleted on the server.
+        /// </summary>
+        private void EditCtrl_DocumentDeleteRequested(object sender, Util.EventArgs<ArmConsignmentDocument> e)
+        {
+            ArmPartialConsignmentDocument item = Profile.DocumentStorage.GetItemByOID(e.Data.OID.ToString());
+            if (item != null)
+                DoDelete(new[] { item });
+            item = Profile.DocumentStorage.GetItemByOID(e.Data.OID.ToString());
+            if (item == null || item.State == ArmDocumentStates.DeletedNotSync)
+                EditCtrl.Close();
+        }
+
+        private void EditCtrl_DocumentPublishRequested(object sender, Util.EventArgs<ArmConsignmentDocument> e)
+        {
+            SendDocument(Profile.DocumentStorage.GetItemByOID(e.Data.OID.ToString()));
+        }
+
+        /// <summary>
+        /// The register revokes its selected note, which is the one the editor was opened on.
+        /// </summary>
+        private void EditCtrl_DocumentRevokeRequested(object sender, Util.EventArgs<ArmConsignmentDocument> e)
+        {
+            if (SelectedEntityItem != null && SelectedEntityItem.OID.ToString() == e.Data.OID.ToString())
+                DoRevoke();
         }
 
         // Select document in documents list

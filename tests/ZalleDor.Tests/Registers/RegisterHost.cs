@@ -71,6 +71,7 @@ namespace ZalleDor.Tests.Registers
                 { "get_PelnevanActStorage", a => Storage.PelnevanActStorage },
                 { "get_PelnevanNoteStorage", a => Storage.PelnevanNoteStorage },
                 { "get_DocumentStorage", a => Storage.DocumentStorage },
+                { "get_NsiStorage", a => Storage.NsiStorage },
                 { "get_GU45Storage", a => Storage.GU45Storage },
                 { "get_GU46Storage", a => Storage.GU46Storage },
                 { "get_InformServicesUZ", a => informServicesUZ },

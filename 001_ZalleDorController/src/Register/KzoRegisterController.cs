@@ -361,7 +361,8 @@ namespace ZalleDor.Controller.Register
                 string name = SelectedEntityItem.Data.TelId.ToString() + ".html";
                 Util.Logger.Instance.Log(Util.Logger.MessageType.Debug, string.Format("Getting visual form of KzoRtp"));
 
-                var documentFilebody = GetKzoRtpContentById();
+                // TelId is converted to Int64 because the hub service takes a long id.
+                var documentFilebody = GetKzoRtpContentById(Profile, Convert.ToInt64(SelectedEntityItem.Data.TelId));
 
                 Util.Logger.Instance.Log(Util.Logger.MessageType.Debug, string.Format("Get visual form is done"));
 
@@ -444,16 +445,15 @@ namespace ZalleDor.Controller.Register
         /// <summary>
         /// The hub is called at most twice, with one sign-in between the calls. Any exception from
         /// the first call triggers the retry, and any exception from the sign-in or the second call
-        /// yields null instead of propagating.
+        /// yields null instead of propagating. The RTP register asks for its telegrams' text so too.
         /// </summary>
-        private string GetKzoRtpContentById()
+        internal static string GetKzoRtpContentById(Profile.IProfile profile, long telId)
         {  
             //пробуем перелогиниться и сделать вызов ещё 1 раз, если не получается, возвращаем null
             try
             {
-                Util.Logger.Instance.Log(Util.Logger.MessageType.Debug, $"Get kzo rtp content by id {SelectedEntityItem.Data.TelId} is started.");
-                // TelId is converted to Int64 because the hub service takes a long id.
-                return Profile.PelnevanHubService.GetKzoRtpContentById(Convert.ToInt64(SelectedEntityItem.Data.TelId));
+                Util.Logger.Instance.Log(Util.Logger.MessageType.Debug, $"Get kzo rtp content by id {telId} is started.");
+                return profile.PelnevanHubService.GetKzoRtpContentById(telId);
             }
             catch (Exception ex)
             {
@@ -461,10 +461,10 @@ namespace ZalleDor.Controller.Register
                 {
                     Util.Logger.Instance.Log(Util.Logger.MessageType.Error, $"Error get kzo rtp content by id: {ex}");
                     Util.Logger.Instance.Log(Util.Logger.MessageType.Debug, $"Try relogin");
-                    Profile.PelnevanHubServiceLogin();
+                    profile.PelnevanHubServiceLogin();
                     Util.Logger.Instance.Log(Util.Logger.MessageType.Debug, $"Successful relogin");
-                    Util.Logger.Instance.Log(Util.Logger.MessageType.Debug, $"Get kzo rtp content by id {SelectedEntityItem.Data.TelId} is started again.");
-                    return Profile.PelnevanHubService.GetKzoRtpContentById(Convert.ToInt64(SelectedEntityItem.Data.TelId));
+                    Util.Logger.Instance.Log(Util.Logger.MessageType.Debug, $"Get kzo rtp content by id {telId} is started again.");
+                    return profile.PelnevanHubService.GetKzoRtpContentById(telId);
                 }
                 catch (Exception exc)
                 {

@@ -201,7 +201,7 @@ namespace ZalleDor.Controller.Register
             try
             {
                 splashView.SetMessage("Отримання візуальної форми документа...");
-                var content = GetKzoRtpContentById();
+                var content = KzoRegisterController.GetKzoRtpContentById(Profile, SelectedEntityItem.TelId);
                 // Null means the request failed twice, before and after signing in again; the
                 // details are in the log.
                 if (content == null)
@@ -220,32 +220,6 @@ namespace ZalleDor.Controller.Register
             finally
             {
                 splashView.SplashClose();
-            }
-        }
-
-        /// <summary>
-        /// The telegram's text from the hub, asked once more after signing in again; null when
-        /// both calls fail.
-        /// </summary>
-        private string GetKzoRtpContentById()
-        {
-            try
-            {
-                return Profile.PelnevanHubService.GetKzoRtpContentById(SelectedEntityItem.TelId);
-            }
-            catch (Exception ex)
-            {
-                try
-                {
-                    Logger.Instance.Log(Logger.MessageType.Error, $"Error get rtp content by id: {ex}");
-                    Profile.PelnevanHubServiceLogin();
-                    return Profile.PelnevanHubService.GetKzoRtpContentById(SelectedEntityItem.TelId);
-                }
-                catch (Exception exc)
-                {
-                    Logger.Instance.Log(Logger.MessageType.Error, $"Error get rtp content by id again: {exc}");
-                    return null;
-                }
             }
         }
 

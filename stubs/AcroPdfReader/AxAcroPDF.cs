@@ -1,8 +1,10 @@
 // Stand-in for the Adobe Acrobat Reader ActiveX control (AxAcroPDFLib.AxAcroPDF), which is
 // outside the program. PDFViewerBase (004) hosts it to show PDF and HTML visual forms. This
-// control shows the loaded file's name, kind, size and page count, and prints that summary, so
-// every PDF view of the program opens and works without the reader.
+// control shows the loaded file's name, kind, size and page count, and prints the file on the
+// printer chosen in the print dialog, so every PDF view of the program opens and works without
+// the reader.
 using System;
+using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.IO;
@@ -76,23 +78,19 @@ namespace AxAcroPDFLib
         }
 
         /// <summary>
-        /// Prints the summary of the loaded file after the print dialog.
+        /// Sends the loaded file to the printer chosen in the print dialog, through the system's
+        /// print spooler (lp), as the reader prints the document itself.
         /// </summary>
         public void printWithDialog()
         {
-            if (string.IsNullOrEmpty(_Src)) return;
-            using (var document = new PrintDocument { DocumentName = Path.GetFileName(_Src) })
-            using (var dialog = new PrintDialog { Document = document, UseEXDialog = true })
+            if (string.IsNullOrEmpty(_Src) || !File.Exists(_Src)) return;
+            using (var dialog = new PrintDialog { PrinterSettings = new PrinterSettings(), UseEXDialog = true })
             {
                 if (dialog.ShowDialog(FindForm()) != DialogResult.OK) return;
-                document.PrintPage += (s, e) =>
+                var printer = dialog.PrinterSettings;
+                using (Process.Start(new ProcessStartInfo("lp", string.Format("-d \"{0}\" -n {1} \"{2}\"", printer.PrinterName, printer.Copies, _Src)) { UseShellExecute = false }))
                 {
-                    using (var font = new Font(FontFamily.GenericSansSerif, 10f))
-                    {
-                        e.Graphics.DrawString(Summary(), font, Brushes.Black, e.MarginBounds);
-                    }
-                };
-                document.Print();
+                }
             }
         }
 

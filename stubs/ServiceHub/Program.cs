@@ -1,7 +1,8 @@
 // Stand-in for the servers outside the program behind DocumentServiceUri (the railway's document
 // hub, contract 041 IService), PelnevanHubServiceUri and UZInformServicesServiceUri (the inform and
 // Pelnevan hub services, contracts 025 and 008) and GoInformServicesServiceUri (001 IInformServices).
-// It does not do the hub's business: an operation for which the person running it gave an answer
+// It does not do the hub's business, but for drawing the visual form of a note it is given
+// (VisualForm.cs): an operation for which the person running it gave an answer
 // (a file in the "--answers" folder, see Answer below) gets that file's body as its response;
 // every other operation (Login too) succeeds with its empty response: a returned list or array is
 // empty (the program's contracts are read from its built assembly to know which), any other
@@ -53,8 +54,12 @@ app.MapPost("/{**path}", async (HttpContext context) =>
     var answer = Answer(body);
     if (answer != null)
         return Soap.Reply(request, answer);
-    // The operation's response wrapper, in the request's namespace, with an empty list or no result in it.
+    // The visual form of the note given is drawn here (VisualForm.cs).
     var name = body.Name;
+    if (name.LocalName == "VisualizeConsignmentDocument" && body.HasElements)
+        return Soap.Reply(request, new XElement(name.Namespace + "VisualizeConsignmentDocumentResponse",
+            new XElement(name.Namespace + "VisualizeConsignmentDocumentResult", Convert.ToBase64String(VisualForm.Render(body.Elements().First())))));
+    // The operation's response wrapper, in the request's namespace, with an empty list or no result in it.
     return Soap.Reply(request, new XElement(name.Namespace + (name.LocalName + "Response"),
         collectionResults.Contains(name) ? new XElement(name.Namespace + (name.LocalName + "Result")) : null));
 });

@@ -502,7 +502,9 @@ namespace ZalleDor.Controller.Editor
                     }
                     else
                         if (Profile.DocumentService != null)
-                            data = Profile.DocumentService.GetVisualForm(OID);
+                            // A note the hub holds no form of (one not sent yet has no OID) is
+                            // drawn from its data, as the register does.
+                            data = (OID != null ? Profile.DocumentService.GetVisualForm(OID) : null) ?? Profile.DocumentService.VisualizeConsignmentDocument(Document.ConsignmentDocumentData);
                     
                     //перед сохранением удаляем все формы с этим ОИД из локального кэша
                     Profile.VisualFormsStorage.DeleteByOID(OID);

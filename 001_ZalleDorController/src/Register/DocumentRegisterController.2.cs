@@ -250,8 +250,8 @@ namespace ZalleDor.Controller.Register
 			if (FilteredData != null)//null - фильтра не было вообще
 			{
 				// The filter is applied again before the checked rows are read, so the group works
-				// on the current data.
-				ForceUpdate();
+				// on the current data; the selected row stays selected, for the single note below.
+				ForceUpdate(true);
 				allChecked = GetAllChecked(FilteredData);
 			}
 

@@ -605,6 +605,9 @@ namespace ZalleDor.Controller.Register
         private void HandleSyncDocument(Object sender, EventArgs e)
         {
             SaveDocumentOnServer(SelectedEntityItem);
+            // The register is reloaded, as after saving in the editor, so the row shows the note's
+            // new state (Відправити reads it from the row).
+            ForceUpdate(true);
         }
 
         private void HandleSync(Object sender, EventArgs e)

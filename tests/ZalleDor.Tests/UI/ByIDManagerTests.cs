@@ -40,5 +40,20 @@ namespace ZalleDor.Tests.UI
 
             Assert.Equal(new DateTime(2026, 12, 13), manager.DateTime(ControlId.Intern("ID_VALID_FROM")));
         }
+
+        [Fact]
+        public void OptionalPickerGivenNoTextReadsNoDate()
+        {
+            var picker = new DateTimePicker { Tag = "ID_EXCISE_DATE", ShowCheckBox = true };
+            var panel = new Panel();
+            panel.Controls.Add(picker);
+            var manager = new ByIDManager();
+            manager.Attach(panel);
+
+            manager.SetString(ControlId.Intern("ID_EXCISE_DATE"), "");
+
+            Assert.False(manager.IsChecked(ControlId.Intern("ID_EXCISE_DATE")));
+            Assert.Null(manager.DateTime(ControlId.Intern("ID_EXCISE_DATE")));
+        }
     }
 }

@@ -20,7 +20,7 @@ namespace ZalleDor.Tests.Registers
     /// </summary>
     public class NoteEditorDeleteTests
     {
-        private static ArmConsignmentDocument GuNote(string name)
+        internal static ArmConsignmentDocument GuNote(string name)
         {
             return new ArmConsignmentDocument
             {

@@ -76,6 +76,7 @@ namespace ZalleDor.Tests.Registers
                 { "get_GU46Storage", a => Storage.GU46Storage },
                 { "get_InformServicesUZ", a => informServicesUZ },
                 { "get_PelnevanHubService", a => pelnevanHubService },
+                { "get_SignerManager", a => ZalleDor.Util.CryptoProvider.GetInstance(_folder, null) },
             });
             Views = new ZalleDor.UI.ViewManager();
             ViewMembers = new Dictionary<string, Func<object[], object>>
@@ -138,6 +139,27 @@ namespace ZalleDor.Tests.Registers
             };
             timer.Start();
             return () => offered;
+        }
+
+        /// <summary>
+        /// Presses the buttons of the given texts, one after another, as the dialogs holding them
+        /// come up (the user's clicks in modal dialogs).
+        /// </summary>
+        public void Press(params string[] buttons)
+        {
+            var next = 0;
+            var timer = new System.Windows.Forms.Timer { Interval = 300 };
+            timer.Tick += (s, e) =>
+            {
+                var button = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().SelectMany(All)
+                    .OfType<System.Windows.Forms.Button>().FirstOrDefault(b => b.Text == buttons[next] && b.Enabled && b.Visible);
+                if (button == null)
+                    return;
+                if (++next == buttons.Length)
+                    timer.Stop();
+                button.PerformClick();
+            };
+            timer.Start();
         }
 
         private static IEnumerable<System.Windows.Forms.Control> All(System.Windows.Forms.Control parent)

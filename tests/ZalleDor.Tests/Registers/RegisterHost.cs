@@ -56,6 +56,7 @@ namespace ZalleDor.Tests.Registers
     /// </summary>
     internal class RegisterHost : IController, IDisposable
     {
+        private System.Globalization.CultureInfo _culture;
         private readonly string _folder = Path.Combine(Path.GetTempPath(), "zalledor-registers-" + Guid.NewGuid().ToString("N"));
 
         public RegisterHost(object informServicesUZ = null, object pelnevanHubService = null)
@@ -63,7 +64,7 @@ namespace ZalleDor.Tests.Registers
             Directory.CreateDirectory(_folder);
             Storage = new SQLiteStorage(_folder, _folder, null);
             var settings = new Settings();
-            Profile = Stand<IProfile>.Make(null, new Dictionary<string, Func<object[], object>>
+            ProfileMembers = new Dictionary<string, Func<object[], object>>
             {
                 { "get_Settings", a => settings },
                 { "get_InformServicesDocsStorage", a => Storage.InformServicesDocsStorage },
@@ -77,7 +78,8 @@ namespace ZalleDor.Tests.Registers
                 { "get_InformServicesUZ", a => informServicesUZ },
                 { "get_PelnevanHubService", a => pelnevanHubService },
                 { "get_SignerManager", a => ZalleDor.Util.CryptoProvider.GetInstance(_folder, null) },
-            });
+            };
+            Profile = Stand<IProfile>.Make(null, ProfileMembers);
             Views = new ZalleDor.UI.ViewManager();
             ViewMembers = new Dictionary<string, Func<object[], object>>
             {
@@ -87,6 +89,8 @@ namespace ZalleDor.Tests.Registers
         }
 
         public SQLiteStorage Storage { get; private set; }
+        /// <summary>Profile members answered here (by member name), e.g. the hub's document service.</summary>
+        public Dictionary<string, Func<object[], object>> ProfileMembers { get; private set; }
         public ZalleDor.UI.ViewManager Views { get; private set; }
         public List<string> Messages { get; } = new List<string>();
         /// <summary>View manager members answered here (by member name), e.g. to keep a view it makes.</summary>
@@ -97,6 +101,24 @@ namespace ZalleDor.Tests.Registers
         public ISite Site { get { return null; } }
         public IProfile Profile { get; private set; }
         public IViewManager ViewManager { get; private set; }
+
+        /// <summary>
+        /// The main window's controller, as the program makes it once signed in offline: over the
+        /// profile class itself, which here holds this host's storage and settings, in the
+        /// program's culture.
+        /// </summary>
+        public MainWindowController MainWindow()
+        {
+            _culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("uk-UA");
+            var profile = new global::ZalleDor.Controller.Profile.Profile(null, "test", new LordaLia.TicketServer.Client.TicketServerClient(Stand<LordaLia.ITicketServer.ITicketService>.Make(null), null));
+            var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            profile.GetType().GetField("_SQLiteStorage", flags).SetValue(profile, Storage);
+            profile.GetType().GetProperty("Settings").SetValue(profile, Profile.Settings);
+            profile.Permission = global::ZalleDor.Controller.Profile.Profile.LocalPermissions;
+            Profile = profile;
+            return new MainWindowController(this, "");
+        }
 
         /// <summary>
         /// Shows the main window on the register of the view and selects its row, as a click does.
@@ -182,6 +204,8 @@ namespace ZalleDor.Tests.Registers
 
         public void Dispose()
         {
+            if (_culture != null)
+                System.Threading.Thread.CurrentThread.CurrentCulture = _culture;
             ((System.Windows.Forms.Form)Views.MainWindowView()).Dispose();
             Storage.Dispose();
             SQLiteConnection.ClearAllPools();

@@ -1,16 +1,20 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using Xunit;
+using ZalleDor.Controller.Editor;
 using ZalleDor.Controller.Nsi;
 using ZalleDor.Controller.Register;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.UI.Interface;
+using ZalleDor.UI.Interface.Editor;
 using ZalleDor.UI.Interface.Register;
 
 namespace ZalleDor.Tests.Registers
 {
     /// <summary>
-    /// Templates of consignment notes (Шаблони документів): a template deleted.
+    /// Templates of consignment notes (Шаблони документів): a note made from a template, a
+    /// template deleted.
     /// </summary>
     public class TemplateRegisterTests
     {
@@ -18,7 +22,36 @@ namespace ZalleDor.Tests.Registers
         {
             var template = NoteEditorDeleteTests.GuNote(name);
             template.State = ArmDocumentStates.Template;
+            template.ConsignmentDocumentData.Content.StartStation = new LordaLia.WebOffice.Dom.Nsi.Station { EsrCode = "320001", RailwayAdministration = new LordaLia.WebOffice.Dom.Nsi.RailwayAdministration { Code = "22" } };
             host.Storage.DocumentStorage.SaveModifiedDocument(template, 0, null, null);
+        }
+
+        [Fact]
+        public void ANoteFromATemplateCarriesTheTemplatesData()
+        {
+            using (var host = new RegisterHost())
+            {
+                SaveTemplate(host, "Зерно");
+                var main = host.MainWindow();
+                var view = host.Views.TemplateRegisterView();
+                main.templateController.ForceUpdate(false);
+                host.Select(MainWindowInterfaceType.TemplateRegister, view, 0);
+                view.Edit.Emit(this, EventArgs.Empty);
+                var editor = (DocumentEditorController)typeof(TemplateRegisterController)
+                    .GetProperty("EditCtrl", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main.templateController);
+
+                // Створити документ на основі шаблону in the template's editor, all its parts copied.
+                host.Press("Гаразд");
+                var fromTemplate = (ZalleDor.UI.Controls.Auxillary.Action)((IEditorActions)editor.View).NewDocFromTpl;
+                fromTemplate.Emit(fromTemplate, EventArgs.Empty);
+
+                var all = host.Storage.DocumentStorage.GetAll().ToList();
+                Assert.Equal(2, all.Count);
+                var note = host.Storage.DocumentStorage.GetFullDocument(all.Single(x => x.State.Identifier != "Template"));
+                Assert.Equal("Зерно", note.ConsignmentDocumentData.Content.DocumentName);
+                Assert.Equal("320001", note.ConsignmentDocumentData.Content.StartStation.EsrCode);
+                Assert.Equal("52345678", note.ConsignmentDocumentData.Content.LoadingStructure.Wagons.Single().Number);
+            }
         }
 
         [Fact]

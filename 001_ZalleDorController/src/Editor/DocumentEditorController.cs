@@ -747,9 +747,9 @@ namespace ZalleDor.Controller.Editor
             else if (!Profile.IsLoggedIn)
             {
                 // Offline saving always marks the draft as incorrect and not synced, whatever the
-                // validation result.
+                // validation result; a template stays a template.
                 ViewManager.MessageBox("АРМ ВВ використовується в режимі 'Без доступу до АС Клієнту'. Чернетку буде збережено тільки локально без відправки на сервер.", "Збереження документу", ModalResult.Ok);
-                Document.State = ArmDocumentStates.IncorrectDraftNotSync;
+                Document.State = _IsTemplate ? ArmDocumentStates.Template : ArmDocumentStates.IncorrectDraftNotSync;
             }
             else
             {

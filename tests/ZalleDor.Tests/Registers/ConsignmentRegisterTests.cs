@@ -7,22 +7,29 @@ using LordaLia.CryptoLib2.Asfpd.Canonicals2;
 using LordaLia.Validation;
 using LordaLia.WebOffice.Dom.Core;
 using LordaLia.WebOffice.Hub.Interfaces;
+using LordaLia.WebOffice.Dom.Nsi;
+using ZalleDor.Dom;
 using ZalleDor.Dom.Nsi;
 using ZalleDor.Util;
 using System.IO;
 using System.Linq;
 using System.Threading;
 using Xunit;
+using ZalleDor.Controller.Doc.Consignment.Editors;
+using ZalleDor.Controller.Editor;
 using ZalleDor.Controller.Nsi;
+using ZalleDor.Controller.Viewer;
 using ZalleDor.Controller.Register;
+using System.Windows.Forms;
 using ZalleDor.UI.Interface;
+using ZalleDor.UI.Interface.Editor;
 using ZalleDor.UI.Interface.Register;
 
 namespace ZalleDor.Tests.Registers
 {
     /// <summary>
     /// Jobs of the consignment register (Перевізні документи) as its toolbar runs them on the
-    /// selected note: export, sign and send.
+    /// selected note: new (through the block), edit, view, copy, filter, export, sign and send.
     /// </summary>
     public class ConsignmentRegisterTests
     {
@@ -76,7 +83,6 @@ namespace ZalleDor.Tests.Registers
                 Assert.Equal(0, make.ExitCode);
                 Assert.NotNull(crypto.GetSigner("secret"));
                 byte[] sent = null;
-                host.ProfileMembers["get_Permission"] = a => ZalleDor.Controller.Profile.Profile.LocalPermissions;
                 host.ProfileMembers["get_DocumentService"] = a => Stand<IService>.Make(null, new Dictionary<string, Func<object[], object>>
                 {
                     { "GetConsignment", x => new ConsignmentDocumentData { OID = (string)x[0], StateName = sent == null ? "DraftStateName" : "SendingStateName", Content = note.ConsignmentDocumentData.Content } },
@@ -98,6 +104,183 @@ namespace ZalleDor.Tests.Registers
                 Assert.Contains("52345678", Encoding.UTF8.GetString(signed.CanonicalData));
                 // The hub's answer after sending is kept: the note is being registered.
                 Assert.Equal("Registering", host.Storage.DocumentStorage.GetAll().Single().State.Identifier);
+            }
+        }
+
+        /// <summary>
+        /// Types the text into the field and leaves it, as the user does (the block completes a
+        /// field when it loses focus).
+        /// </summary>
+        internal static void Type(IView view, ControlId id, string text)
+        {
+            var box = view.GetControlByID(id);
+            box.Text = text;
+            typeof(Control).GetMethod("OnLostFocus", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
+        }
+
+        [Fact]
+        public void ANewNoteFilledInTheBlockIsSavedIntoTheRegister()
+        {
+            using (var host = new RegisterHost())
+            {
+                IDocumentRegisterView view;
+                var register = Register(host, out view);
+                view.New.Emit(this, EventArgs.Empty);
+                var editor = (DocumentEditorController)typeof(DocumentRegisterController)
+                    .GetProperty("NewDocsCtrl", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(register);
+                var block = editor.ConsignmentEditorController.View;
+                Type(block, ControlsDictionary.NameDocument, "Зерно");
+                Type(block, ControlsDictionary.StnFromCode, "320001");
+                Type(block, ControlsDictionary.StnToCode, "372002");
+
+                // Зберегти; the draft is kept though its checks are not all met yet (Так).
+                host.Press("Так");
+                var save = (ZalleDor.UI.Controls.Auxillary.Action)((IEditorActions)editor.View).Save;
+                save.Emit(save, EventArgs.Empty);
+
+                var row = host.Storage.DocumentStorage.GetAll().Single();
+                Assert.Equal("Зерно", row.PartialDocumentData.Content.Name);
+                var note = host.Storage.DocumentStorage.GetFullDocument(row).ConsignmentDocumentData.Content;
+                Assert.Equal(ArmBlankKinds.Gu.Code, note.BlankInfo.Code);
+                Assert.Equal("320001", note.StartStation.EsrCode);
+                Assert.Equal("372002", note.EndStation.EsrCode);
+                Assert.Equal(1, view.RowsCount);
+            }
+        }
+
+        /// <summary>A GU note from Київ-Пасажирський to Львів, as the block makes it.</summary>
+        private static ArmConsignmentDocument Note(string name)
+        {
+            var note = NoteEditorDeleteTests.GuNote(name);
+            note.ConsignmentDocumentData.Content.StartStation = new Station { EsrCode = "320001", RailwayAdministration = new RailwayAdministration { Code = "22" } };
+            note.ConsignmentDocumentData.Content.EndStation = new Station { EsrCode = "372002", RailwayAdministration = new RailwayAdministration { Code = "22" } };
+            return note;
+        }
+
+        private static DocumentEditorController Editor(DocumentRegisterController register)
+        {
+            return (DocumentEditorController)typeof(DocumentRegisterController)
+                .GetProperty("EditCtrl", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(register);
+        }
+
+        private static IEnumerable<Control> Descendants(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                yield return child;
+                foreach (var inner in Descendants(child))
+                    yield return inner;
+            }
+        }
+
+        private static IEnumerable<string> Texts(Control parent)
+        {
+            foreach (var control in Descendants(parent))
+            {
+                yield return control.Text;
+                var grid = control as DataGridView;
+                if (grid != null)
+                    foreach (DataGridViewRow row in grid.Rows)
+                        foreach (DataGridViewCell cell in row.Cells)
+                            yield return Convert.ToString(cell.Value);
+            }
+        }
+
+        [Fact]
+        public void AnOpenedNoteEditedAndSavedAgainKeepsTheChange()
+        {
+            using (var host = new RegisterHost())
+            {
+                host.Storage.DocumentStorage.SaveModifiedDocument(Note("перша"), 0, null, null);
+                IDocumentRegisterView view;
+                var register = Register(host, out view);
+                host.Select(MainWindowInterfaceType.DocumentRegister, view, 0);
+                view.Edit.Emit(this, EventArgs.Empty);
+                var editor = Editor(register);
+                Assert.Equal("перша", editor.ConsignmentEditorController.View.String(ControlsDictionary.NameDocument));
+
+                Type(editor.ConsignmentEditorController.View, ControlsDictionary.NameDocument, "Зерно");
+                host.Press("Так");
+                var save = (ZalleDor.UI.Controls.Auxillary.Action)((IEditorActions)editor.View).Save;
+                save.Emit(save, EventArgs.Empty);
+
+                var row = host.Storage.DocumentStorage.GetAll().Single();
+                Assert.Equal("Зерно", row.PartialDocumentData.Content.Name);
+                Assert.Equal("52345678", host.Storage.DocumentStorage.GetFullDocument(row).ConsignmentDocumentData.Content.LoadingStructure.Wagons.Single().Number);
+            }
+        }
+
+        [Fact]
+        public void ViewShowsTheSelectedNote()
+        {
+            using (var host = new RegisterHost())
+            {
+                host.Storage.DocumentStorage.SaveModifiedDocument(Note("перша"), 0, null, null);
+                IDocumentRegisterView view;
+                var register = Register(host, out view);
+                host.Select(MainWindowInterfaceType.DocumentRegister, view, 0);
+
+                view.View.Emit(this, EventArgs.Empty);
+
+                var viewer = (DocumentViewerController)typeof(DocumentRegisterController)
+                    .GetProperty("ViewCtrl", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(register);
+                Assert.Empty(host.Messages);
+                // The stations named from the reference books, and the wagon.
+                var shown = Texts((Control)viewer.View).ToList();
+                Assert.Contains("(320001) Киев-Пассажирский", shown);
+                Assert.Contains("(372002) Львов", shown);
+                Assert.Contains("52345678", shown);
+            }
+        }
+
+        [Fact]
+        public void CopyMakesASecondNoteWithTheSameData()
+        {
+            using (var host = new RegisterHost())
+            {
+                host.Storage.DocumentStorage.SaveModifiedDocument(Note("перша"), 0, null, null);
+                IDocumentRegisterView view;
+                var register = Register(host, out view);
+                host.Select(MainWindowInterfaceType.DocumentRegister, view, 0);
+                view.Edit.Emit(this, EventArgs.Empty);
+
+                // Створити на основі документу in the note's editor, all its parts copied, the draft kept.
+                host.Press("Гаразд", "Так");
+                var copy = (ZalleDor.UI.Controls.Auxillary.Action)((IEditorActions)Editor(register).View).NewDocFromDoc;
+                copy.Emit(copy, EventArgs.Empty);
+
+                var rows = host.Storage.DocumentStorage.GetAll().OrderBy(x => x.PartialDocumentData.Content.Name).ToList();
+                Assert.Equal(new[] { "перша", "перша - копія (1)" }, rows.Select(x => x.PartialDocumentData.Content.Name));
+                var copied = host.Storage.DocumentStorage.GetFullDocument(rows[1]).ConsignmentDocumentData.Content;
+                Assert.Equal("372002", copied.EndStation.EsrCode);
+                Assert.Equal("52345678", copied.LoadingStructure.Wagons.Single().Number);
+            }
+        }
+
+        [Fact]
+        public void TheFilterKeepsTheNotesHoldingTheTypedText()
+        {
+            using (var host = new RegisterHost())
+            {
+                host.Storage.DocumentStorage.SaveModifiedDocument(Note("перша"), 0, null, null);
+                host.Storage.DocumentStorage.SaveModifiedDocument(Note("друга"), 0, null, null);
+                IDocumentRegisterView view;
+                Register(host, out view);
+                host.Select(MainWindowInterfaceType.DocumentRegister, view, 0);
+                var filter = Descendants((Control)view).OfType<ZalleDor.UI.Controls.FilterBar>().Single();
+
+                // The register filters once the typing pauses.
+                filter.Controls.OfType<TextBox>().Single().Text = "друга";
+                for (int i = 0; i < 30 && view.RowsCount != 1; i++)
+                {
+                    Thread.Sleep(100);
+                    Application.DoEvents();
+                }
+                Assert.Equal(1, view.RowsCount);
+                Assert.Equal("друга", ((ZalleDor.UI.Controls.DataViews.DocumentView)view.ItemByIndex(0)).Source.PartialDocumentData.Content.Name);
+
+                filter.Controls.OfType<Button>().Single(b => b.Text == "Скинути").PerformClick();
+                Assert.Equal(2, view.RowsCount);
             }
         }
     }

@@ -56,12 +56,15 @@ namespace ZalleDor.Tests.Registers
     /// </summary>
     internal class RegisterHost : IController, IDisposable
     {
-        private System.Globalization.CultureInfo _culture;
+        private readonly System.Globalization.CultureInfo _culture;
         private readonly string _folder = Path.Combine(Path.GetTempPath(), "zalledor-registers-" + Guid.NewGuid().ToString("N"));
 
         public RegisterHost(object informServicesUZ = null, object pelnevanHubService = null)
         {
             Directory.CreateDirectory(_folder);
+            // The culture the program sets at its start.
+            _culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("uk-UA");
             Storage = new SQLiteStorage(_folder, _folder, null);
             var settings = new Settings();
             ProfileMembers = new Dictionary<string, Func<object[], object>>
@@ -73,11 +76,15 @@ namespace ZalleDor.Tests.Registers
                 { "get_PelnevanNoteStorage", a => Storage.PelnevanNoteStorage },
                 { "get_DocumentStorage", a => Storage.DocumentStorage },
                 { "get_NsiStorage", a => Storage.NsiStorage },
+                { "get_NsiVocabulary", a => Storage.NsiVocabulary },
                 { "get_GU45Storage", a => Storage.GU45Storage },
                 { "get_GU46Storage", a => Storage.GU46Storage },
                 { "get_InformServicesUZ", a => informServicesUZ },
                 { "get_PelnevanHubService", a => pelnevanHubService },
                 { "get_SignerManager", a => ZalleDor.Util.CryptoProvider.GetInstance(_folder, null) },
+                { "get_SenderStorage", a => new SelfStorage(settings) },
+                // The rights the profile has while no permission cache can be read.
+                { "get_Permission", a => global::ZalleDor.Controller.Profile.Profile.LocalPermissions },
             };
             Profile = Stand<IProfile>.Make(null, ProfileMembers);
             Views = new ZalleDor.UI.ViewManager();
@@ -104,13 +111,10 @@ namespace ZalleDor.Tests.Registers
 
         /// <summary>
         /// The main window's controller, as the program makes it once signed in offline: over the
-        /// profile class itself, which here holds this host's storage and settings, in the
-        /// program's culture.
+        /// profile class itself, which here holds this host's storage and settings.
         /// </summary>
         public MainWindowController MainWindow()
         {
-            _culture = System.Threading.Thread.CurrentThread.CurrentCulture;
-            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("uk-UA");
             var profile = new global::ZalleDor.Controller.Profile.Profile(null, "test", new LordaLia.TicketServer.Client.TicketServerClient(Stand<LordaLia.ITicketServer.ITicketService>.Make(null), null));
             var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
             profile.GetType().GetField("_SQLiteStorage", flags).SetValue(profile, Storage);
@@ -204,8 +208,7 @@ namespace ZalleDor.Tests.Registers
 
         public void Dispose()
         {
-            if (_culture != null)
-                System.Threading.Thread.CurrentThread.CurrentCulture = _culture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = _culture;
             ((System.Windows.Forms.Form)Views.MainWindowView()).Dispose();
             Storage.Dispose();
             SQLiteConnection.ClearAllPools();

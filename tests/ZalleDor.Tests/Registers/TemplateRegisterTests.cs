@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Reflection;
 using Xunit;
+using ZalleDor.Controller.Doc.Consignment.Editors;
 using ZalleDor.Controller.Editor;
 using ZalleDor.Controller.Nsi;
 using ZalleDor.Controller.Register;
@@ -13,8 +14,8 @@ using ZalleDor.UI.Interface.Register;
 namespace ZalleDor.Tests.Registers
 {
     /// <summary>
-    /// Templates of consignment notes (Шаблони документів): a note made from a template, a
-    /// template deleted.
+    /// Templates of consignment notes (Шаблони документів): a new template through the block, a
+    /// note made from a template, a template deleted.
     /// </summary>
     public class TemplateRegisterTests
     {
@@ -24,6 +25,37 @@ namespace ZalleDor.Tests.Registers
             template.State = ArmDocumentStates.Template;
             template.ConsignmentDocumentData.Content.StartStation = new LordaLia.WebOffice.Dom.Nsi.Station { EsrCode = "320001", RailwayAdministration = new LordaLia.WebOffice.Dom.Nsi.RailwayAdministration { Code = "22" } };
             host.Storage.DocumentStorage.SaveModifiedDocument(template, 0, null, null);
+        }
+
+        [Fact]
+        public void ANewTemplateFilledInTheBlockIsSaved()
+        {
+            using (var host = new RegisterHost())
+            {
+                var nsi = new NsiController(host);
+                // The template's editor opens after saving; its cover-documents table works through the covers register.
+                new CoversRegisterController(host, nsi);
+                var register = new TemplateRegisterController(host, nsi);
+                var view = host.Views.TemplateRegisterView();
+                register.RegisterView = view;
+                register.ForceUpdate(false);
+                view.New.Emit(this, EventArgs.Empty);
+                var editor = (DocumentEditorController)typeof(TemplateRegisterController)
+                    .GetProperty("NewDocsCtrl", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(register);
+                var block = editor.ConsignmentEditorController.View;
+                ConsignmentRegisterTests.Type(block, ControlsDictionary.NameDocument, "Зерно");
+                ConsignmentRegisterTests.Type(block, ControlsDictionary.StnFromCode, "320001");
+                ConsignmentRegisterTests.Type(block, ControlsDictionary.StnToCode, "372002");
+
+                var save = (ZalleDor.UI.Controls.Auxillary.Action)((IEditorActions)editor.View).Save;
+                save.Emit(save, EventArgs.Empty);
+
+                var row = host.Storage.DocumentStorage.GetAll().Single();
+                Assert.Equal("Зерно", row.PartialDocumentData.Content.Name);
+                Assert.Equal(ArmDocumentStates.Template.Identifier, row.State.Identifier);
+                Assert.Equal("372002", host.Storage.DocumentStorage.GetFullDocument(row).ConsignmentDocumentData.Content.EndStation.EsrCode);
+                Assert.Equal(1, view.RowsCount);
+            }
         }
 
         [Fact]

@@ -29,7 +29,8 @@ namespace ZalleDor.Tests.Registers
 {
     /// <summary>
     /// Jobs of the consignment register (Перевізні документи) as its toolbar runs them on the
-    /// selected note: new (through the block), edit, view, copy, filter, export, sign and send.
+    /// selected note: new (through the block, which offers the blank kinds of the route), edit,
+    /// view, copy, filter, export, sign and send.
     /// </summary>
     public class ConsignmentRegisterTests
     {
@@ -281,6 +282,31 @@ namespace ZalleDor.Tests.Registers
 
                 filter.Controls.OfType<Button>().Single(b => b.Text == "Скинути").PerformClick();
                 Assert.Equal(2, view.RowsCount);
+            }
+        }
+
+        [Fact]
+        public void TheBlockOffersTheBlankKindsOfTheRoute()
+        {
+            using (var host = new RegisterHost())
+            {
+                IDocumentRegisterView view;
+                var register = Register(host, out view);
+                view.New.Emit(this, EventArgs.Empty);
+                var block = ((DocumentEditorController)typeof(DocumentRegisterController)
+                    .GetProperty("NewDocsCtrl", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(register)).ConsignmentEditorController.View;
+                var kinds = (ComboBox)block.GetControlByID(ControlsDictionary.BlankKind);
+                Type(block, ControlsDictionary.StnFromCode, "320001");
+                Func<string, string[]> offered = to =>
+                {
+                    Type(block, ControlsDictionary.StnToCode, to);
+                    return kinds.Items.Cast<object>().Select(kinds.GetItemText).ToArray();
+                };
+
+                // UA->UA (Львів): ГУ only; UA->BY (Мінськ, an SMGS railway): СМГС and ЦІМ/СМГС; UA->DE (Берлін): ЦІМ and ЦІМ/СМГС.
+                Assert.Equal(new[] { "ГУ" }, offered("372002"));
+                Assert.Equal(new[] { "СМГС", "ЦIМ/СМГС" }, offered("140210"));
+                Assert.Equal(new[] { "ЦIМ", "ЦIМ/СМГС" }, offered("801004"));
             }
         }
     }

@@ -56,14 +56,18 @@ namespace ZalleDor.Tests.Registers
     /// </summary>
     internal class RegisterHost : IController, IDisposable
     {
+        private readonly System.Globalization.CultureInfo _culture;
         private readonly string _folder = Path.Combine(Path.GetTempPath(), "zalledor-registers-" + Guid.NewGuid().ToString("N"));
 
         public RegisterHost(object informServicesUZ = null, object pelnevanHubService = null)
         {
             Directory.CreateDirectory(_folder);
+            // The culture the program sets at its start.
+            _culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("uk-UA");
             Storage = new SQLiteStorage(_folder, _folder, null);
             var settings = new Settings();
-            Profile = Stand<IProfile>.Make(null, new Dictionary<string, Func<object[], object>>
+            ProfileMembers = new Dictionary<string, Func<object[], object>>
             {
                 { "get_Settings", a => settings },
                 { "get_InformServicesDocsStorage", a => Storage.InformServicesDocsStorage },
@@ -72,11 +76,17 @@ namespace ZalleDor.Tests.Registers
                 { "get_PelnevanNoteStorage", a => Storage.PelnevanNoteStorage },
                 { "get_DocumentStorage", a => Storage.DocumentStorage },
                 { "get_NsiStorage", a => Storage.NsiStorage },
+                { "get_NsiVocabulary", a => Storage.NsiVocabulary },
                 { "get_GU45Storage", a => Storage.GU45Storage },
                 { "get_GU46Storage", a => Storage.GU46Storage },
                 { "get_InformServicesUZ", a => informServicesUZ },
                 { "get_PelnevanHubService", a => pelnevanHubService },
-            });
+                { "get_SignerManager", a => ZalleDor.Util.CryptoProvider.GetInstance(_folder, null) },
+                { "get_SenderStorage", a => new SelfStorage(settings) },
+                // The rights the profile has while no permission cache can be read.
+                { "get_Permission", a => global::ZalleDor.Controller.Profile.Profile.LocalPermissions },
+            };
+            Profile = Stand<IProfile>.Make(null, ProfileMembers);
             Views = new ZalleDor.UI.ViewManager();
             ViewMembers = new Dictionary<string, Func<object[], object>>
             {
@@ -86,6 +96,8 @@ namespace ZalleDor.Tests.Registers
         }
 
         public SQLiteStorage Storage { get; private set; }
+        /// <summary>Profile members answered here (by member name), e.g. the hub's document service.</summary>
+        public Dictionary<string, Func<object[], object>> ProfileMembers { get; private set; }
         public ZalleDor.UI.ViewManager Views { get; private set; }
         public List<string> Messages { get; } = new List<string>();
         /// <summary>View manager members answered here (by member name), e.g. to keep a view it makes.</summary>
@@ -96,6 +108,21 @@ namespace ZalleDor.Tests.Registers
         public ISite Site { get { return null; } }
         public IProfile Profile { get; private set; }
         public IViewManager ViewManager { get; private set; }
+
+        /// <summary>
+        /// The main window's controller, as the program makes it once signed in offline: over the
+        /// profile class itself, which here holds this host's storage and settings.
+        /// </summary>
+        public MainWindowController MainWindow()
+        {
+            var profile = new global::ZalleDor.Controller.Profile.Profile(null, "test", new LordaLia.TicketServer.Client.TicketServerClient(Stand<LordaLia.ITicketServer.ITicketService>.Make(null), null));
+            var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            profile.GetType().GetField("_SQLiteStorage", flags).SetValue(profile, Storage);
+            profile.GetType().GetProperty("Settings").SetValue(profile, Profile.Settings);
+            profile.Permission = global::ZalleDor.Controller.Profile.Profile.LocalPermissions;
+            Profile = profile;
+            return new MainWindowController(this, "");
+        }
 
         /// <summary>
         /// Shows the main window on the register of the view and selects its row, as a click does.
@@ -140,6 +167,27 @@ namespace ZalleDor.Tests.Registers
             return () => offered;
         }
 
+        /// <summary>
+        /// Presses the buttons of the given texts, one after another, as the dialogs holding them
+        /// come up (the user's clicks in modal dialogs).
+        /// </summary>
+        public void Press(params string[] buttons)
+        {
+            var next = 0;
+            var timer = new System.Windows.Forms.Timer { Interval = 300 };
+            timer.Tick += (s, e) =>
+            {
+                var button = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().SelectMany(All)
+                    .OfType<System.Windows.Forms.Button>().FirstOrDefault(b => b.Text == buttons[next] && b.Enabled && b.Visible);
+                if (button == null)
+                    return;
+                if (++next == buttons.Length)
+                    timer.Stop();
+                button.PerformClick();
+            };
+            timer.Start();
+        }
+
         private static IEnumerable<System.Windows.Forms.Control> All(System.Windows.Forms.Control parent)
         {
             foreach (System.Windows.Forms.Control child in parent.Controls)
@@ -160,6 +208,7 @@ namespace ZalleDor.Tests.Registers
 
         public void Dispose()
         {
+            System.Threading.Thread.CurrentThread.CurrentCulture = _culture;
             ((System.Windows.Forms.Form)Views.MainWindowView()).Dispose();
             Storage.Dispose();
             SQLiteConnection.ClearAllPools();

@@ -1,0 +1,108 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using Xunit;
+using ZalleDor.Controller.Doc.Consignment.Editors;
+using ZalleDor.Controller.Editor;
+using ZalleDor.Controller.Nsi;
+using ZalleDor.Controller.Register;
+using ZalleDor.Dom.Nsi;
+using ZalleDor.UI.Interface;
+using ZalleDor.UI.Interface.Editor;
+using ZalleDor.UI.Interface.Register;
+
+namespace ZalleDor.Tests.Registers
+{
+    /// <summary>
+    /// Templates of consignment notes (Шаблони документів): a new template through the block, a
+    /// note made from a template, a template deleted.
+    /// </summary>
+    public class TemplateRegisterTests
+    {
+        private static void SaveTemplate(RegisterHost host, string name)
+        {
+            var template = NoteEditorDeleteTests.GuNote(name);
+            template.State = ArmDocumentStates.Template;
+            template.ConsignmentDocumentData.Content.StartStation = new LordaLia.WebOffice.Dom.Nsi.Station { EsrCode = "320001", RailwayAdministration = new LordaLia.WebOffice.Dom.Nsi.RailwayAdministration { Code = "22" } };
+            host.Storage.DocumentStorage.SaveModifiedDocument(template, 0, null, null);
+        }
+
+        [Fact]
+        public void ANewTemplateFilledInTheBlockIsSaved()
+        {
+            using (var host = new RegisterHost())
+            {
+                var nsi = new NsiController(host);
+                // The template's editor opens after saving; its cover-documents table works through the covers register.
+                new CoversRegisterController(host, nsi);
+                var register = new TemplateRegisterController(host, nsi);
+                var view = host.Views.TemplateRegisterView();
+                register.RegisterView = view;
+                register.ForceUpdate(false);
+                view.New.Emit(this, EventArgs.Empty);
+                var editor = (DocumentEditorController)typeof(TemplateRegisterController)
+                    .GetProperty("NewDocsCtrl", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(register);
+                var block = editor.ConsignmentEditorController.View;
+                ConsignmentRegisterTests.Type(block, ControlsDictionary.NameDocument, "Зерно");
+                ConsignmentRegisterTests.Type(block, ControlsDictionary.StnFromCode, "320001");
+                ConsignmentRegisterTests.Type(block, ControlsDictionary.StnToCode, "372002");
+
+                var save = (ZalleDor.UI.Controls.Auxillary.Action)((IEditorActions)editor.View).Save;
+                save.Emit(save, EventArgs.Empty);
+
+                var row = host.Storage.DocumentStorage.GetAll().Single();
+                Assert.Equal("Зерно", row.PartialDocumentData.Content.Name);
+                Assert.Equal(ArmDocumentStates.Template.Identifier, row.State.Identifier);
+                Assert.Equal("372002", host.Storage.DocumentStorage.GetFullDocument(row).ConsignmentDocumentData.Content.EndStation.EsrCode);
+                Assert.Equal(1, view.RowsCount);
+            }
+        }
+
+        [Fact]
+        public void ANoteFromATemplateCarriesTheTemplatesData()
+        {
+            using (var host = new RegisterHost())
+            {
+                SaveTemplate(host, "Зерно");
+                var main = host.MainWindow();
+                var view = host.Views.TemplateRegisterView();
+                main.templateController.ForceUpdate(false);
+                host.Select(MainWindowInterfaceType.TemplateRegister, view, 0);
+                view.Edit.Emit(this, EventArgs.Empty);
+                var editor = (DocumentEditorController)typeof(TemplateRegisterController)
+                    .GetProperty("EditCtrl", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main.templateController);
+
+                // Створити документ на основі шаблону in the template's editor, all its parts copied.
+                host.Press("Гаразд");
+                var fromTemplate = (ZalleDor.UI.Controls.Auxillary.Action)((IEditorActions)editor.View).NewDocFromTpl;
+                fromTemplate.Emit(fromTemplate, EventArgs.Empty);
+
+                var all = host.Storage.DocumentStorage.GetAll().ToList();
+                Assert.Equal(2, all.Count);
+                var note = host.Storage.DocumentStorage.GetFullDocument(all.Single(x => x.State.Identifier != "Template"));
+                Assert.Equal("Зерно", note.ConsignmentDocumentData.Content.DocumentName);
+                Assert.Equal("320001", note.ConsignmentDocumentData.Content.StartStation.EsrCode);
+                Assert.Equal("52345678", note.ConsignmentDocumentData.Content.LoadingStructure.Wagons.Single().Number);
+            }
+        }
+
+        [Fact]
+        public void DeleteRemovesTheSelectedTemplateOnceConfirmed()
+        {
+            using (var host = new RegisterHost())
+            {
+                SaveTemplate(host, "перший");
+                SaveTemplate(host, "другий");
+                var register = new TemplateRegisterController(host, new NsiController(host));
+                var view = host.Views.TemplateRegisterView();
+                register.RegisterView = view;
+                register.ForceUpdate(false);
+                host.Select(MainWindowInterfaceType.TemplateRegister, view, view.ItemByIndex(0).ToString().Contains("другий") ? 0 : 1);
+
+                view.Delete.Emit(this, EventArgs.Empty);
+
+                Assert.Equal(new[] { "перший" }, host.Storage.DocumentStorage.GetAll().Select(x => x.PartialDocumentData.Content.Name));
+            }
+        }
+    }
+}

@@ -303,11 +303,9 @@ namespace ZalleDor.UI.Controls.Consignment
         public BasicEditTable()
         {
             DataTable.EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
-            // The controllers know a picker column by its tag, the name of its value type.
+            // Cells that turn typed text into the value holders their rows show.
             DataTable.ColumnAdded += (s, e) =>
             {
-                if (e.Column.Tag == null && IsPickerColumn(e.Column))
-                    e.Column.Tag = e.Column.ValueType.Name;
                 if (e.Column.ValueType == typeof(Editors.ExtendedColumns.EmptyWeightColumn))
                     e.Column.CellTemplate = new Editors.ExtendedColumns.EmptyWeightColumnCell();
                 if (e.Column.ValueType == typeof(Editors.ExtendedColumns.NumericColumn))

@@ -36,9 +36,14 @@ namespace ZalleDor.Util
                 // Mono's grid moves to the old position within the new rows: start at the first.
                 if (Position > 0)
                     Position = 0;
-                // With no new rows it would still end the edit of an old row, which is gone then.
-                if (list.Count == 0 && old != null)
-                    old.Clear();
+                // With no new rows it would still end the edit of an old row, which is gone then:
+                // empty a copy of the old rows first (the old list itself may be the caller's).
+                if (list.Count == 0 && old != null && old.Count > 0)
+                {
+                    var copy = new SortableBindingList<T>(old.ToList());
+                    DataSource = copy;
+                    copy.Clear();
+                }
                 DataSource = list;
             }
         }
@@ -80,8 +85,12 @@ namespace ZalleDor.Util
         {
         }
 
+        /// <summary>
+        /// A list that can grow is shown itself, so rows the user adds or deletes go into it (the
+        /// editors' tables read their rows back from it); any other sequence is copied.
+        /// </summary>
         public SortableBindingList(IEnumerable<T> items)
-            : base(items.ToList())
+            : base(items is IList<T> && !((IList<T>)items).IsReadOnly ? (IList<T>)items : items.ToList())
         {
         }
 

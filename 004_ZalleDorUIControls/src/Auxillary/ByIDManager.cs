@@ -1258,6 +1258,9 @@ namespace ZalleDor.UI.Controls.Auxillary
                 (ctrl as Controls.Consignment.BasicEditTable).SelectionChanged += HandleSelectionChanged;
             }
             if (ctrl is ComboBox) (ctrl as ComboBox).SelectedIndexChanged += HandleSelectedIndexChanged;
+            // Mono's drop-down list takes the focus while open and does not give it back, so the
+            // combo's LostFocus (which applies a choice) came before the choice and never after it.
+            if (ctrl is ComboBox) (ctrl as ComboBox).DropDownClosed += HandleDropDownClosed;
             if (ctrl is RadioButton) (ctrl as RadioButton).CheckedChanged += HandleCheckedFlagChanged;
             if (ctrl is CheckBox) (ctrl as CheckBox).CheckedChanged += HandleCheckedFlagChanged;
             if (ctrl is CheckGroupBox) (ctrl as CheckGroupBox).CheckedChanged += HandleCheckedFlagChanged;
@@ -1283,6 +1286,7 @@ namespace ZalleDor.UI.Controls.Auxillary
             }
             #endregion
             if (ctrl is ComboBox) (ctrl as ComboBox).SelectedIndexChanged -= HandleSelectedIndexChanged;
+            if (ctrl is ComboBox) (ctrl as ComboBox).DropDownClosed -= HandleDropDownClosed;
             if (ctrl is RadioButton) (ctrl as RadioButton).CheckedChanged -= HandleCheckedFlagChanged;
 
             return ctrl;
@@ -1447,6 +1451,11 @@ namespace ZalleDor.UI.Controls.Auxillary
                 var id = ControlId.Intern(c.Tag as string);
                 ButtonClicked(id);
             }
+        }
+
+        private void HandleDropDownClosed(object sender, EventArgs e)
+        {
+            ((Control)sender).Focus();
         }
 
         private void HandleLostFocus(object sender, EventArgs e)

@@ -36,6 +36,9 @@ namespace ZalleDor.Util
                 // Mono's grid moves to the old position within the new rows: start at the first.
                 if (Position > 0)
                     Position = 0;
+                // With no new rows it would still end the edit of an old row, which is gone then.
+                if (list.Count == 0 && old != null)
+                    old.Clear();
                 DataSource = list;
             }
         }

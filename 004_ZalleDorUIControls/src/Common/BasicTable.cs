@@ -54,7 +54,7 @@ namespace ZalleDor.UI.Controls.Consignment
             Controls.Add(DataTable);
             Controls.Add(_EnlargeCaption);
 
-            DataTable.SelectionChanged += (s, e) => SelectionChanged(this, new EventArgs<object>(CurrentItem));
+            DataTable.SelectionChanged += (s, e) => ReportCurrentItem();
             DataTable.CellContentClick += (s, e) => CellContentClick(this, new EventArgs<string>(ColumnKey(e.ColumnIndex)));
             DataTable.CellContentDoubleClick += (s, e) => CellContentDoubleClick(this, new EventArgs<string>(ColumnKey(e.ColumnIndex)));
             DataTable.Paint += (s, e) => TablePaint(s, e);
@@ -117,6 +117,20 @@ namespace ZalleDor.UI.Controls.Consignment
         protected object CurrentItem
         {
             get { return DataTable.CurrentRow != null ? DataTable.CurrentRow.DataBoundItem : null; }
+        }
+
+        private object _ReportedItem;
+
+        /// <summary>
+        /// Tells the controller the current row's item. Mono's grid binds a row typed into the
+        /// new-row line after its selection was reported (as none), so an edit reports it again.
+        /// </summary>
+        protected void ReportCurrentItem(bool whenChanged = false)
+        {
+            if (whenChanged && CurrentItem == _ReportedItem)
+                return;
+            _ReportedItem = CurrentItem;
+            SelectionChanged(this, new EventArgs<object>(_ReportedItem));
         }
 
         public IEnumerable SelectedRows
@@ -288,8 +302,12 @@ namespace ZalleDor.UI.Controls.Consignment
 
         public BasicEditTable()
         {
-            DataTable.EditMode = DataGridViewEditMode.EditOnEnter;
-            DataTable.CellBeginEdit += (s, e) => CellEdit(this, new EventArgs<object>(DataTable[e.ColumnIndex, e.RowIndex]));
+            DataTable.EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
+            DataTable.CellBeginEdit += (s, e) =>
+            {
+                ReportCurrentItem(true);
+                CellEdit(this, new EventArgs<object>(DataTable[e.ColumnIndex, e.RowIndex]));
+            };
             DataTable.CellEndEdit += (s, e) => CellEndEdit(this, new EventArgs<object>(RowItem(e.RowIndex)));
             DataTable.RowValidated += (s, e) =>
             {
@@ -305,7 +323,11 @@ namespace ZalleDor.UI.Controls.Consignment
                 }
                 GetDeletedRowItemCode(this, new EventArgs<object>(item));
             };
-            DataTable.UserDeletedRow += (s, e) => RowDeleted(this, new EventArgs<object>(e.Row.DataBoundItem));
+            // Mono's grid also reports an unsaved new row taken back (Escape) as deleted, with no row.
+            DataTable.UserDeletedRow += (s, e) =>
+            {
+                if (e.Row != null) RowDeleted(this, new EventArgs<object>(e.Row.DataBoundItem));
+            };
             DataTable.CellContentClick += DataTable_DelColumnClick;
             DataTable.AllowDrop = true;
             DataTable.MouseDown += DataTable_MouseDown;

@@ -835,6 +835,10 @@ namespace ZalleDor.UI.Controls.Auxillary
             if (c != null)
             {
                 c.Text = value;
+                // Windows unticks an optional date picker given no text and ticks it given a date;
+                // Mono leaves its box ticked, so an empty date read back as given.
+                if (c is DateTimePicker && (c as DateTimePicker).ShowCheckBox)
+                    (c as DateTimePicker).Checked = !string.IsNullOrEmpty(value);
             }
         }
 

@@ -330,6 +330,9 @@ namespace ZalleDor.UI.Controls.Consignment
             };
             DataTable.CellContentClick += DataTable_DelColumnClick;
             DataTable.AllowDrop = true;
+            // The controllers know a picker column by the name of the type it shows (Tag).
+            DataTable.ColumnAdded += (s, e) => e.Column.Tag = e.Column.ValueType == typeof(Editors.ExtendedColumns.AdminStation) ? "AdminColumn"
+                : e.Column.ValueType == typeof(Editors.ExtendedColumns.RsOwner) ? "RsOwnerColumn" : e.Column.ValueType?.Name;
             DataTable.MouseDown += DataTable_MouseDown;
             DataTable.DragOver += (s, e) => e.Effect = DragDropEffects.Move;
             DataTable.DragDrop += DataTable_DragDrop;

@@ -303,6 +303,12 @@ namespace ZalleDor.UI.Controls.Consignment
         public BasicEditTable()
         {
             DataTable.EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
+            // The controllers know a picker column by its tag, the name of its value type.
+            DataTable.ColumnAdded += (s, e) =>
+            {
+                if (e.Column.Tag == null && typeof(ZalleDor.UI.Interface.Editor.IDictColumn).IsAssignableFrom(e.Column.ValueType))
+                    e.Column.Tag = e.Column.ValueType.Name;
+            };
             DataTable.CellBeginEdit += (s, e) =>
             {
                 ReportCurrentItem(true);

@@ -306,13 +306,20 @@ namespace ZalleDor.UI.Controls.Consignment
             // The controllers know a picker column by its tag, the name of its value type.
             DataTable.ColumnAdded += (s, e) =>
             {
-                if (e.Column.Tag == null && typeof(ZalleDor.UI.Interface.Editor.IDictColumn).IsAssignableFrom(e.Column.ValueType))
+                if (e.Column.Tag == null && IsPickerColumn(e.Column))
                     e.Column.Tag = e.Column.ValueType.Name;
+                if (e.Column.ValueType == typeof(Editors.ExtendedColumns.EmptyWeightColumn))
+                    e.Column.CellTemplate = new Editors.ExtendedColumns.EmptyWeightColumnCell();
+                if (e.Column.ValueType == typeof(Editors.ExtendedColumns.NumericColumn))
+                    e.Column.CellTemplate = new Editors.ExtendedColumns.NumericColumnCell();
             };
             DataTable.CellBeginEdit += (s, e) =>
             {
                 ReportCurrentItem(true);
                 CellEdit(this, new EventArgs<object>(DataTable[e.ColumnIndex, e.RowIndex]));
+                // A picker column takes its value from the picker, never typed text.
+                if (IsPickerColumn(DataTable.Columns[e.ColumnIndex]))
+                    e.Cancel = true;
             };
             DataTable.CellEndEdit += (s, e) => CellEndEdit(this, new EventArgs<object>(RowItem(e.RowIndex)));
             DataTable.RowValidated += (s, e) =>
@@ -375,6 +382,11 @@ namespace ZalleDor.UI.Controls.Consignment
             if (list == null) return;
             list.Add(data);
             RefreshTable();
+        }
+
+        private static bool IsPickerColumn(DataGridViewColumn column)
+        {
+            return typeof(ZalleDor.UI.Interface.Editor.IDictColumn).IsAssignableFrom(column.ValueType);
         }
 
         private object RowItem(int rowIndex)

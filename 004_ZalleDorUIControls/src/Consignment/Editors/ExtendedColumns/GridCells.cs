@@ -33,6 +33,18 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.ExtendedColumns
     }
 
     /// <summary>
+    /// Text cell of a NumericColumn value: typed digits commit as the number, anything else as none.
+    /// </summary>
+    public class NumericColumnCell : DataGridViewTextBoxCell
+    {
+        public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, System.ComponentModel.TypeConverter formattedValueTypeConverter, System.ComponentModel.TypeConverter valueTypeConverter)
+        {
+            uint number;
+            return new NumericColumn { value = formattedValue != null && uint.TryParse(formattedValue.ToString(), out number) ? number : (uint?)null };
+        }
+    }
+
+    /// <summary>
     /// Text cell edited through a MaskedTextBox with the field's DisplayFormat as Mask; the value
     /// is kept without the mask's literals.
     /// </summary>

@@ -80,8 +80,12 @@ namespace ZalleDor.Util
         {
         }
 
+        /// <summary>
+        /// A bound list of the caller (an editor table's rows) is kept as it is, so rows added or
+        /// deleted in the grid are rows of the caller's data; other rows are copied.
+        /// </summary>
         public SortableBindingList(IEnumerable<T> items)
-            : base(items.ToList())
+            : base((IList<T>)(items as BindingList<T>) ?? items.ToList())
         {
         }
 

@@ -102,5 +102,25 @@ namespace ZalleDor.Tests.Editors
                 Assert.Single(wagons.Wagons);
             }
         }
+
+        [Fact]
+        public void ACarrierAddedInTheTableIsSavedWithTheNote()
+        {
+            var doc = Note(ZalleDor.Dom.Nsi.ArmBlankKinds.Smgs2015);
+            var carriers = new ZalleDor.Controller.Doc.Consignment.Editors.TableCarrierController(this, new NsiController(this));
+            // The table on the first page of the editor, as the note's editor hands it.
+            carriers.View = new ZalleDor.UI.Controls.Consignment.Editors.TabControlsNewDocEditor();
+            carriers.ViewModel = carriers.CreateViewModelFromDocument(doc);
+            var rows = (System.Windows.Forms.BindingSource)carriers.TableEdit.DataSource;
+
+            // A row typed into the grid's new-row line joins the grid's list (the grid itself,
+            // with no window here, is let go first).
+            carriers.TableEdit.DataSource = null;
+            rows.List.Add(new ZalleDor.Controller.Doc.Consignment.DataView.CarrierEdit());
+            carriers.UpdateViewModel();
+            carriers.ViewModel.ToDocument(doc);
+
+            Assert.Single(doc.ConsignmentDocumentData.Content.Carriers);
+        }
     }
 }

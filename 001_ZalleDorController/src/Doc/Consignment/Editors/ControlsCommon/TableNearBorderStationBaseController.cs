@@ -261,7 +261,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
                     if (!View.Choice(ControlsDictionary.BlankKind).Equals(BlankFamily.Ved_ADD) &&
                         !View.Choice(ControlsDictionary.BlankKind).Equals(BlankFamily.Ved_GU) &&
                         !View.Choice(ControlsDictionary.BlankKind).Equals(BlankFamily.Ved_GUTO) &&
-                        View.Choice(ControlsDictionary.Language).Equals("de"))
+                        "de".Equals(View.Choice(ControlsDictionary.Language)))
                     {
                         bV.Source.StationGermanName = s.ObjNameUnified;
                         bV.Source.StationEnglishName = null;

@@ -101,6 +101,9 @@ namespace ZalleDor.Tests.Editors
                 var wagons = (WagonsBaseViewModelEdit)tables[i].CreateViewModelFromDocument(Note(blanks[i]));
                 Assert.Single(wagons.Wagons);
             }
+            // The SMGS group editor's wagon table (GroupControllerExt).
+            var group = new ZalleDor.Controller.Doc.Consignment.Editors.Controls.TableWagonForRouteGroupSMGS2015Controller(this, nsi, BlankFamily.SMGSPostal2015);
+            Assert.Single(((WagonsBaseViewModelEdit)group.CreateViewModelFromDocument(Note(blanks[0]))).Wagons);
         }
 
         [Fact]

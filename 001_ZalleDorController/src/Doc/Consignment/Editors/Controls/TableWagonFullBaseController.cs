@@ -461,6 +461,8 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.Controls {
 				case ZalleDor.Dom.BlankFamily.CIM_SMGS_2019_The_seal:
 					return WagonsCimSmgs2019ViewModelEdit.FromDocument(doc);
 				case ZalleDor.Dom.BlankFamily.SMGS_preseal:
+				case ZalleDor.Dom.BlankFamily.SMGSPostal2015:
+				case ZalleDor.Dom.BlankFamily.SmgsRouteGroup:
 					return WagonsSMGS2015ViewModelEdit.FromDocument(doc);
 			}
 			return null;

@@ -6,6 +6,7 @@ namespace LordaLia.WebOffice.Dom.Nsi
     /// <summary>
     /// A cargo of the ETSNG classification.
     /// </summary>
+    [Serializable]
     [DataContract]
     public class EtsngInfo
     {
@@ -37,6 +38,7 @@ namespace LordaLia.WebOffice.Dom.Nsi
     /// <summary>
     /// A cargo of the harmonised GNG nomenclature.
     /// </summary>
+    [Serializable]
     [DataContract]
     public class GngInfo
     {
@@ -136,6 +138,7 @@ namespace LordaLia.WebOffice.Dom.Nsi
     /// <summary>
     /// A kind of package (pack2).
     /// </summary>
+    [Serializable]
     [DataContract]
     public class PackInfo
     {

@@ -6,6 +6,7 @@ namespace LordaLia.WebOffice.Dom.Nsi
     /// <summary>
     /// A country of the reference book.
     /// </summary>
+    [Serializable]
     [DataContract]
     public class Country
     {

@@ -6,6 +6,7 @@ namespace LordaLia.WebOffice.Dom.Nsi
     /// <summary>
     /// An insurance company of the reference book.
     /// </summary>
+    [Serializable]
     [DataContract]
     public class InsuranceCompany
     {

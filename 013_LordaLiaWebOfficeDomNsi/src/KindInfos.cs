@@ -329,6 +329,7 @@ namespace LordaLia.WebOffice.Dom.Nsi
     /// <summary>
     /// Kind of scrap metal.
     /// </summary>
+    [Serializable]
     [DataContract]
     public class ScrapType
     {

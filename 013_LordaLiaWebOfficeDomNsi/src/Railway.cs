@@ -6,6 +6,7 @@ namespace LordaLia.WebOffice.Dom.Nsi
     /// <summary>
     /// A railway (road) of an administration (the Road reference book).
     /// </summary>
+    [Serializable]
     [DataContract]
     public class Railway
     {
@@ -31,6 +32,7 @@ namespace LordaLia.WebOffice.Dom.Nsi
     /// <summary>
     /// A railway that is party to the SMGS agreement.
     /// </summary>
+    [Serializable]
     [DataContract]
     public class RailwaySmgs
     {

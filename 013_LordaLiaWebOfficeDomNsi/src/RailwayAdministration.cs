@@ -6,6 +6,7 @@ namespace LordaLia.WebOffice.Dom.Nsi
     /// <summary>
     /// A railway administration (the Railway reference book) and its country.
     /// </summary>
+    [Serializable]
     [DataContract]
     public class RailwayAdministration
     {

@@ -6,6 +6,7 @@ namespace LordaLia.WebOffice.Dom.Nsi
     /// <summary>
     /// A railway station of the reference book (StnObjs), with the administration and railway it belongs to.
     /// </summary>
+    [Serializable]
     [DataContract]
     public class Station
     {

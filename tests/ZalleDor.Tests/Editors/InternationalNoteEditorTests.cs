@@ -104,6 +104,9 @@ namespace ZalleDor.Tests.Editors
             // The SMGS group editor's wagon table (GroupControllerExt).
             var group = new ZalleDor.Controller.Doc.Consignment.Editors.Controls.TableWagonForRouteGroupSMGS2015Controller(this, nsi, BlankFamily.SMGSPostal2015);
             Assert.Single(((WagonsBaseViewModelEdit)group.CreateViewModelFromDocument(Note(blanks[0]))).Wagons);
+            // The SMGS container group editor's table (ContainerGroupControllerExt) makes its
+            // containers table for the family that editor passes.
+            Assert.Null(Record.Exception(() => new ZalleDor.Controller.Doc.Consignment.Editors.SMGS.Controls.TableWagonSMGS2015ContainerController(this, nsi, BlankFamily.SmgsRouteGroup)));
         }
 
         [Fact]

@@ -53,6 +53,9 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
 					break;
 				case BlankFamily.Smgs:
 				case BlankFamily.Ndp:
+				case BlankFamily.SmgsRouteGroup:
+				case BlankFamily.SmgsContainer:
+				case BlankFamily.CargoConsignment:
 					_TableContainersCtrl = new TableContainersSMGSGroupController(parent, nsiProvider);
 					break;
 				case BlankFamily.Cim:
@@ -191,12 +194,15 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
 				case BlankFamily.Gu:
 					return WagonsGUViewModelEdit.FromDocument(doc, UsedAs, WagonProperty);
 				case BlankFamily.Smgs:
+				case BlankFamily.CargoConsignment:
 				case BlankFamily.Cim:
 					// Old SMGS and CIM share one view model, while NDP uses the 2015 SMGS model.
 					return WagonsOldSmgsAndCimViewModelEdit.FromDocument(doc);
 				case BlankFamily.CimSmgs2019:
 				    return WagonsCimSmgs2019ViewModelEdit.FromDocument(doc);
                 case BlankFamily.Ndp:
+				case BlankFamily.SmgsRouteGroup:
+				case BlankFamily.SmgsContainer:
 					return WagonsSMGS2015ViewModelEdit.FromDocument(doc);
 				case BlankFamily.Noop:
 					break;

@@ -86,11 +86,11 @@ namespace ZalleDor.Util
         }
 
         /// <summary>
-        /// A list that can grow is shown itself, so rows the user adds or deletes go into it (the
-        /// editors' tables read their rows back from it); any other sequence is copied.
+        /// A bound list of the caller (an editor table's rows) is kept as it is, so rows added or
+        /// deleted in the grid are rows of the caller's data; other rows are copied.
         /// </summary>
         public SortableBindingList(IEnumerable<T> items)
-            : base(items is IList<T> && !((IList<T>)items).IsReadOnly ? (IList<T>)items : items.ToList())
+            : base((IList<T>)(items as BindingList<T>) ?? items.ToList())
         {
         }
 

@@ -101,6 +101,32 @@ namespace ZalleDor.Tests.Editors
                 var wagons = (WagonsBaseViewModelEdit)tables[i].CreateViewModelFromDocument(Note(blanks[i]));
                 Assert.Single(wagons.Wagons);
             }
+            // The SMGS group editor's wagon table (GroupControllerExt).
+            var group = new ZalleDor.Controller.Doc.Consignment.Editors.Controls.TableWagonForRouteGroupSMGS2015Controller(this, nsi, BlankFamily.SMGSPostal2015);
+            Assert.Single(((WagonsBaseViewModelEdit)group.CreateViewModelFromDocument(Note(blanks[0]))).Wagons);
+            // The SMGS container group editor's table (ContainerGroupControllerExt) makes its
+            // containers table for the family that editor passes.
+            Assert.Null(Record.Exception(() => new ZalleDor.Controller.Doc.Consignment.Editors.SMGS.Controls.TableWagonSMGS2015ContainerController(this, nsi, BlankFamily.SmgsRouteGroup)));
+        }
+
+        [Fact]
+        public void ACarrierAddedInTheTableIsSavedWithTheNote()
+        {
+            var doc = Note(ZalleDor.Dom.Nsi.ArmBlankKinds.Smgs2015);
+            var carriers = new ZalleDor.Controller.Doc.Consignment.Editors.TableCarrierController(this, new NsiController(this));
+            // The table on the first page of the editor, as the note's editor hands it.
+            carriers.View = new ZalleDor.UI.Controls.Consignment.Editors.TabControlsNewDocEditor();
+            carriers.ViewModel = carriers.CreateViewModelFromDocument(doc);
+            var rows = (System.Windows.Forms.BindingSource)carriers.TableEdit.DataSource;
+
+            // A row typed into the grid's new-row line joins the grid's list (the grid itself,
+            // with no window here, is let go first).
+            carriers.TableEdit.DataSource = null;
+            rows.List.Add(new ZalleDor.Controller.Doc.Consignment.DataView.CarrierEdit());
+            carriers.UpdateViewModel();
+            carriers.ViewModel.ToDocument(doc);
+
+            Assert.Single(doc.ConsignmentDocumentData.Content.Carriers);
         }
     }
 }

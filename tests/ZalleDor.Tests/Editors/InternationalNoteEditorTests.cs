@@ -128,5 +128,23 @@ namespace ZalleDor.Tests.Editors
 
             Assert.Single(doc.ConsignmentDocumentData.Content.Carriers);
         }
+
+        [Fact]
+        public void TheSenderMarksTypedOnTheSecondPageAreSavedWithTheNote()
+        {
+            var doc = Note(ZalleDor.Dom.Nsi.ArmBlankKinds.Smgs2015);
+            var info = new ZalleDor.Controller.Doc.Consignment.Editors.SMGS.Controls.AdditionalWagonConsignmentInfoController(this, new NsiController(this));
+            // The block on the second page of the SMGS wagon editor, on that editor's view.
+            var view = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.WagonExt();
+            info.View = view;
+            info.ViewModel = info.CreateViewModelFromDocument(doc);
+            view.SetString(ControlId.Intern("ID_STATEMENT"), "Statement");
+            view.SetString(ControlId.Intern("ID_SENDER_MARKS"), "Marks");
+            info.UpdateViewModel();
+            info.ViewModel.ToDocument(doc);
+
+            Assert.Equal("Statement", doc.ConsignmentDocumentData.Content.SenderApplicationFormText);
+            Assert.Equal("Marks", doc.ConsignmentDocumentData.Content.SenderNotesText);
+        }
     }
 }

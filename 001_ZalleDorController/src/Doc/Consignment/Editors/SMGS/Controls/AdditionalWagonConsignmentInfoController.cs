@@ -20,6 +20,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.SMGS.Controls
         private static readonly ControlId ButtonAdd = ControlId.Intern("ID_SENDER_DOC_ADD");
         private static readonly ControlId WagonsWarrantNumber = ControlId.Intern("ID_WARRANT_NUM");
         private static readonly ControlId SenderApplicationFormText = ControlId.Intern("ID_STATEMENT");
+        private static readonly ControlId SenderMarksFormText = ControlId.Intern("ID_SENDER_MARKS");
         private static readonly ControlId RailwayOptionalNotes = ControlId.Intern("ID_RAILWAY_OPTIONAL_NOTES");
         private static readonly ControlId CimNotesForReceiver = ControlId.Intern("ID_CIM_NOTES_FOR_RECEIVER");
         private static readonly ControlId txtWagonsWarrantDate = ControlId.Intern("ID_WARRANT_DATE");
@@ -76,6 +77,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.SMGS.Controls
             AdditionalWagonConsignmentInfoViewModel model = ViewModel as AdditionalWagonConsignmentInfoViewModel;
             View.SetString(WagonsWarrantNumber, model.WagonsWarrantNumber);
             View.SetString(SenderApplicationFormText, model.SenderApplicationFormText);
+            View.SetString(SenderMarksFormText, model.SenderMarksFormText);
             View.SetString(RailwayOptionalNotes, model.RailwayOptionalNotes);
             View.SetString(CimNotesForReceiver, model.CimNotesForReceiver);
             // A null date clears the picker. Any other stored string must be parseable by
@@ -96,6 +98,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.SMGS.Controls
             AdditionalWagonConsignmentInfoViewModel model = ViewModel as AdditionalWagonConsignmentInfoViewModel;
             model.WagonsWarrantNumber = View.String(WagonsWarrantNumber);
             model.SenderApplicationFormText = View.String(SenderApplicationFormText);
+            model.SenderMarksFormText = View.String(SenderMarksFormText);
             model.RailwayOptionalNotes = View.String(RailwayOptionalNotes);
             // Uses the same ToDateStr conversion as UpdateWagonsWarrantDate, so both paths store
             // the date in one string form.

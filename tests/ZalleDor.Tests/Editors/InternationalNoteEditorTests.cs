@@ -104,6 +104,22 @@ namespace ZalleDor.Tests.Editors
             // The SMGS group editor's wagon table (GroupControllerExt).
             var group = new ZalleDor.Controller.Doc.Consignment.Editors.Controls.TableWagonForRouteGroupSMGS2015Controller(this, nsi, BlankFamily.SMGSPostal2015);
             Assert.Single(((WagonsBaseViewModelEdit)group.CreateViewModelFromDocument(Note(blanks[0]))).Wagons);
+            // The GU and CIM group/route editors' tables (GU and CIM GroupController, GU
+            // RouteController) and the CIM/SMGS route and group ones (RouteCimSmgs2019Controller,
+            // GroupCimSmgs2019Controller), each with the family its editor passes.
+            var full = new Dictionary<TableWagonBaseController, BlankInfo>
+            {
+                { new ZalleDor.Controller.Doc.Consignment.Editors.Controls.TableWagonForRouteGroupController(this, nsi, BlankFamily.GU), ZalleDor.Dom.Nsi.ArmBlankKinds.Gu },
+                { new ZalleDor.Controller.Doc.Consignment.Editors.Controls.TableWagonForRouteGroupController(this, nsi, BlankFamily.CIM), ZalleDor.Dom.Nsi.ArmBlankKinds.Cim },
+                { new ZalleDor.Controller.Doc.Consignment.Editors.Controls.TableWagonForRouteGroupCimSmgs2019Controller(this, nsi, BlankFamily.formGU39CIM_SMGS), blanks[1] },
+            };
+            foreach (var table in full)
+                Assert.Single(((WagonsBaseViewModelEdit)table.Key.CreateViewModelFromDocument(Note(table.Value))).Wagons);
+            // The CIM and CIM/SMGS container editors' tables make their containers table.
+            foreach (var family in new[] { BlankFamily.CIM, BlankFamily.CIMCollective })
+                Assert.Null(Record.Exception(() => new ZalleDor.Controller.Doc.Consignment.Editors.CIM.Controls.TableWagonContainerCIMController(this, nsi, family)));
+            foreach (var family in new[] { BlankFamily.CimSmgsGroup, BlankFamily.formGU39CIM_SMGS })
+                Assert.Null(Record.Exception(() => new ZalleDor.Controller.Doc.Consignment.Editors.CIMSMGS.Controls.TableWagonContainerCimSmgs2019Controller(this, nsi, family)));
             // The SMGS container group editor's table (ContainerGroupControllerExt) makes its
             // containers table for the family that editor passes.
             Assert.Null(Record.Exception(() => new ZalleDor.Controller.Doc.Consignment.Editors.SMGS.Controls.TableWagonSMGS2015ContainerController(this, nsi, BlankFamily.SmgsRouteGroup)));

@@ -455,11 +455,15 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.Controls {
 			// Each blank family maps to its own view model; a family not listed returns null.
 			switch (blank) {
 				case ZalleDor.Dom.BlankFamily.GU_46:
+				case ZalleDor.Dom.BlankFamily.GU:
 				case ZalleDor.Dom.BlankFamily.UniversalComposition:
 				case ZalleDor.Dom.BlankFamily.CIM_SMGS_2019_preseal:
 					return WagonsGUViewModelEdit.FromDocument(doc, flist, fplist);
 				case ZalleDor.Dom.BlankFamily.CIM_SMGS_2019_The_seal:
+				case ZalleDor.Dom.BlankFamily.formGU39CIM_SMGS:
 					return WagonsCimSmgs2019ViewModelEdit.FromDocument(doc);
+				case ZalleDor.Dom.BlankFamily.CIM:
+					return WagonsOldSmgsAndCimViewModelEdit.FromDocument(doc);
 				case ZalleDor.Dom.BlankFamily.SMGS_preseal:
 				case ZalleDor.Dom.BlankFamily.SMGSPostal2015:
 				case ZalleDor.Dom.BlankFamily.SmgsRouteGroup:

@@ -59,9 +59,13 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
 					_TableContainersCtrl = new TableContainersSMGSGroupController(parent, nsiProvider);
 					break;
 				case BlankFamily.Cim:
+				case BlankFamily.CIM:
+				case BlankFamily.CIMCollective:
                     _TableContainersCtrl = new TableGroupContainersCIMController(parent, nsiProvider);
                     break;
                 case BlankFamily.CimSmgs2019:
+				case BlankFamily.CimSmgsGroup:
+				case BlankFamily.formGU39CIM_SMGS:
 		            _TableContainersCtrl = new TableContainersGroupCimSmgs2019Controller(parent, nsiProvider);
 		            break;
 				case BlankFamily.Noop:
@@ -196,9 +200,13 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
 				case BlankFamily.Smgs:
 				case BlankFamily.CargoConsignment:
 				case BlankFamily.Cim:
+				case BlankFamily.CIM:
+				case BlankFamily.CIMCollective:
 					// Old SMGS and CIM share one view model, while NDP uses the 2015 SMGS model.
 					return WagonsOldSmgsAndCimViewModelEdit.FromDocument(doc);
 				case BlankFamily.CimSmgs2019:
+				case BlankFamily.CimSmgsGroup:
+				case BlankFamily.formGU39CIM_SMGS:
 				    return WagonsCimSmgs2019ViewModelEdit.FromDocument(doc);
                 case BlankFamily.Ndp:
 				case BlankFamily.SmgsRouteGroup:

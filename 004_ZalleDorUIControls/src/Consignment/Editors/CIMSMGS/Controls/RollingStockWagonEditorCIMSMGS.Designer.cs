@@ -166,7 +166,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Controls
             this.lblTitle0.Location = new System.Drawing.Point(0, 0);
             this.lblTitle0.Name = "lblTitle0";
             this.lblTitle0.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle0.Text = "TableWagonCimSmgs2019Controller";
+            this.lblTitle0.Text = "Рухомий склад";
             this.lblTitle0.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.Controls.Add(this.lblTitle0);
             // 

@@ -152,7 +152,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls
             this.lblTitle0.Location = new System.Drawing.Point(0, 0);
             this.lblTitle0.Name = "lblTitle0";
             this.lblTitle0.Size = new System.Drawing.Size(1050, 22);
-            this.lblTitle0.Text = "TableWagonSMGS2015ContainerController";
+            this.lblTitle0.Text = "Рухомий склад і контейнери";
             this.lblTitle0.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.Controls.Add(this.lblTitle0);
             // 

@@ -3465,7 +3465,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblEznDateLbl.Tag = "ID_EZN_DATE_LBL";
             this.lblEznDateLbl.Text = "Дата документа ЕЗН";
             this.lblEznDateLbl.AutoEllipsis = true;
-            this.Controls.Add(this.lblEznDateLbl);
+            this.pnlEznPanel.Controls.Add(this.lblEznDateLbl);
             // 
             // dtpEznDate
             // 
@@ -3476,7 +3476,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.dtpEznDate.Tag = "ID_EZN_DATE";
             this.dtpEznDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpEznDate.ShowCheckBox = true;
-            this.Controls.Add(this.dtpEznDate);
+            this.pnlEznPanel.Controls.Add(this.dtpEznDate);
             // 
             // lblEznNumberLbl
             // 
@@ -3487,7 +3487,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblEznNumberLbl.Tag = "ID_EZN_NUMBER_LBL";
             this.lblEznNumberLbl.Text = "Номера документа ЕЗН";
             this.lblEznNumberLbl.AutoEllipsis = true;
-            this.Controls.Add(this.lblEznNumberLbl);
+            this.pnlEznPanel.Controls.Add(this.lblEznNumberLbl);
             // 
             // lblEznLbl
             // 
@@ -3498,7 +3498,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblEznLbl.Tag = "ID_EZN_LBL";
             this.lblEznLbl.Text = "Документа ЕЗН";
             this.lblEznLbl.AutoEllipsis = true;
-            this.Controls.Add(this.lblEznLbl);
+            this.pnlEznPanel.Controls.Add(this.lblEznLbl);
             // 
             // lblCaption255
             // 
@@ -3508,7 +3508,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblCaption255.TabIndex = 252;
             this.lblCaption255.Text = "Код документа ЕЗН";
             this.lblCaption255.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption255);
+            this.pnlEznPanel.Controls.Add(this.lblCaption255);
             // 
             // tbEznCode
             // 
@@ -3518,7 +3518,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.tbEznCode.TabIndex = 253;
             this.tbEznCode.Tag = "ID_EZN_CODE";
             this.tbEznCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbEznCode);
+            this.pnlEznPanel.Controls.Add(this.tbEznCode);
             // 
             // lblCaption257
             // 
@@ -3528,7 +3528,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblCaption257.TabIndex = 254;
             this.lblCaption257.Text = "Рік документа ЕЗН";
             this.lblCaption257.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption257);
+            this.pnlEznPanel.Controls.Add(this.lblCaption257);
             // 
             // tbEznYear
             // 
@@ -3538,7 +3538,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.tbEznYear.TabIndex = 255;
             this.tbEznYear.Tag = "ID_EZN_YEAR";
             this.tbEznYear.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbEznYear);
+            this.pnlEznPanel.Controls.Add(this.tbEznYear);
             // 
             // lblCaption259
             // 
@@ -3548,7 +3548,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.lblCaption259.TabIndex = 256;
             this.lblCaption259.Text = "Номера документа ЕЗН";
             this.lblCaption259.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption259);
+            this.pnlEznPanel.Controls.Add(this.lblCaption259);
             // 
             // tbEznNumber
             // 
@@ -3558,7 +3558,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             this.tbEznNumber.TabIndex = 257;
             this.tbEznNumber.Tag = "ID_EZN_NUMBER";
             this.tbEznNumber.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbEznNumber);
+            this.pnlEznPanel.Controls.Add(this.tbEznNumber);
             this.pnlEznPanel.Size = new System.Drawing.Size(1040, 76);
             // 
             // lblTitle261

@@ -42,13 +42,13 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
         /// </summary>
         public void SetCargosPosition(bool isCimSmgs)
         {
-            if (nhmTop < 0 || etsngTop < 0) return;
-            bool swapped = nhmRow.Count > 0 && System.Math.Abs(nhmRow[0].Top - nhmTop) > 3;
+            if (nhmRow.Count == 0 || etsngRow.Count == 0) return;
+            bool swapped = (nhmRow[0].Top > etsngRow[0].Top) != (nhmTop > etsngTop);
             if (swapped == (isCimSmgs && nhmTop > etsngTop)) return;
-            int delta = etsngTop - nhmTop;
+            int delta = etsngRow[0].Top - nhmRow[0].Top;
             SuspendLayout();
-            foreach (var c in nhmRow) c.Top += swapped ? -delta : delta;
-            foreach (var c in etsngRow) c.Top += swapped ? delta : -delta;
+            foreach (var c in nhmRow) c.Top += delta;
+            foreach (var c in etsngRow) c.Top -= delta;
             ResumeLayout();
         }
     }

@@ -66,6 +66,22 @@ namespace ZalleDor.Tests.Registers
             }
         }
 
+        /// <summary>
+        /// The key file as stubs/KeyFiles/make-key.sh makes it, in the key folder of the profile's
+        /// crypto provider, its key loaded (password "secret").
+        /// </summary>
+        private static CryptoProvider KeyFile(RegisterHost host)
+        {
+            var crypto = host.Profile.SignerManager;
+            var keys = (string)typeof(CryptoProvider).GetProperty("CertsFolder", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(crypto);
+            var make = Process.Start(new ProcessStartInfo("sh", string.Format("\"{0}\" \"{1}\" secret", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/KeyFiles/make-key.sh"), keys)) { UseShellExecute = false, RedirectStandardOutput = true });
+            make.StandardOutput.ReadToEnd();
+            make.WaitForExit();
+            Assert.Equal(0, make.ExitCode);
+            Assert.NotNull(crypto.GetSigner("secret"));
+            return crypto;
+        }
+
         [Fact]
         public void SendSignsTheNoteWithTheKeyFileAndHandsItToTheHub()
         {
@@ -75,14 +91,7 @@ namespace ZalleDor.Tests.Registers
                 note.State = ArmDocumentStates.CorrectDraftSync;
                 note.ConsignmentDocumentData.SignMode = "1";
                 host.Storage.DocumentStorage.SaveDocument(note, host.Profile.SignerManager);
-                var crypto = host.Profile.SignerManager;
-                // The key file as stubs/KeyFiles/make-key.sh makes it, in the key folder of the profile's crypto provider.
-                var keys = (string)typeof(CryptoProvider).GetProperty("CertsFolder", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(crypto);
-                var make = Process.Start(new ProcessStartInfo("sh", string.Format("\"{0}\" \"{1}\" secret", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/KeyFiles/make-key.sh"), keys)) { UseShellExecute = false, RedirectStandardOutput = true });
-                make.StandardOutput.ReadToEnd();
-                make.WaitForExit();
-                Assert.Equal(0, make.ExitCode);
-                Assert.NotNull(crypto.GetSigner("secret"));
+                var crypto = KeyFile(host);
                 byte[] sent = null;
                 host.ProfileMembers["get_DocumentService"] = a => Stand<IService>.Make(null, new Dictionary<string, Func<object[], object>>
                 {
@@ -105,6 +114,63 @@ namespace ZalleDor.Tests.Registers
                 Assert.Contains("52345678", Encoding.UTF8.GetString(signed.CanonicalData));
                 // The hub's answer after sending is kept: the note is being registered.
                 Assert.Equal("Registering", host.Storage.DocumentStorage.GetAll().Single().State.Identifier);
+            }
+        }
+
+        [Fact]
+        public void ANoteSyncedWithTheHubIsThenSentByIt()
+        {
+            using (var host = new RegisterHost())
+            {
+                var note = NoteEditorDeleteTests.GuNote("перша");
+                note.State = ArmDocumentStates.CorrectDraftNotSync;
+                host.Storage.DocumentStorage.SaveDocument(note, host.Profile.SignerManager);
+                // A GU note is an electronic one: it is sent signed.
+                KeyFile(host);
+                string sent = null;
+                host.ProfileMembers["get_DocumentService"] = a => Stand<IService>.Make(null, new Dictionary<string, Func<object[], object>>
+                {
+                    { "SaveDocument", x => new ConsignmentDocumentData { OID = "oid-1", StateName = "DraftStateName", Content = ((ConsignmentDocumentData)x[0]).Content } },
+                    { "GetConsignment", x => new ConsignmentDocumentData { OID = (string)x[0], StateName = sent == null ? "DraftStateName" : "SendingStateName", Content = note.ConsignmentDocumentData.Content } },
+                    { "CheckConsignmentForSending", x => new ValidationResult { Errors = new List<ValidationResult>(), Warnings = new List<ValidationResult>() } },
+                    { "SendDocument", x => { sent = (string)x[0]; return null; } },
+                });
+                IDocumentRegisterView view;
+                Register(host, out view);
+                host.Select(MainWindowInterfaceType.DocumentRegister, view, 0);
+
+                // Синхронізувати документ, then Відправити on the same row.
+                view.SyncDocument.Emit(this, EventArgs.Empty);
+                view.Publish.Emit(this, EventArgs.Empty);
+
+                Assert.Equal("oid-1", sent);
+                Assert.Equal("Registering", host.Storage.DocumentStorage.GetAll().Single().State.Identifier);
+            }
+        }
+
+        [Fact]
+        public void SaveVisualFormWritesTheFormOfTheSelectedNote()
+        {
+            using (var host = new RegisterHost())
+            {
+                host.Storage.DocumentStorage.SaveModifiedDocument(Note("перша"), 0, null, null);
+                host.Storage.DocumentStorage.SaveModifiedDocument(Note("друга"), 0, null, null);
+                host.ProfileMembers["get_IsLoggedIn"] = a => true;
+                // The hub draws a note as the bytes of its name.
+                host.ProfileMembers["get_DocumentService"] = a => Stand<IService>.Make(null, new Dictionary<string, Func<object[], object>>
+                {
+                    { "VisualizeConsignmentDocument", x => Encoding.UTF8.GetBytes(((ConsignmentDocumentData)x[0]).Content.DocumentName) },
+                });
+                IDocumentRegisterView view;
+                Register(host, out view);
+                host.Select(MainWindowInterfaceType.DocumentRegister, view, 1);
+                var selected = ((ZalleDor.UI.Controls.DataViews.DocumentView)view.ItemByIndex(1)).Source.PartialDocumentData.Content.Name;
+                var path = Path.Combine(host.Folder, "form.pdf");
+                host.AnswerFileDialog(path);
+
+                view.SaveVisualForm.Emit(this, EventArgs.Empty);
+
+                Assert.Equal(selected, File.ReadAllText(path));
             }
         }
 

@@ -79,6 +79,7 @@ namespace ZalleDor.Tests.Registers
                 { "get_NsiVocabulary", a => Storage.NsiVocabulary },
                 { "get_GU45Storage", a => Storage.GU45Storage },
                 { "get_GU46Storage", a => Storage.GU46Storage },
+                { "get_VisualFormsStorage", a => Storage.VisualFormsStorage },
                 { "get_InformServicesUZ", a => informServicesUZ },
                 { "get_PelnevanHubService", a => pelnevanHubService },
                 { "get_SignerManager", a => ZalleDor.Util.CryptoProvider.GetInstance(_folder, null) },

@@ -156,16 +156,7 @@ namespace ZalleDor.Controller.Doc
             }
             else
                 _View = Parent.ViewManager.PermitsEditorWithOutLimitView();
-            ArrivalTblController.View = _View.DialogView;
-            ArrivalTblController.SettingsSimple = Profile.Settings;
-            DepartureTblController.View = _View.DialogView;
-            DepartureTblController.SettingsSimple = Profile.Settings;
-            RollingStockTblController.View = _View.DialogView;
-            RollingStockTblController.SettingsSimple = Profile.Settings;
-            RollingStockTblController2.View = _View.DialogView;
-            RollingStockTblController2.SettingsSimple = Profile.Settings;
-            AllowedCargoTblController.View = _View.DialogView;
-            AllowedCargoTblController.SettingsSimple = Profile.Settings;
+            ShowTablesInView();
             // The tables start from empty lists, so a new permission shows no limits.
             ArrivalTblController.ArrivalAreas = new List<PCM_Area>();
             DepartureTblController.DepartureAreas = new List<PCM_Area>();
@@ -228,16 +219,7 @@ namespace ZalleDor.Controller.Doc
                 WithLimit = false;
                 _View = Parent.ViewManager.PermitsEditorWithOutLimitView();
             }
-            ArrivalTblController.View = _View.DialogView;
-            ArrivalTblController.SettingsSimple = Profile.Settings;
-            DepartureTblController.View = _View.DialogView;
-            DepartureTblController.SettingsSimple = Profile.Settings;
-            RollingStockTblController.View = _View.DialogView;
-            RollingStockTblController.SettingsSimple = Profile.Settings;
-            RollingStockTblController2.View = _View.DialogView;
-            RollingStockTblController2.SettingsSimple = Profile.Settings;
-            AllowedCargoTblController.View = _View.DialogView;
-            AllowedCargoTblController.SettingsSimple = Profile.Settings;
+            ShowTablesInView();
             // For both kinds of permit, as in ShowDialog, the document's own lists are handed to
             // the tables, so edits made in the tables change these lists and saving reads them back.
             ArrivalTblController.ArrivalAreas = doc.ArrivalAreas;
@@ -260,6 +242,23 @@ namespace ZalleDor.Controller.Doc
             View.SetDateTime(DateFrom, doc.DateFrom == null ? (DateTime?)null : doc.DateFrom.ToDateOrNull());
             View.SetDateTime(DateTo, doc.DateTo == null ? (DateTime?)null : doc.DateTo.ToDateOrNull());
             _View.Show();
+        }
+
+        /// <summary>
+        /// The permit's tables show in the current window and take the profile's settings.
+        /// </summary>
+        private void ShowTablesInView()
+        {
+            ArrivalTblController.View = _View.DialogView;
+            ArrivalTblController.SettingsSimple = Profile.Settings;
+            DepartureTblController.View = _View.DialogView;
+            DepartureTblController.SettingsSimple = Profile.Settings;
+            RollingStockTblController.View = _View.DialogView;
+            RollingStockTblController.SettingsSimple = Profile.Settings;
+            RollingStockTblController2.View = _View.DialogView;
+            RollingStockTblController2.SettingsSimple = Profile.Settings;
+            AllowedCargoTblController.View = _View.DialogView;
+            AllowedCargoTblController.SettingsSimple = Profile.Settings;
         }
 
         public void Delete(GrantedPermissionsPartialDocument source)

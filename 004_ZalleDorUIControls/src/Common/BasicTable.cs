@@ -303,9 +303,12 @@ namespace ZalleDor.UI.Controls.Consignment
         public BasicEditTable()
         {
             DataTable.EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
-            // Cells that turn typed text into the value holders their rows show.
             DataTable.ColumnAdded += (s, e) =>
             {
+                // The controllers know a picker column by the name of the type it shows (Tag).
+                e.Column.Tag = e.Column.ValueType == typeof(Editors.ExtendedColumns.AdminStation) ? "AdminColumn"
+                    : e.Column.ValueType == typeof(Editors.ExtendedColumns.RsOwner) ? "RsOwnerColumn" : e.Column.ValueType?.Name;
+                // Cells that turn typed text into the value holders their rows show.
                 if (e.Column.ValueType == typeof(Editors.ExtendedColumns.EmptyWeightColumn))
                     e.Column.CellTemplate = new Editors.ExtendedColumns.EmptyWeightColumnCell();
                 if (e.Column.ValueType == typeof(Editors.ExtendedColumns.NumericColumn))
@@ -341,9 +344,6 @@ namespace ZalleDor.UI.Controls.Consignment
             };
             DataTable.CellContentClick += DataTable_DelColumnClick;
             DataTable.AllowDrop = true;
-            // The controllers know a picker column by the name of the type it shows (Tag).
-            DataTable.ColumnAdded += (s, e) => e.Column.Tag = e.Column.ValueType == typeof(Editors.ExtendedColumns.AdminStation) ? "AdminColumn"
-                : e.Column.ValueType == typeof(Editors.ExtendedColumns.RsOwner) ? "RsOwnerColumn" : e.Column.ValueType?.Name;
             DataTable.MouseDown += DataTable_MouseDown;
             DataTable.DragOver += (s, e) => e.Effect = DragDropEffects.Move;
             DataTable.DragDrop += DataTable_DragDrop;

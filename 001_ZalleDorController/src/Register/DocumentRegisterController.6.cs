@@ -257,6 +257,7 @@ namespace ZalleDor.Controller.Register
 				Logger.Instance.Log(Logger.MessageType.Debug, $"Start saving document {armDoc.OID} with revision {armDoc.ConsignmentDocumentData.Revision}");
 				Profile.DocumentStorage.SaveDocument(armDoc, Profile.SignerManager);
 				Logger.Instance.Log(Logger.MessageType.Debug, $"Saved document {armDoc.OID}");
+				SaveDocOperationIfNotDraft(Profile, armDoc);
 			}
 			catch (CommunicationException e)
 			{
@@ -279,7 +280,7 @@ namespace ZalleDor.Controller.Register
 		/// <summary>
 		/// Draft and template states never produce wagon operation records.
 		/// </summary>
-		private void SaveDocOperationIfNotDraft(ArmConsignmentDocument armDoc)
+		internal static void SaveDocOperationIfNotDraft(IProfile profile, ArmConsignmentDocument armDoc)
 		{
 			try
 			{
@@ -292,7 +293,7 @@ namespace ZalleDor.Controller.Register
 				   )
 				{
 					Logger.Instance.Log(Logger.MessageType.Debug, $"Start saving operation with wagon");
-					Profile.WagonsOperationsStorage.SaveDocumentOperation(armDoc, Profile.SignerManager);
+					profile.WagonsOperationsStorage.SaveDocumentOperation(armDoc, profile.SignerManager);
 					Logger.Instance.Log(Logger.MessageType.Debug, $"Save document operations in local database is done");
 				}
 			}

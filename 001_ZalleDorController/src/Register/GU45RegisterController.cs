@@ -204,6 +204,7 @@ namespace ZalleDor.Controller.Register
 
                 Logger.Instance.Log (Logger.MessageType.Debug, string.Format ("Gu45. Start saving document {0} with revision {1}", info.WosId, info.Revision));
                 Profile.GU45Storage.SaveGU45Document (g45, info);
+                Profile.WagonsOperationsStorage.SaveGu45Operations (info);
                 ViewManager.MessageBox ("Документ успішно оновлений", "Оновлення", ModalResult.OK, MessagePriority.Useful);
                 // ForceUpdate(false) reloads the register after a refresh.
                 this.ForceUpdate (false);

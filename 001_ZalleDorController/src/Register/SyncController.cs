@@ -566,6 +566,7 @@ namespace ZalleDor.Controller.Register
                 if (string.IsNullOrEmpty(wosDoc.StateDate))
                     wosDoc.StateDate = DateTime.Now.ToString("s", CultureInfo.InvariantCulture);
                 _profile.DocumentStorage.SaveDocument(armDoc, _profile.SignerManager);
+                DocumentRegisterController.SaveDocOperationIfNotDraft(_profile, armDoc);
             }
 
             private void DeleteRemoteDocument(ArmPartialConsignmentDocument doc)

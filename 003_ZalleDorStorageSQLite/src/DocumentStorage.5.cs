@@ -155,7 +155,7 @@ namespace ZalleDor.Storage.SQLite
                     if (CoverType.HasValue)
                         _typeFilter = "[type_code] = " + CoverType;
 
-                    _queryFilter = " (Consignment.OID IN (Select Distinct doc_id From CoverDocLinks where cover_id IN (select Distinct id from CoverDoc where reg_num = @regNum AND " + _typeFilter + " )))";
+                    _queryFilter = " (Consignment.OID IN (Select Distinct doc_id From CoverDocLinks where cover_id IN (select Distinct wos_id from CoverDoc where reg_num = @regNum AND " + _typeFilter + " )))";
                     useNumber = true;
                 }
 
@@ -297,10 +297,11 @@ namespace ZalleDor.Storage.SQLite
                     filterQuantityQuerySum = " (select Distinct id from CoverDoc where reg_num = @coverNumber AND " + _typeFilter + ")";
                     parameters.Add(new KeyValuePair<string, string>("@coverNumber", criteria.DocumentNumber));
                     // Consignments are matched either through CoverDocLinks here or through
-                    // ModifiedCoverDocLinks below; both reuse the same cover-id subquery and the
-                    // @coverNumber parameter.
-                    filterQuantitySinceValues = " (OID IN (Select Distinct doc_id From CoverDocLinks where cover_id IN " + filterQuantityQuerySum + @" ))";
-                    filterCoverDoc = " (OID IN (Select Distinct doc_id From ModifiedCoverDocLinks where cover_id IN " + filterQuantityQuerySum + @" ))";
+                    // ModifiedCoverDocLinks below; the links hold the covers' hub ids, so both
+                    // take the hub ids of the covers with the @coverNumber.
+                    string coverWosIds = " (select Distinct wos_id from CoverDoc where reg_num = @coverNumber AND " + _typeFilter + ")";
+                    filterQuantitySinceValues = " (OID IN (Select Distinct doc_id From CoverDocLinks where cover_id IN " + coverWosIds + @" ))";
+                    filterCoverDoc = " (OID IN (Select Distinct doc_id From ModifiedCoverDocLinks where cover_id IN " + coverWosIds + @" ))";
                 }
                 #endregion
 
@@ -345,7 +346,7 @@ namespace ZalleDor.Storage.SQLite
                 // matched consignments.
                 string selectAdjCoverQuery = @"Select Distinct CoverDoc.* from CoverDoc left join 
                                                      CoverDocLinks 
-                ON CoverDoc.Id = CoverDocLinks.cover_id
+                ON CoverDoc.wos_id = CoverDocLinks.cover_id
                 where (CoverDocLinks.doc_id IN 
                                                 (SELECT                                
                                                 [OID]                       
@@ -358,7 +359,7 @@ namespace ZalleDor.Storage.SQLite
 
                 // This is built from the same filter text as the partial query. It is handed to
                 // ReadAdjacentDoc for every row.
-                var CarriagesDictionary = GetAllCarriagesForSearchDocuments(filter);
+                var CarriagesDictionary = GetAllCarriagesForSearchDocuments(filter, parameters);
 
                 try
                 {
@@ -405,9 +406,19 @@ namespace ZalleDor.Storage.SQLite
                 return items;
             }
         }
-        private List<KeyValuePair<string, string>> GetAllCarriagesForSearchDocuments(string whereQuery)
+        private List<KeyValuePair<string, string>> GetAllCarriagesForSearchDocuments(string whereQuery, List<KeyValuePair<string, string>> parameters)
         {
-            return new List<KeyValuePair<string, string>>();
+            List<KeyValuePair<string, string>> lstCarriages = new List<KeyValuePair<string, string>>();
+            using (SQLiteCommand command = GetConnection().GetCommand())
+            {
+                command.CommandText = "Select [OID], [Number] from [CarriagesAndContainers] where [OID] IN (SELECT [OID] FROM [Consignment] " + whereQuery + ")";
+                foreach (KeyValuePair<string, string> parameter in parameters)
+                    AddParam(command, parameter.Key, parameter.Value);
+                using (SQLiteDataReader reader = command.ExecuteReader())
+                    while (reader.Read())
+                        lstCarriages.Add(new KeyValuePair<string, string>(reader.TryGetString("OID"), reader.TryGetString("Number")));
+            }
+            return lstCarriages;
         }
         public ArmPartialConsignmentDocument GetItemByOID(string OID)
         {

@@ -572,7 +572,11 @@ namespace ZalleDor.Controller.Register
             try
             {
                 splash.SetMessage("Підготовка до перегляду супровідного документу...");
-                ViewCtrlCover.Edit(coverdoc, null, false);
+                // The cover editor keeps one view, so the previous one is hidden before it is shown
+                // again.
+                if (viewPrevious != null)
+                    viewPrevious.Hide();
+                ViewCtrlCover.Edit(coverdoc, null, false, true);
 
                 // CoverViewCurrent is the cover editor's view (InitNewView). The handlers are added
                 // on every view, so repeated views of covers add them again.
@@ -587,8 +591,6 @@ namespace ZalleDor.Controller.Register
                 CoverViewCurrent.NextDocument.Enabled = RegisterView.SelectedRowIndex < RegisterView.RowsCount - 1;
                 CoverViewCurrent.Save.Enabled = false;
                 CoverViewCurrent.Save.Allowed = false;
-                if (viewPrevious != null)
-                    viewPrevious.Hide();
                 viewPrevious = CoverViewCurrent;
             }
             catch (UnsupportedViewException ex)

@@ -1364,11 +1364,12 @@ namespace ZalleDor.Controller.Register
         /// </summary>
         /// <param name="origin">Ссылка на перевозочный документ</param>
         /// <param name="showInPiRegister">Показывать действия с электронными данными для Предварительного информирования</param>
-        public void Edit(ZalleDor.Dom.CoverReference origin, IPiEDoc piDoc, bool showInPiRegister = false)
+        /// <param name="isAdjacent">Показывать документ в реестре связанных документов</param>
+        public void Edit(ZalleDor.Dom.CoverReference origin, IPiEDoc piDoc, bool showInPiRegister = false, bool isAdjacent = false)
         {
             // The view is created only once per controller, so later calls reuse the same view and
             // its event handlers.
-            InitView(false, showInPiRegister);
+            InitView(isAdjacent, showInPiRegister);
             _TempFilePath = null;
             _TempUserDataFilePath = null;
             _PiEDoc = piDoc;

@@ -79,6 +79,7 @@ namespace ZalleDor.Tests.Registers
                 { "get_NsiVocabulary", a => Storage.NsiVocabulary },
                 { "get_GU45Storage", a => Storage.GU45Storage },
                 { "get_GU46Storage", a => Storage.GU46Storage },
+                { "get_FDU92Storage", a => Storage.FDU92Storage },
                 { "get_WagonsOperationsStorage", a => Storage.WagsOperationsStorage },
                 { "get_CoversStorage", a => Storage.CoversStorage },
                 { "get_PIStorage", a => Storage.PIStorage },

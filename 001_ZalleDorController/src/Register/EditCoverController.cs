@@ -1321,10 +1321,10 @@ namespace ZalleDor.Controller.Register
 
         private void SetEditViewPiBtn(string coverTypeCode)
         {
-            // Only these type codes get the pre-notification button. Code "271" opens the
-            // package-document editor in EditViewPiInvoice, but it never shows the button from
-            // here.
-            if (coverTypeCode != "190" && coverTypeCode != "325" && coverTypeCode != "380" && coverTypeCode != "935")
+            // Only the type codes that EditViewPiInvoice opens an editor for get the
+            // pre-notification button: the invoices (190, 325, 380, 935) and the packing lists
+            // (320, 271).
+            if (coverTypeCode != "190" && coverTypeCode != "325" && coverTypeCode != "380" && coverTypeCode != "935" && coverTypeCode != "320" && coverTypeCode != "271")
             {
                 ViewCtrl.SetVisible(_PiEditViewBtn, false);
             }

@@ -1,0 +1,77 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using LordaLia.WebOffice;
+using LordaLia.WebOffice.Hub.Interfaces;
+using PreInform.DocService.Interface;
+using Xunit;
+using ZalleDor.Controller.Nsi;
+using ZalleDor.Controller.Register;
+using ZalleDor.Dom;
+using ZalleDor.UI.Interface;
+using ZalleDor.UI.Interface.Document;
+
+namespace ZalleDor.Tests.Registers
+{
+    /// <summary>
+    /// Супровідні документи → preliminary information: a cover of type 320 (ГУ) and one of 271
+    /// (СМГС) offer the packing list; it is made in its editor and sent with the cover, linked to
+    /// the cover's hub id.
+    /// </summary>
+    public class CoverPackingListTests
+    {
+        [Fact]
+        public void APackingListIsMadeSavedAndLinkedFromCoversOf320And271()
+        {
+            SynchronizationContext.SetSynchronizationContext(new SynchronizationContext());
+            using (var host = new RegisterHost())
+            {
+                IDocumentEditorView cover = null, packDoc = null;
+                host.ViewMembers["NewCoverDocument"] = a => cover = host.Views.NewCoverDocument((bool)a[0], (bool)a[1]);
+                host.ViewMembers["PiPackDocEditor"] = a => packDoc = host.Views.PiPackDocEditor((bool)a[0]);
+                var pdf = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../018_ZalleDor/Help.pdf");
+                host.ViewMembers["OpenFileView"] = a => Stand<IModalView>.Make(null, new Dictionary<string, Func<object[], object>>
+                {
+                    { "ShowModal", x => ModalResult.Ok },
+                    { "String", x => pdf },
+                });
+                var hubId = 6000UL;
+                host.ProfileMembers["get_IsLoggedIn"] = a => true;
+                host.ProfileMembers["get_DocumentService"] = a => Stand<IService>.Make(null, new Dictionary<string, Func<object[], object>>
+                {
+                    { "AddCoverDoc", x => ++hubId },
+                    { "GetCoverDocHeader", x => new CoverDocHeader { Id = (string)x[0], Revision = 1 } },
+                    { "SaveEData", x => new EDataInfo { Header = new EDataHeader { Id = "9" + hubId, Revision = 1 } } },
+                    { "AddEDataToCoverDoc", x => new EDataHeader { Id = ((EDataHeader)x[0]).Id, Revision = 2, Version = "1" } },
+                });
+                var register = new CoversRegisterController(host, new NsiController(host));
+                var view = host.Views.CoversRegisterView();
+                register.RegisterView = view;
+                host.Select(MainWindowInterfaceType.CoversRegister, view, 0);
+
+                foreach (var type in new[] { "320", "271" })
+                {
+                    view.New.Emit(this, EventArgs.Empty);
+                    var editor = cover.DialogView;
+                    ((RadioButton)editor.GetControlByID(ControlId.Intern(type == "320" ? "ID_COVER_GU" : "ID_COVER_SMGS"))).Checked = true;
+                    ConsignmentRegisterTests.Type(editor, ControlId.Intern("ID_COVER_TYPE_CODE"), type);
+                    ConsignmentRegisterTests.Type(editor, ControlId.Intern("ID_COVER_REG_NUM"), "PL-" + type);
+                    ((Button)editor.GetControlByID(ControlId.Intern("ID_FILE_PATH_BTN"))).PerformClick();
+                    Assert.True(editor.VisibleFlag(ControlId.Intern("ID_PI_EDIT_VIEW_BTN")));
+
+                    ((Button)editor.GetControlByID(ControlId.Intern("ID_PI_EDIT_VIEW_BTN"))).PerformClick();
+                    packDoc.DialogView.SetString(ControlId.Intern("ID_NAME"), "Пакувальний лист " + type);
+                    packDoc.Save.Emit(this, EventArgs.Empty);
+                    cover.Save.Emit(this, EventArgs.Empty);
+
+                    var linked = host.Storage.PIStorage.GetPiEDocsByCoverId(hubId.ToString(), false).Single();
+                    Assert.Equal(PiDocType.PackageDocument, linked.Type);
+                    Assert.Contains("Пакувальний лист " + type, System.Text.Encoding.UTF8.GetString(linked.XmlData));
+                }
+            }
+        }
+    }
+}

@@ -1321,10 +1321,10 @@ namespace ZalleDor.Controller.Register
 
         private void SetEditViewPiBtn(string coverTypeCode)
         {
-            // Only these type codes get the pre-notification button. Code "271" opens the
-            // package-document editor in EditViewPiInvoice, but it never shows the button from
-            // here.
-            if (coverTypeCode != "190" && coverTypeCode != "325" && coverTypeCode != "380" && coverTypeCode != "935")
+            // Only the type codes that EditViewPiInvoice opens an editor for get the
+            // pre-notification button: the invoices (190, 325, 380, 935) and the packing lists
+            // (320, 271).
+            if (coverTypeCode != "190" && coverTypeCode != "325" && coverTypeCode != "380" && coverTypeCode != "935" && coverTypeCode != "320" && coverTypeCode != "271")
             {
                 ViewCtrl.SetVisible(_PiEditViewBtn, false);
             }
@@ -1364,11 +1364,12 @@ namespace ZalleDor.Controller.Register
         /// </summary>
         /// <param name="origin">Ссылка на перевозочный документ</param>
         /// <param name="showInPiRegister">Показывать действия с электронными данными для Предварительного информирования</param>
-        public void Edit(ZalleDor.Dom.CoverReference origin, IPiEDoc piDoc, bool showInPiRegister = false)
+        /// <param name="isAdjacent">Показывать документ в реестре связанных документов</param>
+        public void Edit(ZalleDor.Dom.CoverReference origin, IPiEDoc piDoc, bool showInPiRegister = false, bool isAdjacent = false)
         {
             // The view is created only once per controller, so later calls reuse the same view and
             // its event handlers.
-            InitView(false, showInPiRegister);
+            InitView(isAdjacent, showInPiRegister);
             _TempFilePath = null;
             _TempUserDataFilePath = null;
             _PiEDoc = piDoc;

@@ -436,9 +436,10 @@ namespace ZalleDor.Controller.Register
             }
             finally
             {
-                // The splash is closed on every path, including the early return and both handled
-                // exception types.
+                // The splash is closed and the main window enabled again on every path, including
+                // the early return and both handled exception types.
                 splashView.SplashClose();
+                mainWindow.Enable();
             }
         }
 

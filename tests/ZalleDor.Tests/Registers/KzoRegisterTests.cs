@@ -1,0 +1,56 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Reporter.Client.Interface;
+using Xunit;
+using ZalleDor.Controller.Register;
+using ZalleDor.Dom;
+using ZalleDor.UI.Controls;
+using ZalleDor.UI.Controls.DataViews;
+using ZalleDor.UI.Interface;
+using ZalleDor.UI.Interface.Register;
+
+namespace ZalleDor.Tests.Registers
+{
+    /// <summary>
+    /// Телеграми КЗО: Перегляд shows the selected telegram's text from the hub and leaves the main
+    /// window usable.
+    /// </summary>
+    public class KzoRegisterTests
+    {
+        private static KzoBriefInfo Telegram(long telId, long telIdMain)
+        {
+            return new KzoBriefInfo(new KzoTelegramInfo { TelId = telId, TelIdMain = telIdMain, NumAndDate = "КЗО-" + telId + " від 01.12.2026" });
+        }
+
+        [Fact]
+        public void ViewShowsEachSelectedTelegramsTextAndTheWindowStaysUsable()
+        {
+            var hub = Stand<IInformService>.Make(null, new Dictionary<string, Func<object[], object>>
+            {
+                { "GetKzoRtpContentById", a => "<p>КЗО " + a[0] + "</p>" },
+            });
+            using (var host = new RegisterHost(pelnevanHubService: hub))
+            {
+                host.Storage.InformServicesDocsStorage.SaveBriefKzoDocument(Telegram(8101, 8101));
+                host.Storage.InformServicesDocsStorage.SaveBriefKzoDocument(Telegram(8201, 8201));
+                var controller = new KzoRegisterController(host, null);
+                var view = host.Views.KzoRegisterView();
+                controller.RegisterView = view;
+
+                var shown = new List<string>();
+                foreach (var row in new[] { 0, 1 })
+                {
+                    host.Select(MainWindowInterfaceType.KzoRegister, view, row);
+                    ((IDocumentRegisterActions)view).View.Emit(this, EventArgs.Empty);
+                    var viewer = ((Control)view).Parent.Controls.OfType<PDFViewerBase>().Single();
+                    shown.Add(File.ReadAllText(viewer.FileName));
+                    Assert.True(viewer.Enabled);
+                }
+                Assert.Equal(new[] { "<p>КЗО 8101</p>", "<p>КЗО 8201</p>" }, shown.OrderBy(x => x));
+            }
+        }
+    }
+}

@@ -397,7 +397,8 @@ namespace ZalleDor.Storage.SQLite
         }
 
         /// <summary>
-        /// All KZO telegrams, newest first (KzoSearchInfo holds no filters).
+        /// All KZO telegrams (KzoSearchInfo holds no filters): the final editions newest first,
+        /// each followed by its own changes in the order they came, as the register groups them.
         /// </summary>
         public IEnumerable<KzoBriefInfo> FindKzoDocuments(KzoSearchInfo criteria, int limit, ref int page, out int count)
         {
@@ -406,7 +407,7 @@ namespace ZalleDor.Storage.SQLite
                 item.Id = id;
                 item.IsReaded = isReaded;
                 item.IsChecked = isChecked;
-            });
+            }).OrderByDescending(x => x.Data.TelIdMain).ThenBy(x => x.Data.TelId != x.Data.TelIdMain).ThenBy(x => x.Id);
         }
 
         public KzoBriefInfo GetKzoByOID(int id)

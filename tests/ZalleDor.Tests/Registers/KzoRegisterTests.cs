@@ -16,7 +16,7 @@ namespace ZalleDor.Tests.Registers
 {
     /// <summary>
     /// Телеграми КЗО: Перегляд shows the selected telegram's text from the hub and leaves the main
-    /// window usable.
+    /// window usable; Зміни телеграми lists each change under its own telegram.
     /// </summary>
     public class KzoRegisterTests
     {
@@ -50,6 +50,28 @@ namespace ZalleDor.Tests.Registers
                     Assert.True(viewer.Enabled);
                 }
                 Assert.Equal(new[] { "<p>КЗО 8101</p>", "<p>КЗО 8201</p>" }, shown.OrderBy(x => x));
+            }
+        }
+
+        [Fact]
+        public void EachChangeIsListedUnderItsOwnTelegram()
+        {
+            using (var host = new RegisterHost())
+            {
+                // As the hub may list them: both final editions, then their changes.
+                foreach (var telegram in new[] { Telegram(8101, 8101), Telegram(8201, 8201), Telegram(8202, 8201), Telegram(8102, 8101) })
+                    host.Storage.InformServicesDocsStorage.SaveBriefKzoDocument(telegram);
+                var controller = new KzoRegisterController(host, null);
+                var view = host.Views.KzoRegisterView();
+                controller.RegisterView = view;
+                host.Select(MainWindowInterfaceType.KzoRegister, view, 0);
+
+                Assert.Equal(2, view.RowsCount);
+                foreach (var row in new[] { 0, 1 })
+                {
+                    var kzo = ((KzoView)view.ItemByIndex(row)).Source;
+                    Assert.Equal(kzo.Data.TelId + 1, kzo.Changes.Single().Data.TelId);
+                }
             }
         }
     }

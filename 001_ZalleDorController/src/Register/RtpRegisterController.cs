@@ -112,11 +112,12 @@ namespace ZalleDor.Controller.Register
 
             base.OnViewCaptured(view);
             // These handlers are detached in OnViewReleased; both methods must subscribe and
-            // unsubscribe the same pair.
+            // unsubscribe the same ones.
             if (view is IDocumentRegisterActions action)
             {
                 action.Sync.Emitted += HandleSync;
                 action.Find.Emitted += doFind;
+                action.Export.Emitted += HandleExport;
             }
         }
 
@@ -133,6 +134,7 @@ namespace ZalleDor.Controller.Register
             {
                 action.Sync.Emitted -= HandleSync;
                 action.Find.Emitted -= doFind;
+                action.Export.Emitted -= HandleExport;
             }
             base.OnViewReleased(view);
         }
@@ -221,6 +223,24 @@ namespace ZalleDor.Controller.Register
             {
                 splashView.SplashClose();
             }
+        }
+
+        /// <summary>
+        /// Експорт документа: the selected telegram's text, as Перегляд gets it from the hub, into
+        /// the file the user chooses.
+        /// </summary>
+        private void HandleExport(object sender, EventArgs e)
+        {
+            if (SelectedEntityItem == null)
+                return;
+            var content = KzoRegisterController.GetKzoRtpContentById(Profile, SelectedEntityItem.TelId);
+            if (content == null)
+            {
+                ViewManager.MessageBox("Помилка під час отримання даних з сервера. За більш детальною інформацією дивіться в журналі помилок",
+                         "Помилка під час отримання даних з сервера", ModalResult.MB_OK, MessagePriority.Middle);
+                return;
+            }
+            ExportDocument(System.Text.Encoding.Default.GetBytes(content), SelectedEntityItem.TelId + ".html");
         }
 
         private void NextDocument_Emitted(object sender, EventArgs e)

@@ -58,8 +58,7 @@ namespace ZalleDor.Controller.Register
     private void FillViewWithSearchSettings(PelnevanActSearchInfo info)
     {
       View.SetChoice(_DocType, info.DocType);
-      // The document number is set as a choice here but read back as plain text on save.
-      View.SetChoice(_DocNumber, info.DocNumber);
+      View.SetString(_DocNumber, info.DocNumber);
       View.SetString(_ContractNumber, info.ContractNumber);
 
       // A non-null date string that cannot be parsed throws here.
@@ -86,9 +85,9 @@ namespace ZalleDor.Controller.Register
       // Only the filter stored for this controller's document kind is replaced, and the other one
       // is kept.
       if (_DocTypeFor == PelnevanDocumentTypeFor.Client)
-        Settings.PelnevanDocClientSearchInfo = new PelnevanDocSearchInfo(_DocTypeFor);
+        Settings.PelnevanActClientSearchInfo = new PelnevanActSearchInfo(_DocTypeFor);
       else
-        Settings.PelnevanDocWagonSearchInfo = new PelnevanDocSearchInfo(_DocTypeFor);
+        Settings.PelnevanActWagonSearchInfo = new PelnevanActSearchInfo(_DocTypeFor);
     }
 
     public PelnevanActSearchInfo Ask(PelnevanActSearchInfo searchInfo)

@@ -75,7 +75,7 @@ namespace ZalleDor.Controller.Register
 			#region PelnevanDocSearchInfo
 
 			View.SetChoice(_DocType, info.DocType);
-			View.SetChoice(_DocNumber, info.DocNumber);
+			View.SetString(_DocNumber, info.DocNumber);
 			View.SetString(_ContractNumber, info.ContractNumber);
 
 			// A null date string leaves the picker empty; any other value must parse as a date or

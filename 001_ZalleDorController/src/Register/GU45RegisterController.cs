@@ -486,6 +486,8 @@ namespace ZalleDor.Controller.Register
                 if (PDFViewer == null)
                     return;
             }
+            // The view covers the register: its close button hides it over the list again.
+            v.EnableCloseBtn = true;
             var mainWindow = ViewManager.MainWindowView ();
             mainWindow.Disable ();
 

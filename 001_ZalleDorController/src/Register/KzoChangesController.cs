@@ -102,6 +102,8 @@ namespace ZalleDor.Controller.Register
                 // the same name in the temp folder.
                 string fileName = SelectedEntityItem.Data.TelId.ToString() + ".html";
                 _pdfViewer = ViewManager.PDFViewer(DocumentViewType.HtmlKzoRtpFile);
+                // Its close button hides it over the list again.
+                _pdfViewer.EnableCloseBtn = true;
                 // Returns null when the service fails twice; Encoding.GetBytes then throws, and
                 // the outer catch shows the error.
                 string fileContent = GetKzoRtpContentById();

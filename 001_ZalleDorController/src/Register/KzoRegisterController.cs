@@ -339,6 +339,8 @@ namespace ZalleDor.Controller.Register
 
             if (PDFViewer == null)
                 return;
+            // Its close button hides it over the list again.
+            PDFViewer.EnableCloseBtn = true;
 
             // Если есть выделенная строка, то в журнал запишется ее ID
             if (SelectedEntityItem != null)

@@ -277,26 +277,39 @@ namespace ZalleDor.Tests.Registers
             }
         }
 
+        /// <summary>Перегляд of a GU note with its wagon's cargo, as the register runs it.</summary>
+        private static Control ViewGuNote(RegisterHost host)
+        {
+            var note = Note("перша");
+            var cargo = note.ConsignmentDocumentData.Content.LoadingStructure.Wagons[0].Cargos[0];
+            cargo.EtsngInfo = new EtsngInfo { Code = "011005", Name = "Пшениця" };
+            cargo.Weight = 64250;
+            host.Storage.DocumentStorage.SaveModifiedDocument(note, 0, null, null);
+            IDocumentRegisterView view;
+            var register = Register(host, out view);
+            host.Select(MainWindowInterfaceType.DocumentRegister, view, 0);
+
+            view.View.Emit(view, EventArgs.Empty);
+
+            var viewer = (DocumentViewerController)typeof(DocumentRegisterController)
+                .GetProperty("ViewCtrl", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(register);
+            return (Control)viewer.View;
+        }
+
         [Fact]
         public void ViewShowsTheSelectedNote()
         {
             using (var host = new RegisterHost())
             {
-                host.Storage.DocumentStorage.SaveModifiedDocument(Note("перша"), 0, null, null);
-                IDocumentRegisterView view;
-                var register = Register(host, out view);
-                host.Select(MainWindowInterfaceType.DocumentRegister, view, 0);
+                var shown = Texts(ViewGuNote(host)).ToList();
 
-                view.View.Emit(this, EventArgs.Empty);
-
-                var viewer = (DocumentViewerController)typeof(DocumentRegisterController)
-                    .GetProperty("ViewCtrl", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(register);
                 Assert.Empty(host.Messages);
-                // The stations named from the reference books, and the wagon.
-                var shown = Texts((Control)viewer.View).ToList();
+                // The stations named from the reference books, the wagon, and its cargo and weight.
                 Assert.Contains("(320001) Киев-Пассажирский", shown);
                 Assert.Contains("(372002) Львов", shown);
                 Assert.Contains("52345678", shown);
+                Assert.Contains("(011005) Пшениця", shown);
+                Assert.Contains("64250 кг", shown);
             }
         }
 

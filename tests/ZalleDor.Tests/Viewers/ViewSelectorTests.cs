@@ -1,3 +1,4 @@
+using System;
 using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Dom.Core;
 using LordaLia.WebOffice.Dom.Nsi;
@@ -40,6 +41,21 @@ namespace ZalleDor.Tests.Viewers
         {
             Assert.Equal(expected, ViewSelector.SelectView(x => x, Note(blank, kind)));
             Assert.Equal(expected, ViewSelector.Select(x => x, Note(blank, kind)));
+        }
+
+        [Fact]
+        public void TheViewerOfEveryKindOpens()
+        {
+            using (var host = new ZalleDor.Tests.Registers.RegisterHost())
+            {
+                foreach (DocumentViewType type in Enum.GetValues(typeof(DocumentViewType)))
+                {
+                    // A kind with no viewer page is refused as such; a page whose blocks give one
+                    // id twice could not be shown.
+                    var error = Record.Exception(() => host.Views.DocumentViewerView(type, false));
+                    Assert.True(error == null || error is ArgumentException, type + ": " + error);
+                }
+            }
         }
 
         [Fact]

@@ -1,13 +1,10 @@
 namespace ZalleDor.UI.Controls.Consignment.Viewers.Controls
 {
     /// <summary>
-    /// Viewer block: cargo and carriage details without scrap-metal data. Its read-only fields carry the ids the viewer controllers fill.
+    /// Viewer block: cargo and carriage details without scrap-metal data (GU container note): the
+    /// cargo block of the SMGS note, whose ids the GU cargo controller fills.
     /// </summary>
-    public partial class CargoAndTranspInfoNoScrapViewer : ZalleDor.UI.Controls.Consignment.Viewers.Controls.BorderControl
+    public class CargoAndTranspInfoNoScrapViewer : SMGS.Controls.CargoAndTransportationInformationViewer
     {
-        public CargoAndTranspInfoNoScrapViewer()
-        {
-            InitializeComponent();
-        }
     }
 }

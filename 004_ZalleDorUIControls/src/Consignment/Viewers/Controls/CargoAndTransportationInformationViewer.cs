@@ -1,13 +1,10 @@
 namespace ZalleDor.UI.Controls.Consignment.Viewers.Controls
 {
     /// <summary>
-    /// Viewer block: cargo and carriage details. Its read-only fields carry the ids the viewer controllers fill.
+    /// Viewer block: cargo and carriage details of a GU note, the same block as the SMGS note's: the
+    /// GU cargo controller fills the ids that the SMGS one (derived from it) fills.
     /// </summary>
-    public partial class CargoAndTransportationInformationViewer : ZalleDor.UI.Controls.Consignment.Viewers.Controls.BorderControl
+    public class CargoAndTransportationInformationViewer : SMGS.Controls.CargoAndTransportationInformationViewer
     {
-        public CargoAndTransportationInformationViewer()
-        {
-            InitializeComponent();
-        }
     }
 }

@@ -5,13 +5,11 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.Controls
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.Label lblTitle0;
         private System.Windows.Forms.Label lblCaption1;
-        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbDeliveryTime;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox txtUnCode;
         private System.Windows.Forms.Label lblCaption3;
-        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox dtpPlanDate;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox txtDangerClass;
         private System.Windows.Forms.Label lblCaption5;
-        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbDateReceive;
-        private System.Windows.Forms.Label lblCaption7;
-        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbPlanNum;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox txtCrashCard;
 
         protected override void Dispose(bool disposing)
         {
@@ -32,13 +30,11 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.Controls
         {
             this.lblTitle0 = new System.Windows.Forms.Label();
             this.lblCaption1 = new System.Windows.Forms.Label();
-            this.tbDeliveryTime = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.txtUnCode = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
             this.lblCaption3 = new System.Windows.Forms.Label();
-            this.dtpPlanDate = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.txtDangerClass = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
             this.lblCaption5 = new System.Windows.Forms.Label();
-            this.tbDateReceive = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
-            this.lblCaption7 = new System.Windows.Forms.Label();
-            this.tbPlanNum = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.txtCrashCard = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
             this.SuspendLayout();
             // 
             // lblTitle0
@@ -60,19 +56,19 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.Controls
             this.lblCaption1.Name = "lblCaption1";
             this.lblCaption1.Size = new System.Drawing.Size(195, 16);
             this.lblCaption1.TabIndex = 1;
-            this.lblCaption1.Text = "Доставка час";
+            this.lblCaption1.Text = "Код ООН";
             this.lblCaption1.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption1);
             // 
-            // tbDeliveryTime
+            // txtUnCode
             // 
-            this.tbDeliveryTime.Location = new System.Drawing.Point(205, 24);
-            this.tbDeliveryTime.Name = "tbDeliveryTime";
-            this.tbDeliveryTime.Size = new System.Drawing.Size(47, 20);
-            this.tbDeliveryTime.TabIndex = 2;
-            this.tbDeliveryTime.Tag = "ID_DELIVERY_TIME";
-            this.tbDeliveryTime.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbDeliveryTime);
+            this.txtUnCode.Location = new System.Drawing.Point(205, 24);
+            this.txtUnCode.Name = "txtUnCode";
+            this.txtUnCode.Size = new System.Drawing.Size(47, 20);
+            this.txtUnCode.TabIndex = 2;
+            this.txtUnCode.Tag = "ID_CARGO_OON_ID";
+            this.txtUnCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.txtUnCode);
             // 
             // lblCaption3
             // 
@@ -80,19 +76,19 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.Controls
             this.lblCaption3.Name = "lblCaption3";
             this.lblCaption3.Size = new System.Drawing.Size(195, 16);
             this.lblCaption3.TabIndex = 3;
-            this.lblCaption3.Text = "Дата створення планового завдання";
+            this.lblCaption3.Text = "Клас/підклас небезпеки";
             this.lblCaption3.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption3);
             // 
-            // dtpPlanDate
+            // txtDangerClass
             // 
-            this.dtpPlanDate.Location = new System.Drawing.Point(467, 24);
-            this.dtpPlanDate.Name = "dtpPlanDate";
-            this.dtpPlanDate.Size = new System.Drawing.Size(47, 20);
-            this.dtpPlanDate.TabIndex = 4;
-            this.dtpPlanDate.Tag = "ID_PLAN_DATE";
-            this.dtpPlanDate.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.dtpPlanDate);
+            this.txtDangerClass.Location = new System.Drawing.Point(467, 24);
+            this.txtDangerClass.Name = "txtDangerClass";
+            this.txtDangerClass.Size = new System.Drawing.Size(47, 20);
+            this.txtDangerClass.TabIndex = 4;
+            this.txtDangerClass.Tag = "ID_CARGO_DANG_CLS";
+            this.txtDangerClass.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.txtDangerClass);
             // 
             // lblCaption5
             // 
@@ -100,39 +96,19 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.Controls
             this.lblCaption5.Name = "lblCaption5";
             this.lblCaption5.Size = new System.Drawing.Size(195, 16);
             this.lblCaption5.TabIndex = 5;
-            this.lblCaption5.Text = "Дата одержання";
+            this.lblCaption5.Text = "№ аварійної картки";
             this.lblCaption5.AutoEllipsis = true;
             this.Controls.Add(this.lblCaption5);
             // 
-            // tbDateReceive
+            // txtCrashCard
             // 
-            this.tbDateReceive.Location = new System.Drawing.Point(205, 48);
-            this.tbDateReceive.Name = "tbDateReceive";
-            this.tbDateReceive.Size = new System.Drawing.Size(47, 20);
-            this.tbDateReceive.TabIndex = 6;
-            this.tbDateReceive.Tag = "ID_DATE_RECEIVE";
-            this.tbDateReceive.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbDateReceive);
-            // 
-            // lblCaption7
-            // 
-            this.lblCaption7.Location = new System.Drawing.Point(267, 51);
-            this.lblCaption7.Name = "lblCaption7";
-            this.lblCaption7.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption7.TabIndex = 7;
-            this.lblCaption7.Text = "Номер планового завдання";
-            this.lblCaption7.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption7);
-            // 
-            // tbPlanNum
-            // 
-            this.tbPlanNum.Location = new System.Drawing.Point(467, 48);
-            this.tbPlanNum.Name = "tbPlanNum";
-            this.tbPlanNum.Size = new System.Drawing.Size(47, 20);
-            this.tbPlanNum.TabIndex = 8;
-            this.tbPlanNum.Tag = "ID_PLAN_NUM";
-            this.tbPlanNum.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbPlanNum);
+            this.txtCrashCard.Location = new System.Drawing.Point(205, 48);
+            this.txtCrashCard.Name = "txtCrashCard";
+            this.txtCrashCard.Size = new System.Drawing.Size(47, 20);
+            this.txtCrashCard.TabIndex = 6;
+            this.txtCrashCard.Tag = "ID_CARGO_CRASH_CARD";
+            this.txtCrashCard.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.txtCrashCard);
             // 
             // DangerSMGSInformationViewer
             // 

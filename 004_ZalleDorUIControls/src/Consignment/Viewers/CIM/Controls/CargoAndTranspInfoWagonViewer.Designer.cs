@@ -2,88 +2,14 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls
 {
     partial class CargoAndTranspInfoWagonViewer
     {
-        private System.ComponentModel.IContainer components = null;
-        private System.Windows.Forms.Label lblTitle0;
-        private System.Windows.Forms.Label lblCaption1;
-        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbSeria;
-        private System.Windows.Forms.Label lblCaption3;
-        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbCimCargoInterestSum;
-        private System.Windows.Forms.Label lblCaption5;
-        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbCimCargoBillSum;
-        private System.Windows.Forms.Label lblCaption7;
-        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox dtpCimCargoBillDate;
-        private System.Windows.Forms.Label lblCaption9;
-        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbOfficerPosition;
-        private System.Windows.Forms.Label lblCaption11;
-        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbPlaceWeightNetto;
-        private System.Windows.Forms.Label lblCaption13;
-        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox cbMethod;
-        private System.Windows.Forms.Label lblCaption15;
-        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbZvvt;
-        private System.Windows.Forms.Label lblCaption17;
-        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbPlaceWeightBrutto;
-        private System.Windows.Forms.Label lblCaption19;
-        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbCgValue;
-        private System.Windows.Forms.Label lblCaption21;
-        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbCargoPackName;
-        private System.Windows.Forms.Label lblCaption23;
-        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbCargoPack;
-        private System.Windows.Forms.Label lblCaption25;
-        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbScrapMetalCode;
-        private System.Windows.Forms.Label lblCaption27;
-        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbScrapMetalOwner;
-        private System.Windows.Forms.Label lblCaption29;
-        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbScrapMetalName;
-        private System.Windows.Forms.Label lblCaption31;
-        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbCargoSendWeight4view;
-        private System.Windows.Forms.Label lblCaption33;
-        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox cbLoader;
-        private System.Windows.Forms.Label lblCaption35;
-        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbCargoMountPara;
-        private System.Windows.Forms.Label lblCaption37;
-        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox cbCgCurrency;
-        private System.Windows.Forms.Label lblCaption39;
-        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbCargoMountChapter;
-        private System.Windows.Forms.Label lblCaption41;
-        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbCargoPlaces;
-        private System.Windows.Forms.Label lblCaption43;
-        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbCargoSizeOverage;
-        private System.Windows.Forms.Label lblCaption45;
-        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox cbGuard;
-        private System.Windows.Forms.Label lblCaption47;
-        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbCargoSendWeight;
-        private System.Windows.Forms.Label lblCaption49;
-        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbCargoCgName;
-        private System.Windows.Forms.Label lblCaption51;
-        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbCargoCg;
-        private System.Windows.Forms.Label lblCaption53;
-        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbCountryToName;
-        private System.Windows.Forms.Label lblCaption55;
-        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbCountryTo;
-        private System.Windows.Forms.Label lblCaption57;
-        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbCountryFromName;
-        private System.Windows.Forms.Label lblCaption59;
-        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbCountryFrom;
-        private System.Windows.Forms.CheckBox chkFreezeCtrl;
-        private System.Windows.Forms.Label lblCaption62;
-        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbCargoBruttoWeight4view;
-        private System.Windows.Forms.Label lblCaption64;
-        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbTotalCargoSendWeight4view;
-        private System.Windows.Forms.Label lblCaption66;
-        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbTotalCargoPlaces;
-        private System.Windows.Forms.Label lblCaption68;
-        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbCargoGngName;
-        private System.Windows.Forms.Label lblCaption70;
-        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox tbCargoGng;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
+        private System.Windows.Forms.Label lblSeria;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox txtSeria;
+        private System.Windows.Forms.Label lblInterestSum;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox txtInterestSum;
+        private System.Windows.Forms.Label lblBillSum;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox txtBillSum;
+        private System.Windows.Forms.Label lblBillDate;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox txtBillDate;
 
         #region Component Designer generated code
 
@@ -93,812 +19,101 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls
         /// </summary>
         private void InitializeComponent()
         {
-            this.lblTitle0 = new System.Windows.Forms.Label();
-            this.lblCaption1 = new System.Windows.Forms.Label();
-            this.tbSeria = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
-            this.lblCaption3 = new System.Windows.Forms.Label();
-            this.tbCimCargoInterestSum = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
-            this.lblCaption5 = new System.Windows.Forms.Label();
-            this.tbCimCargoBillSum = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
-            this.lblCaption7 = new System.Windows.Forms.Label();
-            this.dtpCimCargoBillDate = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
-            this.lblCaption9 = new System.Windows.Forms.Label();
-            this.tbOfficerPosition = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
-            this.lblCaption11 = new System.Windows.Forms.Label();
-            this.tbPlaceWeightNetto = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
-            this.lblCaption13 = new System.Windows.Forms.Label();
-            this.cbMethod = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
-            this.lblCaption15 = new System.Windows.Forms.Label();
-            this.tbZvvt = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
-            this.lblCaption17 = new System.Windows.Forms.Label();
-            this.tbPlaceWeightBrutto = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
-            this.lblCaption19 = new System.Windows.Forms.Label();
-            this.tbCgValue = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
-            this.lblCaption21 = new System.Windows.Forms.Label();
-            this.tbCargoPackName = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
-            this.lblCaption23 = new System.Windows.Forms.Label();
-            this.tbCargoPack = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
-            this.lblCaption25 = new System.Windows.Forms.Label();
-            this.tbScrapMetalCode = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
-            this.lblCaption27 = new System.Windows.Forms.Label();
-            this.tbScrapMetalOwner = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
-            this.lblCaption29 = new System.Windows.Forms.Label();
-            this.tbScrapMetalName = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
-            this.lblCaption31 = new System.Windows.Forms.Label();
-            this.tbCargoSendWeight4view = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
-            this.lblCaption33 = new System.Windows.Forms.Label();
-            this.cbLoader = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
-            this.lblCaption35 = new System.Windows.Forms.Label();
-            this.tbCargoMountPara = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
-            this.lblCaption37 = new System.Windows.Forms.Label();
-            this.cbCgCurrency = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
-            this.lblCaption39 = new System.Windows.Forms.Label();
-            this.tbCargoMountChapter = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
-            this.lblCaption41 = new System.Windows.Forms.Label();
-            this.tbCargoPlaces = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
-            this.lblCaption43 = new System.Windows.Forms.Label();
-            this.tbCargoSizeOverage = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
-            this.lblCaption45 = new System.Windows.Forms.Label();
-            this.cbGuard = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
-            this.lblCaption47 = new System.Windows.Forms.Label();
-            this.tbCargoSendWeight = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
-            this.lblCaption49 = new System.Windows.Forms.Label();
-            this.tbCargoCgName = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
-            this.lblCaption51 = new System.Windows.Forms.Label();
-            this.tbCargoCg = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
-            this.lblCaption53 = new System.Windows.Forms.Label();
-            this.tbCountryToName = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
-            this.lblCaption55 = new System.Windows.Forms.Label();
-            this.tbCountryTo = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
-            this.lblCaption57 = new System.Windows.Forms.Label();
-            this.tbCountryFromName = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
-            this.lblCaption59 = new System.Windows.Forms.Label();
-            this.tbCountryFrom = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
-            this.chkFreezeCtrl = new System.Windows.Forms.CheckBox();
-            this.lblCaption62 = new System.Windows.Forms.Label();
-            this.tbCargoBruttoWeight4view = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
-            this.lblCaption64 = new System.Windows.Forms.Label();
-            this.tbTotalCargoSendWeight4view = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
-            this.lblCaption66 = new System.Windows.Forms.Label();
-            this.tbTotalCargoPlaces = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
-            this.lblCaption68 = new System.Windows.Forms.Label();
-            this.tbCargoGngName = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
-            this.lblCaption70 = new System.Windows.Forms.Label();
-            this.tbCargoGng = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblSeria = new System.Windows.Forms.Label();
+            this.txtSeria = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblInterestSum = new System.Windows.Forms.Label();
+            this.txtInterestSum = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblBillSum = new System.Windows.Forms.Label();
+            this.txtBillSum = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
+            this.lblBillDate = new System.Windows.Forms.Label();
+            this.txtBillDate = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
             this.SuspendLayout();
             // 
-            // lblTitle0
-            // 
-            this.lblTitle0.BackColor = System.Drawing.Color.SteelBlue;
-            this.lblTitle0.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblTitle0.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lblTitle0.ForeColor = System.Drawing.Color.White;
-            this.lblTitle0.Location = new System.Drawing.Point(0, 0);
-            this.lblTitle0.Name = "lblTitle0";
-            this.lblTitle0.Size = new System.Drawing.Size(525, 22);
-            this.lblTitle0.Text = "Відомості про вантаж";
-            this.lblTitle0.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.lblTitle0);
-            // 
-            // lblCaption1
-            // 
-            this.lblCaption1.Location = new System.Drawing.Point(5, 27);
-            this.lblCaption1.Name = "lblCaption1";
-            this.lblCaption1.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption1.TabIndex = 1;
-            this.lblCaption1.Text = "Номер платника";
-            this.lblCaption1.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption1);
-            // 
-            // tbSeria
-            // 
-            this.tbSeria.Location = new System.Drawing.Point(205, 24);
-            this.tbSeria.Name = "tbSeria";
-            this.tbSeria.Size = new System.Drawing.Size(47, 20);
-            this.tbSeria.TabIndex = 2;
-            this.tbSeria.Tag = "ID_SERIA";
-            this.tbSeria.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbSeria);
-            // 
-            // lblCaption3
-            // 
-            this.lblCaption3.Location = new System.Drawing.Point(267, 27);
-            this.lblCaption3.Name = "lblCaption3";
-            this.lblCaption3.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption3.TabIndex = 3;
-            this.lblCaption3.Text = "ЦІМ вантаж зацікавленість сума";
-            this.lblCaption3.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption3);
-            // 
-            // tbCimCargoInterestSum
-            // 
-            this.tbCimCargoInterestSum.Location = new System.Drawing.Point(467, 24);
-            this.tbCimCargoInterestSum.Name = "tbCimCargoInterestSum";
-            this.tbCimCargoInterestSum.Size = new System.Drawing.Size(47, 20);
-            this.tbCimCargoInterestSum.TabIndex = 4;
-            this.tbCimCargoInterestSum.Tag = "ID_CIM_CARGO_INTEREST_SUM";
-            this.tbCimCargoInterestSum.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCimCargoInterestSum);
-            // 
-            // lblCaption5
-            // 
-            this.lblCaption5.Location = new System.Drawing.Point(5, 51);
-            this.lblCaption5.Name = "lblCaption5";
-            this.lblCaption5.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption5.TabIndex = 5;
-            this.lblCaption5.Text = "Сума платника";
-            this.lblCaption5.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption5);
-            // 
-            // tbCimCargoBillSum
-            // 
-            this.tbCimCargoBillSum.Location = new System.Drawing.Point(205, 48);
-            this.tbCimCargoBillSum.Name = "tbCimCargoBillSum";
-            this.tbCimCargoBillSum.Size = new System.Drawing.Size(47, 20);
-            this.tbCimCargoBillSum.TabIndex = 6;
-            this.tbCimCargoBillSum.Tag = "ID_CIM_CARGO_BILL_SUM";
-            this.tbCimCargoBillSum.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCimCargoBillSum);
-            // 
-            // lblCaption7
-            // 
-            this.lblCaption7.Location = new System.Drawing.Point(267, 51);
-            this.lblCaption7.Name = "lblCaption7";
-            this.lblCaption7.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption7.TabIndex = 7;
-            this.lblCaption7.Text = "Возвратная поставка";
-            this.lblCaption7.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption7);
-            // 
-            // dtpCimCargoBillDate
-            // 
-            this.dtpCimCargoBillDate.Location = new System.Drawing.Point(467, 48);
-            this.dtpCimCargoBillDate.Name = "dtpCimCargoBillDate";
-            this.dtpCimCargoBillDate.Size = new System.Drawing.Size(47, 20);
-            this.dtpCimCargoBillDate.TabIndex = 8;
-            this.dtpCimCargoBillDate.Tag = "ID_CIM_CARGO_BILL_DATE";
-            this.dtpCimCargoBillDate.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.dtpCimCargoBillDate);
-            // 
-            // lblCaption9
-            // 
-            this.lblCaption9.Location = new System.Drawing.Point(5, 75);
-            this.lblCaption9.Name = "lblCaption9";
-            this.lblCaption9.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption9.TabIndex = 9;
-            this.lblCaption9.Text = "Посада відповідальної особи";
-            this.lblCaption9.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption9);
-            // 
-            // tbOfficerPosition
-            // 
-            this.tbOfficerPosition.Location = new System.Drawing.Point(205, 72);
-            this.tbOfficerPosition.Name = "tbOfficerPosition";
-            this.tbOfficerPosition.Size = new System.Drawing.Size(47, 20);
-            this.tbOfficerPosition.TabIndex = 10;
-            this.tbOfficerPosition.Tag = "ID_OFFICER_POSITION";
-            this.tbOfficerPosition.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbOfficerPosition);
-            // 
-            // lblCaption11
-            // 
-            this.lblCaption11.Location = new System.Drawing.Point(267, 75);
-            this.lblCaption11.Name = "lblCaption11";
-            this.lblCaption11.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption11.TabIndex = 11;
-            this.lblCaption11.Text = "Місце вага нетто";
-            this.lblCaption11.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption11);
-            // 
-            // tbPlaceWeightNetto
-            // 
-            this.tbPlaceWeightNetto.Location = new System.Drawing.Point(467, 72);
-            this.tbPlaceWeightNetto.Name = "tbPlaceWeightNetto";
-            this.tbPlaceWeightNetto.Size = new System.Drawing.Size(47, 20);
-            this.tbPlaceWeightNetto.TabIndex = 12;
-            this.tbPlaceWeightNetto.Tag = "ID_PLACE_WEIGHT_NETTO";
-            this.tbPlaceWeightNetto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbPlaceWeightNetto);
-            // 
-            // lblCaption13
-            // 
-            this.lblCaption13.Location = new System.Drawing.Point(5, 99);
-            this.lblCaption13.Name = "lblCaption13";
-            this.lblCaption13.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption13.TabIndex = 13;
-            this.lblCaption13.Text = "Method";
-            this.lblCaption13.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption13);
-            // 
-            // cbMethod
-            // 
-            this.cbMethod.Location = new System.Drawing.Point(205, 96);
-            this.cbMethod.Name = "cbMethod";
-            this.cbMethod.Size = new System.Drawing.Size(47, 20);
-            this.cbMethod.TabIndex = 14;
-            this.cbMethod.Tag = "ID_METHOD";
-            this.cbMethod.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.cbMethod);
-            // 
-            // lblCaption15
-            // 
-            this.lblCaption15.Location = new System.Drawing.Point(267, 99);
-            this.lblCaption15.Name = "lblCaption15";
-            this.lblCaption15.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption15.TabIndex = 15;
-            this.lblCaption15.Text = "ЗВВТ";
-            this.lblCaption15.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption15);
-            // 
-            // tbZvvt
-            // 
-            this.tbZvvt.Location = new System.Drawing.Point(467, 96);
-            this.tbZvvt.Name = "tbZvvt";
-            this.tbZvvt.Size = new System.Drawing.Size(47, 20);
-            this.tbZvvt.TabIndex = 16;
-            this.tbZvvt.Tag = "ID_ZVVT";
-            this.tbZvvt.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbZvvt);
-            // 
-            // lblCaption17
-            // 
-            this.lblCaption17.Location = new System.Drawing.Point(5, 123);
-            this.lblCaption17.Name = "lblCaption17";
-            this.lblCaption17.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption17.TabIndex = 17;
-            this.lblCaption17.Text = "Місце вага брутто";
-            this.lblCaption17.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption17);
-            // 
-            // tbPlaceWeightBrutto
-            // 
-            this.tbPlaceWeightBrutto.Location = new System.Drawing.Point(205, 120);
-            this.tbPlaceWeightBrutto.Name = "tbPlaceWeightBrutto";
-            this.tbPlaceWeightBrutto.Size = new System.Drawing.Size(47, 20);
-            this.tbPlaceWeightBrutto.TabIndex = 18;
-            this.tbPlaceWeightBrutto.Tag = "ID_PLACE_WEIGHT_BRUTTO";
-            this.tbPlaceWeightBrutto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbPlaceWeightBrutto);
-            // 
-            // lblCaption19
-            // 
-            this.lblCaption19.Location = new System.Drawing.Point(267, 123);
-            this.lblCaption19.Name = "lblCaption19";
-            this.lblCaption19.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption19.TabIndex = 19;
-            this.lblCaption19.Text = "Оголошена цінність вантажу";
-            this.lblCaption19.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption19);
-            // 
-            // tbCgValue
-            // 
-            this.tbCgValue.Location = new System.Drawing.Point(467, 120);
-            this.tbCgValue.Name = "tbCgValue";
-            this.tbCgValue.Size = new System.Drawing.Size(47, 20);
-            this.tbCgValue.TabIndex = 20;
-            this.tbCgValue.Tag = "ID_CG_VALUE";
-            this.tbCgValue.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCgValue);
-            // 
-            // lblCaption21
-            // 
-            this.lblCaption21.Location = new System.Drawing.Point(5, 147);
-            this.lblCaption21.Name = "lblCaption21";
-            this.lblCaption21.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption21.TabIndex = 21;
-            this.lblCaption21.Text = "Для виведення імені упаковки вантажу";
-            this.lblCaption21.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption21);
-            // 
-            // tbCargoPackName
-            // 
-            this.tbCargoPackName.Location = new System.Drawing.Point(205, 144);
-            this.tbCargoPackName.Name = "tbCargoPackName";
-            this.tbCargoPackName.Size = new System.Drawing.Size(47, 20);
-            this.tbCargoPackName.TabIndex = 22;
-            this.tbCargoPackName.Tag = "ID_CARGO_PACK_NAME";
-            this.tbCargoPackName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoPackName);
-            // 
-            // lblCaption23
-            // 
-            this.lblCaption23.Location = new System.Drawing.Point(267, 147);
-            this.lblCaption23.Name = "lblCaption23";
-            this.lblCaption23.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption23.TabIndex = 23;
-            this.lblCaption23.Text = "Для виведення код упаковки вантажу";
-            this.lblCaption23.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption23);
-            // 
-            // tbCargoPack
-            // 
-            this.tbCargoPack.Location = new System.Drawing.Point(467, 144);
-            this.tbCargoPack.Name = "tbCargoPack";
-            this.tbCargoPack.Size = new System.Drawing.Size(47, 20);
-            this.tbCargoPack.TabIndex = 24;
-            this.tbCargoPack.Tag = "ID_CARGO_PACK_ID";
-            this.tbCargoPack.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoPack);
-            // 
-            // lblCaption25
-            // 
-            this.lblCaption25.Location = new System.Drawing.Point(5, 171);
-            this.lblCaption25.Name = "lblCaption25";
-            this.lblCaption25.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption25.TabIndex = 25;
-            this.lblCaption25.Text = "Код металобрухту";
-            this.lblCaption25.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption25);
-            // 
-            // tbScrapMetalCode
-            // 
-            this.tbScrapMetalCode.Location = new System.Drawing.Point(205, 168);
-            this.tbScrapMetalCode.Name = "tbScrapMetalCode";
-            this.tbScrapMetalCode.Size = new System.Drawing.Size(47, 20);
-            this.tbScrapMetalCode.TabIndex = 26;
-            this.tbScrapMetalCode.Tag = "ID_SCRAP_METAL_CODE";
-            this.tbScrapMetalCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbScrapMetalCode);
-            // 
-            // lblCaption27
-            // 
-            this.lblCaption27.Location = new System.Drawing.Point(267, 171);
-            this.lblCaption27.Name = "lblCaption27";
-            this.lblCaption27.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption27.TabIndex = 27;
-            this.lblCaption27.Text = "Власник металобрухту";
-            this.lblCaption27.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption27);
-            // 
-            // tbScrapMetalOwner
-            // 
-            this.tbScrapMetalOwner.Location = new System.Drawing.Point(467, 168);
-            this.tbScrapMetalOwner.Name = "tbScrapMetalOwner";
-            this.tbScrapMetalOwner.Size = new System.Drawing.Size(47, 20);
-            this.tbScrapMetalOwner.TabIndex = 28;
-            this.tbScrapMetalOwner.Tag = "ID_SCRAP_METAL_OWNER";
-            this.tbScrapMetalOwner.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbScrapMetalOwner);
-            // 
-            // lblCaption29
-            // 
-            this.lblCaption29.Location = new System.Drawing.Point(5, 195);
-            this.lblCaption29.Name = "lblCaption29";
-            this.lblCaption29.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption29.TabIndex = 29;
-            this.lblCaption29.Text = "Вид металобрухту";
-            this.lblCaption29.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption29);
-            // 
-            // tbScrapMetalName
-            // 
-            this.tbScrapMetalName.Location = new System.Drawing.Point(205, 192);
-            this.tbScrapMetalName.Name = "tbScrapMetalName";
-            this.tbScrapMetalName.Size = new System.Drawing.Size(47, 20);
-            this.tbScrapMetalName.TabIndex = 30;
-            this.tbScrapMetalName.Tag = "ID_SCRAP_METAL_NAME";
-            this.tbScrapMetalName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbScrapMetalName);
-            // 
-            // lblCaption31
-            // 
-            this.lblCaption31.Location = new System.Drawing.Point(267, 195);
-            this.lblCaption31.Name = "lblCaption31";
-            this.lblCaption31.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption31.TabIndex = 31;
-            this.lblCaption31.Text = "Вантаж відправка вага 4view";
-            this.lblCaption31.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption31);
-            // 
-            // tbCargoSendWeight4view
-            // 
-            this.tbCargoSendWeight4view.Location = new System.Drawing.Point(467, 192);
-            this.tbCargoSendWeight4view.Name = "tbCargoSendWeight4view";
-            this.tbCargoSendWeight4view.Size = new System.Drawing.Size(47, 20);
-            this.tbCargoSendWeight4view.TabIndex = 32;
-            this.tbCargoSendWeight4view.Tag = "ID_CARGO_SEND_WEIGHT_4VIEW";
-            this.tbCargoSendWeight4view.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoSendWeight4view);
-            // 
-            // lblCaption33
-            // 
-            this.lblCaption33.Location = new System.Drawing.Point(5, 219);
-            this.lblCaption33.Name = "lblCaption33";
-            this.lblCaption33.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption33.TabIndex = 33;
-            this.lblCaption33.Text = "Ким завантажено";
-            this.lblCaption33.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption33);
-            // 
-            // cbLoader
-            // 
-            this.cbLoader.Location = new System.Drawing.Point(205, 216);
-            this.cbLoader.Name = "cbLoader";
-            this.cbLoader.Size = new System.Drawing.Size(47, 20);
-            this.cbLoader.TabIndex = 34;
-            this.cbLoader.Tag = "ID_LOADER";
-            this.cbLoader.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.cbLoader);
-            // 
-            // lblCaption35
-            // 
-            this.lblCaption35.Location = new System.Drawing.Point(267, 219);
-            this.lblCaption35.Name = "lblCaption35";
-            this.lblCaption35.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption35.TabIndex = 35;
-            this.lblCaption35.Text = "Пункт правил кріплення";
-            this.lblCaption35.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption35);
-            // 
-            // tbCargoMountPara
-            // 
-            this.tbCargoMountPara.Location = new System.Drawing.Point(467, 216);
-            this.tbCargoMountPara.Name = "tbCargoMountPara";
-            this.tbCargoMountPara.Size = new System.Drawing.Size(47, 20);
-            this.tbCargoMountPara.TabIndex = 36;
-            this.tbCargoMountPara.Tag = "ID_CARGO_MOUNT_PARA";
-            this.tbCargoMountPara.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoMountPara);
-            // 
-            // lblCaption37
-            // 
-            this.lblCaption37.Location = new System.Drawing.Point(5, 243);
-            this.lblCaption37.Name = "lblCaption37";
-            this.lblCaption37.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption37.TabIndex = 37;
-            this.lblCaption37.Text = "Вантаж валюта";
-            this.lblCaption37.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption37);
-            // 
-            // cbCgCurrency
-            // 
-            this.cbCgCurrency.Location = new System.Drawing.Point(205, 240);
-            this.cbCgCurrency.Name = "cbCgCurrency";
-            this.cbCgCurrency.Size = new System.Drawing.Size(47, 20);
-            this.cbCgCurrency.TabIndex = 38;
-            this.cbCgCurrency.Tag = "ID_CG_CURRENCY";
-            this.cbCgCurrency.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.cbCgCurrency);
-            // 
-            // lblCaption39
-            // 
-            this.lblCaption39.Location = new System.Drawing.Point(267, 243);
-            this.lblCaption39.Name = "lblCaption39";
-            this.lblCaption39.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption39.TabIndex = 39;
-            this.lblCaption39.Text = "Розділ правил кріплення";
-            this.lblCaption39.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption39);
-            // 
-            // tbCargoMountChapter
-            // 
-            this.tbCargoMountChapter.Location = new System.Drawing.Point(467, 240);
-            this.tbCargoMountChapter.Name = "tbCargoMountChapter";
-            this.tbCargoMountChapter.Size = new System.Drawing.Size(47, 20);
-            this.tbCargoMountChapter.TabIndex = 40;
-            this.tbCargoMountChapter.Tag = "ID_CARGO_MOUNT_CHAPTER";
-            this.tbCargoMountChapter.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoMountChapter);
-            // 
-            // lblCaption41
-            // 
-            this.lblCaption41.Location = new System.Drawing.Point(5, 267);
-            this.lblCaption41.Name = "lblCaption41";
-            this.lblCaption41.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption41.TabIndex = 41;
-            this.lblCaption41.Text = "Вантаж місця";
-            this.lblCaption41.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption41);
-            // 
-            // tbCargoPlaces
-            // 
-            this.tbCargoPlaces.Location = new System.Drawing.Point(205, 264);
-            this.tbCargoPlaces.Name = "tbCargoPlaces";
-            this.tbCargoPlaces.Size = new System.Drawing.Size(47, 20);
-            this.tbCargoPlaces.TabIndex = 42;
-            this.tbCargoPlaces.Tag = "ID_CARGO_PLACES";
-            this.tbCargoPlaces.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoPlaces);
-            // 
-            // lblCaption43
-            // 
-            this.lblCaption43.Location = new System.Drawing.Point(267, 267);
-            this.lblCaption43.Name = "lblCaption43";
-            this.lblCaption43.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption43.TabIndex = 43;
-            this.lblCaption43.Text = "Негабаритність вантажу";
-            this.lblCaption43.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption43);
-            // 
-            // tbCargoSizeOverage
-            // 
-            this.tbCargoSizeOverage.Location = new System.Drawing.Point(467, 264);
-            this.tbCargoSizeOverage.Name = "tbCargoSizeOverage";
-            this.tbCargoSizeOverage.Size = new System.Drawing.Size(47, 20);
-            this.tbCargoSizeOverage.TabIndex = 44;
-            this.tbCargoSizeOverage.Tag = "ID_CARGO_SIZE_OVERAGE";
-            this.tbCargoSizeOverage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoSizeOverage);
-            // 
-            // lblCaption45
-            // 
-            this.lblCaption45.Location = new System.Drawing.Point(5, 291);
-            this.lblCaption45.Name = "lblCaption45";
-            this.lblCaption45.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption45.TabIndex = 45;
-            this.lblCaption45.Text = "Охорона";
-            this.lblCaption45.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption45);
-            // 
-            // cbGuard
-            // 
-            this.cbGuard.Location = new System.Drawing.Point(205, 288);
-            this.cbGuard.Name = "cbGuard";
-            this.cbGuard.Size = new System.Drawing.Size(47, 20);
-            this.cbGuard.TabIndex = 46;
-            this.cbGuard.Tag = "ID_GUARD";
-            this.cbGuard.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.cbGuard);
-            // 
-            // lblCaption47
-            // 
-            this.lblCaption47.Location = new System.Drawing.Point(267, 291);
-            this.lblCaption47.Name = "lblCaption47";
-            this.lblCaption47.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption47.TabIndex = 47;
-            this.lblCaption47.Text = "Вантаж відправка вага";
-            this.lblCaption47.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption47);
-            // 
-            // tbCargoSendWeight
-            // 
-            this.tbCargoSendWeight.Location = new System.Drawing.Point(467, 288);
-            this.tbCargoSendWeight.Name = "tbCargoSendWeight";
-            this.tbCargoSendWeight.Size = new System.Drawing.Size(47, 20);
-            this.tbCargoSendWeight.TabIndex = 48;
-            this.tbCargoSendWeight.Tag = "ID_CARGO_SEND_WEIGHT";
-            this.tbCargoSendWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoSendWeight);
-            // 
-            // lblCaption49
-            // 
-            this.lblCaption49.Location = new System.Drawing.Point(5, 315);
-            this.lblCaption49.Name = "lblCaption49";
-            this.lblCaption49.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption49.TabIndex = 49;
-            this.lblCaption49.Text = "Для виведення імені ЄТСНВ вантажу";
-            this.lblCaption49.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption49);
-            // 
-            // tbCargoCgName
-            // 
-            this.tbCargoCgName.Location = new System.Drawing.Point(205, 312);
-            this.tbCargoCgName.Name = "tbCargoCgName";
-            this.tbCargoCgName.Size = new System.Drawing.Size(47, 20);
-            this.tbCargoCgName.TabIndex = 50;
-            this.tbCargoCgName.Tag = "ID_CARGO_CG_NAME";
-            this.tbCargoCgName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoCgName);
-            // 
-            // lblCaption51
-            // 
-            this.lblCaption51.Location = new System.Drawing.Point(267, 315);
-            this.lblCaption51.Name = "lblCaption51";
-            this.lblCaption51.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption51.TabIndex = 51;
-            this.lblCaption51.Text = "Для виведення код ЄТСНВ вантажу";
-            this.lblCaption51.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption51);
-            // 
-            // tbCargoCg
-            // 
-            this.tbCargoCg.Location = new System.Drawing.Point(467, 312);
-            this.tbCargoCg.Name = "tbCargoCg";
-            this.tbCargoCg.Size = new System.Drawing.Size(47, 20);
-            this.tbCargoCg.TabIndex = 52;
-            this.tbCargoCg.Tag = "ID_CARGO_CG_ID";
-            this.tbCargoCg.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoCg);
-            // 
-            // lblCaption53
-            // 
-            this.lblCaption53.Location = new System.Drawing.Point(5, 339);
-            this.lblCaption53.Name = "lblCaption53";
-            this.lblCaption53.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption53.TabIndex = 53;
-            this.lblCaption53.Text = "Найменування країни призначення";
-            this.lblCaption53.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption53);
-            // 
-            // tbCountryToName
-            // 
-            this.tbCountryToName.Location = new System.Drawing.Point(205, 336);
-            this.tbCountryToName.Name = "tbCountryToName";
-            this.tbCountryToName.Size = new System.Drawing.Size(47, 20);
-            this.tbCountryToName.TabIndex = 54;
-            this.tbCountryToName.Tag = "ID_COUNTRY_TO_NAME";
-            this.tbCountryToName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCountryToName);
-            // 
-            // lblCaption55
-            // 
-            this.lblCaption55.Location = new System.Drawing.Point(267, 339);
-            this.lblCaption55.Name = "lblCaption55";
-            this.lblCaption55.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption55.TabIndex = 55;
-            this.lblCaption55.Text = "Код країни призначення";
-            this.lblCaption55.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption55);
-            // 
-            // tbCountryTo
-            // 
-            this.tbCountryTo.Location = new System.Drawing.Point(467, 336);
-            this.tbCountryTo.Name = "tbCountryTo";
-            this.tbCountryTo.Size = new System.Drawing.Size(47, 20);
-            this.tbCountryTo.TabIndex = 56;
-            this.tbCountryTo.Tag = "ID_COUNTRY_TO";
-            this.tbCountryTo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCountryTo);
-            // 
-            // lblCaption57
-            // 
-            this.lblCaption57.Location = new System.Drawing.Point(5, 363);
-            this.lblCaption57.Name = "lblCaption57";
-            this.lblCaption57.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption57.TabIndex = 57;
-            this.lblCaption57.Text = "Найменування країни відправлення";
-            this.lblCaption57.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption57);
-            // 
-            // tbCountryFromName
-            // 
-            this.tbCountryFromName.Location = new System.Drawing.Point(205, 360);
-            this.tbCountryFromName.Name = "tbCountryFromName";
-            this.tbCountryFromName.Size = new System.Drawing.Size(47, 20);
-            this.tbCountryFromName.TabIndex = 58;
-            this.tbCountryFromName.Tag = "ID_COUNTRY_FROM_NAME";
-            this.tbCountryFromName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCountryFromName);
-            // 
-            // lblCaption59
-            // 
-            this.lblCaption59.Location = new System.Drawing.Point(267, 363);
-            this.lblCaption59.Name = "lblCaption59";
-            this.lblCaption59.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption59.TabIndex = 59;
-            this.lblCaption59.Text = "Код країни відправлення";
-            this.lblCaption59.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption59);
-            // 
-            // tbCountryFrom
-            // 
-            this.tbCountryFrom.Location = new System.Drawing.Point(467, 360);
-            this.tbCountryFrom.Name = "tbCountryFrom";
-            this.tbCountryFrom.Size = new System.Drawing.Size(47, 20);
-            this.tbCountryFrom.TabIndex = 60;
-            this.tbCountryFrom.Tag = "ID_COUNTRY_FROM";
-            this.tbCountryFrom.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCountryFrom);
-            // 
-            // chkFreezeCtrl
-            // 
-            this.chkFreezeCtrl.Location = new System.Drawing.Point(205, 384);
-            this.chkFreezeCtrl.Name = "chkFreezeCtrl";
-            this.chkFreezeCtrl.Size = new System.Drawing.Size(47, 20);
-            this.chkFreezeCtrl.TabIndex = 61;
-            this.chkFreezeCtrl.Tag = "ID_FREEZE_CTRL";
-            this.chkFreezeCtrl.Text = "Заморожування";
-            this.chkFreezeCtrl.UseVisualStyleBackColor = true;
-            this.Controls.Add(this.chkFreezeCtrl);
-            // 
-            // lblCaption62
-            // 
-            this.lblCaption62.Location = new System.Drawing.Point(267, 387);
-            this.lblCaption62.Name = "lblCaption62";
-            this.lblCaption62.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption62.TabIndex = 62;
-            this.lblCaption62.Text = "Вантаж брутто вага 4view";
-            this.lblCaption62.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption62);
-            // 
-            // tbCargoBruttoWeight4view
-            // 
-            this.tbCargoBruttoWeight4view.Location = new System.Drawing.Point(467, 384);
-            this.tbCargoBruttoWeight4view.Name = "tbCargoBruttoWeight4view";
-            this.tbCargoBruttoWeight4view.Size = new System.Drawing.Size(47, 20);
-            this.tbCargoBruttoWeight4view.TabIndex = 63;
-            this.tbCargoBruttoWeight4view.Tag = "ID_CARGO_BRUTTO_WEIGHT_4VIEW";
-            this.tbCargoBruttoWeight4view.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoBruttoWeight4view);
-            // 
-            // lblCaption64
-            // 
-            this.lblCaption64.Location = new System.Drawing.Point(5, 411);
-            this.lblCaption64.Name = "lblCaption64";
-            this.lblCaption64.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption64.TabIndex = 64;
-            this.lblCaption64.Text = "Разом вантаж відправка вага 4view";
-            this.lblCaption64.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption64);
-            // 
-            // tbTotalCargoSendWeight4view
-            // 
-            this.tbTotalCargoSendWeight4view.Location = new System.Drawing.Point(205, 408);
-            this.tbTotalCargoSendWeight4view.Name = "tbTotalCargoSendWeight4view";
-            this.tbTotalCargoSendWeight4view.Size = new System.Drawing.Size(47, 20);
-            this.tbTotalCargoSendWeight4view.TabIndex = 65;
-            this.tbTotalCargoSendWeight4view.Tag = "ID_TOTAL_CARGO_SEND_WEIGHT_4VIEW";
-            this.tbTotalCargoSendWeight4view.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbTotalCargoSendWeight4view);
-            // 
-            // lblCaption66
-            // 
-            this.lblCaption66.Location = new System.Drawing.Point(267, 411);
-            this.lblCaption66.Name = "lblCaption66";
-            this.lblCaption66.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption66.TabIndex = 66;
-            this.lblCaption66.Text = "Разом вантаж місця";
-            this.lblCaption66.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption66);
-            // 
-            // tbTotalCargoPlaces
-            // 
-            this.tbTotalCargoPlaces.Location = new System.Drawing.Point(467, 408);
-            this.tbTotalCargoPlaces.Name = "tbTotalCargoPlaces";
-            this.tbTotalCargoPlaces.Size = new System.Drawing.Size(47, 20);
-            this.tbTotalCargoPlaces.TabIndex = 67;
-            this.tbTotalCargoPlaces.Tag = "ID_TOTAL_CARGO_PLACES";
-            this.tbTotalCargoPlaces.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbTotalCargoPlaces);
-            // 
-            // lblCaption68
-            // 
-            this.lblCaption68.Location = new System.Drawing.Point(5, 435);
-            this.lblCaption68.Name = "lblCaption68";
-            this.lblCaption68.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption68.TabIndex = 68;
-            this.lblCaption68.Text = "Вантаж ГНВ найменування";
-            this.lblCaption68.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption68);
-            // 
-            // tbCargoGngName
-            // 
-            this.tbCargoGngName.Location = new System.Drawing.Point(205, 432);
-            this.tbCargoGngName.Name = "tbCargoGngName";
-            this.tbCargoGngName.Size = new System.Drawing.Size(47, 20);
-            this.tbCargoGngName.TabIndex = 69;
-            this.tbCargoGngName.Tag = "ID_CARGO_GNG_NAME";
-            this.tbCargoGngName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoGngName);
-            // 
-            // lblCaption70
-            // 
-            this.lblCaption70.Location = new System.Drawing.Point(267, 435);
-            this.lblCaption70.Name = "lblCaption70";
-            this.lblCaption70.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption70.TabIndex = 70;
-            this.lblCaption70.Text = "Вантаж ГНВ";
-            this.lblCaption70.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption70);
-            // 
-            // tbCargoGng
-            // 
-            this.tbCargoGng.Location = new System.Drawing.Point(467, 432);
-            this.tbCargoGng.Name = "tbCargoGng";
-            this.tbCargoGng.Size = new System.Drawing.Size(47, 20);
-            this.tbCargoGng.TabIndex = 71;
-            this.tbCargoGng.Tag = "ID_CARGO_GNG_ID";
-            this.tbCargoGng.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.tbCargoGng);
+            // lblSeria
+            // 
+            this.lblSeria.AutoSize = true;
+            this.lblSeria.Location = new System.Drawing.Point(2, 257);
+            this.lblSeria.Name = "lblSeria";
+            this.lblSeria.Size = new System.Drawing.Size(154, 13);
+            this.lblSeria.Text = "Номер накладеного платежу";
+            // 
+            // txtSeria
+            // 
+            this.txtSeria.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.txtSeria.Location = new System.Drawing.Point(162, 254);
+            this.txtSeria.Name = "txtSeria";
+            this.txtSeria.ReadOnly = true;
+            this.txtSeria.Size = new System.Drawing.Size(101, 20);
+            this.txtSeria.TabIndex = 40;
+            this.txtSeria.Tag = "ID_SERIA";
+            // 
+            // lblInterestSum
+            // 
+            this.lblInterestSum.AutoSize = true;
+            this.lblInterestSum.Location = new System.Drawing.Point(267, 257);
+            this.lblInterestSum.Name = "lblInterestSum";
+            this.lblInterestSum.Size = new System.Drawing.Size(138, 13);
+            this.lblInterestSum.Text = "Зацікавленість в доставці";
+            // 
+            // txtInterestSum
+            // 
+            this.txtInterestSum.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.txtInterestSum.Location = new System.Drawing.Point(411, 254);
+            this.txtInterestSum.Name = "txtInterestSum";
+            this.txtInterestSum.ReadOnly = true;
+            this.txtInterestSum.Size = new System.Drawing.Size(115, 20);
+            this.txtInterestSum.TabIndex = 41;
+            this.txtInterestSum.Tag = "ID_CIM_CARGO_INTEREST_SUM";
+            // 
+            // lblBillSum
+            // 
+            this.lblBillSum.AutoSize = true;
+            this.lblBillSum.Location = new System.Drawing.Point(2, 278);
+            this.lblBillSum.Name = "lblBillSum";
+            this.lblBillSum.Size = new System.Drawing.Size(146, 13);
+            this.lblBillSum.Text = "Сума накладеного платежу";
+            // 
+            // txtBillSum
+            // 
+            this.txtBillSum.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.txtBillSum.Location = new System.Drawing.Point(162, 275);
+            this.txtBillSum.Name = "txtBillSum";
+            this.txtBillSum.ReadOnly = true;
+            this.txtBillSum.Size = new System.Drawing.Size(101, 20);
+            this.txtBillSum.TabIndex = 42;
+            this.txtBillSum.Tag = "ID_CIM_CARGO_BILL_SUM";
+            // 
+            // lblBillDate
+            // 
+            this.lblBillDate.AutoSize = true;
+            this.lblBillDate.Location = new System.Drawing.Point(267, 278);
+            this.lblBillDate.Name = "lblBillDate";
+            this.lblBillDate.Size = new System.Drawing.Size(126, 13);
+            this.lblBillDate.Text = "Зворотнє відправлення";
+            // 
+            // txtBillDate
+            // 
+            this.txtBillDate.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.txtBillDate.Location = new System.Drawing.Point(411, 275);
+            this.txtBillDate.Name = "txtBillDate";
+            this.txtBillDate.ReadOnly = true;
+            this.txtBillDate.Size = new System.Drawing.Size(115, 20);
+            this.txtBillDate.TabIndex = 43;
+            this.txtBillDate.Tag = "ID_CIM_CARGO_BILL_DATE";
             // 
             // CargoAndTranspInfoWagonViewer
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(235)))), ((int)(((byte)(248)))));
+            this.Controls.Add(this.lblSeria);
+            this.Controls.Add(this.txtSeria);
+            this.Controls.Add(this.lblInterestSum);
+            this.Controls.Add(this.txtInterestSum);
+            this.Controls.Add(this.lblBillSum);
+            this.Controls.Add(this.txtBillSum);
+            this.Controls.Add(this.lblBillDate);
+            this.Controls.Add(this.txtBillDate);
             this.AutoScroll = true;
             this.Name = "CargoAndTranspInfoWagonViewer";
-            this.Size = new System.Drawing.Size(525, 462);
+            this.Size = new System.Drawing.Size(529, 300);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -1,9 +1,11 @@
 namespace ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls
 {
     /// <summary>
-    /// Viewer block: cargo of a CIM group or container note. Its read-only fields carry the ids the viewer controllers fill.
+    /// Viewer block: cargo of a CIM note: the SMGS note's cargo block (the CIM cargo controller
+    /// derives from its controller) and below it the CIM cash on delivery, interest in delivery and
+    /// return sending.
     /// </summary>
-    public partial class CargoAndTranspInfoWagonViewer : ZalleDor.UI.Controls.Consignment.Viewers.Controls.BorderControl
+    public partial class CargoAndTranspInfoWagonViewer : SMGS.Controls.CargoAndTransportationInformationViewer
     {
         public CargoAndTranspInfoWagonViewer()
         {

@@ -1,13 +1,10 @@
 namespace ZalleDor.UI.Controls.Consignment.Viewers.CIMSMGS.Controls
 {
     /// <summary>
-    /// Viewer block: cargo and carriage details of a CIM/SMGS single-wagon note. Its read-only fields carry the ids the viewer controllers fill.
+    /// Viewer block: cargo and carriage details of a CIM/SMGS single-wagon or container note: the
+    /// SMGS note's cargo block, whose ids the GU cargo controller of these notes fills.
     /// </summary>
-    public partial class CargoAndTransportationInformationHorViewer : ZalleDor.UI.Controls.Consignment.Viewers.Controls.BorderControl
+    public class CargoAndTransportationInformationHorViewer : SMGS.Controls.CargoAndTransportationInformationViewer
     {
-        public CargoAndTransportationInformationHorViewer()
-        {
-            InitializeComponent();
-        }
     }
 }

@@ -1,9 +1,10 @@
 namespace ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls
 {
     /// <summary>
-    /// Viewer block: cargo, carriers and transit payers of a 2015 SMGS note. Its read-only fields carry the ids the viewer controllers fill.
+    /// Viewer block: cargo and carriage details of a 2015 SMGS note, as the SMGS note's block (the
+    /// ids its cargo controller fills), and below them the sender's carrier.
     /// </summary>
-    public partial class CargoAndTransportationInformationViewerExt : ZalleDor.UI.Controls.Consignment.Viewers.Controls.BorderControl
+    public partial class CargoAndTransportationInformationViewerExt : CargoAndTransportationInformationViewer
     {
         public CargoAndTransportationInformationViewerExt()
         {

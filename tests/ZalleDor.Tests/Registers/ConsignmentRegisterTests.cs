@@ -314,6 +314,24 @@ namespace ZalleDor.Tests.Registers
         }
 
         [Fact]
+        public void TheMainWindowClosesCleanlyAfterANoteWasViewed()
+        {
+            using (var host = new RegisterHost())
+            {
+                ViewGuNote(host);
+
+                // Файл → Вихід closes the main window; an error of the viewer's blocks there comes
+                // to the program's error box, as the main window's own do.
+                Exception thrown = null;
+                ThreadExceptionEventHandler caught = (s, e) => thrown = e.Exception;
+                Application.ThreadException += caught;
+                ((Form)host.Views.MainWindowView()).Close();
+                Application.ThreadException -= caught;
+                Assert.Null(thrown);
+            }
+        }
+
+        [Fact]
         public void CopyMakesASecondNoteWithTheSameData()
         {
             using (var host = new RegisterHost())

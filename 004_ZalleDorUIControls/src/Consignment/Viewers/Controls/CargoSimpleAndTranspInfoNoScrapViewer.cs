@@ -1,13 +1,11 @@
 namespace ZalleDor.UI.Controls.Consignment.Viewers.Controls
 {
     /// <summary>
-    /// Viewer block: cargo and carriage details without scrap-metal data. Its read-only fields carry the ids the viewer controllers fill.
+    /// Viewer block: cargo and carriage details without scrap-metal data of a note whose cargo
+    /// stands by its wagons (the group note's block); the sender's statement and the railway's
+    /// notes stand in the sender statements' block beside it.
     /// </summary>
-    public partial class CargoSimpleAndTranspInfoNoScrapViewer : ZalleDor.UI.Controls.Consignment.Viewers.Controls.BorderControl
+    public class CargoSimpleAndTranspInfoNoScrapViewer : CargoSimpleAndTransportInfoViewer
     {
-        public CargoSimpleAndTranspInfoNoScrapViewer()
-        {
-            InitializeComponent();
-        }
     }
 }

@@ -1,13 +1,10 @@
 namespace ZalleDor.UI.Controls.Consignment.Viewers.Controls
 {
     /// <summary>
-    /// Viewer block: sender statements and special conditions of a note without a locomotive. Its read-only fields carry the ids the viewer controllers fill.
+    /// Viewer block: sender statements and special conditions of a note without a locomotive, the
+    /// same block as the SMGS note's, with the sender documents' table the viewer controllers fill.
     /// </summary>
-    public partial class SenderStatementsSpecCondNoLocomViewer : ZalleDor.UI.Controls.Consignment.Viewers.Controls.BorderControl
+    public class SenderStatementsSpecCondNoLocomViewer : SMGS.Controls.SenderStatementsSpecCondNoLocomViewer
     {
-        public SenderStatementsSpecCondNoLocomViewer()
-        {
-            InitializeComponent();
-        }
     }
 }

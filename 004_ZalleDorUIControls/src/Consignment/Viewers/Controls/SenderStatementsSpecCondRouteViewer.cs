@@ -1,13 +1,10 @@
 namespace ZalleDor.UI.Controls.Consignment.Viewers.Controls
 {
     /// <summary>
-    /// Viewer block: sender statements and special conditions of a route note. Its read-only fields carry the ids the viewer controllers fill.
+    /// Viewer block: sender statements and special conditions of a route note, the same block as
+    /// the SMGS note's, with the sender documents' table the viewer controllers fill.
     /// </summary>
-    public partial class SenderStatementsSpecCondRouteViewer : ZalleDor.UI.Controls.Consignment.Viewers.Controls.BorderControl
+    public class SenderStatementsSpecCondRouteViewer : SMGS.Controls.SenderStatementsSpecCondRouteViewer
     {
-        public SenderStatementsSpecCondRouteViewer()
-        {
-            InitializeComponent();
-        }
     }
 }

@@ -4,8 +4,6 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.Controls
     {
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.Label lblTitle0;
-        private System.Windows.Forms.Label lblCaption1;
-        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox cbLocom;
         private System.Windows.Forms.Label lblCaption3;
         private ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox cbSpeed;
         private System.Windows.Forms.Label lblCaption5;
@@ -41,8 +39,6 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.Controls
         private void InitializeComponent()
         {
             this.lblTitle0 = new System.Windows.Forms.Label();
-            this.lblCaption1 = new System.Windows.Forms.Label();
-            this.cbLocom = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
             this.lblCaption3 = new System.Windows.Forms.Label();
             this.cbSpeed = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.ReadOnlyTextBox();
             this.lblCaption5 = new System.Windows.Forms.Label();
@@ -73,26 +69,6 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.Controls
             this.lblTitle0.Text = "Відомості про перевезення";
             this.lblTitle0.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.Controls.Add(this.lblTitle0);
-            // 
-            // lblCaption1
-            // 
-            this.lblCaption1.Location = new System.Drawing.Point(5, 27);
-            this.lblCaption1.Name = "lblCaption1";
-            this.lblCaption1.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption1.TabIndex = 1;
-            this.lblCaption1.Text = "Локомотив";
-            this.lblCaption1.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption1);
-            // 
-            // cbLocom
-            // 
-            this.cbLocom.Location = new System.Drawing.Point(205, 24);
-            this.cbLocom.Name = "cbLocom";
-            this.cbLocom.Size = new System.Drawing.Size(47, 20);
-            this.cbLocom.TabIndex = 2;
-            this.cbLocom.Tag = "ID_LOCOM";
-            this.cbLocom.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Controls.Add(this.cbLocom);
             // 
             // lblCaption3
             // 

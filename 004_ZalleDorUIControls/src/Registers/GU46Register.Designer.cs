@@ -69,10 +69,10 @@ namespace ZalleDor.UI.Controls
             this.Actions.Export.Enabled = true;
             this.Actions.Uncredit.Allowed = false;
             this.Actions.Uncredit.Enabled = false;
-            this.Actions.GetVisualForm.Allowed = true;
-            this.Actions.GetVisualForm.Enabled = true;
-            this.Actions.SaveVisualForm.Allowed = true;
-            this.Actions.SaveVisualForm.Enabled = true;
+            this.Actions.GetVisualForm.Allowed = false;
+            this.Actions.GetVisualForm.Enabled = false;
+            this.Actions.SaveVisualForm.Allowed = false;
+            this.Actions.SaveVisualForm.Enabled = false;
             this.Actions.NewDocFromDoc.Allowed = false;
             this.Actions.NewDocFromDoc.Enabled = false;
             this.Actions.NewDocFromTpl.Allowed = false;

@@ -624,7 +624,17 @@ namespace ZalleDor.Controller.Doc
 
         private void HandlerCloseBtn(ControlId id)
         {
+            CloseDialog();
+        }
+
+        /// <summary>
+        /// Hides the dialog and lets go of it: both act registers share the one dialog, so its
+        /// buttons reach only the controller that shows it next.
+        /// </summary>
+        private void CloseDialog()
+        {
             _View.Hide();
+            _View = null;
         }
 
         private void HandlerSignBtn(ControlId id)
@@ -648,7 +658,7 @@ namespace ZalleDor.Controller.Doc
             Profile.DocumentService.CFD_DelClientSignature(actProvided.Id);
             splash.SplashHide();
 
-            _View.Hide();
+            CloseDialog();
 
             Sync(this, new EventArgs());
         }
@@ -832,7 +842,7 @@ namespace ZalleDor.Controller.Doc
                                 Profile.DocumentService.CFD_SaveSigned(actProvided.Id, signerInfo, signData, Convert.ToBase64String(cryptData), clientInfo);
                                 ViewManager.MessageBox("Акт наданих послуг підписано і відправлено до АСК ВП УЗ",
                                     "Акт підписано і відправлено", ModalResult.Ok, MessagePriority.Information);
-                                _View.Hide();
+                                CloseDialog();
                                 Sync(this, new EventArgs());
                             }
                         }

@@ -70,7 +70,7 @@ namespace ZalleDor.Tests.Registers
         /// The key file as stubs/KeyFiles/make-key.sh makes it, in the key folder of the profile's
         /// crypto provider, its key loaded (password "secret").
         /// </summary>
-        private static CryptoProvider KeyFile(RegisterHost host)
+        internal static CryptoProvider KeyFile(RegisterHost host)
         {
             var crypto = host.Profile.SignerManager;
             var keys = (string)typeof(CryptoProvider).GetProperty("CertsFolder", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(crypto);
@@ -230,7 +230,7 @@ namespace ZalleDor.Tests.Registers
                 .GetProperty("EditCtrl", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(register);
         }
 
-        private static IEnumerable<Control> Descendants(Control parent)
+        internal static IEnumerable<Control> Descendants(Control parent)
         {
             foreach (Control child in parent.Controls)
             {

@@ -112,10 +112,10 @@ namespace ZalleDor.Controller.Options
 
         IModalView ReleaseView(IModalView view)
         {
-            view.ButtonClicked -= OkBtn.ToControl(Save);
-            view.ButtonClicked -= CalibrationBtn.ToControl(Calibration);
-            view.ButtonClicked -= SaldoExportBtn.ToControl(_ClientInfoCtrl_exportSaldo);
-            view.ButtonClicked -= TransitSaldoExportBtn.ToControl(_ClientInfoCtrl_exportTransitSaldo);
+            view.ButtonClicked -= OkBtn.ToControl(Save, true);
+            view.ButtonClicked -= CalibrationBtn.ToControl(Calibration, true);
+            view.ButtonClicked -= SaldoExportBtn.ToControl(_ClientInfoCtrl_exportSaldo, true);
+            view.ButtonClicked -= TransitSaldoExportBtn.ToControl(_ClientInfoCtrl_exportTransitSaldo, true);
             return view;
         }
 
@@ -141,10 +141,10 @@ namespace ZalleDor.Controller.Options
 
         IModalView CaptureView(IModalView view)
         {
-            view.ButtonClicked += OkBtn.ToControl(Save);
-            view.ButtonClicked += CalibrationBtn.ToControl(Calibration);
-            view.ButtonClicked += SaldoExportBtn.ToControl(_ClientInfoCtrl_exportSaldo);
-            view.ButtonClicked += TransitSaldoExportBtn.ToControl(_ClientInfoCtrl_exportTransitSaldo);
+            view.ButtonClicked += OkBtn.ToControl(Save, true);
+            view.ButtonClicked += CalibrationBtn.ToControl(Calibration, true);
+            view.ButtonClicked += SaldoExportBtn.ToControl(_ClientInfoCtrl_exportSaldo, true);
+            view.ButtonClicked += TransitSaldoExportBtn.ToControl(_ClientInfoCtrl_exportTransitSaldo, true);
             return FillView(view);
         }
 

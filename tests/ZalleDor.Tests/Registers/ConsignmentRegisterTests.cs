@@ -70,7 +70,7 @@ namespace ZalleDor.Tests.Registers
         /// The key file as stubs/KeyFiles/make-key.sh makes it, in the key folder of the profile's
         /// crypto provider, its key loaded (password "secret").
         /// </summary>
-        private static CryptoProvider KeyFile(RegisterHost host)
+        internal static CryptoProvider KeyFile(RegisterHost host)
         {
             var crypto = host.Profile.SignerManager;
             var keys = (string)typeof(CryptoProvider).GetProperty("CertsFolder", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(crypto);
@@ -230,7 +230,7 @@ namespace ZalleDor.Tests.Registers
                 .GetProperty("EditCtrl", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(register);
         }
 
-        private static IEnumerable<Control> Descendants(Control parent)
+        internal static IEnumerable<Control> Descendants(Control parent)
         {
             foreach (Control child in parent.Controls)
             {
@@ -277,26 +277,57 @@ namespace ZalleDor.Tests.Registers
             }
         }
 
+        /// <summary>Перегляд of a GU note with its wagon's cargo, as the register runs it.</summary>
+        private static Control ViewGuNote(RegisterHost host)
+        {
+            var note = Note("перша");
+            var cargo = note.ConsignmentDocumentData.Content.LoadingStructure.Wagons[0].Cargos[0];
+            cargo.EtsngInfo = new EtsngInfo { Code = "011005", Name = "Пшениця" };
+            cargo.Weight = 64250;
+            host.Storage.DocumentStorage.SaveModifiedDocument(note, 0, null, null);
+            IDocumentRegisterView view;
+            var register = Register(host, out view);
+            host.Select(MainWindowInterfaceType.DocumentRegister, view, 0);
+
+            view.View.Emit(view, EventArgs.Empty);
+
+            var viewer = (DocumentViewerController)typeof(DocumentRegisterController)
+                .GetProperty("ViewCtrl", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(register);
+            return (Control)viewer.View;
+        }
+
         [Fact]
         public void ViewShowsTheSelectedNote()
         {
             using (var host = new RegisterHost())
             {
-                host.Storage.DocumentStorage.SaveModifiedDocument(Note("перша"), 0, null, null);
-                IDocumentRegisterView view;
-                var register = Register(host, out view);
-                host.Select(MainWindowInterfaceType.DocumentRegister, view, 0);
+                var shown = Texts(ViewGuNote(host)).ToList();
 
-                view.View.Emit(this, EventArgs.Empty);
-
-                var viewer = (DocumentViewerController)typeof(DocumentRegisterController)
-                    .GetProperty("ViewCtrl", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(register);
                 Assert.Empty(host.Messages);
-                // The stations named from the reference books, and the wagon.
-                var shown = Texts((Control)viewer.View).ToList();
+                // The stations named from the reference books, the wagon, and its cargo and weight.
                 Assert.Contains("(320001) Киев-Пассажирский", shown);
                 Assert.Contains("(372002) Львов", shown);
                 Assert.Contains("52345678", shown);
+                Assert.Contains("(011005) Пшениця", shown);
+                Assert.Contains("64250 кг", shown);
+            }
+        }
+
+        [Fact]
+        public void TheMainWindowClosesCleanlyAfterANoteWasViewed()
+        {
+            using (var host = new RegisterHost())
+            {
+                ViewGuNote(host);
+
+                // Файл → Вихід closes the main window; an error of the viewer's blocks there comes
+                // to the program's error box, as the main window's own do.
+                Exception thrown = null;
+                ThreadExceptionEventHandler caught = (s, e) => thrown = e.Exception;
+                Application.ThreadException += caught;
+                ((Form)host.Views.MainWindowView()).Close();
+                Application.ThreadException -= caught;
+                Assert.Null(thrown);
             }
         }
 

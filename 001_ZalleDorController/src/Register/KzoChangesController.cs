@@ -136,6 +136,7 @@ namespace ZalleDor.Controller.Register
                 _pdfViewer.FileName = htmlFilesPath;
 
                 _pdfViewer.Show();
+                splash.SplashClose();
             }
             catch (Exception ex)
             {

@@ -56,7 +56,8 @@ namespace ZalleDor.UI.Controls.Consignment
 
             DataTable.SelectionChanged += (s, e) => ReportCurrentItem();
             DataTable.CellContentClick += (s, e) => CellContentClick(this, new EventArgs<string>(ColumnKey(e.ColumnIndex)));
-            DataTable.CellContentDoubleClick += (s, e) => CellContentDoubleClick(this, new EventArgs<string>(ColumnKey(e.ColumnIndex)));
+            // Mono's grid never raises CellContentDoubleClick; a row's double click comes as CellDoubleClick.
+            DataTable.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) CellContentDoubleClick(this, new EventArgs<string>(ColumnKey(e.ColumnIndex))); };
             DataTable.Paint += (s, e) => TablePaint(s, e);
             DataTable.DataError += (s, e) => e.ThrowException = false;
             // A status icon in a column made as text shows the status name instead.

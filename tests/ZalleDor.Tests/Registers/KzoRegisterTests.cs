@@ -2,12 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Reporter.Client.Interface;
 using Xunit;
 using ZalleDor.Controller.Register;
 using ZalleDor.Dom;
 using ZalleDor.UI.Controls;
+using ZalleDor.UI.Controls.Consignment;
 using ZalleDor.UI.Controls.DataViews;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Register;
@@ -16,7 +18,8 @@ namespace ZalleDor.Tests.Registers
 {
     /// <summary>
     /// Телеграми КЗО: Перегляд shows the selected telegram's text from the hub and leaves the main
-    /// window usable; Зміни телеграми lists each change under its own telegram.
+    /// window usable; Зміни телеграми lists each change under its own telegram, and a change
+    /// double-clicked there shows its own text.
     /// </summary>
     public class KzoRegisterTests
     {
@@ -72,6 +75,38 @@ namespace ZalleDor.Tests.Registers
                     var kzo = ((KzoView)view.ItemByIndex(row)).Source;
                     Assert.Equal(kzo.Data.TelId + 1, kzo.Changes.Single().Data.TelId);
                 }
+            }
+        }
+
+        [Fact]
+        public void ADoubleClickedChangeShowsItsTextAndTheSplashCloses()
+        {
+            var hub = Stand<IInformService>.Make(null, new Dictionary<string, Func<object[], object>>
+            {
+                { "GetKzoRtpContentById", a => "<p>КЗО " + a[0] + "</p>" },
+            });
+            using (var host = new RegisterHost(pelnevanHubService: hub))
+            {
+                var splashes = new List<string>();
+                host.ViewMembers["EditorSplashView"] = a => Stand<ISplashView>.Make(null, new Dictionary<string, Func<object[], object>>
+                {
+                    { "SplashClose", x => { splashes.Add("closed"); return null; } },
+                });
+                foreach (var telegram in new[] { Telegram(8101, 8101), Telegram(8102, 8101) })
+                    host.Storage.InformServicesDocsStorage.SaveBriefKzoDocument(telegram);
+                var controller = new KzoRegisterController(host, null);
+                var view = host.Views.KzoRegisterView();
+                controller.RegisterView = view;
+                host.Select(MainWindowInterfaceType.KzoRegister, view, 0);
+
+                // A double click on the change's row, as Mono's grid reports it.
+                var grid = ((Control)((IKzoRegisterView)view).KzoChangesViewer).Controls.OfType<BasicTable>().Single().DataTable;
+                typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(grid, new object[] { new DataGridViewCellEventArgs(1, 0) });
+
+                var viewer = ((Control)view).Parent.Controls.OfType<PDFViewerBase>().Single(v => v.Visible);
+                Assert.Equal("<p>КЗО 8102</p>", File.ReadAllText(viewer.FileName));
+                Assert.Equal(new[] { "closed" }, splashes);
             }
         }
     }

@@ -68,6 +68,8 @@ namespace ZalleDor.Controller.Doc
                         _wagonTechInfoViewer = ViewManager.PDFViewer(docType) ?? ViewManager.PDFViewer(ViewerHost(docType));
                         if (_wagonTechInfoViewer == null)
                             return;
+                        // It covers the register: its close button hides it again.
+                        _wagonTechInfoViewer.EnableCloseBtn = true;
                         _wagonTechInfoViewer.WagonsCartDataRequested += GetWagonsCartDataViewerShow;
                     }
                     string report = RetryWithRelogin(() => Profile.PelnevanHubService.GetWagonInfoReport(allWagons), "wagon info report");
@@ -106,6 +108,7 @@ namespace ZalleDor.Controller.Doc
                     IPDFViewer viewer = ViewManager.PDFViewer(_docTypeForCartData) ?? ViewManager.PDFViewer(ViewerHost(_docTypeForCartData));
                     if (viewer == null)
                         return;
+                    viewer.EnableCloseBtn = true;
                     string path = Path.ChangeExtension(Path.GetTempFileName(), ".html");
                     File.WriteAllBytes(path, docInfo.FileBody);
                     viewer.FileName = path;

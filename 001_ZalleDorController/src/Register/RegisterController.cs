@@ -214,6 +214,8 @@ namespace ZalleDor.Controller.Register
                 return _wagonTechInfoViewer;
 
             _wagonTechInfoViewer = ViewManager.PDFViewer(docType);
+            // It covers the register: its close button hides it over the list again.
+            _wagonTechInfoViewer.EnableCloseBtn = true;
             _wagonTechInfoViewer.WagonsCartDataRequested += GetWagonsCartDataViewerShow;
             return _wagonTechInfoViewer;
         }
@@ -230,6 +232,7 @@ namespace ZalleDor.Controller.Register
                     var docInfo = GetWagonCardInfo();
                     string path = Path.ChangeExtension(Path.GetTempFileName(), ".html");
                     File.WriteAllBytes(path, docInfo.FileBody);
+                    _wagonCartDataViewer.EnableCloseBtn = true;
                     _wagonCartDataViewer.FileName = path;
                     (_wagonCartDataViewer as IView).Show();
                 }

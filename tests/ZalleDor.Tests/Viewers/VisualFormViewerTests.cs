@@ -19,8 +19,8 @@ using ZalleDor.Util;
 namespace ZalleDor.Tests.Viewers
 {
     /// <summary>
-    /// Візуальна форма of a note, of a ГУ-45 memo, and a КЗО telegram open over their registers; the
-    /// close button uncovers the register again.
+    /// Візуальна форма of a note, of a ГУ-45 memo, the memo's wagons' technical characteristics and a
+    /// КЗО telegram open over their registers; the close button uncovers the register again.
     /// </summary>
     public class VisualFormViewerTests
     {
@@ -50,11 +50,12 @@ namespace ZalleDor.Tests.Viewers
         }
 
         [Fact]
-        public void TheGu45VisualFormAndAKzoTelegramCloseBackToTheirLists()
+        public void TheGu45VisualFormItsWagonsAndAKzoTelegramCloseBackToTheirLists()
         {
             var telegrams = Stand<IInformService>.Make(null, new Dictionary<string, Func<object[], object>>
             {
                 { "GetKzoRtpContentById", a => "<p>КЗО " + a[0] + "</p>" },
+                { "GetWagonInfoReport", a => "<p>Вагон 52345671</p>" },
             });
             using (var host = new RegisterHost(pelnevanHubService: telegrams))
             {
@@ -64,19 +65,19 @@ namespace ZalleDor.Tests.Viewers
                 });
                 var memo = new EGu45 { Data = new Gu45 { Number = "4521", EsrCode = "320001", Wagons = new[] { new LordaLia.CryptoDoc.Gu45.Wagon { Number = "52345671" } } } };
                 host.Storage.GU45Storage.SaveGU45Document(
-                    new GU45BriefInfo { WosId = "GU45-1", DocumentNumber = "4521", State = 1, StateDate = "2026-12-01T11:00:00Z", Wagons = new List<GU45WagonsInfo>() },
+                    new GU45BriefInfo { WosId = "GU45-1", DocumentNumber = "4521", State = 1, StateDate = "2026-12-01T11:00:00Z", Wagons = new List<GU45WagonsInfo> { new GU45WagonsInfo { Number = "52345671" } } },
                     new GU45Info { WosId = "GU45-1", Revision = "1", State = "AllNominal", StateDate = "2026-12-01T11:00:00Z", Body = memo });
                 host.Storage.InformServicesDocsStorage.SaveBriefKzoDocument(new KzoBriefInfo(new KzoTelegramInfo { TelId = 8221, TelIdMain = 8221, NumAndDate = "КЗО-1 від 05.12.2026" }));
 
                 var gu45 = new GU45RegisterController(host, null) { RegisterView = host.Views.GU45RegisterView() };
                 var kzo = new KzoRegisterController(host, null) { RegisterView = host.Views.KzoRegisterView() };
                 foreach (var register in new[] { Tuple.Create(MainWindowInterfaceType.GU45Register, gu45.RegisterView, ((IDocumentRegisterActions)gu45.RegisterView).GetVisualForm),
+                    Tuple.Create(MainWindowInterfaceType.GU45Register, gu45.RegisterView, ((IDocumentRegisterView)gu45.RegisterView).GetWagonTechInfo),
                     Tuple.Create(MainWindowInterfaceType.KzoRegister, kzo.RegisterView, ((IDocumentRegisterActions)kzo.RegisterView).View) })
                 {
                     host.Select(register.Item1, register.Item2, 0);
                     register.Item3.Emit(register.Item3, EventArgs.Empty);
-                    var viewer = ((Control)register.Item2).Parent.Controls.OfType<PDFViewerBase>().Single();
-                    Assert.True(viewer.Visible);
+                    var viewer = ((Control)register.Item2).Parent.Controls.OfType<PDFViewerBase>().Single(v => v.Visible);
                     viewer.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).Single(i => i.Name == "closeBtn" && i.Visible).PerformClick();
                     Assert.False(viewer.Visible);
                     Assert.True(((Control)register.Item2).Visible);

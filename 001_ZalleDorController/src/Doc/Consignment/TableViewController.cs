@@ -385,6 +385,8 @@ namespace ZalleDor.Controller.Doc.Consignment
 
             // The card-data request is started from this viewer's button event.
             _wagonTechInfoViewer = ViewManager.PDFViewer(docType);
+            // It covers the register: its close button hides it again.
+            _wagonTechInfoViewer.EnableCloseBtn = true;
             _wagonTechInfoViewer.WagonsCartDataRequested += new EventHandler(GetWagonsCartDataViewerShow);
 
             return _wagonTechInfoViewer;
@@ -415,6 +417,7 @@ namespace ZalleDor.Controller.Doc.Consignment
                     // A null result from GetWagonCardInfo throws here and is logged by the catch.
                     File.WriteAllBytes(temp, wagonCartDataResponse.FileBody);
 
+                    _wagonCartDataViewer.EnableCloseBtn = true;
                     _wagonCartDataViewer.FileName = temp;
 
                     _wagonCartDataViewer.Show();

@@ -305,6 +305,13 @@ namespace ZalleDor.UI.Controls.Consignment
             DataTable.EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
             DataTable.ColumnAdded += (s, e) =>
             {
+                // The controllers know a column by its property's name, as .NET names a generated
+                // column (Mono names it by its display name, which its header shows).
+                if (!string.IsNullOrEmpty(e.Column.DataPropertyName) && e.Column.Name != e.Column.DataPropertyName)
+                {
+                    e.Column.HeaderText = e.Column.HeaderText;
+                    e.Column.Name = e.Column.DataPropertyName;
+                }
                 // The controllers know a picker column by the name of the type it shows (Tag).
                 e.Column.Tag = e.Column.ValueType == typeof(Editors.ExtendedColumns.AdminStation) ? "AdminColumn"
                     : e.Column.ValueType == typeof(Editors.ExtendedColumns.RsOwner) ? "RsOwnerColumn" : e.Column.ValueType?.Name;
@@ -313,7 +320,10 @@ namespace ZalleDor.UI.Controls.Consignment
                     e.Column.CellTemplate = new Editors.ExtendedColumns.EmptyWeightColumnCell();
                 if (e.Column.ValueType == typeof(Editors.ExtendedColumns.NumericColumn))
                     e.Column.CellTemplate = new Editors.ExtendedColumns.NumericColumnCell();
+                if (e.Column.ValueType == typeof(Editors.ExtendedColumns.NumericWithLengthColumn))
+                    e.Column.CellTemplate = new Editors.ExtendedColumns.NumericWithLengthColumnCell();
             };
+            DataTable.DataBindingComplete += (s, e) => ShowComboColumns();
             DataTable.CellBeginEdit += (s, e) =>
             {
                 ReportCurrentItem(true);
@@ -384,7 +394,47 @@ namespace ZalleDor.UI.Controls.Consignment
 
         private static bool IsPickerColumn(DataGridViewColumn column)
         {
-            return typeof(ZalleDor.UI.Interface.Editor.IDictColumn).IsAssignableFrom(column.ValueType);
+            return !(column is DataGridViewComboBoxColumn) && typeof(ZalleDor.UI.Interface.Editor.IDictColumn).IsAssignableFrom(column.ValueType);
+        }
+
+        private readonly Dictionary<string, int> _ComboColumnPlaces = new Dictionary<string, int>();
+
+        /// <summary>
+        /// A CBColumn value is chosen from the list its controller gives the column
+        /// (InitColumnDataSource): the grid's text column of it becomes a list column in its place.
+        /// Mono's grid makes its own columns again after the list columns when the rows are
+        /// replaced, so each list column is put back in its place.
+        /// </summary>
+        private void ShowComboColumns()
+        {
+            var lists = DataTable.Columns.Cast<DataGridViewColumn>().Where(c => c.ValueType == typeof(Editors.ExtendedColumns.CBColumn)).ToList();
+            foreach (var column in lists.Where(c => !_ComboColumnPlaces.ContainsKey(c.Name)))
+                _ComboColumnPlaces[column.Name] = column.Index;
+            if (lists.All(c => c is DataGridViewComboBoxColumn && c.Index == _ComboColumnPlaces[c.Name]))
+                return;
+            // Mono's grid gives an inserted column no cell in its new-row line: that line is made
+            // again after the columns are in place.
+            var addRows = DataTable.AllowUserToAddRows;
+            DataTable.AllowUserToAddRows = false;
+            var combos = new SortedDictionary<int, DataGridViewColumn>();
+            foreach (var column in lists)
+            {
+                combos[_ComboColumnPlaces[column.Name]] = column as DataGridViewComboBoxColumn ?? new DataGridViewComboBoxColumn
+                {
+                    CellTemplate = new Editors.ExtendedColumns.ComboBoxColumnCell(),
+                    DataPropertyName = column.DataPropertyName,
+                    HeaderText = column.HeaderText,
+                    ValueType = column.ValueType,
+                    Visible = column.Visible
+                };
+                DataTable.Columns.Remove(column);
+            }
+            foreach (var combo in combos)
+                DataTable.Columns.Insert(Math.Min(combo.Key, DataTable.Columns.Count), combo.Value);
+            // Mono's grid keeps the other columns' display places as they were before.
+            foreach (DataGridViewColumn column in DataTable.Columns)
+                column.DisplayIndex = column.Index;
+            DataTable.AllowUserToAddRows = addRows;
         }
 
         private object RowItem(int rowIndex)

@@ -45,6 +45,17 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.ExtendedColumns
     }
 
     /// <summary>
+    /// Text cell of a NumericWithLengthColumn value (a code): the typed text commits as the code.
+    /// </summary>
+    public class NumericWithLengthColumnCell : DataGridViewTextBoxCell
+    {
+        public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, System.ComponentModel.TypeConverter formattedValueTypeConverter, System.ComponentModel.TypeConverter valueTypeConverter)
+        {
+            return new NumericWithLengthColumn { value = formattedValue != null && formattedValue.ToString() != string.Empty ? formattedValue.ToString() : null };
+        }
+    }
+
+    /// <summary>
     /// Text cell edited through a MaskedTextBox with the field's DisplayFormat as Mask; the value
     /// is kept without the mask's literals.
     /// </summary>

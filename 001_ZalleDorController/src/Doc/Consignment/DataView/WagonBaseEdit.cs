@@ -221,7 +221,7 @@ namespace ZalleDor.Controller.Doc.Consignment.DataView
         {
             get
             {
-                return new CBColumn { Name = Source.OwnerKindName };
+                return new CBColumn { Code = Source.OwnerKindCode, Name = Source.OwnerKindName };
             }
             set
             {

@@ -527,6 +527,10 @@ namespace ZalleDor.Controller.Register
         /// </summary>
         private void _UpdateDocumentsTimer_Tick(object sender)
         {
+            // The timer's thread reads and stores the notes' dates in the program's culture, as the
+            // program's other threads do (CommandDispatcher).
+            Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("uk-UA");
+            Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("uk-UA");
             // Once nothing is left to poll the timer is parked at Infinite, so ticks stop until
             // AddDocumentToAsyncUpdate starts it again.
             if (_DocumentsToUpdate.Count == 0)

@@ -4,6 +4,7 @@ using System.Data.SQLite;
 using System.IO;
 using System.Linq;
 using System.Threading;
+using System.Windows.Forms;
 using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Dom.Core;
 using LordaLia.WebOffice.Dom.Nsi;
@@ -143,6 +144,107 @@ namespace ZalleDor.Tests.Editors
             carriers.ViewModel.ToDocument(doc);
 
             Assert.Single(doc.ConsignmentDocumentData.Content.Carriers);
+        }
+
+        /// <summary>
+        /// The SMGS wagon table as its editor shows it (on the editor's first page, in a window),
+        /// and a cell of a table edited by the user: the editor the cell opens gets the value.
+        /// </summary>
+        private TableWagonSMGS2015Controller WagonTable(ArmConsignmentDocument doc, Form window)
+        {
+            var view = new ZalleDor.UI.Controls.Consignment.Editors.TabControlsNewDocEditor();
+            window.Controls.Add(view);
+            window.Show();
+            var table = new TableWagonSMGS2015Controller(this, new NsiController(this), BlankFamily.SMGSPostal2015);
+            table.View = view;
+            table.ViewModel = table.CreateViewModelFromDocument(doc);
+            return table;
+        }
+
+        internal static void Edit(ZalleDor.UI.Interface.Document.ITableEdit table, string column, Action<Control> edit)
+        {
+            var grid = ((ZalleDor.UI.Controls.Consignment.BasicTable)table).DataTable;
+            grid.CurrentCell = grid[column, 0];
+            grid.BeginEdit(true);
+            edit(grid.EditingControl);
+            grid.EndEdit();
+        }
+
+        [Fact]
+        public void TheWagonsListColumnsTakeTheChosenEntries()
+        {
+            var doc = Note(ZalleDor.Dom.Nsi.ArmBlankKinds.Smgs2015);
+            doc.ConsignmentDocumentData.Content.LoadingStructure.Wagons[0].Number = "62345673";
+            using (var window = new Form())
+            {
+                var table = WagonTable(doc, window);
+
+                // Подано: перевізник; Вид власності: the first kind of the list.
+                Edit(table.TableEdit, "PromoBy", box => ((ComboBox)box).SelectedIndex = 1);
+                Edit(table.TableEdit, "OwnerKindName", box => ((ComboBox)box).SelectedIndex = 1);
+                Assert.DoesNotContain(table.GetLogicError(table.Data.Single()), x => x.PropertyName == "PromoBy" || x.PropertyName == "OwnerKindName");
+                table.UpdateViewModel();
+                table.ViewModel.ToDocument(doc);
+            }
+
+            var wagon = doc.ConsignmentDocumentData.Content.LoadingStructure.Wagons.Single();
+            Assert.Equal(PromotedBy.Carrier, wagon.PromotedBy);
+            Assert.Equal(_storage.NsiStorage.FiniteDomains.Find("WAGON_PROPERTY").First().Value.ToString(), wagon.RollingStock.OwnerKindInfo.Code);
+        }
+
+        [Fact]
+        public void ARailwayCodeTypedInTheWagonsTableIsKept()
+        {
+            var doc = Note(ZalleDor.Dom.Nsi.ArmBlankKinds.Smgs2015);
+            using (var window = new Form())
+            {
+                var table = WagonTable(doc, window);
+
+                Edit(table.TableEdit, "RailwaySmgsCode", box => box.Text = "22");
+                table.UpdateViewModel();
+
+                Assert.Equal("22", ((WagonsBaseViewModelEdit)table.ViewModel).Wagons.Single().RailwaySmgsCode);
+            }
+        }
+
+        [Fact]
+        public void TheCarriersStartStationPickedGoesIntoTheStartStation()
+        {
+            var doc = Note(ZalleDor.Dom.Nsi.ArmBlankKinds.Smgs2015);
+            using (var host = new RegisterHost())
+            using (var window = new Form())
+            {
+                var view = new ZalleDor.UI.Controls.Consignment.Editors.TabControlsNewDocEditor();
+                window.Controls.Add(view);
+                window.Show();
+                var carriers = new ZalleDor.Controller.Doc.Consignment.Editors.TableCarrierController(host, new NsiController(host));
+                carriers.View = view;
+                var uz = new RailwaySmgs { Code = "22" };
+                doc.ConsignmentDocumentData.Content.Carriers = new List<CarrierSmgs> { new CarrierSmgs { StartStation = new Station { RailwaySmgs = uz }, EndStation = new Station { RailwaySmgs = uz } } };
+                carriers.ViewModel = carriers.CreateViewModelFromDocument(doc);
+
+                // Станція початку of a carrier from УЗ (a railway whose stations are not listed) opens
+                // the station's dialog: 372002 Lviv typed there, then Гаразд.
+                var dialog = new System.Windows.Forms.Timer { Interval = 300 };
+                dialog.Tick += (s, e) =>
+                {
+                    var boxes = Application.OpenForms.Cast<Form>().Where(x => x.Modal).SelectMany(RegisterHost.All).OfType<TextBox>().Where(x => x.Visible).ToList();
+                    if (boxes.Count < 2)
+                        return;
+                    dialog.Stop();
+                    boxes[0].Text = "372002";
+                    boxes[1].Text = "Lviv";
+                    host.Press("Гаразд");
+                };
+                dialog.Start();
+                Edit(carriers.TableEdit, "StartStation", box => { });
+                carriers.UpdateViewModel();
+                carriers.ViewModel.ToDocument(doc);
+            }
+
+            var carrier = doc.ConsignmentDocumentData.Content.Carriers.Single();
+            Assert.Equal("372002", carrier.StartStation.EsrCode);
+            Assert.True(string.IsNullOrEmpty(carrier.EndStation.EsrCode));
         }
 
         [Fact]

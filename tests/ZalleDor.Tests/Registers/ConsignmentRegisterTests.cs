@@ -13,6 +13,7 @@ using LordaLia.WebOffice.Dom.Core;
 using LordaLia.WebOffice.Dom.Nsi;
 using LordaLia.WebOffice.Hub.Interfaces;
 using Xunit;
+using ZalleDor.Controller;
 using ZalleDor.Controller.Doc.Consignment.Editors;
 using ZalleDor.Controller.Editor;
 using ZalleDor.Controller.Nsi;
@@ -145,6 +146,57 @@ namespace ZalleDor.Tests.Registers
 
                 Assert.Equal("oid-1", sent);
                 Assert.Equal("Registering", host.Storage.DocumentStorage.GetAll().Single().State.Identifier);
+            }
+        }
+
+        [Fact]
+        public void TheStatusPollAfterASendKeepsTheHubsState()
+        {
+            using (var host = new RegisterHost())
+            {
+                var note = NoteEditorDeleteTests.GuNote("перша");
+                note.State = ArmDocumentStates.CorrectDraftSync;
+                note.ConsignmentDocumentData.SignMode = "1";
+                host.Storage.DocumentStorage.SaveDocument(note, host.Profile.SignerManager);
+                KeyFile(host);
+                var sent = false;
+                host.ProfileMembers["get_DocumentService"] = a => Stand<IService>.Make(null, new Dictionary<string, Func<object[], object>>
+                {
+                    { "GetConsignment", x => new ConsignmentDocumentData { OID = (string)x[0], StateName = sent ? "SendingStateName" : "DraftStateName", StateDate = "14.12.2026 02:02:10", Content = note.ConsignmentDocumentData.Content } },
+                    { "CheckConsignmentForSending", x => new ValidationResult { Errors = new List<ValidationResult>(), Warnings = new List<ValidationResult>() } },
+                    { "SendDocument", x => { sent = true; return null; } },
+                    // Since then the hub has registered the note (its next revision).
+                    { "GetConsignments", x => ((string[])x[0]).Select(oid => new ConsignmentDocumentData { OID = oid, Revision = 2, StateName = "RegisteredStateName", StateDate = "14.12.2026 02:05:00", Content = note.ConsignmentDocumentData.Content }).ToArray() },
+                });
+                host.ViewMembers["MessageBox"] = a => ModalResult.Yes;
+                // The main window's controller, whose window the poll refreshes.
+                var main = (MainWindowController)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(MainWindowController));
+                typeof(MainWindowController).GetProperty("View").SetValue(main, host.Views.MainWindowView());
+                host.ProfileMembers["get_MainController"] = a => main;
+                IDocumentRegisterView view;
+                var register = Register(host, out view);
+                host.Select(MainWindowInterfaceType.DocumentRegister, view, 0);
+                view.Publish.Emit(this, EventArgs.Empty);
+
+                // The poll's timer runs on a thread of its own, which has not the program's culture.
+                Exception error = null;
+                var poll = new Thread(() =>
+                {
+                    try
+                    {
+                        typeof(DocumentRegisterController).GetMethod("_UpdateDocumentsTimer_Tick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(register, new object[] { null });
+                    }
+                    catch (Exception e)
+                    {
+                        error = e;
+                    }
+                }) { CurrentCulture = System.Globalization.CultureInfo.InvariantCulture };
+                poll.Start();
+                while (poll.IsAlive)
+                    Application.DoEvents();
+
+                Assert.Null(error);
+                Assert.Equal("Registered", host.Storage.DocumentStorage.GetAll().Single().State.Identifier);
             }
         }
 
@@ -351,16 +403,47 @@ namespace ZalleDor.Tests.Registers
             }
         }
 
+        private static IView NewNoteBlock(RegisterHost host)
+        {
+            IDocumentRegisterView view;
+            var register = Register(host, out view);
+            view.New.Emit(view, EventArgs.Empty);
+            return ((DocumentEditorController)typeof(DocumentRegisterController)
+                .GetProperty("NewDocsCtrl", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(register)).ConsignmentEditorController.View;
+        }
+
+        [Fact]
+        public void TheBlockNamesTheNhmCargoOfANewProfile()
+        {
+            using (var host = new RegisterHost())
+            {
+                var block = NewNoteBlock(host);
+                Type(block, ControlsDictionary.StnFromCode, "400007");
+                Type(block, ControlsDictionary.StnToCode, "801004");
+
+                Type(block, ControlsDictionary.CargoNhmInfoCode, "100199");
+
+                Assert.Equal("Пшеница и меслин прочие", block.String(ControlsDictionary.CargoNhmInfoName));
+            }
+        }
+
+        [Fact]
+        public void TheBlockOffersTheWagonKindsForContainersOfANewProfile()
+        {
+            using (var host = new RegisterHost())
+            {
+                var kinds = (ComboBox)NewNoteBlock(host).GetControlByID(ControlsDictionary.WagonsKind);
+
+                Assert.Contains("Платформа", kinds.Items.Cast<object>().Select(kinds.GetItemText));
+            }
+        }
+
         [Fact]
         public void TheBlockOffersTheBlankKindsOfTheRoute()
         {
             using (var host = new RegisterHost())
             {
-                IDocumentRegisterView view;
-                var register = Register(host, out view);
-                view.New.Emit(this, EventArgs.Empty);
-                var block = ((DocumentEditorController)typeof(DocumentRegisterController)
-                    .GetProperty("NewDocsCtrl", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(register)).ConsignmentEditorController.View;
+                var block = NewNoteBlock(host);
                 var kinds = (ComboBox)block.GetControlByID(ControlsDictionary.BlankKind);
                 Type(block, ControlsDictionary.StnFromCode, "320001");
                 Func<string, string[]> offered = to =>

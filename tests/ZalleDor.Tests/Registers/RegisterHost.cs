@@ -189,7 +189,7 @@ namespace ZalleDor.Tests.Registers
             timer.Start();
         }
 
-        private static IEnumerable<System.Windows.Forms.Control> All(System.Windows.Forms.Control parent)
+        internal static IEnumerable<System.Windows.Forms.Control> All(System.Windows.Forms.Control parent)
         {
             foreach (System.Windows.Forms.Control child in parent.Controls)
             {

@@ -307,7 +307,8 @@ namespace ZalleDor.UI.Controls.Consignment
             DataTable.ColumnAdded += (s, e) =>
             {
                 // The controllers know a column by its property's name, as .NET names a generated
-                // column (Mono names it by its display name, which its header shows).
+                // column (Mono names it by its display name, which its header shows). The header
+                // text is set before the name changes, so the header keeps the display name.
                 if (!string.IsNullOrEmpty(e.Column.DataPropertyName) && e.Column.Name != e.Column.DataPropertyName)
                 {
                     e.Column.HeaderText = e.Column.HeaderText;

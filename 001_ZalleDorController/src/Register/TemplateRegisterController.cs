@@ -60,6 +60,7 @@ namespace ZalleDor.Controller.Register
             // Привязка к сообщению о сохранении документа
             EditCtrl.DocumentSaved += new EventHandler<EventArgs<ArmPartialConsignmentDocument>>(EditCtrl_DocumentSaved);
             EditCtrl.TemplateSavedAsDocument += new EventHandler<EventArgs<ArmPartialConsignmentDocument>>(EditCtrl_TemplateSavedAsDocument);
+            EditCtrl.DocumentDeleteRequested += EditCtrl_DocumentDeleteRequested;
 
             Logger.Instance.Log(Logger.MessageType.Trace, "The sender register controller has been created");
         }
@@ -102,6 +103,18 @@ namespace ZalleDor.Controller.Register
             SelectDocument(partDoc);
 
             EditDocument(partDoc);
+        }
+
+        /// <summary>
+        /// Deletes the editor's template as the register's Delete does, and closes the editor once
+        /// the template has left the storage.
+        /// </summary>
+        private void EditCtrl_DocumentDeleteRequested(object sender, EventArgs<ArmConsignmentDocument> e)
+        {
+            SelectedEntityItem = Profile.DocumentStorage.GetItemByOID(e.Data.OID.ToString());
+            DoDelete();
+            if (Profile.DocumentStorage.GetItemByOID(e.Data.OID.ToString()) == null)
+                EditCtrl.Close();
         }
 
         private void EditCtrl_TemplateSavedAsDocument(object sender, EventArgs<ArmPartialConsignmentDocument> e)

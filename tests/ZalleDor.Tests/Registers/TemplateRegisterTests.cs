@@ -104,5 +104,38 @@ namespace ZalleDor.Tests.Registers
                 Assert.Equal(new[] { "перший" }, host.Storage.DocumentStorage.GetAll().Select(x => x.PartialDocumentData.Content.Name));
             }
         }
+
+        [Fact]
+        public void DeleteInTheTemplatesEditorRemovesItOnceConfirmed()
+        {
+            using (var host = new RegisterHost())
+            {
+                SaveTemplate(host, "перший");
+                SaveTemplate(host, "другий");
+                var nsi = new NsiController(host);
+                new CoversRegisterController(host, nsi);
+                var register = new TemplateRegisterController(host, nsi);
+                var view = host.Views.TemplateRegisterView();
+                register.RegisterView = view;
+                register.ForceUpdate(false);
+                host.Select(MainWindowInterfaceType.TemplateRegister, view, view.ItemByIndex(0).ToString().Contains("другий") ? 0 : 1);
+                view.Edit.Emit(this, EventArgs.Empty);
+                var editor = (DocumentEditorController)typeof(TemplateRegisterController)
+                    .GetProperty("EditCtrl", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(register);
+                var answer = ModalResult.Cancel;
+                host.ViewMembers["MessageBox"] = a => answer;
+                var delete = (ZalleDor.UI.Controls.Auxillary.Action)((IEditorActions)editor.View).Delete;
+
+                delete.Emit(delete, EventArgs.Empty);
+                Assert.Equal(2, host.Storage.DocumentStorage.GetAll().Count());
+                Assert.True(editor.View.IsShown);
+
+                answer = ModalResult.OK;
+                delete.Emit(delete, EventArgs.Empty);
+                Assert.Equal(new[] { "перший" }, host.Storage.DocumentStorage.GetAll().Select(x => x.PartialDocumentData.Content.Name));
+                Assert.Equal(1, view.RowsCount);
+                Assert.False(editor.View.IsShown);
+            }
+        }
     }
 }

@@ -176,8 +176,8 @@ namespace ZalleDor.Controller.Register
 		{
 			if (SelectedEntityItem == null) return;
 			// The data is refreshed first so that the checked rows and the selected note match
-			// what is stored.
-			ForceUpdate();
+			// what is stored; the selected row stays selected.
+			ForceUpdate(true);
 
 			List<string> allWagons = new List<string>();
 			ArmConsignmentDocument curDoc;

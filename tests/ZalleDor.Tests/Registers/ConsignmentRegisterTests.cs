@@ -226,6 +226,36 @@ namespace ZalleDor.Tests.Registers
             }
         }
 
+        [Fact]
+        public void TheWagonsTechnicalDataAreAskedForTheSelectedNote()
+        {
+            var asked = new List<string>();
+            var hub = Stand<Reporter.Client.Interface.IInformService>.Make(null, new Dictionary<string, Func<object[], object>>
+            {
+                { "GetWagonInfoReport", a => { asked.Add(string.Join(",", (List<string>)a[0])); return "<p>Вагони</p>"; } },
+            });
+            using (var host = new RegisterHost(pelnevanHubService: hub))
+            {
+                // Each note is named by its wagon.
+                foreach (var wagon in new[] { "52345678", "53000011", "53000029" })
+                {
+                    var note = NoteEditorDeleteTests.GuNote(wagon);
+                    note.ConsignmentDocumentData.Content.LoadingStructure.Wagons[0].Number = wagon;
+                    host.Storage.DocumentStorage.SaveModifiedDocument(note, 0, null, null);
+                }
+                IDocumentRegisterView view;
+                Register(host, out view);
+                foreach (var row in new[] { 1, 2 })
+                {
+                    host.Select(MainWindowInterfaceType.DocumentRegister, view, row);
+
+                    view.GetWagonTechInfo.Emit(this, EventArgs.Empty);
+
+                    Assert.Equal(((ZalleDor.UI.Controls.DataViews.DocumentView)view.ItemByIndex(row)).Source.PartialDocumentData.Content.Name, asked.Last());
+                }
+            }
+        }
+
         /// <summary>
         /// Types the text into the field and leaves it, as the user does (the block completes a
         /// field when it loses focus).

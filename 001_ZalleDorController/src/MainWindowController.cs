@@ -353,6 +353,7 @@ namespace ZalleDor.Controller
             pelnevanNoteController.Sync += DoSync;
             pelnevanActClientController.Sync += DoSync;
             pelnevanActWagonController.Sync += DoSync;
+            adjacentController.Sync += DoSync;
             // Changing the settings reloads the same set of registers as a restore or a content
             // deletion.
             settingsCtrl.UpdateRegisters += (x, y) => { ForceAllDB(); };

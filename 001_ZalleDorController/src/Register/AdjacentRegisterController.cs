@@ -72,6 +72,8 @@ namespace ZalleDor.Controller.Register
 
         private IDocumentViewerView _Viewer = null;
 
+        public event EventHandler Sync = (a, b) => { };
+
         public AdjacentRegisterController(IController parent, Nsi.NsiController nsiCtrl)
             : base(parent, nsiCtrl)
         {
@@ -211,6 +213,7 @@ namespace ZalleDor.Controller.Register
             view.CurrentItemChanged += Bind.ToControl(_typeSearchCB, HandlerChangeTypeSearch);
             view.CurrentItemChanged += Bind.ToControl(_documentType, HandlerChangesDocumentType);
             view.Export.Emitted += Export_Emitted;
+            ((IDocumentRegisterActions)view).Sync.Emitted += doSync;
         }
 
         protected override void OnViewReleased(IRegisterView v)
@@ -221,8 +224,14 @@ namespace ZalleDor.Controller.Register
             view.ButtonClicked -= Bind.ToControl(_searchBtn, Search);
             view.CurrentItemChanged -= Bind.ToControl(_typeSearchCB, HandlerChangeTypeSearch);
             view.Export.Emitted -= Export_Emitted;
+            docView.Sync.Emitted -= doSync;
 
             base.OnViewReleased(view);
+        }
+
+        private void doSync(object sender, EventArgs e)
+        {
+            Sync(sender, e);
         }
 
         private void HandlerChangesDocumentType(ControlId id)

@@ -86,6 +86,24 @@ namespace ZalleDor.Tests.Registers
         }
 
         [Fact]
+        public void TheSyncDialogOpensFromTheRegister()
+        {
+            using (var host = new RegisterHost())
+            {
+                host.MainWindow();
+                var view = host.Views.AdjacentRegisterView();
+                host.Select(MainWindowInterfaceType.AdjacentRegister, view, 0);
+                var sync = ((IDocumentRegisterActions)view).Sync;
+
+                sync.Emit(sync, EventArgs.Empty);
+
+                var dialog = (Form)host.Views.SyncProgressView();
+                Assert.True(dialog.Visible);
+                dialog.Hide();
+            }
+        }
+
+        [Fact]
         public void FoundCoversOpenOneAfterAnotherInTheRegister()
         {
             using (var host = new RegisterHost())

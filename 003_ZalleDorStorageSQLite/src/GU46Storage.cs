@@ -560,7 +560,7 @@ namespace ZalleDor.Storage.SQLite
                 using (SQLiteCommand command = GetConnection().GetCommand())
                 {
                     if (!string.IsNullOrEmpty(criteria.WagonNum))
-                        command.SetString("@wagonNum", criteria.WagonNum);
+                        command.Parameters.AddWithValue("@wagonNum", criteria.WagonNum);
 
                     command.CommandText = countCommand;
                     object res = command.ExecuteScalar();

@@ -1,6 +1,9 @@
 using System;
+using LordaLia.CryptoDoc.Gu46;
 using Xunit;
 using ZalleDor.Controller.Register;
+using ZalleDor.Dom;
+using ZalleDor.UI.Controls.DataViews;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Register;
 
@@ -32,6 +35,42 @@ namespace ZalleDor.Tests.Registers
                     Assert.False(actions.SaveVisualForm.Allowed);
                 }
             }
+        }
+
+        /// <summary>
+        /// Пошук у реєстрі by a wagon number lists the GU-46 memo of that wagon, and the main window
+        /// starts again with the search the settings keep (its register's first load runs it).
+        /// </summary>
+        [Fact]
+        public void AGu46SearchByWagonListsItsMemoAndTheMainWindowStartsWithIt()
+        {
+            using (var host = new RegisterHost())
+            {
+                SaveGu46(host, "GU46-1", "4631", "52345675");
+                SaveGu46(host, "GU46-2", "4632", "63456784");
+                var register = new GU46RegisterController(host, null) { RegisterView = host.Views.GU46RegisterView() };
+                foreach (var memo in new[] { Tuple.Create("52345675", "4631"), Tuple.Create("63456784", "4632") })
+                {
+                    host.Profile.Settings.GU46SearchInfo = new GU46SearchInfo { WagonNum = memo.Item1 };
+                    register.ForceUpdate(false);
+                    Assert.Equal(1, register.RegisterView.RowsCount);
+                    Assert.Equal(memo.Item2, ((GU46View)register.RegisterView.ItemByIndex(0)).Source.DocumentNumber);
+                }
+
+                var main = host.MainWindow();
+                Assert.Equal("4632", ((GU46View)main.gu46Controller.RegisterView.ItemByIndex(0)).Source.DocumentNumber);
+            }
+        }
+
+        /// <summary>
+        /// A memo as the program keeps one it has: its body through the program's converter.
+        /// </summary>
+        private static void SaveGu46(RegisterHost host, string wosId, string number, string wagon)
+        {
+            var gu46 = new EGu46 { Data = new ApprovingData { Gu46 = new Gu46Doc { Sign = "2", Num = number, Wagons = new[] { new Wagon { WagonNum = wagon } } } } };
+            var converter = new GU46Converter(wosId, 1UL, 1, "2026-12-10T10:00:00Z", null);
+            gu46.Data.Process(gu46, converter);
+            host.Storage.GU46Storage.SaveGU46Document(converter.Document, new GU46Info { WosId = wosId, Revision = "1", State = "1", StateDate = "2026-12-10T10:00:00Z", Body = gu46 });
         }
     }
 }

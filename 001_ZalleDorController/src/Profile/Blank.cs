@@ -32,6 +32,17 @@ namespace ZalleDor.Controller.Profile
         /// <param name="page">Страница.</param>
         public void Add(Page page)
         {
+            // XmlSerializer reads a blank as the list of its pages: each page read takes the place
+            // of the page property that holds the same identifier, so its Point is kept.
+            foreach (PropertyInfo variable in GetType().GetProperties())
+            {
+                var current = variable.PropertyType == typeof(Page) ? variable.GetValue(this, null) as Page : null;
+                if (current != null && current.Identifier == page.Identifier)
+                {
+                    variable.SetValue(this, page, null);
+                    return;
+                }
+            }
         }
 
         public IEnumerator<Page> GetEnumerator()

@@ -557,7 +557,16 @@ namespace ZalleDor.UI.Controls.Auxillary
         {
             Control c = GetControlByID(id);
             if (c is NumericUpDown)
-                return ((NumericUpDown)c).Value;
+            {
+                // The typed text is committed before Value is read, as .NET's box does itself:
+                // Mono's loses the first edit after the value was set (one digit typed over it).
+                var box = (NumericUpDown)c;
+                decimal typed;
+                if (!box.Hexadecimal && decimal.TryParse(box.Text, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.CurrentCulture, out typed)
+                    && typed != Math.Round(box.Value, box.DecimalPlaces, MidpointRounding.AwayFromZero))
+                    box.Value = Math.Max(box.Minimum, Math.Min(box.Maximum, typed));
+                return box.Value;
+            }
             else
                 throw new Exception("This should not be!");
         }

@@ -137,7 +137,7 @@ namespace ZalleDor.ViewModel.DataView
                 RailwaySmgsName = wagon.RailwaySmgs == null ? string.Empty : wagon.RailwaySmgs.Name,
                 RailwaySmgsShortName = wagon.RailwaySmgs == null ? string.Empty : wagon.RailwaySmgs.ShortName,
 
-                PromoBy = (wagon.PromotedBy != null && wagon.PromotedBy != PromotedBy.None) ? 1 : 0,
+                PromoBy = wagon.PromotedBy == null ? 0 : (int)wagon.PromotedBy.Value,
 
                 Seals = SealsBlockViewModel.Convert(wagon.SealCollection ?? Enumerable.Empty<Seal>().ToList()),
 

@@ -6,8 +6,8 @@ namespace ZalleDor.ViewModel.DataView
     {
 
         /// <summary>
-        /// Fills the edit model and adds the owner company, SMGS railway and promotion flag on top
-        /// of the base conversion. Nothing is added when the base conversion returns null.
+        /// Fills the edit model and adds the owner company, SMGS railway and who presented the wagon
+        /// on top of the base conversion. Nothing is added when the base conversion returns null.
         /// </summary>
         public static WagonBaseViewModelEdit Convert(LordaLia.WebOffice.Dom.Wagon wagon)
         {
@@ -19,9 +19,7 @@ namespace ZalleDor.ViewModel.DataView
                 result.RailwaySmgsCode = wagon.RailwaySmgs == null ? string.Empty : wagon.RailwaySmgs.Code;
                 result.RailwaySmgsName = wagon.RailwaySmgs == null ? string.Empty : wagon.RailwaySmgs.Name;
                 result.RailwaySmgsShortName = wagon.RailwaySmgs == null ? string.Empty : wagon.RailwaySmgs.ShortName;
-                // Any PromotedBy value other than None becomes 1, so the particular kind of
-                // promotion is lost here.
-                result.PromoBy = (wagon.PromotedBy != null && wagon.PromotedBy != LordaLia.WebOffice.Dom.PromotedBy.None) ? 1 : 0;
+                result.PromoBy = wagon.PromotedBy != null ? (int)wagon.PromotedBy.Value : 0;
             }
             return result;
         }
@@ -41,11 +39,7 @@ namespace ZalleDor.ViewModel.DataView
                     Name = wagon.RailwaySmgsName,
                     ShortName = wagon.RailwaySmgsShortName,
                 };
-                // Only 0 maps back to None; any other value, null included, becomes Sender.
-                // Converting a non-Sender promotion to the edit model and back therefore turns it
-                // into Sender.
-                result.PromotedBy = wagon.PromoBy == 0 ?
-                    LordaLia.WebOffice.Dom.PromotedBy.None : LordaLia.WebOffice.Dom.PromotedBy.Sender;
+                result.PromotedBy = (LordaLia.WebOffice.Dom.PromotedBy)(wagon.PromoBy ?? 0);
 
             }
 

@@ -200,9 +200,7 @@ namespace ZalleDor.ViewModel.DataView
                 RailwaySmgsCode = wagon.RailwaySmgs == null ? string.Empty : wagon.RailwaySmgs.Code,
                 RailwaySmgsName = wagon.RailwaySmgs == null ? string.Empty : wagon.RailwaySmgs.Name,
                 RailwaySmgsShortName = wagon.RailwaySmgs == null ? string.Empty : wagon.RailwaySmgs.ShortName,
-                PromoBy = wagon.PromotedBy == null
-                    ? 0
-                    : (wagon.PromotedBy == 0 ? 0 : 1),
+                PromoBy = wagon.PromotedBy == null ? 0 : (int)wagon.PromotedBy.Value,
                 IsRemoved = wagon.IsRemoved,
                 ExciseDate = wagon.ExciseDate,
                 ExciseEdrpou = wagon.ExciseEdrpou,

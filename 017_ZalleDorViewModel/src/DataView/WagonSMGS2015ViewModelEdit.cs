@@ -27,7 +27,7 @@ namespace ZalleDor.ViewModel.DataView
                 dataView.RailwaySmgsCode = (wagon.RailwaySmgs == null) ? string.Empty : wagon.RailwaySmgs.Code;
                 dataView.RailwaySmgsName = (wagon.RailwaySmgs == null) ? string.Empty : wagon.RailwaySmgs.Name;
                 dataView.RailwaySmgsShortName = (wagon.RailwaySmgs == null) ? string.Empty : wagon.RailwaySmgs.ShortName;
-                dataView.PromoBy = (wagon.PromotedBy.HasValue && wagon.PromotedBy.Value != PromotedBy.NotPromoted) ? 1 : 0;
+                dataView.PromoBy = wagon.PromotedBy.HasValue ? (int)wagon.PromotedBy.Value : 0;
             }
 
             return dataView;
@@ -52,7 +52,7 @@ namespace ZalleDor.ViewModel.DataView
                     Name = wagon.RailwaySmgsName,
                     ShortName = wagon.RailwaySmgsShortName
                 };
-                dataView.PromotedBy = wagon.PromoBy == 0 ? PromotedBy.NotPromoted : PromotedBy.PromotedByCarrier;
+                dataView.PromotedBy = (PromotedBy)(wagon.PromoBy ?? 0);
                 dataView.RailwayAdministration = new LordaLia.WebOffice.Dom.Nsi.RailwayAdministration
                 {
                     Code = string.IsNullOrEmpty(wagon.RailwayAdministrationCode) ? "22" : wagon.RailwayAdministrationCode,

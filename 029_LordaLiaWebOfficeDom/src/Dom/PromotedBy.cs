@@ -4,7 +4,8 @@ namespace LordaLia.WebOffice.Dom
 {
     /// <summary>
     /// Who presented a wagon for the carriage. The forms of different years name the same values
-    /// differently, so several names share one value.
+    /// differently, so several names share one value. The editors' wagon tables keep the value as
+    /// its number (Подано: 1 перевізник, 2 відправник).
     /// </summary>
     [DataContract]
     public enum PromotedBy
@@ -14,14 +15,14 @@ namespace LordaLia.WebOffice.Dom
         None = 0,
         NotPromoted = None,
 
-        /// <summary>Відправник.</summary>
-        [EnumMember]
-        Sender = 1,
-        Departure = Sender,
-
         /// <summary>Перевізник.</summary>
         [EnumMember]
-        Carrier = 2,
-        PromotedByCarrier = Carrier
+        Carrier = 1,
+        PromotedByCarrier = Carrier,
+
+        /// <summary>Відправник.</summary>
+        [EnumMember]
+        Sender = 2,
+        Departure = Sender
     }
 }

@@ -152,10 +152,13 @@ namespace ZalleDor.Tests.Editors
         /// </summary>
         private TableWagonSMGS2015Controller WagonTable(ArmConsignmentDocument doc, Form window)
         {
-            var view = new ZalleDor.UI.Controls.Consignment.Editors.TabControlsNewDocEditor();
+            return Shown(new TableWagonSMGS2015Controller(this, new NsiController(this), BlankFamily.SMGSPostal2015), new ZalleDor.UI.Controls.Consignment.Editors.TabControlsNewDocEditor(), doc, window);
+        }
+
+        private static T Shown<T>(T table, ZalleDor.UI.Controls.Consignment.ConsignmentEditorView view, ArmConsignmentDocument doc, Form window) where T : TableWagonBaseController
+        {
             window.Controls.Add(view);
             window.Show();
-            var table = new TableWagonSMGS2015Controller(this, new NsiController(this), BlankFamily.SMGSPostal2015);
             table.View = view;
             table.ViewModel = table.CreateViewModelFromDocument(doc);
             return table;
@@ -205,6 +208,31 @@ namespace ZalleDor.Tests.Editors
 
                 Assert.Equal("22", ((WagonsBaseViewModelEdit)table.ViewModel).Wagons.Single().RailwaySmgsCode);
             }
+        }
+
+        [Fact]
+        public void ThePresenterChosenInTheWagonsTableIsKeptAndShownAgain()
+        {
+            // Подано: відправник in an SMGS note's table, перевізник in a CIM/SMGS note's.
+            var notes = new[] { Note(ZalleDor.Dom.Nsi.ArmBlankKinds.Smgs2015), Note(ZalleDor.Dom.Nsi.ArmBlankKinds.CimSmgs2019) };
+            var choices = new[] { 2, 1 };
+            for (int i = 0; i < notes.Length; i++)
+                using (var window = new Form())
+                {
+                    var nsi = new NsiController(this);
+                    var table = Shown(i == 0 ? new TableWagonSMGS2015Controller(this, nsi, BlankFamily.SMGSPostal2015)
+                        : (TableWagonWithoutContainerBaseController)new TableWagonCimSmgs2019Controller(this, nsi, BlankFamily.CimSmgsWagon),
+                        new ZalleDor.UI.Controls.Consignment.Editors.TabControlsNewDocEditor(), notes[i], window);
+                    Edit(table.TableEdit, "PromoBy", box => ((ComboBox)box).SelectedIndex = choices[i]);
+                    table.UpdateViewModel();
+                    table.ViewModel.ToDocument(notes[i]);
+                }
+            Assert.Equal(PromotedBy.Sender, notes[0].ConsignmentDocumentData.Content.LoadingStructure.Wagons.Single().PromotedBy);
+            Assert.Equal(PromotedBy.Carrier, notes[1].ConsignmentDocumentData.Content.LoadingStructure.Wagons.Single().PromotedBy);
+
+            // The SMGS note opened again shows відправник.
+            using (var window = new Form())
+                Assert.Equal("відправник", WagonTable(notes[0], window).Data.Single().PromoBy.Name);
         }
 
         [Fact]

@@ -5,7 +5,9 @@ namespace ZalleDor.Dom
     /// reference lists by it, and the new-document block offers it as a Ref&lt;BlankFamily&gt; whose
     /// name (ToString) matches BlankInfo.Identifier for the six consignment-note families.
     /// Every name is a value of its own, so switches over families written by different parts of
-    /// the code never collide.
+    /// the code never collide, but ЭН and ЭДА: the wagon tables look up a typed railway code by
+    /// them (ЭН among railway administrations, ЭДА among SMGS railways), and they are the families
+    /// the SMGS 2015 wagon and CIM/SMGS 2019 group editors give their tables.
     /// It is also a bit set: the blank chooser returns the families a route allows as a union
     /// (Gu | Internal, Smgs | CimSmgs2019, Cim | CimSmgs2019), and the new-document block keeps each family
     /// whose bits all lie in it. Gu, Smgs, Cim, CimSmgs2019 (the CIM/SMGS note), Internal,
@@ -84,8 +86,8 @@ namespace ZalleDor.Dom
         СМГС = 0x100 + 58,
         ЦБ = 0x100 + 59,
         ЦПП = 0x100 + 60,
-        ЭДА = 0x100 + 61,
-        ЭН = 0x100 + 62,
+        ЭДА = formGU39CIM_SMGS,
+        ЭН = SMGSPostal2015,
         ЭПД2 = 0x100 + 63,
         форма_8 = 0x100 + 64
     }

@@ -164,10 +164,10 @@ namespace ZalleDor.Tests.Editors
             return table;
         }
 
-        internal static void Edit(ZalleDor.UI.Interface.Document.ITableEdit table, string column, Action<Control> edit)
+        internal static void Edit(ZalleDor.UI.Interface.Document.ITableEdit table, string column, Action<Control> edit, int row = 0)
         {
             var grid = ((ZalleDor.UI.Controls.Consignment.BasicTable)table).DataTable;
-            grid.CurrentCell = grid[column, 0];
+            grid.CurrentCell = grid[column, row];
             grid.BeginEdit(true);
             edit(grid.EditingControl);
             grid.EndEdit();
@@ -233,6 +233,29 @@ namespace ZalleDor.Tests.Editors
             // The SMGS note opened again shows відправник.
             using (var window = new Form())
                 Assert.Equal("відправник", WagonTable(notes[0], window).Data.Single().PromoBy.Name);
+        }
+
+        [Fact]
+        public void TheRailwayCodesTypedInTheCimSmgsGroupTableAreSavedWithTheNote()
+        {
+            var doc = Note(ZalleDor.Dom.Nsi.ArmBlankKinds.CimSmgs2019);
+            doc.ConsignmentDocumentData.Content.LoadingStructure.Wagons = new List<Wagon>
+            {
+                new Wagon { Number = "63456784", Cargos = new List<Cargo> { new Cargo() } },
+                new Wagon { Number = "41234568", Cargos = new List<Cargo> { new Cargo() } },
+            };
+            using (var window = new Form())
+            {
+                // Детальна інформація → Рухомий склад of the CIM/SMGS group editor.
+                var table = Shown(new ZalleDor.Controller.Doc.Consignment.Editors.Controls.TableWagonForRouteGroupCimSmgs2019Controller(this, new NsiController(this), BlankFamily.formGU39CIM_SMGS),
+                    new ZalleDor.UI.Controls.Consignment.Editors.TabControlsWithEditorViewers<ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Group>(1), doc, window);
+                Edit(table.TableEdit, "RailwaySmgsCode", box => box.Text = "22");
+                Edit(table.TableEdit, "RailwaySmgsCode", box => box.Text = "21", 1);
+                table.UpdateViewModel();
+                table.ViewModel.ToDocument(doc);
+            }
+
+            Assert.Equal(new[] { "22", "21" }, doc.ConsignmentDocumentData.Content.LoadingStructure.Wagons.Select(x => x.RailwaySmgs?.Code));
         }
 
         [Fact]

@@ -336,6 +336,11 @@ namespace ZalleDor.Tests.Registers
             var cargo = note.ConsignmentDocumentData.Content.LoadingStructure.Wagons[0].Cargos[0];
             cargo.EtsngInfo = new EtsngInfo { Code = "011005", Name = "Пшениця" };
             cargo.Weight = 64250;
+            return ViewNote(host, note);
+        }
+
+        private static Control ViewNote(RegisterHost host, ArmConsignmentDocument note)
+        {
             host.Storage.DocumentStorage.SaveModifiedDocument(note, 0, null, null);
             IDocumentRegisterView view;
             var register = Register(host, out view);
@@ -362,6 +367,29 @@ namespace ZalleDor.Tests.Registers
                 Assert.Contains("52345678", shown);
                 Assert.Contains("(011005) Пшениця", shown);
                 Assert.Contains("64250 кг", shown);
+            }
+        }
+
+        [Fact]
+        public void ViewShowsTheCargoOfAContainerNote()
+        {
+            using (var host = new RegisterHost())
+            {
+                // An SMGS container note keeps its cargo in the container and an empty one in the
+                // wagon that carries it.
+                var note = Note("контейнер");
+                var content = note.ConsignmentDocumentData.Content;
+                content.BlankInfo = ArmBlankKinds.Smgs2015;
+                content.LoadingStructure.LSKindInfo = ArmLSKindInfos.All.First(x => x.Identifier == "Container");
+                content.LoadingStructure.Containers = new List<LordaLia.WebOffice.Dom.Container> { new LordaLia.WebOffice.Dom.Container { Cargos = new List<LordaLia.WebOffice.Dom.Cargo>
+                {
+                    new LordaLia.WebOffice.Dom.Cargo { GngInfo = new GngInfo { Code = "10019900", Name = "Пшениця інша" }, EtsngInfo = new EtsngInfo { Code = "011005", Name = "Пшеница" } }
+                } } };
+
+                var shown = Texts(ViewNote(host, note)).ToList();
+
+                Assert.Contains("(10019900) Пшениця інша", shown);
+                Assert.Contains("(011005) Пшеница", shown);
             }
         }
 

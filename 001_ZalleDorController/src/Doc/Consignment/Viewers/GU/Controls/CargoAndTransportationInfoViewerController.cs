@@ -10,7 +10,7 @@ using ZalleDor.ViewModel.Viewers.GU.Controls;
 namespace ZalleDor.Controller.Doc.Consignment.Viewers.GU.Controls
 {
     /// <summary>
-    /// Блок вантажу та умов перевезення: the first wagon's (or container's) cargo, weighing,
+    /// Блок вантажу та умов перевезення: the first container's (or wagon's) cargo, weighing,
     /// loader, declared value, guard, countries and the danger data of the cargo chosen in the
     /// sectional cargo table or the containers table.
     /// </summary>
@@ -120,17 +120,18 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers.GU.Controls
         }
 
         /// <summary>
-        /// The first wagon's cargos, else the first container's.
+        /// The first container's cargos, else the first wagon's: a container note keeps its cargo
+        /// in the container and an empty one in the wagon that carries it.
         /// </summary>
         private static List<Cargo> DocumentCargos(LordaLia.WebOffice.Dom.Consignment content)
         {
             var ls = content.LoadingStructure;
             if (ls == null)
                 return null;
-            if (ls.Wagons != null && ls.Wagons.Count > 0 && ls.Wagons[0].Cargos != null)
-                return ls.Wagons[0].Cargos;
-            if (ls.Containers != null && ls.Containers.Count > 0)
+            if (ls.Containers != null && ls.Containers.Count > 0 && ls.Containers[0].Cargos != null)
                 return ls.Containers[0].Cargos;
+            if (ls.Wagons != null && ls.Wagons.Count > 0)
+                return ls.Wagons[0].Cargos;
             return null;
         }
     }

@@ -152,19 +152,22 @@ namespace ZalleDor.Tests.Editors
         /// </summary>
         private TableWagonSMGS2015Controller WagonTable(ArmConsignmentDocument doc, Form window)
         {
-            var view = new ZalleDor.UI.Controls.Consignment.Editors.TabControlsNewDocEditor();
+            return Shown(new TableWagonSMGS2015Controller(this, new NsiController(this), BlankFamily.SMGSPostal2015), new ZalleDor.UI.Controls.Consignment.Editors.TabControlsNewDocEditor(), doc, window);
+        }
+
+        private static T Shown<T>(T table, ZalleDor.UI.Controls.Consignment.ConsignmentEditorView view, ArmConsignmentDocument doc, Form window) where T : TableWagonBaseController
+        {
             window.Controls.Add(view);
             window.Show();
-            var table = new TableWagonSMGS2015Controller(this, new NsiController(this), BlankFamily.SMGSPostal2015);
             table.View = view;
             table.ViewModel = table.CreateViewModelFromDocument(doc);
             return table;
         }
 
-        internal static void Edit(ZalleDor.UI.Interface.Document.ITableEdit table, string column, Action<Control> edit)
+        internal static void Edit(ZalleDor.UI.Interface.Document.ITableEdit table, string column, Action<Control> edit, int row = 0)
         {
             var grid = ((ZalleDor.UI.Controls.Consignment.BasicTable)table).DataTable;
-            grid.CurrentCell = grid[column, 0];
+            grid.CurrentCell = grid[column, row];
             grid.BeginEdit(true);
             edit(grid.EditingControl);
             grid.EndEdit();
@@ -205,6 +208,54 @@ namespace ZalleDor.Tests.Editors
 
                 Assert.Equal("22", ((WagonsBaseViewModelEdit)table.ViewModel).Wagons.Single().RailwaySmgsCode);
             }
+        }
+
+        [Fact]
+        public void ThePresenterChosenInTheWagonsTableIsKeptAndShownAgain()
+        {
+            // Подано: відправник in an SMGS note's table, перевізник in a CIM/SMGS note's.
+            var notes = new[] { Note(ZalleDor.Dom.Nsi.ArmBlankKinds.Smgs2015), Note(ZalleDor.Dom.Nsi.ArmBlankKinds.CimSmgs2019) };
+            var choices = new[] { 2, 1 };
+            for (int i = 0; i < notes.Length; i++)
+                using (var window = new Form())
+                {
+                    var nsi = new NsiController(this);
+                    var table = Shown(i == 0 ? new TableWagonSMGS2015Controller(this, nsi, BlankFamily.SMGSPostal2015)
+                        : (TableWagonWithoutContainerBaseController)new TableWagonCimSmgs2019Controller(this, nsi, BlankFamily.CimSmgsWagon),
+                        new ZalleDor.UI.Controls.Consignment.Editors.TabControlsNewDocEditor(), notes[i], window);
+                    Edit(table.TableEdit, "PromoBy", box => ((ComboBox)box).SelectedIndex = choices[i]);
+                    table.UpdateViewModel();
+                    table.ViewModel.ToDocument(notes[i]);
+                }
+            Assert.Equal(PromotedBy.Sender, notes[0].ConsignmentDocumentData.Content.LoadingStructure.Wagons.Single().PromotedBy);
+            Assert.Equal(PromotedBy.Carrier, notes[1].ConsignmentDocumentData.Content.LoadingStructure.Wagons.Single().PromotedBy);
+
+            // The SMGS note opened again shows відправник.
+            using (var window = new Form())
+                Assert.Equal("відправник", WagonTable(notes[0], window).Data.Single().PromoBy.Name);
+        }
+
+        [Fact]
+        public void TheRailwayCodesTypedInTheCimSmgsGroupTableAreSavedWithTheNote()
+        {
+            var doc = Note(ZalleDor.Dom.Nsi.ArmBlankKinds.CimSmgs2019);
+            doc.ConsignmentDocumentData.Content.LoadingStructure.Wagons = new List<Wagon>
+            {
+                new Wagon { Number = "63456784", Cargos = new List<Cargo> { new Cargo() } },
+                new Wagon { Number = "41234568", Cargos = new List<Cargo> { new Cargo() } },
+            };
+            using (var window = new Form())
+            {
+                // Детальна інформація → Рухомий склад of the CIM/SMGS group editor.
+                var table = Shown(new ZalleDor.Controller.Doc.Consignment.Editors.Controls.TableWagonForRouteGroupCimSmgs2019Controller(this, new NsiController(this), BlankFamily.formGU39CIM_SMGS),
+                    new ZalleDor.UI.Controls.Consignment.Editors.TabControlsWithEditorViewers<ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Group>(1), doc, window);
+                Edit(table.TableEdit, "RailwaySmgsCode", box => box.Text = "22");
+                Edit(table.TableEdit, "RailwaySmgsCode", box => box.Text = "21", 1);
+                table.UpdateViewModel();
+                table.ViewModel.ToDocument(doc);
+            }
+
+            Assert.Equal(new[] { "22", "21" }, doc.ConsignmentDocumentData.Content.LoadingStructure.Wagons.Select(x => x.RailwaySmgs?.Code));
         }
 
         [Fact]

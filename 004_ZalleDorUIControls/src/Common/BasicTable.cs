@@ -31,19 +31,22 @@ namespace ZalleDor.UI.Controls.Consignment
         public event EventHandler<PaintEventArgs> TablePaint = (s, e) => { };
 
         public BasicTable()
+            : this(new DataGridView())
         {
-            DataTable = new DataGridView
-            {
-                Dock = DockStyle.Fill,
-                AutoGenerateColumns = true,
-                AllowUserToResizeRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect,
-                MultiSelect = false,
-                BackgroundColor = SystemColors.Window,
-                BorderStyle = BorderStyle.None,
-                RowHeadersWidth = 24,
-                ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize
-            };
+        }
+
+        protected BasicTable(DataGridView grid)
+        {
+            DataTable = grid;
+            DataTable.Dock = DockStyle.Fill;
+            DataTable.AutoGenerateColumns = true;
+            DataTable.AllowUserToResizeRows = false;
+            DataTable.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            DataTable.MultiSelect = false;
+            DataTable.BackgroundColor = SystemColors.Window;
+            DataTable.BorderStyle = BorderStyle.None;
+            DataTable.RowHeadersWidth = 24;
+            DataTable.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             _EnlargeCaption = new LinkLabel
             {
                 Dock = DockStyle.Top,
@@ -81,7 +84,40 @@ namespace ZalleDor.UI.Controls.Consignment
         public object DataSource
         {
             get { return DataTable.DataSource; }
-            set { DataTable.DataSource = value; }
+            set
+            {
+                if (!DataTable.AutoGenerateColumns) MakeColumns(value);
+                DataTable.DataSource = value;
+            }
+        }
+
+        private string _ColumnsOf;
+
+        /// <summary>
+        /// A grid that makes no columns of its own gets them here, once for the properties of its
+        /// rows, as the grid would make them: a CBColumn value, chosen from the list its controller
+        /// gives the column (InitColumnDataSource), gets a list column.
+        /// </summary>
+        private void MakeColumns(object source)
+        {
+            var properties = source == null ? null : ListBindingHelper.GetListItemProperties(source).Cast<PropertyDescriptor>()
+                .Where(p => p.IsBrowsable && !typeof(ICollection).IsAssignableFrom(p.PropertyType)).ToList();
+            var of = properties == null ? null : string.Join(",", properties.Select(p => p.Name));
+            if (of == null || of == _ColumnsOf) return;
+            _ColumnsOf = of;
+            DataTable.Columns.Clear();
+            foreach (var property in properties)
+            {
+                var column = property.PropertyType == typeof(Editors.ExtendedColumns.CBColumn)
+                    ? new DataGridViewComboBoxColumn { CellTemplate = new Editors.ExtendedColumns.ComboBoxColumnCell() }
+                    : property.PropertyType == typeof(bool) ? new DataGridViewCheckBoxColumn() : (DataGridViewColumn)new DataGridViewTextBoxColumn();
+                column.Name = property.Name;
+                column.DataPropertyName = property.Name;
+                column.HeaderText = property.DisplayName;
+                column.ValueType = property.PropertyType;
+                column.ReadOnly = property.IsReadOnly;
+                DataTable.Columns.Add(column);
+            }
         }
 
         /// <summary>
@@ -291,6 +327,8 @@ namespace ZalleDor.UI.Controls.Consignment
     public class BasicEditTable : BasicTable, ITableEdit
     {
         private int _DragFromRow = -1;
+        private bool _InCellEdit;
+        private ComboBox _ChoiceBox;
 
         public event EventHandler<EventArgs<object>> CellEdit = (s, e) => { };
         public event EventHandler<EventArgs<object>> CellEndEdit = (s, e) => { };
@@ -302,18 +340,14 @@ namespace ZalleDor.UI.Controls.Consignment
         public event Func<object, bool> IsAllowRowDeleting;
 
         public BasicEditTable()
+            : base(new EditGrid())
         {
             DataTable.EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
+            // The columns are made once for the rows' type (MakeColumns): Mono's grid would make
+            // its own again after the list columns on each rebinding.
+            DataTable.AutoGenerateColumns = false;
             DataTable.ColumnAdded += (s, e) =>
             {
-                // The controllers know a column by its property's name, as .NET names a generated
-                // column (Mono names it by its display name, which its header shows). The header
-                // text is set before the name changes, so the header keeps the display name.
-                if (!string.IsNullOrEmpty(e.Column.DataPropertyName) && e.Column.Name != e.Column.DataPropertyName)
-                {
-                    e.Column.HeaderText = e.Column.HeaderText;
-                    e.Column.Name = e.Column.DataPropertyName;
-                }
                 // The controllers know a picker column by the name of the type it shows (Tag).
                 e.Column.Tag = e.Column.ValueType == typeof(Editors.ExtendedColumns.AdminStation) ? "AdminColumn"
                     : e.Column.ValueType == typeof(Editors.ExtendedColumns.RsOwner) ? "RsOwnerColumn" : e.Column.ValueType?.Name;
@@ -325,11 +359,35 @@ namespace ZalleDor.UI.Controls.Consignment
                 if (e.Column.ValueType == typeof(Editors.ExtendedColumns.NumericWithLengthColumn))
                     e.Column.CellTemplate = new Editors.ExtendedColumns.NumericWithLengthColumnCell();
             };
-            DataTable.DataBindingComplete += (s, e) => ShowComboColumns();
+            // A choice in a list cell is its value at once: Зберегти on the toolbar ends no edit.
+            // The list is followed from the time it shows the cell's value until the next edit.
+            DataTable.EditingControlShowing += (s, e) =>
+            {
+                _ChoiceBox = e.Control as ComboBox;
+                if (_ChoiceBox != null) _ChoiceBox.SelectedIndexChanged += CommitChoice;
+            };
             DataTable.CellBeginEdit += (s, e) =>
             {
+                // Mono's grid begins an edit for each message of a key (down, character, up), and
+                // the picker that the first one opens dispatches the others: the picker is open
+                // then, and opens no second time.
+                if (_InCellEdit)
+                {
+                    e.Cancel = true;
+                    return;
+                }
+                if (_ChoiceBox != null) _ChoiceBox.SelectedIndexChanged -= CommitChoice;
+                _ChoiceBox = null;
                 ReportCurrentItem(true);
-                CellEdit(this, new EventArgs<object>(DataTable[e.ColumnIndex, e.RowIndex]));
+                _InCellEdit = true;
+                try
+                {
+                    CellEdit(this, new EventArgs<object>(DataTable[e.ColumnIndex, e.RowIndex]));
+                }
+                finally
+                {
+                    _InCellEdit = false;
+                }
                 // A picker column takes its value from the picker, never typed text.
                 if (IsPickerColumn(DataTable.Columns[e.ColumnIndex]))
                     e.Cancel = true;
@@ -394,49 +452,52 @@ namespace ZalleDor.UI.Controls.Consignment
             RefreshTable();
         }
 
+        private void CommitChoice(object sender, EventArgs e)
+        {
+            if (!DataTable.IsCurrentCellInEditMode) return;
+            DataTable.NotifyCurrentCellDirty(true);
+            DataTable.CommitEdit(DataGridViewDataErrorContexts.Commit);
+        }
+
         private static bool IsPickerColumn(DataGridViewColumn column)
         {
             return !(column is DataGridViewComboBoxColumn) && typeof(ZalleDor.UI.Interface.Editor.IDictColumn).IsAssignableFrom(column.ValueType);
         }
 
-        private readonly Dictionary<string, int> _ComboColumnPlaces = new Dictionary<string, int>();
-
         /// <summary>
-        /// A CBColumn value is chosen from the list its controller gives the column
-        /// (InitColumnDataSource): the grid's text column of it becomes a list column in its place.
-        /// Mono's grid makes its own columns again after the list columns when the rows are
-        /// replaced, so each list column is put back in its place.
+        /// The grid of an edit table. Mono's grid adds a row for its new-row line whenever that
+        /// line's cell becomes current, also when a deleted last row leaves it there: it takes the
+        /// line away under its current cell and adds the item twice, so the next move past the
+        /// line (Tab, Home, a click) reaches a cell that is no longer there and ends the program,
+        /// and a deleted row comes back as an empty one. Under Mono the item is added before the
+        /// line's cell becomes current, with the line put back after it, so the row is a row of
+        /// the list; while the rows still catch up with the list (a row deleted), no cell is made
+        /// current there.
         /// </summary>
-        private void ShowComboColumns()
+        private class EditGrid : DataGridView
         {
-            var lists = DataTable.Columns.Cast<DataGridViewColumn>().Where(c => c.ValueType == typeof(Editors.ExtendedColumns.CBColumn)).ToList();
-            foreach (var column in lists.Where(c => !_ComboColumnPlaces.ContainsKey(c.Name)))
-                _ComboColumnPlaces[column.Name] = column.Index;
-            if (lists.All(c => c is DataGridViewComboBoxColumn && c.Index == _ComboColumnPlaces[c.Name]))
-                return;
-            // Mono's grid gives an inserted column no cell in its new-row line: that line is made
-            // again after the columns are in place.
-            var addRows = DataTable.AllowUserToAddRows;
-            DataTable.AllowUserToAddRows = false;
-            var combos = new SortedDictionary<int, DataGridViewColumn>();
-            foreach (var column in lists)
+            private static readonly bool IsMono = Type.GetType("Mono.Runtime") != null;
+
+            protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
             {
-                combos[_ComboColumnPlaces[column.Name]] = column as DataGridViewComboBoxColumn ?? new DataGridViewComboBoxColumn
+                var list = DataSource as IBindingList;
+                // Mono counts the last row as the new-row line also while binding, before the
+                // line is there: the line is the row past the list's items.
+                if (IsMono && list != null && rowIndex == NewRowIndex && rowIndex >= list.Count)
                 {
-                    CellTemplate = new Editors.ExtendedColumns.ComboBoxColumnCell(),
-                    DataPropertyName = column.DataPropertyName,
-                    HeaderText = column.HeaderText,
-                    ValueType = column.ValueType,
-                    Visible = column.Visible
-                };
-                DataTable.Columns.Remove(column);
+                    if (list.Count != rowIndex)
+                    {
+                        base.SetCurrentCellAddressCore(-1, -1, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+                        return false;
+                    }
+                    if (IsCurrentCellInEditMode && !EndEdit())
+                        return false;
+                    AllowUserToAddRows = false;
+                    list.AddNew();
+                    AllowUserToAddRows = true;
+                }
+                return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
             }
-            foreach (var combo in combos)
-                DataTable.Columns.Insert(Math.Min(combo.Key, DataTable.Columns.Count), combo.Value);
-            // Mono's grid keeps the other columns' display places as they were before.
-            foreach (DataGridViewColumn column in DataTable.Columns)
-                column.DisplayIndex = column.Index;
-            DataTable.AllowUserToAddRows = addRows;
         }
 
         private object RowItem(int rowIndex)

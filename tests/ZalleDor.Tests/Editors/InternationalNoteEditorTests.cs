@@ -247,6 +247,149 @@ namespace ZalleDor.Tests.Editors
             Assert.True(string.IsNullOrEmpty(carrier.EndStation.EsrCode));
         }
 
+        /// <summary>
+        /// A click on a cell of the table's new-row line (Mono's grid gives that line its row there).
+        /// </summary>
+        private static DataGridView EnterNewRow(ZalleDor.UI.Interface.Document.ITableEdit table, string column)
+        {
+            var grid = ((ZalleDor.UI.Controls.Consignment.BasicTable)table).DataTable;
+            grid.CurrentCell = grid[column, grid.Rows.Count - 1];
+            return grid;
+        }
+
+        [Fact]
+        public void TwoCarriersTypedIntoTheNewRowLineAreTheTablesRowsAfterTheSave()
+        {
+            var doc = Note(ZalleDor.Dom.Nsi.ArmBlankKinds.Smgs2015);
+            using (var window = new Form())
+            {
+                var view = new ZalleDor.UI.Controls.Consignment.Editors.TabControlsNewDocEditor();
+                window.Controls.Add(view);
+                window.Show();
+                var carriers = new ZalleDor.Controller.Doc.Consignment.Editors.TableCarrierController(this, new NsiController(this));
+                carriers.View = view;
+                carriers.ViewModel = carriers.CreateViewModelFromDocument(doc);
+
+                // Each code typed into the new-row line, then the next cell (as Tab), then Home.
+                foreach (var code in new[] { "2210", "2180" })
+                {
+                    var grid = EnterNewRow(carriers.TableEdit, "Code");
+                    var row = grid.CurrentCell.RowIndex;
+                    grid.BeginEdit(true);
+                    grid.EditingControl.Text = code;
+                    grid.CurrentCell = grid["Name", row];
+                    grid.CurrentCell = grid["Code", row];
+                }
+                carriers.UpdateViewModel();
+                carriers.ViewModel.ToDocument(doc);
+                // The saved note in the table again, as the editor shows it after the save.
+                carriers.ViewModel = carriers.CreateViewModelFromDocument(doc);
+                carriers.TableEdit.AdjustColumns();
+                var rows = ((ZalleDor.UI.Controls.Consignment.BasicTable)carriers.TableEdit).DataTable.Rows.Cast<DataGridViewRow>();
+                Assert.All(rows, x => Assert.Equal(x.DataGridView.ColumnCount, x.Cells.Count));
+            }
+
+            Assert.Equal(new[] { "2210", "2180" }, doc.ConsignmentDocumentData.Content.Carriers.Select(x => x.Info.Code));
+        }
+
+        [Fact]
+        public void TheCimWagonsListColumnsStayUnderTheirHeadersWithTheirLists()
+        {
+            var doc = Note(ZalleDor.Dom.Nsi.ArmBlankKinds.Cim);
+            using (var window = new Form())
+            {
+                // The editor fills its blocks before its window shows them.
+                var view = new ZalleDor.UI.Controls.Consignment.Editors.TabControlsNewDocEditor();
+                var table = new TableWagonGuOldSmgsAndCIMController(this, new NsiController(this), BlankFamily.CIM);
+                table.View = view;
+                table.ViewModel = table.CreateViewModelFromDocument(doc);
+                window.Controls.Add(view);
+                window.Show();
+                table.ViewModel = table.CreateViewModelFromDocument(doc);
+
+                var grid = ((ZalleDor.UI.Controls.Consignment.BasicTable)table.TableEdit).DataTable;
+                var lists = new[] { "OwnerKindName", "UseAsName" }.Select(x => grid.Columns[x]).ToList();
+                Assert.All(lists, x => Assert.NotNull(((DataGridViewComboBoxColumn)x).DataSource));
+                Assert.All(grid.Columns.Cast<DataGridViewColumn>(), x => Assert.Equal(x.Index, x.DisplayIndex));
+                Edit(table.TableEdit, "OwnerKindName", box => ((ComboBox)box).SelectedIndex = 1);
+                table.UpdateViewModel();
+                table.ViewModel.ToDocument(doc);
+            }
+
+            Assert.NotNull(doc.ConsignmentDocumentData.Content.LoadingStructure.Wagons.Single().RollingStock.OwnerKindInfo);
+        }
+
+        [Fact]
+        public void TheCimSmgsWagonsKeepTheKindChosenBeforeTheSaveAndNoRowTheGridDropped()
+        {
+            var doc = Note(ZalleDor.Dom.Nsi.ArmBlankKinds.CimSmgs2019);
+            doc.ConsignmentDocumentData.Content.LoadingStructure.Wagons[0].Number = "63456784";
+            using (var window = new Form())
+            {
+                // The group editor's page with Рухомий склад.
+                var view = new ZalleDor.UI.Controls.Consignment.Editors.TabControlsWithEditorViewers<ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Group>(1);
+                window.Controls.Add(view);
+                window.Show();
+                var table = new ZalleDor.Controller.Doc.Consignment.Editors.Controls.TableWagonForRouteGroupCimSmgs2019Controller(this, new NsiController(this), BlankFamily.formGU39CIM_SMGS);
+                table.View = view;
+                table.ViewModel = table.CreateViewModelFromDocument(doc);
+
+                // A second wagon typed into the new-row line.
+                var grid = EnterNewRow(table.TableEdit, "Number");
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "41234568";
+                // The new-row line entered again, and the empty row it gave deleted in the grid.
+                grid = EnterNewRow(table.TableEdit, "Number");
+                Assert.Equal(table.Data.Count(), grid.Rows.Cast<DataGridViewRow>().Count(x => !x.IsNewRow));
+                grid.Rows[grid.CurrentCell.RowIndex].Selected = true;
+                typeof(DataGridView).GetMethod("ProcessDeleteKey", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(grid, new object[] { Keys.Delete });
+                // Вид власності of the second wagon chosen, then Зберегти on the toolbar.
+                grid.CurrentCell = grid["OwnerKindName", 1];
+                grid.BeginEdit(true);
+                ((ComboBox)grid.EditingControl).SelectedIndex = 2;
+                table.UpdateViewModel();
+                table.ViewModel.ToDocument(doc);
+            }
+
+            var wagons = doc.ConsignmentDocumentData.Content.LoadingStructure.Wagons;
+            Assert.Equal(new[] { "63456784", "41234568" }, wagons.Select(x => x.Number));
+            Assert.Equal(_storage.NsiStorage.FiniteDomains.Find("WAGON_PROPERTY").ElementAt(1).Value.ToString(), wagons[1].RollingStock.OwnerKindInfo.Code);
+        }
+
+        [Fact]
+        public void TheWagonKindPickerOpensOncePerKey()
+        {
+            var doc = Note(ZalleDor.Dom.Nsi.ArmBlankKinds.Smgs2015);
+            using (var host = new RegisterHost())
+            using (var window = new Form())
+            {
+                var view = new ZalleDor.UI.Controls.Consignment.Editors.TabControlsNewDocEditor();
+                window.Controls.Add(view);
+                window.Show();
+                var table = new TableWagonSMGS2015Controller(host, new NsiController(host), BlankFamily.SMGSPostal2015);
+                table.View = view;
+                table.ViewModel = table.CreateViewModelFromDocument(doc);
+                var grid = ((ZalleDor.UI.Controls.Consignment.BasicTable)table.TableEdit).DataTable;
+
+                // Рід вагона's picker, opened by a key: Mono's grid begins the edit again for the
+                // key's next message, which the open picker dispatches; then Скасувати.
+                bool? again = null;
+                var key = new System.Windows.Forms.Timer { Interval = 300 };
+                key.Tick += (s, e) =>
+                {
+                    if (!Application.OpenForms.Cast<Form>().Any(x => x.Modal))
+                        return;
+                    key.Stop();
+                    again = grid.BeginEdit(true);
+                    host.Press("Скасувати");
+                };
+                key.Start();
+                Edit(table.TableEdit, "WagonKind", box => { });
+
+                Assert.False(again);
+            }
+        }
+
         [Fact]
         public void TheSenderMarksTypedOnTheSecondPageAreSavedWithTheNote()
         {

@@ -391,6 +391,46 @@ namespace ZalleDor.Tests.Editors
         }
 
         [Fact]
+        public void TheCarrierPickerOpensOnceAfterTheNoteIsOpenedAgain()
+        {
+            var doc = Note(ZalleDor.Dom.Nsi.ArmBlankKinds.Smgs2015);
+            doc.ConsignmentDocumentData.Content.Carriers = new List<CarrierSmgs> { new CarrierSmgs() };
+            using (var host = new RegisterHost())
+            using (var window = new Form())
+            {
+                // The editor's view, which the program keeps between openings: the note opened,
+                // then opened again as after its save, each time with a new carriers' block.
+                var view = new ZalleDor.UI.Controls.Consignment.Editors.TabControlsNewDocEditor();
+                window.Controls.Add(view);
+                window.Show();
+                ZalleDor.Controller.Doc.Consignment.Editors.TableCarrierController carriers = null;
+                for (int i = 0; i < 2; i++)
+                {
+                    carriers = new ZalleDor.Controller.Doc.Consignment.Editors.TableCarrierController(host, new NsiController(host));
+                    carriers.View = view;
+                    carriers.ViewModel = carriers.CreateViewModelFromDocument(doc);
+                }
+
+                // The carriers' picker, closed with Скасувати each time it shows.
+                var shown = 0;
+                var picker = new System.Windows.Forms.Timer { Interval = 200 };
+                picker.Tick += (s, e) =>
+                {
+                    var form = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Modal);
+                    if (form == null)
+                        return;
+                    shown++;
+                    RegisterHost.All(form).OfType<Button>().First(x => x.Text == "Скасувати").PerformClick();
+                };
+                picker.Start();
+                Edit(carriers.TableEdit, "Name", box => { });
+                picker.Stop();
+
+                Assert.Equal(1, shown);
+            }
+        }
+
+        [Fact]
         public void TheSenderMarksTypedOnTheSecondPageAreSavedWithTheNote()
         {
             var doc = Note(ZalleDor.Dom.Nsi.ArmBlankKinds.Smgs2015);

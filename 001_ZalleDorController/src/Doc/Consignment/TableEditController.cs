@@ -240,6 +240,20 @@ namespace ZalleDor.Controller.Doc.Consignment
 			((INotifyPropertyChanged)(this.SelectedViewItem as ViewType)).PropertyChanged += TableEditController_PropertyChanged;
 		}
 
+		/// <summary>
+		/// Lets go of the edits of a table that a later block has taken.
+		/// </summary>
+		private void ReleaseEdits(ITableEdit view)
+		{
+			view.CellEdit -= view_CellEdit;
+			view.CellEndEdit -= view_CellEndEdit;
+			view.RowDeleted -= view_RowDeleted;
+			view.RowDeletedByDelColumn -= view_RowDeletedByDelColumn;
+			view.GetDeletedRowItemCode -= view_GetDeletedRowItemCode;
+			view.IsAllowRowDeleting -= view_IsAllowRowDeleting;
+			view.RowReorder -= view_RowReorder;
+		}
+
 		protected ITableEdit ReleaseView(ITableEdit view)
 		{
 			view.SelectionChanged -= DoSetSelectedRow;
@@ -311,6 +325,8 @@ namespace ZalleDor.Controller.Doc.Consignment
 
 		private ITableEdit _TableEdit = null;
 
+		private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<ITableEdit, TableEditController<EntityType, ViewType>> _Owners = new System.Runtime.CompilerServices.ConditionalWeakTable<ITableEdit, TableEditController<EntityType, ViewType>>();
+
 		public ITableEdit TableEdit
 		{
 			get { return _TableEdit; }
@@ -326,6 +342,17 @@ namespace ZalleDor.Controller.Doc.Consignment
 					}
 					if (value != null)
 					{
+						// The edits of a table go to the last block that takes it: the editor views
+						// are kept between openings (a note is opened again after each save too),
+						// and the block of an earlier opening took them as well, so a grid's
+						// picker opened once more for each.
+						TableEditController<EntityType, ViewType> owner;
+						if (_Owners.TryGetValue(value, out owner))
+						{
+							owner.ReleaseEdits(value);
+							_Owners.Remove(value);
+						}
+						_Owners.Add(value, this);
 						_TableEdit = CaptureView(value);
 						DoReloadTableData();
 						_TableEdit.DataSource = this._DataSource;

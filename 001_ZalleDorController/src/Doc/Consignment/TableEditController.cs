@@ -240,20 +240,6 @@ namespace ZalleDor.Controller.Doc.Consignment
 			((INotifyPropertyChanged)(this.SelectedViewItem as ViewType)).PropertyChanged += TableEditController_PropertyChanged;
 		}
 
-		/// <summary>
-		/// Lets go of the edits of a table that a later block has taken.
-		/// </summary>
-		private void ReleaseEdits(ITableEdit view)
-		{
-			view.CellEdit -= view_CellEdit;
-			view.CellEndEdit -= view_CellEndEdit;
-			view.RowDeleted -= view_RowDeleted;
-			view.RowDeletedByDelColumn -= view_RowDeletedByDelColumn;
-			view.GetDeletedRowItemCode -= view_GetDeletedRowItemCode;
-			view.IsAllowRowDeleting -= view_IsAllowRowDeleting;
-			view.RowReorder -= view_RowReorder;
-		}
-
 		protected ITableEdit ReleaseView(ITableEdit view)
 		{
 			view.SelectionChanged -= DoSetSelectedRow;
@@ -266,6 +252,7 @@ namespace ZalleDor.Controller.Doc.Consignment
 			view.ViewClosed -= HandleViewClosed;
 			view.RowValidate -= view_RowValidate;
       view.IsAllowRowDeleting -= view_IsAllowRowDeleting;
+      view.RowReorder -= view_RowReorder;
 			return view;
 		}
 
@@ -345,11 +332,11 @@ namespace ZalleDor.Controller.Doc.Consignment
 						// The edits of a table go to the last block that takes it: the editor views
 						// are kept between openings (a note is opened again after each save too),
 						// and the block of an earlier opening took them as well, so a grid's
-						// picker opened once more for each.
+						// picker opened once more for each: that block lets go of the table.
 						TableEditController<EntityType, ViewType> owner;
 						if (_Owners.TryGetValue(value, out owner))
 						{
-							owner.ReleaseEdits(value);
+							owner.ReleaseView(value);
 							_Owners.Remove(value);
 						}
 						_Owners.Add(value, this);

@@ -363,8 +363,9 @@ namespace ZalleDor.Controller.Register
         {
             if (SelectedEntityItem == null)
                 return;
-            // Reloads first so the checked set is taken from fresh data.
-            ForceUpdate ();
+            // Reloads first so the checked set is taken from fresh data; the selected row stays
+            // selected.
+            ForceUpdate (true);
             var list = new List<string> ();
             IEnumerable<GU45View> cheched = null;
             if (FilteredData != null)

@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
+using Gu45 = LordaLia.CryptoDoc.Gu45;
 using LordaLia.CryptoDoc.Gu46;
 using Xunit;
 using ZalleDor.Controller.Register;
@@ -59,6 +62,37 @@ namespace ZalleDor.Tests.Registers
 
                 var main = host.MainWindow();
                 Assert.Equal("4632", ((GU46View)main.gu46Controller.RegisterView.ItemByIndex(0)).Source.DocumentNumber);
+            }
+        }
+
+        /// <summary>
+        /// Пам'ятки ГУ-45 → Відобразити технічні характеристики вагонів asks the hub for the wagons
+        /// of the selected memo, not of the first row.
+        /// </summary>
+        [Fact]
+        public void TheGu45WagonsTechnicalDataAreAskedForTheSelectedMemo()
+        {
+            var asked = new List<string>();
+            var hub = Stand<Reporter.Client.Interface.IInformService>.Make(null, new Dictionary<string, Func<object[], object>>
+            {
+                { "GetWagonInfoReport", a => { asked.Add(string.Join(",", (List<string>)a[0])); return "<p>Вагони</p>"; } },
+            });
+            using (var host = new RegisterHost(pelnevanHubService: hub))
+            {
+                // Each memo is named by its wagon.
+                foreach (var wagon in new[] { "52345671", "63456782" })
+                    host.Storage.GU45Storage.SaveGU45Document(
+                        new GU45BriefInfo { WosId = wagon, DocumentNumber = wagon, State = 1, StateDate = "2026-12-01T11:00:00Z", Wagons = new List<GU45WagonsInfo> { new GU45WagonsInfo { Number = wagon } } },
+                        new GU45Info { WosId = wagon, Revision = "1", State = "AllNominal", StateDate = "2026-12-01T11:00:00Z", Body = new Gu45.EGu45 { Data = new Gu45.Gu45 { Number = wagon } } });
+                var register = new GU45RegisterController(host, null) { RegisterView = host.Views.GU45RegisterView() };
+                foreach (var row in new[] { 1, 0 })
+                {
+                    host.Select(MainWindowInterfaceType.GU45Register, register.RegisterView, row);
+
+                    ((IDocumentRegisterView)register.RegisterView).GetWagonTechInfo.Emit(this, EventArgs.Empty);
+
+                    Assert.Equal(((GU45View)register.RegisterView.ItemByIndex(row)).Source.WosId, asked.Last());
+                }
             }
         }
 

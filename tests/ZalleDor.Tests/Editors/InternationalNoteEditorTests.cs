@@ -371,6 +371,32 @@ namespace ZalleDor.Tests.Editors
         }
 
         [Fact]
+        public void TheCimCarriersStatusChosenIsStoredAndShownAgain()
+        {
+            var doc = Note(ZalleDor.Dom.Nsi.ArmBlankKinds.Cim);
+            doc.ConsignmentDocumentData.Content.Carriers = new List<CarrierSmgs> { new CarrierSmgs() };
+            using (var window = new Form())
+            {
+                // Детальна інформація → Перевізники of the CIM wagon editor.
+                var view = new ZalleDor.UI.Controls.Consignment.Editors.TabControlsWithEditorViewers<ZalleDor.UI.Controls.Consignment.Editors.CIM.Wagon>(1);
+                window.Controls.Add(view);
+                window.Show();
+                var carriers = new ZalleDor.Controller.Doc.Consignment.Editors.CIM.Controls.TableCarrierCIMController(this, new NsiController(this));
+                carriers.View = view;
+                carriers.ViewModel = carriers.CreateViewModelFromDocument(doc);
+
+                // Статус: фактичний; then the note opened again.
+                Edit(carriers.TableEdit, "Status", box => ((ComboBox)box).SelectedIndex = 1);
+                carriers.UpdateViewModel();
+                carriers.ViewModel.ToDocument(doc);
+                carriers.ViewModel = carriers.CreateViewModelFromDocument(doc);
+
+                Assert.Equal("фактичний", carriers.Data.Single().Status.Name);
+            }
+            Assert.Equal(2, doc.ConsignmentDocumentData.Content.Carriers.Single().Info.Status);
+        }
+
+        [Fact]
         public void TheCimSmgsWagonsKeepTheKindChosenBeforeTheSaveAndNoRowTheGridDropped()
         {
             var doc = Note(ZalleDor.Dom.Nsi.ArmBlankKinds.CimSmgs2019);

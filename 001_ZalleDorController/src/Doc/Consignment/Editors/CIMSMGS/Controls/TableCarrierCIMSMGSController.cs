@@ -52,6 +52,30 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.CIMSMGS.Controls
             return Profile.Settings.UI.BlanksEdit.CimSmgsWagon.CarrierCimSmgsEdit;
         }
 
+        /// <summary>
+        /// The note keeps a carrier's status by its code: the list shows the text paired with it.
+        /// </summary>
+        protected override IEnumerable<CarrierViewModelEdit> QueryData()
+        {
+            var carriers = base.QueryData();
+            foreach (var carrier in carriers)
+                carrier.StatusName = AllStatus.Where(x => (string)x.Value == carrier.StatusCode).Select(x => x.Key).FirstOrDefault();
+            return carriers;
+        }
+
+        /// <summary>
+        /// The list gives a status by its text: the code paired with that text is stored.
+        /// </summary>
+        protected override void TableEditController_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
+        {
+            if (e.PropertyName == "Status")
+            {
+                var carrier = (CarrierEdit)sender;
+                carrier.Source.StatusCode = AllStatus.Where(x => x.Key == carrier.Source.StatusName).Select(x => (string)x.Value).FirstOrDefault();
+            }
+            base.TableEditController_PropertyChanged(sender, e);
+        }
+
         protected override void view_CellEdit(object sender, Util.EventArgs<object> e)
         {
             base.view_CellEdit(sender, e);

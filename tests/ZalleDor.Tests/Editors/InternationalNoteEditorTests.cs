@@ -213,22 +213,26 @@ namespace ZalleDor.Tests.Editors
         [Fact]
         public void ThePresenterChosenInTheWagonsTableIsKeptAndShownAgain()
         {
-            // Подано: відправник in an SMGS note's table, перевізник in a CIM/SMGS note's.
-            var notes = new[] { Note(ZalleDor.Dom.Nsi.ArmBlankKinds.Smgs2015), Note(ZalleDor.Dom.Nsi.ArmBlankKinds.CimSmgs2019) };
-            var choices = new[] { 2, 1 };
+            // Подано: відправник in an SMGS note's table, перевізник in a CIM/SMGS note's and in
+            // the CIM/SMGS group editor's Рухомий склад.
+            var notes = new[] { Note(ZalleDor.Dom.Nsi.ArmBlankKinds.Smgs2015), Note(ZalleDor.Dom.Nsi.ArmBlankKinds.CimSmgs2019), Note(ZalleDor.Dom.Nsi.ArmBlankKinds.CimSmgs2019) };
+            var choices = new[] { 2, 1, 1 };
             for (int i = 0; i < notes.Length; i++)
                 using (var window = new Form())
                 {
                     var nsi = new NsiController(this);
                     var table = Shown(i == 0 ? new TableWagonSMGS2015Controller(this, nsi, BlankFamily.SMGSPostal2015)
-                        : (TableWagonWithoutContainerBaseController)new TableWagonCimSmgs2019Controller(this, nsi, BlankFamily.CimSmgsWagon),
-                        new ZalleDor.UI.Controls.Consignment.Editors.TabControlsNewDocEditor(), notes[i], window);
+                        : i == 1 ? new TableWagonCimSmgs2019Controller(this, nsi, BlankFamily.CimSmgsWagon)
+                        : (TableWagonBaseController)new ZalleDor.Controller.Doc.Consignment.Editors.Controls.TableWagonForRouteGroupCimSmgs2019Controller(this, nsi, BlankFamily.formGU39CIM_SMGS),
+                        i < 2 ? new ZalleDor.UI.Controls.Consignment.Editors.TabControlsNewDocEditor()
+                        : (ZalleDor.UI.Controls.Consignment.ConsignmentEditorView)new ZalleDor.UI.Controls.Consignment.Editors.TabControlsWithEditorViewers<ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Group>(1), notes[i], window);
                     Edit(table.TableEdit, "PromoBy", box => ((ComboBox)box).SelectedIndex = choices[i]);
                     table.UpdateViewModel();
                     table.ViewModel.ToDocument(notes[i]);
                 }
             Assert.Equal(PromotedBy.Sender, notes[0].ConsignmentDocumentData.Content.LoadingStructure.Wagons.Single().PromotedBy);
             Assert.Equal(PromotedBy.Carrier, notes[1].ConsignmentDocumentData.Content.LoadingStructure.Wagons.Single().PromotedBy);
+            Assert.Equal(PromotedBy.Carrier, notes[2].ConsignmentDocumentData.Content.LoadingStructure.Wagons.Single().PromotedBy);
 
             // The SMGS note opened again shows відправник.
             using (var window = new Form())

@@ -163,7 +163,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.Controls {
 		protected override void InitComboBoxDataSource() {
     		base.InitComboBoxDataSource();
 
-    		if (blank == ZalleDor.Dom.BlankFamily.SMGS_preseal || blank == ZalleDor.Dom.BlankFamily.CIM_SMGS_2019_The_seal)
+    		if (blank == ZalleDor.Dom.BlankFamily.SMGS_preseal || blank == ZalleDor.Dom.BlankFamily.CIM_SMGS_2019_The_seal || blank == ZalleDor.Dom.BlankFamily.formGU39CIM_SMGS)
 				View.InitColumnDataSource(DoGetTableId(), "PromoBy", AllPromoBy);
 		}
 

@@ -375,6 +375,24 @@ namespace ZalleDor.Tests.Editors
         }
 
         [Fact]
+        public void TheAdministrationGivenInTheCimWagonsTableIsNamed()
+        {
+            var doc = Note(ZalleDor.Dom.Nsi.ArmBlankKinds.Cim);
+            using (var window = new Form())
+            {
+                var table = Shown(new TableWagonGuOldSmgsAndCIMController(this, new NsiController(this), BlankFamily.CIM), new ZalleDor.UI.Controls.Consignment.Editors.TabControlsNewDocEditor(), doc, window);
+                // Код адм. 21, as typed or as Адміністрація's picker gives it.
+                Edit(table.TableEdit, "AdministrationCode", box => box.Text = "21");
+                table.UpdateViewModel();
+                table.ViewModel.ToDocument(doc);
+            }
+
+            var administration = doc.ConsignmentDocumentData.Content.LoadingStructure.Wagons.Single().RailwayAdministration;
+            Assert.Equal("21", administration.Code);
+            Assert.Equal(_storage.NsiStorage.RailwayAdmin.Find("21").First().Rus, administration.Name);
+        }
+
+        [Fact]
         public void TheCimCarriersStatusChosenIsStoredAndShownAgain()
         {
             var doc = Note(ZalleDor.Dom.Nsi.ArmBlankKinds.Cim);

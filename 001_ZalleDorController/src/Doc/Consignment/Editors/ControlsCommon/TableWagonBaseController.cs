@@ -397,6 +397,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon {
         case BlankFamily.ЦБ:
         case BlankFamily.ЦПП:
         case BlankFamily.ЭПД2:
+        case BlankFamily.CIM:
           IEnumerable<RailwayAdminBriefInfo> rail = Profile.NsiStorage.RailwayAdmin.Find(bV.AdministrationCode.value);
           // When the code is unknown, the code is kept with an empty name, so the cell still shows
           // what was typed.

@@ -213,22 +213,26 @@ namespace ZalleDor.Tests.Editors
         [Fact]
         public void ThePresenterChosenInTheWagonsTableIsKeptAndShownAgain()
         {
-            // Подано: відправник in an SMGS note's table, перевізник in a CIM/SMGS note's.
-            var notes = new[] { Note(ZalleDor.Dom.Nsi.ArmBlankKinds.Smgs2015), Note(ZalleDor.Dom.Nsi.ArmBlankKinds.CimSmgs2019) };
-            var choices = new[] { 2, 1 };
+            // Подано: відправник in an SMGS note's table, перевізник in a CIM/SMGS note's and in
+            // the CIM/SMGS group editor's Рухомий склад.
+            var notes = new[] { Note(ZalleDor.Dom.Nsi.ArmBlankKinds.Smgs2015), Note(ZalleDor.Dom.Nsi.ArmBlankKinds.CimSmgs2019), Note(ZalleDor.Dom.Nsi.ArmBlankKinds.CimSmgs2019) };
+            var choices = new[] { 2, 1, 1 };
             for (int i = 0; i < notes.Length; i++)
                 using (var window = new Form())
                 {
                     var nsi = new NsiController(this);
                     var table = Shown(i == 0 ? new TableWagonSMGS2015Controller(this, nsi, BlankFamily.SMGSPostal2015)
-                        : (TableWagonWithoutContainerBaseController)new TableWagonCimSmgs2019Controller(this, nsi, BlankFamily.CimSmgsWagon),
-                        new ZalleDor.UI.Controls.Consignment.Editors.TabControlsNewDocEditor(), notes[i], window);
+                        : i == 1 ? new TableWagonCimSmgs2019Controller(this, nsi, BlankFamily.CimSmgsWagon)
+                        : (TableWagonBaseController)new ZalleDor.Controller.Doc.Consignment.Editors.Controls.TableWagonForRouteGroupCimSmgs2019Controller(this, nsi, BlankFamily.formGU39CIM_SMGS),
+                        i < 2 ? new ZalleDor.UI.Controls.Consignment.Editors.TabControlsNewDocEditor()
+                        : (ZalleDor.UI.Controls.Consignment.ConsignmentEditorView)new ZalleDor.UI.Controls.Consignment.Editors.TabControlsWithEditorViewers<ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Group>(1), notes[i], window);
                     Edit(table.TableEdit, "PromoBy", box => ((ComboBox)box).SelectedIndex = choices[i]);
                     table.UpdateViewModel();
                     table.ViewModel.ToDocument(notes[i]);
                 }
             Assert.Equal(PromotedBy.Sender, notes[0].ConsignmentDocumentData.Content.LoadingStructure.Wagons.Single().PromotedBy);
             Assert.Equal(PromotedBy.Carrier, notes[1].ConsignmentDocumentData.Content.LoadingStructure.Wagons.Single().PromotedBy);
+            Assert.Equal(PromotedBy.Carrier, notes[2].ConsignmentDocumentData.Content.LoadingStructure.Wagons.Single().PromotedBy);
 
             // The SMGS note opened again shows відправник.
             using (var window = new Form())
@@ -368,6 +372,50 @@ namespace ZalleDor.Tests.Editors
             }
 
             Assert.NotNull(doc.ConsignmentDocumentData.Content.LoadingStructure.Wagons.Single().RollingStock.OwnerKindInfo);
+        }
+
+        [Fact]
+        public void TheAdministrationGivenInTheCimWagonsTableIsNamed()
+        {
+            var doc = Note(ZalleDor.Dom.Nsi.ArmBlankKinds.Cim);
+            using (var window = new Form())
+            {
+                var table = Shown(new TableWagonGuOldSmgsAndCIMController(this, new NsiController(this), BlankFamily.CIM), new ZalleDor.UI.Controls.Consignment.Editors.TabControlsNewDocEditor(), doc, window);
+                // Код адм. 21, as typed or as Адміністрація's picker gives it.
+                Edit(table.TableEdit, "AdministrationCode", box => box.Text = "21");
+                table.UpdateViewModel();
+                table.ViewModel.ToDocument(doc);
+            }
+
+            var administration = doc.ConsignmentDocumentData.Content.LoadingStructure.Wagons.Single().RailwayAdministration;
+            Assert.Equal("21", administration.Code);
+            Assert.Equal(_storage.NsiStorage.RailwayAdmin.Find("21").First().Rus, administration.Name);
+        }
+
+        [Fact]
+        public void TheCimCarriersStatusChosenIsStoredAndShownAgain()
+        {
+            var doc = Note(ZalleDor.Dom.Nsi.ArmBlankKinds.Cim);
+            doc.ConsignmentDocumentData.Content.Carriers = new List<CarrierSmgs> { new CarrierSmgs() };
+            using (var window = new Form())
+            {
+                // Детальна інформація → Перевізники of the CIM wagon editor.
+                var view = new ZalleDor.UI.Controls.Consignment.Editors.TabControlsWithEditorViewers<ZalleDor.UI.Controls.Consignment.Editors.CIM.Wagon>(1);
+                window.Controls.Add(view);
+                window.Show();
+                var carriers = new ZalleDor.Controller.Doc.Consignment.Editors.CIM.Controls.TableCarrierCIMController(this, new NsiController(this));
+                carriers.View = view;
+                carriers.ViewModel = carriers.CreateViewModelFromDocument(doc);
+
+                // Статус: фактичний; then the note opened again.
+                Edit(carriers.TableEdit, "Status", box => ((ComboBox)box).SelectedIndex = 1);
+                carriers.UpdateViewModel();
+                carriers.ViewModel.ToDocument(doc);
+                carriers.ViewModel = carriers.CreateViewModelFromDocument(doc);
+
+                Assert.Equal("фактичний", carriers.Data.Single().Status.Name);
+            }
+            Assert.Equal(2, doc.ConsignmentDocumentData.Content.Carriers.Single().Info.Status);
         }
 
         [Fact]

@@ -60,6 +60,10 @@ namespace ZalleDor.Tests.Start
                 serializer.Serialize(file, host.Profile.Settings);
                 var settings = (Settings)serializer.Deserialize(new StringReader(file.ToString()));
                 host.ProfileMembers["get_Settings"] = a => settings;
+                // The dialogs of the first opening are finalized before the second one is made
+                // (FinalizeDroppedObjects).
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
 
                 Assert.Equal(new[] { 4m, 3m }, Calibrate(host, null, null));
             }

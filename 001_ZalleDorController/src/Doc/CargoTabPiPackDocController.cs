@@ -244,13 +244,13 @@ namespace ZalleDor.Controller.Doc {
             // While the user confirms with required fields empty, the message is shown and the
             // dialog is reopened with the entered values kept. Cancel leaves the loop and drops
             // the edits.
-            while (mR == ModalResult.OK && GetLogicalErrors().Count() > 0) {
+            while (mR == ModalResult.Yes && GetLogicalErrors().Count() > 0) {
                 ViewManager.MessageBox("Неможливо зберегти товар. Виявлені критичні помилки", "Неможливо зберегти товар");
                 _AddCargoDlg.Close();
                 mR = _AddCargoDlg.ShowModal();
             }
 
-            if (mR == ModalResult.OK) {
+            if (mR == ModalResult.Yes) {
                 // The selected cargo object is changed in place, and the table is then refilled to
                 // show it.
                 curCarg.Code = _AddCargoDlg.String(CargoCode);
@@ -301,13 +301,13 @@ namespace ZalleDor.Controller.Doc {
 
             ModalResult mR = _AddCargoDlg.ShowModal();
 
-            while (mR == ModalResult.OK && GetLogicalErrors().Count() > 0) {
+            while (mR == ModalResult.Yes && GetLogicalErrors().Count() > 0) {
                 ViewManager.MessageBox("Неможливо зберегти товар. Виявлені критичні помилки", "Неможливо зберегти товар");
                 _AddCargoDlg.Close();
                 mR = _AddCargoDlg.ShowModal();
             }
 
-            if (mR == ModalResult.OK) {
+            if (mR == ModalResult.Yes) {
                 Cargo tmpCarg = new Cargo();
                 tmpCarg.Code = _AddCargoDlg.String(CargoCode);
                 tmpCarg.Name = _AddCargoDlg.String(CargoName);

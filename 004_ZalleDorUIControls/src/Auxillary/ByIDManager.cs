@@ -535,6 +535,8 @@ namespace ZalleDor.UI.Controls.Auxillary
             Control c = GetControlByID(id);
             if (c != null)
             {
+                if (c is DateTimePicker && !c.IsHandleCreated && _ShownDates.ContainsKey(c))
+                    return _ShownDates[c];
                 return c.Text;
             }
             else return null;
@@ -1244,6 +1246,12 @@ namespace ZalleDor.UI.Controls.Auxillary
 
       private Dictionary<ControlId, Control> _CtrlCache = new Dictionary<ControlId, Control>();
 
+      /// <summary>
+      /// The text each date picker showed when its handle went (a closed modal dialog's): .NET keeps
+      /// a control's text then, Mono's date picker reads empty without a handle.
+      /// </summary>
+      private Dictionary<Control, string> _ShownDates = new Dictionary<Control, string>();
+
         /// <summary>
         /// Returns null for any id that is not attached, and every public method treats null as "do
         /// nothing".
@@ -1275,6 +1283,7 @@ namespace ZalleDor.UI.Controls.Auxillary
             if (ctrl is CheckGroupBox) (ctrl as CheckGroupBox).CheckedChanged += HandleCheckedFlagChanged;
             ctrl.KeyPress += HandleKeyPress;
             if (ctrl is TextBox) (ctrl as TextBox).Enter += HandleTextEntered;
+            if (ctrl is DateTimePicker) ctrl.HandleDestroyed += (s, e) => _ShownDates[ctrl] = ctrl.Text;
 
         }
 

@@ -6,7 +6,7 @@ namespace ZalleDor.UI.Controls
 {
     /// <summary>
     /// Діалог рахунку-фактури чи накладної пакувального листа: номер і дата. Кнопка
-    /// підтвердження повертає Так; очищення виконує контролер.
+    /// підтвердження повертає OK, як чекають таблиці пакувального листа; очищення виконує контролер.
     /// </summary>
     internal partial class DlgAddInvoicePiPackDoc : BaseDialogForm, IModalView
     {

@@ -19,7 +19,7 @@ namespace ZalleDor.Tests.Registers
     /// <summary>
     /// Супровідні документи → preliminary information: a cover of type 320 (ГУ) and one of 271
     /// (СМГС) offer the packing list; it is made in its editor and sent with the cover, linked to
-    /// the cover's hub id.
+    /// the cover's hub id, with the goods, invoice and waybill its tables took from their dialogs.
     /// </summary>
     public class CoverPackingListTests
     {
@@ -38,6 +38,24 @@ namespace ZalleDor.Tests.Registers
                     { "ShowModal", x => ModalResult.Ok },
                     { "String", x => pdf },
                 });
+                // The item dialogs as the user fills them: fields typed, then «Добавить» (when the
+                // dialog comes back, as it does for an item that cannot be kept, «Закрити»).
+                var number = "";
+                var shown = false;
+                Func<IModalView, string[], IModalView> typed = (dialog, fields) => Stand<IModalView>.Make(dialog, new Dictionary<string, Func<object[], object>>
+                {
+                    { "ShowModal", x =>
+                        {
+                            for (var i = 0; i < fields.Length; i += 2)
+                                dialog.SetString(ControlId.Intern(fields[i]), fields[i + 1] ?? number);
+                            host.Press(shown ? "Закрити" : "Добавить");
+                            shown = true;
+                            return dialog.ShowModal();
+                        } },
+                });
+                host.ViewMembers["AddCargoPiInvoice"] = a => typed(host.Views.AddCargoPiInvoice(), new[] { "ID_CARGO_CODE", "011005", "ID_COUNT", "100",
+                    "ID_PRICE", "10", "ID_WEIGHT", "30000", "ID_PACK_CODE", "BG", "ID_PLACES_COUNT", "10", "ID_CARRIAGE", "52345675" });
+                host.ViewMembers["AddInvoicePiPackDoc"] = a => typed(host.Views.AddInvoicePiPackDoc(), new[] { "ID_NUMBER", null });
                 var hubId = 6000UL;
                 host.ProfileMembers["get_IsLoggedIn"] = a => true;
                 host.ProfileMembers["get_DocumentService"] = a => Stand<IService>.Make(null, new Dictionary<string, Func<object[], object>>
@@ -64,12 +82,22 @@ namespace ZalleDor.Tests.Registers
 
                     ((Button)editor.GetControlByID(ControlId.Intern("ID_PI_EDIT_VIEW_BTN"))).PerformClick();
                     packDoc.DialogView.SetString(ControlId.Intern("ID_NAME"), "Пакувальний лист " + type);
+                    foreach (var table in new[] { "CARGO", "INVOICE", "CONSIGNMENT" })
+                    {
+                        number = table + "-" + type;
+                        shown = false;
+                        ((Button)packDoc.DialogView.GetControlByID(ControlId.Intern("ID_ADD_" + table + "_BTN"))).PerformClick();
+                    }
                     packDoc.Save.Emit(this, EventArgs.Empty);
                     cover.Save.Emit(this, EventArgs.Empty);
 
                     var linked = host.Storage.PIStorage.GetPiEDocsByCoverId(hubId.ToString(), false).Single();
                     Assert.Equal(PiDocType.PackageDocument, linked.Type);
-                    Assert.Contains("Пакувальний лист " + type, System.Text.Encoding.UTF8.GetString(linked.XmlData));
+                    var xml = System.Text.Encoding.UTF8.GetString(linked.XmlData);
+                    Assert.Contains("Пакувальний лист " + type, xml);
+                    Assert.Contains("<Code>011005</Code>", xml);
+                    Assert.Contains("<Number>INVOICE-" + type + "</Number>", xml);
+                    Assert.Contains("<Number>CONSIGNMENT-" + type + "</Number>", xml);
                 }
             }
         }

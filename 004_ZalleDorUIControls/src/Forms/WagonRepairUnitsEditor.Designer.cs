@@ -70,7 +70,6 @@ namespace ZalleDor.UI.Controls
             this.textBoxStationCode.Location = new System.Drawing.Point(262, 218);
             this.textBoxStationCode.Size = new System.Drawing.Size(470, 20);
             this.textBoxStationCode.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-            this.textBoxStationCode.ReadOnly = true;
             this.textBoxStationCode.Name = "textBoxStationCode";
             this.textBoxStationCode.Tag = "ID_STATION_CODE";
             // 

@@ -64,6 +64,10 @@ namespace ZalleDor.Tests.Registers
             using (var host = new RegisterHost())
             {
                 SaveTemplate(host, "Зерно");
+                // Notes in Перевізні документи, which is not shown before the note is made.
+                var notes = new[] { "перша", "друга", "третя" };
+                foreach (var name in notes)
+                    host.Storage.DocumentStorage.SaveModifiedDocument(NoteEditorDeleteTests.GuNote(name), 0, null, null);
                 var main = host.MainWindow();
                 var view = host.Views.TemplateRegisterView();
                 main.templateController.ForceUpdate(false);
@@ -77,9 +81,9 @@ namespace ZalleDor.Tests.Registers
                 var fromTemplate = (ZalleDor.UI.Controls.Auxillary.Action)((IEditorActions)editor.View).NewDocFromTpl;
                 fromTemplate.Emit(fromTemplate, EventArgs.Empty);
 
-                var all = host.Storage.DocumentStorage.GetAll().ToList();
-                Assert.Equal(2, all.Count);
-                var note = host.Storage.DocumentStorage.GetFullDocument(all.Single(x => x.State.Identifier != "Template"));
+                Assert.Equal("Документ на основі шаблону успішно створено", host.Messages.Last());
+                Assert.Equal(4, host.Views.DocumentRegisterView().RowsCount);
+                var note = host.Storage.DocumentStorage.GetFullDocument(host.Storage.DocumentStorage.GetAll().Single(x => x.State.Identifier != "Template" && !notes.Contains(x.PartialDocumentData.Content.Name)));
                 Assert.Equal("Зерно", note.ConsignmentDocumentData.Content.DocumentName);
                 Assert.Equal("320001", note.ConsignmentDocumentData.Content.StartStation.EsrCode);
                 Assert.Equal("52345678", note.ConsignmentDocumentData.Content.LoadingStructure.Wagons.Single().Number);

@@ -10,7 +10,7 @@ namespace ZalleDor.UI.Controls
     public class DataGrridViewConfigured : DataGridView
     {
         private static readonly bool IsMono = Type.GetType("Mono.Runtime") != null;
-        private bool _selectCurrentRow;
+        private int _keptRow = -1;
 
         public DataGrridViewConfigured()
         {
@@ -23,25 +23,27 @@ namespace ZalleDor.UI.Controls
         /// while it shows no row (a register not yet shown keeps the small size it was made with):
         /// the cell becomes current and its row selected. Mono's grid then goes on to scroll the
         /// row into view, reads the row before the first one and throws, and again at each reload
-        /// or sort of the list at that position. Under Mono the cell is made current here and the
-        /// scroll left out (Mono then clears the selection); the row is selected once rows show.
+        /// or sort of the list at that position. Under Mono the row is selected here and the
+        /// scroll left out: false ends Mono's move, which then clears the selection; that row is
+        /// kept out of the clearing until the current cell moves again.
         /// </summary>
         protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
         {
+            _keptRow = -1;
             if (!base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick))
                 return false;
-            _selectCurrentRow = IsMono && rowIndex > 0 && DisplayedRowCount(false) == 0;
-            return !_selectCurrentRow;
+            if (!IsMono || rowIndex <= 0 || SelectionMode != DataGridViewSelectionMode.FullRowSelect || DisplayedRowCount(false) > 0)
+                return true;
+            ClearSelection();
+            SetSelectedRowCore(rowIndex, true);
+            _keptRow = rowIndex;
+            return false;
         }
 
-        protected override void OnSizeChanged(EventArgs e)
+        protected override void SetSelectedRowCore(int rowIndex, bool selected)
         {
-            base.OnSizeChanged(e);
-            if (_selectCurrentRow && CurrentRow != null && DisplayedRowCount(false) > 0)
-            {
-                _selectCurrentRow = false;
-                CurrentRow.Selected = true;
-            }
+            if (selected || rowIndex != _keptRow)
+                base.SetSelectedRowCore(rowIndex, selected);
         }
     }
 }

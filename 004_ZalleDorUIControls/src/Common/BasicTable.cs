@@ -472,15 +472,23 @@ namespace ZalleDor.UI.Controls.Consignment
         /// and a deleted row comes back as an empty one. Under Mono the item is added before the
         /// line's cell becomes current, with the line put back after it, so the row is a row of
         /// the list; while the rows still catch up with the list (a row deleted), no cell is made
-        /// current there.
+        /// current there. As .NET's grid, it takes the added item back (CancelNew) when its row is
+        /// left before an edit began in it; until then that row stands for the new-row line.
         /// </summary>
         private class EditGrid : DataGridView
         {
             private static readonly bool IsMono = Type.GetType("Mono.Runtime") != null;
+            private object _AddedItem;
+            private int _Moving;
 
             protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
             {
                 var list = DataSource as IBindingList;
+                var added = _AddedItem != null && list != null ? list.IndexOf(_AddedItem) : -1;
+                if (added < 0)
+                    _AddedItem = null;
+                else if (rowIndex == NewRowIndex)
+                    rowIndex = added;
                 // Mono counts the last row as the new-row line also while binding, before the
                 // line is there: the line is the row past the list's items.
                 if (IsMono && list != null && rowIndex == NewRowIndex && rowIndex >= list.Count)
@@ -493,10 +501,40 @@ namespace ZalleDor.UI.Controls.Consignment
                     if (IsCurrentCellInEditMode && !EndEdit())
                         return false;
                     AllowUserToAddRows = false;
-                    list.AddNew();
+                    _AddedItem = list.AddNew();
                     AllowUserToAddRows = true;
                 }
-                return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+                bool moved;
+                _Moving++;
+                try
+                {
+                    moved = base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+                }
+                finally
+                {
+                    _Moving--;
+                }
+                // Taken back once another row is current, after the outermost move (Mono's grid
+                // moves again from within a move).
+                var row = CurrentCellAddress.Y;
+                if (_Moving == 0 && _AddedItem != null && list != null && row >= 0 && (added = list.IndexOf(_AddedItem)) >= 0 && row != added)
+                {
+                    _AddedItem = null;
+                    var editable = list[added] as IEditableObject;
+                    if (editable != null) editable.CancelEdit();
+                    // Mono's BindingSource leaves an item that its list added to that list.
+                    var source = list as BindingSource;
+                    var adding = (source != null ? source.List as ICancelAddNew : null) ?? list as ICancelAddNew;
+                    if (adding != null) adding.CancelNew(added);
+                }
+                return moved;
+            }
+
+            protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
+            {
+                if (_AddedItem != null && e.RowIndex >= 0 && e.RowIndex < Rows.Count && Rows[e.RowIndex].DataBoundItem == _AddedItem)
+                    _AddedItem = null;
+                base.OnCellBeginEdit(e);
             }
         }
 

@@ -546,5 +546,28 @@ namespace ZalleDor.Tests.Editors
             Assert.Equal("Statement", doc.ConsignmentDocumentData.Content.SenderApplicationFormText);
             Assert.Equal("Marks", doc.ConsignmentDocumentData.Content.SenderNotesText);
         }
+
+        [Fact]
+        public void ANewRowLineLeftUntouchedAddsNoWagon()
+        {
+            var doc = Note(ZalleDor.Dom.Nsi.ArmBlankKinds.Gu);
+            doc.ConsignmentDocumentData.Content.LoadingStructure.Wagons = new List<Wagon>
+            {
+                new Wagon { Number = "52345675", Cargos = new List<Cargo> { new Cargo() } },
+                new Wagon { Number = "63456784", Cargos = new List<Cargo> { new Cargo() } },
+            };
+            using (var window = new Form())
+            {
+                // The GU group editor's wagons: a click on the new-row line, then back on wagon 1.
+                var table = Shown(new ZalleDor.Controller.Doc.Consignment.Editors.Controls.TableWagonForRouteGroupController(this, new NsiController(this), BlankFamily.GU),
+                    new ZalleDor.UI.Controls.Consignment.Editors.TabControlsWithEditorViewers<ZalleDor.UI.Controls.Consignment.Editors.GU.Group>(1), doc, window);
+                var grid = EnterNewRow(table.TableEdit, "Number");
+                grid.CurrentCell = grid["Number", 0];
+                table.UpdateViewModel();
+                table.ViewModel.ToDocument(doc);
+            }
+
+            Assert.Equal(new[] { "52345675", "63456784" }, doc.ConsignmentDocumentData.Content.LoadingStructure.Wagons.Select(x => x.Number));
+        }
     }
 }

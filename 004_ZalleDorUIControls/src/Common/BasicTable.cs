@@ -294,7 +294,13 @@ namespace ZalleDor.UI.Controls.Consignment
                 {
                     foreach (DataGridViewColumn column in DataTable.Columns)
                     {
-                        grid.Columns.Add((DataGridViewColumn)column.Clone());
+                        // Mono's Clone shares the column's header cell and cell template, which the
+                        // copy's grid then takes from this table (it fails to paint once that grid is
+                        // gone): the copy gets its own, as .NET's Clone gives them.
+                        var copy = (DataGridViewColumn)column.Clone();
+                        copy.HeaderCell = (DataGridViewColumnHeaderCell)column.HeaderCell.Clone();
+                        if (column.CellTemplate != null) copy.CellTemplate = (DataGridViewCell)column.CellTemplate.Clone();
+                        grid.Columns.Add(copy);
                     }
                 }
                 grid.DataSource = DataTable.DataSource;

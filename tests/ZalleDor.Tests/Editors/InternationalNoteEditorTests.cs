@@ -569,5 +569,28 @@ namespace ZalleDor.Tests.Editors
 
             Assert.Equal(new[] { "52345675", "63456784" }, doc.ConsignmentDocumentData.Content.LoadingStructure.Wagons.Select(x => x.Number));
         }
+
+        [Fact]
+        public void TheEnlargedWagonsTableClosesWithTheTableStillShown()
+        {
+            var doc = Note(ZalleDor.Dom.Nsi.ArmBlankKinds.Smgs2015);
+            using (var window = new Form())
+            {
+                // Збільшити таблицю above the SMGS group editor's wagons, its window then closed.
+                var table = Shown(new ZalleDor.Controller.Doc.Consignment.Editors.Controls.TableWagonForRouteGroupSMGS2015Controller(this, new NsiController(this), BlankFamily.SMGSPostal2015),
+                    new ZalleDor.UI.Controls.Consignment.Editors.TabControlsWithEditorViewers<ZalleDor.UI.Controls.Consignment.Editors.SMGS.GroupExt>(1), doc, window);
+                var wagons = (ZalleDor.UI.Controls.Consignment.BasicTable)table.TableEdit;
+                var link = wagons.Controls.OfType<LinkLabel>().Single(x => x.Visible);
+                var close = new System.Windows.Forms.Timer { Interval = 200 };
+                close.Tick += (s, e) => Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Modal)?.Close();
+                close.Start();
+                typeof(LinkLabel).GetMethod("OnLinkClicked", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+                close.Stop();
+
+                using (var image = new System.Drawing.Bitmap(wagons.DataTable.Width, wagons.DataTable.Height))
+                    wagons.DataTable.DrawToBitmap(image, new System.Drawing.Rectangle(0, 0, image.Width, image.Height));
+            }
+        }
     }
 }

@@ -386,6 +386,7 @@ namespace ZalleDor.UI.Controls.Consignment
                 _ChoiceBox = null;
                 ReportCurrentItem(true);
                 _InCellEdit = true;
+                var focused = DataTable.ContainsFocus;
                 try
                 {
                     CellEdit(this, new EventArgs<object>(DataTable[e.ColumnIndex, e.RowIndex]));
@@ -394,6 +395,11 @@ namespace ZalleDor.UI.Controls.Consignment
                 {
                     _InCellEdit = false;
                 }
+                // A picker or dialog that the edit opened had the focus: Windows gives it back to
+                // the grid once the dialog is closed, Mono leaves its window without it, so keys
+                // such as Delete on a row reach no control.
+                if (focused && !DataTable.ContainsFocus)
+                    DataTable.Focus();
                 // A picker column takes its value from the picker, never typed text.
                 if (IsPickerColumn(DataTable.Columns[e.ColumnIndex]))
                     e.Cancel = true;

@@ -592,5 +592,31 @@ namespace ZalleDor.Tests.Editors
                     wagons.DataTable.DrawToBitmap(image, new System.Drawing.Rectangle(0, 0, image.Width, image.Height));
             }
         }
+
+        [Fact]
+        public void TheWagonsTableHasTheKeysAgainOnceItsPickerIsClosed()
+        {
+            var doc = Note(ZalleDor.Dom.Nsi.ArmBlankKinds.Gu);
+            using (var host = new RegisterHost())
+            using (var window = new Form())
+            {
+                // Рід вагона of the GU group editor's wagons, its picker closed with Скасувати.
+                var table = Shown(new ZalleDor.Controller.Doc.Consignment.Editors.Controls.TableWagonForRouteGroupController(host, new NsiController(host), BlankFamily.GU),
+                    new ZalleDor.UI.Controls.Consignment.Editors.TabControlsWithEditorViewers<ZalleDor.UI.Controls.Consignment.Editors.GU.Group>(1), doc, window);
+                var grid = ((ZalleDor.UI.Controls.Consignment.BasicTable)table.TableEdit).DataTable;
+                grid.Focus();
+                var picker = new System.Windows.Forms.Timer { Interval = 200 };
+                picker.Tick += (s, e) =>
+                {
+                    if (Application.OpenForms.Cast<Form>().Any(x => x.Modal))
+                        host.Press("Скасувати");
+                };
+                picker.Start();
+                Edit(table.TableEdit, "WagonKind", box => { });
+                picker.Stop();
+
+                Assert.True(grid.Focused);
+            }
+        }
     }
 }

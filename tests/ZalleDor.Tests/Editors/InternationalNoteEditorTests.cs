@@ -608,12 +608,13 @@ namespace ZalleDor.Tests.Editors
                 var picker = new System.Windows.Forms.Timer { Interval = 200 };
                 picker.Tick += (s, e) =>
                 {
-                    if (Application.OpenForms.Cast<Form>().Any(x => x.Modal))
-                        host.Press("Скасувати");
+                    if (!Application.OpenForms.Cast<Form>().Any(x => x.Modal))
+                        return;
+                    picker.Stop();
+                    host.Press("Скасувати");
                 };
                 picker.Start();
                 Edit(table.TableEdit, "WagonKind", box => { });
-                picker.Stop();
 
                 Assert.True(grid.Focused);
             }

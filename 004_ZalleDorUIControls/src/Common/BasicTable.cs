@@ -294,7 +294,13 @@ namespace ZalleDor.UI.Controls.Consignment
                 {
                     foreach (DataGridViewColumn column in DataTable.Columns)
                     {
-                        grid.Columns.Add((DataGridViewColumn)column.Clone());
+                        // Mono's Clone shares the column's header cell and cell template, which the
+                        // copy's grid then takes from this table (it fails to paint once that grid is
+                        // gone): the copy gets its own, as .NET's Clone gives them.
+                        var copy = (DataGridViewColumn)column.Clone();
+                        copy.HeaderCell = (DataGridViewColumnHeaderCell)column.HeaderCell.Clone();
+                        if (column.CellTemplate != null) copy.CellTemplate = (DataGridViewCell)column.CellTemplate.Clone();
+                        grid.Columns.Add(copy);
                     }
                 }
                 grid.DataSource = DataTable.DataSource;
@@ -380,6 +386,7 @@ namespace ZalleDor.UI.Controls.Consignment
                 _ChoiceBox = null;
                 ReportCurrentItem(true);
                 _InCellEdit = true;
+                var focused = DataTable.ContainsFocus;
                 try
                 {
                     CellEdit(this, new EventArgs<object>(DataTable[e.ColumnIndex, e.RowIndex]));
@@ -388,6 +395,11 @@ namespace ZalleDor.UI.Controls.Consignment
                 {
                     _InCellEdit = false;
                 }
+                // A picker or dialog that the edit opened had the focus: Windows gives it back to
+                // the grid once the dialog is closed, Mono leaves its window without it, so keys
+                // such as Delete on a row reach no control.
+                if (focused && !DataTable.ContainsFocus)
+                    DataTable.Focus();
                 // A picker column takes its value from the picker, never typed text.
                 if (IsPickerColumn(DataTable.Columns[e.ColumnIndex]))
                     e.Cancel = true;
@@ -472,15 +484,23 @@ namespace ZalleDor.UI.Controls.Consignment
         /// and a deleted row comes back as an empty one. Under Mono the item is added before the
         /// line's cell becomes current, with the line put back after it, so the row is a row of
         /// the list; while the rows still catch up with the list (a row deleted), no cell is made
-        /// current there.
+        /// current there. As .NET's grid, it takes the added item back (CancelNew) when its row is
+        /// left before an edit began in it; until then that row stands for the new-row line.
         /// </summary>
         private class EditGrid : DataGridView
         {
             private static readonly bool IsMono = Type.GetType("Mono.Runtime") != null;
+            private object _AddedItem;
+            private int _Moving;
 
             protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
             {
                 var list = DataSource as IBindingList;
+                var added = _AddedItem != null && list != null ? list.IndexOf(_AddedItem) : -1;
+                if (added < 0)
+                    _AddedItem = null;
+                else if (rowIndex == NewRowIndex)
+                    rowIndex = added;
                 // Mono counts the last row as the new-row line also while binding, before the
                 // line is there: the line is the row past the list's items.
                 if (IsMono && list != null && rowIndex == NewRowIndex && rowIndex >= list.Count)
@@ -493,10 +513,40 @@ namespace ZalleDor.UI.Controls.Consignment
                     if (IsCurrentCellInEditMode && !EndEdit())
                         return false;
                     AllowUserToAddRows = false;
-                    list.AddNew();
+                    _AddedItem = list.AddNew();
                     AllowUserToAddRows = true;
                 }
-                return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+                bool moved;
+                _Moving++;
+                try
+                {
+                    moved = base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+                }
+                finally
+                {
+                    _Moving--;
+                }
+                // Taken back once another row is current, after the outermost move (Mono's grid
+                // moves again from within a move).
+                var row = CurrentCellAddress.Y;
+                if (_Moving == 0 && _AddedItem != null && list != null && row >= 0 && (added = list.IndexOf(_AddedItem)) >= 0 && row != added)
+                {
+                    _AddedItem = null;
+                    var editable = list[added] as IEditableObject;
+                    if (editable != null) editable.CancelEdit();
+                    // Mono's BindingSource leaves an item that its list added to that list.
+                    var source = list as BindingSource;
+                    var adding = (source != null ? source.List as ICancelAddNew : null) ?? list as ICancelAddNew;
+                    if (adding != null) adding.CancelNew(added);
+                }
+                return moved;
+            }
+
+            protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
+            {
+                if (_AddedItem != null && e.RowIndex >= 0 && e.RowIndex < Rows.Count && Rows[e.RowIndex].DataBoundItem == _AddedItem)
+                    _AddedItem = null;
+                base.OnCellBeginEdit(e);
             }
         }
 

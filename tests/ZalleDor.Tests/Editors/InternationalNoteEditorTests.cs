@@ -546,5 +546,78 @@ namespace ZalleDor.Tests.Editors
             Assert.Equal("Statement", doc.ConsignmentDocumentData.Content.SenderApplicationFormText);
             Assert.Equal("Marks", doc.ConsignmentDocumentData.Content.SenderNotesText);
         }
+
+        [Fact]
+        public void ANewRowLineLeftUntouchedAddsNoWagon()
+        {
+            var doc = Note(ZalleDor.Dom.Nsi.ArmBlankKinds.Gu);
+            doc.ConsignmentDocumentData.Content.LoadingStructure.Wagons = new List<Wagon>
+            {
+                new Wagon { Number = "52345675", Cargos = new List<Cargo> { new Cargo() } },
+                new Wagon { Number = "63456784", Cargos = new List<Cargo> { new Cargo() } },
+            };
+            using (var window = new Form())
+            {
+                // The GU group editor's wagons: a click on the new-row line, then back on wagon 1.
+                var table = Shown(new ZalleDor.Controller.Doc.Consignment.Editors.Controls.TableWagonForRouteGroupController(this, new NsiController(this), BlankFamily.GU),
+                    new ZalleDor.UI.Controls.Consignment.Editors.TabControlsWithEditorViewers<ZalleDor.UI.Controls.Consignment.Editors.GU.Group>(1), doc, window);
+                var grid = EnterNewRow(table.TableEdit, "Number");
+                grid.CurrentCell = grid["Number", 0];
+                table.UpdateViewModel();
+                table.ViewModel.ToDocument(doc);
+            }
+
+            Assert.Equal(new[] { "52345675", "63456784" }, doc.ConsignmentDocumentData.Content.LoadingStructure.Wagons.Select(x => x.Number));
+        }
+
+        [Fact]
+        public void TheEnlargedWagonsTableClosesWithTheTableStillShown()
+        {
+            var doc = Note(ZalleDor.Dom.Nsi.ArmBlankKinds.Smgs2015);
+            using (var window = new Form())
+            {
+                // Збільшити таблицю above the SMGS group editor's wagons, its window then closed.
+                var table = Shown(new ZalleDor.Controller.Doc.Consignment.Editors.Controls.TableWagonForRouteGroupSMGS2015Controller(this, new NsiController(this), BlankFamily.SMGSPostal2015),
+                    new ZalleDor.UI.Controls.Consignment.Editors.TabControlsWithEditorViewers<ZalleDor.UI.Controls.Consignment.Editors.SMGS.GroupExt>(1), doc, window);
+                var wagons = (ZalleDor.UI.Controls.Consignment.BasicTable)table.TableEdit;
+                var link = wagons.Controls.OfType<LinkLabel>().Single(x => x.Visible);
+                var close = new System.Windows.Forms.Timer { Interval = 200 };
+                close.Tick += (s, e) => Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Modal)?.Close();
+                close.Start();
+                typeof(LinkLabel).GetMethod("OnLinkClicked", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+                close.Stop();
+
+                using (var image = new System.Drawing.Bitmap(wagons.DataTable.Width, wagons.DataTable.Height))
+                    wagons.DataTable.DrawToBitmap(image, new System.Drawing.Rectangle(0, 0, image.Width, image.Height));
+            }
+        }
+
+        [Fact]
+        public void TheWagonsTableHasTheKeysAgainOnceItsPickerIsClosed()
+        {
+            var doc = Note(ZalleDor.Dom.Nsi.ArmBlankKinds.Gu);
+            using (var host = new RegisterHost())
+            using (var window = new Form())
+            {
+                // Рід вагона of the GU group editor's wagons, its picker closed with Скасувати.
+                var table = Shown(new ZalleDor.Controller.Doc.Consignment.Editors.Controls.TableWagonForRouteGroupController(host, new NsiController(host), BlankFamily.GU),
+                    new ZalleDor.UI.Controls.Consignment.Editors.TabControlsWithEditorViewers<ZalleDor.UI.Controls.Consignment.Editors.GU.Group>(1), doc, window);
+                var grid = ((ZalleDor.UI.Controls.Consignment.BasicTable)table.TableEdit).DataTable;
+                grid.Focus();
+                var picker = new System.Windows.Forms.Timer { Interval = 200 };
+                picker.Tick += (s, e) =>
+                {
+                    if (!Application.OpenForms.Cast<Form>().Any(x => x.Modal))
+                        return;
+                    picker.Stop();
+                    host.Press("Скасувати");
+                };
+                picker.Start();
+                Edit(table.TableEdit, "WagonKind", box => { });
+
+                Assert.True(grid.Focused);
+            }
+        }
     }
 }

@@ -7,7 +7,10 @@ namespace ZalleDor.Dom
     /// Every name is a value of its own, so switches over families written by different parts of
     /// the code never collide, but ЭН and ЭДА: the wagon tables look up a typed railway code by
     /// them (ЭН among railway administrations, ЭДА among SMGS railways), and they are the families
-    /// the SMGS 2015 wagon and CIM/SMGS 2019 group editors give their tables.
+    /// the SMGS 2015 wagon and CIM/SMGS 2019 group editors give their tables (the CIM/SMGS wagon
+    /// editor's CimSmgsWagon is ЭДА too); CimContainer, which the CIM container editor gives its
+    /// wagons table, is the CIM family the tables know the CIM wagons by, and SmgsGroup, which the
+    /// SMGS group editor gives its wagons table, the SMGS family of the other SMGS blank editors.
     /// It is also a bit set: the blank chooser returns the families a route allows as a union
     /// (Gu | Internal, Smgs | CimSmgs2019, Cim | CimSmgs2019), and the new-document block keeps each family
     /// whose bits all lie in it. Gu, Smgs, Cim, CimSmgs2019 (the CIM/SMGS note), Internal,
@@ -38,10 +41,10 @@ namespace ZalleDor.Dom
         CargoConsignment = 0x100 + 12,
         Cim19 = 0x100 + 13,
         Cim99 = 0x100 + 14,
-        CimContainer = 0x100 + 15,
+        CimContainer = CIM,
         CimSmgsEtta = 0x100 + 16,
         CimSmgsGroup = 0x100 + 17,
-        CimSmgsWagon = 0x100 + 18,
+        CimSmgsWagon = formGU39CIM_SMGS,
         CisSmgs = 0x100 + 19,
         CisSmgsEtta = 0x100 + 20,
         Contract = 0x100 + 21,
@@ -75,7 +78,7 @@ namespace ZalleDor.Dom
         SMGS_preseal = 0x100 + 48,
         ServeAndCarrier = 1 << 6,
         SmgsContainer = 0x100 + 49,
-        SmgsGroup = 0x100 + 50,
+        SmgsGroup = SMGS,
         SmgsRouteGroup = 0x100 + 51,
         UkrRail = 0x100 + 52,
         UniversalComposition = 0x100 + 53,

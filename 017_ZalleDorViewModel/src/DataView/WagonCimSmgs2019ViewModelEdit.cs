@@ -40,7 +40,11 @@ namespace ZalleDor.ViewModel.DataView
                     ShortName = wagon.RailwaySmgsShortName,
                 };
                 result.PromotedBy = (LordaLia.WebOffice.Dom.PromotedBy)(wagon.PromoBy ?? 0);
-
+                result.RailwayAdministration = new LordaLia.WebOffice.Dom.Nsi.RailwayAdministration
+                {
+                    Code = string.IsNullOrEmpty(wagon.RailwayAdministrationCode) ? "22" : wagon.RailwayAdministrationCode,
+                    Name = string.IsNullOrEmpty(wagon.RailwayAdministrationCode) ? "УЗ" : wagon.RailwayAdministrationName
+                };
             }
 
             return result;

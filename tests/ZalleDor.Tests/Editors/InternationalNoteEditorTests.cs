@@ -113,11 +113,14 @@ namespace ZalleDor.Tests.Editors
                 { new ZalleDor.Controller.Doc.Consignment.Editors.Controls.TableWagonForRouteGroupController(this, nsi, BlankFamily.GU), ZalleDor.Dom.Nsi.ArmBlankKinds.Gu },
                 { new ZalleDor.Controller.Doc.Consignment.Editors.Controls.TableWagonForRouteGroupController(this, nsi, BlankFamily.CIM), ZalleDor.Dom.Nsi.ArmBlankKinds.Cim },
                 { new ZalleDor.Controller.Doc.Consignment.Editors.Controls.TableWagonForRouteGroupCimSmgs2019Controller(this, nsi, BlankFamily.formGU39CIM_SMGS), blanks[1] },
+                // The SMGS route and group editors of the old blank (RouteController, GroupController).
+                { new ZalleDor.Controller.Doc.Consignment.Editors.Controls.TableWagonForRouteGroupController(this, nsi, BlankFamily.SMGS), ZalleDor.Dom.Nsi.ArmBlankKinds.Smgs },
+                { new ZalleDor.Controller.Doc.Consignment.Editors.Controls.TableWagonForRouteGroupController(this, nsi, BlankFamily.SmgsGroup), ZalleDor.Dom.Nsi.ArmBlankKinds.Smgs },
             };
             foreach (var table in full)
                 Assert.Single(((WagonsBaseViewModelEdit)table.Key.CreateViewModelFromDocument(Note(table.Value))).Wagons);
             // The CIM and CIM/SMGS container editors' tables make their containers table.
-            foreach (var family in new[] { BlankFamily.CIM, BlankFamily.CIMCollective })
+            foreach (var family in new[] { BlankFamily.CIM, BlankFamily.CIMCollective, BlankFamily.CimContainer })
                 Assert.Null(Record.Exception(() => new ZalleDor.Controller.Doc.Consignment.Editors.CIM.Controls.TableWagonContainerCIMController(this, nsi, family)));
             foreach (var family in new[] { BlankFamily.CimSmgsGroup, BlankFamily.formGU39CIM_SMGS })
                 Assert.Null(Record.Exception(() => new ZalleDor.Controller.Doc.Consignment.Editors.CIMSMGS.Controls.TableWagonContainerCimSmgs2019Controller(this, nsi, family)));
@@ -237,6 +240,54 @@ namespace ZalleDor.Tests.Editors
             // The SMGS note opened again shows відправник.
             using (var window = new Form())
                 Assert.Equal("відправник", WagonTable(notes[0], window).Data.Single().PromoBy.Name);
+        }
+
+        [Fact]
+        public void TheSmgsGroupAndRouteWagonsTakeThePresenterTheirTableDemands()
+        {
+            // Детальна інформація → Рухомий склад of the SMGS group (GroupControllerExt) and route
+            // (RouteControllerExt) editors, each with the family it passes: перевізник chosen.
+            var views = new Dictionary<BlankFamily, Func<ZalleDor.UI.Controls.Consignment.ConsignmentEditorView>>
+            {
+                { BlankFamily.SMGSPostal2015, () => new ZalleDor.UI.Controls.Consignment.Editors.TabControlsWithEditorViewers<ZalleDor.UI.Controls.Consignment.Editors.SMGS.GroupExt>(1) },
+                { BlankFamily.SmgsRouteGroup, () => new ZalleDor.UI.Controls.Consignment.Editors.TabControlsWithEditorViewers<ZalleDor.UI.Controls.Consignment.Editors.SMGS.RouteExt>(1) },
+            };
+            foreach (var view in views)
+            {
+                var doc = Note(ZalleDor.Dom.Nsi.ArmBlankKinds.Smgs2015);
+                using (var window = new Form())
+                {
+                    var table = Shown(new ZalleDor.Controller.Doc.Consignment.Editors.Controls.TableWagonForRouteGroupSMGS2015Controller(this, new NsiController(this), view.Key), view.Value(), doc, window);
+                    Edit(table.TableEdit, "PromoBy", box => ((ComboBox)box).SelectedIndex = 1);
+                    Assert.DoesNotContain(table.GetLogicError(table.Data.Single()), x => x.PropertyName == "PromoBy");
+                    table.UpdateViewModel();
+                    table.ViewModel.ToDocument(doc);
+                }
+                Assert.Equal(PromotedBy.Carrier, doc.ConsignmentDocumentData.Content.LoadingStructure.Wagons.Single().PromotedBy);
+            }
+        }
+
+        [Fact]
+        public void ARailwayCodeTypedInTheCimSmgsWagonAndSmgsRouteTablesIsSavedWithTheNote()
+        {
+            // The CIM/SMGS wagon editor's table (WagonCimSmgs2019Controller, first page) and the SMGS
+            // route editor's (RouteControllerExt, Рухомий склад): 22 typed into «Код заліз.».
+            var nsi = new NsiController(this);
+            var notes = new[] { Note(ZalleDor.Dom.Nsi.ArmBlankKinds.CimSmgs2019), Note(ZalleDor.Dom.Nsi.ArmBlankKinds.Smgs2015) };
+            for (int i = 0; i < notes.Length; i++)
+                using (var window = new Form())
+                {
+                    notes[i].ConsignmentDocumentData.Content.LoadingStructure.Wagons[0].Number = "62345673";
+                    var table = i == 0
+                        ? Shown(new TableWagonCimSmgs2019Controller(this, nsi, BlankFamily.CimSmgsWagon), new ZalleDor.UI.Controls.Consignment.Editors.TabControlsNewDocEditor(), notes[i], window)
+                        : Shown((TableWagonBaseController)new ZalleDor.Controller.Doc.Consignment.Editors.Controls.TableWagonForRouteGroupSMGS2015Controller(this, nsi, BlankFamily.SmgsRouteGroup),
+                            new ZalleDor.UI.Controls.Consignment.Editors.TabControlsWithEditorViewers<ZalleDor.UI.Controls.Consignment.Editors.SMGS.RouteExt>(1), notes[i], window);
+                    Edit(table.TableEdit, "RailwaySmgsCode", box => box.Text = "22");
+                    table.UpdateViewModel();
+                    table.ViewModel.ToDocument(notes[i]);
+                }
+
+            Assert.All(notes, x => Assert.Equal("22", x.ConsignmentDocumentData.Content.LoadingStructure.Wagons.Single().RailwaySmgs?.Code));
         }
 
         [Fact]
@@ -375,21 +426,28 @@ namespace ZalleDor.Tests.Editors
         }
 
         [Fact]
-        public void TheAdministrationGivenInTheCimWagonsTableIsNamed()
+        public void TheAdministrationGivenInTheCimAndCimSmgsGroupWagonsTablesIsNamedAndKept()
         {
-            var doc = Note(ZalleDor.Dom.Nsi.ArmBlankKinds.Cim);
-            using (var window = new Form())
-            {
-                var table = Shown(new TableWagonGuOldSmgsAndCIMController(this, new NsiController(this), BlankFamily.CIM), new ZalleDor.UI.Controls.Consignment.Editors.TabControlsNewDocEditor(), doc, window);
-                // Код адм. 21, as typed or as Адміністрація's picker gives it.
-                Edit(table.TableEdit, "AdministrationCode", box => box.Text = "21");
-                table.UpdateViewModel();
-                table.ViewModel.ToDocument(doc);
-            }
+            // Код адм. 21, as typed or as Адміністрація's picker gives it, in the CIM wagon editor's
+            // table and in the CIM/SMGS group editor's Рухомий склад; then each note opened again.
+            var nsi = new NsiController(this);
+            var notes = new[] { Note(ZalleDor.Dom.Nsi.ArmBlankKinds.Cim), Note(ZalleDor.Dom.Nsi.ArmBlankKinds.CimSmgs2019) };
+            for (int i = 0; i < notes.Length; i++)
+                using (var window = new Form())
+                {
+                    var table = i == 0
+                        ? Shown(new TableWagonGuOldSmgsAndCIMController(this, nsi, BlankFamily.CIM), new ZalleDor.UI.Controls.Consignment.Editors.TabControlsNewDocEditor(), notes[i], window)
+                        : Shown((TableWagonBaseController)new ZalleDor.Controller.Doc.Consignment.Editors.Controls.TableWagonForRouteGroupCimSmgs2019Controller(this, nsi, BlankFamily.formGU39CIM_SMGS),
+                            new ZalleDor.UI.Controls.Consignment.Editors.TabControlsWithEditorViewers<ZalleDor.UI.Controls.Consignment.Editors.CIMSMGS.Group>(1), notes[i], window);
+                    Edit(table.TableEdit, "AdministrationCode", box => box.Text = "21");
+                    table.UpdateViewModel();
+                    table.ViewModel.ToDocument(notes[i]);
+                    table.ViewModel = table.CreateViewModelFromDocument(notes[i]);
+                    Assert.Equal("21", table.Data.Single().AdministrationName.Code);
+                }
 
-            var administration = doc.ConsignmentDocumentData.Content.LoadingStructure.Wagons.Single().RailwayAdministration;
-            Assert.Equal("21", administration.Code);
-            Assert.Equal(_storage.NsiStorage.RailwayAdmin.Find("21").First().Rus, administration.Name);
+            var name = _storage.NsiStorage.RailwayAdmin.Find("21").First().Rus;
+            Assert.All(notes, x => Assert.Equal(new[] { "21", name }, new[] { x.ConsignmentDocumentData.Content.LoadingStructure.Wagons.Single().RailwayAdministration.Code, x.ConsignmentDocumentData.Content.LoadingStructure.Wagons.Single().RailwayAdministration.Name }));
         }
 
         [Fact]

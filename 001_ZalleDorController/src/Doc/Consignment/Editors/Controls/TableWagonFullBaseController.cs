@@ -163,7 +163,8 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.Controls {
 		protected override void InitComboBoxDataSource() {
     		base.InitComboBoxDataSource();
 
-    		if (blank == ZalleDor.Dom.BlankFamily.SMGS_preseal || blank == ZalleDor.Dom.BlankFamily.CIM_SMGS_2019_The_seal || blank == ZalleDor.Dom.BlankFamily.formGU39CIM_SMGS)
+    		if (blank == ZalleDor.Dom.BlankFamily.SMGS_preseal || blank == ZalleDor.Dom.BlankFamily.SMGSPostal2015 || blank == ZalleDor.Dom.BlankFamily.SmgsRouteGroup
+				|| blank == ZalleDor.Dom.BlankFamily.CIM_SMGS_2019_The_seal || blank == ZalleDor.Dom.BlankFamily.formGU39CIM_SMGS)
 				View.InitColumnDataSource(DoGetTableId(), "PromoBy", AllPromoBy);
 		}
 
@@ -462,6 +463,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.Controls {
 				case ZalleDor.Dom.BlankFamily.CIM_SMGS_2019_The_seal:
 				case ZalleDor.Dom.BlankFamily.formGU39CIM_SMGS:
 					return WagonsCimSmgs2019ViewModelEdit.FromDocument(doc);
+				case ZalleDor.Dom.BlankFamily.SMGS:
 				case ZalleDor.Dom.BlankFamily.CIM:
 					return WagonsOldSmgsAndCimViewModelEdit.FromDocument(doc);
 				case ZalleDor.Dom.BlankFamily.SMGS_preseal:

@@ -397,6 +397,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon {
         case BlankFamily.ЦБ:
         case BlankFamily.ЦПП:
         case BlankFamily.ЭПД2:
+        case BlankFamily.SMGS:
         case BlankFamily.CIM:
           IEnumerable<RailwayAdminBriefInfo> rail = Profile.NsiStorage.RailwayAdmin.Find(bV.AdministrationCode.value);
           // When the code is unknown, the code is kept with an empty name, so the cell still shows
@@ -413,6 +414,8 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon {
           break;
 
         case BlankFamily.ЭН:
+        case BlankFamily.SmgsRouteGroup:
+        case BlankFamily.SmgsContainer:
           IEnumerable<RailwayAdminBriefInfo> railwayAdminBriefInfos = Profile.NsiStorage.RailwayAdmin.Find(bV.RailwaySmgsCode.value);
           var desRailwayAdminBriefInfos = railwayAdminBriefInfos.Count() > 0 ? railwayAdminBriefInfos.First() : null;
           if (desRailwayAdminBriefInfos != null)
@@ -451,7 +454,8 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon {
           {
             bV.RailwaySmgsName = new RailwaySmgsColumn() { Code = bV.RailwaySmgsCode.value, Name = "", ShortName = "" };
           }
-          break;
+          // The CIM/SMGS wagons carry their railway administration too, named as for CIM.
+          goto case BlankFamily.CIM;
       }
     }
 

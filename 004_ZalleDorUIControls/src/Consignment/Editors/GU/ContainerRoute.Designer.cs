@@ -61,6 +61,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
         private System.Windows.Forms.Panel pnlEmptyWagonPanel;
         private System.Windows.Forms.Label lblCaption56;
         private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbEmptyWagonGoes;
+        private ZalleDor.UI.Controls.Consignment.BasicEditTable tblContainers;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSpecConds;
         private System.Windows.Forms.Label lblTitle59;
         private System.Windows.Forms.Label lblCaption60;
@@ -210,6 +211,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             this.pnlEmptyWagonPanel = new System.Windows.Forms.Panel();
             this.lblCaption56 = new System.Windows.Forms.Label();
             this.cbEmptyWagonGoes = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
+            this.tblContainers = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
             this.tblSpecConds = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
             this.lblTitle59 = new System.Windows.Forms.Label();
             this.lblCaption60 = new System.Windows.Forms.Label();
@@ -812,13 +814,23 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             this.tbWagonToolsWeight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tbWagonToolsWeight);
             // 
+            // tblContainers
+            // 
+            this.tblContainers.Location = new System.Drawing.Point(5, 392);
+            this.tblContainers.Name = "tblContainers";
+            this.tblContainers.Size = new System.Drawing.Size(1040, 110);
+            this.tblContainers.TabIndex = 50;
+            this.tblContainers.Tag = "ID_CONTAINERS";
+            this.tblContainers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.tblContainers);
+            // 
             // lblTitle51
             // 
             this.lblTitle51.BackColor = System.Drawing.Color.SteelBlue;
             this.lblTitle51.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.lblTitle51.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.lblTitle51.ForeColor = System.Drawing.Color.White;
-            this.lblTitle51.Location = new System.Drawing.Point(0, 396);
+            this.lblTitle51.Location = new System.Drawing.Point(0, 516);
             this.lblTitle51.Name = "lblTitle51";
             this.lblTitle51.Size = new System.Drawing.Size(1050, 22);
             this.lblTitle51.Text = "Особливі умови та параметри вагонів";
@@ -827,7 +839,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // tlpTableWithFields
             // 
-            this.tlpTableWithFields.Location = new System.Drawing.Point(5, 420);
+            this.tlpTableWithFields.Location = new System.Drawing.Point(5, 540);
             this.tlpTableWithFields.Name = "tlpTableWithFields";
             this.tlpTableWithFields.Size = new System.Drawing.Size(1040, 144);
             this.tlpTableWithFields.TabIndex = 50;
@@ -838,7 +850,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // lblCaption53
             // 
-            this.lblCaption53.Location = new System.Drawing.Point(5, 571);
+            this.lblCaption53.Location = new System.Drawing.Point(5, 691);
             this.lblCaption53.Name = "lblCaption53";
             this.lblCaption53.Size = new System.Drawing.Size(195, 16);
             this.lblCaption53.TabIndex = 51;
@@ -848,7 +860,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // cbTankState
             // 
-            this.cbTankState.Location = new System.Drawing.Point(205, 568);
+            this.cbTankState.Location = new System.Drawing.Point(205, 688);
             this.cbTankState.Name = "cbTankState";
             this.cbTankState.Size = new System.Drawing.Size(310, 20);
             this.cbTankState.TabIndex = 52;
@@ -859,7 +871,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // pnlEmptyWagonPanel
             // 
-            this.pnlEmptyWagonPanel.Location = new System.Drawing.Point(5, 592);
+            this.pnlEmptyWagonPanel.Location = new System.Drawing.Point(5, 712);
             this.pnlEmptyWagonPanel.Name = "pnlEmptyWagonPanel";
             this.pnlEmptyWagonPanel.Size = new System.Drawing.Size(1040, 10);
             this.pnlEmptyWagonPanel.TabIndex = 53;
@@ -890,7 +902,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // tblSpecConds
             // 
-            this.tblSpecConds.Location = new System.Drawing.Point(5, 624);
+            this.tblSpecConds.Location = new System.Drawing.Point(5, 744);
             this.tblSpecConds.Name = "tblSpecConds";
             this.tblSpecConds.Size = new System.Drawing.Size(1040, 110);
             this.tblSpecConds.TabIndex = 56;
@@ -904,7 +916,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             this.lblTitle59.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.lblTitle59.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.lblTitle59.ForeColor = System.Drawing.Color.White;
-            this.lblTitle59.Location = new System.Drawing.Point(0, 746);
+            this.lblTitle59.Location = new System.Drawing.Point(0, 866);
             this.lblTitle59.Name = "lblTitle59";
             this.lblTitle59.Size = new System.Drawing.Size(1050, 22);
             this.lblTitle59.Text = "Відомості про металобрухт";
@@ -913,7 +925,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // lblCaption60
             // 
-            this.lblCaption60.Location = new System.Drawing.Point(5, 773);
+            this.lblCaption60.Location = new System.Drawing.Point(5, 893);
             this.lblCaption60.Name = "lblCaption60";
             this.lblCaption60.Size = new System.Drawing.Size(195, 16);
             this.lblCaption60.TabIndex = 57;
@@ -923,7 +935,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // cbMethod
             // 
-            this.cbMethod.Location = new System.Drawing.Point(205, 770);
+            this.cbMethod.Location = new System.Drawing.Point(205, 890);
             this.cbMethod.Name = "cbMethod";
             this.cbMethod.Size = new System.Drawing.Size(310, 20);
             this.cbMethod.TabIndex = 58;
@@ -934,7 +946,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // lblCaption62
             // 
-            this.lblCaption62.Location = new System.Drawing.Point(530, 773);
+            this.lblCaption62.Location = new System.Drawing.Point(530, 893);
             this.lblCaption62.Name = "lblCaption62";
             this.lblCaption62.Size = new System.Drawing.Size(195, 16);
             this.lblCaption62.TabIndex = 59;
@@ -944,7 +956,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // tbWagonSendWeight
             // 
-            this.tbWagonSendWeight.Location = new System.Drawing.Point(730, 770);
+            this.tbWagonSendWeight.Location = new System.Drawing.Point(730, 890);
             this.tbWagonSendWeight.Name = "tbWagonSendWeight";
             this.tbWagonSendWeight.Size = new System.Drawing.Size(310, 20);
             this.tbWagonSendWeight.TabIndex = 60;
@@ -954,7 +966,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // btnCargoBulkinessEdit
             // 
-            this.btnCargoBulkinessEdit.Location = new System.Drawing.Point(205, 794);
+            this.btnCargoBulkinessEdit.Location = new System.Drawing.Point(205, 914);
             this.btnCargoBulkinessEdit.Name = "btnCargoBulkinessEdit";
             this.btnCargoBulkinessEdit.Size = new System.Drawing.Size(220, 22);
             this.btnCargoBulkinessEdit.TabIndex = 61;
@@ -965,7 +977,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // lblCaption65
             // 
-            this.lblCaption65.Location = new System.Drawing.Point(530, 797);
+            this.lblCaption65.Location = new System.Drawing.Point(530, 917);
             this.lblCaption65.Name = "lblCaption65";
             this.lblCaption65.Size = new System.Drawing.Size(195, 16);
             this.lblCaption65.TabIndex = 62;
@@ -975,7 +987,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // tbPlaceWeightNetto
             // 
-            this.tbPlaceWeightNetto.Location = new System.Drawing.Point(730, 794);
+            this.tbPlaceWeightNetto.Location = new System.Drawing.Point(730, 914);
             this.tbPlaceWeightNetto.Name = "tbPlaceWeightNetto";
             this.tbPlaceWeightNetto.Size = new System.Drawing.Size(310, 20);
             this.tbPlaceWeightNetto.TabIndex = 63;
@@ -985,7 +997,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // lblCaption67
             // 
-            this.lblCaption67.Location = new System.Drawing.Point(5, 821);
+            this.lblCaption67.Location = new System.Drawing.Point(5, 941);
             this.lblCaption67.Name = "lblCaption67";
             this.lblCaption67.Size = new System.Drawing.Size(195, 16);
             this.lblCaption67.TabIndex = 64;
@@ -995,7 +1007,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // tbPlaceWeightBrutto
             // 
-            this.tbPlaceWeightBrutto.Location = new System.Drawing.Point(205, 818);
+            this.tbPlaceWeightBrutto.Location = new System.Drawing.Point(205, 938);
             this.tbPlaceWeightBrutto.Name = "tbPlaceWeightBrutto";
             this.tbPlaceWeightBrutto.Size = new System.Drawing.Size(310, 20);
             this.tbPlaceWeightBrutto.TabIndex = 65;
@@ -1005,7 +1017,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // lblCaption69
             // 
-            this.lblCaption69.Location = new System.Drawing.Point(530, 821);
+            this.lblCaption69.Location = new System.Drawing.Point(530, 941);
             this.lblCaption69.Name = "lblCaption69";
             this.lblCaption69.Size = new System.Drawing.Size(195, 16);
             this.lblCaption69.TabIndex = 66;
@@ -1015,7 +1027,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // tbCargoSizeOverage
             // 
-            this.tbCargoSizeOverage.Location = new System.Drawing.Point(730, 818);
+            this.tbCargoSizeOverage.Location = new System.Drawing.Point(730, 938);
             this.tbCargoSizeOverage.Name = "tbCargoSizeOverage";
             this.tbCargoSizeOverage.Size = new System.Drawing.Size(310, 20);
             this.tbCargoSizeOverage.TabIndex = 67;
@@ -1025,7 +1037,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // btnFioCargoSelect
             // 
-            this.btnFioCargoSelect.Location = new System.Drawing.Point(205, 842);
+            this.btnFioCargoSelect.Location = new System.Drawing.Point(205, 962);
             this.btnFioCargoSelect.Name = "btnFioCargoSelect";
             this.btnFioCargoSelect.Size = new System.Drawing.Size(220, 22);
             this.btnFioCargoSelect.TabIndex = 68;
@@ -1036,7 +1048,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // btnFioCargoAdd
             // 
-            this.btnFioCargoAdd.Location = new System.Drawing.Point(730, 842);
+            this.btnFioCargoAdd.Location = new System.Drawing.Point(730, 962);
             this.btnFioCargoAdd.Name = "btnFioCargoAdd";
             this.btnFioCargoAdd.Size = new System.Drawing.Size(220, 22);
             this.btnFioCargoAdd.TabIndex = 69;
@@ -1047,7 +1059,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // lblCaption73
             // 
-            this.lblCaption73.Location = new System.Drawing.Point(5, 869);
+            this.lblCaption73.Location = new System.Drawing.Point(5, 989);
             this.lblCaption73.Name = "lblCaption73";
             this.lblCaption73.Size = new System.Drawing.Size(195, 16);
             this.lblCaption73.TabIndex = 70;
@@ -1057,7 +1069,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // tbResponsibleLoaderFio
             // 
-            this.tbResponsibleLoaderFio.Location = new System.Drawing.Point(205, 866);
+            this.tbResponsibleLoaderFio.Location = new System.Drawing.Point(205, 986);
             this.tbResponsibleLoaderFio.Name = "tbResponsibleLoaderFio";
             this.tbResponsibleLoaderFio.Size = new System.Drawing.Size(310, 20);
             this.tbResponsibleLoaderFio.TabIndex = 71;
@@ -1067,7 +1079,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // lblCaption75
             // 
-            this.lblCaption75.Location = new System.Drawing.Point(530, 869);
+            this.lblCaption75.Location = new System.Drawing.Point(530, 989);
             this.lblCaption75.Name = "lblCaption75";
             this.lblCaption75.Size = new System.Drawing.Size(195, 16);
             this.lblCaption75.TabIndex = 72;
@@ -1077,7 +1089,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // tbResponsibleLoaderPosition
             // 
-            this.tbResponsibleLoaderPosition.Location = new System.Drawing.Point(730, 866);
+            this.tbResponsibleLoaderPosition.Location = new System.Drawing.Point(730, 986);
             this.tbResponsibleLoaderPosition.Name = "tbResponsibleLoaderPosition";
             this.tbResponsibleLoaderPosition.Size = new System.Drawing.Size(310, 20);
             this.tbResponsibleLoaderPosition.TabIndex = 73;
@@ -1087,7 +1099,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // lblCaption77
             // 
-            this.lblCaption77.Location = new System.Drawing.Point(5, 893);
+            this.lblCaption77.Location = new System.Drawing.Point(5, 1013);
             this.lblCaption77.Name = "lblCaption77";
             this.lblCaption77.Size = new System.Drawing.Size(195, 16);
             this.lblCaption77.TabIndex = 74;
@@ -1097,7 +1109,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // tbCargoMountChapter
             // 
-            this.tbCargoMountChapter.Location = new System.Drawing.Point(205, 890);
+            this.tbCargoMountChapter.Location = new System.Drawing.Point(205, 1010);
             this.tbCargoMountChapter.Name = "tbCargoMountChapter";
             this.tbCargoMountChapter.Size = new System.Drawing.Size(310, 20);
             this.tbCargoMountChapter.TabIndex = 75;
@@ -1107,7 +1119,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // lblCaption79
             // 
-            this.lblCaption79.Location = new System.Drawing.Point(530, 893);
+            this.lblCaption79.Location = new System.Drawing.Point(530, 1013);
             this.lblCaption79.Name = "lblCaption79";
             this.lblCaption79.Size = new System.Drawing.Size(195, 16);
             this.lblCaption79.TabIndex = 76;
@@ -1117,7 +1129,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // tbCargoMountPara
             // 
-            this.tbCargoMountPara.Location = new System.Drawing.Point(730, 890);
+            this.tbCargoMountPara.Location = new System.Drawing.Point(730, 1010);
             this.tbCargoMountPara.Name = "tbCargoMountPara";
             this.tbCargoMountPara.Size = new System.Drawing.Size(310, 20);
             this.tbCargoMountPara.TabIndex = 77;
@@ -1127,7 +1139,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // lblCaption81
             // 
-            this.lblCaption81.Location = new System.Drawing.Point(5, 917);
+            this.lblCaption81.Location = new System.Drawing.Point(5, 1037);
             this.lblCaption81.Name = "lblCaption81";
             this.lblCaption81.Size = new System.Drawing.Size(195, 16);
             this.lblCaption81.TabIndex = 78;
@@ -1137,7 +1149,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // tbZvvt
             // 
-            this.tbZvvt.Location = new System.Drawing.Point(205, 914);
+            this.tbZvvt.Location = new System.Drawing.Point(205, 1034);
             this.tbZvvt.Name = "tbZvvt";
             this.tbZvvt.Size = new System.Drawing.Size(310, 20);
             this.tbZvvt.TabIndex = 79;
@@ -1147,7 +1159,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // lblCaption83
             // 
-            this.lblCaption83.Location = new System.Drawing.Point(530, 917);
+            this.lblCaption83.Location = new System.Drawing.Point(530, 1037);
             this.lblCaption83.Name = "lblCaption83";
             this.lblCaption83.Size = new System.Drawing.Size(195, 16);
             this.lblCaption83.TabIndex = 80;
@@ -1157,7 +1169,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // tbNoInTag
             // 
-            this.tbNoInTag.Location = new System.Drawing.Point(730, 914);
+            this.tbNoInTag.Location = new System.Drawing.Point(730, 1034);
             this.tbNoInTag.Name = "tbNoInTag";
             this.tbNoInTag.Size = new System.Drawing.Size(310, 20);
             this.tbNoInTag.TabIndex = 81;
@@ -1167,7 +1179,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // lblCaption85
             // 
-            this.lblCaption85.Location = new System.Drawing.Point(5, 941);
+            this.lblCaption85.Location = new System.Drawing.Point(5, 1061);
             this.lblCaption85.Name = "lblCaption85";
             this.lblCaption85.Size = new System.Drawing.Size(195, 16);
             this.lblCaption85.TabIndex = 82;
@@ -1177,7 +1189,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // cbLoader
             // 
-            this.cbLoader.Location = new System.Drawing.Point(205, 938);
+            this.cbLoader.Location = new System.Drawing.Point(205, 1058);
             this.cbLoader.Name = "cbLoader";
             this.cbLoader.Size = new System.Drawing.Size(310, 20);
             this.cbLoader.TabIndex = 83;
@@ -1192,7 +1204,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             this.lblTitle87.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.lblTitle87.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.lblTitle87.ForeColor = System.Drawing.Color.White;
-            this.lblTitle87.Location = new System.Drawing.Point(0, 968);
+            this.lblTitle87.Location = new System.Drawing.Point(0, 1088);
             this.lblTitle87.Name = "lblTitle87";
             this.lblTitle87.Size = new System.Drawing.Size(1050, 22);
             this.lblTitle87.Text = "Знаки, марки та номери";
@@ -1201,7 +1213,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // lblCaption88
             // 
-            this.lblCaption88.Location = new System.Drawing.Point(5, 995);
+            this.lblCaption88.Location = new System.Drawing.Point(5, 1115);
             this.lblCaption88.Name = "lblCaption88";
             this.lblCaption88.Size = new System.Drawing.Size(195, 16);
             this.lblCaption88.TabIndex = 84;
@@ -1211,7 +1223,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // tbCargoSigns
             // 
-            this.tbCargoSigns.Location = new System.Drawing.Point(205, 992);
+            this.tbCargoSigns.Location = new System.Drawing.Point(205, 1112);
             this.tbCargoSigns.Name = "tbCargoSigns";
             this.tbCargoSigns.Size = new System.Drawing.Size(310, 20);
             this.tbCargoSigns.TabIndex = 85;
@@ -1221,7 +1233,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // lblCaption90
             // 
-            this.lblCaption90.Location = new System.Drawing.Point(530, 995);
+            this.lblCaption90.Location = new System.Drawing.Point(530, 1115);
             this.lblCaption90.Name = "lblCaption90";
             this.lblCaption90.Size = new System.Drawing.Size(195, 16);
             this.lblCaption90.TabIndex = 86;
@@ -1231,7 +1243,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // tbCargoMarks
             // 
-            this.tbCargoMarks.Location = new System.Drawing.Point(730, 992);
+            this.tbCargoMarks.Location = new System.Drawing.Point(730, 1112);
             this.tbCargoMarks.Name = "tbCargoMarks";
             this.tbCargoMarks.Size = new System.Drawing.Size(310, 20);
             this.tbCargoMarks.TabIndex = 87;
@@ -1241,7 +1253,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // lblCaption92
             // 
-            this.lblCaption92.Location = new System.Drawing.Point(5, 1019);
+            this.lblCaption92.Location = new System.Drawing.Point(5, 1139);
             this.lblCaption92.Name = "lblCaption92";
             this.lblCaption92.Size = new System.Drawing.Size(195, 16);
             this.lblCaption92.TabIndex = 88;
@@ -1251,7 +1263,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // tbCargoNumbers
             // 
-            this.tbCargoNumbers.Location = new System.Drawing.Point(205, 1016);
+            this.tbCargoNumbers.Location = new System.Drawing.Point(205, 1136);
             this.tbCargoNumbers.Name = "tbCargoNumbers";
             this.tbCargoNumbers.Size = new System.Drawing.Size(310, 20);
             this.tbCargoNumbers.TabIndex = 89;
@@ -1261,7 +1273,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // lblCaption94
             // 
-            this.lblCaption94.Location = new System.Drawing.Point(530, 1019);
+            this.lblCaption94.Location = new System.Drawing.Point(530, 1139);
             this.lblCaption94.Name = "lblCaption94";
             this.lblCaption94.Size = new System.Drawing.Size(195, 16);
             this.lblCaption94.TabIndex = 90;
@@ -1271,7 +1283,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // tbCargoInfo
             // 
-            this.tbCargoInfo.Location = new System.Drawing.Point(730, 1016);
+            this.tbCargoInfo.Location = new System.Drawing.Point(730, 1136);
             this.tbCargoInfo.Name = "tbCargoInfo";
             this.tbCargoInfo.Size = new System.Drawing.Size(310, 20);
             this.tbCargoInfo.TabIndex = 91;
@@ -1285,7 +1297,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             this.lblTitle96.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.lblTitle96.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.lblTitle96.ForeColor = System.Drawing.Color.White;
-            this.lblTitle96.Location = new System.Drawing.Point(0, 1046);
+            this.lblTitle96.Location = new System.Drawing.Point(0, 1166);
             this.lblTitle96.Name = "lblTitle96";
             this.lblTitle96.Size = new System.Drawing.Size(1050, 22);
             this.lblTitle96.Text = "Відмітки відправника";
@@ -1294,7 +1306,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // lblCaption97
             // 
-            this.lblCaption97.Location = new System.Drawing.Point(5, 1073);
+            this.lblCaption97.Location = new System.Drawing.Point(5, 1193);
             this.lblCaption97.Name = "lblCaption97";
             this.lblCaption97.Size = new System.Drawing.Size(195, 16);
             this.lblCaption97.TabIndex = 92;
@@ -1304,7 +1316,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // tbBranch
             // 
-            this.tbBranch.Location = new System.Drawing.Point(205, 1070);
+            this.tbBranch.Location = new System.Drawing.Point(205, 1190);
             this.tbBranch.Name = "tbBranch";
             this.tbBranch.Size = new System.Drawing.Size(310, 20);
             this.tbBranch.TabIndex = 93;
@@ -1314,7 +1326,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // lblCaption99
             // 
-            this.lblCaption99.Location = new System.Drawing.Point(530, 1073);
+            this.lblCaption99.Location = new System.Drawing.Point(530, 1193);
             this.lblCaption99.Name = "lblCaption99";
             this.lblCaption99.Size = new System.Drawing.Size(195, 16);
             this.lblCaption99.TabIndex = 94;
@@ -1324,7 +1336,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // tbNumberExportImport
             // 
-            this.tbNumberExportImport.Location = new System.Drawing.Point(730, 1070);
+            this.tbNumberExportImport.Location = new System.Drawing.Point(730, 1190);
             this.tbNumberExportImport.Name = "tbNumberExportImport";
             this.tbNumberExportImport.Size = new System.Drawing.Size(310, 20);
             this.tbNumberExportImport.TabIndex = 95;
@@ -1334,7 +1346,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // lblCaption101
             // 
-            this.lblCaption101.Location = new System.Drawing.Point(5, 1097);
+            this.lblCaption101.Location = new System.Drawing.Point(5, 1217);
             this.lblCaption101.Name = "lblCaption101";
             this.lblCaption101.Size = new System.Drawing.Size(195, 16);
             this.lblCaption101.TabIndex = 96;
@@ -1344,7 +1356,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // cbLocom
             // 
-            this.cbLocom.Location = new System.Drawing.Point(205, 1094);
+            this.cbLocom.Location = new System.Drawing.Point(205, 1214);
             this.cbLocom.Name = "cbLocom";
             this.cbLocom.Size = new System.Drawing.Size(310, 20);
             this.cbLocom.TabIndex = 97;
@@ -1359,7 +1371,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             this.lblTitle103.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.lblTitle103.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.lblTitle103.ForeColor = System.Drawing.Color.White;
-            this.lblTitle103.Location = new System.Drawing.Point(0, 1124);
+            this.lblTitle103.Location = new System.Drawing.Point(0, 1244);
             this.lblTitle103.Name = "lblTitle103";
             this.lblTitle103.Size = new System.Drawing.Size(1050, 22);
             this.lblTitle103.Text = "Розширені відомості";
@@ -1368,7 +1380,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // lblCaption104
             // 
-            this.lblCaption104.Location = new System.Drawing.Point(5, 1151);
+            this.lblCaption104.Location = new System.Drawing.Point(5, 1271);
             this.lblCaption104.Name = "lblCaption104";
             this.lblCaption104.Size = new System.Drawing.Size(195, 16);
             this.lblCaption104.TabIndex = 98;
@@ -1378,7 +1390,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // dtpWarrantDate
             // 
-            this.dtpWarrantDate.Location = new System.Drawing.Point(205, 1148);
+            this.dtpWarrantDate.Location = new System.Drawing.Point(205, 1268);
             this.dtpWarrantDate.Name = "dtpWarrantDate";
             this.dtpWarrantDate.Size = new System.Drawing.Size(310, 20);
             this.dtpWarrantDate.TabIndex = 99;
@@ -1389,7 +1401,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // lblCaption106
             // 
-            this.lblCaption106.Location = new System.Drawing.Point(530, 1151);
+            this.lblCaption106.Location = new System.Drawing.Point(530, 1271);
             this.lblCaption106.Name = "lblCaption106";
             this.lblCaption106.Size = new System.Drawing.Size(195, 16);
             this.lblCaption106.TabIndex = 100;
@@ -1399,7 +1411,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // tbWarrantNum
             // 
-            this.tbWarrantNum.Location = new System.Drawing.Point(730, 1148);
+            this.tbWarrantNum.Location = new System.Drawing.Point(730, 1268);
             this.tbWarrantNum.Name = "tbWarrantNum";
             this.tbWarrantNum.Size = new System.Drawing.Size(310, 20);
             this.tbWarrantNum.TabIndex = 101;
@@ -1409,7 +1421,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // lblCaption108
             // 
-            this.lblCaption108.Location = new System.Drawing.Point(5, 1175);
+            this.lblCaption108.Location = new System.Drawing.Point(5, 1295);
             this.lblCaption108.Name = "lblCaption108";
             this.lblCaption108.Size = new System.Drawing.Size(195, 16);
             this.lblCaption108.TabIndex = 102;
@@ -1419,7 +1431,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // tbStatement
             // 
-            this.tbStatement.Location = new System.Drawing.Point(205, 1172);
+            this.tbStatement.Location = new System.Drawing.Point(205, 1292);
             this.tbStatement.Name = "tbStatement";
             this.tbStatement.Size = new System.Drawing.Size(310, 20);
             this.tbStatement.TabIndex = 103;
@@ -1429,7 +1441,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // lblCaption110
             // 
-            this.lblCaption110.Location = new System.Drawing.Point(530, 1175);
+            this.lblCaption110.Location = new System.Drawing.Point(530, 1295);
             this.lblCaption110.Name = "lblCaption110";
             this.lblCaption110.Size = new System.Drawing.Size(195, 16);
             this.lblCaption110.TabIndex = 104;
@@ -1439,7 +1451,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // tbSenderMarks
             // 
-            this.tbSenderMarks.Location = new System.Drawing.Point(730, 1172);
+            this.tbSenderMarks.Location = new System.Drawing.Point(730, 1292);
             this.tbSenderMarks.Name = "tbSenderMarks";
             this.tbSenderMarks.Size = new System.Drawing.Size(310, 20);
             this.tbSenderMarks.TabIndex = 105;
@@ -1449,7 +1461,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // lblCaption112
             // 
-            this.lblCaption112.Location = new System.Drawing.Point(5, 1199);
+            this.lblCaption112.Location = new System.Drawing.Point(5, 1319);
             this.lblCaption112.Name = "lblCaption112";
             this.lblCaption112.Size = new System.Drawing.Size(195, 16);
             this.lblCaption112.TabIndex = 106;
@@ -1459,7 +1471,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // tbRailwayOptionalNotes
             // 
-            this.tbRailwayOptionalNotes.Location = new System.Drawing.Point(205, 1196);
+            this.tbRailwayOptionalNotes.Location = new System.Drawing.Point(205, 1316);
             this.tbRailwayOptionalNotes.Name = "tbRailwayOptionalNotes";
             this.tbRailwayOptionalNotes.Size = new System.Drawing.Size(310, 20);
             this.tbRailwayOptionalNotes.TabIndex = 107;
@@ -1469,7 +1481,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // lblCaption114
             // 
-            this.lblCaption114.Location = new System.Drawing.Point(530, 1199);
+            this.lblCaption114.Location = new System.Drawing.Point(530, 1319);
             this.lblCaption114.Name = "lblCaption114";
             this.lblCaption114.Size = new System.Drawing.Size(195, 16);
             this.lblCaption114.TabIndex = 108;
@@ -1479,7 +1491,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // tbCimNotesForReceiver
             // 
-            this.tbCimNotesForReceiver.Location = new System.Drawing.Point(730, 1196);
+            this.tbCimNotesForReceiver.Location = new System.Drawing.Point(730, 1316);
             this.tbCimNotesForReceiver.Name = "tbCimNotesForReceiver";
             this.tbCimNotesForReceiver.Size = new System.Drawing.Size(310, 20);
             this.tbCimNotesForReceiver.TabIndex = 109;
@@ -1493,7 +1505,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             this.lblTitle116.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.lblTitle116.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.lblTitle116.ForeColor = System.Drawing.Color.White;
-            this.lblTitle116.Location = new System.Drawing.Point(0, 1226);
+            this.lblTitle116.Location = new System.Drawing.Point(0, 1346);
             this.lblTitle116.Name = "lblTitle116";
             this.lblTitle116.Size = new System.Drawing.Size(1050, 22);
             this.lblTitle116.Text = "Супровідні документи";
@@ -1502,7 +1514,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // btnCoverNew
             // 
-            this.btnCoverNew.Location = new System.Drawing.Point(205, 1250);
+            this.btnCoverNew.Location = new System.Drawing.Point(205, 1370);
             this.btnCoverNew.Name = "btnCoverNew";
             this.btnCoverNew.Size = new System.Drawing.Size(220, 22);
             this.btnCoverNew.TabIndex = 110;
@@ -1513,7 +1525,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // tblSenderdocControl
             // 
-            this.tblSenderdocControl.Location = new System.Drawing.Point(5, 1274);
+            this.tblSenderdocControl.Location = new System.Drawing.Point(5, 1394);
             this.tblSenderdocControl.Name = "tblSenderdocControl";
             this.tblSenderdocControl.Size = new System.Drawing.Size(1040, 110);
             this.tblSenderdocControl.TabIndex = 111;
@@ -1527,7 +1539,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             this.lblTitle119.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.lblTitle119.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.lblTitle119.ForeColor = System.Drawing.Color.White;
-            this.lblTitle119.Location = new System.Drawing.Point(0, 1396);
+            this.lblTitle119.Location = new System.Drawing.Point(0, 1516);
             this.lblTitle119.Name = "lblTitle119";
             this.lblTitle119.Size = new System.Drawing.Size(1050, 22);
             this.lblTitle119.Text = "Штемпелі";
@@ -1536,7 +1548,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // tblStampsTable
             // 
-            this.tblStampsTable.Location = new System.Drawing.Point(5, 1420);
+            this.tblStampsTable.Location = new System.Drawing.Point(5, 1540);
             this.tblStampsTable.Name = "tblStampsTable";
             this.tblStampsTable.Size = new System.Drawing.Size(1040, 110);
             this.tblStampsTable.TabIndex = 112;
@@ -1550,7 +1562,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             this.lblTitle121.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.lblTitle121.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.lblTitle121.ForeColor = System.Drawing.Color.White;
-            this.lblTitle121.Location = new System.Drawing.Point(0, 1542);
+            this.lblTitle121.Location = new System.Drawing.Point(0, 1662);
             this.lblTitle121.Name = "lblTitle121";
             this.lblTitle121.Size = new System.Drawing.Size(1050, 22);
             this.lblTitle121.Text = "Маршрут";
@@ -1559,7 +1571,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // lblCaption122
             // 
-            this.lblCaption122.Location = new System.Drawing.Point(5, 1569);
+            this.lblCaption122.Location = new System.Drawing.Point(5, 1689);
             this.lblCaption122.Name = "lblCaption122";
             this.lblCaption122.Size = new System.Drawing.Size(195, 16);
             this.lblCaption122.TabIndex = 113;
@@ -1569,7 +1581,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // cbTypeRoute
             // 
-            this.cbTypeRoute.Location = new System.Drawing.Point(205, 1566);
+            this.cbTypeRoute.Location = new System.Drawing.Point(205, 1686);
             this.cbTypeRoute.Name = "cbTypeRoute";
             this.cbTypeRoute.Size = new System.Drawing.Size(310, 20);
             this.cbTypeRoute.TabIndex = 114;
@@ -1580,7 +1592,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // lblCaption124
             // 
-            this.lblCaption124.Location = new System.Drawing.Point(530, 1569);
+            this.lblCaption124.Location = new System.Drawing.Point(530, 1689);
             this.lblCaption124.Name = "lblCaption124";
             this.lblCaption124.Size = new System.Drawing.Size(195, 16);
             this.lblCaption124.TabIndex = 115;
@@ -1590,7 +1602,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // tbRouteNum
             // 
-            this.tbRouteNum.Location = new System.Drawing.Point(730, 1566);
+            this.tbRouteNum.Location = new System.Drawing.Point(730, 1686);
             this.tbRouteNum.Name = "tbRouteNum";
             this.tbRouteNum.Size = new System.Drawing.Size(310, 20);
             this.tbRouteNum.TabIndex = 116;
@@ -1600,7 +1612,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // lblCaption126
             // 
-            this.lblCaption126.Location = new System.Drawing.Point(5, 1593);
+            this.lblCaption126.Location = new System.Drawing.Point(5, 1713);
             this.lblCaption126.Name = "lblCaption126";
             this.lblCaption126.Size = new System.Drawing.Size(195, 16);
             this.lblCaption126.TabIndex = 117;
@@ -1610,7 +1622,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // tbStationBranchingCode
             // 
-            this.tbStationBranchingCode.Location = new System.Drawing.Point(205, 1590);
+            this.tbStationBranchingCode.Location = new System.Drawing.Point(205, 1710);
             this.tbStationBranchingCode.Name = "tbStationBranchingCode";
             this.tbStationBranchingCode.Size = new System.Drawing.Size(280, 20);
             this.tbStationBranchingCode.TabIndex = 118;
@@ -1620,7 +1632,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // btnStationBranchingBtn
             // 
-            this.btnStationBranchingBtn.Location = new System.Drawing.Point(488, 1590);
+            this.btnStationBranchingBtn.Location = new System.Drawing.Point(488, 1710);
             this.btnStationBranchingBtn.Name = "btnStationBranchingBtn";
             this.btnStationBranchingBtn.Size = new System.Drawing.Size(26, 20);
             this.btnStationBranchingBtn.TabIndex = 119;
@@ -1631,7 +1643,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // lblCaption129
             // 
-            this.lblCaption129.Location = new System.Drawing.Point(530, 1593);
+            this.lblCaption129.Location = new System.Drawing.Point(530, 1713);
             this.lblCaption129.Name = "lblCaption129";
             this.lblCaption129.Size = new System.Drawing.Size(195, 16);
             this.lblCaption129.TabIndex = 120;
@@ -1641,7 +1653,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             // 
             // tbStationBranchingName
             // 
-            this.tbStationBranchingName.Location = new System.Drawing.Point(730, 1590);
+            this.tbStationBranchingName.Location = new System.Drawing.Point(730, 1710);
             this.tbStationBranchingName.Name = "tbStationBranchingName";
             this.tbStationBranchingName.Size = new System.Drawing.Size(310, 20);
             this.tbStationBranchingName.TabIndex = 121;
@@ -1656,7 +1668,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(235)))), ((int)(((byte)(248)))));
             this.AutoScroll = true;
             this.Name = "ContainerRoute";
-            this.Size = new System.Drawing.Size(1050, 1620);
+            this.Size = new System.Drawing.Size(1050, 1740);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

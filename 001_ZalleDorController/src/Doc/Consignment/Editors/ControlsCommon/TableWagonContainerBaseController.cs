@@ -49,6 +49,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
 			switch (blank)
 			{
 				case BlankFamily.Gu:
+				case BlankFamily.GU45:
 					_TableContainersCtrl = new TableContainersGroupController(parent, nsiProvider);
 					break;
 				case BlankFamily.Smgs:
@@ -196,6 +197,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
 			switch (blank)
 			{
 				case BlankFamily.Gu:
+				case BlankFamily.GU45:
 					return WagonsGUViewModelEdit.FromDocument(doc, UsedAs, WagonProperty);
 				case BlankFamily.Smgs:
 				case BlankFamily.CargoConsignment:

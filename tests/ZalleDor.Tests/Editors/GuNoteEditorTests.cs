@@ -1,0 +1,67 @@
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using LordaLia.WebOffice.Dom;
+using LordaLia.WebOffice.Dom.Core;
+using Xunit;
+using ZalleDor.Controller.Doc.Consignment.Editors.GU.Controls;
+using ZalleDor.Controller.Nsi;
+using ZalleDor.Dom;
+using ZalleDor.Tests.Registers;
+using ZalleDor.UI.Controls.Consignment.Editors;
+using ZalleDor.UI.Interface;
+using ZalleDor.ViewModel.Editors;
+
+namespace ZalleDor.Tests.Editors
+{
+    /// <summary>
+    /// The GU (domestic) note editors: their tables and dialogs as the editors make them.
+    /// </summary>
+    public class GuNoteEditorTests
+    {
+        [Fact]
+        public void TheGuContainerGroupEditorShowsAndKeepsTheWagonsContainers()
+        {
+            var doc = new ArmConsignmentDocument
+            {
+                ConsignmentDocumentData = new ConsignmentDocumentData
+                {
+                    Content = new Consignment
+                    {
+                        BlankInfo = ZalleDor.Dom.Nsi.ArmBlankKinds.Gu,
+                        LoadingStructure = new LoadingStructure
+                        {
+                            LSKindInfo = ZalleDor.Dom.Nsi.ArmLSKindInfos.All.First(x => x.Identifier == "GroupContainer"),
+                            Wagons = new List<Wagon> { new Wagon { Number = "52345675" } },
+                            Containers = new List<Container>
+                            {
+                                new Container { Number = "TGHU1234567", CarriageNumber = "52345675" },
+                                new Container { Number = "MSCU7654329", CarriageNumber = "52345675" },
+                            }
+                        }
+                    }
+                }
+            };
+            using (var host = new RegisterHost())
+            using (var window = new Form())
+            {
+                // Детальна інформація of the Група контейнерів editor, its table with the family
+                // the GU container editors pass.
+                var view = new TabControlsWithEditorViewers<ZalleDor.UI.Controls.Consignment.Editors.GU.ContainerGroup>(1);
+                window.Controls.Add(view);
+                window.Show();
+                var table = new TableWagonContainerController(host, new NsiController(host), BlankFamily.GU45);
+                table.View = view;
+                table.ViewModel = table.CreateViewModelFromDocument(doc);
+
+                var containers = (ZalleDor.UI.Controls.Consignment.BasicTable)view.Object(ControlId.Intern("ID_CONTAINERS"));
+                Assert.Equal(2, containers.DataTable.Rows.Cast<DataGridViewRow>().Count(x => !x.IsNewRow));
+                table.UpdateViewModel();
+                table.ViewModel.ToDocument(doc);
+            }
+
+            Assert.Equal(new[] { "TGHU1234567", "MSCU7654329" }, doc.ConsignmentDocumentData.Content.LoadingStructure.Containers.Select(x => x.Number));
+        }
+    }
+}

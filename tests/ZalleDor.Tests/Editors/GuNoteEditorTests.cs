@@ -63,5 +63,32 @@ namespace ZalleDor.Tests.Editors
 
             Assert.Equal(new[] { "TGHU1234567", "MSCU7654329" }, doc.ConsignmentDocumentData.Content.LoadingStructure.Containers.Select(x => x.Number));
         }
+
+        [Fact]
+        public void TheSealsDialogOffersNoEmptyList()
+        {
+            using (var host = new RegisterHost())
+            {
+                // Пломби of a wagon in the group note's table opens the seals dialog.
+                var seals = new ZalleDor.Controller.Doc.Consignment.Editors.Dialog.SealsEditController(host, new NsiController(host));
+                seals.InitSource(new List<ZalleDor.ViewModel.DataView.SealViewModelEdit>());
+                List<ComboBox> lists = null;
+                var dialog = new Timer { Interval = 300 };
+                dialog.Tick += (s, e) =>
+                {
+                    var form = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Modal);
+                    if (form == null)
+                        return;
+                    dialog.Stop();
+                    lists = RegisterHost.All(form).OfType<ComboBox>().ToList();
+                    host.Press("Скасувати");
+                };
+                dialog.Start();
+                seals.ShowDialog("320001", "Київ");
+
+                Assert.NotEmpty(lists);
+                Assert.All(lists, x => Assert.NotEqual(0, x.Items.Count));
+            }
+        }
     }
 }

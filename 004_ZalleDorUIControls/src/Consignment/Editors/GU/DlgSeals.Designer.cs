@@ -17,10 +17,6 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
         private System.Windows.Forms.TextBox tbSealStationRwsmgsName;
         private System.Windows.Forms.CheckBox chkRepeatSeal;
         private ZalleDor.UI.Controls.Consignment.BasicEditTable tblSeals;
-        private System.Windows.Forms.Label lblCaption15;
-        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbWorks;
-        private System.Windows.Forms.Label lblCaption17;
-        private ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter cbLoader;
         private System.Windows.Forms.Button btnOkBtn;
         private System.Windows.Forms.Button btnCancelBtn;
 
@@ -47,10 +43,6 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             this.tbSealStationRwsmgsName = new System.Windows.Forms.TextBox();
             this.chkRepeatSeal = new System.Windows.Forms.CheckBox();
             this.tblSeals = new ZalleDor.UI.Controls.Consignment.BasicEditTable();
-            this.lblCaption15 = new System.Windows.Forms.Label();
-            this.cbWorks = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
-            this.lblCaption17 = new System.Windows.Forms.Label();
-            this.cbLoader = new ZalleDor.UI.Controls.Consignment.Editors.SMGS.Controls.ComboBoxWithEnter();
             this.btnOkBtn = new System.Windows.Forms.Button();
             this.btnCancelBtn = new System.Windows.Forms.Button();
             this.SuspendLayout();
@@ -208,48 +200,6 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.GU
             this.tblSeals.Tag = "ID_SEALS";
             this.tblSeals.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.tblSeals);
-            // 
-            // lblCaption15
-            // 
-            this.lblCaption15.Location = new System.Drawing.Point(5, 225);
-            this.lblCaption15.Name = "lblCaption15";
-            this.lblCaption15.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption15.TabIndex = 16;
-            this.lblCaption15.Text = "Категорії станції";
-            this.lblCaption15.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption15);
-            // 
-            // cbWorks
-            // 
-            this.cbWorks.Location = new System.Drawing.Point(205, 222);
-            this.cbWorks.Name = "cbWorks";
-            this.cbWorks.Size = new System.Drawing.Size(235, 20);
-            this.cbWorks.TabIndex = 17;
-            this.cbWorks.Tag = "ID_WORKS";
-            this.cbWorks.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbWorks.FormattingEnabled = true;
-            this.Controls.Add(this.cbWorks);
-            // 
-            // lblCaption17
-            // 
-            this.lblCaption17.Location = new System.Drawing.Point(455, 225);
-            this.lblCaption17.Name = "lblCaption17";
-            this.lblCaption17.Size = new System.Drawing.Size(195, 16);
-            this.lblCaption17.TabIndex = 18;
-            this.lblCaption17.Text = "Ким завантажено";
-            this.lblCaption17.AutoEllipsis = true;
-            this.Controls.Add(this.lblCaption17);
-            // 
-            // cbLoader
-            // 
-            this.cbLoader.Location = new System.Drawing.Point(655, 222);
-            this.cbLoader.Name = "cbLoader";
-            this.cbLoader.Size = new System.Drawing.Size(235, 20);
-            this.cbLoader.TabIndex = 19;
-            this.cbLoader.Tag = "ID_LOADER";
-            this.cbLoader.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbLoader.FormattingEnabled = true;
-            this.Controls.Add(this.cbLoader);
             // 
             // btnOkBtn
             // 

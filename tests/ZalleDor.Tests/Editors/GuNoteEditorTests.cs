@@ -90,5 +90,30 @@ namespace ZalleDor.Tests.Editors
                 Assert.All(lists, x => Assert.NotEqual(0, x.Items.Count));
             }
         }
+
+        [Fact]
+        public void ThePageKeepsItsScrollPositionWhenAnotherTabIsShown()
+        {
+            using (var window = new Form { Size = new Size(900, 500) })
+            {
+                var view = new TabControlsWithEditorViewers<ZalleDor.UI.Controls.Consignment.Editors.GU.Group>(1) { Dock = DockStyle.Fill };
+                window.Controls.Add(view);
+                window.Show();
+                var tabs = view.Controls.OfType<TabControl>().Single();
+                var page = tabs.TabPages[1];
+                page.AutoScrollPosition = new Point(0, 700);
+                var content = page.Controls[0];
+                var top = content.Top;
+
+                // Основні відомості, then Детальна інформація again.
+                tabs.SelectedIndex = 0;
+                Application.DoEvents();
+                tabs.SelectedIndex = 1;
+                Application.DoEvents();
+
+                Assert.Equal(top, content.Top);
+                Assert.Equal(700, page.VerticalScroll.Value);
+            }
+        }
     }
 }

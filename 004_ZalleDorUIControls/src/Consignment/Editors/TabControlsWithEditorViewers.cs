@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using ZalleDor.Dom;
 using ZalleDor.UI.Controls.Consignment.Viewers;
@@ -24,6 +27,8 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
             // Must run before the index check below, or tab 1 would not exist yet and could not be
             // selected.
             AddSecondPage();
+            tbC.Deselecting += (s, e) => KeepScrollPosition(e.TabPage, true);
+            tbC.Selected += (s, e) => KeepScrollPosition(e.TabPage, false);
             // Any failure in FinishIntialization is swallowed so the editor still opens.
             try
             {
@@ -42,6 +47,32 @@ namespace ZalleDor.UI.Controls.Consignment.Editors
         public override void SetCargosPosition(bool isCimSmgs)
         {
             newDocumentUC1.SetCargosPosition(isCimSmgs);
+        }
+
+        private readonly Dictionary<ScrollableControl, Point> scrollPositions = new Dictionary<ScrollableControl, Point>();
+
+        /// <summary>
+        /// A page keeps its scroll position while another tab is shown, as under .NET. Mono resets
+        /// the scroll bar of a scrolled control that is hidden but leaves its content moved, so the
+        /// part above could no longer be scrolled to: the page and its blocks leave scrolled back
+        /// to the origin and come back where they were left.
+        /// </summary>
+        private void KeepScrollPosition(TabPage page, bool leaving)
+        {
+            if (page == null) return;
+            foreach (var control in new ScrollableControl[] { page }.Concat(page.Controls.OfType<ScrollableControl>()))
+            {
+                Point position;
+                if (leaving)
+                {
+                    scrollPositions[control] = new Point(control.HorizontalScroll.Value, control.VerticalScroll.Value);
+                    control.AutoScrollPosition = Point.Empty;
+                }
+                else if (scrollPositions.TryGetValue(control, out position))
+                {
+                    control.AutoScrollPosition = position;
+                }
+            }
         }
 
         public void AddSecondPage()

@@ -495,6 +495,16 @@ namespace ZalleDor.UI.Controls.Consignment
 
             protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
             {
+                // Mono's grid takes the cell it moves to before it ends the edit of the current one:
+                // when the commit makes the rows anew (a controller refreshes the table on a changed
+                // weight), it makes a cell of a row that is gone current, and the move (Tab, a click)
+                // ends the program. .NET's grid ends the edit first and moves to the cell at that
+                // place then, or not at all when there is none.
+                if (IsMono && IsCurrentCellInEditMode && columnIndex >= 0 && rowIndex >= 0 && (columnIndex != CurrentCellAddress.X || rowIndex != CurrentCellAddress.Y))
+                {
+                    if (!EndEdit() || columnIndex >= ColumnCount || rowIndex >= RowCount)
+                        return false;
+                }
                 var list = DataSource as IBindingList;
                 var added = _AddedItem != null && list != null ? list.IndexOf(_AddedItem) : -1;
                 if (added < 0)

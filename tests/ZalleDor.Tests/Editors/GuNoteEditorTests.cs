@@ -20,10 +20,9 @@ namespace ZalleDor.Tests.Editors
     /// </summary>
     public class GuNoteEditorTests
     {
-        [Fact]
-        public void TheGuContainerGroupEditorShowsAndKeepsTheWagonsContainers()
+        private static ArmConsignmentDocument ContainerGroupNote(params string[] containers)
         {
-            var doc = new ArmConsignmentDocument
+            return new ArmConsignmentDocument
             {
                 ConsignmentDocumentData = new ConsignmentDocumentData
                 {
@@ -34,34 +33,67 @@ namespace ZalleDor.Tests.Editors
                         {
                             LSKindInfo = ZalleDor.Dom.Nsi.ArmLSKindInfos.All.First(x => x.Identifier == "GroupContainer"),
                             Wagons = new List<Wagon> { new Wagon { Number = "52345675" } },
-                            Containers = new List<Container>
-                            {
-                                new Container { Number = "TGHU1234567", CarriageNumber = "52345675" },
-                                new Container { Number = "MSCU7654329", CarriageNumber = "52345675" },
-                            }
+                            Containers = containers.Select(x => new Container { Number = x, CarriageNumber = "52345675" }).ToList()
                         }
                     }
                 }
             };
+        }
+
+        /// <summary>
+        /// Детальна інформація of the Група контейнерів editor, its table with the family the GU
+        /// container editors pass; the containers table.
+        /// </summary>
+        private static ZalleDor.UI.Controls.Consignment.BasicTable ContainersTable(RegisterHost host, Form window, ArmConsignmentDocument doc, out TableWagonContainerController table)
+        {
+            var view = new TabControlsWithEditorViewers<ZalleDor.UI.Controls.Consignment.Editors.GU.ContainerGroup>(1);
+            window.Controls.Add(view);
+            window.Show();
+            table = new TableWagonContainerController(host, new NsiController(host), BlankFamily.GU45);
+            table.View = view;
+            table.ViewModel = table.CreateViewModelFromDocument(doc);
+            return (ZalleDor.UI.Controls.Consignment.BasicTable)view.Object(ControlId.Intern("ID_CONTAINERS"));
+        }
+
+        [Fact]
+        public void TheGuContainerGroupEditorShowsAndKeepsTheWagonsContainers()
+        {
+            var doc = ContainerGroupNote("TGHU1234567", "MSCU7654329");
             using (var host = new RegisterHost())
             using (var window = new Form())
             {
-                // Детальна інформація of the Група контейнерів editor, its table with the family
-                // the GU container editors pass.
-                var view = new TabControlsWithEditorViewers<ZalleDor.UI.Controls.Consignment.Editors.GU.ContainerGroup>(1);
-                window.Controls.Add(view);
-                window.Show();
-                var table = new TableWagonContainerController(host, new NsiController(host), BlankFamily.GU45);
-                table.View = view;
-                table.ViewModel = table.CreateViewModelFromDocument(doc);
-
-                var containers = (ZalleDor.UI.Controls.Consignment.BasicTable)view.Object(ControlId.Intern("ID_CONTAINERS"));
+                TableWagonContainerController table;
+                var containers = ContainersTable(host, window, doc, out table);
                 Assert.Equal(2, containers.DataTable.Rows.Cast<DataGridViewRow>().Count(x => !x.IsNewRow));
                 table.UpdateViewModel();
                 table.ViewModel.ToDocument(doc);
             }
 
             Assert.Equal(new[] { "TGHU1234567", "MSCU7654329" }, doc.ConsignmentDocumentData.Content.LoadingStructure.Containers.Select(x => x.Number));
+        }
+
+        [Fact]
+        public void TabAfterATareTypedInTheContainersTableMovesOn()
+        {
+            var doc = ContainerGroupNote("TGHU1234567");
+            using (var host = new RegisterHost())
+            using (var window = new Form())
+            {
+                TableWagonContainerController table;
+                var grid = ContainersTable(host, window, doc, out table).DataTable;
+
+                // Маса тари typed, then Tab: the controller refreshes the table as the tare is committed.
+                grid.CurrentCell = grid["EmptyWeight", 0];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "2300";
+                typeof(DataGridView).GetMethod("ProcessTabKey", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(grid, new object[] { Keys.Tab });
+
+                Assert.Same(grid[grid.Columns["EmptyWeight"].Index + 1, 0], grid.CurrentCell);
+                table.UpdateViewModel();
+                table.ViewModel.ToDocument(doc);
+            }
+
+            Assert.Equal(2300u, doc.ConsignmentDocumentData.Content.LoadingStructure.Containers.Single().RollingStock.EmptyWeight);
         }
 
         [Fact]

@@ -65,6 +65,93 @@ namespace ZalleDor.Tests.Editors
         }
 
         [Fact]
+        public void TheGuContainerWagonsTableNamesATypedAdministrationAndOffersNoПодано()
+        {
+            var doc = new ArmConsignmentDocument
+            {
+                ConsignmentDocumentData = new ConsignmentDocumentData
+                {
+                    Content = new Consignment
+                    {
+                        BlankInfo = ZalleDor.Dom.Nsi.ArmBlankKinds.Gu,
+                        LoadingStructure = new LoadingStructure
+                        {
+                            LSKindInfo = ZalleDor.Dom.Nsi.ArmLSKindInfos.All.First(x => x.Identifier == "GroupContainer"),
+                            Wagons = new List<Wagon> { new Wagon { Number = "52345675" } }
+                        }
+                    }
+                }
+            };
+            using (var host = new RegisterHost())
+            using (var window = new Form())
+            {
+                // Основні відомості of the Група контейнерів editor: the block's wagons table.
+                var view = new TabControlsWithEditorViewers<ZalleDor.UI.Controls.Consignment.Editors.GU.ContainerGroup>(0);
+                window.Controls.Add(view);
+                window.Show();
+                var table = new TableWagonContainerController(host, new NsiController(host), BlankFamily.GU45);
+                table.View = view;
+                table.ViewModel = table.CreateViewModelFromDocument(doc);
+
+                var wagons = ((ZalleDor.UI.Controls.Consignment.BasicTable)view.Object(ControlId.Intern("ID_WAGONS"))).DataTable;
+                Assert.False(wagons.Columns.Cast<DataGridViewColumn>().Single(x => x.DataPropertyName == "PromoBy").Visible);
+                // «Код адм.» typed in the wagon's row.
+                wagons.CurrentCell = wagons.Rows[0].Cells.Cast<DataGridViewCell>().Single(x => x.OwningColumn.DataPropertyName == "AdministrationCode");
+                wagons.BeginEdit(true);
+                wagons.EditingControl.Text = "21";
+                wagons.NotifyCurrentCellDirty(true);
+                wagons.EndEdit();
+                table.UpdateViewModel();
+                // Категорії станції «Навантаження на коліях клієнтури», with which the block shows this table.
+                ((WagonsBaseViewModelEdit)table.ViewModel).TypeWorkStation = "11";
+                table.ViewModel.ToDocument(doc);
+            }
+
+            var administration = doc.ConsignmentDocumentData.Content.LoadingStructure.Wagons[0].RailwayAdministration;
+            Assert.Equal(new[] { "21", "БЧ" }, new[] { administration.Code, administration.Name });
+        }
+
+        [Fact]
+        public void TheGuContainerWagonNotesOfferAndKeepTheGuTankState()
+        {
+            using (var host = new RegisterHost())
+            {
+                using (var db = new System.Data.SQLite.SQLiteConnection("Data Source=" + System.IO.Path.Combine(host.Folder, "nsi.db3")))
+                {
+                    db.Open();
+                    new System.Data.SQLite.SQLiteCommand("INSERT INTO [ref_codes2] ([DOMAIN], [CODE], [NAME.UA], [DATE_FROM], [DATE_TO]) VALUES " +
+                        "('COND_OF_EMPTY_TANK_GU', '1', 'Очищена', '20000101', '20991231'), ('COND_OF_EMPTY_TANK_GU', '2', 'З залишками', '20000101', '20991231'), " +
+                        "('COND_OF_EMPTY_TANK_SMGS', '9', 'Інша', '20000101', '20991231')", db).ExecuteNonQuery();
+                }
+                // Примітки of a wagon in the GU container notes' table (the family their editors pass).
+                var notes = new ZalleDor.Controller.Doc.Consignment.Editors.Dialog.NotesEditController(host, new NsiController(host), true, BlankFamily.GU45);
+                var wagon = new ZalleDor.ViewModel.DataView.WagonBaseViewModelEdit { TankState = new LordaLia.WebOffice.Dom.Nsi.TankStateInfo { BlankType = 1, Code = "2", Name = "З залишками" } };
+                notes.InitSource(wagon);
+                string shown = null;
+                List<string> offered = null;
+                var dialog = new Timer { Interval = 300 };
+                dialog.Tick += (s, e) =>
+                {
+                    var form = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Modal);
+                    if (form == null)
+                        return;
+                    dialog.Stop();
+                    var tank = RegisterHost.All(form).OfType<ComboBox>().Single(x => (string)x.Tag == "ID_TANK_STATE");
+                    shown = tank.Text;
+                    offered = tank.Items.Cast<object>().Select(tank.GetItemText).ToList();
+                    tank.SelectedIndex = offered.IndexOf("Очищена");
+                    host.Press("Гаразд");
+                };
+                dialog.Start();
+                notes.ShowDialog();
+
+                Assert.Equal("З залишками", shown);
+                Assert.Equal(new[] { "", "З залишками", "Очищена" }, offered);
+                Assert.Equal(new object[] { (ushort)1, "1", "Очищена" }, new object[] { wagon.TankState.BlankType, wagon.TankState.Code, wagon.TankState.Name });
+            }
+        }
+
+        [Fact]
         public void TheSealsDialogOffersNoEmptyList()
         {
             using (var host = new RegisterHost())

@@ -32,7 +32,6 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.Controls
 
         private static readonly ControlId RefSectionNumberLbl = ControlId.Intern("ID_WAGON_REF_SECTION_NUMBER_LBL");
 
-        private ConsignmentEditorController ParentEdit;
         private BlankFamily blank;
 
         private BulkinessController _wagonBulkiness;
@@ -46,9 +45,6 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.Controls
             blank = _blank;
 
             IsShortForm = isShortForm;
-            // Null when the parent is not a consignment editor. UpdateViewModel reads the
-            // tank-state choice through this parent's view.
-            ParentEdit = Parent as ConsignmentEditorController;
             // One dialog controller for the wagon and another for its additional equipment. Each
             // keeps its own state between openings.
             _wagonBulkiness = new BulkinessController(this, "Негабаритність вагону");
@@ -120,7 +116,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.Controls
         /// </summary>
         private void InitTankStateCbx(IView view)
         {
-            var domainList = (blank == BlankFamily.GU)
+            var domainList = (blank == BlankFamily.GU || blank == BlankFamily.GU45)
                 ? Profile.NsiStorage.FiniteDomainsRefCodes2.Find("COND_OF_EMPTY_TANK_GU")
                 : Profile.NsiStorage.FiniteDomainsRefCodes2.Find("COND_OF_EMPTY_TANK_SMGS");
 
@@ -205,6 +201,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.Controls
                     CurrentWagon.TankResidualPressure.HasValue && CurrentWagon.TankResidualPressure.HasValue ? 
                     CurrentWagon.TankResidualPressure.Value.ToString() : "");
                 ViewCtrl.SetDateTimePicker(ControlsDictionary.TankReleaseDate, CurrentWagon.TankReleaseDate.ToDateOrNull());
+                ViewCtrl.SetChoice(ControlsDictionary.TankState, CurrentWagon.TankState != null ? CurrentWagon.TankState.Code : null);
 
                 // Same blank-family rule as in UpdateViewModel; these fields stay as the view had
                 // them for GUDomestic.
@@ -257,9 +254,9 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.Controls
                     // made in InitTankStateCbx.
                     CurrentWagon.TankState = new TankStateInfo
                     {
-                        BlankType = (ushort)(blank == BlankFamily.GU ? 1 : 2),
-                        Code = ParentEdit.View.Choice(ControlsDictionary.TankState).ToString(),
-                        Name = ParentEdit.View.ChoiceString(ControlsDictionary.TankState)
+                        BlankType = (ushort)(blank == BlankFamily.GU || blank == BlankFamily.GU45 ? 1 : 2),
+                        Code = ViewCtrl.Choice(ControlsDictionary.TankState).ToString(),
+                        Name = ViewCtrl.ChoiceString(ControlsDictionary.TankState)
                     };
                 }
 

@@ -399,6 +399,8 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon {
         case BlankFamily.ЭПД2:
         case BlankFamily.SMGS:
         case BlankFamily.CIM:
+        case BlankFamily.GU:
+        case BlankFamily.GU45:
           IEnumerable<RailwayAdminBriefInfo> rail = Profile.NsiStorage.RailwayAdmin.Find(bV.AdministrationCode.value);
           // When the code is unknown, the code is kept with an empty name, so the cell still shows
           // what was typed.

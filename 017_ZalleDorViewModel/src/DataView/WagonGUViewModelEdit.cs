@@ -22,6 +22,7 @@ namespace ZalleDor.ViewModel.DataView
                 w.WagonCargoBalast = wagon.Cargos != null && wagon.Cargos.Count > 0 && wagon.Cargos[0].Ballast != "" ? wagon.Cargos[0].Ballast : null;
                 w.WagonCargoDensity20 = wagon.Cargos != null && wagon.Cargos.Count > 0 && wagon.Cargos[0].Density20Deg != "" ? wagon.Cargos[0].Density20Deg : null;
                 w.WagonCargoWaterLevel = wagon.Cargos != null && wagon.Cargos.Count > 0 && wagon.Cargos[0].WaterLevel != "" ? wagon.Cargos[0].WaterLevel : null;
+                w.PromoBy = wagon.PromotedBy.HasValue ? (int)wagon.PromotedBy.Value : 0;
             }
             return w;
         }
@@ -37,6 +38,8 @@ namespace ZalleDor.ViewModel.DataView
                 c.Density20Deg = wagon.WagonCargoDensity20 != "" ? wagon.WagonCargoDensity20 : null;
                 c.Ballast = wagon.WagonCargoBalast != "" ? wagon.WagonCargoBalast : null;
                 c.WaterLevel = wagon.WagonCargoWaterLevel != "" ? wagon.WagonCargoWaterLevel : null;
+                // Подано, which the GU container notes' table offers.
+                w.PromotedBy = (PromotedBy)(wagon.PromoBy ?? 0);
 
                 // With no administration code entered, the code defaults to "22" and the name to
                 // "УЗ". The entered name is used only when a code is present.

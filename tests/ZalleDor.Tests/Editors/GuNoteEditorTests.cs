@@ -65,7 +65,7 @@ namespace ZalleDor.Tests.Editors
         }
 
         [Fact]
-        public void TheGuContainerWagonsTableNamesATypedAdministrationAndOffersNoПодано()
+        public void TheGuContainerWagonsTableNamesATypedAdministrationAndKeepsПодано()
         {
             var doc = new ArmConsignmentDocument
             {
@@ -94,7 +94,8 @@ namespace ZalleDor.Tests.Editors
                 table.ViewModel = table.CreateViewModelFromDocument(doc);
 
                 var wagons = ((ZalleDor.UI.Controls.Consignment.BasicTable)view.Object(ControlId.Intern("ID_WAGONS"))).DataTable;
-                Assert.False(wagons.Columns.Cast<DataGridViewColumn>().Single(x => x.DataPropertyName == "PromoBy").Visible);
+                // Подано: відправник.
+                InternationalNoteEditorTests.Edit(table.TableEdit, "PromoBy", box => ((ComboBox)box).SelectedIndex = 2);
                 // «Код адм.» typed in the wagon's row.
                 wagons.CurrentCell = wagons.Rows[0].Cells.Cast<DataGridViewCell>().Single(x => x.OwningColumn.DataPropertyName == "AdministrationCode");
                 wagons.BeginEdit(true);
@@ -109,6 +110,7 @@ namespace ZalleDor.Tests.Editors
 
             var administration = doc.ConsignmentDocumentData.Content.LoadingStructure.Wagons[0].RailwayAdministration;
             Assert.Equal(new[] { "21", "БЧ" }, new[] { administration.Code, administration.Name });
+            Assert.Equal(PromotedBy.Sender, doc.ConsignmentDocumentData.Content.LoadingStructure.Wagons[0].PromotedBy);
         }
 
         [Fact]

@@ -15,9 +15,8 @@ using static ZalleDor.Controller.Doc.Consignment.Editors.ControlsDictionary;
 namespace ZalleDor.Controller.Doc.Consignment.Editors.GU.Controls
 {
   /// <summary>
-  /// Wagon and container table for the GU blank. It hides columns not used here (Подано too, as
-  /// the other GU wagon tables and the GU note do not carry it) and shows cargo figures taken
-  /// from the first wagon.
+  /// Wagon and container table for the GU blank. It hides columns not used here, adds promotion
+  /// choices and shows cargo figures taken from the first wagon.
   /// </summary>
   internal class TableWagonContainerController : TableWagonContainerBaseController
   {
@@ -39,7 +38,14 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.GU.Controls
       View.SetVisibleColumn(DoGetTableId(), "EOrderWagOwnership", false);
       View.SetVisibleColumn(DoGetTableId(), "EOrderLoadNumber", false);
       View.SetVisibleColumn(DoGetTableId(), "EOrderWagonOwner", false);
-      View.SetVisibleColumn(DoGetTableId(), "PromoBy", false);
+    }
+
+    protected override void InitComboBoxDataSource()
+    {
+      base.InitComboBoxDataSource();
+      // Runs after the base setup, so the PromoBy column gets its choices from AllPromoBy in
+      // addition to the base data sources.
+      View.InitColumnDataSource(DoGetTableId(), "PromoBy", AllPromoBy);
     }
     
     protected override void FillFields()

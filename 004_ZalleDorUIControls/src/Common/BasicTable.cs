@@ -306,6 +306,9 @@ namespace ZalleDor.UI.Controls.Consignment
                 grid.DataSource = DataTable.DataSource;
                 form.Controls.Add(grid);
                 form.ShowDialog(FindForm());
+                // Mono's grid keeps listening to the list it shares with this table once it is gone
+                // (and fails on the next row taken out of it): .NET's lets go of the list then.
+                grid.DataSource = null;
             }
         }
     }

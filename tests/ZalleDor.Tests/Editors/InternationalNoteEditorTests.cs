@@ -632,12 +632,19 @@ namespace ZalleDor.Tests.Editors
         public void TheEnlargedWagonsTableClosesWithTheTableStillShown()
         {
             var doc = Note(ZalleDor.Dom.Nsi.ArmBlankKinds.Smgs2015);
+            doc.ConsignmentDocumentData.Content.LoadingStructure.Wagons = new List<Wagon>
+            {
+                new Wagon { Number = "62345673", Cargos = new List<Cargo> { new Cargo() } },
+                new Wagon { Number = "62345681", Cargos = new List<Cargo> { new Cargo() } },
+            };
             using (var window = new Form())
             {
-                // Збільшити таблицю above the SMGS group editor's wagons, its window then closed.
+                // Збільшити таблицю above the SMGS group editor's wagons while the new-row line is
+                // current, its window then closed.
                 var table = Shown(new ZalleDor.Controller.Doc.Consignment.Editors.Controls.TableWagonForRouteGroupSMGS2015Controller(this, new NsiController(this), BlankFamily.SMGSPostal2015),
                     new ZalleDor.UI.Controls.Consignment.Editors.TabControlsWithEditorViewers<ZalleDor.UI.Controls.Consignment.Editors.SMGS.GroupExt>(1), doc, window);
                 var wagons = (ZalleDor.UI.Controls.Consignment.BasicTable)table.TableEdit;
+                EnterNewRow(table.TableEdit, "Number");
                 var link = wagons.Controls.OfType<LinkLabel>().Single(x => x.Visible);
                 var close = new System.Windows.Forms.Timer { Interval = 200 };
                 close.Tick += (s, e) => Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Modal)?.Close();
@@ -648,7 +655,13 @@ namespace ZalleDor.Tests.Editors
 
                 using (var image = new System.Drawing.Bitmap(wagons.DataTable.Width, wagons.DataTable.Height))
                     wagons.DataTable.DrawToBitmap(image, new System.Drawing.Rectangle(0, 0, image.Width, image.Height));
+                // Then a click on wagon 1 takes the added row back.
+                wagons.DataTable.CurrentCell = wagons.DataTable["Number", 0];
+                table.UpdateViewModel();
+                table.ViewModel.ToDocument(doc);
             }
+
+            Assert.Equal(new[] { "62345673", "62345681" }, doc.ConsignmentDocumentData.Content.LoadingStructure.Wagons.Select(x => x.Number));
         }
 
         [Fact]

@@ -555,6 +555,17 @@ namespace ZalleDor.UI.Controls.Consignment
                 return moved;
             }
 
+            protected override void OnMouseDown(MouseEventArgs e)
+            {
+                // .NET's grid takes the focus on a press of the left button (a cell, a row header), so
+                // Delete and the arrow keys act on it then. Mono's only makes it its container's
+                // active control, which gives it no focus while its window is not the active one
+                // (as after a dialog, which Mono does not give back the focus it took).
+                if (IsMono && e.Button == MouseButtons.Left && !ContainsFocus)
+                    Focus();
+                base.OnMouseDown(e);
+            }
+
             protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
             {
                 if (_AddedItem != null && e.RowIndex >= 0 && e.RowIndex < Rows.Count && Rows[e.RowIndex].DataBoundItem == _AddedItem)

@@ -690,5 +690,43 @@ namespace ZalleDor.Tests.Editors
                 Assert.True(grid.Focused);
             }
         }
+
+        [Fact]
+        public void ThePermitsStationsTakeTheKeysOnceAStationIsPressedAfterItsDialog()
+        {
+            using (var window = new Form())
+            {
+                // A granted permit's «Станції відправлення» with the two stations its dialog added.
+                var view = new ZalleDor.UI.Controls.PermitsGrantedEditor();
+                window.Controls.Add(view);
+                window.Show();
+                var departures = new ZalleDor.Controller.Doc.Consignment.Editors.PCMDepartureEditTableController(this, new NsiController(this));
+                departures.View = view;
+                departures.SettingsSimple = Profile.Settings;
+                using (var dialog = new Form())
+                {
+                    var close = new System.Windows.Forms.Timer { Interval = 200 };
+                    close.Tick += (s, e) => dialog.Close();
+                    close.Start();
+                    dialog.ShowDialog(window);
+                    close.Stop();
+                }
+                departures.DepartureAreas = new List<LordaLia.UzDocuments.PCM_Area>
+                {
+                    new LordaLia.UzDocuments.PCM_Area { RailwayAdministrationCode = "22", EsrCode = "320001" },
+                    new LordaLia.UzDocuments.PCM_Area { RailwayAdministrationCode = "22", EsrCode = "372002" },
+                };
+                var grid = ((ZalleDor.UI.Controls.Consignment.BasicTable)departures.TableEdit).DataTable;
+
+                // A press of the left button on a cell of the second station.
+                var cell = grid.GetCellDisplayRectangle(1, 1, false);
+                var wndProc = typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                foreach (var message in new[] { 0x201, 0x202 })
+                    wndProc.Invoke(grid, new object[] { System.Windows.Forms.Message.Create(grid.Handle, message, (IntPtr)(message == 0x201 ? 1 : 0), (IntPtr)(((cell.Y + 2) << 16) | (cell.X + 2))) });
+
+                Assert.True(grid.Focused);
+                Assert.Equal(1, grid.CurrentCell.RowIndex);
+            }
+        }
     }
 }

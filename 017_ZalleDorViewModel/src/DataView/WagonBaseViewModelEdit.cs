@@ -398,6 +398,20 @@ namespace ZalleDor.ViewModel.DataView
         }
 
         /// <summary>
+        /// The wagon's railway administration for the document: an empty code falls back to code
+        /// "22" with the name "УЗ", and any name entered is ignored; with a code, the entered name
+        /// is used even if it is empty.
+        /// </summary>
+        protected static RailwayAdministration RailwayAdministrationOf(WagonBaseViewModelEdit wagon)
+        {
+            return new RailwayAdministration
+            {
+                Code = string.IsNullOrEmpty(wagon.RailwayAdministrationCode) ? "22" : wagon.RailwayAdministrationCode,
+                Name = string.IsNullOrEmpty(wagon.RailwayAdministrationCode) ? "УЗ" : wagon.RailwayAdministrationName
+            };
+        }
+
+        /// <summary>
         /// Преобразование информации о вагоне из модели WagonBaseViewModel в модель Dom
         /// /// </summary>
         /// <param name="wagon">WagonBaseViewModel</param>

@@ -40,11 +40,7 @@ namespace ZalleDor.ViewModel.DataView
                     ShortName = wagon.RailwaySmgsShortName,
                 };
                 result.PromotedBy = (LordaLia.WebOffice.Dom.PromotedBy)(wagon.PromoBy ?? 0);
-                result.RailwayAdministration = new LordaLia.WebOffice.Dom.Nsi.RailwayAdministration
-                {
-                    Code = string.IsNullOrEmpty(wagon.RailwayAdministrationCode) ? "22" : wagon.RailwayAdministrationCode,
-                    Name = string.IsNullOrEmpty(wagon.RailwayAdministrationCode) ? "УЗ" : wagon.RailwayAdministrationName
-                };
+                result.RailwayAdministration = RailwayAdministrationOf(wagon);
             }
 
             return result;

@@ -41,13 +41,7 @@ namespace ZalleDor.ViewModel.DataView
                 // Подано, which the GU container notes' table offers.
                 w.PromotedBy = (PromotedBy)(wagon.PromoBy ?? 0);
 
-                // With no administration code entered, the code defaults to "22" and the name to
-                // "УЗ". The entered name is used only when a code is present.
-                w.RailwayAdministration = new RailwayAdministration() 
-                { 
-                    Code = String.IsNullOrEmpty(wagon.RailwayAdministrationCode) ? "22" : wagon.RailwayAdministrationCode, 
-                    Name = String.IsNullOrEmpty(wagon.RailwayAdministrationCode) ? "УЗ" : wagon.RailwayAdministrationName 
-                };
+                w.RailwayAdministration = RailwayAdministrationOf(wagon);
             }
             return w;
         }

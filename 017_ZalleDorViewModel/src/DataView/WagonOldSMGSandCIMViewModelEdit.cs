@@ -19,14 +19,7 @@ namespace ZalleDor.ViewModel.DataView
         public static LordaLia.WebOffice.Dom.Wagon Convert(WagonBaseViewModelEdit wagon)
         {
             var result = BaseConvert(wagon);
-            // An empty administration code falls back to code "22" with the name "УЗ", and any
-            // name entered is ignored. When a code is present, the entered name is used even if it
-            // is empty.
-            result.RailwayAdministration = new LordaLia.WebOffice.Dom.Nsi.RailwayAdministration()
-            {
-                Code = string.IsNullOrEmpty(wagon.RailwayAdministrationCode) ? "22" : wagon.RailwayAdministrationCode,
-                Name = string.IsNullOrEmpty(wagon.RailwayAdministrationCode) ? "УЗ" : wagon.RailwayAdministrationName
-            };
+            result.RailwayAdministration = RailwayAdministrationOf(wagon);
             return result;
         }
     }

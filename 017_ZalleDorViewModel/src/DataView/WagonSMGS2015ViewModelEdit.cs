@@ -53,11 +53,7 @@ namespace ZalleDor.ViewModel.DataView
                     ShortName = wagon.RailwaySmgsShortName
                 };
                 dataView.PromotedBy = (PromotedBy)(wagon.PromoBy ?? 0);
-                dataView.RailwayAdministration = new LordaLia.WebOffice.Dom.Nsi.RailwayAdministration
-                {
-                    Code = string.IsNullOrEmpty(wagon.RailwayAdministrationCode) ? "22" : wagon.RailwayAdministrationCode,
-                    Name = string.IsNullOrEmpty(wagon.RailwayAdministrationCode) ? "УЗ" : wagon.RailwayAdministrationName
-                };
+                dataView.RailwayAdministration = RailwayAdministrationOf(wagon);
             }
             return dataView;
         }

@@ -488,12 +488,15 @@ namespace ZalleDor.UI.Controls.Consignment
         /// line's cell becomes current, with the line put back after it, so the row is a row of
         /// the list; while the rows still catch up with the list (a row deleted), no cell is made
         /// current there. As .NET's grid, it takes the added item back (CancelNew) when its row is
-        /// left before an edit began in it; until then that row stands for the new-row line.
+        /// left while it is clean, that is while no value of it was changed (an edit begun with
+        /// nothing typed, or cancelled, changes none); until then that row stands for the new-row
+        /// line.
         /// </summary>
         private class EditGrid : DataGridView
         {
             private static readonly bool IsMono = Type.GetType("Mono.Runtime") != null;
             private object _AddedItem;
+            private string _EditValue;
             private int _Moving;
 
             protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
@@ -568,9 +571,30 @@ namespace ZalleDor.UI.Controls.Consignment
 
             protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
             {
-                if (_AddedItem != null && e.RowIndex >= 0 && e.RowIndex < Rows.Count && Rows[e.RowIndex].DataBoundItem == _AddedItem)
-                    _AddedItem = null;
+                _EditValue = IsAdded(e.RowIndex) ? Convert.ToString(this[e.ColumnIndex, e.RowIndex].FormattedValue) : null;
                 base.OnCellBeginEdit(e);
+            }
+
+            // A value stored in the added row changes it, unless its cell showed that value when the
+            // edit began (Mono's grid ends an edit with nothing typed by storing the cell's value).
+            protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
+            {
+                if (IsAdded(e.RowIndex) && e.ColumnIndex >= 0 && Convert.ToString(this[e.ColumnIndex, e.RowIndex].FormattedValue) != _EditValue)
+                    _AddedItem = null;
+                base.OnCellValueChanged(e);
+            }
+
+            // A picker or dialog that set a value of the row tells so before the edit of its cell.
+            public override void NotifyCurrentCellDirty(bool dirty)
+            {
+                if (dirty && !IsCurrentCellInEditMode && IsAdded(CurrentCellAddress.Y))
+                    _AddedItem = null;
+                base.NotifyCurrentCellDirty(dirty);
+            }
+
+            private bool IsAdded(int rowIndex)
+            {
+                return _AddedItem != null && rowIndex >= 0 && rowIndex < Rows.Count && Rows[rowIndex].DataBoundItem == _AddedItem;
             }
         }
 

@@ -629,6 +629,36 @@ namespace ZalleDor.Tests.Editors
         }
 
         [Fact]
+        public void ARowOfTheNewRowLineWhoseEditChangedNothingIsTakenBackWhenLeft()
+        {
+            var doc = Note(ZalleDor.Dom.Nsi.ArmBlankKinds.Smgs2015);
+            doc.ConsignmentDocumentData.Content.LoadingStructure.Wagons = new List<Wagon>
+            {
+                new Wagon { Number = "62345673", Cargos = new List<Cargo> { new Cargo() } },
+                new Wagon { Number = "62345681", Cargos = new List<Cargo> { new Cargo() } },
+            };
+            using (var window = new Form())
+            {
+                // The SMGS group editor's wagons: the new-row line, an edit of its row begun and
+                // cancelled (Escape), or ended with nothing typed, then a click on wagon 1.
+                var table = Shown(new ZalleDor.Controller.Doc.Consignment.Editors.Controls.TableWagonForRouteGroupSMGS2015Controller(this, new NsiController(this), BlankFamily.SMGSPostal2015),
+                    new ZalleDor.UI.Controls.Consignment.Editors.TabControlsWithEditorViewers<ZalleDor.UI.Controls.Consignment.Editors.SMGS.GroupExt>(1), doc, window);
+                foreach (var cancel in new[] { true, false })
+                {
+                    var grid = EnterNewRow(table.TableEdit, "AxesCount");
+                    grid.BeginEdit(true);
+                    if (cancel)
+                        grid.CancelEdit();
+                    grid.CurrentCell = grid["AxesCount", 0];
+                }
+                table.UpdateViewModel();
+                table.ViewModel.ToDocument(doc);
+            }
+
+            Assert.Equal(new[] { "62345673", "62345681" }, doc.ConsignmentDocumentData.Content.LoadingStructure.Wagons.Select(x => x.Number));
+        }
+
+        [Fact]
         public void TheEnlargedWagonsTableClosesWithTheTableStillShown()
         {
             var doc = Note(ZalleDor.Dom.Nsi.ArmBlankKinds.Smgs2015);

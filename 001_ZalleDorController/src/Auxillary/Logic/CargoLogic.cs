@@ -23,10 +23,9 @@ namespace ZalleDor.Controller.Auxillary.Logic
             {
                 return false;
             }
-            // Convert.ToInt32 throws on non-numeric text and on values beyond int range, so
-            // callers must pass digits only.
-            int codeToInt = Convert.ToInt32(code);
-            if (codeToInt >= 421000 && codeToInt <= 423031)
+            // Non-numeric text and values beyond int range are no empty-wagon code.
+            int codeToInt;
+            if (int.TryParse(code, out codeToInt) && codeToInt >= 421000 && codeToInt <= 423031)
             {
                 return true;
             }

@@ -203,7 +203,7 @@ namespace ZalleDor.Controller.Auxillary.Logic
         /// <summary>
         /// A missing station makes First throw InvalidOperationException, and a non-numeric admin
         /// code makes int.Parse throw FormatException. Both end as false. A null admin code raises
-        /// ArgumentNullException, which is not caught.
+        /// ArgumentNullException, which also ends as false.
         /// </summary>
         public static Func<IView, INsiStorage, bool> BelongToRWAdmin(ControlId stnCode, ControlId adminCode)
         {
@@ -216,6 +216,7 @@ namespace ZalleDor.Controller.Auxillary.Logic
                     return station.Admin == int.Parse(view.String(adminCode));
                 }
                 catch (FormatException) { return false; }
+                catch (ArgumentNullException) { return false; }
                 catch (InvalidOperationException) { return false; }
             };
         }

@@ -608,17 +608,22 @@ namespace ZalleDor.Controller.Auxillary {
                 return false;
             }
 
+            bool found = false;
             do {
                 // qualify_number may run up to three times per record with the same arguments.
                 // Each call gives the same answer, so only the first branch that matches matters.
                 if(ViewExt.quality.have_chance == qualify_number(mex.Current.Number1, mex.Current.Number2, number)) {
                     continue;
                 } else if(quality.success == qualify_number(mex.Current.Number1, mex.Current.Number2, number)) {
+                    found = true;
                     break;
                 } else if(quality.causa_mortis == qualify_number(mex.Current.Number1, mex.Current.Number2, number)) {
                     return false;
                 }
             } while(mex.MoveNext());
+            if(!found) {
+                return false;
+            }
             ci.Number1 = mex.Current.Number1;
             ci.Number2 = mex.Current.Number2;
             ci.Axis = mex.Current.Axis;
@@ -642,7 +647,7 @@ namespace ZalleDor.Controller.Auxillary {
         /// </summary>
         private static quality qualify_number(int lower, int upper, int number) {
             if(number >= 1900000 && number < 2000000) {
-                if(number <= lower && number <= upper) {
+                if(number >= lower && number <= upper) {
                     return quality.success;
                 } else {
                     return quality.have_chance;

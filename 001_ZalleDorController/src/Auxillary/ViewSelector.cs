@@ -378,12 +378,7 @@ namespace ZalleDor.Controller.Auxillary
 								return viewManager(DocumentViewType.InvoiceReceiptSweep);
 							return viewManager(DocumentViewType.InvoiceReceiptDislocation);
 						case "15":
-							// This mapping is inverted compared with SelectView. Station work kind
-							// "11" gives InvoiceReceiptLoadPostCrew, and any other code gives
-							// CargoReceiptLoadPostCrew.
-							if (doc.ConsignmentDocumentData.Content.StationWorkKindInfo.Code == "11")
-								return viewManager(DocumentViewType.InvoiceReceiptLoadPostCrew);
-							return viewManager(DocumentViewType.CargoReceiptLoadPostCrew);
+							return viewManager(DocumentViewType.InvoiceReceiptLoadPostCrew);
 						default:
 							throw new UnsupportedViewException(doc.ConsignmentDocumentData.Content.BlankInfo,
 													   doc.ConsignmentDocumentData.Content.LoadingStructure.LSKindInfo);
@@ -453,10 +448,12 @@ namespace ZalleDor.Controller.Auxillary
 							return viewManager(DocumentViewType.CargoReceiptInventory);
 						case "14":
 							return viewManager(DocumentViewType.CargoReceiptDislocation);
-						// Load kind "15" always gives CargoReceiptSweep here, with no station work
-						// kind check.
+						// Station work kind "11" splits load kind "15" into the sweep or the
+						// load/post crew view.
 						case "15":
-							return viewManager(DocumentViewType.CargoReceiptSweep);
+							if (doc.ConsignmentDocumentData.Content.StationWorkKindInfo.Code == "11")//11-Уборка
+								return viewManager(DocumentViewType.CargoReceiptSweep);
+							return viewManager(DocumentViewType.CargoReceiptLoadPostCrew);
 						default:
 							throw new UnsupportedViewException(doc.ConsignmentDocumentData.Content.BlankInfo,
 													   doc.ConsignmentDocumentData.Content.LoadingStructure.LSKindInfo);

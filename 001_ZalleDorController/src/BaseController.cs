@@ -62,7 +62,7 @@ namespace ZalleDor.Controller
     public static TransportationKind GetTransKind(ArmConsignmentDocument doc)
     {
       // A missing loading-kind record is treated as an empty code.
-      var kind = doc.ConsignmentDocumentData.Content.LoadingStructure.LSKindInfo != null ? doc.ConsignmentDocumentData.Content.LoadingStructure.LSKindInfo.Code : string.Empty;
+      var kind = doc.ConsignmentDocumentData.Content.LoadingStructure != null && doc.ConsignmentDocumentData.Content.LoadingStructure.LSKindInfo != null ? doc.ConsignmentDocumentData.Content.LoadingStructure.LSKindInfo.Code : string.Empty;
       if (kind == string.Empty)
         return TransportationKind.Wagon;    // Нет информации, Вагон
       // Only codes 4, 5, 14 and 15 map to Container; every other code, known or not, falls back to

@@ -136,7 +136,7 @@ namespace ZalleDor.Controller.Doc {
         private void HandleDlgFullPriceChange(ControlId id)
         {
             float count = 0, price = 0;
-            var tmpstring = _AddCargoDlg.String(Price).Replace('.', ',');
+            var tmpstring = (_AddCargoDlg.String(Price) ?? "").Replace('.', ',');
             float.TryParse(tmpstring, out price);
             float.TryParse((_AddCargoDlg.String(Count) ?? "").Replace('.', ','), out count);
 

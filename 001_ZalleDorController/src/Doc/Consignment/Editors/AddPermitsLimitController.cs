@@ -70,7 +70,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
         /// <summary>
         /// isDepartue hides the recipient and track controls, because only an arrival point carries
         /// them. For an arrival, the track picker starts disabled until a station is chosen. This
-        /// is followed by Init, which runs only the lock logic and does not touch the track state.
+        /// is followed by Init, which runs the lock logic and does not touch the track picker state.
         /// </summary>
         public PCMArrival ShowDialog(PCMArrival item, bool isDepartue)
         {
@@ -131,13 +131,15 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
             _View.SetString(EDRPOU, item.RecipientCode);
             _View.SetString(EDRPOUName, item.RecipientName);
             _View.SetString(TrackName, item.TrackName);
+            TrackId = item.TrackId;
+            ActorIdRef = item.ActorIdRef;
             SetEnabledStn();
         }
         
         private PCMArrival GetItem()
         {
             // TrackId and ActorIdRef come from the picker and lookup handlers, not from the
-            // controls. They keep their values between dialogs shown by the same controller.
+            // controls. Init loads them from the item passed to ShowDialog.
             PCMArrival item = new PCMArrival();
     
             item.AdminCode = _View.String(AdminCode);

@@ -90,8 +90,8 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.CIM.Controls
         private void HandledCimBillSumLostFocus(ControlId id)
         {
             decimal cimBillSum;
-            // TryParse follows the current culture, while output always uses the en-US format.
-            if (decimal.TryParse(this.View.String(CimBillSum), out cimBillSum)) this.View.SetString(CimBillSum, string.Format(new CultureInfo("en-US"), "{0:0.00}", cimBillSum));
+            // A comma or a dot is read as the decimal separator, while output always uses the en-US format.
+            if (decimal.TryParse((this.View.String(CimBillSum) ?? string.Empty).Replace(',', '.'), NumberStyles.Number, CultureInfo.InvariantCulture, out cimBillSum)) this.View.SetString(CimBillSum, string.Format(new CultureInfo("en-US"), "{0:0.00}", cimBillSum));
         }
 
         /// <summary>
@@ -100,7 +100,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.CIM.Controls
         private void HandledCimInterestSumValueLostFocus(ControlId id)
         {
             decimal cimInterestSumValue;
-            if (decimal.TryParse(this.View.String(CimInterestSumValue), out cimInterestSumValue)) this.View.SetString(CimInterestSumValue, string.Format(new CultureInfo("en-US"), "{0:0.00}", cimInterestSumValue));
+            if (decimal.TryParse((this.View.String(CimInterestSumValue) ?? string.Empty).Replace(',', '.'), NumberStyles.Number, CultureInfo.InvariantCulture, out cimInterestSumValue)) this.View.SetString(CimInterestSumValue, string.Format(new CultureInfo("en-US"), "{0:0.00}", cimInterestSumValue));
         }
 
         public override IEnumerable<Message> GetLogicalErrors()

@@ -84,6 +84,8 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.CIMSMGS.Controls
 			view.ButtonClicked -= Bind.ToControl(ContractingCarrierStationEndBtn, HandlerContractingCarrierStationEndBtnClick);
 			view.LostFocus -= Bind.ToControl(ContractingCarrierStationStartCode, HandlerContractingCarrierStationStartCodeLostFocus);
 			view.LostFocus -= Bind.ToControl(ContractingCarrierStationEndCode, HandlerContractingCarrierStationEndCodeLostFocus);
+			view.TextChanged -= Bind.ToControl(ContractingCarrierStationStartCode, HandlerContractingCarrierStationStartCodeTextChanged);
+			view.TextChanged -= Bind.ToControl(ContractingCarrierStationEndCode, HandlerContractingCarrierStationEndCodeTextChanged);
 			
 			view.ButtonClicked -= Bind.ToControl(CCStartRailwaySmgsBtn, HandlerCCStartRailwaySmgsBtnClick);			
 			view.ButtonClicked -= Bind.ToControl(CCEndRailwaySmgsBtn, HandlerCCEndRailwaySmgsBtnClick);			

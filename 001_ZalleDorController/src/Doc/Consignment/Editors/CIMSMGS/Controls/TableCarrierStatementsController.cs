@@ -168,9 +168,9 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.CIMSMGS.Controls
                     Code = cstm.Code,
                     Name = cstm.Name
                 };
-                // Only the exact value "de" fills German. Any other value, null included, fills
-                // English, even though null shows the German column.
-                if (val == "de")
+                // The wording goes to whichever column is visible, so any value other than "en",
+                // null included, fills German.
+                if (langDe)
                 {
                     // This always overwrites wording already in the row with the reference
                     // wording.

@@ -208,9 +208,8 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.CIMSMGS.Controls
                     Code = cstm.Code,
                     Name = cstm.Name
                 };
-                // Only the exact value "de" fills German. Null or any other value fills English,
-                // even though null shows the German column.
-                if (val == "de")
+                // Fills the same language as the visible column: German unless the choice is "en".
+                if (langDe)
                 {
                     // Wording is filled only when the cell is null, so user text survives a code
                     // or language change. An empty string is also kept.

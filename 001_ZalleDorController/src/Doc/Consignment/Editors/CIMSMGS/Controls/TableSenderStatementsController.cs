@@ -220,9 +220,8 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.CIMSMGS.Controls
                 if (code_condition2 != null)
                 {
                     item.Name = new CimCondColumn { Code = code_condition2.Code, Name = code_condition2.Name };
-                    // Only an explicit "de" choice fills the German text; any other value,
-                    // including null before the language is chosen, fills the English text.
-                    if (val == "de")
+                    // The text of the visible language column is filled; the other is cleared.
+                    if (langDe)
                     {
                         // Text the user has already entered is kept; only an empty field gets the
                         // reference default.

@@ -126,6 +126,16 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
         {
         }
 
+        private void ForwardEOrderLoadNumberChange(object sender, EventArgs e)
+        {
+            EOrderLoadNumberChange(sender, e);
+        }
+
+        private void ForwardTableStampsChange(object sender, EventArgs e)
+        {
+            TableStampsChange(sender, e);
+        }
+
         /// <summary>
         /// This is the reverse of the handler wiring in CaptureView and LoadDocument. Removing a
         /// handler that was never added does nothing.
@@ -137,8 +147,8 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
             foreach (BaseController cc in FlatBlockControllersTree(this))
             {
                 var item = cc as BlockEditController;
-                item.EOrderLoadNumberChange -= EOrderLoadNumberChange;
-                item.TableStampsChange -= TableStampsChange;
+                item.EOrderLoadNumberChange -= ForwardEOrderLoadNumberChange;
+                item.TableStampsChange -= ForwardTableStampsChange;
             }
             return view;
         }
@@ -153,8 +163,8 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
                     foreach (BaseController cc in FlatBlockControllersTree(this))
                     {
                         var item = cc as BlockEditController;
-                        item.EOrderLoadNumberChange += EOrderLoadNumberChange;
-                        item.TableStampsChange += TableStampsChange;
+                        item.EOrderLoadNumberChange += ForwardEOrderLoadNumberChange;
+                        item.TableStampsChange += ForwardTableStampsChange;
                     }
                 }
                 // The error check runs after the blocks have been filled from the document, so the

@@ -86,7 +86,8 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.Controls
             CargoInfoViewModel vm = this.ViewModel as CargoInfoViewModel;
             // When the transport kind code is "15", weight and places are not read back, so the
             // view model keeps the values it already had.
-            if ((View.Choice(ControlsDictionary.TransKind) as LordaLia.WebOffice.Dom.Nsi.LSKindInfo).Code != "15")
+            var transKind = View.Choice(ControlsDictionary.TransKind) as LordaLia.WebOffice.Dom.Nsi.LSKindInfo;
+            if (transKind == null || transKind.Code != "15")
             {
                 vm.CargoWeigth = View.String(ControlsDictionary.CargoWeight);
                 vm.CargoPlacesCount = View.String(CargoPlacesCount);

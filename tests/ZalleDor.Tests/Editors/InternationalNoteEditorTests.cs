@@ -451,6 +451,24 @@ namespace ZalleDor.Tests.Editors
         }
 
         [Fact]
+        public void TheCimWagonNoteOpensWithALoaderItsListHasNot()
+        {
+            // Навантажувач of a saved note that the profile's list does not name.
+            var doc = Note(ZalleDor.Dom.Nsi.ArmBlankKinds.Cim);
+            doc.ConsignmentDocumentData.Content.LoaderKindInfo = new LoaderKindInfo { Code = "99" };
+            using (var window = new Form())
+            {
+                var view = new ZalleDor.UI.Controls.Consignment.Editors.TabControlsWithEditorViewers<ZalleDor.UI.Controls.Consignment.Editors.CIM.Wagon>(1);
+                window.Controls.Add(view);
+                window.Show();
+                var block = new ZalleDor.Controller.Doc.Consignment.Editors.Controls.CargoInfoScrapMetalBlockController(this, new NsiController(this), ZalleDor.ViewModel.TransportationKind.NotMatter);
+                block.View = view;
+                block.ViewModel = block.CreateViewModelFromDocument(doc);
+                Assert.Null(((IView)view).Choice(ControlId.Intern("ID_LOADER")));
+            }
+        }
+
+        [Fact]
         public void TheCimCarriersStatusChosenIsStoredAndShownAgain()
         {
             var doc = Note(ZalleDor.Dom.Nsi.ArmBlankKinds.Cim);

@@ -349,9 +349,9 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.Controls
             if (viewModel.LoaderKindInfo != null)
                 if (this.docType == DocumentGeneralType.UzStationery || this.docType == DocumentGeneralType.FreeUza)
                     View.SetChoice(LoaderKindInfo, 
-                        LoaderKindInfosUA.Where(x => x.Value != null).FirstOrDefault(x => x.Value.DuckProperty<int>("Value").ToString() == viewModel.LoaderKindInfo).Value);
+                        LoaderKindInfosUA.Where(x => x.Value != null).Where(x => x.Value.DuckProperty<int>("Value").ToString() == viewModel.LoaderKindInfo).Select(x => x.Value).FirstOrDefault());
                 else View.SetChoice(LoaderKindInfo, 
-                    LoaderKindInfos.Where(x => x.Value != null).FirstOrDefault(x => x.Value.DuckProperty<int>("Value").ToString() == viewModel.LoaderKindInfo).Value);
+                    LoaderKindInfos.Where(x => x.Value != null).Where(x => x.Value.DuckProperty<int>("Value").ToString() == viewModel.LoaderKindInfo).Select(x => x.Value).FirstOrDefault());
             else
                 if (this.docType == DocumentGeneralType.UzStationery || this.docType == DocumentGeneralType.FreeUza)
                     View.SetChoice(LoaderKindInfo, 
@@ -580,7 +580,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.Controls
             }
             else if (string.IsNullOrEmpty(View.String(ControlsDictionary.CargoWeight)))
             {
-                View.SetString(ControlsDictionary.BruttoWeight, GetTotalEmptyWeight().ToString());
+                View.SetString(ControlsDictionary.BruttoWeight, (_tareEmptyWeight ?? GetTotalEmptyWeight()).ToString());
             }
         }
 

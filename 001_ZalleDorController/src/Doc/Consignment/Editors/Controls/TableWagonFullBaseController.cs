@@ -218,7 +218,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.Controls {
 
 			                // For a 12-digit wagon number the administration code follows the
 			                // chosen railway.
-			                if ((SelectedViewItem as WagonBaseEdit).Number.Length == 12)
+			                if ((SelectedViewItem as WagonBaseEdit).Number != null && (SelectedViewItem as WagonBaseEdit).Number.Length == 12)
 				                (SelectedViewItem as WagonBaseEdit).AdministrationCode = new NumericWithLengthColumn { value = smgs.Code.ToString() };
 
                             (e.Data as DataGridViewCell).DataGridView.NotifyCurrentCellDirty(true);

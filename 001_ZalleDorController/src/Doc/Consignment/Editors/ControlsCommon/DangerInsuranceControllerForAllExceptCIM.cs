@@ -150,6 +150,11 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
                     else
                         if (danger.PackGroup != null) this.View.SetChoiceText(DangerPackingGroup, danger.PackGroup);
                 }
+                else
+                {
+                    this.View.SetChoice(DangerPackingGroup, null);
+                    this.View.SetChoiceText(DangerPackingGroup, string.Empty);
+                }
 
                 // The "card added" flag is set exactly when the directory entry has no emergency
                 // card number, so one of the two is always present after a fill.

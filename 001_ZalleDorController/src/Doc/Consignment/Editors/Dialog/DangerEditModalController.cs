@@ -384,8 +384,6 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.Dialog
                 View.SetString(DangerSubClass, danger.SubClass);
                 View.SetString(DangerCode, danger.DangerCode);
                 View.SetString(DangerSigns, danger.Signs);
-                // An empty packing group from the reference list leaves the current choice
-                // unchanged.
                 if (!string.IsNullOrEmpty(danger.PackGroup))
                 {
                     Cons<string, object> Packing = PackingGroupsData.FirstOrDefault(x => x.Value.ToString() == danger.PackGroup);
@@ -393,6 +391,11 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.Dialog
                         View.SetChoice(DangerPackingGroup, Packing.Value);
                     else if (danger.PackGroup != null)
                         View.SetChoiceText(DangerPackingGroup, danger.PackGroup);
+                }
+                else
+                {
+                    View.SetChoice(DangerPackingGroup, null);
+                    View.SetChoiceText(DangerPackingGroup, string.Empty);
                 }
                 // An empty card number in the reference list marks the card as attached.
                 View.SetFlag(CrashCardAdded, string.IsNullOrEmpty(danger.DangerCard));

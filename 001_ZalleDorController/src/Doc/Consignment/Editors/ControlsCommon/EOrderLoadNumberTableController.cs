@@ -59,7 +59,11 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
                 // The wagon property name is looked up by code in the WAGON_PROPERTY_EORDER
                 // reference domain, and only when a code is present.
                 if (item.WagonProperty != null)
-                    newItem.WagonPropertyName = Profile.NsiStorage.FiniteDomainsRefCodes2.Find("WAGON_PROPERTY_EORDER").FirstOrDefault(t => t.Code.Equals(item.WagonProperty)).Name_ua;
+                {
+                    var wagonProperty = Profile.NsiStorage.FiniteDomainsRefCodes2.Find("WAGON_PROPERTY_EORDER").FirstOrDefault(t => t.Code.Equals(item.WagonProperty));
+                    if (wagonProperty != null)
+                        newItem.WagonPropertyName = wagonProperty.Name_ua;
+                }
                 _EOrderLoadNumbers.Add(newItem);
                 DoReloadTableData();
             }

@@ -42,8 +42,8 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
 
         protected override bool IsUserAllowReorder()
         {
-            // Returns true only when the user answers No to the warning.
-            return ViewManager.MessageBox("Переміщення запису може змінити технологічну послідовність внесенної інформації. \nПродовжити?", "Попередження", ModalResult.Yes, MessagePriority.Question) == ModalResult.No;
+            // Returns true only when the user answers Yes to the warning.
+            return ViewManager.MessageBox("Переміщення запису може змінити технологічну послідовність внесенної інформації. \nПродовжити?", "Попередження", ModalResult.Yes | ModalResult.No, MessagePriority.Question) == ModalResult.Yes;
         }
 
         protected override void FillFields()
@@ -198,9 +198,12 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
                     bV.StartRailway = new NumericWithLengthColumn { value = _sSmgsRailwayBrief.Code.ToString() };
                     bV.EndRailway = new NumericWithLengthColumn { value = _sSmgsRailwayBrief.Code.ToString() };
                 }
-                var carr = Profile.NsiStorage.SmgsCarrier.Find(bV.Code.value).First();
-                bV.Name = new CarrierColumn { Code = carr.Code.ToString(), Name = carr.ShortName, ShortName = carr.ShortName };
-                bV.ShortName = bV.Name.ShortName;
+                var carr = Profile.NsiStorage.SmgsCarrier.Find(bV.Code.value).FirstOrDefault();
+                if (carr != null)
+                {
+                    bV.Name = new CarrierColumn { Code = carr.Code.ToString(), Name = carr.ShortName, ShortName = carr.ShortName };
+                    bV.ShortName = bV.Name.ShortName;
+                }
                 // The row's code is replaced with the reference form of the code when the two
                 // differ.
                 if (string.Compare(bV.Code.value, _carrier.Code) != 0)

@@ -479,16 +479,15 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
             {
                 var NearBordersTable = (Data.Select(x => x.Source)).ToList();
 
-                // Only row sources are read. A table with zero or one row gives an empty carrier
-                // list, even though the sender and destination are known.
-                if (NearBordersTable.Count > 1)
+                // Only row sources are read. A table with no rows gives an empty carrier list,
+                // even though the sender and destination are known.
+                if (NearBordersTable.Count > 0)
                 {
 
                     var carrier = new CarrierViewModelEdit();
 
                      // The first leg always runs from the sender station to row 0, even when row 0
-                     // is a ferry. It is only built when there are at least two rows, so a table
-                     // with one row yields no carriers at all.
+                     // is a ferry. It is only built when there is at least one row.
                      carrier = AddFirstCarrier(CarrierDataTable, NearBordersTable, carrier);
 
                     // Carrier legs are built by walking the rows in order and pairing them. A

@@ -178,7 +178,16 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon {
       {
         foreach (WagonBaseViewModelEdit item in vm.Wagons)
         {
-          RollingStockCalcType rsct = Profile.DocumentService.GetRollingStockCalcType(item.Number);
+          RollingStockCalcType rsct = null;
+          try
+          {
+            rsct = Profile.DocumentService.GetRollingStockCalcType(item.Number);
+          }
+          catch (CommunicationException ce)
+          {
+            ViewManager.NetworkStatus = NetworkStatus.ErrorHz;
+            Logger.Instance.Log(Logger.MessageType.Error, string.Format("Synchronization error: {0}", ce));
+          }
           if (rsct != null)
           {
             if (vm.EOrdersLoadInfo != null && vm.EOrdersLoadInfo.Count > 0 &&
@@ -205,7 +214,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon {
                     item.EOrderWagonOwnerCode = rsct.EOrderHolderEdrpou;
                     item.EOrderWagonOwnerName = rsct.EOrderHolderName;
                   }
-                  else if (eOrder.WagonOwnerCode != null && rsct.EOrderWagonProperty.Equals(eOrder.WagonProperty) &&
+                  else if (eOrder.WagonOwnerCode != null && rsct.EOrderWagonProperty != null && rsct.EOrderWagonProperty.Equals(eOrder.WagonProperty) &&
                     rsct.KRSCode.Equals(eOrder.KRSCode) && rsct.EOrderHolderEdrpou.Equals(eOrder.WagonOwnerCode))
                   {
                     item.EOrderLoadNumber = eOrder.EOrderLoadNumber;
@@ -698,6 +707,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon {
       UpdateViewModel();
       WagonsBaseViewModelEdit wEdit = ConvertViewModelToWagonsViewModelEdit();
       List<EOrderLoadInfo> eOrders = wEdit.EOrdersLoadInfo;
+      bool found = false;
       if (eOrders != null)
       {
         foreach (EOrderLoadInfo eOrder in eOrders)
@@ -712,9 +722,10 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon {
                 Where(t => t.Code.Equals(eOrder.WagonProperty)).FirstOrDefault().Name_ua;
               wagonEdit.Source.EOrderWagOwnershipCode = eOrder.WagonProperty;
               wagonEdit.EOrderWagonOwner = "(" + rsct.EOrderHolderEdrpou + ") " + rsct.EOrderHolderName;
+              found = true;
               break;
             }
-            else if (eOrder.WagonOwnerCode != null && rsct.EOrderWagonProperty.Equals(eOrder.WagonProperty) &&
+            else if (eOrder.WagonOwnerCode != null && rsct.EOrderWagonProperty != null && rsct.EOrderWagonProperty.Equals(eOrder.WagonProperty) &&
               rsct.KRSCode.Equals(eOrder.KRSCode) && rsct.EOrderHolderEdrpou.Equals(eOrder.WagonOwnerCode))
             {
               wagonEdit.EOrderLoadNumber = eOrder.EOrderLoadNumber;
@@ -722,6 +733,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon {
                 Where(t => t.Code.Equals(eOrder.WagonProperty)).FirstOrDefault().Name_ua;
               wagonEdit.Source.EOrderWagOwnershipCode = eOrder.WagonProperty;
               wagonEdit.EOrderWagonOwner = "(" + eOrder.WagonOwnerCode + ") " + eOrder.WagonOwnerName;
+              found = true;
               break;
             }
             else
@@ -735,8 +747,8 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon {
         }
       }
 
-      // Without any volumes, stale e-order data from a previous number is cleared.
-      if (eOrders == null)
+      // Without a matching free volume, stale e-order data from a previous number is cleared.
+      if (!found)
       {
         wagonEdit.EOrderLoadNumber = "";
         wagonEdit.EOrderWagOwnership = "";

@@ -291,6 +291,23 @@ namespace ZalleDor.Tests.Editors
         }
 
         [Fact]
+        public void ARailwayCodeTypedBeforeTheWagonNumberIsSavedWithTheNote()
+        {
+            // The SMGS route editor's Рухомий склад: «Код заліз.» typed in a row with no number yet.
+            var doc = Note(ZalleDor.Dom.Nsi.ArmBlankKinds.Smgs2015);
+            using (var window = new Form())
+            {
+                var table = Shown((TableWagonBaseController)new ZalleDor.Controller.Doc.Consignment.Editors.Controls.TableWagonForRouteGroupSMGS2015Controller(this, new NsiController(this), BlankFamily.SmgsRouteGroup),
+                    new ZalleDor.UI.Controls.Consignment.Editors.TabControlsWithEditorViewers<ZalleDor.UI.Controls.Consignment.Editors.SMGS.RouteExt>(1), doc, window);
+                Edit(table.TableEdit, "RailwaySmgsCode", box => box.Text = "22");
+                table.UpdateViewModel();
+                table.ViewModel.ToDocument(doc);
+            }
+
+            Assert.Equal("22", doc.ConsignmentDocumentData.Content.LoadingStructure.Wagons.Single().RailwaySmgs?.Code);
+        }
+
+        [Fact]
         public void TheRailwayCodesTypedInTheCimSmgsGroupTableAreSavedWithTheNote()
         {
             var doc = Note(ZalleDor.Dom.Nsi.ArmBlankKinds.CimSmgs2019);

@@ -433,7 +433,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon {
           {
             // Only a 12-character number has its administration code overwritten from the railway
             // found. Shorter numbers keep the code the user entered.
-            if (bV.Number.Length == 12)
+            if (bV.Number != null && bV.Number.Length == 12)
             {
               if (bV.AdministrationCode.value != desRailwayAdminBriefInfos.Code)
                 bV.AdministrationCode = new NumericWithLengthColumn() { value = desRailwayAdminBriefInfos.Code };
@@ -451,7 +451,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon {
           var desSmgsRailwayBriefInfos = smgsRailwayBriefInfos.Count() > 0 ? smgsRailwayBriefInfos.First() : null;
           if (desSmgsRailwayBriefInfos != null)
           {
-            if (bV.Number.Length == 12)
+            if (bV.Number != null && bV.Number.Length == 12)
             {
               // First() assumes that a code found in SmgsRailway also exists in RailwayAdmin;
               // otherwise it throws.

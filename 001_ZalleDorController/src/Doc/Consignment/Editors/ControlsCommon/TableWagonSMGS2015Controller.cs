@@ -74,8 +74,9 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
                     ((Controller.Doc.Consignment.DataView.WagonBaseEdit)SelectedViewItem).RailwaySmgsCode = new NumericWithLengthColumn { value = railway.Code.ToString() };
                     ((Controller.Doc.Consignment.DataView.WagonBaseEdit)SelectedViewItem).RailwaySmgsName = new RailwaySmgsColumn { Code = railway.Code, Name = railway.Name, ShortName = railway.ShortName };
                     // Only a 12-character wagon number also takes the picked code as its
-                    // administration code. A null Number throws here.
-                    if (((Controller.Doc.Consignment.DataView.WagonBaseEdit)SelectedViewItem).Number.Length == 12)
+                    // administration code. A wagon without a number keeps its administration code.
+                    if (((Controller.Doc.Consignment.DataView.WagonBaseEdit)SelectedViewItem).Number != null &&
+                        ((Controller.Doc.Consignment.DataView.WagonBaseEdit)SelectedViewItem).Number.Length == 12)
                         ((Controller.Doc.Consignment.DataView.WagonBaseEdit)SelectedViewItem).AdministrationCode = new NumericWithLengthColumn { value = railway.Code.ToString() };
 
                     ((System.Windows.Forms.DataGridViewCell)(e.Data)).DataGridView.NotifyCurrentCellDirty(true);

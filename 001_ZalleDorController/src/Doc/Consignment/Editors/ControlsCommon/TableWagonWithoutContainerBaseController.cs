@@ -226,9 +226,9 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
 
             if (View.String(ControlsDictionary.WagonConductorCount) != null && View.String(ControlsDictionary.WagonConductorCount) != "")
             {
-                int x = int.Parse(View.String(ControlsDictionary.WagonConductorCount));
+                int x;
 
-                if (x > 2)
+                if (!int.TryParse(View.String(ControlsDictionary.WagonConductorCount), out x) || x > 2)
                     messages.Add(new Message(){ID = ControlsDictionary.WagonConductorCount, Description = "Кількість провідників не повинна перевищувати 2", Priority = MessagePriority.Error});
             }
 

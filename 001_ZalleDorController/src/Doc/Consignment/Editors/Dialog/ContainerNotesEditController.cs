@@ -44,10 +44,10 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.Dialog
       var reports = new Report[] { };
       result = Check.All(View, Profile.NsiStorage, reports).ToList();
 
-      // The message is added only when the date is not checked and either the number or the tax
-      // code is filled in. A date given with both text fields empty passes.
-      if (!(string.IsNullOrEmpty(View.String(ExciseNumber)) && string.IsNullOrEmpty(View.String(ExciseEdrpou)) ||
-            View.IsChecked(ExciseDate)) &&
+      // The message is added when any excise field is given but the number or the date is
+      // missing. With all three fields empty nothing is reported.
+      if (!(string.IsNullOrEmpty(View.String(ExciseNumber)) && string.IsNullOrEmpty(View.String(ExciseEdrpou)) &&
+            !View.IsChecked(ExciseDate)) &&
           (string.IsNullOrEmpty(View.String(ExciseNumber)) || !View.IsChecked(ExciseDate)))
       {
         result.Add(new Message

@@ -260,12 +260,12 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.Controls
             string Graph = rowItem.Source.Text;
             if (!string.IsNullOrEmpty(Graph))
             {
-                // Each "#...#" placeholder becomes "[^#]*", "+" becomes an optional digit, and
-                // brackets are escaped. The pattern is anchored only at the end. Example: "No #n#
-                // (+)" becomes "No [^#]* \([0-9]{0,1}\)$".
+                // Each "#...#" placeholder becomes "[^#]*", "+" becomes an optional digit, "*" is
+                // dropped and the other text is escaped. The pattern is anchored only at the end.
+                // Example: "No #n# (+)" becomes "No\ [^#]*\ \([0-9]{0,1}\)$".
                 var regex = new Regex(@"\#[^#]*\#");
-                string gTest = regex.Replace(Graph, "[^#]*")
-                    .Replace("+", "[0-9]{0,1}").Replace("(", "\\(").Replace(")", "\\)") + @"$";
+                string gTest = string.Join("[^#]*", regex.Split(Graph)
+                    .Select(p => Regex.Escape(p).Replace(@"\+", "[0-9]{0,1}").Replace(@"\*", "")).ToArray()) + @"$";
                 // "+" and "*" are removed from the entered text before matching. A mismatch gives
                 // a warning, not a hard error.
                 if (!Regex.IsMatch(rowItem.Text.Name.Replace("+", "").Replace("*", ""), gTest))

@@ -223,10 +223,11 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.GU.Controls
             if (!String.IsNullOrEmpty(etalonText))
             {
                 var rString = new Regex(@"\#[^#]*\#");
-                // Only '(' and ')' are escaped; other regex characters in the text keep their
-                // regex meaning. The pattern is anchored at the end only.
-                string er = rString.Replace(etalonText, @"[^#]*").Replace("+", "[0-9]{0,1}")
-                    .Replace("(", "\\(").Replace(")", "\\)") + "$";
+                // The literal parts of the text are escaped, so other regex characters in it
+                // match as plain text; '*' is dropped, as from the entered text below. The pattern
+                // is anchored at the end only.
+                string er = String.Join(@"[^#]*", rString.Split(etalonText)
+                    .Select(p => Regex.Escape(p).Replace(@"\+", "[0-9]{0,1}").Replace(@"\*", "")).ToArray()) + "$";
                 // '+' and '*' are removed from the entered text before matching.
                 if(!Regex.IsMatch(rowItem.Text.Name.Replace("+","").Replace("*",""), er))
                 {

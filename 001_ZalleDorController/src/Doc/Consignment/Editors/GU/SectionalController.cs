@@ -94,7 +94,6 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.GU
             Controllers.Add(AdditionalWagonConsignmentInfoCtrl);
             Controllers.Add(FirstDocumentUCControllerCtrl);
             Controllers.Add(SignsMarksNumbersControllerCtrl);
-            Controllers.Add(SenderStatementsMarkControllerCtrl);
             // The clients block was created early but is registered last, so it comes after every
             // other block in Controllers.
             Controllers.Add(ClientBlockCtrl);

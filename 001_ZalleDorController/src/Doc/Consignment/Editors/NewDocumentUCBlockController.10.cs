@@ -146,12 +146,12 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
       string senderNameEng = View.String(ControlsDictionary.SenderNameGer);
       string senderAddressEng = View.String(ControlsDictionary.SenderAddressGer);
       // если язык немецкий или английский то заполняем только основные наименования и адреса (на языке оригинала)
-      if (language == "de")
+      if (language == "en")
       {
         senderNameGer = null;
         senderAddressGer = null;
       }
-      else if (language == "en")
+      else if (language == "de")
       {
         senderNameEng = null;
         senderAddressEng = null;

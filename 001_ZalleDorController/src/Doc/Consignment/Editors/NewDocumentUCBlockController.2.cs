@@ -208,7 +208,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
                     // A destination administration with code "0" skips the blank chooser, so
                     // choosedBlank stays null and the change is allowed.
                     var adminStatus = "0";
-                    if (!StationTo.RailwayAdministration.Code.Equals(adminStatus))
+                    if (StationTo?.RailwayAdministration != null && !StationTo.RailwayAdministration.Code.Equals(adminStatus))
                     {
                         choosedBlank = BlankChooser.ChooseForDeparture(StationFrom, StationTo);
                     }

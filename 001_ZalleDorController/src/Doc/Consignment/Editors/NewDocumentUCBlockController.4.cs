@@ -60,11 +60,11 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
                     var etsngList = Profile.NsiStorage.Etsng.FindByCode(code);
                     if (blankKind.Value.ToString() == "Gu")
                     {
-                        View.SetString(ControlsDictionary.CargoEtsngInfoName, etsngList.FirstOrDefault().NameUA);
+                        View.SetString(ControlsDictionary.CargoEtsngInfoName, etsngList.FirstOrDefault()?.NameUA);
                     }
                     else
                     {
-                        View.SetString(ControlsDictionary.CargoEtsngInfoName, etsngList.FirstOrDefault().Name);
+                        View.SetString(ControlsDictionary.CargoEtsngInfoName, etsngList.FirstOrDefault()?.Name);
                     }
                 }
 
@@ -265,9 +265,10 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
 
                 case "CimSmgs2019":
                 case "CimSmgs":
-                    // These visibility settings must come before SetVisibleSpecificSMGS2015(false)
-                    // further down, because that call hides the near-border, transit payer,
-                    // carrier and exchange-station fields again.
+                    // These visibility settings must come after SetVisibleSpecificSMGS2015(false),
+                    // because that call hides the near-border, transit payer,
+                    // carrier and exchange-station fields.
+                    SetVisibleSpecificSMGS2015(false);
                     View.SetVisible(ControlsDictionary.Border_Station, false);
                     View.SetVisible(ControlsDictionary.Border_Station_Lbl, true);
                     View.SetVisible(ControlsDictionary.NearBorderStationLbl, true);
@@ -303,12 +304,12 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
                     // and arrival fields.
                     SetRedepartureVisible(true);
                     SetGroupVisible(true);
-                    SetVisibleSpecificSMGS2015(false);
                     SetVisibleSpecificCIMSMGS(true);
                     break;
                 // Same layout as CimSmgs, but without the re-departure fields and the CIM/SMGS
                 // station fields.
                 case "Cim":
+                    SetVisibleSpecificSMGS2015(false);
                     View.SetVisible(ControlsDictionary.Border_Station, false);
                     View.SetVisible(ControlsDictionary.Border_Station_Lbl, true);
                     View.SetVisible(ControlsDictionary.NearBorderStationLbl, true);
@@ -338,7 +339,6 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
 
                     SetRedepartureVisible(false);
                     SetGroupVisible(true);
-                    SetVisibleSpecificSMGS2015(false);
                     SetVisibleSpecificCIMSMGS(false);
                     break;
                 default:

@@ -62,8 +62,8 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
         }
 
         /// <summary>
-        /// Writes the grid back into ArrivalAreas without redrawing. Every row must have a source
-        /// record, because no row is skipped here.
+        /// Writes the grid back into ArrivalAreas without redrawing. Rows with no source record are
+        /// skipped.
         /// </summary>
         public void UpdateCurrent()
         {
@@ -73,6 +73,8 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
                 _ArrivalAreas = new List<PCM_Area>();
                 foreach (var item in buf)
                 {
+                    if (item == null)
+                        continue;
                     _ArrivalAreas.Add(new PCM_Area
                     {
                         RailwayAdministrationCode = item.AdminCode,

@@ -69,7 +69,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
 
         /// <summary>
         /// Rebuilds DepartureAreas from the grid without redrawing. Receiver and track are not
-        /// mapped, so they are left unset. Rows with no source record are not skipped.
+        /// mapped, so they are left unset. Rows with no source record are skipped.
         /// </summary>
         public void UpdateCurrent()
         {
@@ -79,6 +79,8 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
                 _DepartureAreas = new List<PCM_Area>();
                 foreach (var item in buf)
                 {
+                    if (item == null)
+                        continue;
                     _DepartureAreas.Add(new PCM_Area
                     {
                         RailwayAdministrationCode = item.AdminCode,

@@ -100,7 +100,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
         {
          // DocumentChanged is raised before the base selection handling, and only when there is
          // more than one option to switch between.
-         if(_ForwardingOption.Count > 1 )    DocumentChanged(this, new System.EventArgs());
+         if(_ForwardingOption != null && _ForwardingOption.Count > 1 )    DocumentChanged(this, new System.EventArgs());
             base.DoSetSelectedRow(sender, ev);
         }
 

@@ -78,7 +78,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.SMGS.Controls
             }
             else
             {
-                if (!System.Text.RegularExpressions.Regex.IsMatch(SelectedViewItem.StationCode.value, @"\d{6}"))
+                if (!System.Text.RegularExpressions.Regex.IsMatch(SelectedViewItem.StationCode.value, @"\A\d{6}\z"))
                 {
                     retVal.Add(new MessageTable
                     {

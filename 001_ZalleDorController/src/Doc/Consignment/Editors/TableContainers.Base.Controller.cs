@@ -272,6 +272,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors {
                 ordinalNum++;
             }
             if (CntPlaceChanged != null) CntPlaceChanged(this, EventArgs.Empty);
+            EmitTareEmptyWeightChanged();
         }
 
         protected override void DoSetSelectedRow(object sender, ZalleDor.Util.EventArgs<object> ev) {

@@ -277,7 +277,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors {
         {
             // Lookup runs only for 1 to 3 characters from digits, capital Latin letters and comma
             // (the comma is inside the character class); otherwise the name is left as is.
-            if (System.Text.RegularExpressions.Regex.IsMatch(bV.PackCode, "^[0-9,A-Z]{1,3}$"))
+            if (bV.PackCode != null && System.Text.RegularExpressions.Regex.IsMatch(bV.PackCode, "^[0-9,A-Z]{1,3}$"))
             {
                 var res = Profile.NsiStorage.Pack.Find(bV.PackCode);
                 PackBriefInfo a = res.Count() > 0 ? res.First() : null;

@@ -245,7 +245,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
             {
                 bV.Name = new SpecCondColumn { Code = findName.Code.ToString(), Name = findName.Name };
                 if (!string.IsNullOrEmpty(bV.Code.value) && !string.IsNullOrEmpty(bV.Parameter))
-                    if ((bV.Parameter.Contains("%s")))
+                    if (!string.IsNullOrEmpty(findName.FMT_Str) && findName.FMT_Str.Contains("%s"))
                         bV.Message = findName.FMT_Str.Replace("%s", bV.Parameter);
             }
         }

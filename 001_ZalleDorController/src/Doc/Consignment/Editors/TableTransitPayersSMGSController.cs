@@ -71,7 +71,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
                 var viewData = Util.View<TransitPayerEdit, TransitPayerViewModelEdit>.Convert(vm);
 
 
-                foreach (var item in viewData)
+                foreach (var item in Data)
                 {
                     if (langDe)
                     {

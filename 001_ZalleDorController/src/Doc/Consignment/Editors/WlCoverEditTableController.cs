@@ -64,12 +64,12 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors {
             return false;
         }
         /// <summary>
-        /// Looks up the item by CoverTypeId, unlike DeleteCurrent, which uses CoverDocId. Only the
+        /// Looks up the item by CoverDocId, as DeleteCurrent does. Only the
         /// dates and signer are copied, and a selected row is required.
         /// </summary>
         public void UpdateCurrent(WlCovers cover) {
             if (cover != null) {
-                int index = _WlCovers.FindIndex(t => t.CoverTypeId.Equals(SelectedEntityItem.CoverTypeId));
+                int index = _WlCovers.FindIndex(t => t.CoverDocId.Equals(SelectedEntityItem.CoverDocId));
                 if (index >= 0) {
                     _WlCovers[index].DocDate = cover.DocDate;
                     _WlCovers[index].SignatureDate = cover.SignatureDate;

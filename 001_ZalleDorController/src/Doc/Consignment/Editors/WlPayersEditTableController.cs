@@ -45,9 +45,11 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors {
         }
 
         /// <summary>
-        /// Adds the item without a null check and always reloads the table.
+        /// Adds the item, creating the list when none is assigned, and always reloads the table.
         /// </summary>
         public void AddCurrent(WlPayers item) {
+            if (_WlPayers == null)
+                _WlPayers = new List<WlPayers>();
             _WlPayers.Add(item);
             DoReloadTableData();
         }

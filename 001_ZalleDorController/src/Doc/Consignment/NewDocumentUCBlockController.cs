@@ -304,10 +304,10 @@ namespace ZalleDor.Controller.Doc.Consignment
 
                 if (selfInfo != null)
                     ProcessTransportContracts(retVal, selfInfo);
-                // Items are keyed by ReceiverInfo.Code, which is null when the matching sender
-                // code entry was null.
+                // Items are keyed by ReceiverInfo.Code. Items whose ReceiverInfo is null (the
+                // matching sender code entry was null) have no code to key by and are skipped.
                 SenderCodeTypes =
-                    retVal.Map(x => Cons.Make(x.ReceiverInfo.Code, (object) x)).ToList();
+                    retVal.FindAll(x => x.ReceiverInfo != null).Map(x => Cons.Make(x.ReceiverInfo.Code, (object) x)).ToList();
                 View.InitComboBox(ControlsDictionary.SenderCode, SenderCodeTypes);
                 // Sender and payer fields are always cleared after the list is rebuilt, so a
                 // previously picked sender never stays shown against a different departure

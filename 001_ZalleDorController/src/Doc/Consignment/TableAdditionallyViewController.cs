@@ -65,8 +65,7 @@ namespace ZalleDor.Controller.Doc.Consignment
 
     private void LoadSettings()
     {
-      // Only this method guards each table against null; the close and create handlers below call
-      // all five views without a check.
+      // Each table is guarded against null here, as in the close and create handlers below.
       if (TableView != null)
       {
         TableView.AdjustColumns();
@@ -116,13 +115,12 @@ namespace ZalleDor.Controller.Doc.Consignment
 
     void view_ViewClosed(object sender, EventArgs e)
     {
-      // Settings are saved for all five tables on close, so every id must resolve to a real table
-      // or this throws.
-      TableView.SaveSettings(GetSettingSource());
-      TableView1.SaveSettings(GetSettingSource());
-      TableView2.SaveSettings(GetSettingSource());
-      TableView3.SaveSettings(GetSettingSource());
-      TableView4.SaveSettings(GetSettingSource());
+      // Settings are saved on close for each table whose id resolved to a real table.
+      if (TableView != null) TableView.SaveSettings(GetSettingSource());
+      if (TableView1 != null) TableView1.SaveSettings(GetSettingSource());
+      if (TableView2 != null) TableView2.SaveSettings(GetSettingSource());
+      if (TableView3 != null) TableView3.SaveSettings(GetSettingSource());
+      if (TableView4 != null) TableView4.SaveSettings(GetSettingSource());
     }
 
     protected abstract ITableSettings GetSettingSource();
@@ -159,25 +157,25 @@ namespace ZalleDor.Controller.Doc.Consignment
     {
       // Columns are adjusted before the stored settings are applied, so saved widths and order
       // override the defaults.
-      TableView.AdjustColumns();
-      TableView.LoadSettings(GetSettingSource());
-      TableView1.AdjustColumns();
-      TableView1.LoadSettings(GetSettingSource());
-      TableView2.AdjustColumns();
-      TableView2.LoadSettings(GetSettingSource());
-      TableView3.AdjustColumns();
-      TableView3.LoadSettings(GetSettingSource());
-      TableView4.AdjustColumns();
-      TableView4.LoadSettings(GetSettingSource());
+      if (TableView != null) TableView.AdjustColumns();
+      if (TableView != null) TableView.LoadSettings(GetSettingSource());
+      if (TableView1 != null) TableView1.AdjustColumns();
+      if (TableView1 != null) TableView1.LoadSettings(GetSettingSource());
+      if (TableView2 != null) TableView2.AdjustColumns();
+      if (TableView2 != null) TableView2.LoadSettings(GetSettingSource());
+      if (TableView3 != null) TableView3.AdjustColumns();
+      if (TableView3 != null) TableView3.LoadSettings(GetSettingSource());
+      if (TableView4 != null) TableView4.AdjustColumns();
+      if (TableView4 != null) TableView4.LoadSettings(GetSettingSource());
     }
 
     private void HandleViewClosed(object sender, EventArgs e)
     {
-      TableView.SaveSettings(GetSettingSource());
-      TableView1.SaveSettings(GetSettingSource());
-      TableView2.SaveSettings(GetSettingSource());
-      TableView3.SaveSettings(GetSettingSource());
-      TableView4.SaveSettings(GetSettingSource());
+      if (TableView != null) TableView.SaveSettings(GetSettingSource());
+      if (TableView1 != null) TableView1.SaveSettings(GetSettingSource());
+      if (TableView2 != null) TableView2.SaveSettings(GetSettingSource());
+      if (TableView3 != null) TableView3.SaveSettings(GetSettingSource());
+      if (TableView4 != null) TableView4.SaveSettings(GetSettingSource());
     }
 
 		protected virtual void DoSetSelectedRow(object sender, EventArgs<object> ev)

@@ -186,9 +186,9 @@ namespace ZalleDor.Controller.Doc.Consignment
 
             try
             {
-                // Each document is saved with its own revision. An exception is only logged, so
-                // the loop stops at the first failure, yet the dialog still closes and
-                // DocumentReceivedSave is still raised below.
+                // Each document is saved with its own revision. An exception is logged, the loop
+                // stops at the first failure, and the dialog stays open without raising
+                // DocumentReceivedSave.
                 foreach (var doc in _documents)
                 {
                     doc.ConsignmentDocumentData.StateDate = DateTime.Now.ToString();
@@ -198,6 +198,7 @@ namespace ZalleDor.Controller.Doc.Consignment
             catch (Exception ex)
             {
                 Logger.Instance.Log(Logger.MessageType.Error, ex.ToString());
+                return;
             }
             finally
             {
@@ -664,8 +665,8 @@ namespace ZalleDor.Controller.Doc.Consignment
         }
 
         /// <summary>
-        /// Runs when the view asks for a save. The model is updated only if the user answers Yes to
-        /// the error prompt. When there are no errors, nothing is copied into the model here.
+        /// Runs when the view asks for a save. When there are errors, the model is updated only if
+        /// the user answers Yes to the error prompt. When there are no errors, it is always updated.
         /// </summary>
         private void _View_SaveRequire(object sender, EventArgs e)
         {
@@ -680,6 +681,10 @@ namespace ZalleDor.Controller.Doc.Consignment
                 {
                     UpdateViewModel();
                 }
+            }
+            else
+            {
+                UpdateViewModel();
             }
         }
 

@@ -178,6 +178,11 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers.CIM.Controls
         View.SetString(IntrmdNum, cns.IntermodalTrain.Number);
         View.SetString(IntrmdSign, cns.IntermodalTrain.Sign);
       }
+      else
+      {
+        View.SetString(IntrmdNum, "");
+        View.SetString(IntrmdSign, "");
+      }
       View.SetString(IntrmdDate, cns.IntermodalTrainDate);
 
       // The place of drawing up combines the Russian and German place names into one string.

@@ -74,7 +74,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers.CIM.Controls
 
     /// <summary>
     /// The first branch runs only when the view model is a LoadInformationOldViewModel. The second
-    /// runs when the kind is Container and reads from LoadInfoContainerViewerViewModel.
+    /// runs when the kind is not Unknown and reads from LoadInfoContainerViewerViewModel.
     /// </summary>
     protected override void FillFields()
     {
@@ -104,9 +104,9 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers.CIM.Controls
         View.SetFlag(RID, model.RID.HasValue ? model.RID.Value : false);
       }
 
-      if (transKind == TransportationKind.Container)
+      if (transKind != TransportationKind.Unknown)
       {
-        // For the container kind, CreateViewModelFromDocument builds this model type, so the cast
+        // For any kind other than Unknown, CreateViewModelFromDocument builds this model type, so the cast
         // matches what was created.
         LoadInfoContainerViewerViewModel modelCont = ViewModel as LoadInfoContainerViewerViewModel;
         base.FillFields();

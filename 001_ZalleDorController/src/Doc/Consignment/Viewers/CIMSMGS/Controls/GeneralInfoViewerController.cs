@@ -111,10 +111,10 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers.CIMSMGS.Controls
             if (data.EndStation != null && data.EndStation.RailwaySmgs != null)
             {
                 // A missing short name is looked up by railway code and written back into the
-                // document data, so later readers see it filled. Lookup assumes the code is known;
-                // an unknown code leaves FirstOrDefault null and the ShortName read throws.
+                // document data, so later readers see it filled. An unknown code leaves the short
+                // name empty.
                 if (data.EndStation.RailwaySmgs.ShortName == null && !String.IsNullOrEmpty(data.EndStation.RailwaySmgs.Code))
-                    data.EndStation.RailwaySmgs.ShortName = Profile.NsiStorage.SmgsRailway.FindByAdmin(data.EndStation.RailwaySmgs.Code).FirstOrDefault().ShortName;
+                    data.EndStation.RailwaySmgs.ShortName = Profile.NsiStorage.SmgsRailway.FindByAdmin(data.EndStation.RailwaySmgs.Code).Select(x => x.ShortName).FirstOrDefault();
                 View.SetString(StationToRWSMGS, Useful.CodeName(data.EndStation.RailwaySmgs.Code, data.EndStation.RailwaySmgs.ShortName));
             }
 
@@ -172,9 +172,9 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers.CIMSMGS.Controls
                 if (data.CimInfo.ReceivePlaceStation != null && data.CimInfo.ReceivePlaceStation.RailwaySmgs != null)
                 {
                     // Same write-back lookup as for the destination railway; an unknown code
-                    // throws here too.
+                    // leaves the short name empty here too.
                     if (data.CimInfo.ReceivePlaceStation.RailwaySmgs.ShortName == null && !String.IsNullOrEmpty(data.CimInfo.ReceivePlaceStation.RailwaySmgs.Code))
-                        data.CimInfo.ReceivePlaceStation.RailwaySmgs.ShortName = Profile.NsiStorage.SmgsRailway.FindByAdmin(data.CimInfo.ReceivePlaceStation.RailwaySmgs.Code).FirstOrDefault().ShortName;
+                        data.CimInfo.ReceivePlaceStation.RailwaySmgs.ShortName = Profile.NsiStorage.SmgsRailway.FindByAdmin(data.CimInfo.ReceivePlaceStation.RailwaySmgs.Code).Select(x => x.ShortName).FirstOrDefault();
                     View.SetString(ReceivingPlaceRWSMGS, Useful.CodeName(data.CimInfo.ReceivePlaceStation.RailwaySmgs.Code, data.CimInfo.ReceivePlaceStation.RailwaySmgs.ShortName));
                 }
 

@@ -34,12 +34,12 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers.CIMSMGS.Controls
         {
             var model = (NearBordersViewModel)ViewModel;
             // Fills missing railway short names in place before rows are shown. An unknown code
-            // gives no lookup result and the ShortName read throws.
+            // gives no lookup result and leaves the name unset.
             foreach (var m in model.Joints)
             {
                 if (m.RailwaySmgsShortName == null && !string.IsNullOrEmpty(m.RailwaySmgsCode))
                 {
-                    m.RailwaySmgsShortName = Profile.NsiStorage.SmgsRailway.FindByAdmin(m.RailwaySmgsCode).FirstOrDefault().ShortName;
+                    m.RailwaySmgsShortName = Profile.NsiStorage.SmgsRailway.FindByAdmin(m.RailwaySmgsCode).FirstOrDefault()?.ShortName;
                 }
             }
             return model.Joints;

@@ -60,18 +60,23 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers.CIMSMGS.Controls
 
             foreach (var m in model.Seals)
             {
-                // Names are looked up only when missing, and written back into the row models.
+                // Names are looked up only when missing, and written back into the row models. An
+                // unknown railway code leaves the name empty.
                 if (!String.IsNullOrEmpty(m.StationRWSMGSCode) && m.StationRWSMGSName == null)
-                    m.StationRWSMGSName = Profile.NsiStorage.SmgsRailway.FindByAdmin(m.StationRWSMGSCode).FirstOrDefault().ShortName;
+                    m.StationRWSMGSName = Profile.NsiStorage.SmgsRailway.FindByAdmin(m.StationRWSMGSCode).Select(x => x.ShortName).FirstOrDefault();
                 if (!String.IsNullOrEmpty(m.StationZppCode) && m.StationZPPName == null)
                     m.StationZPPName = Profile.NsiStorage.Stations.LookUpStationName(m.StationZppCode);
                 // When the administration code or name is empty, both are rebuilt from the railway
                 // code, replacing any half-filled pair. An empty or unknown railway code gives no
-                // lookup result and throws.
+                // lookup result and leaves the pair as it is.
                 if (String.IsNullOrEmpty(m.StationAdminCode)|| String.IsNullOrEmpty(m.StationAdminName))
                 {
-                    m.StationAdminName = Profile.NsiStorage.RailwayAdmin.Find(m.StationRWSMGSCode).FirstOrDefault().ShortName;
-                    m.StationAdminCode = m.StationRWSMGSCode;
+                    var admin = Profile.NsiStorage.RailwayAdmin.Find(m.StationRWSMGSCode).FirstOrDefault();
+                    if (admin != null)
+                    {
+                        m.StationAdminName = admin.ShortName;
+                        m.StationAdminCode = m.StationRWSMGSCode;
+                    }
                 }
             }
             return model.Seals;

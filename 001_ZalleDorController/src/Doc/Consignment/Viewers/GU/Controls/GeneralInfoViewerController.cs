@@ -142,6 +142,11 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers.GU.Controls
                 View.SetString(IntrmdNum, cons.IntermodalTrain.Number);
                 View.SetString(IntrmdSign, cons.IntermodalTrain.Sign);
             }
+            else
+            {
+                View.SetString(IntrmdNum, "");
+                View.SetString(IntrmdSign, "");
+            }
             
             // These three values are written whether or not an intermodal train is present.
             View.SetString(IntrmdDate, cons.IntermodalTrainDate);
@@ -246,6 +251,9 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers.GU.Controls
             {
                 View.SetVisible(ForeignNotAccept, false);
             }
+            View.SetString(TransitInView, "");
+            View.SetString(WagonRodS, "");
+            View.SetString(WagonRodUZ, "");
             //print WagonsSignBySender
             if (!String.IsNullOrEmpty(cons.WagonsSignBySender) && TransitIn!=null)
             {

@@ -12,10 +12,10 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers.GU.Controls
     {
 		private static readonly ControlId OfficerPosition = ControlId.Intern("ID_OFFICER_POSITION");
         private static readonly ControlId LoadMethod = ControlId.Intern("ID_LOADER");
-        private static readonly ControlId Paragraph = ControlId.Intern("ID_CARGO_MOUNT_CHAPTER");
+        private static readonly ControlId Paragraph = ControlId.Intern("ID_CARGO_MOUNT_PARA");
         private static readonly ControlId CurrencyLoad = ControlId.Intern("ID_CG_CURRENCY");
         private static readonly ControlId VolueLoad = ControlId.Intern("ID_CG_VALUE");
-        private static readonly ControlId PlacedOn = ControlId.Intern("ID_CARGO_MOUNT_PARA");
+        private static readonly ControlId PlacedOn = ControlId.Intern("ID_CARGO_MOUNT_CHAPTER");
         private static readonly ControlId Places = ControlId.Intern("ID_TOTAL_CARGO_PLACES");
         private static readonly ControlId SizeOverageLoad = ControlId.Intern("ID_CARGO_SIZE_OVERAGE");
         private static readonly ControlId Security = ControlId.Intern("ID_GUARD");

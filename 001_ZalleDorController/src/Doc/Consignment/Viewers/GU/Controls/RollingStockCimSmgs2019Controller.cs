@@ -176,8 +176,8 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers.GU.Controls
 
         /// <summary>
         /// Matches wagon i with container i by position: when a wagon's number equals that
-        /// container's CarriageNumberReload, the note names the CarriageNumber it replaced. This
-        /// assumes the containers list has at least as many entries as there are wagons.
+        /// container's CarriageNumberReload, the note names the CarriageNumber it replaced. Wagons
+        /// past the end of the containers list get no note.
         /// </summary>
         private void SetOverloadNote(List<WagonCimSmgs2019ViewModel> wagons, ArmConsignmentDocument doc)
         {
@@ -186,6 +186,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers.GU.Controls
             if (doc == null) return;
             foreach(WagonCimSmgs2019ViewModel w in wagons)
             {
+                if (i >= doc.ConsignmentDocumentData.Content.LoadingStructure.Containers.Count) break;
                 // The comparison is by index only, so a wagon placed at a different position from
                 // its container is not matched.
                 if (w.Number == doc.ConsignmentDocumentData.Content.LoadingStructure.Containers[i].CarriageNumberReload)
@@ -284,12 +285,11 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers.GU.Controls
                     notes.AppendFormat("Дата акциз. наклад.: {0}", w.ExciseDate).Append("  ");
                 }
                 
-                // Every branch above ends with a two-character tail, either ", " or ",\n" style
-                // endings such as "  ", so removing two characters drops the last separator. For
+                // Branches above end with a tail of commas and spaces of varying length, or none,
+                // so trailing commas and spaces are removed to drop the last separator. For
                 // example, "Тип цистерни: X, " becomes "Тип цистерни: X".
-                if (notes.Length > 0)
+                while (notes.Length > 0 && (notes[notes.Length - 1] == ',' || notes[notes.Length - 1] == ' '))
                 {
-                    notes.Length--;
                     notes.Length--;
                 }
                 w.Notes = notes.ToString();

@@ -231,17 +231,17 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers.GU.Controls
 					// data has no empty first line.
 					if (sb.Length > 0) sb.AppendFormat("\n");
 					sb.AppendFormat("Залишковий тиск у котлі: {0} МПа", wv.TankResidualPressure.Value.ToString()).
-						Append(",");
+						Append(", ");
 				}
 				if (wv.TankReleaseDate != null)
 				{
 					if (sb.Length > 0) sb.AppendFormat("\n");
-					sb.AppendFormat("Дата злиття цистерни: {0}", wv.TankReleaseDate.ToString()).Append(",");
+					sb.AppendFormat("Дата злиття цистерни: {0}", wv.TankReleaseDate.ToString()).Append(", ");
 				}
 				if (wv.TankState != null && wv.TankState.Name != null)
 				{
 					if (sb.Length > 0) sb.AppendFormat("\n");
-					sb.AppendFormat("Стан цистерни: {0}", wv.TankState.Name);
+					sb.AppendFormat("Стан цистерни: {0}", wv.TankState.Name).Append(", ");
 				}
 				if (!string.IsNullOrEmpty(wv.ExciseDate) && !string.IsNullOrEmpty(wv.ExciseEdrpou) &&
 					!string.IsNullOrEmpty(wv.ExciseNumber))

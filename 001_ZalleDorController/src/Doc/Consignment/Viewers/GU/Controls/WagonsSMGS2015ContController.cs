@@ -39,9 +39,9 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers.GU.Controls
 
         public override IViewModel CreateViewModelFromDocument(ArmConsignmentDocument doc)
         {
-            // The parent block fills this table's ViewModel with FromDocument(doc, true) instead,
-            // so the false here applies only when this controller builds its own.
-            return WagonsSMGS2015ViewModel.FromDocument(doc, false);
+            // The parent block fills this table's ViewModel with FromDocument(doc, true) as well,
+            // so this controller builds the same container list when it builds its own.
+            return WagonsSMGS2015ViewModel.FromDocument(doc, true);
         }
 
         protected override IEnumerable<WagonSMGS2015ViewModel> QueryData()

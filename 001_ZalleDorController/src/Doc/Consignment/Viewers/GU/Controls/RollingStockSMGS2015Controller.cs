@@ -269,7 +269,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers.GU.Controls
                     if (builder.Length != 0)
                         builder.AppendFormat("\n");
                     builder.AppendFormat("Залишковий тиск у котлі: {0} МПа", wagon.TankResidualPressure.Value.ToString())
-                        .Append(",");
+                        .Append(", ");
 
                 }
 
@@ -278,14 +278,14 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers.GU.Controls
                     if (builder.Length != 0)
                         builder.AppendFormat("\n");
                     builder.AppendFormat("Дата злиття цистерни: {0}", wagon.TankReleaseDate.ToString())
-                        .Append(",");
+                        .Append(", ");
                 }
 
                 if (wagon.TankState != null && wagon.TankState.Name != null)
                 {
                     if (builder.Length != 0)
                         builder.AppendFormat("\n");
-                    builder.AppendFormat("Стан цистерни: {0}", wagon.TankState.Name);
+                    builder.AppendFormat("Стан цистерни: {0}", wagon.TankState.Name).Append(", ");
                 }
 
                 if (!string.IsNullOrEmpty(wagon.ExciseDate)
@@ -301,8 +301,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers.GU.Controls
                         .Append("  ");
                 }
 
-                // Drops the last two characters. This exactly removes ", " or the excise line's
-                // two spaces, but cuts into the text after the other endings.
+                // Drops the last two characters: ", " or the excise line's two spaces.
                 if (builder.Length > 0)
                 {
                     builder.Length--;

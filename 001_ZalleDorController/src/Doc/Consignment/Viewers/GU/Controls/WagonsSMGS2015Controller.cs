@@ -149,14 +149,13 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers.GU.Controls
             }
 
             // The tank-related entries below start on a new line when earlier text exists. Each
-            // ends with a single "," instead of ", ", so the two-character trim also removes the
-            // last character of the value before it. Example: "...МПа," loses "а,".
+            // ends with ", ", which the two-character trim removes exactly when it is last.
             if (wagon.TankResidualPressure.HasValue && wagon.TankResidualPressure.HasValue)
             {
                 if (builder.Length != 0)
                     builder.AppendFormat("\n");
                 builder.AppendFormat("Залишковий тиск у котлі: {0} МПа", wagon.TankResidualPressure.Value.ToString())
-                    .Append(",");
+                    .Append(", ");
 
             }
 
@@ -165,16 +164,15 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers.GU.Controls
                 if (builder.Length != 0)
                     builder.AppendFormat("\n");
                 builder.AppendFormat("Дата злиття цистерни: {0}", wagon.TankReleaseDate.ToString())
-                    .Append(",");
+                    .Append(", ");
             }
 
-            // Tank state ends with no separator at all. If it is the last entry, the trim cuts the
-            // last two letters of the state name.
+            // Tank state ends with ", ", which the trim removes exactly if it is the last entry.
             if (wagon.TankState != null && wagon.TankState.Name != null)
             {
                 if (builder.Length != 0)
                     builder.AppendFormat("\n");
-                builder.AppendFormat("Стан цистерни: {0}", wagon.TankState.Name);
+                builder.AppendFormat("Стан цистерни: {0}", wagon.TankState.Name).Append(", ");
             }
 
             // The excise lines appear only when all three fields are filled. The entry ends with
@@ -194,7 +192,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers.GU.Controls
 
             if (builder.Length > 0)
             {
-                // Removes two characters. On the other endings this can remove part of the value.
+                // Removes two characters: the two-character ending of the last entry.
                 builder.Length--;
                 builder.Length--;
             }

@@ -67,6 +67,12 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers.GU
         /// </summary>
         int _SelectedInd = 0;
 
+        /// <summary>
+        /// The selected service row, in whichever of the five tables it stands; set together with
+        /// _SelectedInd.
+        /// </summary>
+        GU46aWagonViewModel _SelectedRow;
+
         public GU46aAddTakeWagonViewerController(IController Parent) : base(Parent) { }
 
         protected override IConsignmentView ReleaseView(IConsignmentView view)
@@ -94,6 +100,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers.GU
                 if (ServTable.Source != null)
                 {
                     _SelectedInd = ServTable.Source.Number;
+                    _SelectedRow = ServTable.Source;
                     var Remrak = ServTable.Source.Remark;
                     // No remark means Add and a read-only Delete; an existing remark relabels the
                     // button to Change and enables Delete.
@@ -129,25 +136,25 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers.GU
 
         private void ChangeRemark(string remark)
         {
-            // Number is 1-based, so row 3 maps to AdditionalServTable[2]; while nothing is
-            // selected, index 0 would become -1.
+            // Number is 0 while nothing is selected. The remark goes to the selected row itself,
+            // since Number runs on across all tables and is no index into the row's own table.
             if (_SelectedInd == 0)
                 MessageBox.Show("Виберіть сервіс");
             else
             {
                 var ViewModelGU46a = ViewModel as GU46aWagonListViewModel;
-                var tmp = ViewModelGU46a.AdditionalServTable[_SelectedInd - 1].Remark;
+                var tmp = _SelectedRow.Remark;
                 // An unchanged remark sends nothing to the service, so pressing the button twice
                 // costs no call.
                 if (tmp == remark)
                     return;
                 // The row is changed before the call so the new text goes into the list built
                 // below; both catch blocks put back tmp on failure.
-                ViewModelGU46a.AdditionalServTable[_SelectedInd - 1].Remark = remark;
-                // Every non-empty remark in the table is sent each time, not only the edited one,
+                _SelectedRow.Remark = remark;
+                // Every non-empty remark in the tables is sent each time, not only the edited one,
                 // so removing a remark means leaving it out of the list.
                 List<Remark_0_1> serv = new List<Remark_0_1>();
-                foreach (var item in ViewModelGU46a.AdditionalServTable)
+                foreach (var item in GetAllTables(ViewModelGU46a).SelectMany(t => t))
                 {
                     if (!string.IsNullOrEmpty(item.Remark))
                         serv.Add(new Remark_0_1 { id = string.Format("gu46a/services/service[{0}]", item.WagInd), content = item.Remark });
@@ -159,7 +166,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers.GU
                 catch (FaultException faultException)
                 {
                     MessageBox.Show(faultException.Message);
-                    ViewModelGU46a.AdditionalServTable[_SelectedInd - 1].Remark = tmp;
+                    _SelectedRow.Remark = tmp;
                 }
                 catch (CommunicationException commException)
                 {
@@ -167,12 +174,17 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers.GU
                     // a service fault leaves the network status alone.
                     ViewManager.NetworkStatus = NetworkStatus.Closed;
                     MessageBox.Show(commException.Message);
-                    ViewModelGU46a.AdditionalServTable[_SelectedInd - 1].Remark = tmp;
+                    _SelectedRow.Remark = tmp;
                 }
                 // Runs after success and after either handled failure, so the grid shows whichever
                 // remark was kept. Other exception types skip the rollback and this refresh.
                 FillFields();
             }
+        }
+
+        private static List<GU46aWagonViewModel>[] GetAllTables(GU46aWagonListViewModel model)
+        {
+            return new[] { model.AdditionalServTable, model.AdditionalServTable_1, model.AdditionalServTable_2, model.AdditionalServTable_3, model.AdditionalServTable_4 };
         }
 
         protected override ControlId DoGetTableId()

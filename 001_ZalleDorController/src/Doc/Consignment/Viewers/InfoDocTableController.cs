@@ -284,11 +284,10 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers
                     })
                     .ToList();
 
-                // When neither the wagon-use table nor the accumulation card table is present, the
-                // method returns here. In that case the correction table is not read and no row is
-                // enriched from stored documents.
-                if (tableHeaders == null || !tableHeaders.Any())
-                    return result;
+                // When neither the wagon-use table nor the accumulation card table is present, this
+                // section adds no rows and parsing goes on with the correction table.
+                if (tableHeaders == null)
+                    tableHeaders = new List<HtmlNode>();
 
 
                 foreach (var header_2 in tableHeaders)
@@ -562,7 +561,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers
 
                         if ((item.Operation.Contains("Вiдправлення") || item.Operation.Contains("Коригування"))
                             && doc_1 != null && doc_1.ConsignmentDocumentData?.Content?.PayInfo?.DeparturePayments?.Count > 0
-                            && header.PayerCode.Contains(doc_1?.ConsignmentDocumentData?.Content?.DeparturePayerClient?.PayerCode))
+                            && PayerMatches(header.PayerCode, doc_1?.ConsignmentDocumentData?.Content?.DeparturePayerClient?.PayerCode))
                         {
                             foreach (Payment p in doc_1.ConsignmentDocumentData.Content.PayInfo.DeparturePayments)
                             {
@@ -578,7 +577,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers
                         else if ((item.Operation.Contains("Прибуття") || item.Operation.Contains("Коригування"))
                                 && doc_1?.ConsignmentDocumentData?.Content?.PayInfo?.ArrivalPayments != null
                                 && doc_1 != null && doc_1.ConsignmentDocumentData?.Content?.PayInfo?.ArrivalPayments?.Count > 0
-                                && header.PayerCode.Contains(doc_1?.ConsignmentDocumentData?.Content?.Consignee?.Payer?.PayerCode))
+                                && PayerMatches(header.PayerCode, doc_1?.ConsignmentDocumentData?.Content?.Consignee?.Payer?.PayerCode))
                         {
                             foreach (Payment p in doc_1.ConsignmentDocumentData.Content.PayInfo.ArrivalPayments)
                             {
@@ -597,6 +596,11 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers
         }
 
         #endregion
+
+        private static bool PayerMatches(string headerCode, string docCode)
+        {
+            return headerCode != null && docCode != null && headerCode.Contains(docCode);
+        }
 
         /// <summary>
         /// Returns "code - name" for the first ETSNG entry found by code. It returns null when the

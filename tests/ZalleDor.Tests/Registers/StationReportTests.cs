@@ -89,5 +89,39 @@ namespace ZalleDor.Tests.Registers
                 Thread.CurrentThread.CurrentCulture = culture;
             }
         }
+
+        [Fact]
+        public void ANoteWhoseTwoWagonsCarryOneContainerIsReported()
+        {
+            var culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("uk-UA");
+            try
+            {
+                using (var host = new RegisterHost())
+                {
+                    host.Profile.Settings.UI.UserPlaceForProfile = host.Folder;
+                    var note = AcceptedNote("АБ100004", "02.12.2026 10:00:00", "320001", "400007", "52345678");
+                    var ls = note.ConsignmentDocumentData.Content.LoadingStructure;
+                    ls.Containers = new List<Container> { new Container { Cargos = new List<Cargo> { new Cargo { Weight = ls.Wagons[0].Cargos[0].Weight } } } };
+                    ls.Wagons[0].Cargos[0].Weight = null;
+                    ls.Wagons.Add(new Wagon { Number = "52345679", Cargos = new List<Cargo> { new Cargo { EtsngInfo = ls.Wagons[0].Cargos[0].EtsngInfo } } });
+                    host.Storage.DocumentStorage.SaveDocument(note, null);
+                    IDocumentViewerView view = null;
+                    host.ViewMembers["ReportView"] = a => view = host.Views.ReportView();
+
+                    new ReportViewDoc(host).ViewDoc("320001", new DateTime(2026, 12, 1), new DateTime(2026, 12, 13));
+                    var path = Path.Combine(host.Folder, "report.xlsx");
+                    host.AnswerFileDialog(path);
+                    view.ExportInfo.Emit(this, EventArgs.Empty);
+
+                    using (var book = SpreadsheetDocument.Open(path, false))
+                        Assert.Contains("52345679", string.Concat(book.WorkbookPart.WorksheetParts.Select(x => x.Worksheet.InnerText)));
+                }
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
     }
 }

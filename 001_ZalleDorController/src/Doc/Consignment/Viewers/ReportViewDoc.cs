@@ -98,6 +98,8 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers
                     {
                         string filePath = saveFileDialog.FileName;
 
+                        try
+                        {
                         using (var spreadsheetDocument = SpreadsheetDocument.Create(filePath, SpreadsheetDocumentType.Workbook))
                         {
                             // Add a WorkbookPart to the document
@@ -236,6 +238,12 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers
                             sheets.Append(sheet);
                             sheets.Append(sheet2);
                             workbookpart.Workbook.Save();
+                        }
+                        }
+                        catch (IOException ex)
+                        {
+                            Logger.Instance.Log(Logger.MessageType.Error, ex.ToString());
+                            ViewManager.MessageBox($"Не вдалося зберегти файл {filePath}. Закрийте його в іншій програмі і спробуйте ще раз.", "Помилка");
                         }
                     }
                 }
@@ -873,7 +881,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers
                                         int whLgu46 = 0;
                                         foreach (var gu46Doc2ServiceTran in gu46Doc_1_1.Services)
                                         {
-                                            var list45Match = gu45s.FirstOrDefault(x => x.DocumentNumber == gu46Doc2ServiceTran.DocNum
+                                            var list45Match = gu45s1.FirstOrDefault(x => x.DocumentNumber == gu46Doc2ServiceTran.DocNum
                                     && System.DateTime.Parse(x.RegistrationDate).Date == DateTime.ParseExact(gu46Doc2ServiceTran.ReportDate, "dd.MM.yyyy", CultureInfo.InvariantCulture).Date);
                                             if (list45Match != null)
                                             {
@@ -988,17 +996,19 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers
                     // charges. "0,00" is read with uk-UA by SafeParseD.
                     report2RowOut.SumTransportation = (SafeParseD(report2RowOut.Pay ?? "0,00") + SafeParseD(report2RowOut.EmptyCost ?? "0,00") + SafeParseD(report2RowOut.LoadCost ?? "0,00") + SafeParseD(report2RowOut.UnloadCost ?? "0,00")).ToString("0.00");
                     // Gives the cost per tonne. For example, 5000.00 over a weight of "50.00"
-                    // gives "100.00". An empty weight divides by 1.
-                    report2RowOut.Total = (SafeParseD(report2RowOut.SumTransportation ?? "0,00") / SafeParseD(string.IsNullOrEmpty(report2RowOut.CargoWeight) ? "1,00" : report2RowOut.CargoWeight)).ToString("0.00");
-                    report2RowOut.d_Total = Math.Round((SafeParseD(report2RowOut.SumTransportation ?? "0,00") / SafeParseD(string.IsNullOrEmpty(report2RowOut.CargoWeight) ? "1,00" : report2RowOut.CargoWeight)), 2);
+                    // gives "100.00". An empty or zero weight divides by 1.
+                    report2RowOut.Total = (SafeParseD(report2RowOut.SumTransportation ?? "0,00") / WeightOrOne(report2RowOut.CargoWeight)).ToString("0.00");
+                    report2RowOut.d_Total = Math.Round((SafeParseD(report2RowOut.SumTransportation ?? "0,00") / WeightOrOne(report2RowOut.CargoWeight)), 2);
                     report2RowOut.d_gu46apay = Math.Round(sum_gu46apay, 2);
                     report2RowOut.d_gu46pay = Math.Round(sum_gu46pay, 2);
+                    report2RowOut.d_unloadgu46pay = Math.Round(listReport2.Sum(x => x.d_unloadgu46pay), 2);
+                    report2RowOut.d_unloadgu46apay = Math.Round(listReport2.Sum(x => x.d_unloadgu46apay), 2);
                     // Starts at 1 because row 0 was totalled above.
                     for (int jilR2 = 1; jilR2 < listReport2.Count; jilR2++)
                     {
                         listReport2[jilR2].SumTransportation = (SafeParseD(listReport2[jilR2].Pay) + SafeParseD(listReport2[jilR2].EmptyCost) + SafeParseD(listReport2[jilR2].LoadCost) + SafeParseD(listReport2[jilR2].UnloadCost)).ToString("0.00");
-                        listReport2[jilR2].Total = (SafeParseD(listReport2[jilR2].SumTransportation) / SafeParseD(string.IsNullOrEmpty(listReport2[jilR2].CargoWeight) ? "1,00" : listReport2[jilR2].CargoWeight)).ToString("0.00");
-                        listReport2[jilR2].d_Total = Math.Round((SafeParseD(listReport2[jilR2].SumTransportation) / SafeParseD(string.IsNullOrEmpty(listReport2[jilR2].CargoWeight) ? "1,00" : listReport2[jilR2].CargoWeight)), 2);
+                        listReport2[jilR2].Total = (SafeParseD(listReport2[jilR2].SumTransportation) / WeightOrOne(listReport2[jilR2].CargoWeight)).ToString("0.00");
+                        listReport2[jilR2].d_Total = Math.Round((SafeParseD(listReport2[jilR2].SumTransportation) / WeightOrOne(listReport2[jilR2].CargoWeight)), 2);
                     }
                     // Rows are collected per consignment, because listReport2 is recreated for
                     // each one.
@@ -1029,6 +1039,11 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers
         {
             float.TryParse(value, NumberStyles.Any, new CultureInfo("uk-UA"), out var result);
             return result;
+        }
+        private static decimal WeightOrOne(string value)
+        {
+            var weight = SafeParseD(string.IsNullOrEmpty(value) ? "1,00" : value);
+            return weight == 0m ? 1m : weight;
         }
         private static bool IsNullOrWhiteSpaceCompat(string value)
         {

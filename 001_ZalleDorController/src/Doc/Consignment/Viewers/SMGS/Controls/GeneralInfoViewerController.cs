@@ -108,7 +108,10 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers.SMGS.Controls
 
 
 			// Wagon and container kind fields are written only when a code matches a reference
-			// item; an empty or unknown code leaves the field untouched, not cleared.
+			// item; an empty or unknown code leaves the field blank.
+			View.SetString(TransitInView, "");
+			View.SetString(WagonRodS, "");
+			View.SetString(WagonRodUZ, "");
 			if (!string.IsNullOrEmpty(content.WagonsSignBySender) && TransitIn != null)
 			{
 				foreach (var item in TransitIn)
@@ -149,12 +152,17 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers.SMGS.Controls
 				}
 			}
 
-			// Train number and sign are written only when the intermodal train is present, while
-			// the date is always written.
+			// Train number and sign are written when the intermodal train is present and blanked
+			// otherwise, while the date is always written.
 			if (content.IntermodalTrain != null)
 			{
 				View.SetString(IntrmdNum, content.IntermodalTrain.Number);
 				View.SetString(IntrmdSign, content.IntermodalTrain.Sign);
+			}
+			else
+			{
+				View.SetString(IntrmdNum, "");
+				View.SetString(IntrmdSign, "");
 			}
 
 			View.SetString(IntrmdDate, content.IntermodalTrainDate);

@@ -248,8 +248,8 @@ namespace ZalleDor.Controller.Doc
 			ConsignmentViewCtrl.View.SetString(_TxtRepresentativeCargo, _FDU92Info.RepresentativeCargo);
 
 			#region Set visibilities
-			// A card is signable only in states 0 and 1, but this value is overwritten below
-			// whenever CargoOwnerEdrpou is set.
+			// A card is signable only in states 0 and 1; below it is also made read-only
+			// whenever CargoOwnerEdrpou is set and does not match the certificate.
 			bool ViewerSettingsReadOnly = _FDU92Info.State != 0 && //Status new
 				_FDU92Info.State != 1; //Status to stamp
 
@@ -264,10 +264,10 @@ namespace ZalleDor.Controller.Doc
                 // Builds "EDRPOU" or "EDRPOU_UnitNum" to compare with the subject's O value; a
                 // mismatch or missing O value makes the card read-only.
                 string sign = _FDU92Info.CargoOwnerEdrpou;
-                if (_FDU92Info.CargoOwnerBusinessUnitNum != null)
+                if (!string.IsNullOrEmpty(_FDU92Info.CargoOwnerBusinessUnitNum))
                     sign += "_" + _FDU92Info.CargoOwnerBusinessUnitNum;
 
-                ViewerSettingsReadOnly = !sign.Equals(secID);
+                ViewerSettingsReadOnly = ViewerSettingsReadOnly || !sign.Equals(secID);
             }
 
 			//Визы

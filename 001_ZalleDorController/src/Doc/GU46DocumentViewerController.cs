@@ -204,10 +204,12 @@ namespace ZalleDor.Controller.Doc
             ConsignmentViewCtrl.View.SetString(_TxtBranchCodeName, string.Format("{0}   {1}", (_GU46Info.BranchCode ?? ""), (_GU46Info.BranchName ?? "")));
 
             // When a new payer is set, the old payer is struck out and the new payer label is
-            // placed 10 pixels to its right. The strikeout font is not removed in the other
-            // branch, so it carries over to later documents shown in the same view.
+            // placed 10 pixels to its right. The strikeout font is removed in the other
+            // branch, so it does not carry over to later documents shown in the same view.
             if (String.IsNullOrEmpty(_GU46Info.NewPayerCode) && String.IsNullOrEmpty(_GU46Info.NewPayerName))
             {
+                Label payerCode = (Label)ConsignmentViewCtrl.View.GetControlByID(_TxtPayerCodeName);
+                payerCode.Font = new Font(payerCode.Font, payerCode.Font.Style & ~FontStyle.Strikeout);
                 ConsignmentViewCtrl.View.SetString(_TxtPayerCodeName, string.Format("{0}   {1}", _GU46Info.PayerCode, _GU46Info.PayerName));
                 ConsignmentViewCtrl.View.SetString(_TxtNewPayerCodeName, "");
             }
@@ -263,17 +265,16 @@ namespace ZalleDor.Controller.Doc
             if (_GU46Info != null && _GU46Info.CargoOwnerEdrpou != null)
             {
                 string orgCode = _GU46Info.CargoOwnerEdrpou;
-                // An empty business-unit number is still appended, which gives "EDRPOU_". This
-                // differs from the display above, which drops the unit only when it is null or
-                // empty.
-                if (_GU46Info.CargoOwnerBusinessUnitNum != null)
+                // The business-unit number is appended only when it is not null or empty, as in
+                // the display above.
+                if (!String.IsNullOrEmpty(_GU46Info.CargoOwnerBusinessUnitNum))
                     orgCode += "_" + _GU46Info.CargoOwnerBusinessUnitNum;
 
                 // The sign and reject buttons are enabled only when the certificate's O= value
                 // equals the cargo owner's EDRPOU, or EDRPOU plus "_" and the business-unit
                 // number, for example "12345678_3". Any other value, or a subject with no O= part,
                 // keeps both buttons disabled.
-                changeState = !orgCode.Equals(subjectOrg);
+                changeState = changeState || !orgCode.Equals(subjectOrg);
             }
             // _Viewer must be assigned before a document is loaded, otherwise this line throws.
             _Viewer.SignData.Enabled = !changeState;

@@ -214,6 +214,8 @@ namespace ZalleDor.Controller.Doc
             // that case the old payer is struck through and the new one is placed to its right.
             if (string.IsNullOrEmpty(_GU46aInfo.NewPayerCode) && string.IsNullOrEmpty(_GU46aInfo.NewPayerName))
             {
+                Label txtPayerCodeName = (Label)ConsignmentViewCtrl.View.GetControlByID(_TxtPayerCodeName);
+                if (txtPayerCodeName.Font.Strikeout) txtPayerCodeName.Font = new Font(txtPayerCodeName.Font, txtPayerCodeName.Font.Style & ~FontStyle.Strikeout);
                 ConsignmentViewCtrl.View.SetString(_TxtPayerCodeName, string.Format("{0}   {1}", _GU46aInfo.PayerCode, _GU46aInfo.PayerName));
                 ConsignmentViewCtrl.View.SetString(_TxtNewPayerCodeName, "");
             }
@@ -224,7 +226,7 @@ namespace ZalleDor.Controller.Doc
                 Label txtPayerCodeName = (Label)ConsignmentViewCtrl.View.GetControlByID(_TxtPayerCodeName);
                 Label txtNewPayerCodeName = (Label)ConsignmentViewCtrl.View.GetControlByID(_TxtNewPayerCodeName);
                 // A new Font object is built each time a document with a payer change loads, and
-                // the strikeout stays on the label for later loads.
+                // a later load without a payer change removes the strikeout again.
                 txtPayerCodeName.Font = new Font(txtPayerCodeName.Font, FontStyle.Strikeout);
                 ConsignmentViewCtrl.View.SetString(_TxtPayerCodeName, string.Format("{0}   {1}", _GU46aInfo.PayerCode, _GU46aInfo.PayerName));
                 ConsignmentViewCtrl.View.SetString(_TxtNewPayerCodeName, string.Format("{0}   {1}", _GU46aInfo.NewPayerCode, _GU46aInfo.NewPayerName));
@@ -253,7 +255,7 @@ namespace ZalleDor.Controller.Doc
             ConsignmentViewCtrl.View.SetString(_TxtRepresentativeStation, _GU46aInfo.RepresentativeStation);
             ConsignmentViewCtrl.View.SetString(_TxtRepresentativeCargo, _GU46aInfo.RepresentativeCargo);
 
-            // Without owner data, signing stays enabled only for states 0 and 1.
+            // Signing stays enabled only for states 0 and 1.
             bool isDisableSign = (_GU46aInfo.State != 0 && _GU46aInfo.State != 1);
 
             // Takes the first O= value from the certificate subject; a certificate with no O= part
@@ -261,17 +263,16 @@ namespace ZalleDor.Controller.Doc
             var match = new Regex(@"O=([^,]+)", RegexOptions.Compiled).Match(this.Profile.TicketServerClientInstance.CUSubject);
             string orgName = match.Success ? match.Groups[1].Value : null;
 
-            // Whenever the cargo owner's EDRPOU is present, the certificate match fully replaces
-            // the state check above, so a document outside states 0 and 1 can still become
-            // signable when the organisation matches.
+            // Whenever the cargo owner's EDRPOU is present, the certificate must match as well;
+            // a document outside states 0 and 1 stays unsignable.
             if (_GU46aInfo != null && _GU46aInfo.CargoOwnerEdrpou != null)
             {
                 string str = _GU46aInfo.CargoOwnerEdrpou;
                 // The owner key is EDRPOU, or EDRPOU_unit when a unit number is set. With EDRPOU
                 // 12345678 and unit 2 the certificate must carry O=12345678_2; O=12345678 alone
                 // will not match.
-                if (_GU46aInfo.CargoOwnerBusinessUnitNum != null) str += "_" + _GU46aInfo.CargoOwnerBusinessUnitNum;
-                isDisableSign = !str.Equals(orgName);
+                if (!string.IsNullOrEmpty(_GU46aInfo.CargoOwnerBusinessUnitNum)) str += "_" + _GU46aInfo.CargoOwnerBusinessUnitNum;
+                isDisableSign = isDisableSign || !str.Equals(orgName);
             }
             // Sign and reject are always enabled together. The view setter marks them Allowed, but
             // only this method decides whether they are Enabled.

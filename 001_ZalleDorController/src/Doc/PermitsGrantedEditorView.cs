@@ -186,9 +186,15 @@ namespace ZalleDor.Controller.Doc
                 View.SetString(EDPROUPermits, doc.Recipient == null ? "" : doc.Recipient.Name);
                 recipientInfo = doc.Recipient;
                 // Count() > 1 skips the lookup when the list holds only the empty entry. The
-                // auction is matched by Contains on its display text, not by equality.
+                // auction is matched by equal display text or number first, then by Contains on
+                // its display text. With no match the selection is left as it is.
                 if (doc.Auction != null && doc.Auction.Number != null && AuctionNumberList.Count() > 1)
-                    View.SetChoice(AucNumers, AuctionNumberList.FirstOrDefault(x => x.First.Contains(doc.Auction.Number)).Value);
+                {
+                    var auctionEntry = AuctionNumberList.FirstOrDefault(x => x.First.Equals(doc.Auction.Number) || (x.Value is PCM_Auction && doc.Auction.Number.Equals(((PCM_Auction)x.Value).Number)))
+                        ?? AuctionNumberList.FirstOrDefault(x => x.First.Contains(doc.Auction.Number));
+                    if (auctionEntry != null)
+                        View.SetChoice(AucNumers, auctionEntry.Value);
+                }
                 if (doc.ArrivalServices != null && doc.ArrivalServices.Count > 0)
                 {
                     // Element 0 of the service list is the master flag. Elements 1 and up map to
@@ -237,7 +243,11 @@ namespace ZalleDor.Controller.Doc
             View.SetString(Branch, doc.Provider == null ? "" : doc.Provider.BranchCode);
             // The payer code is matched by exact text against the first item of each list entry.
             if (doc.Provider != null && doc.Provider.PayerCode != null)
-                View.SetChoice(PayerCodes, PayerCodeList.FirstOrDefault(x => x.First.Equals(doc.Provider.PayerCode)).Value);
+            {
+                var payerEntry = PayerCodeList.FirstOrDefault(x => x.First.Equals(doc.Provider.PayerCode));
+                if (payerEntry != null)
+                    View.SetChoice(PayerCodes, payerEntry.Value);
+            }
             // A missing date string leaves the picker empty instead of failing to parse.
             View.SetDateTime(DateFrom, doc.DateFrom == null ? (DateTime?)null : doc.DateFrom.ToDateOrNull());
             View.SetDateTime(DateTo, doc.DateTo == null ? (DateTime?)null : doc.DateTo.ToDateOrNull());
@@ -404,6 +414,7 @@ namespace ZalleDor.Controller.Doc
 
         void Save_Emitted(object sender, EventArgs e)
         {
+            ISplashView splashView = null;
             try
             {
                 var result = GetLogicalErrors();
@@ -413,7 +424,7 @@ namespace ZalleDor.Controller.Doc
                     ViewManager.MessageBox("Неможливо зберегти документ. Виявлені критичні помилки", "Неможливо зберегти документ");
                     return;
                 }
-                ISplashView splashView = ViewManager.EditorSplashView();
+                splashView = ViewManager.EditorSplashView();
                 if (!WithLimit)
                     Permission.DocKind = "1";
                 Permission.DocType = "1";
@@ -489,6 +500,8 @@ namespace ZalleDor.Controller.Doc
             }
             catch (Exception ex)
             {
+                if (splashView != null)
+                    splashView.SplashHide();
                 // Only the exception message is logged here, not the stack trace.
                 Logger.Instance.Log(Logger.MessageType.Error, string.Format("Error: {0}", ex.Message));
                 ViewManager.MessageBox("Виникла помилка під час збереження дозволу.", "Помилка", ex.Message);

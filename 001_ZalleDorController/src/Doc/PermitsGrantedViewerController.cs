@@ -289,6 +289,9 @@ namespace ZalleDor.Controller.Doc
                     {
                         _View.SignPermission.Allowed = false;
                         _PermitsGrantedView.Revoke.Allowed = false;
+                        _PermitsGrantedView.CancelPermission.Allowed = false;
+                        _PermitsGrantedView.AbolitionPermission.Allowed = false;
+                        _PermitsGrantedView.CancelAbolitionPermission.Allowed = false;
                     }
 
                     ((IView)this._View).Show();

@@ -55,6 +55,7 @@ namespace ZalleDor.Controller.Doc {
             View.ButtonClicked += Bind.ToControl(SenderCountryBtn, HandleSenderCountryBtnClick);
             View.ButtonClicked += Bind.ToControl(EndStationBtn, HandleEndStationBtnClick);
             View.ButtonClicked += Bind.ToControl(EndStationAdminBtn, HandleEndStationAdminBtnClick);
+            View.ButtonClicked += Bind.ToControl(OwnerCountryBtn, HandleOwnerCountryBtnClick);
            
 
             CargoTabCtrl.View = View;

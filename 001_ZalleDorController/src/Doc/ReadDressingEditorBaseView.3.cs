@@ -45,9 +45,10 @@ namespace ZalleDor.Controller.Doc
         {
             if (!string.IsNullOrEmpty(View.String(AdminTransferCode)))
             {
-                // First() throws when the administration code has no entry in the reference data,
-                // so an unknown code entered by hand stops the add here.
-                var administrationInfo = Profile.NsiStorage.RailwayAdmin.ByCode(View.String(AdminTransferCode)).First();
+                // When the administration code has no entry in the reference data, an unknown
+                // code entered by hand stops the add here.
+                var administrationInfo = Profile.NsiStorage.RailwayAdmin.ByCode(View.String(AdminTransferCode)).FirstOrDefault();
+                if (administrationInfo == null) return;
 
                 // Country code and name come from the reference record, while the administration
                 // name comes from the form field, which the lost-focus handler filled from the

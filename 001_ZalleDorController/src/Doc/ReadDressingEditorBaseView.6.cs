@@ -124,7 +124,7 @@ namespace ZalleDor.Controller.Doc
 				// Type "38" shows a single destination in the plain form fields, taken from the
 				// first ReaddressingInfo entry only. Every other type builds a table of forwarding
 				// options, one per entry.
-				if (doc.Data.DocType.Equals("38"))
+				if (doc.Data.DocType.Equals("38") && doc.Data.Client.After.ReaddressingInfo.Count > 0)
 				{
 					var readDressingItem = doc.Data.Client.After.ReaddressingInfo.FirstOrDefault();
 					if (readDressingItem.StationArrival != null)
@@ -247,19 +247,29 @@ namespace ZalleDor.Controller.Doc
 								View.SetVisible(TransferStationPanel, true);
 								View.SetVisible(NewCarriersPanel, true);
 							}
-							item.RecipientCode = readDressingItem.Recipient.Code4;
-							item.RecipientName = readDressingItem.Recipient.Name;
-							item.RecipientAdress = readDressingItem.Recipient.Address;
-							item.RecipientPhone = readDressingItem.Recipient.Phone;
-							item.PayerCode = readDressingItem.TariffPayer.Code;
-							item.PayerName = readDressingItem.TariffPayer.Name;
-							item.Tarif = readDressingItem.TariffPayer.Type;
-							item.SecondPayerCode = readDressingItem.AdditionalFeesPayer.Code;
-							item.SecondPayerName = readDressingItem.AdditionalFeesPayer.Name;
-							item.AdditionalFees = readDressingItem.AdditionalFeesPayer.Type;
+							if (readDressingItem.Recipient != null)
+							{
+								item.RecipientCode = readDressingItem.Recipient.Code4;
+								item.RecipientName = readDressingItem.Recipient.Name;
+								item.RecipientAdress = readDressingItem.Recipient.Address;
+								item.RecipientPhone = readDressingItem.Recipient.Phone;
+							}
+							if (readDressingItem.TariffPayer != null)
+							{
+								item.PayerCode = readDressingItem.TariffPayer.Code;
+								item.PayerName = readDressingItem.TariffPayer.Name;
+								item.Tarif = readDressingItem.TariffPayer.Type;
+							}
+							if (readDressingItem.AdditionalFeesPayer != null)
+							{
+								item.SecondPayerCode = readDressingItem.AdditionalFeesPayer.Code;
+								item.SecondPayerName = readDressingItem.AdditionalFeesPayer.Name;
+								item.AdditionalFees = readDressingItem.AdditionalFeesPayer.Type;
+							}
 							item.WagonNumbers = GetWagonStrings(readDressingItem.Carriages);
 
 							var transferStationList = new List<RaTransferStation>();
+							if (readDressingItem.Joints != null)
 							foreach (var joint in readDressingItem.Joints)
 							{
 								var transfer = new RaTransferStation();
@@ -282,6 +292,7 @@ namespace ZalleDor.Controller.Doc
 							View.SetEnabled(DeleteTransferStationBtn, true);
 
 							var newCarrierList = new List<RaNewCarrier>();
+							if (readDressingItem.Carriers != null)
 							foreach (var carrier in readDressingItem.Carriers)
 							{
 								var car = new RaNewCarrier();

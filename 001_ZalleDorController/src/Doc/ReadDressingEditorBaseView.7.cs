@@ -200,6 +200,7 @@ namespace ZalleDor.Controller.Doc
             View.SetEnabled(AdminFromName, false);
             View.SetEnabled(SenderCode, false);
             View.SetEnabled(SenderName, false);
+            View.SetEnabled(BtnSender, false);
             View.SetEnabled(RecipientCode, false);
             View.SetEnabled(RecipientName, false);
             View.SetEnabled(BtnRecipient, false);

@@ -120,7 +120,7 @@ namespace ZalleDor.Controller.Doc
         {
             View.ButtonClicked -= Bind.ToControl(ForwardingStationBtn, ForwardingStationBtnClick);
             View.LostFocus -= Bind.ToControl(ForwardingStationCode, ForwardingStationFrom, true);
-            View.LostFocus -= Bind.ToControl(ApplicantNameBtn, ApplicantNameBtnClick);
+            View.ButtonClicked -= Bind.ToControl(ApplicantNameBtn, ApplicantNameBtnClick);
             View.ButtonClicked -= Bind.ToControl(StnFromBtn, StartStationBtnClick);
             View.LostFocus -= Bind.ToControl(StnFromCode, CompleteStnFrom, true);
             View.LostFocus -= Bind.ToControl(SenderCode, HandlerSenderNameLostFocus, true);

@@ -93,9 +93,10 @@ namespace ZalleDor.Controller.Doc
 
         private void Save_Emitted(object sender, EventArgs e)
         {
+            ISplashView splashView = null;
             try
             {
-                ISplashView splashView = ViewManager.EditorSplashView();
+                splashView = ViewManager.EditorSplashView();
                 splashView.SetMessage("Збереження документа...");
                 // false is passed to SaveInfo here, while the one-address editor passes true; keep
                 // each editor's flag as it is.
@@ -112,12 +113,16 @@ namespace ZalleDor.Controller.Doc
             }
             catch (System.ServiceModel.FaultException<LordaLia.WCFErrorHandlers.ErrorsFault> e2)
             {
+                if (splashView != null)
+                    splashView.SplashHide();
                 Logger.Instance.Log(Logger.MessageType.Error, "Error: {0} while save ReadDressing document.",
                                     Useful.FaultExceptionErrorsFaultToString(e2));
                 ViewManager.MessageBox(string.Format("Помилка: {0}", e2.Message), "Помилка");
             }
             catch (System.Exception ex)
             {
+                if (splashView != null)
+                    splashView.SplashHide();
                 Logger.Instance.Log(Logger.MessageType.Fatal, string.Format("Error: {0}", ex.Message));
                 ViewManager.ErrorBox("Виникла помилка під час збереження заяви на переадресування.", "Помилка", ex);
             }
@@ -179,19 +184,27 @@ namespace ZalleDor.Controller.Doc
             }
 
             ISplashView splashView = ViewManager.EditorSplashView();
-            splashView.SetMessage("Завантаження документа...");
-            // Field values are copied into the document before the service renders the HTML
-            // preview. The result is stored back, so later saves include these edits too.
-            document = SaveInfo(document, false);
+            try
+            {
+                splashView.SetMessage("Завантаження документа...");
+                // Field values are copied into the document before the service renders the HTML
+                // preview. The result is stored back, so later saves include these edits too.
+                document = SaveInfo(document, false);
 
-            string fd = Profile.DocumentService.UzDoc_RA_Preview(document);
-            string fileName = $"{document.Data.DocNumberShort}.html";
-            // The preview is UTF-8 HTML named after the short document number, although it goes
-            // through PDF.DoView.
-            PDF.DoView(Encoding.UTF8.GetBytes(fd), fileName);
-            // The splash is only closed on success; an exception from the preview call leaves it
-            // open.
-            splashView.SplashClose();
+                string fd = Profile.DocumentService.UzDoc_RA_Preview(document);
+                string fileName = $"{document.Data.DocNumberShort}.html";
+                // The preview is UTF-8 HTML named after the short document number, although it
+                // goes through PDF.DoView.
+                PDF.DoView(Encoding.UTF8.GetBytes(fd), fileName);
+                // The splash is closed when the preview completes, and also when it fails.
+                splashView.SplashClose();
+            }
+            catch (System.Exception ex)
+            {
+                splashView.SplashClose();
+                Logger.Instance.Log(Logger.MessageType.Fatal, string.Format("Error: {0}", ex.Message));
+                ViewManager.ErrorBox("Виникла помилка під час завантаження документа.", "Помилка", ex);
+            }
         }
     }
 }

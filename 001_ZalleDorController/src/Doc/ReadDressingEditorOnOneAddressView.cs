@@ -85,9 +85,10 @@ namespace ZalleDor.Controller.Doc
 
         private void Save_Emitted(object sender, EventArgs e)
         {
+            ISplashView splashView = null;
             try
             {
-                ISplashView splashView = ViewManager.EditorSplashView();
+                splashView = ViewManager.EditorSplashView();
                 splashView.SetMessage("Збереження документа...");
                 // true is passed to SaveInfo here, unlike the several-address editor which passes
                 // false.
@@ -103,6 +104,8 @@ namespace ZalleDor.Controller.Doc
             }
             catch (System.ServiceModel.FaultException<ErrorsFault> e2)
             {
+                if (splashView != null)
+                    splashView.SplashHide();
                 Logger.Instance.Log(Logger.MessageType.Error, "Error: {0} while save ReadDressing document.",
                                     ZalleDor.Util.Useful.FaultExceptionErrorsFaultToString(e2));
                 // A service fault shows its message to the user. Other exceptions are logged as
@@ -111,6 +114,8 @@ namespace ZalleDor.Controller.Doc
             }
             catch (System.Exception ex)
             {
+                if (splashView != null)
+                    splashView.SplashHide();
                 Logger.Instance.Log(Logger.MessageType.Fatal, string.Format("Error: {0}", ex.Message));
                 ViewManager.ErrorBox("Виникла помилка під час збереження заяви на переадресування.", "Помилка", ex);
             }
@@ -165,16 +170,25 @@ namespace ZalleDor.Controller.Doc
             }
 
             ISplashView splashView = ViewManager.EditorSplashView();
-            splashView.SetMessage("Завантаження документа...");
-            // The preview sends the current edits, not the last saved state, and keeps the updated
-            // document.
-            document = SaveInfo(document, true);
+            try
+            {
+                splashView.SetMessage("Завантаження документа...");
+                // The preview sends the current edits, not the last saved state, and keeps the
+                // updated document.
+                document = SaveInfo(document, true);
 
-            string fd = Profile.DocumentService.UzDoc_RA_Preview(document);
-            string fileName = $"{document.Data.DocNumberShort}.html";
-            PDF.DoView(Encoding.UTF8.GetBytes(fd), fileName);
-            // The splash stays open if the preview call throws, because nothing here catches it.
-            splashView.SplashClose();
+                string fd = Profile.DocumentService.UzDoc_RA_Preview(document);
+                string fileName = $"{document.Data.DocNumberShort}.html";
+                PDF.DoView(Encoding.UTF8.GetBytes(fd), fileName);
+                // The splash is closed when the preview completes, and also when it fails.
+                splashView.SplashClose();
+            }
+            catch (System.Exception ex)
+            {
+                splashView.SplashClose();
+                Logger.Instance.Log(Logger.MessageType.Fatal, string.Format("Error: {0}", ex.Message));
+                ViewManager.ErrorBox("Виникла помилка під час завантаження документа.", "Помилка", ex);
+            }
         }
     }
 }

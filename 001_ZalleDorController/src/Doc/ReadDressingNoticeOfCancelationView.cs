@@ -86,9 +86,10 @@ namespace ZalleDor.Controller.Doc
 
         private void Save_Emitted(object sender, EventArgs e)
         {
+            ISplashView splashView = null;
             try
             {
-                ISplashView splashView = ViewManager.EditorSplashView();
+                splashView = ViewManager.EditorSplashView();
                 splashView.SetMessage("Збереження документа...");
                 // The notice is filled by its own routine, while the preview below uses SaveInfo.
                 document = SaveNoticeCancelation(document);
@@ -102,12 +103,16 @@ namespace ZalleDor.Controller.Doc
             }
             catch (System.ServiceModel.FaultException<LordaLia.WCFErrorHandlers.ErrorsFault> e2)
             {
+                if (splashView != null)
+                    splashView.SplashHide();
                 Logger.Instance.Log(Logger.MessageType.Error, "Error: {0} while save ReadDressing document.",
                                     Useful.FaultExceptionErrorsFaultToString(e2));
                 ViewManager.MessageBox(string.Format("Помилка: {0}", e2.Message), "Помилка");
             }
             catch (System.Exception ex)
             {
+                if (splashView != null)
+                    splashView.SplashHide();
                 Logger.Instance.Log(Logger.MessageType.Fatal, string.Format("Error: {0}", ex.Message));
                 ViewManager.ErrorBox("Виникла помилка під час збереження заяви на переадресування.", "Помилка", ex);
             }
@@ -155,16 +160,25 @@ namespace ZalleDor.Controller.Doc
         {
             // Unlike the request editors, there is no critical-error check before the preview.
             ISplashView splashView = ViewManager.EditorSplashView();
-            splashView.SetMessage("Завантаження документа...");
-            // The document is filled with SaveInfo(..., true) for the preview, and the result
-            // replaces the stored document.
-            document = SaveInfo(document, true);
+            try
+            {
+                splashView.SetMessage("Завантаження документа...");
+                // The document is filled with SaveInfo(..., true) for the preview, and the result
+                // replaces the stored document.
+                document = SaveInfo(document, true);
 
-            string fd = Profile.DocumentService.UzDoc_RA_Preview(document);
-            string fileName = $"{document.Data.DocNumberShort}.html";
-            PDF.DoView(Encoding.UTF8.GetBytes(fd), fileName);
-            // The splash is closed only when the preview completes without an exception.
-            splashView.SplashClose();
+                string fd = Profile.DocumentService.UzDoc_RA_Preview(document);
+                string fileName = $"{document.Data.DocNumberShort}.html";
+                PDF.DoView(Encoding.UTF8.GetBytes(fd), fileName);
+                // The splash is closed when the preview completes, and also when it fails.
+                splashView.SplashClose();
+            }
+            catch (System.Exception ex)
+            {
+                splashView.SplashClose();
+                Logger.Instance.Log(Logger.MessageType.Fatal, string.Format("Error: {0}", ex.Message));
+                ViewManager.ErrorBox("Виникла помилка під час завантаження документа.", "Помилка", ex);
+            }
         }
     }
 }

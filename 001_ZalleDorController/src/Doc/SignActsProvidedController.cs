@@ -294,6 +294,9 @@ namespace ZalleDor.Controller.Doc
         /// </summary>
         private void InitEnabledOfButtons()
         {
+            if (actProvided.State == null)
+                return;
+
             if (actProvided.State.code.Equals("42"))
             {
                 _View.SetEnabled(SignBtn, false);
@@ -397,7 +400,7 @@ namespace ZalleDor.Controller.Doc
                     PositionNominativeCase = _DlgAddOfficial.String(_PositionNominativeCase).Trim(),
                     PositionGenitiveCase = _DlgAddOfficial.String(_PositionGenitiveCase).Trim(),
                     Number = _DlgAddOfficial.String(_ActNumber).Trim(),
-                    Date = _DlgAddOfficial.DateTime(_ActDate).ToDateStr(),
+                    Date = _DlgAddOfficial.IsEnabled(_ActDate) ? _DlgAddOfficial.DateTime(_ActDate).ToDateStr() : null,
                     ReasonType = ReasonTypeList.FirstOrDefault(x => x.Key.Equals(_DlgAddOfficial.String(ReasonTypeComboBox))).Value.ToString(),
                 };
 

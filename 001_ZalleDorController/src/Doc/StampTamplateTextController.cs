@@ -100,7 +100,7 @@ namespace ZalleDor.Controller.Doc
                         if (i + 1 < txt.Length && txt[i + 1] == " ")
                         {
                             index_concat = ConcatStr(txt, i, index_txt);
-                            for (int it = i; it <= index_concat; it++)
+                            for (int it = i; it < index_concat; it++)
                                 tmp += txt[it];
                             txt_box.Add(tmp);
                         }
@@ -121,8 +121,8 @@ namespace ZalleDor.Controller.Doc
                             if (i + 1 < txt.Length && txt[i + 1] == " ")
                             {
                                 tmp = null;
-                                index_usr_input = ConcatStr(txt, i, index_txt);
-                                for (int it = i; it <= index_usr_input; it++)
+                                int index_end = ConcatStr(txt, i, index_txt);
+                                for (int it = i; it < index_end; it++)
                                     tmp += txt[it];
                                 txt_box.Add(tmp);
                             }

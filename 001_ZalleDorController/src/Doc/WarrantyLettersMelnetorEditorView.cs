@@ -253,9 +253,9 @@ namespace ZalleDor.Controller.Doc
             if (doc.Data.Client.Agreement != null)
             {
                 // The payer list holds the same string as key and value, so the saved payer code
-                // selects itself. If the code is no longer in the settings list, FirstOrDefault
-                // returns a default Cons and reading Value from it depends on what Cons is.
-                View.SetChoice(PayerCodeComboBox, PayerCodeToList.FirstOrDefault(x => x.Value.Equals(doc.Data.Client.Agreement.PayerCode)).Value);
+                // selects itself. If the code is no longer in the settings list, the empty first
+                // entry is selected.
+                View.SetChoice(PayerCodeComboBox, PayerCodeToList.FirstOrDefault(x => x.Value.Equals(doc.Data.Client.Agreement.PayerCode))?.Value ?? PayerCodeToList.First().Value);
             }
 
             if (doc.Data.Client.StationDeparture != null)
@@ -309,7 +309,7 @@ namespace ZalleDor.Controller.Doc
                 var rollingStockInfo = RollingStockList
                     .Where(x => x.Value is RollingStockInfo y && y.Code == ((WL_RollingStock)doc.Data.Client.RollingStock).Code)
                     .FirstOrDefault()
-                    .Value;
+                    ?.Value ?? RollingStockList.First().Value;
                 View.SetChoice(RollingStockComboBox, rollingStockInfo);
                 View.SetString(WagonCount, doc.Data.Client.RollingStock.WagonQuantity);
                 if (doc.Data.Client.RollingStock.AdministrationOwner != null)
@@ -713,11 +713,11 @@ namespace ZalleDor.Controller.Doc
             document.Data.Client.Executor.Phone = View.String(RecipientTel);
             
             var listSignatories = SignatoriesTblController.RaSignatories;
-            // With no signatories in the table, Managers is left as it was, so removing every
-            // signatory does not clear the list saved earlier.
+            // Managers is rebuilt from the table, so removing every signatory clears the list
+            // saved earlier.
+            document.Data.Client.Managers = new List<UzDoc_Manager>();
             if (listSignatories != null && listSignatories.Count > 0)
             {
-                document.Data.Client.Managers = new List<UzDoc_Manager>();
                 foreach (var sig in listSignatories)
                 {
                     var person = new UzDoc_Manager();

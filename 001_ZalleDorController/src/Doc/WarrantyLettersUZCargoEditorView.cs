@@ -307,7 +307,8 @@ namespace ZalleDor.Controller.Doc
 
 			//--Платник UZ Cargo Poland
 			if (doc.Data.Client.Agreement != null)
-				View.SetChoice(PayerCodeComboBox, PayerCodeToList.FirstOrDefault(x => x.Value.Equals(doc.Data.Client.Agreement.PayerCode)).Value);
+				View.SetChoice(PayerCodeComboBox, PayerCodeToList.FirstOrDefault(x => x.Value.Equals(doc.Data.Client.Agreement.PayerCode))?.Value ??
+					PayerCodeToList.First().Value);
 
 			//-- Країна навантаження
 			if (doc.Data.Client.LoadCountry != null)
@@ -384,7 +385,7 @@ namespace ZalleDor.Controller.Doc
 					.Where(x => x.Value is RollingStockInfo info
 											&& info.Code == doc.Data.Client.RollingStock.Code)
 					.FirstOrDefault()
-					.Value;
+					?.Value ?? RollingStockList.First().Value;
 				View.SetChoice(RollingStockComboBox, selectedValueKRS);
 
 				//-- Кількість вагонів
@@ -401,7 +402,7 @@ namespace ZalleDor.Controller.Doc
 							.Where(x => x.Value is WagonOwner info
 											&& info.Code == doc.Data.Client.RollingStock.Owner.Edrpou)
 							.FirstOrDefault()
-							.Value;
+							?.Value ?? WagonOwnerList.First().Value;
 						View.SetChoice(WagonOwnerComboBox, selectedValueOwner);
 					}
 

@@ -257,6 +257,9 @@ namespace ZalleDor.Controller.Editor
                 return;
             }
 
+            if (Document == null || Document.ConsignmentDocumentData.Content.BlankInfo == null)
+                return;
+
             if (Document.ConsignmentDocumentData.Content.BlankInfo.Code == "79" && SmgsTransitionalPeriod.Instance.After)
                 {
                     ViewManager.MessageBox(SmgsTransitionalPeriod.Instance.ErrorMessage, "Створення документу", ModalResult.Ok, MessagePriority.High);

@@ -66,7 +66,7 @@ namespace ZalleDor.Controller.Nsi {
                 if (!data.MoreAvailable) {
                     break;
                 }
-                start += 51;
+                start += 50;
             }
             return res;
         }

@@ -64,8 +64,8 @@ namespace ZalleDor.Controller.Nsi
         {
             var eoNumbers = new List<EOrderLoadNumberBriefInfo>();
 
-            // Next Start is the previous one plus 101 while Count is 100, so pages begin at 0,
-            // 101, 202 and so on.
+            // Next Start is the previous one plus 100 while Count is 100, so pages begin at 0,
+            // 100, 200 and so on.
             int start = 0;
             do
             {
@@ -103,7 +103,7 @@ namespace ZalleDor.Controller.Nsi
                         SenderInfo = item.Sender,
                         RecipientInfo = item.Recipient,
                         PayerInfo = item.Payer,
-                        NameOfWagonProperty = Profile.NsiStorage.FiniteDomainsRefCodes2.Find("WAGON_PROPERTY_EORDER").FirstOrDefault(t => t.Code.Equals(item.Wagon.Property)).Name_ua,                        
+                        NameOfWagonProperty = Profile.NsiStorage.FiniteDomainsRefCodes2.Find("WAGON_PROPERTY_EORDER").FirstOrDefault(t => t.Code.Equals(item.Wagon.Property))?.Name_ua,                        
                         EOrderId = item.EOId,
                         EOrderIdMessplane = item.EOIdent,
                         EOrderLoadId = item.Id,
@@ -124,7 +124,7 @@ namespace ZalleDor.Controller.Nsi
                 if (!result.MoreAvailable)
                     break;
                 else
-                    start += 101;
+                    start += 100;
 
             } while (true);    
 

@@ -56,8 +56,8 @@ namespace ZalleDor.Controller.Nsi
             int start = 0;
             do
             {
-                // Next Start is the previous one plus 1001 while Count is 1000, so pages begin at
-                // 0, 1001, 2002 and so on.
+                // Next Start is the previous one plus 1000 while Count is 1000, so pages begin at
+                // 0, 1000, 2000 and so on.
                 var query = new PagedQuery()
                 {
                     IndexRange = new IndexRange()
@@ -84,7 +84,7 @@ namespace ZalleDor.Controller.Nsi
                 if (!result.MoreAvailable)
                     break;
                 else
-                    start += 1001;
+                    start += 1000;
 
             } while (true);
 

@@ -65,6 +65,9 @@ namespace ZalleDor.Controller.Nsi
         {
             if (null == coverCode || 0 == coverCode.Count())
             {
+                var data = Profile.NsiStorage.CoverDocType.Find().Select(item => item.Name).ToList();
+                data.Insert(0, "");
+                (View as INsiPickExView).FilterSource = data;
                 View.SetChoiceText(FilterTypeCombo, "");
                 View.SetReadonly(FilterTypeCombo, false);
             }

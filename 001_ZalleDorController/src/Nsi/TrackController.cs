@@ -92,7 +92,7 @@ namespace ZalleDor.Controller.Nsi
                     break;
                 }
 
-                start += 101;
+                start += 100;
             }
             return items;
         }

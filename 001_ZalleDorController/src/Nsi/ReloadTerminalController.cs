@@ -120,7 +120,7 @@ namespace ZalleDor.Controller.Nsi
         } 
 
         /// <summary>
-        /// Next Start is the previous one plus 26 while Count is 25, so pages begin at 0, 26, 52
+        /// Next Start is the previous one plus 25 while Count is 25, so pages begin at 0, 25, 50
         /// and so on.
         /// </summary>
         private List<ReloadTerminalInfo> GetTerminalsUnits()
@@ -157,7 +157,7 @@ namespace ZalleDor.Controller.Nsi
                 if (!result.MoreAvailable)
                     break;
                 else
-                    start += 26;
+                    start += 25;
 
             } while (true);            
 

@@ -364,9 +364,9 @@ namespace ZalleDor.Controller.Nsi
                     break;
                 }
 
-                // The start moves by 26 while each page asks for 25 rows, e.g. pages start at 0,
-                // 26, 52.
-                startIndex += 26;
+                // The start moves by 25 as each page asks for 25 rows, e.g. pages start at 0,
+                // 25, 50.
+                startIndex += 25;
             }
 
             return WagonUnits;

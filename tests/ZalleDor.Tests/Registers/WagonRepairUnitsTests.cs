@@ -50,5 +50,26 @@ namespace ZalleDor.Tests.Registers
                 Assert.Equal("VChD-2", filters[2]["COMPANY_NAME"]);
             }
         }
+
+        [Fact]
+        public void APageOf25IsFollowedByTheOneStartingAt25()
+        {
+            using (var host = new RegisterHost())
+            {
+                var starts = new List<int>();
+                host.ProfileMembers["get_DocumentService"] = a => Stand<IService>.Make(null, new Dictionary<string, Func<object[], object>>
+                {
+                    { "GetNsiWagonRepairUnits", x =>
+                        {
+                            starts.Add(((PagedQuery)x[0]).IndexRange.Start);
+                            return new NsiPagedArray<WagonRepairUnit> { Items = new WagonRepairUnit[0], MoreAvailable = starts.Count == 1 };
+                        } },
+                });
+                new WagonRepairUnitsView(host, new NsiController(host)).ShowDialog();
+                ((Form)host.Views.WagonRepairUnitView()).Hide();
+
+                Assert.Equal(new[] { 0, 25 }, starts);
+            }
+        }
     }
 }

@@ -135,6 +135,14 @@ namespace ZalleDor.Controller.Options
                 Logger.Instance.Log(Logger.MessageType.ERROR,
                     string.Format("SenderInfo is initialized unsuccessfully: {0}", ex));
             }
+            catch (TimeoutException ex)
+            {
+                this.Profile.TicketServerClientInstance.ProgramState =
+                    LordaLia.TicketServer.Client.ProgramStateList.OFFLINE;
+                this.ViewManager.NetworkStatus = NetworkStatus.Timeout;
+                Logger.Instance.Log(Logger.MessageType.ERROR,
+                    string.Format("SenderInfo is initialized unsuccessfully: {0}", ex));
+            }
 
             // A null result here covers a missing service, a thrown call and a null reply alike.
             // Each of these leads to the locally saved copy.

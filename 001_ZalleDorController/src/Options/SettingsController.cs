@@ -251,8 +251,9 @@ namespace ZalleDor.Controller.Options {
             if (View.Flag(NameDate)) this.Profile.Settings.UI.ExportDocumentName |= UISettings.ExportDocumentNameType.Date;
 
             // Registers are notified only when the page size actually changes.
-            var itemsPerPageInRegister = int.Parse(View.String(ItemsPerPageInRegister));
-            if (itemsPerPageInRegister != this.Profile.Settings.ItemsPerPageInRegister) {
+            int itemsPerPageInRegister;
+            if (int.TryParse(View.String(ItemsPerPageInRegister), out itemsPerPageInRegister) &&
+                itemsPerPageInRegister != this.Profile.Settings.ItemsPerPageInRegister) {
                 this.Profile.Settings.ItemsPerPageInRegister = itemsPerPageInRegister;
                 UpdateRegisters.Invoke(this, null);
             }

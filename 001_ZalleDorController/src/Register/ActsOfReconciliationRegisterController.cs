@@ -71,9 +71,9 @@ namespace ZalleDor.Controller.Register
                 splash.SplashShow();
                 try
                 {
-                    // The local store is cleared before downloading. If the download fails
-                    // partway, the store holds only the acts saved up to that point.
-                    Profile.ActsStorage.CleanDB(true, false);
+                    // Acts are downloaded first; the local store is cleared and rewritten only
+                    // after the whole download succeeds.
+                    List<Action> saves = new List<Action>();
                     int offset = 0;
                    
                     // Pages of 20 are fetched until the service returns a null or empty page;
@@ -98,18 +98,19 @@ namespace ZalleDor.Controller.Register
 
                                 // The header is saved even when the printable body is null;
                                 // viewing such an act then has no stored body to show.
-                                Profile.ActsStorage.SaveAct(newAct);
+                                saves.Add(() => Profile.ActsStorage.SaveAct(newAct));
 
                                 if (act.SignatureInfo != null)
                                 {
                                     foreach (LordaLia.UzDocuments.SignerInfo sign in act.SignatureInfo)
                                     {
-                                        Profile.ActsStorage.SaveActSigner(new ActSignerInfo(sign, (int)ProviderType.Own));
+                                        ActSignerInfo signer = new ActSignerInfo(sign, (int)ProviderType.Own);
+                                        saves.Add(() => Profile.ActsStorage.SaveActSigner(signer));
                                     }
                                 }
                                 
                                 if(htmlAct != null)
-                                    Profile.ActsStorage.SaveActBody(newAct.Id, htmlAct, (int)ProviderType.Own);
+                                    saves.Add(() => Profile.ActsStorage.SaveActBody(newAct.Id, htmlAct, (int)ProviderType.Own));
                             }
                         }
                         else
@@ -117,6 +118,10 @@ namespace ZalleDor.Controller.Register
                             break;
                         }
                     }
+
+                    Profile.ActsStorage.CleanDB(true, false);
+                    foreach (Action save in saves)
+                        save();
 
                     // Runs only after a full successful download; on an error the grid is not
                     // refreshed.

@@ -53,5 +53,28 @@ namespace ZalleDor.Tests.Registers
                 Assert.Equal(new[] { "7231" }, signed);
             }
         }
+
+        [Fact]
+        public void ASyncOfTheReconciliationActsThatLosesTheConnectionKeepsTheStoredActs()
+        {
+            using (var host = new RegisterHost())
+            {
+                host.ProfileMembers["get_ActsStorage"] = a => host.Storage.ActsStorage;
+                host.ProfileMembers["get_IsLoggedIn"] = a => true;
+                host.ProfileMembers["get_TicketServerClientInstance"] = a => new LordaLia.TicketServer.Client.TicketServerClient(Stand<LordaLia.ITicketServer.ITicketService>.Make(null), null) { ProgramState = LordaLia.TicketServer.Client.ProgramStateList.Online };
+                host.ProfileMembers["get_DocumentService"] = a => Stand<IService>.Make(null, new Dictionary<string, Func<object[], object>>
+                {
+                    { "CFD_GetActChanges", x => { throw new System.ServiceModel.CommunicationException(); } },
+                });
+                host.ViewMembers["ErrorBox"] = a => ModalResult.OK;
+                host.Storage.ActsStorage.SaveAct(new ActPartialDocument { Id = "7231", DocumentNumber = "АЗ-1", State = ArmCFDState.SignedUz, Type = (int)ProviderType.Own });
+                var reconciliation = new ActsOfReconciliationRegisterController(host, null) { RegisterView = host.Views.ActsOfReconciliationRegisterView() };
+                host.Select(MainWindowInterfaceType.ActsOfReconciliationRegister, reconciliation.RegisterView, 0);
+
+                ((IDocumentRegisterActions)reconciliation.RegisterView).Sync.Emit(this, EventArgs.Empty);
+
+                Assert.Equal(new[] { "7231" }, host.Storage.ActsStorage.GetAllActs(false).Select(x => x.Id));
+            }
+        }
     }
 }

@@ -63,10 +63,9 @@ namespace ZalleDor.Controller.Register
 
                 try
                 {
-                    // The local acts table is cleared before any page is fetched, so a failure
-                    // partway through leaves only the pages saved so far until the next successful
-                    // refresh.
-                    Profile.ActsStorage.CleanDB(false, true);
+                    // The local acts table is cleared only after every page has been fetched, so a
+                    // failure partway through keeps the previous local copy.
+                    var saves = new List<Action>();
 
                     // Pages the change feed by offset: each request asks for up to 20 headers
                     // starting at id, and the loop ends on the first null or empty page. For
@@ -91,25 +90,31 @@ namespace ZalleDor.Controller.Register
                                 var ci = ((LordaLia.UzDocuments.ICFDService_Hub)Profile.DocumentService).CFD_GetActClientManagers(part_doc.Id);
                                 var calc = ((LordaLia.UzDocuments.ICFDService_Hub)Profile.DocumentService).CFD_Print(part_doc.Id, ci);
 
-                                // The header is saved before signers and body so that both can
-                                // refer to an act already stored under part_doc.Id.
-                                Profile.ActsStorage.SaveAct(part_doc);
-
-                                if (element.SignatureInfo != null)
+                                saves.Add(() =>
                                 {
-                                    foreach (var signature in element.SignatureInfo)
+                                    // The header is saved before signers and body so that both can
+                                    // refer to an act already stored under part_doc.Id.
+                                    Profile.ActsStorage.SaveAct(part_doc);
+
+                                    if (element.SignatureInfo != null)
                                     {
-                                        Profile.ActsStorage.SaveActSigner(new ActSignerInfo(signature, 2));
+                                        foreach (var signature in element.SignatureInfo)
+                                        {
+                                            Profile.ActsStorage.SaveActSigner(new ActSignerInfo(signature, 2));
+                                        }
                                     }
-                                }
-                                // Acts with no printed body are still stored, and viewing such an
-                                // act reads an empty or missing body.
-                                if (calc != null)
-                                    Profile.ActsStorage.SaveActBody(part_doc.Id, calc, 2);
+                                    // Acts with no printed body are still stored, and viewing such an
+                                    // act reads an empty or missing body.
+                                    if (calc != null)
+                                        Profile.ActsStorage.SaveActBody(part_doc.Id, calc, 2);
+                                });
                             }
                         }
                         else break;
                     }
+                    Profile.ActsStorage.CleanDB(false, true);
+                    foreach (var save in saves)
+                        save();
                     // Reloads the grid from local storage only after every page has been saved.
                     ForceUpdate();
                 }

@@ -58,6 +58,7 @@ namespace ZalleDor.Controller.Register
                 // type.
                 View.SetChoice(_documentType, TypesDoc.FirstOrDefault(x => ((x.Value as DocumentKindBrief)?.id) == info.DocumentType).Value);
             }
+            else View.SetChoice(_documentType, null);
 
         }
         void FillAdjacentSearchInfoFromView(AdjacentSearchInfo info)

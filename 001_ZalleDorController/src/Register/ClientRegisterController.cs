@@ -169,7 +169,7 @@ namespace ZalleDor.Controller.Register
                     else
                     {
                         // Stays true until the user ticks Remember in the dialog. After that, the
-                        // last answer given applies to every remaining recipient without asking.
+                        // last answer given applies to every remaining matching recipient without asking.
                         bool isAskForRelevance = true;
                         ModalResult result = ModalResult.Yes;
                         foreach (var client in listOfRecipientsFromWOS)
@@ -189,7 +189,7 @@ namespace ZalleDor.Controller.Register
                                 IfRecipientExists(client, armClientsFromBD, ref oid, ref isAskForRelevance);
                             }
 
-                            switch (result)
+                            switch (oid == null ? ModalResult.No : result)
                             {
                                 // Yes overwrites the matched record by its OID. With no match, oid
                                 // is null and the recipient is added.

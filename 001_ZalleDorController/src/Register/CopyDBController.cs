@@ -132,7 +132,7 @@ namespace ZalleDor.Controller.Register
                 return;
             }
 
-            bool success = false;
+            bool success = true;
 
             string directory = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
             // The saved backup folder is used only if it still exists; otherwise the dialog starts
@@ -168,7 +168,7 @@ namespace ZalleDor.Controller.Register
                     }
                     // File names carry only the day, so a second backup on the same day uses the
                     // same name.
-                    success = Profile.DocumentStorage.BackupDB(backupDbDir + @"\documents_" + DateTime.Now.ToString("dd_MM_yyyy") + ".db3");
+                    success &= Profile.DocumentStorage.BackupDB(backupDbDir + @"\documents_" + DateTime.Now.ToString("dd_MM_yyyy") + ".db3");
                     Logger.Instance.Log(Logger.MessageType.Information, "BackupDocumentsDB is done.");
 
                     //бекап бази супровідних документів
@@ -193,7 +193,7 @@ namespace ZalleDor.Controller.Register
                 {
                     Logger.Instance.Log(Logger.MessageType.Information, "Start BackupFD92DB.");
                     splash.SetMessage("Створення резервної копії бази \"ФДУ - 92\"...");
-                    success = Profile.FDU92Storage.BackupDB(backupDbDir + @"\fdu92_" + DateTime.Now.ToString("dd_MM_yyyy") +".db3");
+                    success &= Profile.FDU92Storage.BackupDB(backupDbDir + @"\fdu92_" + DateTime.Now.ToString("dd_MM_yyyy") +".db3");
                     Logger.Instance.Log(Logger.MessageType.Information, "BackupFD92DB is done.");
                     
                     //Інформація про бекап
@@ -205,7 +205,7 @@ namespace ZalleDor.Controller.Register
                 {
                     Logger.Instance.Log(Logger.MessageType.Information, "Start BackupGU45DB.");
                     splash.SetMessage("Створення резервної копії бази \"ГУ-45\"...");
-                    success = Profile.GU45Storage.BackupDB(backupDbDir + @"\gu45_" + DateTime.Now.ToString("dd_MM_yyyy") + ".db3");
+                    success &= Profile.GU45Storage.BackupDB(backupDbDir + @"\gu45_" + DateTime.Now.ToString("dd_MM_yyyy") + ".db3");
                     Logger.Instance.Log(Logger.MessageType.Information, "BackupGU45DB is done.");
                     
                     //Інформація про бекап
@@ -217,7 +217,7 @@ namespace ZalleDor.Controller.Register
                 {
                     Logger.Instance.Log(Logger.MessageType.Information, "Start BackupGU46DB.");
                     splash.SetMessage("Створення резервної копії бази \"ГУ-46\"...");
-                    success = Profile.GU46Storage.BackupDB(backupDbDir + @"\gu46_" + DateTime.Now.ToString("dd_MM_yyyy") + ".db3");
+                    success &= Profile.GU46Storage.BackupDB(backupDbDir + @"\gu46_" + DateTime.Now.ToString("dd_MM_yyyy") + ".db3");
                     Logger.Instance.Log(Logger.MessageType.Information, "BackupGU46DB is done.");
                     
                     //Інформація про бекап
@@ -227,13 +227,14 @@ namespace ZalleDor.Controller.Register
             catch (Exception ex)
             {
                 Logger.Instance.Log(Logger.MessageType.Error, String.Format("BackupDocument is failed: {0}", ex.ToString()));
+                success = false;
             }
             finally
             {
                 splash.SplashClose();
             }
 
-            // As in deletion, success holds only the result of the last checked database.
+            // success is true only if every checked database was backed up without an exception.
             if (!success)
             {
                 Logger.Instance.Log(Logger.MessageType.Error, "BackupDocument is done with errors.");
@@ -364,8 +365,9 @@ namespace ZalleDor.Controller.Register
                 }
                 catch(Exception ex)
                 {
-                    // Only the message is logged, and the user gets no error box on an exception.
+                    // The message is logged and the user gets an error box on an exception.
                     Logger.Instance.Log(Logger.MessageType.Error, ex.Message);
+                    ViewManager.MessageBox("Помилка при відновленні бази", "Помилка", ModalResult.OK);
                 }
                 // The splash is hidden after both the success path and the exception path.
                 splashView.SplashHide();

@@ -80,7 +80,7 @@ namespace ZalleDor.Controller.Register
 
     			// Only the first match is used; an unknown code clears the name and leaves the
     			// code field as it was.
-    			CoverDocTypeBriefInfo typeInfo = Profile.NsiStorage.CoverDocType.FindByCode(Settings.CoverSearchInfo.coverDocSearchInfo.TypeCode, null).FirstOrDefault();
+    			CoverDocTypeBriefInfo typeInfo = Profile.NsiStorage.CoverDocType.FindByCode(info.coverDocSearchInfo.TypeCode, null).FirstOrDefault();
 
     			if (typeInfo == null)
     				View.SetString(type_name, string.Empty);
@@ -93,7 +93,7 @@ namespace ZalleDor.Controller.Register
             {
                 View.SetRadioButton(optionSMGS, true);
 
-                CoverDocSmgsTypeBriefInfo typeInfoSmgs = Profile.NsiStorage.CoverDocSmgsType.FindByCode(Settings.CoverSearchInfo.coverDocSearchInfo.TypeCodeSmgs, null).FirstOrDefault();
+                CoverDocSmgsTypeBriefInfo typeInfoSmgs = Profile.NsiStorage.CoverDocSmgsType.FindByCode(info.coverDocSearchInfo.TypeCodeSmgs, null).FirstOrDefault();
 
                 if (typeInfoSmgs == null)
                     View.SetString(type_name, string.Empty);
@@ -150,7 +150,7 @@ namespace ZalleDor.Controller.Register
                 RegistrationTo = MaxToday(GetDate(created_to)).ToDateTimeStr(),
 
                 ValidFrom = MinToday(GetDate(start_from)).ToDateTimeStr(),
-                ValidTo = MinToday(GetDate(start_to)).ToDateTimeStr()
+                ValidTo = MaxToday(GetDate(start_to)).ToDateTimeStr()
 			};
 		}
 
@@ -246,15 +246,16 @@ namespace ZalleDor.Controller.Register
             {
                 CoverDocTypeBriefInfo typeInfo;
 
-                // An empty code opens the picker unfiltered; otherwise the current code and name
-                // are passed so the picker starts on them. GU codes are numeric, so the text is
-                // parsed as an int here.
-                if (string.IsNullOrEmpty(View.String(type_code)))
+                // An empty or non-numeric code opens the picker unfiltered; otherwise the current
+                // code and name are passed so the picker starts on them. GU codes are numeric, so
+                // the text is parsed as an int here.
+                int parsedCode;
+                if (string.IsNullOrEmpty(View.String(type_code)) || !int.TryParse(View.String(type_code), out parsedCode))
                     typeInfo = _CoverDocTypePicker.Ask("");
                 else
                     typeInfo = _CoverDocTypePicker.Ask(new CoverDocTypeBriefInfo
                     {
-                        Code = int.Parse(View.String(type_code)),
+                        Code = parsedCode,
                         Name = View.String(type_name)
                     });
 

@@ -1051,7 +1051,7 @@ namespace ZalleDor.Controller.Register
                     // The splash is shown again on every pass, because CanBeDeleted and
                     // DeleteDraft hide or close it.
                     splash.SplashShow();
-                    if (CanBeDeleted(item, splash))
+                    if (!CanBeDeleted(item, splash))
                     {
                         countrem += DeleteDraft(item, splash);
                     }

@@ -101,5 +101,31 @@ namespace ZalleDor.Tests.Registers
                 }
             }
         }
+
+        [Fact]
+        public void DeletingCheckedCoversHidesTheOneANoteRefersToAndDeletesTheOther()
+        {
+            SynchronizationContext.SetSynchronizationContext(new SynchronizationContext());
+            using (var host = new RegisterHost())
+            {
+                var pdf = File.ReadAllBytes(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../018_ZalleDor/Help.pdf"));
+                var ids = new[] { "6001", "6002" }.Select(id => host.Storage.CoversStorage.Save(id, new CoverMetadata { Name = "PL-" + id, Description = "PL-" + id, RegistrationNumber = "PL-" + id, Type = new CoverDocTypeInfo { Code = "320" }, BlankType = 0, Revision = 1, ValidFrom = new DateTime(2026, 12, 1), ValidTo = new DateTime(2026, 12, 31) }, new MemoryStream(pdf), null)).ToArray();
+                host.Storage.CoversStorage.SaveIsCheckedDocument(string.Join(", ", ids), 1);
+                var note = WagonsOperationsSyncTests.HubNote("5101", "AcceptedStateName", "53000011");
+                note.Content.CoverDocs = new List<LordaLia.WebOffice.Dom.CoverDocInfo> { new LordaLia.WebOffice.Dom.CoverDocInfo { Id = "6001", RegistrationNumber = "PL-6001", TypeCode = "320" } };
+                host.Storage.DocumentStorage.SaveDocument(new ArmConsignmentDocument { State = ZalleDor.Dom.Nsi.ArmDocumentStates.Accepted, ConsignmentDocumentData = note }, null);
+                var deleted = new List<string>();
+                host.ProfileMembers["get_DocumentService"] = a => Stand<IService>.Make(null, new Dictionary<string, Func<object[], object>> { { "DeleteCoverDoc", x => { deleted.Add((string)x[0]); return null; } } });
+                var view = host.Views.CoversRegisterView();
+                new CoversRegisterController(host, new NsiController(host)).RegisterView = view;
+                host.Select(MainWindowInterfaceType.CoversRegister, view, 0);
+
+                view.Delete.Emit(this, EventArgs.Empty);
+
+                Assert.Equal(new[] { "6002" }, deleted);
+                Assert.NotNull(host.Storage.CoversStorage.ByWosId("6001"));
+                Assert.Null(host.Storage.CoversStorage.ByWosId("6002"));
+            }
+        }
     }
 }

@@ -56,8 +56,7 @@ namespace ZalleDor.Controller.Register
 
         private void DeleteDBCont()
         {
-            // At least one database must be checked; otherwise nothing would run and success would
-            // stay false.
+            // At least one database must be checked; otherwise nothing would run.
             if (!View.IsChecked(DocumentsDB) && !View.IsChecked(FD92DB) && !View.IsChecked(GU45DB) && !View.IsChecked(GU46DB))
             {
                 ViewManager.MessageBox("Не обрано жодного типу документу", "Помилка", ModalResult.OK);
@@ -73,7 +72,7 @@ namespace ZalleDor.Controller.Register
                                        MessagePriority.Second, ModalResult.Yes | ModalResult.No | ModalResult.Cancel) !=
                 ModalResult.Yes) return;
 
-            bool success = false;
+            bool success = true;
             var splash = ViewManager.EditorSplashView();
             try
             {
@@ -88,33 +87,33 @@ namespace ZalleDor.Controller.Register
                         Profile.CoversStorage.DeleteUnrelatedOldCoverFiles();
                         Profile.CoversStorage.SetCoversRevision(2);
                     }
-                    // Each later checked database overwrites success, so the final message
-                    // reflects only the last database processed.
-                    success = Profile.DocumentStorage.DeleteDBContent(dateTo, Profile.CoversStorage);
+                    // Each checked database's result is combined into success, so the final message
+                    // reflects every database processed.
+                    success &= Profile.DocumentStorage.DeleteDBContent(dateTo, Profile.CoversStorage);
                 }
                 if (View.IsChecked(FD92DB))
                 {
                     splash.SetMessage("Вилучення документів з бази \"ФДУ - 92\"...");
                     Logger.Instance.Log(Logger.MessageType.Information, String.Format("Delete old FDU92 from DB to {0}", dateTo.ToString("MM/dd/yyyy")));
-                    success = Profile.FDU92Storage.DeleteDBContent(dateTo);
+                    success &= Profile.FDU92Storage.DeleteDBContent(dateTo);
                 }
                 if (View.IsChecked(GU45DB))
                 {
                     splash.SetMessage("Вилучення документів з бази \"ГУ-45\"...");
                     Logger.Instance.Log(Logger.MessageType.Information, String.Format("Delete old GU45 from DB to {0}", dateTo.ToString("MM/dd/yyyy")));
-                    success = Profile.GU45Storage.DeleteDBContent(dateTo);
+                    success &= Profile.GU45Storage.DeleteDBContent(dateTo);
                 }
                 if (View.IsChecked(GU46DB))
                 {
                     splash.SetMessage("Вилучення документів з бази \"ГУ-46\"...");
                     Logger.Instance.Log(Logger.MessageType.Information, String.Format("Delete old GU46 from DB to {0}", dateTo.ToString("MM/dd/yyyy")));
-                    success = Profile.GU46Storage.DeleteDBContent(dateTo);
+                    success &= Profile.GU46Storage.DeleteDBContent(dateTo);
                 }
             }
             catch(Exception ex)
             {
-                // An exception leaves success at its last value, so a failure after an earlier
-                // successful deletion can still report success.
+                // An exception marks the whole operation as failed.
+                success = false;
                 Logger.Instance.Log(Logger.MessageType.Error, String.Format("DeleteDBContent is fail: {0}", ex));
             }
             finally

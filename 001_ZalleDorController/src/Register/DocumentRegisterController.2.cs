@@ -285,7 +285,7 @@ namespace ZalleDor.Controller.Register
 					ISplashView view = ViewManager.EditorSplashView();
 					view.SetMessage("Збереження візуальних форм");
 					view.SplashShow();
-					foreach (ZalleDor.UI.Controls.DataViews.DocumentView docView in allChecked)
+					foreach (ZalleDor.UI.Controls.DataViews.DocumentView docView in allChecked ?? Enumerable.Empty<ZalleDor.UI.Controls.DataViews.DocumentView>())
 					{
 						ArmConsignmentDocument doc = Profile.DocumentStorage.GetFullDocument(docView.Source);
 						byte[] visualForm = GetVisualForm(docView.Source, false);

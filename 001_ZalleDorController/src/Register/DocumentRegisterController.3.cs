@@ -34,10 +34,9 @@ namespace ZalleDor.Controller.Register
         {
             // The length of the selection flags decides which sections can be read. Indices 0 to
             // 10 are always read when copyAll is false. Indices 11 to 15 are read only when there
-            // are more than 11 flags, and 16 only when there are more than 16. An array of 12
-            // flags therefore handles sections 11 to 15 and skips 16. The call reads Count() on
-            // the array before any null check.
-            int countParams = list.Count();
+            // are more than 11 flags, and 16 only when there are more than 16. A null array
+            // counts as having no flags.
+            int countParams = list != null ? list.Count() : 0;
             ArmConsignmentDocument newDoc = new ArmConsignmentDocument();
             // The draft always starts at revision 0 with the draft state name and the current
             // time. Nothing of the source's state history carries over.
@@ -497,15 +496,14 @@ namespace ZalleDor.Controller.Register
                         }
                         if (oldDoc.ConsignmentDocumentData.Content.CimInfo.TranshipmentStation != null)
                         {
-                            // The transshipment station also rebuilds its administration and reads
-                            // it without a null check. A transshipment station with no
-                            // administration throws here.
+                            // The transshipment station also rebuilds its administration when the
+                            // source station has one.
                             newDoc.ConsignmentDocumentData.Content.CimInfo.TranshipmentStation = new LordaLia.WebOffice.Dom.Nsi.Station
                             {
                                 EsrCode = oldDoc.ConsignmentDocumentData.Content.CimInfo.TranshipmentStation.EsrCode,
                                 Name = oldDoc.ConsignmentDocumentData.Content.CimInfo.TranshipmentStation.Name,
                                 GermanName = oldDoc.ConsignmentDocumentData.Content.CimInfo.TranshipmentStation.GermanName,
-                                RailwayAdministration = new RailwayAdministration
+                                RailwayAdministration = oldDoc.ConsignmentDocumentData.Content.CimInfo.TranshipmentStation.RailwayAdministration == null ? null : new RailwayAdministration
                                 {
                                     Code = oldDoc.ConsignmentDocumentData.Content.CimInfo.TranshipmentStation.RailwayAdministration.Code,
                                     Name = oldDoc.ConsignmentDocumentData.Content.CimInfo.TranshipmentStation.RailwayAdministration.Name

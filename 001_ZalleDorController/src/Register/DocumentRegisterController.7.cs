@@ -729,9 +729,9 @@ namespace ZalleDor.Controller.Register
 
             if (Directory.Exists(string.Format("{0}", dlg.FileName)))
             {
-                // OpenOrCreate does not truncate, so writing shorter data over an existing longer
-                // file leaves its old tail bytes in place.
-                using (var fileStream = new FileStream(string.Format("{0}\\{1}", dlg.FileName, doc), FileMode.OpenOrCreate))
+                // Create truncates an existing file, so none of its old bytes remain after the
+                // new data.
+                using (var fileStream = new FileStream(string.Format("{0}\\{1}", dlg.FileName, doc), FileMode.Create))
                 {
                     fileStream.Write(data, 0, data.Length);
                 }

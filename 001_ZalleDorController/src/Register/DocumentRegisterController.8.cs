@@ -389,6 +389,8 @@ namespace ZalleDor.Controller.Register
                         splash.SplashHide();
                         ViewManager.MessageBox($"Не вдалось оновити документ після відправки. {exc.Detail.Errors[0].Message}", @"Помилка",
                             UI.Interface.ModalResult.Ok, UI.Interface.MessagePriority.Warning);
+                        armDoc.ConsignmentDocumentData.OID = consignmentDocumentData.OID;
+                        armDoc.ConsignmentDocumentData.Revision = consignmentDocumentData.Revision;
                         Profile.DocumentStorage.SaveDocument(armDoc, Profile.SignerManager);
                         Profile.DocumentStorage.DeleteModifiedDocumentBody(doc);
                         ViewManager.MessageBox(@"Даний документ було відправлено на сервер, але не вдалось виконати оновлення документу", @"Відправка перевізного документа",

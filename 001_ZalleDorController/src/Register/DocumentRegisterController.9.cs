@@ -584,6 +584,7 @@ namespace ZalleDor.Controller.Register
 						   splash.SplashHide();
                      ViewManager.MessageBox("Документ було успішно оновлено. Для розкредитування документу спробуйте ще раз",
                      "Відправка відомостей одержувача", ModalResult.OK, MessagePriority.Info);
+                     continue;
                   }
 
                   if (needSendWithSign)

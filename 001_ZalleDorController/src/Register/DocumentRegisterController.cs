@@ -533,14 +533,19 @@ namespace ZalleDor.Controller.Register
             Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("uk-UA");
             // Once nothing is left to poll the timer is parked at Infinite, so ticks stop until
             // AddDocumentToAsyncUpdate starts it again.
-            if (_DocumentsToUpdate.Count == 0)
+            List<ArmConsignmentDocument> pending;
+            lock (_DocumentsToUpdate)
             {
-                _UpdateDocumentsTimer.Change(Timeout.Infinite, Timeout.Infinite);
-                return;
+                if (_DocumentsToUpdate.Count == 0)
+                {
+                    _UpdateDocumentsTimer.Change(Timeout.Infinite, Timeout.Infinite);
+                    return;
+                }
+                pending = new List<ArmConsignmentDocument>(_DocumentsToUpdate);
             }
-            string[] ids = new string[_DocumentsToUpdate.Count];
+            string[] ids = new string[pending.Count];
             int i = 0;
-            foreach (var doc in _DocumentsToUpdate)
+            foreach (var doc in pending)
                 ids[i++] = doc.ConsignmentDocumentData.OID;
             LordaLia.WebOffice.Dom.Core.ConsignmentDocumentData[] docs;
             try
@@ -562,13 +567,13 @@ namespace ZalleDor.Controller.Register
                 return;
             }
             bool refresh = false;
-            // Walks backwards so RemoveAt(i) does not shift the indexes still to be visited or
-            // break the pairing with docs[i].
-            for (i = _DocumentsToUpdate.Count - 1; i >= 0; i--)
+            // Walks the snapshot taken above, so removals from the shared list do not shift the
+            // indexes still to be visited or break the pairing with docs[i].
+            for (i = pending.Count - 1; i >= 0; i--)
             {
-                var doc = _DocumentsToUpdate[i];
+                var doc = pending[i];
                 // Assumes the server returns documents in the same order and count as the ids
-                // array built from _DocumentsToUpdate, so docs[i] matches _DocumentsToUpdate[i];
+                // array built from pending, so docs[i] matches pending[i];
                 // reordering either side pairs the wrong revisions.
                 var docData = docs[i];
                 // Only a strictly newer server revision is saved locally; a document whose
@@ -576,7 +581,8 @@ namespace ZalleDor.Controller.Register
                 if (docData.Revision > doc.ConsignmentDocumentData.Revision)
                 {
                     SaveDocument(doc, docData);
-                    _DocumentsToUpdate.RemoveAt(i);
+                    lock (_DocumentsToUpdate)
+                        _DocumentsToUpdate.Remove(doc);
                     refresh = true;
                 }
             }
@@ -606,13 +612,16 @@ namespace ZalleDor.Controller.Register
                 return;
             // Contains prevents queuing the same document object twice, which would request its id
             // twice per tick.
-            if (!_DocumentsToUpdate.Contains(doc))
+            lock (_DocumentsToUpdate)
             {
-                _DocumentsToUpdate.Add(doc);
+                if (!_DocumentsToUpdate.Contains(doc))
+                {
+                    _DocumentsToUpdate.Add(doc);
+                }
+                // Every call restarts the schedule: the first poll comes 20 seconds later and then
+                // every 120 seconds.
+                _UpdateDocumentsTimer.Change(TimeSpan.FromSeconds(20.0), TimeSpan.FromSeconds(120.0));
             }
-            // Every call restarts the schedule: the first poll comes 20 seconds later and then
-            // every 120 seconds.
-            _UpdateDocumentsTimer.Change(TimeSpan.FromSeconds(20.0), TimeSpan.FromSeconds(120.0));
         }
         private System.Xml.Serialization.XmlSerializer _DocumentCopier = new System.Xml.Serialization.XmlSerializer(typeof(ZalleDor.Dom.ArmConsignmentDocument));
         private ZalleDor.Util.CommandDispatcher _Dispatcher = new ZalleDor.Util.CommandDispatcher("DocumentRegisterDispatcher");

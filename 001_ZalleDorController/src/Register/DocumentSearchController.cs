@@ -636,9 +636,10 @@ namespace ZalleDor.Controller.Register
 				View.SetReadonly(StatusFromDate, true);
 				View.SetReadonly(StatusToDate, true);
             }
-			// Only the start of the planned loading period is restored here, although both ends
-			// are written back when the dialog closes.
+			// Both ends of the planned loading period are restored here, and both are written back
+			// when the dialog closes.
 			View.SetDateTimePicker(PlanLoadFrom, info.PlanLoadDateStart?.ToDateOrNull());
+			View.SetDateTimePicker(PlanLoadTo, info.PlanLoadDateEnd?.ToDateOrNull());
 
 			View.SetString(CarriageNumber, info.CarriageNumber);
 			View.SetString(ContainerNumber, info.ContainerNumber);
@@ -953,7 +954,7 @@ namespace ZalleDor.Controller.Register
 			view.SelectSender += SelectSender;
 
 			// Focus on the status date pickers runs the same check as an operation change, which
-			// sets read-only state from the operation and clears the dates.
+			// sets read-only state from the operation; the dates are kept on focus.
 			view.GotFocus += StatusFromDate.ToControl(HandlerDocumentStateLostFocus, true);
 			view.GotFocus += StatusToDate.ToControl(HandlerDocumentStateLostFocus, true);
 			view.LostFocus += CargoEtnsgCode.ToControl(HandlerEtnsgLostFocus);
@@ -1204,9 +1205,11 @@ namespace ZalleDor.Controller.Register
         private void HandlerDocumentStateLostFocus(ControlId id)
         {
 			var operation = GetSelectedOperation();
+			var keptFrom = GetDate(StatusFromDate);
+			var keptTo = GetDate(StatusToDate);
 
-            // Only the operations listed below have a status period. Every call clears both dates,
-            // even when the same operation is chosen again.
+            // Only the operations listed below have a status period. Every operation change clears
+            // both dates, even when the same operation is chosen again.
             if (operation == null)
             {
                 SetEnabledPeriodStatus(false);
@@ -1236,6 +1239,11 @@ namespace ZalleDor.Controller.Register
                         break;
                 }
             }
+			if (id != DocumentOperation)
+			{
+				View.SetDateTimePicker(StatusFromDate, keptFrom);
+				View.SetDateTimePicker(StatusToDate, keptTo);
+			}
         }
 
         private void SetEnabledPeriodStatus(bool IsEnabled)

@@ -1008,8 +1008,9 @@ namespace ZalleDor.Controller.Register
                         Logger.Instance.Log(Logger.MessageType.Debug, string.Format("Edit cover controller. Update cover document in local storage."));
                         // Save
                         splash.SetMessage("Оновлення базы даних супровідних документів");
-                        // The revision saved locally is the one returned by ReplaceCoverDoc, not
-                        // the later one returned by ReplaceCoverDocXML.
+                        // The revision saved locally is the later one returned by
+                        // ReplaceCoverDocXML.
+                        covRef.Metadata.Revision = wosHeader.Revision;
                         this.Profile.CoversStorage.Replace(covRef,
                                                 this.Profile.CoversStorage.GetDataModified(covRef.LocalId),
                                                 this.Profile.CoversStorage.GetUserDataModified(covRef.LocalId));
@@ -1650,16 +1651,14 @@ namespace ZalleDor.Controller.Register
                 // renames the string, so each preview leaves that empty file behind and writes the
                 // bytes to a separate .pdf path next to it.
                 var file = Path.ChangeExtension(Path.GetTempFileName(), ".pdf");
+                File.WriteAllBytes(file, bytes);
                 if (Useful.IsPDFHeader(bytes))
                 {
-                    File.WriteAllBytes(file, bytes);
                     ViewCtrl.SetVisible(_PDFViewerFile, true);
                     ViewCtrl.SetFileName(_PDFViewerFile, file);
                 }
-                // _TempFilePath is repointed at the temp copy even when the bytes fail the PDF
-                // header check and nothing was written there. A later File.ReadAllBytes on this
-                // path then throws, and Save or TrySaveWhenSwitch reports it as a database update
-                // error.
+                // _TempFilePath is repointed at the temp copy, which holds the bytes even when
+                // they fail the PDF header check.
                 _TempFilePath = file;
             }
             else ViewCtrl.SetVisible(_PDFViewerFile, false);

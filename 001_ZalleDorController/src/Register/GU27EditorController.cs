@@ -363,10 +363,10 @@ namespace ZalleDor.Controller.Register {
             if (selfInfo != null)
                 ProcessTransportContracts(comboBoxitems, selfInfo);
 
-            // Each item becomes a pair keyed by its ReceiverInfo.Code. The code reads
-            // ReceiverInfo.Code directly, so an item whose ReceiverInfo is null cannot be keyed
-            // here.
+            // Each item becomes a pair keyed by its ReceiverInfo.Code. Items whose ReceiverInfo
+            // is null have no code to key by and are skipped.
             var comboBoxitems2 = comboBoxitems
+                .FindAll(x => x.ReceiverInfo != null)
                 .Map(x => Cons.Make<string, object>(x.ReceiverInfo.Code, x))       // дані зі списку відправників з сервера -  представляємо парою КОд-отримувча та об`єктом
                 .ToList()
                 .Distinct();					 // видаляємо повтори кодів зі списку відправників з сервера
@@ -641,17 +641,23 @@ namespace ZalleDor.Controller.Register {
 	            }
             }
 
-            // A storage failure is only logged. The splash still closes and DocumentCreated is
-            // still raised after a failed save.
+            // A storage failure is logged and shown to the user. The splash still closes, and
+            // DocumentCreated is raised only after a successful save.
+            bool saved = false;
             try {
                 splash.SetMessage("Збереження документа...");
                 Profile.DocumentStorage.SaveDocument(_Document, Profile.SignerManager);
+                saved = true;
             } catch ( Exception ex ) {
                 Logger.Instance.Log(Logger.MessageType.Error, ex.ToString());
             }
             finally
             {
                 splash.SplashClose();    
+            }
+            if (!saved) {
+                ViewManager.MessageBox("Не вдалося зберегти документ", "Неможливо зберегти документ");
+                return;
             }
             DocumentCreated(this, new Util.EventArgs<ArmPartialConsignmentDocument>(new ArmPartialConsignmentDocument(_Document)));
         }

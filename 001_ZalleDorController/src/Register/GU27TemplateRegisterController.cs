@@ -109,9 +109,9 @@ namespace ZalleDor.Controller.Register
             Logger.Instance.Log(Logger.MessageType.Error, string.Format("Error in synchronizing document with server. {0}", Useful.FaultExceptionErrorsFaultToString(ex)));
             splash.SplashHide();
             ViewManager.MessageBox(string.Format("Не вдалось оновити документ після відправки. {0}", ex.Detail.Errors[0].Message), "Помилка", ModalResult.OK, MessagePriority.Standart);
-            // If the refresh fails, the document has already been accepted by the server. The full
-            // local document is still stored, and its edited body is dropped.
-            Profile.DocumentStorage.SaveDocument(savingDoc, Profile.SignerManager);
+            // If the refresh fails, the document has already been accepted by the server. The local
+            // document is stored with the data returned by the save, and its edited body is dropped.
+            SaveDocument(savingDoc, res);
 
             //Удаляем локальную версию отредактированного документа, т.к. теперь версия документа на сервере (или на ТФ) выше.
             Profile.DocumentStorage.DeleteModifiedDocumentBody(doc);
@@ -605,6 +605,7 @@ namespace ZalleDor.Controller.Register
       else
       {
         var state = GetStateName(SelectedEntityItem);
+        regView.Edit.Enabled = true;
         // Publish is allowed only for a correct draft that has been synced. Revoke is allowed only
         // for registered or received documents.
         regView.Publish.Enabled = state == ArmDocumentStates.CorrectDraftSync.Identifier;

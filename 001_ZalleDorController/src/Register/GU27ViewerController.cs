@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.ServiceModel;
 using System.Text;
 
@@ -380,6 +381,8 @@ namespace ZalleDor.Controller.Register
 		void ClearView()
 		{
 			View.SetString(Name, "");
+			View.SetString(Date, "");
+			View.SetString(StationWork, "");
 			View.SetString(StartStation, "");
 			View.SetString(StartCountry, "");
 			View.SetString(EndtStation, "");
@@ -561,6 +564,7 @@ namespace ZalleDor.Controller.Register
 			// Only the first wagon is shown.
 			if (gu27Doc.LoadingStructure != null
 			    && gu27Doc.LoadingStructure.Wagons != null 
+			    && gu27Doc.LoadingStructure.Wagons.Any() 
 			    && gu27Doc.LoadingStructure != null 
 			    && gu27Doc.LoadingStructure.Wagons[0] != null)
 			{
@@ -582,7 +586,7 @@ namespace ZalleDor.Controller.Register
 					View.SetString(WagonType, wagon.RollingStock.RollingStockInfo.Name);
 				}
 				// Only the first cargo of that wagon is shown.
-				if (wagon.Cargos != null && wagon.Cargos[0] != null)
+				if (wagon.Cargos != null && wagon.Cargos.Any() && wagon.Cargos[0] != null)
 				{
 					var cargo = wagon.Cargos[0];
 					if (cargo.EtsngInfo != null)

@@ -907,9 +907,18 @@ namespace ZalleDor.Controller.Register
                                 Profile.DocumentService.PCM_SavePermissionSigned(dataId, si, dataForSigning, Convert.ToBase64String(signData1));
                             }
                         }
+                        else
+                        {
+                            ViewManager.MessageBox(
+                                 "Помилка під час отримання інформації про власника криптографічного ключа",
+                                 "Відкликання документа",
+                                 ModalResult.Ok,
+                                 MessagePriority.Error);
+                            return;
+                        }
 
-                        // If no signer is loaded after the key dialog, this code still reports
-                        // success and resyncs, but nothing is signed.
+                        // Reached only when a signer was loaded after the key dialog and the
+                        // revoke document was signed and sent.
                         splashView.SetMessage("Оновлення документу після відкликання");
 
                         splashView.SplashHide();

@@ -116,19 +116,20 @@ namespace ZalleDor.Controller.Register
                         break;
                     }
 
-                    // The saved choice is compared with the display text (Key), not the stored
-                    // month key (Value), so a value like "202403" is not found here and is
-                    // replaced by the last month.
-                    if (_months_data.FindIndex(x => x.Key == Settings.MonthPlanSearchInfo.MonthPlan) < 0)
+                    // The saved choice is compared with the stored month key (Value), not the
+                    // display text (Key); a value not in the list is replaced by the last month.
+                    if (_months_data.FindIndex(x => x.Value.ToString() == Settings.MonthPlanSearchInfo.MonthPlan) < 0)
                     {
                         Settings.MonthPlanSearchInfo.MonthPlan = _months_data.Last().Value.ToString();
                         break;
                     }
 
+                    // The combo shows the display text (Key); the month key (Value) is stored.
                     var _searchString = RegisterView.ChoiceString(_MP);
-                    if (!string.IsNullOrEmpty(_searchString))
+                    var _searchIndex = _months_data.FindIndex(x => x.Key == _searchString);
+                    if (_searchIndex >= 0)
                     {
-                        Settings.MonthPlanSearchInfo.MonthPlan = _searchString;
+                        Settings.MonthPlanSearchInfo.MonthPlan = _months_data[_searchIndex].Value.ToString();
                         break;
                     }
                     break; // Финальный break

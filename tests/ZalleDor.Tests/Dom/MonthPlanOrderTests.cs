@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using System.Xml.Serialization;
 using LordaLia.MonthPlan.Data;
 using Xunit;
@@ -32,6 +33,30 @@ namespace ZalleDor.Tests.Dom
             var readWagon = Assert.Single(readDestination.Wagons);
             Assert.Equal("Піввагон", readWagon.n_rod_vag);
             Assert.Equal("5", readWagon.za_count);
+        }
+
+        /// <summary>
+        /// Плани перевезень: the month picked in the combo stays picked when the register reloads.
+        /// </summary>
+        [Fact]
+        public void PickedMonthStaysAfterReload()
+        {
+            using (var host = new ZalleDor.Tests.Registers.RegisterHost())
+            {
+                foreach (var month in new[] { "202611", "202612" })
+                    host.Storage.DocumentStorage.SaveBriefMonthPlan(new ZalleDor.Dom.MonthPlanBriefInfo { Order = new Order { uid_plan = month, number_plan = month, month_plan = month } });
+                var controller = new ZalleDor.Controller.Register.MonthPlanRegisterController(host, null);
+                var view = host.Views.PlanRegisterView();
+                controller.RegisterView = view;
+                host.Select(ZalleDor.UI.Interface.MainWindowInterfaceType.PlanRegister, view, 0);
+                var combo = ZalleDor.Tests.Registers.RegisterHost.All((System.Windows.Forms.Control)view).OfType<System.Windows.Forms.ComboBox>().Single(c => (string)c.Tag == "ID_MONTHPLAN");
+
+                combo.SelectedIndex = combo.FindStringExact("листопад 2026");
+                controller.ForceUpdate(true);
+
+                Assert.Equal("202611", host.Profile.Settings.MonthPlanSearchInfo.MonthPlan);
+                Assert.Equal("листопад 2026", combo.Text);
+            }
         }
     }
 }

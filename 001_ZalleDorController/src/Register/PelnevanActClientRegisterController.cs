@@ -46,7 +46,7 @@ namespace ZalleDor.Controller.Register
       SetStringSearch(sb, "Дата: {0}{1}", (!(string.IsNullOrEmpty(this.Settings.PelnevanActClientSearchInfo.CreateDateFrom) &&
                                            string.IsNullOrEmpty(this.Settings.PelnevanActClientSearchInfo.CreateDateTo))
                                            ? string.Format("{0}  {1}",
-                                            this.Settings.PelnevanActClientSearchInfo.CreateDateFrom != null
+                                            !string.IsNullOrEmpty(this.Settings.PelnevanActClientSearchInfo.CreateDateFrom)
                                             ? "з " + this.Settings.PelnevanActClientSearchInfo.CreateDateFrom.Remove(10) : "",
                                             this.Settings.PelnevanActClientSearchInfo.CreateDateTo != null
                                             ? "по " + this.Settings.PelnevanActClientSearchInfo.CreateDateTo.Remove(10) : "") : null));
@@ -63,7 +63,7 @@ namespace ZalleDor.Controller.Register
       SetStringSearch(sb, "Дата договору: {0}{1}", (!(string.IsNullOrEmpty(this.Settings.PelnevanActClientSearchInfo.ContractDateFrom) &&
                                                      string.IsNullOrEmpty(this.Settings.PelnevanActClientSearchInfo.ContractDateTo))
                                                      ? string.Format("{0}  {1}",
-                                                      this.Settings.PelnevanActClientSearchInfo.ContractDateFrom != null
+                                                      !string.IsNullOrEmpty(this.Settings.PelnevanActClientSearchInfo.ContractDateFrom)
                                                       ? "з " + this.Settings.PelnevanActClientSearchInfo.ContractDateFrom.Remove(10) : "",
                                                       this.Settings.PelnevanActClientSearchInfo.ContractDateTo != null
                                                       ? "по " + this.Settings.PelnevanActClientSearchInfo.ContractDateTo.Remove(10) : "") : null));
@@ -120,6 +120,8 @@ namespace ZalleDor.Controller.Register
             .Skip(i)
             .Take(2000).ToArray();
 
+        if (ids.Length == 0)
+          break;
         idsSqlVar = string.Join(", ", ids);
 
         switch (cn)

@@ -57,20 +57,19 @@ namespace ZalleDor.Controller.Register
                 var res = new StringBuilder();
 
                 // Remove(10) keeps the first ten characters and throws if a date string is shorter
-                // than that; a date that is empty but not null passes the null check and reaches
-                // Remove.
+                // than that; a date that is null or empty is skipped and never reaches Remove.
                 SetStringSearch(res, "Дата: {0}{1}", (!(string.IsNullOrEmpty(Settings.PelnevanDocClientSearchInfo.CreateDateFrom)
                       && string.IsNullOrEmpty(Settings.PelnevanDocClientSearchInfo.CreateDateTo))) ?
-                      string.Format("{0}  {1}", Settings.PelnevanDocClientSearchInfo.CreateDateFrom != null ? "з " + Settings.PelnevanDocClientSearchInfo.CreateDateFrom.Remove(10) : "",
-                      Settings.PelnevanDocClientSearchInfo.CreateDateTo != null ? ("по " + Settings.PelnevanDocClientSearchInfo.CreateDateTo.Remove(10)) : "") : null);
+                      string.Format("{0}  {1}", !string.IsNullOrEmpty(Settings.PelnevanDocClientSearchInfo.CreateDateFrom) ? "з " + Settings.PelnevanDocClientSearchInfo.CreateDateFrom.Remove(10) : "",
+                      !string.IsNullOrEmpty(Settings.PelnevanDocClientSearchInfo.CreateDateTo) ? ("по " + Settings.PelnevanDocClientSearchInfo.CreateDateTo.Remove(10)) : "") : null);
 
                 SetStringSearch(res, "Номер : {0}{1}", Settings.PelnevanDocClientSearchInfo.DocNumber);
                 SetStringSearch(res, "Вид : {0}{1}", Settings.PelnevanDocClientSearchInfo.DocType);
                 SetStringSearch(res, "Номер договору : {0}{1}", Settings.PelnevanDocClientSearchInfo.ContractNumber);
                 SetStringSearch(res, "Дата договору: {0}{1}", (!(string.IsNullOrEmpty(Settings.PelnevanDocClientSearchInfo.ContractDateFrom)
                        && string.IsNullOrEmpty(Settings.PelnevanDocClientSearchInfo.ContractDateTo))) ?
-                       string.Format("{0}  {1}", Settings.PelnevanDocClientSearchInfo.ContractDateFrom != null ? "з " +Settings.PelnevanDocClientSearchInfo.ContractDateFrom.Remove(10) : "",
-                       Settings.PelnevanDocClientSearchInfo.ContractDateTo != null ? ("по " + Settings.PelnevanDocClientSearchInfo.ContractDateTo.Remove(10)) : "") : null);
+                       string.Format("{0}  {1}", !string.IsNullOrEmpty(Settings.PelnevanDocClientSearchInfo.ContractDateFrom) ? "з " +Settings.PelnevanDocClientSearchInfo.ContractDateFrom.Remove(10) : "",
+                       !string.IsNullOrEmpty(Settings.PelnevanDocClientSearchInfo.ContractDateTo) ? ("по " + Settings.PelnevanDocClientSearchInfo.ContractDateTo.Remove(10)) : "") : null);
                              
                 return res.ToString();
             }

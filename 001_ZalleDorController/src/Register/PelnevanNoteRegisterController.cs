@@ -101,6 +101,7 @@ namespace ZalleDor.Controller.Register
             .Select(x => x.Source.Id.ToString()).OrderBy(x => x)
             .Skip(i)
             .Take(2000).ToArray();
+        if (ids.Length == 0) break;
 
         idsSqlVar = string.Join(", ", ids);
 

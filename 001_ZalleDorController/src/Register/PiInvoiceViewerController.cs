@@ -109,7 +109,7 @@ namespace ZalleDor.Controller.Register
 
         /// <summary>
         /// Party and delivery blocks are written only when present; when one is null its fields
-        /// keep whatever the previous invoice put there, because the view is reused.
+        /// are cleared, because the view is reused.
         /// </summary>
         private void InitView(Dom.PiInvoiceBriefInfo coverInvoiceBriefInfo)
         {
@@ -125,6 +125,11 @@ namespace ZalleDor.Controller.Register
                 View.DialogView.SetString(StationTo, coverInvoiceBriefInfo.Data.DeliveryPoint.Station);
                 View.DialogView.SetString(CountryTo, coverInvoiceBriefInfo.Data.DeliveryPoint.Country);
             }
+            else
+            {
+                View.DialogView.SetString(StationTo, string.Empty);
+                View.DialogView.SetString(CountryTo, string.Empty);
+            }
             if (coverInvoiceBriefInfo.Data.Sender != null)
             {
                 View.DialogView.SetString(SenderCode, coverInvoiceBriefInfo.Data.Sender.Code);
@@ -134,15 +139,33 @@ namespace ZalleDor.Controller.Register
                 View.DialogView.SetString(SenderPostCode, coverInvoiceBriefInfo.Data.Sender.PostCode);
                 View.DialogView.SetString(SenderCountry, coverInvoiceBriefInfo.Data.Sender.CountryCode);
             }
+            else
+            {
+                View.DialogView.SetString(SenderCode, string.Empty);
+                View.DialogView.SetString(SenderCity, string.Empty);
+                View.DialogView.SetString(SenderAddress, string.Empty);
+                View.DialogView.SetString(SenderName, string.Empty);
+                View.DialogView.SetString(SenderPostCode, string.Empty);
+                View.DialogView.SetString(SenderCountry, string.Empty);
+            }
             if (coverInvoiceBriefInfo.Data.Seller != null)
             {
                 View.DialogView.SetString(SellerName, coverInvoiceBriefInfo.Data.Seller.Name);
                 View.DialogView.SetString(SellerCountry, coverInvoiceBriefInfo.Data.Seller.CountryCode);
             }
+            else
+            {
+                View.DialogView.SetString(SellerName, string.Empty);
+                View.DialogView.SetString(SellerCountry, string.Empty);
+            }
 
             if(coverInvoiceBriefInfo.Data.Buyer != null)
             {
                 View.DialogView.SetString(BuyerName, coverInvoiceBriefInfo.Data.Buyer.Name);
+            }
+            else
+            {
+                View.DialogView.SetString(BuyerName, string.Empty);
             }
 
             if (coverInvoiceBriefInfo.Data.Receiver != null)
@@ -153,6 +176,15 @@ namespace ZalleDor.Controller.Register
                 View.DialogView.SetString(ReceiverName, coverInvoiceBriefInfo.Data.Receiver.Name);
                 View.DialogView.SetString(ReceiverPostCode, coverInvoiceBriefInfo.Data.Receiver.PostCode);
                 View.DialogView.SetString(ReceiverCountry, coverInvoiceBriefInfo.Data.Receiver.CountryCode);
+            }
+            else
+            {
+                View.DialogView.SetString(ReceiverCode, string.Empty);
+                View.DialogView.SetString(ReceiverCity, string.Empty);
+                View.DialogView.SetString(ReceiverAddress, string.Empty);
+                View.DialogView.SetString(ReceiverName, string.Empty);
+                View.DialogView.SetString(ReceiverPostCode, string.Empty);
+                View.DialogView.SetString(ReceiverCountry, string.Empty);
             }
 
             View.DialogView.SetString(TotalSum, coverInvoiceBriefInfo.Data.FullPrice);

@@ -1131,14 +1131,16 @@ namespace ZalleDor.Controller.Register
 
                 var eDataFromServer = piHubService.GetEData(packageToEdocHeader);
                 IPiEDoc doc = null;
-                // Only doc types 190, 320 and 1 are mapped. Any other type leaves doc null, and
-                // the next line throws NullReferenceException.
+                // Only doc types 190, 320 and 1 are mapped. Any other type leaves doc null and is
+                // skipped.
                 if (eDataFromServer.DocType == 190)
                     doc = new PiInvoiceBriefInfo();
                 else if (eDataFromServer.DocType == 320)
                     doc = new PiPackDocBriefInfo();
                 else if (eDataFromServer.DocType == 1)
                     doc = new PiSimpleBriefInfo();
+                if (doc == null)
+                    continue;
 
                 doc.XmlData = eDataFromServer.Data;
 

@@ -68,14 +68,13 @@ namespace ZalleDor.Controller.Register
         }
 
         /// <summary>
-        /// The isReaded flag only updates the in-memory row. Storage is always saved as read, and
-        /// it is keyed by PiDocCtrl.PiPackage rather than by source, so both must refer to the same
+        /// The isReaded flag updates the in-memory row and is saved to storage for the source
         /// package.
         /// </summary>
         protected override bool SetAsReadedDoc(PiPackageBriefInfo source, bool isReaded)
         {
             source.IsReaded = isReaded ? 1 : 0;
-            Profile.DocumentStorage.SaveIsReadedPiDocument(PiDocCtrl.PiPackage.Id, true);
+            Profile.DocumentStorage.SaveIsReadedPiDocument(source.Id, isReaded);
             return true;
         }
 
@@ -167,14 +166,15 @@ namespace ZalleDor.Controller.Register
 
                         IPiEDoc piResult = null;
                         // Only Invoice, PackDoc and Simple types create an object. Any other type
-                        // leaves piResult null, and the assignments that follow then throw, which
-                        // the general catch below reports.
+                        // leaves piResult null and is skipped.
                         if (xmlResult.DocType == (ulong)PiDocType.Invoice) //invoice
                             piResult = new PiInvoiceBriefInfo();
                         else if (xmlResult.DocType == (ulong)PiDocType.PackDoc) // packDoc
                             piResult = new PiPackDocBriefInfo();
                         else if (xmlResult.DocType == (ulong)PiDocType.Simple) // simple
                             piResult = new PiSimpleBriefInfo();
+                        if (piResult == null)
+                            continue;
 
                         piResult.XmlData = xmlResult.Data;
                         piResult.WosId = xmlResult.Header.Id;
@@ -321,11 +321,11 @@ namespace ZalleDor.Controller.Register
             if (SelectedEntityItem == null || (SelectedEntityItem.Data.Status != 1 &&
                 SelectedEntityItem.Data.Status != 4))
                 return;
-            // Only an explicit No cancels. Cancel or closing the dialog still goes on to send.
+            // Only an explicit Yes goes on to send.
             if (ViewManager.MessageBox("Ви впевнені, що хочете відправити пакет попереднього інформування?",
                                        "Відправлення пакету попереднього інформування",
                                        ModalResult.YesNoCancel,
-                                       MessagePriority.Question) == ModalResult.No)
+                                       MessagePriority.Question) != ModalResult.Yes)
                 return;
 
             var SplashView = ViewManager.EditorSplashView();
@@ -540,7 +540,7 @@ namespace ZalleDor.Controller.Register
             if (ViewManager.MessageBox("Ви впевнені, що хочете видалити документ попереднього інформування?",
                                        "Видалення документа попереднього інформування",
                                        ModalResult.YesNoCancel,
-                                       MessagePriority.Warning) == ModalResult.No)
+                                       MessagePriority.Warning) != ModalResult.Yes)
                 return;
 
             var SplashView = ViewManager.EditorSplashView();
@@ -576,6 +576,9 @@ namespace ZalleDor.Controller.Register
                 }
 
                 var piPackageResult = Profile.DocumentService.RemoveEDataFromPiPackage(eDataHeader, piPackageHeader);
+                SelectedEntityItem.Revision = piPackageResult.Revision;
+                SelectedEntityItem.RevisionDate = piPackageResult.RevisionDate;
+                Profile.PIStorage.SavePiPackage(SelectedEntityItem);
                 SplashView.SetMessage("Видалення документа попереднього інформування з бази");
                 // The local copy is deleted only after both server calls succeed, so a failure
                 // leaves local storage unchanged.

@@ -82,6 +82,8 @@ namespace ZalleDor.Controller.Register
 
 			ISplashView splashView = ViewManager.EditorSplashView ();
 			splashView.SetMessage ("Завантаження документа...");
+			try
+			{
 
 			// Marks the parent redirection document as read, not the selected dependent row; it
 			// runs before the print is fetched, so the read flag is saved even if fetching or
@@ -94,8 +96,11 @@ namespace ZalleDor.Controller.Register
 			string fileName = SelectedEntityItem.DocId + ".html";
 
 			PDF.DoView(System.Text.Encoding.UTF8.GetBytes(html), fileName, null);
-
-			splashView.SplashClose ();
+			}
+			finally
+			{
+				splashView.SplashClose ();
+			}
 
 			// The cast throws InvalidCastException if this controller was built with any parent
 			// other than a ReadDressingRegisterController.

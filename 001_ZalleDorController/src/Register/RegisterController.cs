@@ -293,7 +293,7 @@ namespace ZalleDor.Controller.Register
             view.SetColumns += DoSetColumns;
             view.HideEmpty += View_FilterEmpty;
             view.FilterChanged += DoFilterChanged;
-            view.ResetFilter += (x, y) => ResetFilter(this, y);
+            view.ResetFilter += View_ResetFilter;
             view.FiltrCheckedData += View_FiltrCheckedData;
             view.CheckAsReaded += View_CheckAsReaded;
             view.CheckUncheckAll += View_CheckUncheckAll;
@@ -575,8 +575,18 @@ namespace ZalleDor.Controller.Register
             view.ReloadFromServer.Emitted -= ReloadFromServer_Emitted;
             view.ViewInfoDoc.Emitted -= HandleViewInfoDoc;
             view.OpenInNewWindow.Emitted -= OpenInNewWindow_Emitted;
+            view.CellContentClick -= View_CellContentClick;
+            view.FiltrUnReadedData -= View_FiltrUnReadedData;
+            view.NextPrevPageClick -= View_NextPrevPageClick;
+            view.RegisterSelected -= View_RegisterSelected;
+            view.ResetFilter -= View_ResetFilter;
             OnViewReleased(view);
             return view;
+        }
+
+        private void View_ResetFilter(object sender, EventArgs e)
+        {
+            ResetFilter(this, e);
         }
 
         protected virtual IEnumerable<EntityType> QueryData(int limit, ref int page, out int count)
@@ -757,10 +767,15 @@ namespace ZalleDor.Controller.Register
                 var listCol = dlg.ColumnVisible.Select(item => item.Ident as string).ToList();
 
                 // The visible column list is refilled in place rather than replaced, so the
-                // settings object keeps the same list.
-                GetSettingSource().ColumnsVisible.Clear();
-                foreach (var col in listCol)
-                    GetSettingSource().ColumnsVisible.Add(col);
+                // settings object keeps the same list; a missing list is set from the selection.
+                if (GetSettingSource().ColumnsVisible == null)
+                    GetSettingSource().ColumnsVisible = listCol;
+                else
+                {
+                    GetSettingSource().ColumnsVisible.Clear();
+                    foreach (var col in listCol)
+                        GetSettingSource().ColumnsVisible.Add(col);
+                }
                 RegisterView.SetVisibleColumns(GetSettingSource().ColumnsVisible);
             }
             dlg.Stop();

@@ -44,6 +44,8 @@ namespace ZalleDor.Controller
     {
       if (_station != null)
       {
+        if (action.ReceiverInfo == null)
+          return false;
         // With a station set, keeps a client only if its receiver area is that station, its road,
         // its railway administration, or a group containing it. Road codes must parse as integers.
         if (!(action.ReceiverInfo.Area.AreaType == Area.Type.Station && ((StationBriefInfo)action.ReceiverInfo.Area.Value).Code == _station.Code) &&

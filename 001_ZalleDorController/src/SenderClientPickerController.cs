@@ -39,7 +39,7 @@ namespace ZalleDor.Controller
         return;
 
       _armClientInfo = retVal;
-      _view.Sender = new KeyValuePair<string, string>(_armClientInfo.ReceiverInfo.Code, _armClientInfo.Name);
+      _view.Sender = new KeyValuePair<string, string>(_armClientInfo.ReceiverInfo != null ? _armClientInfo.ReceiverInfo.Code : null, _armClientInfo.Name);
       if (_armClientInfo.PayerInfo != null)
       {
         _bankAccountInfo = new BankAccountInfo
@@ -75,6 +75,7 @@ namespace ZalleDor.Controller
 		public ArmClientInfo Ask(string selected, string account, string station)
     {
       _station = station;
+      _armClientInfo = null;
 
       // Preselects the sender and, if given, an account, preferring the client's own payer account
       // over the shipper's list.
@@ -83,6 +84,7 @@ namespace ZalleDor.Controller
         var client = GetClient(selected);
         if (client != null)
 				{
+					_armClientInfo = client;
 					_view.Sender = new KeyValuePair<string, string>(client.ReceiverInfo.Code, client.Name);
 					if (!string.IsNullOrEmpty(account))
 						if (client.PayerInfo != null && client.PayerInfo.AccountNumber == account)
@@ -97,8 +99,7 @@ namespace ZalleDor.Controller
 						}
 				}
 			}
-			// Returns the client picked during this dialog, which can be one from an earlier Ask
-			// if none was picked now.
+			// Returns the client picked or preselected during this dialog.
 			if (_view.ShowModal() == ModalResult.Ok)
 				return _armClientInfo;
 			return null;

@@ -41,10 +41,10 @@ namespace ZalleDor.Controller
         try
         {
           System.Security.AccessControl.DirectorySecurity security = ProfileDir.GetAccessControl();
-          System.Security.Principal.SecurityIdentifier everyoneSecID = new System.Security.Principal.SecurityIdentifier(System.Security.Principal.WellKnownSidType.WorldSid, null);
-          // Gives Everyone full control, inherited only by files created inside the profile
+          System.Security.Principal.SecurityIdentifier userSecID = System.Security.Principal.WindowsIdentity.GetCurrent().User;
+          // Gives the current user full control, inherited only by files created inside the profile
           // folder, not the folder itself.
-          security.AddAccessRule(new System.Security.AccessControl.FileSystemAccessRule(everyoneSecID,
+          security.AddAccessRule(new System.Security.AccessControl.FileSystemAccessRule(userSecID,
             System.Security.AccessControl.FileSystemRights.FullControl,
             System.Security.AccessControl.InheritanceFlags.ObjectInherit,
             System.Security.AccessControl.PropagationFlags.InheritOnly,

@@ -31,9 +31,8 @@ namespace ZalleDor.Controller.WPFPart.CIM
                 && consDoc.LoadingStructure.Wagons.Count > 0 && consDoc.LoadingStructure.Wagons[0].Cargos != null
                 ? consDoc.LoadingStructure.Wagons[0].Cargos
                 : null;
-            // Containers are consulted only when the wagon path yields no cargo list. An empty but
-            // non-null wagon cargo list still wins, and then no cargo fields are filled.
-            if (cargos == null)
+            // Containers are consulted when the wagon path yields no cargo list or an empty one.
+            if (cargos == null || cargos.Count == 0)
                 cargos = consDoc.LoadingStructure != null && consDoc.LoadingStructure.Containers != null
                 && consDoc.LoadingStructure.Containers.Count > 0 && consDoc.LoadingStructure.Containers[0].Cargos != null
                 ? consDoc.LoadingStructure.Containers[0].Cargos

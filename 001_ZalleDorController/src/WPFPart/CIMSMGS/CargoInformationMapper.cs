@@ -19,13 +19,13 @@ namespace ZalleDor.Controller.WPFPart.CIMSMGS
             // document null and fails on this line.
             var content = document.ConsignmentDocumentData.Content;
             // Wagons take precedence: containers are consulted only when there is no first wagon
-            // or it has no cargo list, even if that list turns out to be empty.
+            // or its cargo list is missing or empty.
             var cargo = (content.LoadingStructure?.Wagons != null &&
                 content.LoadingStructure.Wagons.Count > 0 &&
                 content.LoadingStructure.Wagons[0].Cargos != null)
                 ? content.LoadingStructure.Wagons[0].Cargos
                 : null;
-            if (cargo == null)
+            if (cargo == null || cargo.Count == 0)
                 cargo = (content.LoadingStructure?.Containers != null &&
                     content.LoadingStructure.Containers.Count > 0 &&
                     content.LoadingStructure.Containers[0].Cargos != null)

@@ -27,9 +27,9 @@ namespace ZalleDor.Controller.WPFPart.GU
               loadingStructures.Wagons[0].Cargos :
               null;
 
-            // When the first wagon has no cargo list, the first container's cargos are used
-            // instead, so a wagon list always wins over a container list.
-            if (cargos == null)
+            // When the first wagon has no cargo list or an empty one, the first container's
+            // cargos are used instead.
+            if (cargos == null || cargos.Count == 0)
                 cargos = (loadingStructures != null && loadingStructures.Containers != null && loadingStructures.Containers.Count > 0 && loadingStructures.Containers[0].Cargos != null) ?
                     loadingStructures.Containers[0].Cargos :
                     null;

@@ -19,13 +19,13 @@ namespace ZalleDor.Controller.WPFPart.SMGS
             var armDocument = source as ZalleDor.Dom.ArmConsignmentDocument;
             var dataObj = armDocument.ConsignmentDocumentData.Content;
 
-            // Cargo comes from the first wagon and, only when that is absent, from the first
-            // container. Later wagons and containers are ignored.
+            // Cargo comes from the first wagon and, only when that is absent or empty, from the
+            // first container. Later wagons and containers are ignored.
             List<LordaLia.WebOffice.Dom.Cargo> cargos = (dataObj.LoadingStructure != null && dataObj.LoadingStructure.Wagons != null &&
                 dataObj.LoadingStructure.Wagons.Count > 0 && dataObj.LoadingStructure.Wagons[0].Cargos != null) ? 
                 dataObj.LoadingStructure.Wagons[0].Cargos : null;
 
-            if (cargos == null)
+            if (cargos == null || cargos.Count == 0)
                 cargos = (dataObj.LoadingStructure != null && dataObj.LoadingStructure.Containers != null &&
                 dataObj.LoadingStructure.Containers.Count > 0 && dataObj.LoadingStructure.Containers[0].Cargos != null) ?
                 dataObj.LoadingStructure.Containers[0].Cargos : null;

@@ -436,11 +436,12 @@ namespace ZalleDor.Controller.WPFPart.CIM
 
             if (notes.Length > 0)
             {
-                // The last two characters are cut off. This drops the trailing ", " or "  " left
-                // by the last entry. An entry that ends with a single "," loses its comma and the
-                // character before it.
+                // The trailing separator is cut off. This drops the trailing ", " or "  " left
+                // by the last entry. An entry that ends with a single "," loses only its comma.
+                bool singleComma = notes[notes.Length - 1] == ',';
                 notes.Length--;
-                notes.Length--;
+                if (!singleComma)
+                    notes.Length--;
             }
             return notes.ToString();
         }

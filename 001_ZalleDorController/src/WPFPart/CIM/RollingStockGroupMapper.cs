@@ -429,12 +429,14 @@ namespace ZalleDor.Controller.WPFPart.CIM
                 notesBuilder.AppendFormat("Дата акциз. наклад.: {0}", wagon.ExciseDate).Append("  ");
             }
 
-            // Drops the last two characters. For entries ending in ", " or the two trailing
-            // spaces, this removes the separator.
+            // Drops the trailing separator: one character for a single ",", otherwise two for
+            // entries ending in ", " or the two trailing spaces.
             if (notesBuilder.Length > 0)
             {
+                bool singleComma = notesBuilder[notesBuilder.Length - 1] == ',';
                 notesBuilder.Length--;
-                notesBuilder.Length--;
+                if (!singleComma)
+                    notesBuilder.Length--;
             }
 
             return notesBuilder.ToString();

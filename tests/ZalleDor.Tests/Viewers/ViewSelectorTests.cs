@@ -67,6 +67,21 @@ namespace ZalleDor.Tests.Viewers
         }
 
         [Fact]
+        public void TheCimSmgsViewerShowsTheCargoOfANoteWithoutAGngCode()
+        {
+            var note = Note("97", "2");
+            var content = note.ConsignmentDocumentData.Content;
+            content.DepartureCountry = new Country { Code = "804", Name = "Україна" };
+            content.DestinationCountry = new Country { Code = "616", Name = "Польща" };
+            content.LoadingStructure.Wagons = new System.Collections.Generic.List<Wagon> { new Wagon { Cargos = new System.Collections.Generic.List<Cargo> { new Cargo { Weight = 60000 } } } };
+
+            var cargo = ZalleDor.Controller.WPFPart.CIMSMGS.CargoInformationMapper.MapTo(note);
+
+            Assert.Equal("60000 кг", cargo.ID_CARGO_WEIGHT);
+            Assert.Null(cargo.ID_CARGO_GNG);
+        }
+
+        [Fact]
         public void AKindTheFormHasNoPageForIsRefused()
         {
             Assert.Throws<UnsupportedViewException>(() => ViewSelector.SelectView(x => x, Note("95", "12")));

@@ -69,8 +69,9 @@ namespace ZalleDor.Controller.WPFPart.CIMSMGS
                 result.ID_CARGO_PLACES = cargo1.PlacesCount.ToString();
                 result.ID_CARGO_SIZE_OVERAGE = cargo1.Overage;
                 result.ID_CARGO_NHM = ZalleDor.Util.Useful.CodeName(cargo1.NhmCode, ZalleDor.Util.Useful.RusGermanName(cargo1.NhmRussianName, cargo1.NhmGermanName));
-                // Unlike ETSNG, scrap and pack, GngInfo has no null check here.
-                result.ID_CARGO_GNG = ZalleDor.Util.Useful.CodeName(cargo1.GngInfo.Code, cargo1.GngInfo.Name);
+                // Like ETSNG, scrap and pack, GngInfo is read only when it is set.
+                if (cargo1.GngInfo != null)
+                    result.ID_CARGO_GNG = ZalleDor.Util.Useful.CodeName(cargo1.GngInfo.Code, cargo1.GngInfo.Name);
                 result.ID_CIM_RID = content.CimInfo?.RID ?? false;
                 result.IS_EXTRAORDINARY = content.CimInfo?.IsExtraordinary ?? false;
                 if (content.CimInfo != null)

@@ -418,13 +418,12 @@ namespace ZalleDor.Controller.WPFPart.CIM
                 model.ID_TRANSIT_PAYERS = new List<TransitPayer>();
                 foreach (var transitPayer in consDoc.TransitPayers)
                 {
-                    // RailwayAdministration is read without a null check, so a transit payer
-                    // without an administration fails the whole mapping.
+                    // A transit payer without an administration shows an empty administration.
                     TransitPayer tp = new TransitPayer()
                     {
                         Code = transitPayer.PayerCode,
                         Name = transitPayer.Name,
-                        Administration = String.Format("({0}) {1}", transitPayer.RailwayAdministration.Code, transitPayer.RailwayAdministration.ShortName),
+                        Administration = transitPayer.RailwayAdministration == null ? String.Empty : String.Format("({0}) {1}", transitPayer.RailwayAdministration.Code, transitPayer.RailwayAdministration.ShortName),
                     };
                     model.ID_TRANSIT_PAYERS.Add(tp);
                 }

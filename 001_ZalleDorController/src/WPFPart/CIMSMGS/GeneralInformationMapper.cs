@@ -364,7 +364,8 @@ namespace ZalleDor.Controller.WPFPart.CIMSMGS
             //Станція віддачі вагонів
             if (consignmentDoc.CimInfo != null && consignmentDoc.CimInfo.ReceivePlaceStation != null)
             {
-                vm.ID_RECEIVING_PLACE_ADMIN = Useful.CodeName(consignmentDoc.CimInfo.ReceivePlaceStation.RailwayAdministration.Code, consignmentDoc.CimInfo.ReceivePlaceStation.RailwayAdministration.ShortName);
+                if (consignmentDoc.CimInfo.ReceivePlaceStation.RailwayAdministration != null)
+                    vm.ID_RECEIVING_PLACE_ADMIN = Useful.CodeName(consignmentDoc.CimInfo.ReceivePlaceStation.RailwayAdministration.Code, consignmentDoc.CimInfo.ReceivePlaceStation.RailwayAdministration.ShortName);
                 if (consignmentDoc.CimInfo.ReceivePlaceStation.RailwaySmgs != null)
                     vm.ID_RECEIVING_PLACE_RWSMGS = Useful.CodeName(consignmentDoc.CimInfo.ReceivePlaceStation.RailwaySmgs.Code, consignmentDoc.CimInfo.ReceivePlaceStation.RailwaySmgs.ShortName);
             }
@@ -378,7 +379,7 @@ namespace ZalleDor.Controller.WPFPart.CIMSMGS
                 // change persists beyond this view. Only a null ShortName with a non-empty Code
                 // triggers the lookup. An empty ShortName is kept as it is.
                 if (consignmentDoc.EndStation.RailwaySmgs.ShortName == null && !String.IsNullOrEmpty(consignmentDoc.EndStation.RailwaySmgs.Code))
-                    consignmentDoc.EndStation.RailwaySmgs.ShortName = profile.NsiStorage.SmgsRailway.FindByAdmin(consignmentDoc.EndStation.RailwaySmgs.Code).FirstOrDefault().ShortName;// обработка таблицы 1 "железные дороги."
+                    consignmentDoc.EndStation.RailwaySmgs.ShortName = profile.NsiStorage.SmgsRailway.FindByAdmin(consignmentDoc.EndStation.RailwaySmgs.Code).FirstOrDefault()?.ShortName;// обработка таблицы 1 "железные дороги."
                 vm.ID_STATION_TO_RWSMGS_CODE = Useful.CodeName(consignmentDoc.EndStation.RailwaySmgs.Code, consignmentDoc.EndStation.RailwaySmgs.ShortName);
             }
             //Платники транзиту
@@ -391,7 +392,7 @@ namespace ZalleDor.Controller.WPFPart.CIMSMGS
                     {
                         Code = transit.PayerCode,
                         Name = transit.Name,
-                        Administration = String.Format("({0}) {1}", transit.RailwayAdministration.Code, transit.RailwayAdministration.ShortName)
+                        Administration = transit.RailwayAdministration == null ? String.Empty : String.Format("({0}) {1}", transit.RailwayAdministration.Code, transit.RailwayAdministration.ShortName)
                     };
                     vm.ID_TRANSIT_PAYERS.Add(data);
                 }

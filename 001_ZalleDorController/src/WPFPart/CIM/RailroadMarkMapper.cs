@@ -124,10 +124,10 @@ namespace ZalleDor.Controller.WPFPart.CIM
 					{
 						_model.ID_CARRIERS.Add(new CarrierViewModel()
 						{
-							Code = _carrier.Info.Code,
-							ShortName = _carrier.Info.ShortName,
-							Address = _carrier.Info.Address,
-							Status = _carrier.Info.Status == null
+							Code = _carrier.Info?.Code,
+							ShortName = _carrier.Info?.ShortName,
+							Address = _carrier.Info?.Address,
+							Status = _carrier.Info?.Status == null
 								? null :
 								_carrier.Info.Status == 2 ? "фактичний" : _carrier.Info.Status == 1 ? "наступний" : "договірний",
 						});

@@ -109,15 +109,14 @@ namespace ZalleDor.Controller.WPFPart.CIMSMGS
 
             Model.ID_CARRIERS.Clear();
             var carriers = railDoc.Carriers; // ж-д перевозчики
-            // The carrier's Info is dereferenced for Code and the other fields before the later
-            // null checks on Info, so those checks never guard the first reads.
+            // The carrier's Info may be missing; its fields are then left empty.
             if(carriers != null){
                 foreach(var carrier in carriers){
                     Model.ID_CARRIERS.Add(new CarrierViewModel(){
-                        Code = carrier.Info.Code,
-                        ShortName = carrier.Info.ShortName,
-                        Address = carrier.Info.Address,
-                        Status = carrier.Info.Status == null ? null :
+                        Code = carrier.Info?.Code,
+                        ShortName = carrier.Info?.ShortName,
+                        Address = carrier.Info?.Address,
+                        Status = carrier.Info?.Status == null ? null :
                             carrier.Info.Status == 2 ? "фактичний" :
                                 (carrier.Info.Status == 1 ? "наступний" : "договірний"),
                         CodeStartStation = carrier?.StartStation == null ? null: carrier.StartStation.EsrCode,

@@ -378,8 +378,8 @@ namespace ZalleDor.Controller.WPFPart.SMGS
                         Carrier cvm = new Carrier
                         {
 
-                            Code = c.Info.Code,
-                            ShortName = c.Info.ShortName,
+                            Code = c.Info?.Code,
+                            ShortName = c.Info?.ShortName,
                             CodeStartStation = c == null ? null : c.StartStation == null ? null : c.StartStation.EsrCode,
                             StartStation = c == null ? null : c.StartStation == null ? null : c.StartStation.Name,
                             StartRailway = c == null ? null : c.StartStation == null ? null : c.StartStation.RailwaySmgs == null ? null : c.StartStation.RailwaySmgs.Code,

@@ -93,10 +93,7 @@ namespace ZalleDor.Controller.WPFPart.CIM {
                         // "21.5/21.7"; otherwise only the declared empty weight is shown.
                         _row.EmptyWeight = wag.RollingStock == null ? "" : wag.RollingStock.VerifiedEmptyWeight != null ? wag.RollingStock.EmptyWeight.ToString() + "/" + wag.RollingStock.VerifiedEmptyWeight.ToString() : wag.RollingStock.EmptyWeight.ToString();
                         _row.CarryingCapacity = wag.RollingStock != null ? wag.RollingStock.CarryingCapacity.HasValue ? wag.RollingStock.CarryingCapacity.ToString() : string.Empty : string.Empty;
-                        // Because + binds tighter than ==, the inner test compares the joined
-                        // string with null, which is never null, so a present administration
-                        // yields its Name alone.
-                        _row.Administration = wag.RailwayAdministration == null ? string.Empty : wag.RailwayAdministration.Code + wag.RailwayAdministration?.ToString() == null ? string.Empty : wag.RailwayAdministration.Name;
+                        _row.Administration = wag.RailwayAdministration == null ? string.Empty : string.Format("({0}) {1}", wag.RailwayAdministration.Code, wag.RailwayAdministration.Name);
                         _row.OwnerKindName = wag.RollingStock != null && wag.RollingStock.OwnerKindInfo != null ? wag.RollingStock.OwnerKindInfo.Name : string.Empty;
                         _row.UseAsName = wag.UseAsKindInfo == null ? string.Empty : wag.UseAsKindInfo.Name;
                         _row.DoubleOper = _double;

@@ -103,10 +103,7 @@ namespace ZalleDor.Controller.WPFPart.CIM
                         Notes = wagon.IsRemoved != true ? GetWagonNotes(wagon) : (!String.IsNullOrEmpty(GetWagonNotes(wagon)) ? $@"{GetWagonNotes(wagon)}. {"Відчеплено"}" : "Відчеплено"),
                         Administration = wagon.RailwayAdministration == null
                                              ? String.Empty
-                                             : wagon.RailwayAdministration.Code + wagon.RailwayAdministration
-                                                ?.ToString() == null
-                                                   ? String.Empty
-                                                   : wagon.RailwayAdministration.Name,
+                                             : String.Format("({0}) {1}", wagon.RailwayAdministration.Code, wagon.RailwayAdministration.Name),
                         OwnerKindName = wagon.RollingStock != null && wagon.RollingStock.OwnerKindInfo != null
                                             ? wagon.RollingStock.OwnerKindInfo.Name
                                             : string.Empty,

@@ -112,7 +112,7 @@ namespace ZalleDor.Controller.WPFPart.CIMSMGS
                                       wag.RollingStock.EmptyWeight.ToString() + "/" + wag.RollingStock.VerifiedEmptyWeight.ToString() :
                                       wag.RollingStock != null && wag.RollingStock.VerifiedEmptyWeight == null ? wag.RollingStock.EmptyWeight.ToString() : "",
                         CarryingCapacity = wag.RollingStock == null ? string.Empty : wag.RollingStock.CarryingCapacity.HasValue ? wag.RollingStock.CarryingCapacity.ToString() : string.Empty,
-                        Administration = wag.RailwayAdministration == null ? string.Empty : (wag.RailwayAdministration.Code + wag.RailwayAdministration?.ToString()) == null ? string.Empty : wag.RailwayAdministration.Name,
+                        Administration = wag.RailwayAdministration == null ? string.Empty : string.Format("({0}) {1}", wag.RailwayAdministration.Code, wag.RailwayAdministration.Name),
                         OwnerKindName = wag.RollingStock == null || wag.RollingStock.OwnerKindInfo == null ? string.Empty : wag.RollingStock.OwnerKindInfo.Name,
                         UseAsName = wag.UseAsKindInfo == null ? string.Empty : wag.UseAsKindInfo.Name,
                         DoubleOper = doubleOper,
@@ -173,7 +173,7 @@ namespace ZalleDor.Controller.WPFPart.CIMSMGS
                                       wag.RollingStock.EmptyWeight.ToString() + "/" + wag.RollingStock.VerifiedEmptyWeight.ToString() :
                                       wag.RollingStock != null && wag.RollingStock.VerifiedEmptyWeight == null ? wag.RollingStock.EmptyWeight.ToString() : "",
                         CarryingCapacity = wag.RollingStock == null ? string.Empty : wag.RollingStock.CarryingCapacity.HasValue ? wag.RollingStock.CarryingCapacity.ToString() : string.Empty,
-                        Administration = wag.RailwayAdministration == null ? string.Empty : (wag.RailwayAdministration.Code + wag.RailwayAdministration?.ToString()) == null ? string.Empty : wag.RailwayAdministration.Name,
+                        Administration = wag.RailwayAdministration == null ? string.Empty : string.Format("({0}) {1}", wag.RailwayAdministration.Code, wag.RailwayAdministration.Name),
                         OwnerKindName = wag.RollingStock == null || wag.RollingStock.OwnerKindInfo == null ? string.Empty : wag.RollingStock.OwnerKindInfo.Name,
                         UseAsName = wag.UseAsKindInfo == null ? string.Empty : wag.UseAsKindInfo.Name,
                         DoubleOper = doubleOper,

@@ -80,7 +80,7 @@ namespace ZalleDor.Controller.WPFPart.CIMSMGS
                         Payment = string.Format("{0:0.##}", collectionFare),                        
                         AddPayment = string.Format("{0:0.##}", collectionSurcharges),
                         Total = string.Format("{0:0.##}", collectionFare + collectionSurcharges),
-                        Administration = (wagon.RailwayAdministration == null ? string.Empty : wagon.RailwayAdministration.Code + wagon.RailwayAdministration?.ToString() == null ? string.Empty : wagon.RailwayAdministration.Name),
+                        Administration = (wagon.RailwayAdministration == null ? string.Empty : string.Format("({0}) {1}", wagon.RailwayAdministration.Code, wagon.RailwayAdministration.Name)),
                         Notes = (wagon.IsRemoved.HasValue && wagon.IsRemoved.Value == true) ? (string.IsNullOrEmpty(GetWagonNotes(wagon)) ? "Відчеплено" : string.Format("{0}. {1}", GetWagonNotes(wagon), "Відчеплено"))
                         : GetWagonNotes(wagon),
                         OwnerKindName = wagon.RollingStock != null && wagon.RollingStock.OwnerKindInfo != null

@@ -127,7 +127,7 @@ namespace ZalleDor.Controller.WPFPart.GU
 
                         CarryingCapacity = wg.RollingStock != null ? wg.RollingStock.CarryingCapacity != null ? wg.RollingStock.CarryingCapacity.ToString() : String.Empty : String.Empty,
                         Administration = wg.RailwayAdministration == null ? String.Empty :
-                           wg.RailwayAdministration.Code + wg.RailwayAdministration?.ToString() == null ? String.Empty : wg.RailwayAdministration.Name,
+                           String.Format("({0}) {1}", wg.RailwayAdministration.Code, wg.RailwayAdministration.Name),
 
                         OwnerKindName = wg.RollingStock != null && wg.RollingStock.OwnerKindInfo != null ? wg.RollingStock.OwnerKindInfo.Name : String.Empty,
 

@@ -137,7 +137,7 @@ namespace ZalleDor.Controller.WPFPart.SMGS
 
                   CarryingCapacity = wagon.RollingStock != null ? wagon.RollingStock.CarryingCapacity.HasValue ? wagon.RollingStock.CarryingCapacity.ToString() : string.Empty : string.Empty,
                   Administration = wagon.RailwayAdministration == null ? string.Empty :
-            wagon.RailwayAdministration.Code + wagon.RailwayAdministration?.ToString() == null ? string.Empty : wagon.RailwayAdministration.Name,
+            string.Format("({0}) {1}", wagon.RailwayAdministration.Code, wagon.RailwayAdministration.Name),
                   OwnerKindName = wagon.RollingStock != null && wagon.RollingStock.OwnerKindInfo != null ? wagon.RollingStock.OwnerKindInfo.Name : string.Empty,
                   UseAsName = wagon.UseAsKindInfo == null ? string.Empty : wagon.UseAsKindInfo.Name,
                   DoubleOper = doubleOper,
@@ -185,7 +185,7 @@ namespace ZalleDor.Controller.WPFPart.SMGS
             "",
                   CarryingCapacity = wagon.RollingStock != null ? wagon.RollingStock.CarryingCapacity.HasValue ? wagon.RollingStock.CarryingCapacity.ToString() : string.Empty : string.Empty,
                   Administration = wagon.RailwayAdministration == null ? string.Empty :
-            wagon.RailwayAdministration.Code + wagon.RailwayAdministration?.ToString() == null ? string.Empty : wagon.RailwayAdministration.Name,
+            string.Format("({0}) {1}", wagon.RailwayAdministration.Code, wagon.RailwayAdministration.Name),
                   OwnerKindName = wagon.RollingStock != null && wagon.RollingStock.OwnerKindInfo != null ? wagon.RollingStock.OwnerKindInfo.Name : string.Empty,
                   UseAsName = wagon.UseAsKindInfo == null ? string.Empty : wagon.UseAsKindInfo.Name,
                   DoubleOper = doubleOper2,

@@ -126,7 +126,7 @@ public static class RollingStockGroupContainerMapper
 						? wagon.RollingStock.EmptyWeight.ToString()
                         : ""),
 					CarryingCapacity = ((wagon.RollingStock != null) ? ((!wagon.RollingStock.CarryingCapacity.HasValue) ? string.Empty : wagon.RollingStock.CarryingCapacity.ToString()) : string.Empty),
-					Administration = ((wagon.RailwayAdministration == null) ? string.Empty : ((wagon.RailwayAdministration.Code + ((object)wagon.RailwayAdministration)?.ToString()) == null) ? string.Empty : wagon.RailwayAdministration.Name),
+					Administration = ((wagon.RailwayAdministration == null) ? string.Empty : string.Format("({0}) {1}", wagon.RailwayAdministration.Code, wagon.RailwayAdministration.Name)),
 					OwnerKindName = ((wagon.RollingStock != null && wagon.RollingStock.OwnerKindInfo != null) ? wagon.RollingStock.OwnerKindInfo.Name : string.Empty),
 					UseAsName = ((wagon.UseAsKindInfo == null) ? string.Empty : wagon.UseAsKindInfo.Name),
 					DoubleOper = (doubleOper),
@@ -191,7 +191,7 @@ public static class RollingStockGroupContainerMapper
 						? wagon.RollingStock.EmptyWeight.ToString()
                         : ""),
                     CarryingCapacity = ((wagon.RollingStock != null) ? ((!wagon.RollingStock.CarryingCapacity.HasValue) ? string.Empty : wagon.RollingStock.CarryingCapacity.ToString()) : string.Empty),
-                    Administration = ((wagon.RailwayAdministration == null) ? string.Empty : ((wagon.RailwayAdministration.Code + ((object)wagon.RailwayAdministration)?.ToString()) == null) ? string.Empty : wagon.RailwayAdministration.Name),
+                    Administration = ((wagon.RailwayAdministration == null) ? string.Empty : string.Format("({0}) {1}", wagon.RailwayAdministration.Code, wagon.RailwayAdministration.Name)),
                     OwnerKindName = ((wagon.RollingStock != null && wagon.RollingStock.OwnerKindInfo != null) ? wagon.RollingStock.OwnerKindInfo.Name : string.Empty),
                     UseAsName = ((wagon.UseAsKindInfo == null) ? string.Empty : wagon.UseAsKindInfo.Name),
                     DoubleOper = (doubleOper),

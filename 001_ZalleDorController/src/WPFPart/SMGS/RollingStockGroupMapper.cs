@@ -82,7 +82,7 @@ namespace ZalleDor.Controller.WPFPart.SMGS
                         AddPayment = string.Format("{0:0.##}", addDataAmount),
                         Total = string.Format("{0:0.##}", fare + addDataAmount),
                         Notes = wagon.IsRemoved == null || !(bool)wagon.IsRemoved ? GetWagonNotes(wagon) : string.IsNullOrEmpty(GetWagonNotes(wagon)) ? "Відчеплено" : string.Format("{0}. {1}", GetWagonNotes(wagon), "Відчеплено"),
-                        Administration = wagon.RailwayAdministration == null ? string.Empty : (wagon.RailwayAdministration.Code + wagon.RailwayAdministration) == null ? string.Empty : wagon.RailwayAdministration.Name,
+                        Administration = wagon.RailwayAdministration == null ? string.Empty : string.Format("({0}) {1}", wagon.RailwayAdministration.Code, wagon.RailwayAdministration.Name),
                         OwnerKindName = (wagon.RollingStock != null && wagon.RollingStock.OwnerKindInfo != null) ? wagon.RollingStock.OwnerKindInfo.Name : string.Empty,
                         UseAsName = wagon.UseAsKindInfo == null ? string.Empty : wagon.UseAsKindInfo.Name,
                         DoubleOper = wagonDoubleOper,

@@ -535,10 +535,9 @@ namespace ZalleDor.Controller.WPFPart.CIMSMGS
 
             if (result.Length > 0)
             {
-                // Drops the last two characters, which are meant to be the ", " separator left
-                // after the last item. Some branches end with "," or "  " instead, so the cut then
-                // removes one character of real text too.
-                result.Length--;
+                // Drops the separator left after the last item: two characters for ", " or "  ",
+                // and one character when a branch ends with a bare ",".
+                if (result[result.Length - 1] != ',') result.Length--;
                 result.Length--;
             }
 

@@ -252,9 +252,7 @@ namespace ZalleDor.Controller.WPFPart.CIMSMGS
             if (wagon.TankState != null && wagon.TankState.Name != null)
             {
                 if (builder.Length != 0) builder.AppendFormat("\n");
-                // This item has no trailing separator, so the final trim removes the last two
-                // letters of the tank-state name whenever it ends the text.
-                builder.AppendFormat("Стан цистерни: {0}", wagon.TankState.Name);
+                builder.AppendFormat("Стан цистерни: {0}", wagon.TankState.Name).Append(",");
             }
 
             // The excise block is shown only when date, code and number are all present. It ends
@@ -267,10 +265,11 @@ namespace ZalleDor.Controller.WPFPart.CIMSMGS
                 builder.AppendFormat("Дата акциз. наклад.: {0}", wagon.ExciseDate).Append("  ");
             }
 
-            // The guard stops the Length from going below zero when nothing was appended.
+            // Drops the separator left after the last item: two characters for ", " or "  ",
+            // and one character after the bare "," of the tank items.
             if (builder.Length > 0)
             {
-                builder.Length--;
+                if (builder[builder.Length - 1] != ',') builder.Length--;
                 builder.Length--;
             }
 

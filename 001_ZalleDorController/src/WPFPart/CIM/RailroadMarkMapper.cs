@@ -107,7 +107,7 @@ namespace ZalleDor.Controller.WPFPart.CIM
 							Date = _act.Date,
 							Number = _act.Number,
 							Reason = _act.Reason,
-							Station = string.Format("({0}) {1}", _act.Station.EsrCode, _act.Station.Name),
+							Station = _act.Station == null ? null : string.Format("({0}) {1}", _act.Station.EsrCode, _act.Station.Name),
 							Type = _type,
 							Responsible = _act.ResponsiblePerson,
 							OperationDate = _act.OperDate

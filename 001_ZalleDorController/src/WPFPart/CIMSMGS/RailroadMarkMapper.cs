@@ -95,7 +95,7 @@ namespace ZalleDor.Controller.WPFPart.CIMSMGS
                         Date = act.Date,
                         Number = act.Number,
                         Reason = act.Reason,
-                        Station = string.Format("({0}) {1}", act.Station.EsrCode, act.Station.Name),
+                        Station = act.Station == null ? null : string.Format("({0}) {1}", act.Station.EsrCode, act.Station.Name),
                         Type = actType,
                         Responsible = act.ResponsiblePerson,
                         OperationDate = act.OperDate

@@ -85,7 +85,7 @@ namespace ZalleDor.Controller.WPFPart.GU
                         Date = act.Date,
                         Number = act.Number,
                         Reason = act.Reason,
-                        Station = string.Format("({0}) {1}", act.Station.EsrCode, act.Station.Name),
+                        Station = act.Station != null ? string.Format("({0}) {1}", act.Station.EsrCode, act.Station.Name) : null,
                         Type = tip,
                         Responsible = act.ResponsiblePerson,
                         OperationDate = act.OperDate

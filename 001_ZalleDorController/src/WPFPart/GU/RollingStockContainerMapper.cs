@@ -129,7 +129,7 @@ namespace ZalleDor.Controller.WPFPart.GU
 						AxesCount = item.AxesCount.HasValue ? item.AxesCount.Value.ToString() : string.Empty,
 						EmptyWeight = (item.RollingStock != null && item.RollingStock.VerifiedEmptyWeight != null) ? item.RollingStock.EmptyWeight.ToString() + "/" + item.RollingStock.VerifiedEmptyWeight.ToString() : item.RollingStock != null ? item.RollingStock.EmptyWeight.ToString() : string.Empty,
 						CarryingCapacity = item.RollingStock != null ? item.RollingStock.CarryingCapacity.HasValue ? item.RollingStock.CarryingCapacity.ToString() : string.Empty : string.Empty,
-						Administration = item.RailwayAdministration == null ? string.Empty : item.RailwayAdministration.Code + item.RailwayAdministration?.ToString() == null ? string.Empty : item.RailwayAdministration.Name,
+						Administration = item.RailwayAdministration == null ? string.Empty : string.Format("({0}) {1}", item.RailwayAdministration.Code, item.RailwayAdministration.Name),
 						OwnerKindName = (item.RollingStock != null && item.RollingStock.OwnerKindInfo != null) ? item.RollingStock.OwnerKindInfo.Name : string.Empty,
 						UseAsName = item.UseAsKindInfo == null ? string.Empty : item.UseAsKindInfo.Name,
 						DoubleOper = doubleOper,

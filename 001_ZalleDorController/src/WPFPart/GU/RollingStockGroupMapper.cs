@@ -86,9 +86,7 @@ namespace ZalleDor.Controller.WPFPart.GU
 
                         Administration = wagon.RailwayAdministration == null
                                     ? string.Empty
-                                    : wagon.RailwayAdministration.Code + wagon.RailwayAdministration == null
-                                    ? string.Empty
-                                    : wagon.RailwayAdministration.Name,
+                                    : string.Format("({0}) {1}", wagon.RailwayAdministration.Code, wagon.RailwayAdministration.Name),
 
                         OwnerKindName = wagon.RollingStock == null || wagon.RollingStock.OwnerKindInfo == null
                                     ? string.Empty

@@ -82,6 +82,17 @@ namespace ZalleDor.Tests.Viewers
         }
 
         [Fact]
+        public void TheGuViewerShowsTheWholeTankStateInTheWagonRemark()
+        {
+            var note = Note("90", "2");
+            note.ConsignmentDocumentData.Content.LoadingStructure.Wagons = new System.Collections.Generic.List<Wagon> { new Wagon { Number = "52345678", TankState = new TankStateInfo { Name = "Порожня" } } };
+
+            var rollingStock = ZalleDor.Controller.WPFPart.GU.RollingStockMapper.MapTo(note, null);
+
+            Assert.Equal("Стан цистерни: Порожня", rollingStock.ID_WAGON_REMARK);
+        }
+
+        [Fact]
         public void AKindTheFormHasNoPageForIsRefused()
         {
             Assert.Throws<UnsupportedViewException>(() => ViewSelector.SelectView(x => x, Note("95", "12")));

@@ -257,12 +257,14 @@ namespace ZalleDor.Controller.WPFPart.GU
 
             }
 
-            // Removes the last two characters, which are meant to be the ", " left by the last
-            // item. Items that end with a single "," or "  " lose a different pair of characters.
+            // Removes the separator left by the last item: ", " or "  ", or a single ",". Items
+            // that end without a separator are kept whole.
             if( sb.Length > 0 )
             {
-                sb.Length -= 1;
-                sb.Length -= 1;
+                if( sb.Length > 1 && sb[ sb.Length - 1 ] == ' ' && ( sb[ sb.Length - 2 ] == ',' || sb[ sb.Length - 2 ] == ' ' ) )
+                    sb.Length -= 2;
+                else if( sb[ sb.Length - 1 ] == ',' )
+                    sb.Length -= 1;
             }
 
             return sb.ToString( );

@@ -64,11 +64,12 @@ namespace ZalleDor.Controller.WPFPart.CIM
         }
 
         /// <summary>
-        /// Removes SGR codes 191 to 194 and entries without payment info; this changes the list
-        /// held by the document itself, not a copy.
+        /// Removes SGR codes 191 to 194 and entries without payment info from a copy, so the list
+        /// held by the document itself keeps them.
         /// </summary>
         private static List<Payment> RemoveInfrastructurePayments(List<Payment> payments)
         {
+            payments = new List<Payment>(payments);
             payments.RemoveAll(x =>
                 x.PaymentInfo == null || x.PaymentInfo.SgrCode == "191" || x.PaymentInfo.SgrCode == "192"
                 || x.PaymentInfo.SgrCode == "193" || x.PaymentInfo.SgrCode == "194");

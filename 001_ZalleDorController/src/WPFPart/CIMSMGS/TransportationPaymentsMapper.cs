@@ -41,8 +41,7 @@ namespace ZalleDor.Controller.WPFPart.CIMSMGS
 
                 if (p.PayInfo.DeparturePayments != null)
                 {
-                    // The filter removes items from the document's own list, so the loaded
-                    // document loses these payments too, not only the display.
+                    // The filter works on a copy, so the loaded document keeps all of its payments.
                     var departurePayments = RemoveInfrastructurePayments(p.PayInfo.DeparturePayments);
                     if (departurePayments != null)
                     {
@@ -69,11 +68,12 @@ namespace ZalleDor.Controller.WPFPart.CIMSMGS
         }
 
         /// <summary>
-        /// Drops payments with no PaymentInfo and those with SGR code 191 to 194, in place, and
-        /// returns the same list instance.
+        /// Drops payments with no PaymentInfo and those with SGR code 191 to 194 from a copy of
+        /// the list, and returns the copy.
         /// </summary>
         private static List<LordaLia.WebOffice.Dom.Payment> RemoveInfrastructurePayments(List<LordaLia.WebOffice.Dom.Payment> payments)
         {
+            payments = new List<LordaLia.WebOffice.Dom.Payment>(payments);
             payments.RemoveAll(x => x.PaymentInfo == null || x.PaymentInfo.SgrCode == "191" || x.PaymentInfo.SgrCode == "192" || x.PaymentInfo.SgrCode == "193" || x.PaymentInfo.SgrCode == "194");
             return payments;
         }

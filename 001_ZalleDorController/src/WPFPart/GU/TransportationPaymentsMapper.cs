@@ -32,8 +32,8 @@ namespace ZalleDor.Controller.WPFPart.GU
                 vm.ID_CODE_OUT_TARIFF_TO = conDoc.PayInfo.ExceptionalTariffCode;
                 if( conDoc.PayInfo.DeparturePayments != null )
                 {
-                    // The removal is done in place on the document's own payment lists, so those
-                    // payments are also gone from the document afterwards.
+                    // The removal is done on a copy of the document's payment lists, so the
+                    // document itself keeps all of its payments.
                     var payms = RemoveInfrastructurePayments( conDoc.PayInfo.DeparturePayments );
                     if( payms != null )
                     {
@@ -60,6 +60,7 @@ namespace ZalleDor.Controller.WPFPart.GU
         private static List<Payment> RemoveInfrastructurePayments( List<Payment> payments )
         {
             // Payments with no PaymentInfo are removed together with SGR codes 191 to 194.
+            payments = new List<Payment>( payments );
             payments.RemoveAll( x =>
             x.PaymentInfo == null
             || x.PaymentInfo.SgrCode == "191"

@@ -34,8 +34,8 @@ namespace ZalleDor.Controller.WPFPart.SMGS
                 t.ID_CODE_OUT_TARIFF_TO = cons.PayInfo.ExceptionalTariffCode;
                 if (cons.PayInfo.DeparturePayments != null)
                 {
-                    // Removal happens in place, so the document's own payment lists lose these
-                    // entries too.
+                    // Removal happens on a copy, so the document's own payment lists keep these
+                    // entries.
                     var paymentsView = RemoveInfrastructurePayments(cons.PayInfo.DeparturePayments);
                     if (paymentsView != null)
                     {
@@ -63,12 +63,13 @@ namespace ZalleDor.Controller.WPFPart.SMGS
         }
 
         /// <summary>
-        /// Drops payments with no payment info and those with SGR codes 191 to 194. Returns the
-        /// same list.
+        /// Drops payments with no payment info and those with SGR codes 191 to 194. Returns a
+        /// copy of the list.
         /// </summary>
         static List<LordaLia.WebOffice.Dom.Payment> RemoveInfrastructurePayments(
             List<LordaLia.WebOffice.Dom.Payment> payments)
         {
+            payments = new List<LordaLia.WebOffice.Dom.Payment>(payments);
             payments.RemoveAll(x =>
                 x.PaymentInfo == null ||
                 x.PaymentInfo.SgrCode == "191" || x.PaymentInfo.SgrCode == "192" || x.PaymentInfo.SgrCode == "193" ||

@@ -345,7 +345,7 @@ namespace ZalleDor.Controller.WPFPart.SMGS
                         Name = tp.Name,
                         CarrierName = tp.Carrier == null ? string.Empty : tp.Carrier.ShortName,
                         CarrierCode = tp.Carrier == null ? string.Empty : tp.Carrier.Code,
-                        Currency = tp.Currency == null ? string.Empty : tp.Currency?.Code + " " + tp.Currency == null ? string.Empty : tp.Currency.Sign
+                        Currency = tp.Currency == null ? string.Empty : tp.Currency.Code + " " + tp.Currency.Sign
                     };
                         vm.ID_TRANSIT_PAYERS.Add(tpvm);
                     }

@@ -145,7 +145,7 @@ namespace ZalleDor.Controller.WPFPart.SMGS
                         Date = act.Date,
                         Number = act.Number,
                         Reason = act.Reason,
-                        Station = string.Format("({0}) {1}", act.Station.EsrCode, act.Station.Name),
+                        Station = act.Station == null ? null : string.Format("({0}) {1}", act.Station.EsrCode, act.Station.Name),
                         Type = kind,
                         Responsible = act.ResponsiblePerson,
                         OperationDate = act.OperDate

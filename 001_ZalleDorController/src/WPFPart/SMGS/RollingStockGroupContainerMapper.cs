@@ -563,12 +563,12 @@ public static class RollingStockGroupContainerMapper
 		// Удаление последнего знака в строке
 		if (builder.Length > 0)
 		{
-			// Drops the last two characters, which only works if the last thing appended ended in
-			// a two-character tail. Every branch ends with ", " or "," plus a newline before the
-			// next branch, or "  " for the excise date. After the single "," of the tank branches,
-			// this also removes the character before the comma.
+			// Drops the separator left after the last branch: two characters for ", " or the "  "
+			// of the excise date, and only the comma after the single "," of the tank branches.
+			bool endsWithComma = builder[builder.Length - 1] == ',';
 			builder.Length--; // Удаление знака, добавленного при добавлении нового свойства	
-			builder.Length--; // Удаление знака, добавленного при добавлении нового свойства
+			if (!endsWithComma)
+				builder.Length--; // Удаление знака, добавленного при добавлении нового свойства
 		}
 
 		return builder.ToString();

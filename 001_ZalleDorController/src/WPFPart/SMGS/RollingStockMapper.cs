@@ -145,8 +145,8 @@ namespace ZalleDor.Controller.WPFPart.SMGS
             }
 
             // The unload cargo codes are shown once per document and read only from the first
-            // wagon. An empty wagon list fails here.
-            if (wagons[0] != null)
+            // wagon, if there is one.
+            if (wagons.Count > 0 && wagons[0] != null)
             {
                 if (wagons[0].UnloadEtsngInfo != null)
                     wag.ID_WAGON_EMPTY_ETSNG = string.Format("({0}) {1}", wagons[0].UnloadEtsngInfo.Code,
@@ -303,11 +303,16 @@ namespace ZalleDor.Controller.WPFPart.SMGS
                 sb_wag.AppendFormat("Дата акциз. наклад.: {0}", wagon.ExciseDate).Append("  ");
             }
 
-            // Drops the last two characters. Tank items end with a single ",", so when one of them
-            // comes last, its comma and the character before it are cut.
-            if (sb_wag.Length > 0)
+            // Drops the trailing separator: two characters after simple and excise items, a single
+            // "," after tank items, and nothing after the tank state.
+            var notesText = sb_wag.ToString();
+            if (notesText.EndsWith(", ") || notesText.EndsWith("  "))
             {
                 sb_wag.Length--;
+                sb_wag.Length--;
+            }
+            else if (notesText.EndsWith(","))
+            {
                 sb_wag.Length--;
             }
 

@@ -18,10 +18,10 @@ namespace ZalleDor.Controller.WPFPart.SMGS
 
             var doc = source as ArmConsignmentDocument;
             var content = doc.ConsignmentDocumentData.Content;
-            List<LordaLia.WebOffice.Dom.Cargo> cargos = null;
+            List<LordaLia.WebOffice.Dom.Cargo> cargos = new List<LordaLia.WebOffice.Dom.Cargo>();
 
-            // When the first wagon has no cargos, cargos stays null and the loop below throws.
-            if (content.LoadingStructure.Wagons != null && content.LoadingStructure.Wagons[0].Cargos != null)
+            // When the first wagon has no cargos, cargos stays empty and the loop below adds nothing.
+            if (content.LoadingStructure.Wagons != null && content.LoadingStructure.Wagons.Count > 0 && content.LoadingStructure.Wagons[0].Cargos != null)
                 cargos = content.LoadingStructure.Wagons[0].Cargos;
 
             section.Cargos.Clear();

@@ -7,6 +7,7 @@ using ZalleDor.Storage.Interface;
 using ZalleDor.Util;
 using System.Data.SQLite;
 using System.Data;
+using System.Threading;
 
 namespace ZalleDor.Storage.SQLite
 {
@@ -19,12 +20,10 @@ namespace ZalleDor.Storage.SQLite
         private string _ConnectionString;
 
         /// <summary>
-        /// Because of ThreadStatic, each thread sees its own connection. The field is static per
-        /// thread, not per instance, so all storages on one thread share a single connection even
-        /// when their connection strings differ.
+        /// Each thread sees its own connection of this storage, so storages with different
+        /// connection strings never share one.
         /// </summary>
-        [ThreadStatic]
-        private SQLiteConnection _Connection;
+        private readonly ThreadLocal<SQLiteConnection> _Connection = new ThreadLocal<SQLiteConnection>();
 
         public BaseSQLiteStorage(string connectionString)
         {
@@ -35,27 +34,27 @@ namespace ZalleDor.Storage.SQLite
         {
             // A closed connection is disposed and replaced. Every new one registers a handler that
             // disposes it when the thread scope is left.
-            if (_Connection == null || _Connection.State == ConnectionState.Closed)
+            if (_Connection.Value == null || _Connection.Value.State == ConnectionState.Closed)
             {
-                if (_Connection != null)
+                if (_Connection.Value != null)
                 {
-                    _Connection.Dispose();
-                    _Connection = null;
+                    _Connection.Value.Dispose();
+                    _Connection.Value = null;
                 }
-                _Connection = new SQLiteConnection(_ConnectionString);
+                _Connection.Value = new SQLiteConnection(_ConnectionString);
                 ThreadScope.Current.OnLeave += (s, e) =>
                 {
-                    if (_Connection != null)
+                    if (_Connection.Value != null)
                     {
-                        _Connection.Dispose();
-                        _Connection = null;
+                        _Connection.Value.Dispose();
+                        _Connection.Value = null;
                     }
                 };
             }
-            if (_Connection.State != ConnectionState.Open)
+            if (_Connection.Value.State != ConnectionState.Open)
             {
-                _Connection.Open();
-                using (SQLiteCommand command = _Connection.GetCommand())
+                _Connection.Value.Open();
+                using (SQLiteCommand command = _Connection.Value.GetCommand())
                 {
                     // Нормализация настроек синхронизации и режимов работы с БД для SQLite
                     // synchronous = NORMAL: При использовании журнала WAL режим NORMAL более безопасен и зачастую быстрее, чем FULL
@@ -69,7 +68,7 @@ namespace ZalleDor.Storage.SQLite
                     command.ExecuteNonQuery();
                 }
             }
-            return _Connection;
+            return _Connection.Value;
         }
 
         /// <summary>

@@ -137,9 +137,9 @@ namespace ZalleDor.Storage.SQLite
 					{
 						command.CommandText = query;
 						var reader = command.ExecuteReader();
-						// Progress is reported about every count/100 rows. With fewer than 100
-						// rows, hundredthPart is 0, so a report fires on the first row only.
-						var hundredthPart = count / 100;
+						// Progress is reported about every count/100 rows, rounded up. With 100
+						// rows or fewer, hundredthPart is 1, so a report fires on every row after the first.
+						var hundredthPart = (count + 99) / 100;
 						long beforeNotify = 0;
 						int percentProcessed = 0;
 						while (reader.Read())

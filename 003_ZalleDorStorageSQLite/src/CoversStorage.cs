@@ -381,8 +381,8 @@ namespace ZalleDor.Storage.SQLite
         }
 
         /// <summary>
-        /// Raises the stored revision, never lowers it. If the current value is null, the lifted
-        /// comparison is false and nothing is written.
+        /// Raises the stored revision, never lowers it. If the current value is null, the new
+        /// revision is written.
         /// </summary>
         public void SetRevision(ulong revision)
         {
@@ -393,7 +393,7 @@ namespace ZalleDor.Storage.SQLite
                     var newRevision = revision;
                     // This nested call re-enters _lock on the same thread, which Monitor allows.
                     var currentRevision = GetLastRevision();
-                    if (newRevision > currentRevision)
+                    if (currentRevision == null || newRevision > currentRevision)
                     {
                         command.CommandText = "UPDATE [Metadata] SET AttributeValue=@revision WHERE AttributeKey ='MaxDocRevisionCover'";
                         AddParam(command, "@revision", revision.ToString());
@@ -1351,12 +1351,11 @@ namespace ZalleDor.Storage.SQLite
         }
 
         /// <summary>
-        /// OpenWrite does not truncate. Writing a shorter stream over an existing file leaves its
-        /// old tail bytes in place.
+        /// Create truncates an existing file, so a shorter stream replaces its whole content.
         /// </summary>
         private void WriteData(string localId, System.IO.Stream data)
         {
-            using (var fs = System.IO.File.OpenWrite(this.LocateFile(localId)))
+            using (var fs = System.IO.File.Create(this.LocateFile(localId)))
             {
                 byte[] buf = new byte[1024 * 1024];
                 while (true)
@@ -1384,7 +1383,7 @@ namespace ZalleDor.Storage.SQLite
                 if (readed <= 0)
                     break; // Писать пустые данные не будем
                 if (fs == null)
-                    fs = System.IO.File.OpenWrite(this.LocateFile(localId + postfix));
+                    fs = System.IO.File.Create(this.LocateFile(localId + postfix));
                 fs.Write(buf, 0, readed);
             }
             if (fs != null)

@@ -360,5 +360,19 @@ namespace ZalleDor.Tests.Storage
 
             Assert.Equal("9801", messages.GetAllDeps("801").Single().DocId);
         }
+
+        [Fact]
+        public void ACoverFromTheHubWithShorterDataReplacesTheWholeFile()
+        {
+            var covers = _storage.CoversStorage;
+            var metadata = new CoverMetadata { Name = "Сертифікат", Description = "Сертифікат", Type = new LordaLia.WebOffice.CoverDocTypeInfo { Code = "271" }, BlankType = 1, Revision = 1, ValidFrom = new DateTime(2026, 12, 1), ValidTo = new DateTime(2026, 12, 31) };
+            var localId = covers.Save("601", metadata, new MemoryStream(Encoding.ASCII.GetBytes("%PDF-1.4 long first version")), null);
+
+            var cover = covers.ByWosId("601");
+            cover.Metadata.Revision = 2;
+            covers.Replace(cover, new MemoryStream(Encoding.ASCII.GetBytes("%PDF-1.4 v2")), new MemoryStream());
+
+            Assert.Equal("%PDF-1.4 v2", Encoding.ASCII.GetString(covers.GetData(localId)));
+        }
     }
 }

@@ -194,7 +194,7 @@ namespace ZalleDor.Storage.SQLite
             }
 
             if (doc.State.Identifier == ArmDocumentStates.Accepted.Identifier &&
-                cn.StationWorkKindInfo.Code == "82")
+                cn.StationWorkKindInfo != null && cn.StationWorkKindInfo.Code == "82")
             {
                 ExtendedState = ArmDocumentStates.ReaddressOldDocBackFromForiner;
             }

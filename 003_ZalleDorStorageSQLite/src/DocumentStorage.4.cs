@@ -285,8 +285,8 @@ namespace ZalleDor.Storage.SQLite
         /// <summary>
         /// Saves the original document in one transaction: the partial record, wagon rows, body and
         /// cover links are committed together or rolled back. A signature extraction error is only
-        /// logged and the save still goes ahead. A save error is logged and swallowed, so the
-        /// caller gets no exception.
+        /// logged and the save still goes ahead. A save error is logged, the transaction is rolled
+        /// back and the exception is rethrown to the caller.
         /// </summary>
         public void SaveDocument(ArmConsignmentDocument consignment, CryptoProvider criptoClient)
         {
@@ -348,6 +348,7 @@ namespace ZalleDor.Storage.SQLite
                         {
                             Logger.Instance.Log(Logger.MessageType.Error, string.Format("Rollback for SaveDocument() failed. {0}", ex));
                         }
+                        throw;
                     }
                 }
             }

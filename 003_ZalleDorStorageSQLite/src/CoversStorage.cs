@@ -221,10 +221,10 @@ namespace ZalleDor.Storage.SQLite
                         // An out-of-range page is clamped to the last page, and the clamped value
                         // is returned through ref. Example: count=25, limit=10 gives a last page
                         // of 2 and offset 20. When count is an exact multiple, for example 20, the
-                        // clamp gives page 2 with offset 20, which returns an empty page.
-                        if (page > count / limit)
+                        // last page is 1 with offset 10.
+                        if (page > (count - 1) / limit)
                         {
-                            page = count / limit;
+                            page = (count - 1) / limit;
                         }
                         var offset = page * limit; //с какой записи смотрим
                         command.CommandText += string.Format(" LIMIT {0} OFFSET {1}", limit, offset);

@@ -303,9 +303,9 @@ namespace ZalleDor.Storage.SQLite
                         cmd.CommandText = query;
                         if (limit > 0)
                         {
-                            if (page > count / limit)
+                            if (page > (count - 1) / limit)
                             {
-                                page = count / limit;
+                                page = (count - 1) / limit;
                             }
                             int offset = page * limit;
                             cmd.CommandText += string.Format(" LIMIT {0} OFFSET {1}", limit, offset);

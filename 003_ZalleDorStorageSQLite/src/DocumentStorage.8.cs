@@ -740,10 +740,9 @@ namespace ZalleDor.Storage.SQLite
                         // Clamps the requested page to the last page and writes it back through
                         // the ref parameter. Example: count 45 and limit 20 give a last page index
                         // of 2 (offset 40), so a request for page 5 becomes page 2. When count is
-                        // an exact multiple, such as 40, the clamp allows page 2, which reads past
-                        // the last row and returns an empty list.
-                        if (page > count / limit)
-                            page = count / limit;
+                        // an exact multiple, such as 40, the last page is 1.
+                        if (page > (count - 1) / limit)
+                            page = (count - 1) / limit;
                         int offset = page * limit;
                         command.CommandText += string.Format(" LIMIT {0} OFFSET {1}", limit, offset);
                     }

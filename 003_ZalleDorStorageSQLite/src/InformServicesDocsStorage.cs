@@ -98,8 +98,8 @@ namespace ZalleDor.Storage.SQLite
             var query = "SELECT [Id], [IsReaded], [IsChecked], [IsEmpty], [Data] FROM [InformDocument] WHERE " + condition + " ORDER BY [DocDate] DESC, [Id] DESC";
             if (limit > 0)
             {
-                if (page > count / limit)
-                    page = count / limit;
+                if (page > (count - 1) / limit)
+                    page = (count - 1) / limit;
                 if (page < 0)
                     page = 0;
                 query += string.Format(CultureInfo.InvariantCulture, " LIMIT {0} OFFSET {1}", limit, page * limit);
@@ -624,8 +624,8 @@ namespace ZalleDor.Storage.SQLite
                     command.CommandText = "SELECT [Id], [IsReaded], [IsChecked], [Data] FROM [" + table + "] ORDER BY [Id] DESC";
                     if (limit > 0)
                     {
-                        if (page > count / limit)
-                            page = count / limit;
+                        if (page > (count - 1) / limit)
+                            page = (count - 1) / limit;
                         if (page < 0)
                             page = 0;
                         command.CommandText += string.Format(CultureInfo.InvariantCulture, " LIMIT {0} OFFSET {1}", limit, page * limit);

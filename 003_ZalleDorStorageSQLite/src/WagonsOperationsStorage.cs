@@ -1457,10 +1457,9 @@ namespace ZalleDor.Storage.SQLite
                         // Clamps an out-of-range page to the last page and writes it back through
                         // ref. For example, count 45 with limit 20 gives a last page index of 2
                         // (offset 40); any page above 2 becomes 2. When count is an exact
-                        // multiple, for example 40 with limit 20, the clamp allows page 2, which
-                        // is empty.
-                        if (page > count / limit)
-                            page = count / limit;
+                        // multiple, for example 40 with limit 20, the last page is 1.
+                        if (page > (count - 1) / limit)
+                            page = (count - 1) / limit;
 
                         var offset = page * limit;
 

@@ -60,11 +60,17 @@ namespace ZalleDor.Storage.SQLite
                     // There is no step for versions 9 or 10. A database at version 8, 9 or 10
                     // passes the version-11 check (<= 10) and jumps straight to 11.
                     MaybeUpgradeToVersion_11(command);
-                    MaybeUpgradeToVersion_12(command);
-                    MaybeUpgradeToVersion_13(command);
-                    MaybeUpgradeToVersion_14(command);
-                    MaybeUpgradeToVersion_15(command);
-                    MaybeUpgradeToVersion_16(command);
+                    if (getVersion() >= 11)
+                    {
+                        MaybeUpgradeToVersion_12(command);
+                        MaybeUpgradeToVersion_13(command);
+                        MaybeUpgradeToVersion_14(command);
+                        if (getVersion() >= 14)
+                        {
+                            MaybeUpgradeToVersion_15(command);
+                            MaybeUpgradeToVersion_16(command);
+                        }
+                    }
                     // These two column checks come after the numbered steps and run on every
                     // start, whatever the stored version is. They look at the actual table layout
                     // rather than the version number.
@@ -538,9 +544,9 @@ namespace ZalleDor.Storage.SQLite
         {
             try
             {
-                // This pass runs only once the stored version is at least 10. In practice that
-                // means step 11, which creates its marker, has already run.
-                if (getVersion() >= 10)
+                // This pass runs only once the stored version is at least 11. That means step 11,
+                // which creates its marker, has already run.
+                if (getVersion() >= 11)
                 {
                     Logger.Instance.Log(Util.Logger.MessageType.INFO, "Started update the local database (version 11)");
                     SetConsignmentExtendedStateBackFromForinerFields();

@@ -146,11 +146,11 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.Controls
             }
             else
             {
-                decimal price;
-                // A parsable amount, with a comma or a dot as the decimal separator, is rewritten
-                // with two decimals and a dot separator, e.g. 1500 becomes "1500.00"; text that
-                // does not parse is left as typed.
-                if (decimal.TryParse(sum.Replace(',', '.'), NumberStyles.Number, CultureInfo.InvariantCulture, out price))
+                // A parsable amount, with a comma or a dot as the decimal separator as it is read
+                // when stored, is rewritten with two decimals and a dot separator, e.g. 1500
+                // becomes "1500.00"; text that does not parse is left as typed.
+                decimal? price = sum.ToDecimal();
+                if (price.HasValue)
                     View.SetString(ControlsDictionary.DeclaredPrice, String.Format(new CultureInfo("en-US"), "{0:0.00}", price));
                 // Only on the first switch from empty to filled is the currency preset to the
                 // first domain entry; later edits keep the user's choice.

@@ -89,9 +89,10 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.CIM.Controls
         /// </summary>
         private void HandledCimBillSumLostFocus(ControlId id)
         {
-            decimal cimBillSum;
-            // A comma or a dot is read as the decimal separator, while output always uses the en-US format.
-            if (decimal.TryParse((this.View.String(CimBillSum) ?? string.Empty).Replace(',', '.'), NumberStyles.Number, CultureInfo.InvariantCulture, out cimBillSum)) this.View.SetString(CimBillSum, string.Format(new CultureInfo("en-US"), "{0:0.00}", cimBillSum));
+            // A comma or a dot is read as the decimal separator, as the sum is read when stored,
+            // while output always uses the en-US format.
+            decimal? cimBillSum = this.View.String(CimBillSum).ToDecimal();
+            if (cimBillSum.HasValue) this.View.SetString(CimBillSum, string.Format(new CultureInfo("en-US"), "{0:0.00}", cimBillSum));
         }
 
         /// <summary>
@@ -99,8 +100,8 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.CIM.Controls
         /// </summary>
         private void HandledCimInterestSumValueLostFocus(ControlId id)
         {
-            decimal cimInterestSumValue;
-            if (decimal.TryParse((this.View.String(CimInterestSumValue) ?? string.Empty).Replace(',', '.'), NumberStyles.Number, CultureInfo.InvariantCulture, out cimInterestSumValue)) this.View.SetString(CimInterestSumValue, string.Format(new CultureInfo("en-US"), "{0:0.00}", cimInterestSumValue));
+            decimal? cimInterestSumValue = this.View.String(CimInterestSumValue).ToDecimal();
+            if (cimInterestSumValue.HasValue) this.View.SetString(CimInterestSumValue, string.Format(new CultureInfo("en-US"), "{0:0.00}", cimInterestSumValue));
         }
 
         public override IEnumerable<Message> GetLogicalErrors()

@@ -157,25 +157,17 @@ namespace ZalleDor.Controller.Doc.Consignment
     {
       // Columns are adjusted before the stored settings are applied, so saved widths and order
       // override the defaults.
-      if (TableView != null) TableView.AdjustColumns();
-      if (TableView != null) TableView.LoadSettings(GetSettingSource());
-      if (TableView1 != null) TableView1.AdjustColumns();
-      if (TableView1 != null) TableView1.LoadSettings(GetSettingSource());
-      if (TableView2 != null) TableView2.AdjustColumns();
-      if (TableView2 != null) TableView2.LoadSettings(GetSettingSource());
-      if (TableView3 != null) TableView3.AdjustColumns();
-      if (TableView3 != null) TableView3.LoadSettings(GetSettingSource());
-      if (TableView4 != null) TableView4.AdjustColumns();
-      if (TableView4 != null) TableView4.LoadSettings(GetSettingSource());
+      foreach (var table in new[] { TableView, TableView1, TableView2, TableView3, TableView4 })
+      {
+        if (table == null) continue;
+        table.AdjustColumns();
+        table.LoadSettings(GetSettingSource());
+      }
     }
 
     private void HandleViewClosed(object sender, EventArgs e)
     {
-      if (TableView != null) TableView.SaveSettings(GetSettingSource());
-      if (TableView1 != null) TableView1.SaveSettings(GetSettingSource());
-      if (TableView2 != null) TableView2.SaveSettings(GetSettingSource());
-      if (TableView3 != null) TableView3.SaveSettings(GetSettingSource());
-      if (TableView4 != null) TableView4.SaveSettings(GetSettingSource());
+      view_ViewClosed(sender, e);
     }
 
 		protected virtual void DoSetSelectedRow(object sender, EventArgs<object> ev)

@@ -311,30 +311,17 @@ namespace ZalleDor.Storage.SQLite
                 // A value that cannot be read as a date is logged with the row's WOS_OID and the
                 // column name, and the method returns null instead of throwing. Callers cannot
                 // tell a bad value from a missing one.
-                Logger.Instance.Log(Logger.MessageType.Error, $"GetDateTime(index) from local storage is fail. WOS_ID: {ValueForLog(reader, "WOS_OID")} / Fields name: {reader.GetName(i)} / Input data: {ValueForLog(reader, i)}. Error: {e}");
+                Logger.Instance.Log(Logger.MessageType.Error, $"GetDateTime(index) from local storage is fail. WOS_ID: {ValueForLog(() => reader.GetValue(GetIndex(reader, "WOS_OID")))} / Fields name: {reader.GetName(i)} / Input data: {ValueForLog(() => reader.GetValue(i))}. Error: {e}");
             }
 
             return null;
         }
 
-        private static object ValueForLog(IDataReader reader, string name)
-        {
-            for (int j = 0; j < reader.FieldCount; j++)
-            {
-                if (reader.GetName(j) == name)
-                {
-                    return ValueForLog(reader, j);
-                }
-            }
-
-            return null;
-        }
-
-        private static object ValueForLog(IDataReader reader, int i)
+        private static object ValueForLog(Func<object> read)
         {
             try
             {
-                return reader.GetValue(i);
+                return read();
             }
             catch (Exception)
             {

@@ -104,22 +104,21 @@ namespace ZalleDor.Storage.SQLite
 
             command.ExecuteNonQuery();
 
-            // These CREATE INDEX and CREATE TRIGGER statements have no IF NOT EXISTS, so on a
-            // database that already has them they raise SQLiteException, which CreateTables logs
-            // and wraps in InternalError.
-            command.CommandText = @"CREATE INDEX [ANId_Index] ON [EMessageDocument] ([ANId] ASC)";
+            // These CREATE INDEX and CREATE TRIGGER statements use IF NOT EXISTS, so a database
+            // that already has them is left as it is.
+            command.CommandText = @"CREATE INDEX IF NOT EXISTS [ANId_Index] ON [EMessageDocument] ([ANId] ASC)";
             command.ExecuteNonQuery();
 
-            command.CommandText = @"CREATE INDEX [Revision_Index] ON [EMessageDocument] ([Revision] ASC)";
+            command.CommandText = @"CREATE INDEX IF NOT EXISTS [Revision_Index] ON [EMessageDocument] ([Revision] ASC)";
             command.ExecuteNonQuery();
 
-            command.CommandText = @"CREATE UNIQUE INDEX [Id_Index] ON [EMessageDocument] ([Id] ASC)";
+            command.CommandText = @"CREATE UNIQUE INDEX IF NOT EXISTS [Id_Index] ON [EMessageDocument] ([Id] ASC)";
             command.ExecuteNonQuery();
 
             // Keeps Metadata 'MaxDocRevisionEMessage' at the largest Revision inserted so far. The
             // value is stored as text and compared as an integer, so it only ever rises; inserting
             // revision 7 over a stored '12' leaves '12'.
-            command.CommandText = @"CREATE TRIGGER [TrgUpdateEMessageRevisionAfterInsert]
+            command.CommandText = @"CREATE TRIGGER IF NOT EXISTS [TrgUpdateEMessageRevisionAfterInsert]
 AFTER INSERT
 ON EMessageDocument
 BEGIN
@@ -132,7 +131,7 @@ END;";
 
             // Same rule as the insert trigger, fired only when the Revision column itself is
             // updated.
-            command.CommandText = @"CREATE TRIGGER [TrgUpdateEMessageRevisionAfterUpdate]
+            command.CommandText = @"CREATE TRIGGER IF NOT EXISTS [TrgUpdateEMessageRevisionAfterUpdate]
 AFTER UPDATE OF [Revision]
 ON EMessageDocument
 BEGIN
@@ -150,19 +149,19 @@ END;";
             command.CommandText =
                     "CREATE TABLE IF NOT EXISTS [Metadata] ([AttributeKey] VARCHAR(256),[AttributeValue] TEXT)";
             command.ExecuteNonQuery();
-            // The unique index makes a second run of the two INSERTs below fail on a duplicate
+            // The unique index makes a second run of the two INSERTs below skip a duplicate
             // key, so each metadata key is seeded at most once.
             command.CommandText =
-                "CREATE UNIQUE INDEX [Metadata_Key] ON [Metadata] ([AttributeKey] ASC)";
+                "CREATE UNIQUE INDEX IF NOT EXISTS [Metadata_Key] ON [Metadata] ([AttributeKey] ASC)";
             command.ExecuteNonQuery();
 
             command.CommandText =
-                "INSERT INTO [Metadata] VALUES ('SchemaRevision', '1')";
+                "INSERT OR IGNORE INTO [Metadata] VALUES ('SchemaRevision', '1')";
             command.ExecuteNonQuery();
 
             // Seeds the counter at 0 so the revision triggers have a row to raise.
             command.CommandText =
-                "INSERT INTO [Metadata] VALUES ('MaxDocRevisionEMessage', '0')";
+                "INSERT OR IGNORE INTO [Metadata] VALUES ('MaxDocRevisionEMessage', '0')";
             command.ExecuteNonQuery();
         }
 

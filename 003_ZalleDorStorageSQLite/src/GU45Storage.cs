@@ -293,6 +293,8 @@ namespace ZalleDor.Storage.SQLite
                     command.CommandText = @"SELECT [Body] FROM [Document] WHERE [WOSID] = @WOSID";
                     command.Parameters.Add("WOSID", DbType.String).Value = id;
                     var rec = command.ExecuteScalar();
+                    if (rec == null)
+                        return null;
                     return readDocument(rec.ToString());
                 }
         }
@@ -664,6 +666,7 @@ namespace ZalleDor.Storage.SQLite
                 catch (Exception e)
                 {
                     Logger.Instance.Log(Logger.MessageType.Error, string.Format("Saving a GU45document {0} failed. {1}", briefDocument.OID, e));
+                    throw;
                 }
             }
         }

@@ -315,6 +315,8 @@ namespace ZalleDor.Storage.SQLite
                     command.Parameters.Add("WOSID", System.Data.DbType.String).Value = id;
 
                     object result = command.ExecuteScalar();
+                    if (result == null)
+                        return null;
                     
                     return readDocument(result.ToString());
                 }
@@ -749,6 +751,7 @@ namespace ZalleDor.Storage.SQLite
                 catch (Exception e)
                 {
                     Logger.Instance.Log(Logger.MessageType.ERROR, $"Saving a GU46document {briefDocument.OID} failed. {e}");
+                    throw;
                 }
             }
         }

@@ -813,7 +813,7 @@ namespace ZalleDor.Storage.SQLite
                 {
                     // The brief row is saved first because writeDocument looks up its Id from
                     // [BriefDocument]. Reversing the order would store a new full document with a
-                    // null Id. Failures are logged and swallowed, and disposing the uncommitted
+                    // null Id. Failures are logged and rethrown, and disposing the uncommitted
                     // transaction rolls the pair back.
                     SaveBriefDocument(briefDocument);
                     SaveDocument(document);
@@ -822,6 +822,7 @@ namespace ZalleDor.Storage.SQLite
                 catch (Exception e)
                 {
                     Logger.Instance.Log(Logger.MessageType.Error, string.Format("Saving a Fdu92document {0} failed. {1}", briefDocument.OID, e));
+                    throw;
                 }
             }
         }

@@ -27,7 +27,7 @@ namespace ZalleDor.Storage.SQLite
         /// </summary>
         public override void Step(object[] args, int stepNumber, ref object contextData)
         {
-            String param1 = (String)args[0];
+            String param1 = args[0] is DBNull ? null : (String)args[0];
             String contextStr = "";
             if (contextData != null)
             {

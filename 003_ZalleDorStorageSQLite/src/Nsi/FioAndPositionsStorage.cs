@@ -171,9 +171,9 @@ namespace ZalleDor.Storage.SQLite.Nsi
             {
                 Id = reader.GetInt32(0),
                 Name = reader.GetString(1),
-                Email = reader.GetString(2),
-                Fax = reader.GetString(3),
-                Tel = reader.GetString(4)
+                Email = reader.IsDBNull(2) ? "" : reader.GetString(2),
+                Fax = reader.IsDBNull(3) ? "" : reader.GetString(3),
+                Tel = reader.IsDBNull(4) ? "" : reader.GetString(4)
             };
         }
 

@@ -94,6 +94,18 @@ namespace ZalleDor.Tests.Storage
         }
 
         [Fact]
+        public void SignerFromBeforeTheContactColumnsIsFoundByName()
+        {
+            // A signer row kept from before Email, Fax and Tel were added has them NULL.
+            using (var connection = new SQLiteConnection("Data Source=" + Path.Combine(_folder, "localnsi.db3")))
+            {
+                connection.Open();
+                new SQLiteCommand("INSERT INTO [FioAndPositions] ([Id], [fio]) VALUES (1, 'Петренко')", connection).ExecuteNonQuery();
+            }
+            Assert.Equal("", _storage.NsiStorage.FioAndPosition.Find("Петренко").Single().Email);
+        }
+
+        [Fact]
         public void StoredPelnevanDocumentIsReadBack()
         {
             _storage.PelnevanDocStorage.SaveBriefDocument(new PelnevanDocBriefInfo

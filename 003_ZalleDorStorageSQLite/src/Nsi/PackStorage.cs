@@ -39,9 +39,9 @@ namespace ZalleDor.Storage.SQLite.Nsi
         {
             var date = DateTime.Today.Year.ToString("D4") + DateTime.Today.Month.ToString("D2") + DateTime.Today.Day.ToString("D2");
 
-            // The key comparison is strictly-less-than, not LIKE: it returns valid rows whose
-            // KOD_STR sorts before the given code.
-            var sql = string.Format("SELECT {0} FROM [pack2] WHERE ([KOD_STR] < '{1}') AND [DATE_FROM] <= '{2}' AND [DATE_TO] >= '{2}'", selectFields, code?.Replace("'", "''"), date);
+            // The key comparison is LIKE: it returns valid rows whose
+            // KOD_STR starts with the given code.
+            var sql = string.Format("SELECT {0} FROM [pack2] WHERE ([KOD_STR] LIKE '{1}%') AND [DATE_FROM] <= '{2}' AND [DATE_TO] >= '{2}'", selectFields, code?.Replace("'", "''"), date);
             return Read(sql);
         }
 

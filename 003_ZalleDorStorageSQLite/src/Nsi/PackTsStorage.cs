@@ -33,11 +33,11 @@ namespace ZalleDor.Storage.SQLite.Nsi
         }
 
         /// <summary>
-        /// This is a lexicographic "less than" on Code, not a LIKE pattern match.
+        /// This is a prefix match: it returns every code that starts with the given partial code.
         /// </summary>
         public IEnumerable<PackTsBriefInfo> FindLike(string code)
         {
-            var sql = string.Format("SELECT {0} FROM [pack_ts] WHERE [Code] < '{1}'", selectFields, (code ?? string.Empty).Replace("'", "''"));
+            var sql = string.Format("SELECT {0} FROM [pack_ts] WHERE [Code] LIKE '{1}%'", selectFields, (code ?? string.Empty).Replace("'", "''"));
             return Read(sql);
         }
 

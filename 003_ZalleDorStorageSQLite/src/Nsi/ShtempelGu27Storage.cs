@@ -170,7 +170,13 @@ namespace ZalleDor.Storage.SQLite.Nsi
                     FROM [stampsandmarks2018] 
                     WHERE [Code] = @code and [BlankType] = @blank", GetConnection()))
             {
-                cmd.Parameters.Add("code", System.Data.DbType.Int32).Value = code;
+                int codeValue;
+                if (!int.TryParse(code, out codeValue))
+                {
+                    return nameResult;
+                }
+
+                cmd.Parameters.Add("code", System.Data.DbType.Int32).Value = codeValue;
                 cmd.Parameters.Add("blank", System.Data.DbType.Int32).Value = GetBlankType();
                 SQLiteDataReader reader = cmd.ExecuteReader();
                 // If several distinct names share the code, the last one read is returned.

@@ -259,11 +259,15 @@ namespace ZalleDor.Storage.SQLite.Nsi {
                 return "";
             }
             var name = "";
+            int codeNumber;
+            if (!int.TryParse(code, out codeNumber)) {
+                return name;
+            }
             using (var cCommand = new SQLiteCommand(@"
                     SELECT DISTINCT [Name]
                     FROM [stampsandmarks2018] 
                     WHERE [Code] = @code and [BlankType] = @blank", GetConnection())) {
-                cCommand.Parameters.Add("code", DbType.Int32).Value = code;
+                cCommand.Parameters.Add("code", DbType.Int32).Value = codeNumber;
                 cCommand.Parameters.Add("blank", DbType.Int32).Value = GetBlankType();
                 var reader = cCommand.ExecuteReader();
                 while (reader.Read()) {

@@ -141,7 +141,8 @@ namespace ZalleDor.Storage.SQLite.Nsi
 
                 // Convert.ToUInt16 turns a missing row (null) into 0, which formats as "0000" and
                 // takes the fallback branch. A value above 65535 throws OverflowException.
-                carrier.Code = SetLeadingZeroToCarrierCode(System.Convert.ToUInt16(command.ExecuteScalar()));
+                var carrierValue = command.ExecuteScalar();
+                carrier.Code = SetLeadingZeroToCarrierCode(System.Convert.ToUInt16(carrierValue is System.DBNull ? null : carrierValue));
             }
 
             if (string.IsNullOrEmpty(carrier.Code) || carrier.Code == "0000")

@@ -33,12 +33,11 @@ namespace ZalleDor.Storage.SQLite.Nsi
         }
 
         /// <summary>
-        /// This is a string comparison: it returns every code that sorts before the argument, not
-        /// codes that start with it.
+        /// This is a prefix match: it returns every code that starts with the argument.
         /// </summary>
         public IEnumerable<TnVedBriefInfo> FindLike(string code)
         {
-            var sql = string.Format("SELECT {0} FROM [tnved] WHERE [Code] < '{1}'", selectFields, (code ?? string.Empty).Replace("'", "''"));
+            var sql = string.Format("SELECT {0} FROM [tnved] WHERE [Code] LIKE '{1}%'", selectFields, (code ?? string.Empty).Replace("'", "''"));
             return Read(sql);
         }
 

@@ -34,12 +34,11 @@ namespace ZalleDor.Storage.SQLite.Nsi
         }
 
         /// <summary>
-        /// This is a lexicographic "less than", so it returns all codes sorting before the argument
-        /// rather than a prefix match.
+        /// Returns all units whose code starts with the argument (prefix match).
         /// </summary>
         public IEnumerable<UnitTsBriefInfo> FindLike(string code)
         {
-            var sql = string.Format("SELECT {0} FROM [Unit_ts] WHERE [Code] < '{1}'", selectFields, (code ?? string.Empty).Replace("'", "''"));
+            var sql = string.Format("SELECT {0} FROM [Unit_ts] WHERE [Code] LIKE '{1}%'", selectFields, (code ?? string.Empty).Replace("'", "''"));
             return Read(sql);
         }
 

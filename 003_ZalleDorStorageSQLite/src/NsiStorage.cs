@@ -319,9 +319,13 @@ namespace ZalleDor.Storage.SQLite
                 var resultPath = System.IO.Path.GetTempFileName();
                 using (var result = System.IO.File.Create(resultPath))
                 {
-                    // The temp file gets exactly the count returned by the Read call, not the
-                    // whole buffer.
-                    result.Write(buffer, 0, length);
+                    // The temp file gets exactly the counts returned by the Read calls, not the
+                    // whole buffer, until the unpacked stream ends.
+                    while (length > 0)
+                    {
+                        result.Write(buffer, 0, length);
+                        length = unzip.Read(buffer, 0, buffer.Length);
+                    }
                 }
                 RestoreDB(resultPath);
                 System.IO.File.Delete(resultPath);

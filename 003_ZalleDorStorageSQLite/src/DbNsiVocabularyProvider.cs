@@ -128,9 +128,9 @@ namespace ZalleDor.Storage.SQLite
 			public FixedDateTimeTransaction(DbNsiVocabularyProvider owner, DateTime? dateTime)
 			{
 				Owner = owner; 
-				// This reads through the getter, so an unpinned provider records the current time,
-				// and disposing then pins that time rather than going back to the live clock.
-				OldFixedDateTime = Owner.FixedDateTime;
+				// Read from the field, so an unpinned provider records null and disposing goes back
+				// to the live clock.
+				OldFixedDateTime = Owner._FixedDateTime;
 				Owner.FixedDateTime = dateTime;
 			}
 

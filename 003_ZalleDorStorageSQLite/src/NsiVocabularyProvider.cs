@@ -60,9 +60,9 @@ namespace ZalleDor.Storage.SQLite
             public FixedDateTimeTransaction(NsiVocabularyProvider owner, DateTime? dateTime)
             {
                 Owner = owner;
-                // The saved value comes through the getter, so when no date was fixed the current
-                // time is captured and restored on Dispose, not null.
-                OldFixedDateTime = Owner.FixedDateTime;
+                // The saved value is read from the field, so when no date was fixed null is
+                // restored on Dispose, not the current time.
+                OldFixedDateTime = Owner._FixedDateTime;
                 Owner.FixedDateTime = dateTime;
             }
             /// <summary>

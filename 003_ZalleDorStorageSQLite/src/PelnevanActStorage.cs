@@ -51,7 +51,7 @@ namespace ZalleDor.Storage.SQLite
                              FROM [BriefDocument]
                             WHERE (id = " + id + ")";
         reader.CommandText = q;
-        return (byte[])(reader.ExecuteScalar());
+        return reader.ExecuteScalar() as byte[];
       }
     }
 

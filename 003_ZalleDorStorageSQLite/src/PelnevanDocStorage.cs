@@ -72,7 +72,7 @@ namespace ZalleDor.Storage.SQLite
                             WHERE (id = " + id.ToString() + ")";
         command.CommandText = cmd;
 
-        return (byte[])command.ExecuteScalar();
+        return command.ExecuteScalar() as byte[];
       }
     }
 

@@ -394,7 +394,7 @@ namespace ZalleDor.Storage.SQLite
         command.CommandText = @"Select CAST((AttributeValue) AS INTEGER) from [Metadata] where AttributeKey ='MaxDocRevision'";
         var result = command.ExecuteScalar();
 
-        if (result != DBNull.Value) { maxUpdateDocIncrement = (UInt64)(Int64)result; }
+        if (result != null && result != DBNull.Value) { maxUpdateDocIncrement = (UInt64)(Int64)result; }
       }
 
       return maxUpdateDocIncrement;

@@ -374,7 +374,7 @@ namespace ZalleDor.Storage.SQLite
                         "Select CAST((AttributeValue) AS INTEGER) from [Metadata] where AttributeKey ='MaxDocRevisionCover'";
 
                     object result = command.ExecuteScalar();
-                    var revision = result != DBNull.Value ? (ulong?)(long)result : null;
+                    var revision = result != null && result != DBNull.Value ? (ulong?)(long)result : null;
                     return revision;
                 }
             }

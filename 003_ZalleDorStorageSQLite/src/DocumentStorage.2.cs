@@ -502,7 +502,7 @@ namespace ZalleDor.Storage.SQLite
             {
                 command.CommandText = @"Select AttributeValue from [Metadata] where AttributeKey ='MaxDocRevision'";
                 var result = command.ExecuteScalar();
-                return result == DBNull.Value ? "0" : result.ToString();
+                return result == null || result == DBNull.Value ? "0" : result.ToString();
             }
         }
 

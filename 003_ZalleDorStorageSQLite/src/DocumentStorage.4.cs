@@ -681,9 +681,8 @@ namespace ZalleDor.Storage.SQLite
                     ret = cmd.ExecuteScalar();
                 }
 
-                // ExecuteScalar returns null when the Metadata row is missing; the cast then
-                // throws NullReferenceException, so the row must exist.
-                if (ret == DBNull.Value || ((long)ret) == 0)
+                // A missing Metadata row gives a null scalar and reads like revision 0.
+                if (ret == null || ret == DBNull.Value || ((long)ret) == 0)
                     return null;
                 
                 return (ulong?)(long)ret;

@@ -809,7 +809,7 @@ namespace ZalleDor.Storage.SQLite
                 command.CommandText = ("Select CAST((AttributeValue) AS INTEGER) from [Metadata] where AttributeKey ='MaxDocRevision'");
                 object res = command.ExecuteScalar();
 
-                if (res == DBNull.Value)
+                if (res == null || res == DBNull.Value)
                 {
                     return (ulong)0;
                 }

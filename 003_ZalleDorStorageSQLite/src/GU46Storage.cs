@@ -917,7 +917,7 @@ namespace ZalleDor.Storage.SQLite
 
                 object revision = command.ExecuteScalar();
 
-                return (revision != DBNull.Value) ? (ulong)(long)revision : (ulong?)0;
+                return (revision != null && revision != DBNull.Value) ? (ulong)(long)revision : (ulong?)0;
             }
         }
         #endregion

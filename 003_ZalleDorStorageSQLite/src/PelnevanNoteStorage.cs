@@ -238,7 +238,7 @@ namespace ZalleDor.Storage.SQLite
             {
                 command.CommandText = "Select CAST((AttributeValue) AS INTEGER) from [Metadata] where AttributeKey ='MaxDocRevision'";
                 var result = command.ExecuteScalar();
-                return result == DBNull.Value ? 0 : (ulong)(long)result;
+                return result == null || result == DBNull.Value ? 0 : (ulong)(long)result;
             }
         }
 

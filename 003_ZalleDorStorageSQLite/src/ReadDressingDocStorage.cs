@@ -1006,7 +1006,7 @@ namespace ZalleDor.Storage.SQLite
 
                 object res = command.ExecuteScalar();
 
-                return (res == DBNull.Value) ? 0 : (ulong?)((Int64)res);
+                return (res == null || res == DBNull.Value) ? 0 : (ulong?)((Int64)res);
             }
         }
 

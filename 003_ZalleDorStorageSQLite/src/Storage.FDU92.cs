@@ -1021,9 +1021,8 @@ namespace ZalleDor.Storage.SQLite
                     "Select CAST((AttributeValue) AS INTEGER) from [Metadata] where AttributeKey ='MaxDocRevision'";
 
                 var val = command.ExecuteScalar();
-                // A NULL value reads as 0. A missing MaxDocRevision row makes ExecuteScalar return
-                // null, which this check does not treat as NULL.
-                return (val == DBNull.Value) ? 0L : (ulong)(long)val;
+                // A NULL value, or a missing MaxDocRevision row (a null scalar), reads as 0.
+                return (val == null || val == DBNull.Value) ? 0L : (ulong)(long)val;
             }
         }
 

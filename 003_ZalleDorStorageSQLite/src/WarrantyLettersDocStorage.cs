@@ -1156,8 +1156,9 @@ END;";
             {
                 command.CommandText = "Select CAST((AttributeValue) AS INTEGER) from [Metadata] where AttributeKey ='MaxDocRevisionWarrantyLettersMelnetor'";
                 var val = command.ExecuteScalar();
-                // A NULL AttributeValue casts to NULL and arrives here as DBNull.
-                if (val == DBNull.Value)
+                // A NULL AttributeValue casts to NULL and arrives here as DBNull, a missing row as
+                // null.
+                if (val == null || val == DBNull.Value)
                     return 0;
                 return (ulong)(long)val;
             }
@@ -1169,7 +1170,7 @@ END;";
             {
                 command.CommandText = "Select CAST((AttributeValue) AS INTEGER) from [Metadata] where AttributeKey ='MaxDocRevisionWarrantyLettersWagonUZ'";
                 var val = command.ExecuteScalar();
-                if (val == DBNull.Value)
+                if (val == null || val == DBNull.Value)
                     return 0;
                 return (ulong)(long)val;
             }

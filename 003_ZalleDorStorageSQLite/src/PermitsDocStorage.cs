@@ -78,11 +78,16 @@ namespace ZalleDor.Storage.SQLite
         void setVersion(SQLiteCommand command, int version)
         {
             // The version is an int, so concatenation always produces a bare numeric literal in
-            // the SQL. It only updates an existing row; with no SchemaRevision row this changes
-            // nothing and the upgrade repeats on every start.
+            // the SQL. It updates an existing row; with no SchemaRevision row one is inserted.
             command.CommandText = @"UPDATE [MetaData]
                                       SET [AttributeValue] = " + version + @" WHERE [AttributeKey] = 'SchemaRevision'";
-            command.ExecuteNonQuery();
+            if (command.ExecuteNonQuery() == 0)
+            {
+                command.CommandText = @"INSERT INTO [MetaData] ([AttributeKey], [AttributeValue])
+                                      VALUES ('SchemaRevision', @version)";
+                command.Parameters.AddWithValue("@version", version);
+                command.ExecuteNonQuery();
+            }
         }
 
         /// <summary>

@@ -91,16 +91,16 @@ namespace ZalleDor.Storage.SQLite
             command.CommandText = "CREATE TABLE IF NOT EXISTS [Metadata] ([AttributeKey] VARCHAR(256),[AttributeValue] TEXT)";
             command.ExecuteNonQuery();
 
-            command.CommandText = "CREATE UNIQUE INDEX [Metadata_Key] ON [Metadata] ([AttributeKey] ASC)";
+            command.CommandText = "CREATE UNIQUE INDEX IF NOT EXISTS [Metadata_Key] ON [Metadata] ([AttributeKey] ASC)";
             command.ExecuteNonQuery();
 
             // Records the schema version as text.
-            command.CommandText = "INSERT INTO [Metadata] VALUES ('SchemaRevision', '1')";
+            command.CommandText = "INSERT OR IGNORE INTO [Metadata] VALUES ('SchemaRevision', '1')";
             command.ExecuteNonQuery();
 
             // Starts the synced-revision high-water mark at 0. The triggers only ever raise it
             // from here.
-            command.CommandText = "INSERT INTO [Metadata] VALUES ('MaxDocRevisionReadDressing', '0')";
+            command.CommandText = "INSERT OR IGNORE INTO [Metadata] VALUES ('MaxDocRevisionReadDressing', '0')";
             command.ExecuteNonQuery();
         }
 
@@ -110,7 +110,7 @@ namespace ZalleDor.Storage.SQLite
         private void CreateReadDressingDepsDocument(SQLiteCommand command)
         {
             command.CommandText =
-            @"CREATE TABLE [ReadDressingDepsDocument] (
+            @"CREATE TABLE IF NOT EXISTS [ReadDressingDepsDocument] (
           [Id] integer primary key autoincrement, 
           [RelatedDocId] TEXT, 
           [State] TEXT, 
@@ -124,7 +124,7 @@ namespace ZalleDor.Storage.SQLite
 
             // Number is unique across the whole table. With INSERT OR REPLACE, a related document
             // with an existing Number replaces that row, even if it belonged to another request.
-            command.CommandText = "CREATE UNIQUE INDEX [ReadDressingDepsDocument_Index] ON [ReadDressingDepsDocument] ([Number] ASC);";
+            command.CommandText = "CREATE UNIQUE INDEX IF NOT EXISTS [ReadDressingDepsDocument_Index] ON [ReadDressingDepsDocument] ([Number] ASC);";
             command.ExecuteNonQuery();
         }
         /// <summary>
@@ -133,7 +133,7 @@ namespace ZalleDor.Storage.SQLite
         private void CreateReadDressingHeaderDoc(SQLiteCommand command)
         {
             command.CommandText =
-            @"CREATE TABLE [ReadDressingHeaderDoc] (
+            @"CREATE TABLE IF NOT EXISTS [ReadDressingHeaderDoc] (
           [Id] integer primary key autoincrement, 
           [RelatedDocId] TEXT, 
           [Seria] TEXT, 
@@ -143,7 +143,7 @@ namespace ZalleDor.Storage.SQLite
 
             // Unique on RelatedDocId, so each request keeps only one header document. Saving
             // another one for the same request replaces it.
-            command.CommandText = "CREATE UNIQUE INDEX [ReadDressingHeaderDoc_Index] ON [ReadDressingHeaderDoc] ([RelatedDocId] ASC);";
+            command.CommandText = "CREATE UNIQUE INDEX IF NOT EXISTS [ReadDressingHeaderDoc_Index] ON [ReadDressingHeaderDoc] ([RelatedDocId] ASC);";
             command.ExecuteNonQuery();
         }
 
@@ -153,7 +153,7 @@ namespace ZalleDor.Storage.SQLite
         private void CreateReadDressingHeaderInfo(SQLiteCommand command)
         {
             command.CommandText =
-            @"CREATE TABLE [ReadDressingHeaderInfo] (
+            @"CREATE TABLE IF NOT EXISTS [ReadDressingHeaderInfo] (
           [Id] integer primary key autoincrement, 
           [RelatedDocId] TEXT, 
           [RecipientEdrpou] TEXT, 
@@ -165,7 +165,7 @@ namespace ZalleDor.Storage.SQLite
 
             // Unique on RelatedDocId, so each request keeps only one header-info row. The last one
             // saved wins.
-            command.CommandText = "CREATE UNIQUE INDEX [ReadDressingHeaderInfo_Index] ON [ReadDressingHeaderInfo] ([RelatedDocId] ASC);";
+            command.CommandText = "CREATE UNIQUE INDEX IF NOT EXISTS [ReadDressingHeaderInfo_Index] ON [ReadDressingHeaderInfo] ([RelatedDocId] ASC);";
             command.ExecuteNonQuery();
         }
 
@@ -175,7 +175,7 @@ namespace ZalleDor.Storage.SQLite
         private void CreateReadDressingDocument(SQLiteCommand command)
         {
             command.CommandText =
-            @"CREATE TABLE [ReadDressingDocument] (
+            @"CREATE TABLE IF NOT EXISTS [ReadDressingDocument] (
               [Id] integer primary key autoincrement,
               [RAId] TEXT,  
               [IsReaded] INT DEFAULT 0, 
@@ -199,20 +199,20 @@ namespace ZalleDor.Storage.SQLite
 
             // A unique RAId lets INSERT OR REPLACE in SaveReadDresses act as an upsert by request
             // id.
-            command.CommandText = "CREATE UNIQUE INDEX [RAId_Index] ON [ReadDressingDocument] ([RAId] ASC);";
+            command.CommandText = "CREATE UNIQUE INDEX IF NOT EXISTS [RAId_Index] ON [ReadDressingDocument] ([RAId] ASC);";
             command.ExecuteNonQuery();
 
             // Revision is indexed for revision-based lookups.
-            command.CommandText = "CREATE INDEX [Revision_Index] ON [ReadDressingDocument] ([Revision] ASC);";
+            command.CommandText = "CREATE INDEX IF NOT EXISTS [Revision_Index] ON [ReadDressingDocument] ([Revision] ASC);";
             command.ExecuteNonQuery();
 
-            command.CommandText = "CREATE UNIQUE INDEX [Id_Index] ON [ReadDressingDocument] ([Id] ASC);";
+            command.CommandText = "CREATE UNIQUE INDEX IF NOT EXISTS [Id_Index] ON [ReadDressingDocument] ([Id] ASC);";
             command.ExecuteNonQuery();
 
             // After each insert, the stored max revision is raised to the new row's Revision only
             // when it is greater. For example, stored '15' and new '20' gives '20'; new '12'
             // leaves '15'. The mark never goes down.
-            command.CommandText = "CREATE TRIGGER [TrgUpdateReadDressingRevisionAfterInsert]\r\n" +
+            command.CommandText = "CREATE TRIGGER IF NOT EXISTS [TrgUpdateReadDressingRevisionAfterInsert]\r\n" +
                 "AFTER INSERT\r\n" +
                 "ON ReadDressingDocument\r\n" +
                 "BEGIN\r\n" +
@@ -225,7 +225,7 @@ namespace ZalleDor.Storage.SQLite
 
             // Same rule for updates that touch Revision, so the high-water mark also follows
             // revisions changed in place.
-            command.CommandText = "CREATE TRIGGER [TrgUpdateReadDressingRevisionAfterUpdate]\r\n" +
+            command.CommandText = "CREATE TRIGGER IF NOT EXISTS [TrgUpdateReadDressingRevisionAfterUpdate]\r\n" +
                 "AFTER UPDATE OF [Revision]\r\n" +
                 "ON ReadDressingDocument\r\n" +
                 "BEGIN\r\n" +

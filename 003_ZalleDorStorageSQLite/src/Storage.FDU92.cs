@@ -375,8 +375,10 @@ namespace ZalleDor.Storage.SQLite
 
                     Object obj = command.ExecuteScalar();
 
-                    // A missing row gives a null scalar. The result is then read with the layout
-                    // reader chain.
+                    // A missing row gives a null scalar, and null is returned. Otherwise the result
+                    // is read with the layout reader chain.
+                    if (obj == null)
+                        return null;
                     return readDocument(obj.ToString());
                 }
             }

@@ -83,10 +83,10 @@ namespace ZalleDor.Storage.SQLite
                 .Select(x => x.LocalId)
                 .ToArray();
 
-            // Sorted oldest first and the first 200 skipped, so with 250 forms the 50 newest are
-            // purged and the 200 oldest kept.
+            // Sorted newest first and the first 200 skipped, so with 250 forms the 50 oldest are
+            // purged and the 200 newest kept.
             var overForms = AllVisualForms()
-                .OrderBy(x => x.Metadata.AddDate)
+                .OrderByDescending(x => x.Metadata.AddDate)
                 .SkipWhile((x, y) => y < maxCount)
                 .Select(x => x.LocalId)
                 .ToArray();      

@@ -374,5 +374,17 @@ namespace ZalleDor.Tests.Storage
 
             Assert.Equal("%PDF-1.4 v2", Encoding.ASCII.GetString(covers.GetData(localId)));
         }
+
+        [Fact]
+        public void ANewStartKeepsTheNewest200VisualForms()
+        {
+            for (int i = 0; i <= 200; i++)
+                _storage.VisualFormsStorage.Add(new VisualFormMetadata { Revision = 1, AddDate = DateTime.Now.AddMinutes(-i) }, "F" + i, new byte[] { 1 });
+            using (var restarted = new SQLiteStorage(_folder, _folder, null))
+            {
+                Assert.Single(restarted.VisualFormsStorage.FindVisualForms("F0", 1));
+                Assert.Empty(restarted.VisualFormsStorage.FindVisualForms("F200", 1));
+            }
+        }
     }
 }

@@ -843,8 +843,8 @@ namespace ZalleDor.Storage.SQLite
             connection.Open();
             using (SQLiteCommand command = new SQLiteCommand(connection))
             {
-                // DATE(2025-07-01) receives the integer expression 2025-7-1, not a date string.
-                command.CommandText = "Select * FROM Document WHERE WOSId IN (Select WOSId FROM BriefDocument WHERE StateDate > DATE(2025-07-01))";
+                // DATE receives the cutoff as a quoted date string.
+                command.CommandText = "Select * FROM Document WHERE WOSId IN (Select WOSId FROM BriefDocument WHERE StateDate > DATE('2025-07-01'))";
                 using (var reader = command.ExecuteReader())
                 {
                     while (reader.Read())

@@ -57,6 +57,9 @@ namespace ZalleDor.Storage.SQLite
                         CreateMetadata(command);
                         CreateWarrantyLettersMelnetorDepsDocument(command);
                         CreateWarrantyLettersMelnetorDocument(command);
+                        CreateWarrantyLettersWagonUZDepsDocument(command);
+                        CreateWarrantyLettersWagonUZDocument(command);
+                        CreateWarrantyLettersOutsideDocument(command);
 
                         Logger.Instance.Log(Logger.MessageType.Display, string.Format("End MaybeUpgradeScheme"));
                     }
@@ -272,10 +275,10 @@ END;";
             command.CommandText = "CREATE UNIQUE INDEX [WlWagonUZId_Index] ON [WarrantyLettersWagonUZDocument] ([WLId] ASC);";
             command.ExecuteNonQuery();
 
-            command.CommandText = "CREATE INDEX [Revision_Index] ON [WarrantyLettersWagonUZDocument] ([Revision] ASC);";
+            command.CommandText = "CREATE INDEX [WagonUZRevision_Index] ON [WarrantyLettersWagonUZDocument] ([Revision] ASC);";
             command.ExecuteNonQuery();
 
-            command.CommandText = "CREATE UNIQUE INDEX [Id_Index] ON [WarrantyLettersWagonUZDocument] ([Id] ASC);";
+            command.CommandText = "CREATE UNIQUE INDEX [WagonUZId_Index] ON [WarrantyLettersWagonUZDocument] ([Id] ASC);";
             command.ExecuteNonQuery();
 
             command.CommandText = @"CREATE TRIGGER [TrgUpdateWarrantyWagonUZMelnetorRevisionAfterInsert]

@@ -840,7 +840,7 @@ namespace ZalleDor.UI.Controls
                 // Take the new Current as the remembered document when not sorting, when the grid
                 // has no selected rows, or when _currentOID is still empty (its field starts as
                 // "").
-                if (!(isSorting || itemsView.SelectedRows.Count == 0) || _currentOID == string.Empty)
+                if (!(isSorting && itemsView.SelectedRows.Count > 0) || _currentOID == string.Empty)
                 {
                     if (list.Current != null)
                     {

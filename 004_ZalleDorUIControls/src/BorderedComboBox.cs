@@ -34,6 +34,22 @@ namespace ZalleDor.UI.Controls
 
 
 
+		/// <summary>
+		/// The native combo box paints itself and never calls OnPaint, so the border is drawn
+		/// after each WM_PAINT.
+		/// </summary>
+		protected override void WndProc(ref Message m)
+		{
+			base.WndProc(ref m);
+			if (m.Msg == 0x000F)
+			{
+				using (Graphics g = this.CreateGraphics())
+				{
+					OnPaint(new PaintEventArgs(g, this.ClientRectangle));
+				}
+			}
+		}
+
 		protected override void OnPaint(PaintEventArgs e)
 		{
 			// The clip rectangle is shifted one pixel right and down and shrunk by one, so the

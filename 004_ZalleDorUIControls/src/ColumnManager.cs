@@ -90,7 +90,7 @@ namespace ZalleDor.UI.Controls
                 {
                     Type columnType = propSeq[i].ComponentType;
                     PropertyInfo info = columnType.GetProperties().FirstOrDefault(x => x.Name == propSeq[i].Name);
-                    var annotations = info.GetCustomAttributes(false);
+                    var annotations = info != null ? info.GetCustomAttributes(false) : new object[0];
                     foreach (var annotation in annotations)
                     {
                         if (annotation is StringLengthAttribute)
@@ -108,9 +108,9 @@ namespace ZalleDor.UI.Controls
                 {
                     Type columnType = propSeq[i].ComponentType;
                     // Matches the first public property with this name; a property descriptor not
-                    // backed by a public property gives null and the next line throws.
+                    // backed by a public property gives null and no attributes are read.
                     PropertyInfo info = columnType.GetProperties().FirstOrDefault(x => x.Name == propSeq[i].Name);
-                    var annotations = info.GetCustomAttributes(false);
+                    var annotations = info != null ? info.GetCustomAttributes(false) : new object[0];
                     foreach (var annotation in annotations)
                     {
                         if (annotation is DisplayFormatAttribute)

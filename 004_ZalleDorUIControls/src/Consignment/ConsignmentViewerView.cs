@@ -228,8 +228,8 @@ namespace ZalleDor.UI.Controls.Consignment
 			AlignControlsVert(new[] { senderStatementsViewer1 }, transportInfoViewer1);
 
 			OrderControlsVert(null, generalInformationViewer1, stationWorkViewer1, rollingStockViewer1, cargoTabViewer1, senderStatementsViewer1, railroadMarkViewer1, transportationPaymentsViewer);
-			// Transport information and railway marks are stacked starting after the cargo table.
-			OrderControlsVert(cargoTabViewer1, transportInfoViewer1, railroadMarkViewer1);
+			// Transport information is stacked starting after the cargo table.
+			OrderControlsVert(cargoTabViewer1, transportInfoViewer1);
 			OrderControlsHor(null, generalInformationViewer1);
 			OrderControlsHor((Control)null, stationWorkViewer1);
 			OrderControlsHor((Control)null, rollingStockViewer1);

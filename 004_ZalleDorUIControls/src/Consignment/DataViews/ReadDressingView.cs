@@ -44,10 +44,13 @@ namespace ZalleDor.UI.Controls.Consignment.DataViews
                         };
                         _imageCashForState.Add(Source.State.Ident, image);
                     }
-                    // The tooltip includes this row's StateDate, and the cached object is shared
-                    // by every row with the same Ident, so it is rewritten on every read.
-                    _imageCashForState[Source.State.Ident].ToolTip = Source.State.Identifier + " " + Source.StateDate;
-                    return _imageCashForState[Source.State.Ident];
+                    // The tooltip includes this row's StateDate, so each row gets its own object
+                    // that reuses the cached bitmap.
+                    return new ImageWithToolTip()
+                    {
+                        Image = _imageCashForState[Source.State.Ident].Image,
+                        ToolTip = Source.State.Identifier + " " + Source.StateDate
+                    };
                 }
                 else return null;
             }

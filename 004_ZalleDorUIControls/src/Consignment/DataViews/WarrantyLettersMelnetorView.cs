@@ -28,8 +28,8 @@ namespace ZalleDor.UI.Controls.Consignment.DataViews
                     Source.State.Identifier != null &&
                     Source.State.Ident != null)
                 {
-                    // Same per-Ident cache as the readdressing view. The tooltip is refreshed
-                    // below on each read because it includes this row's StateDate.
+                    // Same per-Ident cache as the readdressing view. The tooltip includes this
+                    // row's StateDate, so each row gets its own object that reuses the bitmap.
                     if (!_imageCashForState.ContainsKey(Source.State.Ident))
                     {
                         ImageWithToolTip image = new ImageWithToolTip()
@@ -38,8 +38,11 @@ namespace ZalleDor.UI.Controls.Consignment.DataViews
                         };
                         _imageCashForState.Add(Source.State.Ident, image);
                     }
-                    _imageCashForState[Source.State.Ident].ToolTip = Source.State.Identifier + " " + Source.StateDate;
-                    return _imageCashForState[Source.State.Ident];
+                    return new ImageWithToolTip()
+                    {
+                        Image = _imageCashForState[Source.State.Ident].Image,
+                        ToolTip = Source.State.Identifier + " " + Source.StateDate
+                    };
                 }
                 else return null;
             }

@@ -36,10 +36,13 @@ namespace ZalleDor.UI.Controls.Consignment.DataViews
                         };
                         _imageCashForState.Add(Source.State.Ident, image);
                     }
-                    // Rewritten on every read because the tooltip includes this row's StateDate,
-                    // while the cached object is shared by all rows with the same Ident.
-                    _imageCashForState[Source.State.Ident].ToolTip = Source.State.Identifier + " " + Source.StateDate;
-                    return _imageCashForState[Source.State.Ident];
+                    // The tooltip includes this row's StateDate, so each row gets its own object
+                    // that reuses the cached bitmap.
+                    return new ImageWithToolTip()
+                    {
+                        Image = _imageCashForState[Source.State.Ident].Image,
+                        ToolTip = Source.State.Identifier + " " + Source.StateDate
+                    };
                 }
                 else return null;
             }

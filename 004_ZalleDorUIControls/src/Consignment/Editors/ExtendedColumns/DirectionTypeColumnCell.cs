@@ -10,14 +10,16 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.ExtendedColumns
     class DirectionTypeColumnCell : DataGridViewComboBoxCell
     {
         /// <summary>
-        /// The formatted value must already be a bool; a string or other type here throws on the
-        /// cast, and null gives a null cell value rather than an empty DirectionType.
+        /// A bool formatted value is used as is; display text is mapped to its bool key by the base
+        /// combo box. Null gives a null cell value rather than an empty DirectionType.
         /// </summary>
         public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, System.ComponentModel.TypeConverter formattedValueTypeConverter, System.ComponentModel.TypeConverter valueTypeConverter)
         {
             if (formattedValue == null)
                 return null;
-            else return new DirectionType() { IsExit = (bool)formattedValue };
+            if (!(formattedValue is bool))
+                formattedValue = base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+            return new DirectionType() { IsExit = formattedValue as bool? };
         }
 
         /// <summary>

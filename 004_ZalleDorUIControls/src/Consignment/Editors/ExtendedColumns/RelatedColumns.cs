@@ -63,13 +63,13 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.ExtendedColumns
         }
 
         /// <summary>
-        /// Unlike the typed overload, this calls Name.CompareTo, so a null Name on this instance
-        /// throws while the typed overload accepts it.
+        /// Like the typed overload, this uses string.Compare, so a null Name on this instance
+        /// sorts first.
         /// </summary>
         public int CompareTo(object obj)
         {
             var other = obj as AdminStation;
-            return this.Name.CompareTo(other.Name);
+            return string.Compare(this.Name, other.Name);
         }
 
         public override string ToString()
@@ -100,7 +100,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.ExtendedColumns
         public int CompareTo(object obj)
         {
             var other = obj as RsOwner;
-            return this.Name.CompareTo(other.Name);
+            return string.Compare(this.Name, other.Name);
         }
 
         public override string ToString()
@@ -138,7 +138,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.ExtendedColumns
         public int CompareTo(object obj)
         {
             var other = obj as CarrierColumn;
-            return this.ShortName.CompareTo(other.ShortName);
+            return string.Compare(this.ShortName, other.ShortName);
         }
 
         public override string ToString()
@@ -169,7 +169,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.ExtendedColumns
         public int CompareTo(object obj)
         {
             var other = obj as TransitPayerColumn;
-            return this.Name.CompareTo(other.Name);
+            return string.Compare(this.Name, other.Name);
         }
 
         /// <summary>
@@ -212,7 +212,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.ExtendedColumns
         public int CompareTo(object obj)
         {
             var other = obj as RailwaySmgsColumn;
-            return this.Name.CompareTo(other.Name);
+            return string.Compare(this.Name, other.Name);
         }
 
         public override string ToString()
@@ -245,7 +245,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.ExtendedColumns
         public int CompareTo(object obj)
         {
             var other = obj as DeptColumn;
-            return this.Name.CompareTo(other.Name);
+            return string.Compare(this.Name, other.Name);
         }
 
         /// <summary>
@@ -281,7 +281,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.ExtendedColumns
         public int CompareTo(object obj)
         {
             var other = obj as CimCondColumn;
-            return this.Name.CompareTo(other.Name);
+            return string.Compare(this.Name, other.Name);
         }
 
         public override string ToString()
@@ -307,7 +307,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.ExtendedColumns
         public int CompareTo(object obj)
         {
             var other = obj as StampColumn;
-            return this.Name.CompareTo(other.Name);
+            return string.Compare(this.Name, other.Name);
         }
 
         public override string ToString()
@@ -329,7 +329,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.ExtendedColumns
         public int CompareTo(object obj)
         {
             var other = obj as StampTamlateColumn;
-            return this.Name.CompareTo(other.Name);
+            return string.Compare(this.Name, other.Name);
         }
 
         public override string ToString()
@@ -364,7 +364,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.ExtendedColumns
         public int CompareTo(object obj)
         {
             var other = obj as CoverDocColumn;
-            return this.Name.CompareTo(other.Name);
+            return string.Compare(this.Name, other.Name);
         }
 
         public override string ToString()
@@ -393,8 +393,8 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.ExtendedColumns
         }
 
         /// <summary>
-        /// A null Name returns -1 before any cast, so such an item sorts before everything, even
-        /// before another null-Name item; with a Name set, a null other still throws.
+        /// A null Name sorts before any named item and equal to another null-Name item; with a
+        /// Name set, a null other still throws.
         /// </summary>
         public int CompareTo(object obj)
         {
@@ -403,7 +403,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.ExtendedColumns
                 var other = obj as CBColumn;
                 return this.Name.CompareTo(other.Name);
             }
-            return -1;
+            return (obj as CBColumn)?.Name == null ? 0 : -1;
         }
 
         public override string ToString()
@@ -434,7 +434,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.ExtendedColumns
         public int CompareTo(object obj)
         {
             var other = obj as PSWagon;
-            return this.Name.CompareTo(other.Name);
+            return string.Compare(this.Name, other.Name);
         }
 
         public override string ToString()
@@ -466,7 +466,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.ExtendedColumns
         public int CompareTo(object obj)
         {
             var other = obj as SpecCondColumn;
-            return this.Name.CompareTo(other.Name);
+            return string.Compare(this.Name, other.Name);
         }
 
         public override string ToString()
@@ -498,7 +498,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.ExtendedColumns
         public int CompareTo(object obj)
         {
             var other = obj as CargoEtsngColumn;
-            return this.Name.CompareTo(other.Name);
+            return string.Compare(this.Name, other.Name);
         }
 
         public override string ToString()
@@ -529,7 +529,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.ExtendedColumns
         public int CompareTo(object obj)
         {
             var other = obj as CargoGNVColumn;
-            return this.Name.CompareTo(other.Name);
+            return string.Compare(this.Name, other.Name);
         }
 
         public override string ToString()
@@ -560,7 +560,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.ExtendedColumns
         public int CompareTo(object obj)
         {
             var other = obj as PackColumn;
-            return this.Name.CompareTo(other.Name);
+            return string.Compare(this.Name, other.Name);
         }
 
         public override string ToString()
@@ -587,7 +587,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.ExtendedColumns
         public int CompareTo(object obj)
         {
             var other = obj as SealsEditColumn;
-            return this.Name.CompareTo(other.Name);
+            return string.Compare(this.Name, other.Name);
         }
 
         public override string ToString()
@@ -612,7 +612,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.ExtendedColumns
         public int CompareTo(object obj)
         {
             var other = obj as ContainerNotesEditColumn;
-            return this.Name.CompareTo(other.Name);
+            return string.Compare(this.Name, other.Name);
         }
 
         public override string ToString()
@@ -636,7 +636,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.ExtendedColumns
         public int CompareTo(object obj)
         {
             var other = obj as NotesEditColumn;
-            return this.Name.CompareTo(other.Name);
+            return string.Compare(this.Name, other.Name);
         }
 
         public override string ToString()
@@ -677,23 +677,21 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.ExtendedColumns
         public uint? value { get; set; }
 
         /// <summary>
-        /// When this value is null the result is 0, so an empty cell counts as equal to everything;
-        /// a set value compares above a null other value. Example: 5 vs null gives 1, null vs 5
-        /// gives 0.
+        /// An empty cell sorts below any set value and equal to another empty cell. Example: 5 vs
+        /// null gives 1, null vs 5 gives -1.
         /// </summary>
         public int CompareTo(NumericColumn other)
         {
-            return this.value.HasValue ? this.value.Value.CompareTo(other.value) : 0;
+            return Nullable.Compare(this.value, other.value);
         }
 
         /// <summary>
-        /// A non-NumericColumn obj makes other null, and reading other.value then throws when this
-        /// value is set.
+        /// A non-NumericColumn obj makes other null, and reading other.value then throws.
         /// </summary>
         public int CompareTo(object obj)
         {
             var other = obj as NumericColumn;
-            return this.value.HasValue ? this.value.Value.CompareTo(other.value) : 0;
+            return Nullable.Compare(this.value, other.value);
         }
 
         public override string ToString()
@@ -716,13 +714,10 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.ExtendedColumns
             return string.Compare(this.value, other.value);
         }
 
-        /// <summary>
-        /// A null value on this instance throws here, while the typed overload sorts it first.
-        /// </summary>
         public int CompareTo(object obj)
         {
             var other = obj as NumericWithLengthColumn;
-            return this.value.CompareTo(other.value);
+            return string.Compare(this.value, other.value);
         }
 
         public override string ToString()
@@ -748,7 +743,7 @@ namespace ZalleDor.UI.Controls.Consignment.Editors.ExtendedColumns
         public int CompareTo(object obj)
         {
             var other = obj as EmptyWeightColumn;
-            return this.value.CompareTo(other.value);
+            return string.Compare(this.value, other.value);
         }
 
         public override string ToString()

@@ -14,8 +14,8 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIM
     public class Group : ZalleDor.UI.Controls.Consignment.ConsignmentViewerView
     {
         /// <summary>
-        /// The field order matches the argument order expected by the layout helper, which takes
-        /// the sections positionally.
+        /// The layout helper takes the sections positionally, in the order of its parameters, not
+        /// in the order of these fields.
         /// </summary>
         private ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls.GeneralInformationViewer generalInformationViewer1;
         private ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls.StationWorkViewer stationWorkViewer1;
@@ -41,7 +41,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIM
 
             // Runs after InitializeComponent, so the designer positions are only starting values;
             // the helper rearranges the sections into the wagon layout.
-            ConsignmentViewerView.SituateControls_CIMSMGS_Wagon(this, generalInformationViewer1, stationWorkViewer1, rollingStockWagonViewer1,
+            ConsignmentViewerView.SituateControls_CIM_Wagon(this, generalInformationViewer1, stationWorkViewer1, rollingStockWagonViewer1,
                     senderMarksViewer1, cargoAndTranspInfoWagonViewer1, senderDocViewer1, commercialConditionsViewer1,
                     senderStatementsViewer2, transportationPaymentsViewer);
 

@@ -41,6 +41,31 @@ namespace ZalleDor.Tests.Registers
         }
 
         /// <summary>
+        /// A GU-46a memo's viewer, as its controller sets it up, is tall enough for the last of the
+        /// five tables of additional deliveries and takings.
+        /// </summary>
+        [Fact]
+        public void TheGu46aViewerHoldsAllItsDeliveryAndTakingTables()
+        {
+            using (var host = new RegisterHost())
+            {
+                var view = host.Views.GU46aViewerView(false);
+                var viewer = (ZalleDor.UI.Controls.Consignment.Viewers.GU46aViewer)view.DialogView;
+                // The memo is loaded into the viewer before the viewer is shown.
+                viewer.SetVisiblePanel(true, false);
+                ((System.Windows.Forms.Form)host.Views.MainWindowView()).Show();
+                view.Show();
+                System.Windows.Forms.Application.DoEvents();
+                var panel = viewer.Controls.Find("controlGu46aAddPanel", true).Single();
+                var last = panel.Controls.Find("basicTable4", true).Single();
+                var bottom = last.Height;
+                for (var c = last; c != panel; c = c.Parent)
+                    bottom += c.Top;
+                Assert.True(bottom <= panel.Height, bottom + " > " + panel.Height);
+            }
+        }
+
+        /// <summary>
         /// Пошук у реєстрі by a wagon number lists the GU-46 memo of that wagon, and the main window
         /// starts again with the search the settings keep (its register's first load runs it).
         /// </summary>

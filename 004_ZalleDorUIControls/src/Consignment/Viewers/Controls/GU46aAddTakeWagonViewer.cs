@@ -162,25 +162,22 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.Controls
             comment_panel3.Top = btnShowRemark3.Top + btnShowRemark3.Height + 5;
             comment_panel4.Top = btnShowRemark4.Top + btnShowRemark4.Height + 5;
 
-            // The control height follows only the first table's stack. With the example numbers it
-            // is 227 with nothing shown, 255 with the button and 324 with the 64 px panel.
-            int height = BasicViewTable.Top + BasicViewTable.Height + 5;
+            // Row heights are copied from the table stacks first. SetVisibleTable then only zeroes rows,
+            // so swapping these two calls would undo the hiding. Before the viewer is shown (the
+            // controller loads the memo first) every panel reads as hidden, so no row is zeroed then.
+            SetTableHeight();
 
-            if (_captionVisible)
-                height = btnShowRemark.Top + btnShowRemark.Height + 5;
+            if (Visible)
+                SetVisibleTable();
 
-            if (_panelVisible)
-                height = comment_panel.Top + comment_panel.Height + 5;
+            // The control height is the sum of all layout rows, so every shown table stack fits.
+            int height = 0;
+            foreach (RowStyle row in tableLayoutPanel1.RowStyles)
+                height += (int)row.Height;
 
             // The control height must be set before the parent is notified, because the parent
             // positions its children from it.
             this.Height = height;
-
-            // Row heights are copied from the tables first. SetVisibleTable then only zeroes rows,
-            // so swapping these two calls would undo the hiding.
-            SetTableHeight();
-
-            SetVisibleTable();
 
             // Only a GU46aViewer parent is asked to rearrange. With a null ParentView or a parent
             // of another type, that step is skipped.
@@ -204,23 +201,40 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.Controls
                 switch (index)
                 {
                     case 0:
-                        row.Height = BasicViewTable.Height;
+                        row.Height = StackHeight(tablePanel, BasicViewTable, btnShowRemark, comment_panel);
                         break;
                     case 1:
-                        row.Height = basicTable1.Height;
+                        row.Height = StackHeight(tablePanel1, basicTable1, btnShowRemark1, comment_panel1);
                         break;
                     case 2:
-                        row.Height = basicTable2.Height;
+                        row.Height = StackHeight(tablePanel2, basicTable2, btnShowRemark2, comment_panel2);
                         break;
                     case 3:
-                        row.Height = basicTable3.Height;
+                        row.Height = StackHeight(tablePanel3, basicTable3, btnShowRemark3, comment_panel3);
                         break;
                     case 4:
-                        row.Height = basicTable4.Height;
+                        row.Height = StackHeight(tablePanel4, basicTable4, btnShowRemark4, comment_panel4);
                         break;
                 }
                 index = index + 1;
             }
+        }
+
+        /// <summary>
+        /// Height of one table stack: the table, then the remark button and the comment panel when
+        /// they are shown, plus the margins of the panel holding them in its layout row.
+        /// </summary>
+        private int StackHeight(Control holder, Control table, Control button, Control comment)
+        {
+            int height = table.Top + table.Height + 5;
+
+            if (_captionVisible)
+                height = button.Top + button.Height + 5;
+
+            if (_panelVisible)
+                height = comment.Top + comment.Height + 5;
+
+            return height + holder.Margin.Vertical;
         }
 
         /// <summary>

@@ -264,18 +264,18 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls
 
         private Panel panel1;
         private Label label5;
-        private ReadOnlyTextBox readOnlyTextBox3;
+        private ZalleDor.UI.ReadOnlyTextBox readOnlyTextBox3;
         private Label label6;
-        private ReadOnlyTextBox readOnlyTextBox2;
+        private ZalleDor.UI.ReadOnlyTextBox readOnlyTextBox2;
         private Label lbGng;
         private Label label3;
-        private ReadOnlyTextBox txtEmptyEtsngCode;
+        private ZalleDor.UI.ReadOnlyTextBox txtEmptyEtsngCode;
         private Label label2;
-        private ReadOnlyTextBox txtEmptyGngCode;
+        private ZalleDor.UI.ReadOnlyTextBox txtEmptyGngCode;
         private Label label4;
-        private ReadOnlyTextBox readOnlyTextBox1;
-        private BasicViewTable sealTable;
-        private BasicViewTable wagonsTable;
+        private ZalleDor.UI.ReadOnlyTextBox readOnlyTextBox1;
+        private ZalleDor.UI.Controls.Consignment.Viewers.BasicViewTable sealTable;
+        private ZalleDor.UI.Controls.Consignment.Viewers.BasicViewTable wagonsTable;
         private Label label1;
     }
 }

@@ -82,19 +82,18 @@ namespace ZalleDor.UI.Controls.DataViews
                         state = ArmDocumentStates.All.First(x => x.Identifier == "ReceptionFromAbroad");
                     else
                         state = ArmDocumentStates.All.First(x => x.Identifier == "TemplateDraft");
-                    // The cache is static and keyed only by state identifier, so one entry serves
-                    // every row of every instance of this class. The entry's tooltip is fixed to
-                    // the state name of the first row that created it. For example, rows with
-                    // codes 31 and 41 share the Canceled entry and its first tooltip.
-                    if (!_imageCash.ContainsKey(state.Identifier))
-                        _imageCash.Add(state.Identifier, new ImageWithToolTip
+                    // The cache is static and keyed by state identifier and state name, so one
+                    // entry serves every row with that pair in every instance of this class.
+                    string cacheKey = state.Identifier + "|" + Source.State.name;
+                    if (!_imageCash.ContainsKey(cacheKey))
+                        _imageCash.Add(cacheKey, new ImageWithToolTip
                         {
                             Image = Properties.Resources.ResourceManager.GetObject(state.Identifier) as Bitmap,
                             ToolTip = Source.State.name,
                             State = state
                         });
-                    // Every row in the same state returns the same cached object.
-                    return _imageCash[state.Identifier];
+                    // Every row with the same state and name returns the same cached object.
+                    return _imageCash[cacheKey];
                 }
                 return null;
             }

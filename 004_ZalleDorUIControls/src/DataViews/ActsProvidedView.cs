@@ -117,18 +117,18 @@ namespace ZalleDor.UI.Controls.DataViews
                         // Fallback for any code not listed above, including codes 11 to 30.
                         state = ArmDocumentStates.All.First(x => x.Identifier == "TemplateDraft");
                     }
-                    // The static cache is keyed only by identifier, so the tooltip text comes from
-                    // the first row seen in that state and is reused for all later rows. Codes 41
-                    // and 31 therefore show the same tooltip, whichever arrived first.
-                    if (!_imageCash.ContainsKey(state.Identifier))
-                        _imageCash.Add(state.Identifier, new ImageWithToolTip
+                    // The static cache is keyed by state identifier and state name, so codes 41 and
+                    // 31 each keep their own tooltip.
+                    string cacheKey = state.Identifier + "|" + Source.State.name;
+                    if (!_imageCash.ContainsKey(cacheKey))
+                        _imageCash.Add(cacheKey, new ImageWithToolTip
                         {
                             Image = Properties.Resources.ResourceManager.GetObject(state.Identifier) as Bitmap,
                             ToolTip = Source.State.name,
                             State = state
                         });
-                    // The same instance is shared by all rows in this state.
-                    return _imageCash[state.Identifier];
+                    // The same instance is shared by all rows with this state and name.
+                    return _imageCash[cacheKey];
                 }
                 return null;
             }

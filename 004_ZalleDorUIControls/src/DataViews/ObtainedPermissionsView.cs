@@ -21,7 +21,7 @@ namespace ZalleDor.UI.Controls.DataViews
   {
     /// <summary>
     /// Static, so one cache is shared by every row of this view type. It is keyed by state
-    /// identifier.
+    /// identifier and state name.
     /// </summary>
     private static Dictionary<string, ImageWithToolTip> _imageCash = new Dictionary<string, ImageWithToolTip>();
 
@@ -70,17 +70,18 @@ namespace ZalleDor.UI.Controls.DataViews
           else
             stateInfo = ArmDocumentStates.All.First(x => x.Identifier == "IncorrectDraftSync");
 
-          // The first row to reach a given state fixes that entry's bitmap and tooltip. Later rows
-          // with the same state get the same object, tooltip included. The image is null when no
-          // resource carries the identifier's name or the resource is not a Bitmap.
-          if (!_imageCash.ContainsKey(stateInfo.Identifier))
-            _imageCash.Add(stateInfo.Identifier, new ImageWithToolTip
+          // One entry per state and state name, so unlisted Idents that share a state keep their
+          // own tooltip. The image is null when no resource carries the identifier's name or the
+          // resource is not a Bitmap.
+          string cacheKey = stateInfo.Identifier + "|" + Source.State.StateExtName;
+          if (!_imageCash.ContainsKey(cacheKey))
+            _imageCash.Add(cacheKey, new ImageWithToolTip
             {
               Image = Resources.ResourceManager.GetObject(stateInfo.Identifier) as Bitmap,
               ToolTip = Source.State.StateExtName,
               State = stateInfo
             });
-          return _imageCash[stateInfo.Identifier];
+          return _imageCash[cacheKey];
         }
         else return null;
       }
@@ -150,8 +151,8 @@ namespace ZalleDor.UI.Controls.DataViews
   public class PermitsGrantedDepsView : View<PermitsGrantedDepsView, PermitsGrantedDepsDocument>, INotifyPropertyChanged
   {
     /// <summary>
-    /// Separate from the other views' caches, but shared by all rows of this type. The first row to
-    /// hit a state fixes its tooltip.
+    /// Separate from the other views' caches, but shared by all rows of this type, one entry per
+    /// state and state name.
     /// </summary>
     private static Dictionary<string, ImageWithToolTip> _imageCash = new Dictionary<string, ImageWithToolTip>();
 
@@ -199,14 +200,15 @@ namespace ZalleDor.UI.Controls.DataViews
           else
             stateInfo = ArmDocumentStates.All.First(x => x.Identifier == "IncorrectDraftSync");
 
-          if (!_imageCash.ContainsKey(stateInfo.Identifier))
-            _imageCash.Add(stateInfo.Identifier, new ImageWithToolTip
+          string cacheKey = stateInfo.Identifier + "|" + Source.State.StateExtName;
+          if (!_imageCash.ContainsKey(cacheKey))
+            _imageCash.Add(cacheKey, new ImageWithToolTip
             {
               Image = Resources.ResourceManager.GetObject(stateInfo.Identifier) as Bitmap,
               ToolTip = Source.State.StateExtName,
               State = stateInfo
             });
-          return _imageCash[stateInfo.Identifier];
+          return _imageCash[cacheKey];
         }
         else return null;
       }
@@ -273,8 +275,7 @@ namespace ZalleDor.UI.Controls.DataViews
   public class GrantedPermissionsView : View<GrantedPermissionsView, GrantedPermissionsPartialDocument>, INotifyPropertyChanged
   {
     /// <summary>
-    /// Shared by every GrantedPermissionsView row. Each entry keeps the tooltip of the first row
-    /// that created it.
+    /// Shared by every GrantedPermissionsView row, one entry per state and state name.
     /// </summary>
     private static Dictionary<string, ImageWithToolTip> _imageCash = new Dictionary<string, ImageWithToolTip>();
 
@@ -320,14 +321,15 @@ namespace ZalleDor.UI.Controls.DataViews
           else
             stateInfo = ArmDocumentStates.All.First(x => x.Identifier == "IncorrectDraftSync");
 
-          if (!_imageCash.ContainsKey(stateInfo.Identifier))
-            _imageCash.Add(stateInfo.Identifier, new ImageWithToolTip
+          string cacheKey = stateInfo.Identifier + "|" + Source.State.StateExtName;
+          if (!_imageCash.ContainsKey(cacheKey))
+            _imageCash.Add(cacheKey, new ImageWithToolTip
             {
               Image = Resources.ResourceManager.GetObject(stateInfo.Identifier) as Bitmap,
               ToolTip = Source.State.StateExtName,
               State = stateInfo
             });
-          return _imageCash[stateInfo.Identifier];
+          return _imageCash[cacheKey];
         }
         else return null;
       }

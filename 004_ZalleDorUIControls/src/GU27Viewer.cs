@@ -490,6 +490,7 @@ namespace ZalleDor.UI.Controls
                 Edit = new Action { ToolBarItem = owner.editDocumentBtn, ToolBarSeparator = owner.editSeparator, Allowed = true, Enabled = true };
                 NewDocFromDoc = new Action { Allowed = true, Enabled = true };
                 NewDocFromTpl = new Action { Allowed = true, Enabled = true };
+                NewTplFromDoc = new Action { Allowed = true, Enabled = true };
                 Delete = new Action { ToolBarItem = owner.delDocumentBtn, Allowed = true, Enabled = true };
                 Uncredit = new Action { ToolBarItem = owner.uncreditDocumentBtn, Allowed = true, Enabled = true };
                 // Find, ExportAll, UndoDelete and CreateTemplate get a fresh ToolStripButton that

@@ -98,7 +98,7 @@ namespace ZalleDor.UI.Controls.Printing
                                 double d;
                                 // TryParse uses the current culture, so a value like "3,5" can
                                 // parse under a comma-decimal culture.
-                                if (double.TryParse(dgvCell.Value.ToString(), out d))
+                                if (double.TryParse(dgvCell.Value.ToString(), NumberStyles.Float, CultureInfo.CurrentCulture, out d))
                                 {
                                     // Wagon numbers stay text so leading zeros survive; "01234567"
                                     // would otherwise become the number 1234567.

@@ -54,6 +54,7 @@ namespace ZalleDor.UI
             this.DoubleBuffered = true;
             this.Manager = new ByIDManager();
             this.Manager.ButtonClicked += x => this.ButtonClicked(x);
+            this.Manager.GotFocus += x => this.GotFocus(x);
             this.Manager.LostFocus += x => this.LostFocus(x);
             this.Manager.TextChanged += x => this.TextChanged(x);
             this.Manager.TextEntered += x => this.TextEntered(x);

@@ -1514,8 +1514,8 @@ namespace ZalleDor.UI
         {
             var view = new DocumentEditor();
 
-            // CreateDialogEditor returns null for unsupported types, so the editor can end up with
-            // no inner dialog instead of failing.
+            // CreateDialogEditor throws for unsupported types, so no editor without an inner
+            // dialog is added or cached.
             view.DialogView = CreateDialogEditor(type, indexSelectedPage);
             // Every register must already sit inside a parent container, because the editor is
             // docked as its sibling to fill the same area.
@@ -1644,8 +1644,8 @@ namespace ZalleDor.UI
         }
 
         /// <summary>
-        /// Any exception from the factory or layout, including unsupported types, is swallowed and
-        /// returned as null.
+        /// Any exception from the factory or layout, including unsupported types, is passed on to
+        /// the caller.
         /// </summary>
         ConsignmentViewerView CreateDialogEditor(DocumentViewType type, int indexSelectedPage)
         {
@@ -1659,7 +1659,7 @@ namespace ZalleDor.UI
             }
             catch (Exception)
             {
-                return null;
+                throw;
             }
         }
 

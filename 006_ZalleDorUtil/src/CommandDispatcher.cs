@@ -76,6 +76,7 @@ namespace ZalleDor.Util
             // for ever
             while ( true )
             {
+                Action action;
                 // lock dispatcher's command queue so some body condat pulse it while we will work
                 lock ( dispatcher._ActionQueue )
                 {
@@ -89,11 +90,11 @@ namespace ZalleDor.Util
                     // The action stays at the head of the queue while it runs. That way
                     // AbortCommand still finds the running action through Contains and can cancel
                     // it.
-                    _Action = dispatcher._ActionQueue.First.Value;
+                    action = dispatcher._ActionQueue.First.Value;
                 }
 
                 // performing the actions
-                _Action();
+                action();
 
                 // The action is removed only after it returns. If it is aborted, the restarted
                 // thread begins from whatever is still queued.
@@ -101,7 +102,6 @@ namespace ZalleDor.Util
                 {
                     // removing the perofrmed action
                     dispatcher._ActionQueue.RemoveFirst();
-                    _Action = null;
                 }
 
                 // returning to the beginning of the dispath loop
@@ -121,15 +121,19 @@ namespace ZalleDor.Util
         // we are atempting to remove the action
         if ( _ActionQueue.Contains(action ) )
         {
+          bool running = _ActionQueue.First.Value == action;
           // removing the actoin
           _ActionQueue.Remove( action );
-          // abort our work thread and start new one
-          _Worker.Abort(); 
-          // The initializer reads Name from the old thread before _Worker is reassigned, so the
-          // new thread keeps the same name. The queue itself is kept, so the remaining jobs
-          // continue on the new thread.
-          _Worker = new Thread( Do ){ Name = _Worker.Name };
-          _Worker.Start( this ); 
+          if ( running )
+          {
+            // abort our work thread and start new one
+            _Worker.Abort(); 
+            // The initializer reads Name from the old thread before _Worker is reassigned, so the
+            // new thread keeps the same name. The queue itself is kept, so the remaining jobs
+            // continue on the new thread.
+            _Worker = new Thread( Do ){ Name = _Worker.Name };
+            _Worker.Start( this ); 
+          }
         }
         else
           throw new InvalidOperationException("Action is not sheduled!"); 
@@ -288,8 +292,6 @@ namespace ZalleDor.Util
 
     // Our handeler thrwad
     private Thread _Worker;
-	  // Current action is set
-    private static Action _Action;
     // Our sync context on the handler thread
     private SynchronizationContext _HandleContext = SynchronizationContext.Current;
     // Queue of the commands ( sheduled actions )

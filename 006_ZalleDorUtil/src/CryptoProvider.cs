@@ -78,10 +78,14 @@ namespace ZalleDor.Util
 
         public static CryptoProvider GetInstance(string CertDir, string csk)
         {
-            if (instance == null)
+            if (instance == null || instance._CryptoClient == null)
             {
-                // Later calls return the existing instance and ignore their arguments. The first
-                // folder and key certificate centre stay in use.
+                // Once setup has succeeded, later calls return the existing instance and ignore
+                // their arguments. That folder and key certificate centre stay in use.
+                if (instance != null)
+                {
+                    instance.Dispose();
+                }
                 instance = new CryptoProvider(CertDir, csk);
             }
             return instance;

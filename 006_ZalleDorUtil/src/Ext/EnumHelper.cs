@@ -19,7 +19,10 @@ namespace ZalleDor.Util.Ext
           string description = value.ToString();
           // Falls back to the member name when no EnumDisplayNameAttribute is declared on the
           // field.
-          EnumDisplayNameAttribute[] attributes = (EnumDisplayNameAttribute[])value.GetType().GetField(description).GetCustomAttributes(typeof(EnumDisplayNameAttribute), false);
+          FieldInfo field = value.GetType().GetField(description);
+          if (field == null)
+              return description;
+          EnumDisplayNameAttribute[] attributes = (EnumDisplayNameAttribute[])field.GetCustomAttributes(typeof(EnumDisplayNameAttribute), false);
           if (attributes != null && attributes.Length > 0)
               description = attributes[0].Description;
           return description;
@@ -34,7 +37,10 @@ namespace ZalleDor.Util.Ext
   
         // Returns (SortNum, Description) from the first EnumDisplayNameAttribute, or (-1, "") when
         // none is declared.
-        EnumDisplayNameAttribute[] attributes = (EnumDisplayNameAttribute[])value.GetType().GetField(value.ToString()).GetCustomAttributes(typeof(EnumDisplayNameAttribute), false);
+        FieldInfo field = value.GetType().GetField(value.ToString());
+        if (field == null)
+          return new KeyValuePair<int, string>(-1,"");
+        EnumDisplayNameAttribute[] attributes = (EnumDisplayNameAttribute[])field.GetCustomAttributes(typeof(EnumDisplayNameAttribute), false);
         if (attributes != null && attributes.Length > 0)
           return new KeyValuePair<int, string>(attributes[0].SortNum,attributes[0].Description);
         return new KeyValuePair<int, string>(-1,"");

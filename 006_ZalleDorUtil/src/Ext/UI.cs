@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Reflection;
+using System.Runtime.InteropServices;
 
 namespace ZalleDor.Util.Ext
 {
@@ -36,11 +37,25 @@ namespace ZalleDor.Util.Ext
         yield return (fo as FieldInfo).GetValue(node) as Control;
     }
 
+    [DllImport("user32.dll", SetLastError = true)]
+    private static extern bool DestroyIcon(IntPtr hIcon);
+
     public static Icon ToIcon(this Bitmap bitmap)
     {
-        // The handle from GetHicon is not owned by the returned Icon, so disposing the Icon does
-        // not release it.
-        return Icon.FromHandle(bitmap.GetHicon());
+        // The handle from GetHicon is not owned by an Icon made from it, so the returned Icon is
+        // a copy and the temporary handle is released here.
+        IntPtr hIcon = bitmap.GetHicon();
+        try
+        {
+            using (Icon tmp = Icon.FromHandle(hIcon))
+                return (Icon)tmp.Clone();
+        }
+        finally
+        {
+            // user32 is there only on Windows; under Mono the call would throw.
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+                DestroyIcon(hIcon);
+        }
     }
   }
 }

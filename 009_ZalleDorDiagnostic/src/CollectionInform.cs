@@ -89,7 +89,7 @@ namespace ZalleDor.Diagnostic
 
         public void RouteInform(string pathToSave)
         {
-            Process process = System.Diagnostics.Process.Start(new ProcessStartInfo("cmd.exe") { Arguments = "/c netstat -rn" });
+            Process process = System.Diagnostics.Process.Start(new ProcessStartInfo("cmd.exe") { Arguments = "/c netstat -rn > \"" + pathToSave + "\\Route.txt\"" });
             process.WaitForExit();
         }
 

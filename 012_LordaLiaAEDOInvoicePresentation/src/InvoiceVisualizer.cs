@@ -308,11 +308,27 @@ namespace LordaLia.AEDO.InvoicePresentation
             psInfo.UseShellExecute = false;
             
             Pipe pipe = new Pipe(pipeName, FileAccess.ReadWrite);
-            Stream ret;
+            Stream ret = null;
+            Exception error = null;
+            Thread waiter = new Thread(delegate()
+            {
+                try { ret = pipe.WaitConnections(); }
+                catch (Exception e) { error = e; }
+            });
             using (Process.Start(psInfo))
             {
-                ret = pipe.WaitConnections();
+                waiter.Start();
+                if (!waiter.Join(TimeSpan.FromSeconds(Properties.Settings.Default.TimeOut_sec)))
+                {
+                    try { using (Pipe.Open(pipeName, FileAccess.ReadWrite)) { } }
+                    catch (SystemException) { }
+                    waiter.Join();
+                    using (ret) { }
+                    throw new TimeoutException("Host process did not connect to the pipe in time");
+                }
             }
+            if (error != null)
+                throw error;
             return ret;
         }
 

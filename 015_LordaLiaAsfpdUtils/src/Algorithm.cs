@@ -224,6 +224,7 @@ namespace LordaLia.Asfpd.Utils
 			int index = arrayIndex;
 			foreach (T entry in enumerable)
 			{
+				if (index - arrayIndex >= maxCount) break;
 				array[index++] = entry;
 			}
 		}

@@ -522,13 +522,17 @@ namespace LordaLia.Asfpd.Utils.Impl
 		}
 
 		/// <summary>
-		/// Dictionary.Add throws if either object is already registered or if source is null. Keys
+		/// A null source is not added to the source map, and a source already registered is reported
+		/// and keeps its first destination. Keys
 		/// compare with Equals/GetHashCode, so types overriding equality are matched by value.
 		/// </summary>
 		private void RegisterInvariant(object source, object destination)
 		{
 			_DestinationInvariantToSource.Add(destination, source);
-			_SourceToDestinationInvariant.Add(source, destination);
+			if (source != null && _SourceToDestinationInvariant.ContainsKey(source))
+				ReportError(string.Format("Source '{0}' fills more than one invariant object.", source));
+			else if (source != null)
+				_SourceToDestinationInvariant.Add(source, destination);
 		}
 
 		#endregion Private methods

@@ -23,7 +23,7 @@ namespace LordaLia.Alrero.Utils.Configuration {
 			get {
 				// look for the AssemblyProductAttribute custom attribute of the calling assembly.
 				// as this attribute is not required, we have to test for null before using.
-				object[] att = GetType().Assembly.GetCustomAttributes(typeof(AssemblyProductAttribute), false);
+				object[] att = (Assembly.GetEntryAssembly() ?? GetType().Assembly).GetCustomAttributes(typeof(AssemblyProductAttribute), false);
 				return (att.Length > 0) ? ((AssemblyProductAttribute)att[0]).Product : "MyApplication";
 			}
 			set {
@@ -60,7 +60,7 @@ namespace LordaLia.Alrero.Utils.Configuration {
 				SettingsPropertyValue value = new SettingsPropertyValue(prop);
 				value.IsDirty = false;
 				// GetValue returns null when the value name is absent under the key.
-				value.SerializedValue = GetRegKey(prop).GetValue(prop.Name);
+				value.SerializedValue = ReadRegValue(prop);
 				if (value.SerializedValue == null) {
 					// Only bool, int and string settings fall back to their default value. A
 					// missing setting of any other type keeps a null serialized value.
@@ -85,9 +85,20 @@ namespace LordaLia.Alrero.Utils.Configuration {
 			} else {
 				regKey = Microsoft.Win32.Registry.LocalMachine;
 			}
-			// CreateSubKey opens the key if it exists and creates it otherwise, so the first read
-			// also creates the path.
+			// CreateSubKey opens the key if it exists and creates it otherwise, so the first write
+			// or user scoped read also creates the path.
 			return regKey.CreateSubKey(GetSubKeyPath());
+		}
+
+		/// <summary>
+		/// Reads the value of the setting, opening application scoped keys read-only
+		/// </summary>
+		private object ReadRegValue(SettingsProperty prop) {
+			if (IsUserScoped(prop)) {
+				return GetRegKey(prop).GetValue(prop.Name);
+			}
+			Microsoft.Win32.RegistryKey regKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(GetSubKeyPath());
+			return (regKey == null) ? null : regKey.GetValue(prop.Name);
 		}
 
 		/// <summary>
@@ -113,7 +124,7 @@ namespace LordaLia.Alrero.Utils.Configuration {
 			get {
 				// look for the AssemblyCompanyAttribute custom attribute of the calling assembly.
 				// as this attribute is not required, we have to test for null before using.
-				object[] att = GetType().Assembly.GetCustomAttributes(typeof(AssemblyCompanyAttribute), false);
+				object[] att = (Assembly.GetEntryAssembly() ?? GetType().Assembly).GetCustomAttributes(typeof(AssemblyCompanyAttribute), false);
 				return (att.Length > 0) ? ((AssemblyCompanyAttribute)att[0]).Company : "Company";
 			}
 		}

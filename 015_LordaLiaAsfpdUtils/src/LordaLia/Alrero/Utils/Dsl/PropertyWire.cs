@@ -57,6 +57,9 @@ namespace LordaLia.Alrero.Utils.Dsl {
 			if (Nullable.GetUnderlyingType(destinationType) != null)
 				return ConvertAny(value, Nullable.GetUnderlyingType(destinationType));
 
+			if (destinationType.IsInstanceOfType(value))
+				return value;
+
 			return TypeDescriptor.GetConverter(value).ConvertTo(value, destinationType);
 		}
 	}

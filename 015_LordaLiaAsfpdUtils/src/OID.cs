@@ -127,7 +127,7 @@ namespace LordaLia.Asfpd.Utils {
         /// resolved leaves ObjectType null, and a missing element keeps the current value.
         /// </summary>
         void IXmlSerializable.ReadXml(XmlReader reader) {
-            reader.ReadStartElement("OID");
+            reader.ReadStartElement();
 
             while (reader.NodeType == XmlNodeType.Element) {
                 switch (reader.LocalName) {

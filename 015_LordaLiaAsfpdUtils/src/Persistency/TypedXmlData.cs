@@ -21,7 +21,11 @@ namespace LordaLia.Asfpd.Utils.Persistency {
 
         void IXmlSerializable.ReadXml (XmlReader reader) {
             reader.ReadStartElement(XmlTagName);
-            XmlSerializer serializer = new XmlSerializer (Type.GetType (reader.ReadElementContentAsString ("DataType", "")));
+            Type dataType = Type.GetType (reader.ReadElementContentAsString ("DataType", ""));
+            if (dataType == null || !(typeof (T).IsAssignableFrom (dataType) || dataType == typeof (object))) {
+                throw new InvalidOperationException ("Unexpected data type.");
+            }
+            XmlSerializer serializer = new XmlSerializer (dataType);
 
             Data = (T)serializer.Deserialize (reader);
 

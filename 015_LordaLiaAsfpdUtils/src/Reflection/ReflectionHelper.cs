@@ -115,9 +115,9 @@ namespace LordaLia.Asfpd.Utils.Reflection {
 
             object containingObject = GetPropertyContaner (rootType, rootObject, memberPath, true);
 
-            PropertyInfo propertyInfo = GetPropertyInfo (rootType, memberPath);
+            PropertyInfo propertyInfo = GetPropertyInfo (rootType, memberPath, rootObject);
 
-            if (containingObject != null) {
+            if (containingObject != null && propertyInfo != null) {
                 if (propertyInfo.GetSetMethod () == null) {
                     throw new RecursivePropertyAccessException (string.Format ("Unable to set to property \"{0}\" without setter.", memberPath), memberPath);
                 }

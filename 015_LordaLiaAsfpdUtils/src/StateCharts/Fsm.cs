@@ -6,8 +6,8 @@ namespace LordaLia.Asfpd.Utils.StateCharts {
         ActorT _Actor;
 
         public Fsm (ActorT actor, IFsmStateSource<ActorT, StateT> stateSource) {
-            StateSource = stateSource;
             Actor = actor;
+            StateSource = stateSource;
         }
 
         public IFsmStateSource<ActorT, StateT> StateSource {
@@ -39,6 +39,7 @@ namespace LordaLia.Asfpd.Utils.StateCharts {
                     newState.Init (this);
                     _CurrentState = newState;
                 } catch (System.Exception e) {
+                    _CurrentState.Init (this);
                     _CurrentState.HandleTransitionError (e);
                 }
             }

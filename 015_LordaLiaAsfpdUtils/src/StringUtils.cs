@@ -127,7 +127,8 @@ namespace LordaLia.Asfpd.Utils {
             string word, char separator) {
             // A long word is cut into pieces. With maxLength 4 and an empty row, "abcdefghij"
             // emits "abcd" and "efgh", and leaves "ij" in row. When the row is not empty, the
-            // first piece fills what remains after one place for the separating space.
+            // first piece fills what remains, after one place for the separating space when the
+            // separator is a space.
             if (word.Length > maxLength) {
                 var beginIndex = 0;
                 var length = 0;
@@ -137,7 +138,7 @@ namespace LordaLia.Asfpd.Utils {
                         if (row.Length == 0) {
                             length = maxLength;
                         } else {
-                            length = maxLength - row.Length - 1;
+                            length = maxLength - row.Length - ((separator == ' ') ? 1 : 0);
                         }
                     } else if (maxLength < (word.Length - beginIndex)) {
                         length = maxLength;

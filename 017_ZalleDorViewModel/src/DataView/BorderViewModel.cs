@@ -64,6 +64,7 @@ namespace ZalleDor.ViewModel.DataView
                 {
                     EsrCode = border.StationCode,
                     Name = !string.IsNullOrEmpty(border.StationName) ? border.StationName : null,
+                    GermanName = !string.IsNullOrEmpty(border.StationGermanName) ? border.StationGermanName : null,
                     RailwayAdministration = new RailwayAdministration
                     {
                         ShortName = !string.IsNullOrEmpty(border.RailwayAdministration) ? border.RailwayAdministration: null,

@@ -83,18 +83,17 @@ namespace ZalleDor.ViewModel.DataView
         public string AdmCarrierShortName { get; set; }
 
         /// <summary>
-        /// carrier.Info is dereferenced without a check, so a null carrier or Info throws here
-        /// before the later null checks run.
+        /// A null carrier, Info, station or administration leaves the corresponding fields null.
         /// </summary>
         public static CarrierViewModel Convert(CarrierSmgs carrier)
         {
             CarrierViewModel c = new CarrierViewModel
             {
-                Code = carrier.Info.Code,
-                Name = carrier.Info.Name,
-                ShortName = carrier.Info.ShortName,
-                Address = carrier.Info.Address,
-                Status = carrier.Info.Status == null ? null : carrier.Info.Status == 2 ? "фактичний" : carrier.Info.Status == 1 ? "наступний" : "договірний",
+                Code = carrier == null || carrier.Info == null ? null : carrier.Info.Code,
+                Name = carrier == null || carrier.Info == null ? null : carrier.Info.Name,
+                ShortName = carrier == null || carrier.Info == null ? null : carrier.Info.ShortName,
+                Address = carrier == null || carrier.Info == null ? null : carrier.Info.Address,
+                Status = carrier == null || carrier.Info == null || carrier.Info.Status == null ? null : carrier.Info.Status == 2 ? "фактичний" : carrier.Info.Status == 1 ? "наступний" : "договірний",
                 CodeStartStation = carrier == null || carrier.StartStation == null ? null : carrier.StartStation.EsrCode,
                 StartStation = carrier == null || carrier.StartStation == null ? null : carrier.StartStation.Name,
                 CodeEndStation = carrier == null || carrier.EndStation == null ? null : carrier.EndStation.EsrCode,

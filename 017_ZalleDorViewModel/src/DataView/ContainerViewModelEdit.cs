@@ -83,6 +83,10 @@ namespace ZalleDor.ViewModel.DataView
 
                 PackCode = (container.Cargos != null && container.Cargos.Count > 0 && container.Cargos[0].PackInfo != null) ? container.Cargos[0].PackInfo.Code : string.Empty,
                 PackName = (container.Cargos != null && container.Cargos.Count > 0 && container.Cargos[0].PackInfo != null) ? container.Cargos[0].PackInfo.Name : string.Empty,
+                GngInfo = (container.Cargos != null && container.Cargos.Count > 0) ? container.Cargos[0].GngInfo : null,
+                NhmCode = (container.Cargos != null && container.Cargos.Count > 0) ? container.Cargos[0].NhmCode : null,
+                NhmGermanName = (container.Cargos != null && container.Cargos.Count > 0) ? container.Cargos[0].NhmGermanName : null,
+                NhmRussianName = (container.Cargos != null && container.Cargos.Count > 0) ? container.Cargos[0].NhmRussianName : null,
                 Seals = container.SealCollection != null ? container.SealCollection.ConvertAll<SealViewModelEdit>(SealViewModelEdit.Convert) : new List<SealViewModelEdit>(),
                 OrdinalCarriageNumber = container.OrdinalCarriageNumber != null ? container.OrdinalCarriageNumber.ToString() : null,
                 DangerInsuranceInfo = (container.Cargos != null && container.Cargos.Count > 0) ? DangerInsuranceViewModel.FromDanger(container.Cargos[0].Danger) : null,
@@ -158,8 +162,8 @@ namespace ZalleDor.ViewModel.DataView
             // When Seals is null the seal collection is left as the Container default.
             if (container.Seals != null)
                 result.SealCollection = container.Seals.ConvertAll<Seal>(SealViewModelEdit.Convert);
-            // GNG and NHM data are written back but never filled by the reverse conversion, so
-            // they keep whatever the caller set on the view model.
+            // GNG and NHM data are written back as filled from the first cargo by the reverse
+            // conversion, or as the caller set them on the view model.
             result.Cargos[0].GngInfo = container.GngInfo;
             result.Cargos[0].NhmCode = container.NhmCode;
             result.Cargos[0].NhmGermanName = container.NhmGermanName;

@@ -34,12 +34,11 @@ namespace ZalleDor.ViewModel.DataView
 
         public static CoverDocViewModel Convert(CoverDocInfo coverDoc)
         {
-            // Id and Description are read before the null checks on the following lines, so a null
-            // coverDoc fails here and those checks never take effect.
+            // Every field is read behind a null check, so a null coverDoc yields null fields.
             CoverDocViewModel c = new CoverDocViewModel
             {
-                Id = coverDoc.Id,
-                Description = coverDoc.Description,
+                Id = coverDoc == null ? null : coverDoc.Id,
+                Description = coverDoc == null ? null : coverDoc.Description,
                 RegistrationNumber = coverDoc == null ? null : coverDoc.RegistrationNumber,
                 RegistrationDate = coverDoc == null ? null : coverDoc.RegistrationDate,
                 Name = coverDoc == null ? null : coverDoc.Name,

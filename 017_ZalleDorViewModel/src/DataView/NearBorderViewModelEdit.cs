@@ -205,8 +205,8 @@ namespace ZalleDor.ViewModel.DataView
                 {
                     EsrCode = border.StationEsrCode,
                     Name = border.StationName,
-                    GermanName = !string.IsNullOrEmpty(border.StationGermanName) && string.IsNullOrEmpty(border.StationEnglishName) ? border.StationGermanName : null,
-                    EnglishName = !string.IsNullOrEmpty(border.StationEnglishName) && string.IsNullOrEmpty(border.StationGermanName) ? border.StationEnglishName : null,
+                    GermanName = !string.IsNullOrEmpty(border.StationGermanName) ? border.StationGermanName : null,
+                    EnglishName = !string.IsNullOrEmpty(border.StationEnglishName) ? border.StationEnglishName : null,
                     IsExportStation = border.IsExportStation,
                     IsPort = border.IsPort,
                     Railway = new LordaLia.WebOffice.Dom.Nsi.Railway

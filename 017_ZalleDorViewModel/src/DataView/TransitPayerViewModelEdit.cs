@@ -170,15 +170,13 @@ namespace ZalleDor.ViewModel.DataView
         {
             TransitPayer model = new TransitPayer();
 
-            // German and English names exclude each other: the German name is kept only when no
-            // English name is given. If both are filled, lines 154 and 158 both yield null.
-            model.GermanName = string.IsNullOrEmpty(payer.GermanName) || !string.IsNullOrEmpty(payer.EnglishName) ? null : payer.GermanName;
+            model.GermanName = string.IsNullOrEmpty(payer.GermanName) ? null : payer.GermanName;
             model.Name = string.IsNullOrEmpty(payer.Name) ? null : payer.Name;
             model.PayerCode = string.IsNullOrEmpty(payer.Code) ? null : payer.Code;
             // The administration is created if either code or name is filled, so a name alone
             // still produces an object with an empty code.
             model.RailwayAdministration = string.IsNullOrEmpty(payer.RailwayAdminCode) && string.IsNullOrEmpty(payer.RailwayAdminName) ? null : new RailwayAdministration() { Code = payer.RailwayAdminCode, Name = payer.RailwayAdminName };
-            model.EnglishName = string.IsNullOrEmpty(payer.EnglishName) || !string.IsNullOrEmpty(payer.GermanName) ? null : payer.EnglishName;
+            model.EnglishName = string.IsNullOrEmpty(payer.EnglishName) ? null : payer.EnglishName;
             // Currency is dropped only when all four fields are empty; a Rem of zero still counts
             // as set, so a lone 0 creates a Currency.
             model.Currency = (string.IsNullOrEmpty(payer.CurrencyCode)) &&

@@ -97,8 +97,8 @@ namespace ZalleDor.ViewModel.DataView
         /// <returns>Что получилось</returns>
         public static SectionalCargoVM Convert(Cargo cargo)
         {
-            // Nhm fields are copied straight from the cargo, but the reverse Convert never writes
-            // them back, so NHM code and names are lost on a round trip.
+            // Nhm fields are copied straight from the cargo, and the reverse Convert writes
+            // them back, so NHM code and names survive a round trip.
             SectionalCargoVM p = new SectionalCargoVM
             {
                 EtsngCode = cargo.EtsngInfo?.Code,
@@ -146,6 +146,9 @@ namespace ZalleDor.ViewModel.DataView
                     Name = cargoView.PackName == "" ? null : cargoView.PackName
                 },
 
+                NhmCode = cargoView.NhmCode == "" ? null : cargoView.NhmCode,
+                NhmRussianName = cargoView.NhmUkrName == "" ? null : cargoView.NhmUkrName,
+                NhmGermanName = cargoView.NhmGerName == "" ? null : cargoView.NhmGerName,
                 PlacesCount = cargoView.PlacesCount,
                 Weight = cargoView.Weight,
                 Danger = DangerInsuranceViewModel.ToDanger(cargoView.DangerInsuranceInfo)

@@ -641,6 +641,21 @@ namespace ZalleDor.Tests.Editors
         }
 
         [Fact]
+        public void TheNhmCodesOfTheSectionalCargosAreSavedWithTheNote()
+        {
+            var doc = Note(ZalleDor.Dom.Nsi.ArmBlankKinds.Smgs2015);
+            doc.ConsignmentDocumentData.Content.LoadingStructure.Wagons[0].Cargos = new List<Cargo> { new Cargo { NhmCode = "440710" }, new Cargo { NhmCode = "720449" } };
+            // The cargo table of the SMGS sectional editor, on that editor's view.
+            var table = new ZalleDor.Controller.Doc.Consignment.Editors.TableSectionalSMGSCargoController(this, new NsiController(this));
+            table.View = new ZalleDor.UI.Controls.Consignment.Editors.TabControlsWithEditorViewers<ZalleDor.UI.Controls.Consignment.Editors.SMGS.Sectional>(1);
+            table.ViewModel = table.CreateViewModelFromDocument(doc);
+            table.UpdateViewModel();
+            table.ViewModel.ToDocument(doc);
+
+            Assert.Equal(new[] { "440710", "720449" }, doc.ConsignmentDocumentData.Content.LoadingStructure.Wagons[0].Cargos.Select(x => x.NhmCode));
+        }
+
+        [Fact]
         public void ANewRowLineLeftUntouchedAddsNoWagon()
         {
             var doc = Note(ZalleDor.Dom.Nsi.ArmBlankKinds.Gu);

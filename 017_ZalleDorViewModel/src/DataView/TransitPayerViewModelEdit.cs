@@ -154,11 +154,10 @@ namespace ZalleDor.ViewModel.DataView
             ci.CarrierRailwaySmgsCode = payer.Carrier == null ? string.Empty : payer.Carrier.RailwaySmgs == null ? string.Empty : payer.Carrier.RailwaySmgs.Code;
             ci.CarrierShortName = payer.Carrier == null ? string.Empty : payer.Carrier.ShortName;
             ci.CarrierType = payer.Carrier == null ? string.Empty : payer.Carrier.Type;
-            // The contract date and number are read from the payer itself, yet they are blanked
-            // whenever Carrier is null; a contract stored without a carrier does not reach the
-            // form.
-            ci.CarrierContractDate = payer.Carrier == null ? string.Empty : payer.CarrierContractDate;
-            ci.CarrierContractNumber = payer.Carrier == null ? string.Empty : payer.CarrierContractNumber;
+            // The contract date and number are read from the payer itself, so a contract stored
+            // without a carrier still reaches the form.
+            ci.CarrierContractDate = payer.CarrierContractDate;
+            ci.CarrierContractNumber = payer.CarrierContractNumber;
             return ci;
         }
 

@@ -660,7 +660,7 @@ namespace ZalleDor.ViewModel.DataView
 
             StringBuilder sb = new StringBuilder();
             if (!string.IsNullOrEmpty(wagon.Overage))
-                sb.Append(wagon.Overage);
+                sb.Append("Негабаритність: ").Append(wagon.Overage).Append(", ");
             if (!string.IsNullOrEmpty(wagon.UnremovableEquipmentWeight))
             {
                 sb.Append("Маса дод.обладнання: ").Append(wagon.UnremovableEquipmentWeight).Append(" кг").Append(", ");

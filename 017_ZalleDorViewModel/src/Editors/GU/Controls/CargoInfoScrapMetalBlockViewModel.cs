@@ -77,8 +77,8 @@ namespace ZalleDor.ViewModel.Editors.GU.Controls
       if (con.StationWorkKindInfo != null) result.StationWorkKindInfo = con.StationWorkKindInfo.Code;
       if (con.LoaderKindInfo != null)
         result.LoaderKindInfo = con.LoaderKindInfo.Code;
-      // Assumes BlankInfo is always present; only its code is checked for null.
-      if (con.BlankInfo.Code != null)
+      // BlankInfo and its code are both checked for null.
+      if (con.BlankInfo != null && con.BlankInfo.Code != null)
         result.BlankKind = con.BlankInfo.Code;
       if (con.WeighingMethodKindInfo != null)
         result.WeighingMethodKindInfo = con.WeighingMethodKindInfo.Code;
@@ -122,7 +122,7 @@ namespace ZalleDor.ViewModel.Editors.GU.Controls
       var con = doc.ConsignmentDocumentData.Content;
       con.LoadingStructure = con.LoadingStructure ?? new LordaLia.WebOffice.Dom.LoadingStructure();
       LordaLia.WebOffice.Dom.Cargo c = null;
-      // For a kind not listed, c stays null and the cargo writes below throw.
+      // For a kind not listed, c stays null and the cargo fields below are not written.
       switch (viewModel.transKind)
       {
         case TransportationKind.Wagon:
@@ -171,10 +171,13 @@ namespace ZalleDor.ViewModel.Editors.GU.Controls
       con.CargoAnchoredAccorgingToParagraph = !string.IsNullOrEmpty(viewModel.CargoAnchoredAccorgingToParagraph) ? viewModel.CargoAnchoredAccorgingToParagraph : null;
       con.NettoWeight = viewModel.NettoWeight.ToDecimal();
       con.BruttoWeight = viewModel.BruttoWeight.ToDecimal();
-      c.Overage = !string.IsNullOrEmpty(viewModel.CargoOverage) ? viewModel.CargoOverage : null;
-      c.ScrapOwner = !string.IsNullOrEmpty(viewModel.ScrapOwner) ? viewModel.ScrapOwner : null;
-      // The scrap type is stored only when a code is given; a name without a code is dropped.
-      c.ScrapType = string.IsNullOrEmpty(viewModel.ScrapTypeCode) ? null : new LordaLia.WebOffice.Dom.Nsi.ScrapType { Name = viewModel.ScrapTypeName, Code = viewModel.ScrapTypeCode };
+      if (c != null)
+      {
+        c.Overage = !string.IsNullOrEmpty(viewModel.CargoOverage) ? viewModel.CargoOverage : null;
+        c.ScrapOwner = !string.IsNullOrEmpty(viewModel.ScrapOwner) ? viewModel.ScrapOwner : null;
+        // The scrap type is stored only when a code is given; a name without a code is dropped.
+        c.ScrapType = string.IsNullOrEmpty(viewModel.ScrapTypeCode) ? null : new LordaLia.WebOffice.Dom.Nsi.ScrapType { Name = viewModel.ScrapTypeName, Code = viewModel.ScrapTypeCode };
+      }
       return doc;
     }
     public override ArmConsignmentDocument ToDocument(ArmConsignmentDocument doc)

@@ -186,16 +186,19 @@ namespace ZalleDor.ViewModel.Editors.GU.Controls
       {
         viewModel.ReciverPassportInfo = new PassportInfo(con.Consignee);
       }
-      // When the consignee has its own recipient, it overrides the code, name, address and bank
-      // details read from Recipient above, so this block must stay after that one.
+      // When the consignee has its own recipient and there is no main Recipient, it supplies the
+      // code, name, address and bank details.
       if (con.Consignee != null && con.Consignee.Recipient != null)
       {
         viewModel.ReciverArrivalName = con.Consignee.Recipient.Name;
         viewModel.ReciverArrivalCode = con.Consignee.Recipient.Code;
-        viewModel.ReciverCode = con.Consignee.Recipient.Code;
-        viewModel.ReciverName = con.Consignee.Recipient.Name;
-        viewModel.ReciverAddres = con.Consignee.Recipient.Address;
-        viewModel.ReciverBankInfo = new BankInfo(con.Consignee.Recipient);
+        if (con.Recipient == null)
+        {
+          viewModel.ReciverCode = con.Consignee.Recipient.Code;
+          viewModel.ReciverName = con.Consignee.Recipient.Name;
+          viewModel.ReciverAddres = con.Consignee.Recipient.Address;
+          viewModel.ReciverBankInfo = new BankInfo(con.Consignee.Recipient);
+        }
       }
       if (con.Consignee != null && con.Consignee.Payer != null)
       {

@@ -66,13 +66,10 @@ namespace ZalleDor.ViewModel.Editors.GU.Controls
     {
       var c = doc.ConsignmentDocumentData.Content;
       var result = new ContainerNotesViewModel();
-      // The first container is read only when all four of its fields are non-null; if any one is
-      // null, none are shown and the form starts blank.
+      // The first container's fields are read when it exists; null fields stay null and the rest
+      // are shown.
       if (c.LoadingStructure != null && c.LoadingStructure.Containers != null
-       && c.LoadingStructure.Containers.Count > 0 && c.LoadingStructure.Containers[0].ExciseDate != null
-       && c.LoadingStructure.Containers[0].ExciseNumber != null
-       && c.LoadingStructure.Containers[0].ExciseEdrpou != null
-       && c.LoadingStructure.Containers[0].Notes != null)
+       && c.LoadingStructure.Containers.Count > 0)
       {
         result.ExciseDate = c.LoadingStructure.Containers[0].ExciseDate;
         result.ExciseNumber = c.LoadingStructure.Containers[0].ExciseNumber;

@@ -46,6 +46,8 @@ namespace ZalleDor.ViewModel.Editors.GU.Controls
         public bool? IsCardAdded { get; set; }
 
         private TransportationKind transKind { get; set; }
+
+        private int cargoInd { get; set; }
         #endregion
 
 
@@ -111,6 +113,7 @@ namespace ZalleDor.ViewModel.Editors.GU.Controls
             }
             var main = cargo != null?FromDanger(cargo.Danger): new DangerInsuranceViewModel();
             main.transKind = transKind;
+            main.cargoInd = cargoInd;
             // RID stays null when the document has no CimInfo.
             main.RID = con.CimInfo == null ? default(bool?) : con.CimInfo.RID;
             return main;
@@ -121,8 +124,8 @@ namespace ZalleDor.ViewModel.Editors.GU.Controls
         #region Update Methods
 
         /// <summary>
-        /// Builds any missing loading structure, first wagon or container and first cargo, then
-        /// writes the danger data into cargo 0 whatever index the model was read from.
+        /// Builds any missing loading structure, first wagon or container and cargos up to the
+        /// index the model was read from, then writes the danger data into that cargo.
         /// </summary>
         private static ArmConsignmentDocument ToDocument(DangerInsuranceViewModel viewModel, ArmConsignmentDocument doc)
         {
@@ -138,9 +141,9 @@ namespace ZalleDor.ViewModel.Editors.GU.Controls
                         con.LoadingStructure.Wagons.Add(new Wagon());
                     if (con.LoadingStructure.Wagons[0].Cargos == null)
                         con.LoadingStructure.Wagons[0].Cargos = new List<Cargo>();
-                    if (con.LoadingStructure.Wagons[0].Cargos.Count == 0)
+                    while (con.LoadingStructure.Wagons[0].Cargos.Count <= viewModel.cargoInd)
                         con.LoadingStructure.Wagons[0].Cargos.Add(new Cargo());
-                    cargo = con.LoadingStructure.Wagons[0].Cargos[0];
+                    cargo = con.LoadingStructure.Wagons[0].Cargos[viewModel.cargoInd];
                     break;
                 case TransportationKind.Container:
                     if (con.LoadingStructure.Containers == null)
@@ -149,9 +152,9 @@ namespace ZalleDor.ViewModel.Editors.GU.Controls
                         con.LoadingStructure.Containers.Add(new Container());
                     if (con.LoadingStructure.Containers[0].Cargos == null)
                         con.LoadingStructure.Containers[0].Cargos = new List<Cargo>();
-                    if (con.LoadingStructure.Containers[0].Cargos.Count == 0)
+                    while (con.LoadingStructure.Containers[0].Cargos.Count <= viewModel.cargoInd)
                         con.LoadingStructure.Containers[0].Cargos.Add(new Cargo());
-                    cargo = con.LoadingStructure.Containers[0].Cargos[0];
+                    cargo = con.LoadingStructure.Containers[0].Cargos[viewModel.cargoInd];
                     break;
             }
             // The danger object is replaced as a whole, so fields not carried by this model are

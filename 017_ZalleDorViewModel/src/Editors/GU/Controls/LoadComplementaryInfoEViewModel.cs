@@ -49,6 +49,7 @@ namespace ZalleDor.ViewModel.Editors.GU.Controls
             consignment.NotesText = NotesText;
             consignment.StampsText = StampsText;
             consignment.SignsText = SignsText;
+            consignment.RailwayStampText = RailwayStampText;
             return doc;
         }
 

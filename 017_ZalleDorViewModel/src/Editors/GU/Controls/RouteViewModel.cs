@@ -79,21 +79,29 @@ namespace ZalleDor.ViewModel.Editors.GU.Controls
         public override ArmConsignmentDocument ToDocument(ArmConsignmentDocument doc)
         {
             var consignment = doc.ConsignmentDocumentData.Content;
-            // The code fields hold the "(code) name" text, and that text is what gets stored as
-            // the code here.
-            consignment.StartStation.EsrCode = StartStationCode;
+            // The code fields hold the "(code) name" text, and only the code part of that text is
+            // stored as the code here.
+            consignment.StartStation.EsrCode = ExtractCode(StartStationCode);
             consignment.StartStation.Name = StartStationName;
             // Both stations and their administrations must already exist in the document, or this
             // throws.
-            consignment.StartStation.RailwayAdministration.Code = StartAdministrationCode;
+            consignment.StartStation.RailwayAdministration.Code = ExtractCode(StartAdministrationCode);
             consignment.StartStation.RailwayAdministration.Name = StartAdministrationName;
 
-            consignment.EndStation.EsrCode = EndStationCode;
+            consignment.EndStation.EsrCode = ExtractCode(EndStationCode);
             consignment.EndStation.Name = EndStationName;
-            consignment.EndStation.RailwayAdministration.Code = EndAdministrationCode;
+            consignment.EndStation.RailwayAdministration.Code = ExtractCode(EndAdministrationCode);
             consignment.EndStation.RailwayAdministration.Name = EndAdministrationName;
             consignment.SenderTrackNumber = SenderTrackNumber;
             return doc;
+        }
+
+        private static string ExtractCode(string value)
+        {
+            if (value == null || !value.StartsWith("("))
+                return value;
+            var end = value.IndexOf(')');
+            return end > 0 ? value.Substring(1, end - 1) : value;
         }
         
         #endregion

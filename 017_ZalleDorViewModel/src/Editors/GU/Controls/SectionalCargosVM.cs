@@ -3,6 +3,7 @@ using ZalleDor.Dom;
 using System;
 using System.Collections.Generic;
 using System.Text;
+using System.Linq;
 using LordaLia.WebOffice.Dom;
 using ZalleDor.ViewModel.DataView;
 using PropertyChanged;
@@ -28,11 +29,10 @@ namespace ZalleDor.ViewModel.Editors.GU.Controls
             Consignment docConsignment = doc.ConsignmentDocumentData.Content;
 
             IEnumerable<Cargo> cargos = null;
-            // Wagons take priority over containers; a non-null but empty list would fail at index
-            // 0.
-            if (docConsignment.LoadingStructure.Wagons != null && docConsignment.LoadingStructure.Wagons[0].Cargos != null)
+            // Wagons take priority over containers; a missing or empty list is skipped.
+            if (docConsignment.LoadingStructure != null && docConsignment.LoadingStructure.Wagons != null && docConsignment.LoadingStructure.Wagons.Any() && docConsignment.LoadingStructure.Wagons[0].Cargos != null)
                 cargos = docConsignment.LoadingStructure.Wagons[0].Cargos;
-            else if (docConsignment.LoadingStructure.Containers != null && docConsignment.LoadingStructure.Containers[0].Cargos != null)
+            else if (docConsignment.LoadingStructure != null && docConsignment.LoadingStructure.Containers != null && docConsignment.LoadingStructure.Containers.Any() && docConsignment.LoadingStructure.Containers[0].Cargos != null)
                 cargos = docConsignment.LoadingStructure.Containers[0].Cargos;
             else
                 cargos = new List<Cargo>();

@@ -228,10 +228,9 @@ namespace ZalleDor.ViewModel.Editors.GU
             {
                 gI.BlankKind = nakl.BlankInfo.Identifier;
             }
-            if (nakl.LoadingStructure != null)
+            if (nakl.LoadingStructure != null && nakl.LoadingStructure.LSKindInfo != null)
             {
-                // LSKindInfo is dereferenced without a null check here, although the cargo check
-                // below tests it.
+                // LSKindInfo is checked for null here, as the cargo check below also does.
                 gI.LsKindInfo = nakl.LoadingStructure.LSKindInfo.Code;
 
             }
@@ -282,11 +281,6 @@ namespace ZalleDor.ViewModel.Editors.GU
                 {
                     gI.EndAdministrationCode = nakl.EndStation.RailwayAdministration.Code;
                     gI.EndAdministrationName = nakl.EndStation.RailwayAdministration.Name;
-
-                    // The SMGS code and name for the end station are filled from the railway
-                    // administration, not from EndStation.RailwaySmgs.
-                    gI.EndRailwaySmgsCode = nakl.EndStation.RailwayAdministration.Code;
-                    gI.EndRailwaySmgsName = nakl.EndStation.RailwayAdministration.Name;
                     
                     if (nakl.EndStation.RailwayAdministration.Country != null)
                     {
@@ -295,6 +289,12 @@ namespace ZalleDor.ViewModel.Editors.GU
                     }
                     
                 }
+            }
+
+            if (nakl.EndStation != null && nakl.EndStation.RailwaySmgs != null)
+            {
+                gI.EndRailwaySmgsCode = nakl.EndStation.RailwaySmgs.Code;
+                gI.EndRailwaySmgsName = nakl.EndStation.RailwaySmgs.Name;
             }
 
             if (nakl.FinalStation != null)

@@ -252,8 +252,8 @@ namespace ZalleDor.ViewModel.Viewers.GU.Controls
         }
 
         /// <summary>
-        /// Sums departure payments whose SgrCode equals "556"; Amount.Value throws when such a
-        /// payment has no amount.
+        /// Sums departure payments whose SgrCode equals "556"; such a payment without an amount
+        /// adds nothing.
         /// </summary>
         private string GetTotalAmount(IEnumerable<Container> containers)
         {
@@ -271,7 +271,7 @@ namespace ZalleDor.ViewModel.Viewers.GU.Controls
                             string findSgrCode = payment.PaymentInfo.SgrCode;
                             if (findSgrCode == "556")
                             {
-                                totalAmount += payment.Amount.Value;
+                                totalAmount += payment.Amount.GetValueOrDefault();
                             }
 
                         }

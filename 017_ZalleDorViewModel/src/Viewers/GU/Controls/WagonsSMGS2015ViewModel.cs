@@ -218,7 +218,7 @@ namespace ZalleDor.ViewModel.Viewers.GU.Controls
                             switch (sgrCode)
                             {
                                 case "556":
-                                    _total += (decimal)payment.Amount;
+                                    _total += payment.Amount.GetValueOrDefault();
                                     break;
                                 default:
                                     break;

@@ -231,7 +231,7 @@ namespace ZalleDor.ViewModel.Viewers.GU.Controls
                         {
                             string pc = payment.PaymentInfo.SgrCode;
                             if (pc == "556")
-                                totalAmount += payment.Amount.Value;
+                                totalAmount += payment.Amount.GetValueOrDefault();
                         }
                 }
             }

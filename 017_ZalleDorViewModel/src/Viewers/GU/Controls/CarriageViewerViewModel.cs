@@ -44,7 +44,7 @@ namespace ZalleDor.ViewModel.Viewers.GU.Controls
             Consignment model = doc.ConsignmentDocumentData.Content;
 
             // Only the first wagon is read; with no wagons the extra fields stay null.
-            if ((model.LoadingStructure.Wagons != null) && model.LoadingStructure.Wagons.Count > 0)
+            if ((model.LoadingStructure != null) && (model.LoadingStructure.Wagons != null) && model.LoadingStructure.Wagons.Count > 0)
             {
                 Wagon wagon = model.LoadingStructure.Wagons[0];
                 RefrigeratorSectionNumber = wagon.RefrigeratorSectionNumber;

@@ -112,7 +112,7 @@ namespace ZalleDor.ViewModel.Viewers.GU.Controls
             Consignment model = doc.ConsignmentDocumentData.Content;
             // With a null or empty wagon list every field stays null, including ForNextLoad, which
             // is otherwise read from the consignment rather than the wagon.
-            if ((model.LoadingStructure.Wagons != null) && model.LoadingStructure.Wagons.Count > 0)
+            if ((model.LoadingStructure != null) && (model.LoadingStructure.Wagons != null) && model.LoadingStructure.Wagons.Count > 0)
             {
                 Wagon wagon = model.LoadingStructure.Wagons[0];
                 // ToString on these values gives an empty string when a nullable value has no

@@ -26,7 +26,8 @@ namespace ZalleDor.ViewModel.Viewers.GU.Controls
         {
             Consignment model = doc.ConsignmentDocumentData.Content;
             // A missing container list becomes empty, and then no summary row is added.
-            List<Container> containers = model.LoadingStructure.Containers ?? new List<Container>();
+            List<Container> containers = (model.LoadingStructure != null ? model.LoadingStructure.Containers : null)
+                ?? new List<Container>();
             Containers =
                 containers.ConvertAll(new Converter<Container, ContainerViewModel>(ContainerViewModel.Convert));
             AddSummaryRow(addSummary);

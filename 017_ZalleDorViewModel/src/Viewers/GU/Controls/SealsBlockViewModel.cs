@@ -38,8 +38,7 @@ namespace ZalleDor.ViewModel.Viewers.GU.Controls
         #region ---| Protected methods |---
 
         /// <summary>
-        /// The switch reads LoadingStructure without a null check, so a document without a loading
-        /// structure throws here.
+        /// A document without a loading structure leaves Seals null.
         /// </summary>
         protected virtual void FillFromDocument(ArmConsignmentDocument doc, TransportationKind transKind)
         {
@@ -48,7 +47,7 @@ namespace ZalleDor.ViewModel.Viewers.GU.Controls
             switch (transKind)
             {
                 case TransportationKind.Wagon:
-                    if (c.LoadingStructure.Wagons != null && c.LoadingStructure.Wagons.Count > 0)
+                    if (c.LoadingStructure != null && c.LoadingStructure.Wagons != null && c.LoadingStructure.Wagons.Count > 0)
                     {
                         // A missing seal collection becomes an empty list, so Seals is still
                         // created, just with no entries.
@@ -59,7 +58,7 @@ namespace ZalleDor.ViewModel.Viewers.GU.Controls
                     break;
 
                 case TransportationKind.Container:
-                    if (c.LoadingStructure.Containers != null && c.LoadingStructure.Containers.Count > 0)
+                    if (c.LoadingStructure != null && c.LoadingStructure.Containers != null && c.LoadingStructure.Containers.Count > 0)
                     {
                         List<Seal> seals = c.LoadingStructure.Containers[0].SealCollection ?? new List<Seal>();
                         Seals = new List<SealViewModel>(seals.ConvertAll(SealViewModel.Convert));

@@ -117,7 +117,7 @@ namespace ZalleDor.ViewModel.Viewers.GU.Controls
         protected virtual void FillFromDocument(ArmConsignmentDocument doc, bool addSummary)
         {
             Consignment model = doc.ConsignmentDocumentData.Content;
-            if (model.LoadingStructure.Wagons != null)
+            if (model.LoadingStructure != null && model.LoadingStructure.Wagons != null)
             {
                 List<Wagon> wagons = model.LoadingStructure.Wagons;
                 Wagons = wagons.ConvertAll(
@@ -148,7 +148,7 @@ namespace ZalleDor.ViewModel.Viewers.GU.Controls
             }
             // The route history list is converted with the same wagon converter; it stays null
             // when absent.
-            if (model.LoadingStructure.ContainerRouteHistory != null)
+            if (model.LoadingStructure != null && model.LoadingStructure.ContainerRouteHistory != null)
             {
                 List<Wagon> wagons = model.LoadingStructure.ContainerRouteHistory;
 

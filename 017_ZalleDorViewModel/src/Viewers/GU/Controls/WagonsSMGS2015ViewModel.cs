@@ -71,7 +71,7 @@ namespace ZalleDor.ViewModel.Viewers.GU.Controls
             Consignment consignment = doc.ConsignmentDocumentData.Content;
 
             // When there are no wagons, Wagons stays null.
-            if (consignment.LoadingStructure.Wagons != null)
+            if (consignment.LoadingStructure != null && consignment.LoadingStructure.Wagons != null)
             {
                 List<Wagon> wagons = consignment.LoadingStructure.Wagons;
                 Wagons = new List<WagonSMGS2015ViewModel>(wagons.ConvertAll(WagonSMGS2015ViewModel.Convert));
@@ -99,7 +99,7 @@ namespace ZalleDor.ViewModel.Viewers.GU.Controls
                 }
             }
 
-            if (consignment.LoadingStructure.ContainerRouteHistory != null)
+            if (consignment.LoadingStructure != null && consignment.LoadingStructure.ContainerRouteHistory != null)
             {
                 List<Wagon> restarts = consignment.LoadingStructure.ContainerRouteHistory;
                 WagonsOverload = new List<WagonCimSmgs2019ViewModel>(restarts.ConvertAll(WagonCimSmgs2019ViewModel.Convert));

@@ -79,9 +79,8 @@ namespace ZalleDor.ViewModel.Viewers.GU.Controls
         {
             Consignment c = doc.ConsignmentDocumentData.Content;
 
-            // LoadingStructure is read without a null check, so a document without a loading
-            // structure throws here.
-            if (c.LoadingStructure.Wagons != null)
+            // A document without a loading structure leaves Wagons null.
+            if (c.LoadingStructure != null && c.LoadingStructure.Wagons != null)
             {
                 List<Wagon> wagons = c.LoadingStructure.Wagons;
                 Wagons = new List<WagonViewModel>(wagons.ConvertAll(WagonViewModel.Convert));
@@ -104,7 +103,7 @@ namespace ZalleDor.ViewModel.Viewers.GU.Controls
             {
                 //док внутрикорпусной передачи не имеет вагонов - нужно явно указать виртуальный вагон с номером контейнера внутрикорпусного документа
 
-                if (c.LoadingStructure.Containers != null && c.LoadingStructure.Containers.Count() == 1 && !string.IsNullOrEmpty(c.LoadingStructure.Containers[0].CarriageNumber))
+                if (c.LoadingStructure != null && c.LoadingStructure.Containers != null && c.LoadingStructure.Containers.Count() == 1 && !string.IsNullOrEmpty(c.LoadingStructure.Containers[0].CarriageNumber))
                 {
                     // An intra-building transfer document has no wagons. When there is exactly one
                     // container with a carriage number, that number becomes the single virtual

@@ -89,6 +89,34 @@ namespace ZalleDor.Tests.Viewers
         }
 
         [Fact]
+        public void Gu46aViewerTotalsThePaymentsOfEachServiceDay()
+        {
+            var body = new EGu46
+            {
+                Data = new Gu46.ApprovingData
+                {
+                    Gu46 = new Gu46Doc
+                    {
+                        Num = "46-2",
+                        Services = new[]
+                        {
+                            new Service { DocNum = "1", ReportDate = "01.03.2021", Sum = "10.50" },
+                            new Service { DocNum = "2", ReportDate = "01.03.2021" },
+                            new Service { DocNum = "3", ReportDate = "02.03.2021", Sum = "4" }
+                        }
+                    }
+                }
+            };
+            var converter = new GU46aConverter("W-5", 1UL, 1, null, null);
+
+            body.Data.Process(body, converter);
+
+            var shown = (ZalleDor.ViewModel.Viewers.GU.Controls.GU46aWagonListViewModel)ZalleDor.ViewModel.Viewers.GU.Controls.GU46aWagonListViewModel.FromDocument(converter.Document);
+            Assert.Equal(10.5, shown.AdditionalServTable.Last().ManevrPayment);
+            Assert.Equal(4.0, shown.AdditionalServTable_1.Last().ManevrPayment);
+        }
+
+        [Fact]
         public void Fdu92ConverterListsThePaymentsOfEachReference()
         {
             var body = new EFdu92

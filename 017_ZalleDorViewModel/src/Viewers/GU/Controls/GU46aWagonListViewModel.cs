@@ -76,9 +76,8 @@ namespace ZalleDor.ViewModel.Viewers.GU.Controls
                     // ManevrTime must be set on every row; .Value throws InvalidOperationException
                     // on null.
                     serPayTime = serPayTime.Add(_wagon.ManevrTime.Value);
-                    // Nullable addition: one row with a null ManevrPayment makes serPay null for
-                    // the rest of the table, and the summary then shows 0.
-                    serPay = serPay + _wagon.ManevrPayment;
+                    // A row with a null ManevrPayment adds nothing to serPay.
+                    serPay = serPay + (_wagon.ManevrPayment ?? 0);
                     // Unlike TotalServiceDay above, this adds without a null check;
                     // Convert.ToInt32 of a null string gives 0.
                     serNum += Convert.ToInt32(_wagon.WagonNum);
@@ -111,7 +110,7 @@ namespace ZalleDor.ViewModel.Viewers.GU.Controls
                     if (_wagon.ManevrPayment != null)
                         AccruedCurrentDay += Convert.ToDouble(_wagon.ManevrPayment);
                     serPayTime = serPayTime.Add(_wagon.ManevrTime.Value);
-                    serPay = serPay + _wagon.ManevrPayment;
+                    serPay = serPay + (_wagon.ManevrPayment ?? 0);
                     serNum += Convert.ToInt32(_wagon.WagonNum);
                 }
             }
@@ -148,9 +147,8 @@ namespace ZalleDor.ViewModel.Viewers.GU.Controls
                 int arknum = -1;
                 serNum = 0;
                 serPayTime = new TimeSpan();
-                // Starts as null, so every additional-table payment sum stays null and its summary
-                // shows 0.
-                serPay = default(double?);
+                // Starts at zero, like the other running totals.
+                serPay = 0;
                 foreach (GU46aWagonViewModel _wagon in wagoucoll)
                 {
                     int tmpArkNum = arknum;
@@ -186,13 +184,13 @@ namespace ZalleDor.ViewModel.Viewers.GU.Controls
                             ManevrPayment = serPay ?? 0,
                         };
                         listark[tmpArkNum].Add(wagonsum);
-                        // serPay is not reset here, unlike the count and time.
                         serNum = 0;
                         serPayTime = new TimeSpan();
+                        serPay = 0;
                     }
                     serNum += Convert.ToInt32(_wagon.WagonNum);
                     serPayTime = serPayTime.Add(_wagon.ManevrTime.Value);
-                    serPay = serPay + _wagon.ManevrPayment;
+                    serPay = serPay + (_wagon.ManevrPayment ?? 0);
                 }
                 // Closes the last table; when the source list is empty arknum stays -1 and no
                 // summary is added.

@@ -38,10 +38,10 @@ namespace ZalleDor.ViewModel.Viewers.GU.Controls
             if (doc2.PayInfo == null)
                 doc2.PayInfo = new PayInfo();
 
-            // RemoveAll works in place, so the note's own ArrivalPayments and DeparturePayments
-            // lists lose these entries too when they are not null.
-            var arrivalPaymentsDoc = RemoveInfrastructurePayments(doc2.PayInfo.ArrivalPayments ?? new List<Payment>());
-            var departurePaymentsDoc = RemoveInfrastructurePayments(doc2.PayInfo.DeparturePayments ?? new List<Payment>());
+            // RemoveAll works in place, so copies of the note's ArrivalPayments and DeparturePayments
+            // lists are filtered and the originals keep their entries.
+            var arrivalPaymentsDoc = RemoveInfrastructurePayments(new List<Payment>(doc2.PayInfo.ArrivalPayments ?? new List<Payment>()));
+            var departurePaymentsDoc = RemoveInfrastructurePayments(new List<Payment>(doc2.PayInfo.DeparturePayments ?? new List<Payment>()));
             ArrivalPayments = new List<PaymentViewModel>(arrivalPaymentsDoc.ConvertAll(PaymentViewModel.Convert));
             DeparturePayments = new List<PaymentViewModel>(departurePaymentsDoc.ConvertAll(PaymentViewModel.Convert));
             RemoveInfrastructurePayments(arrivalPaymentsDoc);

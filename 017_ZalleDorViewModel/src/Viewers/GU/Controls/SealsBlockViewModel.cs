@@ -22,6 +22,8 @@ namespace ZalleDor.ViewModel.Viewers.GU.Controls
 
         public List<SealViewModel> Seals { get; private set; }
 
+        private bool isContainer;
+
         #endregion
 
         #region ---| Public methods |---
@@ -43,6 +45,7 @@ namespace ZalleDor.ViewModel.Viewers.GU.Controls
         protected virtual void FillFromDocument(ArmConsignmentDocument doc, TransportationKind transKind)
         {
             Consignment c = doc.ConsignmentDocumentData.Content;
+            isContainer = transKind == TransportationKind.Container;
 
             switch (transKind)
             {
@@ -95,9 +98,10 @@ namespace ZalleDor.ViewModel.Viewers.GU.Controls
 
         public override ArmConsignmentDocument ToDocument(ArmConsignmentDocument doc)
         {
-            // The seals are written back only to the first wagon, and only when Seals is set. The
-            // document must then have at least one wagon.
-            if (Seals != null) doc.ConsignmentDocumentData.Content.LoadingStructure.Wagons[0].SealCollection = new List<Seal>(Seals.ConvertAll(SealViewModel.Convert));
+            // The seals are written back only to the first container (for container transport) or
+            // the first wagon, and only when Seals is set. The document must then have that item.
+            if (Seals != null && isContainer) doc.ConsignmentDocumentData.Content.LoadingStructure.Containers[0].SealCollection = new List<Seal>(Seals.ConvertAll(SealViewModel.Convert));
+            else if (Seals != null) doc.ConsignmentDocumentData.Content.LoadingStructure.Wagons[0].SealCollection = new List<Seal>(Seals.ConvertAll(SealViewModel.Convert));
             return doc;
         }
 

@@ -18,17 +18,17 @@ namespace ZalleDor.ViewModel.Viewers.GU.Controls
         }
 
         /// <summary>
-        /// Takes cargo from the first wagon, or else the first container. Throws
-        /// ArgumentOutOfRangeException if either list exists but is empty.
+        /// Takes cargo from the first wagon, or else the first container. An empty
+        /// list is treated as absent.
         /// </summary>
         protected virtual void FillFromDocument(ArmConsignmentDocument doc)
         {
             Consignment consignment = doc.ConsignmentDocumentData.Content;
             List<Cargo> cargos = null;
-            if (consignment.LoadingStructure.Wagons != null && consignment.LoadingStructure.Wagons[0].Cargos != null)
+            if (consignment.LoadingStructure != null && consignment.LoadingStructure.Wagons != null && consignment.LoadingStructure.Wagons.Count > 0 && consignment.LoadingStructure.Wagons[0].Cargos != null)
                 cargos = consignment.LoadingStructure.Wagons[0].Cargos;
             else
-            if (consignment.LoadingStructure.Containers != null && consignment.LoadingStructure.Containers[0].Cargos != null)
+            if (consignment.LoadingStructure != null && consignment.LoadingStructure.Containers != null && consignment.LoadingStructure.Containers.Count > 0 && consignment.LoadingStructure.Containers[0].Cargos != null)
                 cargos = consignment.LoadingStructure.Containers[0].Cargos;
             else
                 cargos = new List<Cargo>();

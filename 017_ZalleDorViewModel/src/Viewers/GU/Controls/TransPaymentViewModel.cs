@@ -29,16 +29,23 @@ namespace ZalleDor.ViewModel.Viewers.GU.Controls
 
             if (consignment.PayInfo != null)
             {
-                // RemoveAll edits the document's own lists in place, so the removed payments also
-                // disappear from consignment.PayInfo.
-                List<Payment> arrivalPayments = RemoveInfrastructurePayments(consignment.PayInfo.ArrivalPayments ?? new List<Payment>());
-                List<Payment> departurePayments = RemoveInfrastructurePayments(consignment.PayInfo.DeparturePayments ?? new List<Payment>());
+                // RemoveAll works on copies of the document's lists, so consignment.PayInfo keeps
+                // all its payments.
+                List<Payment> arrivalPayments = RemoveInfrastructurePayments(new List<Payment>(consignment.PayInfo.ArrivalPayments ?? new List<Payment>()));
+                List<Payment> departurePayments = RemoveInfrastructurePayments(new List<Payment>(consignment.PayInfo.DeparturePayments ?? new List<Payment>()));
+                List<Payment> unnumbered = arrivalPayments.FindAll(p => p.Gu57Number == null && p.Gu57Series == null);
+                unnumbered.AddRange(departurePayments.FindAll(p => p.Gu57Number == null && p.Gu57Series == null));
                 // Matching runs after the removal, so removed payments never take a GU-57 number.
                 departurePayments = AddGu57Info(departurePayments, consignment.PayInfo.DepartureGu57s);
                 arrivalPayments = AddGu57Info(arrivalPayments, consignment.PayInfo.ArrivalGu57s);
 
                 ArrivalPayments = new List<PaymentViewModel>(arrivalPayments.ConvertAll(PaymentViewModel.Convert));
                 DeparturePayments = new List<PaymentViewModel>(departurePayments.ConvertAll(PaymentViewModel.Convert));
+                foreach (Payment payment in unnumbered)
+                {
+                    payment.Gu57Series = null;
+                    payment.Gu57Number = null;
+                }
 
                 // Repeats the filter on an already filtered list; it removes nothing further and
                 // does not touch the view model.

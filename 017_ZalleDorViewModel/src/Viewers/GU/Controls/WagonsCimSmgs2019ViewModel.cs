@@ -91,14 +91,14 @@ namespace ZalleDor.ViewModel.Viewers.GU.Controls
         public string SumPay { get; private set; }
 
         /// <summary>
-        /// Includes the totals row when one was added, and throws while Wagons is null, i.e. when
+        /// Excludes the totals row when one was added, and throws while Wagons is null, i.e. when
         /// the document has no wagon list.
         /// </summary>
         public string CountCarriage
         {
             get
             {
-                return Wagons.Count.ToString();
+                return Wagons.Count(x => x.OrdinalNumber != "Всього").ToString();
             }
 
             private set

@@ -44,14 +44,14 @@ namespace ZalleDor.ViewModel.Viewers.GU.Controls
 
         private string _CountCarriage;
         /// <summary>
-        /// Wagons.Count includes the "Всього" summary row when one was added, and throws
+        /// Counts wagons without the "Всього" summary row when one was added, and throws
         /// NullReferenceException if no wagon list was set.
         /// </summary>
         public string CountCarriage
         {
             get
             {
-                return Wagons.Count.ToString();
+                return Wagons.Count(x => x.OrdinalNumber != "Всього").ToString();
             }
             private set
             {

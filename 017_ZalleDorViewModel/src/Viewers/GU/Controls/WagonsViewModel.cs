@@ -51,12 +51,12 @@ namespace ZalleDor.ViewModel.Viewers.GU.Controls
         private string _CountCarriage;
 
         /// <summary>
-        /// The count is computed from Wagons, so it includes the summary row once that row has been
-        /// added.
+        /// The count is computed from Wagons, without the "Всього" summary row once that row has
+        /// been added.
         /// </summary>
         public string CountCarriage
         {
-            get { return Wagons == null ? "0" : Wagons.Count.ToString(); }
+            get { return Wagons == null ? "0" : Wagons.Count(x => x.OrdinalNumber != "Всього").ToString(); }
             private set { _CountCarriage = value; }
         }
 

@@ -34,9 +34,9 @@ namespace ZalleDor.ViewModel.Viewers.SMGS.Controls
             LordaLia.WebOffice.Dom.Cargo cargo = null;
             LordaLia.WebOffice.Dom.Wagon wagon = null;
 
-            // Unlike the other models, LoadingStructure itself is not checked for null here, and a
-            // null value throws.
-            if (consignment.LoadingStructure.Wagons != null && consignment.LoadingStructure.Wagons.Count > 0)
+            // Like the other models, a missing LoadingStructure is treated as normal and leaves the
+            // fields null.
+            if (consignment.LoadingStructure != null && consignment.LoadingStructure.Wagons != null && consignment.LoadingStructure.Wagons.Count > 0)
             {
                 wagon = consignment.LoadingStructure.Wagons[0];
                 // Unloading codes come from the first wagon itself, not from its cargo.
@@ -57,13 +57,13 @@ namespace ZalleDor.ViewModel.Viewers.SMGS.Controls
 
             // The first wagon cargo takes priority; the first container cargo is used only when
             // there is no wagon cargo.
-            if (consignment.LoadingStructure.Wagons != null && consignment.LoadingStructure.Wagons.Count > 0
+            if (consignment.LoadingStructure != null && consignment.LoadingStructure.Wagons != null && consignment.LoadingStructure.Wagons.Count > 0
                && consignment.LoadingStructure.Wagons[0].Cargos != null && consignment.LoadingStructure.Wagons[0].Cargos.Count > 0)
             {
 
                 cargo = consignment.LoadingStructure.Wagons[0].Cargos[0];
             }
-            else if (consignment.LoadingStructure.Containers != null && consignment.LoadingStructure.Containers.Count > 0
+            else if (consignment.LoadingStructure != null && consignment.LoadingStructure.Containers != null && consignment.LoadingStructure.Containers.Count > 0
                && consignment.LoadingStructure.Containers[0].Cargos != null && consignment.LoadingStructure.Containers[0].Cargos.Count > 0)
             {
 

@@ -57,7 +57,7 @@ namespace ZalleDor.WPF.UI.CIM.Controls
                 if (this.Content != Root)
                     this.Content = Root;
 
-                if (ContentArea.Content != _userContent)
+                if (_userContent != Root && ContentArea.Content != _userContent)
                     ContentArea.Content = _userContent;
             }
 

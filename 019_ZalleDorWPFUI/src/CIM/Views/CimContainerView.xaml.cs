@@ -47,20 +47,23 @@ namespace ZalleDor.WPF.UI.CIM.Views
         {
             // Ensure the window isn't too tall for the screen
             double maxHeight = SystemParameters.WorkArea.Height * 0.8; // 80% of screen height
+            double windowHeight = this.ActualHeight;
             // The height is capped at 80% of the work area before centring, so the centring uses
             // the capped size.
             if (this.Height > maxHeight)
             {
                 this.Height = maxHeight;
+                windowHeight = maxHeight;
             }
 
             // Position the window with 50/50 space above and below
             this.WindowStartupLocation = WindowStartupLocation.Manual;
             var workArea = SystemParameters.WorkArea;
-            // ActualWidth and ActualHeight are already set at Loaded, so they give the real
-            // centring. Setting Manual stops the startup location from overriding Left and Top.
+            // ActualWidth and ActualHeight are already set at Loaded; the capped height is used when
+            // the cap applied, since ActualHeight lags until the next layout pass. Setting Manual
+            // stops the startup location from overriding Left and Top.
             this.Left = workArea.Left + (workArea.Width - this.ActualWidth) / 2;
-            this.Top = workArea.Top + (workArea.Height - this.ActualHeight) / 2; // 50/50 split
+            this.Top = workArea.Top + (workArea.Height - windowHeight) / 2; // 50/50 split
         }
 
         private void ExpandAll_Click(object sender, RoutedEventArgs e)

@@ -40,14 +40,15 @@ namespace ZalleDor.WPF.UI.SMGS.Views
             // Limit the height to 80% of the work area, for example 832 on a 1040-pixel screen,
             // before centring.
             var maxHeight = SystemParameters.WorkArea.Height * 0.8;
-            if (Height > maxHeight) Height = maxHeight;
+            var height = ActualHeight;
+            if (Height > maxHeight) { Height = maxHeight; height = maxHeight; }
 
             // Position by hand, because the automatic centring used the height before the cap. The
             // Actual sizes are available once the window is loaded.
             WindowStartupLocation = WindowStartupLocation.Manual;
             var workArea = SystemParameters.WorkArea;
             Left = workArea.Left + ((workArea.Width - ActualWidth) / 2);
-            Top = workArea.Top + ((workArea.Height - ActualHeight) / 2);
+            Top = workArea.Top + ((workArea.Height - height) / 2);
         }
 
         private void ExpandAll_Click(object sender, RoutedEventArgs e)

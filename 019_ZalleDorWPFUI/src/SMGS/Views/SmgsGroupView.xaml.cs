@@ -38,14 +38,15 @@ namespace ZalleDor.WPF.UI.SMGS.Views
             // The window never opens taller than 80% of the work area. For example, a 1040-pixel
             // work area gives 832.
             var maxHeight = SystemParameters.WorkArea.Height * 0.8;
-            if (Height > maxHeight) Height = maxHeight;
+            var capped = Height > maxHeight;
+            if (capped) Height = maxHeight;
 
-            // Centre manually after the cap, using the loaded Actual sizes, because the height may
-            // just have changed.
+            // Centre manually after the cap, using the loaded Actual sizes, or the capped height
+            // when the height has just changed.
             WindowStartupLocation = WindowStartupLocation.Manual;
             var workArea = SystemParameters.WorkArea;
             Left = workArea.Left + ((workArea.Width - ActualWidth) / 2);
-            Top = workArea.Top + ((workArea.Height - ActualHeight) / 2);
+            Top = workArea.Top + ((workArea.Height - (capped ? maxHeight : ActualHeight)) / 2);
         }
 
         private void ExpandAll_Click(object sender, RoutedEventArgs e)

@@ -53,15 +53,19 @@ namespace ZalleDor.WPF.UI.SMGS.Views
             // Caps the window at 80% of the work area, e.g. a 1000 px work area allows at most 800
             // px.
             double maxHeight = SystemParameters.WorkArea.Height * 0.8;
+            double height = ActualHeight;
             if (Height > maxHeight)
+            {
                 Height = maxHeight;
+                height = maxHeight;
+            }
 
             // Centers on the work area rather than the full screen, so the taskbar is left out.
             // ActualWidth and ActualHeight are only valid once the window has loaded.
             WindowStartupLocation = WindowStartupLocation.Manual;
             var workArea = SystemParameters.WorkArea;
             Left = workArea.Left + (workArea.Width - ActualWidth) / 2;
-            Top = workArea.Top + (workArea.Height - ActualHeight) / 2;
+            Top = workArea.Top + (workArea.Height - height) / 2;
         }
 
         private void ExpandAll_Click(object sender, RoutedEventArgs e)

@@ -39,6 +39,7 @@ namespace ZalleDor.WPF.UI.Controls
             {
                 Height = maxHeight;
             }
+            UpdateLayout();
 
             var workArea = SystemParameters.WorkArea;
             WindowStartupLocation = WindowStartupLocation.Manual;

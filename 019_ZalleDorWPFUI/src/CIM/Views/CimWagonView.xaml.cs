@@ -58,6 +58,7 @@ namespace ZalleDor.WPF.UI.CIM.Views
         {
             double maxHeight = SystemParameters.WorkArea.Height * .8;
             if (Height > maxHeight) Height = maxHeight;
+            UpdateLayout();
 
             WindowStartupLocation = WindowStartupLocation.Manual;
             var area = SystemParameters.WorkArea;

@@ -52,6 +52,7 @@ namespace ZalleDor.WPF.UI.CIMSMGS.Views
       double maxHeight = SystemParameters.WorkArea.Height * 0.8;
       if (Height > maxHeight)
         Height = maxHeight;
+      UpdateLayout();
       WindowStartupLocation = WindowStartupLocation.Manual;
 
       var workingArea = SystemParameters.WorkArea;

@@ -52,6 +52,7 @@ namespace ZalleDor.WPF.UI.CIMSMGS.Views
       double maxHeight = SystemParameters.WorkArea.Height * 0.8;
       if (Height > maxHeight)
         Height = maxHeight;
+      UpdateLayout();
 
       //이 줄을 추가해서 화면 정가운데에 표시
       WindowStartupLocation = WindowStartupLocation.Manual;

@@ -43,6 +43,7 @@ namespace ZalleDor.WPF.UI.CIMSMGS.Views {
             if (Height > maxHeight) {
                 Height = maxHeight;
             }
+            UpdateLayout();
 
             // Without Manual mode, later moves by the layout could be undone. Centring is
             // recomputed from ActualWidth and ActualHeight after the height has been capped, so

@@ -61,6 +61,7 @@ namespace ZalleDor.WPF.UI.GU.Views
             {
                 this.Height = maxScreenHeight;
             }
+            this.UpdateLayout();
 
             // Switch to manual positioning
             this.WindowStartupLocation = WindowStartupLocation.Manual;

@@ -34,6 +34,7 @@ namespace ZalleDor.WPF.UI.SMGS.Views
             // example, a 1040-pixel work area caps the height at 832.
             var maxHeight = SystemParameters.WorkArea.Height * 0.8;
             if (Height > maxHeight) Height = maxHeight;
+            UpdateLayout();
             
             // Centring is done by hand after the height cap, because the startup location was
             // computed for the height before the cap. ActualWidth and ActualHeight are valid here

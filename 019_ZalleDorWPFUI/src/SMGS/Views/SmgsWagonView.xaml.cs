@@ -55,6 +55,7 @@ namespace ZalleDor.WPF.UI.SMGS.Views
             double maxHeight = SystemParameters.WorkArea.Height * 0.8;
             if (Height > maxHeight)
                 Height = maxHeight;
+            UpdateLayout();
 
             // Centers on the work area; the window's actual size is only known after it has
             // loaded.

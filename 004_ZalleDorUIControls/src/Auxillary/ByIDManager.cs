@@ -225,6 +225,8 @@ namespace ZalleDor.UI.Controls.Auxillary
             }
         }
 
+        Dictionary<TextBox, EventHandler> _DecimalTrimmers = new Dictionary<TextBox, EventHandler>();
+
         /// <summary>
         /// MaxLength leaves room for the dot only when decimals are allowed. For example, 5 integer
         /// digits and 2 decimal digits give 5 + 2 + 1 = 8 characters, and 5 and 0 give 5.
@@ -241,8 +243,7 @@ namespace ZalleDor.UI.Controls.Auxillary
                 if (allowNumberOnly)
                     tb.KeyPress += FilterNonDigit;
 
-                // A fresh lambda is added to TextChanged on every call and is never removed.
-                // Calling this twice on one box attaches two trimming handlers.
+                // Each call replaces the trimming handler added by an earlier call for the same box.
                 EventHandler onTextChanged = (sender, e) =>
                 {
                     TextBox t = sender as TextBox;
@@ -284,6 +285,10 @@ namespace ZalleDor.UI.Controls.Auxillary
                         }
                     }
                 };
+                EventHandler oldTextChanged;
+                if (_DecimalTrimmers.TryGetValue(tb, out oldTextChanged))
+                    tb.TextChanged -= oldTextChanged;
+                _DecimalTrimmers[tb] = onTextChanged;
                 tb.TextChanged += onTextChanged;
             }
         }
@@ -1288,12 +1293,18 @@ namespace ZalleDor.UI.Controls.Auxillary
         }
 
         /// <summary>
-        /// This undoes only some of the subscriptions made in SubscribeToControl. TextChanged,
-        /// MouseHover, KeyPress, Enter, and the CheckedChanged handlers on CheckBox and
-        /// CheckGroupBox stay attached after Release.
+        /// This undoes the subscriptions made in SubscribeToControl.
         /// </summary>
         private Control UnsubscribeFromControl(Control ctrl)
         {
+            ctrl.TextChanged -= HandleTextChanged;
+            ctrl.MouseHover -= HandleMouseHover;
+            ctrl.KeyPress -= HandleKeyPress;
+            if (ctrl is TextBox) (ctrl as TextBox).Enter -= HandleTextEntered;
+            if (ctrl is CheckBox) (ctrl as CheckBox).CheckedChanged -= HandleCheckedFlagChanged;
+            if (ctrl is CheckGroupBox) (ctrl as CheckGroupBox).CheckedChanged -= HandleCheckedFlagChanged;
+            if (ctrl is Controls.Consignment.BasicEditTable)
+                (ctrl as Controls.Consignment.BasicEditTable).SelectionChanged -= HandleSelectionChanged;
             ctrl.Click -= HandleClicked;
             ctrl.LostFocus -= HandleLostFocus;
             ctrl.GotFocus -= HandleGotFocus;

@@ -33,6 +33,8 @@ namespace ZalleDor.UI.Controls.Auxillary
     /// </summary>
     Dictionary<ControlId, Control> _CtrlCache = new Dictionary<ControlId, Control>();
 
+    Dictionary<TextBox, EventHandler> _DecimalTrimmers = new Dictionary<TextBox, EventHandler>();
+
     /// <summary>
     /// 把控件缓存到ByIDManager中，以备其它地方根据ByID引用来操作UI
     /// </summary>
@@ -389,7 +391,11 @@ namespace ZalleDor.UI.Controls.Auxillary
               }
             }
           };
-          // Each call adds another trimming handler, and none is ever removed here.
+          // Each call replaces the trimming handler added by an earlier call for the same box.
+          EventHandler oldChange;
+          if (_DecimalTrimmers.TryGetValue(tb, out oldChange))
+            tb.TextChanged -= oldChange;
+          _DecimalTrimmers[tb] = textChange;
           tb.TextChanged += textChange;
         }
       }
@@ -1145,10 +1151,21 @@ namespace ZalleDor.UI.Controls.Auxillary
       {
         (ctrl as TextBox).Enter += HandleTextEntered;
       }
+      if (ctrl is DataGridView)
+        (ctrl as DataGridView).SelectionChanged += HandleSelectionChanged;
+      if (ctrl is ComboBox)
+        (ctrl as ComboBox).SelectedIndexChanged += HandleSelectedIndexChanged;
+      if (ctrl is RadioButton)
+        (ctrl as RadioButton).CheckedChanged += HandleCheckedFlagChanged;
     }
 
     private Control UnsubscribeFromControl(Control ctrl)
     {
+      ctrl.TextChanged -= HandleTextChanged;
+      ctrl.MouseHover -= HandleMouseHover;
+      ctrl.KeyPress -= HandleKeyPress;
+      if (ctrl is TextBox)
+        (ctrl as TextBox).Enter -= HandleTextEntered;
       ctrl.Click -= HandleClicked;
       ctrl.LostFocus -= HandleLostFocus;
       ctrl.GotFocus -= HandleGotFocus;
@@ -1194,8 +1211,7 @@ namespace ZalleDor.UI.Controls.Auxillary
         // harmless.
         if (_CtrlCache.ContainsKey(ctrlId))
         {
-          // This removes the Click and focus handlers. The text, hover and key handlers added in
-          // SubscribeToControl are not removed here.
+          // This removes the handlers added in SubscribeToControl.
           UnsubscribeFromControl(ctrl);
           _CtrlCache.Remove(ctrlId);
           return true;

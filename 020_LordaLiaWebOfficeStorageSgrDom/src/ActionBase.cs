@@ -65,7 +65,7 @@ namespace LordaLia.WebOffice.Storage.Sgr.Dom
                     if (match.Success && match.Groups.Count > 2 && !string.IsNullOrEmpty(match.Groups[2].Value))
                     {
                         // this is employee edrpou and business unit (filial) num
-                        _ActorBusinessUnitNum = string.Format("{0:00000000}", match.Groups[2].Value);
+                        _ActorBusinessUnitNum = match.Groups[2].Value.PadLeft(8, '0');
                     }
                 }
                 return _ActorBusinessUnitNum;

@@ -27,8 +27,7 @@ namespace LordaLia.ASOKZPP.SealOperationsTypes
         public string EndValue;
 
         /// <summary>
-        /// Current begins at start, so the first MoveNext already moves past it and start itself is
-        /// never yielded.
+        /// Current begins at start, and the first MoveNext yields start itself before stepping on.
         /// </summary>
         public RangeEnumerator(Range range)
         {
@@ -37,8 +36,16 @@ namespace LordaLia.ASOKZPP.SealOperationsTypes
             Reset();
         }
             
+        private bool started;
+
         public bool MoveNext()
         {
+            if (!started)
+            {
+                started = true;
+                Current = StartValue;
+                return true;
+            }
             // Stops only on an exact string match with finish, so a finish that is never reached,
             // such as one below start or with different padding, keeps it running.
             if (Current!=EndValue)
@@ -55,13 +62,14 @@ namespace LordaLia.ASOKZPP.SealOperationsTypes
             var match = Regex.Match(Current, @"(\w*?)(\d+)");
             var letters = match.Groups[1].Value;
             var numeric = long.Parse(match.Groups[2].Value);
-            // Leading zeros are lost on increment: "AB0099" becomes "AB100", not "AB0100".
-            Current = letters + (++numeric);
+            // Leading zeros are kept on increment: "AB0099" becomes "AB0100".
+            Current = letters + (++numeric).ToString().PadLeft(match.Groups[2].Value.Length, '0');
         }
 
         public void Reset()
         {
             Current = StartValue;
+            started = false;
         }
 
         object IEnumerator.Current => Current;

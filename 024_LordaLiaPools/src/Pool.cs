@@ -99,7 +99,10 @@ namespace LordaLia.Pools
 				// A failed factory call gives back the reserved slot, so the pool total never
 				// counts an instance that does not exist.
 				lock(_mutex)
+				{
 					--_total;
+					Monitor.PulseAll(_mutex);
+				}
 				throw;
 			}
 			return transaction;
@@ -137,6 +140,7 @@ namespace LordaLia.Pools
 					return;
 				}
 				--_total;
+				Monitor.PulseAll(_mutex);
 			}
 			_DestroyInstance(t);
 		}

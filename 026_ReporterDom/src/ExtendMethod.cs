@@ -56,7 +56,7 @@ namespace Reporter.Dom
 
             foreach (var item in obj)
             {
-                result.AppendLine(item.ToString());
+                result.AppendLine(item == null ? _nullText : item.ToString());
             }
             // Each item is followed by a line break, so the result always ends with one.
             return result.ToString();

@@ -115,6 +115,14 @@ namespace Reporter.Dom
         }
 
         /// <summary>
+        /// Хеш-код объекта по идентификатору
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return DocId.GetHashCode();
+        }
+
+        /// <summary>
         /// Клонирование текущего объекта
         /// </summary>
         public DocumentInfo Clone()

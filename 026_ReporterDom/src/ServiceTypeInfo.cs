@@ -48,6 +48,14 @@ namespace Reporter.Dom
         }
 
         /// <summary>
+        /// Хеш-код объекта по идентификатору
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return Id.GetHashCode();
+        }
+
+        /// <summary>
         /// Клонирование текущего объекта
         /// </summary>
         public ServiceTypeInfo Clone()

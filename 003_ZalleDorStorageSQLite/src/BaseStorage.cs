@@ -21,7 +21,7 @@ namespace ZalleDor.Storage.SQLite
 		protected delegate T createEntity(SQLiteDataReader reader);
 
 		private createEntity dCreateEntity;
-		protected CommandDispatcher ee;
+		protected CommandDispatcher _Dispatcher;
 
 		#region InnerULogic
 
@@ -32,7 +32,7 @@ namespace ZalleDor.Storage.SQLite
 		public BaseStorage(INsiStorage storage, CommandDispatcher dispatcher, string dbLink) : base(dbLink)
 		{
 			Storage = storage;
-			ee = dispatcher;
+			_Dispatcher = dispatcher;
 		}
 
 		/// <summary>
@@ -114,7 +114,7 @@ namespace ZalleDor.Storage.SQLite
 																  string fieldList,
 																  string additionCondition)
 		{
-			return ee.CreateCommand<IEnumerable<T>>(
+			return _Dispatcher.CreateCommand<IEnumerable<T>>(
 				notifier =>
 				{
 					var today = DateTime.Today.ToComparableString();

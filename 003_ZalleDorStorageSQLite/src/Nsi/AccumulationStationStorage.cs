@@ -32,7 +32,7 @@ namespace ZalleDor.Storage.SQLite.Nsi
         /// </summary>
         public IAsyncCommand<IEnumerable<AccumulationStationBriefInfo>> GetNsiDataAsync(List<AccumulationStationBriefInfo> elements)
         {
-            return ee.CreateCommand<IEnumerable<AccumulationStationBriefInfo>>((notifier) =>
+            return _Dispatcher.CreateCommand<IEnumerable<AccumulationStationBriefInfo>>((notifier) =>
             {
                 return elements;
             });
@@ -43,7 +43,7 @@ namespace ZalleDor.Storage.SQLite.Nsi
         /// </summary>
         IAsyncCommand<IEnumerable<AccumulationStationBriefInfo>> IStorage<AccumulationStationBriefInfo>.GetNsiDataAsync()
         {
-            return ee.CreateCommand<IEnumerable<AccumulationStationBriefInfo>>((notifier) =>
+            return _Dispatcher.CreateCommand<IEnumerable<AccumulationStationBriefInfo>>((notifier) =>
             {
                 return new List<AccumulationStationBriefInfo>();
             });

@@ -54,7 +54,7 @@ namespace ZalleDor.Storage.SQLite.Nsi
             if (!string.IsNullOrEmpty(Domain)) {
                 filterString += " AND [DOMAIN] = @domain";
             }
-            return ee.CreateCommand<IEnumerable<CimCondBriefInfo>>(notifier =>
+            return _Dispatcher.CreateCommand<IEnumerable<CimCondBriefInfo>>(notifier =>
                    {
                        var result = new BindingList<CimCondBriefInfo>();
                        long rowCount = 0;

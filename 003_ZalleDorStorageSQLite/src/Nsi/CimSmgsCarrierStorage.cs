@@ -49,7 +49,7 @@ namespace ZalleDor.Storage.SQLite.Nsi
 
         public IAsyncCommand<IEnumerable<CimSmgsCarrierBriefInfo>> GetNsiDataAsync(string countryCode)
         {
-            return ee.CreateCommand<IEnumerable<CimSmgsCarrierBriefInfo>>((notifier) =>
+            return _Dispatcher.CreateCommand<IEnumerable<CimSmgsCarrierBriefInfo>>((notifier) =>
             {
                 var list = new BindingList<CimSmgsCarrierBriefInfo>();
                 long rows = 0;

@@ -31,7 +31,7 @@ namespace ZalleDor.Storage.SQLite.Nsi
         /// </summary>
         public IAsyncCommand<IEnumerable<EOrderLoadNumberBriefInfo>> GetNsiDataAsync(List<EOrderLoadNumberBriefInfo> elements)
         {
-            return ee.CreateCommand<IEnumerable<EOrderLoadNumberBriefInfo>>((notifier) =>
+            return _Dispatcher.CreateCommand<IEnumerable<EOrderLoadNumberBriefInfo>>((notifier) =>
             {
                 return elements;
             });
@@ -42,7 +42,7 @@ namespace ZalleDor.Storage.SQLite.Nsi
         /// </summary>
         IAsyncCommand<IEnumerable<EOrderLoadNumberBriefInfo>> IStorage<EOrderLoadNumberBriefInfo>.GetNsiDataAsync()
         {
-            return ee.CreateCommand<IEnumerable<EOrderLoadNumberBriefInfo>>((notifier) =>
+            return _Dispatcher.CreateCommand<IEnumerable<EOrderLoadNumberBriefInfo>>((notifier) =>
             {
                 return new List<EOrderLoadNumberBriefInfo>();
             });

@@ -133,7 +133,7 @@ namespace ZalleDor.Storage.SQLite.Nsi
 
     public IAsyncCommand<IEnumerable<EtsngBriefInfo>> GetNsiDataAsync(string gngCode)
     {
-      return ee.CreateCommand<IEnumerable<EtsngBriefInfo>>(notifier =>
+      return _Dispatcher.CreateCommand<IEnumerable<EtsngBriefInfo>>(notifier =>
       {
         var result = new BindingList<EtsngBriefInfo>();
         string etsngCodes = "";

@@ -40,7 +40,7 @@ namespace ZalleDor.Storage.SQLite.Nsi
         #endregion
         public IAsyncCommand<IEnumerable<FDU92StatusInfo>> GetNsiDataAsync()
 		{
-			return ee.CreateCommand<IEnumerable<FDU92StatusInfo>>(
+			return _Dispatcher.CreateCommand<IEnumerable<FDU92StatusInfo>>(
 				notifier =>
 				{
 					var data = new BindingList<FDU92StatusInfo>();

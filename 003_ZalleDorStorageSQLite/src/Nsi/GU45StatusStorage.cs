@@ -40,7 +40,7 @@ namespace ZalleDor.Storage.SQLite.Nsi
         #endregion
         public IAsyncCommand<IEnumerable<GU45StatusInfo>> GetNsiDataAsync()
 		{
-			return ee.CreateCommand<IEnumerable<GU45StatusInfo>>(
+			return _Dispatcher.CreateCommand<IEnumerable<GU45StatusInfo>>(
 				notifier =>
 				{
 					var data = new BindingList<GU45StatusInfo>();

@@ -40,7 +40,7 @@ namespace ZalleDor.Storage.SQLite.Nsi
         #endregion
         public IAsyncCommand<IEnumerable<GU46StatusInfo>> GetNsiDataAsync()
 		{
-			return ee.CreateCommand<IEnumerable<GU46StatusInfo>>(
+			return _Dispatcher.CreateCommand<IEnumerable<GU46StatusInfo>>(
 				notifier =>
 				{
 					var data = new BindingList<GU46StatusInfo>();

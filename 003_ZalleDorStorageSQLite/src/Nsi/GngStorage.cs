@@ -120,7 +120,7 @@ namespace ZalleDor.Storage.SQLite.Nsi
 
     public IAsyncCommand<IEnumerable<GngBriefInfo>> GetNsiDataAsync(string etsngCode)
     {
-      return ee.CreateCommand<IEnumerable<GngBriefInfo>>(notifier =>
+      return _Dispatcher.CreateCommand<IEnumerable<GngBriefInfo>>(notifier =>
        {
          var result = new BindingList<GngBriefInfo>();
 

@@ -32,7 +32,7 @@ namespace ZalleDor.Storage.SQLite.Nsi
         /// </summary>
         public IAsyncCommand<IEnumerable<IntermodalTrainBriefInfo>> GetNsiDataAsync(string rw)
         {
-            return ee.CreateCommand<IEnumerable<IntermodalTrainBriefInfo>>((notifier) =>
+            return _Dispatcher.CreateCommand<IEnumerable<IntermodalTrainBriefInfo>>((notifier) =>
             {
                 return new BindingList<IntermodalTrainBriefInfo>();
             });
@@ -44,7 +44,7 @@ namespace ZalleDor.Storage.SQLite.Nsi
         /// </summary>
         public IAsyncCommand<IEnumerable<IntermodalTrainBriefInfo>> GetNsiDataAsync(List<IntermodalTrainBriefInfo> ret)
         {
-            return ee.CreateCommand<IEnumerable<IntermodalTrainBriefInfo>>((notifier) =>
+            return _Dispatcher.CreateCommand<IEnumerable<IntermodalTrainBriefInfo>>((notifier) =>
             {
                 Logger.Instance.Log(Logger.MessageType.Debug, "[IntrmdNSI] : start of quering data");
 
@@ -102,7 +102,7 @@ namespace ZalleDor.Storage.SQLite.Nsi
 
         public IAsyncCommand<IEnumerable<IntermodalTrainBriefInfo>> GetNsiDataAsync()
         {
-            return ee.CreateCommand<IEnumerable<IntermodalTrainBriefInfo>>((notifier) =>
+            return _Dispatcher.CreateCommand<IEnumerable<IntermodalTrainBriefInfo>>((notifier) =>
             {
                 return new BindingList<IntermodalTrainBriefInfo>();
             });

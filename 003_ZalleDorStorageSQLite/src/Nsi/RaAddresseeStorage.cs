@@ -32,7 +32,7 @@ namespace ZalleDor.Storage.SQLite.Nsi
         /// </summary>
         public IAsyncCommand<IEnumerable<RaAddresseeBriefInfo>> GetNsiDataAsync(BindingList<RaAddresseeBriefInfo> elements)
         {
-            return ee.CreateCommand<IEnumerable<RaAddresseeBriefInfo>>((notifier) =>
+            return _Dispatcher.CreateCommand<IEnumerable<RaAddresseeBriefInfo>>((notifier) =>
             {
                 return elements;
             });
@@ -43,7 +43,7 @@ namespace ZalleDor.Storage.SQLite.Nsi
         /// </summary>
         IAsyncCommand<IEnumerable<RaAddresseeBriefInfo>> IStorage<RaAddresseeBriefInfo>.GetNsiDataAsync()
         {
-            return ee.CreateCommand<IEnumerable<RaAddresseeBriefInfo>>((notifier) =>
+            return _Dispatcher.CreateCommand<IEnumerable<RaAddresseeBriefInfo>>((notifier) =>
             {
                 return new BindingList<RaAddresseeBriefInfo>();
             });

@@ -30,7 +30,7 @@ namespace ZalleDor.Storage.SQLite.Nsi
         /// </summary>
         public IAsyncCommand<IEnumerable<RaExecutor>> GetNsiDataAsync(List<RaExecutor> elements)
         {
-            return ee.CreateCommand<IEnumerable<RaExecutor>>((notifier) =>
+            return _Dispatcher.CreateCommand<IEnumerable<RaExecutor>>((notifier) =>
             {
                 return elements;
             });
@@ -41,7 +41,7 @@ namespace ZalleDor.Storage.SQLite.Nsi
         /// </summary>
         public IAsyncCommand<IEnumerable<RaExecutor>> GetNsiDataAsync()
         {
-            return ee.CreateCommand<IEnumerable<RaExecutor>>((notifier) =>
+            return _Dispatcher.CreateCommand<IEnumerable<RaExecutor>>((notifier) =>
             {
                 return new List<RaExecutor>();
             });

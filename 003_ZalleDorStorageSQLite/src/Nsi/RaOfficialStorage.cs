@@ -30,7 +30,7 @@ namespace ZalleDor.Storage.SQLite.Nsi
         /// </summary>
         public IAsyncCommand<IEnumerable<RaSignatories>> GetNsiDataAsync(List<RaSignatories> elements)
         {
-            return ee.CreateCommand<IEnumerable<RaSignatories>>((notifier) =>
+            return _Dispatcher.CreateCommand<IEnumerable<RaSignatories>>((notifier) =>
             {
                 return elements;
             });
@@ -41,7 +41,7 @@ namespace ZalleDor.Storage.SQLite.Nsi
         /// </summary>
         public IAsyncCommand<IEnumerable<RaSignatories>> GetNsiDataAsync()
         {
-            return ee.CreateCommand<IEnumerable<RaSignatories>>((notifier) =>
+            return _Dispatcher.CreateCommand<IEnumerable<RaSignatories>>((notifier) =>
             {
                 return new List<RaSignatories>();
             });

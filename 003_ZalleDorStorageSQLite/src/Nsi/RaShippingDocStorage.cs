@@ -30,7 +30,7 @@ namespace ZalleDor.Storage.SQLite.Nsi
         /// </summary>
         public IAsyncCommand<IEnumerable<RaShippingDocBriefInfo>> GetNsiDataAsync(List<RaShippingDocBriefInfo> elements)
         {
-            return ee.CreateCommand<IEnumerable<RaShippingDocBriefInfo>>((notifier) =>
+            return _Dispatcher.CreateCommand<IEnumerable<RaShippingDocBriefInfo>>((notifier) =>
             {
                 return elements;
             });
@@ -41,7 +41,7 @@ namespace ZalleDor.Storage.SQLite.Nsi
         /// </summary>
         public IAsyncCommand<IEnumerable<RaShippingDocBriefInfo>> GetNsiDataAsync()
         {
-            return ee.CreateCommand<IEnumerable<RaShippingDocBriefInfo>>((notifier) =>
+            return _Dispatcher.CreateCommand<IEnumerable<RaShippingDocBriefInfo>>((notifier) =>
             {
                 return new List<RaShippingDocBriefInfo>();
             });

@@ -28,7 +28,7 @@ namespace ZalleDor.Storage.SQLite.Nsi
 
     public IAsyncCommand<IEnumerable<RailwayAdminBriefInfo>> GetNsiDataAsync()
     {
-      return ee.CreateCommand<IEnumerable<RailwayAdminBriefInfo>>(notifier =>
+      return _Dispatcher.CreateCommand<IEnumerable<RailwayAdminBriefInfo>>(notifier =>
       {
         // Only administrations whose validity range covers today are loaded, and the count below
         // uses the same filter so the progress step is correct.

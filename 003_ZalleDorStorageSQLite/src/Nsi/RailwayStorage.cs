@@ -42,7 +42,7 @@ namespace ZalleDor.Storage.SQLite.Nsi
         /// <returns></returns>
         public IAsyncCommand<IEnumerable<RailwayBriefInfo>> GetNsiDataAsync()
         {
-            return ee.CreateCommand<IEnumerable<RailwayBriefInfo>>(notifier =>
+            return _Dispatcher.CreateCommand<IEnumerable<RailwayBriefInfo>>(notifier =>
             {
                 var results = new BindingList<RailwayBriefInfo>();
 
@@ -129,7 +129,7 @@ namespace ZalleDor.Storage.SQLite.Nsi
             // matching nothing.
             if (!string.IsNullOrEmpty(admCode))
             {
-                return ee.CreateCommand<IEnumerable<RailwayBriefInfo>>(notifier =>
+                return _Dispatcher.CreateCommand<IEnumerable<RailwayBriefInfo>>(notifier =>
                 {
                     var results = new BindingList<RailwayBriefInfo>();
 

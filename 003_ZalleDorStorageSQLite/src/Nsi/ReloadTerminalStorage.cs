@@ -36,7 +36,7 @@ namespace ZalleDor.Storage.SQLite.Nsi
         /// </summary>
         public IAsyncCommand<QueryResult> GetNsiDataAsync()
         {
-            return ee.CreateCommand<QueryResult>(notifier =>
+            return _Dispatcher.CreateCommand<QueryResult>(notifier =>
             {
                 var elements = new BindingList<ReloadTerminalInfo>();
                  
@@ -69,7 +69,7 @@ namespace ZalleDor.Storage.SQLite.Nsi
         /// </summary>
         public IAsyncCommand<QueryResult> GetNsiDataAsync(string overloadSign)
         {
-            return ee.CreateCommand<QueryResult>(notifier =>
+            return _Dispatcher.CreateCommand<QueryResult>(notifier =>
             {
                 string commandQuery;
                 var elements = new BindingList<ReloadTerminalInfo>();

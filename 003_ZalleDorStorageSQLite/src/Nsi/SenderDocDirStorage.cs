@@ -25,7 +25,7 @@ namespace ZalleDor.Storage.SQLite.Nsi {
 		/// row sends a tick.
 		/// </summary>
 		public IAsyncCommand<IEnumerable<SenderDocBriefInfo>> GetNsiDataAsync() {
-			return ee.CreateCommand<IEnumerable<SenderDocBriefInfo>>(notifier => {
+			return _Dispatcher.CreateCommand<IEnumerable<SenderDocBriefInfo>>(notifier => {
                 // The count leaves out the IsDeletedDocument filter, so it can exceed the rows
                 // actually read.
                 var command = string.Format("SELECT COUNT(*) FROM [{0}] where type = 0", "CoverDoc");

@@ -22,7 +22,7 @@ namespace ZalleDor.Storage.SQLite.Nsi
         /// </summary>
         public IAsyncCommand<QueryResult> GetNsiDataAsync()
         {
-            return ee.CreateCommand<QueryResult>(notifier =>
+            return _Dispatcher.CreateCommand<QueryResult>(notifier =>
             {
                 // The count includes deleted documents, so progress may stop short of the count's
                 // full range.

@@ -36,7 +36,7 @@ namespace ZalleDor.Storage.SQLite.Nsi
         /// </summary>
         public IAsyncCommand<IEnumerable<ShtempelGu27BriefInfo>> GetNsiDataAsync()
         {
-            return ee.CreateCommand<IEnumerable<ShtempelGu27BriefInfo>>(delegate(INotifier notifier)
+            return _Dispatcher.CreateCommand<IEnumerable<ShtempelGu27BriefInfo>>(delegate(INotifier notifier)
             {
                 BindingList<ShtempelGu27BriefInfo> shtempelGu27BriefInfos = new BindingList<ShtempelGu27BriefInfo>();
                 long commandCount = 0;

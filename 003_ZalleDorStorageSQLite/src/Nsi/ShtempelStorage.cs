@@ -42,7 +42,7 @@ namespace ZalleDor.Storage.SQLite.Nsi {
         /// GRAPH; outside edit mode every row is added.
         /// </summary>
         public IAsyncCommand<IEnumerable<ShtempelBriefInfo>> GetNsiDataAsync(bool isEditMode) {
-            return ee.CreateCommand<IEnumerable<ShtempelBriefInfo>>(notifier => {
+            return _Dispatcher.CreateCommand<IEnumerable<ShtempelBriefInfo>>(notifier => {
                 var result = new BindingList<ShtempelBriefInfo>();
                 long record_count = 0;
                 //Подсчет всех записей
@@ -321,7 +321,7 @@ namespace ZalleDor.Storage.SQLite.Nsi {
         /// overload.
         /// </summary>
         public IAsyncCommand<IEnumerable<ShtempelBriefInfo>> GetNsiDataAsync() {
-            return ee.CreateCommand<IEnumerable<ShtempelBriefInfo>>(notifier => {
+            return _Dispatcher.CreateCommand<IEnumerable<ShtempelBriefInfo>>(notifier => {
                 var result = new BindingList<ShtempelBriefInfo>();
                 return result;
             });

@@ -58,7 +58,7 @@ namespace ZalleDor.Storage.SQLite.Nsi
                 }
                 filterString += " AND [KOD] IN (" + string.Join(",", codeParameters.Keys) +")";
             }
-            return ee.CreateCommand<IEnumerable<SmgsCarrierBriefInfo>>(notifier =>
+            return _Dispatcher.CreateCommand<IEnumerable<SmgsCarrierBriefInfo>>(notifier =>
             {
                 var reader = new BindingList<SmgsCarrierBriefInfo>();
                 long count = 0;

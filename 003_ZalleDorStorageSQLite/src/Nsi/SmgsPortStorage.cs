@@ -38,7 +38,7 @@ namespace ZalleDor.Storage.SQLite.Nsi
         /// </summary>
         public IAsyncCommand<IEnumerable<SmgsPortBriefInfo>> GetNsiDataAsync()
         {
-            return ee.CreateCommand<IEnumerable<SmgsPortBriefInfo>>(notifier =>
+            return _Dispatcher.CreateCommand<IEnumerable<SmgsPortBriefInfo>>(notifier =>
             {
                 var reader = new BindingList<SmgsPortBriefInfo>();
 

@@ -39,7 +39,7 @@ namespace ZalleDor.Storage.SQLite.Nsi
 
         public IAsyncCommand<IEnumerable<SmgsRailwayBriefInfo>> GetNsiDataAsync()
         {
-            return ee.CreateCommand<IEnumerable<SmgsRailwayBriefInfo>>(notifier =>
+            return _Dispatcher.CreateCommand<IEnumerable<SmgsRailwayBriefInfo>>(notifier =>
             {
                 var reader = new BindingList<SmgsRailwayBriefInfo>();
 

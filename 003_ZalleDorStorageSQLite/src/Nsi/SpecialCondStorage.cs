@@ -75,7 +75,7 @@ namespace ZalleDor.Storage.SQLite.Nsi
         /// <returns></returns>
         public IAsyncCommand<IEnumerable<SpecialCondBriefInfo>> GetNsiDataAsync()
         {
-            return ee.CreateCommand<IEnumerable<SpecialCondBriefInfo>>(notifier =>
+            return _Dispatcher.CreateCommand<IEnumerable<SpecialCondBriefInfo>>(notifier =>
             {
                 var results = new BindingList<SpecialCondBriefInfo>();
 

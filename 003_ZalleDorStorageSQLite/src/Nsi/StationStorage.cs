@@ -60,7 +60,7 @@ namespace ZalleDor.Storage.SQLite.Nsi
             // The count query and the data query must keep the same FROM, WHERE and GROUP BY.
             // Otherwise the progress step is computed from a different row total than the one
             // actually read.
-            return ee.CreateCommand<IEnumerable<StationBriefInfo>>(
+            return _Dispatcher.CreateCommand<IEnumerable<StationBriefInfo>>(
                 (notifier) =>
                 {
                     BindingList<StationBriefInfo> res = new BindingList<StationBriefInfo>();
@@ -169,7 +169,7 @@ namespace ZalleDor.Storage.SQLite.Nsi
                 filterString += " AND [ROAD] = @roadCode";
             }
 
-            return ee.CreateCommand<IEnumerable<StationBriefInfo>>(
+            return _Dispatcher.CreateCommand<IEnumerable<StationBriefInfo>>(
                 (notifier) =>
                 {
                     BindingList<StationBriefInfo> res = new BindingList<StationBriefInfo>();
@@ -258,7 +258,7 @@ namespace ZalleDor.Storage.SQLite.Nsi
         public ZalleDor.Util.IAsyncCommand<IEnumerable<StationBriefInfo>> GetNsiDataAsync()
         {
 
-            return ee.CreateCommand<IEnumerable<StationBriefInfo>>(
+            return _Dispatcher.CreateCommand<IEnumerable<StationBriefInfo>>(
                 (notifier) =>
                 {
                     Logger.Instance.Log(Logger.MessageType.VERBOSE, "[StationNSI] : start of quering data");

@@ -32,7 +32,7 @@ namespace ZalleDor.Storage.SQLite.Nsi
         /// </summary>
         public IAsyncCommand<QueryResult> GetNsiDataAsync(List<TrackBriefInfo> elements)
         {
-            return ee.CreateCommand<QueryResult>(notifier =>
+            return _Dispatcher.CreateCommand<QueryResult>(notifier =>
             {
                 return elements;
             });
@@ -43,7 +43,7 @@ namespace ZalleDor.Storage.SQLite.Nsi
         /// </summary>
         IAsyncCommand<QueryResult> IStorage<TrackBriefInfo>.GetNsiDataAsync()
         {
-            return ee.CreateCommand<QueryResult>(notifier =>
+            return _Dispatcher.CreateCommand<QueryResult>(notifier =>
             {
                 return new List<TrackBriefInfo>();
             });

@@ -106,7 +106,7 @@ namespace ZalleDor.UI
 			// matches what is enumerated.
 			errorProvider.Clear();
 			warningProvider.Clear();
-			ms.Clear();
+			messages.Clear();
 		}
 
 		/// <summary>
@@ -124,7 +124,7 @@ namespace ZalleDor.UI
 			{
 				if (msg.Priority == MessagePriority.Warning) warningProvider.SetError(ctrl, msg.Description); else
 					errorProvider.SetError(ctrl, msg.Description);
-				ms.Add(msg);
+				messages.Add(msg);
 			}
 		}
 
@@ -142,8 +142,8 @@ namespace ZalleDor.UI
 			{
 				// List.Remove removes the first equal entry, or nothing if there is none. The
 				// icons are recomputed either way.
-				ms.Remove(msg);
-				var m = ms.Find(x => x.ID == msg.ID);
+				messages.Remove(msg);
+				var m = messages.Find(x => x.ID == msg.ID);
 				if (m != null)
 				{
 					if (m.Priority == MessagePriority.Warning)
@@ -169,7 +169,7 @@ namespace ZalleDor.UI
 		/// Kept in the order messages were added. Enumeration and the lookup in RemoveMessage both
 		/// follow this order.
 		/// </summary>
-		protected List<Message> ms = new List<Message>();
+		protected List<Message> messages = new List<Message>();
 
 		#endregion IMesageDispaly Members
 
@@ -182,12 +182,12 @@ namespace ZalleDor.UI
 		/// </summary>
 		public IEnumerator<Message> GetEnumerator()
 		{
-			return ms.GetEnumerator();
+			return messages.GetEnumerator();
 		}
 
 		System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
 		{
-			return ms.GetEnumerator();
+			return messages.GetEnumerator();
 		}
 
 		#endregion

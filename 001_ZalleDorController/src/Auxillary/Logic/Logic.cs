@@ -202,10 +202,10 @@ namespace ZalleDor.Controller.Auxillary.Logic
         }
 
         /// <summary>
-        /// Despite the name, true means the value passes: it is zero or at least the given length.
+        /// True means the value passes: it is zero or at least the given length.
         /// For length 4: "0" and "1234" give true, "12" gives false. An empty field gives false.
         /// </summary>
-        public static Func<IView, INsiStorage, bool> IsLengthLessThan(ControlId field, int length)
+        public static Func<IView, INsiStorage, bool> IsZeroOrLengthAtLeast(ControlId field, int length)
         {
             return (view, storage) => !String.IsNullOrEmpty(view.String(field)) ?
                 ((view.String(field)).ToDecimal() == 0) || !(view.String(field).Length < length) : false;

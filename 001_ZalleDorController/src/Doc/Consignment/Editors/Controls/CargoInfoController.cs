@@ -72,7 +72,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.Controls
             var errorRules = new[] 
             {
                 Report.Warning(
-                 Only.When(Field.IsFilled(ControlsDictionary.CargoWeight), Field.IsLengthLessThan(ControlsDictionary.CargoWeight, 5)), ControlsDictionary.CargoWeight, 
+                 Only.When(Field.IsFilled(ControlsDictionary.CargoWeight), Field.IsZeroOrLengthAtLeast(ControlsDictionary.CargoWeight, 5)), ControlsDictionary.CargoWeight, 
                     "Зверніть увагу на зазначену Вами масу вантажу в кілограмах!")
             };
 

@@ -10,6 +10,6 @@ namespace ZalleDor.UI.Interface
         /// <summary>
         /// Picks a terminal, starting from the terminal passed in.
         /// </summary>
-        ReloadTerminalInfo Ask(ReloadTerminalInfo searchString);
+        ReloadTerminalInfo Ask(ReloadTerminalInfo selectedItem);
     }
 }

@@ -430,11 +430,10 @@ namespace ZalleDor.Controller.Nsi
         {
             return _CskController.Ask(searchString) == ModalResult.Ok ? _CskController.Info : null;
         }
-        // The parameter is a ReloadTerminalInfo despite its name. It is passed straight to the
-        // child as the item to open with.
-        ReloadTerminalInfo IReloadTerminalProvider.Ask(ReloadTerminalInfo searchString)
+        // The selected item is passed straight to the child as the item to open with.
+        ReloadTerminalInfo IReloadTerminalProvider.Ask(ReloadTerminalInfo selectedItem)
         {
-            return _ReloadTerminalController.Ask(searchString) == ModalResult.Ok ? _ReloadTerminalController.Info : null;
+            return _ReloadTerminalController.Ask(selectedItem) == ModalResult.Ok ? _ReloadTerminalController.Info : null;
         }
 
         CountryBriefInfo INsiPickerProvider<CountryBriefInfo>.Ask(string searchString)

@@ -78,9 +78,9 @@ namespace ZalleDor.Controller.Register
 
         /// <summary>
         /// Returns the consignee recipient code, or null when any link in the chain from the
-        /// document down to Recipient is null. It does not set anything despite its name.
+        /// document down to Recipient is null.
         /// </summary>
-        private static string SetConsigneeRecipientCode(ArmConsignmentDocument armDoc)
+        private static string GetConsigneeRecipientCode(ArmConsignmentDocument armDoc)
         {
             if (armDoc != null && armDoc.ConsignmentDocumentData != null && armDoc.ConsignmentDocumentData.Content != null
                        && armDoc.ConsignmentDocumentData.Content.Consignee != null
@@ -100,7 +100,7 @@ namespace ZalleDor.Controller.Register
 
         /// <summary>
         /// Clears the recipient's bank fields (MFO, account, branch, city) in place and returns the
-        /// same instance. Unlike SetConsigneeRecipientCode it does not check Content or Consignee
+        /// same instance. Unlike GetConsigneeRecipientCode it does not check Content or Consignee
         /// for null, so those must already exist.
         /// </summary>
         private ArmConsignmentDocument CleanBankInfo(ArmConsignmentDocument armDoc)

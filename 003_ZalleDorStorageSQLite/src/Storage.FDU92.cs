@@ -122,10 +122,9 @@ namespace ZalleDor.Storage.SQLite
         void EnsureLastBackupCheck(SQLiteCommand command)
         {
             command.CommandText = "Select 1 from [Metadata] where AttributeKey ='LastBackupDate'";
-            // Despite its name, this flag tells whether the LastBackupDate key is absent. Both
-            // keys are inserted only when missing, so repeated runs do not duplicate them.
-            var isMissingHashColumn = command.ExecuteScalar() == null;
-            if (isMissingHashColumn)
+            // Both keys are inserted only when missing, so repeated runs do not duplicate them.
+            var isLastBackupDateMissing = command.ExecuteScalar() == null;
+            if (isLastBackupDateMissing)
             {
                 command.CommandText = "INSERT INTO [Metadata] ([AttributeKey], [AttributeValue]) VALUES ('LastBackupDate', @date)";
                 command.SetDateTime("@date", DateTime.Now);
@@ -133,8 +132,8 @@ namespace ZalleDor.Storage.SQLite
                 Logger.Instance.Log(Logger.MessageType.Information, "Added LastBackupDate");
             }
             command.CommandText = "Select 1 from [Metadata] where AttributeKey ='DocRevisionDuringLastRestoreOrBackup'";
-            var revission = command.ExecuteScalar() == null;
-            if (revission)
+            var isRevisionMissing = command.ExecuteScalar() == null;
+            if (isRevisionMissing)
             {
                 // Seeds the revision marker with the current MaxDocRevision, concatenated into the
                 // SQL as text. A null revision inserts an empty string.

@@ -20,10 +20,10 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIM
         private CommercialConditionsViewer commercialConditionsViewer1;
         private SenderMarksViewer senderMarksViewer1;
         /// <summary>
-        /// Holds a RollingContainerViewer despite the field name; it is 265 pixels tall against 175
+        /// Holds a RollingContainerViewer; it is 265 pixels tall against 175
         /// on the wagon page, so the sections below start lower.
         /// </summary>
-        private RollingContainerViewer rollingStockWagonViewer1;
+        private RollingContainerViewer rollingContainerViewer1;
         private CargoAndTranspInfoWagonViewer cargoAndTranspInfoWagonViewer1;
         private System.ComponentModel.IContainer components = null;
 
@@ -36,7 +36,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIM
 
             // Uses the CIM wagon layout helper with a container rolling-stock section, so the same
             // slot order applies as on the wagon page.
-            ConsignmentViewerView.SituateControls_CIM_Wagon(this, generalInformationViewer1, stationWorkViewer1, rollingStockWagonViewer1,
+            ConsignmentViewerView.SituateControls_CIM_Wagon(this, generalInformationViewer1, stationWorkViewer1, rollingContainerViewer1,
                     senderMarksViewer1, cargoAndTranspInfoWagonViewer1, senderDocViewer1, commercialConditionsViewer1,
                     senderStatementsViewer2, transportationPaymentsViewer);
 
@@ -74,7 +74,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIM
             this.senderDocViewer1 = new ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls.SenderDocViewer();
             this.commercialConditionsViewer1 = new ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls.CommercialConditionsViewer();
             this.senderMarksViewer1 = new ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls.SenderMarksViewer();
-            this.rollingStockWagonViewer1 = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.RollingContainerViewer();
+            this.rollingContainerViewer1 = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.RollingContainerViewer();
             this.cargoAndTranspInfoWagonViewer1 = new ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls.CargoAndTranspInfoWagonViewer();
             this.SuspendLayout();
             // 
@@ -150,15 +150,15 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIM
             this.senderMarksViewer1.Size = new System.Drawing.Size(1058, 288);
             this.senderMarksViewer1.TabIndex = 10;
             // 
-            // rollingStockWagonViewer1
+            // rollingContainerViewer1
             // 
-            this.rollingStockWagonViewer1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(235)))), ((int)(((byte)(248)))));
-            this.rollingStockWagonViewer1.DrawCenterLine = false;
-            this.rollingStockWagonViewer1.Location = new System.Drawing.Point(0, 322);
-            this.rollingStockWagonViewer1.Name = "rollingStockWagonViewer1";
-            this.rollingStockWagonViewer1.Padding = new System.Windows.Forms.Padding(1);
-            this.rollingStockWagonViewer1.Size = new System.Drawing.Size(1058, 265);
-            this.rollingStockWagonViewer1.TabIndex = 12;
+            this.rollingContainerViewer1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(235)))), ((int)(((byte)(248)))));
+            this.rollingContainerViewer1.DrawCenterLine = false;
+            this.rollingContainerViewer1.Location = new System.Drawing.Point(0, 322);
+            this.rollingContainerViewer1.Name = "rollingContainerViewer1";
+            this.rollingContainerViewer1.Padding = new System.Windows.Forms.Padding(1);
+            this.rollingContainerViewer1.Size = new System.Drawing.Size(1058, 265);
+            this.rollingContainerViewer1.TabIndex = 12;
             // 
             // cargoAndTranspInfoWagonViewer1
             // 
@@ -175,7 +175,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIM
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.cargoAndTranspInfoWagonViewer1);
-            this.Controls.Add(this.rollingStockWagonViewer1);
+            this.Controls.Add(this.rollingContainerViewer1);
             this.Controls.Add(this.senderMarksViewer1);
             this.Controls.Add(this.commercialConditionsViewer1);
             this.Controls.Add(this.senderDocViewer1);

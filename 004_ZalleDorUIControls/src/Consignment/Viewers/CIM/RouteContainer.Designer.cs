@@ -15,7 +15,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIM
         this,
         this.generalInformationViewer1,
         this.stationWorkViewer1,
-        this.rollingStockWagonViewer1,
+        this.rollingContainerViewer1,
         this.SenderMarksRouteViewer1,
         this.cargoAndTranspInfoWagonViewer1,
         this.senderDocViewer1,
@@ -55,7 +55,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIM
       this.senderDocViewer1 = new ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls.SenderDocViewer();
       this.commercialConditionsViewer1 = new ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls.CommercialConditionsViewer();
       this.SenderMarksRouteViewer1 = new ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls.SenderMarksViewer();
-      this.rollingStockWagonViewer1 = new Consignment.Viewers.Controls.RollingContainerViewer();
+      this.rollingContainerViewer1 = new Consignment.Viewers.Controls.RollingContainerViewer();
       this.cargoAndTranspInfoWagonViewer1 = new ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls.CargoAndTranspInfoWagonViewer();
       this.SuspendLayout();
       // 
@@ -131,15 +131,15 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIM
       this.SenderMarksRouteViewer1.Size = new System.Drawing.Size(1058, 288);
       this.SenderMarksRouteViewer1.TabIndex = 10;
       // 
-      // rollingStockWagonViewer1
+      // rollingContainerViewer1
       // 
-      this.rollingStockWagonViewer1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(235)))), ((int)(((byte)(248)))));
-      this.rollingStockWagonViewer1.DrawCenterLine = false;
-      this.rollingStockWagonViewer1.Location = new System.Drawing.Point(0, 322);
-      this.rollingStockWagonViewer1.Name = "rollingStockWagonViewer1";
-      this.rollingStockWagonViewer1.Padding = new System.Windows.Forms.Padding(1);
-      this.rollingStockWagonViewer1.Size = new System.Drawing.Size(1058, 265);
-      this.rollingStockWagonViewer1.TabIndex = 12;
+      this.rollingContainerViewer1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(235)))), ((int)(((byte)(248)))));
+      this.rollingContainerViewer1.DrawCenterLine = false;
+      this.rollingContainerViewer1.Location = new System.Drawing.Point(0, 322);
+      this.rollingContainerViewer1.Name = "rollingContainerViewer1";
+      this.rollingContainerViewer1.Padding = new System.Windows.Forms.Padding(1);
+      this.rollingContainerViewer1.Size = new System.Drawing.Size(1058, 265);
+      this.rollingContainerViewer1.TabIndex = 12;
       // 
       // cargoAndTranspInfoWagonViewer1
       // 
@@ -156,7 +156,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIM
       this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
       this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
       this.Controls.Add(this.cargoAndTranspInfoWagonViewer1);
-      this.Controls.Add(this.rollingStockWagonViewer1);
+      this.Controls.Add(this.rollingContainerViewer1);
       this.Controls.Add(this.SenderMarksRouteViewer1);
       this.Controls.Add(this.commercialConditionsViewer1);
       this.Controls.Add(this.senderDocViewer1);
@@ -179,7 +179,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIM
     private ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls.SenderDocViewer senderDocViewer1;
     private ZalleDor.UI.Controls.Consignment.Viewers.CIM.Controls.CommercialConditionsViewer commercialConditionsViewer1;
     private Consignment.Viewers.CIM.Controls.SenderMarksViewer SenderMarksRouteViewer1;
-    private Consignment.Viewers.Controls.RollingContainerViewer rollingStockWagonViewer1;
+    private Consignment.Viewers.Controls.RollingContainerViewer rollingContainerViewer1;
     private Consignment.Viewers.CIM.Controls.CargoAndTranspInfoWagonViewer cargoAndTranspInfoWagonViewer1;
   }
 }

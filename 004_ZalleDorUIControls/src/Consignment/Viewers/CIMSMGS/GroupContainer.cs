@@ -17,7 +17,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIMSMGS
         /// The field keeps the wagon name but holds the container viewer. Every layout passes it to
         /// the same placement call.
         /// </summary>
-        private Consignment.Viewers.Controls.RollingContainerViewer rollingStockWagonViewer1;
+        private Consignment.Viewers.Controls.RollingContainerViewer rollingContainerViewer1;
         private Consignment.Viewers.CIMSMGS.Controls.CargoSimpleAndTransportInfoViewer cargoSimpleAndTransportInfoViewer1;
         private System.ComponentModel.IContainer components = null;
 
@@ -29,7 +29,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIMSMGS
             // Designer bounds overlap: general information is 343 high, yet station work starts at
             // 235. The stack is not clean from designer values alone.
             SituateControls_CIMSMGS_Wagon(this, generalInformationViewer1, stationWorkViewer1,
-                             rollingStockWagonViewer1, senderMarksViewer1, cargoSimpleAndTransportInfoViewer1, senderDocViewer1,
+                             rollingContainerViewer1, senderMarksViewer1, cargoSimpleAndTransportInfoViewer1, senderDocViewer1,
                              commercialConditionsViewer1, senderStatementsViewer2, transportationPaymentsViewer);
 
             FinishIntialization();
@@ -58,7 +58,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIMSMGS
             this.senderDocViewer1 = new ZalleDor.UI.Controls.Consignment.Viewers.CIMSMGS.Controls.SenderDocViewer();
             this.commercialConditionsViewer1 = new ZalleDor.UI.Controls.Consignment.Viewers.CIMSMGS.Controls.CommercialConditionsViewer();
             this.senderMarksViewer1 = new ZalleDor.UI.Controls.Consignment.Viewers.CIMSMGS.Controls.SenderMarksViewer();
-            this.rollingStockWagonViewer1 = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.RollingContainerViewer();
+            this.rollingContainerViewer1 = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.RollingContainerViewer();
             this.cargoSimpleAndTransportInfoViewer1 = new ZalleDor.UI.Controls.Consignment.Viewers.CIMSMGS.Controls.CargoSimpleAndTransportInfoViewer();
             this.SuspendLayout();
             // 
@@ -134,15 +134,15 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIMSMGS
             this.senderMarksViewer1.Size = new System.Drawing.Size(1058, 205);
             this.senderMarksViewer1.TabIndex = 10;
             // 
-            // rollingStockWagonViewer1
+            // rollingContainerViewer1
             // 
-            this.rollingStockWagonViewer1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(235)))), ((int)(((byte)(248)))));
-            this.rollingStockWagonViewer1.DrawCenterLine = false;
-            this.rollingStockWagonViewer1.Location = new System.Drawing.Point(0, 322);
-            this.rollingStockWagonViewer1.Name = "rollingStockWagonViewer1";
-            this.rollingStockWagonViewer1.Padding = new System.Windows.Forms.Padding(1);
-            this.rollingStockWagonViewer1.Size = new System.Drawing.Size(1058, 357);
-            this.rollingStockWagonViewer1.TabIndex = 12;
+            this.rollingContainerViewer1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(235)))), ((int)(((byte)(248)))));
+            this.rollingContainerViewer1.DrawCenterLine = false;
+            this.rollingContainerViewer1.Location = new System.Drawing.Point(0, 322);
+            this.rollingContainerViewer1.Name = "rollingContainerViewer1";
+            this.rollingContainerViewer1.Padding = new System.Windows.Forms.Padding(1);
+            this.rollingContainerViewer1.Size = new System.Drawing.Size(1058, 357);
+            this.rollingContainerViewer1.TabIndex = 12;
             // 
             // cargoSimpleAndTransportInfoViewer1
             // 
@@ -160,7 +160,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIMSMGS
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.generalInformationViewer1);
             this.Controls.Add(this.cargoSimpleAndTransportInfoViewer1);
-            this.Controls.Add(this.rollingStockWagonViewer1);
+            this.Controls.Add(this.rollingContainerViewer1);
             this.Controls.Add(this.senderMarksViewer1);
             this.Controls.Add(this.commercialConditionsViewer1);
             this.Controls.Add(this.senderDocViewer1);

@@ -30,7 +30,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIMSMGS
 		{
 		    this.generalInformationViewer1 = new Controls.GeneralInformationViewer();
 		    this.cargoSimpleAndTransportInfoViewer1 = new Controls.CargoSimpleAndTransportInfoViewer();
-		    this.rollingStockWagonViewer1 = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.RollingContainerViewer();
+		    this.rollingContainerViewer1 = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.RollingContainerViewer();
 		    this.senderMarksViewer1 = new Controls.SenderMarksRouteViewer();
 		    this.commercialConditionsViewer1 = new Controls.CommercialConditionsViewer();
 		    this.senderDocViewer1 = new Controls.SenderDocViewer();
@@ -59,15 +59,15 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIMSMGS
 		    this.cargoSimpleAndTransportInfoViewer1.Size = new System.Drawing.Size(529, 441);
 		    this.cargoSimpleAndTransportInfoViewer1.TabIndex = 13;
 		    // 
-		    // rollingStockWagonViewer1
+		    // rollingContainerViewer1
 		    // 
-		    this.rollingStockWagonViewer1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(235)))), ((int)(((byte)(248)))));
-		    this.rollingStockWagonViewer1.DrawCenterLine = false;
-		    this.rollingStockWagonViewer1.Location = new System.Drawing.Point(0, 322);
-		    this.rollingStockWagonViewer1.Name = "rollingStockWagonViewer1";
-		    this.rollingStockWagonViewer1.Padding = new System.Windows.Forms.Padding(1);
-		    this.rollingStockWagonViewer1.Size = new System.Drawing.Size(1058, 357);
-		    this.rollingStockWagonViewer1.TabIndex = 12;
+		    this.rollingContainerViewer1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(235)))), ((int)(((byte)(248)))));
+		    this.rollingContainerViewer1.DrawCenterLine = false;
+		    this.rollingContainerViewer1.Location = new System.Drawing.Point(0, 322);
+		    this.rollingContainerViewer1.Name = "rollingContainerViewer1";
+		    this.rollingContainerViewer1.Padding = new System.Windows.Forms.Padding(1);
+		    this.rollingContainerViewer1.Size = new System.Drawing.Size(1058, 357);
+		    this.rollingContainerViewer1.TabIndex = 12;
 		    // 
 		    // senderMarksViewer1
 		    // 
@@ -137,7 +137,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIMSMGS
 		    this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 		    this.Controls.Add(this.generalInformationViewer1);
 		    this.Controls.Add(this.cargoSimpleAndTransportInfoViewer1);
-		    this.Controls.Add(this.rollingStockWagonViewer1);
+		    this.Controls.Add(this.rollingContainerViewer1);
 		    this.Controls.Add(this.senderMarksViewer1);
 		    this.Controls.Add(this.commercialConditionsViewer1);
 		    this.Controls.Add(this.senderDocViewer1);
@@ -159,7 +159,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.CIMSMGS
 	    private Controls.SenderDocViewer senderDocViewer1;
 	    private Controls.CommercialConditionsViewer commercialConditionsViewer1;
 	    private Controls.SenderMarksRouteViewer senderMarksViewer1;
-	    private ZalleDor.UI.Controls.Consignment.Viewers.Controls.RollingContainerViewer rollingStockWagonViewer1;
+	    private ZalleDor.UI.Controls.Consignment.Viewers.Controls.RollingContainerViewer rollingContainerViewer1;
 	    private Controls.CargoSimpleAndTransportInfoViewer cargoSimpleAndTransportInfoViewer1;
 	}
 }

@@ -12,10 +12,9 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.SMGS
         private ZalleDor.UI.Controls.Consignment.Viewers.Controls.StationWorkViewer stationWorkViewer1;
         private ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls.GeneralInformationViewer generalInformationViewer1;
         /// <summary>
-        /// The field name says wagon, but it holds a RollingContainerViewer. It is passed in the
-        /// rolling-stock slot of the layout call.
+        /// It is passed in the rolling-stock slot of the layout call.
         /// </summary>
-        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.RollingContainerViewer rollingStockWagonViewer1;
+        private ZalleDor.UI.Controls.Consignment.Viewers.Controls.RollingContainerViewer rollingContainerViewer1;
         private ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls.CargoSimpleAndTransportInfoViewer cargoSimpleAndTransportInfoViewer1;
         private ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls.SenderStatementsSpecCondViewer senderStatementsSpecCondViewer1;
         private ZalleDor.UI.Controls.Consignment.Viewers.Controls.RailroadMarkViewer railroadMarkViewer1;
@@ -28,7 +27,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.SMGS
             InitializeComponent();
             // The arguments are positional. Swapping two panels of compatible types would place
             // them in each other's slots.
-            SituateControls_SMGS_Group(this, generalInformationViewer1, stationWorkViewer1, rollingStockWagonViewer1, senderStatementsSpecCondViewer1, cargoSimpleAndTransportInfoViewer1, railroadMarkViewer1, transportationPaymentsViewer);
+            SituateControls_SMGS_Group(this, generalInformationViewer1, stationWorkViewer1, rollingContainerViewer1, senderStatementsSpecCondViewer1, cargoSimpleAndTransportInfoViewer1, railroadMarkViewer1, transportationPaymentsViewer);
             // Runs only after the panels are created and placed.
             FinishIntialization();
         }
@@ -50,7 +49,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.SMGS
         /// </summary>
         private void InitializeComponent()
         {
-            this.rollingStockWagonViewer1 = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.RollingContainerViewer();
+            this.rollingContainerViewer1 = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.RollingContainerViewer();
             this.generalInformationViewer1 = new ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls.GeneralInformationViewer();
             this.transportationPaymentsViewer = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.TransportationPaymentsViewer();
             this.stationWorkViewer1 = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.StationWorkViewer();
@@ -59,14 +58,14 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.SMGS
             this.railroadMarkViewer1 = new ZalleDor.UI.Controls.Consignment.Viewers.Controls.RailroadMarkViewer();
             this.SuspendLayout();
             // 
-            // rollingStockWagonViewer1
+            // rollingContainerViewer1
             // 
-            this.rollingStockWagonViewer1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(235)))), ((int)(((byte)(248)))));
-            this.rollingStockWagonViewer1.DrawCenterLine = false;
-            this.rollingStockWagonViewer1.Location = new System.Drawing.Point(0, 236);
-            this.rollingStockWagonViewer1.Name = "rollingStockWagonViewer1";
-            this.rollingStockWagonViewer1.Padding = new System.Windows.Forms.Padding(1);
-            this.rollingStockWagonViewer1.TabIndex = 7;
+            this.rollingContainerViewer1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(235)))), ((int)(((byte)(248)))));
+            this.rollingContainerViewer1.DrawCenterLine = false;
+            this.rollingContainerViewer1.Location = new System.Drawing.Point(0, 236);
+            this.rollingContainerViewer1.Name = "rollingContainerViewer1";
+            this.rollingContainerViewer1.Padding = new System.Windows.Forms.Padding(1);
+            this.rollingContainerViewer1.TabIndex = 7;
             // 
             // generalInformationViewer1
             // 
@@ -130,7 +129,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.SMGS
             this.Controls.Add(this.railroadMarkViewer1);
             this.Controls.Add(this.senderStatementsSpecCondViewer1);
             this.Controls.Add(this.cargoSimpleAndTransportInfoViewer1);
-            this.Controls.Add(this.rollingStockWagonViewer1);
+            this.Controls.Add(this.rollingContainerViewer1);
             this.Controls.Add(this.generalInformationViewer1);
             this.Controls.Add(this.transportationPaymentsViewer);
             this.Controls.Add(this.stationWorkViewer1);

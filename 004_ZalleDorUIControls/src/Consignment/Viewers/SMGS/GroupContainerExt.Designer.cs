@@ -10,7 +10,7 @@ public class GroupContainerExt
 {
     private TransportationPaymentsViewer transportationPaymentsViewer;
     private StationWorkViewer stationWorkViewer1;
-    private RollingContainerViewer rollingStockWagonViewer1;
+    private RollingContainerViewer rollingContainerViewer1;
     private CargoSimpleAndTransportInfoViewerExt cargoSimpleAndTransportInfoViewerExt1;
     private SenderStatementsSpecCondViewerExt senderStatementsSpecCondViewerExt1;
     private RailroadMarkViewerExt railroadMarkViewerExt1;
@@ -26,7 +26,7 @@ public class GroupContainerExt
         InitializeComponent();
 
         SituateControls_SMGS2015_Group(this, generalInformationViewerExt1,
-            stationWorkViewer1, rollingStockWagonViewer1, senderStatementsSpecCondViewerExt1,
+            stationWorkViewer1, rollingContainerViewer1, senderStatementsSpecCondViewerExt1,
             cargoSimpleAndTransportInfoViewerExt1, railroadMarkViewerExt1,
             transportationPaymentsViewer);
 
@@ -55,7 +55,7 @@ public class GroupContainerExt
     /// </summary>
     private void InitializeComponent()
     {
-        rollingStockWagonViewer1 = new RollingContainerViewer();
+        rollingContainerViewer1 = new RollingContainerViewer();
         transportationPaymentsViewer = new TransportationPaymentsViewer();
         stationWorkViewer1 = new StationWorkViewer();
         cargoSimpleAndTransportInfoViewerExt1 = new CargoSimpleAndTransportInfoViewerExt();
@@ -64,15 +64,15 @@ public class GroupContainerExt
         generalInformationViewerExt1 = new GeneralInformationViewerExt();
         SuspendLayout();
         // 
-        // rollingStockWagonViewer1
+        // rollingContainerViewer1
         // 
-        rollingStockWagonViewer1.BackColor = System.Drawing.Color.FromArgb(219, 235, 248);
-        rollingStockWagonViewer1.DrawCenterLine = false;
-        rollingStockWagonViewer1.Location = new System.Drawing.Point(0, 236);
-        rollingStockWagonViewer1.Name = "rollingStockWagonViewer1";
-        rollingStockWagonViewer1.Padding = new Padding(1);
-        rollingStockWagonViewer1.Size = new System.Drawing.Size(1058, 357);
-        rollingStockWagonViewer1.TabIndex = 7;
+        rollingContainerViewer1.BackColor = System.Drawing.Color.FromArgb(219, 235, 248);
+        rollingContainerViewer1.DrawCenterLine = false;
+        rollingContainerViewer1.Location = new System.Drawing.Point(0, 236);
+        rollingContainerViewer1.Name = "rollingContainerViewer1";
+        rollingContainerViewer1.Padding = new Padding(1);
+        rollingContainerViewer1.Size = new System.Drawing.Size(1058, 357);
+        rollingContainerViewer1.TabIndex = 7;
         // 
         // transportationPaymentsViewer
         // 
@@ -143,7 +143,7 @@ public class GroupContainerExt
         Controls.Add(generalInformationViewerExt1);
         Controls.Add(railroadMarkViewerExt1);
         Controls.Add(senderStatementsSpecCondViewerExt1);
-        Controls.Add(rollingStockWagonViewer1);
+        Controls.Add(rollingContainerViewer1);
         Controls.Add(transportationPaymentsViewer);
         Controls.Add(stationWorkViewer1);
         Name = "GroupContainerExt";

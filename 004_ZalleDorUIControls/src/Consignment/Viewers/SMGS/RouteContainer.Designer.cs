@@ -31,7 +31,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.SMGS
         /// </summary>
         private void InitializeComponent()
         {
-            rollingStockWagonViewer1 = new RollingContainerViewer();
+            rollingContainerViewer1 = new RollingContainerViewer();
             generalInformationViewer1 = new ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls.GeneralInformationViewer();
             transportationPaymentsViewer = new TransportationPaymentsViewer();
             stationWorkViewer1 = new StationWorkViewer();
@@ -40,14 +40,14 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.SMGS
             railroadMarkViewer1 = new RailroadMarkViewer();
             SuspendLayout();
             // 
-            // rollingStockWagonViewer1
+            // rollingContainerViewer1
             // 
-            rollingStockWagonViewer1.BackColor = System.Drawing.Color.FromArgb(219, 235, 248);
-            rollingStockWagonViewer1.DrawCenterLine = false;
-            rollingStockWagonViewer1.Location = new System.Drawing.Point(0, 236);
-            rollingStockWagonViewer1.Name = "rollingStockWagonViewer1";
-            rollingStockWagonViewer1.Padding = new System.Windows.Forms.Padding(1);
-            rollingStockWagonViewer1.TabIndex = 7;
+            rollingContainerViewer1.BackColor = System.Drawing.Color.FromArgb(219, 235, 248);
+            rollingContainerViewer1.DrawCenterLine = false;
+            rollingContainerViewer1.Location = new System.Drawing.Point(0, 236);
+            rollingContainerViewer1.Name = "rollingContainerViewer1";
+            rollingContainerViewer1.Padding = new System.Windows.Forms.Padding(1);
+            rollingContainerViewer1.TabIndex = 7;
             // 
             // generalInformationViewer1
             // 
@@ -111,7 +111,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.SMGS
             Controls.Add(railroadMarkViewer1);
             Controls.Add(senderStatementsSpecCondViewer1);
             Controls.Add(cargoSimpleAndTransportInfoViewer1);
-            Controls.Add(rollingStockWagonViewer1);
+            Controls.Add(rollingContainerViewer1);
             Controls.Add(generalInformationViewer1);
             Controls.Add(transportationPaymentsViewer);
             Controls.Add(stationWorkViewer1);
@@ -125,7 +125,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.SMGS
         private TransportationPaymentsViewer transportationPaymentsViewer;
         private StationWorkViewer stationWorkViewer1;
         private ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls.GeneralInformationViewer generalInformationViewer1;
-        private RollingContainerViewer rollingStockWagonViewer1;
+        private RollingContainerViewer rollingContainerViewer1;
         private ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls.CargoSimpleAndTransportInfoViewer cargoSimpleAndTransportInfoViewer1;
         private ZalleDor.UI.Controls.Consignment.Viewers.SMGS.Controls.SenderStatementsSpecCondRouteViewer senderStatementsSpecCondViewer1;
         private RailroadMarkViewer railroadMarkViewer1;

@@ -7,7 +7,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.SMGS
             InitializeComponent();
             // Uses the older group layout, unlike the Ext screens; its child controls must exist
             // before placement, so InitializeComponent comes first.
-            ConsignmentViewerView.SituateControls_SMGS_Group(this, generalInformationViewer1, stationWorkViewer1, rollingStockWagonViewer1, senderStatementsSpecCondViewer1, cargoSimpleAndTransportInfoViewer1, railroadMarkViewer1, transportationPaymentsViewer);
+            ConsignmentViewerView.SituateControls_SMGS_Group(this, generalInformationViewer1, stationWorkViewer1, rollingContainerViewer1, senderStatementsSpecCondViewer1, cargoSimpleAndTransportInfoViewer1, railroadMarkViewer1, transportationPaymentsViewer);
             FinishIntialization();
         }
     }

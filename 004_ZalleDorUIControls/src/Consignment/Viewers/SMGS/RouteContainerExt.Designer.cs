@@ -31,7 +31,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.SMGS
         /// </summary>
         private void InitializeComponent()
         {
-            rollingStockWagonViewer1 = new RollingContainerViewer();
+            rollingContainerViewer1 = new RollingContainerViewer();
             stationWorkViewer1 = new StationWorkViewer();
             senderStatementsSpecCondRouteViewerExt1 = new SenderStatementsSpecCondRouteViewerExt();
             transportationPaymentsViewer = new TransportationPaymentsViewer();
@@ -42,13 +42,13 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.SMGS
             // 
             // Rolling container viewer
             // 
-            rollingStockWagonViewer1.BackColor = System.Drawing.Color.FromArgb(219, 235, 248);
-            rollingStockWagonViewer1.DrawCenterLine = false;
-            rollingStockWagonViewer1.Location = new System.Drawing.Point(0, 236);
-            rollingStockWagonViewer1.Name = "rollingStockWagonViewer1";
-            rollingStockWagonViewer1.Padding = new System.Windows.Forms.Padding(1);
-            rollingStockWagonViewer1.Size = new System.Drawing.Size(1058, 357);
-            rollingStockWagonViewer1.TabIndex = 7;
+            rollingContainerViewer1.BackColor = System.Drawing.Color.FromArgb(219, 235, 248);
+            rollingContainerViewer1.DrawCenterLine = false;
+            rollingContainerViewer1.Location = new System.Drawing.Point(0, 236);
+            rollingContainerViewer1.Name = "rollingContainerViewer1";
+            rollingContainerViewer1.Padding = new System.Windows.Forms.Padding(1);
+            rollingContainerViewer1.Size = new System.Drawing.Size(1058, 357);
+            rollingContainerViewer1.TabIndex = 7;
             // 
             // StationWorkViewer1
             // 
@@ -119,7 +119,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.SMGS
             Controls.Add(generalInformationViewerExt1);
             Controls.Add(railroadMarkViewerExt1);
             Controls.Add(senderStatementsSpecCondRouteViewerExt1);
-            Controls.Add(rollingStockWagonViewer1);
+            Controls.Add(rollingContainerViewer1);
             Controls.Add(transportationPaymentsViewer);
             Controls.Add(stationWorkViewer1);
             Name = "RouteContainerExt";
@@ -130,7 +130,7 @@ namespace ZalleDor.UI.Controls.Consignment.Viewers.SMGS
         #endregion
 
         private StationWorkViewer stationWorkViewer1;
-        private RollingContainerViewer rollingStockWagonViewer1;
+        private RollingContainerViewer rollingContainerViewer1;
         private SenderStatementsSpecCondRouteViewerExt senderStatementsSpecCondRouteViewerExt1;
         private TransportationPaymentsViewer transportationPaymentsViewer;
         private CargoSimpleAndTransportInfoViewerExt cargoSimpleAndTransportInfoViewerExt1;

@@ -502,7 +502,7 @@ namespace ZalleDor.UI.Controls.Auxillary
             else return 0;
         }
 
-        public bool[] FromCheckedToList(ControlId id)
+        public bool[] FromCheckedToArray(ControlId id)
         {
             Control c = GetControlByID(id);
             if (c is CheckedListBox)

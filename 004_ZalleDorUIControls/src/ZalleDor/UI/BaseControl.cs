@@ -226,7 +226,7 @@ namespace ZalleDor.UI
 		/// <returns></returns>
 		public Boolean[] FromCheckedToArray(ControlId id)
 		{
-			return Manager.FromCheckedToList(id);
+			return Manager.FromCheckedToArray(id);
 		}
 
 		/// <summary>

@@ -184,13 +184,9 @@ namespace ZalleDor.UI
             return Manager.ChoiceIndex(id);
         }
 
-        /// <summary>
-        /// The manager method is named FromCheckedToList, but the value returned here is typed as a
-        /// bool array.
-        /// </summary>
         public bool[] FromCheckedToArray(ControlId id)
         {
-            return Manager.FromCheckedToList(id);
+            return Manager.FromCheckedToArray(id);
         }
 
         public string String(ControlId id)

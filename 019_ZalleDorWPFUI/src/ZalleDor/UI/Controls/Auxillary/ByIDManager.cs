@@ -608,7 +608,7 @@ namespace ZalleDor.UI.Controls.Auxillary
       }
       return 0;
     }
-    public bool[] FromCheckedToList(ControlId id)
+    public bool[] FromCheckedToArray(ControlId id)
     {
       var c = GetControlByID(id);
       if (c is CheckedListBox)

@@ -510,8 +510,8 @@ namespace ZalleDor.Controller.Doc
 
         void InitServicesState()
         {
-            bool[] arrivals = View.FromCheckedToArray(DepartureList);
-            bool[] depars = View.FromCheckedToArray(ArrivalList);
+            bool[] checkedDepartures = View.FromCheckedToArray(DepartureList);
+            bool[] checkedArrivals = View.FromCheckedToArray(ArrivalList);
             // The master flag sets element 0 of each list. Checked rows from index i - 1 set
             // element i.
             if (View.IsChecked(Arrival))
@@ -527,15 +527,15 @@ namespace ZalleDor.Controller.Doc
             // A row is written only when it is checked, so states that are already set are never
             // cleared here.
             for (int i = 1; i < obj.ArrivalServices.Count; i++)
-                if (depars != null && depars[i - 1])
+                if (checkedArrivals != null && checkedArrivals[i - 1])
                 {
-                    obj.ArrivalServices[i].State = depars[i - 1];
+                    obj.ArrivalServices[i].State = checkedArrivals[i - 1];
                     obj.ArrivalServices[i].StateInt = 1;
                 }
             for (int i = 1; i < obj.DepartureServices.Count; i++)
-                if (arrivals != null && arrivals[i - 1])
+                if (checkedDepartures != null && checkedDepartures[i - 1])
                 {
-                    obj.DepartureServices[i].State = arrivals[i - 1];
+                    obj.DepartureServices[i].State = checkedDepartures[i - 1];
                     obj.DepartureServices[i].StateInt = 1;
                 }
         }

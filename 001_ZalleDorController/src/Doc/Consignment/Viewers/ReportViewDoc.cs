@@ -349,7 +349,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers
             var gu46ListDoc = new List<LordaLia.CryptoDoc.Gu46.EGu46Base>();
             var gu46ListDoc2 = new List<ZalleDor.Dom.GU46Converter>();
             var list46 = new List<LordaLia.CryptoDoc.Gu46.Gu46Doc>();
-            var list461 = new List<LordaLia.CryptoDoc.Gu46.Gu46Doc_1_1>();
+            var gu46Docs = new List<LordaLia.CryptoDoc.Gu46.Gu46Doc_1_1>();
             var list46About = new List<LordaLia.CryptoDoc.Gu46.Gu46Doc_1_1>();
             var list45 = new List<ZalleDor.Dom.GU45BriefInfo>();
             var list45About = new List<ZalleDor.Dom.GU45BriefInfo>();
@@ -359,7 +359,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers
             var reportRowOut = new ReportViewModel();
 
             var report2RowOut = new Report2ViewModel();
-            list461 = ConvertGu46(gu46s);
+            gu46Docs = ConvertGu46(gu46s);
             if (docs != null && docs.Count > 0)
             {
                 foreach (var item in docs)
@@ -625,10 +625,10 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers
                             // is empty.
                             reportRowOut = new ReportViewModel();
                         }
-                        if (list461 != null && list461.Count > 0)
+                        if (gu46Docs != null && gu46Docs.Count > 0)
                         {
                             List<ReportViewModel> listgu46 = new List<ReportViewModel>();
-                            foreach (var gu46Doc2Tran in list461)
+                            foreach (var gu46Doc2Tran in gu46Docs)
                             {
                                 // Only acts dated on or before the opening date of the loaded
                                 // document are applied. With no opening date, the current time is

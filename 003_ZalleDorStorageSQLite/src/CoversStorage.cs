@@ -1156,10 +1156,10 @@ namespace ZalleDor.Storage.SQLite
             restoredCover.Metadata.ValidFrom = record.TryGetDateTime(CoverDoc.ValidFrom);
             restoredCover.Metadata.ValidTo = record.TryGetDateTime(CoverDoc.ValidTo);
             restoredCover.Metadata.Description = record[CoverDoc.Description] as string;
-            var temp = record[CoverDoc.IsReaded].ToString();
-            restoredCover.Metadata.IsReaded = temp == null ? 0 : int.Parse(temp);
-            var temp1 = record[CoverDoc.IsChecked].ToString();
-            restoredCover.Metadata.IsChecked = temp1 == null ? 0 : int.Parse(temp1);
+            var isReadedText = record[CoverDoc.IsReaded].ToString();
+            restoredCover.Metadata.IsReaded = isReadedText == null ? 0 : int.Parse(isReadedText);
+            var isCheckedText = record[CoverDoc.IsChecked].ToString();
+            restoredCover.Metadata.IsChecked = isCheckedText == null ? 0 : int.Parse(isCheckedText);
             return restoredCover;
         }
 

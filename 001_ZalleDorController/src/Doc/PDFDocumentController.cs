@@ -179,12 +179,12 @@ namespace ZalleDor.Controller.Doc
 
 					// GetTempFileName creates an empty .tmp file; only the renamed .pdf path is
 					// written, so the .tmp file stays behind.
-					string str1 = System.IO.Path.ChangeExtension(Path.GetTempFileName(), ".pdf");
+					string pdfFileName = System.IO.Path.ChangeExtension(Path.GetTempFileName(), ".pdf");
 
-					File.WriteAllBytes(str1, pdfDocument);
+					File.WriteAllBytes(pdfFileName, pdfDocument);
 					
 					
-					_PDFViewer.FileName = str1;
+					_PDFViewer.FileName = pdfFileName;
 					
 					
 					(_PDFViewer as IView).Show();

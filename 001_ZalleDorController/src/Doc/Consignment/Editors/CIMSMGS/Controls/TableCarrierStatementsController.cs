@@ -128,15 +128,15 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.CIMSMGS.Controls
             {
                 // Passes an empty name when the row has no looked-up name yet, so the picker opens
                 // with only the code.
-                string str = (SelectedViewItem as CarrierStatementViewEdit).Name != null ? (SelectedViewItem as CarrierStatementViewEdit).Name.Name : "";
+                string conditionName = (SelectedViewItem as CarrierStatementViewEdit).Name != null ? (SelectedViewItem as CarrierStatementViewEdit).Name.Name : "";
                 // NsiProvider must also implement ICimCondPickerProvider, otherwise this cast
                 // throws.
-                CimCondBriefInfo str2 = ((ICimCondPickerProvider)NsiProvider).Ask((SelectedViewItem as CarrierStatementViewEdit).Code, str, Domain);
+                CimCondBriefInfo pickedCondition = ((ICimCondPickerProvider)NsiProvider).Ask((SelectedViewItem as CarrierStatementViewEdit).Code, conditionName, Domain);
                 // A null result means the picker was dismissed, so the cell edit is cancelled and
                 // the old code kept.
-                if (str2 != null)
+                if (pickedCondition != null)
                 {
-                    (SelectedViewItem as CarrierStatementViewEdit).Code = str2.Code;
+                    (SelectedViewItem as CarrierStatementViewEdit).Code = pickedCondition.Code;
                     (e.Data as DataGridViewCell).DataGridView.NotifyCurrentCellDirty(true);
                     (e.Data as DataGridViewCell).DataGridView.EndEdit();
                 }

@@ -125,15 +125,15 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.CIMSMGS.Controls
                 (e.Data as DataGridViewCell).OwningColumn.Tag.ToString() == "CimCondColumn")
             {
                 // Passes an empty name when the row has not been looked up yet.
-                string str = (SelectedViewItem as CommercialConditionsEdit).Name != null ? (SelectedViewItem as CommercialConditionsEdit).Name.Name : "";
+                string conditionName = (SelectedViewItem as CommercialConditionsEdit).Name != null ? (SelectedViewItem as CommercialConditionsEdit).Name.Name : "";
                 // NsiProvider must also implement ICimCondPickerProvider, otherwise this cast
                 // throws.
-                CimCondBriefInfo str2 = ((ICimCondPickerProvider)NsiProvider).Ask((SelectedViewItem as CommercialConditionsEdit).Code, str, Domain);
+                CimCondBriefInfo pickedCondition = ((ICimCondPickerProvider)NsiProvider).Ask((SelectedViewItem as CommercialConditionsEdit).Code, conditionName, Domain);
                 // A null result means the picker was dismissed, so the edit is cancelled and the
                 // old code kept.
-                if (str2 != null)
+                if (pickedCondition != null)
                 {
-                    (SelectedViewItem as CommercialConditionsEdit).Code = str2.Code;
+                    (SelectedViewItem as CommercialConditionsEdit).Code = pickedCondition.Code;
                     (e.Data as DataGridViewCell).DataGridView.NotifyCurrentCellDirty(true);
                     (e.Data as DataGridViewCell).DataGridView.EndEdit();
                 }

@@ -125,14 +125,14 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.CIMSMGS.Controls
             {
                 // The current statement name is passed to the picker, or an empty string if no
                 // name has been set yet.
-                var item = ((SelectedViewItem as SenderStatementEdit).Name != null) ? (SelectedViewItem as SenderStatementEdit).Name.Name : "";
+                var conditionName = ((SelectedViewItem as SenderStatementEdit).Name != null) ? (SelectedViewItem as SenderStatementEdit).Name.Name : "";
 
-                var q = ((ZalleDor.UI.Interface.ICimCondPickerProvider)NsiProvider).Ask((SelectedViewItem as SenderStatementEdit).Code, item, Domain);
+                var pickedCondition = ((ZalleDor.UI.Interface.ICimCondPickerProvider)NsiProvider).Ask((SelectedViewItem as SenderStatementEdit).Code, conditionName, Domain);
 
                 // A pick commits the new code at once; a cancelled pick discards the edit.
-                if (q != null)
+                if (pickedCondition != null)
                 {
-                    (SelectedViewItem as SenderStatementEdit).Code = q.Code;
+                    (SelectedViewItem as SenderStatementEdit).Code = pickedCondition.Code;
                     (e.Data as DataGridViewCell).DataGridView.NotifyCurrentCellDirty(true);
                     (e.Data as DataGridViewCell).DataGridView.EndEdit();
                 }

@@ -909,7 +909,7 @@ namespace ZalleDor.Controller.Register
                         }
                         splash.SplashHide();
                         Logger.Instance.Log(Logger.MessageType.Debug, string.Format("Edit cover controller. This cover document was changed on server."));
-                        var result2 =
+                        var answer =
                             ViewManager.MessageBox("Супровідний документ було змінено іншим корустивачем. " +
                                 "Чи бажаєте Ви отримати модифікований документ? Якщо Ні - буде виконано відправку документа",
                                 "Відправка супровідного документа", ModalResult.OkCancel, UI.Interface.MessagePriority.Normal);
@@ -918,7 +918,7 @@ namespace ZalleDor.Controller.Register
                         // falls through to the send below, which sends the local modification
                         // stamped with the server's newer revision, so the server copy is
                         // overwritten.
-                        if (result2 == ModalResult.Ok)
+                        if (answer == ModalResult.Ok)
                         {
                             Logger.Instance.Log(Logger.MessageType.Debug, string.Format("Edit cover controller. Getting newer cover document {0} from server.", covRef.WosId));
                             // Замена ЭНР
@@ -955,8 +955,8 @@ namespace ZalleDor.Controller.Register
                             // The pending local modification is kept unless the user confirms
                             // discarding it. If kept, the next sync compares it against the
                             // revision just stored.
-                            result2 = ViewManager.MessageBox("Даний документ було успішно оновлено. Чи бажаєте Ви відминити Ваші зміни?", "Відправка супровідного документа", ModalResult.OkCancel, UI.Interface.MessagePriority.Low);
-                            if (result2 == ModalResult.Ok)
+                            answer = ViewManager.MessageBox("Даний документ було успішно оновлено. Чи бажаєте Ви відминити Ваші зміни?", "Відправка супровідного документа", ModalResult.OkCancel, UI.Interface.MessagePriority.Low);
+                            if (answer == ModalResult.Ok)
                             {
                                 this.Profile.CoversStorage.DeleteModified(covRef.LocalId);
                             }

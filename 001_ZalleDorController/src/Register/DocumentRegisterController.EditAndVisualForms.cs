@@ -663,29 +663,29 @@ namespace ZalleDor.Controller.Register
             }
 
             ConsignmentDocumentData document = Document.ConsignmentDocumentData;
-            ModalResult result1 = ModalResult.No;
-            SaveFileDialog dialog1 = new SaveFileDialog();
+            ModalResult answer = ModalResult.No;
+            SaveFileDialog saveDialog = new SaveFileDialog();
             // The export bytes are built before the user is asked anything, so a failure here
             // happens even if the save dialog is later cancelled.
             var data = Profile.SignerManager.GetContentForExport(Document.ConsignmentDocumentData);
 
             // The question about cover documents is asked only when there is at least one;
-            // otherwise result1 stays No and the plain XML is written.
+            // otherwise answer stays No and the plain XML is written.
             if (document != null && document.Content != null
                 && document.Content.CoverDocs != null
                 && document.Content.CoverDocs.Count != 0)
             {
-                result1 = ViewManager.MessageBox("Експортувати електронні дані супровідних документів разом з документом?", "Експорт перевізного документа", ModalResult.Yes | ModalResult.No, MessagePriority.Info);
+                answer = ViewManager.MessageBox("Експортувати електронні дані супровідних документів разом з документом?", "Експорт перевізного документа", ModalResult.Yes | ModalResult.No, MessagePriority.Info);
             }
-            if (result1 != ModalResult.Yes)
+            if (answer != ModalResult.Yes)
             {
                 Logger.Instance.Log(Logger.MessageType.Debug, "Document register controller. Start export cover document without user data");
-                ShowSaveFileDialog(Document, data, ref dialog1, false);
+                ShowSaveFileDialog(Document, data, ref saveDialog, false);
             }
             else
             {
                 Logger.Instance.Log(Logger.MessageType.Debug, "Document register controller. Start export cover document with user data");
-                ShowSaveFileDialog(Document, data, ref dialog1, true);
+                ShowSaveFileDialog(Document, data, ref saveDialog, true);
             }
         }
 

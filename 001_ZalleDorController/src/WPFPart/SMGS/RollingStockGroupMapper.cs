@@ -137,9 +137,9 @@ namespace ZalleDor.Controller.WPFPart.SMGS
         {
             var summaryrow = new RollingStockGroupWagonRowVM();
             int i = 1;
-            float res = 0;
-            float temp = 0;
-            int placescount = 0, temp2 = 0;
+            float weightSum = 0;
+            float weightByRow = 0;
+            int placescount = 0, placesCountByRow = 0;
             decimal fare = 0, addDataAmount = 0, total = 0, dfare = 0, daddDataAmount = 0, dtotal = 0;
             foreach (RollingStockGroupWagonRowVM wrv in Wagons)
             {                
@@ -147,10 +147,10 @@ namespace ZalleDor.Controller.WPFPart.SMGS
                 // Cells that fail to parse, including empty or null ones, are skipped rather than
                 // counted as zero. Parsing uses the current culture, as the "0.##" formatting in
                 // MapTo also does.
-                if (float.TryParse(wrv.Weight, out temp))
-                    res += temp;
-                if (int.TryParse(wrv.PlacesCount, out temp2))
-                    placescount += temp2;
+                if (float.TryParse(wrv.Weight, out weightByRow))
+                    weightSum += weightByRow;
+                if (int.TryParse(wrv.PlacesCount, out placesCountByRow))
+                    placescount += placesCountByRow;
                 if (decimal.TryParse(wrv.Payment, out dfare))
                     fare += dfare;
                 if (decimal.TryParse(wrv.AddPayment, out daddDataAmount))
@@ -168,7 +168,7 @@ namespace ZalleDor.Controller.WPFPart.SMGS
                 summaryrow.WagonNumber = Wagons.Count.ToString();
                 // Precision shrinks as the total grows: 7.456 shows as "7.46", 45.25 as "45.3",
                 // 312.6 as "313"; a zero total shows as an empty cell.
-                summaryrow.Weight = res == 0 ? "" : (res < 10 ? res.ToString("0.00") : (res < 100 ? res.ToString("0.0") : res.ToString("0")));
+                summaryrow.Weight = weightSum == 0 ? "" : (weightSum < 10 ? weightSum.ToString("0.00") : (weightSum < 100 ? weightSum.ToString("0.0") : weightSum.ToString("0")));
                 summaryrow.PlacesCount = placescount > 0 ? placescount.ToString() : "";
                 summaryrow.Payment = String.Format("{0:0.##}", fare);
                 summaryrow.AddPayment = String.Format("{0:0.##}", addDataAmount);

@@ -144,21 +144,21 @@ namespace ZalleDor.Controller.Nsi
                     WagonTypes = new List<WagonType>()
                 };
 
-                foreach (var item2 in item.wagonTypeBriefInfos)
+                foreach (var wagonType in item.wagonTypeBriefInfos)
                 {
                     currentItem.WagonTypes.Add(new WagonType
                     {
-                        TypeCode = item2.TypeCode,
+                        TypeCode = wagonType.TypeCode,
 
-                        TypeName = item2.TypeName,
+                        TypeName = wagonType.TypeName,
 
-                        DepAtt = item2.DepAtt,
+                        DepAtt = wagonType.DepAtt,
 
-                        CapAtt = item2.CapAtt,
+                        CapAtt = wagonType.CapAtt,
 
-                        DepPrice = item2.DepPrice,
+                        DepPrice = wagonType.DepPrice,
 
-                        CapPrice = item2.CapPrice
+                        CapPrice = wagonType.CapPrice
                     });
                 }
 
@@ -351,9 +351,9 @@ namespace ZalleDor.Controller.Nsi
                         wagonTypeBriefInfos = new List<ZalleDor.Dom.Armcore.ViewModel.Brief.WagonTypeBriefInfo>()
                     };
 
-                    foreach (var item2 in WagTypes)
+                    foreach (var wagonType in WagTypes)
                     {
-                        currentWagonRepairUnit.wagonTypeBriefInfos.Add(item2.getItem());
+                        currentWagonRepairUnit.wagonTypeBriefInfos.Add(wagonType.getItem());
                     }
 
                     WagonUnits.Add(currentWagonRepairUnit);

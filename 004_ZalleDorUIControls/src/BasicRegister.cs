@@ -259,11 +259,11 @@ namespace ZalleDor.UI.Controls
         /// </summary>
         public void SetVisibleColumns(IEnumerable<string> colName)
         {
-            var visible_columns = (from item1 in colName
-                                           join item2 in this.itemsView.Columns.Cast<DataGridViewColumn>() on item1 equals item2.Name
+            var visible_columns = (from name in colName
+                                           join column in this.itemsView.Columns.Cast<DataGridViewColumn>() on name equals column.Name
                                            into t
-                                           from item2 in t.DefaultIfEmpty<DataGridViewColumn>()
-                                           select new {col = item2});
+                                           from column in t.DefaultIfEmpty<DataGridViewColumn>()
+                                           select new {col = column});
                                            
 
             foreach (DataGridViewColumn item in itemsView.Columns)

@@ -202,8 +202,8 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors {
                 bV.CargoEtsngName = new CargoEtsngColumn { Code = a.Code.ToString(), Name = a.Name };
             }
 
-            var res2 = Profile.NsiStorage.EtsngGngLink.FindByETSNG(bV.CargoEtsngCode.value);
-            if (res2 != null && res2.Count()>0)
+            var links = Profile.NsiStorage.EtsngGngLink.FindByETSNG(bV.CargoEtsngCode.value);
+            if (links != null && links.Count()>0)
             {
                 // An existing GNG code is never overwritten, whether or not it appears among the
                 // linked codes; the early return only skips the rest when it does.
@@ -212,7 +212,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors {
                     int gngInt = -1;
                     if (int.TryParse(bV.CargoGngCode.value, out gngInt))
                     {
-                        if (res2.Where(x => x.GNG == gngInt).Count() > 0)
+                        if (links.Where(x => x.GNG == gngInt).Count() > 0)
                             return;
                     }
                 }
@@ -221,13 +221,13 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors {
                     // With no GNG code yet, the first linked one is taken and padded to 8 digits,
                     // e.g. 1234 becomes "00001234", matching the 8-digit format required in
                     // GetLogicError.
-                    var t = res2.FirstOrDefault();
-                    if (t != null)
+                    var link = links.FirstOrDefault();
+                    if (link != null)
                     {
                         // This assignment raises PropertyChanged for CargoGngCode in turn, so
                         // FindNameGNV runs; it does not change the ETSNG code back because that
                         // code is already set.
-                        bV.CargoGngCode = new NumericWithLengthColumn { value = t.GNG.ToString("D8") };
+                        bV.CargoGngCode = new NumericWithLengthColumn { value = link.GNG.ToString("D8") };
                     }
                 }
             }            
@@ -246,18 +246,18 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors {
             if (a != null) bV.CargoGngName = new CargoGNVColumn { Code = a.Code.ToString(), Name = a.Name };
             else bV.CargoGngName = new CargoGNVColumn { Code = bV.CargoGngCode.value, Name= null };
 
-            var res2 = Profile.NsiStorage.EtsngGngLink.FindByGNG(bV.CargoGngCode.value);
-            if (res2 != null && res2.Count() > 0)
+            var links = Profile.NsiStorage.EtsngGngLink.FindByGNG(bV.CargoGngCode.value);
+            if (links != null && links.Count() > 0)
             {
-                var t = res2.FirstOrDefault();
-                if (t != null)
+                var link = links.FirstOrDefault();
+                if (link != null)
                 {
                     if (!string.IsNullOrEmpty(bV.CargoEtsngCode.value))
                     {
                         int etsngInt = -1;
                         if (int.TryParse(bV.CargoEtsngCode.value, out etsngInt))
                         {
-                            if (res2.Where(x => x.ETSNG == etsngInt).Count() > 0)
+                            if (links.Where(x => x.ETSNG == etsngInt).Count() > 0)
                                 return;
                         }
                     }
@@ -266,7 +266,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors {
                         // Padded to 6 digits, e.g. 4321 becomes "004321", matching the 6-digit
                         // ETSNG format check. The resulting PropertyChanged runs FindNameEtsng,
                         // which leaves the already set GNG code alone.
-                        bV.CargoEtsngCode = new NumericWithLengthColumn { value = t.ETSNG.ToString("D6") };
+                        bV.CargoEtsngCode = new NumericWithLengthColumn { value = link.ETSNG.ToString("D6") };
                     }
                 }
             }

@@ -182,11 +182,10 @@ namespace ZalleDor.Storage.SQLite.Nsi
             };
         }
 
-        public IEnumerable<DeptBriefInfo> Find(string code)
+        public IEnumerable<DeptBriefInfo> Find(string railwayCode)
         {
-            // Despite the parameter name, this matches ROAD, so it returns all departments of one
-            // railway.
-            var getDeptByRoadQuery = string.Format(@"SELECT  [DEPT], [ROAD], [NAME] FROM [Dept] WHERE [ROAD] = '{0}'", (code ?? string.Empty).Replace("'", "''"));
+            // This matches ROAD, so it returns all departments of one railway.
+            var getDeptByRoadQuery = string.Format(@"SELECT  [DEPT], [ROAD], [NAME] FROM [Dept] WHERE [ROAD] = '{0}'", (railwayCode ?? string.Empty).Replace("'", "''"));
             return Read(getDeptByRoadQuery);
         }
     }

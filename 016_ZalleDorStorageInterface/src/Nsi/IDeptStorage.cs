@@ -7,7 +7,7 @@ namespace ZalleDor.Storage.Interface.Nsi
 {
     public interface IDeptStorage : IStorage<DeptBriefInfo>
     {
-        IEnumerable<DeptBriefInfo> Find(string code);
+        IEnumerable<DeptBriefInfo> Find(string railwayCode);
         /// <summary>
         /// Asynchronous load for the given department code.
         /// </summary>

@@ -7,9 +7,6 @@ namespace ZalleDor.Storage.Interface.Nsi
     {
         IEnumerable<NumPSBriefInfo> FindByNumber(string number);
         IEnumerable<NumPSBriefInfo> FindByPS(string ps);
-        /// <summary>
-        /// Despite the parameter name, the search is by number.
-        /// </summary>
-        IEnumerable<NumPSBriefInfo> FindNameByNumber(string ps);
+        IEnumerable<NumPSBriefInfo> FindNameByNumber(string number);
     }
 }

@@ -695,7 +695,7 @@ namespace ZalleDor.Controller.Doc
             return string.Empty;
         }
 
-        private void HandlerShipmentWagonLostFocus(ControlId id)
+        private void HandlerShipmentWagonTextChanged(ControlId id)
         {
             // Exactly one of the shipment number and wagon number may be used for the search:
             // entering one disables the other, and the search button is enabled only while one is

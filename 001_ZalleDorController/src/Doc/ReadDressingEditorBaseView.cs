@@ -168,9 +168,9 @@ namespace ZalleDor.Controller.Doc
             View.ButtonClicked += Bind.ToControl(DeleteSignatoriesBtn, HandlerBtnDeleteSignatoriesClick);
 
             // Shipment and wagon numbers are checked on every text change rather than on losing
-            // focus, despite the handler's name, so it runs once per keystroke.
-            View.TextChanged += Bind.ToControl(ShipmentNumber, HandlerShipmentWagonLostFocus);
-            View.TextChanged += Bind.ToControl(WagonNumber, HandlerShipmentWagonLostFocus);
+            // focus, so the handler runs once per keystroke.
+            View.TextChanged += Bind.ToControl(ShipmentNumber, HandlerShipmentWagonTextChanged);
+            View.TextChanged += Bind.ToControl(WagonNumber, HandlerShipmentWagonTextChanged);
             View.ButtonClicked += Bind.ToControl(ChooseWagonBtn, HandlerBtnChooseWagonClick);
             View.ButtonClicked += Bind.ToControl(AddForwardingOptionBtn, HandlerBtnAddForwardingOptionClick);
             View.ButtonClicked += Bind.ToControl(DeleteForwardingOptionBtn, HandlerBtnDeleteForwardingOptionClick);

@@ -164,9 +164,9 @@ namespace ZalleDor.Controller.Doc
             View.ButtonClicked -= Bind.ToControl(UpdateSignatoriesBtn, HandlerBtnUpdateSignatoriesClick);
             View.ButtonClicked -= Bind.ToControl(DeleteSignatoriesBtn, HandlerBtnDeleteSignatoriesClick);
             // Shipment and wagon number share one handler on TextChanged, so it runs on every
-            // keystroke in either field, despite its LostFocus name.
-            View.TextChanged -= Bind.ToControl(ShipmentNumber, HandlerShipmentWagonLostFocus);
-            View.TextChanged -= Bind.ToControl(WagonNumber, HandlerShipmentWagonLostFocus);
+            // keystroke in either field.
+            View.TextChanged -= Bind.ToControl(ShipmentNumber, HandlerShipmentWagonTextChanged);
+            View.TextChanged -= Bind.ToControl(WagonNumber, HandlerShipmentWagonTextChanged);
             View.ButtonClicked -= Bind.ToControl(ChooseWagonBtn, HandlerBtnChooseWagonClick);
             View.ButtonClicked -= Bind.ToControl(AddForwardingOptionBtn, HandlerBtnAddForwardingOptionClick);
             // This one is a plain event on the table controller, not a Bind wrapper. It throws

@@ -474,7 +474,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
 			}
 		}
 
-		private void HandlerPSTDSelectionChanged(ControlId id)
+		private void HandlerPSTDLostFocus(ControlId id)
 		{
 			// Requests are looked up only with a request and a station work type chosen, and with
 			// both station codes entered.

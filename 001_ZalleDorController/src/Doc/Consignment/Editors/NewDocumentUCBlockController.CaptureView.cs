@@ -235,9 +235,8 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
 			// table. The auto-fill flag then drives its contents through the next handler.
 			view.SelectionChanged += Bind.ToControl(ControlsDictionary.NearBoardsStation, SetVisibleAutoFillCarrierGeneralTable, true);
 			view.FlagChanged += Bind.ToControl(ControlsDictionary.CarrierGeneralViewerAutoFill, HandlerFlagChangedAutoFillCarrierGeneralTable, true);
-			// The PSTD number is handled on focus loss, not on every edit, despite the handler's
-			// name.
-			view.LostFocus += Bind.ToControl(ControlsDictionary.PSTDNumber, HandlerPSTDSelectionChanged, true);
+			// The PSTD number is handled on focus loss, not on every edit.
+			view.LostFocus += Bind.ToControl(ControlsDictionary.PSTDNumber, HandlerPSTDLostFocus, true);
 			return view;
 		}
 	}

@@ -124,7 +124,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
             view.SelectionChanged -= Bind.ToControl(ControlsDictionary.NearBoardsStation, SetVisibleAutoFillCarrierGeneralTable, true);
             view.FlagChanged -= Bind.ToControl(ControlsDictionary.CarrierGeneralViewerAutoFill, HandlerFlagChangedAutoFillCarrierGeneralTable, true);
 
-            view.LostFocus -= Bind.ToControl(ControlsDictionary.PSTDNumber, HandlerPSTDSelectionChanged, true);
+            view.LostFocus -= Bind.ToControl(ControlsDictionary.PSTDNumber, HandlerPSTDLostFocus, true);
             view.ButtonClicked -= Bind.ToControl(ControlsDictionary.StnOverloadBtn, SelectStnOverload, true);
             view.ButtonClicked -= Bind.ToControl(ControlsDictionary.TerminalBtn, Terminal, true);
             view.LostFocus -= Bind.ToControl(ControlsDictionary.AdminOverloadCode, CompleteAdminOverload, true);

@@ -496,7 +496,7 @@ namespace ZalleDor.Storage.SQLite
         {
             lock(_lock)
             {
-                using (var command = (SQLiteCommand)this.GetConnection().GetCommand())
+                using (var command = this.GetConnection().GetCommand())
                 {
                     command.CommandText = GetCoverCommandText;
                     var idParam = command.CreateParameter();
@@ -527,7 +527,7 @@ namespace ZalleDor.Storage.SQLite
         {
             lock(_lock)
             {
-                using (var command = (SQLiteCommand)this.GetConnection().GetCommand())
+                using (var command = this.GetConnection().GetCommand())
                 {
                     command.CommandText = string.Format("select * from {0} where {1}={2}", ModifiedCoverDoc.Table, ModifiedCoverDoc.LocalId, MakeParamName(ModifiedCoverDoc.LocalId));
                     // The name passed here already carries "@", and it matches the name in the
@@ -557,7 +557,7 @@ namespace ZalleDor.Storage.SQLite
         {
             lock(_lock)
             {
-                using (var command = (SQLiteCommand)this.GetConnection().GetCommand())
+                using (var command = this.GetConnection().GetCommand())
                 {
                     command.CommandText = GetCoverByWosIdCommandText;
                     var idParam = command.CreateParameter();
@@ -584,7 +584,7 @@ namespace ZalleDor.Storage.SQLite
         {
             lock(_lock)
             {
-                using (var command = (SQLiteCommand)this.GetConnection().GetCommand())
+                using (var command = this.GetConnection().GetCommand())
                 {
                     command.CommandText = GetCoverByLocalIdCommandText;
                     var idParam = command.CreateParameter();
@@ -628,7 +628,7 @@ namespace ZalleDor.Storage.SQLite
                         allFileIds.Add(Regex.Replace(System.IO.Path.GetFileNameWithoutExtension(file), @"[^\d]+", ""));
                     }
 
-                    using (var command = (SQLiteCommand)this.GetConnection().GetCommand())
+                    using (var command = this.GetConnection().GetCommand())
                     {
                         foreach (var id in allFileIds)
                         {
@@ -957,7 +957,7 @@ namespace ZalleDor.Storage.SQLite
                 {
                     // The builder appends "select last_insert_rowid()", so the scalar is the new
                     // row id.
-                    var id = (string)addAgentCommand.ExecuteScalar().ToString();
+                    var id = addAgentCommand.ExecuteScalar().ToString();
                     this.WriteData(id, data);
 
                     if (userData != null)
@@ -1035,7 +1035,7 @@ namespace ZalleDor.Storage.SQLite
             {
                 using (var addAgentCommand = BuildAddCommand(metadata, connection, wosId))
                 {
-                    var id = (string)addAgentCommand.ExecuteScalar().ToString();
+                    var id = addAgentCommand.ExecuteScalar().ToString();
                     this.WriteData(id, data);
 
                     if (userData != null)

@@ -166,7 +166,7 @@ namespace ZalleDor.Storage.SQLite
                     {
                         while (reader.Read())
                         {
-                            MonthPlanBriefInfo info = ReadBriefMonthPlan(reader as SQLiteDataReader);
+                            MonthPlanBriefInfo info = ReadBriefMonthPlan(reader);
                             // Iterator: the query runs, and the lock is held, only while the
                             // caller enumerates. The lock is released when enumeration finishes or
                             // the enumerator is disposed.
@@ -317,7 +317,7 @@ namespace ZalleDor.Storage.SQLite
                     {
                         while (reader.Read())
                         {
-                            IPiEDoc doc = ReadPiDoc(reader as SQLiteDataReader);
+                            IPiEDoc doc = ReadPiDoc(reader);
                             if (doc != null)
                                 yield return doc;
                         }
@@ -351,7 +351,7 @@ namespace ZalleDor.Storage.SQLite
                     {
                         while (reader.Read())
                         {
-                            IPiEDoc doc = ReadPiDoc(reader as SQLiteDataReader);
+                            IPiEDoc doc = ReadPiDoc(reader);
                             if (doc != null)
                                 yield return doc;
                         }
@@ -384,7 +384,7 @@ namespace ZalleDor.Storage.SQLite
                     {
                         while (reader.Read())
                         {
-                            IPiEDoc doc = ReadPiDoc(reader as SQLiteDataReader);
+                            IPiEDoc doc = ReadPiDoc(reader);
                             if (doc != null)
                                 yield return doc;
                         }
@@ -637,7 +637,7 @@ namespace ZalleDor.Storage.SQLite
                     {
                         if (reader.Read())
                         {
-                            doc = ReadPiPackageBriefInfo(reader as SQLiteDataReader);
+                            doc = ReadPiPackageBriefInfo(reader);
                         }
                     }
                 }

@@ -721,7 +721,7 @@ namespace ZalleDor.Storage.SQLite
                 if (ret == DBNull.Value || ((long)ret) == 0)
                     return null;
 
-                return (long?)(long)ret;
+                return (long)ret;
             }
         }
         

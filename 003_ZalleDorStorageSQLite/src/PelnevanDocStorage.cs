@@ -375,10 +375,8 @@ namespace ZalleDor.Storage.SQLite
       {
         command.CommandText = "select id from BriefDocument where revision = " + revision.ToString();
 
-        var tempId = (Object)command.ExecuteScalar();
-        ulong? localId = tempId != null ? (ulong?)(Int64)(tempId) : null;
-
-        return localId;
+        var tempId = command.ExecuteScalar();
+        return tempId != null ? (ulong?)(Int64)(tempId) : null;
       }
     }
 

@@ -657,7 +657,7 @@ namespace ZalleDor.Storage.SQLite
                         AddParam(cmd, "@WosId", wagonsOperationsList[i].WosId);
                         // An unset OID is stored as an empty string, not NULL; the readers call
                         // OID.Parse on this column, so parsing must accept the stored value.
-                        AddParam(cmd, "@OID", wagonsOperationsList[i].OID != default(OID) ? ((OID)wagonsOperationsList[i].OID).ToString() : "");
+                        AddParam(cmd, "@OID", wagonsOperationsList[i].OID != default(OID) ? wagonsOperationsList[i].OID.ToString() : "");
                         AddParam(cmd, "@WagonNumber", wagonsOperationsList[i].WagonNumber);
                         AddParam(cmd, "@Operation", wagonsOperationsList[i].Operation);
                         // A missing date is stored as an empty string; the text format yyyy-MM-dd
@@ -693,7 +693,7 @@ namespace ZalleDor.Storage.SQLite
                                         "([WosId],[OID],[WagonNumber],[Operation],[OperationDateTime],[OperationPlace],[DocKind],[Total],[Weight],[WagonOwner],[DocumentTypeAndNumber],[NumberDoc],[WagonKind],[ESRCode],[NumberGu45])\r\n" +
                                         "VALUES (@WosId, @OID, @WagonNumber, @Operation, @OperationDateTime, @OperationPlace, @DocKind, @Total, @Weight, @WagonOwner, @DocumentTypeAndNumber, @NumberDoc, @WagonKind, @EsrCode, @NumberGu45)";
                     AddParam(cmd, "@WosId", wagonsOperation.WosId);
-                    AddParam(cmd, "@OID", wagonsOperation.OID != default(OID) ? ((OID)wagonsOperation.OID).ToString() : "");
+                    AddParam(cmd, "@OID", wagonsOperation.OID != default(OID) ? wagonsOperation.OID.ToString() : "");
                     AddParam(cmd, "@WagonNumber", wagonsOperation.WagonNumber);
                     AddParam(cmd, "@Operation", wagonsOperation.Operation);
                     AddParam(cmd, "@OperationDateTime", wagonsOperation.OperationDateTime.HasValue == true ? wagonsOperation.OperationDateTime.Value.ToString("yyyy-MM-dd HH:mm:ss") : "");

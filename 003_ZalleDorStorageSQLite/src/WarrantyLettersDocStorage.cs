@@ -797,40 +797,40 @@ END;";
             {
                 WarrantyLettersWagonUZPartialDocument item = new WarrantyLettersWagonUZPartialDocument();
 
-                item.WLId = (string)reader.TryGetString("WLId");
-                item.Revision = (string)reader.TryGetString("Revision");
+                item.WLId = reader.TryGetString("WLId");
+                item.Revision = reader.TryGetString("Revision");
                 item.IsReaded = reader.TryGetInt32("IsReaded");
-                item.PayType = (string)reader.TryGetString("PayType");
-                item.LoadCountryCode = (string)reader.TryGetString("LoadCountryCode");
-                item.LoadCountryName = (string)reader.TryGetString("LoadCountryName");
-                item.StationArrivalEsr = (string)reader.TryGetString("StationArrivalEsr");
-                item.StationArrivalName = (string)reader.TryGetString("StationArrivalName");
-                item.StationUZExitEsr = (string)reader.TryGetString("StationUZExitEsr");
-                item.StationUZExitName = (string)reader.TryGetString("StationUZExitName");
-                item.TrackWidthOut = (string)reader.TryGetString("TrackWidthOut");
-                item.CargoCode = (string)reader.TryGetString("CargoCode");
-                item.CargoName = (string)reader.TryGetString("CargoName");
-                item.KRSCode = (string)reader.TryGetString("KRSCode");
-                item.KRSName = (string)reader.TryGetString("KRSName");
-                item.WagonDeliveryDate = (string)reader.TryGetString("WagonDeliveryDate");
-                item.TerminalCode = (string)reader.TryGetString("TerminalCode");
-                item.TerminalName = (string)reader.TryGetString("TerminalName");
-                item.RecipientCode = (string)reader.TryGetString("RecipientCode");
-                item.RecipientName = (string)reader.TryGetString("RecipientName");
-                item.WagonOwnerName = (string)reader.TryGetString("WagonOwnerName");
-                item.ContractNumberAndDate = (string)reader.TryGetString("ContractNumberAndDate");
-                item.ClientPayerCode = (string)reader.TryGetString("ClientPayerCode");
+                item.PayType = reader.TryGetString("PayType");
+                item.LoadCountryCode = reader.TryGetString("LoadCountryCode");
+                item.LoadCountryName = reader.TryGetString("LoadCountryName");
+                item.StationArrivalEsr = reader.TryGetString("StationArrivalEsr");
+                item.StationArrivalName = reader.TryGetString("StationArrivalName");
+                item.StationUZExitEsr = reader.TryGetString("StationUZExitEsr");
+                item.StationUZExitName = reader.TryGetString("StationUZExitName");
+                item.TrackWidthOut = reader.TryGetString("TrackWidthOut");
+                item.CargoCode = reader.TryGetString("CargoCode");
+                item.CargoName = reader.TryGetString("CargoName");
+                item.KRSCode = reader.TryGetString("KRSCode");
+                item.KRSName = reader.TryGetString("KRSName");
+                item.WagonDeliveryDate = reader.TryGetString("WagonDeliveryDate");
+                item.TerminalCode = reader.TryGetString("TerminalCode");
+                item.TerminalName = reader.TryGetString("TerminalName");
+                item.RecipientCode = reader.TryGetString("RecipientCode");
+                item.RecipientName = reader.TryGetString("RecipientName");
+                item.WagonOwnerName = reader.TryGetString("WagonOwnerName");
+                item.ContractNumberAndDate = reader.TryGetString("ContractNumberAndDate");
+                item.ClientPayerCode = reader.TryGetString("ClientPayerCode");
                 // ToList reads all Outsides right away, so the nested command is finished before
                 // the outer reader moves on.
-                item.Outsides = GetAllOutside((string)reader.TryGetString("WLId")).ToList();
+                item.Outsides = GetAllOutside(reader.TryGetString("WLId")).ToList();
 
-                item.StateDate = (string)reader.TryGetString("StateDate");
+                item.StateDate = reader.TryGetString("StateDate");
 
                 try
                 {
                     // First throws InvalidOperationException when no code matches, and that
                     // exception is what selects the fallback below.
-                    item.State = WarrantyLetterState.All.First(x => x.StateExtCode == (string)reader.TryGetString("State"));
+                    item.State = WarrantyLetterState.All.First(x => x.StateExtCode == reader.TryGetString("State"));
                 }
                 catch
                 {
@@ -839,7 +839,7 @@ END;";
 
                 try
                 {
-                    item.Type = WarrantyLetterType.All.First(x => x.StateExtCode == (string)reader.TryGetString("Type"));
+                    item.Type = WarrantyLetterType.All.First(x => x.StateExtCode == reader.TryGetString("Type"));
                 }
                 catch
                 {
@@ -870,31 +870,31 @@ END;";
             {
                 WarrantyLettersMelnetorPartialDocument item = new WarrantyLettersMelnetorPartialDocument();
 
-                item.WLId = (string)reader.TryGetString("WLId");
-                item.Revision = (string)reader.TryGetString("Revision");
+                item.WLId = reader.TryGetString("WLId");
+                item.Revision = reader.TryGetString("Revision");
                 item.IsReaded = reader.TryGetInt32("IsReaded");
-                item.StationDepartureEsr = (string)reader.TryGetString("StationDepartureEsr");
-                item.StationDepartureName = (string)reader.TryGetString("StationDepartureName");
-                item.StationArrivalEsr = (string)reader.TryGetString("StationArrivalEsr");
-                item.StationArrivalName = (string)reader.TryGetString("StationArrivalName");
-                item.CargoCode = (string)reader.TryGetString("CargoCode");
-                item.CargoName = (string)reader.TryGetString("CargoName");
-                item.KRSCode = (string)reader.TryGetString("KRSCode");
-                item.KRSName = (string)reader.TryGetString("KRSName");
-                item.AdministrationOwnerCode = (string)reader.TryGetString("AdministrationOwnerCode");
-                item.AdministrationOwnerName = (string)reader.TryGetString("AdministrationOwnerName");
-                item.StationUZEntryEsr = (string)reader.TryGetString("StationUZEntryEsr");
-                item.StationUZEntryName = (string)reader.TryGetString("StationUZEntryName");
-                item.WagonQuantity = (string)reader.TryGetString("WagonQuantity");
-                item.ClientPayerCode = (string)reader.TryGetString("ClientPayerCode");
-                item.PlaningMonth = (string)reader.TryGetString("PlaningMonth");
-                item.PlanNumber = (string)reader.TryGetString("PlanNumber");
+                item.StationDepartureEsr = reader.TryGetString("StationDepartureEsr");
+                item.StationDepartureName = reader.TryGetString("StationDepartureName");
+                item.StationArrivalEsr = reader.TryGetString("StationArrivalEsr");
+                item.StationArrivalName = reader.TryGetString("StationArrivalName");
+                item.CargoCode = reader.TryGetString("CargoCode");
+                item.CargoName = reader.TryGetString("CargoName");
+                item.KRSCode = reader.TryGetString("KRSCode");
+                item.KRSName = reader.TryGetString("KRSName");
+                item.AdministrationOwnerCode = reader.TryGetString("AdministrationOwnerCode");
+                item.AdministrationOwnerName = reader.TryGetString("AdministrationOwnerName");
+                item.StationUZEntryEsr = reader.TryGetString("StationUZEntryEsr");
+                item.StationUZEntryName = reader.TryGetString("StationUZEntryName");
+                item.WagonQuantity = reader.TryGetString("WagonQuantity");
+                item.ClientPayerCode = reader.TryGetString("ClientPayerCode");
+                item.PlaningMonth = reader.TryGetString("PlaningMonth");
+                item.PlanNumber = reader.TryGetString("PlanNumber");
 
-                item.StateDate = (string)reader.TryGetString("StateDate");
+                item.StateDate = reader.TryGetString("StateDate");
 
                 try
                 {
-                    item.State = WarrantyLetterState.All.First(x => x.StateExtCode == (string)reader.TryGetString("State"));
+                    item.State = WarrantyLetterState.All.First(x => x.StateExtCode == reader.TryGetString("State"));
                 }
                 catch
                 {
@@ -903,7 +903,7 @@ END;";
 
                 try
                 {
-                    item.Type = WarrantyLetterType.All.First(x => x.StateExtCode == (string)reader.TryGetString("Type"));
+                    item.Type = WarrantyLetterType.All.First(x => x.StateExtCode == reader.TryGetString("Type"));
                 }
                 catch
                 {
@@ -967,16 +967,16 @@ END;";
             {
                 WarrantyLettersMelnetorDepsDocument item = new WarrantyLettersMelnetorDepsDocument();
 
-                item.RelatedDocId = (string)reader.TryGetString("RelatedDocId");
-                item.Number = (string)reader.TryGetString("Number");
-                item.Date = (string)reader.TryGetString("Date");
-                item.DocTypeName = (string)reader.TryGetString("DocTypeName");
-                item.DocId = (string)reader.TryGetString("DocId");
-                item.DocType = (string)reader.TryGetString("DocType");
+                item.RelatedDocId = reader.TryGetString("RelatedDocId");
+                item.Number = reader.TryGetString("Number");
+                item.Date = reader.TryGetString("Date");
+                item.DocTypeName = reader.TryGetString("DocTypeName");
+                item.DocId = reader.TryGetString("DocId");
+                item.DocType = reader.TryGetString("DocType");
                 
                 try
                 {
-                    item.State = WarrantyLettersDocState.All.First(x => x.StateExtCode == (string)reader.TryGetString("State"));
+                    item.State = WarrantyLettersDocState.All.First(x => x.StateExtCode == reader.TryGetString("State"));
                 }
                 catch
                 {
@@ -1029,16 +1029,16 @@ END;";
             {
                 WarrantyLettersWagonUZDepsDocument item = new WarrantyLettersWagonUZDepsDocument();
 
-                item.RelatedDocId = (string)reader.TryGetString("RelatedDocId");
-                item.Number = (string)reader.TryGetString("Number");
-                item.Date = (string)reader.TryGetString("Date");
-                item.DocTypeName = (string)reader.TryGetString("DocTypeName");
-                item.DocId = (string)reader.TryGetString("DocId");
-                item.DocType = (string)reader.TryGetString("DocType");
+                item.RelatedDocId = reader.TryGetString("RelatedDocId");
+                item.Number = reader.TryGetString("Number");
+                item.Date = reader.TryGetString("Date");
+                item.DocTypeName = reader.TryGetString("DocTypeName");
+                item.DocId = reader.TryGetString("DocId");
+                item.DocType = reader.TryGetString("DocType");
 
                 try
                 {
-                    item.State = WarrantyLettersDocState.All.First(x => x.StateExtCode == (string)reader.TryGetString("State"));
+                    item.State = WarrantyLettersDocState.All.First(x => x.StateExtCode == reader.TryGetString("State"));
                 }
                 catch
                 {
@@ -1101,12 +1101,12 @@ END;";
             {
                 return new Outside
                 {
-                    CarrierCode = (string)reader.TryGetString("CarrierCode"),
-                    CarrierName = (string)reader.TryGetString("CarrierName"),
-                    CountryCode = (string)reader.TryGetString("CountryCode"),
-                    CountryName = (string)reader.TryGetString("CountryName"),
-                    PayerCode = (string)reader.TryGetString("PayerCode"),
-                    PayerName = (string)reader.TryGetString("PayerName")
+                    CarrierCode = reader.TryGetString("CarrierCode"),
+                    CarrierName = reader.TryGetString("CarrierName"),
+                    CountryCode = reader.TryGetString("CountryCode"),
+                    CountryName = reader.TryGetString("CountryName"),
+                    PayerCode = reader.TryGetString("PayerCode"),
+                    PayerName = reader.TryGetString("PayerName")
                 };
             }
             catch (SQLiteException ex)

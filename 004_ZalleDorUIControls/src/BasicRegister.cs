@@ -268,7 +268,7 @@ namespace ZalleDor.UI.Controls
 
             foreach (DataGridViewColumn item in itemsView.Columns)
             {
-                (item as DataGridViewColumn).Visible = visible_columns.FirstOrDefault(x => x.col == item) != null;
+                item.Visible = visible_columns.FirstOrDefault(x => x.col == item) != null;
             }
             // Column 0 stays visible no matter what the list contains, so the row check boxes
             // cannot be hidden.
@@ -527,8 +527,7 @@ namespace ZalleDor.UI.Controls
             SetColumns(sender, new EventArgs<IList<KeyValuePair<string, string>>>(new List<KeyValuePair<string, string>>(
                 itemsView.Columns.Cast<DataGridViewColumn>().Select(col => new KeyValuePair<string, string>(col.Name,
                                                                                                             col.HeaderText == " " ? "Статус" :
-                                                                                                            col.HeaderText == "  " ? "Підпис" : col.HeaderText)))
-                                                                      as IList<KeyValuePair<string, string>>));
+                                                                                                            col.HeaderText == "  " ? "Підпис" : col.HeaderText)))));
         }
 
         /// <summary>

@@ -46,13 +46,13 @@ namespace ZalleDor.UI.Controls.Consignment
 			// Every section that sits at the left edge gets a null anchor. A section listed after
 			// another one on the same call goes to its right.
 			OrderControlsHor(null, generalInformationViewer1);
-			OrderControlsHor((Control)null, stationWorkViewer1);
+			OrderControlsHor(null, stationWorkViewer1);
 			OrderControlsHor(null, rollingStockViewer1, cargoAndTransportationInformationViewer1);
 			// The railway marks section is placed horizontally by the rolling stock section, which
 			// it sits beside.
 			OrderControlsHor(rollingStockViewer1, railroadMarkViewer1);
-			OrderControlsHor((Control)null, senderStatementsViewer1);
-			OrderControlsHor((Control)null, transportationPaymentsViewer);
+			OrderControlsHor(null, senderStatementsViewer1);
+			OrderControlsHor(null, transportationPaymentsViewer);
 
 			// The panel's height is the bottom edge of the payments section, read after all the
 			// ordering calls above. This method therefore assumes payments is the last section in
@@ -87,11 +87,11 @@ namespace ZalleDor.UI.Controls.Consignment
 			// statements.
 			OrderControlsVert(rollingStockViewer1, cargoAndTransportationInformationViewer1);
 			OrderControlsHor(null, generalInformationViewer1);
-			OrderControlsHor((Control)null, stationWorkViewer1);
-			OrderControlsHor((Control)null, rollingStockViewer1);
+			OrderControlsHor(null, stationWorkViewer1);
+			OrderControlsHor(null, rollingStockViewer1);
 			OrderControlsHor(null, senderStatementsViewer1, cargoAndTransportationInformationViewer1);
-			OrderControlsHor((Control)null, railroadMarkViewer1);
-			OrderControlsHor((Control)null, transportationPaymentsViewer);
+			OrderControlsHor(null, railroadMarkViewer1);
+			OrderControlsHor(null, transportationPaymentsViewer);
 
 			view.Height = transportationPaymentsViewer.Top + transportationPaymentsViewer.Height;
 			view.Width = generalInformationViewer1.Left + generalInformationViewer1.Width;
@@ -115,12 +115,12 @@ namespace ZalleDor.UI.Controls.Consignment
 			// statements.
 			OrderControlsVert(rollingStockViewer1, cargoAndTransportationInformationViewer1, railroadMarkViewer1);
 			OrderControlsHor(null, generalInformationViewer1);
-			OrderControlsHor((Control)null, stationWorkViewer1);
-			OrderControlsHor((Control)null, rollingStockViewer1);
+			OrderControlsHor(null, stationWorkViewer1);
+			OrderControlsHor(null, rollingStockViewer1);
 			OrderControlsHor(null, senderStatementsViewer1, cargoAndTransportationInformationViewer1);
 			// Railway marks is placed horizontally by the sender statements section.
 			OrderControlsHor(senderStatementsViewer1, railroadMarkViewer1);
-			OrderControlsHor((Control)null, transportationPaymentsViewer);
+			OrderControlsHor(null, transportationPaymentsViewer);
 
 
 			view.Height = transportationPaymentsViewer.Top + transportationPaymentsViewer.Height;
@@ -143,10 +143,10 @@ namespace ZalleDor.UI.Controls.Consignment
 			// Cargo starts after the stations section, so it shares a row with rolling stock.
 			OrderControlsVert(stationWorkViewer1, cargoAndTransportationInformationViewer1);
 			OrderControlsHor(null, generalInformationViewer1);
-			OrderControlsHor((Control)null, stationWorkViewer1);
+			OrderControlsHor(null, stationWorkViewer1);
 			OrderControlsHor(null, rollingStockViewer1, cargoAndTransportationInformationViewer1);
-			OrderControlsHor((Control)null, senderStatementsViewer1);
-			OrderControlsHor((Control)null, transportationPaymentsViewer);
+			OrderControlsHor(null, senderStatementsViewer1);
+			OrderControlsHor(null, transportationPaymentsViewer);
 
 			view.Height = transportationPaymentsViewer.Top + transportationPaymentsViewer.Height;
 			view.Width = generalInformationViewer1.Left + generalInformationViewer1.Width;
@@ -201,12 +201,12 @@ namespace ZalleDor.UI.Controls.Consignment
 			// The right column starts after the cargo table, on the sender statements row.
 			OrderControlsVert(cargoTabViewer1, transportInfoViewer1, railroadMarkViewer1);
 			OrderControlsHor(null, generalInformationViewer1);
-			OrderControlsHor((Control)null, stationWorkViewer1);
-			OrderControlsHor((Control)null, rollingStockViewer1);
-			OrderControlsHor((Control)null, cargoTabViewer1);
+			OrderControlsHor(null, stationWorkViewer1);
+			OrderControlsHor(null, rollingStockViewer1);
+			OrderControlsHor(null, cargoTabViewer1);
 			OrderControlsHor(null, senderStatementsViewer1, transportInfoViewer1);
 			OrderControlsHor(senderStatementsViewer1, railroadMarkViewer1);
-			OrderControlsHor((Control)null, transportationPaymentsViewer);
+			OrderControlsHor(null, transportationPaymentsViewer);
 
 			view.Height = transportationPaymentsViewer.Top + transportationPaymentsViewer.Height;
 			view.Width = generalInformationViewer1.Left + generalInformationViewer1.Width;
@@ -231,12 +231,12 @@ namespace ZalleDor.UI.Controls.Consignment
 			// Transport information is stacked starting after the cargo table.
 			OrderControlsVert(cargoTabViewer1, transportInfoViewer1);
 			OrderControlsHor(null, generalInformationViewer1);
-			OrderControlsHor((Control)null, stationWorkViewer1);
-			OrderControlsHor((Control)null, rollingStockViewer1);
-			OrderControlsHor((Control)null, cargoTabViewer1);
+			OrderControlsHor(null, stationWorkViewer1);
+			OrderControlsHor(null, rollingStockViewer1);
+			OrderControlsHor(null, cargoTabViewer1);
 			OrderControlsHor(null, senderStatementsViewer1, transportInfoViewer1);
-			OrderControlsHor((Control)null, railroadMarkViewer1);
-			OrderControlsHor((Control)null, transportationPaymentsViewer);
+			OrderControlsHor(null, railroadMarkViewer1);
+			OrderControlsHor(null, transportationPaymentsViewer);
 
 			view.Height = transportationPaymentsViewer.Top + transportationPaymentsViewer.Height;
 			view.Width = generalInformationViewer1.Left + generalInformationViewer1.Width;
@@ -258,10 +258,10 @@ namespace ZalleDor.UI.Controls.Consignment
 			OrderControlsVert(null, generalInformationViewer1, stationWorkViewer1, rollingStockViewer1, senderStatementsSpecCondViewer1, transportationPaymentsViewer);
 			OrderControlsVert(rollingStockViewer1, cargoAndTransportationInformationViewer1, railroadMarkViewer1);
 			OrderControlsHor(null, generalInformationViewer1);
-			OrderControlsHor((Control)null, stationWorkViewer1);
+			OrderControlsHor(null, stationWorkViewer1);
 			OrderControlsHor(null, senderStatementsSpecCondViewer1, cargoAndTransportationInformationViewer1);
 			OrderControlsHor(senderStatementsSpecCondViewer1, railroadMarkViewer1);
-			OrderControlsHor((Control)null, transportationPaymentsViewer);
+			OrderControlsHor(null, transportationPaymentsViewer);
 
 
 			view.Height = transportationPaymentsViewer.Top + transportationPaymentsViewer.Height;
@@ -289,13 +289,13 @@ namespace ZalleDor.UI.Controls.Consignment
 			// documents.
 			OrderControlsVert(senderMarksViewer1, commercialConditionsViewer1);
 			OrderControlsHor(null, generalInformationViewer1);
-			OrderControlsHor((Control)null, stationWorkViewer1);
-			OrderControlsHor((Control)null, rollingStockViewer1);
-			OrderControlsHor((Control)null, cargoAndTransportationInformationViewer1);
-			OrderControlsHor((Control)null, senderMarksViewer1);
+			OrderControlsHor(null, stationWorkViewer1);
+			OrderControlsHor(null, rollingStockViewer1);
+			OrderControlsHor(null, cargoAndTransportationInformationViewer1);
+			OrderControlsHor(null, senderMarksViewer1);
 			OrderControlsHor(null, senderDocViewer1, commercialConditionsViewer1);
-			OrderControlsHor((Control)null, senderStatementsViewer2);
-			OrderControlsHor((Control)null, transportationPaymentsViewer);
+			OrderControlsHor(null, senderStatementsViewer2);
+			OrderControlsHor(null, transportationPaymentsViewer);
 
 			view.Height = transportationPaymentsViewer.Top + transportationPaymentsViewer.Height;
 			view.Width = generalInformationViewer1.Left + generalInformationViewer1.Width;
@@ -320,13 +320,13 @@ namespace ZalleDor.UI.Controls.Consignment
 			// Cargo starts after rolling stock, on the sender documents row.
 			OrderControlsVert(rollingStockViewer1, cargoAndTranspInfoWagonViewer1);
 			OrderControlsHor(null, generalInformationViewer1);
-			OrderControlsHor((Control)null, stationWorkViewer1);
-			OrderControlsHor((Control)null, rollingStockViewer1);
+			OrderControlsHor(null, stationWorkViewer1);
+			OrderControlsHor(null, rollingStockViewer1);
 			OrderControlsHor(null, senderDocViewer1, cargoAndTranspInfoWagonViewer1);
-			OrderControlsHor((Control)null, commercialConditionsViewer1);
-			OrderControlsHor((Control)null, senderMarksViewer1);
-			OrderControlsHor((Control)null, senderStatementsViewer2);
-			OrderControlsHor((Control)null, transportationPaymentsViewer);
+			OrderControlsHor(null, commercialConditionsViewer1);
+			OrderControlsHor(null, senderMarksViewer1);
+			OrderControlsHor(null, senderStatementsViewer2);
+			OrderControlsHor(null, transportationPaymentsViewer);
 
 			view.Height = transportationPaymentsViewer.Top + transportationPaymentsViewer.Height;
 			view.Width = generalInformationViewer1.Left + generalInformationViewer1.Width;
@@ -350,13 +350,13 @@ namespace ZalleDor.UI.Controls.Consignment
 			OrderControlsVert(null, generalInformationViewer1, stationWorkViewer1, rollingStockViewer1, senderDocViewer1, commercialConditionsViewer1, senderMarksViewer1, senderStatementsViewer2, transportationPaymentsViewer);
 			OrderControlsVert(rollingStockViewer1, cargoAndTransportationInformationViewer1);
 			OrderControlsHor(null, generalInformationViewer1);
-			OrderControlsHor((Control)null, stationWorkViewer1);
-			OrderControlsHor((Control)null, rollingStockViewer1);
+			OrderControlsHor(null, stationWorkViewer1);
+			OrderControlsHor(null, rollingStockViewer1);
 			OrderControlsHor(null, senderDocViewer1, cargoAndTransportationInformationViewer1);
-			OrderControlsHor((Control)null, commercialConditionsViewer1);
-			OrderControlsHor((Control)null, senderMarksViewer1);
-			OrderControlsHor((Control)null, senderStatementsViewer2);
-			OrderControlsHor((Control)null, transportationPaymentsViewer);
+			OrderControlsHor(null, commercialConditionsViewer1);
+			OrderControlsHor(null, senderMarksViewer1);
+			OrderControlsHor(null, senderStatementsViewer2);
+			OrderControlsHor(null, transportationPaymentsViewer);
 
 			view.Height = transportationPaymentsViewer.Top + transportationPaymentsViewer.Height;
 			view.Width = generalInformationViewer1.Left + generalInformationViewer1.Width;
@@ -379,11 +379,11 @@ namespace ZalleDor.UI.Controls.Consignment
 			// conditions.
 			OrderControlsVert(stationWorkViewer1, cargoAndTransportationInformationViewer1, railroadMarkViewer1, commercialConditionsViewer1);
 			OrderControlsHor(null, generalInformationViewer1);
-			OrderControlsHor((Control)null, stationWorkViewer1);
+			OrderControlsHor(null, stationWorkViewer1);
 			OrderControlsHor(null, rollingStockViewer1, cargoAndTransportationInformationViewer1);
 			OrderControlsHor(rollingStockViewer1, railroadMarkViewer1);
-			OrderControlsHor((Control)null, senderStatementsViewer2);
-			OrderControlsHor((Control)null, transportationPaymentsViewer);
+			OrderControlsHor(null, senderStatementsViewer2);
+			OrderControlsHor(null, transportationPaymentsViewer);
 
 			view.Height = transportationPaymentsViewer.Top + transportationPaymentsViewer.Height;
 			view.Width = generalInformationViewer1.Left + generalInformationViewer1.Width;

@@ -42,16 +42,14 @@ namespace ZalleDor.UI.Controls.DataViews
         [DisplayName("Місце операції")]
         public string OperationPlace
         {
-            // The source values are cast explicitly to string, so their declared types may differ
-            // from string.
-            get { return (string)Source.OperationPlace; }
+            get { return Source.OperationPlace; }
         }
 
         [DefaultVisible]
         [DisplayName("Тип та номер документу")]
         public string DocumentTypeAndNumber
         {
-            get { return (string)Source.DocumentTypeAndNumber; }
+            get { return Source.DocumentTypeAndNumber; }
         }
 
         [DefaultVisible]

@@ -51,7 +51,7 @@ namespace ZalleDor.UI.Controls.Consignment.Reports
 		{
 			// Zero is the not-found result. Callers have to test for it rather than expect an
 			// exception.
-			return (_IdsCache.ForwardLookupPossible(sym)) ? _IdsCache.ForwardLookup(sym) : (int)0;
+			return (_IdsCache.ForwardLookupPossible(sym)) ? _IdsCache.ForwardLookup(sym) : 0;
 		}
 
 		/// <summary>

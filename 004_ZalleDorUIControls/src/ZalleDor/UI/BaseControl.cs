@@ -733,7 +733,7 @@ namespace ZalleDor.UI
 		{
 			// Only Left is changed. With no first control, the second control goes to the left
 			// edge, 0.
-			second.Left = (first != null) ? first.Left + first.Width : (Int32)(0);
+			second.Left = (first != null) ? first.Left + first.Width : 0;
 		}
 
 		/// <summary>

@@ -164,7 +164,7 @@ namespace ZalleDor.ViewModel.Viewers.GU.Controls
                 if (wagon.Cargos != null && wagon.Cargos.Count > 0)
                     cargoWeight = (uint)(wagon.Cargos[0].Weight.HasValue ? (int)wagon.Cargos[0].Weight.Value : 0);
 
-                uint rollingStockEmptyWeight = (uint)((wagon.RollingStock == null) ? (int)0 :
+                uint rollingStockEmptyWeight = (uint)((wagon.RollingStock == null) ? 0 :
                                                     (wagon.RollingStock.EmptyWeight.HasValue ? (int)wagon.RollingStock.EmptyWeight.Value : 0));
 
                 uint unremovableEquipmentWeight = (uint)(wagon.UnremovableEquipmentWeight.HasValue ? (int)wagon.UnremovableEquipmentWeight.Value : 0);
@@ -191,8 +191,7 @@ namespace ZalleDor.ViewModel.Viewers.GU.Controls
                     {
                         foreach (var itemChild in cargos)
                         {
-                            var weight = (uint)(itemChild.Weight.HasValue ? (int)itemChild.Weight.Value : 0);
-                            total += (uint)weight;
+                            total += (uint)(itemChild.Weight.HasValue ? (int)itemChild.Weight.Value : 0);
                         }
                     }
                 }
@@ -216,8 +215,7 @@ namespace ZalleDor.ViewModel.Viewers.GU.Controls
                     {
                         foreach (var itemChild in cargos)
                         {
-                            var countPlaces = (uint)(itemChild.PlacesCount.HasValue ? (int)itemChild.PlacesCount.Value : 0);
-                            total += (uint)countPlaces;
+                            total += (uint)(itemChild.PlacesCount.HasValue ? (int)itemChild.PlacesCount.Value : 0);
                         }
                     }
                 }

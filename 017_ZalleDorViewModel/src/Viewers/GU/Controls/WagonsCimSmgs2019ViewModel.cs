@@ -238,17 +238,15 @@ namespace ZalleDor.ViewModel.Viewers.GU.Controls
             if (containers == null)
                 return null;
 
-            string sum1;
             uint totalBrutto = 0;
             foreach (Container container in containers)
             {
                 if (container.RollingStock != null && container.RollingStock.EmptyWeight.HasValue)
-                    totalBrutto += container.RollingStock.EmptyWeight.HasValue ? (uint)container.RollingStock.EmptyWeight.Value : (uint)0u;
+                    totalBrutto += container.RollingStock.EmptyWeight.HasValue ? (uint)container.RollingStock.EmptyWeight.Value : 0u;
                 if (container.Cargos != null && container.Cargos.Count > 0)
-                    totalBrutto += container.Cargos[0].Weight.HasValue ? (uint)container.Cargos[0].Weight.Value : (uint)0u;
+                    totalBrutto += container.Cargos[0].Weight.HasValue ? (uint)container.Cargos[0].Weight.Value : 0u;
             }
-            sum1 = totalBrutto.ToString();
-            return sum1;
+            return totalBrutto.ToString();
         }
 
         /// <summary>

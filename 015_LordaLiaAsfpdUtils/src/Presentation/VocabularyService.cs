@@ -65,7 +65,7 @@ namespace LordaLia.Asfpd.Utils.Presentation {
         /// <param name="vocabulary">Vocabulary to register.</param>
         /// <param name="identifier">Identifier of the registered vocabulary.</param>
         void IMutableVocabularyService.RegisterVocabulary<T> ( IList<T> vocabulary, object identifier ) {
-            Vocabularies[new VocabularyKey( typeof(T), identifier )] = vocabulary as System.Collections.IEnumerable;
+            Vocabularies[new VocabularyKey( typeof(T), identifier )] = vocabulary;
         }
 
         #endregion

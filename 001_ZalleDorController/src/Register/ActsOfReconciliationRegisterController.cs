@@ -49,7 +49,7 @@ namespace ZalleDor.Controller.Register
         protected override IEnumerable<ActPartialDocument> QueryData()
         {
             IEnumerable<ActPartialDocument> resultList = Profile.ActsStorage.GetAllActs(false);
-            IEnumerable resultWithoutGenerics = (IEnumerable)resultList;
+            IEnumerable resultWithoutGenerics = resultList;
 
             return resultWithoutGenerics.Cast<ActPartialDocument>();
         }

@@ -274,35 +274,35 @@ namespace ZalleDor.Controller.Register
             {
                 if (prevView != null)
                 {
-                    (prevView as IDocumentManagerView).NextDocument.Emitted -= NextDocument_Emitted;
-                    (prevView as IDocumentManagerView).PreviousDocument.Emitted -= PreviousDocument_Emitted;
-                    (prevView as IDocumentRegisterActions).Export.Emitted -= Export_Emitted;
-                    (prevView as IDocumentRegisterActions).GetVisualForm.Emitted -= GetVisualForm_Emitted;
+                    prevView.NextDocument.Emitted -= NextDocument_Emitted;
+                    prevView.PreviousDocument.Emitted -= PreviousDocument_Emitted;
+                    prevView.Export.Emitted -= Export_Emitted;
+                    prevView.GetVisualForm.Emitted -= GetVisualForm_Emitted;
                 }
             }
             //включити кнопки на новому перегляді
             if (view != null)
             {
-                (view as IDocumentManagerView).NextDocument.Emitted += NextDocument_Emitted;
-                (view as IDocumentManagerView).PreviousDocument.Emitted += PreviousDocument_Emitted;
-                (view as IDocumentRegisterActions).Export.Emitted += Export_Emitted;
-                (view as IDocumentRegisterActions).GetVisualForm.Emitted += GetVisualForm_Emitted;
+                view.NextDocument.Emitted += NextDocument_Emitted;
+                view.PreviousDocument.Emitted += PreviousDocument_Emitted;
+                view.Export.Emitted += Export_Emitted;
+                view.GetVisualForm.Emitted += GetVisualForm_Emitted;
             }
             // From here on, the view is used without a null check, so the caller must pass a
             // non-null view.
             view.ClearVisibleActions();
-            (view as IDocumentRegisterActions).Revoke.Allowed = false;
-            (view as IDocumentRegisterActions).Revoke.Enabled = false;
-            (view as IDocumentRegisterActions).Export.Allowed = true;
-            (view as IDocumentRegisterActions).GetVisualForm.Allowed = true;
-            (view as IDocumentRegisterActions).Export.Enabled = true;
-            (view as IDocumentRegisterActions).GetVisualForm.Enabled = true;
-            (view as IDocumentManagerView).PreviousDocument.Allowed = true;
-            (view as IDocumentManagerView).NextDocument.Allowed = true;
-            (view as IDocumentManagerView).PreviousDocument.Enabled = true;
-            (view as IDocumentManagerView).NextDocument.Enabled = true;
-            (view as IDocumentManagerView).PreviousDocument.Enabled = RegisterView.SelectedRowIndex > 0;
-            (view as IDocumentManagerView).NextDocument.Enabled = RegisterView.SelectedRowIndex < RegisterView.RowsCount - 1;
+            view.Revoke.Allowed = false;
+            view.Revoke.Enabled = false;
+            view.Export.Allowed = true;
+            view.GetVisualForm.Allowed = true;
+            view.Export.Enabled = true;
+            view.GetVisualForm.Enabled = true;
+            view.PreviousDocument.Allowed = true;
+            view.NextDocument.Allowed = true;
+            view.PreviousDocument.Enabled = true;
+            view.NextDocument.Enabled = true;
+            view.PreviousDocument.Enabled = RegisterView.SelectedRowIndex > 0;
+            view.NextDocument.Enabled = RegisterView.SelectedRowIndex < RegisterView.RowsCount - 1;
             // The previous viewer is hidden only when it is a different instance from the one now
             // shown.
             if (prevView != null)
@@ -425,10 +425,10 @@ namespace ZalleDor.Controller.Register
                 IDocumentViewerView prevView = ViewManager.FDU92ViewerView(true);
                 IDocumentViewerView view = ViewCtrlFDU92.View;
                 ViewCtrlFDU92.View = SetButActions(view, prevView);
-                (ViewCtrlFDU92.View as IDocumentRegisterActions).RejectData.Allowed = false;
-                (ViewCtrlFDU92.View as IDocumentRegisterActions).RejectData.Enabled = false;
-                (ViewCtrlFDU92.View as IDocumentRegisterActions).SignData.Allowed = false;
-                (ViewCtrlFDU92.View as IDocumentRegisterActions).SignData.Enabled = false;
+                ViewCtrlFDU92.View.RejectData.Allowed = false;
+                ViewCtrlFDU92.View.RejectData.Enabled = false;
+                ViewCtrlFDU92.View.SignData.Allowed = false;
+                ViewCtrlFDU92.View.SignData.Enabled = false;
                 // The controller is reset before the new document is assigned, so state from the
                 // document shown before is not carried over.
                 ViewCtrlFDU92.Reset();

@@ -72,7 +72,7 @@ namespace ZalleDor.Controller.Register
             // The view is captured before showing and released on both outcomes, so handlers and
             // the reset delegate never outlive one call; searchInfo is written only on OK, so
             // Cancel leaves the caller's filter untouched.
-            if (((IModalView)View).ShowModal() == ModalResult.OK)
+            if (View.ShowModal() == ModalResult.OK)
             {
                 FillDocumentSearchDetailsFromView(searchInfo);
                 ReleaseView(View);

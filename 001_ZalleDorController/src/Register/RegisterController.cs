@@ -165,7 +165,7 @@ namespace ZalleDor.Controller.Register
                     // from the viewer's button.
                     allWagonsForCartDataRequest = allWagons;
                     docTypeForCartDataRequest = docType;
-                    (_wagonTechInfoViewer as IView).Show();
+                    _wagonTechInfoViewer.Show();
                 }
             }
             catch (Exception ex)
@@ -234,7 +234,7 @@ namespace ZalleDor.Controller.Register
                     File.WriteAllBytes(path, docInfo.FileBody);
                     _wagonCartDataViewer.EnableCloseBtn = true;
                     _wagonCartDataViewer.FileName = path;
-                    (_wagonCartDataViewer as IView).Show();
+                    _wagonCartDataViewer.Show();
                 }
             }
             catch (Exception ex)
@@ -793,7 +793,7 @@ namespace ZalleDor.Controller.Register
                 SelectedViewItem = null;
                 DoApplyActionFilter();
             }
-            if (((IView)registerView).IsVisible())
+            if (registerView.IsVisible())
             {
                 ViewManager.SetInfoStatusBar(
                          new KeyValuePair<SectionStatusBar, string>(SectionStatusBar.Center, SelectedEntityItem == null ? string.Empty : SelectedEntityItem.ToString())
@@ -832,7 +832,7 @@ namespace ZalleDor.Controller.Register
             DoSetSelectedDocument(this, new EventArgs<object>(SelectedViewItem ?? filtered.FirstOrDefault()));
 
             setFilteringState(sender, false);
-            if (((IView)registerView).IsVisible())
+            if (registerView.IsVisible())
             {
                 UpdateStatusBar();
             }

@@ -91,10 +91,10 @@ namespace ZalleDor.Controller.Register
                 actions.ExportAll.Enabled = true;
                 actions.DeleteSign.Allowed = true;
                 actions.DeleteSign.Enabled = false;
-                ((IRegisterActions)actions).View.Allowed = true;
-                ((IRegisterActions)actions).View.Enabled = false;
-                ((IRegisterActions)actions).Edit.Enabled = false;
-                ((IRegisterActions)actions).Delete.Enabled = false;
+                actions.View.Allowed = true;
+                actions.View.Enabled = false;
+                actions.Edit.Enabled = false;
+                actions.Delete.Enabled = false;
 
                 actions.Sync.Emitted += HandleSync;
                 actions.DeleteSign.Emitted += DoRevokeData;
@@ -129,45 +129,45 @@ namespace ZalleDor.Controller.Register
             {
                 if (item.State == WarrantyLettersDocState.Checked)
                 {
-                    ((IRegisterActions)actions).Edit.Enabled = true;
-                    ((IRegisterActions)actions).View.Enabled = true;
-                    ((IRegisterActions)actions).Delete.Enabled = true;
+                    actions.Edit.Enabled = true;
+                    actions.View.Enabled = true;
+                    actions.Delete.Enabled = true;
                     actions.SignData.Enabled = true;
                     actions.DeleteSign.Enabled = false;
                     actions.NewDocFromDoc.Enabled = false;
                 }
                 else if (item.State == WarrantyLettersDocState.Accepted)
                 {
-                    ((IRegisterActions)actions).Edit.Enabled = false;
-                    ((IRegisterActions)actions).View.Enabled = true;
-                    ((IRegisterActions)actions).Delete.Enabled = false;
+                    actions.Edit.Enabled = false;
+                    actions.View.Enabled = true;
+                    actions.Delete.Enabled = false;
                     actions.SignData.Enabled = false;
                     actions.DeleteSign.Enabled = false;
                     actions.NewDocFromDoc.Enabled = true;
                 }
                 else if (item.State == WarrantyLettersDocState.Draft)
                 {
-                    ((IRegisterActions)actions).Edit.Enabled = true;
-                    ((IRegisterActions)actions).View.Enabled = true;
-                    ((IRegisterActions)actions).Delete.Enabled = true;
+                    actions.Edit.Enabled = true;
+                    actions.View.Enabled = true;
+                    actions.Delete.Enabled = true;
                     actions.SignData.Enabled = false;
                     actions.DeleteSign.Enabled = false;
                     actions.NewDocFromDoc.Enabled = false;
                 }
                 else if (item.State == WarrantyLettersDocState.SignedExpired)
                 {
-                    ((IRegisterActions)actions).Edit.Enabled = false;
-                    ((IRegisterActions)actions).View.Enabled = true;
-                    ((IRegisterActions)actions).Delete.Enabled = false;
+                    actions.Edit.Enabled = false;
+                    actions.View.Enabled = true;
+                    actions.Delete.Enabled = false;
                     actions.SignData.Enabled = true;
                     actions.DeleteSign.Enabled = true;
                     actions.NewDocFromDoc.Enabled = false;
                 }
                 else if (item.State == WarrantyLettersDocState.SignedExpired2)
                 {
-                    ((IRegisterActions)actions).Edit.Enabled = false;
-                    ((IRegisterActions)actions).View.Enabled = true;
-                    ((IRegisterActions)actions).Delete.Enabled = false;
+                    actions.Edit.Enabled = false;
+                    actions.View.Enabled = true;
+                    actions.Delete.Enabled = false;
                     actions.SignData.Enabled = true;
                     actions.DeleteSign.Enabled = true;
                     actions.NewDocFromDoc.Enabled = false;
@@ -175,9 +175,9 @@ namespace ZalleDor.Controller.Register
             }
             else
             {
-                ((IRegisterActions)actions).Edit.Enabled = false;
-                ((IRegisterActions)actions).View.Enabled = false;
-                ((IRegisterActions)actions).Delete.Enabled = false;
+                actions.Edit.Enabled = false;
+                actions.View.Enabled = false;
+                actions.Delete.Enabled = false;
                 actions.SignData.Enabled = false;
                 actions.DeleteSign.Enabled = false;
                 actions.NewDocFromDoc.Enabled = false;

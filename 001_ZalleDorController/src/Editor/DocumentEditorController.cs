@@ -1000,14 +1000,14 @@ namespace ZalleDor.Controller.Editor
             if (doc == null) return;
 
             Logger.Instance.Log(ZalleDor.Util.Logger.MessageType.INFO_LOW, "Loading the document...");
-            ((IEditorActions)View).NewDocFromDoc.Allowed = true;
-            ((IEditorActions)View).NewDocFromDoc.Enabled = true;
-            ((IEditorActions)View).Export.Allowed = true;
-            ((IEditorActions)View).Export.Enabled = true;
-            ((IEditorActions)View).GetVisualForm.Allowed = true;
-            ((IEditorActions)View).GetVisualForm.Enabled = true;
-            ((IEditorActions)View).SaveVisualForm.Allowed = true;
-            ((IEditorActions)View).SaveVisualForm.Enabled = true;
+            View.NewDocFromDoc.Allowed = true;
+            View.NewDocFromDoc.Enabled = true;
+            View.Export.Allowed = true;
+            View.Export.Enabled = true;
+            View.GetVisualForm.Allowed = true;
+            View.GetVisualForm.Enabled = true;
+            View.SaveVisualForm.Allowed = true;
+            View.SaveVisualForm.Enabled = true;
 
             // Mount station is always reset to the start station before the document is loaded
             // into the editor.
@@ -1020,33 +1020,33 @@ namespace ZalleDor.Controller.Editor
 
             if (doc.OID != null)
             {
-                ((IEditorActions)View).NewDocFromTpl.Enabled = false;
-                ((IEditorActions)View).NewDocFromTpl.Allowed = false;
+                View.NewDocFromTpl.Enabled = false;
+                View.NewDocFromTpl.Allowed = false;
             }
             else
             {
-                ((IEditorActions)View).NewDocFromTpl.Enabled = true;
-                ((IEditorActions)View).NewDocFromTpl.Allowed = true;
+                View.NewDocFromTpl.Enabled = true;
+                View.NewDocFromTpl.Allowed = true;
             }
             if (_IsTemplate)
             {
-                ((IEditorActions)View).NewDocFromTpl.Enabled = true;
-                ((IEditorActions)View).NewDocFromTpl.Allowed = true;
-                ((IEditorActions)View).NewTplFromDoc.Enabled = false;
-                ((IEditorActions)View).NewTplFromDoc.Allowed = false;
-                ((IEditorActions)View).NewDocFromDoc.Allowed = false;
-                ((IEditorActions)View).NewDocFromDoc.Enabled = false;
-                ((IEditorActions)View).NewTplFromTpl.Allowed = true;
-                ((IEditorActions)View).NewTplFromTpl.Enabled = true;
+                View.NewDocFromTpl.Enabled = true;
+                View.NewDocFromTpl.Allowed = true;
+                View.NewTplFromDoc.Enabled = false;
+                View.NewTplFromDoc.Allowed = false;
+                View.NewDocFromDoc.Allowed = false;
+                View.NewDocFromDoc.Enabled = false;
+                View.NewTplFromTpl.Allowed = true;
+                View.NewTplFromTpl.Enabled = true;
             }
             else
             {
-                ((IEditorActions)View).NewDocFromTpl.Enabled = doc.OID == null;
-                ((IEditorActions)View).NewDocFromTpl.Allowed = doc.OID == null;
-                ((IEditorActions)View).NewTplFromDoc.Enabled = true;
-                ((IEditorActions)View).NewTplFromDoc.Allowed = true;
-                ((IEditorActions)View).NewTplFromTpl.Allowed = false;
-                ((IEditorActions)View).NewTplFromTpl.Enabled = false;
+                View.NewDocFromTpl.Enabled = doc.OID == null;
+                View.NewDocFromTpl.Allowed = doc.OID == null;
+                View.NewTplFromDoc.Enabled = true;
+                View.NewTplFromDoc.Allowed = true;
+                View.NewTplFromTpl.Allowed = false;
+                View.NewTplFromTpl.Enabled = false;
             }
             if (!_IsTemplate)
             {

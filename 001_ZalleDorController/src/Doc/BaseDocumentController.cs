@@ -81,7 +81,7 @@ namespace ZalleDor.Controller.Doc
                     _wagonTechInfoViewer.AllowedWagonsCartDataBtn = true;
                     _wagonsForCartData = allWagons;
                     _docTypeForCartData = docType;
-                    (_wagonTechInfoViewer as IView).Show();
+                    _wagonTechInfoViewer.Show();
                 }
             }
             catch (Exception ex)
@@ -112,7 +112,7 @@ namespace ZalleDor.Controller.Doc
                     string path = Path.ChangeExtension(Path.GetTempFileName(), ".html");
                     File.WriteAllBytes(path, docInfo.FileBody);
                     viewer.FileName = path;
-                    (viewer as IView).Show();
+                    viewer.Show();
                 }
             }
             catch (Exception ex)

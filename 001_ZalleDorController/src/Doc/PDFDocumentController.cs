@@ -187,7 +187,7 @@ namespace ZalleDor.Controller.Doc
 					_PDFViewer.FileName = pdfFileName;
 					
 					
-					(_PDFViewer as IView).Show();
+					_PDFViewer.Show();
 				}
 				
 				// Reached only when no exception was thrown, so a server round trip (if any)

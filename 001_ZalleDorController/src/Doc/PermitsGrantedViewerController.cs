@@ -102,7 +102,7 @@ namespace ZalleDor.Controller.Doc
         {
             if (this._View == null) return;
 
-            ((IView)_View).Hide();
+            _View.Hide();
         }
 
         /// <summary>
@@ -294,7 +294,7 @@ namespace ZalleDor.Controller.Doc
                         _PermitsGrantedView.CancelAbolitionPermission.Allowed = false;
                     }
 
-                    ((IView)this._View).Show();
+                    this._View.Show();
                 }
                 else
                     MessageBox.Show("Помилка при відкритті документу", "Увага", MessageBoxButtons.OK);
@@ -374,7 +374,7 @@ namespace ZalleDor.Controller.Doc
         private void DoSignData(object sender, EventArgs e)
         {
             OnSignData(sender, e);
-            ((IView)_View).Hide();
+            _View.Hide();
         }
 
         /// <summary>
@@ -385,7 +385,7 @@ namespace ZalleDor.Controller.Doc
         private void DoRejectData(object sender, EventArgs e)
         {
             OnRejectData(sender, e);
-            ((IView)this._View).Hide();
+            this._View.Hide();
         }
     }
 }

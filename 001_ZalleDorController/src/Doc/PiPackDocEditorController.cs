@@ -209,7 +209,7 @@ namespace ZalleDor.Controller.Doc {
                 for (int i = 0; i < tc.SenderCodeInfos.Length; i++)
                     retVal.Add(new ArmClientInfo
                     {
-                        OID = new LordaLia.Asfpd.Utils.OID((Type)null, (uint.MaxValue - numRec++).ToString()),
+                        OID = new LordaLia.Asfpd.Utils.OID(null, (uint.MaxValue - numRec++).ToString()),
                         Name = selfInfo.Name,
                         Address = selfInfo.Address,
                         Edrpou = selfInfo.Edrpou,

@@ -85,8 +85,8 @@ namespace ZalleDor.Controller.Doc
             // The differences are computed against the messages already shown, so on each pass
             // only new messages are added and only resolved ones are removed, without clearing the
             // whole list.
-            var toAdd = result.Except((IEnumerable<Message>)(View as IMessageDisplay), comparer).ToList();
-            var toDelete = ((IEnumerable<Message>)(View as IMessageDisplay)).Except(result, comparer).ToList();
+            var toAdd = result.Except(View as IMessageDisplay, comparer).ToList();
+            var toDelete = (View as IMessageDisplay).Except(result, comparer).ToList();
 
             // The add and remove calls sit between BeginUpdate and EndUpdate, so the display
             // refreshes once for the whole batch.

@@ -1755,7 +1755,7 @@ namespace ZalleDor.Controller.Doc
 			// ones are added and vanished ones removed; MessageComparer decides identity by ID,
 			// Description and Priority, so a message whose text changes is removed and re-added.
 			var added = result.Except(curView, messageComparer).ToList();
-			var removed = (curView as IMessageDisplay).Except(result, messageComparer).ToList();
+			var removed = curView.Except(result, messageComparer).ToList();
 
 			// BeginUpdate and EndUpdate bracket the changes so the message list redraws once.
 			View.BeginUpdate();

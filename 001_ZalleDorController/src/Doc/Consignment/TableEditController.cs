@@ -237,7 +237,7 @@ namespace ZalleDor.Controller.Doc.Consignment
 
 		protected virtual void view_CellEdit(object sender, EventArgs<object> e)
 		{
-			((INotifyPropertyChanged)(this.SelectedViewItem as ViewType)).PropertyChanged += TableEditController_PropertyChanged;
+			(this.SelectedViewItem as ViewType).PropertyChanged += TableEditController_PropertyChanged;
 		}
 
 		protected ITableEdit ReleaseView(ITableEdit view)

@@ -245,8 +245,8 @@ namespace ZalleDor.Controller.Doc.Consignment
             // series never gets two messages from here.
             if (result.Where(x => x.ID == PassportSeriya).Count() == 0)
             {
-                var ser = ((IView)View).String(PassportSeriya);
-                var num = ((IView)View).String(PassportNumber);
+                var ser = View.String(PassportSeriya);
+                var num = View.String(PassportNumber);
 
                 // The series rule depends on the number length. A number of 6 digits or fewer
                 // needs a series, while a number of 7 or more (up to the 9 the box allows) must

@@ -634,7 +634,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
         // Если не перевыпуск
         if (IsNotReissueDestinationStation())
         {
-          var resultStruct = ((ICodeNameNsi<RailwayAdminBriefInfo>)this.Profile.NsiStorage.RailwayAdmin).ByCode(adminToCode).FirstOrDefault();
+          var resultStruct = this.Profile.NsiStorage.RailwayAdmin.ByCode(adminToCode).FirstOrDefault();
           // With no matching administration, the form's country stays as it was.
           if (resultStruct != null)
             resultDocument.ConsignmentDocumentData.Content.DestinationCountry = new LordaLia.WebOffice.Dom.Nsi.Country()

@@ -273,7 +273,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
 
                 // The one pair of controls holds either the German or the English sender text,
                 // chosen by language; the other pair is nulled so only one is kept.
-                if (((object)View.Choice(ControlsDictionary.Language)).Equals("de"))
+                if (View.Choice(ControlsDictionary.Language).Equals("de"))
                 {
                     VM.SenderNameGer = View.String(ControlsDictionary.SenderNameGer);
                     VM.SenderAddressGer = View.String(ControlsDictionary.SenderAddressGer);

@@ -350,7 +350,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
             {
                 // ByCode may return several entries, and only the first is used. An empty result
                 // means the administration is reported as missing.
-                var Admin = ((ICodeNameNsi<RailwayAdminBriefInfo>)Profile.NsiStorage.RailwayAdmin).ByCode(SelectedViewItem.StartRailway.value).FirstOrDefault();
+                var Admin = Profile.NsiStorage.RailwayAdmin.ByCode(SelectedViewItem.StartRailway.value).FirstOrDefault();
                 if (Admin == null)
                     mesTable.Add(new MessageTable
                     {
@@ -392,7 +392,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
                 !string.IsNullOrEmpty(SelectedViewItem.CodeEndStation.value) && 
                 !string.IsNullOrEmpty(SelectedViewItem.EndRailway.value))
             {
-                var Admin = ((ICodeNameNsi<RailwayAdminBriefInfo>)Profile.NsiStorage.RailwayAdmin).ByCode(SelectedViewItem.EndRailway.value).FirstOrDefault();
+                var Admin = Profile.NsiStorage.RailwayAdmin.ByCode(SelectedViewItem.EndRailway.value).FirstOrDefault();
                 if (Admin == null)
                     mesTable.Add(new MessageTable
                     {

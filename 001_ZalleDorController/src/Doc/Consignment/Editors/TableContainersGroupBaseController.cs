@@ -77,7 +77,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
             // empty.
             if ((ViewModel as WagonsBaseViewModelEdit).Wagons.Count == 0)
                 return;
-            var wagon = (ViewModel as WagonsBaseViewModelEdit).Wagons[0] as WagonBaseViewModelEdit;
+            var wagon = (ViewModel as WagonsBaseViewModelEdit).Wagons[0];
 
             var bulkiness = wagon.EquipmentOverage;
             if (_equipmentBulkiness.ShowDialog(bulkiness) == DialogResult.OK)
@@ -94,7 +94,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
         {
             if ((ViewModel as WagonsBaseViewModelEdit).Wagons.Count == 0)
                 return;
-            var wagon = (ViewModel as WagonsBaseViewModelEdit).Wagons[0] as WagonBaseViewModelEdit;
+            var wagon = (ViewModel as WagonsBaseViewModelEdit).Wagons[0];
             
             var bulkiness = wagon.Overage;
             if (_wagonBulkiness.ShowDialog(bulkiness) == DialogResult.OK)

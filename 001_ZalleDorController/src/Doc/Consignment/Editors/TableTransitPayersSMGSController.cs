@@ -7,7 +7,6 @@ using ZalleDor.Controller.Doc.Consignment;
 using ZalleDor.Controller.Doc.Consignment.DataView;
 using ZalleDor.Dom;
 using ZalleDor.Dom.Nsi;
-using ZalleDor.Storage.Interface;
 using ZalleDor.UI.Controls.Consignment.Editors.ExtendedColumns;
 using ZalleDor.UI.Interface;
 using ZalleDor.UI.Interface.Document;
@@ -152,7 +151,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
         private void FindName(TransitPayerEdit bV)
         {
 
-            var res = ((ICodeNameNsi<RailwayAdminBriefInfo>)Profile.NsiStorage.RailwayAdmin).ByCode(bV.RailwayAdministrationCode.value);
+            var res = Profile.NsiStorage.RailwayAdmin.ByCode(bV.RailwayAdministrationCode.value);
             // Takes the first directory match. If there is no match, the administration is left
             // unchanged.
             RailwayAdminBriefInfo ei = res.Count() > 0 ? res.First() : null;

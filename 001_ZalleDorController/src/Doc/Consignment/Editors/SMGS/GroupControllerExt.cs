@@ -136,7 +136,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.SMGS
         /// </summary>
         private void RemoveFlagCarrierGeneralAutoFill(object sender, EventArgs e)
         {
-            ((ZalleDor.UI.Interface.IView)View).SetFlag(ControlsDictionary.CarrierGeneralViewerAutoFill, false);
+            View.SetFlag(ControlsDictionary.CarrierGeneralViewerAutoFill, false);
         }
     }
 }

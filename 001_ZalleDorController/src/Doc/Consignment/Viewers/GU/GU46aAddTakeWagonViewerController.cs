@@ -77,15 +77,15 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers.GU
 
         protected override IConsignmentView ReleaseView(IConsignmentView view)
         {
-            (view as IView).ButtonClicked -= Bind.ToControl(btnAdd, HandlerButtonAddClick, true);
-            (view as IView).ButtonClicked -= Bind.ToControl(btnDelete, HandlerButtonDeleteClick, true);
+            view.ButtonClicked -= Bind.ToControl(btnAdd, HandlerButtonAddClick, true);
+            view.ButtonClicked -= Bind.ToControl(btnDelete, HandlerButtonDeleteClick, true);
             return view;
         }
 
         protected override IConsignmentView CaptureView(IConsignmentView view)
         {
-            (view as IView).ButtonClicked += Bind.ToControl(btnAdd, HandlerButtonAddClick, true);
-            (view as IView).ButtonClicked += Bind.ToControl(btnDelete, HandlerButtonDeleteClick, true);
+            view.ButtonClicked += Bind.ToControl(btnAdd, HandlerButtonAddClick, true);
+            view.ButtonClicked += Bind.ToControl(btnDelete, HandlerButtonDeleteClick, true);
             return view;
         }
 

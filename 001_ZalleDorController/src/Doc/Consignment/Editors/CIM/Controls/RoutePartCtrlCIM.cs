@@ -17,14 +17,14 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.CIM.Controls
 
         protected override IConsignmentEditView CaptureView(IConsignmentEditView view)
         {
-            ((IView)view).CurrentItemChanged += Bind.ToControl(RoutType, new ViewEvent(HandlerRouteTypeChanged), true);
+            view.CurrentItemChanged += Bind.ToControl(RoutType, new ViewEvent(HandlerRouteTypeChanged), true);
 
             return base.CaptureView(view);
         }
 
         protected override IConsignmentEditView ReleaseView(IConsignmentEditView view)
         {
-            ((IView)view).CurrentItemChanged -= Bind.ToControl(RoutType, new ViewEvent(HandlerRouteTypeChanged), true);
+            view.CurrentItemChanged -= Bind.ToControl(RoutType, new ViewEvent(HandlerRouteTypeChanged), true);
 
             return base.ReleaseView(view);
         }

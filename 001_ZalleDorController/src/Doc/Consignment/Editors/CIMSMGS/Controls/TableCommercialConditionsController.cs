@@ -139,7 +139,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.CIMSMGS.Controls
                 }
                 else
                 {
-                    ((DataGridView)(e.Data as DataGridViewCell).DataGridView).CancelEdit();
+                    (e.Data as DataGridViewCell).DataGridView.CancelEdit();
                 }
             }
         }

@@ -7,7 +7,6 @@ using System.Text;
 using System.Windows.Forms;
 using Interface = ZalleDor.UI.Interface;
 using Util = ZalleDor.Util;
-using NsiInterface = ZalleDor.Storage.Interface;
 using Presentation = ZalleDor.UI.Interface;
 using ZalleDor.ViewModel.DataView;
 using ZalleDor.UI.Interface.Document;
@@ -98,13 +97,13 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.CIMSMGS.Controls
         #region IController
         protected override IConsignmentView CaptureView(IConsignmentView view)
         {
-            ((Interface.IView)view).CurrentItemChanged += Bind.ToControl(ControlsDictionary.Language, HandlerLanguageSelectionChanged, true);
+            view.CurrentItemChanged += Bind.ToControl(ControlsDictionary.Language, HandlerLanguageSelectionChanged, true);
             return view;
         }
 
         protected override IConsignmentView ReleaseView(IConsignmentView view)
         {
-            ((Interface.IView)view).CurrentItemChanged -= Bind.ToControl(ControlsDictionary.Language, HandlerLanguageSelectionChanged, true);
+            view.CurrentItemChanged -= Bind.ToControl(ControlsDictionary.Language, HandlerLanguageSelectionChanged, true);
             return view;
         }
 
@@ -207,7 +206,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.CIMSMGS.Controls
         private void FindNameAdm(TransitPayerGeneralEdit bV)
         {
             // RailwayAdministrationCode must be non-null here, because its value is read directly.
-            var admin = ((NsiInterface.ICodeNameNsi<Dom.Nsi.RailwayAdminBriefInfo>)Profile.NsiStorage.RailwayAdmin).ByCode(bV.RailwayAdministrationCode.value).FirstOrDefault();
+            var admin = Profile.NsiStorage.RailwayAdmin.ByCode(bV.RailwayAdministrationCode.value).FirstOrDefault();
             if (admin != null)
             {
                 bV.RailwayAdministration = new AdminStation()
@@ -235,7 +234,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.CIMSMGS.Controls
             var messages = new List<Interface.Message>();
 
             // Payer checks run only when the BlankGU check on the blank kind returns false.
-            if (!Logic.Document.BlankGU(BlankKind).Invoke((Interface.IView)View, Profile.NsiStorage))
+            if (!Logic.Document.BlankGU(BlankKind).Invoke(View, Profile.NsiStorage))
             {
                 // The messages list is always empty at this point, so only Data being null stops
                 // the scan. The loop reports only the first row with Error-priority problems and

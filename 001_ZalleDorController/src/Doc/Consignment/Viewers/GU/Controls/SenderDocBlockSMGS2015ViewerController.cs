@@ -252,7 +252,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers.GU.Controls
 
                 File.WriteAllBytes(cvrTempFileName, cvrContent);
                 PDFViewer.FileName = cvrTempFileName;
-                ((IView)PDFViewer).Show();
+                PDFViewer.Show();
             }
             catch (Exception ex)
             {

@@ -71,7 +71,7 @@ namespace ZalleDor.Controller.Nsi
             var storage = this.Storage as ICimCondStorage;
             if (this._Domain != null)
             {
-                this.ReloadData(((IStorage<CimCondBriefInfo>)storage).GetNsiDataAsync());
+                this.ReloadData(storage.GetNsiDataAsync());
                 _Domain = null;
             }
             return base.DoAsk(selectedValue);
@@ -82,7 +82,7 @@ namespace ZalleDor.Controller.Nsi
             var storage = this.Storage as ICimCondStorage;
             if (this._Domain != null)
             {
-                this.ReloadData(((IStorage<CimCondBriefInfo>)storage).GetNsiDataAsync());
+                this.ReloadData(storage.GetNsiDataAsync());
                 _Domain = null;
             }
             return base.DoAsk(searchString);

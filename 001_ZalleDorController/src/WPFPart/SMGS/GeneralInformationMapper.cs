@@ -248,9 +248,9 @@ namespace ZalleDor.Controller.WPFPart.SMGS
                     {
                         // Codes are compared with ordinal string equality, so "01" and "1" do not
                         // match.
-                        if (pair.Value != null && ((object)pair.Value).DuckProperty<string>("Code") == consignment.WagonsSignBySender)
+                        if (pair.Value != null && pair.Value.DuckProperty<string>("Code") == consignment.WagonsSignBySender)
                         {
-                            vm.ID_VIEW_TRANSIT_IN = ((object)pair.Value).DuckProperty<string>("Name_ua").ToString();
+                            vm.ID_VIEW_TRANSIT_IN = pair.Value.DuckProperty<string>("Name_ua").ToString();
                             break;
                         }
                     }
@@ -262,9 +262,9 @@ namespace ZalleDor.Controller.WPFPart.SMGS
                 {
                     foreach (Cons<string, object> pair in hgkscsn)
                     {
-                        if (pair.Value != null && ((object)pair.Value).DuckProperty<string>("Code") == consignment.UZWagonsRodBySender)
+                        if (pair.Value != null && pair.Value.DuckProperty<string>("Code") == consignment.UZWagonsRodBySender)
                         {
-                            vm.ID_VIEW_ROD_WAGON_S = ((object)pair.Value).DuckProperty<string>("Name_ua").ToString();
+                            vm.ID_VIEW_ROD_WAGON_S = pair.Value.DuckProperty<string>("Name_ua").ToString();
                             break;
                         }
                     }
@@ -273,9 +273,9 @@ namespace ZalleDor.Controller.WPFPart.SMGS
                 {
                     foreach (Cons<string, object> pair in hgkscsn)
                     {
-                        if (pair.Value != null && ((object)pair.Value).DuckProperty<string>("Code") == consignment.UZWagonsRodByUZ)
+                        if (pair.Value != null && pair.Value.DuckProperty<string>("Code") == consignment.UZWagonsRodByUZ)
                         {
-                            vm.ID_VIEW_ROD_WAGON_UZ = ((object)pair.Value).DuckProperty<string>("Name_ua").ToString();
+                            vm.ID_VIEW_ROD_WAGON_UZ = pair.Value.DuckProperty<string>("Name_ua").ToString();
                             break;
                         }
                     }

@@ -60,7 +60,7 @@ namespace ZalleDor.Controller.Auxillary.Logic
         /// </summary>
         public static Func<IView, INsiStorage, bool> ZaStandartom(ControlId ctrl)
         {
-            return (view, storage) => (view.Choice(ctrl) != null && (((object)view.Choice(ctrl)).DuckProperty<string>("Code").ToString() == "7" || ((object)view.Choice(ctrl)).DuckProperty<string>("Code").ToString() == "2"));
+            return (view, storage) => (view.Choice(ctrl) != null && (view.Choice(ctrl).DuckProperty<string>("Code").ToString() == "7" || view.Choice(ctrl).DuckProperty<string>("Code").ToString() == "2"));
         }
 
         public static Func<IView, INsiStorage, bool> Obrano(ControlId ctrl)
@@ -74,7 +74,7 @@ namespace ZalleDor.Controller.Auxillary.Logic
         /// </summary>
         public static Func<IView, INsiStorage, bool> ZaStandartomNotSectional(ControlId ctrl, bool isSectional)
         {
-            return (view, storage) => (view.Choice(ctrl) != null && (((object)view.Choice(ctrl)).DuckProperty<string>("Code").ToString() == "7" || ((object)view.Choice(ctrl)).DuckProperty<string>("Code").ToString() == "2")) && !isSectional;
+            return (view, storage) => (view.Choice(ctrl) != null && (view.Choice(ctrl).DuckProperty<string>("Code").ToString() == "7" || view.Choice(ctrl).DuckProperty<string>("Code").ToString() == "2")) && !isSectional;
         }
 
         /// <summary>
@@ -83,17 +83,17 @@ namespace ZalleDor.Controller.Auxillary.Logic
         /// </summary>
         public static Func<IView, INsiStorage, bool> OwnerZPPSender(ControlId ctrl)
         {
-            return (view, storage) => (view.Choice(ctrl) != null && ((object)view.Choice(ctrl)).DuckProperty<int>("Value").ToString() == "1");
+            return (view, storage) => (view.Choice(ctrl) != null && view.Choice(ctrl).DuckProperty<int>("Value").ToString() == "1");
         }
 
         public static Func<IView, INsiStorage, bool> LoaderRailway(ControlId ctrl)
         {
-            return (view, storage) => (view.Choice(ctrl) != null && ((object)view.Choice(ctrl)).DuckProperty<int>("Value").ToString() == "2");
+            return (view, storage) => (view.Choice(ctrl) != null && view.Choice(ctrl).DuckProperty<int>("Value").ToString() == "2");
         }
 
         public static Func<IView, INsiStorage, bool> LoaderSender(ControlId ctrl)
         {
-            return (view, storage) => (view.Choice(ctrl) != null && ((object)view.Choice(ctrl)).DuckProperty<int>("Value").ToString() == "1");
+            return (view, storage) => (view.Choice(ctrl) != null && view.Choice(ctrl).DuckProperty<int>("Value").ToString() == "1");
         }
 
         /// <summary>

@@ -53,7 +53,7 @@ namespace ZalleDor.Controller
           retVal = Profile.NsiStorage.Stations.ByCode(area.Station).FirstOrDefault();
           break;
         case LordaLia.WebOffice.Dom.Nsi.ETypeArea.Railway:
-          retVal = ((ICodeNameNsi<RailwayAdminBriefInfo>)Profile.NsiStorage.RailwayAdmin).ByCode(area.Railway).FirstOrDefault();
+          retVal = Profile.NsiStorage.RailwayAdmin.ByCode(area.Railway).FirstOrDefault();
           break;
         case LordaLia.WebOffice.Dom.Nsi.ETypeArea.Road:
           retVal = Profile.NsiStorage.Railway.Find(area.Road).FirstOrDefault();

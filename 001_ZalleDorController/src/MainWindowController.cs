@@ -448,7 +448,7 @@ namespace ZalleDor.Controller
             }
             else
             {
-                (ViewManager.SyncProgressView() as IView).Show();
+                ViewManager.SyncProgressView().Show();
             }
         }
         /// <summary>
@@ -1046,7 +1046,7 @@ namespace ZalleDor.Controller
             if (PDFViewer.FileName != fileName)
                 PDFViewer.FileName = fileName;
             View.SelectInterface(type);
-            ((IView)PDFViewer).Show();
+            PDFViewer.Show();
         }
 
         private void ShowEMessageRegister(object sender, EventArgs e)

@@ -190,8 +190,6 @@ namespace ZalleDor.Controller.Register
         //Создание документа на основе шаблона
         public void HandleNewDocFromTpl(Object sender, EventArgs e)
         {
-            MainWindowController mwctrl = Parent as MainWindowController;
-
             ArmPartialConsignmentDocument newTemplate = ((INsiPickerProvider<ArmPartialConsignmentDocument>)_nsiCtrl).Ask("");
 
             if (newTemplate == null)

@@ -200,7 +200,6 @@ namespace ZalleDor.Controller.Register
         private Boolean FillRecvArea(Area.Type areaType, UI.Interface.ControlId code, UI.Interface.ControlId name)
         {
             var strCode = ViewCtrl.String(code);
-            Boolean findedByCode = false;
             if (String.IsNullOrEmpty(strCode))
                 return false;
             switch (areaType)

@@ -53,8 +53,6 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
         {
             base.view_CellEdit(sender, e);
 
-            Type currentColumnEditType = (e.Data as DataGridViewCell).ValueType;
-            Type currentCellEditType = (e.Data as DataGridViewCell).EditType;
             // Only the column tagged "AdminColumn" opens the administration picker.
             if ((e.Data as DataGridViewCell).OwningColumn.Tag != null
                 && (e.Data as DataGridViewCell).OwningColumn.Tag.ToString() == "AdminColumn")

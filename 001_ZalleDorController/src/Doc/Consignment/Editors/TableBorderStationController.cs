@@ -138,8 +138,6 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
         protected override void view_CellEdit(object sender, EventArgs<object> e)
         {
             base.view_CellEdit(sender, e);
-            Type t1 = (e.Data as DataGridViewCell).ValueType;
-            Type t2 = (e.Data as DataGridViewCell).EditType;
             if ((e.Data as DataGridViewCell).OwningColumn.Tag != null && (e.Data as DataGridViewCell).OwningColumn.Tag.ToString() == "StationColumn")
             {
                 if (IsKnownStation(SelectedViewItem as BorderView))

@@ -214,8 +214,6 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.CIM.Controls
         protected override void view_CellEdit(object sender, EventArgs<object> e)
         {
             base.view_CellEdit(sender, e);
-            var type = (e.Data as DataGridViewCell).ValueType;
-            var editorType = (e.Data as DataGridViewCell).EditType;
             if ((e.Data as DataGridViewCell).OwningColumn.Tag != null && (e.Data as DataGridViewCell).OwningColumn.Tag.ToString() == "StationColumn")
             {
                 // Rows with no administration code, or whose administration has Ts equal to 1, use

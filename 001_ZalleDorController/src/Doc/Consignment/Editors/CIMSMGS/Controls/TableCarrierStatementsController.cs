@@ -118,8 +118,6 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.CIMSMGS.Controls
         protected override void view_CellEdit(object sender, ZalleDor.Util.EventArgs<object> e)
         {
             base.view_CellEdit(sender, e);
-            Type type = (e.Data as DataGridViewCell).ValueType;
-            Type editType = (e.Data as DataGridViewCell).EditType;
 
             // Only columns tagged "CimCondColumn" open the reference picker. Other cells are
             // edited as usual by the base class.

@@ -119,8 +119,6 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.CIMSMGS.Controls
         protected override void view_CellEdit(object sender, EventArgs<object> e)
         {
             base.view_CellEdit(sender, e);
-            var t = ((e.Data as DataGridViewCell).ValueType);
-            var tt = ((e.Data as DataGridViewCell).EditType);
             if (((e.Data as DataGridViewCell).OwningColumn.Tag != null) && ((e.Data as DataGridViewCell).OwningColumn.Tag.ToString() == "CimCondColumn"))
             {
                 // The current statement name is passed to the picker, or an empty string if no

@@ -77,11 +77,9 @@ namespace ZalleDor.Controller.Doc
 
 			_Document = doc;
 
-			DateTime time1 = DateTime.Now;
 			// Fills SignerManager.ChangeHistory, which both the loop below and SetVisualFormBytes
 			// index into, so it must run before either.
 			Profile.SignerManager.ExtractDocumentHistory(_Document.ConsignmentDocumentData);
-			DateTime time2 = DateTime.Now;
 
 			List<string> keys = new List<string>();
 			try

@@ -163,7 +163,6 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers
                     {
                         documentController.SetReturnView(MainWindowInterfaceType.Doc_PaymentStatement_OpenFile);
                         documentController.SetSelectedEntityItem(document);
-                        var viewManager = documentController.ViewManager;
 
                         documentController.ViewDocument(Profile.DocumentStorage.GetFullDocument(document), false, document);
 

@@ -173,7 +173,6 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers
             var result = new List<DispatchViewModel>();
             var doc = new HtmlAgilityPack.HtmlDocument();
 
-            var consolidated = new ArmPartialConsignmentDocument();
             var acceptedList = new List<string>();
 
             try {

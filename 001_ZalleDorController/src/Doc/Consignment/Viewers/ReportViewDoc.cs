@@ -346,13 +346,8 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers
             var gu45s = Profile.GU45Storage.GetListDocuments(DateFrom, stnCode);
             var docs = Profile.DocumentStorage.GetDocumentList(DateFrom, DateTo, stnCode);
             var emptyDocs = Profile.DocumentStorage.GetDocumentListEmpty(DateFrom, DateTo, stnCode);
-            var gu46ListDoc = new List<LordaLia.CryptoDoc.Gu46.EGu46Base>();
-            var gu46ListDoc2 = new List<ZalleDor.Dom.GU46Converter>();
-            var list46 = new List<LordaLia.CryptoDoc.Gu46.Gu46Doc>();
             var gu46Docs = new List<LordaLia.CryptoDoc.Gu46.Gu46Doc_1_1>();
             var list46About = new List<LordaLia.CryptoDoc.Gu46.Gu46Doc_1_1>();
-            var list45 = new List<ZalleDor.Dom.GU45BriefInfo>();
-            var list45About = new List<ZalleDor.Dom.GU45BriefInfo>();
             var listReport = new List<ReportViewModel>();
             var listReport2 = new List<Report2ViewModel>();
             var listReport2ForEx = new List<Report2ViewModel>();
@@ -527,8 +522,6 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers
                         listReport2.Add(report2RowOut);
                         wagonIndex++;
                     }
-                    var arrivalDateStart = item.ConsignmentDocumentData.Content.CargoAcceptDate;
-                    var uncreditationDateStart = item.ConsignmentDocumentData.Content.UncrediationDate;      
                     try
                     {
                         // Empty runs that feed this loading are those accepted before the loaded
@@ -637,7 +630,6 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers
                                 if (gu46Doc2Tran != null && gu46Doc2Tran.Gu46DateProperty != null && System.DateTime.Parse(item.ConsignmentDocumentData.Content.UncrediationDate ?? DateTime.Now.ToString()).Date >= gu46Doc2Tran.Gu46DateProperty)
                                 {
                                     var reportRow46 = new ReportViewModel();
-                                    var reportRowGu462 = new ReportViewModel();
                                     var giveTakeSumProperty = gu46Doc2Tran.GiveTakeSumProperty;
                                     // A WagonCount that is not numeric throws here and ends this
                                     // block through the catch. A missing count becomes 0.

@@ -31,7 +31,6 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers.GU.Controls
 
         public void UpdateViewModel(ControlId id)
         {
-            StateViewerViewModel viewModel = ViewModel as StateViewerViewModel;
         }
 
         #region ControlsId

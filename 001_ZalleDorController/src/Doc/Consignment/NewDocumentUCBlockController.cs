@@ -326,8 +326,6 @@ namespace ZalleDor.Controller.Doc.Consignment
 
                     string fieldName = "";
                     string fieldAddress = "";
-                    string edrpou = "";
-                    string BranchNumber = "";
 
                     var choice = (View.Choice(ControlsDictionary.BlankKind) as Ref<BlankFamily>).Value.ToString();
                     // SMGS and CIM/SMGS blanks use the Russian name and address of the sender, all

@@ -30,7 +30,6 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
         {
             if (View.String(ControlsDictionary.TerminalFilia) != null)
             {
-                GeneralInformationViewModel ViewModel = this.ViewModel as GeneralInformationViewModel;
                 // Only the first reference entry for the code is used. If none is found, every
                 // terminal field keeps what the user typed, but the view model is still refreshed
                 // below.

@@ -146,8 +146,6 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
         /// </summary>
         private void SetIntrmdDate(ControlId id)
         {
-            var vm = ViewModel as GeneralInformationViewModel;
-
             var intDateStr = View.String(id);
             if (!string.IsNullOrEmpty(intDateStr))
             {

@@ -38,14 +38,12 @@ namespace ZalleDor.Controller.Nsi
         /// </summary>
         protected override ModalResult DoAsk(FDU92StatusInfo selectedValue)
         {
-            var storage = (Storage as IFDU92StatusStorage);
             ReloadData((Storage as IFDU92StatusStorage).GetNsiDataAsync());           
             return base.DoAsk(selectedValue);
         }
 
         protected override ModalResult DoAsk(string searchString)
         {
-            var storage = (Storage as IFDU92StatusStorage);
             ReloadData((Storage as IFDU92StatusStorage).GetNsiDataAsync());
             return base.DoAsk(searchString);
         }

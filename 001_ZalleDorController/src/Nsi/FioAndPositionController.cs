@@ -79,7 +79,6 @@ namespace ZalleDor.Controller.Nsi
         /// </summary>
         private void FIOController_DeletedItem(object sender, Util.EventArgs<object> e)
         {
-            string FIO = (e.Data as FioAndPositionView).Name;
             (this.Storage as IFioAndPositionsStorage).DeleteItem((e.Data as FioAndPositionView).Source.Id);
             this.UpdateSource();
         }

@@ -38,14 +38,12 @@ namespace ZalleDor.Controller.Nsi
         /// </summary>
         protected override ModalResult DoAsk(GU45StatusInfo selectedValue)
         {
-            var storage = (Storage as IGU45StatusStorage);
             ReloadData((Storage as IGU45StatusStorage).GetNsiDataAsync());           
             return base.DoAsk(selectedValue);
         }
 
         protected override ModalResult DoAsk(string searchString)
         {
-            var storage = (Storage as IGU45StatusStorage);
             ReloadData((Storage as IGU45StatusStorage).GetNsiDataAsync());
             return base.DoAsk(searchString);
         }

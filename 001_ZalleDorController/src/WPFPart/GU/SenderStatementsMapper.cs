@@ -29,7 +29,6 @@ namespace ZalleDor.Controller.WPFPart.GU
             // The warrant is shown as "№number від date"; with no warrant the field is empty.
             vm.ID_WARRANT_NUM = conDoc.WagonsWarrant != null ? string.Format("№{0} від {1}", conDoc.WagonsWarrant.Number, conDoc.WagonsWarrant.Date) : "";
             var stampCollection = conDoc.StampCollection ?? new System.Collections.Generic.List<LordaLia.WebOffice.Dom.Stamp>();
-            string station_work_code = conDoc.StationWorkKindInfo != null ? conDoc.StationWorkKindInfo.Code : null;
             var sc_cond_coll = conDoc.SpecialConditionCollection ?? new System.Collections.Generic.List<LordaLia.WebOffice.Dom.Nsi.SpecialCondition>();
 
             if( sc_cond_coll != null )

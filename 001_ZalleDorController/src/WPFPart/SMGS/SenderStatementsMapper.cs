@@ -34,7 +34,6 @@ namespace ZalleDor.Controller.WPFPart.SMGS
                 : "";
 
             var stamps = cons.StampCollection ?? new List<LordaLia.WebOffice.Dom.Stamp>();
-            var stationWorkCode = cons.StationWorkKindInfo?.Code;
             var specConds = cons.SpecialConditionCollection ?? new List<SpecialCondition>();
 
             // The null-coalesce above means this is always true; an absent collection simply adds

@@ -20,9 +20,6 @@ namespace ZalleDor.ViewModel.Viewers.GU.Controls
 
         public virtual void FillFromDocument(ArmConsignmentDocument doc)
         {
-            // This local instance is never used; the filled object is the current one.
-            CollapsibleSendViewerViewModel viewModel = new CollapsibleSendViewerViewModel();
-
             Consignment doc2 = doc.ConsignmentDocumentData.Content;
 
             // Cargos stays null when there is no first wagon or its cargos are null, so bindings

@@ -47,8 +47,6 @@ namespace ZalleDor.ViewModel.Viewers.GU.Controls
 
         public virtual void FillFromDocument(ArmConsignmentDocument doc)
         {
-            ConsigneeViewerViewModel viewModel = new ConsigneeViewerViewModel();
-
             Consignment doc2 = doc.ConsignmentDocumentData.Content;
 
             // Without a consignee every field stays null.

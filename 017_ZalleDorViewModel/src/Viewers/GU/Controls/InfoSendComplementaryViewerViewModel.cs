@@ -21,8 +21,6 @@ namespace ZalleDor.ViewModel.Viewers.GU.Controls
 
         public virtual void FillFromDocument(ArmConsignmentDocument doc)
         {
-            InfoSendComplementaryViewerViewModel viewModel = new InfoSendComplementaryViewerViewModel();
-
             Consignment doc2 = doc.ConsignmentDocumentData.Content;
 
             // Copied as is; either value may be null when the note lacks it.

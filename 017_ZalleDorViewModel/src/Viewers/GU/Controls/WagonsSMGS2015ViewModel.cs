@@ -207,7 +207,6 @@ namespace ZalleDor.ViewModel.Viewers.GU.Controls
             decimal _total = 0;
             foreach (Container container in containers)
             {
-                StringBuilder warnings = new StringBuilder();
                 if (container.DeparturePayments != null)
                 {
                     foreach (Payment payment in container.DeparturePayments)

@@ -27,8 +27,6 @@ namespace ZalleDor.ViewModel.Viewers.SMGS.Controls
         }
         public virtual void FillFromDocument(ArmConsignmentDocument doc)
         {
-            var vm = new CarriageLoadViewerViewModel();
-
             var consignment = doc.ConsignmentDocumentData.Content;
 
             LordaLia.WebOffice.Dom.Cargo cargo = null;

@@ -39,7 +39,6 @@ namespace ZalleDor.Storage.SQLite
             var deleteTimer = Stopwatch.StartNew();
             DeleteOldVisualForms();
             deleteTimer.Stop();
-            var elapsedTime = deleteTimer.ElapsedMilliseconds;
         }
 
         /// <summary>

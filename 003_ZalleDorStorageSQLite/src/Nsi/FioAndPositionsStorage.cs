@@ -33,11 +33,10 @@ namespace ZalleDor.Storage.SQLite.Nsi
         /// </summary>
         public void AlterFioAndPositionsTable()
         {
-            // Flags for whether Email, Fax and Tel exist; each missing column is added separately,
-            // so a partly upgraded table is completed.
-            bool fl1 = false;
-            bool fl2 = false;
-            bool fl3 = false;
+            // Each missing column is added separately, so a partly upgraded table is completed.
+            bool hasEmail = false;
+            bool hasFax = false;
+            bool hasTel = false;
             
             using (var command = SQLiteReaderExt.GetCommand(GetConnection()))
             {
@@ -47,26 +46,26 @@ namespace ZalleDor.Storage.SQLite.Nsi
                 {
                     while (r.Read())
                     {
-                        if (!fl1 || !fl2 || !fl3)
+                        if (!hasEmail || !hasFax || !hasTel)
                         {
                             var name = r.TryGetString("name");
-                            if (name == "Email") { fl1 = true; }
-                            if (name == "Fax") { fl2 = true; }
-                            if (name == "Tel") { fl3 = true; }
+                            if (name == "Email") { hasEmail = true; }
+                            if (name == "Fax") { hasFax = true; }
+                            if (name == "Tel") { hasTel = true; }
                         }                            
                     }
                 }
-                if (!fl1)
+                if (!hasEmail)
                 {
                     command.CommandText = "ALTER TABLE [FioAndPositions] ADD [Email] VARCHAR(64)";
                     command.ExecuteNonQuery();
                 }
-                if (!fl2)
+                if (!hasFax)
                 {
                     command.CommandText = "ALTER TABLE [FioAndPositions] ADD [Fax] VARCHAR(64)";
                     command.ExecuteNonQuery();
                 }
-                if (!fl3)
+                if (!hasTel)
                 {
                     command.CommandText = "ALTER TABLE [FioAndPositions] ADD [Tel] VARCHAR(64)";
                     command.ExecuteNonQuery();

@@ -30,26 +30,26 @@ namespace ZalleDor.Controller.Register
 		{
 			// Template states are left out of the state list, which is ordered by Code.
 			var states = ZalleDor.Dom.Nsi.ArmDocumentStates.All.Where(x => !x.Identifier.Contains("Template")).OrderBy(x => x.Code);
-			var pramStates = ZalleDor.Dom.Nsi.ArmDocumentStates.Registering;
+			var registering = ZalleDor.Dom.Nsi.ArmDocumentStates.Registering;
 			// Copies are renamed for the search form, so the names on the shared state objects
 			// stay unchanged.
-			var pramsearch1 = Copy(pramStates);
-			var delivered = Copy(ZalleDor.Dom.Nsi.ArmDocumentStates.Accepted);
-			delivered.Name = "Прийнято до перевезення";
-			pramsearch1.Name = "Створено";
+			var created = Copy(registering);
+			var accepted = Copy(ZalleDor.Dom.Nsi.ArmDocumentStates.Accepted);
+			accepted.Name = "Прийнято до перевезення";
+			created.Name = "Створено";
 
-			var pramsearch2 = Copy(ZalleDor.Dom.Nsi.ArmDocumentStates.RecievedStateName);
-			pramsearch2.Name = "Доставлено";
+			var delivered = Copy(ZalleDor.Dom.Nsi.ArmDocumentStates.RecievedStateName);
+			delivered.Name = "Доставлено";
 
 
-			var pramsearch4 = Copy(ZalleDor.Dom.Nsi.ArmDocumentStates.Uncredited);
-			pramsearch4.Name = "Розкредитовано";
+			var uncredited = Copy(ZalleDor.Dom.Nsi.ArmDocumentStates.Uncredited);
+			uncredited.Name = "Розкредитовано";
 
 
 
 			// The order of this array is the order the user sees: created, accepted, delivered,
 			// uncredited.
-			var pramsearch = new[] { pramsearch1, delivered, pramsearch2, pramsearch4 };
+			var operationStates = new[] { created, accepted, delivered, uncredited };
 
 			var blanks = ZalleDor.Dom.Nsi.ArmBlankKinds.All;
 			var lsKinds = ZalleDor.Dom.Nsi.ArmLSKindInfos.All;
@@ -60,7 +60,7 @@ namespace ZalleDor.Controller.Register
 
 			// The register is reloaded only when the search is confirmed; cancelling keeps the
 			// current rows.
-			if (SearchCtrl.Ask(states, pramsearch, blanks, lsKinds, this.Settings.SenderRegisterSearchInfo, wagonPropertyDomain) == ModalResult.Ok) ForceUpdate();
+			if (SearchCtrl.Ask(states, operationStates, blanks, lsKinds, this.Settings.SenderRegisterSearchInfo, wagonPropertyDomain) == ModalResult.Ok) ForceUpdate();
 		}
 
 		protected IDocumentViewerView GetViewerView(ZalleDor.Dom.ArmConsignmentDocument doc, bool showInPiRegister)

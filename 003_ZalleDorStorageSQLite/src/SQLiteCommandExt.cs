@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Data.SQLite;
 
 namespace ZalleDor.Storage.SQLite
@@ -9,10 +10,13 @@ namespace ZalleDor.Storage.SQLite
 
         public static void SetString(this SQLiteCommand command, string name, string value)
         {
-            // null becomes the bare keyword NULL. Any other value is wrapped in single quotes,
-            // with inner quotes doubled: O'Brien becomes 'O''Brien'.
-            string p = (value == null) ? NullValue : "'" + SqliteQuoteString(value) + "'";
-            command.CommandText = command.CommandText.Replace(name, p);
+            // The value is bound as a text parameter, so it never becomes part of the SQL and a
+            // later setter cannot find another parameter's name inside it. null binds NULL.
+            object p = (object)value ?? DBNull.Value;
+            if (command.Parameters.Contains(name))
+                command.Parameters[name].Value = p;
+            else
+                command.Parameters.Add(name, DbType.String).Value = p;
         }
 
         public static void SetMaybeInt32(this SQLiteCommand command, string name, Int32? value)

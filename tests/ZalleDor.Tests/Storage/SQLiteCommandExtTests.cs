@@ -25,5 +25,25 @@ namespace ZalleDor.Tests.Storage
                 }
             }
         }
+
+        [Fact]
+        public void AStringHoldingAnotherParametersNameIsStoredAsTyped()
+        {
+            using (var connection = new SQLiteConnection("Data Source=:memory:"))
+            {
+                connection.Open();
+                using (var command = connection.CreateCommand())
+                {
+                    command.CommandText = "CREATE TABLE [Officials] ([short_name] TEXT, [post] TEXT)";
+                    command.ExecuteNonQuery();
+                    command.CommandText = "INSERT INTO [Officials] ([short_name], [post]) VALUES (@shortName, @post)";
+                    command.SetString("@shortName", "O'Brien @post");
+                    command.SetString("@post", "Head");
+                    command.ExecuteNonQuery();
+                    command.CommandText = "SELECT [short_name] || '|' || [post] FROM [Officials]";
+                    Assert.Equal("O'Brien @post|Head", command.ExecuteScalar());
+                }
+            }
+        }
     }
 }

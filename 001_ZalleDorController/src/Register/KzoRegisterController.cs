@@ -334,6 +334,8 @@ namespace ZalleDor.Controller.Register
 
         protected override void DoView()
         {
+            if (SelectedEntityItem == null)
+                return;
             if (PDFViewer == null)
                 PDFViewer = ViewManager.PDFViewer(DocumentViewType.KzoPdf);
 

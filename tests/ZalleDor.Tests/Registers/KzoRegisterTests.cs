@@ -57,6 +57,21 @@ namespace ZalleDor.Tests.Registers
         }
 
         [Fact]
+        public void ViewWithNoTelegramSelectedOpensNothing()
+        {
+            using (var host = new RegisterHost())
+            {
+                var controller = new KzoRegisterController(host, null);
+                var view = host.Views.KzoRegisterView();
+                controller.RegisterView = view;
+                host.Select(MainWindowInterfaceType.KzoRegister, view, 0);
+
+                ((IDocumentRegisterActions)view).View.Emit(this, EventArgs.Empty);
+                Assert.Empty(((Control)view).Parent.Controls.OfType<PDFViewerBase>());
+            }
+        }
+
+        [Fact]
         public void EachChangeIsListedUnderItsOwnTelegram()
         {
             using (var host = new RegisterHost())

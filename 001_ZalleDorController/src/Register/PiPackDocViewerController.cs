@@ -228,7 +228,7 @@ namespace ZalleDor.Controller.Register
                 View.DialogView.SetFlag(ContainerRB, true);
                 View.DialogView.SetReadonly(WagonRB, true);
                 View.DialogView.SetString(ContainerNumber, data.ContainerNumber);
-                View.DialogView.SetString(ContainerCategory, data.ContainerNumber);
+                View.DialogView.SetString(ContainerCategory, data.ContainerCategory);
                 View.DialogView.SetString(ContainerTypesize, data.ContainerTypesize);
                 View.DialogView.SetString(ContainerSizeType, data.ContainerSizeType);
                 View.DialogView.SetString(ContainerSize, data.ContainerSize);

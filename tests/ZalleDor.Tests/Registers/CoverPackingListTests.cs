@@ -103,6 +103,36 @@ namespace ZalleDor.Tests.Registers
         }
 
         [Fact]
+        public void ASentPackingListShowsItsContainerNumberAndCategoryInTheViewer()
+        {
+            SynchronizationContext.SetSynchronizationContext(new SynchronizationContext());
+            using (var host = new RegisterHost())
+            {
+                IDocumentEditorView cover = null;
+                IDocumentViewerView viewer = null;
+                host.ViewMembers["NewCoverDocument"] = a => cover = host.Views.NewCoverDocument((bool)a[0], (bool)a[1]);
+                host.ViewMembers["PiPackDocView"] = a => viewer = host.Views.PiPackDocView((bool)a[0]);
+                var pdf = File.ReadAllBytes(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../018_ZalleDor/Help.pdf"));
+                host.Storage.CoversStorage.Save("6001", new CoverMetadata { Name = "PL-6001", Description = "PL-6001", RegistrationNumber = "PL-6001", Type = new CoverDocTypeInfo { Code = "320" }, BlankType = 0, Revision = 1, ValidFrom = new DateTime(2026, 12, 1), ValidTo = new DateTime(2026, 12, 31) }, new MemoryStream(pdf), null);
+                // The packing list went to the hub in a package that is no longer a draft (status 2).
+                var packDoc = new PiPackDocBriefInfo { WosId = "9001", CoverId = "6001", Version = "1", Status = 1, Data = new PiPackDocBriefInfo.PackDocData { Name = "Пакувальний лист", ContainerNumber = "UKRU1234565", ContainerCategory = "Власний" } };
+                packDoc.UpdateXmlData();
+                host.Storage.PIStorage.SavePiEDoc(packDoc);
+                host.Storage.PIStorage.SavePiPackage(new PiPackageBriefInfo { WosId = "7001", Data = new PiPackageInfo { Header = new PiPackageHeader { Id = "7001" }, Status = 2 } });
+                host.Storage.PIStorage.SavePiPackageToEData(new PiPackageToEDocBriefInfo { Data = new PiPackageToEDataInfo { PiPackageToEDataId = "8001", PiPackageId = "7001", EDataId = "9001", EDataVersion = "1" } });
+                var view = host.Views.CoversRegisterView();
+                new CoversRegisterController(host, new NsiController(host)).RegisterView = view;
+                host.Select(MainWindowInterfaceType.CoversRegister, view, 0);
+
+                view.View.Emit(this, EventArgs.Empty);
+                ((Button)cover.DialogView.GetControlByID(ControlId.Intern("ID_PI_EDIT_VIEW_BTN"))).PerformClick();
+
+                Assert.Equal("UKRU1234565", viewer.DialogView.String(ControlId.Intern("ID_CONTAINER_NUMBER")));
+                Assert.Equal("Власний", viewer.DialogView.String(ControlId.Intern("ID_CONTAINER_CATEGORY")));
+            }
+        }
+
+        [Fact]
         public void DeletingCheckedCoversHidesTheOneANoteRefersToAndDeletesTheOther()
         {
             SynchronizationContext.SetSynchronizationContext(new SynchronizationContext());

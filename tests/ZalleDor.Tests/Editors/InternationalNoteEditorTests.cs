@@ -679,6 +679,25 @@ namespace ZalleDor.Tests.Editors
         }
 
         [Fact]
+        public void TwoWagonsOfOneValidNumberAreReportedOnTheSave()
+        {
+            var doc = Note(ZalleDor.Dom.Nsi.ArmBlankKinds.Gu);
+            doc.ConsignmentDocumentData.Content.LoadingStructure.Wagons = new List<Wagon>
+            {
+                new Wagon { Number = "52345675", Cargos = new List<Cargo> { new Cargo() } },
+                new Wagon { Number = "52345675", Cargos = new List<Cargo> { new Cargo() } },
+            };
+            using (var window = new Form())
+            {
+                // The GU group editor's wagons, checked as the editor checks them on the save.
+                var table = Shown(new ZalleDor.Controller.Doc.Consignment.Editors.Controls.TableWagonForRouteGroupController(this, new NsiController(this), BlankFamily.GU),
+                    new ZalleDor.UI.Controls.Consignment.Editors.TabControlsWithEditorViewers<ZalleDor.UI.Controls.Consignment.Editors.GU.Group>(1), doc, window);
+
+                Assert.Contains(table.GetLogicalErrors(), x => x.Description.Contains("Дублювання номеру вагону"));
+            }
+        }
+
+        [Fact]
         public void ARowOfTheNewRowLineWhoseEditChangedNothingIsTakenBackWhenLeft()
         {
             var doc = Note(ZalleDor.Dom.Nsi.ArmBlankKinds.Smgs2015);

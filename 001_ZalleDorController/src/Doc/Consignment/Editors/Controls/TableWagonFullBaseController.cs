@@ -307,9 +307,9 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.Controls {
             const int cpd = 10;
 			var res= base.GetLogicError(SelectedViewItem);
 
-			if (res.Where(x => x.PropertyName == "Number").Count() > 0) {
-				// A duplicate is reported only when the base rules already raised an error on the
-				// number, and only if the number appears in more than one row.
+			if (res.Where(x => x.PropertyName == "Number").Count() == 0 && !string.IsNullOrEmpty(SelectedViewItem.Number)) {
+				// A duplicate is reported only for a number given and accepted by the base rules,
+				// and only if the number appears in more than one row.
 				if(Data.Where(x => x.Number == SelectedViewItem.Number).Count() > 1) {
 					res.Add(new MessageTable { PropertyName = "Number", Description = "Дублювання номеру вагону", Level = LevelError.Error, Priority = MessagePriority.High });
 				}

@@ -362,7 +362,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
 			}
 
 			//проверка на дублирование вагона
-			if (mssTableList.Where(x => x.PropertyName == "Number").Count() > 0)
+			if (mssTableList.Where(x => x.PropertyName == "Number").Count() == 0 && !string.IsNullOrEmpty(SelectedViewItem.Number))
 			{
 				// Counts the selected row itself, so more than one match means another wagon
 				// shares the number.

@@ -424,6 +424,22 @@ namespace ZalleDor.Tests.Registers
         }
 
         [Fact]
+        public void ViewShowsAContainerNoteWithATransloadingWagonAndNoContainers()
+        {
+            using (var host = new RegisterHost())
+            {
+                // An SMGS container note with a transloading wagon but no containers list: its wagon shown.
+                var note = Note("контейнер");
+                var content = note.ConsignmentDocumentData.Content;
+                content.BlankInfo = ArmBlankKinds.Smgs2015;
+                content.LoadingStructure.LSKindInfo = ArmLSKindInfos.All.First(x => x.Identifier == "Container");
+                content.LoadingStructure.ContainerRouteHistory = new List<LordaLia.WebOffice.Dom.Wagon> { new LordaLia.WebOffice.Dom.Wagon { Number = "63456784" } };
+
+                Assert.Contains("52345678", Texts(ViewNote(host, note)));
+            }
+        }
+
+        [Fact]
         public void TheMainWindowClosesCleanlyAfterANoteWasViewed()
         {
             using (var host = new RegisterHost())

@@ -186,7 +186,8 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers.GU.Controls
 
 	    /// <summary>
 	    /// Matches wagons to containers by position: the wagon at index n is compared with
-	    /// Containers[n]. Wagons past the end of the containers list get no note. A match
+	    /// Containers[n]. Wagons past the end of the containers list, or all wagons when the
+	    /// document has no containers list, get no note. A match
 	    /// marks the wagon as supplied in place of the container's CarriageNumber.
 	    /// </summary>
 	    private void SetOverloadNote(List<WagonCimSmgs2019ViewModel> wagons, ArmConsignmentDocument doc)
@@ -196,7 +197,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers.GU.Controls
             if (doc == null) return;
             foreach (WagonCimSmgs2019ViewModel wagon in wagons)
 	        {
-	            if (count >= doc.ConsignmentDocumentData.Content.LoadingStructure.Containers.Count) break;
+	            if (count >= (doc.ConsignmentDocumentData.Content.LoadingStructure.Containers?.Count ?? 0)) break;
 	            if (wagon.Number == doc.ConsignmentDocumentData.Content.LoadingStructure.Containers[count].CarriageNumberReload)
 	            {
                     StringBuilder builderOverload = new StringBuilder();

@@ -563,5 +563,24 @@ namespace ZalleDor.Tests.Registers
                 Assert.Equal(new[] { "ЦIМ", "ЦIМ/СМГС" }, offered("801004"));
             }
         }
+
+        [Fact]
+        public void TheDestinationAdministrationKeepsItsNameWhenTheStationPickerIsClosed()
+        {
+            using (var host = new RegisterHost())
+            {
+                // Львів with Адм. 51 typed beside it and Адм. кінцевого призначення 21; then the
+                // destination station's picker opened and closed (Скасувати).
+                var block = NewNoteBlock(host);
+                Type(block, ControlsDictionary.StnFromCode, "320001");
+                Type(block, ControlsDictionary.StnToCode, "372002");
+                Type(block, ControlsDictionary.AdminToCode, "51");
+                Type(block, ControlsDictionary.AdminToEndCode, "21");
+                host.Press("Скасувати");
+                typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(block.GetControlByID(ControlsDictionary.StnToBtn), new object[] { EventArgs.Empty });
+
+                Assert.Equal(host.Storage.NsiStorage.RailwayAdmin.ByCode("51").First().Rus, block.String(ControlsDictionary.AdminToName));
+            }
+        }
     }
 }

@@ -67,10 +67,9 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
 
             if (selected2 != null)
             {
-                // This overwrites the admin name that SetRailwayAdmin just wrote with the Rus name
-                // from storage. When AdminToEndCode is filled, the name comes from that record
-                // instead of the to-station admin.
-                View.SetString(ControlsDictionary.AdminToName, selected2.Rus);
+                // The name is the Rus name of the admin code beside it, picked or typed, even when
+                // the country comes from AdminToEndCode.
+                View.SetString(ControlsDictionary.AdminToName, Profile.NsiStorage.RailwayAdmin.ByCode(View.String(ControlsDictionary.AdminToCode)).FirstOrDefault()?.Rus);
                 View.SetString(ControlsDictionary.DestinationCountryCode, selected2.CountryId.ToString());
                 View.SetString(ControlsDictionary.DestinationCountryName, selected2.Country);
             }

@@ -805,6 +805,8 @@ namespace ZalleDor.Controller.Register
 
         protected override void DoView()
         {
+            if (SelectedEntityItem == null)
+                return;
             // The displayed type text is resolved to the enum the same way as for export.
             var type = DocumentTypesList.DocumentTypes.Where(x => x.value == SelectedEntityItem.DocumentType).FirstOrDefault();
             DocumentTypes doc = (DocumentTypes)Enum.Parse(typeof(DocumentTypes), type.name);

@@ -203,6 +203,7 @@ namespace ZalleDor.Controller.Register
     /// </summary>
     protected override void DoView()
     {
+      if (SelectedEntityItem == null) return;
       SetAsReadedDoc(SelectedEntityItem, true);
     }
 

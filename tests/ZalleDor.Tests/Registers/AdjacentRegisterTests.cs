@@ -104,6 +104,20 @@ namespace ZalleDor.Tests.Registers
         }
 
         [Fact]
+        public void ViewWithNoDocumentFoundDoesNothing()
+        {
+            using (var host = new RegisterHost())
+            {
+                var view = host.Views.AdjacentRegisterView();
+                new AdjacentRegisterController(host, new NsiController(host)).RegisterView = view;
+                host.Select(MainWindowInterfaceType.AdjacentRegister, view, 0);
+
+                ((IDocumentRegisterActions)view).View.Emit(this, EventArgs.Empty);
+                Assert.Equal(0, view.RowsCount);
+            }
+        }
+
+        [Fact]
         public void FoundCoversOpenOneAfterAnotherInTheRegister()
         {
             using (var host = new RegisterHost())

@@ -41,5 +41,20 @@ namespace ZalleDor.Tests.Registers
                 Assert.EndsWith(".txt", offered());
             }
         }
+
+        [Fact]
+        public void ViewWithNoNoteSelectedDoesNothing()
+        {
+            using (var host = new RegisterHost())
+            {
+                var controller = new PelnevanNoteRegisterController(host, null);
+                var view = host.Views.PelnevanNoteRegisterView();
+                controller.RegisterView = view;
+                host.Select(MainWindowInterfaceType.PelnevanNoteRegister, view, 0);
+
+                ((IDocumentRegisterActions)view).View.Emit(this, EventArgs.Empty);
+                Assert.Equal(0, view.RowsCount);
+            }
+        }
     }
 }

@@ -46,9 +46,10 @@ namespace ZalleDor.Tests.Registers
                     {
                         host.Select(MainWindowInterfaceType.InformServicesRegister, view, row);
                         ((IDocumentRegisterActions)view).View.Emit(this, EventArgs.Empty);
+                        // Each opener is waited for, so the two cannot note their files out of order.
+                        for (var wait = 0; wait < 50 && (!File.Exists(opened) || File.ReadAllLines(opened).Length < row + 1); wait++)
+                            Thread.Sleep(100);
                     }
-                    for (var wait = 0; wait < 50 && (!File.Exists(opened) || File.ReadAllLines(opened).Length < 2); wait++)
-                        Thread.Sleep(100);
                     Assert.Equal(bodies.Take(2), File.ReadAllLines(opened).Select(File.ReadAllText));
                     Assert.All(docs.GetDocuments().Where(d => d.ServerId < 1005), d => Assert.Equal(1, d.IsReaded));
 

@@ -344,9 +344,8 @@ namespace ZalleDor.Controller.Register
             // Its close button hides it over the list again.
             PDFViewer.EnableCloseBtn = true;
 
-            // Если есть выделенная строка, то в журнал запишется ее ID
-            if (SelectedEntityItem != null)
-                Util.Logger.Instance.Log(Util.Logger.MessageType.Debug, string.Format("Opening Kzo for viewing Id={0}", SelectedEntityItem.Id));
+            // В журнал запишется ID выделенной строки
+            Util.Logger.Instance.Log(Util.Logger.MessageType.Debug, string.Format("Opening Kzo for viewing Id={0}", SelectedEntityItem.Id));
 
             // Помечаем как прочитанный
             SetAsReadedDoc(SelectedEntityItem, true);

@@ -447,6 +447,7 @@ namespace ZalleDor.ViewModel.DataView
                 Code = string.IsNullOrEmpty(wagon.UseAsCode) ? "0" : wagon.UseAsCode,
                 Name = string.IsNullOrEmpty(wagon.UseAsName) ? "под груз" : wagon.UseAsName
             };
+            basewagon.RailwayAdministration = RailwayAdministrationOf(wagon);
             // An empty kind code drops the whole RollingStockInfo. An empty kind name is stored as
             // null.
             basewagon.RollingStock.RollingStockInfo = string.IsNullOrEmpty(wagon.WagonKindCode) ? null : new RollingStockInfo()

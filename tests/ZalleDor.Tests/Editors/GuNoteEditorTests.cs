@@ -132,6 +132,15 @@ namespace ZalleDor.Tests.Editors
         }
 
         [Fact]
+        public void TheWagonsModelGivesBackTheTypedAdministration()
+        {
+            // The wagons model's own conversion back to wagons, without a note kind's converter.
+            var model = new WagonsBaseViewModelEdit { Wagons = new List<ZalleDor.ViewModel.DataView.WagonBaseViewModelEdit> { new ZalleDor.ViewModel.DataView.WagonBaseViewModelEdit { Number = "52345675", RailwayAdministrationCode = "21", RailwayAdministrationName = "БЧ" } } };
+            var administration = model.GetActualWagons().Single().RailwayAdministration;
+            Assert.Equal(new[] { "21", "БЧ" }, new[] { administration?.Code, administration?.Name });
+        }
+
+        [Fact]
         public void TheGuContainerWagonNotesOfferAndKeepTheGuTankState()
         {
             using (var host = new RegisterHost())

@@ -9,16 +9,14 @@ namespace ZalleDor.WPF.UI.SMGS.Views
         {
             InitializeComponent();
 
-            // DataContext is assigned only when an owner is passed. With a null insuranceInfo, the
-            // data context is left as it is.
             if (owner != null)
             {
                 Owner = owner;
-
-                if (insuranceInfo != null) 
-                DataContext = insuranceInfo;
-
             }
+
+            // With a null insuranceInfo, the data context is left as it is.
+            if (insuranceInfo != null) 
+                DataContext = insuranceInfo;
 
         }
 

@@ -403,11 +403,15 @@ namespace ZalleDor.Controller.Auxillary
 							throw new UnsupportedViewException(doc.ConsignmentDocumentData.Content.BlankInfo,
 													   doc.ConsignmentDocumentData.Content.LoadingStructure.LSKindInfo);
 					}
-				// In this method blank "76" always throws, even for load kind "11", which
-				// SelectView maps to EmptyCarReceipt.
 				case "76"://ввозимый пустой контейнер
-					throw new UnsupportedViewException(doc.ConsignmentDocumentData.Content.BlankInfo,
+					switch (loadKindTypeCode)
+					{
+						case "11"://одиночная
+							return viewManager(DocumentViewType.EmptyCarReceipt);
+						default:
+							throw new UnsupportedViewException(doc.ConsignmentDocumentData.Content.BlankInfo,
 													   doc.ConsignmentDocumentData.Content.LoadingStructure.LSKindInfo);
+					}
 				case "90"://квитанция
 					switch (loadKindTypeCode)
 					{

@@ -93,6 +93,12 @@ namespace ZalleDor.Tests.Viewers
         }
 
         [Fact]
+        public void AnEmptyContainerBlankOpensTheEmptyCarReceipt()
+        {
+            Assert.Equal(DocumentViewType.EmptyCarReceipt, ViewSelector.Select(x => x, Note("76", "11")));
+        }
+
+        [Fact]
         public void AKindTheFormHasNoPageForIsRefused()
         {
             Assert.Throws<UnsupportedViewException>(() => ViewSelector.SelectView(x => x, Note("95", "12")));

@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using DocumentFormat.OpenXml.Packaging;
+using Gu46 = LordaLia.CryptoDoc.Gu46;
 using LordaLia.WebOffice.Dom;
 using LordaLia.WebOffice.Dom.Core;
 using LordaLia.WebOffice.Dom.Nsi;
@@ -82,6 +83,43 @@ namespace ZalleDor.Tests.Registers
                         Assert.DoesNotContain("АБ100003", sheet);
                         Assert.Contains("61234567", sheet);
                     }
+                }
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
+        public void AOneSideActOfTheStationIsReported()
+        {
+            var culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("uk-UA");
+            try
+            {
+                using (var host = new RegisterHost())
+                {
+                    host.Profile.Settings.UI.UserPlaceForProfile = host.Folder;
+                    host.Storage.DocumentStorage.SaveDocument(AcceptedNote("АБ100005", "02.12.2026 10:00:00", "320001", "400007", "52345678"), null);
+                    // An act the railway signed alone, as the hub sends it: the approving act inside,
+                    // charging 150.00 for the note's wagon.
+                    var act = new Gu46.Gu46Doc_1_1 { Num = "4607", Gu46Date = "01.12.2026", EsrMount = "320001", Payer = new Gu46.Payer { Code = "" }, Org = new Gu46.Org(),
+                        Wagons = new[] { new Gu46.Wagon { WagonNum = "52345678", UsingSum = "150.00" } } };
+                    var body = new Gu46.EGu46_1_1 { Data = new Gu46.OneSideData_1_1 { ApprovingEGu46 = new Gu46.EGu46_1_1 { Data = new Gu46.ApprovingData_1_1 { Gu46 = act } } } };
+                    var converter = new GU46Converter("W-4607", 1UL, 1, "2026-12-10T10:00:00Z", null);
+                    body.Data.Process(body, converter);
+                    host.Storage.GU46Storage.SaveGU46Document(converter.Document, new GU46Info { WosId = "W-4607", Revision = "1", State = "1", StateDate = "2026-12-10T10:00:00Z", Body = body });
+                    IDocumentViewerView view = null;
+                    host.ViewMembers["ReportView"] = a => view = host.Views.ReportView();
+
+                    new ReportViewDoc(host).ViewDoc("320001", new DateTime(2026, 12, 1), new DateTime(2026, 12, 13));
+                    var path = Path.Combine(host.Folder, "report.xlsx");
+                    host.AnswerFileDialog(path);
+                    view.ExportInfo.Emit(this, EventArgs.Empty);
+
+                    using (var book = SpreadsheetDocument.Open(path, false))
+                        Assert.Contains("150.00", string.Concat(book.WorkbookPart.WorksheetParts.Select(x => x.Worksheet.InnerText)));
                 }
             }
             finally

@@ -289,9 +289,9 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers
         }
 
         /// <summary>
-        /// Extracts the GU-46 body from each stored act. Agreed acts take it from their approving
-        /// part. A null is added when no body is found, so callers must skip null entries.
-        /// Documents of another body type add nothing.
+        /// Extracts the GU-46 body from each stored act. Agreed and one-side acts take it from
+        /// their approving part. A null is added when no body is found, so callers must skip
+        /// null entries. Documents of another body type add nothing.
         /// </summary>
         private List<LordaLia.CryptoDoc.Gu46.Gu46Doc_1_1> ConvertGu46(List<ZalleDor.Dom.GU46BriefInfo> list)
         {
@@ -314,7 +314,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Viewers
                     }
                     else if (bodyDoc.Data is LordaLia.CryptoDoc.Gu46.OneSideData_1_1 oneSideGu46Data_1_1)
                     {
-                        var approvingBodyDoc = bodyDoc.Data as LordaLia.CryptoDoc.Gu46.ApprovingData_1_1;
+                        var approvingBodyDoc = oneSideGu46Data_1_1.ApprovingEGu46.Data as LordaLia.CryptoDoc.Gu46.ApprovingData_1_1;
                         var gu46_1_1 = approvingBodyDoc != null && approvingBodyDoc.Gu46 != null ? approvingBodyDoc.Gu46 : null;
                         result.Add(gu46_1_1);
                     }

@@ -486,6 +486,28 @@ namespace ZalleDor.Tests.Editors
         }
 
         [Fact]
+        public void TheInsurerOfADangerousCargoKeepsItsCodeWhenTheNoteIsSaved()
+        {
+            var doc = Note(ZalleDor.Dom.Nsi.ArmBlankKinds.Cim);
+            doc.ConsignmentDocumentData.Content.LoadingStructure.Wagons[0].Cargos[0].Danger = new LordaLia.WebOffice.Dom.Danger
+            {
+                Class_ = "3", UNCode = "1203", InsuranceContractNumber = "С-17", InsuranceCompany = new InsuranceCompany { Code = "12", Name = "СК Гарант" }
+            };
+            using (var window = new Form())
+            {
+                var view = new ZalleDor.UI.Controls.Consignment.Editors.TabControlsWithEditorViewers<ZalleDor.UI.Controls.Consignment.Editors.CIM.Wagon>(0);
+                window.Controls.Add(view);
+                window.Show();
+                var block = new DangerInsuranceController(this, new NsiController(this));
+                block.View = view;
+                block.ViewModel = block.CreateViewModelFromDocument(doc);
+                block.UpdateViewModel();
+                block.ViewModel.ToDocument(doc);
+            }
+            Assert.Equal("12", doc.ConsignmentDocumentData.Content.LoadingStructure.Wagons[0].Cargos[0].Danger.InsuranceCompany.Code);
+        }
+
+        [Fact]
         public void TheCimCarriersStatusChosenIsStoredAndShownAgain()
         {
             var doc = Note(ZalleDor.Dom.Nsi.ArmBlankKinds.Cim);

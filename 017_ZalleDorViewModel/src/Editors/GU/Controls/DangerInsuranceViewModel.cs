@@ -177,9 +177,8 @@ namespace ZalleDor.ViewModel.Editors.GU.Controls
         {
             if (viewModel == null)
                 return null;
-            // Every stored insurance company gets this code; the code read in FromDanger is not
-            // written back.
-            var insuranceComapanyCode = "99";
+            // The insurer keeps its own code: the one read in FromDanger or set by the editor.
+            var insuranceComapanyCode = viewModel.InsuranceCompanyCode;
             var model = new Danger()
             {
                 InsuranceContractNumber = !string.IsNullOrEmpty(viewModel.InsuranceContractNumber) ? viewModel.InsuranceContractNumber : null,

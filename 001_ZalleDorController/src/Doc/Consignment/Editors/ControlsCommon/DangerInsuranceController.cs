@@ -168,7 +168,9 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
         public override void UpdateViewModel()
         {
             DangerInsuranceViewModel vmodel = ViewModel as DangerInsuranceViewModel;
-            var companyCode = "99"; 
+            // The code of the company named in the field, from the insurers' reference book; a
+            // name the book lacks keeps the code the note came with.
+            var companyCode = (Insurances.FirstOrDefault(x => x.Key == View.String(InsuranceCompany))?.Value as InsuranceBriefInfo)?.Code.ToString() ?? vmodel.InsuranceCompanyCode;
             vmodel.InsuranceContractNumber = View.String(InsuranceContractNumber);
             vmodel.DangerUNCode = View.String(DangerUNCode);
             vmodel.EmergencyCardNumber = View.String(EmergencyCardNumber);

@@ -181,6 +181,38 @@ namespace ZalleDor.Tests.Editors
         }
 
         [Fact]
+        public void TheInsurerChosenInTheDangerDialogIsSavedWithItsCode()
+        {
+            using (var host = new RegisterHost())
+            {
+                using (var db = new System.Data.SQLite.SQLiteConnection("Data Source=" + System.IO.Path.Combine(host.Folder, "nsi.db3")))
+                {
+                    db.Open();
+                    new System.Data.SQLite.SQLiteCommand("INSERT INTO [insur] ([KOD], [NAME], [SHORTNAME], [ADDRESS]) VALUES (12, 'СК Гарант', 'Гарант', 'Київ'), (14, 'СК Захист', 'Захист', 'Львів')", db).ExecuteNonQuery();
+                }
+                // Небезпечний вантаж of a new cargo row in the GU sectional cargo table.
+                var danger = new ZalleDor.Controller.Doc.Consignment.Editors.Dialog.DangerEditModalController(host, new NsiController(host), true);
+                danger.InitSource(null);
+                var dialog = new Timer { Interval = 300 };
+                dialog.Tick += (s, e) =>
+                {
+                    var form = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Modal);
+                    if (form == null)
+                        return;
+                    dialog.Stop();
+                    RegisterHost.All(form).Single(x => (string)x.Tag == "ID_CARGO_OON_ID").Text = "1203";
+                    var insurer = RegisterHost.All(form).OfType<ComboBox>().Single(x => (string)x.Tag == "ID_CARGO_INSUR");
+                    insurer.SelectedIndex = insurer.FindStringExact("СК Захист");
+                    host.Press("Гаразд");
+                };
+                dialog.Start();
+                danger.ShowDialog();
+
+                Assert.Equal("14", danger.DangerInsuranceInfo.InsuranceCompanyCode);
+            }
+        }
+
+        [Fact]
         public void TheSealsDialogOffersNoEmptyList()
         {
             using (var host = new RegisterHost())

@@ -320,6 +320,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.Dialog
             view.ViewShown += SealsEditView_ViewShown;
             view.ButtonClicked += btnOKZPP.ToControl(HandlerOKBtnClick);
             view.InitComboBox(DangerPackingGroup, PackingGroupsData);
+            view.InitComboBox(InsuranceCompany, Insurances);
             // A UN code is four characters, matching the padding done on loss of focus.
             view.InitTextBox(DangerUNCode, 4, true);
             view.InitTextBox(DangerName, 550);
@@ -705,6 +706,9 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.Dialog
                 dangerInsurance.IsCardAdded = View.Flag(CrashCardAdded);
                 dangerInsurance.DangerCode = View.String(DangerCode);
                 dangerInsurance.InsuranceCompanyName = View.String(InsuranceCompany);
+                // The chosen company's code from the insurers' reference book; a name the book
+                // lacks keeps the code the record came with.
+                dangerInsurance.InsuranceCompanyCode = (Insurances.FirstOrDefault(x => x.Key == dangerInsurance.InsuranceCompanyName)?.Value as InsuranceBriefInfo)?.Code.ToString() ?? dangerInsurance.InsuranceCompanyCode;
                 // The picker value goes through ToDateStr, and that same string is what the
                 // DateTime.TryParse in SealsEditView_ViewShown reads back when the dialog opens
                 // again.
@@ -713,8 +717,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.Dialog
 
 
                 // RID is set only when the contract number, UN code, class and both insurer code
-                // and name are filled. The insurer code is never written in this dialog, so it
-                // must come from the source model.
+                // and name are filled.
                 if (!string.IsNullOrEmpty(dangerInsurance.InsuranceContractNumber) &&
                     !string.IsNullOrEmpty(dangerInsurance.DangerUNCode) &&
                     !string.IsNullOrEmpty(dangerInsurance.DangerClass) &&

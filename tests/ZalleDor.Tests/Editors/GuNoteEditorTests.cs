@@ -180,16 +180,61 @@ namespace ZalleDor.Tests.Editors
             }
         }
 
+        /// <summary>
+        /// Two companies in the insurers' reference book, which the hub fills.
+        /// </summary>
+        private static void AddInsurers(RegisterHost host)
+        {
+            using (var db = new System.Data.SQLite.SQLiteConnection("Data Source=" + System.IO.Path.Combine(host.Folder, "nsi.db3")))
+            {
+                db.Open();
+                new System.Data.SQLite.SQLiteCommand("INSERT INTO [insur] ([KOD], [NAME], [SHORTNAME], [ADDRESS]) VALUES (12, 'СК Гарант', 'Гарант', 'Київ'), (14, 'СК Захист', 'Захист', 'Львів')", db).ExecuteNonQuery();
+            }
+        }
+
+        [Fact]
+        public void TheInsurerChosenForADangerousCargoInTheWagonEditorIsSavedWithItsCode()
+        {
+            var doc = new ArmConsignmentDocument
+            {
+                ConsignmentDocumentData = new ConsignmentDocumentData
+                {
+                    Content = new Consignment
+                    {
+                        BlankInfo = ZalleDor.Dom.Nsi.ArmBlankKinds.Gu,
+                        LoadingStructure = new LoadingStructure
+                        {
+                            LSKindInfo = ZalleDor.Dom.Nsi.ArmLSKindInfos.All.First(x => x.Identifier == "Wagon"),
+                            Wagons = new List<Wagon> { new Wagon { Cargos = new List<Cargo> { new Cargo { Danger = new Danger { Class_ = "3", UNCode = "1203" } } } } }
+                        }
+                    }
+                }
+            };
+            using (var host = new RegisterHost())
+            using (var window = new Form())
+            {
+                AddInsurers(host);
+                // Детальна інформація of the GU Вагонна editor, with the danger block it makes.
+                var view = new TabControlsWithEditorViewers<ZalleDor.UI.Controls.Consignment.Editors.GU.Wagon>(1);
+                window.Controls.Add(view);
+                window.Show();
+                var block = new ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon.DangerInsuranceControllerForAllExceptCIM(host, new NsiController(host));
+                block.View = view;
+                block.ViewModel = block.CreateViewModelFromDocument(doc);
+                var insurer = RegisterHost.All(view).OfType<ComboBox>().Single(x => (string)x.Tag == "ID_CARGO_INSUR");
+                insurer.SelectedIndex = insurer.FindStringExact("СК Захист");
+                block.UpdateViewModel();
+                block.ViewModel.ToDocument(doc);
+            }
+            Assert.Equal("14", doc.ConsignmentDocumentData.Content.LoadingStructure.Wagons[0].Cargos[0].Danger.InsuranceCompany.Code);
+        }
+
         [Fact]
         public void TheInsurerChosenInTheDangerDialogIsSavedWithItsCode()
         {
             using (var host = new RegisterHost())
             {
-                using (var db = new System.Data.SQLite.SQLiteConnection("Data Source=" + System.IO.Path.Combine(host.Folder, "nsi.db3")))
-                {
-                    db.Open();
-                    new System.Data.SQLite.SQLiteCommand("INSERT INTO [insur] ([KOD], [NAME], [SHORTNAME], [ADDRESS]) VALUES (12, 'СК Гарант', 'Гарант', 'Київ'), (14, 'СК Захист', 'Захист', 'Львів')", db).ExecuteNonQuery();
-                }
+                AddInsurers(host);
                 // Небезпечний вантаж of a new cargo row in the GU sectional cargo table.
                 var danger = new ZalleDor.Controller.Doc.Consignment.Editors.Dialog.DangerEditModalController(host, new NsiController(host), true);
                 danger.InitSource(null);

@@ -77,6 +77,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
             // Combo items have to be in place before the handler is attached, so filling the list
             // does not run the lock logic on an uninitialised view.
             view.InitComboBox(DangerClass, DangerClassSubClassDict);
+            view.InitComboBox(InsuranceCompany, Insurances);
             view.InitTextBox(InsuranceContractNumber, 16, false);
             // UN code is limited to 4 characters and the emergency card number to 3.
             view.InitTextBox(DangerUNCode, 4, true);

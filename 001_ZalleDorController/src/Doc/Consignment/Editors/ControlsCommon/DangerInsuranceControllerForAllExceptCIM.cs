@@ -68,6 +68,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
         protected override IConsignmentView CaptureView(IConsignmentView view)
         {
             view.InitComboBox(DangerPackingGroup, PackingGroupsData);
+            view.InitComboBox(InsuranceCompany, Insurances);
 
             // The UN number field takes four characters, which fits the zero-padded form set on
             // focus loss.
@@ -544,14 +545,16 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
             viewModel.IsCardAdded = this.View.Flag(CrashCardAdded);
             viewModel.DangerCode = this.View.String(DangerCode);
             viewModel.InsuranceCompanyName = this.View.String(InsuranceCompany);
+            // The chosen company's code from the insurers' reference book; a name the book lacks
+            // keeps the code taken from the document.
+            viewModel.InsuranceCompanyCode = (Insurances.FirstOrDefault(x => x.Key == viewModel.InsuranceCompanyName)?.Value as InsuranceBriefInfo)?.Code.ToString() ?? viewModel.InsuranceCompanyCode;
             // The picker value is stored as a date string, in the form FillFields later reads back
             // with DateTime.TryParse.
             viewModel.dateInsuranceContractDate = this.View.DateTime(InsuranceContractDate).ToDateStr();
             viewModel.CargoInsurDanger = this.View.String(this.CargoInsurDanger);
 
             // RID is true only when the contract number, UN number, hazard code and both insurer
-            // code and name are filled. The insurer code is never written here, so it keeps the
-            // value taken from the document.
+            // code and name are filled.
             if (string.IsNullOrEmpty(viewModel.InsuranceContractNumber)
                 || string.IsNullOrEmpty(viewModel.DangerUNCode)
                 || string.IsNullOrEmpty(viewModel.DangerCode)

@@ -205,8 +205,7 @@ namespace ZalleDor.Storage.SQLite
 		/// <summary>
 		/// One connection per thread, filled only by CreateConnection on the calling thread.
 		/// </summary>
-		[ThreadStatic]
-		private SQLiteConnection _Connection;
+		private readonly System.Threading.ThreadLocal<SQLiteConnection> _Connection = new System.Threading.ThreadLocal<SQLiteConnection>();
 		private string _ConnectionStr;
 
 		public LordaLia.WebOffice.Dom.Nsi.IDbTransaction CreateTransaction()
@@ -220,13 +219,13 @@ namespace ZalleDor.Storage.SQLite
 		/// </summary>
 		public void CreateConnection()
 		{
-			if (_Connection == null)
+			if (_Connection.Value == null)
 			{
-				_Connection = new SQLiteConnection(_ConnectionStr);
+				_Connection.Value = new SQLiteConnection(_ConnectionStr);
 			}
-			if (_Connection.State != ConnectionState.Open)
+			if (_Connection.Value.State != ConnectionState.Open)
 			{
-				_Connection.Open();
+				_Connection.Value.Open();
 			}
 		}
 
@@ -235,7 +234,7 @@ namespace ZalleDor.Storage.SQLite
 		/// </summary>
 		public IDbConnection GetConnection()
 		{
-			return _Connection;
+			return _Connection.Value;
 		}
 		/// <summary>
 		/// Disposes the connection but keeps the reference, so calling CreateConnection afterwards
@@ -243,11 +242,11 @@ namespace ZalleDor.Storage.SQLite
 		/// </summary>
 		public void CloseConnection()
 		{
-			if (_Connection != null)
+			if (_Connection.Value != null)
 			{
-				_Connection.Dispose();
+				_Connection.Value.Dispose();
 				// A disposed connection cannot be opened again: the next CreateConnection makes a new one.
-				_Connection = null;
+				_Connection.Value = null;
 			}
 		}
 

@@ -1,5 +1,7 @@
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
+using System.Threading;
 using LordaLia.WebOffice.Dom.Nsi;
 using LordaLia.WebOffice.Dom.Utils;
 using ZalleDor.Storage.SQLite;
@@ -39,6 +41,26 @@ namespace ZalleDor.Tests.Storage
                 });
                 Assert.Equal(new[] { "616" }, found.Items.Select(x => x.Code).ToArray());
                 Assert.False(found.MoreAvailable);
+            }
+            finally
+            {
+                provider.CloseConnection();
+            }
+        }
+
+        [Fact]
+        public void ConnectionClosedOnAnotherThreadLeavesThisThreadsOpen()
+        {
+            var provider = new DbNsiVocabularyProvider("Data Source=:memory:");
+            provider.CreateConnection();
+            try
+            {
+                var other = new Thread(() => { provider.CreateConnection(); provider.CloseConnection(); });
+                other.Start();
+                other.Join();
+
+                Assert.NotNull(provider.GetConnection());
+                Assert.Equal(ConnectionState.Open, provider.GetConnection().State);
             }
             finally
             {

@@ -85,18 +85,18 @@ namespace ZalleDor.Storage.SQLite
             command.CommandText = "CREATE TABLE IF NOT EXISTS [Metadata] ([AttributeKey] VARCHAR(256),[AttributeValue] TEXT)";
             command.ExecuteNonQuery();
 
-            command.CommandText = "CREATE UNIQUE INDEX [Metadata_Key] ON [Metadata] ([AttributeKey] ASC)";
+            command.CommandText = "CREATE UNIQUE INDEX IF NOT EXISTS [Metadata_Key] ON [Metadata] ([AttributeKey] ASC)";
             command.ExecuteNonQuery();
 
-            command.CommandText = "INSERT INTO [Metadata] VALUES ('SchemaRevision', '1')";
+            command.CommandText = "INSERT OR IGNORE INTO [Metadata] VALUES ('SchemaRevision', '1')";
             command.ExecuteNonQuery();
 
             // Starting value for the Melnetor counter. GetLastRevision reads it back as 0 until a
             // letter with a revision above it is written.
-            command.CommandText = "INSERT INTO [Metadata] VALUES ('MaxDocRevisionWarrantyLettersMelnetor', '0');";
+            command.CommandText = "INSERT OR IGNORE INTO [Metadata] VALUES ('MaxDocRevisionWarrantyLettersMelnetor', '0');";
             command.ExecuteNonQuery();
             
-            command.CommandText = "INSERT INTO [Metadata] VALUES ('MaxDocRevisionWarrantyLettersWagonUZ', '0');";
+            command.CommandText = "INSERT OR IGNORE INTO [Metadata] VALUES ('MaxDocRevisionWarrantyLettersWagonUZ', '0');";
             command.ExecuteNonQuery();
         }
 
@@ -107,7 +107,7 @@ namespace ZalleDor.Storage.SQLite
         /// </summary>
         private void CreateWarrantyLettersMelnetorDepsDocument(SQLiteCommand command)
         {
-            command.CommandText = @"CREATE TABLE [WarrantyLettersMelnetorDepsDocument] (
+            command.CommandText = @"CREATE TABLE IF NOT EXISTS [WarrantyLettersMelnetorDepsDocument] (
           [Id] integer primary key autoincrement, 
           [RelatedDocId] TEXT, 
           [State] TEXT, 
@@ -118,13 +118,13 @@ namespace ZalleDor.Storage.SQLite
           [DocType] TEXT);";
             command.ExecuteNonQuery();
 
-            command.CommandText = "CREATE UNIQUE INDEX [WarrantyLettersMelnetorDepsDocument_Index] ON [WarrantyLettersMelnetorDepsDocument] ([Number] ASC);";
+            command.CommandText = "CREATE UNIQUE INDEX IF NOT EXISTS [WarrantyLettersMelnetorDepsDocument_Index] ON [WarrantyLettersMelnetorDepsDocument] ([Number] ASC);";
             command.ExecuteNonQuery();
         }
 
         private void CreateWarrantyLettersWagonUZDepsDocument(SQLiteCommand command)
         {
-            command.CommandText = @"CREATE TABLE [WarrantyLettersWagonUZDepsDocument] (
+            command.CommandText = @"CREATE TABLE IF NOT EXISTS [WarrantyLettersWagonUZDepsDocument] (
           [Id] integer primary key autoincrement, 
           [RelatedDocId] TEXT, 
           [State] TEXT, 
@@ -135,7 +135,7 @@ namespace ZalleDor.Storage.SQLite
           [DocType] TEXT);";
             command.ExecuteNonQuery();
 
-            command.CommandText = "CREATE UNIQUE INDEX [WarrantyLettersWagonUZDepsDocument_Index] ON [WarrantyLettersWagonUZDepsDocument] ([Number] ASC);";
+            command.CommandText = "CREATE UNIQUE INDEX IF NOT EXISTS [WarrantyLettersWagonUZDepsDocument_Index] ON [WarrantyLettersWagonUZDepsDocument] ([Number] ASC);";
             command.ExecuteNonQuery();
         }
 
@@ -146,7 +146,7 @@ namespace ZalleDor.Storage.SQLite
         /// </summary>
         private void CreateWarrantyLettersOutsideDocument(SQLiteCommand command)
         {
-            command.CommandText = @"CREATE TABLE [WarrantyLettersOutsideDocument] (
+            command.CommandText = @"CREATE TABLE IF NOT EXISTS [WarrantyLettersOutsideDocument] (
           [Id] integer primary key autoincrement, 
           [RelatedDocId] TEXT,
           [CarrierCode] TEXT, 
@@ -157,7 +157,7 @@ namespace ZalleDor.Storage.SQLite
           [PayerName] TEXT);      ";
             command.ExecuteNonQuery();
 
-            command.CommandText = "CREATE UNIQUE INDEX [WarrantyLettersOutsideDocument_Index] ON [WarrantyLettersOutsideDocument] ([RelatedDocId] ASC);";
+            command.CommandText = "CREATE UNIQUE INDEX IF NOT EXISTS [WarrantyLettersOutsideDocument_Index] ON [WarrantyLettersOutsideDocument] ([RelatedDocId] ASC);";
             command.ExecuteNonQuery();
         }
 
@@ -168,7 +168,7 @@ namespace ZalleDor.Storage.SQLite
         /// </summary>
         private void CreateWarrantyLettersMelnetorDocument(SQLiteCommand command)
         {
-            command.CommandText = @"CREATE TABLE [WarrantyLettersMelnetorDocument] (
+            command.CommandText = @"CREATE TABLE IF NOT EXISTS [WarrantyLettersMelnetorDocument] (
               [Id] integer primary key autoincrement,
               [WLId] TEXT,  
               [IsReaded] INT DEFAULT 0, 
@@ -197,20 +197,20 @@ namespace ZalleDor.Storage.SQLite
 
             // This index is the conflict target that turns INSERT OR REPLACE into an overwrite per
             // WLId.
-            command.CommandText = "CREATE UNIQUE INDEX [WlId_Index] ON [WarrantyLettersMelnetorDocument] ([WLId] ASC);";
+            command.CommandText = "CREATE UNIQUE INDEX IF NOT EXISTS [WlId_Index] ON [WarrantyLettersMelnetorDocument] ([WLId] ASC);";
             command.ExecuteNonQuery();
 
-            command.CommandText = "CREATE INDEX [Revision_Index] ON [WarrantyLettersMelnetorDocument] ([Revision] ASC);";
+            command.CommandText = "CREATE INDEX IF NOT EXISTS [Revision_Index] ON [WarrantyLettersMelnetorDocument] ([Revision] ASC);";
             command.ExecuteNonQuery();
 
-            command.CommandText = "CREATE UNIQUE INDEX [Id_Index] ON [WarrantyLettersMelnetorDocument] ([Id] ASC)";
+            command.CommandText = "CREATE UNIQUE INDEX IF NOT EXISTS [Id_Index] ON [WarrantyLettersMelnetorDocument] ([Id] ASC)";
             command.ExecuteNonQuery();
 
             // Keeps MaxDocRevisionWarrantyLettersMelnetor in step with inserted rows. The WHERE
             // comparison lets the stored value change only when the new row's revision compares
             // higher, so older revisions arriving later do not lower it. A REPLACE deletes the old
             // row and inserts a new one, so this insert trigger also fires on overwrites.
-            command.CommandText = @"CREATE TRIGGER [TrgUpdateWarrantyLettersMelnetorRevisionAfterInsert]
+            command.CommandText = @"CREATE TRIGGER IF NOT EXISTS [TrgUpdateWarrantyLettersMelnetorRevisionAfterInsert]
 AFTER INSERT
 ON WarrantyLettersMelnetorDocument
 BEGIN
@@ -223,7 +223,7 @@ END;";
 
             // Covers direct UPDATEs of Revision, which do not fire the insert trigger. It uses the
             // same guarded comparison.
-            command.CommandText = @"CREATE TRIGGER [TrgUpdateWarrantyLettersMelnetorRevisionAfterUpdate]
+            command.CommandText = @"CREATE TRIGGER IF NOT EXISTS [TrgUpdateWarrantyLettersMelnetorRevisionAfterUpdate]
 AFTER UPDATE OF [Revision]
 ON WarrantyLettersMelnetorDocument
 BEGIN
@@ -241,7 +241,7 @@ END;";
         /// </summary>
         private void CreateWarrantyLettersWagonUZDocument(SQLiteCommand command)
         {
-            command.CommandText = @"CREATE TABLE [WarrantyLettersWagonUZDocument] (
+            command.CommandText = @"CREATE TABLE IF NOT EXISTS [WarrantyLettersWagonUZDocument] (
               [Id] integer primary key autoincrement,
               [WLId] TEXT,  
               [IsReaded] INT DEFAULT 0, 
@@ -272,16 +272,16 @@ END;";
               );";
             command.ExecuteNonQuery();
 
-            command.CommandText = "CREATE UNIQUE INDEX [WlWagonUZId_Index] ON [WarrantyLettersWagonUZDocument] ([WLId] ASC);";
+            command.CommandText = "CREATE UNIQUE INDEX IF NOT EXISTS [WlWagonUZId_Index] ON [WarrantyLettersWagonUZDocument] ([WLId] ASC);";
             command.ExecuteNonQuery();
 
-            command.CommandText = "CREATE INDEX [WagonUZRevision_Index] ON [WarrantyLettersWagonUZDocument] ([Revision] ASC);";
+            command.CommandText = "CREATE INDEX IF NOT EXISTS [WagonUZRevision_Index] ON [WarrantyLettersWagonUZDocument] ([Revision] ASC);";
             command.ExecuteNonQuery();
 
-            command.CommandText = "CREATE UNIQUE INDEX [WagonUZId_Index] ON [WarrantyLettersWagonUZDocument] ([Id] ASC);";
+            command.CommandText = "CREATE UNIQUE INDEX IF NOT EXISTS [WagonUZId_Index] ON [WarrantyLettersWagonUZDocument] ([Id] ASC);";
             command.ExecuteNonQuery();
 
-            command.CommandText = @"CREATE TRIGGER [TrgUpdateWarrantyWagonUZMelnetorRevisionAfterInsert]
+            command.CommandText = @"CREATE TRIGGER IF NOT EXISTS [TrgUpdateWarrantyWagonUZMelnetorRevisionAfterInsert]
 AFTER INSERT
 ON WarrantyLettersWagonUZDocument
 BEGIN
@@ -292,7 +292,7 @@ AND CAST((AttributeValue) AS INTEGER)< New.Revision;
 END;";
             command.ExecuteNonQuery();
 
-            command.CommandText = @"CREATE TRIGGER [TrgUpdateWarrantyLettersWagonUZRevisionAfterUpdate]
+            command.CommandText = @"CREATE TRIGGER IF NOT EXISTS [TrgUpdateWarrantyLettersWagonUZRevisionAfterUpdate]
 AFTER UPDATE OF [Revision]
 ON WarrantyLettersWagonUZDocument
 BEGIN

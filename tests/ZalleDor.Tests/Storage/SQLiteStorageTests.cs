@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data.SQLite;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using LordaLia.CryptoDoc.Gu45;
 using LordaLia.CryptoDoc.Gu46;
@@ -314,6 +315,18 @@ namespace ZalleDor.Tests.Storage
 
             docs.DeletedDocument("7101", "7001", true);
             Assert.Empty(docs.GetAllDeps("7001"));
+        }
+
+        [Fact]
+        public void WarrantyLettersSchemaUpgradeRunsAgainOnAnExistingDatabase()
+        {
+            var docs = _storage.WarrantyLettersDocStorage;
+            docs.SaveWarrantyLettersMelnetor(new WarrantyLettersMelnetorPartialDocument(new LordaLia.UzDocuments.WL_Header { WLId = "7002", Revision = "4", Type = "1", StateCode = "1" }));
+
+            docs.GetType().GetMethod("MaybeUpgradeSheme", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(docs, null);
+
+            Assert.Single(docs.GetAllWarrantyLettersMelnetors());
+            Assert.Equal(4UL, docs.GetLastRevision());
         }
 
         [Fact]

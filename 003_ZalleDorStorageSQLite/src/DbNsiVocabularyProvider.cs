@@ -237,8 +237,7 @@ namespace ZalleDor.Storage.SQLite
 			return _Connection.Value;
 		}
 		/// <summary>
-		/// Disposes the connection but keeps the reference, so calling CreateConnection afterwards
-		/// reaches Open on the disposed object.
+		/// Disposes the calling thread's connection and drops it, so a later CreateConnection makes a new one.
 		/// </summary>
 		public void CloseConnection()
 		{

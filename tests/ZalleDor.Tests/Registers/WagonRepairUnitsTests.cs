@@ -71,5 +71,30 @@ namespace ZalleDor.Tests.Registers
                 Assert.Equal(new[] { 0, 25 }, starts);
             }
         }
+
+        [Fact]
+        public void TheSecondDepotAtTheSameStationShowsItsOwnDetails()
+        {
+            using (var host = new RegisterHost())
+            {
+                host.ProfileMembers["get_DocumentService"] = a => Stand<IService>.Make(null, new Dictionary<string, Func<object[], object>>
+                {
+                    { "GetNsiWagonRepairUnits", x => new NsiPagedArray<WagonRepairUnit> { Items = new[]
+                        {
+                            new WagonRepairUnit { StationEsr = "372002", StationName = "Fastiv", Name = "VChD-1", Edrpou = "111", WagonTypes = "[]" },
+                            new WagonRepairUnit { StationEsr = "372002", StationName = "Fastiv", Name = "VChD-2", Edrpou = "222", WagonTypes = "[]" },
+                        } } },
+                });
+                new WagonRepairUnitsView(host, new NsiController(host)).ShowDialog();
+                var view = (IView)host.Views.WagonRepairUnitView();
+                var grid = ((ZalleDor.UI.Controls.Consignment.BasicTable)view.GetControlByID(ControlId.Intern("ID_WAGON_UNIT_TABLE_EDIT"))).DataTable;
+                grid.CurrentCell = grid[0, 0];
+                grid.CurrentCell = grid[0, 1];
+                var details = ((TextBox)view.GetControlByID(ControlId.Intern("ID_EDRPOU_CODE"))).Text;
+                ((Form)view).Hide();
+
+                Assert.Equal("(222) VChD-2", details);
+            }
+        }
     }
 }

@@ -14,7 +14,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
 
     
     /// <summary>
-    /// Table editor over WagonRepairUnit items that raises SelectedRow when the selected station
+    /// Table editor over WagonRepairUnit items that raises SelectedRow when the selected row
     /// changes.
     /// </summary>
     internal class WagonRepairMainEditTableController
@@ -37,20 +37,20 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors
                 FillFields();
             }
         }
-        private string _lastValue;
+        private object _lastValue;
         /// <summary>
-        /// Selection is forwarded only when the Station value differs from the last one seen, so
-        /// reselecting a row with the same station, or a different row with the same station,
-        /// raises no SelectedRow event.
+        /// Selection is forwarded only when the row differs from the last one seen, so
+        /// reselecting the same row raises no SelectedRow event, while a different row with the
+        /// same station does.
         /// </summary>
         protected override void DoSetSelectedRow(object sender, EventArgs<object> ev)
         {
             if (ev.Data == null)
                 return;
 
-            if (Equals((ev.Data as WagonRepairMainTabEdit).Station, _lastValue))
+            if (Equals(ev.Data, _lastValue))
                 return;
-            _lastValue = (ev.Data as WagonRepairMainTabEdit).Station;
+            _lastValue = ev.Data;
 
             base.DoSetSelectedRow(sender, ev);
             SelectedRow(sender, ev);

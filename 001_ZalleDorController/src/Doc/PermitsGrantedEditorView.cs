@@ -428,10 +428,10 @@ namespace ZalleDor.Controller.Doc
                 if (!WithLimit)
                     Permission.DocKind = "1";
                 Permission.DocType = "1";
-                // The provider is always rebuilt from the first transport contract and the first
-                // payer code entry of the profile. If either list is empty, indexing throws, and
-                // the catch below reports the error.
-                Permission.Provider = new ProviderInfo { ActorIdRef = Profile.Settings.SelfInfo.TransportContracts[0].ClientId, AgereeIdRef = Profile.Settings.SelfInfo.PayerCodeInfos[0].AgreementId, PayerCode = Profile.Settings.SelfInfo.PayerCodeInfos[0].PayerCode, Name = Profile.Settings.SelfInfo.Name, Edrpou = Profile.Settings.SelfInfo.Edrpou, AgereeDate = Profile.Settings.SelfInfo.TransportContracts[0].Begin, AgereeNum = Profile.Settings.SelfInfo.TransportContracts[0].Number };
+                // The provider is always rebuilt from the first transport contract and the
+                // profile's payer code entry of the code chosen in the list. If the contracts are
+                // empty or no entry has that code, it throws, and the catch below reports the error.
+                Permission.Provider = new ProviderInfo { ActorIdRef = Profile.Settings.SelfInfo.TransportContracts[0].ClientId, AgereeIdRef = Profile.Settings.SelfInfo.PayerCodeInfos.First(x => x.PayerCode == View.String(PayerCodes)).AgreementId, PayerCode = View.String(PayerCodes), Name = Profile.Settings.SelfInfo.Name, Edrpou = Profile.Settings.SelfInfo.Edrpou, AgereeDate = Profile.Settings.SelfInfo.TransportContracts[0].Begin, AgereeNum = Profile.Settings.SelfInfo.TransportContracts[0].Number };
                 // UpdateCurrent commits the row being edited, so the list read on the next line
                 // includes it.
                 ArrivalTblController.UpdateCurrent();

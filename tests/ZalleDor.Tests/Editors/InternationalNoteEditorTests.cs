@@ -849,5 +849,34 @@ namespace ZalleDor.Tests.Editors
                 Assert.Equal(1, grid.CurrentCell.RowIndex);
             }
         }
+
+        [Fact]
+        public void APermitIsSavedWithThePayerCodeChosenInItsList()
+        {
+            using (var host = new RegisterHost())
+            {
+                LordaLia.UzDocuments.PCM_Permission saved = null;
+                host.ProfileMembers["get_DocumentService"] = a => Stand<LordaLia.WebOffice.Hub.Interfaces.IService>.Make(null, new Dictionary<string, Func<object[], object>>
+                {
+                    { "PCM_GetPayerCodeList", x => new List<LordaLia.UzDocuments.ProviderInfo> { new LordaLia.UzDocuments.ProviderInfo { PayerCode = "7770001" }, new LordaLia.UzDocuments.ProviderInfo { PayerCode = "7770002" } } },
+                    { "PCM_GetServices", x => new LordaLia.UzDocuments.PCM_Services { ArrivalServices = new List<LordaLia.UzDocuments.PCM_ServiceInfo> { new LordaLia.UzDocuments.PCM_ServiceInfo() }, DepartureServices = new List<LordaLia.UzDocuments.PCM_ServiceInfo> { new LordaLia.UzDocuments.PCM_ServiceInfo() } } },
+                    { "PCM_SavePermission", x => { saved = (LordaLia.UzDocuments.PCM_Permission)x[0]; return null; } },
+                });
+                var self = host.Profile.Settings.SelfInfo;
+                self.PayerCodeInfos = new[] { new WebPayerCodeInfo { PayerCode = "7770001", AgreementId = "AG-1" }, new WebPayerCodeInfo { PayerCode = "7770002", AgreementId = "AG-2" } };
+                self.TransportContracts = new[] { new TransportContract { Number = "D-1", PayerCodeInfos = self.PayerCodeInfos } };
+                ZalleDor.UI.Interface.Document.IDocumentEditorView editor = null;
+                host.ViewMembers["PermitsEditorWithOutLimitView"] = a => editor = host.Views.PermitsEditorWithOutLimitView();
+                new ZalleDor.Controller.Doc.PermitsGrantedEditorView(host, new NsiController(host)).ShowDialog(false);
+                var view = (IView)editor.DialogView;
+                foreach (var id in new[] { "ID_PIB", "ID_POSITION", "ID_CONSIGNER_EDRPOU", "ID_AUTHORIZED_SHIPPER_CONSIGNEE" })
+                    view.GetControlByID(ControlId.Intern(id)).Text = "12345678";
+                ((ComboBox)view.GetControlByID(ControlId.Intern("ID_PAYERCODE_LIST"))).SelectedIndex = 2;
+
+                editor.Save.Emit(this, EventArgs.Empty);
+
+                Assert.Equal(new[] { "7770002", "AG-2" }, new[] { saved.Provider.PayerCode, saved.Provider.AgereeIdRef });
+            }
+        }
     }
 }

@@ -244,6 +244,16 @@ namespace ZalleDor.Controller.Register
             //page_3 Transport
             if (copyAll || list != null && list[5])
             {
+                // The copy gets its own loading structure, read back through its data contract,
+                // so the edits below leave the source's wagons and containers as they are.
+                var copier = new System.Runtime.Serialization.DataContractSerializer(typeof(LoadingStructure));
+                LoadingStructure loadingStructure;
+                using (var stream = new System.IO.MemoryStream())
+                {
+                    copier.WriteObject(stream, oldDoc.ConsignmentDocumentData.Content.LoadingStructure);
+                    stream.Position = 0;
+                    loadingStructure = (LoadingStructure)copier.ReadObject(stream);
+                }
                 if (oldDoc.ConsignmentDocumentData.Content.LoadingStructure != null && oldDoc.ConsignmentDocumentData.Content.LoadingStructure.LSKindInfo != null)
                     if ((oldDoc.ConsignmentDocumentData.Content.LoadingStructure.LSKindInfo.Code == "4" ||
                         oldDoc.ConsignmentDocumentData.Content.LoadingStructure.LSKindInfo.Code == "5" ||
@@ -262,31 +272,27 @@ namespace ZalleDor.Controller.Register
                         // kind must be something other than "11" or "82", or the structure kind
                         // must be "4" or "5". Kinds "14" and "15" with work kind "11" or "82" keep
                         // their wagons.
-                        oldDoc.ConsignmentDocumentData.Content.LoadingStructure.Wagons = null;
-                        // Containers are also detached from carriages. Because the loading
-                        // structure is handed over by reference below, these edits change the
-                        // source document as well as the copy.
-                        foreach (Container c in oldDoc.ConsignmentDocumentData.Content.LoadingStructure.Containers)
+                        loadingStructure.Wagons = null;
+                        // Containers are also detached from carriages.
+                        foreach (Container c in loadingStructure.Containers)
                         {
                             c.CarriageNumber = null;
                         }
                     }
 
-                if (oldDoc.ConsignmentDocumentData.Content.LoadingStructure != null && oldDoc.ConsignmentDocumentData.Content.LoadingStructure.Wagons != null)
+                if (loadingStructure != null && loadingStructure.Wagons != null)
                 {
-                    foreach (Wagon w in oldDoc.ConsignmentDocumentData.Content.LoadingStructure.Wagons)
+                    foreach (Wagon w in loadingStructure.Wagons)
                     {
                         // Clears the removed flag on every wagon so the draft starts with all
-                        // wagons active. This is written into the source document's wagons, which
-                        // the copy then shares.
+                        // wagons active.
                         w.IsRemoved = null;
                     }
                 }
 
-                // The whole loading structure, with its wagons and containers, is shared by
-                // reference rather than rebuilt. Any later edit to one document's structure shows
-                // up in the other.
-                newDoc.ConsignmentDocumentData.Content.LoadingStructure = oldDoc.ConsignmentDocumentData.Content.LoadingStructure;
+                // The whole loading structure, with its wagons and containers, is the copy's own,
+                // so a later edit to one document's structure does not show up in the other.
+                newDoc.ConsignmentDocumentData.Content.LoadingStructure = loadingStructure;
             }
 
             //page_4 Docs
@@ -635,7 +641,7 @@ namespace ZalleDor.Controller.Register
                 }
             }
             // The returned document is new, but its reference-copied parts still point into
-            // oldDoc, and oldDoc may itself have been changed by the transport section.
+            // oldDoc.
             return newDoc;
         }
     }

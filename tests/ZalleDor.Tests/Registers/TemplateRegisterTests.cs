@@ -91,6 +91,37 @@ namespace ZalleDor.Tests.Registers
         }
 
         [Fact]
+        public void ANoteFromAContainerTemplateLeavesTheOpenTemplateItsWagon()
+        {
+            using (var host = new RegisterHost())
+            {
+                SaveTemplate(host, "Контейнер");
+                var template = host.Storage.DocumentStorage.GetFullDocument(host.Storage.DocumentStorage.GetAll().Single());
+                template.ConsignmentDocumentData.Content.StationWorkKindInfo = new LordaLia.WebOffice.Dom.Nsi.SenderStationWorkKindInfo { Code = "10" };
+                template.ConsignmentDocumentData.Content.LoadingStructure.LSKindInfo = ArmLSKindInfos.All.First(x => x.Identifier == "Container");
+                template.ConsignmentDocumentData.Content.LoadingStructure.Containers = new System.Collections.Generic.List<LordaLia.WebOffice.Dom.Container> { new LordaLia.WebOffice.Dom.Container { Number = "ABCU1234567", CarriageNumber = "52345678" } };
+                host.Storage.DocumentStorage.SaveModifiedDocument(template, 0, null, null);
+                var main = host.MainWindow();
+                var view = host.Views.TemplateRegisterView();
+                main.templateController.ForceUpdate(false);
+                host.Select(MainWindowInterfaceType.TemplateRegister, view, 0);
+                view.Edit.Emit(this, EventArgs.Empty);
+                var editor = (DocumentEditorController)typeof(TemplateRegisterController)
+                    .GetProperty("EditCtrl", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main.templateController);
+
+                // Створити документ на основі шаблону in the template's editor, all its parts copied.
+                host.Press("Гаразд");
+                var fromTemplate = (ZalleDor.UI.Controls.Auxillary.Action)((IEditorActions)editor.View).NewDocFromTpl;
+                fromTemplate.Emit(fromTemplate, EventArgs.Empty);
+
+                // The template stays open in its editor as it was.
+                var open = editor.Document.ConsignmentDocumentData.Content.LoadingStructure;
+                Assert.Equal("52345678", open.Wagons.Single().Number);
+                Assert.Equal("52345678", open.Containers.Single().CarriageNumber);
+            }
+        }
+
+        [Fact]
         public void DeleteRemovesTheSelectedTemplateOnceConfirmed()
         {
             using (var host = new RegisterHost())

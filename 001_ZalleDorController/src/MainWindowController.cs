@@ -1031,7 +1031,12 @@ namespace ZalleDor.Controller
             if (type != MainWindowInterfaceType.Help &&
                 type != MainWindowInterfaceType.Info) return;
             if (PDFViewer == null)
+            {
                 PDFViewer = ViewManager.PDFViewer(DocumentViewType.Help);
+                // The close handler goes on once, with the viewer that is then reused.
+                if (PDFViewer != null)
+                    PDFViewer.OnCloseRequest += (send, ev) => { View.GotoPreviousInterface(); };
+            }
 
             if (PDFViewer == null)
             {
@@ -1039,7 +1044,6 @@ namespace ZalleDor.Controller
                 return;
             }
 
-            PDFViewer.OnCloseRequest += (send, ev) => { View.GotoPreviousInterface(); };
             string fileName = (type == MainWindowInterfaceType.Info) ? "Info.pdf" : "Help.pdf";
             // The file name is assigned only when it differs from the current one, so reopening
             // the same help does not load the file again.

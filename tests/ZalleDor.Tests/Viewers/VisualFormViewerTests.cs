@@ -50,6 +50,41 @@ namespace ZalleDor.Tests.Viewers
         }
 
         [Fact]
+        public void HelpOpenedTwiceClosesBackToTheRegister()
+        {
+            using (var host = new RegisterHost())
+            {
+                host.MainWindow();
+                var window = (Form)host.Views.MainWindowView();
+                window.Show();
+                ((IMainWindowView)window).SelectInterface(MainWindowInterfaceType.DocumentRegister);
+                var menu = window.Controls.OfType<MenuStrip>().SelectMany(m => Items(m.Items)).ToList();
+
+                // Допомога → Посібник користувача, twice; then the help's close button (which the
+                // help view shows only when asked to, as the telegrams' views do).
+                menu.Single(i => i.Name == "helpNeededItem").PerformClick();
+                menu.Single(i => i.Name == "helpNeededItem").PerformClick();
+                var viewer = RegisterHost.All(window).OfType<PDFViewerBase>().Single(v => v.Visible);
+                viewer.EnableCloseBtn = true;
+                viewer.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).Single(i => i.Name == "closeBtn").PerformClick();
+
+                Assert.True(((Control)host.Views.DocumentRegisterView()).Parent.Visible);
+            }
+        }
+
+        private static IEnumerable<ToolStripItem> Items(ToolStripItemCollection items)
+        {
+            foreach (ToolStripItem item in items)
+            {
+                yield return item;
+                var menu = item as ToolStripMenuItem;
+                if (menu != null)
+                    foreach (var inner in Items(menu.DropDownItems))
+                        yield return inner;
+            }
+        }
+
+        [Fact]
         public void TheGu45VisualFormItsWagonsAndAKzoTelegramCloseBackToTheirLists()
         {
             var telegrams = Stand<IInformService>.Make(null, new Dictionary<string, Func<object[], object>>

@@ -372,6 +372,7 @@ namespace ZalleDor.Controller
             Controllers.Add(actsProvidedController);
             Controllers.Add(actsOfReconciliationController);
             Controllers.Add(grantedPermissionsController);
+            Controllers.Add(eMessageController);
             Controllers.Add(readDressingController);
             Controllers.Add(warrantyLettersMelnetorController);
             Controllers.Add(warrantyLettersWagonUZController);

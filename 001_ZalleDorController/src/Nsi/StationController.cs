@@ -100,8 +100,9 @@ namespace ZalleDor.Controller.Nsi
         }
 
         /// <summary>
-        /// Always reloads, filtered by department and road code. Clearing the railway code makes
-        /// the next plain lookup reload the full list. The flags are left unchanged.
+        /// Always reloads, filtered by department and road code. The railway code is then set to
+        /// one that no caller passes, so the next lookup of either kind reloads. The flags are left
+        /// unchanged.
         /// </summary>
         public ModalResult Ask(string rw, string stnDeptCode, string roadCode)
         {
@@ -109,7 +110,7 @@ namespace ZalleDor.Controller.Nsi
             var values = new StationBriefInfo() { Code = "", Name = "" };
             var reloader = Storage as IStationStorage;
             ReloadData(reloader.GetNsiDataAsync(rw, stnDeptCode, roadCode));
-            _RwCode = null;
+            _RwCode = "-";
             return base.DoAsk(values);
         }
     }

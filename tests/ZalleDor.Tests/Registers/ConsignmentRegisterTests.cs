@@ -582,5 +582,41 @@ namespace ZalleDor.Tests.Registers
                 Assert.Equal(host.Storage.NsiStorage.RailwayAdmin.ByCode("51").First().Rus, block.String(ControlsDictionary.AdminToName));
             }
         }
+
+        [Fact]
+        public void TheStationPickerOffersEveryStationAfterALookupByRoad()
+        {
+            // The lists load as in the program: started with the main window, handed to the screen's thread.
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            using (var host = new RegisterHost())
+            {
+                var nsi = new NsiController(host);
+                nsi.Start();
+                // The picker's rows once its list has loaded (at most 5 s), then Скасувати.
+                var rows = new List<int>();
+                var picker = new System.Windows.Forms.Timer { Interval = 200 };
+                var ticks = 0;
+                picker.Tick += (s, e) =>
+                {
+                    var form = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Modal);
+                    if (form == null)
+                        return;
+                    var grid = RegisterHost.All(form).OfType<DataGridView>().First();
+                    if (++ticks < 25 && grid.Rows.Count != (rows.Count == 0 ? 1 : 6))
+                        return;
+                    ticks = 0;
+                    rows.Add(grid.Rows.Count);
+                    RegisterHost.All(form).OfType<Button>().First(x => x.Text == "Скасувати").PerformClick();
+                };
+                picker.Start();
+
+                // The stations of road 35 (Львів), as the permits' limits ask; then a plain lookup.
+                ((IStationPickerProvider)nsi).Ask("", "", "35");
+                nsi.Ask(new StationBriefInfo());
+                picker.Stop();
+
+                Assert.Equal(new[] { 1, 6 }, rows);
+            }
+        }
     }
 }

@@ -23,6 +23,23 @@ namespace ZalleDor.Tests.Registers
     /// </summary>
     public class StationReportTests
     {
+        /// <summary>
+        /// Звіт по станції 320001 for 1–13.12.2026, exported to a file; the text of its sheets.
+        /// </summary>
+        private string ExportedReport(RegisterHost host)
+        {
+            IDocumentViewerView view = null;
+            host.ViewMembers["ReportView"] = a => view = host.Views.ReportView();
+
+            new ReportViewDoc(host).ViewDoc("320001", new DateTime(2026, 12, 1), new DateTime(2026, 12, 13));
+            var path = Path.Combine(host.Folder, "report.xlsx");
+            host.AnswerFileDialog(path);
+            view.ExportInfo.Emit(this, EventArgs.Empty);
+
+            using (var book = SpreadsheetDocument.Open(path, false))
+                return string.Concat(book.WorkbookPart.WorksheetParts.Select(x => x.Worksheet.InnerText));
+        }
+
         private static ArmConsignmentDocument AcceptedNote(string number, string accepted, string from, string to, string wagon)
         {
             return new ArmConsignmentDocument
@@ -110,16 +127,8 @@ namespace ZalleDor.Tests.Registers
                     var converter = new GU46Converter("W-4607", 1UL, 1, "2026-12-10T10:00:00Z", null);
                     body.Data.Process(body, converter);
                     host.Storage.GU46Storage.SaveGU46Document(converter.Document, new GU46Info { WosId = "W-4607", Revision = "1", State = "1", StateDate = "2026-12-10T10:00:00Z", Body = body });
-                    IDocumentViewerView view = null;
-                    host.ViewMembers["ReportView"] = a => view = host.Views.ReportView();
 
-                    new ReportViewDoc(host).ViewDoc("320001", new DateTime(2026, 12, 1), new DateTime(2026, 12, 13));
-                    var path = Path.Combine(host.Folder, "report.xlsx");
-                    host.AnswerFileDialog(path);
-                    view.ExportInfo.Emit(this, EventArgs.Empty);
-
-                    using (var book = SpreadsheetDocument.Open(path, false))
-                        Assert.Contains("150.00", string.Concat(book.WorkbookPart.WorksheetParts.Select(x => x.Worksheet.InnerText)));
+                    Assert.Contains("150.00", ExportedReport(host));
                 }
             }
             finally
@@ -144,16 +153,8 @@ namespace ZalleDor.Tests.Registers
                     ls.Wagons[0].Cargos[0].Weight = null;
                     ls.Wagons.Add(new Wagon { Number = "52345679", Cargos = new List<Cargo> { new Cargo { EtsngInfo = ls.Wagons[0].Cargos[0].EtsngInfo } } });
                     host.Storage.DocumentStorage.SaveDocument(note, null);
-                    IDocumentViewerView view = null;
-                    host.ViewMembers["ReportView"] = a => view = host.Views.ReportView();
 
-                    new ReportViewDoc(host).ViewDoc("320001", new DateTime(2026, 12, 1), new DateTime(2026, 12, 13));
-                    var path = Path.Combine(host.Folder, "report.xlsx");
-                    host.AnswerFileDialog(path);
-                    view.ExportInfo.Emit(this, EventArgs.Empty);
-
-                    using (var book = SpreadsheetDocument.Open(path, false))
-                        Assert.Contains("52345679", string.Concat(book.WorkbookPart.WorksheetParts.Select(x => x.Worksheet.InnerText)));
+                    Assert.Contains("52345679", ExportedReport(host));
                 }
             }
             finally

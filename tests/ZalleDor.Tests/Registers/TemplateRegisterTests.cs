@@ -27,6 +27,26 @@ namespace ZalleDor.Tests.Registers
             host.Storage.DocumentStorage.SaveModifiedDocument(template, 0, null, null);
         }
 
+        /// <summary>
+        /// Opens the register's first template in its editor and there runs Створити документ на
+        /// основі шаблону, all its parts copied; the template's editor.
+        /// </summary>
+        private static DocumentEditorController NoteFromOpenTemplate(RegisterHost host)
+        {
+            var main = host.MainWindow();
+            var view = host.Views.TemplateRegisterView();
+            main.templateController.ForceUpdate(false);
+            host.Select(MainWindowInterfaceType.TemplateRegister, view, 0);
+            view.Edit.Emit(host, EventArgs.Empty);
+            var editor = (DocumentEditorController)typeof(TemplateRegisterController)
+                .GetProperty("EditCtrl", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main.templateController);
+
+            host.Press("Гаразд");
+            var fromTemplate = (ZalleDor.UI.Controls.Auxillary.Action)((IEditorActions)editor.View).NewDocFromTpl;
+            fromTemplate.Emit(fromTemplate, EventArgs.Empty);
+            return editor;
+        }
+
         [Fact]
         public void ANewTemplateFilledInTheBlockIsSaved()
         {
@@ -68,18 +88,7 @@ namespace ZalleDor.Tests.Registers
                 var notes = new[] { "перша", "друга", "третя" };
                 foreach (var name in notes)
                     host.Storage.DocumentStorage.SaveModifiedDocument(NoteEditorDeleteTests.GuNote(name), 0, null, null);
-                var main = host.MainWindow();
-                var view = host.Views.TemplateRegisterView();
-                main.templateController.ForceUpdate(false);
-                host.Select(MainWindowInterfaceType.TemplateRegister, view, 0);
-                view.Edit.Emit(this, EventArgs.Empty);
-                var editor = (DocumentEditorController)typeof(TemplateRegisterController)
-                    .GetProperty("EditCtrl", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main.templateController);
-
-                // Створити документ на основі шаблону in the template's editor, all its parts copied.
-                host.Press("Гаразд");
-                var fromTemplate = (ZalleDor.UI.Controls.Auxillary.Action)((IEditorActions)editor.View).NewDocFromTpl;
-                fromTemplate.Emit(fromTemplate, EventArgs.Empty);
+                NoteFromOpenTemplate(host);
 
                 Assert.Equal("Документ на основі шаблону успішно створено", host.Messages.Last());
                 Assert.Equal(4, host.Views.DocumentRegisterView().RowsCount);
@@ -101,18 +110,7 @@ namespace ZalleDor.Tests.Registers
                 template.ConsignmentDocumentData.Content.LoadingStructure.LSKindInfo = ArmLSKindInfos.All.First(x => x.Identifier == "Container");
                 template.ConsignmentDocumentData.Content.LoadingStructure.Containers = new System.Collections.Generic.List<LordaLia.WebOffice.Dom.Container> { new LordaLia.WebOffice.Dom.Container { Number = "ABCU1234567", CarriageNumber = "52345678" } };
                 host.Storage.DocumentStorage.SaveModifiedDocument(template, 0, null, null);
-                var main = host.MainWindow();
-                var view = host.Views.TemplateRegisterView();
-                main.templateController.ForceUpdate(false);
-                host.Select(MainWindowInterfaceType.TemplateRegister, view, 0);
-                view.Edit.Emit(this, EventArgs.Empty);
-                var editor = (DocumentEditorController)typeof(TemplateRegisterController)
-                    .GetProperty("EditCtrl", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main.templateController);
-
-                // Створити документ на основі шаблону in the template's editor, all its parts copied.
-                host.Press("Гаразд");
-                var fromTemplate = (ZalleDor.UI.Controls.Auxillary.Action)((IEditorActions)editor.View).NewDocFromTpl;
-                fromTemplate.Emit(fromTemplate, EventArgs.Empty);
+                var editor = NoteFromOpenTemplate(host);
 
                 // The template stays open in its editor as it was.
                 var open = editor.Document.ConsignmentDocumentData.Content.LoadingStructure;

@@ -171,7 +171,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
             DangerInsuranceViewModel vmodel = ViewModel as DangerInsuranceViewModel;
             // The code of the company named in the field, from the insurers' reference book; a
             // name the book lacks keeps the code the note came with.
-            var companyCode = (Insurances.FirstOrDefault(x => x.Key == View.String(InsuranceCompany))?.Value as InsuranceBriefInfo)?.Code.ToString() ?? vmodel.InsuranceCompanyCode;
+            var companyCode = FindInsuranceCompanyInfo(InsuranceCompany)?.Code.ToString() ?? vmodel.InsuranceCompanyCode;
             vmodel.InsuranceContractNumber = View.String(InsuranceContractNumber);
             vmodel.DangerUNCode = View.String(DangerUNCode);
             vmodel.EmergencyCardNumber = View.String(EmergencyCardNumber);
@@ -210,8 +210,8 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
 
         private InsuranceBriefInfo FindInsuranceCompanyInfo(ControlId id)
         {
-            var found = Profile.NsiStorage.Insurance.Find(View.String(id));
-            return found.Count() > 0 ? found.First() : null;
+            // The company of the name in the field, from the list the field offers; null when none.
+            return Insurances.FirstOrDefault(x => x.Key == View.String(id))?.Value as InsuranceBriefInfo;
         }
 
         /// <summary>

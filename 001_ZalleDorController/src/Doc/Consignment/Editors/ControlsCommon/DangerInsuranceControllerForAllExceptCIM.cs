@@ -547,7 +547,7 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
             viewModel.InsuranceCompanyName = this.View.String(InsuranceCompany);
             // The chosen company's code from the insurers' reference book; a name the book lacks
             // keeps the code taken from the document.
-            viewModel.InsuranceCompanyCode = (Insurances.FirstOrDefault(x => x.Key == viewModel.InsuranceCompanyName)?.Value as InsuranceBriefInfo)?.Code.ToString() ?? viewModel.InsuranceCompanyCode;
+            viewModel.InsuranceCompanyCode = FindInsuranceCompanyInfo(InsuranceCompany)?.Code.ToString() ?? viewModel.InsuranceCompanyCode;
             // The picker value is stored as a date string, in the form FillFields later reads back
             // with DateTime.TryParse.
             viewModel.dateInsuranceContractDate = this.View.DateTime(InsuranceContractDate).ToDateStr();
@@ -566,9 +566,9 @@ namespace ZalleDor.Controller.Doc.Consignment.Editors.ControlsCommon
 
         private InsuranceBriefInfo FindInsuranceCompanyInfo(ControlId id)
         {
-            IEnumerable<InsuranceBriefInfo> insurances = this.Profile.NsiStorage.Insurance.Find(View.String(id));
-            // Takes the first match for the typed name, or null when none is found.
-            return insurances.Count() > 0 ? insurances.First() : null;
+            // Takes the company of the name in the field from the list the field offers, or null
+            // when none is found.
+            return Insurances.FirstOrDefault(x => x.Key == View.String(id))?.Value as InsuranceBriefInfo;
         }
 
         private bool IsValidOONCode()

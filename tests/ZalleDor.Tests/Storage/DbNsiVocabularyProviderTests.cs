@@ -55,7 +55,7 @@ namespace ZalleDor.Tests.Storage
             provider.CreateConnection();
             try
             {
-                var other = new Thread(() => { provider.CreateConnection(); provider.CloseConnection(); });
+                var other = new Thread(provider.CloseConnection);
                 other.Start();
                 other.Join();
 

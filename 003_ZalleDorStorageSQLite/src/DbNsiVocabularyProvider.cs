@@ -196,7 +196,7 @@ namespace ZalleDor.Storage.SQLite
             {
             }
 
-            public void Dispose() { if (_Connection.State == ConnectionState.Open) { _Connection.Close(); } }
+            public void Dispose() { if (_Connection != null && _Connection.State == ConnectionState.Open) { _Connection.Close(); } }
 			[ThreadStatic] private SQLiteConnection _Connection;
 
 			private string _ConnectionString;

@@ -67,5 +67,13 @@ namespace ZalleDor.Tests.Storage
                 provider.CloseConnection();
             }
         }
+
+        [Fact]
+        public void ATransactionDisposedBeforeItsConnectionIsAskedForDoesNotThrow()
+        {
+            var provider = new DbNsiVocabularyProvider("Data Source=:memory:");
+
+            provider.CreateTransaction().Dispose();
+        }
     }
 }

@@ -87,8 +87,8 @@ namespace ZalleDor.Storage.SQLite
 		{
 			// Reads back the current clock when no moment is pinned, so this getter never returns
 			// null even though its type allows it.
-			get { return _FixedDateTime ?? DateTime.Now; }
-			private set { _FixedDateTime = value; }
+			get { return _FixedDateTime.Value ?? DateTime.Now; }
+			private set { _FixedDateTime.Value = value; }
 		}
 
 		/// <summary>
@@ -112,14 +112,14 @@ namespace ZalleDor.Storage.SQLite
 	
 
 		/// <summary>
-		/// Shared by all threads, unlike _Connection, so pinning a moment on one thread also
-		/// changes it for others.
+		/// One moment per thread, like _Connection, so pinning a moment on one thread leaves the
+		/// others' as they are.
 		/// </summary>
-		private DateTime? _FixedDateTime = null;
+		private readonly System.Threading.ThreadLocal<DateTime?> _FixedDateTime = new System.Threading.ThreadLocal<DateTime?>();
 
 		/// <summary>
-		/// Restores the previous moment on Dispose, or later from the finalizer if Dispose is never
-		/// called.
+		/// Restores the previous moment of the thread that pinned it on Dispose. The finalizer runs on
+		/// another thread, so it has no moment of that thread to restore.
 		/// </summary>
 		private class FixedDateTimeTransaction : IDisposable
 		{
@@ -130,7 +130,7 @@ namespace ZalleDor.Storage.SQLite
 				Owner = owner; 
 				// Read from the field, so an unpinned provider records null and disposing goes back
 				// to the live clock.
-				OldFixedDateTime = Owner._FixedDateTime;
+				OldFixedDateTime = Owner._FixedDateTime.Value;
 				Owner.FixedDateTime = dateTime;
 			}
 
@@ -153,7 +153,8 @@ namespace ZalleDor.Storage.SQLite
 					return;
 
 				Disposed = true;
-				Owner.FixedDateTime = OldFixedDateTime;			
+				if (disposing)
+					Owner.FixedDateTime = OldFixedDateTime;			
 			}
 		}
 

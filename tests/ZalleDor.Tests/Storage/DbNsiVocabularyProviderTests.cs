@@ -75,5 +75,24 @@ namespace ZalleDor.Tests.Storage
 
             provider.CreateTransaction().Dispose();
         }
+
+        [Fact]
+        public void AMomentPinnedOnOneThreadIsNotSeenOnAnother()
+        {
+            var provider = new DbNsiVocabularyProvider("Data Source=:memory:");
+            var pinned = new System.DateTime(2018, 1, 1);
+            System.DateTime? seenOnOther = null;
+
+            using (provider.AtMoment(pinned))
+            {
+                var other = new Thread(() => seenOnOther = ((INsiContextInfo)provider).Moment);
+                other.Start();
+                other.Join();
+
+                Assert.NotEqual(pinned, seenOnOther);
+                Assert.Equal(pinned, ((INsiContextInfo)provider).Moment);
+            }
+            Assert.NotEqual(pinned, ((INsiContextInfo)provider).Moment);
+        }
     }
 }
